@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
                 // the index.
                 id = getCallStack("validateField");
                 id.Push(0);
-                return RALRANORPositionForecastLinesCoCHelper.nextValidateField(this,_fieldIdToCheck);
+                return RALRANORPositionForecastLinesCoCHelper.iiw(this,_fieldIdToCheck);
             }
             finally
             {
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                 // finally block pops it even when a handler throws.
                 id = getCallStack("validateGradeIncPrcnt");
                 id.Push(0);
-                return RALRANORPositionForecastLinesCoCHelper.nextValidateGradeIncPrcnt(this);
+                return RALRANORPositionForecastLinesCoCHelper.iix(this);
             }
             finally
             {
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                 // block pops it even when a handler throws.
                 id = getCallStack("checkWorkerCategory");
                 id.Push(0);
-                return RALRANORPositionForecastLinesCoCHelper.nextCheckWorkerCategory(this);
+                return RALRANORPositionForecastLinesCoCHelper.iiy(this);
             }
             finally
             {
@@ -420,19 +420,19 @@ namespace Dynamics.AX.Application
         {
             // The dictionary is created lazily, so a record that never runs a chain-of-command
             // call allocates none.
-            if (cocCallStacks == null)
+            if (ghx == null)
             {
-                cocCallStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                ghx = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> id = null;
-            if (cocCallStacks.TryGetValue(methodName, out id))
+            if (ghx.TryGetValue(methodName, out id))
             {
                 return id;
             }
             // The first call for a method name creates an empty stack. The caller pushes its
             // starting index onto it.
             id = new System.Collections.Generic.Stack<int>();
-            cocCallStacks.Add(methodName, id);
+            ghx.Add(methodName, id);
             return id;
         }
 
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private void removeCallStack(string methodName)
         {
-            cocCallStacks.Remove(methodName);
+            ghx.Remove(methodName);
         }
 
         /// <summary>
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application
                 }
                 // The end of the chain, or a call outside any chain, reaches the method body
                 // itself.
-                return instance.CTCBody();
+                return instance.ghy();
             }
 
             /// <summary>
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
                         id.Push(iter);
                     }
                 }
-                instance.deleteDetailsBody();
+                instance.ghz();
             }
 
             /// <summary>
@@ -783,7 +783,7 @@ namespace Dynamics.AX.Application
                         id.Push(iter);
                     }
                 }
-                instance.generateDetailsBody();
+                instance.gia();
             }
 
             /// <summary>
@@ -822,8 +822,17 @@ namespace Dynamics.AX.Application
                         id.Push(iter);
                     }
                 }
-                instance.generateFromGradeBody();
+                instance.gib();
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate findRecIdPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate findRecIdPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate validateFieldPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate validateFieldPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate validateGradeIncPrcntPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate validateGradeIncPrcntPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate checkWorkerCategoryPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate checkWorkerCategoryPostHandler;
     }
 }

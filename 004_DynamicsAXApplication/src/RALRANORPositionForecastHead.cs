@@ -1017,7 +1017,7 @@ namespace Dynamics.AX.Application
                 conversions.AggregationList(_aggregateFields);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(conversions, RALRANORPositionForecastBudgetConversions.__k_MPPosForecastId_ID), (exprNode)new valueNode(this.MPPosForecastId), 18), conversions);
                 conversions.EndFind();
-                allowResult = !EqualHelper.Equal(conversions.RecId, 0);
+                allowResult = !EqualHelper.Equal(conversions.RecId, 0) ? NoYes.Yes : NoYes.No;
                 if (isConvertedPostHandler != null)
                 {
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                 {
                     CoCStack = giv("CTC");
                     CoCStack.Push(0);
-                    return RALRANORPositionForecastLinesCoCHelper.iic(this);
+                    return RALRANORPositionForecastLinesCoCHelper.nextCTC(this);
                 }
                 finally
                 {
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                 {
                     CoCStack = giv("deleteDetails");
                     CoCStack.Push(0);
-                    RALRANORPositionForecastLinesCoCHelper.iid(this);
+                    RALRANORPositionForecastLinesCoCHelper.nextDeleteDetails(this);
                 }
                 finally
                 {
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                     // As with deleteDetails, extensions run through the helper when registered.
                     // Otherwise gia runs directly; its body is defined elsewhere in this partial
                     // class.
-                    RALRANORPositionForecastLinesCoCHelper.iie(this);
+                    RALRANORPositionForecastLinesCoCHelper.nextGenerateDetails(this);
                 }
                 finally
                 {
@@ -381,6 +381,27 @@ namespace Dynamics.AX.Application
                 this.gia();
                 return;
             }
+        }
+
+        private System.Collections.Generic.Stack<int> giv(string methodName)
+        {
+            if (ghx == null)
+            {
+                ghx = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (ghx.TryGetValue(methodName, out stack))
+            {
+                return stack;
+            }
+            stack = new System.Collections.Generic.Stack<int>();
+            ghx.Add(methodName, stack);
+            return stack;
+        }
+
+        private void giw(string methodName)
+        {
+            ghx.Remove(methodName);
         }
     }
 }

@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                 {
                     invocationFrames = giv("generateFromGrade");
                     invocationFrames.Push(0);
-                    Dynamics.AX.Application.RALRANORPositionForecastLines.RALRANORPositionForecastLinesCoCHelper.iif(this);
+                    Dynamics.AX.Application.RALRANORPositionForecastLines.RALRANORPositionForecastLinesCoCHelper.nextGenerateFromGrade(this);
                 }
                 finally
                 {

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                 // once and pops once, so the stack is freed only when the outermost call leaves.
                 recursionStack = getCoCRecursionStack("modifiedField");
                 recursionStack.Push(0);
-                RALRANORPositionForecastLinesCoCHelper.modifiedFieldWrapped(this, _fieldId);
+                RALRANORPositionForecastLinesCoCHelper.iio(this, _fieldId);
             }
             finally
             {
@@ -63,10 +63,10 @@ namespace Dynamics.AX.Application
                 // The publisher scope is left in finally only if entering it returned true. A
                 // failed enter therefore never produces an unmatched leave.
                 publisherStarted1 = ManagedSessionState.EnterPublisherScope("table:RALRANORPositionForecastLines.modifiedField", 1, "Brivanor");
-                if (this.modifiedFieldPre != null || this.modifiedFieldPost != null)
+                if (modifiedFieldPre != null || modifiedFieldPost != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.modifiedFieldPre != null)
+                    if (modifiedFieldPre != null)
                     {
                         args.addArg("_fieldId", _fieldId);
                         modifiedFieldPre(args);
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                     initDimensionFromDepartment();
                 }
 
-                if (this.modifiedFieldPost != null)
+                if (modifiedFieldPost != null)
                 {
                     // The post handler receives the field id as it stood after any pre-handler
                     // change.
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             {
                 recursionStack = getCoCRecursionStack("RALRANORPositionForecastHead");
                 recursionStack.Push(0);
-                return (RALRANORPositionForecastLinesCoCHelper.RALRANORPositionForecastHeadWrapped(this, _forUpdate, _forUpdateIsDefault));
+                return (RALRANORPositionForecastLinesCoCHelper.iip(this, _forUpdate, _forUpdateIsDefault));
             }
             finally
             {
@@ -159,10 +159,10 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_RALRANORPositionForecastLines.xpp", "Dynamics.AX.Application.RALRANORPositionForecastLines::RALRANORPositionForecastHead", 913u);
                 publisherStarted1 = ManagedSessionState.EnterPublisherScope("table:RALRANORPositionForecastLines.RALRANORPositionForecastHead", 1, "Brivanor");
-                if (this.RALRANORPositionForecastHeadPre != null || this.RALRANORPositionForecastHeadPost != null)
+                if (RALRANORPositionForecastHeadPre != null || RALRANORPositionForecastHeadPost != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.RALRANORPositionForecastHeadPre != null)
+                    if (RALRANORPositionForecastHeadPre != null)
                     {
                         args.addArg("_forUpdate", _forUpdate);
                         RALRANORPositionForecastHeadPre(args);
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
                 // that id, callers such as validateDates compare against an empty header record.
                 _result = Dynamics.AX.Application.RALRANORPositionForecastHead.find(MPPosForecastId, _forUpdate);
                 
-                if (this.RALRANORPositionForecastHeadPost != null)
+                if (RALRANORPositionForecastHeadPost != null)
                 {
                     args.setArg("_forUpdate", _forUpdate);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             {
                 recursionStack = getCoCRecursionStack("OriginalCTC");
                 recursionStack.Push(0);
-                return (RALRANORPositionForecastLinesCoCHelper.OriginalCTCWrapped(this));
+                return (RALRANORPositionForecastLinesCoCHelper.iiq(this));
             }
             finally
             {
@@ -259,10 +259,10 @@ namespace Dynamics.AX.Application
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_RALRANORPositionForecastLines.xpp", "Dynamics.AX.Application.RALRANORPositionForecastLines::OriginalCTC", 925u);
                 publisherStarted1 = ManagedSessionState.EnterPublisherScope("table:RALRANORPositionForecastLines.OriginalCTC", 1, "Brivanor");
-                if (this.OriginalCTCPre != null || this.OriginalCTCPost != null)
+                if (OriginalCTCPre != null || OriginalCTCPost != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.OriginalCTCPre != null)
+                    if (OriginalCTCPre != null)
                     {
                         OriginalCTCPre(args);
                     }
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 // The aggregated amount is read from the buffer field after the select completes.
                 originalAmount = (System.Decimal)(ralranorPosForecastLineDet.OriginalAmount);
                 _result = originalAmount;
-                if (this.OriginalCTCPost != null)
+                if (OriginalCTCPost != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_result);
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
             {
                 recursionStack = getCoCRecursionStack("splitRecord");
                 recursionStack.Push(0);
-                return (RALRANORPositionForecastLinesCoCHelper.splitRecordWrapped(this, trDate));
+                return (RALRANORPositionForecastLinesCoCHelper.iir(this, trDate));
             }
             finally
             {
@@ -356,10 +356,10 @@ namespace Dynamics.AX.Application
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_RALRANORPositionForecastLines.xpp", "Dynamics.AX.Application.RALRANORPositionForecastLines::splitRecord", 953u);
                 publisherStarted1 = ManagedSessionState.EnterPublisherScope("table:RALRANORPositionForecastLines.splitRecord", 1, "Brivanor");
-                if (this.splitRecordPre != null || this.splitRecordPost != null)
+                if (splitRecordPre != null || splitRecordPost != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.splitRecordPre != null)
+                    if (splitRecordPre != null)
                     {
                         args.addArg("trDate", trDate);
                         splitRecordPre(args);
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
                 }
 
                 _result = changesSaved;
-                if (this.splitRecordPost != null)
+                if (splitRecordPost != null)
                 {
                     args.setArg("trDate", trDate);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             {
                 recursionStack = getCoCRecursionStack("validateDates");
                 recursionStack.Push(0);
-                return (RALRANORPositionForecastLinesCoCHelper.validateDatesWrapped(this));
+                return (RALRANORPositionForecastLinesCoCHelper.iis(this));
             }
             finally
             {
@@ -460,10 +460,10 @@ namespace Dynamics.AX.Application
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_RALRANORPositionForecastLines.xpp", "Dynamics.AX.Application.RALRANORPositionForecastLines::validateDates", 977u);
                 publisherStarted1 = ManagedSessionState.EnterPublisherScope("table:RALRANORPositionForecastLines.validateDates", 1, "Brivanor");
-                if (this.validateDatesPre != null || this.validateDatesPost != null)
+                if (validateDatesPre != null || validateDatesPost != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.validateDatesPre != null)
+                    if (validateDatesPre != null)
                     {
                         validateDatesPre(args);
                     }
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
                 }
 
                 _result = ret;
-                if (this.validateDatesPost != null)
+                if (validateDatesPost != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_result);
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
             {
                 recursionStack = getCoCRecursionStack("validateWorker");
                 recursionStack.Push(0);
-                return (RALRANORPositionForecastLinesCoCHelper.validateWorkerWrapped(this));
+                return (RALRANORPositionForecastLinesCoCHelper.iit(this));
             }
             finally
             {
@@ -552,10 +552,10 @@ namespace Dynamics.AX.Application
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_RALRANORPositionForecastLines.xpp", "Dynamics.AX.Application.RALRANORPositionForecastLines::validateWorker", 1001u);
                 publisherStarted1 = ManagedSessionState.EnterPublisherScope("table:RALRANORPositionForecastLines.validateWorker", 1, "Brivanor");
-                if (this.validateWorkerPre != null || this.validateWorkerPost != null)
+                if (validateWorkerPre != null || validateWorkerPost != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.validateWorkerPre != null)
+                    if (validateWorkerPre != null)
                     {
                         validateWorkerPre(args);
                     }
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
                 }
 
                 _result = ret;
-                if (this.validateWorkerPost != null)
+                if (validateWorkerPost != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_result);
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
             {
                 recursionStack = getCoCRecursionStack("validateWrite");
                 recursionStack.Push(0);
-                return (RALRANORPositionForecastLinesCoCHelper.validateWriteWrapped(this));
+                return (RALRANORPositionForecastLinesCoCHelper.iiu(this));
             }
             finally
             {
@@ -674,10 +674,10 @@ namespace Dynamics.AX.Application
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_RALRANORPositionForecastLines.xpp", "Dynamics.AX.Application.RALRANORPositionForecastLines::validateWrite", 1016u);
                 publisherStarted1 = ManagedSessionState.EnterPublisherScope("table:RALRANORPositionForecastLines.validateWrite", 1, "Brivanor");
-                if (this.validateWritePre != null || this.validateWritePost != null)
+                if (validateWritePre != null || validateWritePost != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.validateWritePre != null)
+                    if (validateWritePre != null)
                     {
                         validateWritePre(args);
                     }
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
                 ret = ret ? validateDates() : false;
 
                 _result = ret;
-                if (this.validateWritePost != null)
+                if (validateWritePost != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_result);
@@ -738,7 +738,7 @@ namespace Dynamics.AX.Application
 
                 getFindRecIdRecursionStack().Push(0);
                 // The wrapped helper is passed null as its instance because the method is static.
-                return (RALRANORPositionForecastLinesCoCHelper.findRecIdWrapped(null, recId, _forUpdate, _forUpdateIsDefault));
+                return (RALRANORPositionForecastLinesCoCHelper.iiv(null, recId, _forUpdate, _forUpdateIsDefault));
             }
             finally
             {
@@ -771,5 +771,41 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORPositionForecastLines).TypeHandle.Value, 901), _value);
         }
+
+        private System.Collections.Generic.Stack<int> getCoCRecursionStack(string methodName)
+        {
+            if (ghx == null)
+            {
+                ghx = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (ghx.TryGetValue(methodName, out stack))
+            {
+                return stack;
+            }
+            stack = new System.Collections.Generic.Stack<int>();
+            ghx.Add(methodName, stack);
+            return stack;
+        }
+
+        private void freeCoCRecursionStack(string methodName)
+        {
+            ghx.Remove(methodName);
+        }
+
+        public static XppPrePostDelegate OriginalCTCPost;
+        public static XppPrePostDelegate OriginalCTCPre;
+        public static XppPrePostDelegate RALRANORPositionForecastHeadPost;
+        public static XppPrePostDelegate RALRANORPositionForecastHeadPre;
+        public static XppPrePostDelegate modifiedFieldPost;
+        public static XppPrePostDelegate modifiedFieldPre;
+        public static XppPrePostDelegate splitRecordPost;
+        public static XppPrePostDelegate splitRecordPre;
+        public static XppPrePostDelegate validateDatesPost;
+        public static XppPrePostDelegate validateDatesPre;
+        public static XppPrePostDelegate validateWorkerPost;
+        public static XppPrePostDelegate validateWorkerPre;
+        public static XppPrePostDelegate validateWritePost;
+        public static XppPrePostDelegate validateWritePre;
     }
 } 

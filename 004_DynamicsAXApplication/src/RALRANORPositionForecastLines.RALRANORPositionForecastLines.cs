@@ -25,21 +25,21 @@ public partial class RALRANORPositionForecastLines : Common
 
             // With no stack, no registered handlers or an empty stack, the call goes straight to
             // the core method.
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.initFromForecastHeadList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.initFromForecastHeadList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
                 // An index at or past the handler count means every handler has already run in
                 // this call chain.
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.initFromForecastHeadList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.initFromForecastHeadList.Count)
                 {
                     // Skips handlers registered for a type that is neither this instance's type
                     // nor one of its base types. A handler declared on another table type never
                     // sees this record.
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.initFromForecastHeadTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.initFromForecastHeadTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.initFromForecastHeadTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.initFromForecastHeadTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.initFromForecastHeadTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.initFromForecastHeadTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // Every remaining handler was filtered out by type, so no handler is left to
                     // run.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.initFromForecastHeadList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.initFromForecastHeadList.Count)
                     {
                         // The top is replaced with the past-the-end index rather than left as it
                         // was. A later re-entry in the same chain then falls through to the core
@@ -49,7 +49,7 @@ public partial class RALRANORPositionForecastLines : Common
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.InitFromForecastHeadDelegate cacheHelperDelegate = RALRANORPositionForecastLines.initFromForecastHeadList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.InitFromForecastHeadDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.initFromForecastHeadList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -68,7 +68,7 @@ public partial class RALRANORPositionForecastLines : Common
 
             // Reached only when no handler is left, so the core logic runs exactly once per outer
             // call, at the innermost point of the chain.
-            instance.initFromForecastHead();
+            instance.gic();
         }
 
         /// <summary>
@@ -81,23 +81,23 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("getTransactionTypeWorker");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.getTransactionTypeWorkerList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.getTransactionTypeWorkerList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.getTransactionTypeWorkerList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.getTransactionTypeWorkerList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.getTransactionTypeWorkerTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.getTransactionTypeWorkerTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.getTransactionTypeWorkerTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.getTransactionTypeWorkerTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.getTransactionTypeWorkerTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.getTransactionTypeWorkerTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // No handler matching this instance's type remains, so the top is set past the
                     // end and the core method runs below.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.getTransactionTypeWorkerList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.getTransactionTypeWorkerList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.GetTransactionTypeWorkerDelegate cacheHelperDelegate = RALRANORPositionForecastLines.getTransactionTypeWorkerList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.GetTransactionTypeWorkerDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.getTransactionTypeWorkerList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
                         MPForecastExpenseSourceType cacheHelperArg1 = arg0;
 
@@ -113,7 +113,7 @@ public partial class RALRANORPositionForecastLines : Common
             }
 
             // The core result is returned only when no handler intercepted the call.
-            return instance.getTransactionTypeWorker(arg0);
+            return instance.gid(arg0);
         }
 
         /// <summary>
@@ -125,22 +125,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("getExpenseLine");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.getExpenseLineList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.getExpenseLineList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.getExpenseLineList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.getExpenseLineList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.getExpenseLineTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.getExpenseLineTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.getExpenseLineTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.getExpenseLineTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.getExpenseLineTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.getExpenseLineTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // All remaining handlers were filtered out by instance type.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.getExpenseLineList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.getExpenseLineList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.GetExpenseLineDelegate cacheHelperDelegate = RALRANORPositionForecastLines.getExpenseLineList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.GetExpenseLineDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.getExpenseLineList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
                         long cacheHelperArg1 = arg0;
                         long cacheHelperArg2 = arg1;
@@ -170,23 +170,23 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("initDimensionFromDepartment");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.initDimensionFromDepartmentList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.initDimensionFromDepartmentList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.initDimensionFromDepartmentList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.initDimensionFromDepartmentList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.initDimensionFromDepartmentTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.initDimensionFromDepartmentTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.initDimensionFromDepartmentTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.initDimensionFromDepartmentTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.initDimensionFromDepartmentTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.initDimensionFromDepartmentTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // The type filter consumed the rest of the list, so control falls to the core
                     // method.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.initDimensionFromDepartmentList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.initDimensionFromDepartmentList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.InitDimensionFromDepartmentDelegate cacheHelperDelegate = RALRANORPositionForecastLines.initDimensionFromDepartmentList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.InitDimensionFromDepartmentDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.initDimensionFromDepartmentList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -211,22 +211,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("initFromWorker");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.initFromWorkerList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.initFromWorkerList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.initFromWorkerList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.initFromWorkerList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.initFromWorkerTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.initFromWorkerTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.initFromWorkerTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.initFromWorkerTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.initFromWorkerTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.initFromWorkerTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // No matching handler remains for this instance's type.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.initFromWorkerList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.initFromWorkerList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.InitFromWorkerDelegate cacheHelperDelegate = RALRANORPositionForecastLines.initFromWorkerList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.InitFromWorkerDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.initFromWorkerList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -253,23 +253,23 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("updateFormToDateFromPosition");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.updateFormToDateFromPositionList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.updateFormToDateFromPositionList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.updateFormToDateFromPositionList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.updateFormToDateFromPositionList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.updateFormToDateFromPositionTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.updateFormToDateFromPositionTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.updateFormToDateFromPositionTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.updateFormToDateFromPositionTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.updateFormToDateFromPositionTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.updateFormToDateFromPositionTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // The type scan reached the end of the list, so the core method handles the
                     // call.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.updateFormToDateFromPositionList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.updateFormToDateFromPositionList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.UpdateFormToDateFromPositionDelegate cacheHelperDelegate = RALRANORPositionForecastLines.updateFormToDateFromPositionList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.UpdateFormToDateFromPositionDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.updateFormToDateFromPositionList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
                         Date cacheHelperArg1 = arg0;
                         Date cacheHelperArg2 = arg1;
@@ -297,22 +297,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("initValue");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.initValueList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.initValueList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.initValueList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.initValueList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.initValueTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.initValueTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.initValueTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.initValueTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.initValueTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.initValueTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // Nothing applicable remains, so the top is recorded as past the end.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.initValueList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.initValueList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.InitValueDelegate cacheHelperDelegate = RALRANORPositionForecastLines.initValueList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.InitValueDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.initValueList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -339,23 +339,23 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("JobName");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.JobNameList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.JobNameList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.JobNameList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.JobNameList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.JobNameTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.JobNameTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.JobNameTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.JobNameTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.JobNameTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.JobNameTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // Every remaining handler belongs to a type this instance does not derive
                     // from.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.JobNameList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.JobNameList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.JobNameDelegate cacheHelperDelegate = RALRANORPositionForecastLines.JobNameList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.JobNameDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.JobNameList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -380,22 +380,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("modifiedField");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.modifiedFieldList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.modifiedFieldList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.modifiedFieldList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.modifiedFieldList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.modifiedFieldTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.modifiedFieldTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.modifiedFieldTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.modifiedFieldTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.modifiedFieldTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.modifiedFieldTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // Scan exhausted by the type filter, so control goes to the core method.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.modifiedFieldList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.modifiedFieldList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.ModifiedFieldDelegate cacheHelperDelegate = RALRANORPositionForecastLines.modifiedFieldList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.ModifiedFieldDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.modifiedFieldList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
                         int cacheHelperArg1 = arg0;
 
@@ -423,22 +423,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("RALRANORPositionForecastHead");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.RALRANORPositionForecastHeadList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.RALRANORPositionForecastHeadList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.RALRANORPositionForecastHeadList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.RALRANORPositionForecastHeadList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.RALRANORPositionForecastHeadTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.RALRANORPositionForecastHeadTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.RALRANORPositionForecastHeadTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.RALRANORPositionForecastHeadTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.RALRANORPositionForecastHeadTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.RALRANORPositionForecastHeadTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // No handler matches this instance's type.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.RALRANORPositionForecastHeadList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.RALRANORPositionForecastHeadList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.RALRANORPositionForecastHeadDelegate cacheHelperDelegate = RALRANORPositionForecastLines.RALRANORPositionForecastHeadList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.RALRANORPositionForecastHeadDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.RALRANORPositionForecastHeadList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
                         bool cacheHelperArg1 = arg0;
 
@@ -464,22 +464,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("OriginalCTC");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.OriginalCTCList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.OriginalCTCList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.OriginalCTCList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.OriginalCTCList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.OriginalCTCTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.OriginalCTCTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.OriginalCTCTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.OriginalCTCTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.OriginalCTCTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.OriginalCTCTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // All remaining handlers were excluded by type.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.OriginalCTCList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.OriginalCTCList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.OriginalCTCDelegate cacheHelperDelegate = RALRANORPositionForecastLines.OriginalCTCList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.OriginalCTCDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.OriginalCTCList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -504,22 +504,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("splitRecord");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.splitRecordList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.splitRecordList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.splitRecordList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.splitRecordList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.splitRecordTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.splitRecordTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.splitRecordTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.splitRecordTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.splitRecordTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.splitRecordTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // The type scan ran past the end, so the core method handles the call.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.splitRecordList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.splitRecordList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.SplitRecordDelegate cacheHelperDelegate = RALRANORPositionForecastLines.splitRecordList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.SplitRecordDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.splitRecordList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
                         Date cacheHelperArg1 = arg0;
 
@@ -546,22 +546,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("validateDates");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.validateDatesList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.validateDatesList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.validateDatesList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.validateDatesList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.validateDatesTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.validateDatesTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.validateDatesTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.validateDatesTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.validateDatesTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.validateDatesTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // No matching handler remains for this instance.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.validateDatesList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.validateDatesList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.ValidateDatesDelegate cacheHelperDelegate = RALRANORPositionForecastLines.validateDatesList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.ValidateDatesDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.validateDatesList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -587,22 +587,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("validateWorker");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.validateWorkerList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.validateWorkerList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.validateWorkerList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.validateWorkerList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.validateWorkerTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.validateWorkerTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.validateWorkerTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.validateWorkerTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.validateWorkerTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.validateWorkerTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // Everything left was filtered out by instance type.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.validateWorkerList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.validateWorkerList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.ValidateWorkerDelegate cacheHelperDelegate = RALRANORPositionForecastLines.validateWorkerList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.ValidateWorkerDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.validateWorkerList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -627,22 +627,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("validateWrite");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.validateWriteList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.validateWriteList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.validateWriteList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.validateWriteList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.validateWriteTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.validateWriteTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.validateWriteTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.validateWriteTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.validateWriteTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.validateWriteTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // No applicable handler remains.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.validateWriteList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.validateWriteList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.ValidateWriteDelegate cacheHelperDelegate = RALRANORPositionForecastLines.validateWriteList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.ValidateWriteDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.validateWriteList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -668,16 +668,16 @@ public partial class RALRANORPositionForecastLines : Common
         [DebuggerHiddenAttribute()]
         public static RALRANORPositionForecastLines iiv(RALRANORPositionForecastLines instance, long arg0, bool arg1, bool arg2)
         {
-            System.Collections.Generic.Stack<int> cacheHelperLocals = RALRANORPositionForecastLines.getStaticChainStack();
+            System.Collections.Generic.Stack<int> cacheHelperLocals = RALRANORPositionForecastLines.getFindRecIdRecursionStack();
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.findRecIdList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.findRecIdList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
                 // An index at or past the handler count means the chain is done, and the call
                 // falls through to the core find.
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.findRecIdList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.findRecIdList.Count)
                 {
-                    RALRANORPositionForecastLines.FindRecIdDelegate cacheHelperDelegate = RALRANORPositionForecastLines.findRecIdList[cacheHelperIndex];
+                    RALRANORPositionForecastLines.FindRecIdDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.findRecIdList[cacheHelperIndex];
                     long cacheHelperArg0 = arg0;
                     bool cacheHelperArg1 = arg1;
 
@@ -691,7 +691,7 @@ public partial class RALRANORPositionForecastLines : Common
             }
 
             // Core static find with all three arguments.
-            return RALRANORPositionForecastLines.findRecId(arg0, arg1, arg2);
+            return RALRANORPositionForecastLines.findRecId_Original(arg0, arg1, arg2);
         }
 
         /// <summary>
@@ -703,22 +703,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("validateField");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.validateFieldList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.validateFieldList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.validateFieldList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.validateFieldList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.validateFieldTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.validateFieldTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.validateFieldTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.validateFieldTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.validateFieldTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.validateFieldTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // Every remaining handler was skipped by the type filter.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.validateFieldList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.validateFieldList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.ValidateFieldDelegate cacheHelperDelegate = RALRANORPositionForecastLines.validateFieldList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.ValidateFieldDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.validateFieldList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
                         int cacheHelperArg1 = arg0;
 
@@ -732,7 +732,7 @@ public partial class RALRANORPositionForecastLines : Common
             }
 
             // Core field validation, used when no handler applies.
-            return instance.validateField(arg0);
+            return instance.validateFieldBody(arg0);
         }
 
         /// <summary>
@@ -744,22 +744,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("validateGradeIncPrcnt");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.validateGradeIncPrcntList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.validateGradeIncPrcntList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.validateGradeIncPrcntList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.validateGradeIncPrcntList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.validateGradeIncPrcntTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.validateGradeIncPrcntTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.validateGradeIncPrcntTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.validateGradeIncPrcntTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.validateGradeIncPrcntTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.validateGradeIncPrcntTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // No handler matching this instance's type is left.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.validateGradeIncPrcntList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.validateGradeIncPrcntList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.ValidateGradeIncPrcntDelegate cacheHelperDelegate = RALRANORPositionForecastLines.validateGradeIncPrcntList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.ValidateGradeIncPrcntDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.validateGradeIncPrcntList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -773,7 +773,7 @@ public partial class RALRANORPositionForecastLines : Common
             }
 
             // Core check, used once the chain is exhausted.
-            return instance.validateGradeIncPrcnt();
+            return instance.validateGradeIncPrcntBody();
         }
 
         /// <summary>
@@ -785,22 +785,22 @@ public partial class RALRANORPositionForecastLines : Common
         {
             System.Collections.Generic.Stack<int> cacheHelperLocals = instance.getChainStack("checkWorkerCategory");
 
-            if (cacheHelperLocals != null && RALRANORPositionForecastLines.checkWorkerCategoryList != null && cacheHelperLocals.Count > 0)
+            if (cacheHelperLocals != null && RALRANORPositionForecastLinesCoCHelper.checkWorkerCategoryList != null && cacheHelperLocals.Count > 0)
             {
                 int cacheHelperIndex;
-                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLines.checkWorkerCategoryList.Count)
+                if ((cacheHelperIndex = cacheHelperLocals.Peek()) < RALRANORPositionForecastLinesCoCHelper.checkWorkerCategoryList.Count)
                 {
-                    for (; cacheHelperIndex < RALRANORPositionForecastLines.checkWorkerCategoryTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLines.checkWorkerCategoryTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLines.checkWorkerCategoryTypeList[cacheHelperIndex])); cacheHelperIndex++)
+                    for (; cacheHelperIndex < RALRANORPositionForecastLinesCoCHelper.checkWorkerCategoryTypeList.Count && !(instance.GetType() == RALRANORPositionForecastLinesCoCHelper.checkWorkerCategoryTypeList[cacheHelperIndex] || instance.GetType().IsSubclassOf(RALRANORPositionForecastLinesCoCHelper.checkWorkerCategoryTypeList[cacheHelperIndex])); cacheHelperIndex++)
                     ;
                     // The type scan consumed the remaining handlers.
-                    if (cacheHelperIndex >= RALRANORPositionForecastLines.checkWorkerCategoryList.Count)
+                    if (cacheHelperIndex >= RALRANORPositionForecastLinesCoCHelper.checkWorkerCategoryList.Count)
                     {
                         cacheHelperLocals.Pop();
                         cacheHelperLocals.Push(cacheHelperIndex);
                     }
                     else
                     {
-                        RALRANORPositionForecastLines.CheckWorkerCategoryDelegate cacheHelperDelegate = RALRANORPositionForecastLines.checkWorkerCategoryList[cacheHelperIndex];
+                        RALRANORPositionForecastLines.CheckWorkerCategoryDelegate cacheHelperDelegate = RALRANORPositionForecastLinesCoCHelper.checkWorkerCategoryList[cacheHelperIndex];
                         RALRANORPositionForecastLines cacheHelperArg0 = instance;
 
                         System.Collections.Generic.Stack<int> cacheHelperStack = cacheHelperLocals;
@@ -814,7 +814,7 @@ public partial class RALRANORPositionForecastLines : Common
             }
 
             // Core category check, used when no handler is left.
-            return instance.checkWorkerCategory();
+            return instance.checkWorkerCategoryBody();
         }
     }
 
@@ -1045,5 +1045,21 @@ public partial class RALRANORPositionForecastLines : Common
             }
         }
     }
+
+        private System.Collections.Generic.Stack<int> getChainStack(string methodName)
+        {
+            if (ghx == null)
+            {
+                ghx = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (ghx.TryGetValue(methodName, out stack))
+            {
+                return stack;
+            }
+            stack = new System.Collections.Generic.Stack<int>();
+            ghx.Add(methodName, stack);
+            return stack;
+        }
 }
 }

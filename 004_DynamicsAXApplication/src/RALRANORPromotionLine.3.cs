@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                     // a recursive or re-entrant call keeps its state.
                     traceStorageGetOriginalStack = this.__getTraceStorage("isWorkerPhD");
                     traceStorageGetOriginalStack.Push((0));
-                    return RALRANORPromotionLine.RALRANORPromotionLineCoCHelper.isWorkerPhD(this, _criteria);
+                    return RALRANORPromotionLine.RALRANORPromotionLineCoCHelper.nextIsWorkerPhD(this, _criteria);
                 }
                 finally
                 {
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
                 {
                     traceStorageGetOriginalStack = this.__getTraceStorage("initFromWorker");
                     traceStorageGetOriginalStack.Push((0));
-                    RALRANORPromotionLine.RALRANORPromotionLineCoCHelper.initFromWorker(this, _promotedFlag, XppOptionalParamMask2);
+                    RALRANORPromotionLine.RALRANORPromotionLineCoCHelper.nextInitFromWorker(this, _promotedFlag, XppOptionalParamMask2);
                     return;
                 }
                 finally
@@ -425,6 +425,39 @@ namespace Dynamics.AX.Application
             {
                 this.void__initFromWorker(_promotedFlag, XppOptionalParamMask2);
             }
+        }
+
+        [DebuggerHidden]
+        public void initFromWorker()
+        {
+            initFromWorker(false, true);
+        }
+
+        [DebuggerHidden]
+        public void initFromWorker([In] bool _promotedFlag)
+        {
+            initFromWorker(_promotedFlag, false);
+        }
+
+        private System.Collections.Generic.Stack<int> __getTraceStorage(string methodName)
+        {
+            if (gbc == null)
+            {
+                gbc = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (gbc.TryGetValue(methodName, out stack))
+            {
+                return stack;
+            }
+            stack = new System.Collections.Generic.Stack<int>();
+            gbc.Add(methodName, stack);
+            return stack;
+        }
+
+        private void __removeTraceStorage(string methodName)
+        {
+            gbc.Remove(methodName);
         }
     }
 }

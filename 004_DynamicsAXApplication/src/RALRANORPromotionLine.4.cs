@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                 this.TotalWeighted = this.WeightedCurrentRating + this.WeightedPreviousRating + this.WeightedConsolidatedExperience + this.WeightedExperienceInCurrentGrade + this.WeightedDefaultQuestions;
 
                 this.MinWeightQualification = RALRANORPromotionCriteriaGradeMInWeight.getWeight(pc.RecId, this.GradeId);
-                this.IsQualified = this.TotalWeighted >= this.MinWeightQualification;
+                this.IsQualified = this.TotalWeighted >= this.MinWeightQualification ? NoYes.Yes : NoYes.No;
 
                 decimal     basicSalary;
 

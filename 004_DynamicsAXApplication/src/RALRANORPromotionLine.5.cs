@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                 {
                     _cocAPICallStateStack = AddPrePostCallStateForCoC("getTotalExperience");
                     _cocAPICallStateStack.Push(0);
-                    return RALRANORPromotionLineCoCHelper.invokeGetTotalExperience(this, _criteria, _emp, _refDate);
+                    return RALRANORPromotionLineCoCHelper.nextGetTotalExperience(this, _criteria, _emp, _refDate);
                 }
                 finally
                 {
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                 {
                     _cocAPICallStateStack = AddPrePostCallStateForCoC("timeSinceLastPromotion");
                     _cocAPICallStateStack.Push(0);
-                    return RALRANORPromotionLineCoCHelper.invokeTimeSinceLastPromotion(this, _refDate);
+                    return RALRANORPromotionLineCoCHelper.nextTimeSinceLastPromotion(this, _refDate);
                 }
                 finally
                 {
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                 {
                     _cocAPICallStateStack = AddPrePostCallStateForCoC("getDefaultQsScore");
                     _cocAPICallStateStack.Push(0);
-                    return RALRANORPromotionLineCoCHelper.invokeGetDefaultQsScore(this, _criteria);
+                    return RALRANORPromotionLineCoCHelper.igt(this, _criteria);
                 }
                 finally
                 {
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
                 {
                     _cocAPICallStateStack = AddPrePostCallStateForCoC("getRating");
                     _cocAPICallStateStack.Push(0);
-                    return RALRANORPromotionLineCoCHelper.invokeGetRating(this, _target, _discussionType, _transDate, _to);
+                    return RALRANORPromotionLineCoCHelper.igu(this, _target, _discussionType, _transDate, _to);
                 }
                 finally
                 {
@@ -583,9 +583,29 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.doGetRating(_target, _discussionType, _transDate, _to);
+                return this.gbi(_target, _discussionType, _transDate, _to);
             }
         }
 
+        private System.Collections.Generic.Stack<int> AddPrePostCallStateForCoC(string methodName)
+        {
+            if (gbc == null)
+            {
+                gbc = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (gbc.TryGetValue(methodName, out stack))
+            {
+                return stack;
+            }
+            stack = new System.Collections.Generic.Stack<int>();
+            gbc.Add(methodName, stack);
+            return stack;
+        }
+
+        private void RemovePrePostCallStateForCoC(string methodName)
+        {
+            gbc.Remove(methodName);
+        }
     }
 }

@@ -294,5 +294,26 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+
+        private System.Collections.Generic.Stack<int> gbp(string methodName)
+        {
+            if (gbc == null)
+            {
+                gbc = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (gbc.TryGetValue(methodName, out stack))
+            {
+                return stack;
+            }
+            stack = new System.Collections.Generic.Stack<int>();
+            gbc.Add(methodName, stack);
+            return stack;
+        }
+
+        private void gbq(string methodName)
+        {
+            gbc.Remove(methodName);
+        }
     }
 }

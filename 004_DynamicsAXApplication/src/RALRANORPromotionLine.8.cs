@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // After the chain ends, the call falls through to the base implementation.
-                return instance.gbd(arg0);
+                return instance.noyes__isWorkerPhD(arg0);
             }
             
             [System.Diagnostics.DebuggerHidden]
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                instance.gbe(arg0, arg1);
+                instance.void__initFromWorker(arg0, arg1);
             }
             
             [System.Diagnostics.DebuggerHidden]
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gbf(arg0, arg1, arg2);
+                return instance.doGetTotalExperience(arg0, arg1, arg2);
             }
             
             [System.Diagnostics.DebuggerHidden]
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.gbg(arg0);
+                return instance.doTimeSinceLastPromotion(arg0);
             }
         }
 	}

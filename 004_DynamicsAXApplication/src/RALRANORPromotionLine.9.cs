@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                         // this instance.
                         if (nextLayerIndexNumber < getDefaultQsScoreList.Count)
                         {
-                            global::Dynamics.AX.Application.RALRANORPromotionLine.GetDefaultQsScoreDelegate methodDelegate = getDefaultQsScoreList[nextLayerIndexNumber];
+                            global::Dynamics.AX.Application.RALRANORPromotionLine.akg methodDelegate = getDefaultQsScoreList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
                             global::Dynamics.AX.Application.MPPromotionCriteria arg0_ = arg0;
                             // Move the saved index past the chosen extension before invoking it.
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when there is no chain, the chain is exhausted, or no remaining
                 // extension matches the instance's type.
-                return instance.getDefaultQsScoreBase(arg0);
+                return instance.doGetDefaultQsScore(arg0);
             }
             /// <summary>
             /// Chain entry for getRating, using the same walk as igt. The criteria, the long value
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                         }
                         if (nextLayerIndexNumber < getRatingList.Count)
                         {
-                            global::Dynamics.AX.Application.RALRANORPromotionLine.GetRatingDelegate methodDelegate = getRatingList[nextLayerIndexNumber];
+                            global::Dynamics.AX.Application.RALRANORPromotionLine.akh methodDelegate = getRatingList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
                             global::Dynamics.AX.Application.MPPromotionCriteria arg0_ = arg0;
                             long arg1_ = arg1;
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                         hasBeenCalled.Push(nextLayerIndexNumber);
                     }
                 }
-                return instance.getRatingBase(arg0, arg1, arg2, arg3);
+                return instance.gbi(arg0, arg1, arg2, arg3);
             }
             /// <summary>
             /// Chain entry for showDocHandIcon. It returns whatever the chosen extension returns,
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                         }
                         if (nextLayerIndexNumber < showDocHandIconList.Count)
                         {
-                            global::Dynamics.AX.Application.RALRANORPromotionLine.ShowDocHandIconDelegate methodDelegate = showDocHandIconList[nextLayerIndexNumber];
+                            global::Dynamics.AX.Application.RALRANORPromotionLine.aki methodDelegate = showDocHandIconList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
                             // The saved index must move before Invoke, for the same re-entry
                             // reason as in igt.
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Runs only when no chain is active or no later extension matches.
-                return instance.showDocHandIconBase();
+                return instance.gbj();
             }
             /// <summary>
             /// Chain entry for modifiedField, with the field id in arg0. After an extension is
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                         }
                         if (nextLayerIndexNumber < modifiedFieldList.Count)
                         {
-                            global::Dynamics.AX.Application.RALRANORPromotionLine.ModifiedFieldDelegate methodDelegate = modifiedFieldList[nextLayerIndexNumber];
+                            global::Dynamics.AX.Application.RALRANORPromotionLine.akj methodDelegate = modifiedFieldList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
                             int arg0_ = arg0;
                             // Advance past this extension first, so its nested call resumes at the
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base handling for the field change when the chain is absent or exhausted.
-                instance.modifiedFieldBase(arg0);
+                instance.gbk(arg0);
             }
             /// <summary>
             /// Chain entry for delete. deleteBase runs once, either here when nothing applies or
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                         }
                         if (nextLayerIndexNumber < deleteList.Count)
                         {
-                            global::Dynamics.AX.Application.RALRANORPromotionLine.DeleteDelegate methodDelegate = deleteList[nextLayerIndexNumber];
+                            global::Dynamics.AX.Application.RALRANORPromotionLine.akk methodDelegate = deleteList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
                             // The saved index is updated before Invoke so a nested call cannot
                             // re-enter this same extension.
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached directly when there is no stack, no list or no applicable extension
                 // left.
-                instance.deleteBase();
+                instance.gbl();
             }
             /// <summary>
             /// Chain entry for updateLastChangeHistory, following the same walk and ordering rules
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
                         }
                         if (nextLayerIndexNumber < updateLastChangeHistoryList.Count)
                         {
-                            global::Dynamics.AX.Application.RALRANORPromotionLine.UpdateLastChangeHistoryDelegate methodDelegate = updateLastChangeHistoryList[nextLayerIndexNumber];
+                            global::Dynamics.AX.Application.RALRANORPromotionLine.akl methodDelegate = updateLastChangeHistoryList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
                             // Move the index before invoking, or the extension's nested call would
                             // loop back to itself.
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base update when no extension is left for this instance.
-                instance.updateLastChangeHistoryBase();
+                instance.__updateLastChangeHistory();
             }
             /// <summary>
             /// Chain entry for validateField. The value returned is the first applicable
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                         }
                         if (nextLayerIndexNumber < validateFieldList.Count)
                         {
-                            global::Dynamics.AX.Application.RALRANORPromotionLine.ValidateFieldDelegate methodDelegate = validateFieldList[nextLayerIndexNumber];
+                            global::Dynamics.AX.Application.RALRANORPromotionLine.akm methodDelegate = validateFieldList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
                             int arg0_ = arg0;
                             // Advance before invoking, so nested validation goes on to the next
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                         hasBeenCalled.Push(nextLayerIndexNumber);
                     }
                 }
-                return instance.validateFieldBase(arg0);
+                return instance.__validateField(arg0);
             }
             /// <summary>
             /// Chain entry for generateEmail. It returns the chosen extension's result, or
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                         }
                         if (nextLayerIndexNumber < generateEmailList.Count)
                         {
-                            global::Dynamics.AX.Application.RALRANORPromotionLine.GenerateEmailDelegate methodDelegate = generateEmailList[nextLayerIndexNumber];
+                            global::Dynamics.AX.Application.RALRANORPromotionLine.akn methodDelegate = generateEmailList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
                             // The index is advanced ahead of Invoke, so the extension's call to
                             // the next layer continues down the list.
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Fallback when the chain is missing, empty or exhausted.
-                return instance.generateEmailBase();
+                return instance.generateEmailOverLayer();
             }
         }
         public partial class RALRANORPromotionLineDebuggerProxy
@@ -1065,6 +1065,22 @@ namespace Dynamics.AX.Application
                     this.debuggedObject.SetNullableFieldValue("BusinessUnit", value);
                 }
             }
+        }
+
+        private System.Collections.Generic.Stack<int> getLayer(string methodName)
+        {
+            if (gbc == null)
+            {
+                gbc = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (gbc.TryGetValue(methodName, out stack))
+            {
+                return stack;
+            }
+            stack = new System.Collections.Generic.Stack<int>();
+            gbc.Add(methodName, stack);
+            return stack;
         }
     }
 }

@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
 				// The result is Yes only when the requested qty is strictly greater than the
 				// vacant positions. For example, qty 3 against 2 vacancies gives Yes, and qty 2
 				// against 2 gives No.
-				returnValue = GreaterThanHelper.GreaterThan(qty, numberOfVacantpositions());
+				returnValue = GreaterThanHelper.GreaterThan(qty, numberOfVacantpositions()) ? NoYes.Yes : NoYes.No;
 				#region XppPrePost2
 				if (__exceedBudgetPostDelegate != null)
 				{

@@ -388,5 +388,7 @@ namespace Dynamics.AX.Application
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ve;
 	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vf;
 	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ux;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uy;
 	}
 }

@@ -500,6 +500,8 @@ namespace Dynamics.AX.Application
 
 
 
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ui;
      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uj;
      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uk;
       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ul;

@@ -187,5 +187,7 @@ namespace Dynamics.AX.Application
 				hcmTopic?.dispose();
 			}
 		}
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate we;
 	}
 }

@@ -279,6 +279,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wi;
     }
 
 

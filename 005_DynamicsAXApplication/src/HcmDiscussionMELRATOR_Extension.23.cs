@@ -1311,5 +1311,7 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createDiscussionFromTemplate_Pre;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createDiscussionFromTemplate_Post;
     }
 }

@@ -487,5 +487,7 @@ namespace Dynamics.AX.Application
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yc;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yd;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ye;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ya;
     }
 }

@@ -346,5 +346,7 @@ namespace Dynamics.AX.Application
 
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate zd;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ze;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate zb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate zc;
     }
 }

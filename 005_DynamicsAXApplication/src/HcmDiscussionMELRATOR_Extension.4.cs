@@ -439,5 +439,11 @@ namespace Dynamics.AX.Application
 
             return satisfactionScore;
         }
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate se;
     }
 }

@@ -366,5 +366,13 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate st;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate su;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate td;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate te;
 	}
 }

@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                 // The amount comes first and the list string second, so callers unpacking this
                 // container depend on that order. With no matching lines, the result is a zero
                 // amount and the string of an empty list.
-                RetVal = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_amoount, _paycyles.ToString());
+                RetVal = new object[] { global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_amoount), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(_paycyles.ToString()) };
                 if(gqt != null)
                 {
                     XppPrePostArgs.setArg("_worker",_worker);
@@ -465,6 +465,41 @@ namespace Dynamics.AX.Application
         private void Baseinsert() => this.insertDynamicsCop();
 
         private void BasemodifiedField(int _fieldId) => this.modifiedFieldDynamicsCop(_fieldId);
+
+        // The bodies under the names the CoC runners end in.
+        public decimal grn() => this.netTotalDynamicsCop();
+
+        public decimal gro() => this.netTotalCurrDynamicsCop();
+
+        public bool grx() => this.AllowEdit();
+
+        public bool gry() => this.canSubmit();
+
+        public bool grz(string _workflowTypeId, bool _checkOnly) => this.canSubmitToWorkflow(_workflowTypeId);
+
+        public WorkflowWorkItemTable gsa() => this.getWorkflowWorkItemForCurrentUser();
+
+        public bool gsb() => this.isWorkflowUserPermittedToEdit();
+
+        public static MPPayCycles gsc(long _findRecId, bool _forupdate, bool _recVersion) => MPPayCycles.findRec(_findRecId, _forupdate);
+
+        public void gsd(MPWorkflowState _workflowState) => this.updateWorkflowStateImpl(_workflowState);
+
+        public int gse() => this.getPaygroupWorkerCountImpl();
+
+        public int gsf() => this.getWorkersinMessageLogCountImpl();
+
+        public bool gsg() => this.showSubPayGroupImpl();
+
+        public static decimal gsh(string _currPayCycle, long _worker, MPTransactionTypeAll _transType, bool _verbose, bool _useDefaultVerbose) => MPPayCycles.getUnpostedPayCycleAmountExceptCurrentPayCore(_currPayCycle, _worker, _transType, _verbose, _useDefaultVerbose);
+
+        public static bool gsi(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, bool _verbose, bool _useDefaultVerbose) => MPPayCycles.checkUnpaidNonAccrualPayCycleLineCore(_worker, _refDate, _verbose, _useDefaultVerbose);
+
+        public static object[] gsj(long _worker, MPTransactionTypeAll _transType, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, bool _verbose, bool _useDefaultVerbose) => MPPayCycles.getUnpostedPayCycleAmountCore(_worker, _transType, _refDate, _verbose, _useDefaultVerbose);
+
+        public bool gsk() => this.hasSubPayGroupBase();
+
+        public bool gsl(bool _verbose, bool _useDefaultVerbose) => this.checkEoSAccraulCalculationBase(_verbose, _useDefaultVerbose);
 
         [System.Runtime.CompilerServices.SpecialName]
         public static System.Collections.Generic.Stack<System.Int32> getDelegateMethodIdStack1()

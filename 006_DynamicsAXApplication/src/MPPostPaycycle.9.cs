@@ -77,47 +77,47 @@ namespace Dynamics.AX.Application
             /// Wrapper delegates and the types they were registered for, stored pairwise by index.
             /// Each list starts with room for four, but that is only its initial size, not a limit.
             /// </summary>
-            public static List<Method15679412> canGoBatchJournalList = new List<Method15679412>(4);
+            public static List<uh> canGoBatchJournalList = new List<uh>(4);
             public static List<Type> canGoBatchJournalTypeList = new List<Type>(4);
-            public static List<Method25679415> parmRecPostList = new List<Method25679415>(4);
+            public static List<ui> parmRecPostList = new List<ui>(4);
             public static List<Type> parmRecPostTypeList = new List<Type>(4);
-            public static List<Method35679419> parmForceAccrualsPostingList = new List<Method35679419>(4);
+            public static List<uj> parmForceAccrualsPostingList = new List<uj>(4);
             public static List<Type> parmForceAccrualsPostingTypeList = new List<Type>(4);
-            public static List<Method45679423> parmDontPostSubledgerList = new List<Method45679423>(4);
+            public static List<uk> parmDontPostSubledgerList = new List<uk>(4);
             public static List<Type> parmDontPostSubledgerTypeList = new List<Type>(4);
-            public static List<Method55679428> dialogList = new List<Method55679428>(4);
+            public static List<ul> dialogList = new List<ul>(4);
             public static List<Type> dialogTypeList = new List<Type>(4);
-            public static List<Method65679432> dialogPostRunList = new List<Method65679432>(4);
+            public static List<um> dialogPostRunList = new List<um>(4);
             public static List<Type> dialogPostRunTypeList = new List<Type>(4);
-            public static List<Method75679435> getFromDialogList = new List<Method75679435>(4);
+            public static List<un> getFromDialogList = new List<un>(4);
             public static List<Type> getFromDialogTypeList = new List<Type>(4);
-            public static List<Method85679438> initList = new List<Method85679438>(4);
+            public static List<uo> initList = new List<uo>(4);
             public static List<Type> initTypeList = new List<Type>(4);
-            public static List<Method95679442> packList = new List<Method95679442>(4);
+            public static List<up> packList = new List<up>(4);
             public static List<Type> packTypeList = new List<Type>(4);
-            public static List<Method105679446> addEmpNumberList = new List<Method105679446>(4);
+            public static List<uq> addEmpNumberList = new List<uq>(4);
             public static List<Type> addEmpNumberTypeList = new List<Type>(4);
-            public static List<Method115679450> postSubLedgerList = new List<Method115679450>(4);
+            public static List<ur> postSubLedgerList = new List<ur>(4);
             public static List<Type> postSubLedgerTypeList = new List<Type>(4);
-            public static List<Method125679454> commitPostSubLedgerList = new List<Method125679454>(4);
+            public static List<us> commitPostSubLedgerList = new List<us>(4);
             public static List<Type> commitPostSubLedgerTypeList = new List<Type>(4);
-            public static List<Method135679457> runList = new List<Method135679457>(4);
+            public static List<ut> runList = new List<ut>(4);
             public static List<Type> runTypeList = new List<Type>(4);
-            public static List<Method145679461> runsImpersonatedList = new List<Method145679461>(4);
+            public static List<uu> runsImpersonatedList = new List<uu>(4);
             public static List<Type> runsImpersonatedTypeList = new List<Type>(4);
-            public static List<Method155679465> unpackList = new List<Method155679465>(4);
+            public static List<uv> unpackList = new List<uv>(4);
             public static List<Type> unpackTypeList = new List<Type>(4);
-            public static List<Method165679468> GetBenefitNumberOfWorkingDaysList = new List<Method165679468>(4);
+            public static List<uw> GetBenefitNumberOfWorkingDaysList = new List<uw>(4);
             public static List<Type> GetBenefitNumberOfWorkingDaysTypeList = new List<Type>(4);
-            public static List<Method175679472> validateList = new List<Method175679472>(4);
+            public static List<ux> validateList = new List<ux>(4);
             public static List<Type> validateTypeList = new List<Type>(4);
-            public static List<Method185679476> constructList = new List<Method185679476>(4);
+            public static List<uy> constructList = new List<uy>(4);
             /// <summary>
             /// The static methods construct, description and main have no matching type lists, so
             /// their wrappers are not filtered by instance type.
             /// </summary>
-            public static List<Method195679477> descriptionList = new List<Method195679477>(4);
-            public static List<Method205679478> mainList = new List<Method205679478>(4);
+            public static List<uz> descriptionList = new List<uz>(4);
+            public static List<va> mainList = new List<va>(4);
 
             /// <summary>
             /// Each helper below follows one pattern. It finds the next registered wrapper for the
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < canGoBatchJournalList.Count)
                         {
-                            Method15679412 _m2m = canGoBatchJournalList[_m];
+                            uh _m2m = canGoBatchJournalList[_m];
                             // Replacing the top entry with the next index means a wrapper calling
                             // the next link resumes after itself, not at its own index again. With
                             // wrappers at 0 and 2 matching and 1 not, the calls run 0, then 2,
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < parmRecPostList.Count)
                         {
-                            Method25679415 _m2m = parmRecPostList[_m];
+                            ui _m2m = parmRecPostList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             // The flag argument is passed to the base method but not to the
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < parmForceAccrualsPostingList.Count)
                         {
-                            Method35679419 _m2m = parmForceAccrualsPostingList[_m];
+                            uj _m2m = parmForceAccrualsPostingList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             return _m2m(instance, arg0);
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < parmDontPostSubledgerList.Count)
                         {
-                            Method45679423 _m2m = parmDontPostSubledgerList[_m];
+                            uk _m2m = parmDontPostSubledgerList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             return _m2m(instance, arg0);
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < dialogList.Count)
                         {
-                            Method55679428 _m2m = dialogList[_m];
+                            ul _m2m = dialogList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             return _m2m(instance);
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < dialogPostRunList.Count)
                         {
-                            Method65679432 _m2m = dialogPostRunList[_m];
+                            um _m2m = dialogPostRunList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             // A void wrapper ends the call here. The base method runs only if the
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < getFromDialogList.Count)
                         {
-                            Method75679435 _m2m = getFromDialogList[_m];
+                            un _m2m = getFromDialogList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             return _m2m(instance);
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < initList.Count)
                         {
-                            Method85679438 _m2m = initList[_m];
+                            uo _m2m = initList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             return _m2m(instance);
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < packList.Count)
                         {
-                            Method95679442 _m2m = packList[_m];
+                            up _m2m = packList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             return _m2m(instance);
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < addEmpNumberList.Count)
                         {
-                            Method105679446 _m2m = addEmpNumberList[_m];
+                            uq _m2m = addEmpNumberList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             return _m2m(instance, arg0, arg1);
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < postSubLedgerList.Count)
                         {
-                            Method115679450 _m2m = postSubLedgerList[_m];
+                            ur _m2m = postSubLedgerList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             // The wrapper delegate receives only the sixteen posting values. The
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
 
                         if (_m < commitPostSubLedgerList.Count)
                         {
-                            Method125679454 _m2m = commitPostSubLedgerList[_m];
+                            us _m2m = commitPostSubLedgerList[_m];
                             _currentCallStack.Pop();
                             _currentCallStack.Push(_m + 1);
                             _m2m(instance);

@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
                 __callDepth = this.pushMethod("updateQueryVal");
                 __callDepth.Push(0);
 
-                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.updateQueryVal_Chain(this);
+                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.updateQueryVal(this);
             }
             finally
             {
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application.Forms
                 __callDepth = this.pushMethod("setCurrentList");
                 __callDepth.Push(0);
 
-                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.setCurrentList_Chain(this, _lists);
+                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.setCurrentList(this, _lists);
             }
             finally
             {
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application.Forms
                 __callDepth = this.pushMethod("getCurrentList");
                 __callDepth.Push(0);
 
-                return Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.getCurrentList_Chain(this);
+                return Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.getCurrentList(this);
             }
             finally
             {
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application.Forms
                 __callDepth = this.pushMethod("refresh");
                 __callDepth.Push(0);
 
-                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.refresh_Chain(this);
+                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.refresh(this);
             }
             finally
             {
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application.Forms
                 __callDepth = this.pushMethod("formQueryExecute");
                 __callDepth.Push(0);
 
-                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.formQueryExecute_Chain(this);
+                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.formQueryExecute(this);
             }
             finally
             {
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.updateQueryFilterList.Count <= 0 /* IsEmpty */)
             {
-                this.updateQueryFilter_Super();
+                this.updateQueryFilterImpl();
                 return;
             }
             Stack<int> __callDepth = null;
@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application.Forms
                 __callDepth = this.pushMethod("updateQueryFilter");
                 __callDepth.Push(0);
 
-                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.updateQueryFilter_Chain(this);
+                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.updateQueryFilter(this);
             }
             finally
             {

@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application.Forms
                 // only when the outermost call unwinds, i.e. when the count returns to zero.
                 callStack = enterChainOfCommand("pack");
                 callStack.Push(0);
-                return Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.callPack(this);
+                return Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.pack(this);
             }
             finally
             {
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 callStack = enterChainOfCommand("unpack");
                 callStack.Push(0);
-                return Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.callUnpack(this, packedClass);
+                return Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.unpack(this, packedClass);
             }
             finally
             {
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 callStack = enterChainOfCommand("lastValueDataAreaId");
                 callStack.Push(0);
-                return Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.callLastValueDataAreaId(this);
+                return Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.lastValueDataAreaId(this);
             }
             finally
             {
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 callStack = enterChainOfCommand("initParmDefault");
                 callStack.Push(0);
-                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.callInitParmDefault(this);
+                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.initParmDefault(this);
             }
             finally
             {
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 callStack = enterChainOfCommand("close");
                 callStack.Push(0);
-                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.callClose(this);
+                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.invokeClose(this);
             }
             finally
             {
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 callStack = enterChainOfCommand("maskDefaultTime");
                 callStack.Push(0);
-                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.callMaskDefaultTime(this);
+                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.invokeMaskDefaultTime(this);
             }
             finally
             {
@@ -754,7 +754,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 callStack = enterChainOfCommand("rePopulateDimensionTmpTable");
                 callStack.Push(0);
-                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.callRePopulateDimensionTmpTable(this);
+                Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.invokeRePopulateDimensionTmpTable(this);
             }
             finally
             {

@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application.Forms
 
 				// The original body always ends the chain; it is reached directly, or after the
 				// last extension calls next.
-				_instance.originalDisplayDimensionControls();
+				_instance.displayDimensionControlsImpl();
 			}
 
 			/// <summary>
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				_instance.originalDisplayDimensionNameControls();
+				_instance.displayDimensionNameControlsImpl();
 			}
 
 			/// <summary>
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				_instance.originalSetShiftIdVisibility();
+				_instance.setShiftIdVisibilityImpl();
 			}
 
 			/// <summary>
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				_instance.originalInit();
+				_instance.initImpl();
 			}
 
 			/// <summary>
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				return _instance.originalGetFilterDateValues();
+				return _instance.getFilterDateValuesImpl();
 			}
 
 			/// <summary>
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				return _instance.originalGetCutoffDates(_postDate);
+				return _instance.getCutoffDates_Super(_postDate);
 			}
 
 			/// <summary>
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				_instance.originalUpdateQueryVal();
+				_instance.updateQueryVal_Super();
 			}
 
 			/// <summary>
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				_instance.originalSetCurrentList(_array);
+				_instance.setCurrentList_Super(_array);
 			}
 
 			/// <summary>
@@ -717,7 +717,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				return _instance.originalGetCurrentList();
+				return _instance.getCurrentList_Super();
 			}
 
 			/// <summary>
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				_instance.originalRefresh();
+				_instance.refresh_Super();
 			}
 
 			/// <summary>
@@ -821,7 +821,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				_instance.originalFormQueryExecute();
+				_instance.formQueryExecute_Super();
 			}
 
 			/// <summary>
@@ -873,7 +873,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				_instance.originalUpdateQueryFilter();
+				_instance.updateQueryFilterImpl();
 			}
 
 			/// <summary>
@@ -924,7 +924,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				return _instance.originalPack();
+				return _instance.packImpl();
 			}
 
 			/// <summary>
@@ -977,7 +977,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				return _instance.originalUnpack(_packedClass);
+				return _instance.unpackImpl(_packedClass);
 			}
 
 			/// <summary>
@@ -1027,7 +1027,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				return _instance.originalLastValueDataAreaId();
+				return _instance.lastValueDataAreaIdImpl();
 			}
 
 			/// <summary>
@@ -1079,7 +1079,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				_instance.originalInitParmDefault();
+				_instance.initParmDefaultImpl();
 			}
 
 		}

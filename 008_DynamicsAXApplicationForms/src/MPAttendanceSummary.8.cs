@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
                     if((listIndex != null && MPAttendanceSummary.MPAttendanceSummaryCoCHelper.closeList != null && key.Count != 0))
                     {
                         int i;
-                        Delegate_3194354711 _action;
+                        CloseDelegate _action;
                         // An index at or past the end of closeList means every extension has
                         // already run.
                         if((i = key.Peek()) < MPAttendanceSummary.MPAttendanceSummaryCoCHelper.closeList.Count)
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application.Forms
                             key.Push(i);
                         }
                     }
-                instance.closeOriginal();
+                instance.closeImpl();
             }
 
             /// <summary>
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
                     if((listIndex != null && MPAttendanceSummary.MPAttendanceSummaryCoCHelper.maskDefaultTimeList != null && key.Count != 0))
                     {
                         int i;
-                        Delegate_MaskDefaultTime _action;
+                        MaskDefaultTimeDelegate _action;
                         // Example: with a stack top of 2 and two registered extensions, 2 is not
                         // below 2, so only the original runs.
                         if((i = key.Peek()) < MPAttendanceSummary.MPAttendanceSummaryCoCHelper.maskDefaultTimeList.Count)
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application.Forms
                             key.Push(i);
                         }
                     }
-                instance.maskDefaultTimeOriginal();
+                instance.maskDefaultTimeImpl();
             }
 
             /// <summary>
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
                     if((listIndex != null && MPAttendanceSummary.MPAttendanceSummaryCoCHelper.rePopulateDimensionTmpTableList != null && key.Count != 0))
                     {
                         int i;
-                        Delegate_2125709257 _action;
+                        RePopulateDimensionTmpTableDelegate _action;
                         // A stack top at or past the end of the list means the chain is exhausted.
                         if((i = key.Peek()) < MPAttendanceSummary.MPAttendanceSummaryCoCHelper.rePopulateDimensionTmpTableList.Count)
                         {
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
                             key.Push(i);
                         }
                     }
-                instance.rePopulateDimensionTmpTableOriginal();
+                instance.rePopulateDimensionTmpTableImpl();
             }
         }
 

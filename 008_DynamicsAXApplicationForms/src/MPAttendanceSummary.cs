@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
             chainStack.Push(0);
             try
             {
-                MPAttendanceSummaryCoCHelper.callDisplayDimensionControls(this);
+                MPAttendanceSummaryCoCHelper.displayDimensionControls(this);
             }
             finally
             {
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application.Forms
             chainStack.Push(0);
             try
             {
-                MPAttendanceSummaryCoCHelper.callDisplayDimensionNameControls(this);
+                MPAttendanceSummaryCoCHelper.displayDimensionNameControls(this);
             }
             finally
             {
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application.Forms
             chainStack.Push(0);
             try
             {
-                MPAttendanceSummaryCoCHelper.callSetShiftIdVisibility(this);
+                MPAttendanceSummaryCoCHelper.setShiftIdVisibility(this);
             }
             finally
             {
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application.Forms
             chainStack.Push(0);
             try
             {
-                MPAttendanceSummaryCoCHelper.callInit(this);
+                MPAttendanceSummaryCoCHelper.init(this);
             }
             finally
             {
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application.Forms
             chainStack.Push(0);
             try
             {
-                return MPAttendanceSummaryCoCHelper.callGetFilterDateValues(this);
+                return MPAttendanceSummaryCoCHelper.getFilterDateValues(this);
             }
             finally
             {
@@ -559,13 +559,13 @@ namespace Dynamics.AX.Application.Forms
         {
             if(MPAttendanceSummaryCoCHelper.getCutoffDatesList.Count <= 0)
             {
-                return getCutoffDatesImpl(_transDate);
+                return getCutoffDates_Super(_transDate);
             }
             Stack<int> chainStack = getChainStack("getCutoffDates");
             chainStack.Push(0);
             try
             {
-                return MPAttendanceSummaryCoCHelper.callGetCutoffDates(this, _transDate);
+                return MPAttendanceSummaryCoCHelper.getCutoffDates(this, _transDate);
             }
             finally
             {

@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void FormCallBackTest([In] AsyncTaskResult _result)
+        public void FormCallBackTest([In] AsyncTaskResult _result)
         {
             if (MPParametersCoCHelper.FormCallBackTestList.Count <= 0)
             {

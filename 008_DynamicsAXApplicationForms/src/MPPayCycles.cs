@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application.Forms
         public QueryBuildRange settlementRange;
         public QueryBuildRange postStRange;
         public QueryBuildDataSource errorLogDS;
-        public Ax.Map workerToProcessMap;
+        public Microsoft.Dynamics.Ax.Xpp.Map workerToProcessMap;
         public object[] keysContainer;
         public SysOperationProgress progress;
         private HcmWorkerLookup workerLookup;

@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
             // validateDelete.
             if (MPBenefitWorkerAssignmentCoCHelper.checkOverlappingPolicyList.Count <= 0)
             {
-                return checkOverlappingPolicyImpl();
+                return gng();
             }
             Stack<int> stack = default;
             try

@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.gnl();
+                return this.hasAttachmentImpl();
             }
         }
 

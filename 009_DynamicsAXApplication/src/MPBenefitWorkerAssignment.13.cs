@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application {
             try {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPBenefitWorkerAssignment.xpp", "Dynamics.AX.Application.MPBenefitWorkerAssignment::validateOverLapBenefit", 2285);
                 bool ret = true;
-                MPBenefits benefit = MPBenefits.find(this.MPBenefitId);
+                MPBenefits benefit = Dynamics.AX.Application.MPBenefits.find(this.MPBenefitId);
                 xMPBenefitWorkerAssignment = new Dynamics.AX.Application.MPBenefitWorkerAssignment();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();

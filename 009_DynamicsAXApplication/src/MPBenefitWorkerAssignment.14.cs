@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when the stack is missing or empty, when every handler has been used, or
                 // when none matches the record's type.
-                return instance.glt();
+                return instance.AnnualValueBody();
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // The standard check runs when no registered handler applies.
-                return instance.glu();
+                return instance.checkPensionLocalExpatOriginal();
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.glv();
+                return instance.checkStartDateOriginal();
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.glw();
+                return instance.checRecordExistOriginal();
             }
 
             [System.Diagnostics.DebuggerHidden()]

@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.checkOverlappingPolicyOriginal();
+                return instance.gng();
             }
 
             /// <summary>
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hasAttachmentOriginal();
+                return instance.hasAttachmentImpl();
             }
 
             /// <summary>

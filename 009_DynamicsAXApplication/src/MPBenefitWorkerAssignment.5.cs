@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                 }
 
                 var amount = 0M;
-                MPBenefits benefit = MPBenefits.find(MPBenefitId);
+                MPBenefits benefit = Dynamics.AX.Application.MPBenefits.find(MPBenefitId);
                 MPCalculations calculation = MPCalculations.find(MPCalculationId);
                 var periodFrom = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
                 var periodTo = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
                         gis(xppArgs);
                     }
                 }
-                MPBenefits benefit = MPBenefits.find(MPBenefitId);
+                MPBenefits benefit = Dynamics.AX.Application.MPBenefits.find(MPBenefitId);
                 // Skill incentives keep the benefit's calculation but start from zero amount and
                 // clear allocation key and payment schedule; leave absence clears the calculation
                 // as well.

@@ -280,14 +280,14 @@ namespace Dynamics.AX.Application
 						benefits.Find(benefits.__tablehandle());
 						benefits.FirstOnly();
 						MPBenefits xppE3 = benefits;
-						Microsoft.Dynamics.Ax.Xpp.binNode xppE7 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xppE3, MPBenefits.__k_MPBenefitId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(MPBenefitId), 18);
+						Microsoft.Dynamics.Ax.Xpp.binNode xppE7 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xppE3, Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(MPBenefitId), 18);
 						MPBenefits xppE11 = benefits;
-						Microsoft.Dynamics.Ax.Xpp.binNode xppE5 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(xppE7, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xppE11, MPBenefits.__k_AgeLimit_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13);
+						Microsoft.Dynamics.Ax.Xpp.binNode xppE5 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(xppE7, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xppE11, Dynamics.AX.Application.MPBenefits.__k_AgeLimit_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13);
 						MPBenefits xppE8 = benefits;
 						// Only benefits whose AgeLimit flag equals 1 and whose AgeLimit value is
 						// below 60 cut the assignment off by birth date; any other benefit keeps
 						// the ValidTo it already has.
-						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(xppE5, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xppE8, MPBenefits.__k_AgeLimit_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(60), 21), 13), benefits);
+						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(xppE5, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xppE8, Dynamics.AX.Application.MPBenefits.__k_AgeLimit_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(60), 21), 13), benefits);
 						benefits.EndFind();
 						if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(benefits.RecId))
 						{

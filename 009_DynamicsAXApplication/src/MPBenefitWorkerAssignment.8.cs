@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
                     {
                         // Benefits whose nature is Function skip the arrears check, but their
                         // calculated values are still restored by the next step.
-                        if (MPBenefits.find(MPBenefitId).MPBenefitNature != MPBenefitNature.Function)
+                        if (Dynamics.AX.Application.MPBenefits.find(MPBenefitId).MPBenefitNature != MPBenefitNature.Function)
                         {
                             CheckArrears(true);
                         }
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPBenefitWorkerAssignment.xpp", "Dynamics.AX.Application.MPBenefitWorkerAssignment::validateBenefitAmt", 1656u);
-                MPBenefits  benefit = MPBenefits.find(MPBenefitId);
+                MPBenefits  benefit = Dynamics.AX.Application.MPBenefits.find(MPBenefitId);
                 bool flag = true;
                 // The amount-or-calculation rule is skipped for transportation benefits that carry
                 // a tax setup, and also for dependent education benefits.

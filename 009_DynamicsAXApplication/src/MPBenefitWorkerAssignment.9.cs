@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
             {
                 // The IsDefault flags are passed on together with the values already filled in
                 // above, so the base method gets today's date, not a default date.
-                return gnd(worker, benefit, _refDate, _forUpdate, _refDateIsDefault, _forUpdateIsDefault);
+                return findWorkerBenefitAsofDateImpl(worker, benefit, _refDate, _forUpdate, _refDateIsDefault, _forUpdateIsDefault);
             }
 
             try

@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 string _symbolName = PredefinedFunctions.GetNullString();
-                _symbolName = ImageReferenceSymbol.GreenCheck;
+                _symbolName = ImageReferenceSymbol.GreenCheck.ToString();
                 rvalue = ImageReference.constructForSymbol(_symbolName).pack();
                 if (getMOLImageTruePostHandler != null)
                 {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 string _symbolName = PredefinedFunctions.GetNullString();
-                _symbolName = ImageReferenceSymbol.RedX;
+                _symbolName = ImageReferenceSymbol.RedX.ToString();
                 rvalue = ImageReference.constructForSymbol(_symbolName).pack();
                 if (getMOLImageFalsePostHandler != null)
                 {

@@ -286,14 +286,14 @@ namespace Dynamics.AX.Application.Forms
                             callerRecord.SetNullCursor();
                         }
 
-                        LanneNexsTable operationsTable;
+                        Dynamics.AX.Application.LanneNexsTable operationsTable;
                         if (callerRecord.GetType() != typeof(Common))
                         {
-                            operationsTable = (LanneNexsTable)callerRecord.GetMapTable();
+                            operationsTable = (Dynamics.AX.Application.LanneNexsTable)callerRecord.GetMapTable();
                         }
                         else
                         {
-                            operationsTable = new LanneNexsTable();
+                            operationsTable = new Dynamics.AX.Application.LanneNexsTable();
                             operationsTable.SetNullCursor();
                         }
 

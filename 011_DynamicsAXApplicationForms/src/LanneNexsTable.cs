@@ -2727,7 +2727,7 @@ namespace Dynamics.AX.Application.Forms
                                                                                            @"Dynamics.AX.Application.Forms.LanneNexsTable+BirthCountryCode::lookup",
                                                                                           1231U);
                     executePublisherPostOps = ManagedSessionState.EnterPublisherScope(@"form:LanneNexsTable.lookup", 1, @"Brivanor");
-                    MIROLINOprCountries.selectCountriesLookUp(_formControl, true, false, false);
+                    Dynamics.AX.Application.MIROLINOprCountries.selectCountriesLookUp(_formControl, true, false, false);
                 }
                 finally
                 {
@@ -2768,7 +2768,7 @@ namespace Dynamics.AX.Application.Forms
                                                                                            @"Dynamics.AX.Application.Forms.LanneNexsTable+MaritalCode::lookup",
                                                                                           1246U);
                     executePublisherPostOps = ManagedSessionState.EnterPublisherScope(@"form:LanneNexsTable.lookup", 1, @"Brivanor");
-                    MIROLINOprMaritalStatus.selectMaritalStatusLookUp(_formControl, true, false, false);
+                    Dynamics.AX.Application.MIROLINOprMaritalStatus.selectMaritalStatusLookUp(_formControl, true, false, false);
                 }
                 finally
                 {
@@ -2809,7 +2809,7 @@ namespace Dynamics.AX.Application.Forms
                                                                                            @"Dynamics.AX.Application.Forms.LanneNexsTable+MissingCity::lookup",
                                                                                           1261U);
                     executePublisherPostOps = ManagedSessionState.EnterPublisherScope(@"form:LanneNexsTable.lookup", 1, @"Brivanor");
-                    MIROLINOprCities.selectCitiesLookUp(_formControl, false, true, false);
+                    Dynamics.AX.Application.MIROLINOprCities.selectCitiesLookUp(_formControl, false, true, false);
                 }
                 finally
                 {
@@ -2850,7 +2850,7 @@ namespace Dynamics.AX.Application.Forms
                                                                                            @"Dynamics.AX.Application.Forms.LanneNexsTable+MissingCountryCode::lookup",
                                                                                           1276U);
                     executePublisherPostOps = ManagedSessionState.EnterPublisherScope(@"form:LanneNexsTable.lookup", 1, @"Brivanor");
-                    MIROLINOprCities.selectCitiesLookUp(_formControl, true, false, false);
+                    Dynamics.AX.Application.MIROLINOprCities.selectCitiesLookUp(_formControl, true, false, false);
                 }
                 finally
                 {
@@ -2891,7 +2891,7 @@ namespace Dynamics.AX.Application.Forms
                                                                                            @"Dynamics.AX.Application.Forms.LanneNexsTable+PassportIssueCity::lookup",
                                                                                           1291U);
                     executePublisherPostOps = ManagedSessionState.EnterPublisherScope(@"form:LanneNexsTable.lookup", 1, @"Brivanor");
-                    MIROLINOprCities.selectCitiesLookUp(_formControl, false, true, false);
+                    Dynamics.AX.Application.MIROLINOprCities.selectCitiesLookUp(_formControl, false, true, false);
                 }
                 finally
                 {
@@ -2932,21 +2932,21 @@ namespace Dynamics.AX.Application.Forms
                                                                                            @"Dynamics.AX.Application.Forms.LanneNexsTable+RequestId::lookup",
                                                                                           1331U);
                     executePublisherPostOps = ManagedSessionState.EnterPublisherScope(@"form:LanneNexsTable.lookup", 1, @"Brivanor");
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(LanneNexSetup.__k_LanneNexSetupId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.LanneNexSetup.__k_LanneNexSetupId, _formControl);
                     Query _query = new Query();
                     QueryBuildDataSource queryBuildDataSource;
                     QueryBuildRange queryBuildRange;
-                    queryBuildDataSource = _query.addDataSource(LanneNexSetup.__k_LanneNexSetupId);
+                    queryBuildDataSource = _query.addDataSource(Dynamics.AX.Application.LanneNexSetup.__k_LanneNexSetupId);
                     if (TrueFalseHelper.TrueFalse(element.args().parmEnum()))
                     {
-                        queryBuildRange = queryBuildDataSource.addRange(LanneNexSetup.__k_ServiceNature_ID);
+                        queryBuildRange = queryBuildDataSource.addRange(Dynamics.AX.Application.LanneNexSetup.__k_ServiceNature_ID);
                         queryBuildRange.value(Global.queryValue(element.args().parmEnum()));
                         queryBuildRange.status((int)RangeStatus.Hidden);
                     }
                     sysTableLookup.parmQuery(_query);
-                    sysTableLookup.addLookupfield(LanneNexSetup.__k_RequestTypeId_ID);
-                    sysTableLookup.addLookupfield(LanneNexSetup.__k_Description_ID);
-                    sysTableLookup.addLookupfield(LanneNexSetup.__k_ServiceNature_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.LanneNexSetup.__k_RequestTypeId_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.LanneNexSetup.__k_Description_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.LanneNexSetup.__k_ServiceNature_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally

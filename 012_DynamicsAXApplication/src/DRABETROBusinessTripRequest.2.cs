@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryAttachment_Mobile([In] SDSBusinessTripType _setup)
+        public bool checkMandatoryAttachment_Mobile([In] SDSBusinessTripType _setup)
         {
             if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.checkMandatoryAttachment_MobileList.Count <= 0)
             {

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 
     public partial class SDSExcuseRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public void modifiedField_logic(int _fieldId)
+        public void modifiedFieldImpl(int _fieldId)
         {
             bool xppEventHandlerStatus_finally = ManagedSessionState.EnterPublisherScope("table:SDSExcuseRequest.modifiedField", 1, "Brivanor");
             XppPrePostArgs xppPrePostArgs_finally = default;
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                     {
                         this.OverTimeDailyBasis = DRABETROExcuseSetup.find(this.ExcuseId).OverTimeDailyBasis;
                     }
-                    this.UpdateAttendanceLog = DRABETROExcuseSetup.find(this.ExcuseId).hasAttedanceLookUp();
+                    this.UpdateAttendanceLog = DRABETROExcuseSetup.find(this.ExcuseId).hasAttedanceLookUp() ? NoYes.Yes : NoYes.No;
                     // The attendance lookup flag is set before the times are loaded from the log,
                     // so that load sees the new setup.
                     this.getFromAttendanceLog();

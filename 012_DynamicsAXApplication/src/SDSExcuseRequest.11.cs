@@ -15,7 +15,7 @@ public partial class SDSExcuseRequest : Common
     /// cannot take a request of overtime nature. Without a worker, or for any other nature, it
     /// returns true.
     /// </summary>
-    public bool knq()
+    public bool checkOvertimeEligiblity_logic()
     {
         XppPrePostArgs xppPrePostArgs = (XppPrePostArgs) null;
         bool inPublisherScope = false;
@@ -278,7 +278,7 @@ public partial class SDSExcuseRequest : Common
     }
 
     [DebuggerHidden]
-    public override bool checkMandatoryAttachment_Mobile([In] DRABETROExcuseSetup _setup)
+    public bool checkMandatoryAttachment_Mobile([In] DRABETROExcuseSetup _setup)
     {
         if (SDSExcuseRequestCoCHelper.checkMandatoryAttachment_MobileList.Count <= 0)
             return this.kns(_setup);

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class SDSExcuseRequest : Common
 	{
-		public bool hasAttachmentImpl()
+		public bool coc_hasAttachment_stub()
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			DocuRef docuRef = null;

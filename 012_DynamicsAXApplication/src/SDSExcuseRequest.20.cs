@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Ax = Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
+    using Ax = Dynamics.AX.Application;
     public partial class SDSExcuseRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public static void MPCalculatedOvertimeForPeriod_onValidatingDeleteCore([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common sender, [System.Runtime.InteropServices.In] DataEventArgs e)
+        public static void kow([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common sender, [System.Runtime.InteropServices.In] DataEventArgs e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
             bool publisherScopeEntered = false;

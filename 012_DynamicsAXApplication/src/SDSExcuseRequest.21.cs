@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// Fails when the worker's first matching dependent has reached the excuse setup's allowed
         /// dependent age. Returns true when no age limit is set.
         /// </summary>
-        public bool checkDependentAge_O()
+        public bool koz()
         {
             XppPrePostArgs preEventArgs = null;
             bool       ret;
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                     this.OverTimeDailyBasis = sdsExcuseSetup.OverTimeDailyBasis;
                 }
 
-                this.UpdateAttendanceLog = sdsExcuseSetup.hasAttedanceLookUp();
+                this.UpdateAttendanceLog = sdsExcuseSetup.hasAttedanceLookUp() ? NoYes.Yes : NoYes.No;
 
                 this.IsCompensatory = sdsExcuseSetup.IsCompensatory;
 

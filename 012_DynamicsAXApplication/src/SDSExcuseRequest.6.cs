@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
                         if (this.OverTimeDailyBasis != NoYes.No) {
                             sdsExcuseRequest.Find(sdsExcuseRequest.__tablehandle());
                             FieldList fieldList = new FieldList();
-                            int noOfHoursFieldId = this.__k_NoOfHours_ID;
+                            int noOfHoursFieldId = __k_NoOfHours_ID;
                             // The query returns one aggregated row, so after EndFind NoOfHours
                             // holds the yearly total of the matching records, or zero if none
                             // match.
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                         else {
                             sdsExcuseRequest.Find(sdsExcuseRequest.__tablehandle());
                             FieldList fieldList2 = new FieldList();
-                            int noOfHoursFieldId = this.__k_NoOfHours_ID;
+                            int noOfHoursFieldId = __k_NoOfHours_ID;
                             fieldList2.Add(noOfHoursFieldId, 119); // 119 Sum
 
                             sdsExcuseRequest.AggregationList(fieldList2);
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                         if (useYearlyLimit && this.ExcuseNature == SDSExcuseNature.Marriage) {
                             sdsExcuseRequest.Find(sdsExcuseRequest.__tablehandle());
                             FieldList fieldList3 = new FieldList();
-                            int dailyHoursFieldId = this.__k_NoOfHours_ID;
+                            int dailyHoursFieldId = __k_NoOfHours_ID;
                             fieldList3.Add(dailyHoursFieldId, 119); // 119 Sum
 
                             sdsExcuseRequest.AggregationList(fieldList3);
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
 
                             sdsExcuseRequest.Find(sdsExcuseRequest.__tablehandle());
                             FieldList fieldList4 = new FieldList();
-                            int hourlyHoursFieldId = this.__k_NoOfHours_ID;
+                            int hourlyHoursFieldId = __k_NoOfHours_ID;
                             fieldList4.Add(hourlyHoursFieldId, 119); // 119 Sum
 
                             sdsExcuseRequest.AggregationList(fieldList4);

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// this one. When _throwError is set, it throws a fault naming the conflicting ExcuseReqId
         /// instead of returning. _flag is never read in this method.
         /// </summary>
-        public bool checkOverLap_ShiftImpl([System.Runtime.InteropServices.In] bool _throwError, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _flag)
+        public bool kna([System.Runtime.InteropServices.In] bool _throwError, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _flag)
         {
             XppPrePostArgs eventArgs = default(XppPrePostArgs);
             SDSExcuseRequest excuseRequest = default(SDSExcuseRequest);

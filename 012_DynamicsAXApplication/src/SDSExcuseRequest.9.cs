@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSExcuseRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
-            public bool checkPastDateImpl()
+            public bool knc()
             {
                 XppPrePostArgs args = default(XppPrePostArgs);
                 bool publisherScope = default(bool);

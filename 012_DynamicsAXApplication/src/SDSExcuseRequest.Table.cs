@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.Metadata.Types;
     using Microsoft.Dynamics.Ax.Xpp.Upgrade;
     using System;
-    using Microsoft.Dynamics.Ax.Xpp.LabelHelper;
+    using static Microsoft.Dynamics.Ax.Xpp.LabelHelper;
     using Date = Microsoft.Dynamics.Ax.Xpp.AxShared.Date;
     
     /// <summary>

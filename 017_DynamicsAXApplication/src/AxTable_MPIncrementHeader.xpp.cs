@@ -444,7 +444,7 @@ public partial class MPIncrementHeader : Common
                 }
             }
 
-            return instance.hft();
+            return instance.canSubmitCore();
         }
 
         public static List<MPIncrementHeader.apm> canSubmitToWorkflowList = new List<MPIncrementHeader.apm>(4);
@@ -480,7 +480,7 @@ public partial class MPIncrementHeader : Common
                 }
             }
 
-            return instance.hfu(_versioningJournalName, isExternalSubmit);
+            return instance.canSubmitToWorkflowCore(_versioningJournalName, isExternalSubmit);
         }
 
         /// <summary>

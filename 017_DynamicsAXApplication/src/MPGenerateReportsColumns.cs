@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
     /// </summary>
     public class MPGenerateReportsColumns : RunBaseBatch
     {
+        public static readonly int __k_MPGenerateReportsColumnsId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("MPGenerateReportsColumns");
         private const int CurrentVersion = 2;
 
         /// <summary>

@@ -9,5 +9,12 @@ namespace Dynamics.AX.Application
 		{
 			PredefinedFunctions.Flush(MPParameters.__k_MPParametersId);
 		}
+
+		// MPGlobal::initCacheCompanyDependent, which MPWorkerTransHeader.insert calls before it reads
+		// the parameters: the company-dependent setup is read again for the current company.
+		public static void initCacheCompanyDependent()
+		{
+			PredefinedFunctions.Flush(MPParameters.__k_MPParametersId);
+		}
 	}
 }

@@ -90,9 +90,9 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainOfCommandInfo = default;
             try
             {
-                chainOfCommandInfo = this.enter_chain("canSubmitToWorkflow");
+                chainOfCommandInfo = this.getCoCIndexStack("canSubmitToWorkflow");
                 chainOfCommandInfo.Push(0);
-                return MPIncrementHeaderCoCHelper.invokeCanSubmitToWorkflow(this, _workflowType, e);
+                return MPIncrementHeaderCoCHelper.callCanSubmitToWorkflow(this, _workflowType, e);
             }
             finally
             {
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
                 chainOfCommandInfo.Pop();
                 if (chainOfCommandInfo.Count <= 0)
                 {
-                    this.leave_chain("canSubmitToWorkflow");
+                    this.removeCoCIndexStack("canSubmitToWorkflow");
                 }
             }
         }
@@ -167,16 +167,16 @@ canSubmitTmpRetVal = this.canSubmit();
             System.Collections.Generic.Stack<int> chainOfCommandInfo = default;
             try
             {
-                chainOfCommandInfo = this.enter_chain("getWorkflowVersionTable");
+                chainOfCommandInfo = this.getCoCIndexStack("getWorkflowVersionTable");
                 chainOfCommandInfo.Push(0);
-                return MPIncrementHeaderCoCHelper.invokeGetWorkflowVersionTable(this);
+                return MPIncrementHeaderCoCHelper.getWorkflowVersionTable(this);
             }
             finally
             {
                 chainOfCommandInfo.Pop();
                 if (chainOfCommandInfo.Count <= 0)
                 {
-                    this.leave_chain("getWorkflowVersionTable");
+                    this.removeCoCIndexStack("getWorkflowVersionTable");
                 }
             }
         }
@@ -250,16 +250,16 @@ canSubmitTmpRetVal = this.canSubmit();
             System.Collections.Generic.Stack<int> chainOfCommandInfo = default;
             try
             {
-                chainOfCommandInfo = this.enter_chain("getWorkflowWorkItemForCurrentUser");
+                chainOfCommandInfo = this.getCoCIndexStack("getWorkflowWorkItemForCurrentUser");
                 chainOfCommandInfo.Push(0);
-                return MPIncrementHeaderCoCHelper.invokeGetWorkflowWorkItemForCurrentUser(this);
+                return MPIncrementHeaderCoCHelper.getWorkflowWorkItemForCurrentUser(this);
             }
             finally
             {
                 chainOfCommandInfo.Pop();
                 if (chainOfCommandInfo.Count <= 0)
                 {
-                    this.leave_chain("getWorkflowWorkItemForCurrentUser");
+                    this.removeCoCIndexStack("getWorkflowWorkItemForCurrentUser");
                 }
             }
         }
@@ -351,16 +351,16 @@ canSubmitTmpRetVal = this.canSubmit();
             System.Collections.Generic.Stack<int> chainOfCommandInfo = default;
             try
             {
-                chainOfCommandInfo = this.enter_chain("hasLines");
+                chainOfCommandInfo = this.getCoCIndexStack("hasLines");
                 chainOfCommandInfo.Push(0);
-                return MPIncrementHeaderCoCHelper.invokeHasLines(this);
+                return MPIncrementHeaderCoCHelper.hasLines(this);
             }
             finally
             {
                 chainOfCommandInfo.Pop();
                 if (chainOfCommandInfo.Count <= 0)
                 {
-                    this.leave_chain("hasLines");
+                    this.removeCoCIndexStack("hasLines");
                 }
             }
         }
@@ -440,16 +440,16 @@ canSubmitTmpRetVal = this.canSubmit();
             System.Collections.Generic.Stack<int> chainOfCommandInfo = default;
             try
             {
-                chainOfCommandInfo = this.enter_chain("isWorkflowUserPermittedToEdit");
+                chainOfCommandInfo = this.getCoCIndexStack("isWorkflowUserPermittedToEdit");
                 chainOfCommandInfo.Push(0);
-                return MPIncrementHeaderCoCHelper.invokeIsWorkflowUserPermittedToEdit(this);
+                return MPIncrementHeaderCoCHelper.isWorkflowUserPermittedToEdit(this);
             }
             finally
             {
                 chainOfCommandInfo.Pop();
                 if (chainOfCommandInfo.Count <= 0)
                 {
-                    this.leave_chain("isWorkflowUserPermittedToEdit");
+                    this.removeCoCIndexStack("isWorkflowUserPermittedToEdit");
                 }
             }
         }
@@ -531,16 +531,16 @@ canSubmitTmpRetVal = this.canSubmit();
             System.Collections.Generic.Stack<int> chainOfCommandInfo = default;
             try
             {
-                chainOfCommandInfo = this.enter_chain("modifiedField");
+                chainOfCommandInfo = this.getCoCIndexStack("modifiedField");
                 chainOfCommandInfo.Push(0);
-                MPIncrementHeaderCoCHelper.invokeModifiedField(this, _fieldId);
+                MPIncrementHeaderCoCHelper.modifiedField(this, _fieldId);
             }
             finally
             {
                 chainOfCommandInfo.Pop();
                 if (chainOfCommandInfo.Count <= 0)
                 {
-                    this.leave_chain("modifiedField");
+                    this.removeCoCIndexStack("modifiedField");
                 }
             }
         }
@@ -617,16 +617,16 @@ canSubmitTmpRetVal = this.canSubmit();
             System.Collections.Generic.Stack<int> chainOfCommandInfo = default;
             try
             {
-                chainOfCommandInfo = this.enter_chain("updateWorkflowState");
+                chainOfCommandInfo = this.getCoCIndexStack("updateWorkflowState");
                 chainOfCommandInfo.Push(0);
-                MPIncrementHeaderCoCHelper.invokeUpdateWorkflowState(this, _workflowState);
+                MPIncrementHeaderCoCHelper.updateWorkflowState(this, _workflowState);
             }
             finally
             {
                 chainOfCommandInfo.Pop();
                 if (chainOfCommandInfo.Count <= 0)
                 {
-                    this.leave_chain("updateWorkflowState");
+                    this.removeCoCIndexStack("updateWorkflowState");
                 }
             }
         }
@@ -697,21 +697,21 @@ canSubmitTmpRetVal = this.canSubmit();
             // registered, otherwise go through the chain.
             if (MPIncrementHeaderCoCHelper.validateDeleteList.Count <= 0)
             {
-                return this.validateDeleteCore();
+                return this.hgb();
             }
             System.Collections.Generic.Stack<int> chainOfCommandInfo = default;
             try
             {
-                chainOfCommandInfo = this.enter_chain("validateDelete");
+                chainOfCommandInfo = this.getCoCIndexStack("validateDelete");
                 chainOfCommandInfo.Push(0);
-                return MPIncrementHeaderCoCHelper.invokeValidateDelete(this);
+                return MPIncrementHeaderCoCHelper.validateDelete(this);
             }
             finally
             {
                 chainOfCommandInfo.Pop();
                 if (chainOfCommandInfo.Count <= 0)
                 {
-                    this.leave_chain("validateDelete");
+                    this.removeCoCIndexStack("validateDelete");
                 }
             }
         }

@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                     hgq(new Stack<int>());
                 }
                 hgp().Push(0);
-                return MPIncrementHeaderCoCHelper.izr(null, recId, _forupdate, _forupdates);
+                return MPIncrementHeaderCoCHelper.findRec(null, recId, _forupdate, _forupdates);
             }
             finally
             {
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                     hgs(new Stack<int>());
                 }
                 hgr().Push(0);
-                return MPIncrementHeaderCoCHelper.izs(null, _incrementId, _forupdate, _forupdates);
+                return MPIncrementHeaderCoCHelper.findById(null, _incrementId, _forupdate, _forupdates);
             }
             finally
             {
@@ -340,16 +340,16 @@ namespace Dynamics.AX.Application
             {
                 // The per-method skip stack is fetched by method name and released through hgo
                 // only when the last nested call returns.
-                __coc_skipPreList_getWorkflowPendingName = hgn("getWorkflowPendingName");
+                __coc_skipPreList_getWorkflowPendingName = getCoCIndexStack("getWorkflowPendingName");
                 __coc_skipPreList_getWorkflowPendingName.Push(0);
-                return MPIncrementHeaderCoCHelper.izt(this);
+                return MPIncrementHeaderCoCHelper.getWorkflowPendingName(this);
             }
             finally
             {
                 __coc_skipPreList_getWorkflowPendingName.Pop();
                 if(__coc_skipPreList_getWorkflowPendingName.Count <= 0)
                 {
-                    hgo("getWorkflowPendingName");
+                    removeCoCIndexStack("getWorkflowPendingName");
                 }
             }
         }
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
                     hgu(new Stack<int>());
                 }
                 hgt().Push(0);
-                MPIncrementHeaderCoCHelper.izu(null);
+                MPIncrementHeaderCoCHelper.filterAssignedTo(null);
             }
             finally
             {
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                     _mpincrementheader.ForUpdate();
                     // Only records whose WorkflowState equals Draft are refreshed; records in
                     // every other state keep their current AssignedTo value.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_mpincrementheader, __k_WorkflowState_ID), new valueNode((int)WorkflowState.Draft), 18), _mpincrementheader);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_mpincrementheader, __k_WorkflowState_ID), new valueNode((int)MPWorkflowState.Draft), 18), _mpincrementheader);
                     while (_mpincrementheader.NextRec())
                     {
                         // The pending-name list is cut to the Description255 length before it is
@@ -511,22 +511,22 @@ namespace Dynamics.AX.Application
         {
             if(MPIncrementHeaderCoCHelper.getPaycycleAffectedForArrearsList.Count <=0)
             {
-                return hgg();
+                return getPaycycleAffectedForArrears_Body();
             }
             Stack<int> __coc_skipPreList_getPaycycleAffectedForArrears = default;
             try
             {
                 // Same per-method skip-stack handling as getWorkflowPendingName.
-                __coc_skipPreList_getPaycycleAffectedForArrears = hgn("getPaycycleAffectedForArrears");
+                __coc_skipPreList_getPaycycleAffectedForArrears = getCoCIndexStack("getPaycycleAffectedForArrears");
                 __coc_skipPreList_getPaycycleAffectedForArrears.Push(0);
-                return MPIncrementHeaderCoCHelper.izv(this);
+                return MPIncrementHeaderCoCHelper.getPaycycleAffectedForArrears(this);
             }
             finally
             {
                 __coc_skipPreList_getPaycycleAffectedForArrears.Pop();
                 if(__coc_skipPreList_getPaycycleAffectedForArrears.Count <= 0)
                 {
-                    hgo("getPaycycleAffectedForArrears");
+                    removeCoCIndexStack("getPaycycleAffectedForArrears");
                 }
             }
         }

@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 
                 getIncrHeaderAffectedForArrearsCallStack().Push(0);
 
-                return MPIncrementHeaderCoCHelper.getIncrHeaderAffectedForArrearsNext(null, _payCycleId);
+                return MPIncrementHeaderCoCHelper.getIncrHeaderAffectedForArrears(null, _payCycleId);
             }
             finally
             {
@@ -426,10 +426,10 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("budgetStatus");
+                callStack = getCoCIndexStack("budgetStatus");
                 callStack.Push(0);
 
-                return MPIncrementHeaderCoCHelper.budgetStatusNext(this);
+                return MPIncrementHeaderCoCHelper.budgetStatus(this);
             }
             finally
             {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("budgetStatus");
+                    removeCoCIndexStack("budgetStatus");
                 }
             }
         }

@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static WorkflowVersionTable getWorkflowVersionTable(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> getWorkflowVersionTableCounts = instance.CocInitCallCount("getWorkflowVersionTable");
+                System.Collections.Generic.Stack<int> getWorkflowVersionTableCounts = instance.getCoCIndexStack("getWorkflowVersionTable");
                 System.Collections.Generic.Stack<int> initCounts = getWorkflowVersionTableCounts;
                 // The chain is consulted only when three things hold: the call-count stack exists,
                 // a handler list is registered, and the stack holds a position. If any of these is
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no chain is registered, when the stack holds no position, or when
                 // every handler has been consumed or filtered out by type.
-                return instance.__getWorkflowVersionTable();
+                return instance.getWorkflowVersionTableCore();
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> getWorkflowWorkItemForCurrentUserCounts = instance.CocInitCallCount("getWorkflowWorkItemForCurrentUser");
+                System.Collections.Generic.Stack<int> getWorkflowWorkItemForCurrentUserCounts = instance.getCoCIndexStack("getWorkflowWorkItemForCurrentUser");
                 System.Collections.Generic.Stack<int> initCounts = getWorkflowWorkItemForCurrentUserCounts;
                 if (getWorkflowWorkItemForCurrentUserCounts != null && getWorkflowWorkItemForCurrentUserList != null && initCounts.Count > 0)
                 {
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.__getWorkflowWorkItemForCurrentUser();
+                return instance.getWorkflowWorkItemForCurrentUserCore();
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool hasLines(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> hasLinesCounts = instance.CocInitCallCount("hasLines");
+                System.Collections.Generic.Stack<int> hasLinesCounts = instance.getCoCIndexStack("hasLines");
                 System.Collections.Generic.Stack<int> initCounts = hasLinesCounts;
                 if (hasLinesCounts != null && hasLinesList != null && initCounts.Count > 0)
                 {
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.__hasLines();
+                return instance.hasLinesCore();
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool isWorkflowUserPermittedToEdit(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> isWorkflowUserPermittedToEditCounts = instance.CocInitCallCount("isWorkflowUserPermittedToEdit");
+                System.Collections.Generic.Stack<int> isWorkflowUserPermittedToEditCounts = instance.getCoCIndexStack("isWorkflowUserPermittedToEdit");
                 System.Collections.Generic.Stack<int> initCounts = isWorkflowUserPermittedToEditCounts;
                 if (isWorkflowUserPermittedToEditCounts != null && isWorkflowUserPermittedToEditList != null && initCounts.Count > 0)
                 {
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.__isWorkflowUserPermittedToEdit();
+                return instance.isWorkflowUserPermittedToEditCore();
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void modifiedField(MPIncrementHeader instance, int arg0)
             {
-                System.Collections.Generic.Stack<int> modifiedFieldCounts = instance.CocInitCallCount("modifiedField");
+                System.Collections.Generic.Stack<int> modifiedFieldCounts = instance.getCoCIndexStack("modifiedField");
                 System.Collections.Generic.Stack<int> initCounts = modifiedFieldCounts;
                 if (modifiedFieldCounts != null && modifiedFieldList != null && initCounts.Count > 0)
                 {
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
                 }
                 // Runs when no extension applies, or when the last handler has continued past the
                 // final slot.
-                instance.__modifiedField(arg0);
+                instance.modifiedFieldCore(arg0);
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void updateWorkflowState(MPIncrementHeader instance, MPWorkflowState arg0)
             {
-                System.Collections.Generic.Stack<int> updateWorkflowStateCounts = instance.CocInitCallCount("updateWorkflowState");
+                System.Collections.Generic.Stack<int> updateWorkflowStateCounts = instance.getCoCIndexStack("updateWorkflowState");
                 System.Collections.Generic.Stack<int> initCounts = updateWorkflowStateCounts;
                 if (updateWorkflowStateCounts != null && updateWorkflowStateList != null && initCounts.Count > 0)
                 {
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                instance.__updateWorkflowState(arg0);
+                instance.updateWorkflowStateCore(arg0);
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool validateDelete(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> validateDeleteCounts = instance.CocInitCallCount("validateDelete");
+                System.Collections.Generic.Stack<int> validateDeleteCounts = instance.getCoCIndexStack("validateDelete");
                 System.Collections.Generic.Stack<int> initCounts = validateDeleteCounts;
                 if (validateDeleteCounts != null && validateDeleteList != null && initCounts.Count > 0)
                 {
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.__validateDelete();
+                return instance.hgb();
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static MPIncrementHeader findRec(MPIncrementHeader instance, long arg0, bool arg1, bool arg2)
             {
-                System.Collections.Generic.Stack<int> findRecCounts = MPIncrementHeader.findRecInitCallCount();
+                System.Collections.Generic.Stack<int> findRecCounts = MPIncrementHeader.hgp();
                 System.Collections.Generic.Stack<int> initCounts = findRecCounts;
                 if (findRecCounts != null && findRecList != null && initCounts.Count > 0)
                 {
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
                         return coCClass(arg0, arg1);
                     }
                 }
-                return MPIncrementHeader.findRecStatic(arg0, arg1, arg2);
+                return MPIncrementHeader.hgc(arg0, arg1, arg2);
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static MPIncrementHeader findById(MPIncrementHeader instance, string arg0, bool arg1, bool arg2)
             {
-                System.Collections.Generic.Stack<int> findByIdCounts = MPIncrementHeader.findByIdInitCallCount();
+                System.Collections.Generic.Stack<int> findByIdCounts = MPIncrementHeader.hgr();
                 System.Collections.Generic.Stack<int> initCounts = findByIdCounts;
                 if (findByIdCounts != null && findByIdList != null && initCounts.Count > 0)
                 {
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base finder, reached once the chain is empty or exhausted.
-                return MPIncrementHeader.findByIdStatic(arg0, arg1, arg2);
+                return MPIncrementHeader.hgd(arg0, arg1, arg2);
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string getWorkflowPendingName(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> getWorkflowPendingNameCounts = instance.CocInitCallCount("getWorkflowPendingName");
+                System.Collections.Generic.Stack<int> getWorkflowPendingNameCounts = instance.getCoCIndexStack("getWorkflowPendingName");
                 System.Collections.Generic.Stack<int> initCounts = getWorkflowPendingNameCounts;
                 if (getWorkflowPendingNameCounts != null && getWorkflowPendingNameList != null && initCounts.Count > 0)
                 {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.__getWorkflowPendingName();
+                return instance.hge();
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void filterAssignedTo(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> filterAssignedToCounts = MPIncrementHeader.filterAssignedToInitCallCount();
+                System.Collections.Generic.Stack<int> filterAssignedToCounts = MPIncrementHeader.hgt();
                 System.Collections.Generic.Stack<int> initCounts = filterAssignedToCounts;
                 if (filterAssignedToCounts != null && filterAssignedToList != null && initCounts.Count > 0)
                 {
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base implementation of the static filter.
-                MPIncrementHeader.filterAssignedToCoC();
+                MPIncrementHeader.hgf();
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static MPPayCyclesWithWorkers getPaycycleAffectedForArrears(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> getPaycycleAffectedForArrearsCounts = instance.CocInitCallCount("getPaycycleAffectedForArrears");
+                System.Collections.Generic.Stack<int> getPaycycleAffectedForArrearsCounts = instance.getCoCIndexStack("getPaycycleAffectedForArrears");
                 System.Collections.Generic.Stack<int> initCounts = getPaycycleAffectedForArrearsCounts;
                 if (getPaycycleAffectedForArrearsCounts != null && getPaycycleAffectedForArrearsList != null && initCounts.Count > 0)
                 {
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.__getPaycycleAffectedForArrears();
+                return instance.getPaycycleAffectedForArrears_Body();
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static MPIncrementHeader getIncrHeaderAffectedForArrears(MPIncrementHeader instance, string arg0)
             {
-                System.Collections.Generic.Stack<int> getIncrHeaderAffectedForArrearsCounts = MPIncrementHeader.getIncrHeaderAffectedForArrearsInitCallCount();
+                System.Collections.Generic.Stack<int> getIncrHeaderAffectedForArrearsCounts = MPIncrementHeader.getIncrHeaderAffectedForArrearsCallStack();
                 System.Collections.Generic.Stack<int> initCounts = getIncrHeaderAffectedForArrearsCounts;
                 if (getIncrHeaderAffectedForArrearsCounts != null && getIncrHeaderAffectedForArrearsList != null && initCounts.Count > 0)
                 {
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base lookup, used when no handler remains in the chain.
-                return MPIncrementHeader.getIncrHeaderAffectedForArrearsStatic(arg0);
+                return MPIncrementHeader.getIncrHeaderAffectedForArrears_Body(arg0);
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static int getRetroTransCount(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> getRetroTransCountCounts = instance.CocInitCallCount("getRetroTransCount");
+                System.Collections.Generic.Stack<int> getRetroTransCountCounts = instance.getCoCIndexStack("getRetroTransCount");
                 System.Collections.Generic.Stack<int> initCounts = getRetroTransCountCounts;
                 if (getRetroTransCountCounts != null && getRetroTransCountList != null && initCounts.Count > 0)
                 {
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static ErrorTolerance budgetStatus(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> budgetStatusCounts = instance.CocInitCallCount("budgetStatus");
+                System.Collections.Generic.Stack<int> budgetStatusCounts = instance.getCoCIndexStack("budgetStatus");
                 System.Collections.Generic.Stack<int> initCounts = budgetStatusCounts;
                 if (budgetStatusCounts != null && budgetStatusList != null && initCounts.Count > 0)
                 {
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.__budgetStatus();
+                return instance.budgetStatus_Body();
             }
 
             #pragma warning disable 1591 // CS1591: Missing XML comment for publicly visible type or member
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static object[] BudgetStateIcon(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> BudgetStateIconCounts = instance.CocInitCallCount("BudgetStateIcon");
+                System.Collections.Generic.Stack<int> BudgetStateIconCounts = instance.getCoCIndexStack("BudgetStateIcon");
                 System.Collections.Generic.Stack<int> initCounts = BudgetStateIconCounts;
                 if (BudgetStateIconCounts != null && BudgetStateIconList != null && initCounts.Count > 0)
                 {
@@ -661,7 +661,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void updateTransLines(MPIncrementHeader instance)
             {
-                System.Collections.Generic.Stack<int> updateTransLinesCounts = instance.CocInitCallCount("updateTransLines");
+                System.Collections.Generic.Stack<int> updateTransLinesCounts = instance.getCoCIndexStack("updateTransLines");
                 System.Collections.Generic.Stack<int> initCounts = updateTransLinesCounts;
                 if (updateTransLinesCounts != null && updateTransLinesList != null && initCounts.Count > 0)
                 {
@@ -702,7 +702,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool validateField(MPIncrementHeader instance, int arg0)
             {
-                System.Collections.Generic.Stack<int> validateFieldCounts = instance.CocInitCallCount("validateField");
+                System.Collections.Generic.Stack<int> validateFieldCounts = instance.getCoCIndexStack("validateField");
                 System.Collections.Generic.Stack<int> initCounts = validateFieldCounts;
                 if (validateFieldCounts != null && validateFieldList != null && initCounts.Count > 0)
                 {

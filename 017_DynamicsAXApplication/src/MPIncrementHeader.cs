@@ -311,16 +311,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.hgn("allowDelete");
+                chainStack = this.getCoCIndexStack("allowDelete");
                 chainStack.Push(0);
-                return MPIncrementHeader.MPIncrementHeaderCoCHelper.ize(this);
+                return MPIncrementHeader.MPIncrementHeaderCoCHelper.callAllowDelete(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.hgo("allowDelete");
+                    this.removeCoCIndexStack("allowDelete");
                 }
             }
         }
@@ -378,16 +378,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.hgn("allowEdit");
+                chainStack = this.getCoCIndexStack("allowEdit");
                 chainStack.Push(0);
-                return MPIncrementHeader.MPIncrementHeaderCoCHelper.izf(this);
+                return MPIncrementHeader.MPIncrementHeaderCoCHelper.callAllowEdit(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.hgo("allowEdit");
+                    this.removeCoCIndexStack("allowEdit");
                 }
             }
         }
@@ -448,16 +448,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.hgn("getAppliedStatus");
+                chainStack = this.getCoCIndexStack("getAppliedStatus");
                 chainStack.Push(0);
-                return MPIncrementHeader.MPIncrementHeaderCoCHelper.izg(this);
+                return MPIncrementHeader.MPIncrementHeaderCoCHelper.callGetAppliedStatus(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.hgo("getAppliedStatus");
+                    this.removeCoCIndexStack("getAppliedStatus");
                 }
             }
         }
@@ -542,16 +542,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.hgn("ApproveAndCommit");
+                chainStack = this.getCoCIndexStack("ApproveAndCommit");
                 chainStack.Push(0);
-                MPIncrementHeader.MPIncrementHeaderCoCHelper.izh(this);
+                MPIncrementHeader.MPIncrementHeaderCoCHelper.callApproveAndCommit(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.hgo("ApproveAndCommit");
+                    this.removeCoCIndexStack("ApproveAndCommit");
                 }
             }
         }
@@ -561,21 +561,21 @@ namespace Dynamics.AX.Application
         {
             if (MPIncrementHeader.MPIncrementHeaderCoCHelper.canSubmitList.Count <= 0)
             {
-                return this.hft();
+                return this.canSubmitCore();
             }
             System.Collections.Generic.Stack<int> chainStack = null;
             try
             {
-                chainStack = this.hgn("canSubmit");
+                chainStack = this.getCoCIndexStack("canSubmit");
                 chainStack.Push(0);
-                return MPIncrementHeader.MPIncrementHeaderCoCHelper.izi(this);
+                return MPIncrementHeader.MPIncrementHeaderCoCHelper.callCanSubmit(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    this.hgo("canSubmit");
+                    this.removeCoCIndexStack("canSubmit");
                 }
             }
         }

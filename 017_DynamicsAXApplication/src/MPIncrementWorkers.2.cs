@@ -37,9 +37,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = fpq("grossSalaryServerOtherThenRevised");
+                callStack = xchainHandlerStack("grossSalaryServerOtherThenRevised");
                 callStack.Push(0);
-                return MPIncrementWorkersCoCHelper.ipf(this, asOfDate, e);
+                return MPIncrementWorkersCoCHelper.grossSalaryServerOtherThenRevised(this, asOfDate, e);
             }
             finally
             {
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fpr("grossSalaryServerOtherThenRevised");
+                    xchainHandlerStackReset("grossSalaryServerOtherThenRevised");
                 }
             }
         }
@@ -226,16 +226,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = fpq("updateTotals");
+                callStack = xchainHandlerStack("updateTotals");
                 callStack.Push(0);
-                MPIncrementWorkersCoCHelper.ipg(this, _commitToDB, e);
+                MPIncrementWorkersCoCHelper.updateTotals(this, _commitToDB, e);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fpr("updateTotals");
+                    xchainHandlerStackReset("updateTotals");
                 }
             }
         }
@@ -363,16 +363,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = fpq("updateTotals_ImportBenefitPerline");
+                callStack = xchainHandlerStack("updateTotals_ImportBenefitPerline");
                 callStack.Push(0);
-                MPIncrementWorkersCoCHelper.iph(this);
+                MPIncrementWorkersCoCHelper.updateTotals_ImportBenefitPerline(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fpr("updateTotals_ImportBenefitPerline");
+                    xchainHandlerStackReset("updateTotals_ImportBenefitPerline");
                 }
             }
         }

@@ -128,16 +128,16 @@ namespace Dynamics.AX.Application
                 Stack<Int32> validateFieldValue = default(Stack<Int32>);
                 try
                 {
-                    validateFieldValue = fpq("validateFieldValue");
+                    validateFieldValue = xchainHandlerStack("validateFieldValue");
                     validateFieldValue.Push(0);
-                    return MPIncrementWorkersCoCHelper.ipi(this, _fieldName, _arrayIndex, e);
+                    return MPIncrementWorkersCoCHelper.validateFieldValue(this, _fieldName, _arrayIndex, e);
                 }
                 finally
                 {
                     validateFieldValue.Pop();
                     if (validateFieldValue.Count <= 0)
                     {
-                        fpr("validateFieldValue");
+                        xchainHandlerStackReset("validateFieldValue");
                     }
                 }
             }
@@ -211,22 +211,22 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    // The stack from fps() counts nested findRec calls made through the helper. It
+                    // The stack from xchainStaticHandlerStack() counts nested findRec calls made through the helper. It
                     // is created on first entry and reset once the count drops back to 0, so it
                     // stays balanced when the helper throws.
-                    if (fps() == null)
+                    if (xchainStaticHandlerStack() == null)
                     {
-                        fpt(new Stack<Int32>());
+                        xchainStaticHandlerStack(new Stack<Int32>());
                     }
-                    fps().Push(0);
-                    return MPIncrementWorkersCoCHelper.ipj(null, recId, _forupdate, e);
+                    xchainStaticHandlerStack().Push(0);
+                    return MPIncrementWorkersCoCHelper.find_Static(null, recId, _forupdate, e);
                 }
                 finally
                 {
-                    fps().Pop();
-                    if (fps().Count <= 0)
+                    xchainStaticHandlerStack().Pop();
+                    if (xchainStaticHandlerStack().Count <= 0)
                     {
-                        fpt(null);
+                        xchainStaticHandlerStack(null);
                     }
                 }
             }
@@ -335,16 +335,16 @@ namespace Dynamics.AX.Application
                 Stack<Int32> updateTransLines = default(Stack<Int32>);
                 try
                 {
-                    updateTransLines = fpq("updateTransLines");
+                    updateTransLines = xchainHandlerStack("updateTransLines");
                     updateTransLines.Push(0);
-                    MPIncrementWorkersCoCHelper.ipk(this);
+                    MPIncrementWorkersCoCHelper.updateTransLines(this);
                 }
                 finally
                 {
                     updateTransLines.Pop();
                     if (updateTransLines.Count <= 0)
                     {
-                        fpr("updateTransLines");
+                        xchainHandlerStackReset("updateTransLines");
                     }
                 }
             }
@@ -509,16 +509,16 @@ namespace Dynamics.AX.Application
                 {
                     // Same nesting count as validateFieldValue. Pop runs in finally, so the count
                     // stays correct when the helper throws.
-                    generateLines = fpq("generateLines");
+                    generateLines = xchainHandlerStack("generateLines");
                     generateLines.Push(0);
-                    MPIncrementWorkersCoCHelper.ipl(this, _newGradeId, e);
+                    MPIncrementWorkersCoCHelper.generateLinesIntercept(this, _newGradeId, e);
                 }
                 finally
                 {
                     generateLines.Pop();
                     if (generateLines.Count <= 0)
                     {
-                        fpr("generateLines");
+                        xchainHandlerStackReset("generateLines");
                     }
                 }
             }

@@ -123,16 +123,16 @@ namespace Dynamics.AX.Application
                 // The per-method chain stack counts nested calls. It is released only when the
                 // outermost call pops its entry, so re-entrant calls share one chain. The pop sits
                 // in finally so that an exception cannot leave the stack unbalanced.
-                chainStack = fpq("getIncValue");
+                chainStack = xchainHandlerStack("getIncValue");
                 chainStack.Push(0);
-                return MPIncrementWorkersCoCHelper.ipo(this, _header, _useDefaultHeader);
+                return MPIncrementWorkersCoCHelper.getIncValueIntercept(this, _header, _useDefaultHeader);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    fpr("getIncValue");
+                    xchainHandlerStackReset("getIncValue");
                 }
             }
         }
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                     fpx(new Stack<int>());
                 }
                 fpw().Push(0);
-                return MPIncrementWorkersCoCHelper.ipp(null, _worker, _basicAmt, _benefit);
+                return MPIncrementWorkersCoCHelper.getRecordWithForWorkerWithBasicIntercept(null, _worker, _basicAmt, _benefit);
             }
             finally
             {
@@ -357,16 +357,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = fpq("validateWrite");
+                chainStack = xchainHandlerStack("validateWrite");
                 chainStack.Push(0);
-                return MPIncrementWorkersCoCHelper.ipq(this);
+                return MPIncrementWorkersCoCHelper.validateWriteIntercept(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    fpr("validateWrite");
+                    xchainHandlerStackReset("validateWrite");
                 }
             }
         }
@@ -435,16 +435,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = fpq("validateContractEndDate");
+                chainStack = xchainHandlerStack("validateContractEndDate");
                 chainStack.Push(0);
-                return MPIncrementWorkersCoCHelper.ipr(this);
+                return MPIncrementWorkersCoCHelper.validateContractEndDateIntercept(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    fpr("validateContractEndDate");
+                    xchainHandlerStackReset("validateContractEndDate");
                 }
             }
         }
@@ -558,16 +558,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = fpq("getAppliedStatus");
+                chainStack = xchainHandlerStack("getAppliedStatus");
                 chainStack.Push(0);
-                return MPIncrementWorkersCoCHelper.ips(this);
+                return MPIncrementWorkersCoCHelper.getAppliedStatusIntercept(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    fpr("getAppliedStatus");
+                    xchainHandlerStackReset("getAppliedStatus");
                 }
             }
         }
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
 
                 // When the join finds nothing, the worker buffer is left with RecId 0. A zero
                 // RecId therefore means every transaction is applied.
-                ret = EqualHelper.Equal(_incWorkTrans.RecId, 0);
+                ret = EqualHelper.Equal(_incWorkTrans.RecId, 0) ? NoYes.Yes : NoYes.No;
 
                 if (fop != null)
                 {
@@ -671,16 +671,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = fpq("validateField");
+                chainStack = xchainHandlerStack("validateField");
                 chainStack.Push(0);
-                return MPIncrementWorkersCoCHelper.ipt(this, _fieldIdToCheck);
+                return MPIncrementWorkersCoCHelper.validateFieldIntercept(this, _fieldIdToCheck);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    fpr("validateField");
+                    xchainHandlerStackReset("validateField");
                 }
             }
         }
@@ -755,16 +755,16 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = fpq("validateNewContract");
+                chainStack = xchainHandlerStack("validateNewContract");
                 chainStack.Push(0);
-                return MPIncrementWorkersCoCHelper.ipu(this);
+                return MPIncrementWorkersCoCHelper.validateNewContractIntercept(this);
             }
             finally
             {
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    fpr("validateNewContract");
+                    xchainHandlerStackReset("validateNewContract");
                 }
             }
         }

@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.header_Extension(_multiple, _create);
+                return instance.fow(_multiple, _create);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.insert_Extension();
+                instance.fox();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.modifiedField_Extension(_fieldId);
+                instance.foy(_fieldId);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.showDocHandIcon_Extension();
+                return instance.foz();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.grossSalaryServerOtherThenRevised_Extension(_date, _revised);
+                return instance.fpa(_date, _revised);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.updateTotals_Extension(_create, _revised);
+                instance.fpb(_create, _revised);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.updateTotals_ImportBenefitPerline_Extension();
+                instance.fpc();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.validateFieldValue_Extension(_fieldName, _worker, _extensionCall);
+                return instance.fpd(_fieldName, _worker, _extensionCall);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
 
                 // When the chain is exhausted or not started, the call ends at find_Extension with
                 // the original arguments.
-                return MPIncrementWorkers.find_Extension(_recId, _update, _extensionCall);
+                return MPIncrementWorkers.fpe(_recId, _update, _extensionCall);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.updateTransLines_Extension();
+                instance.fpf();
             }
         }
 

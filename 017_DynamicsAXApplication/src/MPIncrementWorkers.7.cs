@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static void generateLinesIntercept(MPIncrementWorkers instance, string parmEorror, bool end)
             {
-                Stack<int> selectorStack = instance.getCallStackPosition("generateLines");
+                Stack<int> selectorStack = instance.xchainHandlerStack("generateLines");
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && generateLinesList != null && _selectorStack.Count > 0)
                 {
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when the chain is not active, the stack is empty, the list is missing,
                 // or every remaining link was skipped.
-                instance.generateLines_Base(parmEorror, end);
+                instance.fpg(parmEorror, end);
             }
 
             [DebuggerHidden()]
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             {
                 // This method is static, so the position comes from a class-level stack instead of
                 // the record. There is also no type filter, because no record type is matched.
-                Stack<int> selectorStack = MPIncrementWorkers.getTeamWorkers_Stack();
+                Stack<int> selectorStack = MPIncrementWorkers.xchainStaticHandlerStackFirst();
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && getTeamWorkersList != null && _selectorStack.Count > 0)
                 {
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPIncrementWorkers.getTeamWorkers_Base();
+                return MPIncrementWorkers.getTeamWorkers();
             }
 
             [DebuggerHidden()]
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
             {
                 // Uses the same selection as generateLines: match the record type, advance the
                 // position, then invoke the link. The header argument is passed through unchanged.
-                Stack<int> selectorStack = instance.getCallStackPosition("getAmtPercentage");
+                Stack<int> selectorStack = instance.xchainHandlerStack("getAmtPercentage");
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && getAmtPercentageList != null && _selectorStack.Count > 0)
                 {
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getAmtPercentage_Base(_ref, end);
+                return instance.getAmtPercentageImpl(_ref, end);
             }
 
             [DebuggerHidden()]
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             {
                 // Uses the same selection as getAmtPercentage. The increment value comes from the
                 // first matching link, or from base when no link matches.
-                Stack<int> selectorStack = instance.getCallStackPosition("getIncValue");
+                Stack<int> selectorStack = instance.xchainHandlerStack("getIncValue");
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && getIncValueList != null && _selectorStack.Count > 0)
                 {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getIncValue_Base(_ref, end);
+                return instance.getIncValueImpl(_ref, end);
             }
 
             [DebuggerHidden()]
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                 // This method is static, like getTeamWorkers: it keeps a class-level position and
                 // applies no type filter. Links receive only the id, the amount and the text
                 // argument.
-                Stack<int> selectorStack = MPIncrementWorkers.getRecordWithForWorkerWithBasic_Stack();
+                Stack<int> selectorStack = MPIncrementWorkers.fpw();
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && getRecordWithForWorkerWithBasicList != null && _selectorStack.Count > 0)
                 {
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPIncrementWorkers.getRecordWithForWorkerWithBasic_Base(_id, _amt, _Eorror);
+                return MPIncrementWorkers.getRecordWithForWorkerWithBasicImpl(_id, _amt, _Eorror);
             }
 
             [DebuggerHidden()]
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
                 // Uses the same selection as the other record-level intercepts. A link's false
                 // result is returned directly, and base validation does not run unless that link
                 // calls next.
-                Stack<int> selectorStack = instance.getCallStackPosition("validateWrite");
+                Stack<int> selectorStack = instance.xchainHandlerStack("validateWrite");
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && validateWriteList != null && _selectorStack.Count > 0)
                 {
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.validateWrite_Base();
+                return instance.validateWriteImpl();
             }
 
             [DebuggerHidden()]
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
             {
                 // Uses the same chain rules as validateWrite. The result is the first matching
                 // link's answer, or base when no link fits.
-                Stack<int> selectorStack = instance.getCallStackPosition("validateContractEndDate");
+                Stack<int> selectorStack = instance.xchainHandlerStack("validateContractEndDate");
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && validateContractEndDateList != null && _selectorStack.Count > 0)
                 {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.validateContractEndDate_Base();
+                return instance.validateContractEndDateImpl();
             }
 
             [DebuggerHidden()]
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
             {
                 // Uses the same chain rules as validateWrite. The applied status comes from the
                 // first matching link.
-                Stack<int> selectorStack = instance.getCallStackPosition("getAppliedStatus");
+                Stack<int> selectorStack = instance.xchainHandlerStack("getAppliedStatus");
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && getAppliedStatusList != null && _selectorStack.Count > 0)
                 {
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getAppliedStatus_Base();
+                return instance.getAppliedStatusImpl();
             }
 
             [DebuggerHidden()]
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
             {
                 // Uses the same chain rules as validateWrite. The field id is copied and passed
                 // unchanged to the link and to base.
-                Stack<int> selectorStack = instance.getCallStackPosition("validateField");
+                Stack<int> selectorStack = instance.xchainHandlerStack("validateField");
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && validateFieldList != null && _selectorStack.Count > 0)
                 {
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.validateField_Base(_oldfield);
+                return instance.validateFieldImpl(_oldfield);
             }
 
             [DebuggerHidden()]
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
             {
                 // Uses the same chain rules as validateWrite. The new-contract check falls back to
                 // base when no link matches this record's type.
-                Stack<int> selectorStack = instance.getCallStackPosition("validateNewContract");
+                Stack<int> selectorStack = instance.xchainHandlerStack("validateNewContract");
                 Stack<int> _selectorStack = selectorStack;
                 if (selectorStack != null && validateNewContractList != null && _selectorStack.Count > 0)
                 {
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.validateNewContract_Base();
+                return instance.fpp();
             }
         }
     }

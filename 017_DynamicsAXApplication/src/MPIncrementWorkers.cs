@@ -255,16 +255,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> header_args = null;
                 try
                 {
-                    header_args=this.fpq("header");
+                    header_args=this.xchainHandlerStack("header");
                     header_args.Push(System.Convert.ToInt32(0));
-                    return MPIncrementWorkers.MPIncrementWorkersCoCHelper.ipb(this, _forupdate, _direct);
+                    return MPIncrementWorkers.MPIncrementWorkersCoCHelper.header(this, _forupdate, _direct);
                 }
                 finally
                 {
                     header_args.Pop();
                     if (header_args.Count <= 0)
                     {
-                        this.fpr("header");
+                        this.xchainHandlerStackReset("header");
                     }
                 }
             }
@@ -329,16 +329,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> insert_args = null;
                 try
                 {
-                    insert_args=this.fpq("insert");
+                    insert_args=this.xchainHandlerStack("insert");
                     insert_args.Push(System.Convert.ToInt32(0));
-                    MPIncrementWorkers.MPIncrementWorkersCoCHelper.ipc(this);
+                    MPIncrementWorkers.MPIncrementWorkersCoCHelper.insert(this);
                 }
                 finally
                 {
                     insert_args.Pop();
                     if (insert_args.Count <= 0)
                     {
-                        this.fpr("insert");
+                        this.xchainHandlerStackReset("insert");
                     }
                 }
             }
@@ -389,16 +389,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> modifiedField_args = null;
                 try
                 {
-                    modifiedField_args=this.fpq("modifiedField");
+                    modifiedField_args=this.xchainHandlerStack("modifiedField");
                     modifiedField_args.Push(System.Convert.ToInt32(0));
-                    MPIncrementWorkers.MPIncrementWorkersCoCHelper.ipd(this, _fieldId);
+                    MPIncrementWorkers.MPIncrementWorkersCoCHelper.modifiedField(this, _fieldId);
                 }
                 finally
                 {
                     modifiedField_args.Pop();
                     if (modifiedField_args.Count <= 0)
                     {
-                        this.fpr("modifiedField");
+                        this.xchainHandlerStackReset("modifiedField");
                     }
                 }
             }
@@ -523,16 +523,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> showDocHandIcon_args = null;
                 try
                 {
-                    showDocHandIcon_args=this.fpq("showDocHandIcon");
+                    showDocHandIcon_args=this.xchainHandlerStack("showDocHandIcon");
                     showDocHandIcon_args.Push(System.Convert.ToInt32(0));
-                    return MPIncrementWorkers.MPIncrementWorkersCoCHelper.ipe(this);
+                    return MPIncrementWorkers.MPIncrementWorkersCoCHelper.showDocHandIcon(this);
                 }
                 finally
                 {
                     showDocHandIcon_args.Pop();
                     if (showDocHandIcon_args.Count <= 0)
                     {
-                        this.fpr("showDocHandIcon");
+                        this.xchainHandlerStackReset("showDocHandIcon");
                     }
                 }
             }

@@ -24,16 +24,16 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static string isw(MPLegalCommitment instance, string arg0, bool arg1)
 			{
-				Stack<int> stack = instance.gid("GetAnnualLeaveTypeAr");
-				if (stack != null && MPLegalCommitment.GetAnnualLeaveTypeArList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("GetAnnualLeaveTypeAr");
+				if (stack != null && GetAnnualLeaveTypeArList != null && stack.Count != 0)
 				{
 					int index;
 					// Extensions registered for a type that is neither this record's type nor one
 					// of its base types are skipped. The search resumes from the stored position,
 					// so an extension that already ran is never re-entered in the same chain.
-					for (index = stack.Peek(); index < MPLegalCommitment.GetAnnualLeaveTypeArTypeList.Count; index++)
+					for (index = stack.Peek(); index < GetAnnualLeaveTypeArTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.GetAnnualLeaveTypeArTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.GetAnnualLeaveTypeArTypeList[index]))
+						if (instance.GetType().Equals(GetAnnualLeaveTypeArTypeList[index]) || instance.GetType().IsSubclassOf(GetAnnualLeaveTypeArTypeList[index]))
 						{
 							break;
 						}
@@ -42,14 +42,14 @@ namespace Dynamics.AX.Application
 					// When the search runs past the registered extensions, the top of the stack is
 					// set to that end index before falling through. Any later re-entry for the
 					// same chain then also goes straight to the base body.
-					if (index >= MPLegalCommitment.GetAnnualLeaveTypeArList.Count)
+					if (index >= GetAnnualLeaveTypeArList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.aix next = MPLegalCommitment.GetAnnualLeaveTypeArList[index];
+						MPLegalCommitment.aix next = GetAnnualLeaveTypeArList[index];
 						MPLegalCommitment target = instance;
 						string value0 = arg0;
 						Stack<int> positions = stack;
@@ -65,32 +65,32 @@ namespace Dynamics.AX.Application
 
 				// The bool argument never reaches an extension. Only the base call receives it, so
 				// extensions cannot see or change it.
-				return instance.ggp(arg0, arg1);
+				return instance.GetAnnualLeaveTypeArCore(arg0, arg1);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static string isx(MPLegalCommitment instance)
 			{
-				Stack<int> stack = instance.gid("getOtherCompensatoryLeaveType");
-				if (stack != null && MPLegalCommitment.getOtherCompensatoryLeaveTypeList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("getOtherCompensatoryLeaveType");
+				if (stack != null && getOtherCompensatoryLeaveTypeList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.getOtherCompensatoryLeaveTypeTypeList.Count; index++)
+					for (index = stack.Peek(); index < getOtherCompensatoryLeaveTypeTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.getOtherCompensatoryLeaveTypeTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.getOtherCompensatoryLeaveTypeTypeList[index]))
+						if (instance.GetType().Equals(getOtherCompensatoryLeaveTypeTypeList[index]) || instance.GetType().IsSubclassOf(getOtherCompensatoryLeaveTypeTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.getOtherCompensatoryLeaveTypeList.Count)
+					if (index >= getOtherCompensatoryLeaveTypeList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.aiy next = MPLegalCommitment.getOtherCompensatoryLeaveTypeList[index];
+						MPLegalCommitment.aiy next = getOtherCompensatoryLeaveTypeList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.ggq();
+				return instance.getOtherCompensatoryLeaveTypeCore();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -107,26 +107,26 @@ namespace Dynamics.AX.Application
 			{
 				// The returned calendar comes from the first matching extension, or from the base
 				// body when the chain is exhausted.
-				Stack<int> stack = instance.gid("GetAnnualLeaveTypeCalcMethod");
-				if (stack != null && MPLegalCommitment.GetAnnualLeaveTypeCalcMethodList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("GetAnnualLeaveTypeCalcMethod");
+				if (stack != null && GetAnnualLeaveTypeCalcMethodList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.GetAnnualLeaveTypeCalcMethodTypeList.Count; index++)
+					for (index = stack.Peek(); index < GetAnnualLeaveTypeCalcMethodTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.GetAnnualLeaveTypeCalcMethodTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.GetAnnualLeaveTypeCalcMethodTypeList[index]))
+						if (instance.GetType().Equals(GetAnnualLeaveTypeCalcMethodTypeList[index]) || instance.GetType().IsSubclassOf(GetAnnualLeaveTypeCalcMethodTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.GetAnnualLeaveTypeCalcMethodList.Count)
+					if (index >= GetAnnualLeaveTypeCalcMethodList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.aiz next = MPLegalCommitment.GetAnnualLeaveTypeCalcMethodList[index];
+						MPLegalCommitment.aiz next = GetAnnualLeaveTypeCalcMethodList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.ggr();
+				return instance.GetAnnualLeaveTypeCalcMethodCore();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -144,26 +144,26 @@ namespace Dynamics.AX.Application
 				// The amount returned by the first matching extension becomes the result. The base
 				// amount is produced only if that extension continues the chain or no extension
 				// matches.
-				Stack<int> stack = instance.gid("grossSalary");
-				if (stack != null && MPLegalCommitment.grossSalaryList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("grossSalary");
+				if (stack != null && grossSalaryList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.grossSalaryTypeList.Count; index++)
+					for (index = stack.Peek(); index < grossSalaryTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.grossSalaryTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.grossSalaryTypeList[index]))
+						if (instance.GetType().Equals(grossSalaryTypeList[index]) || instance.GetType().IsSubclassOf(grossSalaryTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.grossSalaryList.Count)
+					if (index >= grossSalaryList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.aja next = MPLegalCommitment.grossSalaryList[index];
+						MPLegalCommitment.aja next = grossSalaryList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.ggs();
+				return instance.grossSalaryCore();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -180,26 +180,26 @@ namespace Dynamics.AX.Application
 			{
 				// The offer and the long argument are both forwarded unchanged to the extension
 				// and to the base body.
-				Stack<int> stack = instance.gid("initFromHire");
-				if (stack != null && MPLegalCommitment.initFromHireList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("initFromHire");
+				if (stack != null && initFromHireList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.initFromHireTypeList.Count; index++)
+					for (index = stack.Peek(); index < initFromHireTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.initFromHireTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.initFromHireTypeList[index]))
+						if (instance.GetType().Equals(initFromHireTypeList[index]) || instance.GetType().IsSubclassOf(initFromHireTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.initFromHireList.Count)
+					if (index >= initFromHireList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajb next = MPLegalCommitment.initFromHireList[index];
+						MPLegalCommitment.ajb next = initFromHireList[index];
 						MPLegalCommitment target = instance;
 						RALRANORWorkerOffer value0 = arg0;
 						long value1 = arg1;
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ggt(arg0, arg1);
+				instance.initFromHireCore(arg0, arg1);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -219,26 +219,26 @@ namespace Dynamics.AX.Application
 			{
 				// The offer is forwarded unchanged to the first matching extension, or to the base
 				// body when none applies.
-				Stack<int> stack = instance.gid("initFromOffer");
-				if (stack != null && MPLegalCommitment.initFromOfferList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("initFromOffer");
+				if (stack != null && initFromOfferList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.initFromOfferTypeList.Count; index++)
+					for (index = stack.Peek(); index < initFromOfferTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.initFromOfferTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.initFromOfferTypeList[index]))
+						if (instance.GetType().Equals(initFromOfferTypeList[index]) || instance.GetType().IsSubclassOf(initFromOfferTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.initFromOfferList.Count)
+					if (index >= initFromOfferList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajc next = MPLegalCommitment.initFromOfferList[index];
+						MPLegalCommitment.ajc next = initFromOfferList[index];
 						MPLegalCommitment target = instance;
 						RALRANORWorkerOffer value0 = arg0;
 						Stack<int> positions = stack;
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ggu(arg0);
+				instance.initFromOfferCore(arg0);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -257,26 +257,26 @@ namespace Dynamics.AX.Application
 			{
 				// The date returned by the first matching extension is the result. The base date
 				// is computed only when the chain reaches it.
-				Stack<int> stack = instance.gid("getMaxContractDate");
-				if (stack != null && MPLegalCommitment.getMaxContractDateList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("getMaxContractDate");
+				if (stack != null && getMaxContractDateList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.getMaxContractDateTypeList.Count; index++)
+					for (index = stack.Peek(); index < getMaxContractDateTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.getMaxContractDateTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.getMaxContractDateTypeList[index]))
+						if (instance.GetType().Equals(getMaxContractDateTypeList[index]) || instance.GetType().IsSubclassOf(getMaxContractDateTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.getMaxContractDateList.Count)
+					if (index >= getMaxContractDateList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajd next = MPLegalCommitment.getMaxContractDateList[index];
+						MPLegalCommitment.ajd next = getMaxContractDateList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -285,32 +285,32 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.ggv();
+				return instance.getMaxContractDate_Origin();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void itd(MPLegalCommitment instance)
 			{
-				Stack<int> stack = instance.gid("initFromWorker");
-				if (stack != null && MPLegalCommitment.initFromWorkerList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("initFromWorker");
+				if (stack != null && initFromWorkerList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.initFromWorkerTypeList.Count; index++)
+					for (index = stack.Peek(); index < initFromWorkerTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.initFromWorkerTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.initFromWorkerTypeList[index]))
+						if (instance.GetType().Equals(initFromWorkerTypeList[index]) || instance.GetType().IsSubclassOf(initFromWorkerTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.initFromWorkerList.Count)
+					if (index >= initFromWorkerList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.aje next = MPLegalCommitment.initFromWorkerList[index];
+						MPLegalCommitment.aje next = initFromWorkerList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -320,32 +320,32 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ggw();
+				instance.initFromWorker_Origin();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void ite(MPLegalCommitment instance)
 			{
-				Stack<int> stack = instance.gid("checkWorkerNationality");
-				if (stack != null && MPLegalCommitment.checkWorkerNationalityList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("checkWorkerNationality");
+				if (stack != null && checkWorkerNationalityList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.checkWorkerNationalityTypeList.Count; index++)
+					for (index = stack.Peek(); index < checkWorkerNationalityTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.checkWorkerNationalityTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.checkWorkerNationalityTypeList[index]))
+						if (instance.GetType().Equals(checkWorkerNationalityTypeList[index]) || instance.GetType().IsSubclassOf(checkWorkerNationalityTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.checkWorkerNationalityList.Count)
+					if (index >= checkWorkerNationalityList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajf next = MPLegalCommitment.checkWorkerNationalityList[index];
+						MPLegalCommitment.ajf next = checkWorkerNationalityList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -355,32 +355,32 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ggx();
+				instance.checkWorkerNationality_Origin();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void itf(MPLegalCommitment instance)
 			{
-				Stack<int> stack = instance.gid("initValue");
-				if (stack != null && MPLegalCommitment.initValueList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("initValue");
+				if (stack != null && initValueList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.initValueTypeList.Count; index++)
+					for (index = stack.Peek(); index < initValueTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.initValueTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.initValueTypeList[index]))
+						if (instance.GetType().Equals(initValueTypeList[index]) || instance.GetType().IsSubclassOf(initValueTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.initValueList.Count)
+					if (index >= initValueList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajg next = MPLegalCommitment.initValueList[index];
+						MPLegalCommitment.ajg next = initValueList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ggy();
+				instance.initValue_Origin();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -398,26 +398,26 @@ namespace Dynamics.AX.Application
 			{
 				// Extensions for insert receive only the first bool. The second is passed only to
 				// the base body.
-				Stack<int> stack = instance.gid("insert");
-				if (stack != null && MPLegalCommitment.insertList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("insert");
+				if (stack != null && insertList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.insertTypeList.Count; index++)
+					for (index = stack.Peek(); index < insertTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.insertTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.insertTypeList[index]))
+						if (instance.GetType().Equals(insertTypeList[index]) || instance.GetType().IsSubclassOf(insertTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.insertList.Count)
+					if (index >= insertList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajh next = MPLegalCommitment.insertList[index];
+						MPLegalCommitment.ajh next = insertList[index];
 						MPLegalCommitment target = instance;
 						bool value0 = arg0;
 						Stack<int> positions = stack;
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ggz(arg0, arg1);
+				instance.insert_Origin(arg0, arg1);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -438,26 +438,26 @@ namespace Dynamics.AX.Application
 			{
 				// The string argument is forwarded unchanged to the extension and to the base
 				// body.
-				Stack<int> stack = instance.gid("updateCountryProfile");
-				if (stack != null && MPLegalCommitment.updateCountryProfileList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("updateCountryProfile");
+				if (stack != null && updateCountryProfileList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.updateCountryProfileTypeList.Count; index++)
+					for (index = stack.Peek(); index < updateCountryProfileTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.updateCountryProfileTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.updateCountryProfileTypeList[index]))
+						if (instance.GetType().Equals(updateCountryProfileTypeList[index]) || instance.GetType().IsSubclassOf(updateCountryProfileTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.updateCountryProfileList.Count)
+					if (index >= updateCountryProfileList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.aji next = MPLegalCommitment.updateCountryProfileList[index];
+						MPLegalCommitment.aji next = updateCountryProfileList[index];
 						MPLegalCommitment target = instance;
 						string value0 = arg0;
 						Stack<int> positions = stack;
@@ -468,32 +468,32 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.gha(arg0);
+				instance.updateCountryProfile_Origin(arg0);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void iti(MPLegalCommitment instance)
 			{
-				Stack<int> stack = instance.gid("refreshCallerDS");
-				if (stack != null && MPLegalCommitment.refreshCallerDSList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("refreshCallerDS");
+				if (stack != null && refreshCallerDSList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.refreshCallerDSTypeList.Count; index++)
+					for (index = stack.Peek(); index < refreshCallerDSTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.refreshCallerDSTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.refreshCallerDSTypeList[index]))
+						if (instance.GetType().Equals(refreshCallerDSTypeList[index]) || instance.GetType().IsSubclassOf(refreshCallerDSTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.refreshCallerDSList.Count)
+					if (index >= refreshCallerDSList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajj next = MPLegalCommitment.refreshCallerDSList[index];
+						MPLegalCommitment.ajj next = refreshCallerDSList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ghb();
+				instance.refreshCallerDS_Origin();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -511,26 +511,26 @@ namespace Dynamics.AX.Application
 			{
 				// The field id is forwarded unchanged, so extensions see the same field that
 				// triggered the change.
-				Stack<int> stack = instance.gid("modifiedField");
-				if (stack != null && MPLegalCommitment.modifiedFieldList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("modifiedField");
+				if (stack != null && modifiedFieldList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.modifiedFieldTypeList.Count; index++)
+					for (index = stack.Peek(); index < modifiedFieldTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.modifiedFieldTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.modifiedFieldTypeList[index]))
+						if (instance.GetType().Equals(modifiedFieldTypeList[index]) || instance.GetType().IsSubclassOf(modifiedFieldTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.modifiedFieldList.Count)
+					if (index >= modifiedFieldList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajk next = MPLegalCommitment.modifiedFieldList[index];
+						MPLegalCommitment.ajk next = modifiedFieldList[index];
 						MPLegalCommitment target = instance;
 						int value0 = arg0;
 						Stack<int> positions = stack;
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ghc(arg0);
+				instance.modifiedFieldImpl(arg0);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -549,26 +549,26 @@ namespace Dynamics.AX.Application
 			{
 				// The net amount follows the same rule as the gross amount: the first matching
 				// extension's value wins over the base calculation.
-				Stack<int> stack = instance.gid("netSalary");
-				if (stack != null && MPLegalCommitment.netSalaryList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("netSalary");
+				if (stack != null && netSalaryList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.netSalaryTypeList.Count; index++)
+					for (index = stack.Peek(); index < netSalaryTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.netSalaryTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.netSalaryTypeList[index]))
+						if (instance.GetType().Equals(netSalaryTypeList[index]) || instance.GetType().IsSubclassOf(netSalaryTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.netSalaryList.Count)
+					if (index >= netSalaryList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajl next = MPLegalCommitment.netSalaryList[index];
+						MPLegalCommitment.ajl next = netSalaryList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -577,32 +577,32 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.ghd();
+				return instance.netSalaryImpl();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void itl(MPLegalCommitment instance)
 			{
-				Stack<int> stack = instance.gid("updatePayGroup");
-				if (stack != null && MPLegalCommitment.updatePayGroupList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("updatePayGroup");
+				if (stack != null && updatePayGroupList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.updatePayGroupTypeList.Count; index++)
+					for (index = stack.Peek(); index < updatePayGroupTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.updatePayGroupTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.updatePayGroupTypeList[index]))
+						if (instance.GetType().Equals(updatePayGroupTypeList[index]) || instance.GetType().IsSubclassOf(updatePayGroupTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.updatePayGroupList.Count)
+					if (index >= updatePayGroupList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajm next = MPLegalCommitment.updatePayGroupList[index];
+						MPLegalCommitment.ajm next = updatePayGroupList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ghe();
+				instance.updatePayGroupImpl();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -620,26 +620,26 @@ namespace Dynamics.AX.Application
 			{
 				// Extensions for this grade update receive the three NoYes flags and the date
 				// only. The four trailing bools reach only the base body.
-				Stack<int> stack = instance.gid("updateEmployeeGrade");
-				if (stack != null && MPLegalCommitment.updateEmployeeGradeList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("updateEmployeeGrade");
+				if (stack != null && updateEmployeeGradeList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.updateEmployeeGradeTypeList.Count; index++)
+					for (index = stack.Peek(); index < updateEmployeeGradeTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.updateEmployeeGradeTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.updateEmployeeGradeTypeList[index]))
+						if (instance.GetType().Equals(updateEmployeeGradeTypeList[index]) || instance.GetType().IsSubclassOf(updateEmployeeGradeTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.updateEmployeeGradeList.Count)
+					if (index >= updateEmployeeGradeList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajn next = MPLegalCommitment.updateEmployeeGradeList[index];
+						MPLegalCommitment.ajn next = updateEmployeeGradeList[index];
 						MPLegalCommitment target = instance;
 						NoYes value0 = arg0;
 						NoYes value1 = arg1;
@@ -657,32 +657,32 @@ namespace Dynamics.AX.Application
 
 				// All eight arguments, including the four bools hidden from extensions, reach the
 				// base body here.
-				instance.ghf(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+				instance.updateEmployeeGradeImpl(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void itn(MPLegalCommitment instance)
 			{
-				Stack<int> stack = instance.gid("UpdateSalaryAmounts");
-				if (stack != null && MPLegalCommitment.UpdateSalaryAmountsList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("UpdateSalaryAmounts");
+				if (stack != null && UpdateSalaryAmountsList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.UpdateSalaryAmountsTypeList.Count; index++)
+					for (index = stack.Peek(); index < UpdateSalaryAmountsTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.UpdateSalaryAmountsTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.UpdateSalaryAmountsTypeList[index]))
+						if (instance.GetType().Equals(UpdateSalaryAmountsTypeList[index]) || instance.GetType().IsSubclassOf(UpdateSalaryAmountsTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.UpdateSalaryAmountsList.Count)
+					if (index >= UpdateSalaryAmountsList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajo next = MPLegalCommitment.UpdateSalaryAmountsList[index];
+						MPLegalCommitment.ajo next = UpdateSalaryAmountsList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.ghg();
+				instance.UpdateSalaryAmountsImpl();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -732,26 +732,26 @@ namespace Dynamics.AX.Application
 			{
 				// Field validation returns the first matching extension's result. A false result
 				// stops there unless that extension continues the chain.
-				Stack<int> stack = instance.gid("validateField");
-				if (stack != null && MPLegalCommitment.validateFieldList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("validateField");
+				if (stack != null && validateFieldList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.validateFieldTypeList.Count; index++)
+					for (index = stack.Peek(); index < validateFieldTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.validateFieldTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.validateFieldTypeList[index]))
+						if (instance.GetType().Equals(validateFieldTypeList[index]) || instance.GetType().IsSubclassOf(validateFieldTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.validateFieldList.Count)
+					if (index >= validateFieldList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajq next = MPLegalCommitment.validateFieldList[index];
+						MPLegalCommitment.ajq next = validateFieldList[index];
 						MPLegalCommitment target = instance;
 						int value0 = arg0;
 						Stack<int> positions = stack;
@@ -769,26 +769,26 @@ namespace Dynamics.AX.Application
 			{
 				// Write validation follows the same order: extensions are tried first, and the
 				// base check runs only when the chain reaches it.
-				Stack<int> stack = instance.gid("validateWrite");
-				if (stack != null && MPLegalCommitment.validateWriteList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("validateWrite");
+				if (stack != null && validateWriteList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.validateWriteTypeList.Count; index++)
+					for (index = stack.Peek(); index < validateWriteTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.validateWriteTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.validateWriteTypeList[index]))
+						if (instance.GetType().Equals(validateWriteTypeList[index]) || instance.GetType().IsSubclassOf(validateWriteTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.validateWriteList.Count)
+					if (index >= validateWriteList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajr next = MPLegalCommitment.validateWriteList[index];
+						MPLegalCommitment.ajr next = validateWriteList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();
@@ -805,26 +805,26 @@ namespace Dynamics.AX.Application
 			{
 				// The role check result comes from the chain. A matching extension decides the
 				// outcome unless it calls on to the base check.
-				Stack<int> stack = instance.gid("checkUserRole_Restricted");
-				if (stack != null && MPLegalCommitment.checkUserRole_RestrictedList != null && stack.Count != 0)
+				Stack<int> stack = instance.getCoCStack("checkUserRole_Restricted");
+				if (stack != null && checkUserRole_RestrictedList != null && stack.Count != 0)
 				{
 					int index;
-					for (index = stack.Peek(); index < MPLegalCommitment.checkUserRole_RestrictedTypeList.Count; index++)
+					for (index = stack.Peek(); index < checkUserRole_RestrictedTypeList.Count; index++)
 					{
-						if (instance.GetType().Equals(MPLegalCommitment.checkUserRole_RestrictedTypeList[index]) || instance.GetType().IsSubclassOf(MPLegalCommitment.checkUserRole_RestrictedTypeList[index]))
+						if (instance.GetType().Equals(checkUserRole_RestrictedTypeList[index]) || instance.GetType().IsSubclassOf(checkUserRole_RestrictedTypeList[index]))
 						{
 							break;
 						}
 					}
 
-					if (index >= MPLegalCommitment.checkUserRole_RestrictedList.Count)
+					if (index >= checkUserRole_RestrictedList.Count)
 					{
 						stack.Pop();
 						stack.Push(index);
 					}
 					else
 					{
-						MPLegalCommitment.ajs next = MPLegalCommitment.checkUserRole_RestrictedList[index];
+						MPLegalCommitment.ajs next = checkUserRole_RestrictedList[index];
 						MPLegalCommitment target = instance;
 						Stack<int> positions = stack;
 						positions.Pop();

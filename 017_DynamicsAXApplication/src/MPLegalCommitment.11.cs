@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
                 // Each method name has its own stack, and its top holds the index of the next
                 // handler to try. For example, with three handlers the top goes 0, 1, 2, 3 as each
                 // calls next, and at 3 the original runs.
-                Stack<int> enumerator = _instance.getChainStack("checkEmploymentStatus");
+                Stack<int> enumerator = _instance.getCoCStack("checkEmploymentStatus");
                 
                 // The null and empty checks allow a call outside any chain, such as a direct
                 // invocation with no stack set up, to go straight to the original.
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                 // The chain ends here when there is no stack, no registered handlers, an empty
                 // stack, or every handler has already run. It also ends here when the scan found
                 // no handler matching the instance's type.
-                return _instance.checkEmploymentStatusOriginal();
+                return _instance.ghl();
             }
             
             #endregion
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                 // This uses the same chain walk as checkEmploymentStatus. The first handler whose
                 // registered type matches the instance, exactly or as a base type, supplies the
                 // name. Otherwise the original does.
-                Stack<int> enumerator = _instance.getChainStack("workerName");
+                Stack<int> enumerator = _instance.getCoCStack("workerName");
                 
                 if (enumerator != null && workerNameList != null && enumerator.Count != 0)
                 {
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.workerNameOriginal();
+                return _instance.ghm();
             }
             
             #endregion
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             {
                 // This uses the same type-filtered walk. The worker buffer comes from the first
                 // matching handler, or from the original when none remain.
-                Stack<int> enumerator = _instance.getChainStack("workerRecord");
+                Stack<int> enumerator = _instance.getCoCStack("workerRecord");
                 
                 if (enumerator != null && workerRecordList != null && enumerator.Count != 0)
                 {
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.workerRecordOriginal();
+                return _instance.ghn();
             }
             
             #endregion
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                 // The static chain takes its stack from a class-level accessor, not from the
                 // instance. Its position is shared by every call of this method, not kept per
                 // record.
-                Stack<int> enumerator = MPLegalCommitment.getGetAllAnnualLeavesChainStack();
+                Stack<int> enumerator = MPLegalCommitment.gih();
                 
                 if (enumerator != null && GetAllAnnualLeavesList != null && enumerator.Count != 0)
                 {
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                         return GetAllAnnualLeavesList[actualType](_pHCOriginalId);
                     }
                 }
-                return MPLegalCommitment.GetAllAnnualLeavesOriginal(_pHCOriginalId);
+                return MPLegalCommitment.GetAllAnnualLeavesInternal(_pHCOriginalId);
             }
             
             #endregion
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static MPLegalCommitment GetWorkerCommitmentAsOfDate(MPLegalCommitment _instance, long _worker, Date _validFrom, Date _validTo, bool _endofService, bool _findLastTotallyInvalid)
             {
-                Stack<int> enumerator = MPLegalCommitment.getGetWorkerCommitmentAsOfDateChainStack();
+                Stack<int> enumerator = MPLegalCommitment.GetStaticCallDepth();
                 
                 if (enumerator != null && GetWorkerCommitmentAsOfDatesList != null && enumerator.Count != 0)
                 {
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                 }
                 // The original is reached only when the stack is absent or empty, the handler list
                 // is null, or the stored index has passed the last handler.
-                return MPLegalCommitment.GetWorkerCommitmentAsOfDateOriginal(_worker, _validFrom, _validTo, _endofService, _findLastTotallyInvalid);
+                return MPLegalCommitment.GetWorkerCommitmentAsOfDatesInternal(_worker, _validFrom, _validTo, _endofService, _findLastTotallyInvalid);
             }
 
             #endregion
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                 // This uses the same type-filtered walk. Its result decides whether a delete may
                 // go ahead, so a handler that returns without calling next replaces the base check
                 // entirely.
-                Stack<int> enumerator = _instance.getChainStack("validateDelete");
+                Stack<int> enumerator = _instance.getCoCStack("validateDelete");
                 
                 if (enumerator != null && validateDeleteList != null && enumerator.Count != 0)
                 {
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.validateDeleteOriginal();
+                return _instance.validateDeleteInternal();
             }
             
             #endregion
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                 // This is a void chain. Once a handler has run, the method returns at once, so the
                 // original runs only through that handler's own next call or when no handler
                 // matches.
-                Stack<int> enumerator = _instance.getChainStack("initContractNum");
+                Stack<int> enumerator = _instance.getCoCStack("initContractNum");
                 
                 if (enumerator != null && initContractNumList != null && enumerator.Count != 0)
                 {
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                _instance.initContractNumOriginal();
+                _instance.initContractNumInternal();
             }
             
             #endregion
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
             {
                 // This uses the same type-filtered walk as the other instance chains. The period
                 // check result comes from the first matching handler.
-                Stack<int> enumerator = _instance.getChainStack("checkMaxAllowedContractPeriod");
+                Stack<int> enumerator = _instance.getCoCStack("checkMaxAllowedContractPeriod");
                 
                 if (enumerator != null && checkMaxAllowedContractPeriodList != null && enumerator.Count != 0)
                 {
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.checkMaxAllowedContractPeriodOriginal();
+                return _instance.checkMaxAllowedContractPeriodInternal();
             }
             
             #endregion
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
             {
                 // This uses the same type-filtered walk. Its stack position is separate from that
                 // of noOfAttachments, so the two chains advance independently.
-                Stack<int> enumerator = _instance.getChainStack("hasAttachment");
+                Stack<int> enumerator = _instance.getCoCStack("hasAttachment");
                 
                 if (enumerator != null && hasAttachmentList != null && enumerator.Count != 0)
                 {
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.hasAttachmentOriginal();
+                return _instance.hasAttachmentInternal();
             }
             
             #endregion
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
             {
                 // This uses the same type-filtered walk, returning the count from the first
                 // matching handler or from the original.
-                Stack<int> enumerator = _instance.getChainStack("noOfAttachments");
+                Stack<int> enumerator = _instance.getCoCStack("noOfAttachments");
                 
                 if (enumerator != null && noOfAttachmentsList != null && enumerator.Count != 0)
                 {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.noOfAttachmentsOriginal();
+                return _instance.noOfAttachmentsInternal();
             }
             
             #endregion
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                 // This uses the same type-filtered walk. The deduction total is whatever the first
                 // matching handler returns, so handlers that adjust it must call next to get the
                 // base amount.
-                Stack<int> enumerator = _instance.getChainStack("getTotalDeduction");
+                Stack<int> enumerator = _instance.getCoCStack("getTotalDeduction");
                 
                 if (enumerator != null && getTotalDeductionList != null && enumerator.Count != 0)
                 {
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.getTotalDeductionOriginal();
+                return _instance.getTotalDeduction_Original();
             }
             
             #endregion
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
             {
                 // This uses the same type-filtered walk, returning the holiday header id from the
                 // first matching handler or from the original.
-                Stack<int> enumerator = _instance.getChainStack("getPublicHolidayHeaderId");
+                Stack<int> enumerator = _instance.getCoCStack("getPublicHolidayHeaderId");
                 
                 if (enumerator != null && getPublicHolidayHeaderIdList != null && enumerator.Count != 0)
                 {
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.getPublicHolidayHeaderIdOriginal();
+                return _instance.getPublicHolidayHeaderId_Original();
             }
             
             #endregion
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
             {
                 // This uses the same type-filtered walk. The pension share is taken from the first
                 // matching handler, or from the original when no handler remains.
-                Stack<int> enumerator = _instance.getChainStack("getGetEmployeePensionShare");
+                Stack<int> enumerator = _instance.getCoCStack("getGetEmployeePensionShare");
                 
                 if (enumerator != null && getGetEmployeePensionShareList != null && enumerator.Count != 0)
                 {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.getGetEmployeePensionShareOriginal();
+                return _instance.getGetEmployeePensionShare_Original();
             }
             
             #endregion
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
             {
                 // The save chain is void. The base write runs only when the chain is used up or
                 // when a handler calls next.
-                Stack<int> enumerator = _instance.getChainStack("write");
+                Stack<int> enumerator = _instance.getCoCStack("write");
                 
                 if (enumerator != null && writeList != null && enumerator.Count != 0)
                 {
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                _instance.writeOriginal();
+                _instance.write_Original();
             }
             
             #endregion
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
             {
                 // This is a void chain with the same early return after a handler runs, so the
                 // original runs at most once per entry.
-                Stack<int> enumerator = _instance.getChainStack("getContractPeriodType");
+                Stack<int> enumerator = _instance.getCoCStack("getContractPeriodType");
                 
                 if (enumerator != null && getContractPeriodTypeList != null && enumerator.Count != 0)
                 {
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                _instance.getContractPeriodTypeOriginal();
+                _instance.getContractPeriodType_Original();
             }
             
             #endregion
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
             {
                 // This uses the same type-filtered walk. The renewal date comes from the first
                 // matching handler, or from the original when the chain is used up.
-                Stack<int> enumerator = _instance.getChainStack("GetAutoRenewalDate");
+                Stack<int> enumerator = _instance.getCoCStack("GetAutoRenewalDate");
                 
                 if (enumerator != null && GetAutoRenewalDateList != null && enumerator.Count != 0)
                 {
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                return _instance.GetAutoRenewalDateOriginal();
+                return _instance.GetAutoRenewalDate_Original();
             }
             
             #endregion
@@ -584,7 +584,7 @@ namespace Dynamics.AX.Application
             {
                 // Update follows the write pattern. A handler that omits next leaves the base
                 // update unrun.
-                Stack<int> enumerator = _instance.getChainStack("update");
+                Stack<int> enumerator = _instance.getCoCStack("update");
                 
                 if (enumerator != null && updateList != null && enumerator.Count != 0)
                 {
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                _instance.updateOriginal();
+                _instance.doUpdate();
             }
             
             #endregion
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
             {
                 // Delete follows the same pattern. validateDelete is a separate chain, and nothing
                 // here calls it.
-                Stack<int> enumerator = _instance.getChainStack("delete");
+                Stack<int> enumerator = _instance.getCoCStack("delete");
                 
                 if (enumerator != null && deleteList != null && enumerator.Count != 0)
                 {
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
                         enumerator.Push(actualType);
                     }
                 }
-                _instance.deleteOriginal();
+                _instance.doDelete();
             }
             
             #endregion

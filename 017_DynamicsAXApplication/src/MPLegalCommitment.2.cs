@@ -671,16 +671,16 @@ namespace Dynamics.AX.Application
 			   System.Collections.Generic.Stack<int> callStack = default;
 			   try
 			   {
-			       callStack = GetCoCCallStack("Allowances");
+			       callStack = getCoCStack("Allowances");
 			       callStack.Push(0);
-			       return MPLegalCommitmentCoCHelper.InvokeAllowances(this);
+			       return MPLegalCommitmentCoCHelper.dispatchAllowances(this);
 			   }
 			   finally
 			   {
 			       callStack.Pop();
 			       if (callStack.Count <= 0)
 			       {
-			           ReleaseCoCCallStack("Allowances");
+			           removeCoCStack("Allowances");
 			       }
 			   }
 			}
@@ -753,16 +753,16 @@ namespace Dynamics.AX.Application
 			   System.Collections.Generic.Stack<int> callStack = default;
 			   try
 			   {
-			       callStack = GetCoCCallStack("basicSalary");
+			       callStack = getCoCStack("basicSalary");
 			       callStack.Push(0);
-			       return MPLegalCommitmentCoCHelper.InvokebasicSalary(this);
+			       return MPLegalCommitmentCoCHelper.dispatchBasicSalary(this);
 			   }
 			   finally
 			   {
 			       callStack.Pop();
 			       if (callStack.Count <= 0)
 			       {
-			           ReleaseCoCCallStack("basicSalary");
+			           removeCoCStack("basicSalary");
 			       }
 			   }
 			}
@@ -831,16 +831,16 @@ namespace Dynamics.AX.Application
 			   System.Collections.Generic.Stack<int> callStack = default;
 			   try
 			   {
-			       callStack = GetCoCCallStack("checkContractStartDate");
+			       callStack = getCoCStack("checkContractStartDate");
 			       callStack.Push(0);
-			       return MPLegalCommitmentCoCHelper.InvokecheckContractStartDate(this);
+			       return MPLegalCommitmentCoCHelper.dispatchCheckContractStartDate(this);
 			   }
 			   finally
 			   {
 			       callStack.Pop();
 			       if (callStack.Count <= 0)
 			       {
-			           ReleaseCoCCallStack("checkContractStartDate");
+			           removeCoCStack("checkContractStartDate");
 			       }
 			   }
 			}
@@ -926,16 +926,16 @@ namespace Dynamics.AX.Application
 			   System.Collections.Generic.Stack<int> callStack = default;
 			   try
 			   {
-			       callStack = GetCoCCallStack("checkSingleContractAccrossCompanies");
+			       callStack = getCoCStack("checkSingleContractAccrossCompanies");
 			       callStack.Push(0);
-			       return MPLegalCommitmentCoCHelper.InvokecheckSingleContractAccrossCompanies(this);
+			       return MPLegalCommitmentCoCHelper.dispatchCheckSingleContractAccrossCompanies(this);
 			   }
 			   finally
 			   {
 			       callStack.Pop();
 			       if (callStack.Count <= 0)
 			       {
-			           ReleaseCoCCallStack("checkSingleContractAccrossCompanies");
+			           removeCoCStack("checkSingleContractAccrossCompanies");
 			       }
 			   }
 			}
@@ -1170,16 +1170,16 @@ namespace Dynamics.AX.Application
 			   System.Collections.Generic.Stack<int> callStack = default;
 			   try
 			   {
-			       callStack = GetCoCCallStack("GetAnnualLeaveType");
+			       callStack = getCoCStack("GetAnnualLeaveType");
 			       callStack.Push(0);
-			       return MPLegalCommitmentCoCHelper.InvokeGetAnnualLeaveType(this, _showTranslation, _default);
+			       return MPLegalCommitmentCoCHelper.dispatchGetAnnualLeaveType(this, _showTranslation, _default);
 			   }
 			   finally
 			   {
 			       callStack.Pop();
 			       if (callStack.Count <= 0)
 			       {
-			           ReleaseCoCCallStack("GetAnnualLeaveType");
+			           removeCoCStack("GetAnnualLeaveType");
 			       }
 			   }
 			}
@@ -1214,23 +1214,32 @@ namespace Dynamics.AX.Application
 			   System.Collections.Generic.Stack<int> callStack = default;
 			   try
 			   {
-			       callStack = GetCoCCallStack("GetAnnualLeaveTypeAr");
+			       callStack = getCoCStack("GetAnnualLeaveTypeAr");
 			       callStack.Push(0);
-			       return MPLegalCommitmentCoCHelper.InvokeGetAnnualLeaveTypeAr(this, _LanguageId, _default);
+			       return MPLegalCommitmentCoCHelper.isw(this, _LanguageId, _default);
 			   }
 			   finally
 			   {
 			       callStack.Pop();
 			       if (callStack.Count <= 0)
 			       {
-			           ReleaseCoCCallStack("GetAnnualLeaveTypeAr");
+			           removeCoCStack("GetAnnualLeaveTypeAr");
 			       }
 			   }
 			}
-			return originalGetAnnualLeaveTypeAr(_LanguageId, _default);
+			return GetAnnualLeaveTypeArCore(_LanguageId, _default);
 		}
 
 		#endregion
+
+		public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate allowancesPreHandler;
+		public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate allowancesPostHandler;
+		public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate basicSalaryPreHandler;
+		public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate basicSalaryPostHandler;
+		public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate checkContractStartDatePreHandler;
+		public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate checkContractStartDatePostHandler;
+		public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate checkSingleContractAccrossCompaniesPreHandler;
+		public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate checkSingleContractAccrossCompaniesPostHandler;
 	}
 
 }

@@ -104,9 +104,9 @@ namespace Dynamics.AX.Application
                 Stack<int> getOtherCompensatoryLeaveTypeCoCStack = default(Stack<int>);
                 try
                 {
-                    getOtherCompensatoryLeaveTypeCoCStack = beginEventScope(@"getOtherCompensatoryLeaveType");
+                    getOtherCompensatoryLeaveTypeCoCStack = getCoCStack(@"getOtherCompensatoryLeaveType");
                     getOtherCompensatoryLeaveTypeCoCStack.Push(0);
-                    return MPLegalCommitmentCoCHelper.invokeGetOtherCompensatoryLeaveType(this);
+                    return MPLegalCommitmentCoCHelper.isx(this);
                 }
                 finally
                 {
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                     getOtherCompensatoryLeaveTypeCoCStack.Pop();
                     if (getOtherCompensatoryLeaveTypeCoCStack.Count <= 0)
                     {
-                        endEventScope(@"getOtherCompensatoryLeaveType");
+                        removeCoCStack(@"getOtherCompensatoryLeaveType");
                     }
                 }
             }
@@ -197,16 +197,16 @@ namespace Dynamics.AX.Application
                 Stack<int> GetAnnualLeaveTypeCalcMethodCoCStack = default(Stack<int>);
                 try
                 {
-                    GetAnnualLeaveTypeCalcMethodCoCStack = beginEventScope(@"GetAnnualLeaveTypeCalcMethod");
+                    GetAnnualLeaveTypeCalcMethodCoCStack = getCoCStack(@"GetAnnualLeaveTypeCalcMethod");
                     GetAnnualLeaveTypeCalcMethodCoCStack.Push(0);
-                    return MPLegalCommitmentCoCHelper.invokeGetAnnualLeaveTypeCalcMethod(this);
+                    return MPLegalCommitmentCoCHelper.isy(this);
                 }
                 finally
                 {
                     GetAnnualLeaveTypeCalcMethodCoCStack.Pop();
                     if (GetAnnualLeaveTypeCalcMethodCoCStack.Count <= 0)
                     {
-                        endEventScope(@"GetAnnualLeaveTypeCalcMethod");
+                        removeCoCStack(@"GetAnnualLeaveTypeCalcMethod");
                     }
                 }
             }
@@ -275,16 +275,16 @@ namespace Dynamics.AX.Application
                 Stack<int> grossSalaryCoCStack = default(Stack<int>);
                 try
                 {
-                    grossSalaryCoCStack = beginEventScope(@"grossSalary");
+                    grossSalaryCoCStack = getCoCStack(@"grossSalary");
                     grossSalaryCoCStack.Push(0);
-                    return MPLegalCommitmentCoCHelper.invokeGrossSalary(this);
+                    return MPLegalCommitmentCoCHelper.isz(this);
                 }
                 finally
                 {
                     grossSalaryCoCStack.Pop();
                     if (grossSalaryCoCStack.Count <= 0)
                     {
-                        endEventScope(@"grossSalary");
+                        removeCoCStack(@"grossSalary");
                     }
                 }
             }
@@ -358,16 +358,16 @@ namespace Dynamics.AX.Application
                 Stack<int> initFromHireCoCStack = default(Stack<int>);
                 try
                 {
-                    initFromHireCoCStack = beginEventScope(@"initFromHire");
+                    initFromHireCoCStack = getCoCStack(@"initFromHire");
                     initFromHireCoCStack.Push(0);
-                    MPLegalCommitmentCoCHelper.invokeInitFromHire(this, offer, _workerRecid);
+                    MPLegalCommitmentCoCHelper.ita(this, offer, _workerRecid);
                 }
                 finally
                 {
                     initFromHireCoCStack.Pop();
                     if (initFromHireCoCStack.Count <= 0)
                     {
-                        endEventScope(@"initFromHire");
+                        removeCoCStack(@"initFromHire");
                     }
                 }
             }
@@ -468,16 +468,16 @@ namespace Dynamics.AX.Application
                 Stack<int> initFromOfferCoCStack = default(Stack<int>);
                 try
                 {
-                    initFromOfferCoCStack = beginEventScope(@"initFromOffer");
+                    initFromOfferCoCStack = getCoCStack(@"initFromOffer");
                     initFromOfferCoCStack.Push(0);
-                    MPLegalCommitmentCoCHelper.invokeInitFromOffer(this, offer);
+                    MPLegalCommitmentCoCHelper.itb(this, offer);
                 }
                 finally
                 {
                     initFromOfferCoCStack.Pop();
                     if (initFromOfferCoCStack.Count <= 0)
                     {
-                        endEventScope(@"initFromOffer");
+                        removeCoCStack(@"initFromOffer");
                     }
                 }
             }
@@ -591,22 +591,22 @@ namespace Dynamics.AX.Application
                 Stack<int> getMaxContractDateCoCStack = default(Stack<int>);
                 try
                 {
-                    getMaxContractDateCoCStack = beginEventScope(@"getMaxContractDate");
+                    getMaxContractDateCoCStack = getCoCStack(@"getMaxContractDate");
                     getMaxContractDateCoCStack.Push(0);
-                    return MPLegalCommitmentCoCHelper.invokeGetMaxContractDate(this);
+                    return MPLegalCommitmentCoCHelper.itc(this);
                 }
                 finally
                 {
                     getMaxContractDateCoCStack.Pop();
                     if (getMaxContractDateCoCStack.Count <= 0)
                     {
-                        endEventScope(@"getMaxContractDate");
+                        removeCoCStack(@"getMaxContractDate");
                     }
                 }
             }
             else
             {
-                return getMaxContractDateCore();
+                return getMaxContractDate_Origin();
             }
 
         }

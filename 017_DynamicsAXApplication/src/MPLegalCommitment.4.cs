@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = addToCoCStack("initFromWorker");
+                    callStack = getCoCStack("initFromWorker");
                     callStack.Push(0);
                     MPLegalCommitmentCoCHelper.itd(this);
                 }
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
-                        removeFromCoCStack("initFromWorker");
+                        removeCoCStack("initFromWorker");
                 }
             }
             else
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = addToCoCStack("checkWorkerNationality");
+                    callStack = getCoCStack("checkWorkerNationality");
                     callStack.Push(0);
                     MPLegalCommitmentCoCHelper.ite(this);
                 }
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
-                        removeFromCoCStack("checkWorkerNationality");
+                        removeCoCStack("checkWorkerNationality");
                 }
             }
             else
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = addToCoCStack("initValue");
+                    callStack = getCoCStack("initValue");
                     callStack.Push(0);
                     MPLegalCommitmentCoCHelper.itf(this);
                 }
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
-                        removeFromCoCStack("initValue");
+                        removeCoCStack("initValue");
                 }
             }
             else
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = addToCoCStack("insert");
+                    callStack = getCoCStack("insert");
                     callStack.Push(0);
                     MPLegalCommitmentCoCHelper.itg(this, _fromContract,_useDefault);
                 }
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
-                        removeFromCoCStack("insert");
+                        removeCoCStack("insert");
                 }
             }
             else
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = addToCoCStack("updateCountryProfile");
+                    callStack = getCoCStack("updateCountryProfile");
                     callStack.Push(0);
                     MPLegalCommitmentCoCHelper.ith(this, _profileId);
                 }
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
-                        removeFromCoCStack("updateCountryProfile");
+                        removeCoCStack("updateCountryProfile");
                 }
             }
             else
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = addToCoCStack("refreshCallerDS");
+                    callStack = getCoCStack("refreshCallerDS");
                     callStack.Push(0);
                     MPLegalCommitmentCoCHelper.iti(this);
                 }
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
-                        removeFromCoCStack("refreshCallerDS");
+                        removeCoCStack("refreshCallerDS");
                 }
             }
             else
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = addToCoCStack("modifiedField");
+                    callStack = getCoCStack("modifiedField");
                     callStack.Push(0);
                     MPLegalCommitmentCoCHelper.itj(this, _fieldId);
                 }
@@ -650,11 +650,11 @@ namespace Dynamics.AX.Application
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
-                        removeFromCoCStack("modifiedField");
+                        removeCoCStack("modifiedField");
                 }
             }
             else
-                modifiedField_Origin(_fieldId);
+                modifiedFieldImpl(_fieldId);
         }
 
         #endregion

@@ -138,16 +138,16 @@ using Microsoft.Dynamics.Ax.Xpp.Reflection;
                 // The per-instance stack counts nested calls through the extension chain. The
                 // context is cleared only when the outermost call finishes (count back to zero),
                 // even if a wrapper throws.
-                i_dis_instance_context = this.i_dis_getInstanceContext(@"netSalary");
+                i_dis_instance_context = this.getCoCStack(@"netSalary");
                 i_dis_instance_context.Push(0);
-                return MPLegalCommitment.MPLegalCommitmentCoCHelper.invokeNetSalary(this);
+                return MPLegalCommitment.MPLegalCommitmentCoCHelper.itk(this);
             }
             finally 
             {
                 i_dis_instance_context.Pop();
                 if (i_dis_instance_context.Count <= 0)
                 {
-                    this.i_dis_setInstanceContext(@"netSalary");
+                    this.removeCoCStack(@"netSalary");
                 }
             }
         }
@@ -393,16 +393,16 @@ using Microsoft.Dynamics.Ax.Xpp.Reflection;
             Stack<int> i_dis_instance_context = default(Stack<int>);
             try 
             {
-                i_dis_instance_context = this.i_dis_getInstanceContext(@"updatePayGroup");
+                i_dis_instance_context = this.getCoCStack(@"updatePayGroup");
                 i_dis_instance_context.Push(0);
-                MPLegalCommitment.MPLegalCommitmentCoCHelper.invokeUpdatePayGroup(this);
+                MPLegalCommitment.MPLegalCommitmentCoCHelper.itl(this);
             }
             finally 
             {
                 i_dis_instance_context.Pop();
                 if (i_dis_instance_context.Count <= 0)
                 {
-                    this.i_dis_setInstanceContext(@"updatePayGroup");
+                    this.removeCoCStack(@"updatePayGroup");
                 }
             }
 
@@ -498,18 +498,18 @@ using Microsoft.Dynamics.Ax.Xpp.Reflection;
             Stack<int> i_dis_instance_context = default(Stack<int>);
             try 
             {
-                i_dis_instance_context = this.i_dis_getInstanceContext(@"updateEmployeeGrade");
+                i_dis_instance_context = this.getCoCStack(@"updateEmployeeGrade");
                 i_dis_instance_context.Push(0);
                 // The flags are passed on together with the resolved values, so wrappers can tell
                 // which arguments the caller actually supplied.
-                MPLegalCommitment.MPLegalCommitmentCoCHelper.invokeUpdateEmployeeGrade(this, showPrompt, updateContract, updateAttendance, asOfDate, useDefaultShowPrompt, useDefaultUpdateContract, useDefaultUpdateAttendance, useDefaultAsOfDate);
+                MPLegalCommitment.MPLegalCommitmentCoCHelper.itm(this, showPrompt, updateContract, updateAttendance, asOfDate, useDefaultShowPrompt, useDefaultUpdateContract, useDefaultUpdateAttendance, useDefaultAsOfDate);
             }
             finally 
             {
                 i_dis_instance_context.Pop();
                 if (i_dis_instance_context.Count <= 0)
                 {
-                    this.i_dis_setInstanceContext(@"updateEmployeeGrade");
+                    this.removeCoCStack(@"updateEmployeeGrade");
                 }
             }
 
@@ -534,16 +534,16 @@ using Microsoft.Dynamics.Ax.Xpp.Reflection;
             Stack<int> i_dis_instance_context = default(Stack<int>);
             try 
             {
-                i_dis_instance_context = this.i_dis_getInstanceContext(@"UpdateSalaryAmounts");
+                i_dis_instance_context = this.getCoCStack(@"UpdateSalaryAmounts");
                 i_dis_instance_context.Push(0);
-                MPLegalCommitment.MPLegalCommitmentCoCHelper.invokeUpdateSalaryAmounts(this);
+                MPLegalCommitment.MPLegalCommitmentCoCHelper.itn(this);
             }
             finally 
             {
                 i_dis_instance_context.Pop();
                 if (i_dis_instance_context.Count <= 0)
                 {
-                    this.i_dis_setInstanceContext(@"UpdateSalaryAmounts");
+                    this.removeCoCStack(@"UpdateSalaryAmounts");
                 }
             }
 

@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack counts nested calls of this method. Shared state is released only when
                 // the outermost call unwinds, which the finally block does even on an exception.
-                stack = gid("validateField");
+                stack = getCoCStack("validateField");
                 stack.Push(0);
                 return MPLegalCommitment.MPLegalCommitmentCoCHelper.itp(this, _fieldIdToCheck);
             }
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    gie("validateField");
+                    removeCoCStack("validateField");
                 }
             }
         }
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default (System.Collections.Generic.Stack<int>);
             try
             {
-                stack = gid("validateWrite");
+                stack = getCoCStack("validateWrite");
                 stack.Push(0);
                 return MPLegalCommitment.MPLegalCommitmentCoCHelper.itq(this);
             }
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    gie("validateWrite");
+                    removeCoCStack("validateWrite");
                 }
             }
         }
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default (System.Collections.Generic.Stack<int>);
             try
             {
-                stack = gid("checkUserRole_Restricted");
+                stack = getCoCStack("checkUserRole_Restricted");
                 stack.Push(0);
                 return MPLegalCommitment.MPLegalCommitmentCoCHelper.itr(this);
             }
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    gie("checkUserRole_Restricted");
+                    removeCoCStack("checkUserRole_Restricted");
                 }
             }
         }
@@ -402,16 +402,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default (System.Collections.Generic.Stack<int>);
             try
             {
-                stack = gid("checkEmploymentStatus");
+                stack = getCoCStack("checkEmploymentStatus");
                 stack.Push(0);
-                return MPLegalCommitment.MPLegalCommitmentCoCHelper.its(this);
+                return MPLegalCommitment.MPLegalCommitmentCoCHelper.checkEmploymentStatus(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    gie("checkEmploymentStatus");
+                    removeCoCStack("checkEmploymentStatus");
                 }
             }
         }
@@ -473,16 +473,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default (System.Collections.Generic.Stack<int>);
             try
             {
-                stack = gid("workerName");
+                stack = getCoCStack("workerName");
                 stack.Push(0);
-                return MPLegalCommitment.MPLegalCommitmentCoCHelper.itt(this);
+                return MPLegalCommitment.MPLegalCommitmentCoCHelper.workerName(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    gie("workerName");
+                    removeCoCStack("workerName");
                 }
             }
         }
@@ -530,16 +530,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default (System.Collections.Generic.Stack<int>);
             try
             {
-                stack = gid("workerRecord");
+                stack = getCoCStack("workerRecord");
                 stack.Push(0);
-                return MPLegalCommitment.MPLegalCommitmentCoCHelper.itu(this);
+                return MPLegalCommitment.MPLegalCommitmentCoCHelper.workerRecord(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    gie("workerRecord");
+                    removeCoCStack("workerRecord");
                 }
             }
         }
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.List GetAllAnnualLeaves([In] long worker)
         {
             if (MPLegalCommitment.MPLegalCommitmentCoCHelper.GetAllAnnualLeavesList.Count <= 0)
-                return gho(worker);
+                return GetAllAnnualLeavesInternal(worker);
             try
             {
                 // The static method has no instance, so the nesting stack is created lazily on the
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
                 gih().Push(0);
                 // A null instance is passed because the extension chain signature expects one even
                 // for static methods.
-                return MPLegalCommitment.MPLegalCommitmentCoCHelper.itv(((MPLegalCommitment)null), worker);
+                return MPLegalCommitment.MPLegalCommitmentCoCHelper.GetAllAnnualLeaves(((MPLegalCommitment)null), worker);
             }
             finally
             {
@@ -617,6 +617,9 @@ namespace Dynamics.AX.Application
 
 
 
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate geq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ger;
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ges;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate geu;

@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                     }
 
                     GetStaticCallDepth().Push(0);
-                    Dynamics.AX.Application.MPLegalCommitment result = MPLegalCommitment.MPLegalCommitmentCoCHelper.InvokeGetWorkerCommitmentAsOfDates(null, worker, fromDate, toDate, _forUpdate, useDefaultForUpdate);
+                    Dynamics.AX.Application.MPLegalCommitment result = MPLegalCommitment.MPLegalCommitmentCoCHelper.GetWorkerCommitmentAsOfDate(null, worker, fromDate, toDate, _forUpdate, useDefaultForUpdate);
                     return result;
                 }
                 finally
@@ -288,9 +288,9 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callDepth = default;
                 try
                 {
-                    callDepth = __indirectionsetup("validateDelete");
+                    callDepth = getCoCStack("validateDelete");
                     callDepth.Push(0);
-                    bool result = MPLegalCommitment.MPLegalCommitmentCoCHelper.InvokeValidateDelete(this);
+                    bool result = MPLegalCommitment.MPLegalCommitmentCoCHelper.validateDelete(this);
                     return result;
                 }
                 finally
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        __tierdowncleanup("validateDelete");
+                        removeCoCStack("validateDelete");
                     }
                 }
             }
@@ -388,16 +388,16 @@ namespace Dynamics.AX.Application
                 {
                     // The indirection state is keyed by method name and shared by nested calls on
                     // this record; __tierdowncleanup runs only when the depth falls back to zero.
-                    callDepth = __indirectionsetup("initContractNum");
+                    callDepth = getCoCStack("initContractNum");
                     callDepth.Push(0);
-                    MPLegalCommitment.MPLegalCommitmentCoCHelper.InvokeInitContractNum(this);
+                    MPLegalCommitment.MPLegalCommitmentCoCHelper.initContractNum(this);
                 }
                 finally
                 {
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        __tierdowncleanup("initContractNum");
+                        removeCoCStack("initContractNum");
                     }
                 }
 
@@ -492,9 +492,9 @@ namespace Dynamics.AX.Application
                     // Extensions on checkMaxAllowedContractPeriod are routed through the helper
                     // with the same per-instance call-depth tracking as the other instance
                     // methods.
-                    callDepth = __indirectionsetup("checkMaxAllowedContractPeriod");
+                    callDepth = getCoCStack("checkMaxAllowedContractPeriod");
                     callDepth.Push(0);
-                    bool result = MPLegalCommitment.MPLegalCommitmentCoCHelper.InvokeCheckMaxAllowedContractPeriod(this);
+                    bool result = MPLegalCommitment.MPLegalCommitmentCoCHelper.checkMaxAllowedContractPeriod(this);
                     return result;
                 }
                 finally
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        __tierdowncleanup("checkMaxAllowedContractPeriod");
+                        removeCoCStack("checkMaxAllowedContractPeriod");
                     }
                 }
             }
@@ -580,9 +580,9 @@ namespace Dynamics.AX.Application
                 {
                     // Extensions on hasAttachment are routed through the helper with the usual
                     // call-depth tracking.
-                    callDepth = __indirectionsetup("hasAttachment");
+                    callDepth = getCoCStack("hasAttachment");
                     callDepth.Push(0);
-                    bool result = MPLegalCommitment.MPLegalCommitmentCoCHelper.InvokeHasAttachment(this);
+                    bool result = MPLegalCommitment.MPLegalCommitmentCoCHelper.hasAttachment(this);
                     return result;
                 }
                 finally
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        __tierdowncleanup("hasAttachment");
+                        removeCoCStack("hasAttachment");
                     }
                 }
             }
@@ -681,9 +681,9 @@ namespace Dynamics.AX.Application
                 {
                     // Extensions on noOfAttachments are routed through the helper; without any,
                     // the count comes from noOfAttachmentsInternal.
-                    callDepth = __indirectionsetup("noOfAttachments");
+                    callDepth = getCoCStack("noOfAttachments");
                     callDepth.Push(0);
-                    int result = MPLegalCommitment.MPLegalCommitmentCoCHelper.InvokeNoOfAttachments(this);
+                    int result = MPLegalCommitment.MPLegalCommitmentCoCHelper.noOfAttachments(this);
                     return result;
                 }
                 finally
@@ -693,13 +693,26 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        __tierdowncleanup("noOfAttachments");
+                        removeCoCStack("noOfAttachments");
                     }
                 }
             }
 
             return noOfAttachmentsInternal();
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gff;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfq;
 
         [System.Runtime.CompilerServices.SpecialName]
         public static System.Collections.Generic.Stack<int> GetStaticCallDepth()

@@ -90,9 +90,9 @@ namespace Dynamics.AX.Application
 				{
 					// The per-method stack tracks nesting of the chain; the chain is completed
 					// only when the outermost call pops, so recursive calls do not end it early.
-					stack = this.ChainEnqueue("getTotalDeduction");
+					stack = this.getCoCStack("getTotalDeduction");
 					stack.Push(0);
-					result = MPLegalCommitmentCoCHelper.getTotalDeduction_Next(this);
+					result = MPLegalCommitmentCoCHelper.getTotalDeduction(this);
 				}
 				finally
 				{
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.ChainComplete("getTotalDeduction");
+						this.removeCoCStack("getTotalDeduction");
 					}
 				}
 				return result;
@@ -186,16 +186,16 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					stack = this.ChainEnqueue("getPublicHolidayHeaderId");
+					stack = this.getCoCStack("getPublicHolidayHeaderId");
 					stack.Push(0);
-					result = MPLegalCommitmentCoCHelper.getPublicHolidayHeaderId_Next(this);
+					result = MPLegalCommitmentCoCHelper.getPublicHolidayHeaderId(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.ChainComplete("getPublicHolidayHeaderId");
+						this.removeCoCStack("getPublicHolidayHeaderId");
 					}
 				}
 				return result;
@@ -281,16 +281,16 @@ namespace Dynamics.AX.Application
 				decimal result = default(decimal);
 				try
 				{
-					stack = this.ChainEnqueue("getGetEmployeePensionShare");
+					stack = this.getCoCStack("getGetEmployeePensionShare");
 					stack.Push(0);
-					result = MPLegalCommitmentCoCHelper.getGetEmployeePensionShare_Next(this);
+					result = MPLegalCommitmentCoCHelper.getGetEmployeePensionShare(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.ChainComplete("getGetEmployeePensionShare");
+						this.removeCoCStack("getGetEmployeePensionShare");
 					}
 				}
 				return result;
@@ -364,16 +364,16 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					stack = this.ChainEnqueue("write");
+					stack = this.getCoCStack("write");
 					stack.Push(0);
-					MPLegalCommitmentCoCHelper.write_Next(this);
+					MPLegalCommitmentCoCHelper.write(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.ChainComplete("write");
+						this.removeCoCStack("write");
 					}
 				}
 				return;
@@ -432,16 +432,16 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					stack = this.ChainEnqueue("getContractPeriodType");
+					stack = this.getCoCStack("getContractPeriodType");
 					stack.Push(0);
-					MPLegalCommitmentCoCHelper.getContractPeriodType_Next(this);
+					MPLegalCommitmentCoCHelper.getContractPeriodType(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.ChainComplete("getContractPeriodType");
+						this.removeCoCStack("getContractPeriodType");
 					}
 				}
 				return;
@@ -492,16 +492,16 @@ namespace Dynamics.AX.Application
 				Date result;
 				try
 				{
-					stack = this.ChainEnqueue("GetAutoRenewalDate");
+					stack = this.getCoCStack("GetAutoRenewalDate");
 					stack.Push(0);
-					result = MPLegalCommitmentCoCHelper.GetAutoRenewalDate_Next(this);
+					result = MPLegalCommitmentCoCHelper.GetAutoRenewalDate(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.ChainComplete("GetAutoRenewalDate");
+						this.removeCoCStack("GetAutoRenewalDate");
 					}
 				}
 				return result;
@@ -558,21 +558,21 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					stack = this.ChainEnqueue("update");
+					stack = this.getCoCStack("update");
 					stack.Push(0);
-					MPLegalCommitmentCoCHelper.update_Next(this);
+					MPLegalCommitmentCoCHelper.update(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.ChainComplete("update");
+						this.removeCoCStack("update");
 					}
 				}
 				return;
 			}
-			this.update_Original();
+			this.doUpdate();
 		}
 
 

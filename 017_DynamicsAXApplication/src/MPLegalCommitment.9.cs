@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                     // Pushing 0 starts the chain at the first registered delete extension. The
                     // extensions advance the index themselves as each one hands on.
                     stack.Push(0);
-                    MPLegalCommitmentCoCHelper.iuj(this);
+                    MPLegalCommitmentCoCHelper.delete(this);
                 }
                 finally
                 {
@@ -151,6 +151,8 @@ namespace Dynamics.AX.Application
         /// dictionary and the stack on first use. A name with no entry gets a new empty stack, so
         /// callers never receive null.
         /// </summary>
+        private Dictionary<string, Stack<int>> ggj;
+
         private Stack<int> getCoCStack(string methodName)
         {
             if (ggj == null)
@@ -237,7 +239,7 @@ namespace Dynamics.AX.Application
         public delegate decimal aja(MPLegalCommitment target);
         public delegate void ajb(MPLegalCommitment target, RALRANORWorkerOffer value0, long value1);
         public delegate void ajc(MPLegalCommitment target, RALRANORWorkerOffer value0);
-        public delegate void ajd(MPLegalCommitment target);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date ajd(MPLegalCommitment target);
         public delegate void aje(MPLegalCommitment target);
         public delegate void ajf(MPLegalCommitment target);
         public delegate void ajg(MPLegalCommitment target);
@@ -514,7 +516,7 @@ namespace Dynamics.AX.Application
                 // This is reached when the chain is exhausted, no chain is active (empty stack),
                 // or the stack index is already past the list. Every path through the extensions
                 // ends here.
-                return instance.ggk();
+                return instance.originalAllowances();
             }
 
             [DebuggerHidden]
@@ -544,7 +546,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ggl();
+                return instance.originalbasicSalary();
             }
 
             [DebuggerHidden]
@@ -574,7 +576,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ggm();
+                return instance.originalcheckContractStartDate();
             }
 
             [DebuggerHidden]
@@ -604,7 +606,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ggn();
+                return instance.originalcheckSingleContractAccrossCompanies();
             }
 
             [DebuggerHidden]
@@ -638,7 +640,7 @@ namespace Dynamics.AX.Application
 
                 // When no extension is left to run, both flags are passed through to the table's
                 // own lookup.
-                return instance.ggo(firstOption, secondOption);
+                return instance.originalGetAnnualLeaveType(firstOption, secondOption);
             }
         }
 

@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                 // A per-thread counter records how deep the wrapped call is. The entry is removed
                 // only when the outermost call unwinds, so nested or reentrant calls on the same
                 // thread share one counter.
-                var wrappedMethodCallScope = getWrappedMethodCallCounterByCurrentThreadId("AllocateLine");
+                var wrappedMethodCallScope = getCallStack("AllocateLine");
                 try
                 {
                     wrappedMethodCallScope.Push(0);
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                     wrappedMethodCallScope.Pop();
                     if(wrappedMethodCallScope.Count == 0)
                     {
-                        removeWrappedMethodCallCounter("AllocateLine");
+                        removeCallStack("AllocateLine");
                     }
                 }
             }
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var wrappedMethodCallScope = getWrappedMethodCallCounterByCurrentThreadId("checkBudget");
+                var wrappedMethodCallScope = getCallStack("checkBudget");
                 try
                 {
                     wrappedMethodCallScope.Push(0);
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
                     wrappedMethodCallScope.Pop();
                     if(wrappedMethodCallScope.Count == 0)
                     {
-                        removeWrappedMethodCallCounter("checkBudget");
+                        removeCallStack("checkBudget");
                     }
                 }
             }
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var wrappedMethodCallScope = getWrappedMethodCallCounterByCurrentThreadId("insert");
+                var wrappedMethodCallScope = getCallStack("insert");
                 try
                 {
                     wrappedMethodCallScope.Push(0);
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                     wrappedMethodCallScope.Pop();
                     if(wrappedMethodCallScope.Count == 0)
                     {
-                        removeWrappedMethodCallCounter("insert");
+                        removeCallStack("insert");
                     }
                 }
             }
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var wrappedMethodCallScope = getWrappedMethodCallCounterByCurrentThreadId("LegalCommitment");
+                var wrappedMethodCallScope = getCallStack("LegalCommitment");
                 try
                 {
                     wrappedMethodCallScope.Push(0);
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
                     wrappedMethodCallScope.Pop();
                     if(wrappedMethodCallScope.Count == 0)
                     {
-                        removeWrappedMethodCallCounter("LegalCommitment");
+                        removeCallStack("LegalCommitment");
                     }
                 }
             }
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var wrappedMethodCallScope = getWrappedMethodCallCounterByCurrentThreadId("Paycycle");
+                var wrappedMethodCallScope = getCallStack("Paycycle");
                 try
                 {
                     wrappedMethodCallScope.Push(0);
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
                     wrappedMethodCallScope.Pop();
                     if(wrappedMethodCallScope.Count == 0)
                     {
-                        removeWrappedMethodCallCounter("Paycycle");
+                        removeCallStack("Paycycle");
                     }
                 }
             }
@@ -695,7 +695,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var wrappedMethodCallScope = getWrappedMethodCallCounterByCurrentThreadId("PaycycleWorker");
+                var wrappedMethodCallScope = getCallStack("PaycycleWorker");
                 try
                 {
                     wrappedMethodCallScope.Push(0);
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
                     wrappedMethodCallScope.Pop();
                     if(wrappedMethodCallScope.Count == 0)
                     {
-                        removeWrappedMethodCallCounter("PaycycleWorker");
+                        removeCallStack("PaycycleWorker");
                     }
                 }
             }
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var wrappedMethodCallScope = getWrappedMethodCallCounterByCurrentThreadId("peformJumpRef");
+                var wrappedMethodCallScope = getCallStack("peformJumpRef");
                 try
                 {
                     wrappedMethodCallScope.Push(0);
@@ -795,7 +795,7 @@ namespace Dynamics.AX.Application
                     wrappedMethodCallScope.Pop();
                     if(wrappedMethodCallScope.Count == 0)
                     {
-                        removeWrappedMethodCallCounter("peformJumpRef");
+                        removeCallStack("peformJumpRef");
                     }
                 }
             }

@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                 Stack<int> coCStack = null;
                 try
                 {
-                    coCStack = eyz(@"trans");
+                    coCStack = getCallStack(@"trans");
 
                     // The stack counts nested entries for this method; the name is released only
                     // when the outermost call pops back to zero, so recursive or re-entrant calls
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                     coCStack.Pop();
                     if (coCStack.Count <= 0)
                     {
-                        eza(@"trans");
+                        removeCallStack(@"trans");
                     }
                 }
             }
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                 Stack<int> coCStack = null;
                 try
                 {
-                    coCStack = eyz(@"update");
+                    coCStack = getCallStack(@"update");
                     coCStack.Push(0);
                     MPPayCycleLinesCoCHelper.ilm(this);
                 }
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                     coCStack.Pop();
                     if (coCStack.Count <= 0)
                     {
-                        eza(@"update");
+                        removeCallStack(@"update");
                     }
                 }
             }
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
                 Stack<int> coCStack = null;
                 try
                 {
-                    coCStack = eyz(@"resheduleLoanIfRequired");
+                    coCStack = getCallStack(@"resheduleLoanIfRequired");
                     coCStack.Push(0);
                     MPPayCycleLinesCoCHelper.iln(this);
                 }
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
                     coCStack.Pop();
                     if (coCStack.Count <= 0)
                     {
-                        eza(@"resheduleLoanIfRequired");
+                        removeCallStack(@"resheduleLoanIfRequired");
                     }
                 }
             }

@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = eyz("getAccrPaymentDate");
+                callDepth = getCallStack("getAccrPaymentDate");
                 callDepth.Push(0);
                 return MPPayCycleLinesCoCHelper.ilo(this);
             }
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
             {
                 // The chain scope is released only when the outermost call returns.
                 callDepth.Pop();
-                if (callDepth.Count <= 0) eza("getAccrPaymentDate");
+                if (callDepth.Count <= 0) removeCallStack("getAccrPaymentDate");
             }
         }
 
@@ -328,14 +328,14 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = eyz("updatePenaltyLinePostedStatus");
+                callDepth = getCallStack("updatePenaltyLinePostedStatus");
                 callDepth.Push(0);
                 MPPayCycleLinesCoCHelper.ilp(this);
             }
             finally
             {
                 callDepth.Pop();
-                if (callDepth.Count <= 0) eza("updatePenaltyLinePostedStatus");
+                if (callDepth.Count <= 0) removeCallStack("updatePenaltyLinePostedStatus");
             }
         }
 

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
                 // Posted is true only when no penalty amount remains unposted, so a remaining
                 // amount of zero or less counts as posted. If no penalty line is linked, nothing
                 // is changed.
-                wPenaltyLine.Posted = ! (wPenaltyLine.getRemainingPenaltyUnPostedAmount() > 0);
+                wPenaltyLine.Posted = ! (wPenaltyLine.getRemainingPenaltyUnPostedAmount() > 0) ? NoYes.Yes : NoYes.No;
                 wPenaltyLine.update();
             }
 
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = getChainOfCommandStack("updateReferenceTransaction");
+                chainStack = getCallStack("updateReferenceTransaction");
                 // The stack depth records nested calls of this method. The stack is released only
                 // when the outermost call unwinds, and the finally block keeps that true even if
                 // an extension throws.
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    releaseChainOfCommandStack("updateReferenceTransaction");
+                    removeCallStack("updateReferenceTransaction");
                 }
             }
         }
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                         // The paid flag is recomputed from the amount still unpaid rather than
                         // forced to Yes. A partly paid penalty stays unpaid, and a remaining
                         // amount of zero or less counts as paid.
-                        mpWorkerPenaltyLines.Paid = ! (mpWorkerPenaltyLines.getRemainingPenaltyUnPaidAmount() > 0);
+                        mpWorkerPenaltyLines.Paid = ! (mpWorkerPenaltyLines.getRemainingPenaltyUnPaidAmount() > 0) ? NoYes.Yes : NoYes.No;
                         mpWorkerPenaltyLines.update();
                     }
                     else if(this.ScheduledPaym != NoYes.No)
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                 {
                     // This has the same formula as the paid branch. Whether the penalty is paid
                     // depends on its remaining amount, not on this line's flag.
-                    mpWorkerPenaltyLines.Paid = ! (mpWorkerPenaltyLines.getRemainingPenaltyUnPaidAmount() > 0);
+                    mpWorkerPenaltyLines.Paid = ! (mpWorkerPenaltyLines.getRemainingPenaltyUnPaidAmount() > 0) ? NoYes.Yes : NoYes.No;
                     mpWorkerPenaltyLines.update();
                 }
                 else if(this.ScheduledPaym != NoYes.No)
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = getChainOfCommandStack("validateWrite");
+                chainStack = getCallStack("validateWrite");
                 chainStack.Push(0);
                 return MPPayCycleLinesCoCHelper.invokeValidateWrite(this);
             }
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    releaseChainOfCommandStack("validateWrite");
+                    removeCallStack("validateWrite");
                 }
             }
         }
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = getChainOfCommandStack("wBenefit");
+                chainStack = getCallStack("wBenefit");
                 chainStack.Push(0);
                 return MPPayCycleLinesCoCHelper.invokeWBenefit(this);
             }
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    releaseChainOfCommandStack("wBenefit");
+                    removeCallStack("wBenefit");
                 }
             }
         }
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
         {
             if (MPPayCycleLinesCoCHelper.findByRefTransList.Count <= 0)
             {
-                return findByRefTransImpl(trans);
+                return findByRefTransCore(trans);
             }
 
             try

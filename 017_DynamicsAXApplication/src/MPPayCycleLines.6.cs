@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    _getTranslator_PayCodeSize = __getCoCStack("getTranslator_PayCode");
+                    _getTranslator_PayCodeSize = getCallStack("getTranslator_PayCode");
                     _getTranslator_PayCodeSize.Push(0);
                     return MPPayCycleLinesCoCHelper.ilv(this);
                 }
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
 
                     if (_getTranslator_PayCodeSize.Count <= 0)
                     {
-                        __clearCoCStack("getTranslator_PayCode");
+                        removeCallStack("getTranslator_PayCode");
                     }
                 }
             }
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    _getTranslator_PayCodeArSize = __getCoCStack("getTranslator_PayCodeAr");
+                    _getTranslator_PayCodeArSize = getCallStack("getTranslator_PayCodeAr");
                     _getTranslator_PayCodeArSize.Push(0);
                     return MPPayCycleLinesCoCHelper.ilw(this);
                 }
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
 
                     if (_getTranslator_PayCodeArSize.Count <= 0)
                     {
-                        __clearCoCStack("getTranslator_PayCodeAr");
+                        removeCallStack("getTranslator_PayCodeAr");
                     }
                 }
             }

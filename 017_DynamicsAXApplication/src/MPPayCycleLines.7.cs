@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                 // record reuses it.
                 callStack = this.getCallStack("delete");
                 callStack.Push(0);
-                Dynamics.AX.Application.MPPayCycleLines.MPPayCycleLinesCoCHelper.ilx(this);
+                Dynamics.AX.Application.MPPayCycleLines.MPPayCycleLinesCoCHelper._deleteExt(this);
             }
             finally
             {

@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
 				// The stack top holds the index of the next deleteList entry to try for this
 				// record. A null or empty stack means no chain walk is in progress, and the method
 				// goes straight to the table's own _deleteExt.
-				System.Collections.Generic.Stack<int> methodDispatcherStack = instance._getcoctracker("delete");
+				System.Collections.Generic.Stack<int> methodDispatcherStack = instance.getCallStack("delete");
 				
 				if ((methodDispatcherStack != null) && (deleteList != null) && (methodDispatcherStack.Count != 0))
 				{
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
 				}
 				
 				// This line is reached when no handler applies or none is left.
-				instance._deleteExt();
+				instance.deleteCore();
 			}
 		}
 		

@@ -1644,7 +1644,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate = PredefinedFunctions.Mkdate(1, PredefinedFunctions.Mthofyr(this.form.AsOfDate.dateValue()), PredefinedFunctions.Year(this.form.AsOfDate.dateValue()));
                     Dynamics.AX.Application.MPWorkerAttendanceSetup MPWorkerAttendanceSetup = new Dynamics.AX.Application.MPWorkerAttendanceSetup();
                     MPAttendanceGroup MPAttendanceGroup = new MPAttendanceGroup();
-                    MPParameters MPParameters = new MPParameters();
+                    Dynamics.AX.Application.MPParameters MPParameters = new Dynamics.AX.Application.MPParameters();
                     int hourPerDay = 0;
                     int conv = 0;
                     // The worker control takes priority. The personnel number control is used only

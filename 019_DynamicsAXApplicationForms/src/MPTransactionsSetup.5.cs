@@ -38,6 +38,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _MPTransactionSeqNum_qr;
         public FormGroupControl GridContainer;
+        private MPTransactionsSetup.MPTransactionsSetupDataSource MPTransactionsSetup_ds;
+        private MPTransactionsSetup.MPTransactionSeqNumDataSource MPTransactionSeqNum_ds;
         public Form form;
         public MPTransactionsSetup element;
         private xArgs xArgs;

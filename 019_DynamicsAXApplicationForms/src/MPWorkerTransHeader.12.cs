@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
                         {
  
 #line 2621
-                            MPDestinationGroup.lookupCountry(_formControl, form.Header.DestinationGrpId);
+                            Dynamics.AX.Application.MPDestinationGroup.lookupCountry(_formControl, form.Header.DestinationGrpId);
                         }
                         else
                         {
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application.Forms
 #line 2624
                             // The grade-based list is narrowed by FromDestination, the place the
                             // trip starts from, not by TripDest.
-                            MPDestinationGroup.lookupCountryOnGrade(_formControl, grade, form.Header.FromDestination);
+                            Dynamics.AX.Application.MPDestinationGroup.lookupCountryOnGrade(_formControl, grade, form.Header.FromDestination);
                         }
                     }
                     finally
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
 #line 2637
                         // The group is looked up by the header's DestinationGrpId and handed to
                         // the form through args.record.
-                        MPDestinationGroup reference = MPDestinationGroup.find(form.Header.DestinationGrpId);
+                        Dynamics.AX.Application.MPDestinationGroup reference = Dynamics.AX.Application.MPDestinationGroup.find(form.Header.DestinationGrpId);
 
 #line 2638
                         args.record(reference);
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application.Forms
                         {
  
 #line 2668
-                            MPDestinationGroup.lookupCity(_formControl, form.Header.DestinationGrpId, form.Header.TripDest);
+                            Dynamics.AX.Application.MPDestinationGroup.lookupCity(_formControl, form.Header.DestinationGrpId, form.Header.TripDest);
                         }
                         else
                         {
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application.Forms
 #line 2671
                             // Unlike the group branch, the grade branch filters on FromDestination
                             // and ignores TripDest.
-                            MPDestinationGroup.lookupCityOnGrade(_formControl, grade, form.Header.FromDestination);
+                            Dynamics.AX.Application.MPDestinationGroup.lookupCityOnGrade(_formControl, grade, form.Header.FromDestination);
                         }
                     }
                     finally
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application.Forms
 
  
 #line 2687
-                        MPDestinationGroup reference = MPDestinationGroup.find(form.Header.DestinationGrpId);
+                        Dynamics.AX.Application.MPDestinationGroup reference = Dynamics.AX.Application.MPDestinationGroup.find(form.Header.DestinationGrpId);
 
 #line 2688
                         args.record(reference);
@@ -878,7 +878,7 @@ namespace Dynamics.AX.Application.Forms
 	        /// wrap.
 	        /// </summary>
 	        [System.Diagnostics.DebuggerHidden]
-            public override NoYes  dispIsResheduled([In]MPWorkerTransLines _line)
+            public NoYes  dispIsResheduled([In]MPWorkerTransLines _line)
             {
                 // When an extension wraps this method, the call goes through the extension chain
                 // and its result is cast back to NoYes. The local body then runs only if the chain
@@ -1000,7 +1000,7 @@ namespace Dynamics.AX.Application.Forms
 	        /// of the extension chain is cast to a string.
 	        /// </summary>
 	        [System.Diagnostics.DebuggerHidden]
-            public override string  dispMPWorkerTransRec([In]MPWorkerEOSTransLines _eosLines)
+            public string  dispMPWorkerTransRec([In]MPWorkerEOSTransLines _eosLines)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispMPWorkerTransRec", "MPWorkerEOSTransLines", "MPWorkerTransHeader"))
                 {

@@ -453,16 +453,16 @@ namespace Dynamics.AX.Application.Forms
             }
             // All three bars use the default message bar type. Their text comes from labels in the
             // MPL label file.
-            Microsoft.Dynamics.Framework.UI.WinForms.Controls.MessageBarType messageBarType = default(Microsoft.Dynamics.Framework.UI.WinForms.Controls.MessageBarType);
-            messageBarType = default(Microsoft.Dynamics.Framework.UI.WinForms.Controls.MessageBarType);
-            this.msgBar = new Microsoft.Dynamics.Framework.UI.WinForms.Controls.MessageBar();
+            MessageBarType messageBarType = default(MessageBarType);
+            messageBarType = default(MessageBarType);
+            this.msgBar = new MessageBar();
             this.msgBar.MessageBarType = messageBarType;
             this.msgBar.Text = @PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL593"));
-            messageBarType = default(Microsoft.Dynamics.Framework.UI.WinForms.Controls.MessageBarType);
-            this.passportBar = new Microsoft.Dynamics.Framework.UI.WinForms.Controls.MessageBar();
+            messageBarType = default(MessageBarType);
+            this.passportBar = new MessageBar();
             this.passportBar.MessageBarType = messageBarType;
             this.passportBar.Text = @PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL612"));
-            this.visaBar = new Microsoft.Dynamics.Framework.UI.WinForms.Controls.MessageBar();
+            this.visaBar = new MessageBar();
             this.visaBar.MessageBarType = messageBarType;
             this.visaBar.Text = @PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL613"));
             if (dbu != null)

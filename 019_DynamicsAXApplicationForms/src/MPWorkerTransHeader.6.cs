@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPWorkerEOSAccrualAdjustmentLines == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPWorkerEOSAccrualAdjustmentLines");
+					FormObjectSet c = this.dataSource("MPWorkerEOSAccrualAdjustmentLines");
 					// With no such data source, a fresh empty buffer is returned and nothing is
 					// cached, so each read makes a new buffer and a later read will look again.
 					if ((c == null))
@@ -61,10 +61,10 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPWorkerEOSAccrualAdjustmentLines_q == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPWorkerEOSAccrualAdjustmentLines");
+					FormObjectSet c = this.dataSource("MPWorkerEOSAccrualAdjustmentLines");
 					// A query the data source builds later is not picked up while this cached one
 					// is held; assign null through the setter to force a new lookup.
-					_MPWorkerEOSAccrualAdjustmentLines_q = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).query())) as Query;
+					_MPWorkerEOSAccrualAdjustmentLines_q = ((object)(((FormDataSource)(c)).query())) as Query;
 				}
 				return _MPWorkerEOSAccrualAdjustmentLines_q;
 			}
@@ -84,8 +84,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPWorkerEOSAccrualAdjustmentLines_qr == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPWorkerEOSAccrualAdjustmentLines");
-					_MPWorkerEOSAccrualAdjustmentLines_qr = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).queryRun())) as QueryRun;
+					FormObjectSet c = this.dataSource("MPWorkerEOSAccrualAdjustmentLines");
+					_MPWorkerEOSAccrualAdjustmentLines_qr = ((object)(((FormDataSource)(c)).queryRun())) as QueryRun;
 				}
 				return _MPWorkerEOSAccrualAdjustmentLines_qr;
 			}
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPWFPendingNameTmp == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPWFPendingNameTmp");
+					FormObjectSet c = this.dataSource("MPWFPendingNameTmp");
 					// A missing data source yields an uncached empty buffer, as for the other
 					// record getters.
 					if ((c == null))
@@ -131,8 +131,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPWFPendingNameTmp_q == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPWFPendingNameTmp");
-					_MPWFPendingNameTmp_q = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).query())) as Query;
+					FormObjectSet c = this.dataSource("MPWFPendingNameTmp");
+					_MPWFPendingNameTmp_q = ((object)(((FormDataSource)(c)).query())) as Query;
 				}
 				return _MPWFPendingNameTmp_q;
 			}
@@ -152,8 +152,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPWFPendingNameTmp_qr == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPWFPendingNameTmp");
-					_MPWFPendingNameTmp_qr = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).queryRun())) as QueryRun;
+					FormObjectSet c = this.dataSource("MPWFPendingNameTmp");
+					_MPWFPendingNameTmp_qr = ((object)(((FormDataSource)(c)).queryRun())) as QueryRun;
 				}
 				return _MPWFPendingNameTmp_qr;
 			}
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_HcmPersonLoan == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("HcmPersonLoan");
+					FormObjectSet c = this.dataSource("HcmPersonLoan");
 					if ((c == null))
 					{
 						return new HcmPersonLoan();
@@ -197,8 +197,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_HcmPersonLoan_q == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("HcmPersonLoan");
-					_HcmPersonLoan_q = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).query())) as Query;
+					FormObjectSet c = this.dataSource("HcmPersonLoan");
+					_HcmPersonLoan_q = ((object)(((FormDataSource)(c)).query())) as Query;
 				}
 				return _HcmPersonLoan_q;
 			}
@@ -217,8 +217,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_HcmPersonLoan_qr == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("HcmPersonLoan");
-					_HcmPersonLoan_qr = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).queryRun())) as QueryRun;
+					FormObjectSet c = this.dataSource("HcmPersonLoan");
+					_HcmPersonLoan_qr = ((object)(((FormDataSource)(c)).queryRun())) as QueryRun;
 				}
 				return _HcmPersonLoan_qr;
 			}
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_HcmWorker == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("HcmWorker");
+					FormObjectSet c = this.dataSource("HcmWorker");
 					if ((c == null))
 					{
 						return new HcmWorker();
@@ -262,8 +262,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_HcmWorker_q == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("HcmWorker");
-					_HcmWorker_q = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).query())) as Query;
+					FormObjectSet c = this.dataSource("HcmWorker");
+					_HcmWorker_q = ((object)(((FormDataSource)(c)).query())) as Query;
 				}
 				return _HcmWorker_q;
 			}
@@ -282,8 +282,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_HcmWorker_qr == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("HcmWorker");
-					_HcmWorker_qr = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).queryRun())) as QueryRun;
+					FormObjectSet c = this.dataSource("HcmWorker");
+					_HcmWorker_qr = ((object)(((FormDataSource)(c)).queryRun())) as QueryRun;
 				}
 				return _HcmWorker_qr;
 			}
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_AssetLending == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("AssetLending");
+					FormObjectSet c = this.dataSource("AssetLending");
 					if ((c == null))
 					{
 						return new AssetLending();
@@ -327,8 +327,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_AssetLending_q == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("AssetLending");
-					_AssetLending_q = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).query())) as Query;
+					FormObjectSet c = this.dataSource("AssetLending");
+					_AssetLending_q = ((object)(((FormDataSource)(c)).query())) as Query;
 				}
 				return _AssetLending_q;
 			}
@@ -347,8 +347,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_AssetLending_qr == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("AssetLending");
-					_AssetLending_qr = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).queryRun())) as QueryRun;
+					FormObjectSet c = this.dataSource("AssetLending");
+					_AssetLending_qr = ((object)(((FormDataSource)(c)).queryRun())) as QueryRun;
 				}
 				return _AssetLending_qr;
 			}
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPBusinessTripReqExpenseLines == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPBusinessTripReqExpenseLines");
+					FormObjectSet c = this.dataSource("MPBusinessTripReqExpenseLines");
 					if ((c == null))
 					{
 						return new MPBusinessTripReqExpenseLines();
@@ -393,8 +393,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPBusinessTripReqExpenseLines_q == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPBusinessTripReqExpenseLines");
-					_MPBusinessTripReqExpenseLines_q = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).query())) as Query;
+					FormObjectSet c = this.dataSource("MPBusinessTripReqExpenseLines");
+					_MPBusinessTripReqExpenseLines_q = ((object)(((FormDataSource)(c)).query())) as Query;
 				}
 				return _MPBusinessTripReqExpenseLines_q;
 			}
@@ -414,8 +414,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPBusinessTripReqExpenseLines_qr == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPBusinessTripReqExpenseLines");
-					_MPBusinessTripReqExpenseLines_qr = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).queryRun())) as QueryRun;
+					FormObjectSet c = this.dataSource("MPBusinessTripReqExpenseLines");
+					_MPBusinessTripReqExpenseLines_qr = ((object)(((FormDataSource)(c)).queryRun())) as QueryRun;
 				}
 				return _MPBusinessTripReqExpenseLines_qr;
 			}
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPPayCycleLinesLoanPayments == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPPayCycleLinesLoanPayments");
+					FormObjectSet c = this.dataSource("MPPayCycleLinesLoanPayments");
 					if ((c == null))
 					{
 						return new MPPayCycleLinesLoanPayments();
@@ -460,8 +460,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPPayCycleLinesLoanPayments_q == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPPayCycleLinesLoanPayments");
-					_MPPayCycleLinesLoanPayments_q = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).query())) as Query;
+					FormObjectSet c = this.dataSource("MPPayCycleLinesLoanPayments");
+					_MPPayCycleLinesLoanPayments_q = ((object)(((FormDataSource)(c)).query())) as Query;
 				}
 				return _MPPayCycleLinesLoanPayments_q;
 			}
@@ -481,8 +481,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPPayCycleLinesLoanPayments_qr == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPPayCycleLinesLoanPayments");
-					_MPPayCycleLinesLoanPayments_qr = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).queryRun())) as QueryRun;
+					FormObjectSet c = this.dataSource("MPPayCycleLinesLoanPayments");
+					_MPPayCycleLinesLoanPayments_qr = ((object)(((FormDataSource)(c)).queryRun())) as QueryRun;
 				}
 				return _MPPayCycleLinesLoanPayments_qr;
 			}
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPWorkerTransHeaderAccruedAdjustment == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPWorkerTransHeaderAccruedAdjustment");
+					FormObjectSet c = this.dataSource("MPWorkerTransHeaderAccruedAdjustment");
 					if ((c == null))
 					{
 						return new MPWorkerTransHeaderAccruedAdjustment();
@@ -527,8 +527,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPWorkerTransHeaderAccruedAdjustment_q == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPWorkerTransHeaderAccruedAdjustment");
-					_MPWorkerTransHeaderAccruedAdjustment_q = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).query())) as Query;
+					FormObjectSet c = this.dataSource("MPWorkerTransHeaderAccruedAdjustment");
+					_MPWorkerTransHeaderAccruedAdjustment_q = ((object)(((FormDataSource)(c)).query())) as Query;
 				}
 				return _MPWorkerTransHeaderAccruedAdjustment_q;
 			}
@@ -548,8 +548,8 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if ((_MPWorkerTransHeaderAccruedAdjustment_qr == null))
 				{
-					Microsoft.Dynamics.AX.Framework.UI.Data.FormObjectSet c = this.dataSource("MPWorkerTransHeaderAccruedAdjustment");
-					_MPWorkerTransHeaderAccruedAdjustment_qr = ((object)(((Microsoft.Dynamics.AX.Framework.UI.Data.FormDataSource)(c)).queryRun())) as QueryRun;
+					FormObjectSet c = this.dataSource("MPWorkerTransHeaderAccruedAdjustment");
+					_MPWorkerTransHeaderAccruedAdjustment_qr = ((object)(((FormDataSource)(c)).queryRun())) as QueryRun;
 				}
 				return _MPWorkerTransHeaderAccruedAdjustment_qr;
 			}

@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application.Forms
 			public override void __n995b7d92b48676e535db934e()
 			{
 				bool entered = false;
-				MPTransactionsSetup mPTransactionsSetup = null;
+				Dynamics.AX.Application.MPTransactionsSetup mPTransactionsSetup = null;
 				try
 				{
 					XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerTransHeader.xpp", "Dynamics.AX.Application.Forms.MPWorkerTransHeader+Header::executeQuery", 1903u);
@@ -399,14 +399,14 @@ namespace Dynamics.AX.Application.Forms
 						// category equals the enum parameter. For example, types A, B and C give
 						// "A,B,C", which the query range reads as an OR match.
 						query().dataSourceName("Header").clearRange(Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID);
-						mPTransactionsSetup = new MPTransactionsSetup();
+						mPTransactionsSetup = new Dynamics.AX.Application.MPTransactionsSetup();
 						string text = PredefinedFunctions.GetNullString();
 						string text2 = ",";
 						((Common)mPTransactionsSetup).Search(mPTransactionsSetup.__tablehandle());
 						FieldList fieldList = new FieldList();
 						fieldList.Add(Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID, 0);
 						((Common)mPTransactionsSetup).AggregationList(fieldList);
-						MPTransactionsSetup mPTransactionsSetup2 = mPTransactionsSetup;
+						Dynamics.AX.Application.MPTransactionsSetup mPTransactionsSetup2 = mPTransactionsSetup;
 						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup2, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(element.args().parmEnum()), 18), mPTransactionsSetup);
 						while (((Common)mPTransactionsSetup).NextRec())
 						{

@@ -27,7 +27,7 @@ public virtual string dispPayWithAccrualValImpl([In] Dynamics.AX.Application.MPW
 		referencedDetails = new MPPayCycleLines();
 		string leaveTypes = "";
 		{
-			MPTransactionsSetup referencedLofType = MPTransactionsSetup.find(_header.TransTypeId);
+			Dynamics.AX.Application.MPTransactionsSetup referencedLofType = Dynamics.AX.Application.MPTransactionsSetup.find(_header.TransTypeId);
 			// The lines are read only when the transaction type exists and the payment is
 			// LeaveTicket; every other payment shows "None" without querying the lines.
 			if (TrueFalseHelper.TrueFalse(referencedLofType) && _header.Payment == MPPayment.LeaveTicket)
@@ -323,12 +323,12 @@ public override void lookup([In] FormControl _formControl, [In] string _filterSt
 	{
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerTransHeader.xpp", "Dynamics.AX.Application.Forms.MPWorkerTransHeader+DestinationGrpId::lookup", 2001);
 		executionTraceManagedSessionStateEnterPublisherScope = ManagedSessionState.EnterPublisherScope("form:MPWorkerTransHeader.lookup", 1, "Brivanor");
-		SysTableLookup tableLookup = SysTableLookup.newParameters(MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
+		SysTableLookup tableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
 		Query query = (Query)(object)new Query().VerifyKernelClass();
 		QueryBuildDataSource queryBuildDataSource = null;
 		QueryBuildDataSource qbdsGradeLvl = null;
 		QueryBuildRange queryBulidRange = null;
-		queryBuildDataSource = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
+		queryBuildDataSource = query.addDataSource(Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId);
 		qbdsGradeLvl = queryBuildDataSource.addDataSource((object)MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 		// relations(true) links the per diem rows to the destination group through the table
 		// relations, so no explicit link is added here.
@@ -342,8 +342,8 @@ public override void lookup([In] FormControl _formControl, [In] string _filterSt
 		// queryValue escapes the grade so characters in it are not read as query operators.
 		qbdsGradeLvl.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Global.queryValue(legalGradeId));
 		tableLookup.parmQuery(query);
-		tableLookup.addLookupfield(MPDestinationGroup.__k_DestinationGrpId_ID);
-		tableLookup.addLookupfield(MPDestinationGroup.__k_Description_ID);
+		tableLookup.addLookupfield(Dynamics.AX.Application.MPDestinationGroup.__k_DestinationGrpId_ID);
+		tableLookup.addLookupfield(Dynamics.AX.Application.MPDestinationGroup.__k_Description_ID);
 		tableLookup.performFormLookup();
 	}
 	finally

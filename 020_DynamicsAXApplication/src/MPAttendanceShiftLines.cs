@@ -881,6 +881,90 @@ namespace Dynamics.AX.Application
             return MPAttendanceShiftLines.dateStatus(_trdate, worker, _shiftRecId, throwError, false);
         }
 
+        public static MPAttStatus dateStatusImpl(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trdate, long worker, long _shiftRecId, bool throwError, bool _dummy = true)
+        {
+            XppPrePostArgs eventArgs = null;
+            MPWorkerShiftAssignment workerShiftAssignment = null;
+            bool publisherCheck = false;
+            try 
+            {
+                publisherCheck = ManagedSessionState.EnterPublisherScope("table:MPAttendanceShiftLines.dateStatus", 1, "Brivanor");
+                if(dateStatusPreHandler != null||dateStatusPostHandler != null)
+                {
+                    eventArgs = new XppPrePostArgs(null);
+                    if(dateStatusPreHandler != null)
+                    {
+                        eventArgs.addArg("_trdate",_trdate);
+                        eventArgs.addArg("worker",worker);
+                        eventArgs.addArg("_shiftRecId",_shiftRecId);
+                        eventArgs.addArg("throwError",throwError);
+                        dateStatusPreHandler(eventArgs);
+                        _trdate = CastHelper.ObjectToDate(eventArgs.getArg("_trdate"));
+                        worker = CastHelper.ObjectToInt64(eventArgs.getArg("worker"));
+                        _shiftRecId = CastHelper.ObjectToInt64(eventArgs.getArg("_shiftRecId"));
+                        throwError = CastHelper.ToBoolean(eventArgs.getArg("throwError"));
+                    }
+                }
+                // The shift of the day: the given shift line's shift, else the worker's shift assignment on that date.
+                MPAttStatus status = MPAttStatus.Absent;
+                string shiftId = MPAttendanceShiftLines.find(_shiftRecId).MPAttendanceShiftId;
+                if (!TrueFalseHelper.TrueFalse(shiftId))
+                {
+                    workerShiftAssignment = new MPWorkerShiftAssignment();
+                    workerShiftAssignment.Find(workerShiftAssignment.__tablehandle());
+                    workerShiftAssignment.FirstOnly();
+                    binNode sameWorker = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerShiftAssignment, MPWorkerShiftAssignment.__k_Worker_ID), new valueNode(worker), 18);
+                    binNode assignmentStarted = PredefinedFunctions.newBinNode(sameWorker, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerShiftAssignment, MPWorkerShiftAssignment.__k_StartDate_ID), new valueNode(_trdate), 17), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(assignmentStarted, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerShiftAssignment, MPWorkerShiftAssignment.__k_EndDate_ID), new valueNode(_trdate), 21), 13), workerShiftAssignment);
+                    workerShiftAssignment.EndFind();
+                    shiftId = workerShiftAssignment.ShiftID;
+                }
+                if (!TrueFalseHelper.TrueFalse(shiftId))
+                {
+                    if (throwError)
+                    {
+                        throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt("No shift is assigned to employee %1 on %2", new object[] { HcmWorker.find(worker).PersonnelNumber, _trdate })));
+                    }
+                    status = MPAttStatus.None;
+                }
+                else
+                {
+                    // A day of the week that the shift has no line for is a weekend.
+                    MPAttendanceShiftLines shiftLines = new MPAttendanceShiftLines();
+                    shiftLines.Find(shiftLines.__tablehandle());
+                    shiftLines.FirstOnly();
+                    binNode sameShift = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftLines, __k_MPAttendanceShiftId_ID), new valueNode(shiftId), 18);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(sameShift, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftLines, __k_WeekDays_ID), new valueNode((int)(WeekDays)PredefinedFunctions.DayOfWeek(_trdate)), 18), 13), shiftLines);
+                    shiftLines.EndFind();
+                    if (!TrueFalseHelper.TrueFalse(shiftLines))
+                    {
+                        status = MPAttStatus.Weekend;
+                    }
+                }
+                var returnValue = status;
+                if(dateStatusPostHandler != null)
+                {
+                    eventArgs.setArg("_trdate",_trdate);
+                    eventArgs.setArg("worker",worker);
+                    eventArgs.setArg("_shiftRecId",_shiftRecId);
+                    eventArgs.setArg("throwError",throwError);
+                    eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    eventArgs.setReturnValue(returnValue);
+                    dateStatusPostHandler(eventArgs);
+                    returnValue = (MPAttStatus)CastHelper.ObjectToInt(eventArgs.getReturnValue());
+                }
+                return returnValue;
+            }
+            finally 
+            {
+                if(publisherCheck)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:MPAttendanceShiftLines.dateStatus", 1, "Brivanor");
+                }
+                workerShiftAssignment?.dispose();
+            }
+        }
+
         [DebuggerHidden]
         public static MPAttendanceShiftLines getShiftLinesForAttendanceCalculation_V4(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _attLogDate, int _attendanceLogTime)
         {
@@ -1026,6 +1110,65 @@ namespace Dynamics.AX.Application
                 }
             }
             return MPAttendanceShiftLines.getShiftLinesForAttendanceCalculation_V5Impl(_worker, _attLogDate, _attendanceLogTime);
+        }
+
+        public static MPAttendanceShiftLines getShiftLinesForAttendanceCalculation_V5Impl(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _attLogDate, int _attendanceLogTime)
+        {
+            XppPrePostArgs eventArgs = null;
+            bool publisherCheck = false;
+            try 
+            {
+                publisherCheck = ManagedSessionState.EnterPublisherScope("table:MPAttendanceShiftLines.getShiftLinesForAttendanceCalculation_V5", 1, "Brivanor");
+                if(getShiftLinesForAttendanceCalculation_V5PreHandler != null||getShiftLinesForAttendanceCalculation_V5PostHandler != null)
+                {
+                    eventArgs = new XppPrePostArgs(null);
+                    if(getShiftLinesForAttendanceCalculation_V5PreHandler != null)
+                    {
+                        eventArgs.addArg("_worker",_worker);
+                        eventArgs.addArg("_attLogDate",_attLogDate);
+                        eventArgs.addArg("_attendanceLogTime",_attendanceLogTime);
+                        getShiftLinesForAttendanceCalculation_V5PreHandler(eventArgs);
+                        _worker = CastHelper.ObjectToInt64(eventArgs.getArg("_worker"));
+                        _attLogDate = CastHelper.ObjectToDate(eventArgs.getArg("_attLogDate"));
+                        _attendanceLogTime = CastHelper.ObjectToInt(eventArgs.getArg("_attendanceLogTime"));
+                    }
+                }
+                // The worker's own shift assignment first, else the nearest shift of the worker's attendance group.
+                MPAttendanceShiftLines shiftLines = MPAttendanceShiftLines.getShiftLinesForAttendanceCalculation_V4(_worker, _attLogDate, _attendanceLogTime);
+                if (!TrueFalseHelper.TrueFalse(shiftLines))
+                {
+                    shiftLines = MPAttendanceShiftLines.getNearestShiftBasedOnAttLog(_worker, _attLogDate, _attendanceLogTime);
+                }
+                var returnValue = shiftLines;
+                if(getShiftLinesForAttendanceCalculation_V5PostHandler != null)
+                {
+                    eventArgs.setArg("_worker",_worker);
+                    eventArgs.setArg("_attLogDate",_attLogDate);
+                    eventArgs.setArg("_attendanceLogTime",_attendanceLogTime);
+                    eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    eventArgs.setReturnValue(returnValue);
+                    getShiftLinesForAttendanceCalculation_V5PostHandler(eventArgs);
+                    object returnedRecord = CastHelper.ObjectToCommon(eventArgs.getReturnValue());
+                    Common returnedTable = returnedRecord as Common;
+                    if (returnedTable != null && returnedTable.GetType() != typeof(Common))
+                    {
+                        returnValue = (MPAttendanceShiftLines)returnedTable.GetMapTable();
+                    }
+                    else
+                    {
+                        returnValue = new MPAttendanceShiftLines();
+                        returnValue.SetNullCursor();
+                    }
+                }
+                return returnValue;
+            }
+            finally 
+            {
+                if(publisherCheck)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:MPAttendanceShiftLines.getShiftLinesForAttendanceCalculation_V5", 1, "Brivanor");
+                }
+            }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

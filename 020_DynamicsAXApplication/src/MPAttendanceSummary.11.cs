@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return displayLoginCore();
+                return displayLoginBase();
             }
         }
 

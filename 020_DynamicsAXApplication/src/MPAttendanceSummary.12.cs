@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.dispLoginLocationBase();
+                return this.DispLoginLocation();
             }
         }
 

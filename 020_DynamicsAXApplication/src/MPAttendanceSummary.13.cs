@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
             // chain-depth state is created.
             if (MPAttendanceSummaryCoCHelper.dispLoginLocationIDList.Count <= 0)
             {
-                return DispLoginLocationID();
+                return ejb();
             }
 
             Stack<int> ___xppChainStack__ = null;

@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return Dynamics.AX.Application.MPAttendanceSummary.ejp(_worker, _frDate, _toDate);
+                return Dynamics.AX.Application.MPAttendanceSummary.getOffDayHoursForPeriod_Original(_worker, _frDate, _toDate);
             }
         }
 

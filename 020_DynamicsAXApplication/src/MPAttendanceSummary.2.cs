@@ -758,7 +758,7 @@ namespace Dynamics.AX.Application
 				Stack<int> __pkgCallStack = null;
 				try
 				{
-					__pkgCallStack = ReflectionCallHelper.XppPreMethodTraceOverridable("backgroundColor");
+					__pkgCallStack = this.getCoCStack("backgroundColor");
 					__pkgCallStack.Push(0);
 					return MPAttendanceSummaryCoCHelper.CallBackgroundColor(this);
 				}
@@ -766,7 +766,7 @@ namespace Dynamics.AX.Application
 				{
 					__pkgCallStack.Pop();
 					if (__pkgCallStack.Count <= 0)
-						ReflectionCallHelper.XppPostMethodTraceOverridable("backgroundColor");
+						this.removeCoCStack("backgroundColor");
 				}
 			}
 			return backgroundColorBase();

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
 				}
 				// This is the end of the chain and the base delay logic. It runs when nothing is
 				// registered or every applicable extension has already run.
-				return instance.delay_Original();
+				return instance.delay();
 			}
 
 			/// <summary>
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.earlyLLeave_Original();
+				return instance.earlyLLeave();
 			}
 
 			/// <summary>
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				instance.insert_Original(_currentState, _raiseError);
+				instance.insert(_currentState, _raiseError);
 			}
 
 			/// <summary>
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.loginTime_Original();
+				return instance.loginTime_Orig();
 			}
 
 			/// <summary>
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.logouttime_Original();
+				return instance.logouttime_Orig();
 			}
 
 			/// <summary>
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				instance.modifiedField_Original(_fieldId);
+				instance.modifiedField_Orig(_fieldId);
 			}
 
 			/// <summary>
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.validateField_Original(_fieldId);
+				return instance.validateField_Orig(_fieldId);
 			}
 
 			/// <summary>
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.overtime_Original();
+				return instance.overtime_Orig();
 			}
 
 			/// <summary>
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.netOverTime_Original();
+				return instance.netOverTime_Orig();
 			}
 
 			/// <summary>
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.approvedExcuseHours_Original();
+				return instance.approvedExcuseHours_Orig();
 			}
 
 			/// <summary>
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				instance.reCalculateLine_Original();
+				instance.reCalculateLine_Orig();
 			}
 
 			/// <summary>
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.totalhr_Original();
+				return instance.ehz();
 			}
 
 			/// <summary>
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				instance.update_Original();
+				instance.eia();
 			}
 
 			/// <summary>
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				instance.updateLineAndDayDetails_Original();
+				instance.updateLineAndDayDetailsCore();
 			}
 
 			/// <summary>
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				instance.updateWorkflowState_Original(_newState);
+				instance.eic(_newState);
 			}
 
 			/// <summary>
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.validateWrite_Original();
+				return instance.eid();
 			}
 
 			/// <summary>
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.working_Original();
+				return instance.working();
 			}
 
 			/// <summary>
@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.workingtimein_Original();
+				return instance.workingtimein();
 			}
 
 			/// <summary>
@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.workingtimeout_Original();
+				return instance.workingtimeout();
 			}
 
 			/// <summary>
@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
 				}
 				// This is the end of the chain and the base lookup, called with every argument
 				// including both flags.
-				return MPAttendanceSummary.findAttSumByWorkerDate_Original(_party, _date, _assemblyname, _partyGroup, _firstFlag, _secondFlag);
+				return MPAttendanceSummary.findAttSumByWorkerDate(_party, _date, _assemblyname, _partyGroup);
 			}
 
 			/// <summary>
@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				// The base computation of the day values for the given transaction and date.
-				return MPAttendanceSummary.getDayValues_Original(_emplTrans, _date);
+				return MPAttendanceSummary.getDayValues(_emplTrans, _date);
 			}
 
 			/// <summary>
@@ -790,7 +790,7 @@ namespace Dynamics.AX.Application
 						return method_call(method_arg_0, method_arg_1);
 					}
 				}
-				return MPAttendanceSummary.getDayValuesWithLoginLogout_Original(_emplTrans, _date);
+				return MPAttendanceSummary.getDayValuesWithLoginLogout(_emplTrans, _date);
 			}
 
 			/// <summary>
@@ -824,7 +824,7 @@ namespace Dynamics.AX.Application
 						stack.Push(lastCallServerMethodClassIndex);
 					}
 				}
-				return instance.dayName_Original();
+				return instance.dayName();
 			}
 
 			/// <summary>
@@ -855,7 +855,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				MPAttendanceSummary.callUpdateAttendanceSummary_Original(_emplTrans, _fromDate, _toDate);
+				MPAttendanceSummary.callUpdateAttendanceSummary(_emplTrans, _fromDate, _toDate);
 			}
 		}
 	}

@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = MPAttendanceSummary.elb();
 				if (stack != null && getOffDayHoursForPeriodList != null && stack.Count != 0) { int i = stack.Peek(); if (i < getOffDayHoursForPeriodList.Count) { var m = getOffDayHoursForPeriodList[i]; stack.Pop(); stack.Push(i + 1); return m(arg0, arg1, arg2); } }
 				
-				return MPAttendanceSummary.ejp(arg0, arg1, arg2);
+				return MPAttendanceSummary.getOffDayHoursForPeriod_Original(arg0, arg1, arg2);
 			}
 
 			#endregion
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = MPAttendanceSummary.eld();
 				if (stack != null && getWkDaysCasesForPeriodList != null && stack.Count != 0) { int i = stack.Peek(); if (i < getWkDaysCasesForPeriodList.Count) { var m = getWkDaysCasesForPeriodList[i]; stack.Pop(); stack.Push(i + 1); return m(arg0, arg1, arg2); } }
 				
-				return MPAttendanceSummary.ejq(arg0, arg1, arg2);
+				return MPAttendanceSummary.getWkDaysCasesForPeriod_Original(arg0, arg1, arg2);
 			}
 
 			#endregion

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                     // Push before invoking and pop in finally, so the depth stays balanced even
                     // when an extension throws.
                     stack.Push(0);
-                    return MPAttendanceSummaryCoCHelper.invokeLoginTime(this);
+                    return MPAttendanceSummaryCoCHelper.loginTime(this);
                 }
                 finally
                 {
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = getCoCStack("logouttime");
                     stack.Push(0);
-                    return MPAttendanceSummaryCoCHelper.invokeLogouttime(this);
+                    return MPAttendanceSummaryCoCHelper.logouttime(this);
                 }
                 finally
                 {
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                     stack.Push(0);
                     // The helper is responsible for reaching modifiedField_Orig. Returning here
                     // prevents the base body from running twice.
-                    MPAttendanceSummaryCoCHelper.invokeModifiedField(this, _fieldId);
+                    MPAttendanceSummaryCoCHelper.modifiedField(this, _fieldId);
                 }
                 finally
                 {
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = getCoCStack("validateField");
                     stack.Push(0);
-                    return MPAttendanceSummaryCoCHelper.invokeValidateField(this, _fieldId);
+                    return MPAttendanceSummaryCoCHelper.validateField(this, _fieldId);
                 }
                 finally
                 {
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = getCoCStack("overtime");
                     stack.Push(0);
-                    return MPAttendanceSummaryCoCHelper.invokeOvertime(this);
+                    return MPAttendanceSummaryCoCHelper.overtime(this);
                 }
                 finally
                 {
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = getCoCStack("netOverTime");
                     stack.Push(0);
-                    return MPAttendanceSummaryCoCHelper.invokeNetOverTime(this);
+                    return MPAttendanceSummaryCoCHelper.netOverTime(this);
                 }
                 finally
                 {
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = getCoCStack("approvedExcuseHours");
                     stack.Push(0);
-                    return MPAttendanceSummaryCoCHelper.invokeApprovedExcuseHours(this);
+                    return MPAttendanceSummaryCoCHelper.approvedExcuseHours(this);
                 }
                 finally
                 {
@@ -608,7 +608,7 @@ namespace Dynamics.AX.Application
                     stack.Push(0);
                     // The helper chain runs the base recalculation, so the early return below
                     // prevents a second CalculateLine.
-                    MPAttendanceSummaryCoCHelper.invokeReCalculateLine(this);
+                    MPAttendanceSummaryCoCHelper.reCalculateLine(this);
                 }
                 finally
                 {

@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                 {
                     __shouldRun = this.__shouldRun("totalhr");
                     __shouldRun.Push(0);
-                    return MPAttendanceSummaryCoCHelper.ggs(this);
+                    return MPAttendanceSummaryCoCHelper.totalhr(this);
                 }
                 finally
                 {
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                 {
                     __shouldRun = this.__shouldRun("update");
                     __shouldRun.Push(0);
-                    MPAttendanceSummaryCoCHelper.ggt(this);
+                    MPAttendanceSummaryCoCHelper.update(this);
                     return ;    
                 }
                 finally

@@ -34,38 +34,38 @@ namespace Dynamics.AX.Application
                 base.Modifiedfield(_fieldId);
                 using (System.IDisposable uncheckedScope = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Unchecked(8, "MPWorkerTransHeader", "`modifiedField"))
                 {
-                    switch (_fieldId)
+                    switch (PredefinedFunctions.Fieldid2name(__k_MPWorkerTransHeaderId, _fieldId))
                     {
-                        case MPWorkerTransHeader.__k_TransTypeId_ID:
+                        case "TransTypeId":
                             this.initFromTransType();
                             this.CalculateAmounts();
                             this.UpdateTicketBalance();
                             break;
-                        case MPWorkerTransHeader.__k_Worker_ID:
+                        case "Worker":
                             this.initFromWorker();
                             this.initTicketType();
                             // Control deliberately falls through. A Worker change also refreshes
                             // dimensions, amounts, accruals, ticket balance, loan lines and return
                             // days, not only the worker defaults.
-                            goto case MPWorkerTransHeader.__k_ProjId_ID;
-                        case MPWorkerTransHeader.__k_ProjId_ID:
-                        case MPWorkerTransHeader.__k_BusinessNature_ID:
+                            goto case "ProjId";
+                        case "ProjId":
+                        case "BusinessNature":
                             this.updateDimensionFromParam();
                             // This continues the chain, so a project or business nature change
                             // also triggers the full amount and loan recalculation below.
-                            goto case MPWorkerTransHeader.__k_MPNumOfDays_ID;
-                        case MPWorkerTransHeader.__k_MPNumOfDays_ID:
-                        case MPWorkerTransHeader.__k_MPNumOfHours_ID:
-                        case MPWorkerTransHeader.__k_NumOfTicket_ID:
-                        case MPWorkerTransHeader.__k_TicketRate_ID:
-                        case MPWorkerTransHeader.__k_TransDate_ID:
-                        case MPWorkerTransHeader.__k_CurrencyCode_ID:
-                        case MPWorkerTransHeader.__k_LastWorkingDate_ID:
-                        case MPWorkerTransHeader.__k_MPEoSTypes_ID:
-                        case MPWorkerTransHeader.__k_RepealSource_ID:
-                        case MPWorkerTransHeader.__k_MPWorkerTransRec_ID:
-                        case MPWorkerTransHeader.__k_PeriodicBenefitId_ID:
-                        case MPWorkerTransHeader.__k_PeriodicBenefitEffectiveFromDate_ID:
+                            goto case "MPNumOfDays";
+                        case "MPNumOfDays":
+                        case "MPNumOfHours":
+                        case "NumOfTicket":
+                        case "TicketRate":
+                        case "TransDate":
+                        case "CurrencyCode":
+                        case "LastWorkingDate":
+                        case "MPEoSTypes":
+                        case "RepealSource":
+                        case "MPWorkerTransRec":
+                        case "PeriodicBenefitId":
+                        case "PeriodicBenefitEffectiveFromDate":
                             // Leave encashment fields are filled before CalculateAmounts, which
                             // may read them.
                             if (this.isLeaveEnc())
@@ -87,14 +87,14 @@ namespace Dynamics.AX.Application
                             this.UpdateTicketBalance();
                             // The chain continues, so every field in the block above also rebuilds
                             // loan lines and recomputes return days.
-                            goto case MPWorkerTransHeader.__k_NumOfInstallements_ID;
-                        case MPWorkerTransHeader.__k_NumOfInstallements_ID:
-                        case MPWorkerTransHeader.__k_DeductionStartDate_ID:
+                            goto case "NumOfInstallements";
+                        case "NumOfInstallements":
+                        case "DeductionStartDate":
                             this.CreateLoanLines();
                             // The chain continues, so installment and deduction start changes also
                             // recompute return days and may refresh the form.
-                            goto case MPWorkerTransHeader.__k_ReturnDate_ID;
-                        case MPWorkerTransHeader.__k_ReturnDate_ID:
+                            goto case "ReturnDate";
+                        case "ReturnDate":
                             this.calcRetNumOfDays();
                             // The caller data source is refreshed only for a record that has
                             // already been saved; a new record with a zero RecId is skipped.
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                                 this.refreshCallerDS();
                             }
                             break;
-                        case MPWorkerTransHeader.__k_LeaveFromDate_ID:
+                        case "LeaveFromDate":
                             this.updateDimensionFromParam();
                             // An empty leave end date defaults to the start date, making a one-day
                             // leave until the user changes it.
@@ -121,9 +121,9 @@ namespace Dynamics.AX.Application
                             }
                             // This falls through so the start date change also recomputes
                             // accruals, day count and ticket balance.
-                            goto case MPWorkerTransHeader.__k_LeaveToDate_ID;
-                        case MPWorkerTransHeader.__k_LeaveToDate_ID:
-                        case MPWorkerTransHeader.__k_MPLeaveTypeId_ID:
+                            goto case "LeaveToDate";
+                        case "LeaveToDate":
+                        case "MPLeaveTypeId":
                             this.updateAccrualAdjustmentInfo();
                             this.calcNumberOfDays();
                             this.UpdateTicketBalance();
@@ -135,14 +135,14 @@ namespace Dynamics.AX.Application
                                 this.ExtendToDate = this.ExtendFromDate;
                             }
                             break;
-                        case MPWorkerTransHeader.__k_AmountCur_ID:
-                        case MPWorkerTransHeader.__k_AmtNoticePay_ID:
-                        case MPWorkerTransHeader.__k_AmtRetention_ID:
+                        case "AmountCur":
+                        case "AmtNoticePay":
+                        case "AmtRetention":
                             this.updateAccrualAdjustmentInfo();
                             this.calculateEndValue();
                             this.CreateLoanLines();
                             break;
-                        case MPWorkerTransHeader.__k_TripDest_ID:
+                        case "TripDest":
                             // The city is always cleared when the destination country changes,
                             // because a city chosen for the old country no longer applies.
                             this.TripDestCity = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated("", "LogisticsAddressCityName");
@@ -163,8 +163,8 @@ namespace Dynamics.AX.Application
                             // This falls through to the city case, which resets the last-day
                             // deductions and refreshes dimensions and trip days.
                             this.initMaxTicketAmount();
-                            goto case MPWorkerTransHeader.__k_TripDestCity_ID;
-                        case MPWorkerTransHeader.__k_TripDestCity_ID:
+                            goto case "TripDestCity";
+                        case "TripDestCity":
                             // Last-day per-diem deductions are reset whenever the destination
                             // changes, because they were computed for the old destination.
                             this.LastDayDeductionPerdiem = 0;
@@ -182,31 +182,31 @@ namespace Dynamics.AX.Application
                             }
                             // This falls through to refresh dimensions for the trip and then
                             // recalculate trip days.
-                            goto case MPWorkerTransHeader.__k_TripFromDate_ID;
-                        case MPWorkerTransHeader.__k_TripFromDate_ID:
+                            goto case "TripFromDate";
+                        case "TripFromDate":
                             this.updateDimensionFromParam();
                             // This jumps into the shared trip block with _fieldId unchanged, so
                             // the DestinationGrpId-only reset below does not run on this path.
-                            goto case MPWorkerTransHeader.__k_DestinationGrpId_ID;
-                        case MPWorkerTransHeader.__k_Distance_ID:
-                        case MPWorkerTransHeader.__k_TripToDate_ID:
-                        case MPWorkerTransHeader.__k_CalculatePerNight_ID:
-                        case MPWorkerTransHeader.__k_DestinationGrpId_ID:
-                        case MPWorkerTransHeader.__k_PerdieemCover_ID:
-                        case MPWorkerTransHeader.__k_Adjustment_ID:
-                        case MPWorkerTransHeader.__k_AmtTickets_ID:
-                        case MPWorkerTransHeader.__k_AmtTrainingExpenses_ID:
-                        case MPWorkerTransHeader.__k_AmtVisa_ID:
-                        case MPWorkerTransHeader.__k_ReqMileage_ID:
-                        case MPWorkerTransHeader.__k_AdjustmentCurrency_ID:
-                        case MPWorkerTransHeader.__k_AmtTicketsCurrency_ID:
-                        case MPWorkerTransHeader.__k_AmtTrainingExpensesCurrency_ID:
-                        case MPWorkerTransHeader.__k_AmtVisaCurrency_ID:
-                        case MPWorkerTransHeader.__k_TripCycleCategory_ID:
-                        case MPWorkerTransHeader.__k_MealsProvided_ID:
-                        case MPWorkerTransHeader.__k_AccommodationProvided_ID:
-                        case MPWorkerTransHeader.__k_TransportationProvided_ID:
-                        case MPWorkerTransHeader.__k_FromDestination_ID:
+                            goto case "DestinationGrpId";
+                        case "Distance":
+                        case "TripToDate":
+                        case "CalculatePerNight":
+                        case "DestinationGrpId":
+                        case "PerdieemCover":
+                        case "Adjustment":
+                        case "AmtTickets":
+                        case "AmtTrainingExpenses":
+                        case "AmtVisa":
+                        case "ReqMileage":
+                        case "AdjustmentCurrency":
+                        case "AmtTicketsCurrency":
+                        case "AmtTrainingExpensesCurrency":
+                        case "AmtVisaCurrency":
+                        case "TripCycleCategory":
+                        case "MealsProvided":
+                        case "AccommodationProvided":
+                        case "TransportationProvided":
+                        case "FromDestination":
                             // Only a direct change of the group clears country, city and the
                             // last-day deductions, because they may no longer match the chosen
                             // group.
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                             this.calculateEndValue();
                             this.initTicketType();
                             break;
-                        case MPWorkerTransHeader.__k_RequestTicket_ID:
+                        case "RequestTicket":
                             // Turning off the ticket request zeroes the amount, count and rate so
                             // that no ticket value stays in the total.
                             if (this.RequestTicket == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                                 this.calculateEndValue();
                             }
                             break;
-                        case MPWorkerTransHeader.__k_AmtAdvanceEoS_ID:
+                        case "AmtAdvanceEoS":
                             // The advance end-of-service amount is acted on only when the
                             // parameters allow it to be edited; otherwise the change has no effect
                             // here.
@@ -255,11 +255,11 @@ namespace Dynamics.AX.Application
                                 this.updateEOS();
                             }
                             break;
-                        case MPWorkerTransHeader.__k_ExtendLeave_ID:
+                        case "ExtendLeave":
                             this.ExtendFromDate = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(this.LeaveToDate, 1);
                             this.ExtendToDate = this.ExtendFromDate;
                             break;
-                        case MPWorkerTransHeader.__k_TicketPaymentByCompany_ID:
+                        case "TicketPaymentByCompany":
                             // If the company pays for tickets, the rate and amount are zeroed but
                             // the ticket count is kept. Otherwise the amount and count are zeroed
                             // but the rate is kept.

@@ -8,6 +8,39 @@ namespace Dynamics.AX.Application
     public partial class MPWorkerTransHeader
     {
         #region Methods
+        [
+        System.Diagnostics.DebuggerHidden()
+        ]
+        public bool checkTicketPrice( )
+        {
+        switch (MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.checkTicketPriceList.Count)
+        {
+            case 0:
+            {
+                return this.checkTicketPriceCore();
+            }
+        
+            default:
+            {
+                System.Collections.Generic.Stack<int> _popCount = default(System.Collections.Generic.Stack<int>);
+                try
+                {
+                    _popCount = fwr("checkTicketPrice");
+                    _popCount.Push(0);
+                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.checkTicketPrice((MPWorkerTransHeader)this);
+                }
+                finally
+                {
+                    _popCount.Pop();
+                    if (_popCount.Count <= 0)
+                    {
+                        fws("checkTicketPrice");
+                    }
+                }
+            }
+        }
+        
+        }
         /// <summary>
         /// Checks the ticket amount against two caps. The first is the grade's maximum ticket rate
         /// for this route. The second, for business trips, travel expenses and tickets, is the

@@ -191,12 +191,12 @@ namespace Dynamics.AX.Application
 			transSetup.Join(QueryJoinInner, workerTransHeader, transSetup.__tablehandle());
 			exprNode transTypeMatches = PredefinedFunctions.newBinNode(
 				PredefinedFunctions.newFieldExpr(workerTransHeader, __k_TransTypeId_ID),
-				PredefinedFunctions.newFieldExpr(transSetup, MPTransactionsSetup.__k_TransTypeId_ID),
+				PredefinedFunctions.newFieldExpr(transSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
 				QueryOperatorEqual);
 			PredefinedFunctions.Where(
 				PredefinedFunctions.newBinNode(
 					transTypeMatches,
-					PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPOtherCommissionType.Absence), QueryOperatorEqual),
+					PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPOtherCommissionType.Absence), QueryOperatorEqual),
 					QueryOperatorAnd),
 				transSetup);
 			workerTransHeader.EndFind();

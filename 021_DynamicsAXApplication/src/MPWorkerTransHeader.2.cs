@@ -48,6 +48,7 @@ namespace Dynamics.AX.Application
                 __k_LeaveBalance_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerTransHeaderId, "LeaveBalance");
                 __k_LeaveFromDate_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerTransHeaderId, "LeaveFromDate");
                 __k_LeaveToDate_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerTransHeaderId, "LeaveToDate");
+                __k_DRABETROConvertedFromDate_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerTransHeaderId, "DRABETROConvertedFromDate");
                 __k_LocalLeave_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerTransHeaderId, "LocalLeave");
                 __k_MPAirport_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerTransHeaderId, "MPAirport");
                 __k_MPEoSTypes_ID = PredefinedFunctions.Fieldname2id(__k_MPWorkerTransHeaderId, "MPEoSTypes");

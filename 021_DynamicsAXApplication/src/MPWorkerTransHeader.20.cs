@@ -77,8 +77,8 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_WorkflowState_ID), new valueNode(5), 19),
                         13), mpWorkerTransHeader);
                     mPTransactionsSetup.Join(0, mpWorkerTransHeader, mPTransactionsSetup.__tablehandle());
-                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
-                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(15), 18), 13);
+                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
+                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(15), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_Worker_ID), new valueNode(_worker), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, PredefinedFunctions.Fieldname2id(mpWorkerTransHeader.__tablehandle(), "RecId")), new valueNode(_transRecId), 19), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_MPWorkerTransRec_ID), new valueNode(0), 18), 13);
@@ -115,8 +115,8 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPWorkerTransHeader, PredefinedFunctions.Fieldname2id(mPWorkerTransHeader.__tablehandle(), "RecId")), new valueNode(_transRecId), 19),
                         13), mPWorkerTransHeader);
                     mPTransactionsSetup.Join(0, mPWorkerTransHeader, mPTransactionsSetup.__tablehandle());
-                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
-                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(16), 18), 13);
+                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
+                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(16), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_Worker_ID), new valueNode(_worker), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, PredefinedFunctions.Fieldname2id(mpWorkerTransHeader.__tablehandle(), "RecId")), new valueNode(_transRecId), 19), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(
@@ -147,8 +147,8 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_WorkflowState_ID), new valueNode(5), 19),
                         13), mpWorkerTransHeader);
                     mPTransactionsSetup.Join(0, mpWorkerTransHeader, mPTransactionsSetup.__tablehandle());
-                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
-                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(15), 18), 13);
+                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
+                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(15), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_Worker_ID), new valueNode(_worker), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, PredefinedFunctions.Fieldname2id(mpWorkerTransHeader.__tablehandle(), "RecId")), new valueNode(_transRecId), 19), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_MPWorkerTransRec_ID), new valueNode(0), 18), 13);
@@ -183,8 +183,8 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPWorkerTransHeader, PredefinedFunctions.Fieldname2id(mPWorkerTransHeader.__tablehandle(), "RecId")), new valueNode(_transRecId), 19),
                         13), mPWorkerTransHeader);
                     mPTransactionsSetup.Join(0, mPWorkerTransHeader, mPTransactionsSetup.__tablehandle());
-                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
-                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(16), 18), 13);
+                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
+                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(16), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_Worker_ID), new valueNode(_worker), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, PredefinedFunctions.Fieldname2id(mpWorkerTransHeader.__tablehandle(), "RecId")), new valueNode(_transRecId), 19), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(
@@ -213,8 +213,8 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_WorkflowState_ID), new valueNode(5), 19),
                         13), mpWorkerTransHeader);
                     mPTransactionsSetup.Join(0, mpWorkerTransHeader, mPTransactionsSetup.__tablehandle());
-                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
-                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(15), 18), 13);
+                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
+                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(15), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_Worker_ID), new valueNode(_worker), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, PredefinedFunctions.Fieldname2id(mpWorkerTransHeader.__tablehandle(), "RecId")), new valueNode(_transRecId), 19), 13);
                     // Records whose MPWorkerTransRec points at the current transaction are
@@ -250,8 +250,8 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPWorkerTransHeader, PredefinedFunctions.Fieldname2id(mPWorkerTransHeader.__tablehandle(), "RecId")), new valueNode(_transRecId), 19),
                         13), mPWorkerTransHeader);
                     mPTransactionsSetup.Join(0, mPWorkerTransHeader, mPTransactionsSetup.__tablehandle());
-                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
-                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(16), 18), 13);
+                    range = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_TransTypeId_ID), 18);
+                    range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(16), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, __k_Worker_ID), new valueNode(_worker), 18), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpWorkerTransHeader, PredefinedFunctions.Fieldname2id(mpWorkerTransHeader.__tablehandle(), "RecId")), new valueNode(_transRecId), 19), 13);
                     range = PredefinedFunctions.newBinNode(range, PredefinedFunctions.newBinNode(

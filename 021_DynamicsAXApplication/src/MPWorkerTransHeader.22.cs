@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// the same trip cycle category. It returns false when either date is missing or when any
         /// overlap is found, and true otherwise.
         /// </summary>
-        public static bool fun([In] long _transRecId, [In] long _worker, [In] Date _frdate, [In] Date _todate)
+        public static bool checkAllBusinessTripNoOverLap_Original([In] long _transRecId, [In] long _worker, [In] Date _frdate, [In] Date _todate)
         {
             XppPrePostArgs args = null;
             MPWorkerTransHeader temp = null;

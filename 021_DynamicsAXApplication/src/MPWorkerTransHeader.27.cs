@@ -137,11 +137,11 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, MPTransactionsSetup.__k_TransTypeId_ID),
+                            PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
                             PredefinedFunctions.newFieldExpr(MPWorkerTransHeader_leave, __k_TransTypeId_ID),
                             opEqual),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, MPTransactionsSetup.__k_TransTypeWorker_ID),
+                            PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID),
                             new valueNode(transTypeWorkerOnReplacing),
                             opEqual),
                         opAnd),
@@ -201,11 +201,11 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, MPTransactionsSetup.__k_TransTypeId_ID),
+                            PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
                             PredefinedFunctions.newFieldExpr(MPWorkerTransHeader_Repcaling, __k_TransTypeId_ID),
                             opEqual),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, MPTransactionsSetup.__k_TransTypeWorker_ID),
+                            PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID),
                             new valueNode(transTypeWorkerOnLeave),
                             opEqual),
                         opAnd),
@@ -274,11 +274,11 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, MPTransactionsSetup.__k_TransTypeId_ID),
+                                PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
                                 PredefinedFunctions.newFieldExpr(MPWorkerTransHeader_Repcaling, __k_TransTypeId_ID),
                                 opEqual),
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, MPTransactionsSetup.__k_TransTypeWorker_ID),
+                                PredefinedFunctions.newFieldExpr(MPTransactionsSetup_Leave, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID),
                                 new valueNode(transTypeWorkerLeave),
                                 opEqual),
                             opAnd),

@@ -102,11 +102,11 @@ namespace Dynamics.AX.Application
 				// The EoS type must differ from value 2.
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(dateRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTransHeader, __k_MPEoSTypes_ID), new valueNode(2), 19), 13), workerTransHeader);
 				transactionsSetup.Join(0, workerTransHeader, transactionsSetup.__tablehandle());
-				fieldExpr setupTransTypeField = PredefinedFunctions.newFieldExpr(transactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID);
+				fieldExpr setupTransTypeField = PredefinedFunctions.newFieldExpr(transactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 				binNode transTypeLink = PredefinedFunctions.newBinNode(setupTransTypeField, PredefinedFunctions.newFieldExpr(workerTransHeader, __k_TransTypeId_ID), 18);
 				// The entry's transaction type must be set up with TransTypeWorker equal to 14 in
 				// MPTransactionsSetup; the inner join drops entries without a matching setup row.
-				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(transTypeLink, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(14), 18), 13), transactionsSetup);
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(transTypeLink, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(14), 18), 13), transactionsSetup);
 				workerTransHeader.EndFind();
 				// A nonzero RecId means the select found a row; otherwise the buffer stays empty
 				// and the result is false.

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// this worker's pay group. A pre handler runs before the check and a post handler after
         /// it; the trace and publisher scope wrap the whole body.
         /// </summary>
-        public bool validateTransDateWithPaycyleImpl()
+        public bool fvd()
         {
             XppPrePostArgs fnj_args = null;
             MPPayCycles paycycles = null;

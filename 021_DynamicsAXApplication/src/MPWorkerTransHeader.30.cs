@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MPWorkerTransHeader : Common
     {
-        public bool hasActiveWFImpl()
+        public bool fvg()
         {
 
             XppPrePostArgs          XppPrePostArgsObj = null;

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// Returns true if there is no loaned item in the system with posting validation setting.
         /// </returns>
-        public bool doValidateLoanedItem()
+        public bool validateLoanedItemImpl()
         {
             XppPrePostArgs xppPrePostArgs = null;
             AssetLending assetLending = null;

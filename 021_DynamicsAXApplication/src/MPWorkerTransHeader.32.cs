@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                          && TrueFalseHelper.TrueFalse(MPParameters.ProjectDimensionAttribute)
                          && !String.IsNullOrEmpty(this.ProjId))
                     {
-                        DimensionDefault = this.getRevisedDimension(DimensionDefault, MPParameters.ProjectDimensionAttribute, this.ProjId);
+                        DimensionDefault = MPWorkerTransHeader.getRevisedDimension(DimensionDefault, MPParameters.ProjectDimensionAttribute, this.ProjId);
                     }
                 }
 
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                     && TrueFalseHelper.TrueFalse(MPParameters.ProjectDimensionAttribute)
                     && TrueFalseHelper.TrueFalse(Worker))
                     {
-                        DimensionDefault = this.getRevisedDimension(DimensionDefault, MPParameters.WorkerDimensionAttribute, HcmWorker.find(this.Worker).PersonnelNumber);
+                        DimensionDefault = MPWorkerTransHeader.getRevisedDimension(DimensionDefault, MPParameters.WorkerDimensionAttribute, HcmWorker.find(this.Worker).PersonnelNumber);
                     }
                 }
 
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
 
                     // The buffer's RecId stays zero when no row satisfies the joins, which gives
                     // No.
-                    @__result = GreaterThanHelper.GreaterThan(mPPayCycleLines.RecId, 0);
+                    @__result = GreaterThanHelper.GreaterThan(mPPayCycleLines.RecId, 0) ? NoYes.Yes : NoYes.No;
                 }
 
                 #endregion
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
                     // A missing leave type or group gives empty buffers whose category does not
                     // compare equal to Leave, assuming the default is not Leave, so the result is
                     // No.
-                    @__result = MPLeaveGroups.find(MPLeaveTypes.find(this.MPLeaveTypeId).MPLeaveGroup).MPLeaveCategories == MPLeaveCategories.Leave;
+                    @__result = MPLeaveGroups.find(MPLeaveTypes.find(this.MPLeaveTypeId).MPLeaveGroup).MPLeaveCategories == MPLeaveCategories.Leave ? NoYes.Yes : NoYes.No;
                 }
                 else
                 {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPWorkerTransHeader : Common
     {
-        public static NoYes isLeaveAccrualFromTransTypeImpl(MPTransactionTypeAll _transType, string _payCode, string _refTransNum)
+        public static NoYes isLeaveAccrualFromTransType_Original_(MPTransactionTypeAll _transType, string _payCode, string _refTransNum)
         {
             XppPrePostArgs prePostArgs = null;
             MPWorkerTransHeader header = null;
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(header, __k_TransTypeId_ID),
-                                PredefinedFunctions.newFieldExpr(transactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID),
+                                PredefinedFunctions.newFieldExpr(transactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
                                 OperatorEqual),
                             transactionsSetup);
                         header.EndFind();

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPWorkerTransHeader : Common
     {
-        public int noOfProjAllocatedCore()
+        public int noOfProjAllocatedImpl()
         {
             XppPrePostArgs args = null;
             MPBusinessTripProjectAllocation mPBusinessTripProjectAllocation = null;

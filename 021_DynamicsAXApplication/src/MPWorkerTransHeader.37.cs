@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// outstanding instalments would be paid off at the allowed monthly deduction. It returns
         /// false and reports the earliest allowed date otherwise.
         /// </summary>
-        public bool fwk()
+        public bool validateDeductionStartDateCore()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             MPWorkerTransHeader workerTransHeader = null;
@@ -73,11 +73,11 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node3, PredefinedFunctions.newFieldExpr(header5, __k_Paid_ID), 13), workerTransHeader);
                 transactionsSetup.Join(0, workerTransHeader, transactionsSetup.__tablehandle());
                 MPTransactionsSetup setup2 = transactionsSetup;
-                fieldExpr node4 = PredefinedFunctions.newFieldExpr(setup2, MPTransactionsSetup.__k_TransTypeId_ID);
+                fieldExpr node4 = PredefinedFunctions.newFieldExpr(setup2, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
                 MPWorkerTransHeader header6 = workerTransHeader;
                 binNode node5 = PredefinedFunctions.newBinNode(node4, PredefinedFunctions.newFieldExpr(header6, __k_TransTypeId_ID), 0x12);
                 MPTransactionsSetup setup3 = transactionsSetup;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup3, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(1), 0x12), 13), transactionsSetup);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup3, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(1), 0x12), 13), transactionsSetup);
                 workerTransLines.EndFind();
                 // This is the total outstanding amount of this worker's unpaid instalment lines.
                 // If no lines match, it is zero, so no extra months are added.
@@ -126,11 +126,11 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node9, PredefinedFunctions.newFieldExpr(header10, __k_Paid_ID), 13), workerTransHeader);
                 transactionsSetup.Join(0, workerTransHeader, transactionsSetup.__tablehandle());
                 MPTransactionsSetup setup4 = transactionsSetup;
-                fieldExpr node10 = PredefinedFunctions.newFieldExpr(setup4, MPTransactionsSetup.__k_TransTypeId_ID);
+                fieldExpr node10 = PredefinedFunctions.newFieldExpr(setup4, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
                 MPWorkerTransHeader header11 = workerTransHeader;
                 binNode node11 = PredefinedFunctions.newBinNode(node10, PredefinedFunctions.newFieldExpr(header11, __k_TransTypeId_ID), 0x12);
                 MPTransactionsSetup setup5 = transactionsSetup;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node11, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup5, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(1), 0x12), 13), transactionsSetup);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node11, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup5, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(1), 0x12), 13), transactionsSetup);
                 FieldList list2 = new FieldList();
                 list2.Add(MPWorkerTransLines.__k_DueDate_ID, 0);
                 workerTransLines.Order(list2);
@@ -157,11 +157,11 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node15, PredefinedFunctions.newFieldExpr(header15, __k_Paid_ID), 13), workerTransHeader);
                     transactionsSetup.Join(0, workerTransHeader, transactionsSetup.__tablehandle());
                     MPTransactionsSetup setup6 = transactionsSetup;
-                    fieldExpr node16 = PredefinedFunctions.newFieldExpr(setup6, MPTransactionsSetup.__k_TransTypeId_ID);
+                    fieldExpr node16 = PredefinedFunctions.newFieldExpr(setup6, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
                     MPWorkerTransHeader header16 = workerTransHeader;
                     binNode node17 = PredefinedFunctions.newBinNode(node16, PredefinedFunctions.newFieldExpr(header16, __k_TransTypeId_ID), 0x12);
                     MPTransactionsSetup setup7 = transactionsSetup;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node17, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup7, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(1), 0x12), 13), transactionsSetup);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node17, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup7, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(1), 0x12), 13), transactionsSetup);
                     FieldList list3 = new FieldList();
                     list3.Add(MPWorkerTransLines.__k_DueDate_ID, 0);
                     workerTransLines.Order(list3);

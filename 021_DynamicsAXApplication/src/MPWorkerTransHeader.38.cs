@@ -64,16 +64,16 @@ namespace Dynamics.AX.Application
                     transSetup.Join(0, _workerTransHeader, transSetup.__tablehandle());
 
                     exprNode sameTransType = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(transSetup, MPTransactionsSetup.__k_TransTypeId_ID),
+                        PredefinedFunctions.newFieldExpr(transSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
                         PredefinedFunctions.newFieldExpr(_workerTransHeader, __k_TransTypeId_ID),
                         OperatorEqual);
                     exprNode workerTransType = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(transSetup, MPTransactionsSetup.__k_TransTypeWorker_ID),
+                        PredefinedFunctions.newFieldExpr(transSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID),
                         new valueNode(1),
                         OperatorEqual);
 
                     exprNode setupCondition = PredefinedFunctions.newBinNode(sameTransType, workerTransType, OperatorAnd);
-                    setupCondition = PredefinedFunctions.newBinNode(setupCondition, PredefinedFunctions.newFieldExpr(transSetup, MPTransactionsSetup.__k_TrafficViolation_ID), OperatorAnd);
+                    setupCondition = PredefinedFunctions.newBinNode(setupCondition, PredefinedFunctions.newFieldExpr(transSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TrafficViolation_ID), OperatorAnd);
                     PredefinedFunctions.Where(setupCondition, transSetup);
 
                     FieldList orderFields = new FieldList();

@@ -220,7 +220,7 @@ public partial class MPWorkerTransHeader : Microsoft.Dynamics.Ax.Xpp.Common
                 else if (this.isLeaveReturn())
                 {
                     transId = EdtHelper.GetEdtStringTruncated(this.WorkerTransID, "MPWorkerTransID");
-                    MPWorkerTransHeader AXMPWorkerTransHeader = this.findRecId(this.MPWorkerTransRec);
+                    MPWorkerTransHeader AXMPWorkerTransHeader = MPWorkerTransHeader.findRecId(this.MPWorkerTransRec);
                     // A return on the day after the leave ends changes nothing. frDt stays null,
                     // so the guard at the end skips all updates unless the return is unposted.
                     if (!EqualHelper.Equal(this.ReturnDate, PlusHelper.Plus(AXMPWorkerTransHeader.LeaveToDate, 1)))

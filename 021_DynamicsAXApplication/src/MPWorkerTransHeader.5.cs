@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application;
 
 public partial class MPWorkerTransHeader : Common
 {
-	public void calcNumberOfDaysBody()
+	public void calcNumberOfDays_ManagedDecorator()
 	{
 		int num = 0;
 		bool flag = false;

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// <param name="_throwError">If the process should throw error in case of pending payments for the selected date range.</param>
         /// <returns>Returns a container containing the amount and
         /// the IsNewAmount value (Yes if a new amount was calculated, No otherwise)</returns>
-        public object[] calculatePeriodicAmountsInternal(bool _useEffectiveDate, bool _throwError, bool _option1 = true, bool _option2 = true)
+        public object[] calculatePeriodicAmountsBody(bool _useEffectiveDate, bool _throwError, bool _option1 = true, bool _option2 = true)
         {
             const int MonthIntervalScale = 5;
             XppPrePostArgs dt = null;

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// ends. Returns a container of years, months and days; all three are zero when tr1 is not
         /// before tr2.
         /// </summary>
-        public static object[] getYearMonthDaysBy36030Rule_STATIC([In] Date tr1, [In] Date tr2)
+        public static object[] fqy([In] Date tr1, [In] Date tr2)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             int daysPerYear = 360;

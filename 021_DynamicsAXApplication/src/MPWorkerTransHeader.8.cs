@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 bool superRet = false;
-                MPTransactionsSetup setup = MPTransactionsSetup.find(this.TransTypeId);
+                MPTransactionsSetup setup = Dynamics.AX.Application.MPTransactionsSetup.find(this.TransTypeId);
                 // A transaction passes the workflow test when it is Approved or Completed, or when
                 // its transaction sequence defines no workflow at all.
                 superRet = ((this.WorkflowState == MPWorkflowState.Approved) || (this.WorkflowState == MPWorkflowState.Completed)) ? true : EqualHelper.Equal(setup.transSeq().TransWF, "");

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPWorkerTransHeader : Common
     {
-        public bool canMultiPayCore()
+        public bool frg()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool inPublisherScope = false;

@@ -248,13 +248,13 @@ namespace Dynamics.AX.Application
             if(_fieldIdToCheck == __k_TripFromDate_ID)
             {
                 ret =   ret
-                      &&    this.checkBusinessTripNoOverLap(this.Worker,this.TripFromDate,this.TripToDate,true,false);
+                      &&    MPWorkerTransHeader.checkBusinessTripNoOverLap(this.Worker,this.TripFromDate,this.TripToDate,true,false);
             }
 
             if(_fieldIdToCheck == __k_TripToDate_ID)
             {
                 ret   =  ret
-                      &&  this.checkBusinessTripNoOverLap(this.Worker,this.TripFromDate,this.TripToDate,false,true);
+                      &&  MPWorkerTransHeader.checkBusinessTripNoOverLap(this.Worker,this.TripFromDate,this.TripToDate,false,true);
             }
 
             if(_fieldIdToCheck == __k_AmtTickets_ID)
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                       &&  this.extendLeaveBalanceChecking();
 
                 ret   =   ret
-                      &&  this.checkleaveNoOverLap(this.RecId,this.Worker,this.ExtendFromDate,this.ExtendToDate);
+                      &&  MPWorkerTransHeader.checkleaveNoOverLap(this.RecId,this.Worker,this.ExtendFromDate,this.ExtendToDate);
 
             }
 

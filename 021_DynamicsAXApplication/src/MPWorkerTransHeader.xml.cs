@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application
 				Stack<int> currentStackingContext;
 				// Static methods share a single context stack taken from the class, not one found
 				// by method name on a record.
-				if ((currentStackingContext = @MPWorkerTransHeader.@GetStaticContext()) != null && ValidateWorkerPeriodList != null && currentStackingContext.Count != 0)
+				if ((currentStackingContext = @MPWorkerTransHeader.fwx()) != null && ValidateWorkerPeriodList != null && currentStackingContext.Count != 0)
 				{
 					int i;
 					// No type scan happens here. The entry at the cursor is used directly, because
@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application
 				}
 				// The standard static method receives every argument, including the four flags for
 				// payment, advance entitlement, error display and cancellation.
-				return global::Dynamics.AX.Application.@MPWorkerTransHeader.@ValidateWorkerPeriodStatic(_leaveType, _hcmWorkerRecId, _fromDate, _toDate, _isPayment, _checkadvanceentitlement, _showerrors, _calscancel);
+				return global::Dynamics.AX.Application.@MPWorkerTransHeader.ValidateWorkerPeriodCore(_leaveType, _hcmWorkerRecId, _fromDate, _toDate, _isPayment, _checkadvanceentitlement, _showerrors, _calscancel);
 			}
 
 			/// <summary>

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         #region Wrappers
 
 
-        public WorkflowVersionTable getWorkflowVersionTable_Original()
+        public WorkflowVersionTable getWorkflowVersionTableImpl()
         {
             XppPrePostArgs                           xppPrePostArgs = null;
             bool                                     xppSubscriberComputed = false;

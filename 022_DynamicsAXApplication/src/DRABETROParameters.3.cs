@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                 // matched by the pop in finally, even if an extension throws, so the depth stays
                 // balanced.
                 numModifyReqId_stack.Push(0);
-                return DRABETROParametersCoCHelper.numModifyReqId_Logic(null);
+                return DRABETROParametersCoCHelper.callNumModifyReqId(null);
             }
             finally
             {
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                 }
                 // Depth marker for nested calls, matched by the pop in finally.
                 numShiftRequestId_stack.Push(0);
-                return DRABETROParametersCoCHelper.numShiftRequestId_Logic(null);
+                return DRABETROParametersCoCHelper.callNumShiftRequestId(null);
             }
             finally
             {
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                     // method name, instead of in a static field like the number sequence lookups.
                     update_stack = this.createMethodStack("update");
                     update_stack.Push(0);
-                    DRABETROParametersCoCHelper.update_Logic(this);
+                    DRABETROParametersCoCHelper.callUpdate(this);
                 }
                 finally
                 {
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                 {
                     insert_stack = this.createMethodStack("insert");
                     insert_stack.Push(0);
-                    DRABETROParametersCoCHelper.insert_Logic(this);
+                    DRABETROParametersCoCHelper.callInsert(this);
                 }
                 finally
                 {
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                 }
                 // Depth marker for nested calls, matched by the pop in finally.
                 numAnnouncementNo_stack.Push(0);
-                return DRABETROParametersCoCHelper.numAnnouncementNo_Logic(null);
+                return DRABETROParametersCoCHelper.callNumAnnouncementNo(null);
             }
             finally
             {
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
                 // Depth marker for nested calls, matched by the pop in finally even when an
                 // extension throws.
                 getTeamWorkers_stack.Push(0);
-                return DRABETROParametersCoCHelper.getTeamWorkers_Logic(null, consumer, inqueryFrom, _refWorker, _forceHierarchyOnly, _refWorker_p, _forceHierarchyOnly_p);
+                return DRABETROParametersCoCHelper.callGetTeamWorkers(null, consumer, inqueryFrom, _refWorker, _forceHierarchyOnly, _refWorker_p, _forceHierarchyOnly_p);
             }
             finally
             {

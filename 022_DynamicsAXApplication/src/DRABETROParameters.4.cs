@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return DRABETROParameters.numPeriodicReqTransIdOriginal();
+                return DRABETROParameters.numPeriodicReqTransId_Base();
             }
             
             [System.Diagnostics.DebuggerHidden]
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return DRABETROParameters.numModifyReqIdOriginal();
+                return DRABETROParameters.numModifyReqId_Base();
             }
             
             [System.Diagnostics.DebuggerHidden]
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return DRABETROParameters.numShiftRequestIdOriginal();
+                return DRABETROParameters.numShiftRequestId_Base();
             }
             
             /// <summary>
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                instance.updateOriginal();
+                instance.update_Base();
             }
             
             /// <summary>
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                instance.insertOriginal();
+                instance.insert_Base();
             }
             
             /// <summary>
@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return DRABETROParameters.numAnnouncementNoOriginal();
+                return DRABETROParameters.numAnnouncementNo_Base();
             }
             
             /// <summary>
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return DRABETROParameters.getTeamWorkersOriginal(arg0, arg1, arg2, arg3, arg4, arg5);
+                return DRABETROParameters.getTeamWorkers_Base(arg0, arg1, arg2, arg3, arg4, arg5);
             }
             
             /// <summary>

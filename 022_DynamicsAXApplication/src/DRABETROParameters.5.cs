@@ -36,7 +36,7 @@ public partial class DRABETROParameters : Microsoft.Dynamics.Ax.Xpp.Common
                     // at the wrong handler.
                     if (i < DRABETROParameters.DRABETROParametersCoCHelper.dispProjectDimensionList.Count)
                     {
-                        DRABETROParameters.brm triad =
+                        DRABETROParameters.DispProjectDimensionDelegate triad =
                             DRABETROParameters.DRABETROParametersCoCHelper.dispProjectDimensionList[i];
                         DRABETROParameters instance1 = instance;
                         System.Collections.Generic.Stack<int> intStack1 = stack1;
@@ -92,7 +92,7 @@ public partial class DRABETROParameters : Microsoft.Dynamics.Ax.Xpp.Common
 
                     if (i < DRABETROParameters.DRABETROParametersCoCHelper.makePasswordTypeList.Count)
                     {
-                        DRABETROParameters.brn triad =
+                        DRABETROParameters.MakePasswordTypeDelegate triad =
                             DRABETROParameters.DRABETROParametersCoCHelper.makePasswordTypeList[i];
                         DRABETROParameters instance1 = instance;
                         System.Collections.Generic.Stack<int> intStack1 = stack1;
@@ -142,7 +142,7 @@ public partial class DRABETROParameters : Microsoft.Dynamics.Ax.Xpp.Common
 
                     if (i < DRABETROParameters.DRABETROParametersCoCHelper.lookupMuqeemRequestList.Count)
                     {
-                        DRABETROParameters.bro triad =
+                        DRABETROParameters.LookupMuqeemRequestDelegate triad =
                             DRABETROParameters.DRABETROParametersCoCHelper.lookupMuqeemRequestList[i];
                         DRABETROParameters instance1 = instance;
                         FormStringControl _this1 = _this;
@@ -194,7 +194,7 @@ public partial class DRABETROParameters : Microsoft.Dynamics.Ax.Xpp.Common
 
                     if (i < DRABETROParameters.DRABETROParametersCoCHelper.validateFieldList.Count)
                     {
-                        DRABETROParameters.brp triad = DRABETROParameters.DRABETROParametersCoCHelper.validateFieldList[i];
+                        DRABETROParameters.ValidateFieldDelegate triad = DRABETROParameters.DRABETROParametersCoCHelper.validateFieldList[i];
                         DRABETROParameters instance1 = instance;
                         int _stage1 = _stage;
                         System.Collections.Generic.Stack<int> intStack1 = stack1;
@@ -244,7 +244,7 @@ public partial class DRABETROParameters : Microsoft.Dynamics.Ax.Xpp.Common
 
                     if (i < DRABETROParameters.DRABETROParametersCoCHelper.azureKeyVaultValidateList.Count)
                     {
-                        DRABETROParameters.brq triad =
+                        DRABETROParameters.AzureKeyVaultValidateDelegate triad =
                             DRABETROParameters.DRABETROParametersCoCHelper.azureKeyVaultValidateList[i];
                         DRABETROParameters instance1 = instance;
                         KeyVaultCertificateTable _table1 = _table;

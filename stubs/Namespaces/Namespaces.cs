@@ -190,6 +190,7 @@ namespace Microsoft.Dynamics.AX.Framework.ApplicationPlatform.Data.Metadata { in
 namespace Microsoft.Dynamics.AX.Framework.ApplicationPlatform.ExtensibilityCore { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Attributes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Authorization { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Framework.Ax.Form { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Ax.Menu { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Ax.SpecializedPrimitiveType { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Business.BusinessProcess { internal static class NamespaceAnchor { } }

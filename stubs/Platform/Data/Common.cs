@@ -159,6 +159,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.getFieldValue(fieldName);
         }
 
+        // The stand-in fetches every field of a record and links no related-table buffers to it.
+        public bool isFieldDataRetrieved(string fieldName)
+        {
+            return true;
+        }
+
+        public bool hasRelatedTable(string relatedTableName)
+        {
+            return false;
+        }
+
+        public Common relatedTable(string relatedTableName)
+        {
+            return null;
+        }
+
         public void setFieldValue(string fieldName, object value)
         {
             this.FieldSet(value, DbTables.FieldId(this.tableId, fieldName));
@@ -1324,6 +1340,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual bool validateField(int fieldId)
         {
             return this.Validatefield(fieldId);
+        }
+
+        // The kernel's check of one field named by its name and array index: with no handler, the value stands.
+        public virtual bool Validatefieldvalue(string fieldName, int arrayIndex)
+        {
+            return true;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

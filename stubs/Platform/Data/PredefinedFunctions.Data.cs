@@ -108,6 +108,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             AddFieldQ(fields, buffer, tableHandle, fieldId, descending ? 0 : 1, position);
         }
 
+        // A field with the function applied to it and its sort order (a group-by field).
+        public static void AddFieldQ(Dictionary<Common, FieldList> fields, Common buffer, int tableHandle, int fieldId, Enum function, Enum sortOrder)
+        {
+            AddFieldQ(fields, buffer, tableHandle, fieldId, sortOrder, 0);
+        }
+
         private static List<KeyValuePair<Common, FieldList.Entry>> InPosition(Dictionary<Common, FieldList> fields)
         {
             List<KeyValuePair<Common, FieldList.Entry>> entries = new List<KeyValuePair<Common, FieldList.Entry>>();

@@ -15,6 +15,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual int showNewButton(int _value) { return Set("showNewButton", _value); }
         public virtual int viewEditMode() { return Get("viewEditMode", 0); }
         public virtual int viewEditMode(int _value) { return Set("viewEditMode", _value); }
+        public virtual int viewEditMode(ViewEditMode _value) { return Set("viewEditMode", (int)_value); }
 
         public virtual int dialogSize() { return Get("dialogSize", 0); }
         public virtual int dialogSize(int _value) { return Set("dialogSize", _value); }

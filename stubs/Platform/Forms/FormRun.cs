@@ -154,6 +154,29 @@ namespace Microsoft.Dynamics.Ax.Xpp
             FormRunCoCHelper.Start("close", this, f => f.CloseCore(), FormRunCoCHelper.closeList.ConvertAll(d => (Delegate)d), FormRunCoCHelper.closeTypeList);
         }
 
+        // Runs the class's static method with the parameter container (at once, on this thread, as Global.runAsync does) and hands
+        // the result to the form's method of the callback name.
+        public virtual System.Threading.Tasks.Task runAsync(int _classId, string _staticMethodName, object[] _inputParams, System.Threading.CancellationToken _cancellationToken, string _callbackMethodName)
+        {
+            var task = (System.Threading.Tasks.Task<object>)global::Dynamics.AX.Application.Global.runAsync(_classId, _staticMethodName, _inputParams, _cancellationToken);
+            if (!string.IsNullOrEmpty(_callbackMethodName))
+            {
+                object result = task.Result;
+                var taskResult = new global::Dynamics.AX.Application.AsyncTaskResult(result as object[] ?? new object[] { result }, new object[0]);
+                var callback = this.GetType().GetMethod(_callbackMethodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase, null, new[] { typeof(global::Dynamics.AX.Application.AsyncTaskResult) }, null);
+                if (callback != null)
+                {
+                    callback.Invoke(this, new object[] { taskResult });
+                }
+            }
+            return task;
+        }
+
+        // The form's method that takes the result of a task the form ran asynchronously; forms that run tasks override it.
+        public virtual void FormCallBack(global::Dynamics.AX.Application.AsyncTaskResult _result)
+        {
+        }
+
         // The form's number sequence handler, which forms with number sequences override.
         public virtual global::Dynamics.AX.Application.NumberSeqFormHandler numberSeqFormHandler()
         {

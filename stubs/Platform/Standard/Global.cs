@@ -220,6 +220,12 @@ namespace Dynamics.AX.Application
             return new Date(_date.DateValue.AddMonths(_qty));
         }
 
+        // The same with the count given as an int64.
+        public static Date dateMthFwd(Date _date, long _qty)
+        {
+            return dateMthFwd(_date, (int)_qty);
+        }
+
         // Whole years from the first date to the second.
         public static int yearDiff(Date _date1, Date _date2)
         {

@@ -26,6 +26,8 @@ namespace Dynamics.AX.Application
 
         public override Common makeRecord() { return new HcmDiscussion(); }
 
+        public new HcmDiscussion orig() { return (HcmDiscussion)base.orig(); }
+
         public override int __tablehandle() { return __k_HcmDiscussionId; }
 
         public long Worker

@@ -52,9 +52,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_CompletedDate_ID); }
         }
 
-        public Date CreatedDate
+        public utcdatetime CreatedDate
         {
-            get { return (Date)this.Field(__k_CreatedDate_ID); }
+            get { return (utcdatetime)this.Field(__k_CreatedDate_ID); }
             set { this.FieldSet(value, __k_CreatedDate_ID); }
         }
 
@@ -82,9 +82,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Share_ID); }
         }
 
-        public Date StartedDate
+        public utcdatetime StartedDate
         {
-            get { return (Date)this.Field(__k_StartedDate_ID); }
+            get { return (utcdatetime)this.Field(__k_StartedDate_ID); }
             set { this.FieldSet(value, __k_StartedDate_ID); }
         }
 

@@ -93,9 +93,17 @@ namespace Dynamics.AX.Application
         {
         }
 
-        public System.Guid activeVersionId()
+        // The same with the module given as a value of an (extensible) module enum.
+        public static void lookupSequenceId(FormStringControl _control, System.Enum _module, NoYes _onlyActive, string _templateName)
         {
-            return WorkflowStandInEngine.FindFirst(new WorkflowVersionTable(), WorkflowVersionTable.__k_WorkflowTable_ID, this.RecId, WorkflowVersionTable.__k_Enabled_ID, NoYes.Yes).ConfigurationId;
+            lookupSequenceId(_control, System.Convert.ToInt32(_module), _onlyActive, _templateName);
+        }
+
+        // The configuration id of the workflow's enabled version, empty when none is enabled.
+        public string activeVersionId()
+        {
+            System.Guid id = WorkflowStandInEngine.FindFirst(new WorkflowVersionTable(), WorkflowVersionTable.__k_WorkflowTable_ID, this.RecId, WorkflowVersionTable.__k_Enabled_ID, NoYes.Yes).ConfigurationId;
+            return id == System.Guid.Empty ? "" : id.ToString();
         }
 
         // Locks are not taken in memory.

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
     {
         public partial class MPAttendanceSummary : FormRun
         {
-            private partial class AttendanceSummaryDataSource : FormDataSource
+            private partial class MPAttendanceSummaryDataSource : FormDataSource
             {
                 public override void __nedf5550e2b3a412e32b4d4bc()
                 {
