@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
         
         public override Common makeRecord()
         {
-            return new Application.MPPayCycleTaxYearlySetupLinesTmp();
+            return new Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp();
         }
         
         public long TaxYearlySetup
@@ -225,14 +225,14 @@ namespace Dynamics.AX.Application
         public new MPPayCycleTaxYearlySetupLinesTmp orig()
         {
             Common record = base.orig();
-            Application.MPPayCycleTaxYearlySetupLinesTmp result;
+            Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp result;
             if (record.GetType() != typeof(Common))
             {
-                result = (Application.MPPayCycleTaxYearlySetupLinesTmp)record.GetMapTable();
+                result = (Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp)record.GetMapTable();
             }
             else
             {
-                result = new Application.MPPayCycleTaxYearlySetupLinesTmp();
+                result = new Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp();
                 result.SetNullCursor();
             }
             return result;
@@ -241,14 +241,14 @@ namespace Dynamics.AX.Application
         public new MPPayCycleTaxYearlySetupLinesTmp data()
         {
             Common record = base.data();
-            Application.MPPayCycleTaxYearlySetupLinesTmp result;
+            Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp result;
             if (record.GetType() != typeof(Common))
             {
-                result = (Application.MPPayCycleTaxYearlySetupLinesTmp)record.GetMapTable();
+                result = (Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp)record.GetMapTable();
             }
             else
             {
-                result = new Application.MPPayCycleTaxYearlySetupLinesTmp();
+                result = new Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp();
                 result.SetNullCursor();
             }
             return result;
@@ -257,14 +257,14 @@ namespace Dynamics.AX.Application
         public new MPPayCycleTaxYearlySetupLinesTmp data(Common source)
         {
             Common record = base.data(source);
-            Application.MPPayCycleTaxYearlySetupLinesTmp result;
+            Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp result;
             if (record.GetType() != typeof(Common))
             {
-                result = (Application.MPPayCycleTaxYearlySetupLinesTmp)record.GetMapTable();
+                result = (Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp)record.GetMapTable();
             }
             else
             {
-                result = new Application.MPPayCycleTaxYearlySetupLinesTmp();
+                result = new Dynamics.AX.Application.MPPayCycleTaxYearlySetupLinesTmp();
                 result.SetNullCursor();
             }
             return result;

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private MPDependents _MPDependents;
+        private Dynamics.AX.Application.MPDependents _MPDependents;
         public FormDataSource MPDependents_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _MPDependents_q;

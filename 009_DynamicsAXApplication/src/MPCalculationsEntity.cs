@@ -464,6 +464,11 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In]MPCalculationsEntity _mPCalculationsEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_mPCalculationsEntity, null, true);
+            }
+
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In]MPCalculationsEntity _mPCalculationsEntity, [In]string disabledConfigKey, [In]bool disabledPlusFeaturesKey = true)

@@ -1147,7 +1147,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 var a = Workflow.findWorkflowConfigurationToActivate(record, caller.design().workflowType());
-                var ret_1 = a;
+                Common ret_1 = a;
                 if (loadWorkflowConfigurationPostHandler != null)
                 {
                     xPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -1291,7 +1291,7 @@ namespace Dynamics.AX.Application.Forms
                     hcmDiscussion = new HcmDiscussion();
                     hcmEmployment = new HcmEmployment();
                     QueryBuildDataSource dataSource = null;
-                    SysReferenceTableLookup sysReferenceTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, (FormReferenceControl) this);
+                    SysReferenceTableLookup sysReferenceTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, this);
                     Query query = (Query) (object) ((XppObjectBase) new Query()).VerifyKernelClass();
                     sysReferenceTableLookup.addLookupfield(DimensionAttribute.__k_Name_ID);
                     dataSource = query.addDataSource(DimensionAttribute.__k_DimensionAttributeId);

@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application.Forms
                             {
                                 if (Box.yesNo(@"Are you sure do you want to update ?",DialogButton.No,@"Update") == DialogButton.Yes)
                                 {
-                                    MELRATORGlobal.updateValue(PredefinedFunctions.Tablename2id(form.TblName.valueStr()),form.RecIdValue.value(),form.FldName.valueStr(),form.NewValue.valueStr(),form.IsDate.@checked());
+                                    MELRATORGlobal.updateValue(PredefinedFunctions.Tablename2id(form.TblName.valueStr()),form.RecIdValue.value(),form.FldName.valueStr(),form.NewValue.valueStr(),form.IsDate.@checked() ? NoYes.Yes : NoYes.No);
                                 }
                             }
                             if (form.actionType.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MELRATORActionType_Values.Delete)))

@@ -1,6 +1,7 @@
 namespace Dynamics.AX.Application
 {
     using System;
+    using System.CodeDom.Compiler;
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -9,9 +9,9 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
-    using DateTimeUtil = Microsoft.Dynamics.Ax.Xpp.AxShared.DateTimeUtil;
+    using DateTimeUtil = Dynamics.AX.Application.DateTimeUtil;
     using SetEnumerator = Microsoft.Dynamics.Ax.Xpp.SetEnumerator;
-    using UtilDateTime = Microsoft.Dynamics.Ax.Xpp.AxShared.UtilDateTime;
+    using UtilDateTime = Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
     
     

@@ -202,6 +202,23 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.setFieldValue(fieldName, value);
         }
 
+        public T GetDebuggerDisplay<T>(string fieldName)
+        {
+            object value = this.GetDebuggerDisplay(fieldName);
+            return value is T ? (T)value : default(T);
+        }
+
+        public void SetNullableFieldValue<T>(string fieldName, T value)
+        {
+            this.setFieldValue(fieldName, value);
+        }
+
+        // The class of the record's table (a table buffer is of its own table's class).
+        public System.Type RecordType()
+        {
+            return this.GetType();
+        }
+
         public int fieldCnt()
         {
             return DbTables.TableFieldIds(this.tableId).Count;
@@ -1537,6 +1554,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static void decKernelEntryDepth()
+        {
+        }
+
+        // The depth stack of one method name, shared by its nested calls.
+        private static readonly Dictionary<string, Stack<int>> kernelEntryDepths = new Dictionary<string, Stack<int>>();
+
+        public static Stack<int> incKernelEntryDepth(string _methodName)
+        {
+            Stack<int> depth;
+            if (!kernelEntryDepths.TryGetValue(_methodName, out depth))
+            {
+                depth = new Stack<int>();
+                kernelEntryDepths[_methodName] = depth;
+            }
+            return depth;
+        }
+
+        public static void decKernelEntryDepth(string _methodName)
         {
         }
 

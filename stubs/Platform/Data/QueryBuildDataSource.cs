@@ -211,6 +211,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.addDataSource(childTableId, null);
         }
 
+        // A child data source named by its table's name.
+        public QueryBuildDataSource addDataSource(string childTableName)
+        {
+            return this.addDataSource(PredefinedFunctions.Tablename2id(childTableName), null);
+        }
+
         public QueryBuildDataSource addDataSource(int childTableId, string childName)
         {
             QueryBuildDataSource child = new QueryBuildDataSource(this.owner, this, childTableId, childName, this.owner.NextId());
@@ -299,6 +305,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void clearDynalinks()
         {
             this.Dynalinks.Clear();
+        }
+
+        public int dynalinkCount()
+        {
+            return this.Dynalinks.Count;
         }
 
         public QueryBuildFieldList fields()

@@ -15,6 +15,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.op = op;
         }
 
+        public binNode(exprNode left, exprNode right, ExpressionOp op) : this(left, right, (int)op)
+        {
+        }
+
         internal int Operator
         {
             get { return this.op; }

@@ -121,6 +121,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return created;
         }
 
+        /// <summary>Adds a control of a kind named by its control type (QuickFilterControl ...): the same as by the type's class name.</summary>
+        public virtual object addControlEx(FormControlType _type, string _name, object _before = null, bool _hidden = false)
+        {
+            return addControlEx(_type.ToString(), _name, _before, _hidden);
+        }
+
         public virtual FormBuildControl addControl(FormControlType _type, string _name, FormBuildControl _before = null)
         {
             FormBuildControl control = (FormBuildControl)Activator.CreateInstance(FormRunFactory.BuildTypeFor(_type));

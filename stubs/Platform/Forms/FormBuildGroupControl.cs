@@ -3,5 +3,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 {
     public partial class FormBuildGroupControl : FormBuildControl
     {
+        public virtual bool breakable() { return Get("breakable", true); }
+        public virtual bool breakable(bool _value) { return Set("breakable", _value); }
     }
 }

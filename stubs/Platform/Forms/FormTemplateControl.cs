@@ -38,5 +38,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Set("property:" + _name, property);
             return property;
         }
+
+        public virtual FormProperty addProperty(string _name, Types _type)
+        {
+            return this.addProperty(_name, (int)_type);
+        }
     }
 }

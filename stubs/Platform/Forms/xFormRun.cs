@@ -301,6 +301,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             displayMethods.Add(new KeyValuePair<string, string>(_methodName, _dataSourceName));
         }
 
+        /// <summary>The same, for a display method of an extension class (declared in its publisher's scope).</summary>
+        public virtual void addDisplayMethod(string _methodName, long _kind, long _baseType, long _typeId, long _arrayIndex, string _dataSourceName, bool isScopeDeclared, bool _cacheable = true)
+        {
+            addDisplayMethod(_methodName, _kind, _baseType, _typeId, _arrayIndex, _dataSourceName, _cacheable);
+        }
+
         // ---- the form's life -------------------------------------------------------------
 
         public virtual void __InitMember()

@@ -5,5 +5,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         Pre = 0,
         Post = 1,
+        XppEventHandler_CalledPost = Post,
     }
 }

@@ -9,5 +9,11 @@ namespace Dynamics.AX.Application
         {
             return DirPersonUser.find(PredefinedFunctions.curusrid()).PersonParty;
         }
+
+        // The lookup of the name affixes of a kind on a reference control; headless no one picks, so no record is returned.
+        public static Common buildAffixReferenceControlLookup(FormReferenceControl _formReferenceControl, DirNameAffixType _affixType)
+        {
+            return null;
+        }
     }
 }

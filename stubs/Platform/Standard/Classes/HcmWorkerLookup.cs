@@ -41,6 +41,29 @@ namespace Dynamics.AX.Application
             return new HcmWorkerLookup();
         }
 
+        // A lookup with the given options; the stand-in keeps the legal entity options.
+        public static HcmWorkerLookup newCustomOptions(bool _includeActive, bool _includePending, bool _includeFormer, bool _includeOnlyCurrentLegalEntity, bool _lockLegalEntityFilters, bool _option6, bool _option7, bool _option8, bool _option9)
+        {
+            HcmWorkerLookup lookup = new HcmWorkerLookup();
+            lookup.includeOnlyCurrentLegalEntity = _includeOnlyCurrentLegalEntity;
+            lookup.lockLegalEntityFilters = _lockLegalEntityFilters;
+            return lookup;
+        }
+
+        // Headless no one picks from a lookup: nothing is selected.
+        public virtual Common lookupWorker(FormControl _formControl)
+        {
+            return null;
+        }
+
+        // A lookup of the workers employed in the current company.
+        public static HcmWorkerLookup newWorkersInCurrentCompany()
+        {
+            HcmWorkerLookup lookup = new HcmWorkerLookup();
+            lookup.includeOnlyCurrentLegalEntity = true;
+            return lookup;
+        }
+
         public virtual bool parmIncludeOnlyCurrentLegalEntity()
         {
             return includeOnlyCurrentLegalEntity;

@@ -26,6 +26,12 @@ namespace Dynamics.AX.Application
             this.mapEntityFieldToDataSourceField(_operation, _source, _sourceFieldId, _target, _targetFieldId);
         }
 
+        // The mapping of a field of a date-effective data source (the update mode is the table's).
+        public void mapEntityFieldToDataSourceField(DataEntityDatabaseOperation _operation, Common _source, int _sourceFieldId, Common _target, int _targetFieldId, ValidTimeStateUpdate _validTimeStateUpdate)
+        {
+            this.mapEntityFieldToDataSourceField(_operation, _source, _sourceFieldId, _target, _targetFieldId);
+        }
+
         // Copies a data source field onto the entity record.
         public void mapDataSourceFieldToEntityField(Common _dataSource, int _dataSourceFieldId, Common _entity, int _entityFieldId, bool _skipIfNotSet = false)
         {
@@ -43,6 +49,13 @@ namespace Dynamics.AX.Application
             bool _isForeignKey, bool _isMandatory, bool _validateField, int _arrayIndex = 1)
         {
             return true;
+        }
+
+        public bool validateMappedDataSourceField(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx, string _company, string _relatedCompany,
+            object[] _relatedKey, Common _entity, int _entityFieldId, string _entityFieldName, Common _dataSource, int _dataSourceFieldId,
+            bool _isForeignKey, bool _isMandatory, bool _validateField, ValidTimeStateUpdate _validTimeStateUpdate)
+        {
+            return this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _company, _relatedCompany, _relatedKey, _entity, _entityFieldId, _entityFieldName, _dataSource, _dataSourceFieldId, _isForeignKey, _isMandatory, _validateField);
         }
 
         public bool validateDataSourceField(DataEntityDatabaseOperation _operation, string _fieldName, Common _dataSource, int _fieldId,

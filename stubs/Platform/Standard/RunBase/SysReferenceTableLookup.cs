@@ -14,6 +14,16 @@ namespace Dynamics.AX.Application
             return lookup;
         }
 
+        // The same for a reference group control.
+        public static SysReferenceTableLookup newParameters(int _tableId, FormReferenceGroupControl _callingControl, bool _useLookupValue = true)
+        {
+            SysReferenceTableLookup lookup = new SysReferenceTableLookup();
+            lookup.TableId = _tableId;
+            lookup.CallingControl = _callingControl;
+            lookup.parmUseLookupValue(_useLookupValue);
+            return lookup;
+        }
+
         // The record picked in the lookup: none headless.
         public new Common performFormLookup()
         {

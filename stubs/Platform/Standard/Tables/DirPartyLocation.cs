@@ -66,5 +66,21 @@ namespace Dynamics.AX.Application
             record.EndFind();
             return record;
         }
+
+        // The link of the party to the location, inserted when there is none yet.
+        public static DirPartyLocation create(long _party, long _location, bool _isPostalAddress = true, bool _isPrimary = false)
+        {
+            DirPartyLocation record = DirPartyLocation.findByPartyLocation(_party, _location, true);
+            if (record.RecId == 0 && _party != 0 && _location != 0)
+            {
+                record = new DirPartyLocation();
+                record.Party = _party;
+                record.Location = _location;
+                record.IsPostalAddress = _isPostalAddress ? NoYes.Yes : NoYes.No;
+                record.IsPrimary = _isPrimary ? NoYes.Yes : NoYes.No;
+                record.insert();
+            }
+            return record;
+        }
     }
 }

@@ -62,6 +62,12 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_IdentificationNumber_ID); }
         }
 
+        // The identification number of the given record as displayed (display method).
+        public string displayIdentificationNumber(EssPersonIdentificationNumber _essPersonIdentificationNumber)
+        {
+            return _essPersonIdentificationNumber.IdentificationNumber;
+        }
+
         public NoYes IsPrimary
         {
             get { return (NoYes)this.Field(__k_IsPrimary_ID); }

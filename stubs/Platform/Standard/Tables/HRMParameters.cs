@@ -8,6 +8,10 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_HRMParametersId = PredefinedFunctions.Tablename2id("HRMParameters");
         public static readonly int __k_unsolictedRecruitingId_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "unsolictedRecruitingId");
+        public static readonly int __k_RecruitmentEmail_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "RecruitmentEmail");
+        public static readonly int __k_ElectronicDisbursementValidationDisabled_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "ElectronicDisbursementValidationDisabled");
+        public static readonly int __k_ViewExpiredRecordsRange_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "ViewExpiredRecordsRange");
+        public static readonly int __k_ViewExpiringRecordsRange_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "ViewExpiringRecordsRange");
 
         public HRMParameters() : base(__k_HRMParametersId) { }
 
@@ -19,6 +23,30 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_unsolictedRecruitingId_ID); }
             set { this.FieldSet(value, __k_unsolictedRecruitingId_ID); }
+        }
+
+        public string RecruitmentEmail
+        {
+            get { return (string)this.Field(__k_RecruitmentEmail_ID); }
+            set { this.FieldSet(value, __k_RecruitmentEmail_ID); }
+        }
+
+        public NoYes ElectronicDisbursementValidationDisabled
+        {
+            get { return (NoYes)this.Field(__k_ElectronicDisbursementValidationDisabled_ID); }
+            set { this.FieldSet(value, __k_ElectronicDisbursementValidationDisabled_ID); }
+        }
+
+        public int ViewExpiredRecordsRange
+        {
+            get { return (int)this.Field(__k_ViewExpiredRecordsRange_ID); }
+            set { this.FieldSet(value, __k_ViewExpiredRecordsRange_ID); }
+        }
+
+        public int ViewExpiringRecordsRange
+        {
+            get { return (int)this.Field(__k_ViewExpiringRecordsRange_ID); }
+            set { this.FieldSet(value, __k_ViewExpiringRecordsRange_ID); }
         }
 
         // The parameter row of the company, created when there is none.

@@ -105,6 +105,12 @@ namespace Dynamics.AX.Application
             return default(HcmApplicantType);
         }
 
+        // The applicant's type (as getApplicantType reads it for the applicant's person).
+        public HcmApplicantType applicantType()
+        {
+            return HcmApplicant.getApplicantType(this.Person);
+        }
+
         public static bool existApplicant(string _applicantId)
         {
             return HcmApplicant.findByApplicant(_applicantId).RecId != 0;
@@ -120,6 +126,12 @@ namespace Dynamics.AX.Application
         public DirPerson DirPerson()
         {
             return Dynamics.AX.Application.DirPerson.find(this.Person);
+        }
+
+        // The applicant's primary e-mail address.
+        public string email()
+        {
+            return HcmWorker.emailServer(this.Person);
         }
 
         public delegate void __n8ceacd5fc4de85d6198cac31(HcmApplicant _this);

@@ -167,6 +167,9 @@ namespace Dynamics.AX.Application
             return id;
         }
 
+        // Post-event handlers of createGoalFromTemplate, registered at start-up.
+        public static XppPrePostDelegate onPostCreateGoalFromTemplate;
+
         // A new goal for the worker and dates, filled from the template and inserted.
         public static HcmGoal createGoalFromTemplate(HcmGoalTemplate _template, long _worker, Date _startDate, Date _endDate)
         {

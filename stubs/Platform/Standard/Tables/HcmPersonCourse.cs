@@ -69,5 +69,43 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        // Fills the course's description, location and dates from the course table.
+        public void initFromHrmCourseTable()
+        {
+            if (CommonChainOfCommandManager.HasExtensions(this, "initFromHrmCourseTable"))
+            {
+                CommonChainOfCommandManager.Call(this, "initFromHrmCourseTable", new object[0], a => { this.initFromHrmCourseTableCore(); return null; });
+                return;
+            }
+            this.initFromHrmCourseTableCore();
+        }
+
+        private void initFromHrmCourseTableCore()
+        {
+            HRMCourseTable course = HRMCourseTable.find(this.CourseId);
+            if (course.RecId != 0)
+            {
+                this.Description = course.description;
+                this.Location = course.hrmCourseLocationId;
+                this.StartDate = DateTimeUtil.date(course.startDateTime);
+                this.EndDate = DateTimeUtil.date(course.endDateTime);
+            }
+        }
+
+        public delegate void __n93e85b143b23c05b5789e3ba(HcmPersonCourse _this);
+
+        // The chain-of-command extensions the model registers on initFromHrmCourseTable; the table's own method runs at the end.
+        public partial class HcmPersonCourseCoCHelper
+        {
+            public static Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n93e85b143b23c05b5789e3ba> initFromHrmCourseTableList = new Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n93e85b143b23c05b5789e3ba>(typeof(HcmPersonCourse), "initFromHrmCourseTable");
+            public static System.Collections.Generic.List<System.Type> initFromHrmCourseTableTypeList = new System.Collections.Generic.List<System.Type>();
+
+            // next initFromHrmCourseTable(): the following extension, else the table's own method.
+            public static void __n72392f84e9dfad125af709e9(HcmPersonCourse instance)
+            {
+                CommonChainOfCommandManager.MakeCoCNextCall("initFromHrmCourseTable", instance);
+            }
+        }
     }
 }

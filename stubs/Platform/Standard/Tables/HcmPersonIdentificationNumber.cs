@@ -43,6 +43,12 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_IdentificationNumber_ID); }
         }
 
+        // The identification number as displayed (display method).
+        public string displayIdentificationNumber()
+        {
+            return this.IdentificationNumber;
+        }
+
         public NoYes IsPrimary
         {
             get { return (NoYes)this.Field(__k_IsPrimary_ID); }

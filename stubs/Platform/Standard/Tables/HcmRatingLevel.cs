@@ -81,6 +81,33 @@ namespace Dynamics.AX.Application
             return HcmRatingLevel.findByRatingLevelRatingModel(_ratingLevelId, _ratingModel).Factor;
         }
 
+        // Whether the level's factor is free in its rating model (no other level of the model has it).
+        public bool checkFactorUsed()
+        {
+            if (CommonChainOfCommandManager.HasExtensions(this, "checkFactorUsed"))
+            {
+                object result = CommonChainOfCommandManager.Call(this, "checkFactorUsed", new object[0], a => this.checkFactorUsedCore());
+                return result == null || (bool)result;
+            }
+            return this.checkFactorUsedCore();
+        }
+
+        private bool checkFactorUsedCore()
+        {
+            HcmRatingLevel other = new HcmRatingLevel();
+            other.Find(other.__tablehandle());
+            other.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(other, __k_RatingModel_ID), new valueNode(this.RatingModel), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(other, __k_Factor_ID), new valueNode(this.Factor), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(other, PredefinedFunctions.Fieldname2id(__k_HcmRatingLevelId, "RecId")), new valueNode(this.RecId), 19), 13), other);
+            other.EndFind();
+            if (other.RecId != 0)
+            {
+                return Global.checkFailed("The factor " + this.Factor + " is already used by rating level " + other.RatingLevelId + ".");
+            }
+            return true;
+        }
+
+        public delegate bool __n038ac04b06bf7ac80842922a(HcmRatingLevel _this);
+
         public delegate bool __n842d714b8ab406aa412b94a8(HcmRatingLevel _this);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.
@@ -88,6 +115,16 @@ namespace Dynamics.AX.Application
         {
             public static TableCoCList<__n842d714b8ab406aa412b94a8> validateWriteList = new TableCoCList<__n842d714b8ab406aa412b94a8>(typeof(HcmRatingLevel), "validateWrite");
             public static System.Collections.Generic.List<System.Type> validateWriteTypeList = new System.Collections.Generic.List<System.Type>();
+
+            public static TableCoCList<__n038ac04b06bf7ac80842922a> checkFactorUsedList = new TableCoCList<__n038ac04b06bf7ac80842922a>(typeof(HcmRatingLevel), "checkFactorUsed");
+            public static System.Collections.Generic.List<System.Type> checkFactorUsedTypeList = new System.Collections.Generic.List<System.Type>();
+
+            // next checkFactorUsed(): the following extension, else the table's own checkFactorUsed.
+            public static bool __n5049c9fb8cb73d583458c3d7(HcmRatingLevel instance)
+            {
+                object result = CommonChainOfCommandManager.MakeCoCNextCall("checkFactorUsed", instance);
+                return result == null || (bool)result;
+            }
 
             // next validateWrite(): the following extension, else the table's own validateWrite.
             public static bool __na49bab703ea80748792ed031(HcmRatingLevel instance)

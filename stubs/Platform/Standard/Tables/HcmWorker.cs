@@ -115,6 +115,12 @@ namespace Dynamics.AX.Application
             return DirPartyTable.getName(this.Person);
         }
 
+        // The job id of the worker's primary position.
+        public string primaryJobId()
+        {
+            return HcmWorker_PersonnelManagement_Extension.primaryJobId(this);
+        }
+
         public string email()
         {
             return HcmWorker.emailServer(this.Person);

@@ -11,6 +11,13 @@ namespace Dynamics.AX.Application
         public static readonly int __k_kmCollectionTypeId_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "kmCollectionTypeId");
         public static readonly int __k_description_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "description");
         public static readonly int __k_note_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "note");
+        public static readonly int __k_active_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "active");
+        public static readonly int __k_enableNote_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "enableNote");
+        public static readonly int __k_enableBack_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "enableBack");
+        public static readonly int __k_enableLookup_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "enableLookup");
+        public static readonly int __k_timeToComplete_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "timeToComplete");
+        public static readonly int __k_saveQuestionTextOnAnswer_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "saveQuestionTextOnAnswer");
+        public static readonly int __k_questionMode_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "questionMode");
 
         public KMCollection() : base(__k_KMCollectionId) { }
 
@@ -40,6 +47,48 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_note_ID); }
             set { this.FieldSet(value, __k_note_ID); }
+        }
+
+        public NoYes active
+        {
+            get { return (NoYes)this.Field(__k_active_ID); }
+            set { this.FieldSet(value, __k_active_ID); }
+        }
+
+        public NoYes enableNote
+        {
+            get { return (NoYes)this.Field(__k_enableNote_ID); }
+            set { this.FieldSet(value, __k_enableNote_ID); }
+        }
+
+        public NoYes enableBack
+        {
+            get { return (NoYes)this.Field(__k_enableBack_ID); }
+            set { this.FieldSet(value, __k_enableBack_ID); }
+        }
+
+        public NoYes enableLookup
+        {
+            get { return (NoYes)this.Field(__k_enableLookup_ID); }
+            set { this.FieldSet(value, __k_enableLookup_ID); }
+        }
+
+        public int timeToComplete
+        {
+            get { return (int)this.Field(__k_timeToComplete_ID); }
+            set { this.FieldSet(value, __k_timeToComplete_ID); }
+        }
+
+        public NoYes saveQuestionTextOnAnswer
+        {
+            get { return (NoYes)this.Field(__k_saveQuestionTextOnAnswer_ID); }
+            set { this.FieldSet(value, __k_saveQuestionTextOnAnswer_ID); }
+        }
+
+        public KMCollectionQuestionMode questionMode
+        {
+            get { return (KMCollectionQuestionMode)this.Field(__k_questionMode_ID); }
+            set { this.FieldSet(value, __k_questionMode_ID); }
         }
 
         public static KMCollection find(string _kmCollectionId, bool _forUpdate = false)

@@ -63,6 +63,27 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The lookup of the cities (name and description) of a country/region, state and county on the control.
+        public static void lookupCityId(FormStringControl _formControl, string _countryRegionId, string _stateId, string _countyId)
+        {
+            SysTableLookup sysTableLookup = SysTableLookup.newParameters(__k_LogisticsAddressCityId, _formControl);
+            Query query = new Query();
+            QueryBuildDataSource qbds = query.addDataSource(__k_LogisticsAddressCityId);
+            qbds.addRange(__k_CountryRegionId_ID).value(SysQuery.value(_countryRegionId));
+            if (_stateId != "")
+            {
+                qbds.addRange(__k_StateId_ID).value(SysQuery.value(_stateId));
+            }
+            if (_countyId != "")
+            {
+                qbds.addRange(__k_CountyId_ID).value(SysQuery.value(_countyId));
+            }
+            sysTableLookup.addLookupfield(__k_Name_ID, true);
+            sysTableLookup.addLookupfield(__k_Description_ID);
+            sysTableLookup.parmQuery(query);
+            sysTableLookup.performFormLookup();
+        }
+
         /// <summary>The city of the given name in the given country/region.</summary>
         public static LogisticsAddressCity findCityCountryRegion(string _name, string _countryRegionId, bool _forUpdate = false)
         {

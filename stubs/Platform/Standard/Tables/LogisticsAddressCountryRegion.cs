@@ -62,5 +62,11 @@ namespace Dynamics.AX.Application
             string shortName = LogisticsAddressCountryRegionTranslation.find(_countryRegionId, CompanyInfo.languageId()).ShortName;
             return string.IsNullOrEmpty(shortName) ? _countryRegionId : shortName;
         }
+
+        // The country's or region's short name (display method).
+        public string displayName()
+        {
+            return LogisticsAddressCountryRegion.name(this.CountryRegionId);
+        }
     }
 }

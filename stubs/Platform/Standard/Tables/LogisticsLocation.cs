@@ -62,5 +62,15 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        // A new location with the given description, inserted.
+        public static LogisticsLocation create(string _description, NoYes _isPostalAddress = NoYes.Yes)
+        {
+            LogisticsLocation record = new LogisticsLocation();
+            record.Description = _description;
+            record.IsPostalAddress = _isPostalAddress;
+            record.insert();
+            return record;
+        }
     }
 }

@@ -154,6 +154,12 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // After the zip code is changed: the stand-in keeps no zip code register, so city, county and state stay as entered.
+        public void modifiedFieldZipCode()
+        {
+            this.ZipCodeRecId = 0;
+        }
+
         // The address of the location valid now.
         public static LogisticsPostalAddress findByLocation(long _location, bool _forUpdate = false)
         {

@@ -61,6 +61,21 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The operating unit of the given type with the name.
+        public static OMOperatingUnit findName(string _name, OMOperatingUnitType _type, bool _forUpdate = false)
+        {
+            OMOperatingUnit record = new OMOperatingUnit();
+            if (!string.IsNullOrEmpty(_name))
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Name_ID), new valueNode(_name), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_OMOperatingUnitType_ID), new valueNode(_type), 18), 13), record);
+                record.EndFind();
+            }
+            return record;
+        }
+
         // The name of the operating unit.
         public static string findName(long _recId, OMOperatingUnitType _type = (OMOperatingUnitType)0)
         {
