@@ -1557,22 +1557,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
-        // The depth stack of one method name, shared by its nested calls.
-        private static readonly Dictionary<string, Stack<int>> kernelEntryDepths = new Dictionary<string, Stack<int>>();
-
+        // The depth stack of one method name, shared by its nested calls: the chain-of-command position stacks.
         public static Stack<int> incKernelEntryDepth(string _methodName)
         {
-            Stack<int> depth;
-            if (!kernelEntryDepths.TryGetValue(_methodName, out depth))
-            {
-                depth = new Stack<int>();
-                kernelEntryDepths[_methodName] = depth;
-            }
-            return depth;
+            return Microsoft.Dynamics.Ax.Xpp.CoCHelpers.CoCHelper.GetCurrentInvocationCount(_methodName);
         }
 
         public static void decKernelEntryDepth(string _methodName)
         {
+            Microsoft.Dynamics.Ax.Xpp.CoCHelpers.CoCHelper.ResetCurrentInvocationCount(_methodName);
         }
 
         // A data entity's writable data sources (names, comma-separated); entities override it.
