@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> brivanor_ax_internalCallsCount = default(System.Collections.Generic.Stack<int>);
             try
             {
-                brivanor_ax_internalCallsCount = gua("parmCreatedDateTime");
+                brivanor_ax_internalCallsCount = getStack("parmCreatedDateTime");
                 brivanor_ax_internalCallsCount.Push(0);
                 return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kcf(this, _createDateandTime, e);
             }
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                 // The per-method entry is released only when the outermost call unwinds and the
                 // stack is empty. Inner calls leave it in place.
                 if (brivanor_ax_internalCallsCount.Count <= 0)
-                    gub("parmCreatedDateTime");
+                    removeStack("parmCreatedDateTime");
             }
         }
 
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> brivanor_ax_internalCallsCount = default(System.Collections.Generic.Stack<int>);
             try
             {
-                brivanor_ax_internalCallsCount = gua("parmQueue");
+                brivanor_ax_internalCallsCount = getStack("parmQueue");
                 brivanor_ax_internalCallsCount.Push(0);
                 return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kcg(this, _queue, e);
             }
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount.Pop();
                 if (brivanor_ax_internalCallsCount.Count <= 0)
-                    gub("parmQueue");
+                    removeStack("parmQueue");
             }
         }
 
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> brivanor_ax_internalCallsCount = default(System.Collections.Generic.Stack<int>);
             try
             {
-                brivanor_ax_internalCallsCount = gua("parmQueueDateandTime");
+                brivanor_ax_internalCallsCount = getStack("parmQueueDateandTime");
                 brivanor_ax_internalCallsCount.Push(0);
                 return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kch(this, _queueDateandTime, e);
             }
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount.Pop();
                 if (brivanor_ax_internalCallsCount.Count <= 0)
-                    gub("parmQueueDateandTime");
+                    removeStack("parmQueueDateandTime");
             }
         }
 
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> brivanor_ax_internalCallsCount = default(System.Collections.Generic.Stack<int>);
             try
             {
-                brivanor_ax_internalCallsCount = gua("parmAssociation");
+                brivanor_ax_internalCallsCount = getStack("parmAssociation");
                 brivanor_ax_internalCallsCount.Push(0);
                 return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kci(this, _association, e);
             }
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount.Pop();
                 if (brivanor_ax_internalCallsCount.Count <= 0)
-                    gub("parmAssociation");
+                    removeStack("parmAssociation");
             }
         }
 
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> brivanor_ax_internalCallsCount = default(System.Collections.Generic.Stack<int>);
             try
             {
-                brivanor_ax_internalCallsCount = gua("parmStatus");
+                brivanor_ax_internalCallsCount = getStack("parmStatus");
                 brivanor_ax_internalCallsCount.Push(0);
                 return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kcj(this, _status, e);
             }
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount.Pop();
                 if (brivanor_ax_internalCallsCount.Count <= 0)
-                    gub("parmStatus");
+                    removeStack("parmStatus");
             }
         }
 
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> brivanor_ax_internalCallsCount = default(System.Collections.Generic.Stack<int>);
             try
             {
-                brivanor_ax_internalCallsCount = gua("parmRead");
+                brivanor_ax_internalCallsCount = getStack("parmRead");
                 brivanor_ax_internalCallsCount.Push(0);
                 return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kck(this, _read, e);
             }
@@ -608,7 +608,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount.Pop();
                 if (brivanor_ax_internalCallsCount.Count <= 0)
-                    gub("parmRead");
+                    removeStack("parmRead");
             }
         }
 
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> brivanor_ax_internalCallsCount = default(System.Collections.Generic.Stack<int>);
             try
             {
-                brivanor_ax_internalCallsCount = gua("parmDescription");
+                brivanor_ax_internalCallsCount = getStack("parmDescription");
                 brivanor_ax_internalCallsCount.Push(0);
                 return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kcl(this, _description, e);
             }
@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application
                 // is released only when the stack is empty.
                 brivanor_ax_internalCallsCount.Pop();
                 if (brivanor_ax_internalCallsCount.Count <= 0)
-                    gub("parmDescription");
+                    removeStack("parmDescription");
             }
         }
     }

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             {
                 return this.parmWorkItemImpl(_instanceId, e);
             }
-            Stack<int> stack = this.gua("parmWorkItem");
+            Stack<int> stack = this.getStack("parmWorkItem");
             try
             {
                 stack.Push(0);
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmWorkItem");
+                    this.removeStack("parmWorkItem");
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
             {
                 return this.parmRefRecIdImpl(_refRecId, e);
             }
-            Stack<int> stack = this.gua("parmRefRecId");
+            Stack<int> stack = this.getStack("parmRefRecId");
             try
             {
                 stack.Push(0);
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmRefRecId");
+                    this.removeStack("parmRefRecId");
                 }
             }
         }
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
             {
                 return this.parmRefTableIdImpl(_refTableId, e);
             }
-            Stack<int> stack = this.gua("parmRefTableId");
+            Stack<int> stack = this.getStack("parmRefTableId");
             try
             {
                 stack.Push(0);
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmRefTableId");
+                    this.removeStack("parmRefTableId");
                 }
             }
         }
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
             {
                 return this.parmHasAttachmentImpl(_hasAttachment, e);
             }
-            Stack<int> stack = this.gua("parmHasAttachment");
+            Stack<int> stack = this.getStack("parmHasAttachment");
             try
             {
                 stack.Push(0);
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmHasAttachment");
+                    this.removeStack("parmHasAttachment");
                 }
             }
         }
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
             {
                 return this.parmCompanyIdImpl(_companyId, e);
             }
-            Stack<int> stack = this.gua("parmCompanyId");
+            Stack<int> stack = this.getStack("parmCompanyId");
             try
             {
                 stack.Push(0);
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmCompanyId");
+                    this.removeStack("parmCompanyId");
                 }
             }
         }
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
             {
                 return this.parmNoOfAttchmentImpl(_noOfAttchment, e);
             }
-            Stack<int> stack = this.gua("");
+            Stack<int> stack = this.getStack("");
             try
             {
                 stack.Push(0);
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("");
+                    this.removeStack("");
                 }
             }
         }
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
             {
                 return this.parmAllowPrintImpl(_allowPrint, e);
             }
-            Stack<int> stack = this.gua("parmAllowPrint");
+            Stack<int> stack = this.getStack("parmAllowPrint");
             try
             {
                 stack.Push(0);
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmAllowPrint");
+                    this.removeStack("parmAllowPrint");
                 }
             }
         }

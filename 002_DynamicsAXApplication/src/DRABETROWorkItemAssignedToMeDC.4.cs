@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is fetched by member name so that nested or re-entrant calls to the
                 // same member share one depth counter while an extension chain runs.
-                stack = this.gua("parmShowWorkItemActionsList");
+                stack = this.getStack("parmShowWorkItemActionsList");
                 // Push before calling into the chain and pop in finally, so the depth stays
                 // balanced even when an extension throws.
                 stack.Push(0);
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                 // calls leave it in place for the outer ones.
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmShowWorkItemActionsList");
+                    this.removeStack("parmShowWorkItemActionsList");
                 }
             }
             return result;
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             Guid result;
             try
             {
-                stack = this.gua("parmWorkflowCorrelationId");
+                stack = this.getStack("parmWorkflowCorrelationId");
                 stack.Push(0);
                 object obj = DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kdc(this, _workflowCorrelationId, useFieldValue);
                 result = CastHelper.ObjectToGuid(obj);
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmWorkflowCorrelationId");
+                    this.removeStack("parmWorkflowCorrelationId");
                 }
             }
             return result;
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
             string result;
             try
             {
-                stack = this.gua("parmCompanyName");
+                stack = this.getStack("parmCompanyName");
                 stack.Push(0);
                 object obj = DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kdd(this, _companyName, useFieldValue);
                 result = CastHelper.ObjectToString(obj);
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmCompanyName");
+                    this.removeStack("parmCompanyName");
                 }
             }
             return result;
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
             SDSWFTableType result;
             try
             {
-                stack = this.gua("parmWFTableType");
+                stack = this.getStack("parmWFTableType");
                 stack.Push(0);
                 object obj = DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kde(this, _tableType, useFieldValue);
                 // The chain hands back the enum as a boxed value; unboxing to int first is
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmWFTableType");
+                    this.removeStack("parmWFTableType");
                 }
             }
             return result;
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
             int result;
             try
             {
-                stack = this.gua("parmNatureType");
+                stack = this.getStack("parmNatureType");
                 stack.Push(0);
                 object obj = DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kdf(this, _natureType, useFieldValue);
                 result = CastHelper.ObjectToInt(obj);
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmNatureType");
+                    this.removeStack("parmNatureType");
                 }
             }
             return result;
@@ -579,23 +579,23 @@ namespace Dynamics.AX.Application
             {
                 // The static stack is created lazily on the first outer call and shared by nested
                 // construct calls made from extensions.
-                if (DRABETROWorkItemAssignedToMeDC.guc() == null)
+                if (DRABETROWorkItemAssignedToMeDC.getFirstSessionStack() == null)
                 {
-                    DRABETROWorkItemAssignedToMeDC.gud(new Stack<int>());
+                    DRABETROWorkItemAssignedToMeDC.setFirstSessionStack(new Stack<int>());
                 }
-                DRABETROWorkItemAssignedToMeDC.guc().Push(0);
+                DRABETROWorkItemAssignedToMeDC.getFirstSessionStack().Push(0);
                 // There is no instance yet, so the chain is started with null instead of this.
                 object obj = DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kdg(null);
                 result = (DRABETROWorkItemAssignedToMeDC)obj;
             }
             finally
             {
-                DRABETROWorkItemAssignedToMeDC.guc().Pop();
-                if (DRABETROWorkItemAssignedToMeDC.guc().Count <= 0)
+                DRABETROWorkItemAssignedToMeDC.getFirstSessionStack().Pop();
+                if (DRABETROWorkItemAssignedToMeDC.getFirstSessionStack().Count <= 0)
                 {
                     // Clearing the static stack when the outermost call returns lets the next
                     // unrelated call start with a fresh one.
-                    DRABETROWorkItemAssignedToMeDC.gud(null);
+                    DRABETROWorkItemAssignedToMeDC.setFirstSessionStack(null);
                 }
             }
             return result;
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
             string result;
             try
             {
-                stack = this.gua("parmCancelReqReason");
+                stack = this.getStack("parmCancelReqReason");
                 stack.Push(0);
                 object obj = DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kdh(this, _cancelReqReason, useFieldValue);
                 result = CastHelper.ObjectToString(obj);
@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.gub("parmCancelReqReason");
+                    this.removeStack("parmCancelReqReason");
                 }
             }
             return result;

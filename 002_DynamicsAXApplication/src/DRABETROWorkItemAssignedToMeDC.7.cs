@@ -127,16 +127,16 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 public static List<DRABETROWorkItemAssignedToMeDCconstruct> constructList = new List<DRABETROWorkItemAssignedToMeDCconstruct>(4);
                 
-                public static List<DRABETROWorkItemAssignedToMeDCparmCancelReqReason> parmCancelReqReasonList = new List<DRABETROWorkItemAssignedToMeDCparmCancelReqReason>(4);
+                public static List<parmCancelReqReasonDelegate> parmCancelReqReasonList = new List<parmCancelReqReasonDelegate>(4);
                 public static List<Type> parmCancelReqReasonTypeList = new List<Type>(4);
                 
-                public static List<DRABETROWorkItemAssignedToMeDCparmCancelRequest> parmCancelRequestList = new List<DRABETROWorkItemAssignedToMeDCparmCancelRequest>(4);
+                public static List<parmCancelRequestDelegate> parmCancelRequestList = new List<parmCancelRequestDelegate>(4);
                 public static List<Type> parmCancelRequestTypeList = new List<Type>(4);
                 
                 /// <summary>
                 /// Like constructList, this list is held without a type list beside it.
                 /// </summary>
-                public static List<DRABETROWorkItemAssignedToMeDCnewTableFromRecord> newTableFromRecordList = new List<DRABETROWorkItemAssignedToMeDCnewTableFromRecord>(4);
+                public static List<NewTableFromRecordDelegate> newTableFromRecordList = new List<NewTableFromRecordDelegate>(4);
 
                 /// <summary>
                 /// Advances the parmID chain one step: it runs the next applicable extension, or
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                     // The stack is per instance and per method name, so each nested or recursive
                     // chain on the same object keeps its own position; a null or empty stack means
                     // no chain is in progress and the base runs directly.
-                    Stack<int> _cache = _instance.getChainIndexStack("parmID");
+                    Stack<int> _cache = _instance.getStack("parmID");
                     if (_cache != null && parmIDList != null && _cache.Count != 0)
                     {
                         // Peek rather than Pop, so that on the path where no extension applies the
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
                 public static string parmSubjectNext(DRABETROWorkItemAssignedToMeDC _instance, string _value, bool _isChained) {
                     // Keyed by the literal method name; it has to match the key the chain was
                     // started under, or the stack is not found and the base runs on its own.
-                    Stack<int> _cache = _instance.getChainIndexStack("parmSubject");
+                    Stack<int> _cache = _instance.getStack("parmSubject");
                     if (_cache != null && parmSubjectList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static string parmDoucmentTypeNext(DRABETROWorkItemAssignedToMeDC _instance, string _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmDoucmentType");
+                    Stack<int> _cache = _instance.getStack("parmDoucmentType");
                     if (_cache != null && parmDoucmentTypeList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static utcdatetime parmDueDateandTimeNext(DRABETROWorkItemAssignedToMeDC _instance, utcdatetime _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmDueDateandTime");
+                    Stack<int> _cache = _instance.getStack("parmDueDateandTime");
                     if (_cache != null && parmDueDateandTimeList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static string parmWorkflowUserNext(DRABETROWorkItemAssignedToMeDC _instance, string _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmWorkflowUser");
+                    Stack<int> _cache = _instance.getStack("parmWorkflowUser");
                     if (_cache != null && parmWorkflowUserList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static utcdatetime parmCreatedDateTimeNext(DRABETROWorkItemAssignedToMeDC _instance, utcdatetime _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmCreatedDateTime");
+                    Stack<int> _cache = _instance.getStack("parmCreatedDateTime");
                     if (_cache != null && parmCreatedDateTimeList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static string parmQueueNext(DRABETROWorkItemAssignedToMeDC _instance, string _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmQueue");
+                    Stack<int> _cache = _instance.getStack("parmQueue");
                     if (_cache != null && parmQueueList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static Date parmQueueDateandTimeNext(DRABETROWorkItemAssignedToMeDC _instance, Date _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmQueueDateandTime");
+                    Stack<int> _cache = _instance.getStack("parmQueueDateandTime");
                     if (_cache != null && parmQueueDateandTimeList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static string parmAssociationNext(DRABETROWorkItemAssignedToMeDC _instance, string _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmAssociation");
+                    Stack<int> _cache = _instance.getStack("parmAssociation");
                     if (_cache != null && parmAssociationList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static WorkflowWorkItemStatus parmStatusNext(DRABETROWorkItemAssignedToMeDC _instance, WorkflowWorkItemStatus _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmStatus");
+                    Stack<int> _cache = _instance.getStack("parmStatus");
                     if (_cache != null && parmStatusList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static NoYes parmReadNext(DRABETROWorkItemAssignedToMeDC _instance, NoYes _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmRead");
+                    Stack<int> _cache = _instance.getStack("parmRead");
                     if (_cache != null && parmReadList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
                 /// </summary>
                 [System.Diagnostics.DebuggerHidden]
                 public static string parmDescriptionNext(DRABETROWorkItemAssignedToMeDC _instance, string _value, bool _isChained) {
-                    Stack<int> _cache = _instance.getChainIndexStack("parmDescription");
+                    Stack<int> _cache = _instance.getStack("parmDescription");
                     if (_cache != null && parmDescriptionList != null && _cache.Count != 0)
                     {
                         int index = _cache.Peek();

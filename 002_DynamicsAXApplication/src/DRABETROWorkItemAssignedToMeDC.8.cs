@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                 // holds the index of the next extension to call for the call now in progress. A
                 // null or empty stack, or no registered list, skips every extension and goes
                 // straight to the base accessor.
-                var currentListStack = instance.getChainOfCommandStack("parmCancelReqReason");
+                var currentListStack = instance.getStack("parmCancelReqReason");
                 if (currentListStack != null && parmCancelReqReasonList != null && currentListStack.Count != 0)
                 {
                     int currentIndex;
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                 // This follows the same dispatch rules as parmCancelReqReason, with its own stack
                 // and lists keyed by "parmCancelRequest", so progress through one chain does not
                 // disturb the other.
-                var currentListStack = instance.getChainOfCommandStack("parmCancelRequest");
+                var currentListStack = instance.getStack("parmCancelRequest");
                 if (currentListStack != null && parmCancelRequestList != null && currentListStack.Count != 0)
                 {
                     int currentIndex;
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack comes from a static accessor rather than from an instance, because the
                 // object does not exist until the chain or the base creates it.
-                var currentListStack = DRABETROWorkItemAssignedToMeDC.getNewTableFromRecordChainStack();
+                var currentListStack = DRABETROWorkItemAssignedToMeDC.gue();
                 if (currentListStack != null && newTableFromRecordList != null && currentListStack.Count != 0)
                 {
                     int currentIndex;

@@ -229,13 +229,13 @@ namespace Dynamics.AX.Application {
             if (DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmIDList.Count > 0) {;
                 System.Collections.Generic.Stack<int> stack = null;
                 try {;
-                    stack = this.__getMethodCallStack(@"parmID");
+                    stack = this.getStack(@"parmID");
                     stack.Push(0);
                     return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmID_cfe_0_Body(this, _id, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
-                        this.__endMethodCall(@"parmID");
+                        this.removeStack(@"parmID");
                     }
                 }
             } else {
@@ -323,13 +323,13 @@ namespace Dynamics.AX.Application {
             if (DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmSubjectList.Count > 0) {;
                 System.Collections.Generic.Stack<int> stack = null;
                 try {;
-                    stack = this.__getMethodCallStack(@"parmSubject");
+                    stack = this.getStack(@"parmSubject");
                     stack.Push(0);
                     return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmSubject_cfe_0_Body(this, _subject, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
-                        this.__endMethodCall(@"parmSubject");
+                        this.removeStack(@"parmSubject");
                     }
                 }
             } else {
@@ -417,13 +417,13 @@ namespace Dynamics.AX.Application {
             if (DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDoucmentTypeList.Count > 0) {;
                 System.Collections.Generic.Stack<int> stack = null;
                 try {;
-                    stack = this.__getMethodCallStack(@"parmDoucmentType");
+                    stack = this.getStack(@"parmDoucmentType");
                     stack.Push(0);
                     return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDoucmentType_cfe_0_Body(this, _doucmentType, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
-                        this.__endMethodCall(@"parmDoucmentType");
+                        this.removeStack(@"parmDoucmentType");
                     }
                 }
             } else {
@@ -511,13 +511,13 @@ namespace Dynamics.AX.Application {
             if (DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDueDateandTimeList.Count > 0) {;
                 System.Collections.Generic.Stack<int> stack = null;
                 try {;
-                    stack = this.__getMethodCallStack(@"parmDueDateandTime");
+                    stack = this.getStack(@"parmDueDateandTime");
                     stack.Push(0);
                     return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDueDateandTime_cfe_0_Body(this, _dueDateandTime, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
-                        this.__endMethodCall(@"parmDueDateandTime");
+                        this.removeStack(@"parmDueDateandTime");
                     }
                 }
             } else {
@@ -604,13 +604,13 @@ namespace Dynamics.AX.Application {
             if (DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmWorkflowUserList.Count > 0) {;
                 System.Collections.Generic.Stack<int> stack = null;
                 try {;
-                    stack = this.__getMethodCallStack(@"parmWorkflowUser");
+                    stack = this.getStack(@"parmWorkflowUser");
                     stack.Push(0);
                     return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmWorkflowUser_cfe_0_Body(this, _fromUser, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
-                        this.__endMethodCall(@"parmWorkflowUser");
+                        this.removeStack(@"parmWorkflowUser");
                     }
                 }
             } else {

@@ -278,13 +278,13 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.ttsbegin();
                     v2marshall.teamStatus.selectForUpdate(true);
                     v2marshall.teamStatus.AttendanceTeamsStatus = v2marshall._status;
-                    v2marshall.teamStatus.RemoteWork = v2marshall.calcRemoteWork();
+                    v2marshall.teamStatus.RemoteWork = v2marshall.calcRemoteWork() ? NoYes.Yes : NoYes.No;
                     if (v2marshall._remoteWork == NoYes.Yes)
                     {
                         v2marshall.teamStatus.RemoteWork = v2marshall._remoteWork;
                     }
-                    v2marshall.teamStatus.PublicHoliday = v2marshall.calcPublicHoliday();
-                    v2marshall.teamStatus.WeekEnd = v2marshall.calcWeekEnd();
+                    v2marshall.teamStatus.PublicHoliday = v2marshall.calcPublicHoliday() ? NoYes.Yes : NoYes.No;
+                    v2marshall.teamStatus.WeekEnd = v2marshall.calcWeekEnd() ? NoYes.Yes : NoYes.No;
                     if (!EqualHelper.Equal(v2marshall._con, ContainerHelper.connull))
                     {
                         v2marshall.teamStatus.TransTypeId = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(v2marshall._con, 3)), "Description");
@@ -314,13 +314,13 @@ namespace Dynamics.AX.Application
                     v2marshall.teamStatus.TransDate = v2marshall._transDate;
                     v2marshall.teamStatus.AttendanceTeamsStatus = v2marshall._status;
                     v2marshall.teamStatus.ManagerWorker = v2marshall._managerWorkerRecid;
-                    v2marshall.teamStatus.RemoteWork = v2marshall.calcRemoteWork();
+                    v2marshall.teamStatus.RemoteWork = v2marshall.calcRemoteWork() ? NoYes.Yes : NoYes.No;
                     if (v2marshall._remoteWork == NoYes.Yes)
                     {
                         v2marshall.teamStatus.RemoteWork = v2marshall._remoteWork;
                     }
-                    v2marshall.teamStatus.PublicHoliday = v2marshall.calcPublicHoliday();
-                    v2marshall.teamStatus.WeekEnd = v2marshall.calcWeekEnd();
+                    v2marshall.teamStatus.PublicHoliday = v2marshall.calcPublicHoliday() ? NoYes.Yes : NoYes.No;
+                    v2marshall.teamStatus.WeekEnd = v2marshall.calcWeekEnd() ? NoYes.Yes : NoYes.No;
                     if (v2marshall._status == RALRANORAttendanceTeamsStatus.Present)
                     {
                         v2marshall.teamStatus.FromDate = v2marshall._transDate;

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
                     // The stack counts nested chained calls, so the counter is only cleared when
                     // the outermost call leaves.
                     debuggerHiddenCount.Push(0);
-                    return MeltaVexNotificationLinesCoCHelper.invokeNext_getPlaceHolderList(null, _step);
+                    return MeltaVexNotificationLinesCoCHelper.fvg(null, _step);
                 }
                 finally
                 {

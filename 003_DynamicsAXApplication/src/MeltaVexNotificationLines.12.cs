@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                         CallStackDepth = new System.Collections.Generic.Stack<int>();
                     }
                     CallStackDepth.Push(0);
-                    return MeltaVexNotificationLinesCoCHelper.invokeGetPlaceHolder(null, _refFiledId);
+                    return MeltaVexNotificationLinesCoCHelper.fvh(null, _refFiledId);
                 }
                 finally
                 {

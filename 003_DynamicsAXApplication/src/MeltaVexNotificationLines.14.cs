@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
         {
             if (0 >= MeltaVexNotificationLinesCoCHelper.getEmailList.Count)
             {
-                return dxc(_line, _application, _assignee);
+                return getEmailBody(_line, _application, _assignee);
             }
             try
             {

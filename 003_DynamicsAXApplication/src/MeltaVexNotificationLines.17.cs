@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // This is the only call here that receives flag.
-                return dwj(personRecId, step, date, flag);
+                return findNotificationLineForPersonBody(personRecId, step, date, flag);
             }
 
             [DebuggerHidden]

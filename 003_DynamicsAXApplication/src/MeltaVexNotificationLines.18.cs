@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is looked up by method name on this instance. The cursor therefore
                 // belongs to this record's call chain, and other records' chains do not move it.
-                System.Collections.Generic.Stack<int> _chainOfCommand = instance.dxp("getWorkers");
+                System.Collections.Generic.Stack<int> _chainOfCommand = instance.getCallbackDepth("getWorkers");
                 System.Collections.Generic.Stack<int> stack = _chainOfCommand;
                 // The base logic runs directly in three cases: no stack was returned, no extension
                 // list exists, or the stack is empty. Checking Count before Peek keeps Peek from
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp fuv(MeltaVexNotificationLines instance, Date arg0, string arg1, bool e, bool @as)
             {
-                System.Collections.Generic.Stack<int> _chainOfCommand = instance.dxp("getWorkersForApplication");
+                System.Collections.Generic.Stack<int> _chainOfCommand = instance.getCallbackDepth("getWorkersForApplication");
                 System.Collections.Generic.Stack<int> stack = _chainOfCommand;
                 if (((_chainOfCommand != null) && (getWorkersForApplicationList != null)) && (stack.Count != 0))
                 {
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.dwn(arg0, arg1, e, @as);
+                return instance.getWorkersForApplicationCore(arg0, arg1, e, @as);
             }
 
             /// <summary>
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void fuw(MeltaVexNotificationLines instance, long arg0, long arg1, long arg2)
             {
-                System.Collections.Generic.Stack<int> _chainOfCommand = dxx();
+                System.Collections.Generic.Stack<int> _chainOfCommand = getAttachEmailDocumentsChain();
                 System.Collections.Generic.Stack<int> stack = _chainOfCommand;
                 if (((_chainOfCommand != null) && (attachEmailDocumentsList != null)) && (stack.Count != 0))
                 {
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                dwo(arg0, arg1, arg2);
+                defaultImplAttachEmailDocuments(arg0, arg1, arg2);
             }
 
             /// <summary>
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void fux(MeltaVexNotificationLines instance, long arg0, MeltaVexNotificationLinesAttachments arg1)
             {
-                System.Collections.Generic.Stack<int> _chainOfCommand = dxz();
+                System.Collections.Generic.Stack<int> _chainOfCommand = getAttachStaticEmailDocumentsChain();
                 System.Collections.Generic.Stack<int> stack = _chainOfCommand;
                 if (((_chainOfCommand != null) && (attachStaticEmailDocumentsList != null)) && (stack.Count != 0))
                 {
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                dwp(arg0, arg1);
+                defaultImplAttachStaticEmailDocuments(arg0, arg1);
             }
 
             /// <summary>
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke(_arg0, _arg1, _arg2, _arg3, _arg4, _arg5);
                     }
                 }
-                return dwr(arg0, arg1, arg2, arg3, arg4, arg5, e, @as, by, @do);
+                return defaultImplPopulateTempTable(arg0, arg1, arg2, arg3, arg4, arg5, e, @as, by, @do);
             }
 
             /// <summary>
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool fva(MeltaVexNotificationLines instance, Date arg0, bool arg1)
             {
-                System.Collections.Generic.Stack<int> _chainOfCommand = instance.dxp("isDateValidForStage");
+                System.Collections.Generic.Stack<int> _chainOfCommand = instance.getCallbackDepth("isDateValidForStage");
                 System.Collections.Generic.Stack<int> stack = _chainOfCommand;
                 if (((_chainOfCommand != null) && (isDateValidForStageList != null)) && (stack.Count != 0))
                 {
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static decimal fvb(MeltaVexNotificationLines instance, HcmDiscussion arg0)
             {
-                System.Collections.Generic.Stack<int> _chainOfCommand = instance.dxp("getCompletedGoalPercent");
+                System.Collections.Generic.Stack<int> _chainOfCommand = instance.getCallbackDepth("getCompletedGoalPercent");
                 System.Collections.Generic.Stack<int> stack = _chainOfCommand;
                 if (((_chainOfCommand != null) && (getCompletedGoalPercentList != null)) && (stack.Count != 0))
                 {
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static object[] fvc(MeltaVexNotificationLines instance, long arg0, HcmDiscussion arg1)
             {
-                System.Collections.Generic.Stack<int> _chainOfCommand = instance.dxp("isRatingStageInValidForNotification");
+                System.Collections.Generic.Stack<int> _chainOfCommand = instance.getCallbackDepth("isRatingStageInValidForNotification");
                 System.Collections.Generic.Stack<int> stack = _chainOfCommand;
                 if (((_chainOfCommand != null) && (isRatingStageInValidForNotificationList != null)) && (stack.Count != 0))
                 {
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke(_arg0);
                     }
                 }
-                return dwy(arg0);
+                return getPlaceHolderListImpl(arg0);
             }
 
             /// <summary>
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke(_arg0);
                     }
                 }
-                return dwz(arg0);
+                return getPlaceHolderBase(arg0);
             }
 
             /// <summary>
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke(_arg0);
                     }
                 }
-                return dxa(arg0);
+                return getDepartmentCore(arg0);
             }
 
             /// <summary>
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke(_arg0, _arg1, _arg2, _arg3);
                     }
                 }
-                return dxb(arg0, arg1, arg2, arg3);
+                return getEmailListCore(arg0, arg1, arg2, arg3);
             }
 
             /// <summary>
@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke(_arg0, _arg1, _arg2);
                     }
                 }
-                return dxc(arg0, arg1, arg2);
+                return getEmailBody(arg0, arg1, arg2);
             }
 
             /// <summary>
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke(_arg0);
                     }
                 }
-                return dxd(arg0);
+                return getApplicationForApplicantBody(arg0);
             }
 
             /// <summary>
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke(_arg0);
                     }
                 }
-                return dxe(arg0);
+                return getRecruitingTableForApplicantBody(arg0);
             }
 
             /// <summary>
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void fvo(MeltaVexNotificationLines instance)
             {
-                System.Collections.Generic.Stack<int> _chainOfCommand = instance.dxp("initValue");
+                System.Collections.Generic.Stack<int> _chainOfCommand = instance.getCallbackDepth("initValue");
                 System.Collections.Generic.Stack<int> stack = _chainOfCommand;
                 if (((_chainOfCommand != null) && (initValueList != null)) && (stack.Count != 0))
                 {
@@ -740,7 +740,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void fvr(MeltaVexNotificationLines instance, int arg0)
             {
-                System.Collections.Generic.Stack<int> _chainOfCommand = instance.dxp("modifiedField");
+                System.Collections.Generic.Stack<int> _chainOfCommand = instance.getCallbackDepth("modifiedField");
                 System.Collections.Generic.Stack<int> stack = _chainOfCommand;
                 if (((_chainOfCommand != null) && (modifiedFieldList != null)) && (stack.Count != 0))
                 {
@@ -821,7 +821,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke();
                     }
                 }
-                return dxl();
+                return getPlaceHolderList_LeaveBalanceCore();
             }
 
             /// <summary>
@@ -845,7 +845,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke();
                     }
                 }
-                return dxm();
+                return getPlaceHolderList_WorkflowReminderCore();
             }
 
             /// <summary>
@@ -869,7 +869,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke();
                     }
                 }
-                return dxn();
+                return getPlaceHolderList_LeaveReturnCore();
             }
 
             /// <summary>
@@ -893,7 +893,7 @@ namespace Dynamics.AX.Application
                         return invoker.Invoke();
                     }
                 }
-                return dxo();
+                return getPlaceHolderList_MissingPunchCore();
             }
         }
 

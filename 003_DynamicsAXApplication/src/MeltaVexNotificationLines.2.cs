@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
                 {
                     // The depth stack is kept per method name, so nested getWorkers calls share
                     // it.
-                    x = dxp("getWorkers");
+                    x = getCallbackDepth("getWorkers");
                     x.Push(0);
                     return global::Dynamics.AX.Application.MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.fuu(this, _refDate, _refPerson, _isStartingPoint, _orCondition);
                 }
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                     x.Pop();
                     if (x.Count <= 0)
                     {
-                        dxq("getWorkers");
+                        releaseCallbackDepth("getWorkers");
                     }
                 }
             }

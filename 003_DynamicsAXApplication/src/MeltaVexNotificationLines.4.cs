@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					_stackDepth.Push(0);
-					return MeltaVexNotificationLinesCoCHelper.getWorkersForApplicationNext(this, _refDate, _hrmApplication, __parm_3_default, __parm_4_default);
+					return MeltaVexNotificationLinesCoCHelper.fuv(this, _refDate, _hrmApplication, __parm_3_default, __parm_4_default);
 				}
 				finally
 				{

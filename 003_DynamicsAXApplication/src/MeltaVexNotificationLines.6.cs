@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
                     // The push and the pop in the finally block must stay paired. A throw inside
                     // the chain still pops, so the depth cannot drift.
                     getAttachEmailDocumentsChain().Push(0);
-                    MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.CoC_attachEmailDocuments(null, _notificationLine, _emailItemId, _applicationRecId);
+                    MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.fuw(null, _notificationLine, _emailItemId, _applicationRecId);
                 }
                 finally
                 {
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                         setAttachStaticEmailDocumentsChain(new System.Collections.Generic.Stack<int>());
                     }
                     getAttachStaticEmailDocumentsChain().Push(0);
-                    MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.CoC_attachStaticEmailDocuments(null, _emailItemId, _attachment);
+                    MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.fux(null, _emailItemId, _attachment);
                 }
                 finally
                 {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                         setAttachDynamicEmailDocumentsChain(new System.Collections.Generic.Stack<int>());
                     }
                     getAttachDynamicEmailDocumentsChain().Push(0);
-                    MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.CoC_attachDynamicEmailDocuments(null, _emailItemId, _attachment, _application);
+                    MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.fuy(null, _emailItemId, _attachment, _application);
                 }
                 finally
                 {
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                     getPopulateTempTableChain().Push(0);
                     // The flags are passed on as well, so wrappers can tell supplied values from
                     // filled-in defaults.
-                    return MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.CoC_populateTempTable(null, tmpTable, _template, _filterForCurrentCompany, _dataArea, _fromDate, _toDate, _filterFlagFilterForCurrentCompany, _filterFlagDataArea, _filterFlagFrom, _filterFlagTo);
+                    return MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.fuz(null, tmpTable, _template, _filterForCurrentCompany, _dataArea, _fromDate, _toDate, _filterFlagFilterForCurrentCompany, _filterFlagDataArea, _filterFlagFrom, _filterFlagTo);
                 }
                 finally
                 {

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
       Stack<int> xppStackTrace = null;
       try
       {
-        xppStackTrace = dxp("isDateValidForStage");
+        xppStackTrace = getCallbackDepth("isDateValidForStage");
         xppStackTrace.Push(0);
         return MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.fva(this, _refDate, _isReminder);
       }
@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
         // Only the outermost frame releases the stack, so nested wrapper calls keep sharing one
         // stack.
         if (xppStackTrace.Count <= 0)
-          dxq("isDateValidForStage");
+          releaseCallbackDepth("isDateValidForStage");
       }
     }
 
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
       Stack<int> xppStackTrace = null;
       try
       {
-        xppStackTrace = dxp("getCompletedGoalPercent");
+        xppStackTrace = getCallbackDepth("getCompletedGoalPercent");
         xppStackTrace.Push(0);
         return MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.fvb(this, _review);
       }
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
       {
         xppStackTrace.Pop();
         if (xppStackTrace.Count <= 0)
-          dxq("getCompletedGoalPercent");
+          releaseCallbackDepth("getCompletedGoalPercent");
       }
     }
 
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
       Stack<int> xppStackTrace = null;
       try
       {
-        xppStackTrace = dxp("isRatingStageInValidForNotification");
+        xppStackTrace = getCallbackDepth("isRatingStageInValidForNotification");
         xppStackTrace.Push(0);
         return MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.fvc(this, _worker, _review);
       }
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
       {
         xppStackTrace.Pop();
         if (xppStackTrace.Count <= 0)
-          dxq("isRatingStageInValidForNotification");
+          releaseCallbackDepth("isRatingStageInValidForNotification");
       }
     }
 

@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
             {
                 // The per-method call stack is keyed by name. It is released by name once the
                 // outermost call has popped its frame.
-                callStack = dxp("initValue");
+                callStack = getCallbackDepth("initValue");
                 callStack.Push(0);
                 MeltaVexNotificationLinesCoCHelper.fvo(this);
             }
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dxq("initValue");
+                    releaseCallbackDepth("initValue");
                 }
             }
         }
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = dxp("modifiedField");
+                callStack = getCallbackDepth("modifiedField");
                 callStack.Push(0);
                 MeltaVexNotificationLinesCoCHelper.fvr(this, _fieldId);
             }
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dxq("modifiedField");
+                    releaseCallbackDepth("modifiedField");
                 }
             }
         }
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
             // body.
             if (MeltaVexNotificationLinesCoCHelper.getPlaceHolderList_LeaveBalanceList.Count <= 0)
             {
-                return dxl();
+                return getPlaceHolderList_LeaveBalanceCore();
             }
             try
             {

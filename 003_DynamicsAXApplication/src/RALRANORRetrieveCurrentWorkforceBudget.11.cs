@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
         // chainIndices returns this instance's cursor stack for the named method. Its top is the
         // position in the parallel lists where the next extension search starts. A null or empty
         // stack means no chain is active, and the job's own logic runs.
-        Stack<int> indicesStack = instance.chainIndices(nameof(canGoBatchJournal));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(canGoBatchJournal));
         if (indicesStack != null && canGoBatchJournalList != null && indicesStack.Count > 0)
         {
           int index;
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
         }
         // This is reached when there is no active cursor, when the cursor is already past the last
         // handler, or when no later handler matches the instance type.
-        result = instance.canGoBatchJournalOriginal();
+        result = instance.canGoBatchJournal_Base();
         return result;
       }
       [DebuggerHidden()]
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
       {
         // Same dispatch as chainCanGoBatchJournal, keyed by this method's name, so its cursor is
         // independent of other hooked methods.
-        Stack<int> indicesStack = instance.chainIndices(nameof(addToMPPositionForecastLines));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(addToMPPositionForecastLines));
         if (indicesStack != null && addToMPPositionForecastLinesList != null && indicesStack.Count > 0)
         {
           int index;
@@ -217,14 +217,14 @@ namespace Dynamics.AX.Application
           }
         }
         // The job's own logic receives all three arguments unchanged.
-        instance.addToMPPositionForecastLinesOriginal(firstRecId, secondRecId, forecastReleased);
+        instance.addToMPPositionForecastLinesCore(firstRecId, secondRecId, forecastReleased);
       }
       [DebuggerHidden()]
       public static XppObjectBase chainDialog(RALRANORRetrieveCurrentWorkforceBudget instance)
       {
         XppObjectBase result;
         // Cursor lookup for dialog. The stack belongs to this instance and this method name.
-        Stack<int> indicesStack = instance.chainIndices(nameof(dialog));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(dialog));
         if (indicesStack != null && dialogList != null && indicesStack.Count > 0)
         {
           int index;
@@ -258,14 +258,14 @@ namespace Dynamics.AX.Application
         }
         // With no active cursor or no matching handler, the job's own dialog is built and
         // returned.
-        result = instance.dialogOriginal();
+        result = instance.dialog();
         return result;
       }
       [DebuggerHidden()]
       public static void chainLookupForecastExpenseId(RALRANORRetrieveCurrentWorkforceBudget instance, FormStringControl forecastIdControl)
       {
         // Dispatch for the forecast id lookup follows the same cursor rules as the other hooks.
-        Stack<int> indicesStack = instance.chainIndices(nameof(lookupForecastExpenseId));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(lookupForecastExpenseId));
         if (indicesStack != null && lookupForecastExpenseIdList != null && indicesStack.Count > 0)
         {
           int index;
@@ -298,14 +298,14 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        instance.lookupForecastExpenseIdOriginal(forecastIdControl);
+        instance.lookupForecastExpenseId(forecastIdControl);
       }
       [DebuggerHidden()]
       public static void chainLookupDepartmentStr(RALRANORRetrieveCurrentWorkforceBudget instance, FormStringControl departmentStrControl)
       {
         // Dispatch for the department string lookup. Its cursor is separate from the forecast id
         // lookup's.
-        Stack<int> indicesStack = instance.chainIndices(nameof(lookupDepartmentStr));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(lookupDepartmentStr));
         if (indicesStack != null && lookupDepartmentStrList != null && indicesStack.Count > 0)
         {
           int index;
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        instance.lookupDepartmentStrOriginal(departmentStrControl);
+        instance.lookupDepartmentStr(departmentStrControl);
       }
       [DebuggerHidden()]
       public static Common chainLookupDepartmentReference(RALRANORRetrieveCurrentWorkforceBudget instance, FormReferenceControl departmentReferenceControl)
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
         Common result;
         // The result of the department reference lookup comes from the first matching handler, or
         // else from the job's own logic.
-        Stack<int> indicesStack = instance.chainIndices(nameof(lookupDepartmentReference));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(lookupDepartmentReference));
         if (indicesStack != null && lookupDepartmentReferenceList != null && indicesStack.Count > 0)
         {
           int index;
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        result = instance.lookupDepartmentReferenceOriginal(departmentReferenceControl);
+        result = instance.lookupDepartmentReference(departmentReferenceControl);
         return result;
       }
       [DebuggerHidden()]
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
         Common result;
         // Resolution is dispatched separately from lookup, so extending one does not affect the
         // other.
-        Stack<int> indicesStack = instance.chainIndices(nameof(resolveDepartmentReference));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(resolveDepartmentReference));
         if (indicesStack != null && resolveDepartmentReferenceList != null && indicesStack.Count > 0)
         {
           int index;
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        result = instance.resolveDepartmentReferenceOriginal(departmentReferenceControl);
+        result = instance.resolveDepartmentReference_(departmentReferenceControl);
         return result;
       }
       [DebuggerHidden()]
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
       {
         // Dispatch for dialogPostRun. The dialog object is passed through to the handler, or to
         // the job's own logic, unchanged.
-        Stack<int> indicesStack = instance.chainIndices(nameof(dialogPostRun));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(dialogPostRun));
         if (indicesStack != null && dialogPostRunList != null && indicesStack.Count > 0)
         {
           int index;
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        instance.dialogPostRunOriginal(dialog );
+        instance.dialogPostRun_(dialog );
       }
       [DebuggerHidden()]
       public static bool chainGetFromDialog(RALRANORRetrieveCurrentWorkforceBudget instance)
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
         bool result;
         // getFromDialog returns a bool from the first matching handler, or from the job's own
         // logic.
-        Stack<int> indicesStack = instance.chainIndices(nameof(getFromDialog));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(getFromDialog));
         if (indicesStack != null && getFromDialogList != null && indicesStack.Count > 0)
         {
           int index;
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        result = instance.getFromDialogOriginal();
+        result = instance.getFromDialog_();
         return result;
       }
       [DebuggerHidden()]
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
         bool result;
         // Dispatch for the all-department checkbox change. The control is passed to the handler,
         // or to the job's own logic.
-        Stack<int> indicesStack = instance.chainIndices(nameof(allDepartmentModified));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(allDepartmentModified));
         if (indicesStack != null && allDepartmentModifiedList != null && indicesStack.Count > 0)
         {
           int index;
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        result = instance.allDepartmentModifiedOriginal(checkBoxControl);
+        result = instance.allDepartmentModified_(checkBoxControl);
         return result;
       }
       [DebuggerHidden()]
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
         bool result;
         // Dispatch for the forecast combo box change, using the same cursor rules as the other
         // hooks.
-        Stack<int> indicesStack = instance.chainIndices(nameof(forecastModified));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(forecastModified));
         if (indicesStack != null && forecastModifiedList != null && indicesStack.Count > 0)
         {
           int index;
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        result = instance.forecastModifiedOriginal(comboBoxControl);
+        result = instance.forecastModified_(comboBoxControl);
         return result;
       }
       [DebuggerHidden()]
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
         bool result;
         // init is dispatched like every other hooked step. The first matching handler decides the
         // result.
-        Stack<int> indicesStack = instance.chainIndices(nameof(init));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(init));
         if (indicesStack != null && initList != null && indicesStack.Count > 0)
         {
           int index;
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        result = instance.initOriginal();
+        result = instance.init_();
         return result;
       }
       [DebuggerHidden()]
@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application
         object[] result;
         // pack returns the object array produced by the first matching handler, or by
         // packOriginal.
-        Stack<int> indicesStack = instance.chainIndices(nameof(pack));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(pack));
         if (indicesStack != null && packList != null && indicesStack.Count > 0)
         {
           int index;
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        result = instance.packOriginal();
+        result = instance.pack_();
         return result;
       }
       [DebuggerHidden()]
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
       {
         string result;
         // Dispatch for the forecast id parm accessor.
-        Stack<int> indicesStack = instance.chainIndices(nameof(parmForecastid));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(parmForecastid));
         if (indicesStack != null && parmForecastidList != null && indicesStack.Count > 0)
         {
           int index;
@@ -711,7 +711,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        result = instance.parmForecastidOriginal(_forecastId, isDefaultParameter);
+        result = instance.parmForecastid_(_forecastId, isDefaultParameter);
         return result;
       }
       [DebuggerHidden()]
@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application
         string result;
         // Dispatch for the department filter parm accessor. Its cursor is separate from the
         // forecast id accessor's.
-        Stack<int> indicesStack = instance.chainIndices(nameof(parmDepartmentFilter));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(parmDepartmentFilter));
         if (indicesStack != null && parmDepartmentFilterList != null && indicesStack.Count > 0)
         {
           int index;
@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application
             }
           }
         }
-        result = instance.parmDepartmentFilterOriginal(_departmentFilter, isDefaultParameter);
+        result = instance.parmDepartmentFilterCore(_departmentFilter, isDefaultParameter);
         return result;
       }
       [DebuggerHidden()]
@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application
       {
         // Dispatch for run, with the same cursor rules. The first matching handler takes over the
         // step.
-        Stack<int> indicesStack = instance.chainIndices(nameof(run));
+        Stack<int> indicesStack = instance.getKeyStack(nameof(run));
         if (indicesStack != null && runList != null && indicesStack.Count > 0)
         {
           int index;

@@ -300,16 +300,16 @@ namespace Dynamics.AX.Application
                 // The scope stack tracks nested calls. The scope is exited only when the outermost
                 // call pops back to zero depth, so re-entrant calls through extensions share one
                 // scope.
-                stack = enterCoCScope("addToMPPositionForecastLines");
+                stack = getKeyStack("addToMPPositionForecastLines");
                 stack.Push(0);
-                RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.invokeAddToMPPositionForecastLines(this, _workerRecid, _position, _generated);
+                RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainAddToMPPositionForecastLines(this, _workerRecid, _position, _generated);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    exitCoCScope("addToMPPositionForecastLines");
+                    removeKeyStack("addToMPPositionForecastLines");
                 }
             }
         }

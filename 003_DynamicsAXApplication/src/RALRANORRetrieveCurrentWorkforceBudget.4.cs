@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
 
         public virtual Common resolveDepartmentReference(FormReferenceControl _formReferenceControl)
         {
-            return resolveDepartmentReferenceLookup(_formReferenceControl);
+            return resolveDepartmentReference_(_formReferenceControl);
         }
 
     }

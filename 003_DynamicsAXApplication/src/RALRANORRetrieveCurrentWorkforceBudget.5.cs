@@ -84,16 +84,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_frames = default;
             try
             {
-                __xpp_frames = __xpp_activeMethods("dialogPostRun");
+                __xpp_frames = getKeyStack("dialogPostRun");
                 __xpp_frames.Push(0);
-                RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.invokeDialogPostRun(this, dialog);
+                RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainDialogPostRun(this, dialog);
             }
             finally
             {
                 __xpp_frames.Pop();
                 if (__xpp_frames.Count == 0)
                 {
-                    __xpp_deactivateMethods("dialogPostRun");
+                    removeKeyStack("dialogPostRun");
                 }
             }
         }
@@ -147,16 +147,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_frames = default;
             try
             {
-                __xpp_frames = __xpp_activeMethods("getFromDialog");
+                __xpp_frames = getKeyStack("getFromDialog");
                 __xpp_frames.Push(0);
-                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.invokeGetFromDialog(this);
+                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainGetFromDialog(this);
             }
             finally
             {
                 __xpp_frames.Pop();
                 if (__xpp_frames.Count == 0)
                 {
-                    __xpp_deactivateMethods("getFromDialog");
+                    removeKeyStack("getFromDialog");
                 }
             }
         }
@@ -223,16 +223,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_frames = default;
             try
             {
-                __xpp_frames = __xpp_activeMethods("allDepartmentModified");
+                __xpp_frames = getKeyStack("allDepartmentModified");
                 __xpp_frames.Push(0);
-                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.invokeAllDepartmentModified(this, _boxcontrol);
+                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainAllDepartmentModified(this, _boxcontrol);
             }
             finally
             {
                 __xpp_frames.Pop();
                 if (__xpp_frames.Count == 0)
                 {
-                    __xpp_deactivateMethods("allDepartmentModified");
+                    removeKeyStack("allDepartmentModified");
                 }
             }
         }
@@ -296,16 +296,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_frames = default;
             try
             {
-                __xpp_frames = __xpp_activeMethods("forecastModified");
+                __xpp_frames = getKeyStack("forecastModified");
                 __xpp_frames.Push(0);
-                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.invokeForecastModified(this, _boxcontrol);
+                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainForecastModified(this, _boxcontrol);
             }
             finally
             {
                 __xpp_frames.Pop();
                 if (__xpp_frames.Count == 0)
                 {
-                    __xpp_deactivateMethods("forecastModified");
+                    removeKeyStack("forecastModified");
                 }
             }
         }
@@ -382,16 +382,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_frames = default;
             try
             {
-                __xpp_frames = __xpp_activeMethods("init");
+                __xpp_frames = getKeyStack("init");
                 __xpp_frames.Push(0);
-                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.invokeInit(this);
+                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainInit(this);
             }
             finally
             {
                 __xpp_frames.Pop();
                 if (__xpp_frames.Count == 0)
                 {
-                    __xpp_deactivateMethods("init");
+                    removeKeyStack("init");
                 }
             }
         }
@@ -469,16 +469,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_frames = default;
             try
             {
-                __xpp_frames = __xpp_activeMethods("pack");
+                __xpp_frames = getKeyStack("pack");
                 __xpp_frames.Push(0);
-                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.invokePack(this);
+                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainPack(this);
             }
             finally
             {
                 __xpp_frames.Pop();
                 if (__xpp_frames.Count == 0)
                 {
-                    __xpp_deactivateMethods("pack");
+                    removeKeyStack("pack");
                 }
             }
         }
@@ -580,16 +580,16 @@ namespace Dynamics.AX.Application
             Stack<int> __xpp_frames = default;
             try
             {
-                __xpp_frames = __xpp_activeMethods("parmForecastid");
+                __xpp_frames = getKeyStack("parmForecastid");
                 __xpp_frames.Push(0);
-                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.invokeParmForecastid(this, _forecastid, _forecastidset);
+                return RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainParmForecastid(this, _forecastid, _forecastidset);
             }
             finally
             {
                 __xpp_frames.Pop();
                 if (__xpp_frames.Count == 0)
                 {
-                    __xpp_deactivateMethods("parmForecastid");
+                    removeKeyStack("parmForecastid");
                 }
             }
         }

@@ -35,18 +35,18 @@ namespace Dynamics.AX.Application
             global::System.Collections.Generic.Stack<int> stack = null;
             try
             {
-                stack = nextCounter("parmDepartmentFilter");
+                stack = getKeyStack("parmDepartmentFilter");
                 // Each nested entry pushes one marker, so reentrant calls unwind in order and the
                 // counter is removed only when the outermost call leaves.
                 stack.Push(0);
-                return global::Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.parmDepartmentFilterImpl(this, _departmentFilter, e);
+                return global::Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainParmDepartmentFilter(this, _departmentFilter, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    removeCounter("parmDepartmentFilter");
+                    removeKeyStack("parmDepartmentFilter");
                 }
             }
         }

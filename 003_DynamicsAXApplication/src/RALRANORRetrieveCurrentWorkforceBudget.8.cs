@@ -29,9 +29,9 @@ namespace Dynamics.AX.Application
                 // The per-instance stack tracks how deep the extension chain is for run. It is
                 // pushed before the helper is called and popped in the finally, so it stays
                 // balanced even when an extension throws.
-                cocStack = this.enterCoCStack("run");
+                cocStack = this.getKeyStack("run");
                 cocStack.Push(0);
-                Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.run(this);
+                Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainRun(this);
             }
             finally
             {
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                 // calls leave it in place for the frames still active.
                 if (cocStack.Count <= 0)
                 {
-                    this.leaveCoCStack("run");
+                    this.removeKeyStack("run");
                 }
             }
         }
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
             Stack<int> cocStack = null;
             try
             {
-                cocStack = this.enterCoCStack("runsImpersonated");
+                cocStack = this.getKeyStack("runsImpersonated");
                 cocStack.Push(0);
                 return Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.runsImpersonated(this);
             }
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    this.leaveCoCStack("runsImpersonated");
+                    this.removeKeyStack("runsImpersonated");
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
             Stack<int> cocStack = null;
             try
             {
-                cocStack = this.enterCoCStack("unpack");
+                cocStack = this.getKeyStack("unpack");
                 cocStack.Push(0);
                 return Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.unpack(this, packedClass);
             }
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    this.leaveCoCStack("unpack");
+                    this.removeKeyStack("unpack");
                 }
             }
         }
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
             Stack<int> cocStack = null;
             try
             {
-                cocStack = this.enterCoCStack("validate");
+                cocStack = this.getKeyStack("validate");
                 cocStack.Push(0);
                 return Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.validate(this, _calledFrom, showError);
             }
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    this.leaveCoCStack("validate");
+                    this.removeKeyStack("validate");
                 }
             }
         }
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
             Stack<int> cocStack = null;
             try
             {
-                cocStack = this.enterCoCStack("validateHead");
+                cocStack = this.getKeyStack("validateHead");
                 cocStack.Push(0);
                 return Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.validateHead(this);
             }
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    this.leaveCoCStack("validateHead");
+                    this.removeKeyStack("validateHead");
                 }
             }
         }
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
             Stack<int> cocStack = null;
             try
             {
-                cocStack = this.enterCoCStack("ValidateParm");
+                cocStack = this.getKeyStack("ValidateParm");
                 cocStack.Push(0);
                 return Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.ValidateParm(this);
             }
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    this.leaveCoCStack("ValidateParm");
+                    this.removeKeyStack("ValidateParm");
                 }
             }
         }
@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
         {
             if (Dynamics.AX.Application.RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.mainList.Count <= 0)
             {
-                RALRANORRetrieveCurrentWorkforceBudget.__main(args);
+                RALRANORRetrieveCurrentWorkforceBudget.anb(args);
                 return;
             }
             try

@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
                 // A depth stack tracks nested extension calls; it is removed once the outermost
                 // call unwinds.
                 ann().Push(0);
-                RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.ezp(null, line);
+                RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.populateDetails(null, line);
             }
             finally
             {
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                     anq(new Stack<int>());
                 }
                 anp().Push(0);
-                RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.ezq(null, line);
+                RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.populateNotInheritedPeriodic(null, line);
             }
             finally
             {

@@ -205,15 +205,15 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<System.Int32> @__callstack = null;
                 try
                 {
-                    @__callstack = __getSFstack(@"canGoBatchJournal");
+                    @__callstack = getKeyStack(@"canGoBatchJournal");
                     @__callstack.Push(0);
-                    return RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.callCanGoBatchJournal(this);
+                    return RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainCanGoBatchJournal(this);
                 }
                 finally
                 {
                     @__callstack.Pop();
                     if (@__callstack.Count <= 0)
-                        __removeSFstack(@"canGoBatchJournal");
+                        removeKeyStack(@"canGoBatchJournal");
                 }
             }
             else

@@ -275,18 +275,18 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = egl("RALRANORTransferWorkers");
+                    callStack = __ensureExecutionStackExists("RALRANORTransferWorkers");
                     // The call stack counts nested entries for this method, and the entry is
                     // released only when the outermost call unwinds.
                     callStack.Push(0);
-                    return RALRANORTransferTransCoCHelper.fxh (this);
+                    return RALRANORTransferTransCoCHelper.RALRANORTransferWorkers (this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        egm("RALRANORTransferWorkers");
+                        __destroyExecutionStack("RALRANORTransferWorkers");
                     }
                 }
             }
@@ -368,16 +368,16 @@ finally
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = egl("modifiedField");
+                    callStack = __ensureExecutionStackExists("modifiedField");
                     callStack.Push(0);
-                    RALRANORTransferTransCoCHelper.fxi (this, _fieldId);
+                    RALRANORTransferTransCoCHelper.modifiedField (this, _fieldId);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        egm("modifiedField");
+                        __destroyExecutionStack("modifiedField");
                     }
                 }
             }
@@ -424,7 +424,7 @@ finally
                     // An emptied grade does not regenerate lines; only a non-empty new grade
                     // triggers generateTrans.
                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(this.NewGradeId, ""))
-                        this.generateTrans(currentTransfer, this.NewGradeId);
+                        generateTrans(currentTransfer, this.NewGradeId);
                 }
                 else if (_fieldId == __k_NewAmt_ID)
                 {
@@ -478,16 +478,16 @@ finally
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = egl("update");
+                    callStack = __ensureExecutionStackExists("update");
                     callStack.Push(0);
-                    RALRANORTransferTransCoCHelper.fxj (this);
+                    RALRANORTransferTransCoCHelper.update (this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        egm("update");
+                        __destroyExecutionStack("update");
                     }
                 }
             }
@@ -563,16 +563,16 @@ finally
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = egl("delete");
+                    callStack = __ensureExecutionStackExists("delete");
                     callStack.Push(0);
-                    RALRANORTransferTransCoCHelper.fxk (this);
+                    RALRANORTransferTransCoCHelper.delete (this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        egm("delete");
+                        __destroyExecutionStack("delete");
                     }
                 }
             }
@@ -641,16 +641,16 @@ finally
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = egl("updateEmployeeGrade");
+                    callStack = __ensureExecutionStackExists("updateEmployeeGrade");
                     callStack.Push(0);
-                    RALRANORTransferTransCoCHelper.fxl (this);
+                    RALRANORTransferTransCoCHelper.updateEmployeeGrade (this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        egm("updateEmployeeGrade");
+                        __destroyExecutionStack("updateEmployeeGrade");
                     }
                 }
             }

@@ -226,16 +226,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.egl("checkGradeBenefit");
+                stack = this.__ensureExecutionStackExists("checkGradeBenefit");
                 stack.Push(0);
-                return RALRANORTransferTrans.RALRANORTransferTransCoCHelper.fxm(this);
+                return RALRANORTransferTrans.RALRANORTransferTransCoCHelper.checkGradeBenefit(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.egm("checkGradeBenefit");
+                    this.__destroyExecutionStack("checkGradeBenefit");
                 }
             }
         }
@@ -336,16 +336,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.egl("checkAmtAsPerGradeBenefit");
+                stack = this.__ensureExecutionStackExists("checkAmtAsPerGradeBenefit");
                 stack.Push(0);
-                return RALRANORTransferTrans.RALRANORTransferTransCoCHelper.fxn(this, _setAmounts, e);
+                return RALRANORTransferTrans.RALRANORTransferTransCoCHelper.checkAmtAsPerGradeBenefit(this, _setAmounts, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.egm("checkAmtAsPerGradeBenefit");
+                    this.__destroyExecutionStack("checkAmtAsPerGradeBenefit");
                 }
             }
         }

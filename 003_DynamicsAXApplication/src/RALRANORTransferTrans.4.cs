@@ -173,16 +173,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.egl("checkTicketAsPerGradeBenefit");
+                stack = this.__ensureExecutionStackExists("checkTicketAsPerGradeBenefit");
                 stack.Push(0);
-                return Dynamics.AX.Application.RALRANORTransferTrans.RALRANORTransferTransCoCHelper.fxo(this, _setTicket, e);
+                return Dynamics.AX.Application.RALRANORTransferTrans.RALRANORTransferTransCoCHelper.checkTicketAsPerGradeBenefit(this, _setTicket, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.egm("checkTicketAsPerGradeBenefit");
+                    this.__destroyExecutionStack("checkTicketAsPerGradeBenefit");
                 }
             }
         }
@@ -300,16 +300,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.egl("initFromLegalContract");
+                stack = this.__ensureExecutionStackExists("initFromLegalContract");
                 stack.Push(0);
-                return Dynamics.AX.Application.RALRANORTransferTrans.RALRANORTransferTransCoCHelper.fxp(this);
+                return Dynamics.AX.Application.RALRANORTransferTrans.RALRANORTransferTransCoCHelper.initFromLegalContract(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.egm("initFromLegalContract");
+                    this.__destroyExecutionStack("initFromLegalContract");
                 }
             }
         }
@@ -442,16 +442,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.egl("iniFromBenefitWorkerHeader");
+                stack = this.__ensureExecutionStackExists("iniFromBenefitWorkerHeader");
                 stack.Push(0);
-                return Dynamics.AX.Application.RALRANORTransferTrans.RALRANORTransferTransCoCHelper.fxq(this, _currentContractValidTo, _onlyCalculation, e, @as);
+                return Dynamics.AX.Application.RALRANORTransferTrans.RALRANORTransferTransCoCHelper.iniFromBenefitWorkerHeader(this, _currentContractValidTo, _onlyCalculation, e, @as);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.egm("iniFromBenefitWorkerHeader");
+                    this.__destroyExecutionStack("iniFromBenefitWorkerHeader");
                 }
             }
         }

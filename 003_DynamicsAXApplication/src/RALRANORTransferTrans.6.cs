@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
                         egq(new Stack<int>());
                     }
                     egp().Push(0);
-                    RALRANORTransferTrans.RALRANORTransferTransCoCHelper.fxs(null, _transWorkers);
+                    RALRANORTransferTrans.RALRANORTransferTransCoCHelper.updateIncrVal(null, _transWorkers);
                     return;
                 }
                 finally
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                         egs(new Stack<int>());
                     }
                     egr().Push(0);
-                    return RALRANORTransferTrans.RALRANORTransferTransCoCHelper.fxt(null, gradeBenefit, _worker, _effective, preferredRange, _preferredRangeDefaulted);
+                    return RALRANORTransferTrans.RALRANORTransferTransCoCHelper.getValuesFromGradeBenefit(null, gradeBenefit, _worker, _effective, preferredRange, _preferredRangeDefaulted);
                 }
                 finally
                 {

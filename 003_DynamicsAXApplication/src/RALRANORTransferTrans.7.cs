@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when the chain is exhausted or not active; this is the end of every
                 // chain.
-                return _instance.__RALRANORTransferWorkers();
+                return _instance.efx();
             }
 
             /// <summary>
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                _instance.__modifiedField(_fieldId);
+                _instance.efy(_fieldId);
             }
 
             /// <summary>
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
 
                 // The table's own update runs only after every matching link has passed control
                 // on.
-                _instance.__update();
+                _instance.efz();
             }
 
             /// <summary>
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // The table's own delete runs last in the chain.
-                _instance.__delete();
+                _instance.ega();
             }
 
             /// <summary>
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                _instance.__updateEmployeeGrade();
+                _instance.egb();
             }
 
             /// <summary>
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.__checkGradeBenefit();
+                return _instance.egc();
             }
 
             /// <summary>
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.__checkAmtAsPerGradeBenefit(_update, _validateExistingLine);
+                return _instance.egd(_update, _validateExistingLine);
             }
 
             /// <summary>
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.__checkTicketAsPerGradeBenefit(_update, _validateExistingLine);
+                return _instance.ege(_update, _validateExistingLine);
             }
 
             /// <summary>
@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.__initFromLegalContract();
+                return _instance.egf();
             }
 
             /// <summary>
@@ -815,7 +815,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                RALRANORTransferTrans.__generateTrans(_worker, _transFor, _audit);
+                RALRANORTransferTrans.generateTransImpl(_worker, _transFor, _audit);
             }
 
             /// <summary>
@@ -843,7 +843,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                RALRANORTransferTrans.__updateIncrVal(_worker);
+                RALRANORTransferTrans.updateIncrValImpl(_worker);
             }
 
             /// <summary>

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool runsImpersonated(RALRANORRetrieveCurrentWorkforceBudget instance)
 			{
-				Stack<int> stack = instance.getChainStack("runsImpersonated");
+				Stack<int> stack = instance.getKeyStack("runsImpersonated");
 
 				if (stack != null && runsImpersonatedList != null)
 				{
@@ -54,14 +54,14 @@ namespace Dynamics.AX.Application
 				}
 
 				// Reached when there is no stack, no registered list, or the chain is exhausted.
-				return instance.runsImpersonatedCore();
+				return instance.__runsImpersonated();
 			}
 
 
 			[DebuggerHidden]
 			public static bool unpack(RALRANORRetrieveCurrentWorkforceBudget instance, object[] arg0)
 			{
-				Stack<int> stack = instance.getChainStack("unpack");
+				Stack<int> stack = instance.getKeyStack("unpack");
 				if (stack != null && unpackList != null)
 				{
 					int num;
@@ -93,13 +93,13 @@ namespace Dynamics.AX.Application
 
 				// The packed container is handed through unchanged to whichever extension or core
 				// method ends the chain.
-				return instance.unpackCore(arg0);
+				return instance.__unpack(arg0);
 			}
 
 			[DebuggerHidden]
 			public static bool validate(RALRANORRetrieveCurrentWorkforceBudget instance, XppObjectBase arg0, bool arg0Specified)
 			{
-				Stack<int> stack = instance.getChainStack("validate");
+				Stack<int> stack = instance.getKeyStack("validate");
 				if (stack != null && validateList != null)
 				{
 					int num;
@@ -129,13 +129,13 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.validateCore(arg0, arg0Specified);
+				return instance.__validate(arg0, arg0Specified);
 			}
 
 			[DebuggerHidden]
 			public static bool validateHead(RALRANORRetrieveCurrentWorkforceBudget instance)
 			{
-				Stack<int> stack = instance.getChainStack("validateHead");
+				Stack<int> stack = instance.getKeyStack("validateHead");
 				if (stack != null && validateHeadList != null)
 				{
 					int num;
@@ -162,13 +162,13 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.validateHeadCore();
+				return instance.__validateHead();
 			}
 
 			[DebuggerHidden]
 			public static bool ValidateParm(RALRANORRetrieveCurrentWorkforceBudget instance)
 			{
-				Stack<int> stack = instance.getChainStack("ValidateParm");
+				Stack<int> stack = instance.getKeyStack("ValidateParm");
 				if (stack != null && ValidateParmList != null)
 				{
 					int num;
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.ValidateParmCore();
+				return instance.__ValidateParm();
 			}
 
 			[DebuggerHidden]
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 				// Static methods take their stack from a class-level getter rather than from the
 				// instance, so they do not share the per-instance dictionary used by instance
 				// methods.
-				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.getConstructChainStack();
+				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.getConstructCoCStack();
 				if (stack != null && constructList != null)
 				{
 					int num;
@@ -225,13 +225,13 @@ namespace Dynamics.AX.Application
 						return @delegate(arg0_);
 					}
 				}
-				return RALRANORRetrieveCurrentWorkforceBudget.constructCore(arg0);
+				return RALRANORRetrieveCurrentWorkforceBudget.__construct(arg0);
 			}
 
 			[DebuggerHidden]
 			public static string description(RALRANORRetrieveCurrentWorkforceBudget instance)
 			{
-				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.getDescriptionChainStack();
+				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.getDescriptionCoCStack();
 				if (stack != null && descriptionList != null)
 				{
 					int num;
@@ -248,13 +248,13 @@ namespace Dynamics.AX.Application
 						return @delegate();
 					}
 				}
-				return RALRANORRetrieveCurrentWorkforceBudget.descriptionCore();
+				return RALRANORRetrieveCurrentWorkforceBudget.__description();
 			}
 
 			[DebuggerHidden]
 			public static void main(RALRANORRetrieveCurrentWorkforceBudget instance, Args arg0)
 			{
-				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.getMainChainStack();
+				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.getMainCoCStack();
 				if (stack != null && mainList != null)
 				{
 					int num;
@@ -273,13 +273,13 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				RALRANORRetrieveCurrentWorkforceBudget.mainCore(arg0);
+				RALRANORRetrieveCurrentWorkforceBudget.anb(arg0);
 			}
 
 			[DebuggerHidden]
 			public static void populateDetails(RALRANORRetrieveCurrentWorkforceBudget instance, RALRANORPositionForecastLines arg0)
 			{
-				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.getPopulateDetailsChainStack();
+				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.ann();
 				if (stack != null && populateDetailsList != null)
 				{
 					int num;
@@ -297,13 +297,13 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				RALRANORRetrieveCurrentWorkforceBudget.populateDetailsCore(arg0);
+				RALRANORRetrieveCurrentWorkforceBudget.anc(arg0);
 			}
 
 			[DebuggerHidden]
 			public static void populateNotInheritedPeriodic(RALRANORRetrieveCurrentWorkforceBudget instance, RALRANORPositionForecastLines arg0)
 			{
-				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.getPopulateNotInheritedPeriodicChainStack();
+				Stack<int> stack = RALRANORRetrieveCurrentWorkforceBudget.anp();
 				if (stack != null && populateNotInheritedPeriodicList != null)
 				{
 					int num;
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				RALRANORRetrieveCurrentWorkforceBudget.populateNotInheritedPeriodicCore(arg0);
+				RALRANORRetrieveCurrentWorkforceBudget.ane(arg0);
 			}
 		}
 		/// <summary>

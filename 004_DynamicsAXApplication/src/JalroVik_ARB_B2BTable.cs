@@ -688,23 +688,23 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				Dynamics.AX.Application.ImageReference imageReference = null;
+				Microsoft.Dynamics.Ax.Xpp.ImageReference imageReference = null;
 				object[] packedImage = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
 				Dynamics.AX.Application.JalroVik_ARB_ResponseStatus responseStatus = this.ResponseStatus;
 
 				if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((System.Enum)responseStatus, (System.Enum)Dynamics.AX.Application.JalroVik_ARB_ResponseStatus.Success))
 				{
-					imageReference = Dynamics.AX.Application.ImageReference.constructForSymbol("GreenCheck");
+					imageReference = Microsoft.Dynamics.Ax.Xpp.ImageReference.constructForSymbol("GreenCheck");
 				}
 				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((System.Enum)responseStatus, (System.Enum)Dynamics.AX.Application.JalroVik_ARB_ResponseStatus.Submitted)
 					|| Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((System.Enum)responseStatus, (System.Enum)Dynamics.AX.Application.JalroVik_ARB_ResponseStatus.InProcess)
 					|| Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((System.Enum)responseStatus, (System.Enum)Dynamics.AX.Application.JalroVik_ARB_ResponseStatus.Pending))
 				{
-					imageReference = Dynamics.AX.Application.ImageReference.constructForSymbol("YellowSquare");
+					imageReference = Microsoft.Dynamics.Ax.Xpp.ImageReference.constructForSymbol("YellowSquare");
 				}
 				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((System.Enum)responseStatus, (System.Enum)Dynamics.AX.Application.JalroVik_ARB_ResponseStatus.Failed))
 				{
-					imageReference = Dynamics.AX.Application.ImageReference.constructForSymbol("RedX");
+					imageReference = Microsoft.Dynamics.Ax.Xpp.ImageReference.constructForSymbol("RedX");
 				}
 
 				if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)imageReference))

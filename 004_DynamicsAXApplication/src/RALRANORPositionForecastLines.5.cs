@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
             // other wrappers.
             if (RALRANORPositionForecastLinesCoCHelper.initFromWorkerList.Count <= 0)
             {
-                return this.gig();
+                return this.initFromWorkerCore();
             }
 
             Stack<Int32> stack = null;

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
 			{
 				// The stack is looked up by method name, so each method keeps its own position.
 				// Advancing the index for one method never moves the index of another.
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("displayContactPersonPhone");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("displayContactPersonPhone");
 				// Stack<int> is a reference type, so this local and __callStack1 below change the
 				// same stack the instance returned, not a copy.
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 					// already run.
 					if (__index < displayContactPersonPhoneList.Count)
 					{
-						displayContactPersonPhoneDelegate __D = displayContactPersonPhoneList[__index];
+						StringMethodDelegate4 __D = displayContactPersonPhoneList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -76,13 +76,13 @@ namespace Dynamics.AX.Application
 				}
 				// This runs when there is no stack or handler list, or when every handler has been
 				// used or skipped by type.
-				return instance.displayContactPersonPhone_Wrapper();
+				return instance.fut();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void getNewNum(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("getNewNum");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("getNewNum");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && getNewNumList != null && __callStackLocal.Count > 0)
 				{
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < getNewNumList.Count)
 					{
-						getNewNumDelegate __D = getNewNumList[__index];
+						VoidMethodDelegate2 __D = getNewNumList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -109,13 +109,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				instance.getNewNum_Wrapper();
+				instance.fuu();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("getWorkflowWorkItemForCurrentUser");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("getWorkflowWorkItemForCurrentUser");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && getWorkflowWorkItemForCurrentUserList != null && __callStackLocal.Count > 0)
 				{
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < getWorkflowWorkItemForCurrentUserList.Count)
 					{
-						getWorkflowWorkItemForCurrentUserDelegate __D = getWorkflowWorkItemForCurrentUserList[__index];
+						WorkItemMethodDelegate __D = getWorkflowWorkItemForCurrentUserList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -139,13 +139,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.getWorkflowWorkItemForCurrentUser_Wrapper();
+				return instance.getWorkflowWorkItemForCurrentUserInternal();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static bool isWorkflowUserPermittedToEdit(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("isWorkflowUserPermittedToEdit");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("isWorkflowUserPermittedToEdit");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && isWorkflowUserPermittedToEditList != null && __callStackLocal.Count > 0)
 				{
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < isWorkflowUserPermittedToEditList.Count)
 					{
-						isWorkflowUserPermittedToEditDelegate __D = isWorkflowUserPermittedToEditList[__index];
+						BoolMethodDelegate8 __D = isWorkflowUserPermittedToEditList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -169,13 +169,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.isWorkflowUserPermittedToEdit_Wrapper();
+				return instance.isWorkflowUserPermittedToEditInternal();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static string previewPaneTitle(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("previewPaneTitle");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("previewPaneTitle");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && previewPaneTitleList != null && __callStackLocal.Count > 0)
 				{
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < previewPaneTitleList.Count)
 					{
-						previewPaneTitleDelegate __D = previewPaneTitleList[__index];
+						StringMethodDelegate6 __D = previewPaneTitleList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -199,13 +199,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.previewPaneTitle_Wrapper();
+				return instance.previewPaneTitleInternal();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static object[] showDocHandIcon(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("showDocHandIcon");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("showDocHandIcon");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && showDocHandIconList != null && __callStackLocal.Count > 0)
 				{
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < showDocHandIconList.Count)
 					{
-						showDocHandIconDelegate __D = showDocHandIconList[__index];
+						ContainerMethodDelegate2 __D = showDocHandIconList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -229,13 +229,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.showDocHandIcon_Wrapper();
+				return instance.showDocHandIconInternal();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void updateWorkflowState(Dynamics.AX.Application.RALRANORRecruitingRequest instance, MPWorkflowState arg0)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("updateWorkflowState");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("updateWorkflowState");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && updateWorkflowStateList != null && __callStackLocal.Count > 0)
 				{
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < updateWorkflowStateList.Count)
 					{
-						updateWorkflowStateDelegate __D = updateWorkflowStateList[__index];
+						WorkflowStateMethodDelegate __D = updateWorkflowStateList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 						// The argument goes to the handler as received. At the end of the chain
 						// the same value goes to the standard implementation.
@@ -263,13 +263,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				instance.updateWorkflowState_Wrapper(arg0);
+				instance.updateWorkflowStateInternal(arg0);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static bool validateField(Dynamics.AX.Application.RALRANORRecruitingRequest instance, int arg0)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("validateField");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("validateField");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && validateFieldList != null && __callStackLocal.Count > 0)
 				{
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < validateFieldList.Count)
 					{
-						validateFieldDelegate __D = validateFieldList[__index];
+						BoolIntMethodDelegate __D = validateFieldList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 						// The field id is passed through unchanged on both paths.
 						int __P_1 = arg0;
@@ -295,13 +295,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.validateField_Wrapper(arg0);
+				return instance.validateFieldInternal(arg0);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static bool validateWrite(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("validateWrite");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("validateWrite");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && validateWriteList != null && __callStackLocal.Count > 0)
 				{
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < validateWriteList.Count)
 					{
-						validateWriteDelegate __D = validateWriteList[__index];
+						BoolMethodDelegate9 __D = validateWriteList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -327,13 +327,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.validateWrite_Wrapper();
+				return instance.validateWrite();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static bool checkPositionForWorkflow(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("checkPositionForWorkflow");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("checkPositionForWorkflow");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && checkPositionForWorkflowList != null && __callStackLocal.Count > 0)
 				{
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < checkPositionForWorkflowList.Count)
 					{
-						checkPositionForWorkflowDelegate __D = checkPositionForWorkflowList[__index];
+						BoolMethodDelegate6 __D = checkPositionForWorkflowList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.checkPositionForWorkflow_Wrapper();
+				return instance.checkPositionForWorkflow();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -365,16 +365,16 @@ namespace Dynamics.AX.Application
 			{
 				// This method takes its stack from a static getter, not from the instance, so its
 				// position is shared rather than held per record.
-				System.Collections.Generic.Stack<int> __callStack = Dynamics.AX.Application.RALRANORRecruitingRequest.getConvertRecruitingToProjectCallStack();
+				System.Collections.Generic.Stack<int> __callStack = Dynamics.AX.Application.RALRANORRecruitingRequest.fwb();
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
-				if (__callStack != null && Dynamics.AX.Application.RALRANORRecruitingRequest.convertRecruitingToProjectList != null && __callStackLocal.Count > 0)
+				if (__callStack != null && convertRecruitingToProjectList != null && __callStackLocal.Count > 0)
 				{
 					int __index = __callStackLocal.Peek(); //index of the next CoC class to handle the call.
 					// There is no type test here. Every registered handler is eligible and is
 					// taken strictly in list order.
-					if (__index < Dynamics.AX.Application.RALRANORRecruitingRequest.convertRecruitingToProjectList.Count)
+					if (__index < convertRecruitingToProjectList.Count)
 					{
-						convertRecruitingToProjectDelegate __D = Dynamics.AX.Application.RALRANORRecruitingRequest.convertRecruitingToProjectList[__index];
+						StaticRecIdActionDelegate __D = convertRecruitingToProjectList[__index];
 						long __P_1 = arg0;
 						bool __P_2 = arg1;
 
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
 				}
 				// When the index has reached Count, the stack is left as it is and the standard
 				// implementation runs.
-				Dynamics.AX.Application.RALRANORRecruitingRequest.convertRecruitingToProject_Wrapper(arg0, arg1);
+				Dynamics.AX.Application.RALRANORRecruitingRequest.convertRecruitingToProject(arg0, arg1);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -399,14 +399,14 @@ namespace Dynamics.AX.Application
 			{
 				// This uses the same static stack lookup as convertRecruitingToProject. Handlers
 				// are taken in list order with no type test.
-				System.Collections.Generic.Stack<int> __callStack = Dynamics.AX.Application.RALRANORRecruitingRequest.getExistCallStack();
+				System.Collections.Generic.Stack<int> __callStack = Dynamics.AX.Application.RALRANORRecruitingRequest.fwd();
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
-				if (__callStack != null && Dynamics.AX.Application.RALRANORRecruitingRequest.existList != null && __callStackLocal.Count > 0)
+				if (__callStack != null && existList != null && __callStackLocal.Count > 0)
 				{
 					int __index = __callStackLocal.Peek(); //index of the next CoC class to handle the call.
-					if (__index < Dynamics.AX.Application.RALRANORRecruitingRequest.existList.Count)
+					if (__index < existList.Count)
 					{
-						existDelegate __D = Dynamics.AX.Application.RALRANORRecruitingRequest.existList[__index];
+						StaticBoolMethodDelegate __D = existList[__index];
 						string __P_1 = arg0;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				// The instance argument is not used on either path.
-				return Dynamics.AX.Application.RALRANORRecruitingRequest.exist_Wrapper(arg0);
+				return Dynamics.AX.Application.RALRANORRecruitingRequest.fve(arg0);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -426,14 +426,14 @@ namespace Dynamics.AX.Application
 			{
 				// This uses a static stack, and handlers are taken in list order with no type
 				// test.
-				System.Collections.Generic.Stack<int> __callStack = Dynamics.AX.Application.RALRANORRecruitingRequest.getFindCallStack();
+				System.Collections.Generic.Stack<int> __callStack = Dynamics.AX.Application.RALRANORRecruitingRequest.fwf();
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
-				if (__callStack != null && Dynamics.AX.Application.RALRANORRecruitingRequest.findList != null && __callStackLocal.Count > 0)
+				if (__callStack != null && findList != null && __callStackLocal.Count > 0)
 				{
 					int __index = __callStackLocal.Peek(); //index of the next CoC class to handle the call.
-					if (__index < Dynamics.AX.Application.RALRANORRecruitingRequest.findList.Count)
+					if (__index < findList.Count)
 					{
-						findDelegate __D = Dynamics.AX.Application.RALRANORRecruitingRequest.findList[__index];
+						FindByStringKeyDelegate __D = findList[__index];
 						string __P_1 = arg0;
 						bool __P_2 = arg1;
 
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
 
 					}
 				}
-				return Dynamics.AX.Application.RALRANORRecruitingRequest.find_Wrapper(arg0, arg1, arg2);
+				return Dynamics.AX.Application.RALRANORRecruitingRequest.fvf(arg0, arg1, arg2);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -453,14 +453,14 @@ namespace Dynamics.AX.Application
 			{
 				// This uses a static stack, and handlers are taken in list order with no type
 				// test.
-				System.Collections.Generic.Stack<int> __callStack = Dynamics.AX.Application.RALRANORRecruitingRequest.getFindRecIdCallStack();
+				System.Collections.Generic.Stack<int> __callStack = Dynamics.AX.Application.RALRANORRecruitingRequest.fwh();
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
-				if (__callStack != null && Dynamics.AX.Application.RALRANORRecruitingRequest.findRecIdList != null && __callStackLocal.Count > 0)
+				if (__callStack != null && findRecIdList != null && __callStackLocal.Count > 0)
 				{
 					int __index = __callStackLocal.Peek(); //index of the next CoC class to handle the call.
-					if (__index < Dynamics.AX.Application.RALRANORRecruitingRequest.findRecIdList.Count)
+					if (__index < findRecIdList.Count)
 					{
-						findRecIdDelegate __D = Dynamics.AX.Application.RALRANORRecruitingRequest.findRecIdList[__index];
+						FindByInt64KeyDelegate __D = findRecIdList[__index];
 						long __P_1 = arg0;
 						bool __P_2 = arg1;
 
@@ -472,13 +472,13 @@ namespace Dynamics.AX.Application
 
 					}
 				}
-				return Dynamics.AX.Application.RALRANORRecruitingRequest.findRecId_Wrapper(arg0, arg1, arg2);
+				return Dynamics.AX.Application.RALRANORRecruitingRequest.fvg(arg0, arg1, arg2);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void initValue(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("initValue");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("initValue");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && initValueList != null && __callStackLocal.Count > 0)
 				{
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < initValueList.Count)
 					{
-						initValueDelegate __D = initValueList[__index];
+						VoidMethodDelegate3 __D = initValueList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -506,13 +506,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				instance.initValue_Wrapper();
+				instance.fvh();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static int numberOfOnBoardWorkers(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("numberOfOnBoardWorkers");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("numberOfOnBoardWorkers");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && numberOfOnBoardWorkersList != null && __callStackLocal.Count > 0)
 				{
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < numberOfOnBoardWorkersList.Count)
 					{
-						numberOfOnBoardWorkersDelegate __D = numberOfOnBoardWorkersList[__index];
+						IntMethodDelegate1 __D = numberOfOnBoardWorkersList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -538,13 +538,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.numberOfOnBoardWorkers_Wrapper();
+				return instance.numberOfOnBoardWorkers_COR();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static int numberOfVacantpositions(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("numberOfVacantpositions");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("numberOfVacantpositions");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && numberOfVacantpositionsList != null && __callStackLocal.Count > 0)
 				{
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < numberOfVacantpositionsList.Count)
 					{
-						numberOfVacantpositionsDelegate __D = numberOfVacantpositionsList[__index];
+						IntMethodDelegate3 __D = numberOfVacantpositionsList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -570,13 +570,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.numberOfVacantpositions_Wrapper();
+				return instance.numberOfVacantpositions_COR_76757();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static int remainingVacant(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("remainingVacant");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("remainingVacant");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && remainingVacantList != null && __callStackLocal.Count > 0)
 				{
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < remainingVacantList.Count)
 					{
-						remainingVacantDelegate __D = remainingVacantList[__index];
+						IntMethodDelegate4 __D = remainingVacantList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -602,13 +602,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.remainingVacant_Wrapper();
+				return instance.remainingVacant_COR_76756();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static int numberOfPositions(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("numberOfPositions");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("numberOfPositions");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && numberOfPositionsList != null && __callStackLocal.Count > 0)
 				{
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < numberOfPositionsList.Count)
 					{
-						numberOfPositionsDelegate __D = numberOfPositionsList[__index];
+						IntMethodDelegate2 __D = numberOfPositionsList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -632,13 +632,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.numberOfPositions_Wrapper();
+				return instance.numberOfPositionsStub();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static Microsoft.Dynamics.Ax.Xpp.NoYes exceedBudget(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("exceedBudget");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("exceedBudget");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && exceedBudgetList != null && __callStackLocal.Count > 0)
 				{
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < exceedBudgetList.Count)
 					{
-						exceedBudgetDelegate __D = exceedBudgetList[__index];
+						NoYesMethodDelegate __D = exceedBudgetList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -663,13 +663,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.exceedBudget_Wrapper();
+				return instance.exceedBudgetStub();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static object[] mpDisplayBudgetStatusImage(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("mpDisplayBudgetStatusImage");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("mpDisplayBudgetStatusImage");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && mpDisplayBudgetStatusImageList != null && __callStackLocal.Count > 0)
 				{
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < mpDisplayBudgetStatusImageList.Count)
 					{
-						mpDisplayBudgetStatusImageDelegate __D = mpDisplayBudgetStatusImageList[__index];
+						ContainerMethodDelegate1 __D = mpDisplayBudgetStatusImageList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -695,13 +695,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				return instance.mpDisplayBudgetStatusImage_Wrapper();
+				return instance.mpDisplayBudgetStatusImageStub();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void update(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("update");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("update");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && updateList != null && __callStackLocal.Count > 0)
 				{
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < updateList.Count)
 					{
-						updateDelegate __D = updateList[__index];
+						VoidMethodDelegate4 __D = updateList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -728,13 +728,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				instance.update_Wrapper();
+				instance.updateStub();
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static void modifiedField(Dynamics.AX.Application.RALRANORRecruitingRequest instance, int arg0)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("modifiedField");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("modifiedField");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && modifiedFieldList != null && __callStackLocal.Count > 0)
 				{
@@ -745,7 +745,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < modifiedFieldList.Count)
 					{
-						modifiedFieldDelegate __D = modifiedFieldList[__index];
+						VoidIntMethodDelegate __D = modifiedFieldList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 						int __P_1 = arg0;
 
@@ -762,13 +762,13 @@ namespace Dynamics.AX.Application
 					__callStackLocal.Pop();
 					__callStackLocal.Push(__index);
 				}
-				instance.modifiedField_Wrapper(arg0);
+				instance.modifiedFieldStub(arg0);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static bool allowDelete(Dynamics.AX.Application.RALRANORRecruitingRequest instance)
 			{
-				System.Collections.Generic.Stack<int> __callStack = instance.getCoCCallStack("allowDelete");
+				System.Collections.Generic.Stack<int> __callStack = instance.fvz("allowDelete");
 				System.Collections.Generic.Stack<int> __callStackLocal = __callStack;
 				if (__callStack != null && allowDeleteList != null && __callStackLocal.Count > 0)
 				{
@@ -779,7 +779,7 @@ namespace Dynamics.AX.Application
 					}
 					if (__index < allowDeleteList.Count)
 					{
-						allowDeleteDelegate __D = allowDeleteList[__index];
+						BoolMethodDelegate1 __D = allowDeleteList[__index];
 						Dynamics.AX.Application.RALRANORRecruitingRequest __this = instance;
 
 						System.Collections.Generic.Stack<int> __callStack1 = __callStackLocal;
@@ -797,7 +797,7 @@ namespace Dynamics.AX.Application
 				}
 				// This runs when no handler is registered for this type or all handlers have been
 				// passed.
-				return instance.allowDelete_Wrapper();
+				return instance.allowDeleteStub();
 			}
 		}
 

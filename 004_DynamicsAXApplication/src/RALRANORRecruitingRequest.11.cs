@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                 // The top of the stack looked up by the method name holds the index of the next
                 // handler slot to try. A null or empty stack means no chain position is tracked,
                 // and the table's own body runs directly.
-                System.Collections.Generic.Stack<int> nextStack = instance.INVOCATION_META_DATA_POST("allowEdit");
+                System.Collections.Generic.Stack<int> nextStack = instance.fvz("allowEdit");
                 // theFirstStack and nextStack refer to the same object. The null test below uses
                 // one name and the Count test uses the other.
                 System.Collections.Generic.Stack<int> theFirstStack = nextStack;
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
                             theFirstStack.Pop();
                             theFirstStack.Push(i);
         
-                            return instance.allowEditNext_1();
+                            return instance.fvr();
                         }
                         
                         RALRANORRecruitingRequest.AllowEditDelegate handler = RALRANORRecruitingRequest.RALRANORRecruitingRequestCoCHelper.allowEditList[i];
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
         
                 // This is also reached when no position is tracked or no handler list exists. With
                 // no extensions registered, the table's own allowEdit body always runs.
-                return instance.allowEditNext_1();
+                return instance.fvr();
             }
         
             /// <summary>
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
             public static bool allowCancelNext(RALRANORRecruitingRequest instance)
             {
                 
-                System.Collections.Generic.Stack<int> nextStack = instance.INVOCATION_META_DATA_POST("allowCancel");
+                System.Collections.Generic.Stack<int> nextStack = instance.fvz("allowCancel");
                 System.Collections.Generic.Stack<int> theFirstStack = nextStack;
                 if
                 (
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                             theFirstStack.Pop();
                             theFirstStack.Push(i);
         
-                            return instance.allowCancelNext_1();
+                            return instance.fvs();
                         }
                         
                         RALRANORRecruitingRequest.AllowCancelDelegate handler = RALRANORRecruitingRequest.RALRANORRecruitingRequestCoCHelper.allowCancelList[i];
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                     }
                 }
         
-                return instance.allowCancelNext_1();
+                return instance.fvs();
             }
         
             /// <summary>
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
             public static void insertNext(RALRANORRecruitingRequest instance)
             {
 
-                System.Collections.Generic.Stack<int> nextStack = instance.INVOCATION_META_DATA_POST("insert");
+                System.Collections.Generic.Stack<int> nextStack = instance.fvz("insert");
                 System.Collections.Generic.Stack<int> theFirstStack = nextStack;
                 if
                 (
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                             theFirstStack.Pop();
                             theFirstStack.Push(i);
         
-                            instance.insertNext_1();
+                            instance.fvt();
                             
                             // The method returns here so the base insert at the end is not run a
                             // second time.
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                     }
                 }
         
-                instance.insertNext_1();
+                instance.fvt();
             }
         
             /// <summary>
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             public static string dispPositionDescNext(RALRANORRecruitingRequest instance)
             {
 
-                System.Collections.Generic.Stack<int> nextStack = instance.INVOCATION_META_DATA_POST("dispPositionDesc");
+                System.Collections.Generic.Stack<int> nextStack = instance.fvz("dispPositionDesc");
                 System.Collections.Generic.Stack<int> theFirstStack = nextStack;
                 if
                 (
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                             theFirstStack.Pop();
                             theFirstStack.Push(i);
         
-                            return instance.dispPositionDescNext_1();
+                            return instance.fvu();
                         }
                         
                         RALRANORRecruitingRequest.DispPositionDescDelegate handler = RALRANORRecruitingRequest.RALRANORRecruitingRequestCoCHelper.dispPositionDescList[i];
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
                     }
                 }
         
-                return instance.dispPositionDescNext_1();
+                return instance.fvu();
             }
         
             /// <summary>
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
             public static string dispPositionDescArNext(RALRANORRecruitingRequest instance)
             {
                 
-                System.Collections.Generic.Stack<int> nextStack = instance.INVOCATION_META_DATA_POST("dispPositionDescAr");
+                System.Collections.Generic.Stack<int> nextStack = instance.fvz("dispPositionDescAr");
                 System.Collections.Generic.Stack<int> theFirstStack = nextStack;
                 if
                 (
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
                             theFirstStack.Pop();
                             theFirstStack.Push(i);
         
-                            return instance.dispPositionDescArNext_1();
+                            return instance.fvv();
                         }
                         
                         RALRANORRecruitingRequest.DispPositionDescArDelegate handler = RALRANORRecruitingRequest.RALRANORRecruitingRequestCoCHelper.dispPositionDescArList[i];
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     }
                 }
         
-                return instance.dispPositionDescArNext_1();
+                return instance.fvv();
             }
         
             /// <summary>
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool hasAttachmentNext(RALRANORRecruitingRequest instance)
             {
-                System.Collections.Generic.Stack<int> nextStack = instance.INVOCATION_META_DATA_POST("hasAttachment");
+                System.Collections.Generic.Stack<int> nextStack = instance.fvz("hasAttachment");
                 System.Collections.Generic.Stack<int> theFirstStack = nextStack;
                 if
                 (
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
                             theFirstStack.Pop();
                             theFirstStack.Push(i);
         
-                            return instance.hasAttachmentNext_1();
+                            return instance.fvw();
                         }
                         
                         RALRANORRecruitingRequest.HasAttachmentDelegate handler = RALRANORRecruitingRequest.RALRANORRecruitingRequestCoCHelper.hasAttachmentList[i];
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
                     }
                 }
         
-                return instance.hasAttachmentNext_1();
+                return instance.fvw();
             }
         
             /// <summary>
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
             public static int noOfAttachmentsNext(RALRANORRecruitingRequest instance)
             {
 
-                System.Collections.Generic.Stack<int> nextStack = instance.INVOCATION_META_DATA_POST("noOfAttachments");
+                System.Collections.Generic.Stack<int> nextStack = instance.fvz("noOfAttachments");
                 System.Collections.Generic.Stack<int> theFirstStack = nextStack;
                 if
                 (
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
                             theFirstStack.Pop();
                             theFirstStack.Push(i);
         
-                            return instance.noOfAttachmentsNext_1();
+                            return instance.fvx();
                         }
                         
                         RALRANORRecruitingRequest.NoOfAttachmentsDelegate handler = RALRANORRecruitingRequest.RALRANORRecruitingRequestCoCHelper.noOfAttachmentsList[i];
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                     }
                 }
         
-                return instance.noOfAttachmentsNext_1();
+                return instance.fvx();
             }
         
             /// <summary>
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
             {
                 // The position comes from the static lookup, which takes no method name and no
                 // instance.
-                System.Collections.Generic.Stack<int> nextStack = RALRANORRecruitingRequest.INVOCATION_META_DATA_STATIC_POST();
+                System.Collections.Generic.Stack<int> nextStack = RALRANORRecruitingRequest.fwj();
                 System.Collections.Generic.Stack<int> theFirstStack = nextStack;
                 if
                 (
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
         
                 // Reached when no position is tracked, no handlers are registered, or all of them
                 // have run.
-                return RALRANORRecruitingRequest.getNationalityLookupQueryNext_1();
+                return RALRANORRecruitingRequest.fvy();
             }
         }
         #endregion

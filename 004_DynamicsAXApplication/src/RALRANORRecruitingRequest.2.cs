@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = GetChainOfCommandStack("canDelete");
+                chainStack = fvz("canDelete");
                 chainStack.Push(0);
                 return RALRANORRecruitingRequestCoCHelper.canDeleteDoNext(this);
             }
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    ReleaseChainOfCommandStack("canDelete");
+                    fwa("canDelete");
                 }
             }
         }
@@ -738,7 +738,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = GetChainOfCommandStack("canedit");
+                chainStack = fvz("canedit");
                 chainStack.Push(0);
                 return RALRANORRecruitingRequestCoCHelper.caneditDoNext(this);
             }
@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    ReleaseChainOfCommandStack("canedit");
+                    fwa("canedit");
                 }
             }
         }
@@ -816,7 +816,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = GetChainOfCommandStack("getCurrentWorkflowStepName");
+                chainStack = fvz("getCurrentWorkflowStepName");
                 chainStack.Push(0);
                 return RALRANORRecruitingRequestCoCHelper.getCurrentWorkflowStepNameDoNext(this);
             }
@@ -825,7 +825,7 @@ namespace Dynamics.AX.Application
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    ReleaseChainOfCommandStack("getCurrentWorkflowStepName");
+                    fwa("getCurrentWorkflowStepName");
                 }
             }
         }
@@ -964,7 +964,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainStack = null;
             try
             {
-                chainStack = GetChainOfCommandStack("isWorkflowItemAssignedToCurrentUser");
+                chainStack = fvz("isWorkflowItemAssignedToCurrentUser");
                 chainStack.Push(0);
                 return RALRANORRecruitingRequestCoCHelper.isWorkflowItemAssignedToCurrentUserDoNext(this);
             }
@@ -973,7 +973,7 @@ namespace Dynamics.AX.Application
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    ReleaseChainOfCommandStack("isWorkflowItemAssignedToCurrentUser");
+                    fwa("isWorkflowItemAssignedToCurrentUser");
                 }
             }
         }

@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    return RALRANORRecruitingRequestCoCHelper.ier(this);
+                    return RALRANORRecruitingRequestCoCHelper.displayContactPersonPhone(this);
                 }
                 finally
                 {
@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    RALRANORRecruitingRequestCoCHelper.ies(this);
+                    RALRANORRecruitingRequestCoCHelper.getNewNum(this);
                 }
                 finally
                 {
@@ -799,7 +799,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    return RALRANORRecruitingRequestCoCHelper.iet(this);
+                    return RALRANORRecruitingRequestCoCHelper.getWorkflowWorkItemForCurrentUser(this);
                 }
                 finally
                 {
@@ -812,7 +812,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.fuv();
+                return this.getWorkflowWorkItemForCurrentUserInternal();
             }
         }
 

@@ -103,9 +103,9 @@ namespace Dynamics.AX.Application
 					// The stack records how deeply the chain-of-command extensions are nested for
 					// this method. The matching PostCoCGuard runs only when the outermost call
 					// unwinds and the stack is empty.
-					_stack = PreCoCGuard("isWorkflowUserPermittedToEdit");
+					_stack = fvz("isWorkflowUserPermittedToEdit");
 					_stack.Push(0);
-					return RALRANORRecruitingRequestCoCHelper.invokeIsWorkflowUserPermittedToEdit(this);
+					return RALRANORRecruitingRequestCoCHelper.isWorkflowUserPermittedToEdit(this);
 				}
 				finally
 				{
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
 					// an extension throws.
 					_stack.Pop();
 					if (_stack.Count <= 0)
-						PostCoCGuard("isWorkflowUserPermittedToEdit");
+						fwa("isWorkflowUserPermittedToEdit");
 				}
 			}
 			return isWorkflowUserPermittedToEditInternal();
@@ -178,15 +178,15 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> _stack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					_stack = PreCoCGuard("previewPaneTitle");
+					_stack = fvz("previewPaneTitle");
 					_stack.Push(0);
-					return RALRANORRecruitingRequestCoCHelper.invokePreviewPaneTitle(this);
+					return RALRANORRecruitingRequestCoCHelper.previewPaneTitle(this);
 				}
 				finally
 				{
 					_stack.Pop();
 					if (_stack.Count <= 0)
-						PostCoCGuard("previewPaneTitle");
+						fwa("previewPaneTitle");
 				}
 			}
 			return previewPaneTitleInternal();
@@ -241,15 +241,15 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> _stack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					_stack = PreCoCGuard("showDocHandIcon");
+					_stack = fvz("showDocHandIcon");
 					_stack.Push(0);
-					return RALRANORRecruitingRequestCoCHelper.invokeShowDocHandIcon(this);
+					return RALRANORRecruitingRequestCoCHelper.showDocHandIcon(this);
 				}
 				finally
 				{
 					_stack.Pop();
 					if (_stack.Count <= 0)
-						PostCoCGuard("showDocHandIcon");
+						fwa("showDocHandIcon");
 				}
 			}
 			return showDocHandIconInternal();
@@ -317,16 +317,16 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> _stack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					_stack = PreCoCGuard("updateWorkflowState");
+					_stack = fvz("updateWorkflowState");
 					_stack.Push(0);
-					RALRANORRecruitingRequestCoCHelper.invokeUpdateWorkflowState(this, _workflowState);
+					RALRANORRecruitingRequestCoCHelper.updateWorkflowState(this, _workflowState);
 					return;
 				}
 				finally
 				{
 					_stack.Pop();
 					if (_stack.Count <= 0)
-						PostCoCGuard("updateWorkflowState");
+						fwa("updateWorkflowState");
 				}
 			}
 			updateWorkflowStateInternal(_workflowState);
@@ -376,15 +376,15 @@ namespace Dynamics.AX.Application
 				global::System.Collections.Generic.Stack<int> _stack = default(global::System.Collections.Generic.Stack<int>);
 				try
 				{
-					_stack = PreCoCGuard("validateField");
+					_stack = fvz("validateField");
 					_stack.Push(0);
-					return RALRANORRecruitingRequestCoCHelper.invokeValidateField(this, p1);
+					return RALRANORRecruitingRequestCoCHelper.validateField(this, p1);
 				}
 				finally
 				{
 					_stack.Pop();
 					if (_stack.Count <= 0)
-						PostCoCGuard("validateField");
+						fwa("validateField");
 				}
 			}
 			return validateFieldInternal(p1);

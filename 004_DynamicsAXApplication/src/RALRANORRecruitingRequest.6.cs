@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                         fwe(new Stack<int>());
                     }
                     fwd().Push(0);
-                    bool ret = RALRANORRecruitingRequestCoCHelper.ifc(null, _hrmRecruitingId);
+                    bool ret = RALRANORRecruitingRequestCoCHelper.exist(null, _hrmRecruitingId);
                     return ret;
                 }
                 finally
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                     // Push before handing off to extensions, and pop in finally, so the depth
                     // stays balanced even when an extension throws.
                     fwf().Push(0);
-                    RALRANORRecruitingRequest ret = RALRANORRecruitingRequestCoCHelper.ifd(null, _hrmRecruitingId, _forUpdate, forUpdateDefaulted);
+                    RALRANORRecruitingRequest ret = RALRANORRecruitingRequestCoCHelper.find(null, _hrmRecruitingId, _forUpdate, forUpdateDefaulted);
                     return ret;
                 }
                 finally
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                         fwi(new Stack<int>());
                     }
                     fwh().Push(0);
-                    RALRANORRecruitingRequest ret = RALRANORRecruitingRequestCoCHelper.ife(null, _recId, _forUpdate, forUpdateDefaulted);
+                    RALRANORRecruitingRequest ret = RALRANORRecruitingRequestCoCHelper.findRecId(null, _recId, _forUpdate, forUpdateDefaulted);
                     return ret;
                 }
                 finally
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                 // released once its depth returns to zero.
                 prohibitMapNavigations = this.fvz("initValue");
                 prohibitMapNavigations.Push(0);
-                RALRANORRecruitingRequestCoCHelper.iff(this);
+                RALRANORRecruitingRequestCoCHelper.initValue(this);
             }
             finally
             {
@@ -489,14 +489,14 @@ namespace Dynamics.AX.Application
             // implementation.
             if (RALRANORRecruitingRequestCoCHelper.numberOfOnBoardWorkersList.Count <= 0)
             {
-                return this.fvi();
+                return this.numberOfOnBoardWorkers_COR();
             }
             Stack<int> prohibitMapNavigations = null;
             try
             {
                 prohibitMapNavigations = this.fvz("numberOfOnBoardWorkers");
                 prohibitMapNavigations.Push(0);
-                int ret = RALRANORRecruitingRequestCoCHelper.ifg(this);
+                int ret = RALRANORRecruitingRequestCoCHelper.numberOfOnBoardWorkers(this);
                 return ret;
             }
             finally

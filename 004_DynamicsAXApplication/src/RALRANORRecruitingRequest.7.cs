@@ -166,11 +166,11 @@ namespace Dynamics.AX.Application
                 Stack<int> chainLevels = null;
                 try
                 {
-                    chainLevels = getChainOfCommandLevels("numberOfVacantpositions");
+                    chainLevels = fvz("numberOfVacantpositions");
                     // Depth is pushed before entering the chain and popped in finally, so nested
                     // or failed calls still restore the level count.
                     chainLevels.Push(0);
-                    return RALRANORRecruitingRequestCoCHelper.RALRANORRecruitingRequest_Brivanor_Extension_OBBEVIA_Chain_numberOfVacantpositions_Wrapper(this);
+                    return RALRANORRecruitingRequestCoCHelper.numberOfVacantpositions(this);
                 }
                 finally
                 {
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                     // call starts with no recorded depth.
                     if (chainLevels.Count <= 0)
                     {
-                        removeChainOfCommandLevels("numberOfVacantpositions");
+                        fwa("numberOfVacantpositions");
                     }
                 }
             }
@@ -321,16 +321,16 @@ namespace Dynamics.AX.Application
                 Stack<int> chainLevels = null;
                 try
                 {
-                    chainLevels = getChainOfCommandLevels("remainingVacant");
+                    chainLevels = fvz("remainingVacant");
                     chainLevels.Push(0);
-                    return RALRANORRecruitingRequestCoCHelper.RALRANORRecruitingRequest_Brivanor_Extension_OBBEVIA_Chain_remainingVacant_Wrapper(this);
+                    return RALRANORRecruitingRequestCoCHelper.remainingVacant(this);
                 }
                 finally
                 {
                     chainLevels.Pop();
                     if (chainLevels.Count <= 0)
                     {
-                        removeChainOfCommandLevels("remainingVacant");
+                        fwa("remainingVacant");
                     }
                 }
             }
@@ -393,20 +393,20 @@ namespace Dynamics.AX.Application
                 Stack<int> chainLevels = null;
                 try
                 {
-                    chainLevels = getChainOfCommandLevels("numberOfPositions");
+                    chainLevels = fvz("numberOfPositions");
                     chainLevels.Push(0);
-                    return RALRANORRecruitingRequestCoCHelper.RALRANORRecruitingRequest_Brivanor_Extension_OBBEVIA_Chain_numberOfPositions_Wrapper(this);
+                    return RALRANORRecruitingRequestCoCHelper.numberOfPositions(this);
                 }
                 finally
                 {
                     chainLevels.Pop();
                     if (chainLevels.Count <= 0)
                     {
-                        removeChainOfCommandLevels("numberOfPositions");
+                        fwa("numberOfPositions");
                     }
                 }
             }
-            return numberOfPositions_COR_76819();
+            return numberOfPositionsStub();
         }
 
 

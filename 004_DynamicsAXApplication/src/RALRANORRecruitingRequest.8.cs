@@ -133,9 +133,9 @@ namespace Dynamics.AX.Application
 				Stack<int> __currentExecutionList = default;
 				try
 				{
-					__currentExecutionList = __pushExecutionList("exceedBudget");
+					__currentExecutionList = fvz("exceedBudget");
 					__currentExecutionList.Push(0);
-					return RALRANORRecruitingRequestCoCHelper.exceedBudgetFlow(this);
+					return RALRANORRecruitingRequestCoCHelper.exceedBudget(this);
 				}
 				finally
 				{
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
 					__currentExecutionList.Pop();
 					if (__currentExecutionList.Count <= 0)
 					{
-						__popExecutionList("exceedBudget");
+						fwa("exceedBudget");
 					}
 				}
 			}
@@ -210,16 +210,16 @@ namespace Dynamics.AX.Application
 				Stack<int> __currentExecutionList = default;
 				try
 				{
-					__currentExecutionList = __pushExecutionList("mpDisplayBudgetStatusImage");
+					__currentExecutionList = fvz("mpDisplayBudgetStatusImage");
 					__currentExecutionList.Push(0);
-					return RALRANORRecruitingRequestCoCHelper.mpDisplayBudgetStatusImageFlow(this);
+					return RALRANORRecruitingRequestCoCHelper.mpDisplayBudgetStatusImage(this);
 				}
 				finally
 				{
 					__currentExecutionList.Pop();
 					if (__currentExecutionList.Count <= 0)
 					{
-						__popExecutionList("mpDisplayBudgetStatusImage");
+						fwa("mpDisplayBudgetStatusImage");
 					}
 				}
 			}
@@ -300,16 +300,16 @@ namespace Dynamics.AX.Application
 				Stack<int> __currentExecutionList = default;
 				try
 				{
-					__currentExecutionList = __pushExecutionList("update");
+					__currentExecutionList = fvz("update");
 					__currentExecutionList.Push(0);
-					RALRANORRecruitingRequestCoCHelper.updateFlow(this);
+					RALRANORRecruitingRequestCoCHelper.update(this);
 				}
 				finally
 				{
 					__currentExecutionList.Pop();
 					if (__currentExecutionList.Count <= 0)
 					{
-						__popExecutionList("update");
+						fwa("update");
 					}
 				}
 			}
@@ -384,16 +384,16 @@ namespace Dynamics.AX.Application
 				Stack<int> __currentExecutionList = default;
 				try
 				{
-					__currentExecutionList = __pushExecutionList("modifiedField");
+					__currentExecutionList = fvz("modifiedField");
 					__currentExecutionList.Push(0);
-					RALRANORRecruitingRequestCoCHelper.modifiedFieldFlow(this, _fieldId);
+					RALRANORRecruitingRequestCoCHelper.modifiedField(this, _fieldId);
 				}
 				finally
 				{
 					__currentExecutionList.Pop();
 					if (__currentExecutionList.Count <= 0)
 					{
-						__popExecutionList("modifiedField");
+						fwa("modifiedField");
 					}
 				}
 			}
@@ -602,16 +602,16 @@ namespace Dynamics.AX.Application
 				Stack<int> __currentExecutionList = default;
 				try
 				{
-					__currentExecutionList = __pushExecutionList("allowDelete");
+					__currentExecutionList = fvz("allowDelete");
 					__currentExecutionList.Push(0);
-					return RALRANORRecruitingRequestCoCHelper.allowDeleteFlow(this);
+					return RALRANORRecruitingRequestCoCHelper.allowDelete(this);
 				}
 				finally
 				{
 					__currentExecutionList.Pop();
 					if (__currentExecutionList.Count <= 0)
 					{
-						__popExecutionList("allowDelete");
+						fwa("allowDelete");
 					}
 				}
 			}
@@ -679,22 +679,22 @@ namespace Dynamics.AX.Application
 				Stack<int> __currentExecutionList = default;
 				try
 				{
-					__currentExecutionList = __pushExecutionList("allowEdit");
+					__currentExecutionList = fvz("allowEdit");
 					__currentExecutionList.Push(0);
-					return RALRANORRecruitingRequestCoCHelper.allowEditFlow(this);
+					return RALRANORRecruitingRequestCoCHelper.allowEditNext(this);
 				}
 				finally
 				{
 					__currentExecutionList.Pop();
 					if (__currentExecutionList.Count <= 0)
 					{
-						__popExecutionList("allowEdit");
+						fwa("allowEdit");
 					}
 				}
 			}
 			else
 			{
-				return allowEditStub();
+				return fvr();
 			}
 		}
 	}

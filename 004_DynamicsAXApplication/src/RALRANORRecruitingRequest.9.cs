@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
 			// or recursive call through the extensions is counted separately from the outer one.
 			_thisStack = this.fvz("allowCancel");
 			_thisStack.Push(0);
-			return RALRANORRecruitingRequestCoCHelper.ifq(this);
+			return RALRANORRecruitingRequestCoCHelper.allowCancelNext(this);
 		}
 		finally
 		{
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 		{
 			_thisStack = this.fvz("insert");
 			_thisStack.Push(0);
-			RALRANORRecruitingRequestCoCHelper.ifr(this);
+			RALRANORRecruitingRequestCoCHelper.insertNext(this);
 		}
 		finally
 		{
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
 		{
 			_thisStack = this.fvz("dispPositionDesc");
 			_thisStack.Push(0);
-			return RALRANORRecruitingRequestCoCHelper.ifs(this);
+			return RALRANORRecruitingRequestCoCHelper.dispPositionDescNext(this);
 		}
 		finally
 		{
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
 		{
 			_thisStack = this.fvz("dispPositionDescAr");
 			_thisStack.Push(0);
-			return RALRANORRecruitingRequestCoCHelper.ift(this);
+			return RALRANORRecruitingRequestCoCHelper.dispPositionDescArNext(this);
 		}
 		finally
 		{
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
 		{
 			_thisStack = this.fvz("hasAttachment");
 			_thisStack.Push(0);
-			return RALRANORRecruitingRequestCoCHelper.ifu(this);
+			return RALRANORRecruitingRequestCoCHelper.hasAttachmentNext(this);
 		}
 		finally
 		{
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 		{
 			_thisStack = this.fvz("noOfAttachments");
 			_thisStack.Push(0);
-			return RALRANORRecruitingRequestCoCHelper.ifv(this);
+			return RALRANORRecruitingRequestCoCHelper.noOfAttachmentsNext(this);
 		}
 		finally
 		{
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
 
 			fwj().Push(0);
 			// Static extension entry point; no record is passed.
-			return RALRANORRecruitingRequestCoCHelper.ifw(null);
+			return RALRANORRecruitingRequestCoCHelper.getNationalityLookupQueryNext(null);
 		}
 		finally
 		{
@@ -638,7 +638,7 @@ namespace Dynamics.AX.Application
 			// CountryRegionId, keeping only the translation in the company's language.
 			_ds = _retcode.addDataSource(LogisticsAddressCountryRegion.__k_LogisticsAddressCountryRegionId);
 			_ds.addSelectionField(LogisticsAddressCountryRegion.__k_CountryRegionId_ID);
-			_dsTranslatedNationality = _ds.addDataSource((object)LogisticsAddressCountryRegionTranslation.__k_LogisticsAddressCountryRegionTranslationId);
+			_dsTranslatedNationality = _ds.addDataSource(LogisticsAddressCountryRegionTranslation.__k_LogisticsAddressCountryRegionTranslationId);
 			_dsTranslatedNationality.addLink(LogisticsAddressCountryRegion.__k_CountryRegionId_ID, LogisticsAddressCountryRegionTranslation.__k_CountryRegionId_ID);
 			_dsTranslatedNationality.joinMode(0);
 			// Relations are off so that only the explicit CountryRegionId link joins the two
@@ -683,21 +683,21 @@ namespace Dynamics.AX.Application
 	/// </summary>
 	private System.Collections.Generic.Stack<int> fvz(string property)
 	{
-		if (this.fuh == null)
+		if (this.tableRefGroups == null)
 		{
-			this.fuh = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+			this.tableRefGroups = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
 		}
 
 		System.Collections.Generic.Stack<int> thisStack = null;
 
-		if (this.fuh.TryGetValue(property, out thisStack))
+		if (this.tableRefGroups.TryGetValue(property, out thisStack))
 		{
 			return thisStack;
 		}
 		else
 		{
 			thisStack = new System.Collections.Generic.Stack<int>();
-			this.fuh.Add(property, thisStack);
+			this.tableRefGroups.Add(property, thisStack);
 			return thisStack;
 		}
 	}
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
 	/// </summary>
 	private void fwa(string property)
 	{
-		this.fuh.Remove(property);
+		this.tableRefGroups.Remove(property);
 	}
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftr;

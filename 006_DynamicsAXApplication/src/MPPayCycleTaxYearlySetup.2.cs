@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                     _MPPayCycleTaxYearlySetup1.Find(_MPPayCycleTaxYearlySetup1.__tablehandle());
                     _MPPayCycleTaxYearlySetup1.FirstOnly();
                     MPPayCycleTaxYearlySetup _MPPayCycleTaxYearlySetup2 = _MPPayCycleTaxYearlySetup1;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_MPPayCycleTaxYearlySetup2, PredefinedFunctions.Fieldname2id(_MPPayCycleTaxYearlySetup2.__tablehandle(), "RecId")), new valueNode(_recId), BinNodeOp.eq), _MPPayCycleTaxYearlySetup1);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_MPPayCycleTaxYearlySetup2, PredefinedFunctions.Fieldname2id(_MPPayCycleTaxYearlySetup2.__tablehandle(), "RecId")), new valueNode(_recId), 18), _MPPayCycleTaxYearlySetup1);
                     _MPPayCycleTaxYearlySetup1.EndFind();
                 }
                 ret = _MPPayCycleTaxYearlySetup1;
@@ -120,21 +120,21 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((getCalculateTaxableAmountForWorkerCallStack() == null))
+                    if ((calculateTaxableAmountForWorkerList() == null))
                     {
-                        setCalculateTaxableAmountForWorkerCallStack(new Stack<int>());
+                        calculateTaxableAmountForWorkerList(new Stack<int>());
                     }
-                    getCalculateTaxableAmountForWorkerCallStack().Push(0);
-                    return MPPayCycleTaxYearlySetupCoCHelper.invokeCalculateTaxableAmountForWorker(null, _taxSetup, _worker, _fromDate, _toDate);
+                    calculateTaxableAmountForWorkerList().Push(0);
+                    return MPPayCycleTaxYearlySetupCoCHelper.calculateTaxableAmountForWorker(null, _taxSetup, _worker, _fromDate, _toDate);
                 }
                 finally
                 {
                     // Popping in finally keeps the call stack balanced even when an extension
                     // throws.
-                    getCalculateTaxableAmountForWorkerCallStack().Pop();
-                    if ((getCalculateTaxableAmountForWorkerCallStack().Count <= 0))
+                    calculateTaxableAmountForWorkerList().Pop();
+                    if ((calculateTaxableAmountForWorkerList().Count <= 0))
                     {
-                        setCalculateTaxableAmountForWorkerCallStack(null);
+                        calculateTaxableAmountForWorkerList(null);
                     }
                 }
             }
@@ -230,19 +230,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((getCalculateTaxAmountForWorkerCallStack() == null))
+                    if ((calculateTaxAmountForWorkerList() == null))
                     {
-                        setCalculateTaxAmountForWorkerCallStack(new Stack<int>());
+                        calculateTaxAmountForWorkerList(new Stack<int>());
                     }
-                    getCalculateTaxAmountForWorkerCallStack().Push(0);
-                    return MPPayCycleTaxYearlySetupCoCHelper.invokeCalculateTaxAmountForWorker(null, _taxSetup, _worker, _fromDate, _toDate);
+                    calculateTaxAmountForWorkerList().Push(0);
+                    return MPPayCycleTaxYearlySetupCoCHelper.calculateTaxAmountForWorker(null, _taxSetup, _worker, _fromDate, _toDate);
                 }
                 finally
                 {
-                    getCalculateTaxAmountForWorkerCallStack().Pop();
-                    if ((getCalculateTaxAmountForWorkerCallStack().Count <= 0))
+                    calculateTaxAmountForWorkerList().Pop();
+                    if ((calculateTaxAmountForWorkerList().Count <= 0))
                     {
-                        setCalculateTaxAmountForWorkerCallStack(null);
+                        calculateTaxAmountForWorkerList(null);
                     }
                 }
             }
@@ -402,19 +402,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((getCalculateTaxAmountForPaycycleWorkerRecordCallStack() == null))
+                    if ((calculateTaxAmountForPaycycleWorkerRecordList() == null))
                     {
-                        setCalculateTaxAmountForPaycycleWorkerRecordCallStack(new Stack<int>());
+                        calculateTaxAmountForPaycycleWorkerRecordList(new Stack<int>());
                     }
-                    getCalculateTaxAmountForPaycycleWorkerRecordCallStack().Push(0);
-                    return MPPayCycleTaxYearlySetupCoCHelper.invokeCalculateTaxAmountForPaycycleWorkerRecord(null, _taxSetup, _paycycleWorker, _worker, _code, _refDate, _addTaxableAmt, _defaultsUsed);
+                    calculateTaxAmountForPaycycleWorkerRecordList().Push(0);
+                    return MPPayCycleTaxYearlySetupCoCHelper.calculateTaxAmountForPaycycleWorkerRecord(null, _taxSetup, _paycycleWorker, _worker, _code, _refDate, _addTaxableAmt, _defaultsUsed);
                 }
                 finally
                 {
-                    getCalculateTaxAmountForPaycycleWorkerRecordCallStack().Pop();
-                    if ((getCalculateTaxAmountForPaycycleWorkerRecordCallStack().Count <= 0))
+                    calculateTaxAmountForPaycycleWorkerRecordList().Pop();
+                    if ((calculateTaxAmountForPaycycleWorkerRecordList().Count <= 0))
                     {
-                        setCalculateTaxAmountForPaycycleWorkerRecordCallStack(null);
+                        calculateTaxAmountForPaycycleWorkerRecordList(null);
                     }
                 }
             }

@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                 // One entry is pushed for each nested call that goes through the extension chain.
                 // The stack is dropped at line 65 only when the outermost call unwinds.
                 getCalculateTaxAmountCallStack().Push(0);
-                return MPPayCycleTaxYearlySetupCoCHelper.callCalculateTaxAmount(null,
+                return MPPayCycleTaxYearlySetupCoCHelper.calculateTaxAmount(null,
                     _taxSetupRecId,
                     _taxableAmount,
                     _exemptedAmount,
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                     setCalculateYearlyTaxAmountCallStack(new Stack<int>());
                 }
                 getCalculateYearlyTaxAmountCallStack().Push(0);
-                return MPPayCycleTaxYearlySetupCoCHelper.callCalculateYearlyTaxAmount(null,
+                return MPPayCycleTaxYearlySetupCoCHelper.calculateYearlyTaxAmount(null,
                     _taxSetupRecId,
                     _taxableAmount,
                     _empGosiShare,
@@ -529,9 +529,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = getCallStack("getTaxableAmount");
+                callStack = eventDepths("getTaxableAmount");
                 callStack.Push(0);
-                return MPPayCycleTaxYearlySetupCoCHelper.callGetTaxableAmount(this, _worker, _stDate, _endDate);
+                return MPPayCycleTaxYearlySetupCoCHelper.getTaxableAmount(this, _worker, _stDate, _endDate);
             }
             finally
             {
@@ -540,7 +540,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    releaseCallStack("getTaxableAmount");
+                    eventDepthsCleanup("getTaxableAmount");
                 }
             }
 

@@ -32,17 +32,17 @@ namespace Dynamics.AX.Application
 				needsPopScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:MPPayCycleTaxYearlySetup.getTaxableAmount", 1, "Brivanor");
 				// Pre handlers may replace the worker and the period dates. Everything below uses
 				// the replaced values.
-				if (this.getTaxableAmount_Pre != null || this.getTaxableAmount_Post != null)
+				if (getTaxableAmount_Pre != null || getTaxableAmount_Post != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-					if (this.getTaxableAmount_Pre != null)
+					if (getTaxableAmount_Pre != null)
 					{
 						xppPrePostArgs.addArg(@"_worker", _worker);
 						xppPrePostArgs.addArg(@"_stDate", _stDate);
 						xppPrePostArgs.addArg(@"_endDate", _endDate);
 
-						this.getTaxableAmount_Pre(xppPrePostArgs);
+						getTaxableAmount_Pre(xppPrePostArgs);
 
 						_worker = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(xppPrePostArgs.getArg(@"_worker"));
 						_stDate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(xppPrePostArgs.getArg(@"_stDate"));
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
 				#endregion
 				// Conversions use the exchange rate of the system date, not the pay period dates.
 				// All amounts are converted into this setup's CurrencyCode.
-				CurrencyExchange currencyExchange = CurrencyExchangeHelper.newExchangeDate(Ledger.current(), systemdateget());
+				CurrencyExchangeHelper currencyExchange = CurrencyExchangeHelper.newExchangeDate(Ledger.current(), systemdateget());
 				currencyExchange.parmExchangeRateTypeRecId(ExchangeRateType);
 
 				// Reads only assignment rows that are valid within the pay period.
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
 				}
 
 				// Post handlers see the final arguments and may replace the returned container.
-				if (this.getTaxableAmount_Post != null)
+				if (getTaxableAmount_Post != null)
 				{
 					xppPrePostArgs.setArg(@"_worker", _worker);
 					xppPrePostArgs.setArg(@"_stDate", _stDate);
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
 
-					this.getTaxableAmount_Post(xppPrePostArgs);
+					getTaxableAmount_Post(xppPrePostArgs);
 
 					result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
 				}
@@ -423,5 +423,8 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getTaxableAmount_Pre;
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getTaxableAmount_Post;
 	}
 }

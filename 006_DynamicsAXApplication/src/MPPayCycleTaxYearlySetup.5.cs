@@ -25,9 +25,9 @@ namespace Dynamics.AX.Application
              {
                  // The returned stack tracks nested entries for this method name; push before
                  // invoking the chain so each level pops its own marker.
-                 callingCoCMethod = this.onEntering("getTaxableAmountForPaycycleWorkerRecord");
+                 callingCoCMethod = this.eventDepths("getTaxableAmountForPaycycleWorkerRecord");
                  callingCoCMethod.Push(0);
-                 return MPPayCycleTaxYearlySetupCoCHelper.invokeGetTaxableAmountForPaycycleWorkerRecord(this, _paycycleWorker, _refDate);
+                 return MPPayCycleTaxYearlySetupCoCHelper.getTaxableAmountForPaycycleWorkerRecord(this, _paycycleWorker, _refDate);
              }
              finally
              {
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
                  // Only the outermost call reports exit, once every nested entry has popped.
                  if (callingCoCMethod.Count <= 0)
                  {
-                    this.onExited("getTaxableAmountForPaycycleWorkerRecord");
+                    this.eventDepthsCleanup("getTaxableAmountForPaycycleWorkerRecord");
                  }
              }
         }

@@ -349,5 +349,8 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+        public static XppPrePostDelegate preGetTaxableAmountForPaycycleWorkerRecord;
+        public static XppPrePostDelegate postGetTaxableAmountForPaycycleWorkerRecord;
     }
 }

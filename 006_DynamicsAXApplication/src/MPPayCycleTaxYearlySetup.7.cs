@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
                 }
                 // This runs when the chain is exhausted or was never entered. The original gets
                 // the arguments as passed, not the copies made above.
-                return MPPayCycleTaxYearlySetup.findOriginal(taxSetupId, _forUpdate, _check);
+                return MPPayCycleTaxYearlySetup.gyi(taxSetupId, _forUpdate, _check);
             }
 
             [DebuggerHidden]
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
                         return currentDelegate.Invoke(_recIdLocal, _forUpdateLocal);
                     }
                 }
-                return MPPayCycleTaxYearlySetup.findByRecIdOriginal(_recId, _forUpdate, _check);
+                return MPPayCycleTaxYearlySetup.findByRecIdImpl(_recId, _forUpdate, _check);
             }
 
             [DebuggerHidden]
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                         return currentDelegate.Invoke(_taxSetupIdLocal, _workerLocal, _fromDateLocal, _toDateLocal);
                     }
                 }
-                return MPPayCycleTaxYearlySetup.calculateTaxableAmountForWorkerOriginal(taxSetupId, worker, fromDate, toDate);
+                return MPPayCycleTaxYearlySetup.calculateTaxableAmountForWorkerImpl(taxSetupId, worker, fromDate, toDate);
             }
 
             [DebuggerHidden]
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
                         return currentDelegate.Invoke(_taxSetupIdLocal, _workerLocal, _fromDateLocal, _toDateLocal);
                     }
                 }
-                return MPPayCycleTaxYearlySetup.calculateTaxAmountForWorkerOriginal(_taxSetupId, _worker, _fromDate, _toDate);
+                return MPPayCycleTaxYearlySetup.calculateTaxAmountForWorkerImpl(_taxSetupId, _worker, _fromDate, _toDate);
             }
 
             [DebuggerHidden]
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
                 }
                 // The _check flag goes only to the original. The delegates get the other six
                 // values.
-                return MPPayCycleTaxYearlySetup.calculateTaxAmountForPaycycleWorkerRecordOriginal(taxSetupId, yearMonthDaysRecId, recordId, calculationType, transactionDate, amount, _check);
+                return MPPayCycleTaxYearlySetup.calculateTaxAmountForPaycycleWorkerRecordImpl(taxSetupId, yearMonthDaysRecId, recordId, calculationType, transactionDate, amount, _check);
             }
 
             [DebuggerHidden]
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
                         return currentDelegate.Invoke(pycycleWorkerRecIdLocal, taxableAmountLocal, otherMonthsAmountLocal, linesParameterTableLocal, fromDateLocal, toDateLocal, _yearMonthDaysRecIdLocal);
                     }
                 }
-                return MPPayCycleTaxYearlySetup.calculateTaxAmountOriginal(pycycleWorkerRecId, taxableAmount, otherMonthsAmount, linesParameterTable, fromDate, toDate, _yearMonthDaysRecId);
+                return MPPayCycleTaxYearlySetup.calculateTaxAmountActual(pycycleWorkerRecId, taxableAmount, otherMonthsAmount, linesParameterTable, fromDate, toDate, _yearMonthDaysRecId);
             }
 
             [DebuggerHidden]
@@ -652,7 +652,7 @@ namespace Dynamics.AX.Application
                         return currentDelegate.Invoke(pycycleWorkerRecIdLocal, exemptedAmountLocal, taxableAmountLocal, taxAmountLocal);
                     }
                 }
-                return MPPayCycleTaxYearlySetup.calculateYearlyTaxAmountOriginal(pycycleWorkerRecId, exemptedAmount, taxableAmount, taxAmount);
+                return MPPayCycleTaxYearlySetup.calculateYearlyTaxAmountActual(pycycleWorkerRecId, exemptedAmount, taxableAmount, taxAmount);
             }
 
             [DebuggerHidden]
@@ -708,7 +708,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.getTaxableAmountOriginal(worker, fromDate, toDate);
+                return _instance.getTaxableAmountActual(worker, fromDate, toDate);
             }
 
             [DebuggerHidden]
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.getTaxableAmountForPaycycleWorkerRecordOriginal(worker, toDate);
+                return _instance.getTaxableAmountForPaycycleWorkerRecordCore(worker, toDate);
             }
         }
 

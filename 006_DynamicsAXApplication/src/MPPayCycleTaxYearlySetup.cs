@@ -288,19 +288,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((gyt() == null))
+                    if ((findList() == null))
                     {
-                        gyu(new Stack<int>());
+                        findList(new Stack<int>());
                     }
-                    gyt().Push(0);
-                    return MPPayCycleTaxYearlySetup.MPPayCycleTaxYearlySetupCoCHelper.jth(null, _taxSetup, _forUpdate, flag);
+                    findList().Push(0);
+                    return MPPayCycleTaxYearlySetup.MPPayCycleTaxYearlySetupCoCHelper.find(null, _taxSetup, _forUpdate, flag);
                 }
                 finally
                 {
-                    gyt().Pop();
-                    if ((gyt().Count <= 0))
+                    findList().Pop();
+                    if ((findList().Count <= 0))
                     {
-                        gyu(null);
+                        findList(null);
                     }
                 }
             }
@@ -397,23 +397,23 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((gyv() == null))
+                    if ((findByRecIdList() == null))
                     {
-                        gyw(new Stack<int>());
+                        findByRecIdList(new Stack<int>());
                     }
-                    gyv().Push(0);
-                    return MPPayCycleTaxYearlySetup.MPPayCycleTaxYearlySetupCoCHelper.jti(null, _recId, _forUpdate, flag);
+                    findByRecIdList().Push(0);
+                    return MPPayCycleTaxYearlySetup.MPPayCycleTaxYearlySetupCoCHelper.findByRecId(null, _recId, _forUpdate, flag);
                 }
                 finally
                 {
-                    gyv().Pop();
-                    if ((gyv().Count <= 0))
+                    findByRecIdList().Pop();
+                    if ((findByRecIdList().Count <= 0))
                     {
-                        gyw(null);
+                        findByRecIdList(null);
                     }
                 }
             }
-            return gyj(_recId, _forUpdate, flag);
+            return findByRecIdImpl(_recId, _forUpdate, flag);
         }
 
         [DebuggerHidden]

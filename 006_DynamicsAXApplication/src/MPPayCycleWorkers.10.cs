@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
       #region __XppCompilerGenerated
       // With no wrappers registered, the base logic is called directly and no call stack is
       // tracked.
-      if (Dynamics.AX.Application.MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.getAdvanceSalaryNonLeaveReturnDateList.Count <= 0) return this.fop();
+      if (Dynamics.AX.Application.MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.getAdvanceSalaryNonLeaveReturnDateList.Count <= 0) return this.getAdvanceSalaryNonLeaveReturnDateImpl();
       System.Collections.Generic.Stack<int> stack = null;
       try
       {

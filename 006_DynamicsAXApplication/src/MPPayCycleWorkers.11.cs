@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.validateWriteImpl();
+            return this.validateWrite_Extension();
         }
     }
 }

@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return foz(_payCycleId, worker, _forUpdate, e);
+                return findImpl(_payCycleId, worker, _forUpdate, e);
             }
         }
 

@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return totalEarningImpl(_recid, _payCycleID);
+            return fpc(_recid, _payCycleID);
         }
 
 

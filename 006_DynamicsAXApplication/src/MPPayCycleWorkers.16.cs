@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
             // never touched.
             if ((MPPayCycleWorkersCoCHelper.totalDeductionCurList.Count <= 0))
             {
-                return totalDeductionCurOriginal(_recid, _payCycleID, _exchDate, useDefaultExchDate);
+                return fpf(_recid, _payCycleID, _exchDate, useDefaultExchDate);
             }
             try
             {

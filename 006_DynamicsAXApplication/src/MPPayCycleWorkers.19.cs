@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
 
                 // The original logic is reached only after every applicable extension has passed
                 // the call along, or when none is registered.
-                return instance.fnq();
+                return instance.BudgetStateIcon_IMPL();
             }
             /// <summary>
             /// Passes the call to the next registered extension that applies to the instance,
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Only the original method sees the exception flag.
-                instance.fnr(arg0, exception);
+                instance.CalculateDetails_IMPL(arg0, exception);
             }
             /// <summary>
             /// Passes the call to the next registered extension,
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is fetched statically instead of from the instance, because the
                 // wrapped method does not depend on a record.
-                Stack<int> GetPenaltyCutOffDatesStack = MPPayCycleWorkers.fpm();
+                Stack<int> GetPenaltyCutOffDatesStack = MPPayCycleWorkers.GetStaticCoCStack();
                 if (GetPenaltyCutOffDatesStack != null && GetPenaltyCutOffDatesList != null && GetPenaltyCutOffDatesStack.Count != 0)
                 {
                     int GetPenaltyCutOffDatesPosInStack;
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                     }                    
                 }
                 // This is reached when no chain is active or every extension has already run.
-                return MPPayCycleWorkers.fns(arg0, arg1, arg2, arg3, arg4, exception, secondFlag, thirdFlag);
+                return MPPayCycleWorkers.GetPenaltyCutOffDates_IMPL(arg0, arg1, arg2, arg3, arg4, exception, secondFlag, thirdFlag);
             }
             /// <summary>
             /// Passes the call to the next registered extension that applies to the instance,
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
 
                 // The record is removed by the original logic only once all applicable extensions
                 // have passed the call along.
-                instance.fnt();
+                instance.deleteInternal();
             }
             /// <summary>
             /// Passes the call to the next registered extension that applies to the instance,
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fnu();
+                instance.DeleteDetailsImplementation();
             }
             /// <summary>
             /// Passes the call to the next registered extension that applies to the instance,
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fnv();
+                instance.resetTotalsImplementation();
             }
             /// <summary>
             /// Passes the call to the next registered extension that applies to the instance,
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fnw();
+                return instance.fullyPaidImplementation();
             }
             /// <summary>
             /// Passes the call to the next registered extension that applies to the instance,
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fnx();
+                instance.insertImplementation();
             }
             /// <summary>
             /// Passes the call to the next registered extension that applies to the instance,
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fny(newField);
+                instance.modifiedFieldImpl(newField);
             }
             /// <summary>
             /// Passes the call to the next registered extension that applies to the instance,
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // The exception flag affects only the original pay cycle lookup.
-                return instance.fnz(_update, exception);
+                return instance.MPPaycyclesImpl(_update, exception);
             }
         }
 	}

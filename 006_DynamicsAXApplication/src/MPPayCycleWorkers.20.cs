@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 						return extLogic(arg0_ref, arg1_ref, arg2_ref);
 					}
 				}
-				return MPPayCycleWorkers.findStatic(arg0, arg1, arg2, _forupdate);
+				return MPPayCycleWorkers.findImpl(arg0, arg1, arg2, _forupdate);
 			}
 
 			[DebuggerHidden]
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
 						return extLogic(arg0_ref, arg1_ref);
 					}
 				}
-				return MPPayCycleWorkers.findRecIdStatic(arg0, arg1, _forupdate);
+				return MPPayCycleWorkers.findRecIdImpl(arg0, arg1, _forupdate);
 			}
 
 			[DebuggerHidden]
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				instance.updateStatic();
+				instance.updateImpl();
 			}
 
 			[DebuggerHidden]
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
 						return extLogic(arg0_ref, arg1_ref);
 					}
 				}
-				return MPPayCycleWorkers.totalEarningStatic(arg0, arg1);
+				return MPPayCycleWorkers.fpc(arg0, arg1);
 			}
 
 			[DebuggerHidden]
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 						return extLogic(arg0_ref, arg1_ref);
 					}
 				}
-				return MPPayCycleWorkers.totalDeductionStatic(arg0, arg1);
+				return MPPayCycleWorkers.fpd(arg0, arg1);
 			}
 
 			[DebuggerHidden]
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
 						return extLogic(arg0_ref, arg1_ref, arg2_ref);
 					}
 				}
-				return MPPayCycleWorkers.totalEarningCurStatic(arg0, arg1, arg2, generateExchangeEntries);
+				return MPPayCycleWorkers.fpe(arg0, arg1, arg2, generateExchangeEntries);
 			}
 
 			[DebuggerHidden]
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
 						return extLogic(arg0_ref, arg1_ref, arg2_ref);
 					}
 				}
-				return MPPayCycleWorkers.totalDeductionCurStatic(arg0, arg1, arg2, generateExchangeEntries);
+				return MPPayCycleWorkers.fpf(arg0, arg1, arg2, generateExchangeEntries);
 			}
 
 			[DebuggerHidden]
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.checkEoSAccraulCalculationStatic(hasNonRecurrentAccruals, generateExchangeEntries);
+				return instance.checkEoSAccraulCalculationCore(hasNonRecurrentAccruals, generateExchangeEntries);
 			}
 
 			[DebuggerHidden]
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.validateDeleteStatic(_paycycle, _chainFlag);
+				return instance.validateDeleteCore(_paycycle, _chainFlag);
 			}
 
 			[DebuggerHidden]

@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				fnu();
+				DeleteDetailsImplementation();
 
 				return;
 			}

@@ -516,7 +516,7 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
             }
 
 
-            return ValidateWorkerOrig(_showMsg, _useDefaultShowMsg);
+            return ValidateWorker_OriginalImplementation(_showMsg, _useDefaultShowMsg);
         }
 
     }

@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
-			return checkMandatoryLeaveReturn_OriginalImplementation();
+			return fon();
 		}
 		#endregion
 	}

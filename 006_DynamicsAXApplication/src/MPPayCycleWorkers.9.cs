@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
             // directly and the call-stack bookkeeping below is skipped.
             if (MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.getAdvLeaveReturnWithPendingPaycyclesList.Count <= 0)
             {
-                return this.getAdvLeaveReturnWithPendingPaycyclesCore();
+                return this.foo();
             }
 
             Stack<int> callStack = default;

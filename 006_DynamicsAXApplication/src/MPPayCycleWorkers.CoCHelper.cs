@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
                 
                 // This is reached when there are no extensions, every extension has run, or none
                 // matches the instance type.
-                return instance.GetBaseValue_name();
+                return instance.nameImpl();
             }
             
             /// <summary>
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                 }
                 
                 // Fallback once every static extension has run or none is registered.
-                return MPPayCycleWorkers.static_findBenefitPayLineAmountCurr_BaseBody(arg0, arg1);
+                return MPPayCycleWorkers.findBenefitPayLineAmountCurr_orig(arg0, arg1);
             }
             
             /// <summary>
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                 }
                 
                 // The base body runs when the static chain is exhausted or empty.
-                return MPPayCycleWorkers.static_getLineAmountCurr_BaseBody(arg0, arg1, arg2);
+                return MPPayCycleWorkers.getLineAmountCurr_orig(arg0, arg1, arg2);
             }
             
             [DebuggerHidden()]
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
                 }
                 
                 // Base validation, with chain_bypass, when no extension is left.
-                return instance.ValidateWorker_BaseBody(_bypassDateCheck, chain_bypass);
+                return instance.ValidateWorker_OriginalImplementation(_bypassDateCheck, chain_bypass);
             }
             
             [DebuggerHidden()]
@@ -669,7 +669,7 @@ namespace Dynamics.AX.Application
                 }
                 
                 // Base check when no extension remains.
-                return instance.checkMandatoryLeaveReturn_BaseBody();
+                return instance.fon();
             }
             
             [DebuggerHidden()]
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application
                 }
                 
                 // Base date when the chain is exhausted.
-                return instance.getAdvLeaveReturnWithPendingPaycycles_BaseBody();
+                return instance.foo();
             }
             
             [DebuggerHidden()]
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application
                 }
                 
                 // Base date when no extension is left.
-                return instance.getAdvanceSalaryNonLeaveReturnDate_BaseBody();
+                return instance.getAdvanceSalaryNonLeaveReturnDateImpl();
             }
             
             [DebuggerHidden()]
@@ -847,7 +847,7 @@ namespace Dynamics.AX.Application
                 }
                 
                 // Base write validation when no extension is left.
-                return instance.validateWrite_BaseBody();
+                return instance.validateWrite_Extension();
             }
             
             [DebuggerHidden()]
@@ -987,7 +987,7 @@ namespace Dynamics.AX.Application
                 
                 // The base write runs only once the chain is exhausted, empty or has no matching
                 // type.
-                instance.write_BaseBody();
+                instance.write_Extension();
             }
             
             /// <summary>
@@ -1024,7 +1024,7 @@ namespace Dynamics.AX.Application
                 }
                 
                 // The base existence check, with chain_bypass, runs when the chain is exhausted.
-                return MPPayCycleWorkers.static_ExistForPayCycle_BaseBody(_personnelNumber, _paycycle, _employmentHistSub, chain_bypass);
+                return MPPayCycleWorkers.ExistForPayCycle_Extension(_personnelNumber, _paycycle, _employmentHistSub, chain_bypass);
             }
             
             /// <summary>

@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application
         {
             if (MPPayCyclesCoCHelper.numOfWorkersList.Count <= 0)
             {
-                return this.numOfWorkersDynamicsCop();
+                return this.grp();
             }
             Stack<int> chain = null;
             try

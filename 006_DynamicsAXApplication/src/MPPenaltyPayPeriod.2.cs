@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                 // while calls are in progress.
                 Dynamics.AX.Application.MPPenaltyPayPeriod.hpu().Push(0);
                 {
-                    return global::Dynamics.AX.Application.MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jwq(null, _cycleId, _periodStart);
+                    return global::Dynamics.AX.Application.MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.existByPayCycleAndStartDate(null, _cycleId, _periodStart);
                 }
             }
             finally
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
 
                 Dynamics.AX.Application.MPPenaltyPayPeriod.hpw().Push(0);
                 {
-                    return global::Dynamics.AX.Application.MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jwr(null, _recId, _forUpdate, _concurrencyModel, e, @as);
+                    return global::Dynamics.AX.Application.MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.find(null, _recId, _forUpdate, _concurrencyModel, e, @as);
                 }
             }
             finally
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
 
                 Dynamics.AX.Application.MPPenaltyPayPeriod.hpy().Push(0);
                 {
-                    return global::Dynamics.AX.Application.MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jws(null, _cycleRecId, _dateRange, _forUpdate, _concurrencyModel, e, @as);
+                    return global::Dynamics.AX.Application.MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.findByPayCycleAndDateRange(null, _cycleRecId, _dateRange, _forUpdate, _concurrencyModel, e, @as);
                 }
             }
             finally
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
 
                 Dynamics.AX.Application.MPPenaltyPayPeriod.hqa().Push(0);
                 {
-                    return global::Dynamics.AX.Application.MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jwt(null, _cycleRecId, _periodStart, _forUpdate, _concurrencyModel, e, @as);
+                    return global::Dynamics.AX.Application.MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.findByPayCycleAndStartDate(null, _cycleRecId, _periodStart, _forUpdate, _concurrencyModel, e, @as);
                 }
             }
             finally

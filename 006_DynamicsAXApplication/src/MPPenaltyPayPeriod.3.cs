@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                 // outermost call unwinds, so re-entrant calls share one stack.
                 hqc().Push(0);
                 // Extensions run through the helper, which is expected to reach the base logic.
-                return MPPenaltyPayPeriodCoCHelper.jwu(null, _cycleRecId, _forUpdate, _concurrencyModel, useDefaultForUpdate, useDefaultConcurrencyModel);
+                return MPPenaltyPayPeriodCoCHelper.findOpenPeriodByPayCycle(null, _cycleRecId, _forUpdate, _concurrencyModel, useDefaultForUpdate, useDefaultConcurrencyModel);
             }
             finally
             {
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                     hqf(new Stack<int>());
                 }
                 hqe().Push(0);
-                return MPPenaltyPayPeriodCoCHelper.jwv(null, _payCycleRecId);
+                return MPPenaltyPayPeriodCoCHelper.getPayPeriodNumber(null, _payCycleRecId);
             }
             finally
             {
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
                     hqh(new Stack<int>());
                 }
                 hqg().Push(0);
-                return MPPenaltyPayPeriodCoCHelper.jww(null, _transDate, _cycleId);
+                return MPPenaltyPayPeriodCoCHelper.isDateInOpenPeriod(null, _transDate, _cycleId);
             }
             finally
             {
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
             // Same dispatch pattern as the other static finders, with its own nesting stack.
             if (MPPenaltyPayPeriodCoCHelper.isDateInPeriodList.Count <= 0)
             {
-                return how(_transDate, _periodId);
+                return isDateInPeriodImpl(_transDate, _periodId);
             }
             try
             {
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
                     hqj(new Stack<int>());
                 }
                 hqi().Push(0);
-                return MPPenaltyPayPeriodCoCHelper.jwx(null, _transDate, _periodId);
+                return MPPenaltyPayPeriodCoCHelper.isDateInPeriod(null, _transDate, _periodId);
             }
             finally
             {
@@ -493,6 +493,18 @@ namespace Dynamics.AX.Application
 
 
 
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmy;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hna;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnc;
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnd;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hne;
@@ -548,6 +560,94 @@ namespace Dynamics.AX.Application
         public static void hqj(System.Collections.Generic.Stack<int> _value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 906), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hpu()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 907));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hpv(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 907), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hpw()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 908));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hpx(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 908), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hpy()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 909));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hpz(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 909), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hqa()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 910));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hqb(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 910), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hqk()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 911));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hql(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 911), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hqm()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 912));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hqn(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 912), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hqo()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 913));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hqp(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 913), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hqq()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 914));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hqr(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 914), _value);
         }
     }
 }

@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                 // stack. The finally pops it and clears the stack when the count reaches zero,
                 // which leaves no stale state for the next call.
                 hqk().Push(0);
-                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jwy(null, _formReferenceControl, _payCycleId);
+                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.lookupPayPeriodByPayCycle(null, _formReferenceControl, _payCycleId);
             }
             finally
             {
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                 // The range filters on the RecId of the pay cycle found by id, not on the id text.
                 // If no cycle matches, the find returns an empty buffer, and its RecId turns into
                 // the range value.
-                queryBuildRange.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(((global::Microsoft.Dynamics.Ax.Xpp.Common)Dynamics.AX.Application.PayrollPayCycle.findByPayCycle(_payCycleId)).RecId));
+                queryBuildRange.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(((global::Microsoft.Dynamics.Ax.Xpp.Common)Dynamics.AX.Application.RenroVelPayCycle.findByPayCycle(_payCycleId)).RecId));
                 // The range is locked so the user cannot edit it in the lookup form, and line 157
                 // hides it as well. Together they keep the lookup limited to this one pay cycle.
                 queryBuildRange.status((int)Microsoft.Dynamics.Ax.Xpp.RangeStatus.Locked);
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
                     hqn(new global::System.Collections.Generic.Stack<int>());
                 }
                 hqm().Push(0);
-                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jwz(null, _transDate, _cycleRecId);
+                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.periodEndDate(null, _transDate, _cycleRecId);
             }
             finally
             {
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                     hqp(new global::System.Collections.Generic.Stack<int>());
                 }
                 hqo().Push(0);
-                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jxa(null, _transDate, _cycleRecId);
+                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.periodStartDate(null, _transDate, _cycleRecId);
             }
             finally
             {
@@ -474,11 +474,11 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden()]
         public static global::Microsoft.Dynamics.Ax.Xpp.Common resolveReferencePayPeriodByPayCycle([In] FormReferenceControl _formReferenceControl, [In] string _payCycleId)
         {
-            // With no extensions this calls hpa directly. Otherwise the extension chain runs
+            // With no extensions this calls Globalxe_resolveReferencePayPeriodByPayCycle directly. Otherwise the extension chain runs
             // inside the depth tracking used by the other methods.
             if (MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.resolveReferencePayPeriodByPayCycleList.Count <= 0)
             {
-                return hpa(_formReferenceControl, _payCycleId);
+                return Globalxe_resolveReferencePayPeriodByPayCycle(_formReferenceControl, _payCycleId);
             }
             try
             {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
                 // The push is balanced by the pop in the finally. The stack is cleared when the
                 // outermost call returns.
                 hqq().Push(0);
-                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jxb(null, _formReferenceControl, _payCycleId);
+                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.resolveReferencePayPeriodByPayCycle(null, _formReferenceControl, _payCycleId);
             }
             finally
             {
@@ -512,5 +512,9 @@ namespace Dynamics.AX.Application
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnq;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnr;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hns;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hof;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hog;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoi;
     }
 }

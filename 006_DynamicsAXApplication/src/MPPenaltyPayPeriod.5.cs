@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                     if (getTxtNotExistCallChain() == null)
                         setTxtNotExistCallChain(new System.Collections.Generic.Stack<int>());
                     getTxtNotExistCallChain().Push(0);
-                    return MPPenaltyPayPeriodCoCHelper.callNext_txtNotExist(null);
+                    return MPPenaltyPayPeriodCoCHelper.txtNotExist(null);
                 }
                 finally
                 {
@@ -179,15 +179,15 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callChain = null;
                 try
                 {
-                    callChain = getCallChainStack("validateDelete");
+                    callChain = getCoCDepthStack("validateDelete");
                     callChain.Push(0);
-                    return MPPenaltyPayPeriodCoCHelper.callNext_validateDelete(this);
+                    return MPPenaltyPayPeriodCoCHelper.validateDelete(this);
                 }
                 finally
                 {
                     callChain.Pop();
                     if (callChain.Count <= 0)
-                        clearCallChainStack("validateDelete");
+                        removeCoCDepthStack("validateDelete");
                 }
             }
             else
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                     if (getIsPayPeriodSurroundedCallChain() == null)
                         setIsPayPeriodSurroundedCallChain(new System.Collections.Generic.Stack<int>());
                     getIsPayPeriodSurroundedCallChain().Push(0);
-                    return MPPenaltyPayPeriodCoCHelper.callNext_isPayPeriodSurrounded(null, _payPeriod);
+                    return MPPenaltyPayPeriodCoCHelper.isPayPeriodSurrounded(null, _payPeriod);
                 }
                 finally
                 {
@@ -366,15 +366,15 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callChain = null;
                 try
                 {
-                    callChain = getCallChainStack("validateWrite");
+                    callChain = getCoCDepthStack("validateWrite");
                     callChain.Push(0);
-                    return MPPenaltyPayPeriodCoCHelper.callNext_validateWrite(this);
+                    return MPPenaltyPayPeriodCoCHelper.validateWrite(this);
                 }
                 finally
                 {
                     callChain.Pop();
                     if (callChain.Count <= 0)
-                        clearCallChainStack("validateWrite");
+                        removeCoCDepthStack("validateWrite");
                 }
             }
             else
@@ -501,15 +501,15 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callChain = null;
                 try
                 {
-                    callChain = getCallChainStack("validateSemiMonthlyPeriodDates");
+                    callChain = getCoCDepthStack("validateSemiMonthlyPeriodDates");
                     callChain.Push(0);
-                    return MPPenaltyPayPeriodCoCHelper.callNext_validateSemiMonthlyPeriodDates(this);
+                    return MPPenaltyPayPeriodCoCHelper.validateSemiMonthlyPeriodDates(this);
                 }
                 finally
                 {
                     callChain.Pop();
                     if (callChain.Count <= 0)
-                        clearCallChainStack("validateSemiMonthlyPeriodDates");
+                        removeCoCDepthStack("validateSemiMonthlyPeriodDates");
                 }
             }
             else
@@ -614,5 +614,72 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 901), _value);
         }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCheckExistCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 915));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCheckExistCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 915), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCheckExistbyPayCycleAndStartDateCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 916));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCheckExistbyPayCycleAndStartDateCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 916), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCompanyTimeZonePayPeriodDateCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 917));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCompanyTimeZonePayPeriodDateCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 917), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCompanyTimeZonePeriodEndDateTimeCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 918));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCompanyTimeZonePeriodEndDateTimeCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 918), _value);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getExistCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 919));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setExistCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 919), _value);
+        }
+        public static XppPrePostDelegate PrePost_resolveReferencePayPeriodByPayCycle;
+        public static XppPrePostDelegate Post_resolveReferencePayPeriodByPayCycle;
+        public static XppPrePostDelegate PrePost_txtNotExist;
+        public static XppPrePostDelegate Post_txtNotExist;
+        public static XppPrePostDelegate PrePost_validateDelete;
+        public static XppPrePostDelegate Post_validateDelete;
+        public static XppPrePostDelegate PrePost_isPayPeriodSurrounded;
+        public static XppPrePostDelegate Post_isPayPeriodSurrounded;
+        public static XppPrePostDelegate PrePost_validateWrite;
+        public static XppPrePostDelegate Post_validateWrite;
+        public static XppPrePostDelegate PrePost_validateSemiMonthlyPeriodDates;
+        public static XppPrePostDelegate Post_validateSemiMonthlyPeriodDates;
     }
 }

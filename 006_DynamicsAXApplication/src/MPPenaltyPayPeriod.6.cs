@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jxh(this, _payCycle, _payCycleStartDate);
+                    return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.validateNonSemiMonthlyPeriodDates(this, _payCycle, _payCycleStartDate);
                 }
                 finally
                 {
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 try
                 {
-                    return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.jxi(this);
+                    return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.hasPriorAdjacentPeriod(this);
                 }
                 finally
                 {
@@ -252,17 +252,17 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getCoCDepthStack(string _coCHandlerName)
         {
-            if (this.hoj == null)
+            if (this.chainCallStacks == null)
             {
-                this.hoj = new System.Collections.Generic.Dictionary<string, Stack<int>>();
+                this.chainCallStacks = new System.Collections.Generic.Dictionary<string, Stack<int>>();
             }
             Stack<int> haphazardDepthCounter;
-            if (this.hoj.TryGetValue(_coCHandlerName, out haphazardDepthCounter))
+            if (this.chainCallStacks.TryGetValue(_coCHandlerName, out haphazardDepthCounter))
             {
                 return haphazardDepthCounter;
             }
             haphazardDepthCounter = new Stack<int>();
-            this.hoj.Add(_coCHandlerName, haphazardDepthCounter);
+            this.chainCallStacks.Add(_coCHandlerName, haphazardDepthCounter);
             return haphazardDepthCounter;
         }
 
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
         {
             // Callers only reach this after getCoCDepthStack has created the map, so it is never
             // null here.
-            this.hoj.Remove(_coCHandlerName);
+            this.chainCallStacks.Remove(_coCHandlerName);
         }
 
         /// <summary>

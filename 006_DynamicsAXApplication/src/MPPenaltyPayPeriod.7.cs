@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
             {
                 // A null or empty stack sends the call straight to the base method, so no handler
                 // runs.
-                Stack<int> executionStack = MPPenaltyPayPeriod.checkExistExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.getCheckExistCallStack();
                 if (executionStack != null && checkExistList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -98,13 +98,13 @@ namespace Dynamics.AX.Application
                         return checkExistList[i].Invoke(_recId);
                     }
                 }
-                return MPPenaltyPayPeriod.checkExist_Old(_recId);
+                return MPPenaltyPayPeriod.checkExistCore(_recId);
             }
 
             [DebuggerHidden]
             public static bool checkExistbyPayCycleAndStartDate(MPPenaltyPayPeriod instance, long _payCycleId, Date _startDate)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.checkExistbyPayCycleAndStartDateExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.getCheckExistbyPayCycleAndStartDateCallStack();
                 if (executionStack != null && checkExistbyPayCycleAndStartDateList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -115,13 +115,13 @@ namespace Dynamics.AX.Application
                         return checkExistbyPayCycleAndStartDateList[i].Invoke(_payCycleId, _startDate);
                     }
                 }
-                return MPPenaltyPayPeriod.checkExistbyPayCycleAndStartDate_Old(_payCycleId, _startDate);
+                return MPPenaltyPayPeriod.checkExistbyPayCycleAndStartDateCore(_payCycleId, _startDate);
             }
 
             [DebuggerHidden]
             public static Date companyTimeZonePayPeriodDate(MPPenaltyPayPeriod instance, long _payPeriodId)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.companyTimeZonePayPeriodDateExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.getCompanyTimeZonePayPeriodDateCallStack();
                 if (executionStack != null && companyTimeZonePayPeriodDateList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -132,13 +132,13 @@ namespace Dynamics.AX.Application
                         return companyTimeZonePayPeriodDateList[i].Invoke(_payPeriodId);
                     }
                 }
-                return MPPenaltyPayPeriod.companyTimeZonePayPeriodDate_Old(_payPeriodId);
+                return MPPenaltyPayPeriod.companyTimeZonePayPeriodDateCore(_payPeriodId);
             }
 
             [DebuggerHidden]
             public static utcdatetime companyTimeZonePeriodEndDateTime(MPPenaltyPayPeriod instance, long _payPeriodId)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.companyTimeZonePeriodEndDateTimeExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.getCompanyTimeZonePeriodEndDateTimeCallStack();
                 if (executionStack != null && companyTimeZonePeriodEndDateTimeList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -151,13 +151,13 @@ namespace Dynamics.AX.Application
                         return companyTimeZonePeriodEndDateTimeList[i].Invoke(_payPeriodId);
                     }
                 }
-                return MPPenaltyPayPeriod.companyTimeZonePeriodEndDateTime_Old(_payPeriodId);
+                return MPPenaltyPayPeriod.companyTimeZonePeriodEndDateTimeCore(_payPeriodId);
             }
 
             [DebuggerHidden]
             public static bool exist(MPPenaltyPayPeriod instance, long _recId)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.existExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.getExistCallStack();
                 if (executionStack != null && existList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -168,13 +168,13 @@ namespace Dynamics.AX.Application
                         return existList[i].Invoke(_recId);
                     }
                 }
-                return MPPenaltyPayPeriod.exist_Old(_recId);
+                return MPPenaltyPayPeriod.hoo(_recId);
             }
 
             [DebuggerHidden]
             public static bool existByPayCycleAndStartDate(MPPenaltyPayPeriod instance, long _payCycleId, Date _startDate)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.existByPayCycleAndStartDateExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hpu();
                 if (executionStack != null && existByPayCycleAndStartDateList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -185,13 +185,13 @@ namespace Dynamics.AX.Application
                         return existByPayCycleAndStartDateList[i].Invoke(_payCycleId, _startDate);
                     }
                 }
-                return MPPenaltyPayPeriod.existByPayCycleAndStartDate_Old(_payCycleId, _startDate);
+                return MPPenaltyPayPeriod.hop(_payCycleId, _startDate);
             }
 
             [DebuggerHidden]
             public static RenroVelPayPeriod find(MPPenaltyPayPeriod instance, long _recId, bool _update, ConcurrencyModel _concurrencyModel, bool _forupdate, bool _optimisticLock)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.findExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hpw();
                 if (executionStack != null && findList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -204,13 +204,13 @@ namespace Dynamics.AX.Application
                         return findList[i].Invoke(_recId, _update, _concurrencyModel);
                     }
                 }
-                return MPPenaltyPayPeriod.find_Old(_recId, _update, _concurrencyModel, _forupdate, _optimisticLock);
+                return MPPenaltyPayPeriod.hoq(_recId, _update, _concurrencyModel, _forupdate, _optimisticLock);
             }
 
             [DebuggerHidden]
             public static RenroVelPayPeriod findByPayCycleAndDateRange(MPPenaltyPayPeriod instance, long _payCycleId, Date _searchDate, bool _update, ConcurrencyModel _concurrencyModel, bool _forupdate, bool _optimisticLock)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.findByPayCycleAndDateRangeExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hpy();
                 if (executionStack != null && findByPayCycleAndDateRangeList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -223,13 +223,13 @@ namespace Dynamics.AX.Application
                         return findByPayCycleAndDateRangeList[i].Invoke(_payCycleId, _searchDate, _update, _concurrencyModel);
                     }
                 }
-                return MPPenaltyPayPeriod.findByPayCycleAndDateRange_Old(_payCycleId, _searchDate, _update, _concurrencyModel, _forupdate, _optimisticLock);
+                return MPPenaltyPayPeriod.hor(_payCycleId, _searchDate, _update, _concurrencyModel, _forupdate, _optimisticLock);
             }
 
             [DebuggerHidden]
             public static RenroVelPayPeriod findByPayCycleAndStartDate(MPPenaltyPayPeriod instance, long _payCycleId, Date _startDate, bool _update, ConcurrencyModel _concurrencyModel, bool _forupdate, bool _optimisticLock)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.findByPayCycleAndStartDateExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hqa();
                 if (executionStack != null && findByPayCycleAndStartDateList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -242,13 +242,13 @@ namespace Dynamics.AX.Application
                         return findByPayCycleAndStartDateList[i].Invoke(_payCycleId, _startDate, _update, _concurrencyModel);
                     }
                 }
-                return MPPenaltyPayPeriod.findByPayCycleAndStartDate_Old(_payCycleId, _startDate, _update, _concurrencyModel, _forupdate, _optimisticLock);
+                return MPPenaltyPayPeriod.hos(_payCycleId, _startDate, _update, _concurrencyModel, _forupdate, _optimisticLock);
             }
 
             [DebuggerHidden]
             public static RenroVelPayPeriod findOpenPeriodByPayCycle(MPPenaltyPayPeriod instance, long _payCycleId, bool _update, ConcurrencyModel _concurrencyModel, bool _forupdate, bool _optimisticLock)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.findOpenPeriodByPayCycleExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hqc();
                 if (executionStack != null && findOpenPeriodByPayCycleList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -261,13 +261,13 @@ namespace Dynamics.AX.Application
                         return findOpenPeriodByPayCycleList[i].Invoke(_payCycleId, _update, _concurrencyModel);
                     }
                 }
-                return MPPenaltyPayPeriod.findOpenPeriodByPayCycle_Old(_payCycleId, _update, _concurrencyModel, _forupdate, _optimisticLock);
+                return MPPenaltyPayPeriod.hot(_payCycleId, _update, _concurrencyModel, _forupdate, _optimisticLock);
             }
 
             [DebuggerHidden]
             public static int getPayPeriodNumber(MPPenaltyPayPeriod instance, long _payPeriodId)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.getPayPeriodNumberExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hqe();
                 if (executionStack != null && getPayPeriodNumberList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -280,13 +280,13 @@ namespace Dynamics.AX.Application
                         return getPayPeriodNumberList[i].Invoke(_payPeriodId);
                     }
                 }
-                return MPPenaltyPayPeriod.getPayPeriodNumber_Old(_payPeriodId);
+                return MPPenaltyPayPeriod.hou(_payPeriodId);
             }
 
             [DebuggerHidden]
             public static bool isDateInOpenPeriod(MPPenaltyPayPeriod instance, Date _validDate, long _payCycleId)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.isDateInOpenPeriodExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hqg();
                 if (executionStack != null && isDateInOpenPeriodList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -297,13 +297,13 @@ namespace Dynamics.AX.Application
                         return isDateInOpenPeriodList[i].Invoke(_validDate, _payCycleId);
                     }
                 }
-                return MPPenaltyPayPeriod.isDateInOpenPeriod_Old(_validDate, _payCycleId);
+                return MPPenaltyPayPeriod.hov(_validDate, _payCycleId);
             }
 
             [DebuggerHidden]
             public static bool isDateInPeriod(MPPenaltyPayPeriod instance, Date _validDate, long _payCycleId)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.isDateInPeriodExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hqi();
                 if (executionStack != null && isDateInPeriodList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -314,13 +314,13 @@ namespace Dynamics.AX.Application
                         return isDateInPeriodList[i].Invoke(_validDate, _payCycleId);
                     }
                 }
-                return MPPenaltyPayPeriod.isDateInPeriod_Old(_validDate, _payCycleId);
+                return MPPenaltyPayPeriod.isDateInPeriodImpl(_validDate, _payCycleId);
             }
 
             [DebuggerHidden]
             public static Common lookupPayPeriodByPayCycle(MPPenaltyPayPeriod instance, FormReferenceControl _formControl, string _filterStr)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.lookupPayPeriodByPayCycleExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hqk();
                 if (executionStack != null && lookupPayPeriodByPayCycleList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -333,13 +333,13 @@ namespace Dynamics.AX.Application
                         return lookupPayPeriodByPayCycleList[i].Invoke(_formControl, _filterStr);
                     }
                 }
-                return MPPenaltyPayPeriod.lookupPayPeriodByPayCycle_Old(_formControl, _filterStr);
+                return MPPenaltyPayPeriod.lookupPayPeriodByPayCycleImpl(_formControl, _filterStr);
             }
 
             [DebuggerHidden]
             public static Date periodEndDate(MPPenaltyPayPeriod instance, Date _validDate, long _payCycleId)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.periodEndDateExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hqm();
                 if (executionStack != null && periodEndDateList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -350,13 +350,13 @@ namespace Dynamics.AX.Application
                         return periodEndDateList[i].Invoke(_validDate, _payCycleId);
                     }
                 }
-                return MPPenaltyPayPeriod.periodEndDate_Old(_validDate, _payCycleId);
+                return MPPenaltyPayPeriod.periodEndDateImpl(_validDate, _payCycleId);
             }
 
             [DebuggerHidden]
             public static Date periodStartDate(MPPenaltyPayPeriod instance, Date _validDate, long _payCycleId)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.periodStartDateExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hqo();
                 if (executionStack != null && periodStartDateList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -367,13 +367,13 @@ namespace Dynamics.AX.Application
                         return periodStartDateList[i].Invoke(_validDate, _payCycleId);
                     }
                 }
-                return MPPenaltyPayPeriod.periodStartDate_Old(_validDate, _payCycleId);
+                return MPPenaltyPayPeriod.periodStartDateImpl(_validDate, _payCycleId);
             }
 
             [DebuggerHidden]
             public static Common resolveReferencePayPeriodByPayCycle(MPPenaltyPayPeriod instance, FormReferenceControl _formControl, string _relatedField)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.resolveReferencePayPeriodByPayCycleExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.hqq();
                 if (executionStack != null && resolveReferencePayPeriodByPayCycleList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -385,13 +385,13 @@ namespace Dynamics.AX.Application
                         return resolveReferencePayPeriodByPayCycleList[i].Invoke(_formControl, _relatedField);
                     }
                 }
-                return MPPenaltyPayPeriod.resolveReferencePayPeriodByPayCycle_Old(_formControl, _relatedField);
+                return MPPenaltyPayPeriod.Globalxe_resolveReferencePayPeriodByPayCycle(_formControl, _relatedField);
             }
 
             [DebuggerHidden]
             public static string txtNotExist(MPPenaltyPayPeriod instance)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.txtNotExistExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.getTxtNotExistCallChain();
                 if (executionStack != null && txtNotExistList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                 }
                 // With no parameters, every handler call and the base call produce the message
                 // from static state alone.
-                return MPPenaltyPayPeriod.txtNotExist_Old();
+                return MPPenaltyPayPeriod.Globalxe_txtNotExist();
             }
 
             [DebuggerHidden]
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
                 // Unlike the static lookups, the validation methods take their stack from the
                 // instance, so handler progress is tracked for each record and not shared through
                 // a static stack accessor.
-                Stack<int> executionStack = instance.getExecutionStack("validateDelete");
+                Stack<int> executionStack = instance.getCoCDepthStack("validateDelete");
                 if (executionStack != null && validateDeleteList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -446,13 +446,13 @@ namespace Dynamics.AX.Application
                 // Reached when the stack is missing or empty, when every handler has been used, or
                 // when none of the remaining ones match this type; the base validation then runs
                 // on the instance.
-                return instance.validateDelete_Old();
+                return instance.Globalxe_validateDelete();
             }
 
             [DebuggerHidden]
             public static bool isPayPeriodSurrounded(MPPenaltyPayPeriod instance, MPPenaltyPayPeriod _previousPayPeriod)
             {
-                Stack<int> executionStack = MPPenaltyPayPeriod.isPayPeriodSurroundedExecutionStack();
+                Stack<int> executionStack = MPPenaltyPayPeriod.getIsPayPeriodSurroundedCallChain();
                 if (executionStack != null && isPayPeriodSurroundedList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -467,13 +467,13 @@ namespace Dynamics.AX.Application
                 }
                 // The check runs as a static call on _previousPayPeriod, and the instance it was
                 // invoked through takes no part.
-                return MPPenaltyPayPeriod.isPayPeriodSurrounded_Old(_previousPayPeriod);
+                return MPPenaltyPayPeriod.Globalxe_isPayPeriodSurrounded(_previousPayPeriod);
             }
 
             [DebuggerHidden]
             public static bool validateWrite(MPPenaltyPayPeriod instance)
             {
-                Stack<int> executionStack = instance.getExecutionStack("validateWrite");
+                Stack<int> executionStack = instance.getCoCDepthStack("validateWrite");
                 if (executionStack != null && validateWriteList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -501,13 +501,13 @@ namespace Dynamics.AX.Application
                         executionStack.Push(i);
                     }
                 }
-                return instance.validateWrite_Old();
+                return instance.Globalxe_validateWrite();
             }
 
             [DebuggerHidden]
             public static bool validateSemiMonthlyPeriodDates(MPPenaltyPayPeriod instance)
             {
-                Stack<int> executionStack = instance.getExecutionStack("validateSemiMonthlyPeriodDates");
+                Stack<int> executionStack = instance.getCoCDepthStack("validateSemiMonthlyPeriodDates");
                 if (executionStack != null && validateSemiMonthlyPeriodDatesList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -534,13 +534,13 @@ namespace Dynamics.AX.Application
                         executionStack.Push(i);
                     }
                 }
-                return instance.validateSemiMonthlyPeriodDates_Old();
+                return instance.Globalxe_validateSemiMonthlyPeriodDates();
             }
 
             [DebuggerHidden]
             public static bool validateNonSemiMonthlyPeriodDates(MPPenaltyPayPeriod instance, RenroVelPayCycle _payCycle, Date _date)
             {
-                Stack<int> executionStack = instance.getExecutionStack("validateNonSemiMonthlyPeriodDates");
+                Stack<int> executionStack = instance.getCoCDepthStack("validateNonSemiMonthlyPeriodDates");
                 if (executionStack != null && validateNonSemiMonthlyPeriodDatesList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -567,13 +567,13 @@ namespace Dynamics.AX.Application
                         executionStack.Push(i);
                     }
                 }
-                return instance.validateNonSemiMonthlyPeriodDates_Old(_payCycle, _date);
+                return instance.validateNonSemiMonthlyPeriodDatesBase(_payCycle, _date);
             }
 
             [DebuggerHidden]
             public static bool hasPriorAdjacentPeriod(MPPenaltyPayPeriod instance)
             {
-                Stack<int> executionStack = instance.getExecutionStack("hasPriorAdjacentPeriod");
+                Stack<int> executionStack = instance.getCoCDepthStack("hasPriorAdjacentPeriod");
                 if (executionStack != null && hasPriorAdjacentPeriodList != null && executionStack.Count != 0)
                 {
                     int i = executionStack.Peek();
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                         executionStack.Push(i);
                     }
                 }
-                return instance.hasPriorAdjacentPeriod_Old();
+                return instance.hasPriorAdjacentPeriodBase();
             }
         }
     }

@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
                     MPPenaltyPayPeriod.setCheckExistCallStack(new System.Collections.Generic.Stack<int>());
                 }
                 MPPenaltyPayPeriod.getCheckExistCallStack().Push(0);
-                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.callCheckExist(null, _recId);
+                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.checkExist(null, _recId);
             }
             finally
             {
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                     MPPenaltyPayPeriod.setCheckExistbyPayCycleAndStartDateCallStack(new System.Collections.Generic.Stack<int>());
                 }
                 MPPenaltyPayPeriod.getCheckExistbyPayCycleAndStartDateCallStack().Push(0);
-                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.callCheckExistbyPayCycleAndStartDate(null, _cycleId, _periodStart);
+                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.checkExistbyPayCycleAndStartDate(null, _cycleId, _periodStart);
             }
             finally
             {
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                     MPPenaltyPayPeriod.setCompanyTimeZonePayPeriodDateCallStack(new System.Collections.Generic.Stack<int>());
                 }
                 MPPenaltyPayPeriod.getCompanyTimeZonePayPeriodDateCallStack().Push(0);
-                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.callCompanyTimeZonePayPeriodDate(null, _periodRecId);
+                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.companyTimeZonePayPeriodDate(null, _periodRecId);
             }
             finally
             {
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                     MPPenaltyPayPeriod.setCompanyTimeZonePeriodEndDateTimeCallStack(new System.Collections.Generic.Stack<int>());
                 }
                 MPPenaltyPayPeriod.getCompanyTimeZonePeriodEndDateTimeCallStack().Push(0);
-                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.callCompanyTimeZonePeriodEndDateTime(null, _periodRecId);
+                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.companyTimeZonePeriodEndDateTime(null, _periodRecId);
             }
             finally
             {
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
         {
             if (MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.existList.Count <= 0)
             {
-                return MPPenaltyPayPeriod.existCore(_recId);
+                return MPPenaltyPayPeriod.hoo(_recId);
             }
 
             try
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                     MPPenaltyPayPeriod.setExistCallStack(new System.Collections.Generic.Stack<int>());
                 }
                 MPPenaltyPayPeriod.getExistCallStack().Push(0);
-                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.callExist(null, _recId);
+                return MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.exist(null, _recId);
             }
             finally
             {

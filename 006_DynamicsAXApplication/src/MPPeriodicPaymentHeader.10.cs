@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
 			}
 
 			// This is reached when no chain is active or when the chain is used up.
-			return global::Dynamics.AX.Application.MPPeriodicPaymentHeader.fbr(_benefits, _worker, _date);
+			return global::Dynamics.AX.Application.MPPeriodicPaymentHeader.getPaymentForDateImpl(_benefits, _worker, _date);
 		}
 
 		/// <summary>
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
 
 			// Standard logic, used when no handler is left. It receives every argument, including
 			// both exclude flags.
-			return global::Dynamics.AX.Application.MPPeriodicPaymentHeader.fbw(_id, _benefits, _paycycleWorkers, _payCycleId, _workerTableRecId, _fromDate, _toDate, _includePosted, _includeRevised, _excludePaidReversed, _excludeCommittedReversed);
+			return global::Dynamics.AX.Application.MPPeriodicPaymentHeader.isPendingPaymentforPeriodBase(_id, _benefits, _paycycleWorkers, _payCycleId, _workerTableRecId, _fromDate, _toDate, _includePosted, _includeRevised, _excludePaidReversed, _excludeCommittedReversed);
 		}
 
 		/// <summary>
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
 			}
 
 			// Standard logic, used when no handler is left.
-			return instance.fcb(_paycycleWorkers, _payweek, _curdate, _includePosted);
+			return instance.differenceInCostedAmountImpl(_paycycleWorkers, _payweek, _curdate, _includePosted);
 		}
 
 		/// <summary>
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
 			}
 
 			// Standard logic, used when no handler is left.
-			return instance.fcc(_toDate, _includePosted);
+			return instance.noOfAllocationRemainingImpl(_toDate, _includePosted);
 		}
 
 		/// <summary>
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
 			}
 
 			// Standard logic, used when no handler is left.
-			return instance.fcd();
+			return instance.getPaycycleIdImpl();
 		}
 
 		/// <summary>
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
 			}
 
 			// Standard logic, used when no handler is left.
-			return global::Dynamics.AX.Application.MPPeriodicPaymentHeader.fcf(_transactionTableId, _payCycleId, _adjustmentPriority, _curdate);
+			return global::Dynamics.AX.Application.MPPeriodicPaymentHeader.getFirstPendingAdjustmentImpl(_transactionTableId, _payCycleId, _adjustmentPriority, _curdate);
 		}
 
 		/// <summary>
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
 			}
 
 			// Standard logic, used when no handler is left.
-			return instance.fcg(_workerRecId, _paycycleWorkers, _priority);
+			return instance.getAmountToAdjust_PreWatch(_workerRecId, _paycycleWorkers, _priority);
 		}
 
 		/// <summary>

@@ -320,5 +320,8 @@ namespace Dynamics.AX.Application
         #endregion 
 
         #endregion
+
+        public static XppPrePostDelegate isScheduledPre;
+        public static XppPrePostDelegate isSchedulablePost;
     }
 }

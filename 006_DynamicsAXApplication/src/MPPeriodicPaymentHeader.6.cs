@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
             {
                 // With no extensions registered, the core body fcb receives the arguments
                 // unchanged.
-                return fcb(_payWorker, _benefitId, _refDate, _optionalGenerated);
+                return differenceInCostedAmountImpl(_payWorker, _benefitId, _refDate, _optionalGenerated);
             }
             System.Collections.Generic.Stack<int> cocCallChainLevel = default(System.Collections.Generic.Stack<int>);
             try

@@ -197,9 +197,9 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> executionCount = null;
                 try
                 {
-                    executionCount = getCoCExecutionStack("noOfAllocationRemaining");
+                    executionCount = fcj("noOfAllocationRemaining");
                     executionCount.Push(0);
-                    return Dynamics.AX.Application.MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.CoC_noOfAllocationRemaining(this, _refDate, e);
+                    return Dynamics.AX.Application.MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.jhw(this, _refDate, e);
                 }
                 finally
                 {
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                     // extension throws. The stack is released once it is empty.
                     executionCount.Pop();
                     if (executionCount.Count <= 0)
-                        releaseCoCExecutionStack("noOfAllocationRemaining");
+                        fck("noOfAllocationRemaining");
                 }
             }
             else
@@ -297,15 +297,15 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> executionCount = null;
                 try
                 {
-                    executionCount = getCoCExecutionStack("getPaycycleId");
+                    executionCount = fcj("getPaycycleId");
                     executionCount.Push(0);
-                    return Dynamics.AX.Application.MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.CoC_getPaycycleId(this);
+                    return Dynamics.AX.Application.MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.jhx(this);
                 }
                 finally
                 {
                     executionCount.Pop();
                     if (executionCount.Count <= 0)
-                        releaseCoCExecutionStack("getPaycycleId");
+                        fck("getPaycycleId");
                 }
             }
             else
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                     getIsTransactionAwaitedCoCStack().Push(0);
                     // The static chain-of-command call passes null as the instance because there
                     // is no table record.
-                    return Dynamics.AX.Application.MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.CoC_isTransactionAwaited(null, _benefit, _worker, _date);
+                    return Dynamics.AX.Application.MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.jhy(null, _benefit, _worker, _date);
                 }
                 finally
                 {
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
                     getFirstPendingAdjustmentCoCStack().Push(0);
                     // Extensions receive a null instance and the original arguments. Their
                     // returned container is passed back unchanged.
-                    return Dynamics.AX.Application.MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.CoC_getFirstPendingAdjustment(null, _worker, _benefit, _transId, _refDate);
+                    return Dynamics.AX.Application.MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.jhz(null, _worker, _benefit, _transId, _refDate);
                 }
                 finally
                 {

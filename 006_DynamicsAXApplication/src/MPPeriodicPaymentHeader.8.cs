@@ -162,18 +162,18 @@ namespace Dynamics.AX.Application
             Stack<int> callCntr = default(Stack<int>);
             try
             {
-                callCntr = enterCoCCallChain("getAmountToAdjust");
+                callCntr = fcj("getAmountToAdjust");
                 // The per-method counter stack lets nested calls share one chain. Only the
                 // outermost call leaves it.
                 callCntr.Push(0);
-                return MPPeriodicPaymentHeaderCoCHelper.invokeGetAmountToAdjust(this, _worker, _payWorker, _workerTransId);
+                return MPPeriodicPaymentHeaderCoCHelper.jia(this, _worker, _payWorker, _workerTransId);
             }
             finally
             {
                 callCntr.Pop();
                 if (callCntr.Count <= 0)
                 {
-                    leaveCoCCallChain("getAmountToAdjust");
+                    fck("getAmountToAdjust");
                 }
             }
         }
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                 AxShared.Date adjPeriodEndDate = Global.dateNull();
                 // Every pending payment in this header's period is checked before any amounts are
                 // summed. A non-empty message aborts the calculation with an error.
-                string pendingMessage = this.isPendingPaymentforPeriod(_worker, mpBene, _payWorker, _workerTransId, 0L, this.StartPeriod, this.EndPeriod, true, true);
+                string pendingMessage = isPendingPaymentforPeriod(_worker, mpBene, _payWorker, _workerTransId, 0L, this.StartPeriod, this.EndPeriod, true, true);
                 _workerTransId = EdtHelper.GetEdtStringTruncated(_workerTransId, "Num");
                 if (!string.IsNullOrEmpty(pendingMessage))
                 {
@@ -370,21 +370,21 @@ namespace Dynamics.AX.Application
             }
             if (MPPeriodicPaymentHeaderCoCHelper.getTotalAdjustmentAmountList.Count <= 0)
             {
-                return getTotalAdjustmentAmount_PreWatch(_refDate, _payWorker, _benefit, calcLastAdjustment, _overrideDefaultValues, _oBenefit);
+                return fch(_refDate, _payWorker, _benefit, calcLastAdjustment, _overrideDefaultValues, _oBenefit);
             }
             Stack<int> callCntr = default(Stack<int>);
             try
             {
-                callCntr = enterCoCCallChain("getTotalAdjustmentAmount");
+                callCntr = fcj("getTotalAdjustmentAmount");
                 callCntr.Push(0);
-                return MPPeriodicPaymentHeaderCoCHelper.invokeGetTotalAdjustmentAmount(this, _refDate, _payWorker, _benefit, calcLastAdjustment, _overrideDefaultValues, _oBenefit);
+                return MPPeriodicPaymentHeaderCoCHelper.jib(this, _refDate, _payWorker, _benefit, calcLastAdjustment, _overrideDefaultValues, _oBenefit);
             }
             finally
             {
                 callCntr.Pop();
                 if (callCntr.Count <= 0)
                 {
-                    leaveCoCCallChain("getTotalAdjustmentAmount");
+                    fck("getTotalAdjustmentAmount");
                 }
             }
         }

@@ -251,17 +251,17 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> fcj(string e)
         {
-            if (this.fbq == null)
+            if (this.counterStacks == null)
             {
-                this.fbq = new Dictionary<string, Stack<int>>();
+                this.counterStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack = null;
-            if (this.fbq.TryGetValue(e, out stack))
+            if (this.counterStacks.TryGetValue(e, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            this.fbq.Add(e, stack);
+            this.counterStacks.Add(e, stack);
             return stack;
         }
 
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private void fck(string e)
         {
-            this.fbq.Remove(e);
+            this.counterStacks.Remove(e);
         }
 
         /// <summary>

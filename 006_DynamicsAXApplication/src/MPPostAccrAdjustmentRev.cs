@@ -820,6 +820,43 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		/// <summary>
+		/// Base body of run: reverses the posted adjustment when it passes validateTrans.
+		/// </summary>
+		public void runImpl()
+		{
+			XppPrePostArgs args = default(XppPrePostArgs);
+			bool pushed = false;
+			try
+			{
+				pushed = ManagedSessionState.EnterPublisherScope("class:MPPostAccrAdjustmentRev.run", 1, "Brivanor");
+				if (runPreHandler != null || runPostHandler != null)
+				{
+					args = new XppPrePostArgs(this);
+					if (runPreHandler != null)
+					{
+						runPreHandler(args);
+					}
+				}
+				if (this.validateTrans())
+				{
+					this.PostTrans();
+				}
+				if (runPostHandler != null)
+				{
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					runPostHandler(args);
+				}
+			}
+			finally
+			{
+				if (pushed)
+				{
+					ManagedSessionState.LeavePublisherScope("class:MPPostAccrAdjustmentRev.run", 1, "Brivanor");
+				}
+			}
+		}
+
 		///
 		///<summary>
 		/// Indicates whether the <c>run()</c> method should be impersonated.

@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                                     callStack_p.Pop();
                                     callStack_p.Push(chainPos);
 
-                                    return instance.dvw();
+                                    return instance.runsImpersonatedImpl();
                                 }
                                 else
                                 {
@@ -154,22 +154,22 @@ namespace Dynamics.AX.Application
                             }
                             else
                             {
-                                return instance.dvw();
+                                return instance.runsImpersonatedImpl();
                             }
                         }
                         else
                         {
-                            return instance.dvw();
+                            return instance.runsImpersonatedImpl();
                         }
                     }
                     else
                     {
-                        return instance.dvw();
+                        return instance.runsImpersonatedImpl();
                     }
                 }
                 else
                 {
-                    return instance.dvw();
+                    return instance.runsImpersonatedImpl();
                 }
             }
 
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                                     callStack_p.Pop();
                                     callStack_p.Push(chainPos);
 
-                                    return instance.dvx(arg0);
+                                    return instance.unpackImpl(arg0);
                                 }
                                 else
                                 {
@@ -225,22 +225,22 @@ namespace Dynamics.AX.Application
                             }
                             else
                             {
-                                return instance.dvx(arg0);
+                                return instance.unpackImpl(arg0);
                             }
                         }
                         else
                         {
-                            return instance.dvx(arg0);
+                            return instance.unpackImpl(arg0);
                         }
                     }
                     else
                     {
-                        return instance.dvx(arg0);
+                        return instance.unpackImpl(arg0);
                     }
                 }
                 else
                 {
-                    return instance.dvx(arg0);
+                    return instance.unpackImpl(arg0);
                 }
             }
 
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                                     callStack_p.Pop();
                                     callStack_p.Push(chainPos);
 
-                                    return instance.dvz(arg0, arg1);
+                                    return instance.validate(arg0, arg1);
                                 }
                                 else
                                 {
@@ -365,22 +365,22 @@ namespace Dynamics.AX.Application
                             }
                             else
                             {
-                                return instance.dvz(arg0, arg1);
+                                return instance.validate(arg0, arg1);
                             }
                         }
                         else
                         {
-                            return instance.dvz(arg0, arg1);
+                            return instance.validate(arg0, arg1);
                         }
                     }
                     else
                     {
-                        return instance.dvz(arg0, arg1);
+                        return instance.validate(arg0, arg1);
                     }
                 }
                 else
                 {
-                    return instance.dvz(arg0, arg1);
+                    return instance.validate(arg0, arg1);
                 }
             }
 
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
             {
                 // A null stack, a null list, an empty stack or an exhausted position all end in
                 // dwa(arg0).
-                System.Collections.Generic.Stack<int> callStack = MPPostPaycycle.dwf();
+                System.Collections.Generic.Stack<int> callStack = MPPostPaycycle._constructCallStack;
                 System.Collections.Generic.Stack<int> callStack_p = callStack;
                 if (callStack != null)
                 {
@@ -416,22 +416,22 @@ namespace Dynamics.AX.Application
                             }
                             else
                             {
-                                return MPPostPaycycle.dwa(arg0);
+                                return MPPostPaycycle.construct(arg0);
                             }
                         }
                         else
                         {
-                            return MPPostPaycycle.dwa(arg0);
+                            return MPPostPaycycle.construct(arg0);
                         }
                     }
                     else
                     {
-                        return MPPostPaycycle.dwa(arg0);
+                        return MPPostPaycycle.construct(arg0);
                     }
                 }
                 else
                 {
-                    return MPPostPaycycle.dwa(arg0);
+                    return MPPostPaycycle.construct(arg0);
                 }
             }
 
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string izo(MPPostPaycycle instance)
             {
-                System.Collections.Generic.Stack<int> callStack = MPPostPaycycle.dwh();
+                System.Collections.Generic.Stack<int> callStack = MPPostPaycycle._descriptionCallStack;
                 System.Collections.Generic.Stack<int> callStack_p = callStack;
                 if (callStack != null)
                 {
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void izp(MPPostPaycycle instance, Args arg0)
             {
-                System.Collections.Generic.Stack<int> callStack = MPPostPaycycle.dwj();
+                System.Collections.Generic.Stack<int> callStack = MPPostPaycycle._mainCallStack;
                 System.Collections.Generic.Stack<int> callStack_p = callStack;
                 if (callStack != null)
                 {

@@ -306,5 +306,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dui;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dul;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dum;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dun;
     }
 }

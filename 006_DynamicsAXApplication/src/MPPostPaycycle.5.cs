@@ -87,9 +87,9 @@ namespace Dynamics.AX.Application
                 Stack<int> __callstack = default;
                 try
                 {
-                    __callstack = _ctrace("postSubLedger");
+                    __callstack = dwd("postSubLedger");
                     __callstack.Push(0);
-                    MPPostPaycycleCoCHelper.postSubLedger(this, amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, numofDays, isSettlement, __paycycle, __numOftickets, __numofDays, __isSettlement);
+                    MPPostPaycycleCoCHelper.izg(this, amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, numofDays, isSettlement, __paycycle, __numOftickets, __numofDays, __isSettlement);
                 }
                 finally
                 {
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                     __callstack.Pop();
                     if (__callstack.Count <= 0)
                     {
-                        _ctrace_end("postSubLedger");
+                        dwe("postSubLedger");
                     }
                 }
             }
@@ -284,16 +284,16 @@ namespace Dynamics.AX.Application
                 Stack<int> __callstack = default;
                 try
                 {
-                    __callstack = _ctrace("commitPostSubLedger");
+                    __callstack = dwd("commitPostSubLedger");
                     __callstack.Push(0);
-                    MPPostPaycycleCoCHelper.commitPostSubLedger(this);
+                    MPPostPaycycleCoCHelper.izh(this);
                 }
                 finally
                 {
                     __callstack.Pop();
                     if (__callstack.Count <= 0)
                     {
-                        _ctrace_end("commitPostSubLedger");
+                        dwe("commitPostSubLedger");
                     }
                 }
             }
@@ -419,16 +419,16 @@ namespace Dynamics.AX.Application
                 Stack<int> __callstack = default;
                 try
                 {
-                    __callstack = _ctrace("run");
+                    __callstack = dwd("run");
                     __callstack.Push(0);
-                    MPPostPaycycleCoCHelper.run(this);
+                    MPPostPaycycleCoCHelper.izi(this);
                 }
                 finally
                 {
                     __callstack.Pop();
                     if (__callstack.Count <= 0)
                     {
-                        _ctrace_end("run");
+                        dwe("run");
                     }
                 }
             }
@@ -607,16 +607,16 @@ namespace Dynamics.AX.Application
                 Stack<int> __callstack = default;
                 try
                 {
-                    __callstack = _ctrace("runsImpersonated");
+                    __callstack = dwd("runsImpersonated");
                     __callstack.Push(0);
-                    return MPPostPaycycleCoCHelper.runsImpersonated(this);
+                    return MPPostPaycycleCoCHelper.izj(this);
                 }
                 finally
                 {
                     __callstack.Pop();
                     if (__callstack.Count <= 0)
                     {
-                        _ctrace_end("runsImpersonated");
+                        dwe("runsImpersonated");
                     }
                 }
             }
@@ -693,16 +693,16 @@ namespace Dynamics.AX.Application
                 Stack<int> __callstack = default;
                 try
                 {
-                    __callstack = _ctrace("unpack");
+                    __callstack = dwd("unpack");
                     __callstack.Push(0);
-                    return MPPostPaycycleCoCHelper.unpack(this, packedClass);
+                    return MPPostPaycycleCoCHelper.izk(this, packedClass);
                 }
                 finally
                 {
                     __callstack.Pop();
                     if (__callstack.Count <= 0)
                     {
-                        _ctrace_end("unpack");
+                        dwe("unpack");
                     }
                 }
             }
@@ -711,5 +711,12 @@ namespace Dynamics.AX.Application
                 return unpackImpl(packedClass);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dup;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dur;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duv;
     }
 }

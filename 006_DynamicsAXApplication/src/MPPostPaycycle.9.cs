@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
 
                 // This is the base implementation, reached when no wrapper remains or none
                 // applies.
-                return instance.dvj();
+                return instance._canGoBatchJournal();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dvk(arg0, _ad38);
+                return instance._parmRecPost(arg0, _ad38);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dvl(arg0, _ad38);
+                return instance._parmForceAccrualsPosting(arg0, _ad38);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dvm(arg0, _ad38);
+                return instance._parmDontPostSubledger(arg0, _ad38);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dvn();
+                return instance._dialog();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.dvo(arg0);
+                instance._dialogPostRun(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dvp();
+                return instance._getFromDialog();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dvq();
+                return instance.initCore();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dvr();
+                return instance.packCore();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dvs(arg0, arg1);
+                return instance.addEmpNumberCore(arg0, arg1);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.dvt(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13,
+                instance.postSubLedgerImpl(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13,
                     arg14, arg15, _ad38, _ad39, _ad40, _ad41);
             }
 
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.dvu();
+                instance.commitPostSubLedgerImpl();
             }
         }
 
@@ -659,19 +659,19 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> dwd(string methodName)
         {
-            if (dvi == null)
+            if (cocStacks == null)
             {
-                dvi = new Dictionary<string, Stack<int>>();
+                cocStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> stack = null;
-            if (dvi.TryGetValue(methodName, out stack))
+            if (cocStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
 
             stack = new Stack<int>();
-            dvi.Add(methodName, stack);
+            cocStacks.Add(methodName, stack);
             return stack;
         }
 
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private void dwe(string methodName)
         {
-            dvi.Remove(methodName);
+            cocStacks.Remove(methodName);
         }
 
         public static Stack<int> _constructCallStack

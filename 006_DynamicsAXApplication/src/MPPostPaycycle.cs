@@ -145,9 +145,9 @@ namespace Dynamics.AX.Application
 					// The per-method stack records nesting depth, so a re-entrant or nested call
 					// through the extension chain is tracked for this method name on this
 					// instance.
-					stack = this.__add("canGoBatchJournal");
+					stack = this.dwd("canGoBatchJournal");
 					stack.Push(0);
-					return MPPostPaycycle.MPPostPaycycleCoCHelper.invokeCanGoBatchJournal(this);
+					return MPPostPaycycle.MPPostPaycycleCoCHelper.iyw(this);
 				}
 				finally
 				{
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.__remove("canGoBatchJournal");
+						this.dwe("canGoBatchJournal");
 					}
 				}
 			}
@@ -243,16 +243,16 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = this.__add("parmRecPost");
+					stack = this.dwd("parmRecPost");
 					stack.Push(0);
-					return MPPostPaycycle.MPPostPaycycleCoCHelper.invokeParmRecPost(this, _recPost, _setParam);
+					return MPPostPaycycle.MPPostPaycycleCoCHelper.iyx(this, _recPost, _setParam);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.__remove("parmRecPost");
+						this.dwe("parmRecPost");
 					}
 				}
 			}
@@ -339,16 +339,16 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = this.__add("parmForceAccrualsPosting");
+					stack = this.dwd("parmForceAccrualsPosting");
 					stack.Push(0);
-					return MPPostPaycycle.MPPostPaycycleCoCHelper.invokeParmForceAccrualsPosting(this, _forceAccrualsPosting, _setParam);
+					return MPPostPaycycle.MPPostPaycycleCoCHelper.iyy(this, _forceAccrualsPosting, _setParam);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.__remove("parmForceAccrualsPosting");
+						this.dwe("parmForceAccrualsPosting");
 					}
 				}
 			}
@@ -431,16 +431,16 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = this.__add("parmDontPostSubledger");
+					stack = this.dwd("parmDontPostSubledger");
 					stack.Push(0);
-					return MPPostPaycycle.MPPostPaycycleCoCHelper.invokeParmDontPostSubledger(this, _dontPostSubledger, _setParam);
+					return MPPostPaycycle.MPPostPaycycleCoCHelper.iyz(this, _dontPostSubledger, _setParam);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.__remove("parmDontPostSubledger");
+						this.dwe("parmDontPostSubledger");
 					}
 				}
 			}
@@ -539,16 +539,16 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = this.__add("dialog");
+					stack = this.dwd("dialog");
 					stack.Push(0);
-					return MPPostPaycycle.MPPostPaycycleCoCHelper.invokeDialog(this);
+					return MPPostPaycycle.MPPostPaycycleCoCHelper.iza(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.__remove("dialog");
+						this.dwe("dialog");
 					}
 				}
 			}
@@ -624,16 +624,16 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = this.__add("dialogPostRun");
+					stack = this.dwd("dialogPostRun");
 					stack.Push(0);
-					MPPostPaycycle.MPPostPaycycleCoCHelper.invokeDialogPostRun(this, _dialog);
+					MPPostPaycycle.MPPostPaycycleCoCHelper.izb(this, _dialog);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.__remove("dialogPostRun");
+						this.dwe("dialogPostRun");
 					}
 				}
 			}
@@ -693,16 +693,16 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = this.__add("getFromDialog");
+					stack = this.dwd("getFromDialog");
 					stack.Push(0);
-					return MPPostPaycycle.MPPostPaycycleCoCHelper.invokeGetFromDialog(this);
+					return MPPostPaycycle.MPPostPaycycleCoCHelper.izc(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.__remove("getFromDialog");
+						this.dwe("getFromDialog");
 					}
 				}
 			}
@@ -768,22 +768,22 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = this.__add("init");
+					stack = this.dwd("init");
 					stack.Push(0);
-					return MPPostPaycycle.MPPostPaycycleCoCHelper.invokeInit(this);
+					return MPPostPaycycle.MPPostPaycycleCoCHelper.izd(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.__remove("init");
+						this.dwe("init");
 					}
 				}
 			}
 			else
 			{
-				return _init();
+				return initCore();
 			}
 		}
 	}

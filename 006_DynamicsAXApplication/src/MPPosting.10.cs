@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                     }
                     getCallCounter_getAccralPaymentPostingProfile().Push(0);
 
-                    return MPPosting.MPPostingCoCHelper.getAccralPaymentPostingProfile_s(null, worker, payCode, transType, trDate, emplGroup);
+                    return MPPosting.MPPostingCoCHelper.jqc(null, worker, payCode, transType, trDate, emplGroup);
                 }
                 finally
                 {

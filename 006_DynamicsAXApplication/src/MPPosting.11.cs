@@ -238,23 +238,23 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getServiceStack(string service)
         {
-            if (gkn == null)
-                gkn = new Dictionary<string, Stack<int>>();
+            if (chainContexts == null)
+                chainContexts = new Dictionary<string, Stack<int>>();
             Stack<int> recIdStack;
-            if (gkn.TryGetValue(service, out recIdStack))
+            if (chainContexts.TryGetValue(service, out recIdStack))
                 return recIdStack;
             recIdStack = new Stack<int>();
-            gkn.Add(service, recIdStack);
+            chainContexts.Add(service, recIdStack);
             return recIdStack;
         }
 
         /// <summary>
         /// Drops the stack for this service. The next getServiceStack call then starts a fresh
-        /// empty stack. This assumes gkn has already been created by getServiceStack.
+        /// empty stack. This assumes chainContexts has already been created by getServiceStack.
         /// </summary>
         private void removeServiceStack(string service)
         {
-            gkn.Remove(service);
+            chainContexts.Remove(service);
         }
 
         /// <summary>

@@ -9,6 +9,16 @@ namespace Dynamics.AX.Application
 	{
 		public partial class MPPostingCoCHelper
 		{
+			public static List<MPPosting.alh> accountWorkerLedgerDimensionWithTravelExpCodeList = new List<MPPosting.alh>(4);
+			public static List<MPPosting.ali> accountWorkerLedgerDimensionList = new List<MPPosting.ali>(4);
+			public static List<MPPosting.alj> checkAndGetResheduledTransDefaultAccountList = new List<MPPosting.alj>(4);
+			public static List<MPPosting.alk> getPostingProfileList = new List<MPPosting.alk>(4);
+			public static List<MPPosting.all> accountWorkerOffsetLedgerDimensionList = new List<MPPosting.all>(4);
+			public static List<MPPosting.alm> dispDisplayPayCodeList = new List<MPPosting.alm>(4);
+			public static List<MPPosting.aln> accrualPaymentLedgerDimensionList = new List<MPPosting.aln>(4);
+			public static List<MPPosting.alo> getAccralPaymentPostingProfileList = new List<MPPosting.alo>(4);
+			public static List<Type> dispDisplayPayCodeTypeList = new List<Type>(4);
+
 			/// <summary>
 			/// Dispatch for the travel-expense ledger account lookup. Each registered handler runs
 			/// in list order, and the last one gives way to gld.
@@ -16,7 +26,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static long jpv(MPPosting instance, long _accountNum, string _payCode, MPTransactionTypeAll _transactionTypeAll, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, string _travelExpenseCode, string _bussTripExpenseCode)
 			{
-				Stack<int> wrapStack = MPPosting.glr();
+				Stack<int> wrapStack = MPPosting.getChainCallStack();
 				Stack<int> stack = wrapStack;
 
 				if (wrapStack != null && accountWorkerLedgerDimensionWithTravelExpCodeList != null && stack.Count > 0)
@@ -45,7 +55,7 @@ namespace Dynamics.AX.Application
 				}
 				// This is the end of the chain. It is used when there is no stack, no handler
 				// list, an empty stack, or when every handler has already run.
-				return MPPosting.gld(_accountNum, _payCode, _transactionTypeAll, _transDate, _travelExpenseCode, _bussTripExpenseCode);
+				return MPPosting.accountWorkerLedgerDimensionWithTravelExpCodeImpl(_accountNum, _payCode, _transactionTypeAll, _transDate, _travelExpenseCode, _bussTripExpenseCode);
 			}
 
 			/// <summary>
@@ -170,7 +180,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string jqa(MPPosting instance)
 			{
-				Stack<int> wrapStack = instance.gll("dispDisplayPayCode");
+				Stack<int> wrapStack = instance.getServiceStack("dispDisplayPayCode");
 				Stack<int> stack = wrapStack;
 
 				if (wrapStack != null && dispDisplayPayCodeList != null && stack.Count > 0)
@@ -243,7 +253,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static MPPosting jqc(MPPosting instance, long _accountNum, string _payCode, MPAccrualPaymentTypes _accrualPaymentType, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, string _travelExpenseCode)
 			{
-				Stack<int> wrapStack = MPPosting.gmd();
+				Stack<int> wrapStack = MPPosting.getCallCounter_getAccralPaymentPostingProfile();
 				Stack<int> stack = wrapStack;
 
 				if (wrapStack != null && getAccralPaymentPostingProfileList != null && stack.Count > 0)
@@ -262,7 +272,7 @@ namespace Dynamics.AX.Application
 						return _currentHandler(_arg0, _arg1, _arg2, _arg3, _arg4);
 					}
 				}
-				return MPPosting.glk(_accountNum, _payCode, _accrualPaymentType, _transDate, _travelExpenseCode);
+				return MPPosting.getAccralPaymentPostingProfile_Base(_accountNum, _payCode, _accrualPaymentType, _transDate, _travelExpenseCode);
 			}
 		}
 

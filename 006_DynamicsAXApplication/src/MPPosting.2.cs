@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
             // The depth stack is pushed before the extension chain runs and popped in finally, so
             // nested or re-entrant calls through the chain stay balanced. The stack is released
             // only when the outermost call unwinds to depth zero.
-            Stack<int> baseCallPassthruDepth = this.gll("ledgerAccountName");
+            Stack<int> baseCallPassthruDepth = this.getServiceStack("ledgerAccountName");
             baseCallPassthruDepth.Push(0);
             try
             {
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
                 baseCallPassthruDepth.Pop();
                 if (baseCallPassthruDepth.Count <= 0)
                 {
-                    this.glm("ledgerAccountName");
+                    this.removeServiceStack("ledgerAccountName");
                 }
             }
         }
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
             {
                 return this.ledgerOffsetAccountNameInternal();
             }
-            Stack<int> baseCallPassthruDepth = this.gll("ledgerOffsetAccountName");
+            Stack<int> baseCallPassthruDepth = this.getServiceStack("ledgerOffsetAccountName");
             baseCallPassthruDepth.Push(0);
             try
             {
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                 baseCallPassthruDepth.Pop();
                 if (baseCallPassthruDepth.Count <= 0)
                 {
-                    this.glm("ledgerOffsetAccountName");
+                    this.removeServiceStack("ledgerOffsetAccountName");
                 }
             }
         }
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> baseCallPassthruDepth = this.gll("modifiedField");
+                Stack<int> baseCallPassthruDepth = this.getServiceStack("modifiedField");
                 baseCallPassthruDepth.Push(0);
                 try
                 {
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                     baseCallPassthruDepth.Pop();
                     if (baseCallPassthruDepth.Count <= 0)
                     {
-                        this.glm("modifiedField");
+                        this.removeServiceStack("modifiedField");
                     }
                 }
             }
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> baseCallPassthruDepth = this.gll("update");
+                Stack<int> baseCallPassthruDepth = this.getServiceStack("update");
                 baseCallPassthruDepth.Push(0);
                 try
                 {
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                     baseCallPassthruDepth.Pop();
                     if (baseCallPassthruDepth.Count <= 0)
                     {
-                        this.glm("update");
+                        this.removeServiceStack("update");
                     }
                 }
             }
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             {
                 return this.validateFieldInternal(_id);
             }
-            Stack<int> baseCallPassthruDepth = this.gll("validateField");
+            Stack<int> baseCallPassthruDepth = this.getServiceStack("validateField");
             baseCallPassthruDepth.Push(0);
             try
             {
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                 baseCallPassthruDepth.Pop();
                 if (baseCallPassthruDepth.Count <= 0)
                 {
-                    this.glm("validateField");
+                    this.removeServiceStack("validateField");
                 }
             }
         }
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
             {
                 return this.validateWriteInternal();
             }
-            Stack<int> baseCallPassthruDepth = this.gll("validateWrite");
+            Stack<int> baseCallPassthruDepth = this.getServiceStack("validateWrite");
             baseCallPassthruDepth.Push(0);
             try
             {
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
                 baseCallPassthruDepth.Pop();
                 if (baseCallPassthruDepth.Count <= 0)
                 {
-                    this.glm("validateWrite");
+                    this.removeServiceStack("validateWrite");
                 }
             }
         }
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
             {
                 return this.checkBTPostingTypeInternal(_btPostingType, _transType);
             }
-            Stack<int> baseCallPassthruDepth = this.gll("checkBTPostingType");
+            Stack<int> baseCallPassthruDepth = this.getServiceStack("checkBTPostingType");
             baseCallPassthruDepth.Push(0);
             try
             {
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
                 baseCallPassthruDepth.Pop();
                 if (baseCallPassthruDepth.Count <= 0)
                 {
-                    this.glm("checkBTPostingType");
+                    this.removeServiceStack("checkBTPostingType");
                 }
             }
         }

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
                     getChainCallStack().Push(0);
                     // The first argument is null because the method is static and has no instance
                     // to pass along the chain.
-                    return MPPostingCoCHelper.invokeAccountWorkerLedgerDimensionWithTravelExpCode(
+                    return MPPostingCoCHelper.jpv(
                     null,
                     worker,
                     payCode,

@@ -314,6 +314,49 @@ namespace Dynamics.AX.Application
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gka;
      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkb;
      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkd;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gke;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkf;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gki;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate accountWorkerLedgerDimensionWithTravelExpCodePreHandler;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate accountWorkerLedgerDimensionWithTravelExpCodePostHandler;
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> glz()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 906));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void gma(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 906), _value);
+      }
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> gmb()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 907));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void gmc(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 907), _value);
+      }
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> getChainCallStack()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 908));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void setChainCallStack(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 908), _value);
+      }
       [System.Runtime.CompilerServices.SpecialName]
       public static System.Collections.Generic.Stack<int> glt()
       {

@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = gll("dispDisplayPayCode");
+                    callStack = getServiceStack("dispDisplayPayCode");
                     callStack.Push(0);
                     return MPPosting.MPPostingCoCHelper.jqa(this);
                 }
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        glm("dispDisplayPayCode");
+                        removeServiceStack("dispDisplayPayCode");
                     }
                 }
             }

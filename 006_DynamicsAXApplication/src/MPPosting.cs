@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
 				Stack<int> iInfLoopDetectChainCtx = null;
 				try
 				{
-					iInfLoopDetectChainCtx = getChainContext("delete");
+					iInfLoopDetectChainCtx = getServiceStack("delete");
 					iInfLoopDetectChainCtx.Push(0);
 					MPPostingCoCHelper.invokeDelete(this);
 				}
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
 					iInfLoopDetectChainCtx.Pop();
 					if (iInfLoopDetectChainCtx.Count <= 0)
 					{
-						releaseChainContext(("delete"));
+						removeServiceStack(("delete"));
 					}
 				}
 			}
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
 				Stack<int> iInfLoopDetectChainCtx = null;
 				try
 				{
-					iInfLoopDetectChainCtx = getChainContext("initValue");
+					iInfLoopDetectChainCtx = getServiceStack("initValue");
 					iInfLoopDetectChainCtx.Push(0);
 					MPPostingCoCHelper.invokeInitValue(this);
 				}
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
 					iInfLoopDetectChainCtx.Pop();
 					if (iInfLoopDetectChainCtx.Count <= 0)
 					{
-						releaseChainContext(("initValue"));
+						removeServiceStack(("initValue"));
 					}
 				}
 			}
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
 				Stack<int> iInfLoopDetectChainCtx = null;
 				try
 				{
-					iInfLoopDetectChainCtx = getChainContext("insert");
+					iInfLoopDetectChainCtx = getServiceStack("insert");
 					iInfLoopDetectChainCtx.Push(0);
 					MPPostingCoCHelper.invokeInsert(this);
 				}
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
 					iInfLoopDetectChainCtx.Pop();
 					if (iInfLoopDetectChainCtx.Count <= 0)
 					{
-						releaseChainContext(("insert"));
+						removeServiceStack(("insert"));
 					}
 				}
 			}
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
 				Stack<int> iInfLoopDetectChainCtx = null;
 				try
 				{
-					iInfLoopDetectChainCtx = getChainContext("isOffsetMandatory");
+					iInfLoopDetectChainCtx = getServiceStack("isOffsetMandatory");
 					iInfLoopDetectChainCtx.Push(0);
 					return MPPostingCoCHelper.invokeIsOffsetMandatory(this);
 				}
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
 					iInfLoopDetectChainCtx.Pop();
 					if (iInfLoopDetectChainCtx.Count <= 0)
 					{
-						releaseChainContext(("isOffsetMandatory"));
+						removeServiceStack(("isOffsetMandatory"));
 					}
 				}
 			}
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
 				Stack<int> iInfLoopDetectChainCtx = null;
 				try
 				{
-					iInfLoopDetectChainCtx = getChainContext("isOffsetRequired");
+					iInfLoopDetectChainCtx = getServiceStack("isOffsetRequired");
 					iInfLoopDetectChainCtx.Push(0);
 					return MPPostingCoCHelper.invokeIsOffsetRequired(this);
 				}
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
 					iInfLoopDetectChainCtx.Pop();
 					if (iInfLoopDetectChainCtx.Count <= 0)
 					{
-						releaseChainContext(("isOffsetRequired"));
+						removeServiceStack(("isOffsetRequired"));
 					}
 				}
 			}
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
 				Stack<int> iInfLoopDetectChainCtx = null;
 				try
 				{
-					iInfLoopDetectChainCtx = getChainContext("isPayCodeRequired");
+					iInfLoopDetectChainCtx = getServiceStack("isPayCodeRequired");
 					iInfLoopDetectChainCtx.Push(0);
 					return MPPostingCoCHelper.invokeIsPayCodeRequired(this);
 				}
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
 					iInfLoopDetectChainCtx.Pop();
 					if (iInfLoopDetectChainCtx.Count <= 0)
 					{
-						releaseChainContext(("isPayCodeRequired"));
+						removeServiceStack(("isPayCodeRequired"));
 					}
 				}
 			}

@@ -11,6 +11,32 @@ namespace Dynamics.AX.Application
 
     public partial class RenroVelPayPeriod : Common
     {
+        [DebuggerHidden]
+        public static bool exist(long _recId)
+        {
+            if (RenroVelPayPeriodCoCHelper.existList.Count <= 0)
+            {
+                return existImpl(_recId);
+            }
+            try
+            {
+                if (GetExistCallStack() == null)
+                {
+                    SetExistCallStack(new Stack<int>());
+                }
+                GetExistCallStack().Push(0);
+                return RenroVelPayPeriodCoCHelper.Exist(null, _recId);
+            }
+            finally
+            {
+                GetExistCallStack().Pop();
+                if (GetExistCallStack().Count <= 0)
+                {
+                    SetExistCallStack(null);
+                }
+            }
+        }
+
         public static bool existImpl(long _recId)
         {
             XppPrePostArgs xMArgs = null;
@@ -473,7 +499,7 @@ namespace Dynamics.AX.Application
             {
                 // With no extensions this calls the implementation directly. Otherwise the
                 // extension chain runs, with its depth tracked on its own stack.
-                return hcl(_cycleRecId, _periodStart, _forUpdate, _concurrencyModel, __forUpdate, ___concurrencyModel);
+                return findByPayCycleAndStartDateCore(_cycleRecId, _periodStart, _forUpdate, _concurrencyModel, __forUpdate, ___concurrencyModel);
             }
             try
             {

@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
 		{
 			if (RenroVelPayPeriod.RenroVelPayPeriodCoCHelper.isDateInPeriodList.Count <= 0)
 			{
-				return hcp(_transDate, _periodId);
+				return isDateInPeriod_Wrapper(_transDate, _periodId);
 			}
 			try
 			{

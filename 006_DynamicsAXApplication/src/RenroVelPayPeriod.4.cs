@@ -123,23 +123,23 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (RenroVelPayPeriod.getLookupPayPeriodByPayCycleEntryPoints() == null)
+                    if (RenroVelPayPeriod.GetLookupPayPeriodByPayCycleCallStack() == null)
                     {
-                        RenroVelPayPeriod.setLookupPayPeriodByPayCycleEntryPoints(new System.Collections.Generic.Stack<int>());
+                        RenroVelPayPeriod.SetLookupPayPeriodByPayCycleCallStack(new System.Collections.Generic.Stack<int>());
                     }
                     // One entry is pushed per call so nested or recursive calls each pop their own
                     // marker in the finally block.
-                    RenroVelPayPeriod.getLookupPayPeriodByPayCycleEntryPoints().Push(0);
-                    return RenroVelPayPeriod.RenroVelPayPeriodCoCHelper.callLookupPayPeriodByPayCycle(null, _formReferenceControl, _payCycleId);
+                    RenroVelPayPeriod.GetLookupPayPeriodByPayCycleCallStack().Push(0);
+                    return RenroVelPayPeriod.RenroVelPayPeriodCoCHelper.juh(null, _formReferenceControl, _payCycleId);
                 }
                 finally
                 {
-                    RenroVelPayPeriod.getLookupPayPeriodByPayCycleEntryPoints().Pop();
+                    RenroVelPayPeriod.GetLookupPayPeriodByPayCycleCallStack().Pop();
                     // Once the outermost call returns, the stack is dropped so the next top-level
                     // call starts with a fresh one.
-                    if (RenroVelPayPeriod.getLookupPayPeriodByPayCycleEntryPoints().Count <= 0)
+                    if (RenroVelPayPeriod.GetLookupPayPeriodByPayCycleCallStack().Count <= 0)
                     {
-                        RenroVelPayPeriod.setLookupPayPeriodByPayCycleEntryPoints(null);
+                        RenroVelPayPeriod.SetLookupPayPeriodByPayCycleCallStack(null);
                     }
                 }
             }
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                 // The range filters on the pay cycle's RecId, found from the id; if no cycle
                 // matches, the RecId of the empty buffer is used and the lookup should list no
                 // periods.
-                QueryBuildRangeInstance1.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(((PayrollPayCycle.findByPayCycle(_payCycleId)).RecId)));
+                QueryBuildRangeInstance1.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(((RenroVelPayCycle.findByPayCycle(_payCycleId)).RecId)));
                 // Locked and then hidden so the user can neither change nor see the pay cycle
                 // filter in the lookup form.
                 QueryBuildRangeInstance1.status((int)Microsoft.Dynamics.Ax.Xpp.RangeStatus.Locked);
@@ -261,19 +261,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (RenroVelPayPeriod.getPeriodEndDateEntryPoints() == null)
+                    if (RenroVelPayPeriod.GetPeriodEndDateCallStack() == null)
                     {
-                        RenroVelPayPeriod.setPeriodEndDateEntryPoints(new System.Collections.Generic.Stack<int>());
+                        RenroVelPayPeriod.SetPeriodEndDateCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    RenroVelPayPeriod.getPeriodEndDateEntryPoints().Push(0);
-                    return RenroVelPayPeriod.RenroVelPayPeriodCoCHelper.callPeriodEndDate(null, _transDate, _cycleRecId);
+                    RenroVelPayPeriod.GetPeriodEndDateCallStack().Push(0);
+                    return RenroVelPayPeriod.RenroVelPayPeriodCoCHelper.jui(null, _transDate, _cycleRecId);
                 }
                 finally
                 {
-                    RenroVelPayPeriod.getPeriodEndDateEntryPoints().Pop();
-                    if (RenroVelPayPeriod.getPeriodEndDateEntryPoints().Count <= 0)
+                    RenroVelPayPeriod.GetPeriodEndDateCallStack().Pop();
+                    if (RenroVelPayPeriod.GetPeriodEndDateCallStack().Count <= 0)
                     {
-                        RenroVelPayPeriod.setPeriodEndDateEntryPoints(null);
+                        RenroVelPayPeriod.SetPeriodEndDateCallStack(null);
                     }
                 }
             }
@@ -385,21 +385,21 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (RenroVelPayPeriod.getPeriodStartDateEntryPoints() == null)
+                    if (RenroVelPayPeriod.GetPeriodStartDateCallStack() == null)
                     {
-                        RenroVelPayPeriod.setPeriodStartDateEntryPoints(new System.Collections.Generic.Stack<int>());
+                        RenroVelPayPeriod.SetPeriodStartDateCallStack(new System.Collections.Generic.Stack<int>());
                     }
                     // Each call pushes its own marker and pops it in the finally block, keeping
                     // nested calls balanced.
-                    RenroVelPayPeriod.getPeriodStartDateEntryPoints().Push(0);
-                    return RenroVelPayPeriod.RenroVelPayPeriodCoCHelper.callPeriodStartDate(null, _transDate, _cycleRecId);
+                    RenroVelPayPeriod.GetPeriodStartDateCallStack().Push(0);
+                    return RenroVelPayPeriod.RenroVelPayPeriodCoCHelper.juj(null, _transDate, _cycleRecId);
                 }
                 finally
                 {
-                    RenroVelPayPeriod.getPeriodStartDateEntryPoints().Pop();
-                    if (RenroVelPayPeriod.getPeriodStartDateEntryPoints().Count <= 0)
+                    RenroVelPayPeriod.GetPeriodStartDateCallStack().Pop();
+                    if (RenroVelPayPeriod.GetPeriodStartDateCallStack().Count <= 0)
                     {
-                        RenroVelPayPeriod.setPeriodStartDateEntryPoints(null);
+                        RenroVelPayPeriod.SetPeriodStartDateCallStack(null);
                     }
                 }
             }
@@ -511,28 +511,37 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (RenroVelPayPeriod.getResolveReferencePayPeriodByPayCycleEntryPoints() == null)
+                    if (RenroVelPayPeriod.GetResolveReferencePayPeriodByPayCycleCallStack() == null)
                     {
-                        RenroVelPayPeriod.setResolveReferencePayPeriodByPayCycleEntryPoints(new System.Collections.Generic.Stack<int>());
+                        RenroVelPayPeriod.SetResolveReferencePayPeriodByPayCycleCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    RenroVelPayPeriod.getResolveReferencePayPeriodByPayCycleEntryPoints().Push(0);
-                    return RenroVelPayPeriod.RenroVelPayPeriodCoCHelper.callResolveReferencePayPeriodByPayCycle(null, _formReferenceControl, _payCycleId);
+                    RenroVelPayPeriod.GetResolveReferencePayPeriodByPayCycleCallStack().Push(0);
+                    return RenroVelPayPeriod.RenroVelPayPeriodCoCHelper.juk(null, _formReferenceControl, _payCycleId);
                 }
                 finally
                 {
                     // The marker pushed by this call is popped even if the helper throws, and the
                     // stack is cleared once empty.
-                    RenroVelPayPeriod.getResolveReferencePayPeriodByPayCycleEntryPoints().Pop();
-                    if (RenroVelPayPeriod.getResolveReferencePayPeriodByPayCycleEntryPoints().Count <= 0)
+                    RenroVelPayPeriod.GetResolveReferencePayPeriodByPayCycleCallStack().Pop();
+                    if (RenroVelPayPeriod.GetResolveReferencePayPeriodByPayCycleCallStack().Count <= 0)
                     {
-                        RenroVelPayPeriod.setResolveReferencePayPeriodByPayCycleEntryPoints(null);
+                        RenroVelPayPeriod.SetResolveReferencePayPeriodByPayCycleCallStack(null);
                     }
                 }
             }
             else
             {
-                return RenroVelPayPeriod.resolveReferencePayPeriodByPayCycle_Wrapper(_formReferenceControl, _payCycleId);
+                return RenroVelPayPeriod.hct(_formReferenceControl, _payCycleId);
             }
         }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbn;
     }
 }

@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> pipelineCount = null;
                 try
                 {
-                    pipelineCount = hda("validateDelete");
+                    pipelineCount = getInstanceCallStack("validateDelete");
                     pipelineCount.Push(0);
                     return RenroVelPayPeriodCoCHelper.jum(this);
                 }
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                     pipelineCount.Pop();
                     if (pipelineCount.Count <= 0)
                     {
-                        hdb("validateDelete");
+                        removeInstanceCallStack("validateDelete");
                     }
                 }
             }
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> pipelineCount = null;
                 try
                 {
-                    pipelineCount = hda("validateWrite");
+                    pipelineCount = getInstanceCallStack("validateWrite");
                     pipelineCount.Push(0);
                     return RenroVelPayPeriodCoCHelper.jun(this);
                 }
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                     pipelineCount.Pop();
                     if (pipelineCount.Count <= 0)
                     {
-                        hdb("validateWrite");
+                        removeInstanceCallStack("validateWrite");
                     }
                 }
             }
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> pipelineCount = null;
                 try
                 {
-                    pipelineCount = hda("validateSemiMonthlyPeriodDates");
+                    pipelineCount = getInstanceCallStack("validateSemiMonthlyPeriodDates");
                     pipelineCount.Push(0);
                     return RenroVelPayPeriodCoCHelper.juo(this);
                 }
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
                     pipelineCount.Pop();
                     if (pipelineCount.Count <= 0)
                     {
-                        hdb("validateSemiMonthlyPeriodDates");
+                        removeInstanceCallStack("validateSemiMonthlyPeriodDates");
                     }
                 }
             }
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> pipelineCount = null;
                 try
                 {
-                    pipelineCount = hda("validateNonSemiMonthlyPeriodDates");
+                    pipelineCount = getInstanceCallStack("validateNonSemiMonthlyPeriodDates");
                     pipelineCount.Push(0);
                     return RenroVelPayPeriodCoCHelper.jup(this, _payCycle, _payCycleStartDate);
                 }
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
                     pipelineCount.Pop();
                     if (pipelineCount.Count <= 0)
                     {
-                        hdb("validateNonSemiMonthlyPeriodDates");
+                        removeInstanceCallStack("validateNonSemiMonthlyPeriodDates");
                     }
                 }
             }
@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> pipelineCount = null;
                 try
                 {
-                    pipelineCount = hda("hasPriorAdjacentPeriod");
+                    pipelineCount = getInstanceCallStack("hasPriorAdjacentPeriod");
                     pipelineCount.Push(0);
                     return RenroVelPayPeriodCoCHelper.juq(this);
                 }
@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application
                     pipelineCount.Pop();
                     if (pipelineCount.Count <= 0)
                     {
-                        hdb("hasPriorAdjacentPeriod");
+                        removeInstanceCallStack("hasPriorAdjacentPeriod");
                     }
                 }
             }

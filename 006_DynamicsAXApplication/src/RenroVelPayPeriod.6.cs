@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached when the chain is exhausted or never started. The instance argument is
 				// not used on this path or by the delegates.
-				return RenroVelPayPeriod.hcd(recId);
+				return RenroVelPayPeriod.checkExist(recId);
 			}
 
 			[DebuggerHidden]
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
 						return next(payCycle, startDate);
 					}
 				}
-				return RenroVelPayPeriod.hce(payCycle, startDate);
+				return RenroVelPayPeriod.checkExistbyPayCycleAndStartDate(payCycle, startDate);
 			}
 
 			[DebuggerHidden]
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 						return next(recId);
 					}
 				}
-				return RenroVelPayPeriod.hcf(recId);
+				return RenroVelPayPeriod.companyTimeZonePayPeriodDate(recId);
 			}
 
 			[DebuggerHidden]
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
 						return next(recId);
 					}
 				}
-				return RenroVelPayPeriod.hcg(recId);
+				return RenroVelPayPeriod.companyTimeZonePeriodEndDateTime(recId);
 			}
 
 			[DebuggerHidden]
@@ -494,8 +494,13 @@ namespace Dynamics.AX.Application
 						return next(recId);
 					}
 				}
-				return RenroVelPayPeriod.hch(recId);
+				return RenroVelPayPeriod.existImpl(recId);
 			}
 		}
+
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hca;
+		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcb;
+
+		private Dictionary<string, Stack<int>> hcc;
 	}
 }

@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                 }
                 // Standard existence check, reached when no handler is pending or all handlers
                 // have already been invoked.
-                return RenroVelPayPeriod.hci(_payCycle, _startDate);
+                return RenroVelPayPeriod.existByPayCycleAndStartDateImpl(_payCycle, _startDate);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                 }
                 // The IsSet flags let the standard find tell an omitted optional argument from one
                 // passed explicitly with its default value.
-                return RenroVelPayPeriod.hcj(_payPeriod, _forUpdate, _concurrencyModel, _forUpdateIsSet, _concurrencyModelIsSet);
+                return RenroVelPayPeriod.findImpl(_payPeriod, _forUpdate, _concurrencyModel, _forUpdateIsSet, _concurrencyModelIsSet);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                         return findByPayCycleAndDateRangeList[depth]((long)_payCycle, _comparisonDate, _forUpdate, _concurrencyModel);
                     }
                 }
-                return RenroVelPayPeriod.hck(_payCycle, _comparisonDate, _forUpdate, _concurrencyModel, _forUpdateIsSet, _concurrencyModelIsSet);
+                return RenroVelPayPeriod.findByPayCycleAndDateRangeImpl(_payCycle, _comparisonDate, _forUpdate, _concurrencyModel, _forUpdateIsSet, _concurrencyModelIsSet);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                         return findByPayCycleAndStartDateList[depth]((long)_payCycle, _startDate, _forUpdate, _concurrencyModel);
                     }
                 }
-                return RenroVelPayPeriod.hcl(_payCycle, _startDate, _forUpdate, _concurrencyModel, _forUpdateIsSet, _concurrencyModelIsSet);
+                return RenroVelPayPeriod.findByPayCycleAndStartDateCore(_payCycle, _startDate, _forUpdate, _concurrencyModel, _forUpdateIsSet, _concurrencyModelIsSet);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
                         return findOpenPeriodByPayCycleList[depth]((long)_payCycle, _forUpdate, _concurrencyModel);
                     }
                 }
-                return RenroVelPayPeriod.hcm(_payCycle, _forUpdate, _concurrencyModel, _forUpdateIsSet, _concurrencyModelIsSet);
+                return RenroVelPayPeriod.findOpenPeriodByPayCycleCore(_payCycle, _forUpdate, _concurrencyModel, _forUpdateIsSet, _concurrencyModelIsSet);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                         return getPayPeriodNumberList[depth]((long)_recId);
                     }
                 }
-                return RenroVelPayPeriod.hcn(_recId);
+                return RenroVelPayPeriod.getPayPeriodNumberCore(_recId);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
                         return isDateInOpenPeriodList[depth](_date, _payCycle);
                     }
                 }
-                return RenroVelPayPeriod.hco(_date, _payCycle);
+                return RenroVelPayPeriod.isDateInOpenPeriodCore(_date, _payCycle);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -388,13 +388,13 @@ namespace Dynamics.AX.Application
                         return isDateInPeriodList[depth](_date, _payCycle);
                     }
                 }
-                return RenroVelPayPeriod.hcp(_date, _payCycle);
+                return RenroVelPayPeriod.isDateInPeriod_Wrapper(_date, _payCycle);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.Common juh(RenroVelPayPeriod instance, FormReferenceControl _ctrl, string _curText)
             {
-                System.Collections.Generic.Stack<int> stack = RenroVelPayPeriod.hec();
+                System.Collections.Generic.Stack<int> stack = RenroVelPayPeriod.GetLookupPayPeriodByPayCycleCallStack();
                 if ((stack != null) && (lookupPayPeriodByPayCycleList != null) && (stack.Count > 0))
                 {
                     int depth;
@@ -408,13 +408,13 @@ namespace Dynamics.AX.Application
                         return lookupPayPeriodByPayCycleList[depth](_ctrl, _curText);
                     }
                 }
-                return RenroVelPayPeriod.hcq(_ctrl, _curText);
+                return RenroVelPayPeriod.lookupPayPeriodByPayCycle_Wrapper(_ctrl, _curText);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date jui(RenroVelPayPeriod instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, long _payCycle)
             {
-                System.Collections.Generic.Stack<int> stack = RenroVelPayPeriod.hee();
+                System.Collections.Generic.Stack<int> stack = RenroVelPayPeriod.GetPeriodEndDateCallStack();
                 if ((stack != null) && (periodEndDateList != null) && (stack.Count > 0))
                 {
                     int depth;
@@ -426,13 +426,13 @@ namespace Dynamics.AX.Application
                         return periodEndDateList[depth](_date, _payCycle);
                     }
                 }
-                return RenroVelPayPeriod.hcr(_date, _payCycle);
+                return RenroVelPayPeriod.periodEndDate_Wrapper(_date, _payCycle);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date juj(RenroVelPayPeriod instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, long _payCycle)
             {
-                System.Collections.Generic.Stack<int> stack = RenroVelPayPeriod.heg();
+                System.Collections.Generic.Stack<int> stack = RenroVelPayPeriod.GetPeriodStartDateCallStack();
                 if ((stack != null) && (periodStartDateList != null) && (stack.Count > 0))
                 {
                     int depth;
@@ -444,13 +444,13 @@ namespace Dynamics.AX.Application
                         return periodStartDateList[depth](_date, _payCycle);
                     }
                 }
-                return RenroVelPayPeriod.hcs(_date, _payCycle);
+                return RenroVelPayPeriod.periodStartDate_Wrapper(_date, _payCycle);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.Common juk(RenroVelPayPeriod instance, FormReferenceControl _ctrl, string _curText)
             {
-                System.Collections.Generic.Stack<int> stack = RenroVelPayPeriod.hei();
+                System.Collections.Generic.Stack<int> stack = RenroVelPayPeriod.GetResolveReferencePayPeriodByPayCycleCallStack();
                 if ((stack != null) && (resolveReferencePayPeriodByPayCycleList != null) && (stack.Count > 0))
                 {
                     int depth;
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is looked up per instance and per method name, so each record keeps
                 // its own chain position for validateDelete independently of other records.
-                System.Collections.Generic.Stack<int> stack = instance.hda("validateDelete");
+                System.Collections.Generic.Stack<int> stack = instance.getInstanceCallStack("validateDelete");
                 if ((stack != null) && (validateDeleteList != null) && (stack.Count > 0))
                 {
                     int depth;
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
             {
                 // Per-instance chain position for validateWrite, kept separate from the
                 // validateDelete chain on the same record.
-                System.Collections.Generic.Stack<int> stack = instance.hda("validateWrite");
+                System.Collections.Generic.Stack<int> stack = instance.getInstanceCallStack("validateWrite");
                 if ((stack != null) && (validateWriteList != null) && (stack.Count > 0))
                 {
                     int depth;
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack key must match the method name used when handlers were registered, or
                 // no chain position will be found.
-                System.Collections.Generic.Stack<int> stack = instance.hda("validateSemiMonthlyPeriodDates");
+                System.Collections.Generic.Stack<int> stack = instance.getInstanceCallStack("validateSemiMonthlyPeriodDates");
                 if ((stack != null) && (validateSemiMonthlyPeriodDatesList != null) && (stack.Count > 0))
                 {
                     int depth;
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
             {
                 // Per-instance chain position for validateNonSemiMonthlyPeriodDates, keyed by
                 // method name.
-                System.Collections.Generic.Stack<int> stack = instance.hda("validateNonSemiMonthlyPeriodDates");
+                System.Collections.Generic.Stack<int> stack = instance.getInstanceCallStack("validateNonSemiMonthlyPeriodDates");
                 if ((stack != null) && (validateNonSemiMonthlyPeriodDatesList != null) && (stack.Count > 0))
                 {
                     int depth;
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
             public static bool juq(RenroVelPayPeriod instance)
             {
                 // Per-instance chain position for hasPriorAdjacentPeriod.
-                System.Collections.Generic.Stack<int> stack = instance.hda("hasPriorAdjacentPeriod");
+                System.Collections.Generic.Stack<int> stack = instance.getInstanceCallStack("hasPriorAdjacentPeriod");
                 if ((stack != null) && (hasPriorAdjacentPeriodList != null) && (stack.Count > 0))
                 {
                     int depth;

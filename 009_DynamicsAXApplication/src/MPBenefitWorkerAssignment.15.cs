@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
 
                 // Standard logic, reached when no chain is active or every matching extension has
                 // already run.
-                return instance.getGosiRange(_wrkId, _startDate, _endDate, _mpBenefits);
+                return instance.getGosiRangeSlab_Origin(_wrkId, _startDate, _endDate, _mpBenefits);
             }
 
             /// <summary>
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.update();
+                instance.update_orig();
             }
 
             /// <summary>

@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when the stack is null or empty, the list is null, or all wrappers have
                 // run.
-                return Dynamics.AX.Application.MPBenefitWorkerAssignment.GetWorkerBenefitsAsOfDatesOriginal(_worker, _paymentItemCode, _fromDate, _toDate, _validateRetroApprovalStatus, _calcCalculatedValue);
+                return Dynamics.AX.Application.MPBenefitWorkerAssignment.gmx(_worker, _paymentItemCode, _fromDate, _toDate, _validateRetroApprovalStatus, _calcCalculatedValue);
             }
 
             /// <summary>
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return Dynamics.AX.Application.MPBenefitWorkerAssignment.findWorkerBenefitAsofDateOriginal(_workerAssignment, _paymentItemCode, _asofDate, _forUpdate, _calcCalculatedValues, _includeRetroApprovalCheck);
+                return Dynamics.AX.Application.MPBenefitWorkerAssignment.findWorkerBenefitAsofDateImpl(_workerAssignment, _paymentItemCode, _asofDate, _forUpdate, _calcCalculatedValues, _includeRetroApprovalCheck);
             }
 
             /// <summary>

@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
             }
             if (MPBenefitWorkerAssignment.MPBenefitWorkerAssignmentCoCHelper.GetWorkerBenefitsAsOfDatesList.Count <= 0)
             {
-                return GetWorkerBenefitsAsOfDates_orig(worker, benefit, fromDate, toDate, _forUpdate, forUpdateDefaulted);
+                return gmx(worker, benefit, fromDate, toDate, _forUpdate, forUpdateDefaulted);
             }
             try
             {

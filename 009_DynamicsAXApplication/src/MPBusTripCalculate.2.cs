@@ -56,19 +56,19 @@ namespace Dynamics.AX.Application
         {
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.dialogList.Count > 0)
             {
-                Stack<int> cocMethodFlag = this.get_cocMethodFlag("dialog");
+                Stack<int> cocMethodFlag = this.div("dialog");
                 XppObjectBase result;
                 try
                 {
                     cocMethodFlag.Push(0);
-                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.call_dialog(this);
+                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.dialog(this);
                 }
                 finally
                 {
                     cocMethodFlag.Pop();
                     if (cocMethodFlag.Count <= 0)
                     {
-                        this.delete_cocMethodFlag("dialog");
+                        this.diw("dialog");
                     }
                 }
                 return result;
@@ -123,11 +123,11 @@ namespace Dynamics.AX.Application
         {
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.dialogPostRunList.Count > 0)
             {
-                Stack<int> cocMethodFlag = this.get_cocMethodFlag("dialogPostRun");
+                Stack<int> cocMethodFlag = this.div("dialogPostRun");
                 try
                 {
                     cocMethodFlag.Push(0);
-                    MPBusTripCalculate.MPBusTripCalculateCoCHelper.call_dialogPostRun(this, dialog);
+                    MPBusTripCalculate.MPBusTripCalculateCoCHelper.dialogPostRun(this, dialog);
                     return;
                 }
                 finally
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                     cocMethodFlag.Pop();
                     if (cocMethodFlag.Count <= 0)
                     {
-                        this.delete_cocMethodFlag("dialogPostRun");
+                        this.diw("dialogPostRun");
                     }
                 }
             }
@@ -187,18 +187,18 @@ namespace Dynamics.AX.Application
             bool result;
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.getFromDialogList.Count > 0)
             {
-                Stack<int> cocMethodFlag = this.get_cocMethodFlag("getFromDialog");
+                Stack<int> cocMethodFlag = this.div("getFromDialog");
                 try
                 {
                     cocMethodFlag.Push(0);
-                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.call_getFromDialog(this);
+                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.getFromDialog(this);
                 }
                 finally
                 {
                     cocMethodFlag.Pop();
                     if (cocMethodFlag.Count <= 0)
                     {
-                        this.delete_cocMethodFlag("getFromDialog");
+                        this.diw("getFromDialog");
                     }
                 }
                 return result;
@@ -252,19 +252,19 @@ namespace Dynamics.AX.Application
         {
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.initList.Count > 0)
             {
-                Stack<int> cocMethodFlag = this.get_cocMethodFlag("init");
+                Stack<int> cocMethodFlag = this.div("init");
                 bool result;
                 try
                 {
                     cocMethodFlag.Push(0);
-                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.call_init(this);
+                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.init(this);
                 }
                 finally
                 {
                     cocMethodFlag.Pop();
                     if (cocMethodFlag.Count <= 0)
                     {
-                        this.delete_cocMethodFlag("init");
+                        this.diw("init");
                     }
                 }
                 return result;
@@ -337,19 +337,19 @@ namespace Dynamics.AX.Application
         {
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.packList.Count > 0)
             {
-                Stack<int> cocMethodFlag = this.get_cocMethodFlag("pack");
+                Stack<int> cocMethodFlag = this.div("pack");
                 object[] result;
                 try
                 {
                     cocMethodFlag.Push(0);
-                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.call_pack(this);
+                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.pack(this);
                 }
                 finally
                 {
                     cocMethodFlag.Pop();
                     if (cocMethodFlag.Count <= 0)
                     {
-                        this.delete_cocMethodFlag("pack");
+                        this.diw("pack");
                     }
                 }
                 return result;
@@ -419,19 +419,19 @@ namespace Dynamics.AX.Application
             }
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.parmCalDaysList.Count > 0)
             {
-                Stack<int> cocMethodFlag = this.get_cocMethodFlag("parmCalDays");
+                Stack<int> cocMethodFlag = this.div("parmCalDays");
                 int result;
                 try
                 {
                     cocMethodFlag.Push(0);
-                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.call_parmCalDays(this, _calDays, optVal_calDays);
+                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.parmCalDays(this, _calDays, optVal_calDays);
                 }
                 finally
                 {
                     cocMethodFlag.Pop();
                     if (cocMethodFlag.Count <= 0)
                     {
-                        this.delete_cocMethodFlag("parmCalDays");
+                        this.diw("parmCalDays");
                     }
                 }
                 return result;
@@ -499,19 +499,19 @@ namespace Dynamics.AX.Application
             }
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.parmPerDiemCurrencyList.Count > 0)
             {
-                Stack<int> cocMethodFlag = this.get_cocMethodFlag("parmPerDiemCurrency");
+                Stack<int> cocMethodFlag = this.div("parmPerDiemCurrency");
                 string result;
                 try
                 {
                     cocMethodFlag.Push(0);
-                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.call_parmPerDiemCurrency(this, _perDiemCurrency, optVal_perDiemCurrency);
+                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.parmPerDiemCurrency(this, _perDiemCurrency, optVal_perDiemCurrency);
                 }
                 finally
                 {
                     cocMethodFlag.Pop();
                     if (cocMethodFlag.Count <= 0)
                     {
-                        this.delete_cocMethodFlag("parmPerDiemCurrency");
+                        this.diw("parmPerDiemCurrency");
                     }
                 }
                 return result;
@@ -586,19 +586,19 @@ namespace Dynamics.AX.Application
             }
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.parmPerdieemCoverList.Count > 0)
             {
-                Stack<int> cocMethodFlag = this.get_cocMethodFlag("parmPerdieemCover");
+                Stack<int> cocMethodFlag = this.div("parmPerdieemCover");
                 MPPerdieemCover result;
                 try
                 {
                     cocMethodFlag.Push(0);
-                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.call_parmPerdieemCover(this, _cover, optVal_cover);
+                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmPerdieemCover(this, _cover, optVal_cover);
                 }
                 finally
                 {
                     cocMethodFlag.Pop();
                     if (cocMethodFlag.Count <= 0)
                     {
-                        this.delete_cocMethodFlag("parmPerdieemCover");
+                        this.diw("parmPerdieemCover");
                     }
                 }
                 return result;
@@ -672,26 +672,52 @@ namespace Dynamics.AX.Application
             }
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.parmCityList.Count > 0)
             {
-                Stack<int> cocMethodFlag = this.get_cocMethodFlag("parmCity");
+                Stack<int> cocMethodFlag = this.div("parmCity");
                 string result;
                 try
                 {
                     cocMethodFlag.Push(0);
-                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.call_parmCity(this, _city, optVal_city);
+                    result = MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmCity(this, _city, optVal_city);
                 }
                 finally
                 {
                     cocMethodFlag.Pop();
                     if (cocMethodFlag.Count <= 0)
                     {
-                        this.delete_cocMethodFlag("parmCity");
+                        this.diw("parmCity");
                     }
                 }
                 return result;
             }
-            return this.MPBusTripCalculate_Extension__parmCity(_city, optVal_city);
+            return this.dhn(_city, optVal_city);
         }
         #endregion
 
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ddv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ddw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ddx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ddy;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ddz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dea;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate deb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dec;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ded;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dee;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate def;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate deg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate deh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dei;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dej;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dek;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate del;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dem;
     }
 }

@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                 // active call, so nested or reentrant calls stack up.
                 A_0 = this.div("parmFromCountry");
                 A_0.Push(0);
-                return MPBusTripCalculateCoCHelper.hnx(this, _fromCountry, e);
+                return MPBusTripCalculateCoCHelper.callParmFromCountry(this, _fromCountry, e);
             }
             finally
             {
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                 // keeps it balanced.
                 A_0 = this.div("parmDest");
                 A_0.Push(0);
-                return MPBusTripCalculateCoCHelper.hny(this, _dest, e);
+                return MPBusTripCalculateCoCHelper.callParmDest(this, _dest, e);
             }
             finally
             {
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
             {
                 A_0 = this.div("parmDistance");
                 A_0.Push(0);
-                return MPBusTripCalculateCoCHelper.hnz(this, _distance, e);
+                return MPBusTripCalculateCoCHelper.callParmDistance(this, _distance, e);
             }
             finally
             {
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
             {
                 A_0 = this.div("parmTransDate");
                 A_0.Push(0);
-                return MPBusTripCalculateCoCHelper.hoa(this, _transDate, e);
+                return MPBusTripCalculateCoCHelper.callParmTransDate(this, _transDate, e);
             }
             finally
             {
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
             {
                 A_0 = this.div("parmFromdate");
                 A_0.Push(0);
-                return MPBusTripCalculateCoCHelper.hob(this, _fromdate, e);
+                return MPBusTripCalculateCoCHelper.callParmFromdate(this, _fromdate, e);
             }
             finally
             {
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
             {
                 A_0 = this.div("parmMileage");
                 A_0.Push(0);
-                return MPBusTripCalculateCoCHelper.hoc(this, _mileage, e);
+                return MPBusTripCalculateCoCHelper.callParmMileage(this, _mileage, e);
             }
             finally
             {
@@ -719,7 +719,7 @@ namespace Dynamics.AX.Application
             {
                 A_0 = this.div("parmPerDiem");
                 A_0.Push(0);
-                return MPBusTripCalculateCoCHelper.hod(this, _PerDiem, e);
+                return MPBusTripCalculateCoCHelper.callParmPerDiem(this, _PerDiem, e);
             }
             finally
             {
@@ -816,7 +816,7 @@ namespace Dynamics.AX.Application
             {
                 A_0 = this.div("parmToDate");
                 A_0.Push(0);
-                return MPBusTripCalculateCoCHelper.hoe(this, _toDate, e);
+                return MPBusTripCalculateCoCHelper.callParmToDate(this, _toDate, e);
             }
             finally
             {

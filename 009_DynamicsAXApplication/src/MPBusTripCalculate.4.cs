@@ -118,9 +118,9 @@ namespace Dynamics.AX.Application
                 // the same name therefore sees a deeper stack, and only the outermost call brings
                 // Count back to zero.
                 callDepth.Push(0);
-                // The value returned by hof is passed back unchanged; dhw is not called from this
+                // The value returned by callParmWorkDays is passed back unchanged; dhw is not called from this
                 // method on this path.
-                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.hof(this, _workDays, parmOmitted);
+                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmWorkDays(this, _workDays, parmOmitted);
             }
             finally
             {
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = div("parmInviteCoverage");
                 callDepth.Push(0);
-                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.hog(this, _inviteCoverage, parmOmitted);
+                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmInviteCoverage(this, _inviteCoverage, parmOmitted);
             }
             finally
             {
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
             {
                 _sameDayRate = sameDayRate;
             }
-            // An empty parmSameDayRateList skips hoh and the depth stack and calls dhy directly.
+            // An empty parmSameDayRateList skips callParmSameDayRate and the depth stack and calls dhy directly.
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.parmSameDayRateList.Count <= 0)
             {
                 return dhy(_sameDayRate, parmOmitted);
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = div("parmSameDayRate");
                 callDepth.Push(0);
-                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.hoh(this, _sameDayRate, parmOmitted);
+                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmSameDayRate(this, _sameDayRate, parmOmitted);
             }
             finally
             {
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = div("parmDaysAfterReturn");
                 callDepth.Push(0);
-                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.hoi(this, _daysAfterReturn, parmOmitted);
+                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmDaysAfterReturn(this, _daysAfterReturn, parmOmitted);
             }
             finally
             {
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = div("parmDaysBeforeTravel");
                 callDepth.Push(0);
-                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.hoj(this, _daysBeforeTravel, parmOmitted);
+                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmDaysBeforeTravel(this, _daysBeforeTravel, parmOmitted);
             }
             finally
             {
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = div("parmAmtAfterReturn");
                 callDepth.Push(0);
-                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.hok(this, _amtAfterReturn, parmOmitted);
+                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmAmtAfterReturn(this, _amtAfterReturn, parmOmitted);
             }
             finally
             {
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = div("parmAmtBeforeTravel");
                 callDepth.Push(0);
-                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.hol(this, _amtBeforeTravel, parmOmitted);
+                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmAmtBeforeTravel(this, _amtBeforeTravel, parmOmitted);
             }
             finally
             {
@@ -781,21 +781,21 @@ namespace Dynamics.AX.Application
             {
                 _worker = worker;
             }
-            // An empty parmWorkerList sends the call straight to did, skipping the depth stack.
+            // An empty parmWorkerList sends the call straight to parmWorkerInner, skipping the depth stack.
             if (MPBusTripCalculate.MPBusTripCalculateCoCHelper.parmWorkerList.Count <= 0)
             {
-                return did(_worker, parmOmitted);
+                return parmWorkerInner(_worker, parmOmitted);
             }
             Stack<int> callDepth = default(Stack<int>);
             try
             {
                 callDepth = div("parmWorker");
                 callDepth.Push(0);
-                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.hom(this, _worker, parmOmitted);
+                return MPBusTripCalculate.MPBusTripCalculateCoCHelper.callParmWorker(this, _worker, parmOmitted);
             }
             finally
             {
-                // The marker pushed for "parmWorker" is always popped, even when hom throws, and
+                // The marker pushed for "parmWorker" is always popped, even when callParmWorker throws, and
                 // diw follows only once the stack is empty.
                 callDepth.Pop();
                 if (callDepth.Count <= 0)

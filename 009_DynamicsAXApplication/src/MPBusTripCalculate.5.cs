@@ -101,11 +101,11 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
 			try
 			{
-				// The stack comes from div for this method name; each nested call through hon adds
+				// The stack comes from div for this method name; each nested call through callParmDestinationGrp adds
 				// one entry, and the finally block takes it off again.
 				callStack = div("parmDestinationGrp");
 				callStack.Push(0);
-				return MPBusTripCalculateCoCHelper.hon(this, _destinationGrpId, e);
+				return MPBusTripCalculateCoCHelper.callParmDestinationGrp(this, _destinationGrpId, e);
 			}
 			finally
 			{
@@ -204,9 +204,9 @@ namespace Dynamics.AX.Application
 			{
 				callStack = div("parmMealProvided");
 				// The entry pushed here is removed in the finally block, so the stack depth stays
-				// balanced even if hoo throws.
+				// balanced even if callParmMealProvided throws.
 				callStack.Push(0);
-				return MPBusTripCalculateCoCHelper.hoo(this, _mealProvided, e);
+				return MPBusTripCalculateCoCHelper.callParmMealProvided(this, _mealProvided, e);
 			}
 			finally
 			{
@@ -301,12 +301,12 @@ namespace Dynamics.AX.Application
 			{
 				callStack = div("parmCalculatePerNight");
 				callStack.Push(0);
-				return MPBusTripCalculateCoCHelper.hop(this, _calcPerNight, e);
+				return MPBusTripCalculateCoCHelper.callParmCalculatePerNight(this, _calcPerNight, e);
 			}
 			finally
 			{
 				callStack.Pop();
-				// diw runs only when this pop empties the stack, so nested calls through hop leave
+				// diw runs only when this pop empties the stack, so nested calls through callParmCalculatePerNight leave
 				// the tracking in place.
 				if (callStack.Count <= 0)
 				{

@@ -144,6 +144,43 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
+        /// Default body of run: takes the worker's grade from the commitment in force on the
+        /// transaction date, counts the trip days and works out the amounts.
+        /// </summary>
+        public void din()
+        {
+            XppPrePostArgs eventArgs = null;
+            bool inPublisherScope = false;
+            try
+            {
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("class:MPBusTripCalculate.run", 1, "Brivanor");
+                if (dgm != null || dgn != null)
+                {
+                    eventArgs = new XppPrePostArgs(this);
+                    if (dgm != null)
+                    {
+                        dgm(eventArgs);
+                    }
+                }
+                workerGrade = EdtHelper.GetEdtStringTruncated(MPLegalCommitment.GetWorkerCommitmentAsOfDates(this.worker, this.transDate, this.transDate).GradeId, "MPGradeId");
+                this.calcNumberOfDays();
+                this.CalculateValue();
+                if (dgn != null)
+                {
+                    eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    dgn(eventArgs);
+                }
+            }
+            finally
+            {
+                if (inPublisherScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:MPBusTripCalculate.run", 1, "Brivanor");
+                }
+            }
+        }
+
+        /// <summary>
         /// Says whether the batch runs impersonated. Without extensions, the core body decides.
         /// </summary>
         [DebuggerHidden]
@@ -735,6 +772,9 @@ namespace Dynamics.AX.Application
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgk;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgn;
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgo;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgp;

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
-using Microsoft.Dynamics.Ax.Xpp.Support;
 
 namespace Dynamics.AX.Application
 {
@@ -115,7 +114,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static decimal calculateSameDayRate(MPBusTripCalculate instance, decimal arg0, MPGradeDestPerdiem arg1, Date arg2, Date arg3)
 			{
-				Stack<int> iImpl = instance.getChainIndexStack("calculateSameDayRate");
+				Stack<int> iImpl = instance.div("calculateSameDayRate");
 				// A new stack is empty until something pushes a start index, so a fresh instance
 				// never reaches the wrappers through this path.
 				if (iImpl != null && calculateSameDayRateList != null && iImpl.Count != 0)
@@ -149,7 +148,7 @@ namespace Dynamics.AX.Application
 						iImpl.Push(i);
 					}
 				}
-				return instance.dhd(arg0, arg1, arg2, arg3);
+				return instance.originalcalculateSameDayRate(arg0, arg1, arg2, arg3);
 			}
 
 			/// <summary>
@@ -158,7 +157,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool canGoBatchJournal(MPBusTripCalculate instance)
 			{
-				Stack<int> iImpl = instance.getChainIndexStack("canGoBatchJournal");
+				Stack<int> iImpl = instance.div("canGoBatchJournal");
 				if (iImpl != null && canGoBatchJournalList != null && iImpl.Count != 0)
 				{
 					int i = iImpl.Peek();
@@ -179,13 +178,13 @@ namespace Dynamics.AX.Application
 						iImpl.Push(i);
 					}
 				}
-				return instance.dhe();
+				return instance.originalcanGoBatchJournal();
 			}
 
 			[DebuggerHidden]
 			public static XppObjectBase dialog(MPBusTripCalculate instance)
 			{
-				Stack<int> iImpl = instance.getChainIndexStack("dialog");
+				Stack<int> iImpl = instance.div("dialog");
 				if (iImpl != null && dialogList != null && iImpl.Count != 0)
 				{
 					int i = iImpl.Peek();
@@ -206,13 +205,13 @@ namespace Dynamics.AX.Application
 						iImpl.Push(i);
 					}
 				}
-				return instance.dhf();
+				return instance.MPBusTripCalculate_Extension__dialog();
 			}
 
 			[DebuggerHidden]
 			public static void dialogPostRun(MPBusTripCalculate instance, DialogRunbase arg0)
 			{
-				Stack<int> iImpl = instance.getChainIndexStack("dialogPostRun");
+				Stack<int> iImpl = instance.div("dialogPostRun");
 				if (iImpl != null && dialogPostRunList != null && iImpl.Count != 0)
 				{
 					int i = iImpl.Peek();
@@ -236,13 +235,13 @@ namespace Dynamics.AX.Application
 						iImpl.Push(i);
 					}
 				}
-				instance.dhg(arg0);
+				instance.MPBusTripCalculate_Extension__dialogPostRun(arg0);
 			}
 
 			[DebuggerHidden]
 			public static bool getFromDialog(MPBusTripCalculate instance)
 			{
-				Stack<int> iImpl = instance.getChainIndexStack("getFromDialog");
+				Stack<int> iImpl = instance.div("getFromDialog");
 				if (iImpl != null && getFromDialogList != null && iImpl.Count != 0)
 				{
 					int i = iImpl.Peek();
@@ -263,13 +262,13 @@ namespace Dynamics.AX.Application
 						iImpl.Push(i);
 					}
 				}
-				return instance.dhh();
+				return instance.MPBusTripCalculate_Extension__getFromDialog();
 			}
 
 			[DebuggerHidden]
 			public static bool init(MPBusTripCalculate instance)
 			{
-				Stack<int> iImpl = instance.getChainIndexStack("init");
+				Stack<int> iImpl = instance.div("init");
 				if (iImpl != null && initList != null && iImpl.Count != 0)
 				{
 					int i = iImpl.Peek();
@@ -290,13 +289,13 @@ namespace Dynamics.AX.Application
 						iImpl.Push(i);
 					}
 				}
-				return instance.dhi();
+				return instance.MPBusTripCalculate_Extension__init();
 			}
 
 			[DebuggerHidden]
 			public static object[] pack(MPBusTripCalculate instance)
 			{
-				Stack<int> iImpl = instance.getChainIndexStack("pack");
+				Stack<int> iImpl = instance.div("pack");
 				if (iImpl != null && packList != null && iImpl.Count != 0)
 				{
 					int i = iImpl.Peek();
@@ -317,13 +316,13 @@ namespace Dynamics.AX.Application
 						iImpl.Push(i);
 					}
 				}
-				return instance.dhj();
+				return instance.MPBusTripCalculate_Extension__pack();
 			}
 
 			[DebuggerHidden]
 			public static int parmCalDays(MPBusTripCalculate instance, int arg0, bool arg1)
 			{
-				Stack<int> iImpl = instance.getChainIndexStack("parmCalDays");
+				Stack<int> iImpl = instance.div("parmCalDays");
 				if (iImpl != null && parmCalDaysList != null && iImpl.Count != 0)
 				{
 					int i = iImpl.Peek();
@@ -344,13 +343,13 @@ namespace Dynamics.AX.Application
 						iImpl.Push(i);
 					}
 				}
-				return instance.dhk(arg0, arg1);
+				return instance.MPBusTripCalculate_Extension__parmCalDays(arg0, arg1);
 			}
 
 			[DebuggerHidden]
 			public static string parmPerDiemCurrency(MPBusTripCalculate instance, string arg0, bool arg1)
 			{
-				Stack<int> iImpl = instance.getChainIndexStack("parmPerDiemCurrency");
+				Stack<int> iImpl = instance.div("parmPerDiemCurrency");
 				if (iImpl != null && parmPerDiemCurrencyList != null && iImpl.Count != 0)
 				{
 					int i = iImpl.Peek();
@@ -371,7 +370,7 @@ namespace Dynamics.AX.Application
 						iImpl.Push(i);
 					}
 				}
-				return instance.dhl(arg0, arg1);
+				return instance.MPBusTripCalculate_Extension__parmPerDiemCurrency(arg0, arg1);
 			}
 		}
 		#endregion
@@ -383,7 +382,7 @@ namespace Dynamics.AX.Application
 		/// trace exit and the scope leave sit in finally, so they happen even when something
 		/// throws.
 		/// </summary>
-		public static void mainBody([In]Args args)
+		public static void diu([In]Args args)
 		{
 			bool publisherScopeEntered = false;
 			XppPrePostArgs prePostArgs = null;
@@ -434,30 +433,30 @@ namespace Dynamics.AX.Application
 		}
 
 		/// <summary>
-		/// Creates dhc on first use and one stack per method name. A newly created stack is empty,
+		/// Creates visitorLists on first use and one stack per method name. A newly created stack is empty,
 		/// and the dispatchers treat that as having no active chain.
 		/// </summary>
-		private Stack<int> getChainIndexStack(string methodName)
+		private Stack<int> div(string methodName)
 		{
-			if (this.dhc == null)
+			if (this.visitorLists == null)
 			{
-				this.dhc = new Dictionary<string, Stack<int>>();
+				this.visitorLists = new Dictionary<string, Stack<int>>();
 			}
 			Stack<int> result;
-			if (!this.dhc.TryGetValue(methodName, out result))
+			if (!this.visitorLists.TryGetValue(methodName, out result))
 			{
 				result = new Stack<int>();
-				this.dhc.Add(methodName, result);
+				this.visitorLists.Add(methodName, result);
 			}
 			return result;
 		}
 
 		/// <summary>
-		/// This needs dhc to exist already. A name that has no stack is simply not found.
+		/// This needs visitorLists to exist already. A name that has no stack is simply not found.
 		/// </summary>
-		private void removeChainIndexStack(string methodName)
+		private void diw(string methodName)
 		{
-			this.dhc.Remove(methodName);
+			this.visitorLists.Remove(methodName);
 		}
 		#endregion
 

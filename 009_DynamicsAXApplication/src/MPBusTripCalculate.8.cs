@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 			/// Dispatches one step of the extension chain for parmPerdieemCover. The anchor stack's
 			/// top holds the index of the next extension to try. The method moves that index past
 			/// the extension it calls, so a nested call made from inside that extension resumes at
-			/// the following entry. When no entry is left, the built-in parmPerdieemCoverBase runs.
+			/// the following entry. When no entry is left, the built-in MPBusTripCalculate_Extension__parmPerdieemCover runs.
 			/// </summary>
 			[DebuggerHidden]
 			public static MPPerdieemCover callParmPerdieemCover(MPBusTripCalculate instance, MPPerdieemCover arg0, bool chained)
@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
 				// Each parm method has its own stack, looked up by name. A null or empty stack
 				// means no chained call is in progress, and control goes straight to the base
 				// method.
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmPerdieemCover");
+				Stack<int> stackForAnchor = instance.div("parmPerdieemCover");
 				// A null extension list means nothing wraps this method. Both that case and an
 				// empty stack skip the chain and leave the stack unchanged.
 				if (stackForAnchor != null && parmPerdieemCoverList != null && stackForAnchor.Count != 0)
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				// The arg0 and chained values are passed to the built-in value unchanged.
-				return instance.parmPerdieemCoverBase(arg0, chained);
+				return instance.MPBusTripCalculate_Extension__parmPerdieemCover(arg0, chained);
 			}
 
 			/// <summary>
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string callParmCity(MPBusTripCalculate instance, string arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmCity");
+				Stack<int> stackForAnchor = instance.div("parmCity");
 				if (stackForAnchor != null && parmCityList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmCityBase(arg0, chained);
+				return instance.dhn(arg0, chained);
 			}
 
 			/// <summary>
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string callParmFromCountry(MPBusTripCalculate instance, string arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmFromCountry");
+				Stack<int> stackForAnchor = instance.div("parmFromCountry");
 				if (stackForAnchor != null && parmFromCountryList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmFromCountryBase(arg0, chained);
+				return instance.dho(arg0, chained);
 			}
 
 			/// <summary>
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string callParmDest(MPBusTripCalculate instance, string arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmDest");
+				Stack<int> stackForAnchor = instance.div("parmDest");
 				if (stackForAnchor != null && parmDestList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmDestBase(arg0, chained);
+				return instance.dhp(arg0, chained);
 			}
 
 			/// <summary>
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static decimal callParmDistance(MPBusTripCalculate instance, decimal arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmDistance");
+				Stack<int> stackForAnchor = instance.div("parmDistance");
 				if (stackForAnchor != null && parmDistanceList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmDistanceBase(arg0, chained);
+				return instance.dhq(arg0, chained);
 			}
 
 			/// <summary>
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static Date callParmTransDate(MPBusTripCalculate instance, Date arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmTransDate");
+				Stack<int> stackForAnchor = instance.div("parmTransDate");
 				if (stackForAnchor != null && parmTransDateList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmTransDateBase(arg0, chained);
+				return instance.dhr(arg0, chained);
 			}
 
 			/// <summary>
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static Date callParmFromdate(MPBusTripCalculate instance, Date arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmFromdate");
+				Stack<int> stackForAnchor = instance.div("parmFromdate");
 				if (stackForAnchor != null && parmFromdateList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmFromdateBase(arg0, chained);
+				return instance.dhs(arg0, chained);
 			}
 
 			/// <summary>
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static decimal callParmMileage(MPBusTripCalculate instance, decimal arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmMileage");
+				Stack<int> stackForAnchor = instance.div("parmMileage");
 				if (stackForAnchor != null && parmMileageList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmMileageBase(arg0, chained);
+				return instance.dht(arg0, chained);
 			}
 
 			/// <summary>
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static decimal callParmPerDiem(MPBusTripCalculate instance, decimal arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmPerDiem");
+				Stack<int> stackForAnchor = instance.div("parmPerDiem");
 				if (stackForAnchor != null && parmPerDiemList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmPerDiemBase(arg0, chained);
+				return instance.dhu(arg0, chained);
 			}
 
 			/// <summary>
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static Date callParmToDate(MPBusTripCalculate instance, Date arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmToDate");
+				Stack<int> stackForAnchor = instance.div("parmToDate");
 				if (stackForAnchor != null && parmToDateList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmToDateBase(arg0, chained);
+				return instance.dhv(arg0, chained);
 			}
 
 			/// <summary>
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static int callParmWorkDays(MPBusTripCalculate instance, int arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmWorkDays");
+				Stack<int> stackForAnchor = instance.div("parmWorkDays");
 				if (stackForAnchor != null && parmWorkDaysList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmWorkDaysBase(arg0, chained);
+				return instance.dhw(arg0, chained);
 			}
 
 			/// <summary>
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static decimal callParmInviteCoverage(MPBusTripCalculate instance, decimal arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmInviteCoverage");
+				Stack<int> stackForAnchor = instance.div("parmInviteCoverage");
 				if (stackForAnchor != null && parmInviteCoverageList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmInviteCoverageBase(arg0, chained);
+				return instance.dhx(arg0, chained);
 			}
 
 			/// <summary>
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static decimal callParmSameDayRate(MPBusTripCalculate instance, decimal arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmSameDayRate");
+				Stack<int> stackForAnchor = instance.div("parmSameDayRate");
 				if (stackForAnchor != null && parmSameDayRateList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmSameDayRateBase(arg0, chained);
+				return instance.dhy(arg0, chained);
 			}
 
 			/// <summary>
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static int callParmDaysAfterReturn(MPBusTripCalculate instance, int arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmDaysAfterReturn");
+				Stack<int> stackForAnchor = instance.div("parmDaysAfterReturn");
 				if (stackForAnchor != null && parmDaysAfterReturnList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmDaysAfterReturnBase(arg0, chained);
+				return instance.dhz(arg0, chained);
 			}
 
 			/// <summary>
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static int callParmDaysBeforeTravel(MPBusTripCalculate instance, int arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmDaysBeforeTravel");
+				Stack<int> stackForAnchor = instance.div("parmDaysBeforeTravel");
 				if (stackForAnchor != null && parmDaysBeforeTravelList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmDaysBeforeTravelBase(arg0, chained);
+				return instance.dia(arg0, chained);
 			}
 
 			/// <summary>
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static decimal callParmAmtAfterReturn(MPBusTripCalculate instance, decimal arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmAmtAfterReturn");
+				Stack<int> stackForAnchor = instance.div("parmAmtAfterReturn");
 				if (stackForAnchor != null && parmAmtAfterReturnList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmAmtAfterReturnBase(arg0, chained);
+				return instance.dib(arg0, chained);
 			}
 
 			/// <summary>
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static decimal callParmAmtBeforeTravel(MPBusTripCalculate instance, decimal arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmAmtBeforeTravel");
+				Stack<int> stackForAnchor = instance.div("parmAmtBeforeTravel");
 				if (stackForAnchor != null && parmAmtBeforeTravelList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmAmtBeforeTravelBase(arg0, chained);
+				return instance.dic(arg0, chained);
 			}
 
 			/// <summary>
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static long callParmWorker(MPBusTripCalculate instance, long arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmWorker");
+				Stack<int> stackForAnchor = instance.div("parmWorker");
 				if (stackForAnchor != null && parmWorkerList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmWorkerBase(arg0, chained);
+				return instance.parmWorkerInner(arg0, chained);
 			}
 
 			/// <summary>
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string callParmDestinationGrp(MPBusTripCalculate instance, string arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmDestinationGrp");
+				Stack<int> stackForAnchor = instance.div("parmDestinationGrp");
 				if (stackForAnchor != null && parmDestinationGrpList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmDestinationGrpBase(arg0, chained);
+				return instance.parmDestinationGrpInner(arg0, chained);
 			}
 
 			/// <summary>
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static NoYes callParmMealProvided(MPBusTripCalculate instance, NoYes arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmMealProvided");
+				Stack<int> stackForAnchor = instance.div("parmMealProvided");
 				if (stackForAnchor != null && parmMealProvidedList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmMealProvidedBase(arg0, chained);
+				return instance.parmMealProvidedInner(arg0, chained);
 			}
 
 			/// <summary>
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static NoYes callParmCalculatePerNight(MPBusTripCalculate instance, NoYes arg0, bool chained)
 			{
-				Stack<int> stackForAnchor = instance.getStackForAnchor("parmCalculatePerNight");
+				Stack<int> stackForAnchor = instance.div("parmCalculatePerNight");
 				if (stackForAnchor != null && parmCalculatePerNightList != null && stackForAnchor.Count != 0)
 				{
 					int i;
@@ -670,14 +670,14 @@ namespace Dynamics.AX.Application
 						{
 							// The next index is saved before the invocation so a nested call from
 							// this extension resumes after it. When the list runs out,
-							// parmCalculatePerNightBase supplies the value.
+							// parmCalculatePerNightInner supplies the value.
 							stackForAnchor.Push(i + 1);
 							return parmCalculatePerNightList[i].Invoke(instance, arg0);
 						}
 						stackForAnchor.Push(i);
 					}
 				}
-				return instance.parmCalculatePerNightBase(arg0, chained);
+				return instance.parmCalculatePerNightInner(arg0, chained);
 			}
 		}
 	}

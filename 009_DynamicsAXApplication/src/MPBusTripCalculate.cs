@@ -284,16 +284,16 @@ namespace Dynamics.AX.Application
             Stack<int> _visitorList = default;
             try
             {
-                _visitorList = this.getVisitorList("calculateSameDayRate");
+                _visitorList = this.div("calculateSameDayRate");
                 _visitorList.Push(0);
-                return MPBusTripCalculateCoCHelper.calculateSameDayRateChainStart(this, _PerDiem, _perdiems, _fromDate, _toDate);
+                return MPBusTripCalculateCoCHelper.calculateSameDayRate(this, _PerDiem, _perdiems, _fromDate, _toDate);
             }
             finally
             {
                 _visitorList.Pop();
                 if (_visitorList.Count <= 0)
                 {
-                    this.deregisterVisitorList("calculateSameDayRate");
+                    this.diw("calculateSameDayRate");
                 }
             }
         }
@@ -391,16 +391,16 @@ namespace Dynamics.AX.Application
             Stack<int> _visitorList = default;
             try
             {
-                _visitorList = this.getVisitorList("canGoBatchJournal");
+                _visitorList = this.div("canGoBatchJournal");
                 _visitorList.Push(0);
-                return MPBusTripCalculateCoCHelper.canGoBatchJournalChainStart(this);
+                return MPBusTripCalculateCoCHelper.canGoBatchJournal(this);
             }
             finally
             {
                 _visitorList.Pop();
                 if (_visitorList.Count <= 0)
                 {
-                    this.deregisterVisitorList("canGoBatchJournal");
+                    this.diw("canGoBatchJournal");
                 }
             }
         }

@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
 
                 // The _chain flag is passed only to the standard logic. Handlers receive just the
                 // instance and the value.
-                return instance.dih(
+                return instance.parmAccomodationProvidedInner(
                        _parmAccomodationProvided,
                        _chain);
             }
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dii(
+                return instance.parmTransportationProvidedInner(
                        _parmTransportationProvided,
                        _chain);
             }
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dij(
+                return instance.parmTripCycleCategoryInner(
                        _parmTripCycleCategory,
                        _chain);
             }
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dik(
+                return instance.parmAdvancePercentInner(
                        _parmAdvancePercent,
                        _chain);
             }
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dil(
+                return instance.parmReturnPercentCore(
                        _parmReturnPercent,
                        _chain);
             }
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dio();
+                return instance.runsImpersonatedCore();
             }
             
             /// <summary>
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dip(_packedClass);
+                return instance.unpackCore(_packedClass);
             }
             
             /// <summary>
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.diq(
+                return instance.validateCore(
                        _calledFrom,
                        _chain);
             }
@@ -540,7 +540,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPBusTripCalculate.dir();
+                return MPBusTripCalculate.constructCore();
             }
             
             /// <summary>
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when no chain is active or every handler has run. The original arguments
                 // go to the standard logic.
-                return MPBusTripCalculate.dis(
+                return MPBusTripCalculate.createNewCalculationCore(
                        _calculationID,
                        _calculationDate,
                        _dateFrom,
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPBusTripCalculate.dit();
+                return MPBusTripCalculate.descriptionCore();
             }
             
             /// <summary>

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
                 // The stack is looked up by method name. Its top is the position in
                 // initParmDefaultList to try next for the current call. The static lists are only
                 // read here, so the progress of a call lives in the stack, not in the lists.
-                Stack<int> index = instance.czi("initParmDefault");
+                Stack<int> index = instance.__get_MethodCallCount("initParmDefault");
 
                 // A null or empty stack, or a null list, goes straight to cyy.
                 if (index != null && initParmDefaultList != null && index.Count != 0)
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.cyy();
+                instance.initParmDefaultCore();
             }
 
             /// <summary>
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
             public static void hmf(MPCalcWorkerPenaltiesPeriod instance)
             {
                 // Same scheme as initParmDefault, keyed by "initQuery" and indexing initQueryList.
-                Stack<int> index = instance.czi("initQuery");
+                Stack<int> index = instance.__get_MethodCallCount("initQuery");
 
                 if (index != null && initQueryList != null && index.Count != 0)
                 {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.cyz();
+                instance.initQueryCore();
             }
 
             /// <summary>
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
             public static object[] hmg(MPCalcWorkerPenaltiesPeriod instance)
             {
                 // Same scheme, keyed by "pack".
-                Stack<int> index = instance.czi("pack");
+                Stack<int> index = instance.__get_MethodCallCount("pack");
 
                 if (index != null && packList != null && index.Count != 0)
                 {
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cza();
+                return instance.packCore();
             }
 
             /// <summary>
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
             {
                 // Same scheme, keyed by "queryrun". The QueryRun the entry returns is passed back
                 // unchanged.
-                Stack<int> index = instance.czi("queryrun");
+                Stack<int> index = instance.__get_MethodCallCount("queryrun");
 
                 if (index != null && queryrunList != null && index.Count != 0)
                 {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.czb();
+                return instance.queryrunCore();
             }
 
             /// <summary>
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             public static void hmi(MPCalcWorkerPenaltiesPeriod instance)
             {
                 // Same scheme, keyed by "run".
-                Stack<int> index = instance.czi("run");
+                Stack<int> index = instance.__get_MethodCallCount("run");
 
                 if (index != null && runList != null && index.Count != 0)
                 {
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             {
                 // Same scheme, keyed by "runsImpersonated". The first matching entry's answer
                 // decides the result.
-                Stack<int> index = instance.czi("runsImpersonated");
+                Stack<int> index = instance.__get_MethodCallCount("runsImpersonated");
 
                 if (index != null && runsImpersonatedList != null && index.Count != 0)
                 {
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.czd();
+                return instance.runsImpersonatedBase();
             }
 
             /// <summary>
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
             public static bool hmk(MPCalcWorkerPenaltiesPeriod instance)
             {
                 // Same scheme, keyed by "showQueryValues".
-                Stack<int> index = instance.czi("showQueryValues");
+                Stack<int> index = instance.__get_MethodCallCount("showQueryValues");
 
                 if (index != null && showQueryValuesList != null && index.Count != 0)
                 {
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cze();
+                return instance.showQueryValuesBase();
             }
 
             /// <summary>
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
             {
                 // Same scheme, keyed by "unpack". packedClass goes unchanged to the chosen entry
                 // or to czf.
-                Stack<int> index = instance.czi("unpack");
+                Stack<int> index = instance.__get_MethodCallCount("unpack");
 
                 if (index != null && unpackList != null && index.Count != 0)
                 {
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.czf(packedClass);
+                return instance.xppUnpack(packedClass);
             }
 
             /// <summary>
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack here comes from czk rather than an instance lookup. The entry at the
                 // top position is taken with no type check, since the delegate takes no instance.
-                Stack<int> index = MPCalcWorkerPenaltiesPeriod.czk();
+                Stack<int> index = MPCalcWorkerPenaltiesPeriod.__get_MethodCallCountStack();
 
                 if (index != null && constructList != null && index.Count != 0)
                 {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when the stack is null or empty, the list is null, or every entry has
                 // been used.
-                return MPCalcWorkerPenaltiesPeriod.czg();
+                return MPCalcWorkerPenaltiesPeriod.xppConstruct();
             }
 
             /// <summary>
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
             public static void hmn(MPCalcWorkerPenaltiesPeriod instance, Args _args)
             {
                 // Same as construct: the position comes from czm and no type filter applies.
-                Stack<int> index = MPCalcWorkerPenaltiesPeriod.czm();
+                Stack<int> index = MPCalcWorkerPenaltiesPeriod.__get_MethodCallCountArgs();
 
                 if (index != null && mainList != null && index.Count != 0)
                 {
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Reached when no entry is left at the top position.
-                MPCalcWorkerPenaltiesPeriod.czh(_args);
+                MPCalcWorkerPenaltiesPeriod.xppMain(_args);
             }
         }
         #region Delegate types

@@ -31,9 +31,9 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    reentrancyDetectionStack = czi("canGoBatch");
+                    reentrancyDetectionStack = __get_MethodCallCount("canGoBatch");
                     reentrancyDetectionStack.Push(0);
-                    return MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.hmb(this);
+                    return MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.canGoBatchNext(this);
                 }
                 finally
                 {
@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
 
                     if (reentrancyDetectionStack.Count <= 0)
                     {
-                        czj("canGoBatch");
+                        __remove_MethodCallCount("canGoBatch");
                     }
                 }
             }
@@ -108,9 +108,9 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    reentrancyDetectionStack = czi("dialogxx");
+                    reentrancyDetectionStack = __get_MethodCallCount("dialogxx");
                     reentrancyDetectionStack.Push(0);
-                    return MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.hmc(this);
+                    return MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.dialogxxNext(this);
                 }
                 finally
                 {
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 
                     if (reentrancyDetectionStack.Count <= 0)
                     {
-                        czj("dialogxx");
+                        __remove_MethodCallCount("dialogxx");
                     }
                 }
             }
@@ -190,9 +190,9 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    reentrancyDetectionStack = czi("getFromDialogxx");
+                    reentrancyDetectionStack = __get_MethodCallCount("getFromDialogxx");
                     reentrancyDetectionStack.Push(0);
-                    return MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.hmd(this);
+                    return MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.getFromDialogxxNext(this);
                 }
                 finally
                 {
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
 
                     if (reentrancyDetectionStack.Count <= 0)
                     {
-                        czj("getFromDialogxx");
+                        __remove_MethodCallCount("getFromDialogxx");
                     }
                 }
             }
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    reentrancyDetectionStack = czi("initParmDefault");
+                    reentrancyDetectionStack = __get_MethodCallCount("initParmDefault");
                     reentrancyDetectionStack.Push(0);
                     MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.hme(this);
                     return;
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 
                     if (reentrancyDetectionStack.Count <= 0)
                     {
-                        czj("initParmDefault");
+                        __remove_MethodCallCount("initParmDefault");
                     }
                 }
             }
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    reentrancyDetectionStack = czi("initQuery");
+                    reentrancyDetectionStack = __get_MethodCallCount("initQuery");
                     reentrancyDetectionStack.Push(0);
                     MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.hmf(this);
                     return;
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
 
                     if (reentrancyDetectionStack.Count <= 0)
                     {
-                        czj("initQuery");
+                        __remove_MethodCallCount("initQuery");
                     }
                 }
             }
@@ -398,8 +398,8 @@ namespace Dynamics.AX.Application
                     var queryBuildRange_dateFrom = SysQuery.findOrCreateRange(query.dataSourceTable(Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId), Dynamics.AX.Application.MPLegalCommitment.__k_ValidFrom_ID);
                     var queryBuildRange_dateTo = SysQuery.findOrCreateRange(query.dataSourceTable(Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId), Dynamics.AX.Application.MPLegalCommitment.__k_ValidTo_ID);
                     queryBuildRange_dateTo.value(SysQuery.range(penaltyTable.FromDate, Global.dateMax()));
-                    cxh = (QueryRun)(Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, query)));
-                    cxh.title(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("Processing penalties for Paygroup! %1", penaltyTable.PayGroup));
+                    queryRun = (QueryRun)(Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, query)));
+                    queryRun.title(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("Processing penalties for Paygroup! %1", penaltyTable.PayGroup));
 
                     if (null != cxz)
                     {
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    reentrancyDetectionStack = czi("pack");
+                    reentrancyDetectionStack = __get_MethodCallCount("pack");
                     reentrancyDetectionStack.Push(0);
                     return MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.hmg(this);
                 }
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 
                     if (reentrancyDetectionStack.Count <= 0)
                     {
-                        czj("pack");
+                        __remove_MethodCallCount("pack");
                     }
                 }
             }
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                     
-                        var packedQuery = cxh.pack();
+                        var packedQuery = queryRun.pack();
                         var packedValues = new object[4];
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(2, 0, packedValues);
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(transDate, 1, packedValues);
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    reentrancyDetectionStack = czi("queryrun");
+                    reentrancyDetectionStack = __get_MethodCallCount("queryrun");
                     reentrancyDetectionStack.Push(0);
                     return MPCalcWorkerPenaltiesPeriod.MPCalcWorkerPenaltiesPeriodCoCHelper.hmh(this);
                 }
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
 
                     if (reentrancyDetectionStack.Count <= 0)
                     {
-                        czj("queryrun");
+                        __remove_MethodCallCount("queryrun");
                     }
                 }
             }
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                     
-                        _queryrun = cxh;
+                        _queryrun = queryRun;
 
                     if (null != cyd)
                     {

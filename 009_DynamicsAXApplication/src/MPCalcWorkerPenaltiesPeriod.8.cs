@@ -60,13 +60,13 @@ namespace Dynamics.AX.Application
                 }
                 // The query cursor returns one row per joined record, so the same worker can
                 // appear on several consecutive rows.
-                while (this.cxh.next())
+                while (this.queryRun.next())
                 {
                     // Only the first row of each new worker is acted on. The remaining rows for
                     // that worker fall through without any work.
-                    if (this.cxh.changed(HcmWorker.__k_HcmWorkerId))
+                    if (this.queryRun.changed(HcmWorker.__k_HcmWorkerId))
                     {
-                        Common workerRecord = this.cxh.get(HcmWorker.__k_HcmWorkerId);
+                        Common workerRecord = this.queryRun.get(HcmWorker.__k_HcmWorkerId);
                         // A missing worker record is replaced with an empty cursor. This gives
                         // RecId a value to compare below instead of failing.
                         if (workerRecord == null)
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                 // Each nested entry pushes a depth marker. czj runs only after the outermost call
                 // pops the last marker, so re-entrant calls from extensions do not close the
                 // tracking early.
-                cyf = this.czi("run");
+                cyf = this.__get_MethodCallCount("run");
                 cyf.Push(0);
                 MPCalcWorkerPenaltiesPeriodCoCHelper.hmi(this);
             }
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                 cyf.Pop();
                 if (cyf.Count <= 0)
                 {
-                    this.czj("run");
+                    this.__remove_MethodCallCount("run");
                 }
             }
         }
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cyf = default;
             try
             {
-                cyf = this.czi("runsImpersonated");
+                cyf = this.__get_MethodCallCount("runsImpersonated");
                 cyf.Push(0);
                 return MPCalcWorkerPenaltiesPeriodCoCHelper.hmj(this);
             }
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                 cyf.Pop();
                 if (cyf.Count <= 0)
                 {
-                    this.czj("runsImpersonated");
+                    this.__remove_MethodCallCount("runsImpersonated");
                 }
             }
         }
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cyf = default;
             try
             {
-                cyf = this.czi("showQueryValues");
+                cyf = this.__get_MethodCallCount("showQueryValues");
                 cyf.Push(0);
                 return MPCalcWorkerPenaltiesPeriodCoCHelper.hmk(this);
             }
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
                 cyf.Pop();
                 if (cyf.Count <= 0)
                 {
-                    this.czj("showQueryValues");
+                    this.__remove_MethodCallCount("showQueryValues");
                 }
             }
         }
@@ -467,14 +467,14 @@ namespace Dynamics.AX.Application
             // the packed container.
             if (MPCalcWorkerPenaltiesPeriodCoCHelper.unpackList.Count <= 0)
             {
-                return this.czf(packedClass);
+                return this.xppUnpack(packedClass);
             }
             System.Collections.Generic.Stack<int> cyf = default;
             try
             {
                 // The depth marker is pushed so that czj runs only once the outermost unpack call
                 // has finished.
-                cyf = this.czi("unpack");
+                cyf = this.__get_MethodCallCount("unpack");
                 cyf.Push(0);
                 return MPCalcWorkerPenaltiesPeriodCoCHelper.hml(this, packedClass);
             }
@@ -483,12 +483,26 @@ namespace Dynamics.AX.Application
                 cyf.Pop();
                 if (cyf.Count <= 0)
                 {
-                    this.czj("unpack");
+                    this.__remove_MethodCallCount("unpack");
                 }
             }
         }
 
 
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxs;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxt;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cya;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyd;
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyg;
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyh;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyi;

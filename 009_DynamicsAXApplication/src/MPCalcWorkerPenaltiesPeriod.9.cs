@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                         // fresh default query is built instead.
                         if (SysQuery.isPackedOk(localpack))
                         {
-                            this.cxh = (QueryRun)new QueryRun(localpack).VerifyKernelClass();
+                            this.queryRun = (QueryRun)new QueryRun(localpack).VerifyKernelClass();
                         }
                         else
                         {
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                     // own frame on the stack.
                     MPCalcWorkerPenaltiesPeriod.__get_MethodCallCountStack().Push(0);
 
-                    return MPCalcWorkerPenaltiesPeriodCoCHelper.constructNext(null);
+                    return MPCalcWorkerPenaltiesPeriodCoCHelper.hmm(null);
                 }
                 finally
                 {
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
 
                 MPCalcWorkerPenaltiesPeriod.__get_MethodCallCountArgs().Push(0);
 
-                MPCalcWorkerPenaltiesPeriodCoCHelper.mainNext(null, args);
+                MPCalcWorkerPenaltiesPeriodCoCHelper.hmn(null, args);
             }
             finally
             {
@@ -366,28 +366,28 @@ namespace Dynamics.AX.Application
     /// </summary>
     private System.Collections.Generic.Stack<System.Int32> __get_MethodCallCount(System.String stackKey)
     {
-        if (cyq == null)
+        if (chainOfCommandDepths == null)
         {
-            cyq = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>>();
+            chainOfCommandDepths = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>>();
         }
 
         System.Collections.Generic.Stack<System.Int32> stack;
 
-        if (cyq.TryGetValue(stackKey, out stack))
+        if (chainOfCommandDepths.TryGetValue(stackKey, out stack))
         {
             return stack;
         }
 
         stack = new System.Collections.Generic.Stack<System.Int32>();
 
-        cyq.Add(stackKey, stack);
+        chainOfCommandDepths.Add(stackKey, stack);
 
         return stack;
     }
 
     private void __remove_MethodCallCount(System.String stackKey)
     {
-        cyq.Remove(stackKey);
+        chainOfCommandDepths.Remove(stackKey);
     }
 
     /// <summary>

@@ -122,16 +122,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = this.czi("parmOverWrite");
+                    callStack = this.__get_MethodCallCount("parmOverWrite");
                     callStack.Push(0);
-                    return MPCalcWorkerPenaltiesPeriodCoCHelper.hlx(this, _overWrite, useCurrentValue);
+                    return MPCalcWorkerPenaltiesPeriodCoCHelper.parmOverWriteNext(this, _overWrite, useCurrentValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.czj("parmOverWrite");
+                        this.__remove_MethodCallCount("parmOverWrite");
                     }
                 }
             }
@@ -207,16 +207,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = this.czi("parmWorkerMonthPenalty");
+                    callStack = this.__get_MethodCallCount("parmWorkerMonthPenalty");
                     callStack.Push(0);
-                    return MPCalcWorkerPenaltiesPeriodCoCHelper.hly(this, _workerMonthPenalty, useCurrentValue);
+                    return MPCalcWorkerPenaltiesPeriodCoCHelper.parmWorkerMonthPenaltyNext(this, _workerMonthPenalty, useCurrentValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.czj("parmWorkerMonthPenalty");
+                        this.__remove_MethodCallCount("parmWorkerMonthPenalty");
                     }
                 }
             }
@@ -315,16 +315,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = this.czi("parmPenaltyTable");
+                    callStack = this.__get_MethodCallCount("parmPenaltyTable");
                     callStack.Push(0);
-                    return MPCalcWorkerPenaltiesPeriodCoCHelper.hlz(this, _penaltyTable, useCurrentValue);
+                    return MPCalcWorkerPenaltiesPeriodCoCHelper.parmPenaltyTableNext(this, _penaltyTable, useCurrentValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.czj("parmPenaltyTable");
+                        this.__remove_MethodCallCount("parmPenaltyTable");
                     }
                 }
             }
@@ -423,16 +423,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = this.czi("parmTransDate");
+                    callStack = this.__get_MethodCallCount("parmTransDate");
                     callStack.Push(0);
-                    return MPCalcWorkerPenaltiesPeriodCoCHelper.hma(this, _transDate, useCurrentValue);
+                    return MPCalcWorkerPenaltiesPeriodCoCHelper.parmTransDateNext(this, _transDate, useCurrentValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.czj("parmTransDate");
+                        this.__remove_MethodCallCount("parmTransDate");
                     }
                 }
             }

@@ -109,7 +109,7 @@ public static Microsoft.Dynamics.Ax.Xpp.NoYes parmOverWriteNext(MPCalcWorkerPena
     }
     
     // The base method runs last, after every matching wrapper has been called.
-    return instance.xppParmOverWrite(arg0, _set);
+    return instance.parmOverWriteCore(arg0, _set);
 }
 
 
@@ -144,7 +144,7 @@ public static MPWorkerMonthPenalty parmWorkerMonthPenaltyNext(MPCalcWorkerPenalt
         }
     }
     
-    return instance.xppParmWorkerMonthPenalty(arg0, _set);
+    return instance.parmWorkerMonthPenaltyCore(arg0, _set);
 }
 
 
@@ -179,7 +179,7 @@ public static MPPenaltyTable parmPenaltyTableNext(MPCalcWorkerPenaltiesPeriod in
         }
     }
     
-    return instance.xppParmPenaltyTable(arg0, _set);
+    return instance.parmPenaltyTableCore(arg0, _set);
 }
 
 
@@ -214,7 +214,7 @@ public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDateNext(MPCalcWo
         }
     }
     
-    return instance.xppParmTransDate(arg0, _set);
+    return instance.parmTransDateCore(arg0, _set);
 }
 
 
@@ -249,7 +249,7 @@ public static bool canGoBatchNext(MPCalcWorkerPenaltiesPeriod instance)
         }
     }
     
-    return instance.xppCanGoBatch();
+    return instance.canGoBatchCore();
 }
 
 
@@ -284,7 +284,7 @@ public static Microsoft.Dynamics.Ax.Xpp.XppObjectBase dialogxxNext(MPCalcWorkerP
         }
     }
     
-    return instance.xppDialogxx();
+    return instance.dialogxxCore();
 }
 
 
@@ -319,7 +319,7 @@ public static bool getFromDialogxxNext(MPCalcWorkerPenaltiesPeriod instance)
         }
     }
     
-    return instance.xppGetFromDialogxx();
+    return instance.getFromDialogxxCore();
 }
     }
     }

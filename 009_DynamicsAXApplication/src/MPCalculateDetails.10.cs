@@ -239,12 +239,12 @@ namespace Dynamics.AX.Application
 				Stack<int> methodCallCountStack = null;
 				try
 				{
-					// The stack counts nested entries into this method. endMethodCall runs only
+					// The stack counts nested entries into this method. RemoveCopiedOutVariableInfoStack runs only
 					// when the outermost entry leaves, so a recursive or chained call does not end
 					// the chain early.
-					methodCallCountStack = getMethodCallCountStack("findAlreadyReferredPayLine");
+					methodCallCountStack = CopiedOutVariableInfoStack("findAlreadyReferredPayLine");
 					methodCallCountStack.Push(0);
-					{ return MPCalculateDetailsCoCHelper.findAlreadyReferredPayLine(this, _header, _transType, _refTransRec, _showMsg, _payAdjustment, _useDefaultForParmrefTransRec, _useDefaultForP_showMsg, _useDefaultForParmpayAdjustment); }
+					{ return MPCalculateDetailsCoCHelper.findAlreadyReferredPayLineThis(this, _header, _transType, _refTransRec, _showMsg, _payAdjustment, _useDefaultForParmrefTransRec, _useDefaultForP_showMsg, _useDefaultForParmpayAdjustment); }
 				}
 				finally
 				{
@@ -252,12 +252,12 @@ namespace Dynamics.AX.Application
 					// throws.
 					methodCallCountStack.Pop();
 					if (methodCallCountStack.Count <= 0)
-						endMethodCall("findAlreadyReferredPayLine");
+						RemoveCopiedOutVariableInfoStack("findAlreadyReferredPayLine");
 				}
 			}
 			else
 			{
-				return findAlreadyReferredPayLineImpl(_header, _transType, _refTransRec, _showMsg, _payAdjustment, _useDefaultForParmrefTransRec, _useDefaultForP_showMsg, _useDefaultForParmpayAdjustment);
+				return cae(_header, _transType, _refTransRec, _showMsg, _payAdjustment, _useDefaultForParmrefTransRec, _useDefaultForP_showMsg, _useDefaultForParmpayAdjustment);
 			}
         }
     }

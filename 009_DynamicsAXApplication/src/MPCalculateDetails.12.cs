@@ -297,16 +297,16 @@ namespace Dynamics.AX.Application
             Stack<int> currentCalculateTransactionscallStack = null;
             try
             {
-                currentCalculateTransactionscallStack = compilerNrOfArgumentPushed("CalculateTransactions");
+                currentCalculateTransactionscallStack = CopiedOutVariableInfoStack("CalculateTransactions");
                 currentCalculateTransactionscallStack.Push(0);
-                MPCalculateDetailsCoCHelper.CalculateTransactions(this, _systemGeneratedOnly, updateAllocationStatus);
+                MPCalculateDetailsCoCHelper.CalculateTransactionsThis(this, _systemGeneratedOnly, updateAllocationStatus);
             }
             finally
             {
                 currentCalculateTransactionscallStack.Pop();
                 if (currentCalculateTransactionscallStack.Count <= 0)
                 {
-                    compilerPopArgument("CalculateTransactions");
+                    RemoveCopiedOutVariableInfoStack("CalculateTransactions");
                 }
             }
             #endregion
@@ -461,17 +461,17 @@ namespace Dynamics.AX.Application
             Stack<int> currentcanGoBatchJournalcallStack = null;
             try
             {
-                currentcanGoBatchJournalcallStack = compilerNrOfArgumentPushed("canGoBatchJournal");
+                currentcanGoBatchJournalcallStack = CopiedOutVariableInfoStack("canGoBatchJournal");
                 currentcanGoBatchJournalcallStack.Push(0);
 
-                return MPCalculateDetailsCoCHelper.canGoBatchJournal(this);
+                return MPCalculateDetailsCoCHelper.canGoBatchJournalThis(this);
             }
             finally
             {
                 currentcanGoBatchJournalcallStack.Pop();
                 if (currentcanGoBatchJournalcallStack.Count <= 0)
                 {
-                    compilerPopArgument("canGoBatchJournal");
+                    RemoveCopiedOutVariableInfoStack("canGoBatchJournal");
                 }
             }
             #endregion

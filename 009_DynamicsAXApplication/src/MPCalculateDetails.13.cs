@@ -105,9 +105,9 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = cbd("convertWorkerTransToPaycycleTrans");
+				chainStack = CopiedOutVariableInfoStack("convertWorkerTransToPaycycleTrans");
 				chainStack.Push(0);
-				return MPCalculateDetails.MPCalculateDetailsCoCHelper.hfb(this, trans);
+				return MPCalculateDetails.MPCalculateDetailsCoCHelper.convertWorkerTransToPaycycleTransThis(this, trans);
 			}
 			finally
 			{
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					cbe("convertWorkerTransToPaycycleTrans");
+					RemoveCopiedOutVariableInfoStack("convertWorkerTransToPaycycleTrans");
 				}
 			}
 		}
@@ -232,16 +232,16 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = cbd("dialog");
+				chainStack = CopiedOutVariableInfoStack("dialog");
 				chainStack.Push(0);
-				return MPCalculateDetails.MPCalculateDetailsCoCHelper.hfc(this);
+				return MPCalculateDetails.MPCalculateDetailsCoCHelper.dialogThis(this);
 			}
 			finally
 			{
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					cbe("dialog");
+					RemoveCopiedOutVariableInfoStack("dialog");
 				}
 			}
 		}
@@ -295,16 +295,16 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = cbd("dialogPostRun");
+				chainStack = CopiedOutVariableInfoStack("dialogPostRun");
 				chainStack.Push(0);
-				MPCalculateDetails.MPCalculateDetailsCoCHelper.hfd(this, dialog);
+				MPCalculateDetails.MPCalculateDetailsCoCHelper.dialogPostRunThis(this, dialog);
 			}
 			finally
 			{
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					cbe("dialogPostRun");
+					RemoveCopiedOutVariableInfoStack("dialogPostRun");
 				}
 			}
 		}

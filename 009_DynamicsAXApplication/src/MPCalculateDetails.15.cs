@@ -131,18 +131,18 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                // The per-method call stack tracks nesting. cbe runs only when the outermost call
+                // The per-method call stack tracks nesting. RemoveCopiedOutVariableInfoStack runs only when the outermost call
                 // unwinds, which keeps recursive or re-entrant calls balanced.
-                callStack = cbd("CalculateRoundOff");
+                callStack = CopiedOutVariableInfoStack("CalculateRoundOff");
                 callStack.Push(0);
-                MPCalculateDetails.MPCalculateDetailsCoCHelper.hfe(this);
+                MPCalculateDetails.MPCalculateDetailsCoCHelper.CalculateRoundOffThis(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    cbe("CalculateRoundOff");
+                    RemoveCopiedOutVariableInfoStack("CalculateRoundOff");
                 }
             }
         }
@@ -216,16 +216,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = cbd("GetBenefitNumberOfWorkingDays");
+                callStack = CopiedOutVariableInfoStack("GetBenefitNumberOfWorkingDays");
                 callStack.Push(0);
-                return MPCalculateDetails.MPCalculateDetailsCoCHelper.hff(this, fromDate, todate, isPerDay);
+                return MPCalculateDetails.MPCalculateDetailsCoCHelper.GetBenefitNumberOfWorkingDaysThis(this, fromDate, todate, isPerDay);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    cbe("GetBenefitNumberOfWorkingDays");
+                    RemoveCopiedOutVariableInfoStack("GetBenefitNumberOfWorkingDays");
                 }
             }
         }
@@ -346,16 +346,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = cbd("getFromDialog");
+                callStack = CopiedOutVariableInfoStack("getFromDialog");
                 callStack.Push(0);
-                return MPCalculateDetails.MPCalculateDetailsCoCHelper.hfg(this);
+                return MPCalculateDetails.MPCalculateDetailsCoCHelper.getFromDialogThis(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    cbe("getFromDialog");
+                    RemoveCopiedOutVariableInfoStack("getFromDialog");
                 }
             }
         }
@@ -427,16 +427,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = cbd("GetNumberOfDeductDays");
+                callStack = CopiedOutVariableInfoStack("GetNumberOfDeductDays");
                 callStack.Push(0);
-                return MPCalculateDetails.MPCalculateDetailsCoCHelper.hfh(this, fromDate, todate, isPerDay, _benefit, _checkExistingPayLine, _defaultValue_benefit, _defaultValue_checkExistingPayLine);
+                return MPCalculateDetails.MPCalculateDetailsCoCHelper.GetNumberOfDeductDaysThis(this, fromDate, todate, isPerDay, _benefit, _checkExistingPayLine, _defaultValue_benefit, _defaultValue_checkExistingPayLine);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    cbe("GetNumberOfDeductDays");
+                    RemoveCopiedOutVariableInfoStack("GetNumberOfDeductDays");
                 }
             }
         }
@@ -584,16 +584,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = cbd("parmLinkedPaycycleWorker");
+                callStack = CopiedOutVariableInfoStack("parmLinkedPaycycleWorker");
                 callStack.Push(0);
-                return MPCalculateDetails.MPCalculateDetailsCoCHelper.hfi(this, _linkedPaycyleWorker, _defaultValue_linkedPaycyleWorker);
+                return MPCalculateDetails.MPCalculateDetailsCoCHelper.parmLinkedPaycycleWorkerThis(this, _linkedPaycyleWorker, _defaultValue_linkedPaycyleWorker);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    cbe("parmLinkedPaycycleWorker");
+                    RemoveCopiedOutVariableInfoStack("parmLinkedPaycycleWorker");
                 }
             }
         }
@@ -601,6 +601,24 @@ namespace Dynamics.AX.Application
 
 
 
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bxv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bxw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bxx;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bxy;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bxz;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bya;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byb;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byf;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bym;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byz;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bza;
      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byn;
      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byo;
       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byp;

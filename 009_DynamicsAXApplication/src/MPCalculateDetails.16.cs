@@ -74,9 +74,9 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = cbd("init");
+                callDepth = CopiedOutVariableInfoStack("init");
                 callDepth.Push(0);
-                return MPCalculateDetails.MPCalculateDetailsCoCHelper.hfj(this);
+                return MPCalculateDetails.MPCalculateDetailsCoCHelper.initThis(this);
             }
             finally
             {
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    cbe("init");
+                    RemoveCopiedOutVariableInfoStack("init");
                 }
             }
         }
@@ -142,16 +142,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = cbd("reviseToDateForDimChange");
+                callDepth = CopiedOutVariableInfoStack("reviseToDateForDimChange");
                 callDepth.Push(0);
-                return MPCalculateDetails.MPCalculateDetailsCoCHelper.hfk(this, _fromDate, _toDate);
+                return MPCalculateDetails.MPCalculateDetailsCoCHelper.reviseToDateForDimChangeThis(this, _fromDate, _toDate);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    cbe("reviseToDateForDimChange");
+                    RemoveCopiedOutVariableInfoStack("reviseToDateForDimChange");
                 }
             }
         }
@@ -319,16 +319,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = cbd("initDates");
+                callDepth = CopiedOutVariableInfoStack("initDates");
                 callDepth.Push(0);
-                MPCalculateDetails.MPCalculateDetailsCoCHelper.hfl(this);
+                MPCalculateDetails.MPCalculateDetailsCoCHelper.initDatesThis(this);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    cbe("initDates");
+                    RemoveCopiedOutVariableInfoStack("initDates");
                 }
             }
         }
@@ -400,16 +400,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = cbd("initWorkerDimension");
+                callDepth = CopiedOutVariableInfoStack("initWorkerDimension");
                 callDepth.Push(0);
-                MPCalculateDetails.MPCalculateDetailsCoCHelper.hfm(this, _fromTime, _toTime);
+                MPCalculateDetails.MPCalculateDetailsCoCHelper.initWorkerDimensionThis(this, _fromTime, _toTime);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    cbe("initWorkerDimension");
+                    RemoveCopiedOutVariableInfoStack("initWorkerDimension");
                 }
             }
         }

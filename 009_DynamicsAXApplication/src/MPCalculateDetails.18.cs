@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                SetConstructCallDepth(new Stack<int>());
             }
             ConstructCallDepth().Push(0);
-            return MPCalculateDetailsCoCHelper.hfu(null);
+            return MPCalculateDetailsCoCHelper.construct(null);
          }
          finally
          {
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                SetDescriptionCallDepth(new Stack<int>());
             }
             DescriptionCallDepth().Push(0);
-            return MPCalculateDetailsCoCHelper.hfv(null);
+            return MPCalculateDetailsCoCHelper.description(null);
          }
          finally
          {
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                SetMainCallDepth(new Stack<int>());
             }
             MainCallDepth().Push(0);
-            MPCalculateDetailsCoCHelper.hfw(null, args);
+            MPCalculateDetailsCoCHelper.main(null, args);
          }
          finally
          {
@@ -347,17 +347,17 @@ namespace Dynamics.AX.Application
       /// </summary>
       Stack<int> CopiedOutVariableInfoStack(string _XppMethodFQName)
       {
-         if(bzz == null)
+         if(indirectCallRefStacks == null)
          {
-            bzz = new Dictionary<string, Stack<int>>();
+            indirectCallRefStacks = new Dictionary<string, Stack<int>>();
          }
          Stack<int> XppCOVInfoStack;
-         if(bzz.TryGetValue(_XppMethodFQName, out XppCOVInfoStack))
+         if(indirectCallRefStacks.TryGetValue(_XppMethodFQName, out XppCOVInfoStack))
          {
             return XppCOVInfoStack;
          }
          XppCOVInfoStack = new Stack<int>();
-         bzz.Add(_XppMethodFQName, XppCOVInfoStack);
+         indirectCallRefStacks.Add(_XppMethodFQName, XppCOVInfoStack);
          return XppCOVInfoStack;
       }
 
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
       /// </summary>
       void RemoveCopiedOutVariableInfoStack(string _XppMethodFQName)
       {
-         bzz.Remove(_XppMethodFQName);
+         indirectCallRefStacks.Remove(_XppMethodFQName);
       }
 
       [SpecialName]

@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
             {
                 // Each wrapped method has its own stack. The top value is the index of the next
                 // extension to call, so nested next calls walk the chain in order.
-                Stack<int> _h = _instance.getCoCStack("parmDontCalculateCompanyBearableAmount");
+                Stack<int> _h = _instance.CopiedOutVariableInfoStack("parmDontCalculateCompanyBearableAmount");
                 int _hi;
 
                 // A missing or empty stack means no chained call is in progress, so the original
@@ -75,13 +75,13 @@ namespace Dynamics.AX.Application
                 }
                 // This is reached once every matching extension has run, or when there is no chain
                 // at all.
-                return _instance.parmDontCalculateCompanyBearableAmountOriginal(_dontCalculate, _dontCalculateDefaulted);
+                return _instance.parmDontCalculateCompanyBearableAmount(_dontCalculate, _dontCalculateDefaulted);
             }
 
             [DebuggerHidden]
             public static void run(MPCalculateDetails _instance)
             {
-                Stack<int> _h = _instance.getCoCStack("run");
+                Stack<int> _h = _instance.CopiedOutVariableInfoStack("run");
                 int _hi;
 
                 // Same chain walk as parmDontCalculateCompanyBearableAmount. The return stops the
@@ -105,13 +105,13 @@ namespace Dynamics.AX.Application
                         _h.Push(_hi);
                     }
                 }
-                _instance.runOriginal();
+                _instance.run();
             }
 
             [DebuggerHidden]
             public static bool runsImpersonated(MPCalculateDetails _instance)
             {
-                Stack<int> _h = _instance.getCoCStack("runsImpersonated");
+                Stack<int> _h = _instance.CopiedOutVariableInfoStack("runsImpersonated");
                 int _hi;
 
                 if (_h != null && runsImpersonatedList != null && _h.Count != 0)
@@ -132,13 +132,13 @@ namespace Dynamics.AX.Application
                         _h.Push(_hi);
                     }
                 }
-                return _instance.runsImpersonatedOriginal();
+                return _instance.runsImpersonated();
             }
 
             [DebuggerHidden]
             public static bool unpack(MPCalculateDetails _instance, object[] _packedClass)
             {
-                Stack<int> _h = _instance.getCoCStack("unpack");
+                Stack<int> _h = _instance.CopiedOutVariableInfoStack("unpack");
                 int _hi;
 
                 if (_h != null && unpackList != null && _h.Count != 0)
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                         _h.Push(_hi);
                     }
                 }
-                return _instance.unpackOriginal(_packedClass);
+                return _instance.unpack(_packedClass);
             }
 
             /// <summary>
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool validate(MPCalculateDetails _instance, XppObjectBase _calledFrom, bool _calledFromDefaulted)
             {
-                Stack<int> _h = _instance.getCoCStack("validate");
+                Stack<int> _h = _instance.CopiedOutVariableInfoStack("validate");
                 int _hi;
 
                 if (_h != null && validateList != null && _h.Count != 0)
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                         _h.Push(_hi);
                     }
                 }
-                return _instance.validateOriginal(_calledFrom, _calledFromDefaulted);
+                return _instance.validate(_calledFrom, _calledFromDefaulted);
             }
 
             [DebuggerHidden]
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
                 // Static entry points use one class-level stack instead of a per-instance stack.
                 // They also apply no type filter, so every registered extension is called in list
                 // order.
-                Stack<int> _h = MPCalculateDetails.classStackconstructList;
+                Stack<int> _h = MPCalculateDetails.ConstructCallDepth();
                 int _hi;
 
                 if (_h != null && constructList != null && _h.Count != 0)
@@ -214,13 +214,13 @@ namespace Dynamics.AX.Application
                         return _m();
                     }
                 }
-                return MPCalculateDetails.constructOriginal();
+                return MPCalculateDetails.BaseCall_construct();
             }
 
             [DebuggerHidden]
             public static string description(MPCalculateDetails _instance)
             {
-                Stack<int> _h = MPCalculateDetails.classStackdescriptionList;
+                Stack<int> _h = MPCalculateDetails.DescriptionCallDepth();
                 int _hi;
 
                 if (_h != null && descriptionList != null && _h.Count != 0)
@@ -234,13 +234,13 @@ namespace Dynamics.AX.Application
                         return _m();
                     }
                 }
-                return MPCalculateDetails.descriptionOriginal();
+                return MPCalculateDetails.BaseCall_description();
             }
 
             [DebuggerHidden]
             public static void main(MPCalculateDetails _instance, Args _args)
             {
-                Stack<int> _h = MPCalculateDetails.classStackmainList;
+                Stack<int> _h = MPCalculateDetails.MainCallDepth();
                 int _hi;
 
                 if (_h != null && mainList != null && _h.Count != 0)
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                MPCalculateDetails.mainOriginal(_args);
+                MPCalculateDetails.BaseCall_main(_args);
             }
         }
 

@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                     setCutOffDurationOfPeriodicBenefitCallStack(new Stack<int>());
                 }
                 getCutOffDurationOfPeriodicBenefitCallStack().Push(0);
-                return MPCalculateDetailsCoCHelper.invokeGetCutOffDurationOfPeriodicBenefit(null, _benefits, _worker, _benefitStDate, _cutOffDateSt, _isTrans, useDefaultIsTrans);
+                return MPCalculateDetailsCoCHelper.getCutOffDurationOfPeriodicBenefitThis(null, _benefits, _worker, _benefitStDate, _cutOffDateSt, _isTrans, useDefaultIsTrans);
             }
             finally
             {

@@ -216,9 +216,9 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> parameterStack = default;
                 try
                 {
-                    parameterStack = beginParameterExecution("calculatePeriodicBenefits");
+                    parameterStack = CopiedOutVariableInfoStack("calculatePeriodicBenefits");
                     parameterStack.Push(0);
-                    MPCalculateDetailsCoCHelper.calculatePeriodicBenefits(this);
+                    MPCalculateDetailsCoCHelper.calculatePeriodicBenefitsThis(this);
                 }
                 finally
                 {
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                     // nested call unwinds.
                     parameterStack.Pop();
                     if (parameterStack.Count <= 0)
-                        endParameterExecution("calculatePeriodicBenefits");
+                        RemoveCopiedOutVariableInfoStack("calculatePeriodicBenefits");
                 }
             }
         }

@@ -22,14 +22,14 @@ namespace Dynamics.AX.Application
 
                 // The pre handler may replace the benefit id. The new value is read back before it
                 // is truncated and used.
-                if (this.bxz != null || this.bya != null)
+                if (bxz != null || bya != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (this.bxz != null)
+                    if (bxz != null)
                     {
                         eventArgs.addArg("_benefitId",
                                          Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_benefitId, "MPBenefitId"));
-                        this.bxz(eventArgs);
+                        bxz(eventArgs);
                         _benefitId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(eventArgs.getArg("_benefitId"));
                     }
                 }
@@ -447,11 +447,11 @@ namespace Dynamics.AX.Application
 
                 // eventArgs is created only when a pre or post handler existed at entry. This
                 // block relies on that.
-                if (this.bya != null)
+                if (bya != null)
                 {
                     eventArgs.setArg("_benefitId", _benefitId);
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    this.bya(eventArgs);
+                    bya(eventArgs);
                 }
             }
             finally

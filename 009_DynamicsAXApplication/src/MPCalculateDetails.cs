@@ -170,16 +170,16 @@ namespace Dynamics.AX.Application
             Stack<int> refStack = default(Stack<int>);
             try
             {
-                refStack = __indirectCallRefStack("calcEoSCompensation");
+                refStack = CopiedOutVariableInfoStack("calcEoSCompensation");
                 refStack.Push(0);
-                return MPCalculateDetails.MPCalculateDetailsCoCHelper.calcEoSCompensationChain(this);
+                return MPCalculateDetails.MPCalculateDetailsCoCHelper.calcEoSCompensationThis(this);
             }
             finally
             {
                 refStack.Pop();
                 if (refStack.Count <= 0)
                 {
-                    __indirectCallUnRefStack("calcEoSCompensation");
+                    RemoveCopiedOutVariableInfoStack("calcEoSCompensation");
                 }
             }
         }

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static decimal calcEoSCompensationThis(MPCalculateDetails instance)
             {
-                var stack = instance.getCallStack("calcEoSCompensation");
+                var stack = instance.CopiedOutVariableInfoStack("calcEoSCompensation");
                 int index;
                 // Handlers are tried only if a stack exists for this method, it holds a frame, and
                 // its top index is still inside the handler list. If any of these fails, the call
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
                 // This method is static, so it uses the static call stack rather than a
                 // per-instance one. There is no instance type to match, so handlers are tried
                 // strictly in registration order with no type filtering.
-                var stack = MPCalculateDetails.getStaticCallStack();
+                var stack = MPCalculateDetails.getCutOffDurationOfPeriodicBenefitCallStack();
                 int index;
                 if (stack != null && getCutOffDurationOfPeriodicBenefitList != null && stack.Count > 0 && (index = stack.Peek()) < getCutOffDurationOfPeriodicBenefitList.Count)
                 {
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
             {
                 // The per-instance stack is keyed by method name, so chains for different methods
                 // advance independently on the same object.
-                var stack = instance.getCallStack("calculatePeriodicBenefits");
+                var stack = instance.CopiedOutVariableInfoStack("calculatePeriodicBenefits");
                 int index;
                 if (stack != null && calculatePeriodicBenefitsList != null && stack.Count > 0 && (index = stack.Peek()) < calculatePeriodicBenefitsList.Count)
                 {
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void summarizeBenefitThis(MPCalculateDetails instance, string _benefitName)
             {
-                var stack = instance.getCallStack("summarizeBenefit");
+                var stack = instance.CopiedOutVariableInfoStack("summarizeBenefit");
                 int index;
                 if (stack != null && summarizeBenefitList != null && stack.Count > 0 && (index = stack.Peek()) < summarizeBenefitList.Count)
                 {
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
             {
                 // Handlers for this lookup receive every argument except the three "Specified"
                 // flags. Those flags reach only the standard method.
-                var stack = instance.getCallStack("findAlreadyReferredPayLine");
+                var stack = instance.CopiedOutVariableInfoStack("findAlreadyReferredPayLine");
                 int index;
                 if (stack != null && findAlreadyReferredPayLineList != null && stack.Count > 0 && (index = stack.Peek()) < findAlreadyReferredPayLineList.Count)
                 {
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
             {
                 // _isAbsenceSpecified is used only by the standard method. Handlers see _isAbsence
                 // alone.
-                var stack = instance.getCallStack("CalculateTransactions");
+                var stack = instance.CopiedOutVariableInfoStack("CalculateTransactions");
                 int index;
                 if (stack != null && CalculateTransactionsList != null && stack.Count > 0 && (index = stack.Peek()) < CalculateTransactionsList.Count)
                 {
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
             {
                 // The result decides whether batch journal processing is allowed. A matching
                 // handler's answer replaces the default unless it calls on to the next step.
-                var stack = instance.getCallStack("canGoBatchJournal");
+                var stack = instance.CopiedOutVariableInfoStack("canGoBatchJournal");
                 int index;
                 if (stack != null && canGoBatchJournalList != null && stack.Count > 0 && (index = stack.Peek()) < canGoBatchJournalList.Count)
                 {
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             {
                 // This maps a worker transaction type to its pay cycle counterpart through the
                 // handler chain.
-                var stack = instance.getCallStack("convertWorkerTransToPaycycleTrans");
+                var stack = instance.CopiedOutVariableInfoStack("convertWorkerTransToPaycycleTrans");
                 int index;
                 if (stack != null && convertWorkerTransToPaycycleTransList != null && stack.Count > 0 && (index = stack.Peek()) < convertWorkerTransToPaycycleTransList.Count)
                 {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             {
                 // The dialog object returned here, from a handler or the default, becomes the
                 // dialog used by the job.
-                var stack = instance.getCallStack("dialog");
+                var stack = instance.CopiedOutVariableInfoStack("dialog");
                 int index;
                 if (stack != null && dialogList != null && stack.Count > 0 && (index = stack.Peek()) < dialogList.Count)
                 {
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             {
                 // The same dialog instance is passed through every handler and finally to the
                 // standard dialogPostRun.
-                var stack = instance.getCallStack("dialogPostRun");
+                var stack = instance.CopiedOutVariableInfoStack("dialogPostRun");
                 int index;
                 if (stack != null && dialogPostRunList != null && stack.Count > 0 && (index = stack.Peek()) < dialogPostRunList.Count)
                 {
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
             {
                 // Round-off is chained like the other steps. Only the first matching handler is
                 // called directly; later ones run only if it calls onward.
-                var stack = instance.getCallStack("CalculateRoundOff");
+                var stack = instance.CopiedOutVariableInfoStack("CalculateRoundOff");
                 int index;
                 if (stack != null && CalculateRoundOffList != null && stack.Count > 0 && (index = stack.Peek()) < CalculateRoundOffList.Count)
                 {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
             {
                 // The working-day count comes from the first matching handler, or from the
                 // standard calculation when none matches.
-                var stack = instance.getCallStack("GetBenefitNumberOfWorkingDays");
+                var stack = instance.CopiedOutVariableInfoStack("GetBenefitNumberOfWorkingDays");
                 int index;
                 if (stack != null && GetBenefitNumberOfWorkingDaysList != null && stack.Count > 0 && (index = stack.Peek()) < GetBenefitNumberOfWorkingDaysList.Count)
                 {
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
             {
                 // The return value reports whether the dialog values were accepted. A handler may
                 // replace the default answer.
-                var stack = instance.getCallStack("getFromDialog");
+                var stack = instance.CopiedOutVariableInfoStack("getFromDialog");
                 int index;
                 if (stack != null && getFromDialogList != null && stack.Count > 0 && (index = stack.Peek()) < getFromDialogList.Count)
                 {
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
             {
                 // Handlers receive only the first five arguments. _isFromAbsenceAssign and
                 // _isPossibleRetactationWithinPeriod reach only the standard method.
-                var stack = instance.getCallStack("GetNumberOfDeductDays");
+                var stack = instance.CopiedOutVariableInfoStack("GetNumberOfDeductDays");
                 int index;
                 if (stack != null && GetNumberOfDeductDaysList != null && stack.Count > 0 && (index = stack.Peek()) < GetNumberOfDeductDaysList.Count)
                 {
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
             {
                 // This is a parm accessor. _parmSpecified tells the standard method whether to set
                 // the value or only read it, and handlers receive _parm alone.
-                var stack = instance.getCallStack("parmLinkedPaycycleWorker");
+                var stack = instance.CopiedOutVariableInfoStack("parmLinkedPaycycleWorker");
                 int index;
                 if (stack != null && parmLinkedPaycycleWorkerList != null && stack.Count > 0 && (index = stack.Peek()) < parmLinkedPaycycleWorkerList.Count)
                 {
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
             {
                 // init is chained like the other steps. Its boolean result is returned to the
                 // caller unchanged, whether it comes from a handler or the default.
-                var stack = instance.getCallStack("init");
+                var stack = instance.CopiedOutVariableInfoStack("init");
                 int index;
                 if (stack != null && initList != null && stack.Count > 0 && (index = stack.Peek()) < initList.Count)
                 {
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             public static Date reviseToDateForDimChangeThis(MPCalculateDetails instance, Date _date, Date _endDate)
             {
                 // The revised date returned by the chain is taken as is by the caller.
-                var stack = instance.getCallStack("reviseToDateForDimChange");
+                var stack = instance.CopiedOutVariableInfoStack("reviseToDateForDimChange");
                 int index;
                 if (stack != null && reviseToDateForDimChangeList != null && stack.Count > 0 && (index = stack.Peek()) < reviseToDateForDimChangeList.Count)
                 {
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
             {
                 // Date initialisation runs through the first matching handler, or through the
                 // standard method when none matches.
-                var stack = instance.getCallStack("initDates");
+                var stack = instance.CopiedOutVariableInfoStack("initDates");
                 int index;
                 if (stack != null && initDatesList != null && stack.Count > 0 && (index = stack.Peek()) < initDatesList.Count)
                 {
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
             {
                 // The UTC date-time range is passed unchanged to the handler or to the standard
                 // method.
-                var stack = instance.getCallStack("initWorkerDimension");
+                var stack = instance.CopiedOutVariableInfoStack("initWorkerDimension");
                 int index;
                 if (stack != null && initWorkerDimensionList != null && stack.Count > 0 && (index = stack.Peek()) < initWorkerDimensionList.Count)
                 {
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
                 // The packed state returned here is what gets stored. A handler that adds state
                 // must call onward and extend the result if the standard packed values are to be
                 // kept.
-                var stack = instance.getCallStack("pack");
+                var stack = instance.CopiedOutVariableInfoStack("pack");
                 int index;
                 if (stack != null && packList != null && stack.Count > 0 && (index = stack.Peek()) < packList.Count)
                 {
@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application
             {
                 // This is a parm accessor for the pay cycle worker. _parmSpecified reaches only
                 // the standard method.
-                var stack = instance.getCallStack("parmpayCycleWorker");
+                var stack = instance.CopiedOutVariableInfoStack("parmpayCycleWorker");
                 int index;
                 if (stack != null && parmpayCycleWorkerList != null && stack.Count > 0 && (index = stack.Peek()) < parmpayCycleWorkerList.Count)
                 {

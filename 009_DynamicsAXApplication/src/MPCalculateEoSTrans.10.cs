@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                 // The stack is kept per instance and per method name, so nested or re-entrant
                 // calls through the extension chain each push their own entry and the depth can be
                 // tracked.
-                stack = this.Co_GetStack("parmRefRec");
+                stack = this.getStack("parmRefRec");
                 stack.Push(0);
                 return MPCalculateEoSTransCoCHelper.PreHandler_parmRefRec(this, _refRec, _);
             }
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                 // empty stack from lingering on the instance between calls.
                 if (stack.Count <= 0)
                 {
-                    this.Co_RemoveStack("parmRefRec");
+                    this.removeStack("parmRefRec");
                 }
             }
         }
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.Co_GetStack("parmReturnValues");
+                stack = this.getStack("parmReturnValues");
                 stack.Push(0);
                 return MPCalculateEoSTransCoCHelper.PreHandler_parmReturnValues(this);
             }
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.Co_RemoveStack("parmReturnValues");
+                    this.removeStack("parmReturnValues");
                 }
             }
         }
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.Co_GetStack("parmTicketAmt");
+                stack = this.getStack("parmTicketAmt");
                 stack.Push(0);
                 return MPCalculateEoSTransCoCHelper.PreHandler_parmTicketAmt(this, _ticketAmt, _);
             }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.Co_RemoveStack("parmTicketAmt");
+                    this.removeStack("parmTicketAmt");
                 }
             }
         }
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.Co_GetStack("parmTicketCarryFwdAmt");
+                stack = this.getStack("parmTicketCarryFwdAmt");
                 stack.Push(0);
                 return MPCalculateEoSTransCoCHelper.PreHandler_parmTicketCarryFwdAmt(this, _ticketCarryFwdAmt, _);
             }
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.Co_RemoveStack("parmTicketCarryFwdAmt");
+                    this.removeStack("parmTicketCarryFwdAmt");
                 }
             }
         }
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.Co_GetStack("parmWorkAmt");
+                stack = this.getStack("parmWorkAmt");
                 stack.Push(0);
                 return MPCalculateEoSTransCoCHelper.PreHandler_parmWorkAmt(this, _workdaysAmt, _);
             }
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.Co_RemoveStack("parmWorkAmt");
+                    this.removeStack("parmWorkAmt");
                 }
             }
         }
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.Co_GetStack("parmWorker");
+                stack = this.getStack("parmWorker");
                 stack.Push(0);
                 return MPCalculateEoSTransCoCHelper.PreHandler_parmWorker(this, _worker, _);
             }
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.Co_RemoveStack("parmWorker");
+                    this.removeStack("parmWorker");
                 }
             }
         }
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.Co_GetStack("parmYears");
+                stack = this.getStack("parmYears");
                 stack.Push(0);
                 return MPCalculateEoSTransCoCHelper.PreHandler_parmYears(this, _years, _);
             }
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.Co_RemoveStack("parmYears");
+                    this.removeStack("parmYears");
                 }
             }
         }
@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.Co_GetStack("parmMPLegalCommitment");
+                stack = this.getStack("parmMPLegalCommitment");
                 stack.Push(0);
                 return MPCalculateEoSTransCoCHelper.PreHandler_parmMPLegalCommitment(this, _legalCommitment, _);
             }
@@ -718,8 +718,173 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.Co_RemoveStack("parmMPLegalCommitment");
+                    this.removeStack("parmMPLegalCommitment");
                 }
+            }
+        }
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static object[] PreHandler_parmReturnValues(MPCalculateEoSTrans instance)
+            {
+                Stack<int> stack = instance.getStack("parmReturnValues");
+                if (stack != null && parmReturnValuesList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmReturnValuesTypeList.Count && instance.GetType() != parmReturnValuesTypeList[i] && !instance.GetType().IsSubclassOf(parmReturnValuesTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmReturnValuesList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmReturnValuesList[i].Invoke(instance);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmReturnValues_Compiled();
+            }
+        }
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static long PreHandler_parmRefRec(MPCalculateEoSTrans instance, long _refRec, bool _)
+            {
+                Stack<int> stack = instance.getStack("parmRefRec");
+                if (stack != null && parmRefRecList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmRefRecTypeList.Count && instance.GetType() != parmRefRecTypeList[i] && !instance.GetType().IsSubclassOf(parmRefRecTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmRefRecList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmRefRecList[i].Invoke(instance, _refRec);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmRefRec_Compiled(_refRec, _);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal PreHandler_parmTicketAmt(MPCalculateEoSTrans instance, decimal _ticketAmt, bool _)
+            {
+                Stack<int> stack = instance.getStack("parmTicketAmt");
+                if (stack != null && parmTicketAmtList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmTicketAmtTypeList.Count && instance.GetType() != parmTicketAmtTypeList[i] && !instance.GetType().IsSubclassOf(parmTicketAmtTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmTicketAmtList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmTicketAmtList[i].Invoke(instance, _ticketAmt);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmTicketAmt_Compiled(_ticketAmt, _);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal PreHandler_parmTicketCarryFwdAmt(MPCalculateEoSTrans instance, decimal _ticketCarryFwdAmt, bool _)
+            {
+                Stack<int> stack = instance.getStack("parmTicketCarryFwdAmt");
+                if (stack != null && parmTicketCarryFwdAmtList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmTicketCarryFwdAmtTypeList.Count && instance.GetType() != parmTicketCarryFwdAmtTypeList[i] && !instance.GetType().IsSubclassOf(parmTicketCarryFwdAmtTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmTicketCarryFwdAmtList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmTicketCarryFwdAmtList[i].Invoke(instance, _ticketCarryFwdAmt);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmTicketCarryFwdAmt_Compiled(_ticketCarryFwdAmt, _);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal PreHandler_parmWorkAmt(MPCalculateEoSTrans instance, decimal _workdaysAmt, bool _)
+            {
+                Stack<int> stack = instance.getStack("parmWorkAmt");
+                if (stack != null && parmWorkAmtList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmWorkAmtTypeList.Count && instance.GetType() != parmWorkAmtTypeList[i] && !instance.GetType().IsSubclassOf(parmWorkAmtTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmWorkAmtList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmWorkAmtList[i].Invoke(instance, _workdaysAmt);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmWorkAmt_Compiled(_workdaysAmt, _);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static long PreHandler_parmWorker(MPCalculateEoSTrans instance, long _worker, bool _)
+            {
+                Stack<int> stack = instance.getStack("parmWorker");
+                if (stack != null && parmWorkerList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmWorkerTypeList.Count && instance.GetType() != parmWorkerTypeList[i] && !instance.GetType().IsSubclassOf(parmWorkerTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmWorkerList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmWorkerList[i].Invoke(instance, _worker);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmWorker_Compiled(_worker, _);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int PreHandler_parmYears(MPCalculateEoSTrans instance, int _years, bool _)
+            {
+                Stack<int> stack = instance.getStack("parmYears");
+                if (stack != null && parmYearsList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmYearsTypeList.Count && instance.GetType() != parmYearsTypeList[i] && !instance.GetType().IsSubclassOf(parmYearsTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmYearsList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmYearsList[i].Invoke(instance, _years);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmYears_Compiled(_years, _);
             }
         }
     }

@@ -102,16 +102,16 @@ namespace Dynamics.AX.Application
                 {
                     // The stack counts nested calls on this instance. Its per-method state is
                     // released only when the outermost call unwinds, including after an exception.
-                    s = this.csh("calculateRepealValue");
+                    s = this.getStack("calculateRepealValue");
                     s.Push(0);
-                    MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.hkj(this);
+                    MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.calculateRepealValue_Dynamics_AX_Application_MPCalculateEoSTrans_calculateRepealValue(this);
                 }
                 finally
                 {
                     s.Pop();
                     if (s.Count <= 0)
                     {
-                        csi("calculateRepealValue");
+                        removeStack("calculateRepealValue");
                     }
                 }
             }
@@ -344,16 +344,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> s = null;
                 try
                 {
-                    s = this.csh("run");
+                    s = this.getStack("run");
                     s.Push(0);
-                    MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.hkk(this);
+                    MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.run_Dynamics_AX_Application_MPCalculateEoSTrans_run(this);
                 }
                 finally
                 {
                     s.Pop();
                     if (s.Count <= 0)
                     {
-                        csi("run");
+                        removeStack("run");
                     }
                 }
             }
@@ -369,16 +369,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> s = null;
             try
             {
-                s = this.csh("runsImpersonated");
+                s = this.getStack("runsImpersonated");
                 s.Push(0);
-                return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.hkl(this);
+                return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.runsImpersonated_Dynamics_AX_Application_MPCalculateEoSTrans_runsImpersonated(this);
             }
             finally
             {
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    csi("runsImpersonated");
+                    removeStack("runsImpersonated");
                 }
             }
         }
@@ -435,16 +435,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> s = null;
             try
             {
-                s = this.csh("setDates");
+                s = this.getStack("setDates");
                 s.Push(0);
-                return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.hkm(this);
+                return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.setDates_Dynamics_AX_Application_MPCalculateEoSTrans_setDates(this);
             }
             finally
             {
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    csi("setDates");
+                    removeStack("setDates");
                 }
             }
         }
@@ -562,16 +562,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> s = null;
             try
             {
-                s = this.csh("unpack");
+                s = this.getStack("unpack");
                 s.Push(0);
-                return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.hkn(this, packedClass);
+                return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.unpack_Dynamics_AX_Application_MPCalculateEoSTrans_unpack(this, packedClass);
             }
             finally
             {
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    csi("unpack");
+                    removeStack("unpack");
                 }
             }
         }
@@ -669,16 +669,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> s = null;
             try
             {
-                s = this.csh("validate");
+                s = this.getStack("validate");
                 s.Push(0);
-                return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.hko(this, _calledFrom, e);
+                return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.validate_Dynamics_AX_Application_MPCalculateEoSTrans_validate(this, _calledFrom, e);
             }
             finally
             {
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    csi("validate");
+                    removeStack("validate");
                 }
             }
         }

@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                     setConstructStack(new System.Collections.Generic.Stack<int>());
                 }
                 getConstructStack().Push(0);
-                return MPCalculateEoSTransCoCHelper.hkp(null);
+                return MPCalculateEoSTransCoCHelper.construct_Dynamics_AX_Application_MPCalculateEoSTrans_construct(null);
             }
             finally
             {
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                     setDescriptionStack(new System.Collections.Generic.Stack<int>());
                 }
                 getDescriptionStack().Push(0);
-                return MPCalculateEoSTransCoCHelper.hkq(null);
+                return MPCalculateEoSTransCoCHelper.description_Dynamics_AX_Application_MPCalculateEoSTrans_description(null);
             }
             finally
             {
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                         setMainStack(new System.Collections.Generic.Stack<int>());
                     }
                     getMainStack().Push(0);
-                    MPCalculateEoSTransCoCHelper.hkr(null, args);
+                    MPCalculateEoSTransCoCHelper.main_Dynamics_AX_Application_MPCalculateEoSTrans_main(null, args);
                 }
                 finally
                 {
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                     setNewFromValuesStack(new System.Collections.Generic.Stack<int>());
                 }
                 getNewFromValuesStack().Push(0);
-                return MPCalculateEoSTransCoCHelper.hks(null, _worker, _lastWOrkingDate, _eosType, _days, _months, _years);
+                return MPCalculateEoSTransCoCHelper.newFromValues_Dynamics_AX_Application_MPCalculateEoSTrans_newFromValues(null, _worker, _lastWOrkingDate, _eosType, _days, _months, _years);
             }
             finally
             {
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
                     setNewFromWorkerTransStack(new System.Collections.Generic.Stack<int>());
                 }
                 getNewFromWorkerTransStack().Push(0);
-                return MPCalculateEoSTransCoCHelper.hkt(null, _transHeader);
+                return MPCalculateEoSTransCoCHelper.newFromWorkerTrans_Dynamics_AX_Application_MPCalculateEoSTrans_newFromWorkerTrans(null, _transHeader);
             }
             finally
             {

@@ -28,7 +28,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         {
             // The state is keyed by method name, so each dispatcher keeps its own position
             // independent of the others on the same instance.
-            var callState = instance.getCallState(nameof(CalcLastMonthLeaveAccr));
+            var callState = instance.getStack(nameof(CalcLastMonthLeaveAccr));
             // With no state, or an empty stack, there is no handler position to read, so the
             // standard method runs directly.
             if (callState != null && CalcLastMonthLeaveAccrList != null && callState.Count !=0)
@@ -76,21 +76,21 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                         callState.Push(i);
                         // This runs the standard calculation after every applicable handler has
                         // been passed.
-                        instance.NextCalcLastMonthLeaveAccr();
+                        instance.calcLastMonthLeaveAccrOriginal();
                     }
                 }
                 else
                 {
                     // The position is already past the last handler, so the stack is left as is
                     // and the standard method runs.
-                    instance.NextCalcLastMonthLeaveAccr();
+                    instance.calcLastMonthLeaveAccrOriginal();
                 }
             }
             else
             {
                 // This is the path taken with no call state, a null handler list, or an empty
                 // stack.
-                instance.NextCalcLastMonthLeaveAccr();
+                instance.calcLastMonthLeaveAccrOriginal();
             }
 
         }
@@ -115,7 +115,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         {
             // The position is read from this method's own stack, so calls on other dispatchers do
             // not move it.
-            var callState = instance.getCallState(nameof(parmAdditionalLeaveAccrAmount));
+            var callState = instance.getStack(nameof(parmAdditionalLeaveAccrAmount));
             // Without state, or with an empty stack, the standard getter/setter is used as is.
             if (callState != null && parmAdditionalLeaveAccrAmountList != null && callState.Count !=0)
             {
@@ -151,17 +151,17 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                         callState.Push(i);
                         // No matching handler is left, so the standard method decides the value
                         // using both the value and the set flag.
-                        return instance.NextparmAdditionalLeaveAccrAmount(_AdditionalLeaveAccrAmount, _set);
+                        return instance.parmAdditionalLeaveAccrAmountOriginal(_AdditionalLeaveAccrAmount, _set);
                     }
                 }
                 else
                 {
-                    return instance.NextparmAdditionalLeaveAccrAmount(_AdditionalLeaveAccrAmount, _set);
+                    return instance.parmAdditionalLeaveAccrAmountOriginal(_AdditionalLeaveAccrAmount, _set);
                 }
             }
 
             // Reached only when there is no usable call state or handler list.
-            return instance.NextparmAdditionalLeaveAccrAmount(_AdditionalLeaveAccrAmount, _set);
+            return instance.parmAdditionalLeaveAccrAmountOriginal(_AdditionalLeaveAccrAmount, _set);
         }
         #endregion
         #region CoC ChainOfCommandAttribute parmAdditionalTicketAccrualAmt
@@ -183,7 +183,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         public static decimal parmAdditionalTicketAccrualAmt(MPCalculateEoSTrans instance, decimal _AdditionalTicketsAccrualAmt, bool _set)
         {
             // Each dispatcher keeps its own stack entry, keyed by method name.
-            var callState = instance.getCallState(nameof(parmAdditionalTicketAccrualAmt));
+            var callState = instance.getStack(nameof(parmAdditionalTicketAccrualAmt));
             if (callState != null && parmAdditionalTicketAccrualAmtList != null && callState.Count !=0)
             {
                 var i = callState.Peek();
@@ -214,17 +214,17 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                         // the standard method.
                         callState.Pop();
                         callState.Push(i);
-                        return instance.NextparmAdditionalTicketAccrualAmt(_AdditionalTicketsAccrualAmt, _set);
+                        return instance.cqa(_AdditionalTicketsAccrualAmt, _set);
                     }
                 }
                 else
                 {
-                    return instance.NextparmAdditionalTicketAccrualAmt(_AdditionalTicketsAccrualAmt, _set);
+                    return instance.cqa(_AdditionalTicketsAccrualAmt, _set);
                 }
             }
 
             // With no call state or an empty stack, the standard method handles the call.
-            return instance.NextparmAdditionalTicketAccrualAmt(_AdditionalTicketsAccrualAmt, _set);
+            return instance.cqa(_AdditionalTicketsAccrualAmt, _set);
         }
         #endregion
         #region CoC ChainOfCommandAttribute parmAdditionalLeaveDays
@@ -247,7 +247,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         {
             // The state is separate per method name, so nested calls to other members do not
             // disturb this position.
-            var callState = instance.getCallState(nameof(parmAdditionalLeaveDays));
+            var callState = instance.getStack(nameof(parmAdditionalLeaveDays));
             if (callState != null && parmAdditionalLeaveDaysList != null && callState.Count !=0)
             {
                 var i = callState.Peek();
@@ -278,17 +278,17 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                         // in this call.
                         callState.Pop();
                         callState.Push(i);
-                        return instance.NextparmAdditionalLeaveDays(_AdditionalLeaveDays, _set);
+                        return instance.cqb(_AdditionalLeaveDays, _set);
                     }
                 }
                 else
                 {
-                    return instance.NextparmAdditionalLeaveDays(_AdditionalLeaveDays, _set);
+                    return instance.cqb(_AdditionalLeaveDays, _set);
                 }
             }
 
             // The fallback is used when there is no call state to continue from.
-            return instance.NextparmAdditionalLeaveDays(_AdditionalLeaveDays, _set);
+            return instance.cqb(_AdditionalLeaveDays, _set);
         }
         #endregion
         #region CoC ChainOfCommandAttribute parmRepealAmount
@@ -310,7 +310,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         public static decimal parmRepealAmount(MPCalculateEoSTrans instance, decimal _parmRepealAmount, bool _set)
         {
             // The position for this member is read from its own stack, keyed by its name.
-            var callState = instance.getCallState(nameof(parmRepealAmount));
+            var callState = instance.getStack(nameof(parmRepealAmount));
             if (callState != null && parmRepealAmountList != null && callState.Count !=0)
             {
                 var i = callState.Peek();
@@ -340,17 +340,17 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                         // Record the scan end so a repeated dispatch does not rescan.
                         callState.Pop();
                         callState.Push(i);
-                        return instance.NextparmRepealAmount(_parmRepealAmount, _set);
+                        return instance.cqc(_parmRepealAmount, _set);
                     }
                 }
                 else
                 {
-                    return instance.NextparmRepealAmount(_parmRepealAmount, _set);
+                    return instance.cqc(_parmRepealAmount, _set);
                 }
             }
 
             // No usable state means the standard repeal amount logic runs directly.
-            return instance.NextparmRepealAmount(_parmRepealAmount, _set);
+            return instance.cqc(_parmRepealAmount, _set);
         }
         #endregion
         #region CoC ChainOfCommandAttribute parmAdditionalTickets
@@ -372,7 +372,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         public static decimal parmAdditionalTickets(MPCalculateEoSTrans instance, decimal _AdditionalTickets, bool _set)
         {
             // State is per method name, so this position is independent of the other dispatchers.
-            var callState = instance.getCallState(nameof(parmAdditionalTickets));
+            var callState = instance.getStack(nameof(parmAdditionalTickets));
             if (callState != null && parmAdditionalTicketsList != null && callState.Count !=0)
             {
                 var i = callState.Peek();
@@ -402,17 +402,17 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                         // this call.
                         callState.Pop();
                         callState.Push(i);
-                        return instance.NextparmAdditionalTickets(_AdditionalTickets, _set);
+                        return instance.cqd(_AdditionalTickets, _set);
                     }
                 }
                 else
                 {
-                    return instance.NextparmAdditionalTickets(_AdditionalTickets, _set);
+                    return instance.cqd(_AdditionalTickets, _set);
                 }
             }
 
             // With no call state, the standard method is used.
-            return instance.NextparmAdditionalTickets(_AdditionalTickets, _set);
+            return instance.cqd(_AdditionalTickets, _set);
         }
         #endregion
         #region CoC ChainOfCommandAttribute parmPendingLeaveDays
@@ -434,7 +434,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         public static decimal parmPendingLeaveDays(MPCalculateEoSTrans instance, decimal _PendingLeaveDays, bool _set)
         {
             // The position comes from this member's own stack entry.
-            var callState = instance.getCallState(nameof(parmPendingLeaveDays));
+            var callState = instance.getStack(nameof(parmPendingLeaveDays));
             if (callState != null && parmPendingLeaveDaysList != null && callState.Count !=0)
             {
                 var i = callState.Peek();
@@ -465,17 +465,17 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                         // method.
                         callState.Pop();
                         callState.Push(i);
-                        return instance.NextparmPendingLeaveDays(_PendingLeaveDays, _set);
+                        return instance.cqe(_PendingLeaveDays, _set);
                     }
                 }
                 else
                 {
-                    return instance.NextparmPendingLeaveDays(_PendingLeaveDays, _set);
+                    return instance.cqe(_PendingLeaveDays, _set);
                 }
             }
 
             // Without state or handlers, the standard method answers.
-            return instance.NextparmPendingLeaveDays(_PendingLeaveDays, _set);
+            return instance.cqe(_PendingLeaveDays, _set);
         }
         #endregion
         #region CoC ChainOfCommandAttribute parmPendingLeaveAmt
@@ -497,7 +497,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         public static decimal parmPendingLeaveAmt(MPCalculateEoSTrans instance, decimal _PendingLeaveAmt, bool _set)
         {
             // Each member keeps its own position, keyed by name.
-            var callState = instance.getCallState(nameof(parmPendingLeaveAmt));
+            var callState = instance.getStack(nameof(parmPendingLeaveAmt));
             if (callState != null && parmPendingLeaveAmtList != null && callState.Count !=0)
             {
                 var i = callState.Peek();
@@ -527,17 +527,17 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                         // Remember where the scan ended so no handler is retried in this call.
                         callState.Pop();
                         callState.Push(i);
-                        return instance.NextparmPendingLeaveAmt(_PendingLeaveAmt, _set);
+                        return instance.cqf(_PendingLeaveAmt, _set);
                     }
                 }
                 else
                 {
-                    return instance.NextparmPendingLeaveAmt(_PendingLeaveAmt, _set);
+                    return instance.cqf(_PendingLeaveAmt, _set);
                 }
             }
 
             // The standard method is used when no call state is available.
-            return instance.NextparmPendingLeaveAmt(_PendingLeaveAmt, _set);
+            return instance.cqf(_PendingLeaveAmt, _set);
         }
         #endregion
         #region CoC handler lists for the remaining methods

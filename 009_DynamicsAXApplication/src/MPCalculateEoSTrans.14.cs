@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
                 // The stack is per instance and per method name. Its top is the index of the next
                 // extension to run. A null or empty stack means no chain call is in progress, so
                 // the base implementation runs directly.
-                Stack<int> __callToFollowIdxes = instance.__getCallToFollowCoCIndices("calculateRepealValue");
+                Stack<int> __callToFollowIdxes = instance.getStack("calculateRepealValue");
                 if (__callToFollowIdxes != null && calculateRepealValueList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when there are no extensions, or when every applicable one has already
                 // run. This is the end of the chain.
-                instance.calculateRepealValue_Impl();
+                instance.crw();
             }
 
             [DebuggerHidden]
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
             {
                 // The same dispatch as calculateRepealValue: a type-filtered walk over runList,
                 // with the index advanced before each extension runs, ending in run_Impl.
-                Stack<int> __callToFollowIdxes = instance.__getCallToFollowCoCIndices("run");
+                Stack<int> __callToFollowIdxes = instance.getStack("run");
                 if (__callToFollowIdxes != null && runList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                         __callToFollowIdxes.Push(__idx);
                     }
                 }
-                instance.run_Impl();
+                instance.crx();
             }
 
             [DebuggerHidden]
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain walk for runsImpersonated. The value returned by the first
                 // matching extension becomes the result of the whole call.
-                Stack<int> __callToFollowIdxes = instance.__getCallToFollowCoCIndices("runsImpersonated");
+                Stack<int> __callToFollowIdxes = instance.getStack("runsImpersonated");
                 if (__callToFollowIdxes != null && runsImpersonatedList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
                         __callToFollowIdxes.Push(__idx);
                     }
                 }
-                return instance.runsImpersonated_Impl();
+                return instance.cry();
             }
 
             [DebuggerHidden]
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain walk for setDates. The Date from the chain or from
                 // setDates_Impl is returned unchanged.
-                Stack<int> __callToFollowIdxes = instance.__getCallToFollowCoCIndices("setDates");
+                Stack<int> __callToFollowIdxes = instance.getStack("setDates");
                 if (__callToFollowIdxes != null && setDatesList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
                         __callToFollowIdxes.Push(__idx);
                     }
                 }
-                return instance.setDates_Impl();
+                return instance.crz();
             }
 
             [DebuggerHidden]
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain walk for unpack. packedClass is handed as is to the
                 // extension or to unpack_Impl.
-                Stack<int> __callToFollowIdxes = instance.__getCallToFollowCoCIndices("unpack");
+                Stack<int> __callToFollowIdxes = instance.getStack("unpack");
                 if (__callToFollowIdxes != null && unpackList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                         __callToFollowIdxes.Push(__idx);
                     }
                 }
-                return instance.unpack_Impl(packedClass);
+                return instance.csa(packedClass);
             }
 
             [DebuggerHidden]
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered chain walk for validate. The extension delegate takes only
                 // _calledFrom, while validate_Impl also receives _recursive.
-                Stack<int> __callToFollowIdxes = instance.__getCallToFollowCoCIndices("validate");
+                Stack<int> __callToFollowIdxes = instance.getStack("validate");
                 if (__callToFollowIdxes != null && validateList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                         __callToFollowIdxes.Push(__idx);
                     }
                 }
-                return instance.validate_Impl(_calledFrom, _recursive);
+                return instance.csb(_calledFrom, _recursive);
             }
 
             [DebuggerHidden]
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                 // construct is static, so its index stack is session scoped rather than per
                 // instance, and no type filter applies. Every registered entry is eligible in
                 // order.
-                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.__s_constructStack();
+                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.getConstructStack();
                 if (__callToFollowIdxes != null && constructList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
                 }
                 // With no static frame active, or with all entries used, the base construct_Impl
                 // creates the object.
-                return MPCalculateEoSTrans.construct_Impl();
+                return MPCalculateEoSTrans.constructCore();
             }
 
             [DebuggerHidden]
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
             {
                 // Static chain over descriptionList using the session stack from
                 // __s_descriptionStack. There is no type filter.
-                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.__s_descriptionStack();
+                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.getDescriptionStack();
                 if (__callToFollowIdxes != null && descriptionList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                         return __next.Invoke();
                     }
                 }
-                return MPCalculateEoSTrans.description_Impl();
+                return MPCalculateEoSTrans.descriptionCore();
             }
 
             [DebuggerHidden]
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
             {
                 // Static chain for main. The instance argument is not used, and only _args is
                 // passed on.
-                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.__s_mainStack();
+                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.getMainStack();
                 if (__callToFollowIdxes != null && mainList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Runs when no extension is pending at the current stack position.
-                MPCalculateEoSTrans.main_Impl(_args);
+                MPCalculateEoSTrans.mainCore(_args);
             }
 
             [DebuggerHidden]
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
             {
                 // Static chain for newFromValues. All six arguments are passed to the extension or
                 // to newFromValues_Impl in the same order.
-                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.__s_newFromValuesStack();
+                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.getNewFromValuesStack();
                 if (__callToFollowIdxes != null && newFromValuesList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                         return __next.Invoke(_worker, _LastWorkingDay, _EoSType, _dimensionId1, _departmentId, _BalanceAccountID);
                     }
                 }
-                return MPCalculateEoSTrans.newFromValues_Impl(_worker, _LastWorkingDay, _EoSType, _dimensionId1, _departmentId, _BalanceAccountID);
+                return MPCalculateEoSTrans.newFromValuesCore(_worker, _LastWorkingDay, _EoSType, _dimensionId1, _departmentId, _BalanceAccountID);
             }
 
             [DebuggerHidden]
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
             {
                 // Static chain for newFromWorkerTrans. The header record is passed through
                 // unchanged.
-                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.__s_newFromWorkerTransStack();
+                Stack<int> __callToFollowIdxes = MPCalculateEoSTrans.getNewFromWorkerTransStack();
                 if (__callToFollowIdxes != null && newFromWorkerTransList != null && __callToFollowIdxes.Count != 0)
                 {
                     int __idx;
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                         return __next.Invoke(_workerTransHeader);
                     }
                 }
-                return MPCalculateEoSTrans.newFromWorkerTrans_Impl(_workerTransHeader);
+                return MPCalculateEoSTrans.newFromWorkerTransCore(_workerTransHeader);
             }
         }
 

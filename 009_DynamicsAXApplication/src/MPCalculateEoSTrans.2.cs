@@ -106,9 +106,9 @@ namespace Dynamics.AX.Application
                 // The stack returned here tracks nesting for this method name. Pushing before the
                 // helper runs and popping in finally keeps the depth balanced even when an
                 // extension throws.
-                callDepth = csh("parmAdditionalLeaveDays");
+                callDepth = getStack("parmAdditionalLeaveDays");
                 callDepth.Push(0);
-                return MPCalculateEoSTransCoCHelper.hio(this, _additionalLeaveDays, e);
+                return MPCalculateEoSTransCoCHelper.parmAdditionalLeaveDays(this, _additionalLeaveDays, e);
             }
             finally
             {
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                 // too.
                 if (callDepth.Count <= 0)
                 {
-                    csi("parmAdditionalLeaveDays");
+                    removeStack("parmAdditionalLeaveDays");
                 }
             }
         }
@@ -202,16 +202,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = csh("parmRepealAmount");
+                callDepth = getStack("parmRepealAmount");
                 callDepth.Push(0);
-                return MPCalculateEoSTransCoCHelper.hip(this, _repealAmt, e);
+                return MPCalculateEoSTransCoCHelper.parmRepealAmount(this, _repealAmt, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    csi("parmRepealAmount");
+                    removeStack("parmRepealAmount");
                 }
             }
         }
@@ -278,16 +278,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = csh("parmAdditionalTickets");
+                callDepth = getStack("parmAdditionalTickets");
                 callDepth.Push(0);
-                return MPCalculateEoSTransCoCHelper.hiq(this, _additionalTickets, e);
+                return MPCalculateEoSTransCoCHelper.parmAdditionalTickets(this, _additionalTickets, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    csi("parmAdditionalTickets");
+                    removeStack("parmAdditionalTickets");
                 }
             }
         }
@@ -354,16 +354,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = csh("parmPendingLeaveDays");
+                callDepth = getStack("parmPendingLeaveDays");
                 callDepth.Push(0);
-                return MPCalculateEoSTransCoCHelper.hir(this, _pendingLeaveDays, e);
+                return MPCalculateEoSTransCoCHelper.parmPendingLeaveDays(this, _pendingLeaveDays, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    csi("parmPendingLeaveDays");
+                    removeStack("parmPendingLeaveDays");
                 }
             }
         }
@@ -429,16 +429,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = csh("parmPendingLeaveAmt");
+                callDepth = getStack("parmPendingLeaveAmt");
                 callDepth.Push(0);
-                return MPCalculateEoSTransCoCHelper.his(this, _pendingLeaveAmt, e);
+                return MPCalculateEoSTransCoCHelper.parmPendingLeaveAmt(this, _pendingLeaveAmt, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    csi("parmPendingLeaveAmt");
+                    removeStack("parmPendingLeaveAmt");
                 }
             }
         }
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = csh("parmPendingTicketAmt");
+                callDepth = getStack("parmPendingTicketAmt");
                 callDepth.Push(0);
                 return MPCalculateEoSTransCoCHelper.hit(this, _pendingTicketAmt, e);
             }
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    csi("parmPendingTicketAmt");
+                    removeStack("parmPendingTicketAmt");
                 }
             }
         }
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = default;
             try
             {
-                callDepth = csh("parmPendingNumOfTickets");
+                callDepth = getStack("parmPendingNumOfTickets");
                 callDepth.Push(0);
                 return MPCalculateEoSTransCoCHelper.hiu(this, _pendingTickets, e);
             }
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    csi("parmPendingNumOfTickets");
+                    removeStack("parmPendingNumOfTickets");
                 }
             }
         }
@@ -637,6 +637,54 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal hit(MPCalculateEoSTrans instance, decimal _pendingTicketAmt, bool e)
+            {
+                Stack<int> stack = instance.getStack("parmPendingTicketAmt");
+                if (stack != null && parmPendingTicketAmtList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmPendingTicketAmtTypeList.Count && instance.GetType() != parmPendingTicketAmtTypeList[i] && !instance.GetType().IsSubclassOf(parmPendingTicketAmtTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmPendingTicketAmtList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmPendingTicketAmtList[i].Invoke(instance, _pendingTicketAmt);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.cqg(_pendingTicketAmt, e);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal hiu(MPCalculateEoSTrans instance, decimal _pendingTickets, bool e)
+            {
+                Stack<int> stack = instance.getStack("parmPendingNumOfTickets");
+                if (stack != null && parmPendingNumOfTicketsList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmPendingNumOfTicketsTypeList.Count && instance.GetType() != parmPendingNumOfTicketsTypeList[i] && !instance.GetType().IsSubclassOf(parmPendingNumOfTicketsTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmPendingNumOfTicketsList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmPendingNumOfTicketsList[i].Invoke(instance, _pendingTickets);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.cqh(_pendingTickets, e);
+            }
         }
     }
 }

@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainOfCommandStack = null;
             try
             {
-                chainOfCommandStack = this.getCallStackForMethod("calcPendingTransactions");
+                chainOfCommandStack = this.getStack("calcPendingTransactions");
                 // The stack tracks nesting depth of extension calls; the matching pop in finally
                 // keeps it balanced even on exceptions.
                 chainOfCommandStack.Push(0);
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                 if (chainOfCommandStack.Count <= 0)
                 {
                     // The stack is dropped only when the outermost call returns.
-                    this.removeCallStackForMethod("calcPendingTransactions");
+                    this.removeStack("calcPendingTransactions");
                 }
             }
         }
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainOfCommandStack = null;
             try
             {
-                chainOfCommandStack = this.getCallStackForMethod("findAlreadyReferredPayLine");
+                chainOfCommandStack = this.getStack("findAlreadyReferredPayLine");
                 chainOfCommandStack.Push(0);
                 return MPCalculateEoSTransCoCHelper.findAlreadyReferredPayLine(this, _header, _transType, _refTransRec, _showMsg, _useDefaultRefTransRec, _useDefaultShowMsg);
             }
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                 chainOfCommandStack.Pop();
                 if (chainOfCommandStack.Count <= 0)
                 {
-                    this.removeCallStackForMethod("findAlreadyReferredPayLine");
+                    this.removeStack("findAlreadyReferredPayLine");
                 }
             }
         }

@@ -168,7 +168,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
             Stack<int> chainStack = default;
             try
             {
-                chainStack = csh(@"calculateCompensation");
+                chainStack = getStack(@"calculateCompensation");
                 chainStack.Push(0);
                 MPCalculateEoSTransCoCHelper.hix(this);
             }
@@ -180,7 +180,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    csi(@"calculateCompensation");
+                    removeStack(@"calculateCompensation");
                 }
             }
 
@@ -216,7 +216,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
             Stack<int> chainStack = default;
             try
             {
-                chainStack = csh(@"parmLegalCommitment");
+                chainStack = getStack(@"parmLegalCommitment");
                 chainStack.Push(0);
                 return MPCalculateEoSTransCoCHelper.hiy(this, _legalCommitment, useDefaultValue);
             }
@@ -225,7 +225,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    csi(@"parmLegalCommitment");
+                    removeStack(@"parmLegalCommitment");
                 }
             }
 
@@ -353,7 +353,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
             Stack<int> chainStack = default;
             try
             {
-                chainStack = csh(@"parmCycleFromDate");
+                chainStack = getStack(@"parmCycleFromDate");
                 chainStack.Push(0);
                 return MPCalculateEoSTransCoCHelper.hiz(this, _cycleFromDate, useDefaultValue);
             }
@@ -362,7 +362,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    csi(@"parmCycleFromDate");
+                    removeStack(@"parmCycleFromDate");
                 }
             }
 
@@ -451,7 +451,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
             Stack<int> chainStack = default;
             try
             {
-                chainStack = csh(@"parmCycleToDate");
+                chainStack = getStack(@"parmCycleToDate");
                 chainStack.Push(0);
                 return MPCalculateEoSTransCoCHelper.hja(this, _cycleToDate, useDefaultValue);
             }
@@ -460,7 +460,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    csi(@"parmCycleToDate");
+                    removeStack(@"parmCycleToDate");
                 }
             }
 
@@ -549,7 +549,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
             Stack<int> chainStack = default;
             try
             {
-                chainStack = csh(@"parmResetEoSTicket");
+                chainStack = getStack(@"parmResetEoSTicket");
                 chainStack.Push(0);
                 return MPCalculateEoSTransCoCHelper.hjb(this, _resetEoSTicket, useDefaultValue);
             }
@@ -558,7 +558,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    csi(@"parmResetEoSTicket");
+                    removeStack(@"parmResetEoSTicket");
                 }
             }
 
@@ -652,7 +652,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
             Stack<int> chainStack = default;
             try
             {
-                chainStack = csh(@"calculateLeaves");
+                chainStack = getStack(@"calculateLeaves");
                 chainStack.Push(0);
                 MPCalculateEoSTransCoCHelper.hjc(this);
             }
@@ -663,13 +663,133 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
                 chainStack.Pop();
                 if (chainStack.Count <= 0)
                 {
-                    csi(@"calculateLeaves");
+                    removeStack(@"calculateLeaves");
                 }
             }
 
         }
 
     }
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static void hjc(MPCalculateEoSTrans instance)
+            {
+                Stack<int> stack = instance.getStack("calculateLeaves");
+                if (stack != null && calculateLeavesList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < calculateLeavesTypeList.Count && instance.GetType() != calculateLeavesTypeList[i] && !instance.GetType().IsSubclassOf(calculateLeavesTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < calculateLeavesList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        calculateLeavesList[i].Invoke(instance);
+                        return;
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                instance.cqp();
+            }
+        }
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static Dynamics.AX.Application.MPLegalCommitment hiy(MPCalculateEoSTrans instance, Dynamics.AX.Application.MPLegalCommitment _legalCommitment, bool useDefaultValue)
+            {
+                Stack<int> stack = instance.getStack("parmLegalCommitment");
+                if (stack != null && parmLegalCommitmentList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmLegalCommitmentTypeList.Count && instance.GetType() != parmLegalCommitmentTypeList[i] && !instance.GetType().IsSubclassOf(parmLegalCommitmentTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmLegalCommitmentList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmLegalCommitmentList[i].Invoke(instance, _legalCommitment);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmLegalCommitmentCore(_legalCommitment, useDefaultValue);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date hiz(MPCalculateEoSTrans instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _cycleFromDate, bool useDefaultValue)
+            {
+                Stack<int> stack = instance.getStack("parmCycleFromDate");
+                if (stack != null && parmCycleFromDateList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmCycleFromDateTypeList.Count && instance.GetType() != parmCycleFromDateTypeList[i] && !instance.GetType().IsSubclassOf(parmCycleFromDateTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmCycleFromDateList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmCycleFromDateList[i].Invoke(instance, _cycleFromDate);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmCycleFromDateCore(_cycleFromDate, useDefaultValue);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date hja(MPCalculateEoSTrans instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _cycleToDate, bool useDefaultValue)
+            {
+                Stack<int> stack = instance.getStack("parmCycleToDate");
+                if (stack != null && parmCycleToDateList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmCycleToDateTypeList.Count && instance.GetType() != parmCycleToDateTypeList[i] && !instance.GetType().IsSubclassOf(parmCycleToDateTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmCycleToDateList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmCycleToDateList[i].Invoke(instance, _cycleToDate);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmCycleToDateCore(_cycleToDate, useDefaultValue);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes hjb(MPCalculateEoSTrans instance, Microsoft.Dynamics.Ax.Xpp.NoYes _resetEoSTicket, bool useDefaultValue)
+            {
+                Stack<int> stack = instance.getStack("parmResetEoSTicket");
+                if (stack != null && parmResetEoSTicketList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmResetEoSTicketTypeList.Count && instance.GetType() != parmResetEoSTicketTypeList[i] && !instance.GetType().IsSubclassOf(parmResetEoSTicketTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmResetEoSTicketList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmResetEoSTicketList[i].Invoke(instance, _resetEoSTicket);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmResetEoSTicketCore(_resetEoSTicket, useDefaultValue);
+            }
+        }
 }
 
 }

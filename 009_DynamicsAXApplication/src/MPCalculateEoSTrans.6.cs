@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
 			}
 			// The stack tracks nested calls, so the chain scope is left only when the outermost
 			// call unwinds.
-			Stack<int> chainStack = enterChainScope("canGoBatchJournal");
+			Stack<int> chainStack = getStack("canGoBatchJournal");
 			chainStack.Push(0);
 			try
 			{
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					leaveChainScope("canGoBatchJournal");
+					removeStack("canGoBatchJournal");
 				}
 			}
 		}
@@ -423,5 +423,30 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPCalculateEoSTrans.xpp", "Dynamics.AX.Application.MPCalculateEoSTrans::deservesCompensation", 1966u);
 			}
 		}
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static bool callCanGoBatchJournal(MPCalculateEoSTrans instance)
+            {
+                Stack<int> stack = instance.getStack("canGoBatchJournal");
+                if (stack != null && canGoBatchJournalList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < canGoBatchJournalTypeList.Count && instance.GetType() != canGoBatchJournalTypeList[i] && !instance.GetType().IsSubclassOf(canGoBatchJournalTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < canGoBatchJournalList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return canGoBatchJournalList[i].Invoke(instance);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.canGoBatchJournal_Base();
+            }
+        }
 	}
 }

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
                 Stack<int> chainDepth = null;
                 try
                 {
-                    chainDepth = enterChainDepth("dialog");
+                    chainDepth = getStack("dialog");
                     chainDepth.Push(0);
                     return MPCalculateEoSTransCoCHelper.dialogChain(this);
                 }
@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        leaveChainDepth("dialog");
+                        removeStack("dialog");
                     }
                 }
             }
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 Stack<int> chainDepth = null;
                 try
                 {
-                    chainDepth = enterChainDepth("dialogPostRun");
+                    chainDepth = getStack("dialogPostRun");
                     chainDepth.Push(0);
                     MPCalculateEoSTransCoCHelper.dialogPostRunChain(this, _dialog);
                 }
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        leaveChainDepth("dialogPostRun");
+                        removeStack("dialogPostRun");
                     }
                 }
             }
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                 Stack<int> chainDepth = null;
                 try
                 {
-                    chainDepth = enterChainDepth("GetBenefitNumberOfWorkingDays");
+                    chainDepth = getStack("GetBenefitNumberOfWorkingDays");
                     chainDepth.Push(0);
                     return MPCalculateEoSTransCoCHelper.GetBenefitNumberOfWorkingDaysChain(this, fromDate, todate, isPerDay, _reAlignToMonthDays, useDefaultValues);
                 }
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        leaveChainDepth("GetBenefitNumberOfWorkingDays");
+                        removeStack("GetBenefitNumberOfWorkingDays");
                     }
                 }
             }
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                 Stack<int> chainDepth = null;
                 try
                 {
-                    chainDepth = enterChainDepth("getFromDialog");
+                    chainDepth = getStack("getFromDialog");
                     chainDepth.Push(0);
                     return MPCalculateEoSTransCoCHelper.getFromDialogChain(this);
                 }
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        leaveChainDepth("getFromDialog");
+                        removeStack("getFromDialog");
                     }
                 }
             }
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                 Stack<int> chainDepth = null;
                 try
                 {
-                    chainDepth = enterChainDepth("GetNumberOfDeductDays");
+                    chainDepth = getStack("GetNumberOfDeductDays");
                     chainDepth.Push(0);
                     return MPCalculateEoSTransCoCHelper.GetNumberOfDeductDaysChain(this, fromDate, todate, isPerDay, _benefitId, useDefaultValues);
                 }
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        leaveChainDepth("GetNumberOfDeductDays");
+                        removeStack("GetNumberOfDeductDays");
                     }
                 }
             }
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
                 Stack<int> chainDepth = null;
                 try
                 {
-                    chainDepth = enterChainDepth("init");
+                    chainDepth = getStack("init");
                     chainDepth.Push(0);
                     return MPCalculateEoSTransCoCHelper.initChain(this);
                 }
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        leaveChainDepth("init");
+                        removeStack("init");
                     }
                 }
             }
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
                 Stack<int> chainDepth = null;
                 try
                 {
-                    chainDepth = enterChainDepth("pack");
+                    chainDepth = getStack("pack");
                     chainDepth.Push(0);
                     return MPCalculateEoSTransCoCHelper.packChain(this);
                 }
@@ -727,7 +727,7 @@ namespace Dynamics.AX.Application
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        leaveChainDepth("pack");
+                        removeStack("pack");
                     }
                 }
             }
@@ -736,5 +736,171 @@ namespace Dynamics.AX.Application
 
         #endregion
 
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static XppObjectBase dialogChain(MPCalculateEoSTrans instance)
+            {
+                Stack<int> stack = instance.getStack("dialog");
+                if (stack != null && dialogList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < dialogTypeList.Count && instance.GetType() != dialogTypeList[i] && !instance.GetType().IsSubclassOf(dialogTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < dialogList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return dialogList[i].Invoke(instance);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.dialogCore();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static void dialogPostRunChain(MPCalculateEoSTrans instance, DialogRunbase _dialog)
+            {
+                Stack<int> stack = instance.getStack("dialogPostRun");
+                if (stack != null && dialogPostRunList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < dialogPostRunTypeList.Count && instance.GetType() != dialogPostRunTypeList[i] && !instance.GetType().IsSubclassOf(dialogPostRunTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < dialogPostRunList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        dialogPostRunList[i].Invoke(instance, _dialog);
+                        return;
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                instance.dialogPostRunCore(_dialog);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool getFromDialogChain(MPCalculateEoSTrans instance)
+            {
+                Stack<int> stack = instance.getStack("getFromDialog");
+                if (stack != null && getFromDialogList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < getFromDialogTypeList.Count && instance.GetType() != getFromDialogTypeList[i] && !instance.GetType().IsSubclassOf(getFromDialogTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < getFromDialogList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return getFromDialogList[i].Invoke(instance);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.getFromDialogCore();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool initChain(MPCalculateEoSTrans instance)
+            {
+                Stack<int> stack = instance.getStack("init");
+                if (stack != null && initList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < initTypeList.Count && instance.GetType() != initTypeList[i] && !instance.GetType().IsSubclassOf(initTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < initList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return initList[i].Invoke(instance);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.initCore();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static object[] packChain(MPCalculateEoSTrans instance)
+            {
+                Stack<int> stack = instance.getStack("pack");
+                if (stack != null && packList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < packTypeList.Count && instance.GetType() != packTypeList[i] && !instance.GetType().IsSubclassOf(packTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < packList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return packList[i].Invoke(instance);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.packCore();
+            }
+        }
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static int GetBenefitNumberOfWorkingDaysChain(MPCalculateEoSTrans instance, Date fromDate, Date todate, NoYes isPerDay, NoYes _reAlignToMonthDays, bool useDefaultValues)
+            {
+                Stack<int> stack = instance.getStack("GetBenefitNumberOfWorkingDays");
+                if (stack != null && GetBenefitNumberOfWorkingDaysList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < GetBenefitNumberOfWorkingDaysTypeList.Count && instance.GetType() != GetBenefitNumberOfWorkingDaysTypeList[i] && !instance.GetType().IsSubclassOf(GetBenefitNumberOfWorkingDaysTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < GetBenefitNumberOfWorkingDaysList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return GetBenefitNumberOfWorkingDaysList[i].Invoke(instance, fromDate, todate, isPerDay, _reAlignToMonthDays);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.GetBenefitNumberOfWorkingDaysCore(fromDate, todate, isPerDay, _reAlignToMonthDays, useDefaultValues);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int GetNumberOfDeductDaysChain(MPCalculateEoSTrans instance, Date fromDate, Date todate, NoYes isPerDay, string _benefitId, bool useDefaultValues)
+            {
+                Stack<int> stack = instance.getStack("GetNumberOfDeductDays");
+                if (stack != null && GetNumberOfDeductDaysList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < GetNumberOfDeductDaysTypeList.Count && instance.GetType() != GetNumberOfDeductDaysTypeList[i] && !instance.GetType().IsSubclassOf(GetNumberOfDeductDaysTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < GetNumberOfDeductDaysList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return GetNumberOfDeductDaysList[i].Invoke(instance, fromDate, todate, isPerDay, _benefitId);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.GetNumberOfDeductDaysCore(fromDate, todate, isPerDay, _benefitId, useDefaultValues);
+            }
+        }
     }
 }

@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
                 // The stack counts nested entries for this method name. Each call pushes one entry
                 // and pops it in finally, so the count returns to its earlier value even if an
                 // extension throws.
-                stack = _loopDetector("parmCompensationAmt");
+                stack = getStack("parmCompensationAmt");
                 stack.Push(0);
                 return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmCompensationAmtSequence(this, _compensationAmt, callBaseL1635);
             }
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                 // detector entry. Nested calls leave it in place for their caller.
                 if (stack.Count <= 0)
                 {
-                    _cleanUpLoopDetector("parmCompensationAmt");
+                    removeStack("parmCompensationAmt");
                 }
             }
         }
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = _loopDetector("parmAdvanceEoSAmt");
+                stack = getStack("parmAdvanceEoSAmt");
                 stack.Push(0);
                 return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmAdvanceEoSAmtSequence(this, _advanceEosAmount, callBaseL1640);
             }
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    _cleanUpLoopDetector("parmAdvanceEoSAmt");
+                    removeStack("parmAdvanceEoSAmt");
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = _loopDetector("parmEoSSalary");
+                stack = getStack("parmEoSSalary");
                 stack.Push(0);
                 return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmEoSSalarySequence(this, _eosSalary, callBaseL1645);
             }
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    _cleanUpLoopDetector("parmEoSSalary");
+                    removeStack("parmEoSSalary");
                 }
             }
         }
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = _loopDetector("parmCreateTransLines");
+                stack = getStack("parmCreateTransLines");
                 stack.Push(0);
                 return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmCreateTransLinesSequence(this, _createTransLines, callBaseL1650);
             }
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    _cleanUpLoopDetector("parmCreateTransLines");
+                    removeStack("parmCreateTransLines");
                 }
             }
         }
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = _loopDetector("parmEosCleranceDate");
+                stack = getStack("parmEosCleranceDate");
                 stack.Push(0);
                 return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmEosCleranceDateSequence(this, _eosClearanceDate, callBaseL1654);
             }
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    _cleanUpLoopDetector("parmEosCleranceDate");
+                    removeStack("parmEosCleranceDate");
                 }
             }
         }
@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = _loopDetector("parmDays");
+                stack = getStack("parmDays");
                 stack.Push(0);
                 return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmDaysSequence(this, _days, callBaseL1658);
             }
@@ -584,7 +584,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    _cleanUpLoopDetector("parmDays");
+                    removeStack("parmDays");
                 }
             }
         }
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = _loopDetector("parmEosType");
+                stack = getStack("parmEosType");
                 stack.Push(0);
                 return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmEosTypeSequence(this, _eosType, callBaseL1662);
             }
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    _cleanUpLoopDetector("parmEosType");
+                    removeStack("parmEosType");
                 }
             }
         }
@@ -758,7 +758,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = _loopDetector("parmRepealSource");
+                stack = getStack("parmRepealSource");
                 stack.Push(0);
                 // Registered extensions run in sequence around the base body. The detector stack
                 // stays pushed for the whole sequence, so a nested call back into this method is
@@ -770,10 +770,173 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    _cleanUpLoopDetector("parmRepealSource");
+                    removeStack("parmRepealSource");
                 }
             }
         }
         #endregion
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static RealNumber parmCompensationAmtSequence(MPCalculateEoSTrans instance, RealNumber _compensationAmt, bool callBaseL1635)
+            {
+                Stack<int> stack = instance.getStack("parmCompensationAmt");
+                if (stack != null && parmCompensationAmtList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmCompensationAmtTypeList.Count && instance.GetType() != parmCompensationAmtTypeList[i] && !instance.GetType().IsSubclassOf(parmCompensationAmtTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmCompensationAmtList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmCompensationAmtList[i].Invoke(instance, _compensationAmt);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmCompensationAmt_orig(_compensationAmt, callBaseL1635);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static RealNumber parmAdvanceEoSAmtSequence(MPCalculateEoSTrans instance, RealNumber _advanceEosAmount, bool callBaseL1640)
+            {
+                Stack<int> stack = instance.getStack("parmAdvanceEoSAmt");
+                if (stack != null && parmAdvanceEoSAmtList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmAdvanceEoSAmtTypeList.Count && instance.GetType() != parmAdvanceEoSAmtTypeList[i] && !instance.GetType().IsSubclassOf(parmAdvanceEoSAmtTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmAdvanceEoSAmtList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmAdvanceEoSAmtList[i].Invoke(instance, _advanceEosAmount);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmAdvanceEoSAmt_orig(_advanceEosAmount, callBaseL1640);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static RealNumber parmEoSSalarySequence(MPCalculateEoSTrans instance, RealNumber _eosSalary, bool callBaseL1645)
+            {
+                Stack<int> stack = instance.getStack("parmEoSSalary");
+                if (stack != null && parmEoSSalaryList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmEoSSalaryTypeList.Count && instance.GetType() != parmEoSSalaryTypeList[i] && !instance.GetType().IsSubclassOf(parmEoSSalaryTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmEoSSalaryList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmEoSSalaryList[i].Invoke(instance, _eosSalary);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmEoSSalary_orig(_eosSalary, callBaseL1645);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static System.Boolean parmCreateTransLinesSequence(MPCalculateEoSTrans instance, System.Boolean _createTransLines, bool callBaseL1650)
+            {
+                Stack<int> stack = instance.getStack("parmCreateTransLines");
+                if (stack != null && parmCreateTransLinesList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmCreateTransLinesTypeList.Count && instance.GetType() != parmCreateTransLinesTypeList[i] && !instance.GetType().IsSubclassOf(parmCreateTransLinesTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmCreateTransLinesList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmCreateTransLinesList[i].Invoke(instance, _createTransLines);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmCreateTransLines_orig(_createTransLines, callBaseL1650);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEosCleranceDateSequence(MPCalculateEoSTrans instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _eosClearanceDate, bool callBaseL1654)
+            {
+                Stack<int> stack = instance.getStack("parmEosCleranceDate");
+                if (stack != null && parmEosCleranceDateList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmEosCleranceDateTypeList.Count && instance.GetType() != parmEosCleranceDateTypeList[i] && !instance.GetType().IsSubclassOf(parmEosCleranceDateTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmEosCleranceDateList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmEosCleranceDateList[i].Invoke(instance, _eosClearanceDate);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmEosCleranceDate_orig(_eosClearanceDate, callBaseL1654);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int parmDaysSequence(MPCalculateEoSTrans instance, int _days, bool callBaseL1658)
+            {
+                Stack<int> stack = instance.getStack("parmDays");
+                if (stack != null && parmDaysList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmDaysTypeList.Count && instance.GetType() != parmDaysTypeList[i] && !instance.GetType().IsSubclassOf(parmDaysTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmDaysList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmDaysList[i].Invoke(instance, _days);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmDays_orig(_days, callBaseL1658);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static MPEoSTypes parmEosTypeSequence(MPCalculateEoSTrans instance, MPEoSTypes _eosType, bool callBaseL1662)
+            {
+                Stack<int> stack = instance.getStack("parmEosType");
+                if (stack != null && parmEosTypeList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmEosTypeTypeList.Count && instance.GetType() != parmEosTypeTypeList[i] && !instance.GetType().IsSubclassOf(parmEosTypeTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmEosTypeList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmEosTypeList[i].Invoke(instance, _eosType);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmEosType_orig(_eosType, callBaseL1662);
+            }
+        }
     }
 }

@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
                 // The loop-control stack is shared per method name across nested or re-entrant
                 // calls on this object. Each call pushes one entry and pops it in the finally
                 // block.
-                s = getActiveLoopControl("parmlastWorkingDate");
+                s = getStack("parmlastWorkingDate");
                 s.Push(0);
 
                 return MPCalculateEoSTransCoCHelper.runParmlastWorkingDate(this, _lastWorkingDay, e);
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
                 // still running.
                 if(s.Count <= 0)
                 {
-                    disposeActiveLoopControl("parmlastWorkingDate");
+                    removeStack("parmlastWorkingDate");
                 }
             }
         }
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                s = getActiveLoopControl("parmLeaveAmt");
+                s = getStack("parmLeaveAmt");
                 s.Push(0);
 
                 return MPCalculateEoSTransCoCHelper.runParmLeaveAmt(this, _leaveAmt, e);
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is disposed only when the outermost call unwinds. Nested calls
                     // leave it in place.
-                    disposeActiveLoopControl("parmLeaveAmt");
+                    removeStack("parmLeaveAmt");
                 }
             }
         }
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
             {
                 // The same per-name stack pattern applies: push here, pop in finally, and dispose
                 // only when the count reaches zero.
-                s = getActiveLoopControl("parmLeaveCarryFwdAmt");
+                s = getStack("parmLeaveCarryFwdAmt");
                 s.Push(0);
 
                 return MPCalculateEoSTransCoCHelper.runParmLeaveCarryFwdAmt(this, _leaveCarryFwdAmt, e);
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    disposeActiveLoopControl("parmLeaveCarryFwdAmt");
+                    removeStack("parmLeaveCarryFwdAmt");
                 }
             }
         }
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             {
                 // The push and pop pair per call keeps nested runs through the extensions from
                 // disposing the loop control early.
-                s = getActiveLoopControl("parmLeaveCarryFwdUnits");
+                s = getStack("parmLeaveCarryFwdUnits");
                 s.Push(0);
 
                 return MPCalculateEoSTransCoCHelper.runParmLeaveCarryFwdUnits(this, _leaveCarryFwdUnits, e);
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    disposeActiveLoopControl("parmLeaveCarryFwdUnits");
+                    removeStack("parmLeaveCarryFwdUnits");
                 }
             }
         }
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
             {
                 // Extensions run inside this push and pop; the stack is disposed when the last
                 // nested call unwinds.
-                s = getActiveLoopControl("parmTicketCarryFwdUnits");
+                s = getStack("parmTicketCarryFwdUnits");
                 s.Push(0);
 
                 return MPCalculateEoSTransCoCHelper.runParmTicketCarryFwdUnits(this, _ticketCarryFwdUnits, e);
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    disposeActiveLoopControl("parmTicketCarryFwdUnits");
+                    removeStack("parmTicketCarryFwdUnits");
                 }
             }
         }
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
             {
                 // Loop control is keyed by method name, so this stack is separate from the stacks
                 // of the other parm methods.
-                s = getActiveLoopControl("parmLoansAmt");
+                s = getStack("parmLoansAmt");
                 s.Push(0);
 
                 return MPCalculateEoSTransCoCHelper.runParmLoansAmt(this, _loansAmt, e);
@@ -638,7 +638,7 @@ namespace Dynamics.AX.Application
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    disposeActiveLoopControl("parmLoansAmt");
+                    removeStack("parmLoansAmt");
                 }
             }
         }
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is pushed per call and popped in finally. Disposal happens only when
                 // the outermost call empties it.
-                s = getActiveLoopControl("parmMonths");
+                s = getStack("parmMonths");
                 s.Push(0);
 
                 return MPCalculateEoSTransCoCHelper.runParmMonths(this, _months, e);
@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    disposeActiveLoopControl("parmMonths");
+                    removeStack("parmMonths");
                 }
             }
         }
@@ -834,7 +834,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                s = getActiveLoopControl("parmPendingAmts");
+                s = getStack("parmPendingAmts");
                 s.Push(0);
 
                 return MPCalculateEoSTransCoCHelper.runParmPendingAmts(this, _pendingAmts, e);
@@ -848,8 +848,171 @@ namespace Dynamics.AX.Application
                 {
                     // Disposing only at zero count keeps the loop control alive for any outer call
                     // still in progress.
-                    disposeActiveLoopControl("parmPendingAmts");
+                    removeStack("parmPendingAmts");
                 }
+            }
+        }
+        public partial class MPCalculateEoSTransCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden]
+            public static Date runParmlastWorkingDate(MPCalculateEoSTrans instance, Date _lastWorkingDay, bool e)
+            {
+                Stack<int> stack = instance.getStack("parmlastWorkingDate");
+                if (stack != null && parmlastWorkingDateList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmlastWorkingDateTypeList.Count && instance.GetType() != parmlastWorkingDateTypeList[i] && !instance.GetType().IsSubclassOf(parmlastWorkingDateTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmlastWorkingDateList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmlastWorkingDateList[i].Invoke(instance, _lastWorkingDay);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmlastWorkingDateInner(_lastWorkingDay, e);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal runParmLeaveAmt(MPCalculateEoSTrans instance, decimal _leaveAmt, bool e)
+            {
+                Stack<int> stack = instance.getStack("parmLeaveAmt");
+                if (stack != null && parmLeaveAmtList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmLeaveAmtTypeList.Count && instance.GetType() != parmLeaveAmtTypeList[i] && !instance.GetType().IsSubclassOf(parmLeaveAmtTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmLeaveAmtList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmLeaveAmtList[i].Invoke(instance, _leaveAmt);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmLeaveAmtInner(_leaveAmt, e);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal runParmLeaveCarryFwdAmt(MPCalculateEoSTrans instance, decimal _leaveCarryFwdAmt, bool e)
+            {
+                Stack<int> stack = instance.getStack("parmLeaveCarryFwdAmt");
+                if (stack != null && parmLeaveCarryFwdAmtList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmLeaveCarryFwdAmtTypeList.Count && instance.GetType() != parmLeaveCarryFwdAmtTypeList[i] && !instance.GetType().IsSubclassOf(parmLeaveCarryFwdAmtTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmLeaveCarryFwdAmtList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmLeaveCarryFwdAmtList[i].Invoke(instance, _leaveCarryFwdAmt);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmLeaveCarryFwdAmtInner(_leaveCarryFwdAmt, e);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal runParmLeaveCarryFwdUnits(MPCalculateEoSTrans instance, decimal _leaveCarryFwdUnits, bool e)
+            {
+                Stack<int> stack = instance.getStack("parmLeaveCarryFwdUnits");
+                if (stack != null && parmLeaveCarryFwdUnitsList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmLeaveCarryFwdUnitsTypeList.Count && instance.GetType() != parmLeaveCarryFwdUnitsTypeList[i] && !instance.GetType().IsSubclassOf(parmLeaveCarryFwdUnitsTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmLeaveCarryFwdUnitsList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmLeaveCarryFwdUnitsList[i].Invoke(instance, _leaveCarryFwdUnits);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmLeaveCarryFwdUnitsInner(_leaveCarryFwdUnits, e);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal runParmTicketCarryFwdUnits(MPCalculateEoSTrans instance, decimal _ticketCarryFwdUnits, bool e)
+            {
+                Stack<int> stack = instance.getStack("parmTicketCarryFwdUnits");
+                if (stack != null && parmTicketCarryFwdUnitsList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmTicketCarryFwdUnitsTypeList.Count && instance.GetType() != parmTicketCarryFwdUnitsTypeList[i] && !instance.GetType().IsSubclassOf(parmTicketCarryFwdUnitsTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmTicketCarryFwdUnitsList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmTicketCarryFwdUnitsList[i].Invoke(instance, _ticketCarryFwdUnits);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmTicketCarryFwdUnitsInner(_ticketCarryFwdUnits, e);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static decimal runParmLoansAmt(MPCalculateEoSTrans instance, decimal _loansAmt, bool e)
+            {
+                Stack<int> stack = instance.getStack("parmLoansAmt");
+                if (stack != null && parmLoansAmtList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmLoansAmtTypeList.Count && instance.GetType() != parmLoansAmtTypeList[i] && !instance.GetType().IsSubclassOf(parmLoansAmtTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmLoansAmtList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmLoansAmtList[i].Invoke(instance, _loansAmt);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmLoansAmtInner(_loansAmt, e);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int runParmMonths(MPCalculateEoSTrans instance, int _months, bool e)
+            {
+                Stack<int> stack = instance.getStack("parmMonths");
+                if (stack != null && parmMonthsList != null && stack.Count != 0)
+                {
+                    int i = stack.Peek();
+                    while (i < parmMonthsTypeList.Count && instance.GetType() != parmMonthsTypeList[i] && !instance.GetType().IsSubclassOf(parmMonthsTypeList[i]))
+                    {
+                        i++;
+                    }
+                    if (i < parmMonthsList.Count)
+                    {
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return parmMonthsList[i].Invoke(instance, _months);
+                    }
+                    stack.Pop();
+                    stack.Push(i);
+                }
+                return instance.parmMonthsInner(_months, e);
             }
         }
     }

@@ -253,9 +253,9 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    __cpx_CalcLastMonthLeaveAccr = csh("CalcLastMonthLeaveAccr");
+                    __cpx_CalcLastMonthLeaveAccr = getStack("CalcLastMonthLeaveAccr");
                     __cpx_CalcLastMonthLeaveAccr.Push(0);
-                    MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.hil(this);
+                    MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.CalcLastMonthLeaveAccr(this);
                 }
 
                 finally
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                     __cpx_CalcLastMonthLeaveAccr.Pop();
                     if (__cpx_CalcLastMonthLeaveAccr.Count <= 0 )
                     {
-                        csi("CalcLastMonthLeaveAccr");
+                        removeStack("CalcLastMonthLeaveAccr");
                     }
                 }
 
@@ -407,9 +407,9 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    __cpx_parmAdditionalLeaveAccrAmount = csh("parmAdditionalLeaveAccrAmount");
+                    __cpx_parmAdditionalLeaveAccrAmount = getStack("parmAdditionalLeaveAccrAmount");
                     __cpx_parmAdditionalLeaveAccrAmount.Push(0);
-                    return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.him(this, _additionalLeaveAccrAmount, __p);
+                    return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmAdditionalLeaveAccrAmount(this, _additionalLeaveAccrAmount, __p);
                 }
 
                 finally
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                     __cpx_parmAdditionalLeaveAccrAmount.Pop();
                     if (__cpx_parmAdditionalLeaveAccrAmount.Count <= 0 )
                     {
-                        csi("parmAdditionalLeaveAccrAmount");
+                        removeStack("parmAdditionalLeaveAccrAmount");
                     }
                 }
 
@@ -499,9 +499,9 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    __cpx_parmAdditionalTicketAccrualAmt = csh("parmAdditionalTicketAccrualAmt");
+                    __cpx_parmAdditionalTicketAccrualAmt = getStack("parmAdditionalTicketAccrualAmt");
                     __cpx_parmAdditionalTicketAccrualAmt.Push(0);
-                    return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.hin(this, _additionalTicketAccrualAmt, __p);
+                    return MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmAdditionalTicketAccrualAmt(this, _additionalTicketAccrualAmt, __p);
                 }
 
                 finally
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
                     __cpx_parmAdditionalTicketAccrualAmt.Pop();
                     if (__cpx_parmAdditionalTicketAccrualAmt.Count <= 0 )
                     {
-                        csi("parmAdditionalTicketAccrualAmt");
+                        removeStack("parmAdditionalTicketAccrualAmt");
                     }
                 }
 

@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
         
         public void CreateJournal()
         {
-            return this.CreateJournal(default(long), true);
+            this.CreateJournal(default(long), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

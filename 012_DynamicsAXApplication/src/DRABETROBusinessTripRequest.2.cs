@@ -11,7 +11,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    public partial class DRABETROBusinessTripRequest : Common
+    public partial class SDSBusinessTripRequest : Common
     {
         /// <summary>
         /// These numeric codes are the operator values passed to the query expression builder for
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
         {
             // With no chain-of-command extensions registered, the base logic runs directly with no
             // call stack bookkeeping.
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.validateDestinationCityList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.validateDestinationCityList.Count <= 0)
             {
                 return jul();
             }
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                 // one stack.
                 callStack = jwr("validateDestinationCity");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nhn(this);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nhn(this);
             }
             finally
             {
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public bool checkMaxYearTripDays()
         {
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.checkMaxYearTripDaysList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkMaxYearTripDaysList.Count <= 0)
             {
                 return jum();
             }
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jwr("checkMaxYearTripDays");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nho(this);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nho(this);
             }
             finally
             {
@@ -301,14 +301,14 @@ namespace Dynamics.AX.Application
                 }
 
                 MPGradeDestPerdiem mPGradeDestPerdiem = new MPGradeDestPerdiem();
-                DRABETROBusinessTripRequest drabeTroBusinessTripRequest = new DRABETROBusinessTripRequest();
+                SDSBusinessTripRequest drabeTroBusinessTripRequest = new SDSBusinessTripRequest();
                 MPGrades mPGrades = MPGrades.find(Grade);
                 // A follow-up request of cycle category DRABETROZero that points at an advance
                 // request is checked against the advance request's grade and route, not its own;
                 // only the grade limit itself still comes from this request's Grade.
                 if (CycleCategory == SDSBTCycleCategory.DRABETROZero && !(string.IsNullOrEmpty(AdvanceRefRequest)))
                 {
-                    drabeTroBusinessTripRequest = DRABETROBusinessTripRequest.find(AdvanceRefRequest);
+                    drabeTroBusinessTripRequest = SDSBusinessTripRequest.find(AdvanceRefRequest);
                     mPGradeDestPerdiem = MPGradeDestPerdiem.find(drabeTroBusinessTripRequest.Grade, drabeTroBusinessTripRequest.FromDestination, drabeTroBusinessTripRequest.DestinationGrpId, drabeTroBusinessTripRequest.Destination, drabeTroBusinessTripRequest.City);
                 }
                 else
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public bool checkMandatoryAttachment_Mobile([In] SDSBusinessTripType _setup)
         {
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.checkMandatoryAttachment_MobileList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkMandatoryAttachment_MobileList.Count <= 0)
             {
                 return jun(_setup);
             }
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jwr("checkMandatoryAttachment_Mobile");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nhp(this, _setup);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nhp(this, _setup);
             }
             finally
             {
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
                 _fromMobile = false;
             }
 
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.validateWriteList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.validateWriteList.Count <= 0)
             {
                 return juo(_fromMobile, _fromMobileIsDefault);
             }
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                 // extension still unwinds the stack count.
                 callStack = jwr("validateWrite");
                 callStack.Push(0);
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nhq(this, _fromMobile, _fromMobileIsDefault);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nhq(this, _fromMobile, _fromMobileIsDefault);
             }
             finally
             {

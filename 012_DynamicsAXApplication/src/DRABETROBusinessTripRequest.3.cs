@@ -16,7 +16,7 @@ using Microsoft.Dynamics.Ax.Xpp.UserSession;
 using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
-	public partial class DRABETROBusinessTripRequest : Common
+	public partial class SDSBusinessTripRequest : Common
 	{
 		/// <summary>
 		/// Merges two default dimensions through the given DimensionMerge. Pre handlers may rewrite
@@ -31,15 +31,15 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROBusinessTripRequest.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequest::mergeDimension", 3555);
 				modopscope = ManagedSessionState.EnterPublisherScope("table:DRABETROBusinessTripRequest.mergeDimension", 1, "Brivanor");
-				if (DRABETROBusinessTripRequest.jqc != null || DRABETROBusinessTripRequest.jqd != null)
+				if (SDSBusinessTripRequest.jqc != null || SDSBusinessTripRequest.jqd != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (DRABETROBusinessTripRequest.jqc != null)
+					if (SDSBusinessTripRequest.jqc != null)
 					{
 						xppPrePostArgs.addArg("_primaryDefaultDimension", _primaryDefaultDimension);
 						xppPrePostArgs.addArg("_secondaryDefaultDimension", _secondaryDefaultDimension);
 						xppPrePostArgs.addArg("_dimensionMerge", _dimensionMerge);
-						DRABETROBusinessTripRequest.jqc(xppPrePostArgs);
+						SDSBusinessTripRequest.jqc(xppPrePostArgs);
 						// A pre handler may replace any of the three arguments. They are read back
 						// here so that the merge below runs on the handler's values rather than on
 						// the caller's.
@@ -51,14 +51,14 @@ namespace Dynamics.AX.Application
 				// The merge uses whatever DimensionMerge instance is passed in, which may have
 				// been swapped by the pre handler.
 				result = _dimensionMerge.merge(_primaryDefaultDimension, _secondaryDefaultDimension);
-				if (DRABETROBusinessTripRequest.jqd != null)
+				if (SDSBusinessTripRequest.jqd != null)
 				{
 					xppPrePostArgs.setArg("_primaryDefaultDimension", _primaryDefaultDimension);
 					xppPrePostArgs.setArg("_secondaryDefaultDimension", _secondaryDefaultDimension);
 					xppPrePostArgs.setArg("_dimensionMerge", _dimensionMerge);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					DRABETROBusinessTripRequest.jqd(xppPrePostArgs);
+					SDSBusinessTripRequest.jqd(xppPrePostArgs);
 					// A post handler may change the merged dimension. The value it leaves in the
 					// args is what gets returned.
 					result = CastHelper.ObjectToInt64(xppPrePostArgs.getReturnValue());
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
 			// With no chain-of-command extensions registered, the core runs directly. Otherwise
 			// the call goes through the extension chain, and the stack tracks nested calls so the
 			// cleanup step runs only when the outermost call finishes.
-			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.companyInfoList.Count <= 0)
+			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.companyInfoList.Count <= 0)
 			{
 				return this.companyInfoCore();
 			}
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
 			{
 				redirectedCallStack = this.jwr("companyInfo");
 				redirectedCallStack.Push(0);
-				result = DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nih(this);
+				result = SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nih(this);
 			}
 			finally
 			{
@@ -117,22 +117,22 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROBusinessTripRequest.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequest::companyInfo", 3560);
 				modopscope = ManagedSessionState.EnterPublisherScope("table:DRABETROBusinessTripRequest.companyInfo", 1, "Brivanor");
-				if (DRABETROBusinessTripRequest.jqe != null || DRABETROBusinessTripRequest.jqf != null)
+				if (SDSBusinessTripRequest.jqe != null || SDSBusinessTripRequest.jqf != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (DRABETROBusinessTripRequest.jqe != null)
+					if (SDSBusinessTripRequest.jqe != null)
 					{
-						DRABETROBusinessTripRequest.jqe(xppPrePostArgs);
+						SDSBusinessTripRequest.jqe(xppPrePostArgs);
 					}
 				}
 				// This looks up the company that owns the record, not the session's current
 				// company. The two can differ when the code runs across companies.
 				CompanyInfo companyInfo = CompanyInfo.findDataArea(this.Company());
-				if (DRABETROBusinessTripRequest.jqf != null)
+				if (SDSBusinessTripRequest.jqf != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(companyInfo);
-					DRABETROBusinessTripRequest.jqf(xppPrePostArgs);
+					SDSBusinessTripRequest.jqf(xppPrePostArgs);
 					object obj = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
 					Common returnBuffer = obj as Common;
 					// A handler that returns no buffer, or only an untyped Common, produces an
@@ -166,28 +166,28 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		public static void lookupProjTable([In] FormStringControl _control)
 		{
-			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.lookupProjTableList.Count <= 0)
+			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.lookupProjTableList.Count <= 0)
 			{
-				DRABETROBusinessTripRequest.lookupProjTableCore(_control);
+				SDSBusinessTripRequest.lookupProjTableCore(_control);
 				return;
 			}
 			try
 			{
 				// The static method has no record to attach its call stack to, so the stack is
 				// created on first entry and dropped again when the outermost call returns.
-				if (DRABETROBusinessTripRequest.jxj() == null)
+				if (SDSBusinessTripRequest.jxj() == null)
 				{
-					DRABETROBusinessTripRequest.jxk(new Stack<int>());
+					SDSBusinessTripRequest.jxk(new Stack<int>());
 				}
-				DRABETROBusinessTripRequest.jxj().Push(0);
-				DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nii(null, _control);
+				SDSBusinessTripRequest.jxj().Push(0);
+				SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nii(null, _control);
 			}
 			finally
 			{
-				DRABETROBusinessTripRequest.jxj().Pop();
-				if (DRABETROBusinessTripRequest.jxj().Count <= 0)
+				SDSBusinessTripRequest.jxj().Pop();
+				if (SDSBusinessTripRequest.jxj().Count <= 0)
 				{
-					DRABETROBusinessTripRequest.jxk(null);
+					SDSBusinessTripRequest.jxk(null);
 				}
 			}
 		}
@@ -200,13 +200,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROBusinessTripRequest.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequest::lookupProjTable", 3575);
 				modopscope = ManagedSessionState.EnterPublisherScope("table:DRABETROBusinessTripRequest.lookupProjTable", 1, "Brivanor");
-				if (DRABETROBusinessTripRequest.jqg != null || DRABETROBusinessTripRequest.jqh != null)
+				if (SDSBusinessTripRequest.jqg != null || SDSBusinessTripRequest.jqh != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(null);
-					if (DRABETROBusinessTripRequest.jqg != null)
+					if (SDSBusinessTripRequest.jqg != null)
 					{
 						xppPrePostArgs.addArg("_control", _control);
-						DRABETROBusinessTripRequest.jqg(xppPrePostArgs);
+						SDSBusinessTripRequest.jqg(xppPrePostArgs);
 						// A pre handler may substitute the control that the lookup is attached to.
 						_control = (FormStringControl)xppPrePostArgs.getArg("_control");
 					}
@@ -217,11 +217,11 @@ namespace Dynamics.AX.Application
 				sysTableLookup.addLookupfield(ProjTable.__k_ProjId_ID);
 				sysTableLookup.addLookupfield(ProjTable.__k_Name_ID);
 				sysTableLookup.performFormLookup();
-				if (DRABETROBusinessTripRequest.jqh != null)
+				if (SDSBusinessTripRequest.jqh != null)
 				{
 					xppPrePostArgs.setArg("_control", _control);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					DRABETROBusinessTripRequest.jqh(xppPrePostArgs);
+					SDSBusinessTripRequest.jqh(xppPrePostArgs);
 				}
 			}
 			finally
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		protected void mergeWorkerDimensionDefault()
 		{
-			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.mergeWorkerDimensionDefaultList.Count <= 0)
+			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.mergeWorkerDimensionDefaultList.Count <= 0)
 			{
 				this.mergeWorkerDimensionDefaultCore();
 				return;
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
 			{
 				redirectedCallStack = this.jwr("mergeWorkerDimensionDefault");
 				redirectedCallStack.Push(0);
-				DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nij(this);
+				SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nij(this);
 			}
 			finally
 			{
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		protected void mergeProjectDimensionDefault()
 		{
-			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.mergeProjectDimensionDefaultList.Count <= 0)
+			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.mergeProjectDimensionDefaultList.Count <= 0)
 			{
 				this.mergeProjectDimensionDefaultCore();
 				return;
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 			{
 				redirectedCallStack = this.jwr("mergeProjectDimensionDefault");
 				redirectedCallStack.Push(0);
-				DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nik(this);
+				SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nik(this);
 			}
 			finally
 			{
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		public long getWorkerDefaultDimension()
 		{
-			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.getWorkerDefaultDimensionList.Count <= 0)
+			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.getWorkerDefaultDimensionList.Count <= 0)
 			{
 				return this.getWorkerDefaultDimensionCore();
 			}
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
 			{
 				redirectedCallStack = this.jwr("getWorkerDefaultDimension");
 				redirectedCallStack.Push(0);
-				result = DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nil(this);
+				result = SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nil(this);
 			}
 			finally
 			{
@@ -433,12 +433,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROBusinessTripRequest.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequest::getWorkerDefaultDimension", 3665);
 				modopscope = ManagedSessionState.EnterPublisherScope("table:DRABETROBusinessTripRequest.getWorkerDefaultDimension", 1, "Brivanor");
-				if (DRABETROBusinessTripRequest.jqi != null || DRABETROBusinessTripRequest.jqj != null)
+				if (SDSBusinessTripRequest.jqi != null || SDSBusinessTripRequest.jqj != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (DRABETROBusinessTripRequest.jqi != null)
+					if (SDSBusinessTripRequest.jqi != null)
 					{
-						DRABETROBusinessTripRequest.jqi(xppPrePostArgs);
+						SDSBusinessTripRequest.jqi(xppPrePostArgs);
 					}
 				}
 				DimensionAttributeValueSetStorage dimensionAttributeValueSetStorage = new DimensionAttributeValueSetStorage();
@@ -472,11 +472,11 @@ namespace Dynamics.AX.Application
 				}
 				num = dimensionAttributeValueSetStorage.save();
 				result = num;
-				if (DRABETROBusinessTripRequest.jqj != null)
+				if (SDSBusinessTripRequest.jqj != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					DRABETROBusinessTripRequest.jqj(xppPrePostArgs);
+					SDSBusinessTripRequest.jqj(xppPrePostArgs);
 					// A post handler may change the returned dimension id.
 					result = CastHelper.ObjectToInt64(xppPrePostArgs.getReturnValue());
 				}
@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		public long currentWorkerDefaultDimension()
 		{
-			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.currentWorkerDefaultDimensionList.Count <= 0)
+			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.currentWorkerDefaultDimensionList.Count <= 0)
 			{
 				return this.currentWorkerDefaultDimensionCore();
 			}
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
 			{
 				redirectedCallStack = this.jwr("currentWorkerDefaultDimension");
 				redirectedCallStack.Push(0);
-				result = DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.nim(this);
+				result = SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.nim(this);
 			}
 			finally
 			{
@@ -531,12 +531,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROBusinessTripRequest.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequest::currentWorkerDefaultDimension", 3703);
 				modopscope = ManagedSessionState.EnterPublisherScope("table:DRABETROBusinessTripRequest.currentWorkerDefaultDimension", 1, "Brivanor");
-				if (DRABETROBusinessTripRequest.jqk != null || DRABETROBusinessTripRequest.jql != null)
+				if (SDSBusinessTripRequest.jqk != null || SDSBusinessTripRequest.jql != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (DRABETROBusinessTripRequest.jqk != null)
+					if (SDSBusinessTripRequest.jqk != null)
 					{
-						DRABETROBusinessTripRequest.jqk(xppPrePostArgs);
+						SDSBusinessTripRequest.jqk(xppPrePostArgs);
 					}
 				}
 				DimensionAttributeValueSetStorage dimensionAttributeValueSetStorage = new DimensionAttributeValueSetStorage();
@@ -572,11 +572,11 @@ namespace Dynamics.AX.Application
 				}
 				num = dimensionAttributeValueSetStorage.save();
 				result = num;
-				if (DRABETROBusinessTripRequest.jql != null)
+				if (SDSBusinessTripRequest.jql != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					DRABETROBusinessTripRequest.jql(xppPrePostArgs);
+					SDSBusinessTripRequest.jql(xppPrePostArgs);
 					// A post handler may change the returned dimension id.
 					result = CastHelper.ObjectToInt64(xppPrePostArgs.getReturnValue());
 				}
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROBusinessTripRequest.xpp", "Dynamics.AX.Application.DRABETROBusinessTripRequest::updateProjectDimensionDefault", 3753);
-				DRABETROBusinessTripRequest.bpp value = new DRABETROBusinessTripRequest.bpp(this);
+				ProjectDimensionValueLookup value = new ProjectDimensionValueLookup(this);
 				value.dimensionAttributeValueSetStorage = null;
 				value.dimensionAttribute = new DimensionAttribute();
 				value.oldDimensionValue = PredefinedFunctions.GetNullString();
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
 				// The old value is read from the same employment default dimension that is then
 				// edited below. Both places must use the same source, or the removal step will
 				// look for a value that is not in the set.
-				value.oldDimensionValue = EdtHelper.GetEdtStringTruncated(value.nsp(HcmEmployment.findByWorkerLegalEntity(this.Worker, CompanyInfo.find().RecId).DefaultDimension), "DimensionValue");
+				value.oldDimensionValue = EdtHelper.GetEdtStringTruncated(value.findProjectDisplayValue(HcmEmployment.findByWorkerLegalEntity(this.Worker, CompanyInfo.find().RecId).DefaultDimension), "DimensionValue");
 				value.dimensionAttributeValueSetStorage = DimensionAttributeValueSetStorage.find(HcmEmployment.findByWorkerLegalEntity(this.Worker, CompanyInfo.find().RecId).DefaultDimension);
 				value.dimensionAttribute = DimensionAttribute.findByName("Project");
 				// Any Project value is removed from the employment's dimension set before the new

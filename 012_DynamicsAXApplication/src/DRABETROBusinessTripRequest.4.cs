@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Collections.Generic;
 
-    public partial class DRABETROBusinessTripRequest : Common
+    public partial class SDSBusinessTripRequest : Common
     {
 		/// <summary>
 		/// Swaps the Worker dimension in the project's default dimension for the current record's
@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                 newDimensionDefault = 0L;
                 // The old worker value is read from the project's dimension, not from this record,
                 // so whatever worker the project carries is the one removed.
-                oldDimensionValue = EdtHelper.GetEdtStringTruncated(getWorkerDimensionValue(ProjTable.find(ProjId).DefaultDimension), "DimensionValue");
+                oldDimensionValue = EdtHelper.GetEdtStringTruncated(new WorkerDimensionValueLookup(this).findWorkerDisplayValue(ProjTable.find(ProjId).DefaultDimension), "DimensionValue");
                 dimensionAttributeValueSetStorage = DimensionAttributeValueSetStorage.find(ProjTable.find(ProjId).DefaultDimension);
                 dimensionAttribute = DimensionAttribute.findByName("Worker");
                 // Removing first keeps the set to a single Worker value; adding without it would
@@ -57,22 +57,22 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public void setDimension()
         {
-            if (DRABETROBusinessTripRequestCoCHelper.setDimensionList.Count > 0)
+            if (SDSBusinessTripRequestCoCHelper.setDimensionList.Count > 0)
             {
                 Stack<int> invocationDepth_RecursiveStack = null;
                 try
                 {
                     // The depth stack keeps nested chain-of-command calls apart; it is removed
                     // only when the outermost call unwinds.
-                    invocationDepth_RecursiveStack = this.getInvocationDepthStack("setDimension");
+                    invocationDepth_RecursiveStack = this.jwr("setDimension");
                     invocationDepth_RecursiveStack.Push(0);
-                    DRABETROBusinessTripRequestCoCHelper.invokeSetDimension(this);
+                    SDSBusinessTripRequestCoCHelper.invokeSetDimension(this);
                 }
                 finally
                 {
                     invocationDepth_RecursiveStack.Pop();
                     if (invocationDepth_RecursiveStack.Count <= 0)
-                        this.removeInvocationDepthStack("setDimension");
+                        this.jws("setDimension");
                 }
             }
             else
@@ -129,20 +129,20 @@ namespace Dynamics.AX.Application
             // one built from this record for the current company.
             if (_useDefaultDimensionCopy)
                 _dimensionCopy = DimensionCopy.newFromTable(CastHelper.CastCommon<DimensionDefaultMap>((Common) this), CompanyInfo.findDataArea(PredefinedFunctions.curext()).RecId);
-            if (DRABETROBusinessTripRequestCoCHelper.copyDimensionList.Count > 0)
+            if (SDSBusinessTripRequestCoCHelper.copyDimensionList.Count > 0)
             {
                 Stack<int> invocationDepth_RecursiveStack = null;
                 try
                 {
-                    invocationDepth_RecursiveStack = this.getInvocationDepthStack("copyDimension");
+                    invocationDepth_RecursiveStack = this.jwr("copyDimension");
                     invocationDepth_RecursiveStack.Push(0);
-                    return DRABETROBusinessTripRequestCoCHelper.invokeCopyDimension(this, _defaultDimension, _dimensionCopy, _useDefaultDimensionCopy);
+                    return SDSBusinessTripRequestCoCHelper.invokeCopyDimension(this, _defaultDimension, _dimensionCopy, _useDefaultDimensionCopy);
                 }
                 finally
                 {
                     invocationDepth_RecursiveStack.Pop();
                     if (invocationDepth_RecursiveStack.Count <= 0)
-                        this.removeInvocationDepthStack("copyDimension");
+                        this.jws("copyDimension");
                 }
             }
             else
@@ -194,29 +194,29 @@ namespace Dynamics.AX.Application
             return copiedDimension;
         }
         [DebuggerHidden]
-        public void convertBusinessTripToTransEmail([In] DRABETROBusinessTripRequest _request)
+        public void convertBusinessTripToTransEmail([In] SDSBusinessTripRequest _request)
         {
-            if (DRABETROBusinessTripRequestCoCHelper.convertBusinessTripToTransEmailList.Count > 0)
+            if (SDSBusinessTripRequestCoCHelper.convertBusinessTripToTransEmailList.Count > 0)
             {
                 Stack<int> invocationDepth_RecursiveStack = null;
                 try
                 {
-                    invocationDepth_RecursiveStack = this.getInvocationDepthStack(nameof(convertBusinessTripToTransEmail));
+                    invocationDepth_RecursiveStack = this.jwr(nameof(convertBusinessTripToTransEmail));
                     invocationDepth_RecursiveStack.Push(0);
-                    DRABETROBusinessTripRequestCoCHelper.invokeConvertBusinessTripToTransEmail(this, _request);
+                    SDSBusinessTripRequestCoCHelper.invokeConvertBusinessTripToTransEmail(this, _request);
                 }
                 finally
                 {
                     invocationDepth_RecursiveStack.Pop();
                     if (invocationDepth_RecursiveStack.Count <= 0)
-                        this.removeInvocationDepthStack(nameof(convertBusinessTripToTransEmail));
+                        this.jws(nameof(convertBusinessTripToTransEmail));
                 }
             }
             else
                 this.convertBusinessTripToTransEmailOriginal(_request);
         }
 
-        public void convertBusinessTripToTransEmailOriginal([In] DRABETROBusinessTripRequest _request)
+        public void convertBusinessTripToTransEmailOriginal([In] SDSBusinessTripRequest _request)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             DRABETRORequestTransMailList requestTransMailList = null;
@@ -239,11 +239,11 @@ namespace Dynamics.AX.Application
                         Common common = requestObject as Common;
                         if (requestObject != null && requestObject.GetType() != typeof(Common) && common != null)
                         {
-                            _request = (DRABETROBusinessTripRequest) common.GetMapTable();
+                            _request = (SDSBusinessTripRequest) common.GetMapTable();
                         }
                         else
                         {
-                            _request = new DRABETROBusinessTripRequest();
+                            _request = new SDSBusinessTripRequest();
                             _request.SetNullCursor();
                         }
                     }
@@ -392,20 +392,20 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public bool linkedWithModifyRequest()
         {
-            if (DRABETROBusinessTripRequestCoCHelper.linkedWithModifyRequestList.Count > 0)
+            if (SDSBusinessTripRequestCoCHelper.linkedWithModifyRequestList.Count > 0)
             {
                 Stack<int> invocationDepth_RecursiveStack = null;
                 try
                 {
-                    invocationDepth_RecursiveStack = this.getInvocationDepthStack("linkedWithModifyRequest");
+                    invocationDepth_RecursiveStack = this.jwr("linkedWithModifyRequest");
                     invocationDepth_RecursiveStack.Push(0);
-                    return DRABETROBusinessTripRequestCoCHelper.invokeLinkedWithModifyRequest(this);
+                    return SDSBusinessTripRequestCoCHelper.invokeLinkedWithModifyRequest(this);
                 }
                 finally
                 {
                     invocationDepth_RecursiveStack.Pop();
                     if (invocationDepth_RecursiveStack.Count <= 0)
-                        this.removeInvocationDepthStack("linkedWithModifyRequest");
+                        this.jws("linkedWithModifyRequest");
                 }
             }
             else

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    public partial class DRABETROBusinessTripRequest : Common
+    public partial class SDSBusinessTripRequest : Common
     {
         
         public string getDimensionDisplayValueImpl(
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
             // With no chain-of-command extension registered, the base implementation is called
             // directly. Otherwise the per-method context stack tracks nesting, so the chain runs
             // once and the stack is cleared when the outermost call unwinds.
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.GetdepartmentList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.GetdepartmentList.Count <= 0)
             {
                 return GetdepartmentImpl();
             }
@@ -95,9 +95,9 @@ namespace Dynamics.AX.Application
 
             try
             {
-                stack = getContextMethodCallStack("Getdepartment");
+                stack = jwr("Getdepartment");
                 stack.Push(0);
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.GetdepartmentCoC(this);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.GetdepartmentCoC(this);
             }
             finally
             {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    cleanContextMethodCallStack("Getdepartment");
+                    jws("Getdepartment");
                 }
             }
         }
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public string GetDivision()
         {
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.GetDivisionList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.GetDivisionList.Count <= 0)
             {
                 return GetDivisionImpl();
             }
@@ -172,16 +172,16 @@ namespace Dynamics.AX.Application
 
             try
             {
-                stack = getContextMethodCallStack("GetDivision");
+                stack = jwr("GetDivision");
                 stack.Push(0);
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.GetDivisionCoC(this);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.GetDivisionCoC(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    cleanContextMethodCallStack("GetDivision");
+                    jws("GetDivision");
                 }
             }
         }
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public string getRejectedWorkflowComments()
         {
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.getRejectedWorkflowCommentsList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.getRejectedWorkflowCommentsList.Count <= 0)
             {
                 return getRejectedWorkflowCommentsImpl();
             }
@@ -242,16 +242,16 @@ namespace Dynamics.AX.Application
 
             try
             {
-                stack = getContextMethodCallStack("getRejectedWorkflowComments");
+                stack = jwr("getRejectedWorkflowComments");
                 stack.Push(0);
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.getRejectedWorkflowCommentsCoC(this);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.getRejectedWorkflowCommentsCoC(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    cleanContextMethodCallStack("getRejectedWorkflowComments");
+                    jws("getRejectedWorkflowComments");
                 }
             }
         }
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public Guid createWFDelegation()
         {
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.createWFDelegationList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.createWFDelegationList.Count <= 0)
             {
                 return createWFDelegationImpl();
             }
@@ -329,16 +329,16 @@ namespace Dynamics.AX.Application
 
             try
             {
-                stack = getContextMethodCallStack("createWFDelegation");
+                stack = jwr("createWFDelegation");
                 stack.Push(0);
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.createWFDelegationCoC(this);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.createWFDelegationCoC(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    cleanContextMethodCallStack("createWFDelegation");
+                    jws("createWFDelegation");
                 }
             }
         }
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public void validateDelegation()
         {
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.validateDelegationList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.validateDelegationList.Count <= 0)
             {
                 validateDelegationImpl();
                 return;
@@ -437,9 +437,9 @@ namespace Dynamics.AX.Application
 
             try
             {
-                stack = getContextMethodCallStack("validateDelegation");
+                stack = jwr("validateDelegation");
                 stack.Push(0);
-                DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.validateDelegationCoC(this);
+                SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.validateDelegationCoC(this);
                 return;
             }
             finally
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    cleanContextMethodCallStack("validateDelegation");
+                    jws("validateDelegation");
                 }
             }
         }
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public void deleteWFDelegation()
         {
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.deleteWFDelegationList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.deleteWFDelegationList.Count <= 0)
             {
                 deleteWFDelegationImpl();
                 return;
@@ -465,9 +465,9 @@ namespace Dynamics.AX.Application
 
             try
             {
-                stack = getContextMethodCallStack("deleteWFDelegation");
+                stack = jwr("deleteWFDelegation");
                 stack.Push(0);
-                DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.deleteWFDelegationCoC(this);
+                SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.deleteWFDelegationCoC(this);
                 return;
             }
             finally
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    cleanContextMethodCallStack("deleteWFDelegation");
+                    jws("deleteWFDelegation");
                 }
             }
         }
@@ -606,9 +606,9 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public DRABETROBusinessTripRequest updateSLAVariance([In] DRABETROBusinessTripRequest _request)
+        public SDSBusinessTripRequest updateSLAVariance([In] SDSBusinessTripRequest _request)
         {
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.updateSLAVarianceList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.updateSLAVarianceList.Count <= 0)
             {
                 return updateSLAVarianceImpl(_request);
             }
@@ -617,25 +617,25 @@ namespace Dynamics.AX.Application
 
             try
             {
-                stack = getContextMethodCallStack("updateSLAVariance");
+                stack = jwr("updateSLAVariance");
                 stack.Push(0);
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.updateSLAVarianceCoC(this, _request);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.updateSLAVarianceCoC(this, _request);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    cleanContextMethodCallStack("updateSLAVariance");
+                    jws("updateSLAVariance");
                 }
             }
         }
 
-        public DRABETROBusinessTripRequest updateSLAVarianceImpl([In] DRABETROBusinessTripRequest _request)
+        public SDSBusinessTripRequest updateSLAVarianceImpl([In] SDSBusinessTripRequest _request)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool scopeEntered = false;
-            DRABETROBusinessTripRequest ret;
+            SDSBusinessTripRequest ret;
 
             try
             {
@@ -655,11 +655,11 @@ namespace Dynamics.AX.Application
                             // reference.
                             if (requestArg != null && requestArg.GetType() != typeof(Common))
                             {
-                                _request = (DRABETROBusinessTripRequest)requestArg.GetMapTable();
+                                _request = (SDSBusinessTripRequest)requestArg.GetMapTable();
                             }
                             else
                             {
-                                _request = new DRABETROBusinessTripRequest();
+                                _request = new SDSBusinessTripRequest();
                                 _request.SetNullCursor();
                             }
                         }
@@ -708,11 +708,11 @@ namespace Dynamics.AX.Application
                         // concrete table buffer becomes an empty null cursor.
                         if (returnValue != null && returnValue.GetType() != typeof(Common))
                         {
-                            ret = (DRABETROBusinessTripRequest)returnValue.GetMapTable();
+                            ret = (SDSBusinessTripRequest)returnValue.GetMapTable();
                         }
                         else
                         {
-                            ret = new DRABETROBusinessTripRequest();
+                            ret = new SDSBusinessTripRequest();
                             ret.SetNullCursor();
                         }
                     }
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public static object[] getBusinessTripsDateRange([In] long _workerRecId, [In] Date _frDate, [In] Date _toDate)
         {
-            if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.getBusinessTripsDateRangeList.Count <= 0)
+            if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.getBusinessTripsDateRangeList.Count <= 0)
             {
                 return getBusinessTripsDateRangeImpl(_workerRecId, _frDate, _toDate);
             }
@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application
                 }
                 getStaticMethodCallStack().Push(0);
                 // The extension chain is called with a null instance because the method is static.
-                return DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.getBusinessTripsDateRangeCoC(null, _workerRecId, _frDate, _toDate);
+                return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.getBusinessTripsDateRange(null, _workerRecId, _frDate, _toDate);
             }
             finally
             {
@@ -766,13 +766,13 @@ namespace Dynamics.AX.Application
     [System.Runtime.CompilerServices.SpecialName]
     public static System.Collections.Generic.Stack<int> getStaticMethodCallStack()
     {
-        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROBusinessTripRequest).TypeHandle.Value, 901));
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSBusinessTripRequest).TypeHandle.Value, 901));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
     public static void setStaticMethodCallStack(System.Collections.Generic.Stack<int> _value)
     {
-        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROBusinessTripRequest).TypeHandle.Value, 901), _value);
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSBusinessTripRequest).TypeHandle.Value, 901), _value);
     }
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsa;

@@ -6,9 +6,9 @@ using Microsoft.Dynamics.Ax.Xpp;
                         
 namespace Dynamics.AX.Application
 {
-    public partial class DRABETROBusinessTripRequest : Common
+    public partial class SDSBusinessTripRequest : Common
     {
-        public partial class DRABETROBusinessTripRequestCoCHelper
+        public partial class SDSBusinessTripRequestCoCHelper
         {
             /// <summary>
             /// Runs the next registered allowEdit extension that applies to this record's type, or
@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
             /// each extension runs at most once per chain and the base rule runs last.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngc(DRABETROBusinessTripRequest _instance)
+            public static bool ngc(SDSBusinessTripRequest _instance)
             {
                 // The stack is looked up by the method name. Passing a different name would share
                 // or lose the position of another check's chain.
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                         // Reached only when a matching type was found inside the delegate list.
                         if (index < allowEditList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdk next = allowEditList[index];
+                            SDSBusinessTripRequest.bdk next = allowEditList[index];
                             // Replaces the top entry with the slot after the chosen extension. For
                             // example, with the top at 0 and a match at 2, the top becomes 3. A
                             // call back into this method then starts its scan at 3 and cannot run
@@ -71,14 +71,14 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base allowEdit rule, reached when the chain is exhausted or was never set up.
-                return _instance.jta();
+                return _instance.__alloc_allowEdit();
             }
 
             /// <summary>
             /// Same chain walk as allowEdit, for the canSubmit check, with its own stack and lists.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngd(DRABETROBusinessTripRequest _instance)
+            public static bool ngd(SDSBusinessTripRequest _instance)
             {
                 // The key must match this check's name so its chain position stays separate from
                 // the others.
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < canSubmitList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdl next = canSubmitList[index];
+                            SDSBusinessTripRequest.bdl next = canSubmitList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
             /// forward it.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool nge(DRABETROBusinessTripRequest _instance, string _reason, bool _isRef)
+            public static bool nge(SDSBusinessTripRequest _instance, string _reason, bool _isRef)
             {
                 Stack<int> chain = _instance.jwr("canSubmitToWorkflow");
                 if (chain != null && canSubmitToWorkflowList != null && chain.Count != 0)
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < canSubmitToWorkflowList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdm next = canSubmitToWorkflowList[index];
+                            SDSBusinessTripRequest.bdm next = canSubmitToWorkflowList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             // The flag is not passed here. Any extension behaviour that depends on
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
             /// allowEdit.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngf(DRABETROBusinessTripRequest _instance)
+            public static bool ngf(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkAllowedMaxDays");
                 if (chain != null && checkAllowedMaxDaysList != null && chain.Count != 0)
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkAllowedMaxDaysList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdn next = checkAllowedMaxDaysList[index];
+                            SDSBusinessTripRequest.bdn next = checkAllowedMaxDaysList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
             /// Chain walk for checkAttachment.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngg(DRABETROBusinessTripRequest _instance)
+            public static bool ngg(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkAttachment");
                 if (chain != null && checkAttachmentList != null && chain.Count != 0)
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkAttachmentList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdo next = checkAttachmentList[index];
+                            SDSBusinessTripRequest.bdo next = checkAttachmentList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
             /// checkAttachment, so extensions of one never run for the other.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngh(DRABETROBusinessTripRequest _instance)
+            public static bool ngh(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkMandatoryAttachment");
                 if (chain != null && checkMandatoryAttachmentList != null && chain.Count != 0)
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkMandatoryAttachmentList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdp next = checkMandatoryAttachmentList[index];
+                            SDSBusinessTripRequest.bdp next = checkMandatoryAttachmentList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             /// Chain walk for checkCourseName.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngi(DRABETROBusinessTripRequest _instance)
+            public static bool ngi(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkCourseName");
                 if (chain != null && checkCourseNameList != null && chain.Count != 0)
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkCourseNameList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdq next = checkCourseNameList[index];
+                            SDSBusinessTripRequest.bdq next = checkCourseNameList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
             /// Chain walk for checkCycleCategory.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngj(DRABETROBusinessTripRequest _instance)
+            public static bool ngj(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkCycleCategory");
                 if (chain != null && checkCycleCategoryList != null && chain.Count != 0)
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkCycleCategoryList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdr next = checkCycleCategoryList[index];
+                            SDSBusinessTripRequest.bdr next = checkCycleCategoryList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return _instance.jth();
+                return _instance.checkCycleCategoryImpl();
             }
 
             /// <summary>
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
             /// have to agree.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngk(DRABETROBusinessTripRequest _instance)
+            public static bool ngk(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkDocumnets");
                 if (chain != null && checkDocumnetsList != null && chain.Count != 0)
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkDocumnetsList.Count)
                         {
-                            DRABETROBusinessTripRequest.bds next = checkDocumnetsList[index];
+                            SDSBusinessTripRequest.bds next = checkDocumnetsList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -348,14 +348,14 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return _instance.jti();
+                return _instance.checkDocumnetsImpl();
             }
 
             /// <summary>
             /// Chain walk for checkLoanedEquipment.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngl(DRABETROBusinessTripRequest _instance)
+            public static bool ngl(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkLoanedEquipment");
                 if (chain != null && checkLoanedEquipmentList != null && chain.Count != 0)
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkLoanedEquipmentList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdt next = checkLoanedEquipmentList[index];
+                            SDSBusinessTripRequest.bdt next = checkLoanedEquipmentList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -381,14 +381,14 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return _instance.jtj();
+                return _instance.checkLoanedEquipmentImpl();
             }
 
             /// <summary>
             /// Chain walk for checkNature.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngm(DRABETROBusinessTripRequest _instance)
+            public static bool ngm(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkNature");
                 if (chain != null && checkNatureList != null && chain.Count != 0)
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkNatureList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdu next = checkNatureList[index];
+                            SDSBusinessTripRequest.bdu next = checkNatureList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return _instance.jtk();
+                return _instance.checkNatureImpl();
             }
 
             /// <summary>
@@ -423,10 +423,10 @@ namespace Dynamics.AX.Application
             /// extension runs in list order whatever the record type.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngn(DRABETROBusinessTripRequest _instance, string _employee, SDSBTCycleCategory _cycleCategory, long _noOfDaysInCalendar, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _tripFromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _tripToDate)
+            public static bool ngn(SDSBusinessTripRequest _instance, string _employee, SDSBTCycleCategory _cycleCategory, long _noOfDaysInCalendar, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _tripFromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _tripToDate)
             {
                 // No method-name key is passed, so this chain's position is not kept per record.
-                Stack<int> chain = DRABETROBusinessTripRequest.jwt();
+                Stack<int> chain = SDSBusinessTripRequest.getStaticChainOfCommandStack();
                 if (chain != null && checkAllBussTripNoOverLapForLeaveList != null && chain.Count != 0)
                 {
                     int index = chain.Peek();
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                     // for every slot up to the list count.
                     if (index < checkAllBussTripNoOverLapForLeaveList.Count)
                     {
-                        DRABETROBusinessTripRequest.bdv next = checkAllBussTripNoOverLapForLeaveList[index];
+                        SDSBusinessTripRequest.bdv next = checkAllBussTripNoOverLapForLeaveList[index];
                         // Advancing before Invoke keeps a re-entrant call from running the same
                         // extension twice.
                         chain.Pop();
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                 }
                 // Base overlap rule over all the employee's trips, evaluated on the given dates
                 // only.
-                return DRABETROBusinessTripRequest.jtl(_employee, _cycleCategory, _noOfDaysInCalendar, _tripFromDate, _tripToDate);
+                return SDSBusinessTripRequest.checkAllBussTripNoOverLapForLeaveImpl(_employee, _cycleCategory, _noOfDaysInCalendar, _tripFromDate, _tripToDate);
             }
 
             /// <summary>
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
             /// variant above, which has its own stack source and list.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngo(DRABETROBusinessTripRequest _instance)
+            public static bool ngo(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkNoOverLapForLeave");
                 if (chain != null && checkNoOverLapForLeaveList != null && chain.Count != 0)
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkNoOverLapForLeaveList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdw next = checkNoOverLapForLeaveList[index];
+                            SDSBusinessTripRequest.bdw next = checkNoOverLapForLeaveList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
             /// Chain walk for checkNoOverLap.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngp(DRABETROBusinessTripRequest _instance)
+            public static bool ngp(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkNoOverLap");
                 if (chain != null && checkNoOverLapList != null && chain.Count != 0)
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkNoOverLapList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdx next = checkNoOverLapList[index];
+                            SDSBusinessTripRequest.bdx next = checkNoOverLapList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
             /// Chain walk for checkReturnDate.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngq(DRABETROBusinessTripRequest _instance)
+            public static bool ngq(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkReturnDate");
                 if (chain != null && checkReturnDateList != null && chain.Count != 0)
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkReturnDateList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdy next = checkReturnDateList[index];
+                            SDSBusinessTripRequest.bdy next = checkReturnDateList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
             /// Chain walk for checkPastDate.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngr(DRABETROBusinessTripRequest _instance)
+            public static bool ngr(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkPastDate");
                 if (chain != null && checkPastDateList != null && chain.Count != 0)
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkPastDateList.Count)
                         {
-                            DRABETROBusinessTripRequest.bdz next = checkPastDateList[index];
+                            SDSBusinessTripRequest.bdz next = checkPastDateList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
             /// Chain walk for checkPendingRequest.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngs(DRABETROBusinessTripRequest _instance)
+            public static bool ngs(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkPendingRequest");
                 if (chain != null && checkPendingRequestList != null && chain.Count != 0)
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkPendingRequestList.Count)
                         {
-                            DRABETROBusinessTripRequest.bea next = checkPendingRequestList[index];
+                            SDSBusinessTripRequest.bea next = checkPendingRequestList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
             /// spelling must match the key and the list names exactly.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngt(DRABETROBusinessTripRequest _instance)
+            public static bool ngt(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkPerdieemCover");
                 if (chain != null && checkPerdieemCoverList != null && chain.Count != 0)
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkPerdieemCoverList.Count)
                         {
-                            DRABETROBusinessTripRequest.beb next = checkPerdieemCoverList[index];
+                            SDSBusinessTripRequest.beb next = checkPerdieemCoverList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
             /// Chain walk for checkPerdiemAmount.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngu(DRABETROBusinessTripRequest _instance)
+            public static bool ngu(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkPerdiemAmount");
                 if (chain != null && checkPerdiemAmountList != null && chain.Count != 0)
@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkPerdiemAmountList.Count)
                         {
-                            DRABETROBusinessTripRequest.bec next = checkPerdiemAmountList[index];
+                            SDSBusinessTripRequest.bec next = checkPerdiemAmountList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
             /// checkPerdiemAmount, so running one does not advance the other.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngv(DRABETROBusinessTripRequest _instance)
+            public static bool ngv(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkPerdiemAmountZero");
                 if (chain != null && checkPerdiemAmountZeroList != null && chain.Count != 0)
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkPerdiemAmountZeroList.Count)
                         {
-                            DRABETROBusinessTripRequest.bed next = checkPerdiemAmountZeroList[index];
+                            SDSBusinessTripRequest.bed next = checkPerdiemAmountZeroList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application
             /// Chain walk for checkRefAdvance.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngw(DRABETROBusinessTripRequest _instance)
+            public static bool ngw(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkRefAdvance");
                 if (chain != null && checkRefAdvanceList != null && chain.Count != 0)
@@ -737,7 +737,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkRefAdvanceList.Count)
                         {
-                            DRABETROBusinessTripRequest.bee next = checkRefAdvanceList[index];
+                            SDSBusinessTripRequest.bee next = checkRefAdvanceList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -746,14 +746,14 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return _instance.jtu();
+                return _instance.checkRefAdvance_WL();
             }
 
             /// <summary>
             /// Chain walk for checkRejectWithoutReference.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngx(DRABETROBusinessTripRequest _instance)
+            public static bool ngx(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkRejectWithoutReference");
                 if (chain != null && checkRejectWithoutReferenceList != null && chain.Count != 0)
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkRejectWithoutReferenceList.Count)
                         {
-                            DRABETROBusinessTripRequest.bef next = checkRejectWithoutReferenceList[index];
+                            SDSBusinessTripRequest.bef next = checkRejectWithoutReferenceList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -779,14 +779,14 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return _instance.jtv();
+                return _instance.checkRejectWithoutReference_WL();
             }
 
             /// <summary>
             /// Chain walk for checkSetup.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static bool ngy(DRABETROBusinessTripRequest _instance)
+            public static bool ngy(SDSBusinessTripRequest _instance)
             {
                 Stack<int> chain = _instance.jwr("checkSetup");
                 if (chain != null && checkSetupList != null && chain.Count != 0)
@@ -803,7 +803,7 @@ namespace Dynamics.AX.Application
                         }
                         if (index < checkSetupList.Count)
                         {
-                            DRABETROBusinessTripRequest.beg next = checkSetupList[index];
+                            SDSBusinessTripRequest.beg next = checkSetupList[index];
                             chain.Pop();
                             chain.Push(index + 1);
                             return next.Invoke(_instance);
@@ -813,7 +813,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base checkSetup rule, the last step of the chain.
-                return _instance.jtw();
+                return _instance.checkSetup_WL();
             }
         }
     }

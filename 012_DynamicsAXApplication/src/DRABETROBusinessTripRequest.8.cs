@@ -4,16 +4,16 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application
 {
-    public partial class DRABETROBusinessTripRequest : Microsoft.Dynamics.Ax.Xpp.Common
+    public partial class SDSBusinessTripRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public partial class DRABETROBusinessTripRequestCoCHelper
+        public partial class SDSBusinessTripRequestCoCHelper
         {
             [System.Diagnostics.DebuggerHidden]
-            public static object[] getBusinessTripsDateRange(DRABETROBusinessTripRequest instance, long _employee, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+            public static object[] getBusinessTripsDateRange(SDSBusinessTripRequest instance, long _employee, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
             {
                 // The static hook has no instance, so its chain position comes from a static
-                // accessor, not from getCurrentCoCChainIndex.
-                System.Collections.Generic.Stack<int> stackPointer = DRABETROBusinessTripRequest.getBusinessTripsDateRangeCoCChainIndex();
+                // accessor, not from jwr.
+                System.Collections.Generic.Stack<int> stackPointer = SDSBusinessTripRequest.getStaticMethodCallStack();
                 System.Collections.Generic.Stack<int> currentIndexes = stackPointer;
                 // A missing position stack or an empty delegate list means there are no
                 // extensions, and the original runs directly.
@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
                         // end of the list, every extension has run and the original is due.
                         if (index < getBusinessTripsDateRangeList.Count)
                         {
-                            DRABETROBusinessTripRequest.Delegate_getBusinessTripsDateRange theDelegate = getBusinessTripsDateRangeList[index];
+                            SDSBusinessTripRequest.bgx theDelegate = getBusinessTripsDateRangeList[index];
                             long _employee2 = _employee;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate2 = _fromDate;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate2 = _toDate;
@@ -47,15 +47,15 @@ namespace Dynamics.AX.Application
 
                 // Reached when the chain is exhausted, absent, or not being walked. The result
                 // array comes straight from the original.
-                return DRABETROBusinessTripRequest.originalGetBusinessTripsDateRange(_employee, _fromDate, _toDate);
+                return SDSBusinessTripRequest.originalGetBusinessTripsDateRange(_employee, _fromDate, _toDate);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool validateQuestionnaire(DRABETROBusinessTripRequest instance)
+            public static bool validateQuestionnaire(SDSBusinessTripRequest instance)
             {
                 // Chain position is tracked per instance and per method name, so the walk for this
                 // method does not disturb the walks of the other methods.
-                System.Collections.Generic.Stack<int> stackPointer = instance.getCurrentCoCChainIndex("validateQuestionnaire");
+                System.Collections.Generic.Stack<int> stackPointer = instance.jwr("validateQuestionnaire");
                 System.Collections.Generic.Stack<int> currentIndexes = stackPointer;
                 // No stack or no delegates means no extensions, so the original runs.
                 if (stackPointer != null && validateQuestionnaireList != null)
@@ -81,8 +81,8 @@ namespace Dynamics.AX.Application
                             // original method.
                             if (index < validateQuestionnaireList.Count)
                             {
-                                DRABETROBusinessTripRequest.Delegate_validateQuestionnaire theDelegate = validateQuestionnaireList[index];
-                                DRABETROBusinessTripRequest _instance = instance;
+                                SDSBusinessTripRequest.bgy theDelegate = validateQuestionnaireList[index];
+                                SDSBusinessTripRequest _instance = instance;
                                 System.Collections.Generic.Stack<int> currStack = currentIndexes;
                                 // Advance the stored position before invoking, not after. If the
                                 // delegate calls next, this helper runs again, reads this slot and
@@ -102,14 +102,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.originalValidateQuestionnaire();
+                return instance.validateQuestionnaireBody();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static string getCurrentWorkflowStepName(DRABETROBusinessTripRequest instance)
+            public static string getCurrentWorkflowStepName(SDSBusinessTripRequest instance)
             {
                 // Position is kept per instance under this method's name.
-                System.Collections.Generic.Stack<int> stackPointer = instance.getCurrentCoCChainIndex("getCurrentWorkflowStepName");
+                System.Collections.Generic.Stack<int> stackPointer = instance.jwr("getCurrentWorkflowStepName");
                 System.Collections.Generic.Stack<int> currentIndexes = stackPointer;
                 if (stackPointer != null && getCurrentWorkflowStepNameList != null)
                 {
@@ -128,8 +128,8 @@ namespace Dynamics.AX.Application
 
                             if (index < getCurrentWorkflowStepNameList.Count)
                             {
-                                DRABETROBusinessTripRequest.Delegate_getCurrentWorkflowStepName theDelegate = getCurrentWorkflowStepNameList[index];
-                                DRABETROBusinessTripRequest _instance = instance;
+                                SDSBusinessTripRequest.bgz theDelegate = getCurrentWorkflowStepNameList[index];
+                                SDSBusinessTripRequest _instance = instance;
                                 System.Collections.Generic.Stack<int> currStack = currentIndexes;
                                 // Moving the position to index + 1 before the call lets a nested
                                 // next inside the delegate reach the following extension, or the
@@ -147,14 +147,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.originalGetCurrentWorkflowStepName();
+                return instance.getCurrentWorkflowStepNameBody();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void setDistance(DRABETROBusinessTripRequest instance)
+            public static void setDistance(SDSBusinessTripRequest instance)
             {
                 // Position is kept per instance under this method's name.
-                System.Collections.Generic.Stack<int> stackPointer = instance.getCurrentCoCChainIndex("setDistance");
+                System.Collections.Generic.Stack<int> stackPointer = instance.jwr("setDistance");
                 System.Collections.Generic.Stack<int> currentIndexes = stackPointer;
                 if (stackPointer != null && setDistanceList != null)
                 {
@@ -172,8 +172,8 @@ namespace Dynamics.AX.Application
 
                             if (index < setDistanceList.Count)
                             {
-                                DRABETROBusinessTripRequest.Delegate_setDistance theDelegate = setDistanceList[index];
-                                DRABETROBusinessTripRequest _instance = instance;
+                                SDSBusinessTripRequest.bha theDelegate = setDistanceList[index];
+                                SDSBusinessTripRequest _instance = instance;
                                 System.Collections.Generic.Stack<int> currStack = currentIndexes;
                                 // Update the position before the call so that next from inside the
                                 // delegate continues down the chain.
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.originalSetDistance();
+                instance.setDistanceBody();
             }
         }
 
@@ -209,8 +209,8 @@ namespace Dynamics.AX.Application
             public string oldDimensionValue;
             public string newDimensionValue;
             public long newDimensionDefault;
-            public DRABETROBusinessTripRequest owner;
-            public ProjectDimensionValueLookup(DRABETROBusinessTripRequest owner)
+            public SDSBusinessTripRequest owner;
+            public ProjectDimensionValueLookup(SDSBusinessTripRequest owner)
             {
                 this.owner = owner;
             }
@@ -257,8 +257,8 @@ namespace Dynamics.AX.Application
             public string oldDimensionValue;
             public string newDimensionValue;
             public long newDimensionDefault;
-            public DRABETROBusinessTripRequest owner;
-            public WorkerDimensionValueLookup(DRABETROBusinessTripRequest owner)
+            public SDSBusinessTripRequest owner;
+            public WorkerDimensionValueLookup(SDSBusinessTripRequest owner)
             {
                 this.owner = owner;
             }
@@ -297,9 +297,9 @@ namespace Dynamics.AX.Application
             /// GetDebuggerDisplay and writes through the setters on the record. The string names
             /// must match the table's field names exactly.
             /// </summary>
-            private DRABETROBusinessTripRequest debuggedObject;
+            private SDSBusinessTripRequest debuggedObject;
 
-            public DRABETROBusinessTripRequestDebuggerProxy(DRABETROBusinessTripRequest debuggedObject)
+            public DRABETROBusinessTripRequestDebuggerProxy(SDSBusinessTripRequest debuggedObject)
             {
                 this.debuggedObject = debuggedObject;
             }

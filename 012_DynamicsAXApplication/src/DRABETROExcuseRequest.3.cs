@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                     _methodCallStack.Pop();
                     if (_methodCallStack.Count <= 0)
                     {
-                        this.clearMethodCallStack("checkMaxHoursPerMonth");
+                        this.removeMethodCallStack("checkMaxHoursPerMonth");
                     }
                 }
             }

@@ -340,20 +340,23 @@ namespace Dynamics.AX.Application
                     // The stack records how deep the nested chain calls go for this method. It is
                     // cleared once the outermost call returns, including when an exception is
                     // thrown.
-                    stack = this.pushChainStack("getMinLoginTimeFromAttendanceLog");
+                    stack = this.getMethodCallStack("getMinLoginTimeFromAttendanceLog");
                     stack.Push(0);
-                    return DRABETROExcuseRequestCoCHelper.nextGetMinLoginTimeFromAttendanceLog(this);
+                    return DRABETROExcuseRequestCoCHelper.getMinLoginTimeFromAttendanceLog(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.clearChainStack("getMinLoginTimeFromAttendanceLog");
+                        this.removeMethodCallStack("getMinLoginTimeFromAttendanceLog");
                     }
                 }
             }
             return this.getMinLoginTimeFromAttendanceLogBase();
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kiu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kiv;
     }
 }

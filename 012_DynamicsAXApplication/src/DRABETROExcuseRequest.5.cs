@@ -155,7 +155,7 @@ public partial class DRABETROExcuseRequest : Common
 		{
 			return checkCompensatoryHours_pme();
 		}
-		Stack<int> stack = pmeBegin("checkCompensatoryHours");
+		Stack<int> stack = getMethodCallStack("checkCompensatoryHours");
 		stack.Push(0);
 		try
 		{
@@ -166,7 +166,7 @@ public partial class DRABETROExcuseRequest : Common
 			stack.Pop();
 			if (stack.Count <= 0)
 			{
-				pmeEnd("checkCompensatoryHours");
+				removeMethodCallStack("checkCompensatoryHours");
 			}
 		}
 	}
@@ -238,7 +238,7 @@ public partial class DRABETROExcuseRequest : Common
 			lookupExcuseNature_pme(_formControl, isTimeCorrection, _ParmDataUsed_1);
 			return;
 		}
-		Stack<int> stack = pmeBegin("lookupExcuseNature");
+		Stack<int> stack = getMethodCallStack("lookupExcuseNature");
 		stack.Push(0);
 		try
 		{
@@ -249,7 +249,7 @@ public partial class DRABETROExcuseRequest : Common
 			stack.Pop();
 			if (stack.Count <= 0)
 			{
-				pmeEnd("lookupExcuseNature");
+				removeMethodCallStack("lookupExcuseNature");
 			}
 		}
 	}
@@ -323,7 +323,7 @@ public partial class DRABETROExcuseRequest : Common
 			lookupPeriodicExcuse_pme(_formControl);
 			return;
 		}
-		Stack<int> stack = pmeBegin("lookupPeriodicExcuse");
+		Stack<int> stack = getMethodCallStack("lookupPeriodicExcuse");
 		stack.Push(0);
 		try
 		{
@@ -334,7 +334,7 @@ public partial class DRABETROExcuseRequest : Common
 			stack.Pop();
 			if (stack.Count <= 0)
 			{
-				pmeEnd("lookupPeriodicExcuse");
+				removeMethodCallStack("lookupPeriodicExcuse");
 			}
 		}
 	}
@@ -433,7 +433,7 @@ public partial class DRABETROExcuseRequest : Common
 		{
 			return getRejectedWorkflowComments_pme();
 		}
-		Stack<int> stack = pmeBegin("getRejectedWorkflowComments");
+		Stack<int> stack = getMethodCallStack("getRejectedWorkflowComments");
 		stack.Push(0);
 		try
 		{
@@ -444,7 +444,7 @@ public partial class DRABETROExcuseRequest : Common
 			stack.Pop();
 			if (stack.Count <= 0)
 			{
-				pmeEnd("getRejectedWorkflowComments");
+				removeMethodCallStack("getRejectedWorkflowComments");
 			}
 		}
 	}

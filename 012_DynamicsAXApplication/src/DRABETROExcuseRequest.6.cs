@@ -324,20 +324,20 @@ namespace Dynamics.AX.Application
             
             // The dictionary is created lazily on first use and holds one call stack per method
             // name for this buffer instance.
-            if (kmi == null)
+            if (callDepthsByName == null)
             {
-                kmi = new Dictionary<string, Stack<int>>();
+                callDepthsByName = new Dictionary<string, Stack<int>>();
             }
             
             // An existing stack is returned as is so nested calls push onto the same stack.
-            if (kmi.TryGetValue(_methodName, out ret) == true)
+            if (callDepthsByName.TryGetValue(_methodName, out ret) == true)
             {
                 return ret;
             }
             else
             {
                 ret = new Stack<int>();
-                kmi.Add(_methodName, ret);
+                callDepthsByName.Add(_methodName, ret);
             }
 
             return ret;
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
         private void removeMethodCallStack(string _methodName)
         {
             // Called once the stack is empty so the next outermost call starts with a fresh one.
-            kmi.Remove(_methodName);
+            callDepthsByName.Remove(_methodName);
         }
 
         /// <summary>

@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
                 // in the chain, separate from allowEdit and canSubmit. The top value is the index
                 // of the next extension to try. A null stack or an empty stack means no chain is
                 // in progress, and the call goes straight to the built-in check.
-                System.Collections.Generic.Stack<int> stack = instance.kps(nameof(allowDelete));
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack(nameof(allowDelete));
                 System.Collections.Generic.Stack<int> chain = stack;
                 // The null check on the list guards only the delegate list. The type list is read
                 // in the loop without a null check.
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is keyed by this method's name, so allowEdit keeps its own chain
                 // position. A null or empty stack sends the call straight to the built-in check.
-                System.Collections.Generic.Stack<int> stack = instance.kps(nameof(allowEdit));
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack(nameof(allowEdit));
                 System.Collections.Generic.Stack<int> chain = stack;
                 if (stack != null && allowEditList != null && chain.Count != 0)
                 {
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is keyed by this method's name, so canSubmit keeps its own chain
                 // position. A null or empty stack sends the call straight to the built-in check.
-                System.Collections.Generic.Stack<int> stack = instance.kps(nameof(canSubmit));
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack(nameof(canSubmit));
                 System.Collections.Generic.Stack<int> chain = stack;
                 if (stack != null && canSubmitList != null && chain.Count != 0)
                 {
@@ -622,6 +622,212 @@ namespace Dynamics.AX.Application
                 }
                 // This is reached with no chain, an exhausted chain, or no type match.
                 return instance.kml();
+            }
+
+            [DebuggerHidden]
+            public static bool checkCompensatoryHours_extension(DRABETROExcuseRequest instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack(@"checkCompensatoryHours");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && checkCompensatoryHoursList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < checkCompensatoryHoursList.Count)
+                    {
+                        for (; index < checkCompensatoryHoursTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(checkCompensatoryHoursTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(checkCompensatoryHoursTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= checkCompensatoryHoursList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            DRABETROExcuseRequest.bmg next = checkCompensatoryHoursList[index];
+                            DRABETROExcuseRequest target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.checkCompensatoryHours_pme();
+            }
+
+            [DebuggerHidden]
+            public static void lookupExcuseNature_extension(DRABETROExcuseRequest instance, FormControl _formControl, NoYes isTimeCorrection, bool _ParmDataUsed_1)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack(@"lookupExcuseNature");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && lookupExcuseNatureList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < lookupExcuseNatureList.Count)
+                    {
+                        for (; index < lookupExcuseNatureTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(lookupExcuseNatureTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(lookupExcuseNatureTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= lookupExcuseNatureList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            DRABETROExcuseRequest.bmh next = lookupExcuseNatureList[index];
+                            DRABETROExcuseRequest target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            next(target, _formControl, isTimeCorrection, _ParmDataUsed_1);
+                            return;
+                        }
+                    }
+                }
+                instance.lookupExcuseNature_pme(_formControl, isTimeCorrection, _ParmDataUsed_1);
+            }
+
+            [DebuggerHidden]
+            public static void lookupPeriodicExcuse_extension(DRABETROExcuseRequest instance, FormControl _formControl)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack(@"lookupPeriodicExcuse");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && lookupPeriodicExcuseList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < lookupPeriodicExcuseList.Count)
+                    {
+                        for (; index < lookupPeriodicExcuseTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(lookupPeriodicExcuseTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(lookupPeriodicExcuseTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= lookupPeriodicExcuseList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            DRABETROExcuseRequest.bmi next = lookupPeriodicExcuseList[index];
+                            DRABETROExcuseRequest target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            next(target, _formControl);
+                            return;
+                        }
+                    }
+                }
+                instance.lookupPeriodicExcuse_pme(_formControl);
+            }
+
+            [DebuggerHidden]
+            public static string getRejectedWorkflowComments_extension(DRABETROExcuseRequest instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack(@"getRejectedWorkflowComments");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && getRejectedWorkflowCommentsList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < getRejectedWorkflowCommentsList.Count)
+                    {
+                        for (; index < getRejectedWorkflowCommentsTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(getRejectedWorkflowCommentsTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(getRejectedWorkflowCommentsTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= getRejectedWorkflowCommentsList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            DRABETROExcuseRequest.bmj next = getRejectedWorkflowCommentsList[index];
+                            DRABETROExcuseRequest target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.getRejectedWorkflowComments_pme();
+            }
+
+            [DebuggerHidden]
+            public static bool checkMaxHoursPerMonth(DRABETROExcuseRequest instance, DRABETROExcuseSetup _setup)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack(@"checkMaxHoursPerMonth");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && checkMaxHoursPerMonthList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < checkMaxHoursPerMonthList.Count)
+                    {
+                        for (; index < checkMaxHoursPerMonthTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(checkMaxHoursPerMonthTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(checkMaxHoursPerMonthTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= checkMaxHoursPerMonthList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            DRABETROExcuseRequest.bjx next = checkMaxHoursPerMonthList[index];
+                            DRABETROExcuseRequest target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _setup);
+                        }
+                    }
+                }
+                return instance.checkMaxHoursPerMonthBase(_setup);
+            }
+
+            [DebuggerHidden]
+            public static bool checkMissingPunchAttendanceLog(DRABETROExcuseRequest instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack(@"checkMissingPunchAttendanceLog");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && checkMissingPunchAttendanceLogList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < checkMissingPunchAttendanceLogList.Count)
+                    {
+                        for (; index < checkMissingPunchAttendanceLogTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(checkMissingPunchAttendanceLogTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(checkMissingPunchAttendanceLogTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= checkMissingPunchAttendanceLogList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            DRABETROExcuseRequest.bmr next = checkMissingPunchAttendanceLogList[index];
+                            DRABETROExcuseRequest target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.kpq();
             }
         }
     }

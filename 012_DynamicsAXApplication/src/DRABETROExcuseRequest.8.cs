@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
             {
                 // A null or empty stack means no chain is in progress for this method, so control
                 // goes straight to kni.
-                Stack<int> stack = instance.kps("checkExcuseGradeValidation");
+                Stack<int> stack = instance.getMethodCallStack("checkExcuseGradeValidation");
                 if ((stack != null && checkExcuseGradeValidationList != null && stack.Count != 0))
                 {
                     // Peek rather than Pop, because the top entry must stay on the stack. A
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void modifiedField(DRABETROExcuseRequest instance, int _fieldId)
             {
-                Stack<int> stack = instance.kps("modifiedField");
+                Stack<int> stack = instance.getMethodCallStack("modifiedField");
                 if ((stack != null && modifiedFieldList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void calculateAmountBasedOnNoOfHours(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("calculateAmountBasedOnNoOfHours");
+                Stack<int> stack = instance.getMethodCallStack("calculateAmountBasedOnNoOfHours");
                 if ((stack != null && calculateAmountBasedOnNoOfHoursList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static decimal noOfHours(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("noOfHours");
+                Stack<int> stack = instance.getMethodCallStack("noOfHours");
                 if ((stack != null && noOfHoursList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static decimal noOfHours_Shift(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("noOfHours_Shift");
+                Stack<int> stack = instance.getMethodCallStack("noOfHours_Shift");
                 if ((stack != null && noOfHours_ShiftList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool validateDelete(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("validateDelete");
+                Stack<int> stack = instance.getMethodCallStack("validateDelete");
                 if ((stack != null && validateDeleteList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkWithAttendanceSummary(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("checkWithAttendanceSummary");
+                Stack<int> stack = instance.getMethodCallStack("checkWithAttendanceSummary");
                 if ((stack != null && checkWithAttendanceSummaryList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkWithAttendanceSummary_Shift(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("checkWithAttendanceSummary_Shift");
+                Stack<int> stack = instance.getMethodCallStack("checkWithAttendanceSummary_Shift");
                 if ((stack != null && checkWithAttendanceSummary_ShiftList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkOvertimeEligiblity(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("checkOvertimeEligiblity");
+                Stack<int> stack = instance.getMethodCallStack("checkOvertimeEligiblity");
                 if ((stack != null && checkOvertimeEligiblityList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool validateField(DRABETROExcuseRequest instance, int _fieldId)
             {
-                Stack<int> stack = instance.kps("validateField");
+                Stack<int> stack = instance.getMethodCallStack("validateField");
                 if ((stack != null && validateFieldList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkMandatoryAttachment_Mobile(DRABETROExcuseRequest instance, DRABETROExcuseSetup _excuseSetup)
             {
-                Stack<int> stack = instance.kps("checkMandatoryAttachment_Mobile");
+                Stack<int> stack = instance.getMethodCallStack("checkMandatoryAttachment_Mobile");
                 if ((stack != null && checkMandatoryAttachment_MobileList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool validateWrite(DRABETROExcuseRequest instance, bool _calledFromDataSource, bool ret)
             {
-                Stack<int> stack = instance.kps("validateWrite");
+                Stack<int> stack = instance.getMethodCallStack("validateWrite");
                 if ((stack != null && validateWriteList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool isMandatoryAttachment(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("isMandatoryAttachment");
+                Stack<int> stack = instance.getMethodCallStack("isMandatoryAttachment");
                 if ((stack != null && isMandatoryAttachmentList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void updateAttendanceExcuseLog(DRABETROExcuseRequest instance, bool callFromAttdController, bool callFromSS)
             {
-                Stack<int> stack = instance.kps("updateAttendanceExcuseLog");
+                Stack<int> stack = instance.getMethodCallStack("updateAttendanceExcuseLog");
                 if ((stack != null && updateAttendanceExcuseLogList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int getMinLoginTimeFromAttendanceLog(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("getMinLoginTimeFromAttendanceLog");
+                Stack<int> stack = instance.getMethodCallStack("getMinLoginTimeFromAttendanceLog");
                 if ((stack != null && getMinLoginTimeFromAttendanceLogList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -678,7 +678,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int getMinLoginTimeFromAttendanceLog_Shift(DRABETROExcuseRequest instance, MPAttendanceShiftLines shiftLines, bool resetTime)
             {
-                Stack<int> stack = instance.kps("getMinLoginTimeFromAttendanceLog_Shift");
+                Stack<int> stack = instance.getMethodCallStack("getMinLoginTimeFromAttendanceLog_Shift");
                 if ((stack != null && getMinLoginTimeFromAttendanceLog_ShiftList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool isPunchIssueCaseInAttendanceLog(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("isPunchIssueCaseInAttendanceLog");
+                Stack<int> stack = instance.getMethodCallStack("isPunchIssueCaseInAttendanceLog");
                 if ((stack != null && isPunchIssueCaseInAttendanceLogList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int getMaxLogoutTimeFromAttendanceLog(DRABETROExcuseRequest instance)
             {
-                Stack<int> stack = instance.kps("getMaxLogoutTimeFromAttendanceLog");
+                Stack<int> stack = instance.getMethodCallStack("getMaxLogoutTimeFromAttendanceLog");
                 if ((stack != null && getMaxLogoutTimeFromAttendanceLogList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int getMaxLogoutTimeFromAttendanceLog_Shift(DRABETROExcuseRequest instance, MPAttendanceShiftLines shiftLines, bool resetTime)
             {
-                Stack<int> stack = instance.kps("getMaxLogoutTimeFromAttendanceLog_Shift");
+                Stack<int> stack = instance.getMethodCallStack("getMaxLogoutTimeFromAttendanceLog_Shift");
                 if ((stack != null && getMaxLogoutTimeFromAttendanceLog_ShiftList != null && stack.Count != 0))
                 {
                     int num = stack.Peek();

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
                 // The stack returned for this method name holds, on top, the position in the
                 // handler list where the search for the next extension starts. A null or empty
                 // stack, or a null handler list, sends the call straight to the default logic.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"getFromAttendanceLog");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"getFromAttendanceLog");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && getFromAttendanceLogList != null && depth1.Count != 0)
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             {
                 // This is the same dispatch as for the attendance log, keyed on the shift variant.
                 // Its stack is separate, so the chains for the two lookups advance on their own.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"getFromAttendanceLog_Shift");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"getFromAttendanceLog_Shift");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && getFromAttendanceLog_ShiftList != null && depth1.Count != 0)
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                 // The punch pair argument is passed through to the handler or the default
                 // unchanged. The int that comes back is whatever the chosen implementation
                 // returns.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"getDayLog");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"getDayLog");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && getDayLogList != null && depth1.Count != 0)
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
             {
                 // This is the shift variant of the day-log dispatch, tracked under its own method
                 // name so its chain position stays apart from the plain day log.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"getDayLog_Shift");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"getDayLog_Shift");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && getDayLog_ShiftList != null && depth1.Count != 0)
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
             {
                 // The string argument goes unchanged to whichever implementation answers. The bool
                 // it gets back comes from the handler or from the default weekend check.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"isWeekEndDay");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"isWeekEndDay");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && isWeekEndDayList != null && depth1.Count != 0)
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
             {
                 // This shift weekend check takes no argument beyond the record and dispatches the
                 // same way, under its own name.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"isWeekEndDay_Shift");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"isWeekEndDay_Shift");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && isWeekEndDay_ShiftList != null && depth1.Count != 0)
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
             {
                 // The on-behalf-of check returns the first matching handler's answer. Only when no
                 // handler applies does the default check decide.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"checkOnBehalfOf");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"checkOnBehalfOf");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && checkOnBehalfOfList != null && depth1.Count != 0)
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
                 // Update follows the same chaining. A matching handler stands in for the default
                 // update, and the default write runs only when no handler applies or when a
                 // handler re-enters and no later one matches.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"update");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"update");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && updateList != null && depth1.Count != 0)
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
             {
                 // The reason code check dispatches by record type, and the first matching
                 // handler's bool becomes the result.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"checkReasonCode");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"checkReasonCode");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && checkReasonCodeList != null && depth1.Count != 0)
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
             {
                 // The attachment presence check dispatches the same way, and the default decides
                 // only when no extension applies.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"hasAttachment");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"hasAttachment");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && hasAttachmentList != null && depth1.Count != 0)
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
             {
                 // The attachment count comes from the first matching handler, or else from the
                 // default count.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"noOfAttachments");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"noOfAttachments");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && noOfAttachmentsList != null && depth1.Count != 0)
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
             {
                 // Both the record the method runs on and the record argument reach the handler
                 // unchanged. The handler's conversion replaces the default one.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"convertOverTimeReqToTransEmail");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"convertOverTimeReqToTransEmail");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && convertOverTimeReqToTransEmailList != null && depth1.Count != 0)
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
             {
                 // Utilized hours are a decimal worked out by the first matching handler, or by the
                 // default logic when none applies.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"utilizedExcuseHrs");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"utilizedExcuseHrs");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && utilizedExcuseHrsList != null && depth1.Count != 0)
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
             {
                 // Utilized times come back as an int from the matching handler or from the default
                 // logic.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"utilizedExcuseTimes");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"utilizedExcuseTimes");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && utilizedExcuseTimesList != null && depth1.Count != 0)
@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application
             {
                 // The formatted string from the chosen implementation is returned unchanged, and
                 // this dispatcher does no formatting itself.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"utilizedExcuseTimesStr");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"utilizedExcuseTimesStr");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && utilizedExcuseTimesStrList != null && depth1.Count != 0)
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application
             {
                 // The cancellation check returns the first matching handler's answer. The default
                 // rule decides only when no extension matches the record type.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"allowCancel");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"allowCancel");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && allowCancelList != null && depth1.Count != 0)
@@ -819,7 +819,7 @@ namespace Dynamics.AX.Application
             {
                 // The overlap check against leave and business trip requests dispatches by record
                 // type, and the first matching handler's bool becomes the result.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"checkCrossWithLeaveAndBusinessTripRequest");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"checkCrossWithLeaveAndBusinessTripRequest");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && checkCrossWithLeaveAndBusinessTripRequestList != null && depth1.Count != 0)
@@ -859,7 +859,7 @@ namespace Dynamics.AX.Application
             {
                 // The gender eligibility check returns the first matching handler's answer, or
                 // else the default rule.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"checkGender");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"checkGender");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && checkGenderList != null && depth1.Count != 0)
@@ -899,7 +899,7 @@ namespace Dynamics.AX.Application
             {
                 // The dependent age check dispatches by record type in the same way, and the
                 // default applies only when no handler matches.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"checkDependentAge");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"checkDependentAge");
                 System.Collections.Generic.Stack<int> depth1 = depth;
                 
                 if (depth != null && checkDependentAgeList != null && depth1.Count != 0)
@@ -939,7 +939,7 @@ namespace Dynamics.AX.Application
             {
                 // The country profile check dispatches by record type, and the default decides
                 // only when no extension applies.
-                System.Collections.Generic.Stack<int> depth = instance.kps(@"checkCountryProfile");
+                System.Collections.Generic.Stack<int> depth = instance.getMethodCallStack(@"checkCountryProfile");
                 System.Collections.Generic.Stack<int> depth1 = depth;
 
                 if (depth != null && checkCountryProfileList != null && depth1.Count != 0)
@@ -969,6 +969,36 @@ namespace Dynamics.AX.Application
                 return instance.kpa();
                 
             }
+        }
+
+        public static System.Collections.Generic.Stack<int> kpu()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 9));
+        }
+
+        public static System.Collections.Generic.Stack<int> kpw()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 10));
+        }
+
+        public static System.Collections.Generic.Stack<int> kpy()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 11));
+        }
+
+        public static System.Collections.Generic.Stack<int> kqa()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 12));
+        }
+
+        public static System.Collections.Generic.Stack<int> kqc()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 13));
+        }
+
+        public static System.Collections.Generic.Stack<int> kqe()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROExcuseRequest).TypeHandle.Value, 14));
         }
     }
 }

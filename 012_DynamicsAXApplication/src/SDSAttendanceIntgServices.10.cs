@@ -151,13 +151,13 @@ namespace Dynamics.AX.Application
             // With no chain-of-command extensions registered, the core is called directly;
             // otherwise the chain is entered and the core is reached through the helper.
             if (SDSAttendanceIntgServicesCoCHelper.getShitHistoryDetailList_ManualList.Count <= 0)
-                return getShitHistoryDetailListCore(_workerRecid, _transDate, _LanguageId, e);
+                return getShitHistoryDetailList_ManualBody(_workerRecid, _transDate, _LanguageId, e);
             else
             {
                 System.Collections.Generic.Stack<System.Int32> stack = null;
                 try
                 {
-                    stack = enterCoC("getShitHistoryDetailList_Manual");
+                    stack = dul("getShitHistoryDetailList_Manual");
                     stack.Push(0);
                     return SDSAttendanceIntgServicesCoCHelper.getShitHistoryDetailList_Manual(this, _workerRecid, _transDate, _LanguageId, e);
                 }
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                     // empty again, so nested calls on the same object keep the chain open.
                     stack.Pop();
                     if (stack.Count <= 0)
-                        exitCoC("getShitHistoryDetailList_Manual");
+                        dum("getShitHistoryDetailList_Manual");
                 }
             }
         }

@@ -237,21 +237,21 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default;
                 try
                 {
-                    stack = getChainOfCommandStack("validateWifiConnection");
+                    stack = dul("validateWifiConnection");
                     // One stack level per nested call; the stack is cleared once the outermost
                     // call returns, even if an extension throws.
                     stack.Push(0);
-                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.invokeValidateWifiConnection(this, _workerRecid, _wiFiIPAddress, _action, _dataAreaId, _languageId, e);
+                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.validateWifiConnection(this, _workerRecid, _wiFiIPAddress, _action, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
                     stack.Pop();
-                    if (stack.Count <= 0) clearChainOfCommandStack("validateWifiConnection");
+                    if (stack.Count <= 0) dum("validateWifiConnection");
                 }
            }
            else
            {
-                return validateWifiConnectionBody(_workerRecid, _wiFiIPAddress, _action, _dataAreaId, _languageId, e);
+                return dtz(_workerRecid, _wiFiIPAddress, _action, _dataAreaId, _languageId, e);
 			}
 		}
 	}

@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
             {
             preposWrap = this.dul(@"getWorkerAllowedLocationId_FaceRecognition");
             preposWrap.Push(0);
-            return SDSAttendanceIntgServicesCoCHelper.lqp(this, _workerRecid, _currentLatitude, _currentLongitude, _locationType, _dataAreaId, _LanguageId, e);
+            return SDSAttendanceIntgServicesCoCHelper.getWorkerAllowedLocationId_FaceRecognition(this, _workerRecid, _currentLatitude, _currentLongitude, _locationType, _dataAreaId, _LanguageId, e);
             }
             finally
             {
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
             {
             preposWrap = this.dul(@"checkInImage");
             preposWrap.Push(0);
-            return SDSAttendanceIntgServicesCoCHelper.lqq(this, _workerRecid, _recid, _imageBase64, _dataAreaId, _languageId, e);
+            return SDSAttendanceIntgServicesCoCHelper.checkInImage(this, _workerRecid, _recid, _imageBase64, _dataAreaId, _languageId, e);
             }
             finally
             {

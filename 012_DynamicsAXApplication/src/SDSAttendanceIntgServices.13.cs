@@ -21,9 +21,9 @@ public partial class SDSAttendanceIntgServices : Microsoft.Dynamics.Ax.Xpp.XppOb
 			Stack<int> _cocDepth__ = null;
 			try
 			{
-				_cocDepth__ = TryStart("importAttendanceData");
+				_cocDepth__ = dul("importAttendanceData");
 				_cocDepth__.Push(0);
-				return SDSAttendanceIntgServicesCoCHelper.Next(this, _importAttendanceList);
+				return SDSAttendanceIntgServicesCoCHelper.importAttendanceData(this, _importAttendanceList);
 			}
 			finally
 			{
@@ -32,7 +32,7 @@ public partial class SDSAttendanceIntgServices : Microsoft.Dynamics.Ax.Xpp.XppOb
 				_cocDepth__.Pop();
 				if (_cocDepth__.Count <= 0)
 				{
-					TryCleanUp("importAttendanceData");
+					dum("importAttendanceData");
 				}
 			}
 		}
@@ -101,7 +101,7 @@ public partial class SDSAttendanceIntgServices : Microsoft.Dynamics.Ax.Xpp.XppOb
 					// The timestamp is built from the same date and seconds-of-day stored above,
 					// read as company time zone time, so DateTimeExecuted and TransDate/TimeOfDay
 					// always describe one moment.
-					attNew.DateTimeExecuted = (System.DateTime)(DateTimeUtil.newDateTime(attImport.parmTransDate(), (System.Int32)attImport.parmTimeOfTheDay(), DateTimeUtil.getCompanyTimeZone()));
+					attNew.DateTimeExecuted = (DateTimeUtil.newDateTime(attImport.parmTransDate(), (System.Int32)attImport.parmTimeOfTheDay(), DateTimeUtil.getCompanyTimeZone()));
 					attNew.DeviceID = (System.String)EdtHelper.GetEdtStringTruncated(attImport.parmDeviceID(), "MPDeviceID");
 					attNew.Description = (System.String)EdtHelper.GetEdtStringTruncated(attImport.parmDeviceDescription(), "Description");
 					attNew.MPInOut = attImport.parmMPInOut();
@@ -203,20 +203,20 @@ public partial class SDSAttendanceIntgServices : Microsoft.Dynamics.Ax.Xpp.XppOb
 			Stack<int> _cocDepth__ = null;
 			try
 			{
-				_cocDepth__ = TryStart("getMobileAttLog");
+				_cocDepth__ = dul("getMobileAttLog");
 				_cocDepth__.Push(0);
-				return SDSAttendanceIntgServicesCoCHelper.Next(this, _workerRecid, _mobAttLog);
+				return SDSAttendanceIntgServicesCoCHelper.getMobileAttLog(this, _workerRecid, _mobAttLog);
 			}
 			finally
 			{
 				_cocDepth__.Pop();
 				if (_cocDepth__.Count <= 0)
 				{
-					TryCleanUp("getMobileAttLog");
+					dum("getMobileAttLog");
 				}
 			}
 		}
-		return this.getMobileAttLog_BaseFunction((_workerRecid), (_mobAttLog));
+		return this.dud((_workerRecid), (_mobAttLog));
 	}
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsr;

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                 // relies on that push having happened.
                 callStack = this.dul("isShiftWorker");
                 callStack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqt(this, _workerRecid);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.isShiftWorker(this, _workerRecid);
             }
             finally
             {
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.dul("getWorkTimings");
                 callStack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqu(this, _workerRecid, _transDate, _callFromNotification, useDefaultCallFromNotification);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getWorkTimings(this, _workerRecid, _transDate, _callFromNotification, useDefaultCallFromNotification);
             }
             finally
             {
@@ -141,12 +141,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSAttendanceIntgServices.xpp", "Dynamics.AX.Application.SDSAttendanceIntgServices::getWorkTimings", 2406u);
                 flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SDSAttendanceIntgServices.getWorkTimings", 1, "Brivanor");
 
-                var vars = new SDSAttendanceIntgServices.bpo(this);
+                var vars = new SDSAttendanceIntgServices.WorkingHoursCalculation(this);
 
                 vars._workerRecid = _workerRecid;
                 vars._transDate = _transDate;
                 vars._callFromNotification = _callFromNotification;
-                vars.nsi = useDefaultCallFromNotification;
+                vars._useDefaultCallFromNotification = useDefaultCallFromNotification;
 
                 if (SDSAttendanceIntgServices.dsx != null || SDSAttendanceIntgServices.dsy != null)
                 {
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                     {
                         vars.workedHrs = (decimal)val4;
                     }
-                    vars.nsj();
+                    vars.calcUnapprovedDelay();
                     // Once the current time is past the shift end plus the unapproved delay,
                     // worked hours are set equal to the required shift length. Any overtime beyond
                     // the shift is therefore not reported here.
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
                     {
                         vars.workedHrs = (decimal)val4;
                     }
-                    vars.nsj();
+                    vars.calcUnapprovedDelay();
                     // The cap to the calendar hours applies only when a check-in record was found.
                     // With no check-in, worked hours stay at zero even after the calendar end
                     // time.
@@ -341,11 +341,11 @@ namespace Dynamics.AX.Application
                 }
                 // This is called again after the branch-specific calls, so it also sees the values
                 // set by the summary override.
-                vars.nsj();
-                vars.nsk();
-                vars.nsl();
-                vars.nsm();
-                vars.nsn();
+                vars.calcUnapprovedDelay();
+                vars.calcApprovedDelay();
+                vars.calcApprovedBusinessTrip();
+                vars.calcApprovedEarlyLeave();
+                vars.formatHours();
                 // The two branches return containers of different shapes. Without the notification
                 // flag the container holds 7 entries: working seconds, worked seconds, then five
                 // formatted strings (remaining, unapproved delay, approved delay, approved BT,
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.dul("getHoursSummary");
                 callStack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqv(this, _workerRecId, _dataAreaId);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getHoursSummary(this, _workerRecId, _dataAreaId);
             }
             finally
             {
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.dul("getWorkingHours");
                 callStack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqw(this, _workerRecId, _transDate);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getWorkingHours(this, _workerRecId, _transDate);
             }
             finally
             {

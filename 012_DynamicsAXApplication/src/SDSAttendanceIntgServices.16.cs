@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                 // calls keep the entry until the outermost one returns.
                 Stack<int> stack = this.dul("getEmployeeWorkHourSummary");
                 stack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqx(this, _workerRecId, _transDate);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getEmployeeWorkHourSummary(this, _workerRecId, _transDate);
             }
             finally
             {
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack = this.dul("createTimeCorrectionRequest");
                 stack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqy(this, _contract, _dataAreaid, _LanguageId, _isCoCCall);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.createTimeCorrectionRequest(this, _contract, _dataAreaid, _LanguageId, _isCoCCall);
             }
             finally
             {
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack = this.dul("createTimeCorrectionRequest_ByReason");
                 stack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqz(this, _contract, _dataAreaid, _LanguageId, _isCoCCall);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.createTimeCorrectionRequest_ByReason(this, _contract, _dataAreaid, _LanguageId, _isCoCCall);
             }
             finally
             {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 			{
 				// Each method name has its own activation stack on the instance. The value on top
 				// is the position in the handler list where the next handler search starts.
-				var pre_origin_ArgsList = instance.cocActivationStack("createMPAttendanceLog_del");
+				var pre_origin_ArgsList = instance.dul("createMPAttendanceLog_del");
 				// If there is no stack or no handler list, no extension runs and the call goes
 				// straight to the base method at the end.
 				if (pre_origin_ArgsList != null && createMPAttendanceLog_delList != null)
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
 						// that applies to this instance.
 						if (activationIndex < createMPAttendanceLog_delList.Count)
 						{
-							createMPAttendanceLog_delHandler handle = createMPAttendanceLog_delList[activationIndex];
+							createMPAttendanceLog_delDelegate handle = createMPAttendanceLog_delList[activationIndex];
 							// The top entry is replaced with the following index before the
 							// handler is invoked. The handler may call this method again to
 							// continue the chain, and that call must resume after this handler. If
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
 			/// This list is static, so it is shared by every instance. Handlers run in the order
 			/// they are added. The 4 is only an initial capacity; the list grows past it.
 			/// </summary>
-			public static List<createMPAttendanceLog_delHandler> createMPAttendanceLog_delList = new List<createMPAttendanceLog_delHandler>(4);
+			public static List<createMPAttendanceLog_delDelegate> createMPAttendanceLog_delList = new List<createMPAttendanceLog_delDelegate>(4);
 			/// <summary>
 			/// Keep this list the same length and order as the handler list above. The skip loop
 			/// reads both lists by the same index.
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
 			{
 				// The same dispatch applies to createMPAttendanceLogV2_old, and its handlers also
 				// receive _SerialNo.
-				var pre_origin_ArgsList = instance.cocActivationStack("createMPAttendanceLogV2_old");
+				var pre_origin_ArgsList = instance.dul("createMPAttendanceLogV2_old");
 				if (pre_origin_ArgsList != null && createMPAttendanceLogV2_oldList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < createMPAttendanceLogV2_oldList.Count)
 						{
-							createMPAttendanceLogV2_oldHandler handle = createMPAttendanceLogV2_oldList[activationIndex];
+							createMPAttendanceLogV2_oldDelegate handle = createMPAttendanceLogV2_oldList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							return handle(instance, _personnelNumber, _clockInOut, _date, _latVal, _longVal, _locationType, _sourceAddress, _comment, _SerialNo, _isFake, _deviceInfo);
@@ -120,12 +120,12 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.createMPAttendanceLogV2_old(_personnelNumber, _clockInOut, _date, _latVal, _longVal, _locationType, _sourceAddress, _comment, _SerialNo, _isFake, _deviceInfo, _callingFromMobile, validationOnly);
+				return instance.dtj(_personnelNumber, _clockInOut, _date, _latVal, _longVal, _locationType, _sourceAddress, _comment, _SerialNo, _isFake, _deviceInfo, _callingFromMobile, validationOnly);
 			}
 			/// <summary>
 			/// Shared across instances, in registration order; 4 is only an initial capacity.
 			/// </summary>
-			public static List<createMPAttendanceLogV2_oldHandler> createMPAttendanceLogV2_oldList = new List<createMPAttendanceLogV2_oldHandler>(4);
+			public static List<createMPAttendanceLogV2_oldDelegate> createMPAttendanceLogV2_oldList = new List<createMPAttendanceLogV2_oldDelegate>(4);
 			public static List<Type> createMPAttendanceLogV2_oldTypeList = new List<Type>(4);
 			[System.Diagnostics.DebuggerHidden]
 			public static SDSCreateEditDC createMPAttendanceLogNext(SDSAttendanceIntgServices instance, long _personnelNumber, MPInOut _clockInOut, string _date, decimal _latVal, decimal _longVal, MPLocationType _locationType, string _sourceAddress, string _comment, NoYes _isFake, string _deviceInfo, bool _callingFromMobile, bool validationOnly)
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
 				// The same dispatch applies to createMPAttendanceLog. This method returns
 				// SDSCreateEditDC, unlike the older variants, so its handlers must return that
 				// type too.
-				var pre_origin_ArgsList = instance.cocActivationStack("createMPAttendanceLog");
+				var pre_origin_ArgsList = instance.dul("createMPAttendanceLog");
 				if (pre_origin_ArgsList != null && createMPAttendanceLogList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < createMPAttendanceLogList.Count)
 						{
-							createMPAttendanceLogHandler handle = createMPAttendanceLogList[activationIndex];
+							createMPAttendanceLogDelegate handle = createMPAttendanceLogList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							return handle(instance, _personnelNumber, _clockInOut, _date, _latVal, _longVal, _locationType, _sourceAddress, _comment, _isFake, _deviceInfo);
@@ -168,13 +168,13 @@ namespace Dynamics.AX.Application
 			/// <summary>
 			/// Handler order here is the order of execution for createMPAttendanceLog.
 			/// </summary>
-			public static List<createMPAttendanceLogHandler> createMPAttendanceLogList = new List<createMPAttendanceLogHandler>(4);
+			public static List<createMPAttendanceLogDelegate> createMPAttendanceLogList = new List<createMPAttendanceLogDelegate>(4);
 			public static List<Type> createMPAttendanceLogTypeList = new List<Type>(4);
 			[System.Diagnostics.DebuggerHidden]
 			public static SDSServiceMessageDC createMPAttendanceLog_oldNext(SDSAttendanceIntgServices instance, long _personnelNumber, MPInOut _clockInOut, string _date, decimal _latVal, decimal _longVal, MPLocationType _locationType, string _sourceAddress, string _comment, NoYes _isFake, string _deviceInfo, bool _callingFromMobile, bool validationOnly)
 			{
 				// The same dispatch applies to createMPAttendanceLog_old, with its own stack key.
-				var pre_origin_ArgsList = instance.cocActivationStack("createMPAttendanceLog_old");
+				var pre_origin_ArgsList = instance.dul("createMPAttendanceLog_old");
 				if (pre_origin_ArgsList != null && createMPAttendanceLog_oldList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < createMPAttendanceLog_oldList.Count)
 						{
-							createMPAttendanceLog_oldHandler handle = createMPAttendanceLog_oldList[activationIndex];
+							createMPAttendanceLog_oldDelegate handle = createMPAttendanceLog_oldList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							return handle(instance, _personnelNumber, _clockInOut, _date, _latVal, _longVal, _locationType, _sourceAddress, _comment, _isFake, _deviceInfo);
@@ -204,9 +204,9 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.createMPAttendanceLog_old(_personnelNumber, _clockInOut, _date, _latVal, _longVal, _locationType, _sourceAddress, _comment, _isFake, _deviceInfo, _callingFromMobile, validationOnly);
+				return instance.dtl(_personnelNumber, _clockInOut, _date, _latVal, _longVal, _locationType, _sourceAddress, _comment, _isFake, _deviceInfo, _callingFromMobile, validationOnly);
 			}
-			public static List<createMPAttendanceLog_oldHandler> createMPAttendanceLog_oldList = new List<createMPAttendanceLog_oldHandler>(4);
+			public static List<createMPAttendanceLog_oldDelegate> createMPAttendanceLog_oldList = new List<createMPAttendanceLog_oldDelegate>(4);
 			public static List<Type> createMPAttendanceLog_oldTypeList = new List<Type>(4);
 			/// <summary>
 			/// The DebuggerHidden attribute keeps the debugger from stepping into these dispatch
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
 			{
 				// The stack key must match the method name exactly. A different key would read
 				// another method's position.
-				var pre_origin_ArgsList = instance.cocActivationStack("getLatestMPAttendanceLog");
+				var pre_origin_ArgsList = instance.dul("getLatestMPAttendanceLog");
 				if (pre_origin_ArgsList != null && getLatestMPAttendanceLogList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < getLatestMPAttendanceLogList.Count)
 						{
-							getLatestMPAttendanceLogHandler handle = getLatestMPAttendanceLogList[activationIndex];
+							getLatestMPAttendanceLogDelegate handle = getLatestMPAttendanceLogList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							// Handlers receive the personnel number and the source address only;
@@ -251,14 +251,14 @@ namespace Dynamics.AX.Application
 				}
 				return instance.getLatestMPAttendanceLog(personnelNumber, sourceAddress, _callingFromMobile);
 			}
-			public static List<getLatestMPAttendanceLogHandler> getLatestMPAttendanceLogList = new List<getLatestMPAttendanceLogHandler>(4);
+			public static List<getLatestMPAttendanceLogDelegate> getLatestMPAttendanceLogList = new List<getLatestMPAttendanceLogDelegate>(4);
 			public static List<Type> getLatestMPAttendanceLogTypeList = new List<Type>(4);
 			[System.Diagnostics.DebuggerHidden]
 			public static SDSAttendanceLocationDC getWorkerLocationNext(SDSAttendanceIntgServices instance, long _personnelNumber, MPLocationType _locationType, string sourceAddress, string deviceId, bool _callingFromMobile)
 			{
 				// The same dispatch applies to getWorkerLocation; handlers receive every argument
 				// except _callingFromMobile.
-				var pre_origin_ArgsList = instance.cocActivationStack("getWorkerLocation");
+				var pre_origin_ArgsList = instance.dul("getWorkerLocation");
 				if (pre_origin_ArgsList != null && getWorkerLocationList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < getWorkerLocationList.Count)
 						{
-							getWorkerLocationHandler handle = getWorkerLocationList[activationIndex];
+							getWorkerLocationDelegate handle = getWorkerLocationList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							return handle(instance, _personnelNumber, _locationType, sourceAddress, deviceId);
@@ -290,14 +290,14 @@ namespace Dynamics.AX.Application
 				}
 				return instance.getWorkerLocation(_personnelNumber, _locationType, sourceAddress, deviceId, _callingFromMobile);
 			}
-			public static List<getWorkerLocationHandler> getWorkerLocationList = new List<getWorkerLocationHandler>(4);
+			public static List<getWorkerLocationDelegate> getWorkerLocationList = new List<getWorkerLocationDelegate>(4);
 			public static List<Type> getWorkerLocationTypeList = new List<Type>(4);
 			[System.Diagnostics.DebuggerHidden]
 			public static string getLocationDetailsNext(SDSAttendanceIntgServices instance, decimal _Lat, decimal _Lng, string RadiusInMeters, MPResponseOutputType _Output, string _cultureInfo, bool _callingFromMobile)
 			{
 				// The same dispatch applies to getLocationDetails. RadiusInMeters is passed
 				// through unchanged as a string.
-				var pre_origin_ArgsList = instance.cocActivationStack("getLocationDetails");
+				var pre_origin_ArgsList = instance.dul("getLocationDetails");
 				if (pre_origin_ArgsList != null && getLocationDetailsList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < getLocationDetailsList.Count)
 						{
-							getLocationDetailsHandler handle = getLocationDetailsList[activationIndex];
+							getLocationDetailsDelegate handle = getLocationDetailsList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							return handle(instance, _Lat, _Lng, RadiusInMeters, _Output, _cultureInfo);
@@ -329,14 +329,14 @@ namespace Dynamics.AX.Application
 				}
 				return instance.getLocationDetails(_Lat, _Lng, RadiusInMeters, _Output, _cultureInfo, _callingFromMobile);
 			}
-			public static List<getLocationDetailsHandler> getLocationDetailsList = new List<getLocationDetailsHandler>(4);
+			public static List<getLocationDetailsDelegate> getLocationDetailsList = new List<getLocationDetailsDelegate>(4);
 			public static List<Type> getLocationDetailsTypeList = new List<Type>(4);
 			[System.Diagnostics.DebuggerHidden]
 			public static SDSServiceStatusDC validationLocationNext(SDSAttendanceIntgServices instance, long personnelNumber, decimal latitude, decimal longitude, MPLocationType locationType, string sourceAddress, string serialNo, string deviceId, bool _callingFromMobile)
 			{
 				// The same dispatch applies to validationLocation; handlers receive serialNo and
 				// deviceId but not _callingFromMobile.
-				var pre_origin_ArgsList = instance.cocActivationStack("validationLocation");
+				var pre_origin_ArgsList = instance.dul("validationLocation");
 				if (pre_origin_ArgsList != null && validationLocationList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < validationLocationList.Count)
 						{
-							validationLocationHandler handle = validationLocationList[activationIndex];
+							validationLocationDelegate handle = validationLocationList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							return handle(instance, personnelNumber, latitude, longitude, locationType, sourceAddress, serialNo, deviceId);
@@ -368,14 +368,14 @@ namespace Dynamics.AX.Application
 				}
 				return instance.validationLocation(personnelNumber, latitude, longitude, locationType, sourceAddress, serialNo, deviceId, _callingFromMobile);
 			}
-			public static List<validationLocationHandler> validationLocationList = new List<validationLocationHandler>(4);
+			public static List<validationLocationDelegate> validationLocationList = new List<validationLocationDelegate>(4);
 			public static List<Type> validationLocationTypeList = new List<Type>(4);
 			[System.Diagnostics.DebuggerHidden]
 			public static MPAttendanceAllowedLocationListDC getWorkerAllowedLocationIdNext(SDSAttendanceIntgServices instance, long personnelNumber, decimal latitude, decimal longitude, MPLocationType locationType, string sourceAddress, string deviceId, bool _callingFromMobile)
 			{
 				// The same dispatch applies to getWorkerAllowedLocationId; handlers get location
 				// and device data but not _callingFromMobile.
-				var pre_origin_ArgsList = instance.cocActivationStack("getWorkerAllowedLocationId");
+				var pre_origin_ArgsList = instance.dul("getWorkerAllowedLocationId");
 				if (pre_origin_ArgsList != null && getWorkerAllowedLocationIdList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < getWorkerAllowedLocationIdList.Count)
 						{
-							getWorkerAllowedLocationIdHandler handle = getWorkerAllowedLocationIdList[activationIndex];
+							getWorkerAllowedLocationIdDelegate handle = getWorkerAllowedLocationIdList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							return handle(instance, personnelNumber, latitude, longitude, locationType, sourceAddress, deviceId);
@@ -407,13 +407,13 @@ namespace Dynamics.AX.Application
 				}
 				return instance.getWorkerAllowedLocationId(personnelNumber, latitude, longitude, locationType, sourceAddress, deviceId, _callingFromMobile);
 			}
-			public static List<getWorkerAllowedLocationIdHandler> getWorkerAllowedLocationIdList = new List<getWorkerAllowedLocationIdHandler>(4);
+			public static List<getWorkerAllowedLocationIdDelegate> getWorkerAllowedLocationIdList = new List<getWorkerAllowedLocationIdDelegate>(4);
 			public static List<Type> getWorkerAllowedLocationIdTypeList = new List<Type>(4);
 			[System.Diagnostics.DebuggerHidden]
 			public static MPAttendanceAllowedLocationTypeListDC getWorkerAllowedLocationTypesNext(SDSAttendanceIntgServices instance, long personnelNumber, string sourceAddress, string deviceId, bool _callingFromMobile)
 			{
 				// The same dispatch applies to getWorkerAllowedLocationTypes.
-				var pre_origin_ArgsList = instance.cocActivationStack("getWorkerAllowedLocationTypes");
+				var pre_origin_ArgsList = instance.dul("getWorkerAllowedLocationTypes");
 				if (pre_origin_ArgsList != null && getWorkerAllowedLocationTypesList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < getWorkerAllowedLocationTypesList.Count)
 						{
-							getWorkerAllowedLocationTypesHandler handle = getWorkerAllowedLocationTypesList[activationIndex];
+							getWorkerAllowedLocationTypesDelegate handle = getWorkerAllowedLocationTypesList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							return handle(instance, personnelNumber, sourceAddress, deviceId);
@@ -443,16 +443,16 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.getWorkerAllowedLocationTypes(personnelNumber, sourceAddress, deviceId, _callingFromMobile);
+				return instance.dtr(personnelNumber, sourceAddress, deviceId, _callingFromMobile);
 			}
-			public static List<getWorkerAllowedLocationTypesHandler> getWorkerAllowedLocationTypesList = new List<getWorkerAllowedLocationTypesHandler>(4);
+			public static List<getWorkerAllowedLocationTypesDelegate> getWorkerAllowedLocationTypesList = new List<getWorkerAllowedLocationTypesDelegate>(4);
 			public static List<Type> getWorkerAllowedLocationTypesTypeList = new List<Type>(4);
 			[System.Diagnostics.DebuggerHidden]
 			public static DRABETRONotesDC getLatestCheckinCheckOut_delNext(SDSAttendanceIntgServices instance, long personnelNumber, string date, string _sourceAddress, bool _callingFromMobile)
 			{
 				// The same dispatch applies to getLatestCheckinCheckOut_del; the date is passed
 				// through as a string.
-				var pre_origin_ArgsList = instance.cocActivationStack("getLatestCheckinCheckOut_del");
+				var pre_origin_ArgsList = instance.dul("getLatestCheckinCheckOut_del");
 				if (pre_origin_ArgsList != null && getLatestCheckinCheckOut_delList != null)
 				{
 					if (pre_origin_ArgsList.Count > 0)
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
 
 						if (activationIndex < getLatestCheckinCheckOut_delList.Count)
 						{
-							getLatestCheckinCheckOut_delHandler handle = getLatestCheckinCheckOut_delList[activationIndex];
+							getLatestCheckinCheckOut_delDelegate handle = getLatestCheckinCheckOut_delList[activationIndex];
 							pre_origin_ArgsList.Pop();
 							pre_origin_ArgsList.Push(activationIndex + 1);
 							return handle(instance, personnelNumber, date, _sourceAddress);
@@ -482,61 +482,61 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.getLatestCheckinCheckOut_del(personnelNumber, date, _sourceAddress, _callingFromMobile);
+				return instance.dts(personnelNumber, date, _sourceAddress, _callingFromMobile);
 			}
-			public static List<getLatestCheckinCheckOut_delHandler> getLatestCheckinCheckOut_delList = new List<getLatestCheckinCheckOut_delHandler>(4);
+			public static List<getLatestCheckinCheckOut_delDelegate> getLatestCheckinCheckOut_delList = new List<getLatestCheckinCheckOut_delDelegate>(4);
 			public static List<Type> getLatestCheckinCheckOut_delTypeList = new List<Type>(4);
 			/// <summary>
 			/// The lists from here on have no dispatch method in this class part. Each still
 			/// follows the rule of a handler list paired with a type list of the same length and
 			/// order.
 			/// </summary>
-			public static List<getLatestCheckinCheckOutHandler> getLatestCheckinCheckOutList = new List<getLatestCheckinCheckOutHandler>(4);
+			public static List<getLatestCheckinCheckOutDelegate> getLatestCheckinCheckOutList = new List<getLatestCheckinCheckOutDelegate>(4);
 			public static List<Type> getLatestCheckinCheckOutTypeList = new List<Type>(4);
 			/// <summary>
 			/// Names such as getShitHistoryList_del are used as they stand. The dispatch looks them
 			/// up by exact name, so renaming one would break the pairing.
 			/// </summary>
-			public static List<getShitHistoryList_delHandler> getShitHistoryList_delList = new List<getShitHistoryList_delHandler>(4);
+			public static List<getShitHistoryList_delDelegate> getShitHistoryList_delList = new List<getShitHistoryList_delDelegate>(4);
 			public static List<Type> getShitHistoryList_delTypeList = new List<Type>(4);
-			public static List<getShitHistoryListHandler> getShitHistoryListList = new List<getShitHistoryListHandler>(4);
+			public static List<getShitHistoryListDelegate> getShitHistoryListList = new List<getShitHistoryListDelegate>(4);
 			public static List<Type> getShitHistoryListTypeList = new List<Type>(4);
-			public static List<getShitHistoryDetailList_delHandler> getShitHistoryDetailList_delList = new List<getShitHistoryDetailList_delHandler>(4);
+			public static List<getShitHistoryDetailList_delDelegate> getShitHistoryDetailList_delList = new List<getShitHistoryDetailList_delDelegate>(4);
 			public static List<Type> getShitHistoryDetailList_delTypeList = new List<Type>(4);
-			public static List<getShitHistoryDetailListHandler> getShitHistoryDetailListList = new List<getShitHistoryDetailListHandler>(4);
+			public static List<getShitHistoryDetailListDelegate> getShitHistoryDetailListList = new List<getShitHistoryDetailListDelegate>(4);
 			public static List<Type> getShitHistoryDetailListTypeList = new List<Type>(4);
-			public static List<getShitHistoryDetailList_ManualHandler> getShitHistoryDetailList_ManualList = new List<getShitHistoryDetailList_ManualHandler>(4);
+			public static List<getShitHistoryDetailList_ManualDelegate> getShitHistoryDetailList_ManualList = new List<getShitHistoryDetailList_ManualDelegate>(4);
 			public static List<Type> getShitHistoryDetailList_ManualTypeList = new List<Type>(4);
 			/// <summary>
 			/// Registration order in each pair of lists decides the order in which those handlers
 			/// run.
 			/// </summary>
-			public static List<validateWifiConnectionHandler> validateWifiConnectionList = new List<validateWifiConnectionHandler>(4);
+			public static List<validateWifiConnectionDelegate> validateWifiConnectionList = new List<validateWifiConnectionDelegate>(4);
 			public static List<Type> validateWifiConnectionTypeList = new List<Type>(4);
-			public static List<getWorkerAllowedLocationId_FaceRecognitionHandler> getWorkerAllowedLocationId_FaceRecognitionList = new List<getWorkerAllowedLocationId_FaceRecognitionHandler>(4);
+			public static List<getWorkerAllowedLocationId_FaceRecognitionDelegate> getWorkerAllowedLocationId_FaceRecognitionList = new List<getWorkerAllowedLocationId_FaceRecognitionDelegate>(4);
 			public static List<Type> getWorkerAllowedLocationId_FaceRecognitionTypeList = new List<Type>(4);
-			public static List<checkInImageHandler> checkInImageList = new List<checkInImageHandler>(4);
+			public static List<checkInImageDelegate> checkInImageList = new List<checkInImageDelegate>(4);
 			public static List<Type> checkInImageTypeList = new List<Type>(4);
-			public static List<importAttendanceDataHandler> importAttendanceDataList = new List<importAttendanceDataHandler>(4);
+			public static List<importAttendanceDataDelegate> importAttendanceDataList = new List<importAttendanceDataDelegate>(4);
 			public static List<Type> importAttendanceDataTypeList = new List<Type>(4);
-			public static List<getMobileAttLogHandler> getMobileAttLogList = new List<getMobileAttLogHandler>(4);
+			public static List<getMobileAttLogDelegate> getMobileAttLogList = new List<getMobileAttLogDelegate>(4);
 			public static List<Type> getMobileAttLogTypeList = new List<Type>(4);
-			public static List<isShiftWorkerHandler> isShiftWorkerList = new List<isShiftWorkerHandler>(4);
+			public static List<isShiftWorkerDelegate> isShiftWorkerList = new List<isShiftWorkerDelegate>(4);
 			public static List<Type> isShiftWorkerTypeList = new List<Type>(4);
-			public static List<getWorkTimingsHandler> getWorkTimingsList = new List<getWorkTimingsHandler>(4);
+			public static List<getWorkTimingsDelegate> getWorkTimingsList = new List<getWorkTimingsDelegate>(4);
 			public static List<Type> getWorkTimingsTypeList = new List<Type>(4);
-			public static List<getHoursSummaryHandler> getHoursSummaryList = new List<getHoursSummaryHandler>(4);
+			public static List<getHoursSummaryDelegate> getHoursSummaryList = new List<getHoursSummaryDelegate>(4);
 			public static List<Type> getHoursSummaryTypeList = new List<Type>(4);
-			public static List<getWorkingHoursHandler> getWorkingHoursList = new List<getWorkingHoursHandler>(4);
+			public static List<getWorkingHoursDelegate> getWorkingHoursList = new List<getWorkingHoursDelegate>(4);
 			public static List<Type> getWorkingHoursTypeList = new List<Type>(4);
-			public static List<getEmployeeWorkHourSummaryHandler> getEmployeeWorkHourSummaryList = new List<getEmployeeWorkHourSummaryHandler>(4);
+			public static List<getEmployeeWorkHourSummaryDelegate> getEmployeeWorkHourSummaryList = new List<getEmployeeWorkHourSummaryDelegate>(4);
 			public static List<Type> getEmployeeWorkHourSummaryTypeList = new List<Type>(4);
-			public static List<createTimeCorrectionRequestHandler> createTimeCorrectionRequestList = new List<createTimeCorrectionRequestHandler>(4);
+			public static List<createTimeCorrectionRequestDelegate> createTimeCorrectionRequestList = new List<createTimeCorrectionRequestDelegate>(4);
 			public static List<Type> createTimeCorrectionRequestTypeList = new List<Type>(4);
 			/// <summary>
 			/// This is the final handler and type list pair; the same parallel-index rule applies.
 			/// </summary>
-			public static List<createTimeCorrectionRequest_ByReasonHandler> createTimeCorrectionRequest_ByReasonList = new List<createTimeCorrectionRequest_ByReasonHandler>(4);
+			public static List<createTimeCorrectionRequest_ByReasonDelegate> createTimeCorrectionRequest_ByReasonList = new List<createTimeCorrectionRequest_ByReasonDelegate>(4);
 			public static List<Type> createTimeCorrectionRequest_ByReasonTypeList = new List<Type>(4);
 		}
 	}

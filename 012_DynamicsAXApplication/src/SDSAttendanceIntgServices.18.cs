@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                 // The stack from callInfoCache holds, on its top, the index of the next extension
                 // to try for this instance and method. With no stack, an empty stack or no
                 // delegate list, extensions are skipped and the base handling runs directly.
-                if ((stack = instance.callInfoCache("getLatestCheckinCheckOut")) != null && getLatestCheckinCheckOutList != null && stack.Count != 0)
+                if ((stack = instance.dul("getLatestCheckinCheckOut")) != null && getLatestCheckinCheckOutList != null && stack.Count != 0)
                 {
                     int num;
                     // An index already at or past the end of the delegate list means every
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is reached when no extension applies or the chain is exhausted. The base
                 // method always gets the original arguments and e.
-                return instance.getLatestCheckinCheckOutCoC(arg0, arg1, arg2, e);
+                return instance.dtt(arg0, arg1, arg2, e);
             }
 
             /// <summary>
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The string key has to be exactly the method name, or the stack lookup will miss
                 // and the extensions will be skipped.
-                if ((stack = instance.callInfoCache("getShitHistoryList_del")) != null && getShitHistoryList_delList != null && stack.Count != 0)
+                if ((stack = instance.dul("getShitHistoryList_del")) != null && getShitHistoryList_delList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getShitHistoryList_delList.Count)
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getShitHistoryList_delCoC(arg0, arg1, arg2, arg3, e);
+                return instance.dtu(arg0, arg1, arg2, arg3, e);
             }
 
             /// <summary>
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
             public static SDSAttendanceShiftHistoryListDC getShitHistoryList(SDSAttendanceIntgServices instance, long arg0, Date arg1, Date arg2, string arg3, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getShitHistoryList")) != null && getShitHistoryListList != null && stack.Count != 0)
+                if ((stack = instance.dul("getShitHistoryList")) != null && getShitHistoryListList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getShitHistoryListList.Count)
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getShitHistoryListCoC(arg0, arg1, arg2, arg3, e);
+                return instance.dtv(arg0, arg1, arg2, arg3, e);
             }
 
             /// <summary>
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
             public static SDSAttendanceShiftHistoryListDC getShitHistoryDetailList_del(SDSAttendanceIntgServices instance, long arg0, Date arg1)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getShitHistoryDetailList_del")) != null && getShitHistoryDetailList_delList != null && stack.Count != 0)
+                if ((stack = instance.dul("getShitHistoryDetailList_del")) != null && getShitHistoryDetailList_delList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getShitHistoryDetailList_delList.Count)
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getShitHistoryDetailList_delCoC(arg0, arg1);
+                return instance.dtw(arg0, arg1);
             }
 
             /// <summary>
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
             public static SDSAttendanceShiftHistoryListDC getShitHistoryDetailList(SDSAttendanceIntgServices instance, long arg0, Date arg1, string arg2, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getShitHistoryDetailList")) != null && getShitHistoryDetailListList != null && stack.Count != 0)
+                if ((stack = instance.dul("getShitHistoryDetailList")) != null && getShitHistoryDetailListList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getShitHistoryDetailListList.Count)
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getShitHistoryDetailListCoC(arg0, arg1, arg2, e);
+                return instance.dtx(arg0, arg1, arg2, e);
             }
 
             /// <summary>
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
             public static SDSAttendanceShiftHistoryListDC getShitHistoryDetailList_Manual(SDSAttendanceIntgServices instance, long arg0, Date arg1, string arg2, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getShitHistoryDetailList_Manual")) != null && getShitHistoryDetailList_ManualList != null && stack.Count != 0)
+                if ((stack = instance.dul("getShitHistoryDetailList_Manual")) != null && getShitHistoryDetailList_ManualList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getShitHistoryDetailList_ManualList.Count)
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getShitHistoryDetailList_ManualCoC(arg0, arg1, arg2, e);
+                return instance.getShitHistoryDetailList_ManualBody(arg0, arg1, arg2, e);
             }
 
             /// <summary>
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
             public static SDSServiceBooleanDC validateWifiConnection(SDSAttendanceIntgServices instance, long arg0, string arg1, MPAction arg2, string arg3, string arg4, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("validateWifiConnection")) != null && validateWifiConnectionList != null && stack.Count != 0)
+                if ((stack = instance.dul("validateWifiConnection")) != null && validateWifiConnectionList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < validateWifiConnectionList.Count)
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.validateWifiConnectionCoC(arg0, arg1, arg2, arg3, arg4, e);
+                return instance.dtz(arg0, arg1, arg2, arg3, arg4, e);
             }
 
             /// <summary>
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
             public static DRABETROFaceRecognitionDC getWorkerAllowedLocationId_FaceRecognition(SDSAttendanceIntgServices instance, long arg0, decimal arg1, decimal arg2, MPLocationType arg3, string arg4, string arg5, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getWorkerAllowedLocationId_FaceRecognition")) != null && getWorkerAllowedLocationId_FaceRecognitionList != null && stack.Count != 0)
+                if ((stack = instance.dul("getWorkerAllowedLocationId_FaceRecognition")) != null && getWorkerAllowedLocationId_FaceRecognitionList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getWorkerAllowedLocationId_FaceRecognitionList.Count)
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getWorkerAllowedLocationId_FaceRecognitionCoC(arg0, arg1, arg2, arg3, arg4, arg5, e);
+                return instance.dua(arg0, arg1, arg2, arg3, arg4, arg5, e);
             }
 
             /// <summary>
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             public static SDSServiceMessageDC checkInImage(SDSAttendanceIntgServices instance, long arg0, long arg1, string arg2, string arg3, string arg4, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("checkInImage")) != null && checkInImageList != null && stack.Count != 0)
+                if ((stack = instance.dul("checkInImage")) != null && checkInImageList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < checkInImageList.Count)
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.checkInImageCoC(arg0, arg1, arg2, arg3, arg4, e);
+                return instance.dub(arg0, arg1, arg2, arg3, arg4, e);
             }
 
             /// <summary>
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
             public static SDSServiceMessageDC importAttendanceData(SDSAttendanceIntgServices instance, List arg0)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("importAttendanceData")) != null && importAttendanceDataList != null && stack.Count != 0)
+                if ((stack = instance.dul("importAttendanceData")) != null && importAttendanceDataList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < importAttendanceDataList.Count)
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.importAttendanceDataCoC(arg0);
+                return instance.importAttendanceData_BaseFunction(arg0);
             }
 
             /// <summary>
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
             public static object[] getMobileAttLog(SDSAttendanceIntgServices instance, long arg0, MPAttendanceLog_Mobile arg1)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getMobileAttLog")) != null && getMobileAttLogList != null && stack.Count != 0)
+                if ((stack = instance.dul("getMobileAttLog")) != null && getMobileAttLogList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getMobileAttLogList.Count)
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getMobileAttLogCoC(arg0, arg1);
+                return instance.dud(arg0, arg1);
             }
 
             /// <summary>
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // If the cache yields no stack, the result comes only from isShiftWorkerCoC.
-                if ((stack = instance.callInfoCache("isShiftWorker")) != null && isShiftWorkerList != null && stack.Count != 0)
+                if ((stack = instance.dul("isShiftWorker")) != null && isShiftWorkerList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < isShiftWorkerList.Count)
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.isShiftWorkerCoC(arg0);
+                return instance.due(arg0);
             }
 
             /// <summary>
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
             public static object[] getWorkTimings(SDSAttendanceIntgServices instance, long arg0, Date arg1, bool arg2, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getWorkTimings")) != null && getWorkTimingsList != null && stack.Count != 0)
+                if ((stack = instance.dul("getWorkTimings")) != null && getWorkTimingsList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getWorkTimingsList.Count)
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getWorkTimingsCoC(arg0, arg1, arg2, e);
+                return instance.duf(arg0, arg1, arg2, e);
             }
 
             /// <summary>
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
             public static RALRANOREmployeeWorkingHoursDC getHoursSummary(SDSAttendanceIntgServices instance, long arg0, string arg1)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getHoursSummary")) != null && getHoursSummaryList != null && stack.Count != 0)
+                if ((stack = instance.dul("getHoursSummary")) != null && getHoursSummaryList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getHoursSummaryList.Count)
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getHoursSummaryCoC(arg0, arg1);
+                return instance.dug(arg0, arg1);
             }
 
             /// <summary>
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
             public static object[] getWorkingHours(SDSAttendanceIntgServices instance, long arg0, Date arg1)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getWorkingHours")) != null && getWorkingHoursList != null && stack.Count != 0)
+                if ((stack = instance.dul("getWorkingHours")) != null && getWorkingHoursList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getWorkingHoursList.Count)
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getWorkingHoursCoC(arg0, arg1);
+                return instance.duh(arg0, arg1);
             }
 
             /// <summary>
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
             public static object[] getEmployeeWorkHourSummary(SDSAttendanceIntgServices instance, long arg0, Date arg1)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("getEmployeeWorkHourSummary")) != null && getEmployeeWorkHourSummaryList != null && stack.Count != 0)
+                if ((stack = instance.dul("getEmployeeWorkHourSummary")) != null && getEmployeeWorkHourSummaryList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < getEmployeeWorkHourSummaryList.Count)
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.getEmployeeWorkHourSummaryCoC(arg0, arg1);
+                return instance.dui(arg0, arg1);
             }
 
             /// <summary>
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
             public static SDSCreateEditDC createTimeCorrectionRequest(SDSAttendanceIntgServices instance, RALRANORTimeCorrectionRequestDC arg0, string arg1, string arg2, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.callInfoCache("createTimeCorrectionRequest")) != null && createTimeCorrectionRequestList != null && stack.Count != 0)
+                if ((stack = instance.dul("createTimeCorrectionRequest")) != null && createTimeCorrectionRequestList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < createTimeCorrectionRequestList.Count)
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.createTimeCorrectionRequestCoC(arg0, arg1, arg2, e);
+                return instance.duj(arg0, arg1, arg2, e);
             }
 
             /// <summary>
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The cache key differs from createTimeCorrectionRequest's key, so the two chains
                 // keep separate positions even when one calls the other.
-                if ((stack = instance.callInfoCache("createTimeCorrectionRequest_ByReason")) != null && createTimeCorrectionRequest_ByReasonList != null && stack.Count != 0)
+                if ((stack = instance.dul("createTimeCorrectionRequest_ByReason")) != null && createTimeCorrectionRequest_ByReasonList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < createTimeCorrectionRequest_ByReasonList.Count)
@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.createTimeCorrectionRequest_ByReasonCoC(arg0, arg1, arg2, e);
+                return instance.duk(arg0, arg1, arg2, e);
             }
         }
     }

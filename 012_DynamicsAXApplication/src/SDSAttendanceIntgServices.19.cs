@@ -15,6 +15,7 @@ namespace Dynamics.AX.Application
             public long _workerRecid;
             public Date _transDate;
             public bool _callFromNotification;
+            public bool _useDefaultCallFromNotification;
             public MPAttendanceGroup attGroup;
             public int currTime;
             public WorkCalendarDateLine line;

@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
                 // write.
                 if (!MPGlobal.checkESSConfigurationKey())
                 {
-                    Exception ex2 = AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528"));
+                    XppExceptionType ex2 = AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528"));
                     throw XppExceptions.Throw(ex2);
                 }
                 // A zero worker id is refused with a fault rather than a log for no worker.
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
                 {
                     primaryKey = SysLabel.labelId2String2("@SDS4482", _LanguageId);
                     string primaryKey3 = SysLabel.labelId2String2("@SYS32112", _LanguageId);
-                    Exception ex3 = AifFault.fault(primaryKey, primaryKey3);
+                    XppExceptionType ex3 = AifFault.fault(primaryKey, primaryKey3);
                     throw XppExceptions.Throw(ex3);
                 }
                 // All reads and writes below run in the requested company, so parameters and logs
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
                 // popped in finally, and the tracking is released once the stack is empty.
                 stack = dul("createMPAttendanceLog_old");
                 stack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqa(this, _workerRecid, _inOUt, _dataAreaId, _currentLatitude, _currentLongitude, _locationType, _locationId, _accoutnNum, _isMobileCheckin, _LanguageId, e, @as);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.createMPAttendanceLog_oldNext(this, _workerRecid, _inOUt, _dataAreaId, _currentLatitude, _currentLongitude, _locationType, _locationId, _accoutnNum, _isMobileCheckin, _LanguageId, e, @as);
             }
             finally
             {

@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                     info = this.dul("getLatestMPAttendanceLog");
                     info.Push(00);
                      {
-                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqb(this,_dataAreaId, _LanguageId, e);
+                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getLatestMPAttendanceLogNext(this,_dataAreaId, _LanguageId, e);
                     }
                 }
                 finally{
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                     info = this.dul("getWorkerLocation");
                     info.Push(00);
                      {
-                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqc(this,_workerRecid, _locationType, _dataAreaId, _LanguageId, e);
+                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getWorkerLocationNext(this,_workerRecid, _locationType, _dataAreaId, _LanguageId, e);
                     }
                 }
                 finally{
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                     info = this.dul("getLocationDetails");
                     info.Push(00);
                      {
-                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqd(this,_latitude, _longitude, _address, _outputType, _LanguageId, e);
+                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getLocationDetailsNext(this,_latitude, _longitude, _address, _outputType, _LanguageId, e);
                     }
                 }
                 finally{
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
                     info = this.dul("validationLocation");
                     info.Push(00);
                      {
-                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqe(this,_workerRecid, _currentLatitude, _currentLongitude, _locationType, _locationId, _accoutnNum, _LanguageId, e);
+                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.validationLocationNext(this,_workerRecid, _currentLatitude, _currentLongitude, _locationType, _locationId, _accoutnNum, _LanguageId, e);
                     }
                 }
                 finally{

@@ -307,9 +307,9 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _getWorkerAllowedLocationId_s = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    _getWorkerAllowedLocationId_s = getChainOfCommandStack("getWorkerAllowedLocationId");
+                    _getWorkerAllowedLocationId_s = dul("getWorkerAllowedLocationId");
                     _getWorkerAllowedLocationId_s.Push(0);
-                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getWorkerAllowedLocationId(this, _workerRecid
+                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getWorkerAllowedLocationIdNext(this, _workerRecid
                         , _currentLatitude, _currentLongitude, _locationType, _dataAreaId, _LanguageId, e);
                 }
                 finally
@@ -319,13 +319,13 @@ namespace Dynamics.AX.Application
                     _getWorkerAllowedLocationId_s.Pop();
                     if (_getWorkerAllowedLocationId_s.Count <= 0)
                     {
-                        clearChainOfCommandStack("getWorkerAllowedLocationId");
+                        dum("getWorkerAllowedLocationId");
                     }
                 }
             }
             else
             {
-                return getWorkerAllowedLocationIdBase(_workerRecid, _currentLatitude, _currentLongitude, _locationType, _dataAreaId
+                return dtq(_workerRecid, _currentLatitude, _currentLongitude, _locationType, _dataAreaId
                     , _LanguageId, e);
             }
         }

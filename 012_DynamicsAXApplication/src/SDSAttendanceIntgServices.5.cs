@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                 // is popped in the finally block so an exception cannot leave it unbalanced.
                 callStack = dul("getWorkerAllowedLocationTypes");
                 callStack.Push(0);
-                return SDSAttendanceIntgServicesCoCHelper.lqg(this, _workerRecid, _dataAreaId, _LanguageId, e);
+                return SDSAttendanceIntgServicesCoCHelper.getWorkerAllowedLocationTypesNext(this, _workerRecid, _dataAreaId, _LanguageId, e);
             }
             finally
             {
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = dul("getLatestCheckinCheckOut_del");
                 callStack.Push(0);
-                return SDSAttendanceIntgServicesCoCHelper.lqh(this, _workerRecid, _dataAreaId, _LanguageId, e);
+                return SDSAttendanceIntgServicesCoCHelper.getLatestCheckinCheckOut_delNext(this, _workerRecid, _dataAreaId, _LanguageId, e);
             }
             finally
             {

@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
 				// stack.
 				callStack = dul("getLatestCheckinCheckOut");
 				callStack.Push(0);
-				return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqi(this, _workerRecid, _dataAreaId, _LanguageId, e);
+				return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getLatestCheckinCheckOut(this, _workerRecid, _dataAreaId, _LanguageId, e);
 			}
 			finally
 			{

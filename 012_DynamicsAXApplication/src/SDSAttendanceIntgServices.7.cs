@@ -4,15 +4,9 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Microsoft.Dynamics.AX.Metadata.Core.SysObsolete;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using _Classes = Microsoft.Dynamics.AX.Metadata.MetaModel.classes;
-using __AxClass_SDSAttendanceIntgServices.AifSerialization;
-using __AxClass_SDSAttendanceIntgServices.AifServices;
-using __AxClass_SDSAttendanceIntgServices.AifMetadata.Services;
-using __AxClass_SDSAttendanceIntgServices.AifMetadata.Datacontracts;
 namespace Dynamics.AX.Application
 {
     [CompilerType(CompilerElementType.Class)]
@@ -260,7 +254,7 @@ namespace Dynamics.AX.Application
                 // alive.
                 callStack = dul("getShitHistoryList_del");
                 callStack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqj(this, _workerRecid, _fromDate, _toDate, _LanguageId, e);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getShitHistoryList_del(this, _workerRecid, _fromDate, _toDate, _LanguageId, e);
             }
             finally
             {
@@ -405,7 +399,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = dul("getShitHistoryList");
                 callStack.Push(0);
-                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqk(this, _workerRecid, _fromDate, _toDate, _LanguageId, e);
+                return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getShitHistoryList(this, _workerRecid, _fromDate, _toDate, _LanguageId, e);
             }
             finally
             {

@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
 				// entry is removed only when the outermost call unwinds.
 				callStack = dul("getShitHistoryDetailList_del");
 				callStack.Push(0);
-				return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lql(this, _workerRecid, _transDate);
+				return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getShitHistoryDetailList_del(this, _workerRecid, _transDate);
 			}
 			finally
 			{

@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                 CMd = dul("getShitHistoryDetailList");
                 CMd.Push(0);
                 {
-                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.lqm(this,_workerRecid,_transDate,_LanguageId,_useDefaultLanguageId);
+                    return SDSAttendanceIntgServices.SDSAttendanceIntgServicesCoCHelper.getShitHistoryDetailList(this,_workerRecid,_transDate,_LanguageId,_useDefaultLanguageId);
                 }
             }
             finally

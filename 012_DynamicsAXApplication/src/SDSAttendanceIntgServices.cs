@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                     // push onto the same counter.
                     stackCounter = dul("createMPAttendanceLog");
                     stackCounter.Push(0);
-                    return (SDSAttendanceIntgServicesCoCHelper.lpz(this,
+                    return (SDSAttendanceIntgServicesCoCHelper.createMPAttendanceLogNext(this,
                     _workerRecid, _inOUt, _dataAreaId, _currentLatitude, _currentLongitude,
                     _locationType, _locationId, _accoutnNum, _isMobileCheckin, _LanguageId, e, @as));
                 }

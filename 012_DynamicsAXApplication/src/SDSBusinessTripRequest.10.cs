@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
                     // The per-method stack counts nested entries into this chain. Its entry is
                     // removed only when the outermost call unwinds, so re-entrant calls share one
                     // stack.
-                    stack = base.getCoCStacksSynchronized("checkRefAdvance");
+                    stack = this.jwr("checkRefAdvance");
                     stack.Push(0);
                     return SDSBusinessTripRequestCoCHelper.checkRefAdvanceWrapper(this);
                 }
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.removeCoCStacksSynchronized("checkRefAdvance");
+                        this.jws("checkRefAdvance");
                     }
                 }
             }
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.getCoCStacksSynchronized("checkRejectWithoutReference");
+                    stack = this.jwr("checkRejectWithoutReference");
                     stack.Push(0);
                     return SDSBusinessTripRequestCoCHelper.checkRejectWithoutReferenceWrapper(this);
                 }
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.removeCoCStacksSynchronized("checkRejectWithoutReference");
+                        this.jws("checkRejectWithoutReference");
                     }
                 }
             }
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.getCoCStacksSynchronized("checkSetup");
+                    stack = this.jwr("checkSetup");
                     stack.Push(0);
                     return SDSBusinessTripRequestCoCHelper.checkSetupWrapper(this);
                 }
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.removeCoCStacksSynchronized("checkSetup");
+                        this.jws("checkSetup");
                     }
                 }
             }
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.getCoCStacksSynchronized("checkTicketPrice");
+                    stack = this.jwr("checkTicketPrice");
                     stack.Push(0);
                     return SDSBusinessTripRequestCoCHelper.checkTicketPriceWrapper(this);
                 }
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.removeCoCStacksSynchronized("checkTicketPrice");
+                        this.jws("checkTicketPrice");
                     }
                 }
             }
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
                 MPDestinationGroupLine line = MPDestinationGroupLine.find(this.DestinationGrpId, this.Destination, this.City, this.FromDate, this.ToDate);
                 // The ticket class comes from the worker's grade, so the same destination can give
                 // different caps per grade.
-                decimal maxAllowedTicketAmount = line.getMaxAllowedTicketAmount(MPGrades.find(edtStringTruncated).TicketClass);
+                decimal maxAllowedTicketAmount = line.getMaxAllowedTicketAmount((int)MPGrades.find(edtStringTruncated).TicketClass);
                 // With a setup rate of 500, AmtTickets 600 throws and AmtTickets 500 passes. A
                 // rate of 0 disables this cap.
                 if ((TrueFalseHelper.TrueFalse(setup.maxTicketRate()) && (AmtTickets > setup.maxTicketRate())))
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = base.getCoCStacksSynchronized("checkValidateDate");
+                    stack = this.jwr("checkValidateDate");
                     stack.Push(0);
                     return SDSBusinessTripRequestCoCHelper.checkValidateDateWrapper(this);
                 }
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        base.removeCoCStacksSynchronized("checkValidateDate");
+                        this.jws("checkValidateDate");
                     }
                 }
             }

@@ -54,7 +54,7 @@ public partial class SDSBusinessTripRequest : Common
             {
                 // The replacement state stack tracks how deeply nested chain-of-command calls are.
                 // The push here and the pop in finally must stay paired.
-                xppReplacementState = getXppReplacementState(@"iniTicketType");
+                xppReplacementState = jwr(@"iniTicketType");
                 xppReplacementState.Push(0);
                 SDSBusinessTripRequestCoCHelper.iniTicketType(this);
             }
@@ -65,7 +65,7 @@ public partial class SDSBusinessTripRequest : Common
                 // in place for the callers above them.
                 if (xppReplacementState.Count <= 0)
                 {
-                    removeXppReplacementState(@"iniTicketType");
+                    jws(@"iniTicketType");
                 }
             }
         }
@@ -133,7 +133,7 @@ public partial class SDSBusinessTripRequest : Common
             Stack<int> xppReplacementState = default(Stack<int>);
             try
             {
-                xppReplacementState = getXppReplacementState(@"mapTicketClassTypeValue");
+                xppReplacementState = jwr(@"mapTicketClassTypeValue");
                 xppReplacementState.Push(0);
                 return SDSBusinessTripRequestCoCHelper.mapTicketClassTypeValue(this, _grade);
             }
@@ -142,7 +142,7 @@ public partial class SDSBusinessTripRequest : Common
                 xppReplacementState.Pop();
                 if (xppReplacementState.Count <= 0)
                 {
-                    removeXppReplacementState(@"mapTicketClassTypeValue");
+                    jws(@"mapTicketClassTypeValue");
                 }
             }
         }
@@ -236,7 +236,7 @@ public partial class SDSBusinessTripRequest : Common
             Stack<int> xppReplacementState = default(Stack<int>);
             try
             {
-                xppReplacementState = getXppReplacementState(@"initValue");
+                xppReplacementState = jwr(@"initValue");
                 xppReplacementState.Push(0);
                 SDSBusinessTripRequestCoCHelper.initValue(this);
             }
@@ -245,7 +245,7 @@ public partial class SDSBusinessTripRequest : Common
                 xppReplacementState.Pop();
                 if (xppReplacementState.Count <= 0)
                 {
-                    removeXppReplacementState(@"initValue");
+                    jws(@"initValue");
                 }
             }
         }
@@ -305,7 +305,7 @@ public partial class SDSBusinessTripRequest : Common
             Stack<int> xppReplacementState = default(Stack<int>);
             try
             {
-                xppReplacementState = getXppReplacementState(@"useBusinessTripRoundingMethod");
+                xppReplacementState = jwr(@"useBusinessTripRoundingMethod");
                 xppReplacementState.Push(0);
                 SDSBusinessTripRequestCoCHelper.useBusinessTripRoundingMethod(this);
             }
@@ -314,7 +314,7 @@ public partial class SDSBusinessTripRequest : Common
                 xppReplacementState.Pop();
                 if (xppReplacementState.Count <= 0)
                 {
-                    removeXppReplacementState(@"useBusinessTripRoundingMethod");
+                    jws(@"useBusinessTripRoundingMethod");
                 }
             }
         }
@@ -374,7 +374,7 @@ public partial class SDSBusinessTripRequest : Common
             Stack<int> xppReplacementState = default(Stack<int>);
             try
             {
-                xppReplacementState = getXppReplacementState(@"insert");
+                xppReplacementState = jwr(@"insert");
                 xppReplacementState.Push(0);
                 SDSBusinessTripRequestCoCHelper.insert(this);
             }
@@ -383,7 +383,7 @@ public partial class SDSBusinessTripRequest : Common
                 xppReplacementState.Pop();
                 if (xppReplacementState.Count <= 0)
                 {
-                    removeXppReplacementState(@"insert");
+                    jws(@"insert");
                 }
             }
         }
@@ -454,7 +454,7 @@ public partial class SDSBusinessTripRequest : Common
             Stack<int> xppReplacementState = default(Stack<int>);
             try
             {
-                xppReplacementState = getXppReplacementState(@"getThisYearTripNoOfDays");
+                xppReplacementState = jwr(@"getThisYearTripNoOfDays");
                 xppReplacementState.Push(0);
                 return SDSBusinessTripRequestCoCHelper.getThisYearTripNoOfDays(this);
             }
@@ -463,13 +463,13 @@ public partial class SDSBusinessTripRequest : Common
                 xppReplacementState.Pop();
                 if (xppReplacementState.Count <= 0)
                 {
-                    removeXppReplacementState(@"getThisYearTripNoOfDays");
+                    jws(@"getThisYearTripNoOfDays");
                 }
             }
         }
         else
         {
-            return this.getThisYearTripNoOfDays_Orig();
+            return this.getThisYearTripNoOfDaysOriginal();
         }
     }
 }

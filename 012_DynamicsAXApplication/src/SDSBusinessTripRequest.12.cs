@@ -37,12 +37,12 @@ namespace Dynamics.AX.Application
                 ___ManagedSessionStateHandle = ManagedSessionState.EnterPublisherScope(
                     "table:SDSBusinessTripRequest.getThisYearTripNoOfDays",
                     1, "Brivanor");
-                if (this.getThisYearTripNoOfDaysPreEventHandler != null || this.getThisYearTripNoOfDaysPostEventHandler != null)
+                if (getThisYearTripNoOfDaysPreEventHandler != null || getThisYearTripNoOfDaysPostEventHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.getThisYearTripNoOfDaysPreEventHandler != null)
+                    if (getThisYearTripNoOfDaysPreEventHandler != null)
                     {
-                        this.getThisYearTripNoOfDaysPreEventHandler(xppPrePostArgs);
+                        getThisYearTripNoOfDaysPreEventHandler(xppPrePostArgs);
                     }
                 }
                 SDSBusinessTripRequest sDSBusinessTripRequest = new SDSBusinessTripRequest();
@@ -109,11 +109,11 @@ namespace Dynamics.AX.Application
                     }
                     dSBusinessTripRequest = TotalTripDaysInYear;
                 }
-                if (this.getThisYearTripNoOfDaysPostEventHandler != null)
+                if (getThisYearTripNoOfDaysPostEventHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(dSBusinessTripRequest);
-                    this.getThisYearTripNoOfDaysPostEventHandler(xppPrePostArgs);
+                    getThisYearTripNoOfDaysPostEventHandler(xppPrePostArgs);
                     // The value returned by a post handler replaces the computed total.
                     dSBusinessTripRequest = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("getThisTripNoOfDays");
+                callStack = jwr("getThisTripNoOfDays");
                 callStack.Push(0);
                 return SDSBusinessTripRequestCoCHelper.getThisTripNoOfDays(this);
             }
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("getThisTripNoOfDays");
+                    jws("getThisTripNoOfDays");
                 }
             }
         }
@@ -188,12 +188,12 @@ namespace Dynamics.AX.Application
                 ___ManagedSessionStateHandle = ManagedSessionState.EnterPublisherScope(
                     "table:SDSBusinessTripRequest.getThisTripNoOfDays",
                     1, "Brivanor");
-                if (this.getThisTripNoOfDaysPreEventHandler != null || this.getThisTripNoOfDaysPostEventHandler != null)
+                if (getThisTripNoOfDaysPreEventHandler != null || getThisTripNoOfDaysPostEventHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.getThisTripNoOfDaysPreEventHandler != null)
+                    if (getThisTripNoOfDaysPreEventHandler != null)
                     {
-                        this.getThisTripNoOfDaysPreEventHandler(xppPrePostArgs);
+                        getThisTripNoOfDaysPreEventHandler(xppPrePostArgs);
                     }
                 }
                 sDSBusinessTripRequest = new SDSBusinessTripRequest();
@@ -210,11 +210,11 @@ namespace Dynamics.AX.Application
                     // as in the yearly total, so one trip is counted the same way in both places.
                     dSBusinessTripRequest += getDaysFallinThisYear(FromDate, this, SDSBusinessTripRequest.find(AdvanceRefRequest));
                 }
-                if (this.getThisTripNoOfDaysPostEventHandler != null)
+                if (getThisTripNoOfDaysPostEventHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(dSBusinessTripRequest);
-                    this.getThisTripNoOfDaysPostEventHandler(xppPrePostArgs);
+                    getThisTripNoOfDaysPostEventHandler(xppPrePostArgs);
                     dSBusinessTripRequest = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("updateDimensionFromParam");
+                callStack = jwr("updateDimensionFromParam");
                 callStack.Push(0);
                 SDSBusinessTripRequestCoCHelper.updateDimensionFromParam(this);
             }
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("updateDimensionFromParam");
+                    jws("updateDimensionFromParam");
                 }
             }
         }
@@ -327,12 +327,12 @@ namespace Dynamics.AX.Application
                 MPParameters param;
                 ProjTable projTable;
                 utcdatetime dtTime;
-                if (this.updateDimensionFromParamPreEventHandler != null || this.updateDimensionFromParamPostEventHandler != null)
+                if (updateDimensionFromParamPreEventHandler != null || updateDimensionFromParamPostEventHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.updateDimensionFromParamPreEventHandler != null)
+                    if (updateDimensionFromParamPreEventHandler != null)
                     {
-                        this.updateDimensionFromParamPreEventHandler(xppPrePostArgs);
+                        updateDimensionFromParamPreEventHandler(xppPrePostArgs);
                     }
                 }
                 dimSource = default(MPDimensionSource);
@@ -434,10 +434,10 @@ namespace Dynamics.AX.Application
                     }
 
                 }
-                if (this.updateDimensionFromParamPostEventHandler != null)
+                if (updateDimensionFromParamPostEventHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.updateDimensionFromParamPostEventHandler(xppPrePostArgs);
+                    updateDimensionFromParamPostEventHandler(xppPrePostArgs);
                 }
             }
             finally
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("updateProjectReferences");
+                callStack = jwr("updateProjectReferences");
                 callStack.Push(0);
                 SDSBusinessTripRequestCoCHelper.updateProjectReferences(this);
             }
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("updateProjectReferences");
+                    jws("updateProjectReferences");
                 }
             }
         }
@@ -500,12 +500,12 @@ namespace Dynamics.AX.Application
                 ___ManagedSessionStateHandle = ManagedSessionState.EnterPublisherScope(
                     "table:SDSBusinessTripRequest.updateProjectReferences",
                     1, "Brivanor");
-                if (this.updateProjectReferencesPreEventHandler != null || this.updateProjectReferencesPostEventHandler != null)
+                if (updateProjectReferencesPreEventHandler != null || updateProjectReferencesPostEventHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.updateProjectReferencesPreEventHandler != null)
+                    if (updateProjectReferencesPreEventHandler != null)
                     {
-                        this.updateProjectReferencesPreEventHandler(xppPrePostArgs);
+                        updateProjectReferencesPreEventHandler(xppPrePostArgs);
                     }
                 }
                 businessReqid = PredefinedFunctions.GetNullString();
@@ -542,10 +542,10 @@ namespace Dynamics.AX.Application
                     // select list order: id, dimension, project.
                     sdsBusinessTripProjectAllocation.InsertInto(fl, tBusAlloc);
                 }
-                if (this.updateProjectReferencesPostEventHandler != null)
+                if (updateProjectReferencesPostEventHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.updateProjectReferencesPostEventHandler(xppPrePostArgs);
+                    updateProjectReferencesPostEventHandler(xppPrePostArgs);
                 }
             }
             finally

@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                 #pragma warning restore 219
                 switch (_fieldId)
                 {
-                    case __k_BusinessTripTypeId_ID:
+                    case int _ when _fieldId == __k_BusinessTripTypeId_ID:
                         businessTripType = SDSBusinessTripType.find(BusinessTripTypeId);
                         CycleCategory = businessTripType.CycleCategory;
                         PerdieemCover = businessTripType.PerdieemCover;
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                             }
                         }
                         break;
-                    case __k_Worker_ID:
+                    case int _ when _fieldId == __k_Worker_ID:
                         benefits = SDSBenefitsInfo.find(Worker);
                         // SDSBenefitsInfo.find(Worker) is called a second time here instead of
                         // reusing benefits. The result is the same record unless it changes
@@ -161,10 +161,10 @@ namespace Dynamics.AX.Application
                         updateBusinessTripAmounts();
                         WorkerName = (Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(DirPartyTable.findRec(HcmWorker.find(Worker).Person).NameAlias, "NameAlias"));
                         break;
-                    case __k_ProjId_ID:
+                    case int _ when _fieldId == __k_ProjId_ID:
                         updateDimensionFromParam();
                         break;
-                    case __k_Destination_ID:
+                    case int _ when _fieldId == __k_Destination_ID:
                         // This is a first-only select of a destination-group line whose Country
                         // equals the new Destination. The group is not part of the filter, so the
                         // first matching line from any group supplies the descriptions.
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                         iniTicketType();
                         updateBusinessTripAmounts();
                         break;
-                    case __k_DestinationGrpId_ID:
+                    case int _ when _fieldId == __k_DestinationGrpId_ID:
                         groupLine.Find(groupLine.__tablehandle());
                         groupLine.FirstOnly();
                         // The filter is DestinationGrpId = group OR CountryDescription =
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                         // that call still see the previous TravelType.
                         TravelType = ((SDSTravelType)(Global.enum2int(MPDestinationGroup.find(DestinationGrpId).TravelType)));
                         break;
-                    case __k_DestinationType_ID:
+                    case int _ when _fieldId == __k_DestinationType_ID:
                         // Switching between domestic and overseas invalidates every location
                         // field, so all of them are reset first.
                         DestinationGrpId = (Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated("", "SDSDestinationGrpId"));
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                         }
                         updateBusinessTripAmounts();
                         break;
-                    case __k_City_ID:
+                    case int _ when _fieldId == __k_City_ID:
                         groupLine.Find(groupLine.__tablehandle());
                         groupLine.FirstOnly();
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(groupLine, MPDestinationGroupLine.__k_City_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(City), Microsoft.Dynamics.Ax.Xpp.BinaryOperation.EqualTo), groupLine);
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                         iniTicketType();
                         updateBusinessTripAmounts();
                         break;
-                    case __k_PlanningRefRequest_ID:
+                    case int _ when _fieldId == __k_PlanningRefRequest_ID:
                         // When project allocations already reference this request, changing the
                         // planning link needs confirmation. On decline, the old value is restored
                         // from orig and the branch exits without recalculating.
@@ -363,30 +363,30 @@ namespace Dynamics.AX.Application
                         iniTicketType();
                         updateBusinessTripAmounts();
                         break;
-                    case __k_AccommodationProvided_ID:
-                    case __k_MealsProvided_ID:
-                    case __k_TransportationProvided_ID:
-                    case __k_AmtTickets_ID:
-                    case __k_AmtVisa_ID:
-                    case __k_AmtTrainingExpenses_ID:
-                    case __k_Adjustment_ID:
-                    case __k_AmtTicketsCurrency_ID:
-                    case __k_AmtVisaCurrency_ID:
-                    case __k_AmtTrainingExpensesCurrency_ID:
-                    case __k_AdjustmentCurrency_ID:
-                    case __k_PerdieemCover_ID:
-                    case __k_FromDate_ID:
-                    case __k_ToDate_ID:
-                    case __k_CalculatePerNight_ID:
-                    case __k_Distance_ID:
-                    case __k_ReqMileage_ID:
+                    case int _ when _fieldId == __k_AccommodationProvided_ID:
+                    case int _ when _fieldId == __k_MealsProvided_ID:
+                    case int _ when _fieldId == __k_TransportationProvided_ID:
+                    case int _ when _fieldId == __k_AmtTickets_ID:
+                    case int _ when _fieldId == __k_AmtVisa_ID:
+                    case int _ when _fieldId == __k_AmtTrainingExpenses_ID:
+                    case int _ when _fieldId == __k_Adjustment_ID:
+                    case int _ when _fieldId == __k_AmtTicketsCurrency_ID:
+                    case int _ when _fieldId == __k_AmtVisaCurrency_ID:
+                    case int _ when _fieldId == __k_AmtTrainingExpensesCurrency_ID:
+                    case int _ when _fieldId == __k_AdjustmentCurrency_ID:
+                    case int _ when _fieldId == __k_PerdieemCover_ID:
+                    case int _ when _fieldId == __k_FromDate_ID:
+                    case int _ when _fieldId == __k_ToDate_ID:
+                    case int _ when _fieldId == __k_CalculatePerNight_ID:
+                    case int _ when _fieldId == __k_Distance_ID:
+                    case int _ when _fieldId == __k_ReqMileage_ID:
                         // Each of these fields feeds the ticket type or the amounts, so both are
                         // recomputed in that order: ticket type first, then the amount totals.
                         iniTicketType();
                         updateBusinessTripAmounts();
                         break;
-                    case __k_ReturnDate_ID:
-                    case __k_AdvanceRefRequest_ID:
+                    case int _ when _fieldId == __k_ReturnDate_ID:
+                    case int _ when _fieldId == __k_AdvanceRefRequest_ID:
                         decimal amount = new decimal(0);
                         #pragma warning disable 219
                         int extendedDays = Zero;
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
                             AmtTrainingExpenses = (decimal)(Zero);
                         }
                         break;
-                    case __k_OnBehalfOf_ID:
+                    case int _ when _fieldId == __k_OnBehalfOf_ID:
                         // The on-behalf-of worker and the trip worker are mutually exclusive. With
                         // No, the current user is the worker. With Yes, the worker is cleared so
                         // another worker can be picked, and the current user is recorded as acting

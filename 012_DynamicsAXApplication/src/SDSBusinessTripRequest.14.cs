@@ -41,14 +41,14 @@ namespace Dynamics.AX.Application
                 // steps below.
                 if (!EqualHelper.Equal(this.FromDate, Global.dateNull()) && !EqualHelper.Equal(this.ToDate, Global.dateNull())) {
                     this.NoOfDays = this.calcNumberOfDays();
-                    perdiemPerDay = this.getPerdiemPerDay(this.DestinationGrpId, this.FromDestination, this.Destination, this.City, this.Worker, this.AccommodationProvided, this.MealsProvided, this.TransportationProvided, this.FromDate, this.ToDate);
+                    perdiemPerDay = getPerdiemPerDay(this.DestinationGrpId, this.FromDestination, this.Destination, this.City, this.Worker, this.AccommodationProvided, this.MealsProvided, this.TransportationProvided, this.FromDate, this.ToDate);
                     MPBusTripCalculate busTripCalculate = MPBusTripCalculate.construct();
                     // The same-day rule is applied after the base daily rate is fetched and before
                     // the invitation percentage, so the percentage scales the already adjusted
                     // rate.
                     perdiemPerDay = busTripCalculate.calculateSameDayRate(perdiemPerDay, gradeDestPerdiem, this.FromDate, this.ToDate);
-                    travelDayPerdiem = this.getPerdiemPerDayForTravelDates(this.DestinationGrpId, this.FromDestination, this.Destination, this.City, this.Worker, this.AccommodationProvided, this.MealsProvided, this.TransportationProvided, this.FromDate, CastHelper.ToBoolean((int)gradeDestPerdiem.IncludeATMTravelDays));
-                    this.CurrencyCode = EdtHelper.GetEdtStringTruncated(this.getPerdiemCurrency(this.DestinationGrpId, this.FromDestination, this.Destination, this.City, this.Worker, this.TransDate), "CurrencyCode");
+                    travelDayPerdiem = getPerdiemPerDayForTravelDates(this.DestinationGrpId, this.FromDestination, this.Destination, this.City, this.Worker, this.AccommodationProvided, this.MealsProvided, this.TransportationProvided, this.FromDate, CastHelper.ToBoolean((int)gradeDestPerdiem.IncludeATMTravelDays));
+                    this.CurrencyCode = EdtHelper.GetEdtStringTruncated(getPerdiemCurrency(this.DestinationGrpId, this.FromDestination, this.Destination, this.City, this.Worker, this.TransDate), "CurrencyCode");
                     if (this.ReqMileage != NoYes.No && GreaterThanHelper.GreaterThan(this.Distance, 0)) {
                         MPGradeMileage gradeMileage = new MPGradeMileage();
                         decimal mileageRate = 0m;

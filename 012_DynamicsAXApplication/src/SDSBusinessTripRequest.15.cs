@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                     // The stack counts how deep the extension chain is for this method. Push and
                     // pop must stay paired, and the stack is removed only when the outermost call
                     // unwinds.
-                    callingsStack = __CreateCallingObjectStack("isMandatoryAttachment");
+                    callingsStack = jwr("isMandatoryAttachment");
                     callingsStack.Push(0);
                     return SDSBusinessTripRequestCoCHelper._c__hook__isMandatoryAttachment(this);
 
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                     callingsStack.Pop();
                     if (callingsStack.Count <= 0)
                     {
-                        __RemoveCallingObjectStack("isMandatoryAttachment");
+                        jws("isMandatoryAttachment");
                     }
                 }
             }
@@ -218,22 +218,22 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (__CreateFindCallingObjectStack() == null)
+                    if (getSessionStack1() == null)
                     {
                         // The stack is created lazily on the outermost call and cleared when the
                         // outermost call returns. Nested calls share the same stack.
-                        __InitFindCallingObjectStack(new System.Collections.Generic.Stack<System.Int32>());
+                        setSessionStack1(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    __CreateFindCallingObjectStack().Push(0);
+                    getSessionStack1().Push(0);
                     return SDSBusinessTripRequestCoCHelper._c__hook__find(null, _businessReqId, _forUpdate, _bookingBypass);
 
                 }
                 finally
                 {
-                    __CreateFindCallingObjectStack().Pop();
-                    if (__CreateFindCallingObjectStack().Count <= 0)
+                    getSessionStack1().Pop();
+                    if (getSessionStack1().Count <= 0)
                     {
-                        __InitFindCallingObjectStack(null);
+                        setSessionStack1(null);
                     }
                 }
             }
@@ -368,20 +368,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (__CreateFindRecIdCallingObjectStack() == null)
+                    if (getSessionStack2() == null)
                     {
-                        __InitFindRecIdCallingObjectStack(new System.Collections.Generic.Stack<System.Int32>());
+                        setSessionStack2(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    __CreateFindRecIdCallingObjectStack().Push(0);
+                    getSessionStack2().Push(0);
                     return SDSBusinessTripRequestCoCHelper._c__hook__findRecId(null, _recId, _forUpdate, _bookingBypass);
 
                 }
                 finally
                 {
-                    __CreateFindRecIdCallingObjectStack().Pop();
-                    if (__CreateFindRecIdCallingObjectStack().Count <= 0)
+                    getSessionStack2().Pop();
+                    if (getSessionStack2().Count <= 0)
                     {
-                        __InitFindRecIdCallingObjectStack(null);
+                        setSessionStack2(null);
                     }
                 }
             }
@@ -517,20 +517,20 @@ namespace Dynamics.AX.Application
                 {
                     // This stack follows the same lazy create and clear-on-outermost rule as the
                     // find stacks.
-                    if (__CreateGetPerdiemCurrencyCallingObjectStack() == null)
+                    if (getSessionStack3() == null)
                     {
-                        __InitGetPerdiemCurrencyCallingObjectStack(new System.Collections.Generic.Stack<System.Int32>());
+                        setSessionStack3(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    __CreateGetPerdiemCurrencyCallingObjectStack().Push(0);
+                    getSessionStack3().Push(0);
                     return SDSBusinessTripRequestCoCHelper._c__hook__getPerdiemCurrency(null, _destinationGrpId, _fromDestination, _destination, _city, _workerRecid, _transDate);
 
                 }
                 finally
                 {
-                    __CreateGetPerdiemCurrencyCallingObjectStack().Pop();
-                    if (__CreateGetPerdiemCurrencyCallingObjectStack().Count <= 0)
+                    getSessionStack3().Pop();
+                    if (getSessionStack3().Count <= 0)
                     {
-                        __InitGetPerdiemCurrencyCallingObjectStack(null);
+                        setSessionStack3(null);
                     }
                 }
             }
@@ -664,26 +664,26 @@ namespace Dynamics.AX.Application
             }
             if (SDSBusinessTripRequestCoCHelper.getPerdiemPerDayList.Count <= 0)
             {
-                return ___getPerdiemPerDay(_destinationGrpId, _fromDestination, _destination, _city, _workerRecid, _isAccomodation, _isMeals, _isTransport, _fromDate, _toDate, _calledFromTrans, _calledFormFees);
+                return getPerdiemPerDayImpl(_destinationGrpId, _fromDestination, _destination, _city, _workerRecid, _isAccomodation, _isMeals, _isTransport, _fromDate, _toDate, _calledFromTrans, _calledFormFees);
             }
             else
             {
                 try
                 {
-                    if (__CreateGetPerdiemPerDayCallingObjectStack() == null)
+                    if (getSessionStack4() == null)
                     {
-                        __InitGetPerdiemPerDayCallingObjectStack(new System.Collections.Generic.Stack<System.Int32>());
+                        setSessionStack4(new System.Collections.Generic.Stack<System.Int32>());
                     }
-                    __CreateGetPerdiemPerDayCallingObjectStack().Push(0);
+                    getSessionStack4().Push(0);
                     return SDSBusinessTripRequestCoCHelper._c__hook__getPerdiemPerDay(null, _destinationGrpId, _fromDestination, _destination, _city, _workerRecid, _isAccomodation, _isMeals, _isTransport, _fromDate, _toDate, _calledFromTrans, _calledFormFees);
 
                 }
                 finally
                 {
-                    __CreateGetPerdiemPerDayCallingObjectStack().Pop();
-                    if (__CreateGetPerdiemPerDayCallingObjectStack().Count <= 0)
+                    getSessionStack4().Pop();
+                    if (getSessionStack4().Count <= 0)
                     {
-                        __InitGetPerdiemPerDayCallingObjectStack(null);
+                        setSessionStack4(null);
                     }
                 }
             }

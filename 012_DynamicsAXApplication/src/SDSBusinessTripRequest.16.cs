@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                     // The depth stack is pushed per nested call and cleared once the outermost
                     // call returns, so re-entrant calls share one stack.
                     jxd().Push(0);
-                    SDSBusinessTripRequestCoCHelper.nhw(null, _recid, _wfStatus, _sendNotification);
+                    SDSBusinessTripRequestCoCHelper.InvokeUpdateWFStatus(null, _recid, _wfStatus, _sendNotification);
                 }
                 finally
                 {
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                         jxg(new System.Collections.Generic.Stack<System.Int32>());
                     }
                     jxf().Push(0);
-                    return SDSBusinessTripRequestCoCHelper.nhx(null, _worker);
+                    return SDSBusinessTripRequestCoCHelper.InvokeUserHasCurrentDelegateAccessFor(null, _worker);
                 }
                 finally
                 {
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jwr("checkOnBehalfOf");
                 callStack.Push(0);
-                return SDSBusinessTripRequestCoCHelper.nhy(this);
+                return SDSBusinessTripRequestCoCHelper.InvokeCheckOnBehalfOf(this);
             }
             finally
             {
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = jwr("update");
                     callStack.Push(0);
-                    SDSBusinessTripRequestCoCHelper.nhz(this);
+                    SDSBusinessTripRequestCoCHelper.InvokeUpdate(this);
                 }
                 finally
                 {
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jwr("checkTravelDates");
                 callStack.Push(0);
-                return SDSBusinessTripRequestCoCHelper.nia(this);
+                return SDSBusinessTripRequestCoCHelper.InvokeCheckTravelDates(this);
             }
             finally
             {
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
                         jxi(new System.Collections.Generic.Stack<System.Int32>());
                     }
                     jxh().Push(0);
-                    return SDSBusinessTripRequestCoCHelper.nib(null, _destinationGrpId, _fromDestination, _destination, _city, _workerRecid, _isAccomodation, _isMeals, _isTransport, _fromDate, _includeATM, _useDefaultFromDate, _useDefaultIncludeATM);
+                    return SDSBusinessTripRequestCoCHelper.InvokeGetPerdiemPerDayForTravelDates(null, _destinationGrpId, _fromDestination, _destination, _city, _workerRecid, _isAccomodation, _isMeals, _isTransport, _fromDate, _includeATM, _useDefaultFromDate, _useDefaultIncludeATM);
                 }
                 finally
                 {

@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                     // the outermost call returns, so re-entry through extensions stays balanced.
                     callStack = jwr("checkReasonCode");
                     callStack.Push(0);
-                    return SDSBusinessTripRequestCoCHelper.nic(this);
+                    return SDSBusinessTripRequestCoCHelper.InvokeCheckReasonCode(this);
                 }
                 finally
                 {
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = jwr("checkAlternativeWorker");
                     callStack.Push(0);
-                    return SDSBusinessTripRequestCoCHelper.nid(this);
+                    return SDSBusinessTripRequestCoCHelper.InvokeCheckAlternativeWorker(this);
                 }
                 finally
                 {
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = jwr("hasAttachment");
                     callStack.Push(0);
-                    return SDSBusinessTripRequestCoCHelper.nie(this);
+                    return SDSBusinessTripRequestCoCHelper.InvokeHasAttachment(this);
                 }
                 finally
                 {
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = jwr("noOfAttachments");
                     callStack.Push(0);
-                    return SDSBusinessTripRequestCoCHelper.nif(this);
+                    return SDSBusinessTripRequestCoCHelper.InvokeNoOfAttachments(this);
                 }
                 finally
                 {
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = jwr("mergeDimension");
                     callStack.Push(0);
-                    return SDSBusinessTripRequestCoCHelper.nig(this, _primaryDefaultDimension, _secondaryDefaultDimension, _dimensionMerge, _useDefaultSecondary, _useDefaultMerge);
+                    return SDSBusinessTripRequestCoCHelper.InvokeMergeDimension(this, _primaryDefaultDimension, _secondaryDefaultDimension, _dimensionMerge, _useDefaultSecondary, _useDefaultMerge);
                 }
                 finally
                 {
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
             }
             // No extensions are registered, so the base merge in jve runs with the resolved
             // arguments.
-            return jve(_primaryDefaultDimension, _secondaryDefaultDimension, _dimensionMerge, _useDefaultSecondary, _useDefaultMerge);
+            return mergeDimensionCore(_primaryDefaultDimension, _secondaryDefaultDimension, _dimensionMerge, _useDefaultSecondary, _useDefaultMerge);
         }
 
 

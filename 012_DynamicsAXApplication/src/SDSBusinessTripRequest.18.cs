@@ -130,9 +130,9 @@ namespace Dynamics.AX.Application
                 // The stack counts how deep the chain-of-command calls for this method are nested
                 // on this record; pushing before the helper call and popping in finally keeps the
                 // count right even when an extension throws.
-                cocStack = getCoCStack("allowModifyReq");
+                cocStack = jwr("allowModifyReq");
                 cocStack.Push(0);
-                return SDSBusinessTripRequestCoCHelper.callAllowModifyReq(this);
+                return SDSBusinessTripRequestCoCHelper.InvokeAllowModifyReq(this);
             }
             finally
             {
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
                 // re-entrant calls through the chain share one stack.
                 if (cocStack.Count <= 0)
                 {
-                    deleteCoCStack("allowModifyReq");
+                    jws("allowModifyReq");
                 }
             }
         }
@@ -229,16 +229,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cocStack = null;
             try
             {
-                cocStack = getCoCStack("totalBalanceTripDays");
+                cocStack = jwr("totalBalanceTripDays");
                 cocStack.Push(0);
-                return SDSBusinessTripRequestCoCHelper.callTotalBalanceTripDays(this);
+                return SDSBusinessTripRequestCoCHelper.InvokeTotalBalanceTripDays(this);
             }
             finally
             {
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    deleteCoCStack("totalBalanceTripDays");
+                    jws("totalBalanceTripDays");
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cocStack = null;
             try
             {
-                cocStack = getCoCStack("getBussExpLinesCurrency");
+                cocStack = jwr("getBussExpLinesCurrency");
                 cocStack.Push(0);
                 return SDSBusinessTripRequestCoCHelper.callGetBussExpLinesCurrency(this, _expCode);
             }
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    deleteCoCStack("getBussExpLinesCurrency");
+                    jws("getBussExpLinesCurrency");
                 }
             }
         }
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cocStack = null;
             try
             {
-                cocStack = getCoCStack("getBussTripAmountCurr");
+                cocStack = jwr("getBussTripAmountCurr");
                 cocStack.Push(0);
                 return SDSBusinessTripRequestCoCHelper.callGetBussTripAmountCurr(this, _businessTripType);
             }
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    deleteCoCStack("getBussTripAmountCurr");
+                    jws("getBussTripAmountCurr");
                 }
             }
         }
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cocStack = null;
             try
             {
-                cocStack = getCoCStack("getLineTotal");
+                cocStack = jwr("getLineTotal");
                 cocStack.Push(0);
                 return SDSBusinessTripRequestCoCHelper.callGetLineTotal(this);
             }
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    deleteCoCStack("getLineTotal");
+                    jws("getLineTotal");
                 }
             }
         }
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cocStack = null;
             try
             {
-                cocStack = getCoCStack("getMaxThisYearTripDays");
+                cocStack = jwr("getMaxThisYearTripDays");
                 cocStack.Push(0);
                 return SDSBusinessTripRequestCoCHelper.callGetMaxThisYearTripDays(this);
             }
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    deleteCoCStack("getMaxThisYearTripDays");
+                    jws("getMaxThisYearTripDays");
                 }
             }
         }
@@ -727,7 +727,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cocStack = null;
             try
             {
-                cocStack = getCoCStack("allowCancel");
+                cocStack = jwr("allowCancel");
                 cocStack.Push(0);
                 return SDSBusinessTripRequestCoCHelper.callAllowCancel(this);
             }
@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    deleteCoCStack("allowCancel");
+                    jws("allowCancel");
                 }
             }
         }
@@ -813,7 +813,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cocStack = null;
             try
             {
-                cocStack = getCoCStack("getWorkerGrade");
+                cocStack = jwr("getWorkerGrade");
                 cocStack.Push(0);
                 return SDSBusinessTripRequestCoCHelper.callGetWorkerGrade(this);
             }
@@ -822,7 +822,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    deleteCoCStack("getWorkerGrade");
+                    jws("getWorkerGrade");
                 }
             }
         }
@@ -889,6 +889,48 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        /// <summary>
+        /// Base body of checkMandatoryComment: an empty comment fails only when the trip type
+        /// makes comments mandatory.
+        /// </summary>
+        public bool checkMandatoryCommentOriginal()
+        {
+            XppPrePostArgs prePostArgs = null;
+            bool inPublisherScope = false;
+            bool ret = true;
+            try
+            {
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:SDSBusinessTripRequest.checkMandatoryComment", 1, "Brivanor");
+                if (checkMandatoryCommentDelegate != null || checkMandatoryCommentPostDelegate != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (checkMandatoryCommentDelegate != null)
+                    {
+                        checkMandatoryCommentDelegate(prePostArgs);
+                    }
+                }
+                if (!TrueFalseHelper.TrueFalse(this.Comments) && SDSBusinessTripType.find(this.BusinessTripTypeId).MandatoryComment != NoYes.No)
+                {
+                    ret = Global.checkFailed(LabelHelper.GetLabel("SDS", "@SDS4339"));
+                }
+                if (checkMandatoryCommentPostDelegate != null)
+                {
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(ret);
+                    checkMandatoryCommentPostDelegate(prePostArgs);
+                    ret = CastHelper.ToBoolean(prePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                if (inPublisherScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("table:SDSBusinessTripRequest.checkMandatoryComment", 1, "Brivanor");
+                }
+            }
+            return ret;
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         public bool checkMandatoryComment()
         {
@@ -899,7 +941,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> cocStack = null;
             try
             {
-                cocStack = getCoCStack("checkMandatoryComment");
+                cocStack = jwr("checkMandatoryComment");
                 cocStack.Push(0);
                 return SDSBusinessTripRequestCoCHelper.callCheckMandatoryComment(this);
             }
@@ -908,7 +950,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    deleteCoCStack("checkMandatoryComment");
+                    jws("checkMandatoryComment");
                 }
             }
         }

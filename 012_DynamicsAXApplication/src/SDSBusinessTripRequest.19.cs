@@ -764,7 +764,7 @@ namespace Dynamics.AX.Application
         {
             if (0 >= SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.getDimensionDisplayValueList.Count)
             {
-                return jwf(_defaultDimension, _dimName);
+                return getDimensionDisplayValueImpl(_defaultDimension, _dimName);
             }
 
 

@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                 // Entering the chain and pushing onto the returned stack marks this call as
                 // active, so a nested allowDelete call on the same path is counted rather than
                 // treated as a fresh entry.
-                callStack = enterChainOfCommand("allowDelete");
+                callStack = jwr("allowDelete");
                 callStack.Push(0);
                 // The chain helper runs every registered wrapper in turn and ends in
                 // __alloc_allowDelete, so any wrapper can change the result or skip the base
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                 // so nested calls do not close the chain early.
                 if (callStack.Count <= 0)
                 {
-                    exitChainOfCommand("allowDelete");
+                    jws("allowDelete");
                 }
             }
         }
@@ -359,14 +359,14 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:SDSBusinessTripRequest.allowDelete", 1, "Brivanor");
                 // The argument object is built only when a pre or post handler is attached, so the
                 // common case with no handlers allocates nothing.
-                if (null != this.allowDeletePre || null != this.allowDeletePost)
+                if (null != allowDeletePre || null != allowDeletePost)
                 {
                     args = new XppPrePostArgs(this);
-                    if (null != this.allowDeletePre)
+                    if (null != allowDeletePre)
                     {
                         // Pre handlers see the record before the workflow check runs; they cannot
                         // change the result, because ret is assigned after them.
-                        this.allowDeletePre(args);
+                        allowDeletePre(args);
                     }
                 }
 
@@ -375,14 +375,14 @@ namespace Dynamics.AX.Application
 
                 // Whenever a post handler exists, args was already created in the block above,
                 // because that block also tests for the post handler.
-                if (null != this.allowDeletePost)
+                if (null != allowDeletePost)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler receives the workflow result and may overwrite it. Whatever
                     // it leaves as the return value is converted back to a boolean and becomes the
                     // final answer.
                     args.setReturnValue(ret);
-                    this.allowDeletePost(args);
+                    allowDeletePost(args);
                     ret = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
             {
                 // The chain is entered under the name allowEdit, separate from allowDelete, so
                 // each operation keeps its own nesting depth.
-                callStack = enterChainOfCommand("allowEdit");
+                callStack = jwr("allowEdit");
                 callStack.Push(0);
                 return SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.allowEditChain(this);
             }
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                 // Only the outermost allowEdit call exits the chain.
                 if (callStack.Count <= 0)
                 {
-                    exitChainOfCommand("allowEdit");
+                    jws("allowEdit");
                 }
             }
         }
@@ -445,27 +445,27 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:SDSBusinessTripRequest.allowEdit", 1, "Brivanor");
                 // The argument object is created only if a pre or post handler is attached; the
                 // post branch below relies on that.
-                if (null != this.allowEditPre || null != this.allowEditPost)
+                if (null != allowEditPre || null != allowEditPost)
                 {
                     args = new XppPrePostArgs(this);
-                    if (null != this.allowEditPre)
+                    if (null != allowEditPre)
                     {
                         // Pre handlers run before the edit check, and their effect on the result
                         // can only come through the record they are given.
-                        this.allowEditPre(args);
+                        allowEditPre(args);
                     }
                 }
 
                 // Determines whether the edit operation is allowed.
                 ret = Dynamics.AX.Application.SDSGlobal.allowEdit(this.WorkflowState);
 
-                if (null != this.allowEditPost)
+                if (null != allowEditPost)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler sees the workflow answer and can flip it; its return value
                     // is cast back and replaces ret.
                     args.setReturnValue(ret);
-                    this.allowEditPost(args);
+                    allowEditPost(args);
                     ret = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }

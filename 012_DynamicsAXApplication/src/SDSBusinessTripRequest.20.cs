@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
             // With no chain-of-command extensions registered, the call goes straight to jwo.
             if (SDSBusinessTripRequestCoCHelper.validateQuestionnaireList.Count <= 0)
             {
-                return jwo();
+                return validateQuestionnaireBody();
             }
             Stack<int> iCoCListCallIndent = default(Stack<int>);
             try

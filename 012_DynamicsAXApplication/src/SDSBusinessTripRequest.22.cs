@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is static and not tied to an instance, so handlers here are never
                 // filtered by the runtime type of _instance, and _instance is not passed on.
-                Stack<int> callStack = SDSBusinessTripRequest.UpdateWFStatusCallStack();
+                Stack<int> callStack = SDSBusinessTripRequest.jxd();
                 // With no stack, no handler list or an empty stack there is no chain in progress,
                 // so the standard logic runs directly.
                 if (callStack != null && UpdateWFStatusList != null && callStack.Count != 0)
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSBusinessTripRequest.UpdateWFStatusCore(_requestRecId, _enumWFStatus, _sendEmail);
+                SDSBusinessTripRequest.juu(_requestRecId, _enumWFStatus, _sendEmail);
             }
 
             /// <summary>
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool InvokeUserHasCurrentDelegateAccessFor(SDSBusinessTripRequest _instance, long _workerRecId)
             {
-                Stack<int> callStack = SDSBusinessTripRequest.UserHasCurrentDelegateAccessForCallStack();
+                Stack<int> callStack = SDSBusinessTripRequest.jxf();
                 if (callStack != null && userHasCurrentDelegateAccessForList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Reached only when no handler is pending, so this is the last link of the chain.
-                return SDSBusinessTripRequest.UserHasCurrentDelegateAccessForCore(_workerRecId);
+                return SDSBusinessTripRequest.userHasCurrentDelegateAccessForImpl(_workerRecId);
             }
 
             /// <summary>
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
             {
                 // Each record keeps its own stack per method name, so chains on different records
                 // do not share a position.
-                Stack<int> callStack = _instance.GetCallStack("checkOnBehalfOf");
+                Stack<int> callStack = _instance.jwr("checkOnBehalfOf");
                 if (callStack != null && checkOnBehalfOfList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when there is no chain state or no handler is left for this type.
-                return _instance.CheckOnBehalfOfCore();
+                return _instance.checkOnBehalfOfImpl();
             }
 
             /// <summary>
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void InvokeUpdate(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("update");
+                Stack<int> callStack = _instance.jwr("update");
                 if (callStack != null && updateList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                _instance.UpdateCore();
+                _instance.jux();
             }
 
             /// <summary>
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool InvokeCheckTravelDates(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("checkTravelDates");
+                Stack<int> callStack = _instance.jwr("checkTravelDates");
                 if (callStack != null && checkTravelDatesList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.CheckTravelDatesCore();
+                return _instance.juy();
             }
 
             /// <summary>
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static decimal InvokeGetPerdiemPerDayForTravelDates(SDSBusinessTripRequest _instance, string _currencyCode, string _tripReportingCurrency, string _tripType, string _sourceCountryRegionCode, long _worker, Microsoft.Dynamics.Ax.Xpp.NoYes _isBed, Microsoft.Dynamics.Ax.Xpp.NoYes _isBreakfast, Microsoft.Dynamics.Ax.Xpp.NoYes _isMealIncluded, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, bool _includeTransDate, bool _byFoundationDims, bool _multiBorderCompany)
             {
-                Stack<int> callStack = SDSBusinessTripRequest.GetPerdiemPerDayForTravelDatesCallStack();
+                Stack<int> callStack = SDSBusinessTripRequest.jxh();
                 if (callStack != null && getPerdiemPerDayForTravelDatesList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                         return _e.Invoke(p1, p2, p3, p4, p5, p6, p7, p8, p9, p10);
                     }
                 }
-                return SDSBusinessTripRequest.GetPerdiemPerDayForTravelDatesCore(_currencyCode, _tripReportingCurrency, _tripType, _sourceCountryRegionCode, _worker, _isBed, _isBreakfast, _isMealIncluded, _transDate, _includeTransDate, _byFoundationDims, _multiBorderCompany);
+                return SDSBusinessTripRequest.juz(_currencyCode, _tripReportingCurrency, _tripType, _sourceCountryRegionCode, _worker, _isBed, _isBreakfast, _isMealIncluded, _transDate, _includeTransDate, _byFoundationDims, _multiBorderCompany);
             }
 
             /// <summary>
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool InvokeCheckReasonCode(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("checkReasonCode");
+                Stack<int> callStack = _instance.jwr("checkReasonCode");
                 if (callStack != null && checkReasonCodeList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.CheckReasonCodeCore();
+                return _instance.jva();
             }
 
             /// <summary>
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool InvokeCheckAlternativeWorker(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("checkAlternativeWorker");
+                Stack<int> callStack = _instance.jwr("checkAlternativeWorker");
                 if (callStack != null && checkAlternativeWorkerList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.CheckAlternativeWorkerCore();
+                return _instance.jvb();
             }
 
             /// <summary>
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool InvokeHasAttachment(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("hasAttachment");
+                Stack<int> callStack = _instance.jwr("hasAttachment");
                 if (callStack != null && hasAttachmentList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.HasAttachmentCore();
+                return _instance.jvc();
             }
 
             /// <summary>
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int InvokeNoOfAttachments(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("noOfAttachments");
+                Stack<int> callStack = _instance.jwr("noOfAttachments");
                 if (callStack != null && noOfAttachmentsList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.NoOfAttachmentsCore();
+                return _instance.jvd();
             }
 
             /// <summary>
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long InvokeMergeDimension(SDSBusinessTripRequest _instance, long _projId, long _ledgerDim, DimensionMerge _dimMerge, bool _includeTransDate, bool _byFoundationDims)
             {
-                Stack<int> callStack = _instance.GetCallStack("mergeDimension");
+                Stack<int> callStack = _instance.jwr("mergeDimension");
                 if (callStack != null && mergeDimensionList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.MergeDimensionCore(_projId, _ledgerDim, _dimMerge, _includeTransDate, _byFoundationDims);
+                return _instance.mergeDimensionCore(_projId, _ledgerDim, _dimMerge, _includeTransDate, _byFoundationDims);
             }
 
             /// <summary>
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static CompanyInfo InvokeCompanyInfo(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("companyInfo");
+                Stack<int> callStack = _instance.jwr("companyInfo");
                 if (callStack != null && companyInfoList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.CompanyInfoCore();
+                return _instance.companyInfoCore();
             }
 
             /// <summary>
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void InvokeLookupProjTable(SDSBusinessTripRequest _instance, FormStringControl _projControl)
             {
-                Stack<int> callStack = SDSBusinessTripRequest.LookupProjTableCallStack();
+                Stack<int> callStack = SDSBusinessTripRequest.jxj();
                 if (callStack != null && lookupProjTableList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                SDSBusinessTripRequest.LookupProjTableCore(_projControl);
+                SDSBusinessTripRequest.lookupProjTableCore(_projControl);
             }
 
             /// <summary>
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void InvokeMergeWorkerDimensionDefault(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("mergeWorkerDimensionDefault");
+                Stack<int> callStack = _instance.jwr("mergeWorkerDimensionDefault");
                 if (callStack != null && mergeWorkerDimensionDefaultList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                _instance.MergeWorkerDimensionDefaultCore();
+                _instance.mergeWorkerDimensionDefaultCore();
             }
 
             /// <summary>
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void InvokeMergeProjectDimensionDefault(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("mergeProjectDimensionDefault");
+                Stack<int> callStack = _instance.jwr("mergeProjectDimensionDefault");
                 if (callStack != null && mergeProjectDimensionDefaultList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                _instance.MergeProjectDimensionDefaultCore();
+                _instance.mergeProjectDimensionDefaultCore();
             }
 
             /// <summary>
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long InvokeGetWorkerDefaultDimension(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("getWorkerDefaultDimension");
+                Stack<int> callStack = _instance.jwr("getWorkerDefaultDimension");
                 if (callStack != null && getWorkerDefaultDimensionList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.GetWorkerDefaultDimensionCore();
+                return _instance.getWorkerDefaultDimensionCore();
             }
 
             /// <summary>
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long InvokeCurrentWorkerDefaultDimension(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("currentWorkerDefaultDimension");
+                Stack<int> callStack = _instance.jwr("currentWorkerDefaultDimension");
                 if (callStack != null && currentWorkerDefaultDimensionList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.CurrentWorkerDefaultDimensionCore();
+                return _instance.currentWorkerDefaultDimensionCore();
             }
 
             /// <summary>
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void InvokeSetDimension(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("setDimension");
+                Stack<int> callStack = _instance.jwr("setDimension");
                 if (callStack != null && setDimensionList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                _instance.SetDimensionCore();
+                _instance.setDimensionOriginal();
             }
 
             /// <summary>
@@ -665,7 +665,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long InvokeCopyDimension(SDSBusinessTripRequest _instance, long _dim, DimensionCopy _dimCopy, bool _copyTransDate)
             {
-                Stack<int> callStack = _instance.GetCallStack("copyDimension");
+                Stack<int> callStack = _instance.jwr("copyDimension");
                 if (callStack != null && copyDimensionList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.CopyDimensionCore(_dim, _dimCopy, _copyTransDate);
+                return _instance.copyDimensionOriginal(_dim, _dimCopy, _copyTransDate);
             }
 
             /// <summary>
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void InvokeConvertBusinessTripToTransEmail(SDSBusinessTripRequest _instance, SDSBusinessTripRequest _sourceRequest)
             {
-                Stack<int> callStack = _instance.GetCallStack("convertBusinessTripToTransEmail");
+                Stack<int> callStack = _instance.jwr("convertBusinessTripToTransEmail");
                 if (callStack != null && convertBusinessTripToTransEmailList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -731,7 +731,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                _instance.ConvertBusinessTripToTransEmailCore(_sourceRequest);
+                _instance.convertBusinessTripToTransEmailOriginal(_sourceRequest);
             }
 
             /// <summary>
@@ -741,7 +741,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool InvokeLinkedWithModifyRequest(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("linkedWithModifyRequest");
+                Stack<int> callStack = _instance.jwr("linkedWithModifyRequest");
                 if (callStack != null && linkedWithModifyRequestList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -767,7 +767,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.LinkedWithModifyRequestCore();
+                return _instance.linkedWithModifyRequestOriginal();
             }
 
             /// <summary>
@@ -776,7 +776,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool InvokeAllowModifyReq(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("allowModifyReq");
+                Stack<int> callStack = _instance.jwr("allowModifyReq");
                 if (callStack != null && allowModifyReqList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -802,7 +802,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.AllowModifyReqCore();
+                return _instance.allowModifyReqOriginal();
             }
 
             /// <summary>
@@ -812,7 +812,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int InvokeTotalBalanceTripDays(SDSBusinessTripRequest _instance)
             {
-                Stack<int> callStack = _instance.GetCallStack("totalBalanceTripDays");
+                Stack<int> callStack = _instance.jwr("totalBalanceTripDays");
                 if (callStack != null && totalBalanceTripDaysList != null && callStack.Count != 0)
                 {
                     int _i = callStack.Peek();
@@ -838,7 +838,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(_i);
                     }
                 }
-                return _instance.TotalBalanceTripDaysCore();
+                return _instance.totalBalanceTripDaysOriginal();
             }
         }
     }

@@ -605,7 +605,7 @@ namespace Dynamics.AX.Application
 		{
 			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkCycleCategoryList.Count <= 0)
 			{
-				return this.jth();
+				return this.checkCycleCategoryImpl();
 			}
 			Stack<int> callStack = null;
 			try

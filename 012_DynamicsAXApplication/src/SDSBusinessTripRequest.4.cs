@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = getChainOfCommandStack("checkDocumnets");
+                    callStack = jwr("checkDocumnets");
                     callStack.Push(0);
                     return SDSBusinessTripRequestCoCHelper.checkDocumnetsChain(this);
                 }
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        releaseChainOfCommandStack("checkDocumnets");
+                        jws("checkDocumnets");
                     }
                 }
             }
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = getChainOfCommandStack("checkLoanedEquipment");
+                    callStack = jwr("checkLoanedEquipment");
                     callStack.Push(0);
                     return SDSBusinessTripRequestCoCHelper.checkLoanedEquipmentChain(this);
                 }
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        releaseChainOfCommandStack("checkLoanedEquipment");
+                        jws("checkLoanedEquipment");
                     }
                 }
             }
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = getChainOfCommandStack("checkNature");
+                    callStack = jwr("checkNature");
                     callStack.Push(0);
                     return SDSBusinessTripRequestCoCHelper.checkNatureChain(this);
                 }
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        releaseChainOfCommandStack("checkNature");
+                        jws("checkNature");
                     }
                 }
             }

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __ch_depth = default;
                 try
                 {
-                    __ch_depth = Get_chain_Stack("checkNoOverLap");
+                    __ch_depth = jwr("checkNoOverLap");
                     // Pushing before the chain runs marks this call as an active level for
                     // checkNoOverLap.
                     __ch_depth.Push(0);
@@ -28,10 +28,10 @@ namespace Dynamics.AX.Application
                 finally 
                 {
                     // Pop runs even when a handler throws, so the depth stack stays balanced. When
-                    // the last entry leaves, the stack is handed back through Put_chain_Stack.
+                    // the last entry leaves, the stack is handed back through jws.
                     __ch_depth.Pop();
                     if (__ch_depth.Count<=0)
-                        Put_chain_Stack("checkNoOverLap");
+                        jws("checkNoOverLap");
                 }
             }
             else

@@ -31,12 +31,12 @@ namespace Dynamics.AX.Application
 			{
 				global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSBusinessTripRequest.xpp", "Dynamics.AX.Application.SDSBusinessTripRequest::checkNoOverLap", 986u);
 				EnterPublisherScope = ManagedSessionState.EnterPublisherScope("table:SDSBusinessTripRequest.checkNoOverLap", 1, "Brivanor");
-				if (this.onPreCheckNoOverLap != null || this.onPostCheckNoOverLap != null)
+				if (onPreCheckNoOverLap != null || onPostCheckNoOverLap != null)
 				{
 					setPublisherDynAXArgs = new XppPrePostArgs(this);
-					if (this.onPreCheckNoOverLap != null)
+					if (onPreCheckNoOverLap != null)
 					{
-						this.onPreCheckNoOverLap.Invoke(setPublisherDynAXArgs);
+						onPreCheckNoOverLap.Invoke(setPublisherDynAXArgs);
 					}
 				}
 				bool  enterPublisherScopeResult_1 = true;
@@ -159,14 +159,14 @@ namespace Dynamics.AX.Application
 				// A conflict ends the method by throwing, so a normal return always yields true
 				// unless a post handler changes the value.
 				enterPublisherScopeResult = enterPublisherScopeResult_1;
-				if (this.onPostCheckNoOverLap != null)
+				if (onPostCheckNoOverLap != null)
 				{
 					// The post handler receives the same args object as the pre handler. This
 					// object exists whenever onPostCheckNoOverLap is set, because it is created
 					// when either handler is present.
 					setPublisherDynAXArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					setPublisherDynAXArgs.setReturnValue(enterPublisherScopeResult);
-					this.onPostCheckNoOverLap.Invoke(setPublisherDynAXArgs);
+					onPostCheckNoOverLap.Invoke(setPublisherDynAXArgs);
 					enterPublisherScopeResult = CastHelper.ToBoolean(setPublisherDynAXArgs.getReturnValue());
 				}
 			}

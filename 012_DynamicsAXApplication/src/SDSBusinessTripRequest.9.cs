@@ -62,13 +62,13 @@ namespace Dynamics.AX.Application
                 isProfilingStarted = ManagedSessionState.EnterPublisherScope(@"table:SDSBusinessTripRequest.checkReturnDate", 1, "Brivanor");
                 // The event args are created only when a pre or post handler is attached. The post
                 // block below relies on _event being set whenever jmx is set.
-                if ((((System.Delegate)this.jmw) != null) 
-                            || (((System.Delegate)this.jmx) != null))
+                if ((((System.Delegate)jmw) != null) 
+                            || (((System.Delegate)jmx) != null))
                 {
                     _event = new XppPrePostArgs(this);
-                    if ((((System.Delegate)this.jmw) != null))
+                    if ((((System.Delegate)jmw) != null))
                     {
-                        this.jmw(_event);
+                        jmw(_event);
                     }
                 }
                 System.Boolean isValid;
@@ -84,11 +84,11 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw(((int)(AifFault.fault(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS","@SDS4558"), args), LabelHelper.GetLabel("SYS","@SYS32112")))));
                 }
                 ret = isValid;
-                if ((((System.Delegate)this.jmx) != null))
+                if ((((System.Delegate)jmx) != null))
                 {
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(ret);
-                    this.jmx(_event);
+                    jmx(_event);
                     // A post handler may override the result, so ret is read back from the event
                     // and not from isValid. A throw above bypasses the post handler entirely.
                     ret = CastHelper.ToBoolean(_event.getReturnValue());
@@ -146,13 +146,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_SDSBusinessTripRequest.xpp", @"Dynamics.AX.Application.SDSBusinessTripRequest::checkPastDate", 1074U);
                 isProfilingStarted = ManagedSessionState.EnterPublisherScope(@"table:SDSBusinessTripRequest.checkPastDate", 1, "Brivanor");
-                if ((((System.Delegate)this.jmy) != null) 
-                            || (((System.Delegate)this.jmz) != null))
+                if ((((System.Delegate)jmy) != null) 
+                            || (((System.Delegate)jmz) != null))
                 {
                     _event = new XppPrePostArgs(this);
-                    if ((((System.Delegate)this.jmy) != null))
+                    if ((((System.Delegate)jmy) != null))
                     {
-                        this.jmy(_event);
+                        jmy(_event);
                     }
                 }
                 System.Boolean isValid;
@@ -231,11 +231,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret = isValid;
-                if ((((System.Delegate)this.jmz) != null))
+                if ((((System.Delegate)jmz) != null))
                 {
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(ret);
-                    this.jmz(_event);
+                    jmz(_event);
                     ret = CastHelper.ToBoolean(_event.getReturnValue());
                 }}
             finally
@@ -288,13 +288,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_SDSBusinessTripRequest.xpp", @"Dynamics.AX.Application.SDSBusinessTripRequest::checkPendingRequest", 1102U);
                 isProfilingStarted = ManagedSessionState.EnterPublisherScope(@"table:SDSBusinessTripRequest.checkPendingRequest", 1, "Brivanor");
-                if ((((System.Delegate)this.jna) != null) 
-                            || (((System.Delegate)this.jnb) != null))
+                if ((((System.Delegate)jna) != null) 
+                            || (((System.Delegate)jnb) != null))
                 {
                     _event = new XppPrePostArgs(this);
-                    if ((((System.Delegate)this.jna) != null))
+                    if ((((System.Delegate)jna) != null))
                     {
-                        this.jna(_event);
+                        jna(_event);
                     }
                 }
                 System.Boolean isValid;
@@ -343,11 +343,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ret = isValid;
-                if ((((System.Delegate)this.jnb) != null))
+                if ((((System.Delegate)jnb) != null))
                 {
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(ret);
-                    this.jnb(_event);
+                    jnb(_event);
                     ret = CastHelper.ToBoolean(_event.getReturnValue());
                 }}
             finally
@@ -405,24 +405,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_SDSBusinessTripRequest.xpp", @"Dynamics.AX.Application.SDSBusinessTripRequest::checkPerdieemCover", 1117U);
                 isProfilingStarted = ManagedSessionState.EnterPublisherScope(@"table:SDSBusinessTripRequest.checkPerdieemCover", 1, "Brivanor");
-                if ((((System.Delegate)this.jnc) != null) 
-                            || (((System.Delegate)this.jnd) != null))
+                if ((((System.Delegate)jnc) != null) 
+                            || (((System.Delegate)jnd) != null))
                 {
                     _event = new XppPrePostArgs(this);
-                    if ((((System.Delegate)this.jnc) != null))
+                    if ((((System.Delegate)jnc) != null))
                     {
-                        this.jnc(_event);
+                        jnc(_event);
                     }
                 }
                 System.Boolean isValid;
                 isValid = true;
         
                 ret = isValid;
-                if ((((System.Delegate)this.jnd) != null))
+                if ((((System.Delegate)jnd) != null))
                 {
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(ret);
-                    this.jnd(_event);
+                    jnd(_event);
                     ret = CastHelper.ToBoolean(_event.getReturnValue());
                 }}
             finally
@@ -474,13 +474,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_SDSBusinessTripRequest.xpp", @"Dynamics.AX.Application.SDSBusinessTripRequest::checkPerdiemAmount", 1133U);
                 isProfilingStarted = ManagedSessionState.EnterPublisherScope(@"table:SDSBusinessTripRequest.checkPerdiemAmount", 1, "Brivanor");
-                if ((((System.Delegate)this.jne) != null) 
-                            || (((System.Delegate)this.jnf) != null))
+                if ((((System.Delegate)jne) != null) 
+                            || (((System.Delegate)jnf) != null))
                 {
                     _event = new XppPrePostArgs(this);
-                    if ((((System.Delegate)this.jne) != null))
+                    if ((((System.Delegate)jne) != null))
                     {
-                        this.jne(_event);
+                        jne(_event);
                     }
                 }
                 System.Boolean isValid;
@@ -498,11 +498,11 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw(((int)(AifFault.fault(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS","@SDS383"), args), LabelHelper.GetLabel("SYS","@SYS32112")))));
                 }
                 ret = isValid;
-                if ((((System.Delegate)this.jnf) != null))
+                if ((((System.Delegate)jnf) != null))
                 {
                     _event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _event.setReturnValue(ret);
-                    this.jnf(_event);
+                    jnf(_event);
                     ret = CastHelper.ToBoolean(_event.getReturnValue());
                 }}
             finally

@@ -417,26 +417,26 @@ namespace Dynamics.AX.Application
             /// Each handler list lines up by index with its Type list. The type at index i names
             /// the class for which the handler at index i applies.
             /// </summary>
-            public static List<noOfAttachmentsEventHandler> noOfAttachmentsList = new List<noOfAttachmentsEventHandler>(4);
+            public static List<aol> noOfAttachmentsList = new List<aol>(4);
             public static List<Type> noOfAttachmentsTypeList = new List<Type>(4);
-            public static List<getDocumentListEventHandler> getDocumentListList = new List<getDocumentListEventHandler>(4);
+            public static List<aom> getDocumentListList = new List<aom>(4);
             public static List<Type> getDocumentListTypeList = new List<Type>(4);
-            public static List<generateDocumentToBlobEventHandler> generateDocumentToBlobList = new List<generateDocumentToBlobEventHandler>(4);
+            public static List<aon> generateDocumentToBlobList = new List<aon>(4);
             public static List<Type> generateDocumentToBlobTypeList = new List<Type>(4);
-            public static List<includeChildTableAttachmentEventHandler> includeChildTableAttachmentList = new List<includeChildTableAttachmentEventHandler>(4);
-            public static List<resetAttachmentNameEventHandler> resetAttachmentNameList = new List<resetAttachmentNameEventHandler>(4);
+            public static List<aoo> includeChildTableAttachmentList = new List<aoo>(4);
+            public static List<aop> resetAttachmentNameList = new List<aop>(4);
             public static List<Type> resetAttachmentNameTypeList = new List<Type>(4);
-            public static List<getWorkerAttachmentTypeListEventHandler> getWorkerAttachmentTypeListList = new List<getWorkerAttachmentTypeListEventHandler>(4);
+            public static List<aoq> getWorkerAttachmentTypeListList = new List<aoq>(4);
             public static List<Type> getWorkerAttachmentTypeListTypeList = new List<Type>(4);
-            public static List<getTotalAttachmentCountEventHandler> getTotalAttachmentCountList = new List<getTotalAttachmentCountEventHandler>(4);
+            public static List<aor> getTotalAttachmentCountList = new List<aor>(4);
             public static List<Type> getTotalAttachmentCountTypeList = new List<Type>(4);
-            public static List<getWorkerAttachmentDetailsListEventHandler> getWorkerAttachmentDetailsListList = new List<getWorkerAttachmentDetailsListEventHandler>(4);
+            public static List<aos> getWorkerAttachmentDetailsListList = new List<aos>(4);
             public static List<Type> getWorkerAttachmentDetailsListTypeList = new List<Type>(4);
-            public static List<scanResultEventHandler> scanResultList = new List<scanResultEventHandler>(4);
+            public static List<aot> scanResultList = new List<aot>(4);
             public static List<Type> scanResultTypeList = new List<Type>(4);
-            public static List<generateReportEventHandler> generateReportList = new List<generateReportEventHandler>(4);
+            public static List<aou> generateReportList = new List<aou>(4);
             public static List<Type> generateReportTypeList = new List<Type>(4);
-            public static List<uploadAzureAccountSaSUrlEventHandler> uploadAzureAccountSaSUrlList = new List<uploadAzureAccountSaSUrlEventHandler>(4);
+            public static List<aov> uploadAzureAccountSaSUrlList = new List<aov>(4);
             public static List<Type> uploadAzureAccountSaSUrlTypeList = new List<Type>(4);
 
             [DebuggerHidden()]

@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainChain = null;
             try
             {
-                chainChain = this.chainEntranceEnter(@"checkMandatoryComment");
+                chainChain = this.kcd(@"checkMandatoryComment");
                 chainChain.Push(0);
                 return SDSEosRequest.SDSEosRequestCoCHelper.checkMandatoryCommentChain(this);
             }
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                 chainChain.Pop();
                 if (chainChain.Count <= 0)
                 {
-                    this.chainEntranceLeave(@"checkMandatoryComment");
+                    this.kce(@"checkMandatoryComment");
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainChain = null;
             try
             {
-                chainChain = this.chainEntranceEnter(@"checkMandatoryConfirmation");
+                chainChain = this.kcd(@"checkMandatoryConfirmation");
                 chainChain.Push(0);
                 return SDSEosRequest.SDSEosRequestCoCHelper.checkMandatoryConfirmationChain(this);
             }
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                 chainChain.Pop();
                 if (chainChain.Count <= 0)
                 {
-                    this.chainEntranceLeave(@"checkMandatoryConfirmation");
+                    this.kce(@"checkMandatoryConfirmation");
                 }
             }
         }
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainChain = null;
             try
             {
-                chainChain = this.chainEntranceEnter(@"insert");
+                chainChain = this.kcd(@"insert");
                 chainChain.Push(0);
                 SDSEosRequest.SDSEosRequestCoCHelper.insertChain(this);
             }
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                 chainChain.Pop();
                 if (chainChain.Count <= 0)
                 {
-                    this.chainEntranceLeave(@"insert");
+                    this.kce(@"insert");
                 }
             }
         }
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainChain = null;
             try
             {
-                chainChain = this.chainEntranceEnter(@"modifiedField");
+                chainChain = this.kcd(@"modifiedField");
                 chainChain.Push(0);
                 SDSEosRequest.SDSEosRequestCoCHelper.modifiedFieldChain(this, _fieldId);
             }
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                 chainChain.Pop();
                 if (chainChain.Count <= 0)
                 {
-                    this.chainEntranceLeave(@"modifiedField");
+                    this.kce(@"modifiedField");
                 }
             }
         }
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainChain = null;
             try
             {
-                chainChain = this.chainEntranceEnter(@"getNoticePeriod");
+                chainChain = this.kcd(@"getNoticePeriod");
                 chainChain.Push(0);
                 return SDSEosRequest.SDSEosRequestCoCHelper.getNoticePeriodChain(this, _setup);
             }
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
                 chainChain.Pop();
                 if (chainChain.Count <= 0)
                 {
-                    this.chainEntranceLeave(@"getNoticePeriod");
+                    this.kce(@"getNoticePeriod");
                 }
             }
         }
@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainChain = null;
             try
             {
-                chainChain = this.chainEntranceEnter(@"validateDelete");
+                chainChain = this.kcd(@"validateDelete");
                 chainChain.Push(0);
                 return SDSEosRequest.SDSEosRequestCoCHelper.validateDeleteChain(this);
             }
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
                 chainChain.Pop();
                 if (chainChain.Count <= 0)
                 {
-                    this.chainEntranceLeave(@"validateDelete");
+                    this.kce(@"validateDelete");
                 }
             }
         }
@@ -765,7 +765,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainChain = null;
             try
             {
-                chainChain = this.chainEntranceEnter(@"checkMandatoryAttachment_Mobile");
+                chainChain = this.kcd(@"checkMandatoryAttachment_Mobile");
                 chainChain.Push(0);
                 return SDSEosRequest.SDSEosRequestCoCHelper.checkMandatoryAttachment_MobileChain(this);
             }
@@ -774,7 +774,7 @@ namespace Dynamics.AX.Application
                 chainChain.Pop();
                 if (chainChain.Count <= 0)
                 {
-                    this.chainEntranceLeave(@"checkMandatoryAttachment_Mobile");
+                    this.kce(@"checkMandatoryAttachment_Mobile");
                 }
             }
         }

@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
             // outermost call unwinds, so re-entrant calls share one stack.
             if (SDSEosRequestCoCHelper.validateWriteList.Count > 0)
             {
-                Stack<int> cs = this.getCoCCallStack("validateWrite");
+                Stack<int> cs = this.kcd("validateWrite");
                 cs.Push(0);
                 try
                 {
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                     cs.Pop();
                     if (cs.Count <= 0)
                     {
-                        this.removeCoCCallStack("validateWrite");
+                        this.kce("validateWrite");
                     }
                 }
             }
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
         {
             if (SDSEosRequestCoCHelper.requestRaisedOnQiwaList.Count > 0)
             {
-                Stack<int> cs = this.getCoCCallStack("requestRaisedOnQiwa");
+                Stack<int> cs = this.kcd("requestRaisedOnQiwa");
                 cs.Push(0);
                 try
                 {
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                     cs.Pop();
                     if (cs.Count <= 0)
                     {
-                        this.removeCoCCallStack("requestRaisedOnQiwa");
+                        this.kce("requestRaisedOnQiwa");
                     }
                 }
             }
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
         {
             if (SDSEosRequestCoCHelper.isMandatoryAttachmentList.Count > 0)
             {
-                Stack<int> cs = this.getCoCCallStack("isMandatoryAttachment");
+                Stack<int> cs = this.kcd("isMandatoryAttachment");
                 cs.Push(0);
                 try
                 {
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                     cs.Pop();
                     if (cs.Count <= 0)
                     {
-                        this.removeCoCCallStack("isMandatoryAttachment");
+                        this.kce("isMandatoryAttachment");
                     }
                 }
             }

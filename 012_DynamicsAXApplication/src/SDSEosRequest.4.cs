@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return kbv();
+            return hasAttachmentCore();
         }
 
 

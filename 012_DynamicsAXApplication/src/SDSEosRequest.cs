@@ -417,12 +417,12 @@ namespace Dynamics.AX.Application
                 // The pre/post argument object is built only when at least one handler is
                 // attached. The post block below relies on this, because it runs only when the
                 // post handler exists.
-                if (this.jyk != null || this.jyl != null)
+                if (jyk != null || jyl != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (this.jyk != null)
+                    if (jyk != null)
                     {
-                        this.jyk(prePostArgs);
+                        jyk(prePostArgs);
                     }
                 }
                 // Whether delete is allowed depends only on WorkflowState, using the shared rule
@@ -432,11 +432,11 @@ namespace Dynamics.AX.Application
 
                 // A post handler receives the computed result and may replace it. The value
                 // returned is whatever the handler leaves, converted back to a boolean.
-                if (this.jyl != null)
+                if (jyl != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    this.jyl(prePostArgs);
+                    jyl(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
             }
@@ -493,12 +493,12 @@ namespace Dynamics.AX.Application
                 /*XppSource: xppSource://Source/OBBEVIA\\AxTable_SDSEosRequest.xpp*/
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSEosRequest.xpp", "Dynamics.AX.Application.SDSEosRequest::allowEdit", 23u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:SDSEosRequest.allowEdit", 1, "Brivanor");
-                if (this.jym != null || this.jyn != null)
+                if (jym != null || jyn != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (this.jym != null)
+                    if (jym != null)
                     {
-                        this.jym(prePostArgs);
+                        jym(prePostArgs);
                     }
                 }
                 // Edit permission uses the same state-only rule, with SDSGlobal deciding per
@@ -506,11 +506,11 @@ namespace Dynamics.AX.Application
                 bool allowed = SDSGlobal.allowEdit(this.WorkflowState);
                 result = allowed;
 
-                if (this.jyn != null)
+                if (jyn != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    this.jyn(prePostArgs);
+                    jyn(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
             }
@@ -568,12 +568,12 @@ namespace Dynamics.AX.Application
                 /*XppSource: xppSource://Source/OBBEVIA\\AxTable_SDSEosRequest.xpp*/
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSEosRequest.xpp", "Dynamics.AX.Application.SDSEosRequest::canSubmit", 44u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:SDSEosRequest.canSubmit", 1, "Brivanor");
-                if (this.jyo != null || this.jyp != null)
+                if (jyo != null || jyp != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (this.jyo != null)
+                    if (jyo != null)
                     {
-                        this.jyo(prePostArgs);
+                        jyo(prePostArgs);
                     }
                 }
                 // Submission needs both conditions: the request has not entered any workflow
@@ -593,11 +593,11 @@ namespace Dynamics.AX.Application
                     result = true;
                 }
 
-                if (this.jyp != null)
+                if (jyp != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    this.jyp(prePostArgs);
+                    jyp(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
             }
@@ -655,12 +655,12 @@ namespace Dynamics.AX.Application
                 /*XppSource: xppSource://Source/OBBEVIA\\AxTable_SDSEosRequest.xpp*/
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSEosRequest.xpp", "Dynamics.AX.Application.SDSEosRequest::checkDocumnets", 104u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:SDSEosRequest.checkDocumnets", 1, "Brivanor");
-                if (this.jyq != null || this.jyr != null)
+                if (jyq != null || jyr != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (this.jyq != null)
+                    if (jyq != null)
                     {
-                        this.jyq(prePostArgs);
+                        jyq(prePostArgs);
                     }
                 }
                 // isValid is never set to false. Every failure throws instead, so this method
@@ -738,11 +738,11 @@ namespace Dynamics.AX.Application
                 }
                 result = isValid;
 
-                if (this.jyr != null)
+                if (jyr != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    this.jyr(prePostArgs);
+                    jyr(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
             }
@@ -801,12 +801,12 @@ namespace Dynamics.AX.Application
                 /*XppSource: xppSource://Source/OBBEVIA\\AxTable_SDSEosRequest.xpp*/
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSEosRequest.xpp", "Dynamics.AX.Application.SDSEosRequest::checkLoanedEquipment", 131u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:SDSEosRequest.checkLoanedEquipment", 1, "Brivanor");
-                if (this.jys != null || this.jyt != null)
+                if (jys != null || jyt != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (this.jys != null)
+                    if (jys != null)
                     {
-                        this.jys(prePostArgs);
+                        jys(prePostArgs);
                     }
                 }
                 bool isValid = true;
@@ -843,11 +843,11 @@ namespace Dynamics.AX.Application
                 }
                 result = isValid;
 
-                if (this.jyt != null)
+                if (jyt != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    this.jyt(prePostArgs);
+                    jyt(prePostArgs);
                     result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
             }
@@ -872,7 +872,7 @@ namespace Dynamics.AX.Application
             // the same depth tracking as the other overridable methods.
             if (SDSEosRequest.SDSEosRequestCoCHelper.checkMandatoryAttachmentList.Count <= 0)
             {
-                return this.kbc();
+                return this.checkMandatoryAttachmentCore();
             }
             Stack<int> callStack = null;
             try

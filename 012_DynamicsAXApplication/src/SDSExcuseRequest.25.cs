@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 }
                 // With no stack, no hook list, or no matching hook left, control falls to the
                 // built-in logic. This is also the last link that every hook chain reaches.
-                instance.setValuesBasedOnShiftOrig();
+                instance.setValuesBasedOnShift_O();
             }
 
             /// <summary>
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                         internalIsShiftWorkerStack.Push(internalIsShiftWorkerIt);
                     }
                 }
-                return instance.isShiftWorkerOrig();
+                return instance.isShiftWorker_O();
             }
 
             /// <summary>
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                         internalEnableCtrlsForOTPeriodStack.Push(internalEnableCtrlsForOTPeriodIt);
                     }
                 }
-                return instance.enableCtrlsForOTPeriodOrig();
+                return instance.kpm();
             }
 
             /// <summary>
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
                         internalConsumedOTsForTimePeriodStack.Push(internalConsumedOTsForTimePeriodIt);
                     }
                 }
-                return instance.consumedOTsForTimePeriodOrig(fromDate, toDate);
+                return instance.kpn(fromDate, toDate);
             }
 
             /// <summary>
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
                         internalCheckOvertimeHoursStack.Push(internalCheckOvertimeHoursIt);
                     }
                 }
-                return instance.checkOvertimeHoursOrig();
+                return instance.kpo();
             }
 
             /// <summary>

@@ -86,12 +86,12 @@ namespace Dynamics.AX.Application
                     bin(
                         bin(field(__k_LeaveReqNature_ID), new valueNode((int)LeaveReqNature), OpEqual),
                         both(
-                            bin(new valueNode((int)LeaveReqNature), new valueNode((int)LeaveReqNature.New), OpEqual),
-                            bin(field(__k_LeaveReqNature_ID), new valueNode((int)LeaveReqNature.Change), OpEqual)),
+                            bin(new valueNode((int)LeaveReqNature), new valueNode((int)SDSLeaveReqNature.New), OpEqual),
+                            bin(field(__k_LeaveReqNature_ID), new valueNode((int)SDSLeaveReqNature.Change), OpEqual)),
                         OpOr),
                     both(
-                        bin(new valueNode((int)LeaveReqNature), new valueNode((int)LeaveReqNature.Change), OpEqual),
-                        bin(field(__k_LeaveReqNature_ID), new valueNode((int)LeaveReqNature.New), OpEqual)),
+                        bin(new valueNode((int)LeaveReqNature), new valueNode((int)SDSLeaveReqNature.Change), OpEqual),
+                        bin(field(__k_LeaveReqNature_ID), new valueNode((int)SDSLeaveReqNature.New), OpEqual)),
                     OpOr);
 
                 // Requests that are Cancelled or PendingAmendment never count as clashes.

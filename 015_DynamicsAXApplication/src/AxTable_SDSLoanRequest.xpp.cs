@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Dispatches to chain-of-command extensions when any are registered, otherwise runs jub
+        /// Dispatches to chain-of-command extensions when any are registered, otherwise runs getLoanPolicyLinesCitizenshipCore
         /// directly.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
         {
             if (Dynamics.AX.Application.SDSLoanRequest.SDSLoanRequestCoCHelper.getLoanPolicyLinesCitizenshipList.Count <= 0)
             {
-                return this.jub(_worker, _loanPolicyRecId);
+                return this.getLoanPolicyLinesCitizenshipCore(_worker, _loanPolicyRecId);
             }
             System.Collections.Generic.Stack<System.Int32> __currentIndentStack = null;
             try

@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    _callStack = EnterContextStatic("isContinuousLeaveExistsForDay");
+                    _callStack = kkx("isContinuousLeaveExistsForDay");
                     _callStack.Push(0);
                     return DRABETROLeaveRequest.DRABETROLeaveRequestCoCHelper.DRABETROLeaveRequest__isContinuousLeaveExistsForDay(this, _restrictLeaveType, _date, _continuityDt, _fwdChk, _continuityDtDefaulted, _fwdChkDefaulted);
                 }
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                     _callStack.Pop();
                     if ((_callStack.Count <= 0))
                     {
-                        ExitContextStatic("isContinuousLeaveExistsForDay");
+                        kky("isContinuousLeaveExistsForDay");
                     }
                 }
             }
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    _callStack = EnterContextStatic("checkWeekendLeaveSetup");
+                    _callStack = kkx("checkWeekendLeaveSetup");
                     _callStack.Push(0);
                     return DRABETROLeaveRequest.DRABETROLeaveRequestCoCHelper.DRABETROLeaveRequest__checkWeekendLeaveSetup(this);
                 }
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                     _callStack.Pop();
                     if ((_callStack.Count <= 0))
                     {
-                        ExitContextStatic("checkWeekendLeaveSetup");
+                        kky("checkWeekendLeaveSetup");
                     }
                 }
             }
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    _callStack = EnterContextStatic("checkContinousLeave");
+                    _callStack = kkx("checkContinousLeave");
                     _callStack.Push(0);
                     return DRABETROLeaveRequest.DRABETROLeaveRequestCoCHelper.DRABETROLeaveRequest__checkContinousLeave(this);
                 }
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                     _callStack.Pop();
                     if ((_callStack.Count <= 0))
                     {
-                        ExitContextStatic("checkContinousLeave");
+                        kky("checkContinousLeave");
                     }
                 }
             }
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    _callStack = EnterContextStatic("checkDocumnets");
+                    _callStack = kkx("checkDocumnets");
                     _callStack.Push(0);
                     return DRABETROLeaveRequest.DRABETROLeaveRequestCoCHelper.DRABETROLeaveRequest__checkDocumnets(this);
                 }
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
                     _callStack.Pop();
                     if ((_callStack.Count <= 0))
                     {
-                        ExitContextStatic("checkDocumnets");
+                        kky("checkDocumnets");
                     }
                 }
             }

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static void ndp(DRABETROLeaveRequest instance, DRABETROLeaveRequest _tableBuffer)
 			{
-				Stack<int> callStack = instance.nkx("convertLeaveReqToTransEmail");
+				Stack<int> callStack = instance.kkx("convertLeaveReqToTransEmail");
 				// A missing stack, a null handler list or an empty stack all mean no chain is in
 				// progress. In each case the standard implementation runs directly.
 				if (callStack != null && convertLeaveReqToTransEmailList != null && callStack.Count > 0)
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static void ndq(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("delete");
+				Stack<int> callStack = instance.kkx("delete");
 				if (callStack != null && deleteList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static bool ndr(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("allowCancel");
+				Stack<int> callStack = instance.kkx("allowCancel");
 				if (callStack != null && allowCancelList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static string nds(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("getCurrentWorkflowStepName");
+				Stack<int> callStack = instance.kkx("getCurrentWorkflowStepName");
 				if (callStack != null && getCurrentWorkflowStepNameList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static bool ndt(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("isWorkflowItemAssignedToCurrentUser");
+				Stack<int> callStack = instance.kkx("isWorkflowItemAssignedToCurrentUser");
 				if (callStack != null && isWorkflowItemAssignedToCurrentUserList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static string ndu(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("getMRNNumber");
+				Stack<int> callStack = instance.kkx("getMRNNumber");
 				if (callStack != null && getMRNNumberList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static bool ndv(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("validateLoanedItem");
+				Stack<int> callStack = instance.kkx("validateLoanedItem");
 				if (callStack != null && validateLoanedItemList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static bool ndw(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("checkRelationShip");
+				Stack<int> callStack = instance.kkx("checkRelationShip");
 				if (callStack != null && checkRelationShipList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static Guid ndx(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("createWFDelegation");
+				Stack<int> callStack = instance.kkx("createWFDelegation");
 				if (callStack != null && createWFDelegationList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static void ndy(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("deleteWFDelegation");
+				Stack<int> callStack = instance.kkx("deleteWFDelegation");
 				if (callStack != null && deleteWFDelegationList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static void ndz(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("validateDelegation");
+				Stack<int> callStack = instance.kkx("validateDelegation");
 				if (callStack != null && validateDelegationList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static string nea(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("getRejectedWorkflowComments");
+				Stack<int> callStack = instance.kkx("getRejectedWorkflowComments");
 				if (callStack != null && getRejectedWorkflowCommentsList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static string neb(DRABETROLeaveRequest instance, DRABETROLeaveRequest _tableBuffer)
 			{
-				Stack<int> callStack = instance.nkx("createLeaveRequest");
+				Stack<int> callStack = instance.kkx("createLeaveRequest");
 				if (callStack != null && createLeaveRequestList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static object[] nec(DRABETROLeaveRequest instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date transDate, DRABETROLeaveRequest _tableBuffer)
 			{
-				Stack<int> callStack = instance.nkx("cancelExtLeaveReq");
+				Stack<int> callStack = instance.kkx("cancelExtLeaveReq");
 				if (callStack != null && cancelExtLeaveReqList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static string ned(DRABETROLeaveRequest instance, long Id)
 			{
-				Stack<int> callStack = instance.nkx("getWorkerRemoteId");
+				Stack<int> callStack = instance.kkx("getWorkerRemoteId");
 				if (callStack != null && getWorkerRemoteIdList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static void nef(DRABETROLeaveRequest instance, DRABETROLeaveSetup _tableBuffer, FormDataSource _fromDataSource)
 			{
-				Stack<int> callStack = instance.nkx("changeDesignTicketBalance");
+				Stack<int> callStack = instance.kkx("changeDesignTicketBalance");
 				if (callStack != null && changeDesignTicketBalanceList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static bool neg(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("validateMuqeemExitReEntry");
+				Stack<int> callStack = instance.kkx("validateMuqeemExitReEntry");
 				if (callStack != null && validateMuqeemExitReEntryList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -661,7 +661,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static string neh(DRABETROLeaveRequest instance, DRABETROLeaveRequest _tableBuffer)
 			{
-				Stack<int> callStack = instance.nkx("createMuqeemRequest");
+				Stack<int> callStack = instance.kkx("createMuqeemRequest");
 				if (callStack != null && createMuqeemRequestList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -695,7 +695,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static void nei(DRABETROLeaveRequest instance, DRABETROLeaveRequest _tableBuffer)
 			{
-				Stack<int> callStack = instance.nkx("createVisaTrans");
+				Stack<int> callStack = instance.kkx("createVisaTrans");
 				if (callStack != null && createVisaTransList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -730,7 +730,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static bool nej(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("validateAnnualReturn");
+				Stack<int> callStack = instance.kkx("validateAnnualReturn");
 				if (callStack != null && validateAnnualReturnList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -764,7 +764,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static void nek(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("getVisaActionType");
+				Stack<int> callStack = instance.kkx("getVisaActionType");
 				if (callStack != null && getVisaActionTypeList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();
@@ -800,7 +800,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHiddenAttribute]
 			public static string nel(DRABETROLeaveRequest instance)
 			{
-				Stack<int> callStack = instance.nkx("getVisaTransactionType");
+				Stack<int> callStack = instance.kkx("getVisaTransactionType");
 				if (callStack != null && getVisaTransactionTypeList != null && callStack.Count > 0)
 				{
 					int nextIndex = callStack.Peek();

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
                 // Each chained method keeps its own per-instance stack of "next handler" indexes,
                 // keyed by the method name, so nested or recursive chains on the same record do
                 // not share a position.
-                System.Collections.Generic.Stack<int> stackOfNext = instance.CoCStackOfNextIndex("getVisaBookingAmount");
+                System.Collections.Generic.Stack<int> stackOfNext = instance.kkx("getVisaBookingAmount");
                 System.Collections.Generic.Stack<int> stackOfNextIndex = stackOfNext;
 
                 // With no stack, no registered wrappers, or an empty stack, the call falls
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chaining scheme as for the visa amount, with its own stack and lists for
                 // the approval step name.
-                System.Collections.Generic.Stack<int> stackOfNext = instance.CoCStackOfNextIndex("getWorkflowApprovalStepName");
+                System.Collections.Generic.Stack<int> stackOfNext = instance.kkx("getWorkflowApprovalStepName");
                 System.Collections.Generic.Stack<int> stackOfNextIndex = stackOfNext;
 
                 if (stackOfNext != null && getWorkflowApprovalStepNameList != null && stackOfNextIndex.Count != 0)
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chaining scheme, for the check on existing leave extensions; the method
                 // returns a string, not a bool.
-                System.Collections.Generic.Stack<int> stackOfNext = instance.CoCStackOfNextIndex("leaveExtensionExists");
+                System.Collections.Generic.Stack<int> stackOfNext = instance.kkx("leaveExtensionExists");
                 System.Collections.Generic.Stack<int> stackOfNextIndex = stackOfNext;
 
                 if (stackOfNext != null && leaveExtensionExistsList != null && stackOfNextIndex.Count != 0)
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chaining scheme, for deciding whether this request extends an earlier
                 // leave.
-                System.Collections.Generic.Stack<int> stackOfNext = instance.CoCStackOfNextIndex("isExtensionRequest");
+                System.Collections.Generic.Stack<int> stackOfNext = instance.kkx("isExtensionRequest");
                 System.Collections.Generic.Stack<int> stackOfNextIndex = stackOfNext;
 
                 if (stackOfNext != null && isExtensionRequestList != null && stackOfNextIndex.Count != 0)
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
             public static DRABETROLeaveRequest nearestPreviousLeave(DRABETROLeaveRequest instance)
             {
                 // Same chaining scheme, for finding the nearest earlier leave record.
-                System.Collections.Generic.Stack<int> stackOfNext = instance.CoCStackOfNextIndex("nearestPreviousLeave");
+                System.Collections.Generic.Stack<int> stackOfNext = instance.kkx("nearestPreviousLeave");
                 System.Collections.Generic.Stack<int> stackOfNextIndex = stackOfNext;
 
                 if (stackOfNext != null && nearestPreviousLeaveList != null && stackOfNextIndex.Count != 0)
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chaining scheme for a void method with two extra arguments; each wrapper
                 // receives both arguments unchanged along with the instance.
-                System.Collections.Generic.Stack<int> stackOfNext = instance.CoCStackOfNextIndex("updateExtending");
+                System.Collections.Generic.Stack<int> stackOfNext = instance.kkx("updateExtending");
                 System.Collections.Generic.Stack<int> stackOfNextIndex = stackOfNext;
 
                 if (stackOfNext != null && updateExtendingList != null && stackOfNextIndex.Count != 0)
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
             public static void handleExtension(DRABETROLeaveRequest instance)
             {
                 // Same chaining scheme for a void method with no arguments.
-                System.Collections.Generic.Stack<int> stackOfNext = instance.CoCStackOfNextIndex("handleExtension");
+                System.Collections.Generic.Stack<int> stackOfNext = instance.kkx("handleExtension");
                 System.Collections.Generic.Stack<int> stackOfNextIndex = stackOfNext;
 
                 if (stackOfNext != null && handleExtensionList != null && stackOfNextIndex.Count != 0)

@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                     __cocStack.Push(0);
                     // The helper runs the registered extensions. When an extension calls next, the
                     // chain ends in the base method.
-                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.mxt(this);
+                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispLeaveBalanceAsOf(this);
                 }
                 finally
                 {
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                 {
                     __cocStack = jpq("getConfrimationTextEn");
                     __cocStack.Push(0);
-                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.mxu(this);
+                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.getConfrimationTextEn(this);
                 }
                 finally
                 {
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                 {
                     __cocStack = jpq("getConfrimationTextAr");
                     __cocStack.Push(0);
-                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.mxv(this);
+                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.getConfrimationTextAr(this);
                 }
                 finally
                 {
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
                 {
                     __cocStack = jpq("dispMPRemovePublicHolidays");
                     __cocStack.Push(0);
-                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.mxw(this);
+                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPRemovePublicHolidays(this);
                 }
                 finally
                 {
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
                 {
                     __cocStack = jpq("dispMPRemoveWeekendOnReturn");
                     __cocStack.Push(0);
-                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.mxx(this);
+                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPRemoveWeekendOnReturn(this);
                 }
                 finally
                 {
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
                 {
                     __cocStack = jpq("dispMPRemoveFirstWeekend");
                     __cocStack.Push(0);
-                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.mxy(this);
+                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPRemoveFirstWeekend(this);
                 }
                 finally
                 {
@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application
                 {
                     __cocStack = jpq("dispMPMaxLeaveNegBalance");
                     __cocStack.Push(0);
-                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.mxz(this);
+                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPMaxLeaveNegBalance(this);
                 }
                 finally
                 {
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
                 {
                     __cocStack = jpq("dispMPMaxLeaveEncashmentNegBalance");
                     __cocStack.Push(0);
-                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.mya(this);
+                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPMaxLeaveEncashmentNegBalance(this);
                 }
                 finally
                 {
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
                     // outermost call ends.
                     __cocStack = jpq("dispMPWorkCalendar");
                     __cocStack.Push(0);
-                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.myb(this);
+                    return DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPWorkCalendar(this);
                 }
                 finally
                 {

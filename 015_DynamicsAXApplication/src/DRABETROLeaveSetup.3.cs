@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool validateField(DRABETROLeaveSetup instance, int _fieldId)
             {
-                Stack<int> chain = instance.getChainIndexStack("validateField");
+                Stack<int> chain = instance.jpq("validateField");
                 // An empty stack means no chain call is in progress for this method, so the
                 // standard logic runs directly.
                 if (chain != null && validateFieldList != null && chain.Count != 0)
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string getTranslatedText(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("getTranslatedText");
+                Stack<int> chain = instance.jpq("getTranslatedText");
                 if (chain != null && getTranslatedTextList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -108,13 +108,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.getTranslatedTextStandard();
+                return instance.jpb();
             }
 
             [DebuggerHidden]
             public static MPLeaveBalanceAsOf dispLeaveBalanceAsOf(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("dispLeaveBalanceAsOf");
+                Stack<int> chain = instance.jpq("dispLeaveBalanceAsOf");
                 if (chain != null && dispLeaveBalanceAsOfList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -136,13 +136,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.dispLeaveBalanceAsOfStandard();
+                return instance.jpc();
             }
 
             [DebuggerHidden]
             public static string getConfrimationTextEn(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("getConfrimationTextEn");
+                Stack<int> chain = instance.jpq("getConfrimationTextEn");
                 if (chain != null && getConfrimationTextEnList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -164,13 +164,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.getConfrimationTextEnStandard();
+                return instance.jpd();
             }
 
             [DebuggerHidden]
             public static string getConfrimationTextAr(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("getConfrimationTextAr");
+                Stack<int> chain = instance.jpq("getConfrimationTextAr");
                 if (chain != null && getConfrimationTextArList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -192,13 +192,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.getConfrimationTextArStandard();
+                return instance.jpe();
             }
 
             [DebuggerHidden]
             public static NoYes dispMPRemovePublicHolidays(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("dispMPRemovePublicHolidays");
+                Stack<int> chain = instance.jpq("dispMPRemovePublicHolidays");
                 if (chain != null && dispMPRemovePublicHolidaysList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -220,13 +220,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.dispMPRemovePublicHolidaysStandard();
+                return instance.jpf();
             }
 
             [DebuggerHidden]
             public static NoYes dispMPRemoveWeekendOnReturn(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("dispMPRemoveWeekendOnReturn");
+                Stack<int> chain = instance.jpq("dispMPRemoveWeekendOnReturn");
                 if (chain != null && dispMPRemoveWeekendOnReturnList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -247,13 +247,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.dispMPRemoveWeekendOnReturnStandard();
+                return instance.jpg();
             }
 
             [DebuggerHidden]
             public static NoYes dispMPRemoveFirstWeekend(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("dispMPRemoveFirstWeekend");
+                Stack<int> chain = instance.jpq("dispMPRemoveFirstWeekend");
                 if (chain != null && dispMPRemoveFirstWeekendList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -274,13 +274,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.dispMPRemoveFirstWeekendStandard();
+                return instance.jph();
             }
 
             [DebuggerHidden]
             public static decimal dispMPMaxLeaveNegBalance(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("dispMPMaxLeaveNegBalance");
+                Stack<int> chain = instance.jpq("dispMPMaxLeaveNegBalance");
                 if (chain != null && dispMPMaxLeaveNegBalanceList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -302,13 +302,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.dispMPMaxLeaveNegBalanceStandard();
+                return instance.jpi();
             }
 
             [DebuggerHidden]
             public static int dispMPMaxLeaveEncashmentNegBalance(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("dispMPMaxLeaveEncashmentNegBalance");
+                Stack<int> chain = instance.jpq("dispMPMaxLeaveEncashmentNegBalance");
                 if (chain != null && dispMPMaxLeaveEncashmentNegBalanceList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -330,13 +330,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.dispMPMaxLeaveEncashmentNegBalanceStandard();
+                return instance.jpj();
             }
 
             [DebuggerHidden]
             public static MPWorkCalendar dispMPWorkCalendar(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("dispMPWorkCalendar");
+                Stack<int> chain = instance.jpq("dispMPWorkCalendar");
                 if (chain != null && dispMPWorkCalendarList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -357,13 +357,13 @@ namespace Dynamics.AX.Application
                         chain.Push(i);
                     }
                 }
-                return instance.dispMPWorkCalendarStandard();
+                return instance.jpk();
             }
 
             [DebuggerHidden]
             public static decimal getMaxTicketNegBalance(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("getMaxTicketNegBalance");
+                Stack<int> chain = instance.jpq("getMaxTicketNegBalance");
                 if (chain != null && getMaxTicketNegBalanceList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static decimal getMaxTicketEncashmentNegBalance(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("getMaxTicketEncashmentNegBalance");
+                Stack<int> chain = instance.jpq("getMaxTicketEncashmentNegBalance");
                 if (chain != null && getMaxTicketEncashmentNegBalanceList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool showTicketBalanceControls(DRABETROLeaveSetup instance)
             {
-                Stack<int> chain = instance.getChainIndexStack("showTicketBalanceControls");
+                Stack<int> chain = instance.jpq("showTicketBalanceControls");
                 if (chain != null && showTicketBalanceControlsList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool mandatoryAttachmentSupports(DRABETROLeaveSetup instance, DRABETROLeaveReqNature _nature)
             {
-                Stack<int> chain = instance.getChainIndexStack("mandatoryAttachmentSupports");
+                Stack<int> chain = instance.jpq("mandatoryAttachmentSupports");
                 if (chain != null && mandatoryAttachmentSupportsList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void modifiedField(DRABETROLeaveSetup instance, int _fieldId)
             {
-                Stack<int> chain = instance.getChainIndexStack("modifiedField");
+                Stack<int> chain = instance.jpq("modifiedField");
                 if (chain != null && modifiedFieldList != null && chain.Count != 0)
                 {
                     int i = chain.Peek();

@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("checkReasonCode");
+                callStack = this.kkx("checkReasonCode");
                 callStack.Push(0);
                 return DRABETROLeaveRequestCoCHelper.checkReasonCodeNext(this);
             }
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                 // still used by outer wrappers.
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("checkReasonCode");
+                    this.kky("checkReasonCode");
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("checkFromToDateHolidayStatus");
+                callStack = this.kkx("checkFromToDateHolidayStatus");
                 callStack.Push(0);
                 return DRABETROLeaveRequestCoCHelper.checkFromToDateHolidayStatusNext(this, _extendFromDt, _extendToDate, _leaveTypeId, _workerRecId, _checkFromDate, _checkToDate, _checkLeaveTypeId, _checkWorkerRecId);
             }
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("checkFromToDateHolidayStatus");
+                    this.kky("checkFromToDateHolidayStatus");
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("checkAlternativeWorker");
+                callStack = this.kkx("checkAlternativeWorker");
                 callStack.Push(0);
                 return DRABETROLeaveRequestCoCHelper.checkAlternativeWorkerNext(this);
             }
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("checkAlternativeWorker");
+                    this.kky("checkAlternativeWorker");
                 }
             }
         }
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("leaveReturnExists");
+                callStack = this.kkx("leaveReturnExists");
                 callStack.Push(0);
                 return DRABETROLeaveRequestCoCHelper.leaveReturnExistsNext(this);
             }
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("leaveReturnExists");
+                    this.kky("leaveReturnExists");
                 }
             }
         }
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("hasAttachment");
+                callStack = this.kkx("hasAttachment");
                 callStack.Push(0);
                 return DRABETROLeaveRequestCoCHelper.hasAttachmentNext(this);
             }
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("hasAttachment");
+                    this.kky("hasAttachment");
                 }
             }
         }
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("linkedWithModifyRequest");
+                callStack = this.kkx("linkedWithModifyRequest");
                 callStack.Push(0);
                 return DRABETROLeaveRequestCoCHelper.linkedWithModifyRequestNext(this);
             }
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("linkedWithModifyRequest");
+                    this.kky("linkedWithModifyRequest");
                 }
             }
         }

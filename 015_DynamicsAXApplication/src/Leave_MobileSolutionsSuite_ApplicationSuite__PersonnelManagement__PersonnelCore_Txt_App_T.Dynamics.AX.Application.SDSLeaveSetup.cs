@@ -6,6 +6,13 @@ namespace Dynamics.AX.Application
     {
         public partial class SDSLeaveSetupDebuggerProxy
         {
+            private SDSLeaveSetup debuggedObject;
+
+            public SDSLeaveSetupDebuggerProxy(SDSLeaveSetup debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+
             /// <summary>
             /// Converts a boxed field value from the debugger into a nullable enum. A null value
             /// becomes null rather than throwing, so an unset field shows as empty in the debugger

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
 			{
 				// Lookups by request id take no record type, so every registered entry runs in
 				// list order without a type check.
-				Stack<int> stack = SDSGeneralRequestTrans.getFindCallDepth();
+				Stack<int> stack = SDSGeneralRequestTrans.jna();
 				// The top of the stack is the index of the next registered add-on for the current
 				// call. A null or empty stack means no chain is active, so the standard lookup
 				// runs directly.
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
 					int index;
 					if((index = stack.Peek()) < findList.Count)
 					{
-						FindDelegate func = findList[index];
+						var func = findList[index];
 						string _reqId2 = _reqId;
 						bool _forUpdate2 = _forUpdate;
 						ConcurrencyModel _concurrencyModel2 = _concurrencyModel;
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached when no chain is active or every entry has already run. The standard
 				// lookup then answers, with the extra flags passed through unchanged.
-				return SDSGeneralRequestTrans.RunOncefind(_reqId, _forUpdate, _concurrencyModel, p3, p4);
+				return SDSGeneralRequestTrans.jlt(_reqId, _forUpdate, _concurrencyModel, p3, p4);
 			}
 
 			/// <summary>
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 					int index;
 					if((index = stack.Peek()) < findRecIdList.Count)
 					{
-						FindRecIdDelegate func = findRecIdList[index];
+						var func = findRecIdList[index];
 						long _recId2 = _recId;
 						bool _forUpdate2 = _forUpdate;
 						Stack<int> stack2 = stack;
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
 			{
 				// The depth stack is kept per method name on this record. Chains for different
 				// methods or different records do not share a position.
-				Stack<int> stack = instance.getCallDepth("updateForecastLine");
+				Stack<int> stack = instance.getChainStack("updateForecastLine");
 				if(stack != null && updateForecastLineList != null && stack.Count > 0)
 				{
 					int num;
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 						}
 						if(num < updateForecastLineList.Count)
 						{
-							UpdateForecastLineDelegate action = updateForecastLineList[num];
+							var action = updateForecastLineList[num];
 							SDSGeneralRequestTrans arg = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
 					int index;
 					if((index = stack.Peek()) < UpdateWFStatusList.Count)
 					{
-						UpdateWFStatusDelegate action = UpdateWFStatusList[index];
+						var action = UpdateWFStatusList[index];
 						long _reqRecId2 = _reqRecId;
 						SDSWorkflowState _wfState2 = _wfState;
 						bool p3b = p3;
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static WorkflowVersionTable RunOncegetWorkflowVersionTable(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("getWorkflowVersionTable");
+				Stack<int> stack = instance.getChainStack("getWorkflowVersionTable");
 				if(stack != null && getWorkflowVersionTableList != null && stack.Count > 0)
 				{
 					int num;
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 						}
 						if(num < getWorkflowVersionTableList.Count)
 						{
-							GetWorkflowVersionTableDelegate func = getWorkflowVersionTableList[num];
+							var func = getWorkflowVersionTableList[num];
 							SDSGeneralRequestTrans arg = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static WorkflowWorkItemTable RunOncegetWorkflowWorkItemForCurrentUser(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("getWorkflowWorkItemForCurrentUser");
+				Stack<int> stack = instance.getChainStack("getWorkflowWorkItemForCurrentUser");
 				if(stack != null && getWorkflowWorkItemForCurrentUserList != null && stack.Count > 0)
 				{
 					int num;
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
 						}
 						if(num < getWorkflowWorkItemForCurrentUserList.Count)
 						{
-							GetWorkflowWorkItemForCurrentUserDelegate func = getWorkflowWorkItemForCurrentUserList[num];
+							var func = getWorkflowWorkItemForCurrentUserList[num];
 							SDSGeneralRequestTrans arg = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void RunOnceupdate(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("update");
+				Stack<int> stack = instance.getChainStack("update");
 				if(stack != null && updateList != null && stack.Count > 0)
 				{
 					int num;
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
 						}
 						if(num < updateList.Count)
 						{
-							UpdateDelegate action = updateList[num];
+							var action = updateList[num];
 							SDSGeneralRequestTrans arg = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static SDSGeneralTransferWorkerAction RunOncegetTransferWorkerActionFromRequestId(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("getTransferWorkerActionFromRequestId");
+				Stack<int> stack = instance.getChainStack("getTransferWorkerActionFromRequestId");
 				if(stack != null && getTransferWorkerActionFromRequestIdList != null && stack.Count > 0)
 				{
 					int num;
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
 						}
 						if(num < getTransferWorkerActionFromRequestIdList.Count)
 						{
-							GetTransferWorkerActionFromRequestIdDelegate func = getTransferWorkerActionFromRequestIdList[num];
+							var func = getTransferWorkerActionFromRequestIdList[num];
 							SDSGeneralRequestTrans arg = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static SDSGeneralTransferWorkerAction RunOncegetTransferWorkerAction(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("getTransferWorkerAction");
+				Stack<int> stack = instance.getChainStack("getTransferWorkerAction");
 				if(stack != null && getTransferWorkerActionList != null && stack.Count > 0)
 				{
 					int num;
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
 						}
 						if(num < getTransferWorkerActionList.Count)
 						{
-							GetTransferWorkerActionDelegate func = getTransferWorkerActionList[num];
+							var func = getTransferWorkerActionList[num];
 							SDSGeneralRequestTrans arg = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.RunOncegetTransferWorkerAction();
+				return instance.getTransferWorkerActionBody();
 			}
 
 			/// <summary>
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static SDSGeneralReqMedicalCoveringType RunOnceMedicalCoveringType(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("MedicalCoveringType");
+				Stack<int> stack = instance.getChainStack("MedicalCoveringType");
 				if(stack != null && MedicalCoveringTypeList != null && stack.Count > 0)
 				{
 					int num;
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
 						}
 						if(num < MedicalCoveringTypeList.Count)
 						{
-							MedicalCoveringTypeDelegate func = MedicalCoveringTypeList[num];
+							var func = MedicalCoveringTypeList[num];
 							SDSGeneralRequestTrans arg = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string RunOnceMedicalArabicPledge(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("MedicalArabicPledge");
+				Stack<int> stack = instance.getChainStack("MedicalArabicPledge");
 				if(stack != null && MedicalArabicPledgeList != null && stack.Count > 0)
 				{
 					int num;
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
 						}
 						if(num < MedicalArabicPledgeList.Count)
 						{
-							MedicalArabicPledgeDelegate func = MedicalArabicPledgeList[num];
+							var func = MedicalArabicPledgeList[num];
 							SDSGeneralRequestTrans arg = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string RunOnceMedicalEnglishPledge(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("MedicalEnglishPledge");
+				Stack<int> stack = instance.getChainStack("MedicalEnglishPledge");
 				if(stack != null && MedicalEnglishPledgeList != null && stack.Count > 0)
 				{
 					int num;
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
 						}
 						if(num < MedicalEnglishPledgeList.Count)
 						{
-							MedicalEnglishPledgeDelegate func = MedicalEnglishPledgeList[num];
+							var func = MedicalEnglishPledgeList[num];
 							SDSGeneralRequestTrans arg = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool RunOncecheckReasonCode(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("checkReasonCode");
+				Stack<int> stack = instance.getChainStack("checkReasonCode");
 				if(stack != null && checkReasonCodeList != null && stack.Count > 0)
 				{
 					int index;
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < checkReasonCodeList.Count)
 						{
-							CheckReasonCodeDelegate func = checkReasonCodeList[index];
+							var func = checkReasonCodeList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool RunOncevalidateField(SDSGeneralRequestTrans instance, int _customFieldId)
 			{
-				Stack<int> stack = instance.getCallDepth("validateField");
+				Stack<int> stack = instance.getChainStack("validateField");
 				if(stack != null && validateFieldList != null && stack.Count > 0)
 				{
 					int index;
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < validateFieldList.Count)
 						{
-							ValidateFieldDelegate func = validateFieldList[index];
+							var func = validateFieldList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							int _customFieldId2 = _customFieldId;
 							Stack<int> stack2 = stack;
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void RunOncedoConvertDisciplinary(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("doConvertDisciplinary");
+				Stack<int> stack = instance.getChainStack("doConvertDisciplinary");
 				if(stack != null && doConvertDisciplinaryList != null && stack.Count > 0)
 				{
 					int index;
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < doConvertDisciplinaryList.Count)
 						{
-							DoConvertDisciplinaryDelegate action = doConvertDisciplinaryList[index];
+							var action = doConvertDisciplinaryList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				instance.RunOncedoConvertDisciplinary();
+				instance.jmh();
 			}
 
 			/// <summary>
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static int RunOncenoOfAttachments(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("noOfAttachments");
+				Stack<int> stack = instance.getChainStack("noOfAttachments");
 				if(stack != null && noOfAttachmentsList != null && stack.Count > 0)
 				{
 					int index;
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < noOfAttachmentsList.Count)
 						{
-							NoOfAttachmentsDelegate func = noOfAttachmentsList[index];
+							var func = noOfAttachmentsList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.RunOncenoOfAttachments();
+				return instance.jmi();
 			}
 
 			/// <summary>
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void RunOnceconvertDisciplinaryReqToTransEmail(SDSGeneralRequestTrans instance, SDSGeneralRequestTrans _transRequest)
 			{
-				Stack<int> stack = instance.getCallDepth("convertDisciplinaryReqToTransEmail");
+				Stack<int> stack = instance.getChainStack("convertDisciplinaryReqToTransEmail");
 				if(stack != null && convertDisciplinaryReqToTransEmailList != null && stack.Count > 0)
 				{
 					int index;
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < convertDisciplinaryReqToTransEmailList.Count)
 						{
-							ConvertDisciplinaryReqToTransEmailDelegate action = convertDisciplinaryReqToTransEmailList[index];
+							var action = convertDisciplinaryReqToTransEmailList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							SDSGeneralRequestTrans _transRequest2 = _transRequest;
 							Stack<int> stack2 = stack;
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				instance.RunOnceconvertDisciplinaryReqToTransEmail(_transRequest);
+				instance.jmj(_transRequest);
 			}
 
 			/// <summary>
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool RunOnceallowPrint(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("allowPrint");
+				Stack<int> stack = instance.getChainStack("allowPrint");
 				if(stack != null && allowPrintList != null && stack.Count > 0)
 				{
 					int index;
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < allowPrintList.Count)
 						{
-							AllowPrintDelegate func = allowPrintList[index];
+							var func = allowPrintList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.RunOnceallowPrint();
+				return instance.jmk();
 			}
 
 			/// <summary>
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool RunOnceallowPrintWithoutAttestation(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("allowPrintWithoutAttestation");
+				Stack<int> stack = instance.getChainStack("allowPrintWithoutAttestation");
 				if(stack != null && allowPrintWithoutAttestationList != null && stack.Count > 0)
 				{
 					int index;
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < allowPrintWithoutAttestationList.Count)
 						{
-							AllowPrintWithoutAttestationDelegate func = allowPrintWithoutAttestationList[index];
+							var func = allowPrintWithoutAttestationList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.RunOnceallowPrintWithoutAttestation();
+				return instance.jml();
 			}
 
 			/// <summary>
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string RunOncegetMRNNumber(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("getMRNNumber");
+				Stack<int> stack = instance.getChainStack("getMRNNumber");
 				if(stack != null && getMRNNumberList != null && stack.Count > 0)
 				{
 					int index;
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < getMRNNumberList.Count)
 						{
-							GetMRNNumberDelegate func = getMRNNumberList[index];
+							var func = getMRNNumberList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string RunOncegetRejectedWorkflowComments(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("getRejectedWorkflowComments");
+				Stack<int> stack = instance.getChainStack("getRejectedWorkflowComments");
 				if(stack != null && getRejectedWorkflowCommentsList != null && stack.Count > 0)
 				{
 					int index;
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < getRejectedWorkflowCommentsList.Count)
 						{
-							GetRejectedWorkflowCommentsDelegate func = getRejectedWorkflowCommentsList[index];
+							var func = getRejectedWorkflowCommentsList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -727,7 +727,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool RunOnceenablePayrolDeduction(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("enablePayrolDeduction");
+				Stack<int> stack = instance.getChainStack("enablePayrolDeduction");
 				if(stack != null && enablePayrolDeductionList != null && stack.Count > 0)
 				{
 					int index;
@@ -739,7 +739,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < enablePayrolDeductionList.Count)
 						{
-							EnablePayrolDeductionDelegate func = enablePayrolDeductionList[index];
+							var func = enablePayrolDeductionList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool RunOncevalidateMedicalInsuranceCover(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getCallDepth("validateMedicalInsuranceCover");
+				Stack<int> stack = instance.getChainStack("validateMedicalInsuranceCover");
 				if(stack != null && validateMedicalInsuranceCoverList != null && stack.Count > 0)
 				{
 					int index;
@@ -772,7 +772,7 @@ namespace Dynamics.AX.Application
 						}
 						if(index < validateMedicalInsuranceCoverList.Count)
 						{
-							ValidateMedicalInsuranceCoverDelegate func = validateMedicalInsuranceCoverList[index];
+							var func = validateMedicalInsuranceCoverList[index];
 							SDSGeneralRequestTrans instance2 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();

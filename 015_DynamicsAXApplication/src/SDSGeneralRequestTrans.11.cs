@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
 			{
 				// This chain is kept per instance and keyed by the method name, so two records
 				// working through their chains at once do not share a position.
-				Stack<int> stack = instance.getInvocationListCounterStack(nameof(SDSGeneralRequestTrans.checkRequestedAndNoOfVisa));
+				Stack<int> stack = instance.getChainStack(nameof(SDSGeneralRequestTrans.checkRequestedAndNoOfVisa));
 				// The chain runs only when a position has been pushed and handlers are registered.
 				// With an empty stack, no list, or every handler already used, the built-in check
 				// runs directly.
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							Func<SDSGeneralRequestTrans, bool> action = checkRequestedAndNoOfVisaList[invocationIndex];
+							var action = checkRequestedAndNoOfVisaList[invocationIndex];
 							SDSGeneralRequestTrans arg0 = instance;
 							Stack<int> stack1 = stack;
 							// The stored index is moved past the handler before it runs. A nested
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
 				}
 				// This is the end of the chain. It is reached on the first call with no handlers,
 				// or after the last matching handler has moved on.
-				return instance.checkRequestedAndNoOfVisa();
+				return instance.jmq();
 			}
 			/// <summary>
 			/// Routes the static pledge-existence check through registered handlers, then through
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
 				// Static members have no per-instance chain, so the position comes from a counter
 				// stack shared by every call to this method. No handler is filtered by type here;
 				// every registered one runs in order.
-				Stack<int> stack = getExistsPledgeTransCounterStack();
+				Stack<int> stack = jng();
 				if (stack != null && existsPledgeTransList != null && stack.Count > 0)
 				{
 					int invocationIndex;
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
 					{
 						// The stored index is advanced before the call, so re-entry from inside
 						// the handler moves on to the next handler.
-						Func<long, string, bool> action = existsPledgeTransList[invocationIndex];
+						var action = existsPledgeTransList[invocationIndex];
 						long arg0 = _requestId;
 						string arg1 = _requestGroupId;
 						Stack<int> stack1 = stack;
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
 						return action(arg0, arg1);
 					}
 				}
-				return SDSGeneralRequestTrans.existsPledgeTrans(_requestId, _requestGroupId);
+				return SDSGeneralRequestTrans.jmr(_requestId, _requestGroupId);
 			}
 			/// <summary>
 			/// Routes request creation through registered handlers, then through the built-in
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void createGeneralRequestByNature(SDSGeneralRequestTrans instance, long _worker, SDSGeneralNature _generalNature, string _generalCode, string _sendTo, string _sendToEn, SDSSourceRequest _source, SDSReportLang _reportLang, bool _sendEmail, bool _arrivalDepartureInfoExist, bool _pledgeInfoRequired, bool _isMCRPledgeRequired)
 			{
-				Stack<int> stack = getCreateGeneralRequestByNatureCounterStack();
+				Stack<int> stack = jni();
 				if (stack != null && createGeneralRequestByNatureList != null && stack.Count > 0)
 				{
 					int invocationIndex;
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 						// The handler signature has only the first seven values. The e-mail,
 						// arrival/departure, pledge-info and MCR pledge flags never reach a
 						// handler; only the built-in call below receives them.
-						Action<long, SDSGeneralNature, string, string, string, SDSSourceRequest, SDSReportLang> action = createGeneralRequestByNatureList[invocationIndex];
+						var action = createGeneralRequestByNatureList[invocationIndex];
 						long arg0 = _worker;
 						SDSGeneralNature arg1 = _generalNature;
 						string arg2 = _generalCode;
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool createPledgeTrans(SDSGeneralRequestTrans instance, long _worker, bool _monetaryPledge, bool _isMCRPledgeRequired)
 			{
-				Stack<int> stack = getCreatePledgeTransCounterStack();
+				Stack<int> stack = jnk();
 				if (stack != null && createPledgeTransList != null && stack.Count > 0)
 				{
 					int invocationIndex;
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
 					{
 						// Handlers take just the worker and the monetary flag, so the MCR pledge
 						// flag reaches only the built-in call at the end of the chain.
-						Func<long, bool, bool> action = createPledgeTransList[invocationIndex];
+						var action = createPledgeTransList[invocationIndex];
 						long arg0 = _worker;
 						bool arg1 = _monetaryPledge;
 						Stack<int> stack1 = stack;
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
 						return action(arg0, arg1);
 					}
 				}
-				return SDSGeneralRequestTrans.createPledgeTrans(_worker, _monetaryPledge, _isMCRPledgeRequired);
+				return SDSGeneralRequestTrans.createPledgeTrans__Basic(_worker, _monetaryPledge, _isMCRPledgeRequired);
 			}
 			/// <summary>
 			/// Routes the bank-loan account update through registered handlers, then through the
@@ -163,13 +163,13 @@ namespace Dynamics.AX.Application
 			{
 				// The counter stack for this method is static, so one position is shared by every
 				// call to it.
-				Stack<int> stack = SDSGeneralRequestTrans.getUpdateBankAccountLoanCounterStack();
+				Stack<int> stack = SDSGeneralRequestTrans.jnm();
 				if (stack != null && updateBankAccountLoanList != null && stack.Count > 0)
 				{
 					int invocationIndex;
 					if ((invocationIndex = stack.Peek()) < updateBankAccountLoanList.Count)
 					{
-						Action<SDSGeneralRequestTrans> action = updateBankAccountLoanList[invocationIndex];
+						var action = updateBankAccountLoanList[invocationIndex];
 						SDSGeneralRequestTrans arg0 = _generalRequestTrans;
 						Stack<int> stack1 = stack;
 						stack1.Pop();
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				SDSGeneralRequestTrans.updateBankAccountLoan(_generalRequestTrans);
+				SDSGeneralRequestTrans.updateBankAccountLoan__Basic(_generalRequestTrans);
 			}
 			/// <summary>
 			/// Same type-filtered chain as the visa check, applied to the bank-loan restriction
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool checkRestrictWithBankLoan(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getInvocationListCounterStack(nameof(SDSGeneralRequestTrans.checkRestrictWithBankLoan));
+				Stack<int> stack = instance.getChainStack(nameof(SDSGeneralRequestTrans.checkRestrictWithBankLoan));
 				if (stack != null && checkRestrictWithBankLoanList != null && stack.Count > 0)
 				{
 					int invocationIndex;
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							Func<SDSGeneralRequestTrans, bool> action = checkRestrictWithBankLoanList[invocationIndex];
+							var action = checkRestrictWithBankLoanList[invocationIndex];
 							SDSGeneralRequestTrans arg0 = instance;
 							Stack<int> stack1 = stack;
 							stack1.Pop();
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.checkRestrictWithBankLoan();
+				return instance.jmv();
 			}
 			/// <summary>
 			/// Same type-filtered chain, applied to the general-setup service value check. The
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool checkGeneralSetupServiceValue(SDSGeneralRequestTrans instance)
 			{
-				Stack<int> stack = instance.getInvocationListCounterStack(nameof(SDSGeneralRequestTrans.checkGeneralSetupServiceValue));
+				Stack<int> stack = instance.getChainStack(nameof(SDSGeneralRequestTrans.checkGeneralSetupServiceValue));
 				if (stack != null && checkGeneralSetupServiceValueList != null && stack.Count > 0)
 				{
 					int invocationIndex;
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							Func<SDSGeneralRequestTrans, bool> action = checkGeneralSetupServiceValueList[invocationIndex];
+							var action = checkGeneralSetupServiceValueList[invocationIndex];
 							SDSGeneralRequestTrans arg0 = instance;
 							Stack<int> stack1 = stack;
 							stack1.Pop();
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.checkGeneralSetupServiceValue();
+				return instance.checkGeneralSetupServiceValue__Basic();
 			}
 			/// <summary>
 			/// Routes the visitor e-mail through registered handlers, then through the built-in
@@ -261,13 +261,13 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void sendEmailFromVisitor(SDSGeneralRequestTrans instance, SDSGeneralRequestTrans _generalRequestTrans)
 			{
-				Stack<int> stack = SDSGeneralRequestTrans.getSendEmailFromVisitorCounterStack();
+				Stack<int> stack = SDSGeneralRequestTrans.jno();
 				if (stack != null && sendEmailFromVisitorList != null && stack.Count > 0)
 				{
 					int invocationIndex;
 					if ((invocationIndex = stack.Peek()) < sendEmailFromVisitorList.Count)
 					{
-						Action<SDSGeneralRequestTrans> action = sendEmailFromVisitorList[invocationIndex];
+						var action = sendEmailFromVisitorList[invocationIndex];
 						SDSGeneralRequestTrans arg0 = _generalRequestTrans;
 						Stack<int> stack1 = stack;
 						stack1.Pop();
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				SDSGeneralRequestTrans.sendEmailFromVisitor(_generalRequestTrans);
+				SDSGeneralRequestTrans.jmx(_generalRequestTrans);
 			}
 		}
 

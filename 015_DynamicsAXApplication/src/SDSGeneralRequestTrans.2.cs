@@ -71,9 +71,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getCallStack("checkMandatoryConfirmation");
+                callStack = this.getChainStack("checkMandatoryConfirmation");
                 callStack.Push(0);
-                return SDSGeneralRequestTransCoCHelper.checkMandatoryConfirmationSkipCoc(this);
+                return SDSGeneralRequestTransCoCHelper.CoC_checkMandatoryConfirmation(this);
             }
             finally
             {
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.removeCallStack("checkMandatoryConfirmation");
+                    this.removeChainStack("checkMandatoryConfirmation");
                 }
             }
         }
@@ -97,16 +97,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getCallStack("checkConfirmationText");
+                callStack = this.getChainStack("checkConfirmationText");
                 callStack.Push(0);
-                return SDSGeneralRequestTransCoCHelper.checkConfirmationTextSkipCoc(this);
+                return SDSGeneralRequestTransCoCHelper.CoC_checkConfirmationText(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.removeCallStack("checkConfirmationText");
+                    this.removeChainStack("checkConfirmationText");
                 }
             }
         }
@@ -173,16 +173,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getCallStack("delete");
+                callStack = this.getChainStack("delete");
                 callStack.Push(0);
-                SDSGeneralRequestTransCoCHelper.deleteSkipCoc(this);
+                SDSGeneralRequestTransCoCHelper.CoC_delete(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.removeCallStack("delete");
+                    this.removeChainStack("delete");
                 }
             }
         }
@@ -269,16 +269,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getCallStack("initValue");
+                callStack = this.getChainStack("initValue");
                 callStack.Push(0);
-                SDSGeneralRequestTransCoCHelper.initValueSkipCoc(this);
+                SDSGeneralRequestTransCoCHelper.CoC_initValue(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.removeCallStack("initValue");
+                    this.removeChainStack("initValue");
                 }
             }
         }
@@ -335,16 +335,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getCallStack("insert");
+                callStack = this.getChainStack("insert");
                 callStack.Push(0);
-                SDSGeneralRequestTransCoCHelper.insertSkipCoc(this);
+                SDSGeneralRequestTransCoCHelper.CoC_insert(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.removeCallStack("insert");
+                    this.removeChainStack("insert");
                 }
             }
         }

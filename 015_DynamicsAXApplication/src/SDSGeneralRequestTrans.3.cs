@@ -31,15 +31,15 @@ namespace Dynamics.AX.Application
         Stack<int> callStack = (Stack<int>) null;
         try
         {
-          callStack = this.jmy(nameof (modifiedField));
+          callStack = this.getChainStack(nameof (modifiedField));
           callStack.Push(0);
-          SDSGeneralRequestTransCoCHelper.mwe(this, _fieldId);
+          SDSGeneralRequestTransCoCHelper.CoC_modifiedField(this, _fieldId);
         }
         finally
         {
           callStack.Pop();
           if (callStack.Count <= 0)
-            this.jmz(nameof (modifiedField));
+            this.removeChainStack(nameof (modifiedField));
         }
       }
     }
@@ -219,15 +219,15 @@ namespace Dynamics.AX.Application
         Stack<int> callStack = (Stack<int>) null;
         try
         {
-          callStack = this.jmy(nameof (updateWorkflowState));
+          callStack = this.getChainStack(nameof (updateWorkflowState));
           callStack.Push(0);
-          SDSGeneralRequestTransCoCHelper.mwf(this, _workflowState);
+          SDSGeneralRequestTransCoCHelper.CoC_updateWorkflowState(this, _workflowState);
         }
         finally
         {
           callStack.Pop();
           if (callStack.Count <= 0)
-            this.jmz(nameof (updateWorkflowState));
+            this.removeChainStack(nameof (updateWorkflowState));
         }
       }
     }
@@ -274,15 +274,15 @@ namespace Dynamics.AX.Application
       Stack<int> callStack = (Stack<int>) null;
       try
       {
-        callStack = this.jmy(nameof (doTransferWorker));
+        callStack = this.getChainStack(nameof (doTransferWorker));
         callStack.Push(0);
-        return SDSGeneralRequestTransCoCHelper.mwg(this);
+        return SDSGeneralRequestTransCoCHelper.CoC_doTransferWorker(this);
       }
       finally
       {
         callStack.Pop();
         if (callStack.Count <= 0)
-          this.jmz(nameof (doTransferWorker));
+          this.removeChainStack(nameof (doTransferWorker));
       }
     }
 
@@ -349,15 +349,15 @@ namespace Dynamics.AX.Application
       Stack<int> callStack = (Stack<int>) null;
       try
       {
-        callStack = this.jmy(nameof (validateDelete));
+        callStack = this.getChainStack(nameof (validateDelete));
         callStack.Push(0);
-        return SDSGeneralRequestTransCoCHelper.mwh(this);
+        return SDSGeneralRequestTransCoCHelper.CoC_validateDelete(this);
       }
       finally
       {
         callStack.Pop();
         if (callStack.Count <= 0)
-          this.jmz(nameof (validateDelete));
+          this.removeChainStack(nameof (validateDelete));
       }
     }
 
@@ -416,15 +416,15 @@ namespace Dynamics.AX.Application
       Stack<int> callStack = (Stack<int>) null;
       try
       {
-        callStack = this.jmy(nameof (checkMandatoryAttachment_Mobile));
+        callStack = this.getChainStack(nameof (checkMandatoryAttachment_Mobile));
         callStack.Push(0);
-        return SDSGeneralRequestTransCoCHelper.mwi(this);
+        return SDSGeneralRequestTransCoCHelper.CoC_checkMandatoryAttachment_Mobile(this);
       }
       finally
       {
         callStack.Pop();
         if (callStack.Count <= 0)
-          this.jmz(nameof (checkMandatoryAttachment_Mobile));
+          this.removeChainStack(nameof (checkMandatoryAttachment_Mobile));
       }
     }
     [DebuggerHidden]
@@ -454,15 +454,15 @@ namespace Dynamics.AX.Application
       Stack<int> callStack = (Stack<int>) null;
       try
       {
-        callStack = this.jmy(nameof (validateWrite));
+        callStack = this.getChainStack(nameof (validateWrite));
         callStack.Push(0);
-        return SDSGeneralRequestTransCoCHelper.mwj(this, _fromMobile, _useDefaultFromMobile);
+        return SDSGeneralRequestTransCoCHelper.CoC_validateWrite(this, _fromMobile, _useDefaultFromMobile);
       }
       finally
       {
         callStack.Pop();
         if (callStack.Count <= 0)
-          this.jmz(nameof (validateWrite));
+          this.removeChainStack(nameof (validateWrite));
       }
     }
 
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
         // DisciplinaryWorker skips it.
         if (this.GeneralNature == SDSGeneralNature.Disciplinary && this.DisciplinaryWorker != 0L)
           flag1 = flag1 ? MPWorkerDisciplinaryTransaction.checkWorkerAttendanceSetup(this.DisciplinaryWorker) : false;
-        flag1 = flag1 ? this.checkMandatoryComment() : false;
+        flag1 = flag1 ? this.checkMandatoryComment_Original() : false;
         if (this.GeneralNature == SDSGeneralNature.TransferWorker && this.getTransferWorkerAction() != SDSGeneralTransferWorkerAction_Values.Dimension)
         {
           // Moving a worker to the same position fails here. flag1 is overwritten, so any earlier
@@ -551,15 +551,15 @@ namespace Dynamics.AX.Application
       Stack<int> callStack = (Stack<int>) null;
       try
       {
-        callStack = this.jmy(nameof (isMandatoryAttachment));
+        callStack = this.getChainStack(nameof (isMandatoryAttachment));
         callStack.Push(0);
-        return SDSGeneralRequestTransCoCHelper.mwk(this);
+        return SDSGeneralRequestTransCoCHelper.CoC_isMandatoryAttachment(this);
       }
       finally
       {
         callStack.Pop();
         if (callStack.Count <= 0)
-          this.jmz(nameof (isMandatoryAttachment));
+          this.removeChainStack(nameof (isMandatoryAttachment));
       }
     }
 
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
         if (SDSGeneralRequestTrans.jna() == null)
           SDSGeneralRequestTrans.jnb(new Stack<int>());
         SDSGeneralRequestTrans.jna().Push(0);
-        return SDSGeneralRequestTransCoCHelper.mwl(null, _transactionId, _forUpdate, _concurrencyModel, _useDefaultForUpdate, _useDefaultConcurrencyModel);
+        return SDSGeneralRequestTransCoCHelper.RunOncefind(null, _transactionId, _forUpdate, _concurrencyModel, _useDefaultForUpdate, _useDefaultConcurrencyModel);
       }
       finally
       {

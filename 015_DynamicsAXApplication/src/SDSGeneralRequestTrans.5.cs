@@ -97,9 +97,9 @@ namespace Dynamics.AX.Application
       {
         // The depth stack tracks nested calls of this method through the extension chain; cleanup
         // runs only when the outermost call unwinds.
-        callDepth = this.jmy("noOfAttachments");
+        callDepth = this.getChainStack("noOfAttachments");
         callDepth.Push(0);
-        return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxa(this);
+        return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.RunOncenoOfAttachments(this);
       }
       finally
       {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
         // balanced.
         callDepth.Pop();
         if (callDepth.Count <= 0)
-          this.jmz("noOfAttachments");
+          this.removeChainStack("noOfAttachments");
       }
     }
 
@@ -181,15 +181,15 @@ namespace Dynamics.AX.Application
       Stack<int> callDepth = null;
       try
       {
-        callDepth = this.jmy("convertDisciplinaryReqToTransEmail");
+        callDepth = this.getChainStack("convertDisciplinaryReqToTransEmail");
         callDepth.Push(0);
-        SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxb(this, _request);
+        SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.RunOnceconvertDisciplinaryReqToTransEmail(this, _request);
       }
       finally
       {
         callDepth.Pop();
         if (callDepth.Count <= 0)
-          this.jmz("convertDisciplinaryReqToTransEmail");
+          this.removeChainStack("convertDisciplinaryReqToTransEmail");
       }
     }
 
@@ -393,15 +393,15 @@ namespace Dynamics.AX.Application
       Stack<int> callDepth = null;
       try
       {
-        callDepth = this.jmy("allowPrint");
+        callDepth = this.getChainStack("allowPrint");
         callDepth.Push(0);
-        return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxc(this);
+        return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.RunOnceallowPrint(this);
       }
       finally
       {
         callDepth.Pop();
         if (callDepth.Count <= 0)
-          this.jmz("allowPrint");
+          this.removeChainStack("allowPrint");
       }
     }
 
@@ -464,15 +464,15 @@ namespace Dynamics.AX.Application
       Stack<int> callDepth = null;
       try
       {
-        callDepth = this.jmy("allowPrintWithoutAttestation");
+        callDepth = this.getChainStack("allowPrintWithoutAttestation");
         callDepth.Push(0);
-        return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxd(this);
+        return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.RunOnceallowPrintWithoutAttestation(this);
       }
       finally
       {
         callDepth.Pop();
         if (callDepth.Count <= 0)
-          this.jmz("allowPrintWithoutAttestation");
+          this.removeChainStack("allowPrintWithoutAttestation");
       }
     }
   }

@@ -126,9 +126,9 @@ namespace Dynamics.AX.Application
 	        {
 	            // The call depth is tracked so that the chain-of-command context is cleared only
 	            // when the outermost call unwinds.
-	            stack = jmy("checkRequestedAndNoOfVisa");
+	            stack = getChainStack("checkRequestedAndNoOfVisa");
 	            stack.Push(0);
-	            return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxi(this);
+	            return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.checkRequestedAndNoOfVisa(this);
 	        }
 	        finally
 	        {
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
 	            stack.Pop();
 	            if (stack.Count <= 0)
 	            {
-	                jmz("checkRequestedAndNoOfVisa");
+	                removeChainStack("checkRequestedAndNoOfVisa");
 	            }
 	        }
 	    }
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
 	                jnh(new Stack<int>());
 	            }
 	            jng().Push(0);
-	            return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxj(null, _workerRecId, _requestId);
+	            return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.existsPledgeTrans(null, _workerRecId, _requestId);
 	        }
 	        finally
 	        {
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
 	                    jnj(new Stack<int>());
 	                }
 	                jni().Push(0);
-	                SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxk(null, _workerRecId, _nature, _requestId, _reasonCode, _comments, _source, _reportLang, _reasonCodeDefault, _commentsDefault, _sourceDefault, _reportLangDefault);
+	                SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.createGeneralRequestByNature(null, _workerRecId, _nature, _requestId, _reasonCode, _comments, _source, _reportLang, _reasonCodeDefault, _commentsDefault, _sourceDefault, _reportLangDefault);
 	                return;
 	            }
 	            finally

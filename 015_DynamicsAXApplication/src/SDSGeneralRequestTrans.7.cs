@@ -21,16 +21,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default;
                 try
                 {
-                    callStack = jmy("checkRestrictWithBankLoan");
+                    callStack = getChainStack("checkRestrictWithBankLoan");
                     callStack.Push(0);
-                    return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxn(this);
+                    return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.checkRestrictWithBankLoan(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        jmz("checkRestrictWithBankLoan");
+                        removeChainStack("checkRestrictWithBankLoan");
                     }
                 }
             }
@@ -48,16 +48,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default;
                 try
                 {
-                    callStack = jmy("checkGeneralSetupServiceValue");
+                    callStack = getChainStack("checkGeneralSetupServiceValue");
                     callStack.Push(0);
-                    return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxo(this);
+                    return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.checkGeneralSetupServiceValue(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        jmz("checkGeneralSetupServiceValue");
+                        removeChainStack("checkGeneralSetupServiceValue");
                     }
                 }
             }
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                         jnl(new Stack<int>());
                     }
                     jnk().Push(0);
-                    return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxl(null, _workerRecId, validate, validateIsDefault);
+                    return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.createPledgeTrans(null, _workerRecId, validate, validateIsDefault);
                 }
                 finally
                 {
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                         jnn(new Stack<int>());
                     }
                     jnm().Push(0);
-                    SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxm(null, _trans);
+                    SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.updateBankAccountLoan(null, _trans);
                 }
                 finally
                 {
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                         jnp(new Stack<int>());
                     }
                     jno().Push(0);
-                    SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mxp(null, _generalRequestTrans);
+                    SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.sendEmailFromVisitor(null, _generalRequestTrans);
                 }
                 finally
                 {

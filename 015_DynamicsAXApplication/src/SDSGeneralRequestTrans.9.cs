@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_hasAttachment(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("hasAttachment");
+                var coc_stack = instance.getChainStack("hasAttachment");
                 // A null stack, an empty stack or no registered extension list all send the call
                 // directly to the base hasAttachment. The three checks are short-circuited so that
                 // a null stack is never asked for its Count.
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                 }
                 // Base behaviour. It runs when the chain is exhausted or was never set up for this
                 // call.
-                return instance.CoC_hasAttachment();
+                return instance.jkw();
             }
             /// <summary>
             /// Same dispatch as hasAttachment, keyed by "allowEdit". The string must match the key
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_allowEdit(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("allowEdit");
+                var coc_stack = instance.getChainStack("allowEdit");
                 if (coc_stack != null && allowEditList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_allowEdit();
+                return instance.jkx();
             }
             /// <summary>
             /// Dispatches allowCancel along the same chain rules. With no fitting extension, the
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_allowCancel(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("allowCancel");
+                var coc_stack = instance.getChainStack("allowCancel");
                 if (coc_stack != null && allowCancelList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_allowCancel();
+                return instance.jky();
             }
             /// <summary>
             /// Dispatches canSubmit. The stack key "canSubmit" is distinct from
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_canSubmit(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("canSubmit");
+                var coc_stack = instance.getChainStack("canSubmit");
                 if (coc_stack != null && canSubmitList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_canSubmit();
+                return instance.jkz();
             }
             /// <summary>
             /// Dispatches canSubmitToWorkflow. The workflow type and the check-state flag are
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_canSubmitToWorkflow(SDSGeneralRequestTrans instance, System.String _workflowType, bool _checkState)
             {
-                var coc_stack = instance.CoC_GetStack("canSubmitToWorkflow");
+                var coc_stack = instance.getChainStack("canSubmitToWorkflow");
                 if (coc_stack != null && canSubmitToWorkflowList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_checkOnBehalfOf(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("checkOnBehalfOf");
+                var coc_stack = instance.getChainStack("checkOnBehalfOf");
                 if (coc_stack != null && checkOnBehalfOfList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_checkDocumnets(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("checkDocumnets");
+                var coc_stack = instance.getChainStack("checkDocumnets");
                 if (coc_stack != null && checkDocumnetsList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_checkLoanedEquipment(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("checkLoanedEquipment");
+                var coc_stack = instance.getChainStack("checkLoanedEquipment");
                 if (coc_stack != null && checkLoanedEquipmentList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_checkMandatoryAttachment(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("checkMandatoryAttachment");
+                var coc_stack = instance.getChainStack("checkMandatoryAttachment");
                 if (coc_stack != null && checkMandatoryAttachmentList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_checkEmployeeSignature(SDSGeneralRequestTrans instance, System.String _workflowType, bool _checkState)
             {
-                var coc_stack = instance.CoC_GetStack("checkEmployeeSignature");
+                var coc_stack = instance.getChainStack("checkEmployeeSignature");
                 if (coc_stack != null && checkEmployeeSignatureList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_checkMandatoryComment(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("checkMandatoryComment");
+                var coc_stack = instance.getChainStack("checkMandatoryComment");
                 if (coc_stack != null && checkMandatoryCommentList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_checkMandatoryComment();
+                return instance.checkMandatoryComment_Original();
             }
             /// <summary>
             /// Dispatches checkMandatoryConfirmation along the same chain rules.
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_checkMandatoryConfirmation(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("checkMandatoryConfirmation");
+                var coc_stack = instance.getChainStack("checkMandatoryConfirmation");
                 if (coc_stack != null && checkMandatoryConfirmationList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_checkMandatoryConfirmation();
+                return instance.checkMandatoryConfirmation_Original();
             }
             /// <summary>
             /// Dispatches checkConfirmationText along the same chain rules.
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_checkConfirmationText(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("checkConfirmationText");
+                var coc_stack = instance.getChainStack("checkConfirmationText");
                 if (coc_stack != null && checkConfirmationTextList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_checkConfirmationText();
+                return instance.checkConfirmationText_Original();
             }
             /// <summary>
             /// Dispatches delete. There is no result to pass back, so completion of the chosen
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void CoC_delete(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("delete");
+                var coc_stack = instance.getChainStack("delete");
                 if (coc_stack != null && deleteList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.CoC_delete();
+                instance.delete_Original();
             }
             /// <summary>
             /// Dispatches initValue. Like delete, it either runs one extension or runs the base
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void CoC_initValue(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("initValue");
+                var coc_stack = instance.getChainStack("initValue");
                 if (coc_stack != null && initValueList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.CoC_initValue();
+                instance.initValue_Original();
             }
             /// <summary>
             /// Dispatches insert under the same void-method rule: one extension or the base, never
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void CoC_insert(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("insert");
+                var coc_stack = instance.getChainStack("insert");
                 if (coc_stack != null && insertList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.CoC_insert();
+                instance.insert_Original();
             }
             /// <summary>
             /// Dispatches modifiedField. The field id is passed through unchanged to the extension
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void CoC_modifiedField(SDSGeneralRequestTrans instance, System.Int32 _fieldId)
             {
-                var coc_stack = instance.CoC_GetStack("modifiedField");
+                var coc_stack = instance.getChainStack("modifiedField");
                 if (coc_stack != null && modifiedFieldList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.CoC_modifiedField(_fieldId);
+                instance.modifiedFieldImpl(_fieldId);
             }
             /// <summary>
             /// Dispatches updateWorkflowState, forwarding the requested state unchanged.
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void CoC_updateWorkflowState(SDSGeneralRequestTrans instance, SDSWorkflowState _state)
             {
-                var coc_stack = instance.CoC_GetStack("updateWorkflowState");
+                var coc_stack = instance.getChainStack("updateWorkflowState");
                 if (coc_stack != null && updateWorkflowStateList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.CoC_updateWorkflowState(_state);
+                instance.updateWorkflowStateImpl(_state);
             }
             /// <summary>
             /// Dispatches doTransferWorker along the same chain rules. The boolean result comes
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_doTransferWorker(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("doTransferWorker");
+                var coc_stack = instance.getChainStack("doTransferWorker");
                 if (coc_stack != null && doTransferWorkerList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -710,7 +710,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_doTransferWorker();
+                return instance.doTransferWorkerImpl();
             }
             /// <summary>
             /// Dispatches validateDelete along the same chain rules. A false result from any
@@ -719,7 +719,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_validateDelete(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("validateDelete");
+                var coc_stack = instance.getChainStack("validateDelete");
                 if (coc_stack != null && validateDeleteList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_validateDelete();
+                return instance.validateDeleteImpl();
             }
             /// <summary>
             /// Dispatches checkMandatoryAttachment_Mobile under its own stack key.
@@ -751,7 +751,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_checkMandatoryAttachment_Mobile(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("checkMandatoryAttachment_Mobile");
+                var coc_stack = instance.getChainStack("checkMandatoryAttachment_Mobile");
                 if (coc_stack != null && checkMandatoryAttachment_MobileList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -775,7 +775,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_checkMandatoryAttachment_Mobile();
+                return instance.jlq();
             }
             /// <summary>
             /// Dispatches validateWrite. The insertCall and updateCall flags are forwarded
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_validateWrite(SDSGeneralRequestTrans instance, System.Boolean insertCall, System.Boolean updateCall)
             {
-                var coc_stack = instance.CoC_GetStack("validateWrite");
+                var coc_stack = instance.getChainStack("validateWrite");
                 if (coc_stack != null && validateWriteList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -808,7 +808,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_validateWrite(insertCall, updateCall);
+                return instance.validateWriteImpl(insertCall, updateCall);
             }
             /// <summary>
             /// Dispatches isMandatoryAttachment along the same chain rules.
@@ -816,7 +816,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool CoC_isMandatoryAttachment(SDSGeneralRequestTrans instance)
             {
-                var coc_stack = instance.CoC_GetStack("isMandatoryAttachment");
+                var coc_stack = instance.getChainStack("isMandatoryAttachment");
                 if (coc_stack != null && isMandatoryAttachmentList != null && coc_stack.Count != 0)
                 {
                     int i = coc_stack.Peek();
@@ -840,7 +840,7 @@ namespace Dynamics.AX.Application
                         coc_stack.Push(i);
                     }
                 }
-                return instance.CoC_isMandatoryAttachment();
+                return instance.jls();
             }
         } // Helper class closure
         #endregion AX Class Extension

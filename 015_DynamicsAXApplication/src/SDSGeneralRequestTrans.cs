@@ -25,11 +25,11 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.jmy("allowDelete");
+                callStack = this.getChainStack("allowDelete");
                 // One entry is pushed for each active call. Nested or re-entrant calls to
                 // allowDelete on the same record share this stack.
                 callStack.Push(0);
-                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mvn(this);
+                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.nextAllowDelete(this);
             }
             finally
             {
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                 // to zero. Inner calls return without it.
                 if (callStack.Count <= 0)
                 {
-                    this.jmz("allowDelete");
+                    this.removeChainStack("allowDelete");
                 }
             }
         }
@@ -115,16 +115,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.jmy("hasAttachment");
+                callStack = this.getChainStack("hasAttachment");
                 callStack.Push(0);
-                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mvo(this);
+                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.CoC_hasAttachment(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.jmz("hasAttachment");
+                    this.removeChainStack("hasAttachment");
                 }
             }
         }
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                 binNode recIdMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefRecId_ID), new valueNode(this.RecId), 18);
                 // The RefTableId must also match this table's id. Without it, a DocuRef on another
                 // table that happens to share the RecId would count as an attachment.
-                binNode tableMatch = PredefinedFunctions.newBinNode(recIdMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new valueNode(this.__k_SDSGeneralRequestTransId), 18), 13);
+                binNode tableMatch = PredefinedFunctions.newBinNode(recIdMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(docuRef, DocuRef.__k_RefTableId_ID), new valueNode(__k_SDSGeneralRequestTransId), 18), 13);
                 // The RefCompanyId must match curext(). Attachments filed under another company
                 // are not seen, so the answer can differ when the same record is viewed from
                 // another company context.
@@ -220,16 +220,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.jmy("allowEdit");
+                callStack = this.getChainStack("allowEdit");
                 callStack.Push(0);
-                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mvp(this);
+                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.CoC_allowEdit(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.jmz("allowEdit");
+                    this.removeChainStack("allowEdit");
                 }
             }
         }
@@ -291,16 +291,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.jmy("allowCancel");
+                callStack = this.getChainStack("allowCancel");
                 callStack.Push(0);
-                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mvq(this);
+                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.CoC_allowCancel(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.jmz("allowCancel");
+                    this.removeChainStack("allowCancel");
                 }
             }
         }
@@ -361,16 +361,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.jmy("canSubmit");
+                callStack = this.getChainStack("canSubmit");
                 callStack.Push(0);
-                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.mvr(this);
+                return SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.CoC_canSubmit(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.jmz("canSubmit");
+                    this.removeChainStack("canSubmit");
                 }
             }
         }
@@ -1139,7 +1139,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override int __tablehandle()
         {
-            return this.__k_SDSGeneralRequestTransId;
+            return __k_SDSGeneralRequestTransId;
         }
     }
 }

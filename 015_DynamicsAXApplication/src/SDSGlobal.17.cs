@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string getOpenFileNameChain(SDSGlobal instance, int Emplid, object[] extensions, string Title, string Filter, string Ext, string FilePath, int Option, bool allowMultiSelect, bool displayOnly, bool canEdit)
             {
-                Stack<int> stack = SDSGlobal.getOpenFileNameStack();
+                Stack<int> stack = SDSGlobal.flx();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getOpenFileNameList != null && stack2.Count > 0)
@@ -430,13 +430,13 @@ namespace Dynamics.AX.Application
 
                 // All ten arguments reach the built-in version, including the three flags that
                 // extensions never see.
-                return SDSGlobal.getOpenFileNameOriginal(Emplid, extensions, Title, Filter, Ext, FilePath, Option, allowMultiSelect, displayOnly, canEdit);
+                return SDSGlobal.fjh(Emplid, extensions, Title, Filter, Ext, FilePath, Option, allowMultiSelect, displayOnly, canEdit);
             }
 
             [DebuggerHidden]
             public static string getPhotoChain(SDSGlobal instance, long Employee)
             {
-                Stack<int> stack = SDSGlobal.getPhotoStack();
+                Stack<int> stack = SDSGlobal.flz();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getPhotoList != null && stack2.Count > 0)
@@ -456,13 +456,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getPhotoOriginal(Employee);
+                return SDSGlobal.fji(Employee);
             }
 
             [DebuggerHidden]
             public static string getStoriesPhotoChain(SDSGlobal instance, DRABETROAnnouncementUserResponse ReceiverEmplid)
             {
-                Stack<int> stack = SDSGlobal.getStoriesPhotoStack();
+                Stack<int> stack = SDSGlobal.fmb();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getStoriesPhotoList != null && stack2.Count > 0)
@@ -482,13 +482,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getStoriesPhotoOriginal(ReceiverEmplid);
+                return SDSGlobal.fjj(ReceiverEmplid);
             }
 
             [DebuggerHidden]
             public static string getHeaderImageChain(SDSGlobal instance)
             {
-                Stack<int> stack = SDSGlobal.getHeaderImageStack();
+                Stack<int> stack = SDSGlobal.fmd();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getHeaderImageList != null && stack2.Count > 0)
@@ -507,13 +507,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getHeaderImageOriginal();
+                return SDSGlobal.fjk();
             }
 
             [DebuggerHidden]
             public static string getFooterImageChain(SDSGlobal instance)
             {
-                Stack<int> stack = SDSGlobal.getFooterImageStack();
+                Stack<int> stack = SDSGlobal.fmf();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getFooterImageList != null && stack2.Count > 0)
@@ -532,13 +532,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getFooterImageOriginal();
+                return SDSGlobal.fjl();
             }
 
             [DebuggerHidden]
             public static string getCompanyLogoChain(SDSGlobal instance)
             {
-                Stack<int> stack = SDSGlobal.getCompanyLogoStack();
+                Stack<int> stack = SDSGlobal.fmh();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getCompanyLogoList != null && stack2.Count > 0)
@@ -557,13 +557,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getCompanyLogoOriginal();
+                return SDSGlobal.fjm();
             }
 
             [DebuggerHidden]
             public static string getQRCodeLetterChain(SDSGlobal instance, SDSGeneralRequestTrans _sdsGeneralRequestTransIn)
             {
-                Stack<int> stack = SDSGlobal.getQRCodeLetterStack();
+                Stack<int> stack = SDSGlobal.fmj();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getQRCodeLetterList != null && stack2.Count > 0)
@@ -583,13 +583,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getQRCodeLetterOriginal(_sdsGeneralRequestTransIn);
+                return SDSGlobal.fjn(_sdsGeneralRequestTransIn);
             }
 
             [DebuggerHidden]
             public static SDSPaySlipSourceType getSourceTypeChain(SDSGlobal instance, MPTransactionTypeAll _mpTransType)
             {
-                Stack<int> stack = SDSGlobal.getSourceTypeStack();
+                Stack<int> stack = SDSGlobal.fml();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getSourceTypeList != null && stack2.Count > 0)
@@ -609,13 +609,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getSourceTypeOriginal(_mpTransType);
+                return SDSGlobal.fjo(_mpTransType);
             }
 
             [DebuggerHidden]
             public static decimal leaveBalanceChain(SDSGlobal instance, long Emplid, string BalanceCode, Microsoft.Dynamics.Ax.Xpp.AxShared.Date BalanceDate, bool displayOnly)
             {
-                Stack<int> stack = SDSGlobal.leaveBalanceStack();
+                Stack<int> stack = SDSGlobal.fmn();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && leaveBalanceList != null && stack2.Count > 0)
@@ -639,13 +639,13 @@ namespace Dynamics.AX.Application
 
                 // The built-in balance is used only when no extension is left. Otherwise the first
                 // remaining extension's decimal is returned as is.
-                return SDSGlobal.leaveBalanceOriginal(Emplid, BalanceCode, BalanceDate, displayOnly);
+                return SDSGlobal.fjp(Emplid, BalanceCode, BalanceDate, displayOnly);
             }
 
             [DebuggerHidden]
             public static decimal ticketBalanceChain(SDSGlobal instance, long Emplid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date BalanceDate)
             {
-                Stack<int> stack = SDSGlobal.ticketBalanceStack();
+                Stack<int> stack = SDSGlobal.fmp();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && ticketBalanceList != null && stack2.Count > 0)
@@ -666,13 +666,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.ticketBalanceOriginal(Emplid, BalanceDate);
+                return SDSGlobal.fjq(Emplid, BalanceDate);
             }
 
             [DebuggerHidden]
             public static bool attachFileChain(SDSGlobal instance, int _TableId, long _WorkerRecId, string _Name, string _FilePath)
             {
-                Stack<int> stack = SDSGlobal.attachFileStack();
+                Stack<int> stack = SDSGlobal.fmr();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && attachFileList != null && stack2.Count > 0)
@@ -695,7 +695,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.attachFileOriginal(_TableId, _WorkerRecId, _Name, _FilePath);
+                return SDSGlobal.fjr(_TableId, _WorkerRecId, _Name, _FilePath);
             }
 
             [DebuggerHidden]

@@ -283,7 +283,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static DRABETROShiftRequestWorkerList lvl(SDSGlobal instance, long _employeeRecId, string _inputWorker, string _companyId = "", bool _showShiftInSameGroup = false, bool _allowSwapToSameWorkerShift = false, bool validateAssignmentOverride = true)
 		{
-			var stackLocal = getShiftRequesterWorkerLookupForServiceRecursion();
+			var stackLocal = SDSGlobal.fnz();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && getShiftRequesterWorkerLookupForServiceList != null && recursion.Count != 0)
 			{
@@ -300,7 +300,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__employeeRecId, arg__inputWorker, arg__companyId);
 				}
 			}
-			return getShiftRequesterWorkerLookupForServiceOriginal(_employeeRecId, _inputWorker, _companyId, _showShiftInSameGroup, _allowSwapToSameWorkerShift, validateAssignmentOverride);
+			return fkj(_employeeRecId, _inputWorker, _companyId, _showShiftInSameGroup, _allowSwapToSameWorkerShift, validateAssignmentOverride);
 		}
 
 		/// <summary>
@@ -310,7 +310,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static string lvm(SDSGlobal instance, int _natureType)
 		{
-			var stackLocal = getLeaveNatureLabel_EnRecursion();
+			var stackLocal = SDSGlobal.fob();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && getLeaveNatureLabel_EnList != null && recursion.Count != 0)
 			{
@@ -325,13 +325,13 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__natureType);
 				}
 			}
-			return getLeaveNatureLabel_EnOriginal(_natureType);
+			return fkk(_natureType);
 		}
 
 		[DebuggerHidden]
 		public static string lvn(SDSGlobal instance, int _natureType)
 		{
-			var stackLocal = getBusinessNatureLabel_EnRecursion();
+			var stackLocal = SDSGlobal.fod();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && getBusinessNatureLabel_EnList != null && recursion.Count != 0)
 			{
@@ -346,13 +346,13 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__natureType);
 				}
 			}
-			return getBusinessNatureLabel_EnOriginal(_natureType);
+			return fkl(_natureType);
 		}
 
 		[DebuggerHidden]
 		public static string lvo(SDSGlobal instance, int _workflowType, long _workflowRefRecId)
 		{
-			var stackLocal = getRejectedWorkflowCommentsRecursion();
+			var stackLocal = SDSGlobal.fof();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && getRejectedWorkflowCommentsList != null && recursion.Count != 0)
 			{
@@ -368,7 +368,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__workflowType, arg__workflowRefRecId);
 				}
 			}
-			return getRejectedWorkflowCommentsOriginal(_workflowType, _workflowRefRecId);
+			return DRABETROGlobal.getRejectedWorkflowCommentsImpl(_workflowType, _workflowRefRecId);
 		}
 
 		/// <summary>
@@ -517,7 +517,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static long lvv(SDSGlobal instance, WorkflowWorkItemTable _workflowWorkItem, RALRANORWorkerRelationFieldTable _workerRelationField)
 		{
-			var stackLocal = getWFWorkerPendingRecordRecursion();
+			var stackLocal = SDSGlobal.fou();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && getWFWorkerPendingRecordList != null && recursion.Count != 0)
 			{
@@ -533,7 +533,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__workflowWorkItem, arg__workerRelationField);
 				}
 			}
-			return getWFWorkerPendingRecordOriginal(_workflowWorkItem, _workerRelationField);
+			return fkt(_workflowWorkItem, _workerRelationField);
 		}
 
 		/// <summary>
@@ -543,7 +543,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static object[] lvw(SDSGlobal instance)
 		{
-			var stackLocal = getTaskCountsRecursion();
+			var stackLocal = SDSGlobal.fow();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && getTaskCountsList != null && recursion.Count != 0)
 			{
@@ -557,7 +557,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current();
 				}
 			}
-			return getTaskCountsOriginal();
+			return fku();
 		}
 
 		/// <summary>
@@ -567,7 +567,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static bool lvx(SDSGlobal instance, SDSWorkflowState _wfState)
 		{
-			var stackLocal = allowEditRecursion();
+			var stackLocal = SDSGlobal.foy();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && allowEditList != null && recursion.Count != 0)
 			{
@@ -582,13 +582,13 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__wfState);
 				}
 			}
-			return allowEditOriginal(_wfState);
+			return fkv(_wfState);
 		}
 
 		[DebuggerHidden]
 		public static bool lvy(SDSGlobal instance, SDSWorkflowState _wfState)
 		{
-			var stackLocal = allowDeleteRecursion();
+			var stackLocal = SDSGlobal.getAllowDeleteCallStack();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && allowDeleteList != null && recursion.Count != 0)
 			{
@@ -603,13 +603,13 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__wfState);
 				}
 			}
-			return allowDeleteOriginal(_wfState);
+			return allowDeleteCore(_wfState);
 		}
 
 		[DebuggerHidden]
 		public static bool lvz(SDSGlobal instance, SDSWorkflowState _wfState)
 		{
-			var stackLocal = allowCancelRecursion();
+			var stackLocal = SDSGlobal.getAllowCancelCallStack();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && allowCancelList != null && recursion.Count != 0)
 			{
@@ -624,7 +624,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__wfState);
 				}
 			}
-			return allowCancelOriginal(_wfState);
+			return allowCancelCore(_wfState);
 		}
 
 		/// <summary>
@@ -633,7 +633,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static bool lwa(SDSGlobal instance, int _workflowType, long _workflowRefRecId, string _failMessage, bool _isThrowErrorMessage = true, bool _isInfoLog = false)
 		{
-			var stackLocal = createAttachmentFromAzureBlobRecursion();
+			var stackLocal = SDSGlobal.getCreateAttachmentFromAzureBlobCallStack();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && createAttachmentFromAzureBlobList != null && recursion.Count != 0)
 			{
@@ -651,7 +651,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__workflowType, arg__workflowRefRecId, arg__failMessage, arg__isThrowErrorMessage);
 				}
 			}
-			return createAttachmentFromAzureBlobOriginal(_workflowType, _workflowRefRecId, _failMessage, _isThrowErrorMessage, _isInfoLog);
+			return createAttachmentFromAzureBlobCore(_workflowType, _workflowRefRecId, _failMessage, _isThrowErrorMessage, _isInfoLog);
 		}
 
 		/// <summary>
@@ -661,7 +661,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static ZensaTraBlobDC lwb(SDSGlobal instance, byte[] _fileContent, string _fileName, string _locationNo, SDSParameters _sdsParameters)
 		{
-			var stackLocal = uploadAttachmentToAzureBlobFromSSRSRecursion();
+			var stackLocal = SDSGlobal.getUploadAttachmentToAzureBlobFromSSRSCallStack();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && uploadAttachmentToAzureBlobFromSSRSList != null && recursion.Count != 0)
 			{
@@ -679,7 +679,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__fileContent, arg__fileName, arg__locationNo, arg__sdsParameters);
 				}
 			}
-			return uploadAttachmentToAzureBlobFromSSRSOriginal(_fileContent, _fileName, _locationNo, _sdsParameters);
+			return uploadAttachmentToAzureBlobFromSSRSCore(_fileContent, _fileName, _locationNo, _sdsParameters);
 		}
 
 		/// <summary>
@@ -688,7 +688,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static ZensaTraBlobDC lwc(SDSGlobal instance, string _fileName, string _locationNo, DocuRef _docuRef, SDSParameters _sdsParameters)
 		{
-			var stackLocal = uploadAttachmentToAzureBlobFromDocuRefRecursion();
+			var stackLocal = SDSGlobal.getUploadAttachmentToAzureBlobFromDocuRefCallStack();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && uploadAttachmentToAzureBlobFromDocuRefList != null && recursion.Count != 0)
 			{
@@ -706,7 +706,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__fileName, arg__locationNo, arg__docuRef, arg__sdsParameters);
 				}
 			}
-			return uploadAttachmentToAzureBlobFromDocuRefOriginal(_fileName, _locationNo, _docuRef, _sdsParameters);
+			return uploadAttachmentToAzureBlobFromDocuRefCore(_fileName, _locationNo, _docuRef, _sdsParameters);
 		}
 
 		/// <summary>
@@ -760,7 +760,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static string lwf(SDSGlobal instance, Common _callerTable)
 		{
-			var stackLocal = getEssThirdPartyReportFolderRecursion();
+			var stackLocal = SDSGlobal.fpo();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && getEssThirdPartyReportFolderList != null && recursion.Count != 0)
 			{
@@ -775,7 +775,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__callerTable);
 				}
 			}
-			return getEssThirdPartyReportFolderOriginal(_callerTable);
+			return fld(_callerTable);
 		}
 
 		/// <summary>
@@ -784,7 +784,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static Common lwg(SDSGlobal instance, long workerRecId, bool getNextLevel)
 		{
-			var stackLocal = resolveManagerRecursion();
+			var stackLocal = SDSGlobal.fpq();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && resolveManagerList != null && recursion.Count != 0)
 			{
@@ -800,7 +800,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg_workerRecId, arg_getNextLevel);
 				}
 			}
-			return resolveManagerOriginal(workerRecId, getNextLevel);
+			return fle(workerRecId, getNextLevel);
 		}
 
 		/// <summary>
@@ -810,7 +810,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static Common lwh(SDSGlobal instance, FormReferenceControl _formReferenceControl, bool _multiSelect = true)
 		{
-			var stackLocal = lookupManagerRecursion();
+			var stackLocal = SDSGlobal.fps();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && lookupManagerList != null && recursion.Count != 0)
 			{
@@ -826,13 +826,13 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__formReferenceControl, arg__multiSelect);
 				}
 			}
-			return lookupManagerOriginal(_formReferenceControl, _multiSelect);
+			return flf(_formReferenceControl, _multiSelect);
 		}
 
 		[DebuggerHidden]
 		public static Query lwi(SDSGlobal instance, bool _allManagers)
 		{
-			var stackLocal = createManagerQueryRecursion();
+			var stackLocal = SDSGlobal.fpu();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && createManagerQueryList != null && recursion.Count != 0)
 			{
@@ -847,7 +847,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__allManagers);
 				}
 			}
-			return createManagerQueryOriginal(_allManagers);
+			return flg(_allManagers);
 		}
 
 		/// <summary>
@@ -857,7 +857,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static bool lwj(SDSGlobal instance, long refRecId, string tableName)
 		{
-			var stackLocal = checkJoiningConfirmationRecursion();
+			var stackLocal = SDSGlobal.fpw();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && checkJoiningConfirmationList != null && recursion.Count != 0)
 			{
@@ -873,13 +873,13 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg_refRecId, arg_tableName);
 				}
 			}
-			return checkJoiningConfirmationOriginal(refRecId, tableName);
+			return flh(refRecId, tableName);
 		}
 
 		[DebuggerHidden]
 		public static bool lwk(SDSGlobal instance, long refRecId, string tableName)
 		{
-			var stackLocal = checkJobConfirmationRecursion();
+			var stackLocal = SDSGlobal.fpy();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && checkJobConfirmationList != null && recursion.Count != 0)
 			{
@@ -895,13 +895,13 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg_refRecId, arg_tableName);
 				}
 			}
-			return checkJobConfirmationOriginal(refRecId, tableName);
+			return fli(refRecId, tableName);
 		}
 
 		[DebuggerHidden]
 		public static bool lwl(SDSGlobal instance, long refRecId, string tableName)
 		{
-			var stackLocal = showPrintJoiningConfirmationRecursion();
+			var stackLocal = SDSGlobal.fqa();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && showPrintJoiningConfirmationList != null && recursion.Count != 0)
 			{
@@ -917,7 +917,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg_refRecId, arg_tableName);
 				}
 			}
-			return showPrintJoiningConfirmationOriginal(refRecId, tableName);
+			return flj(refRecId, tableName);
 		}
 
 		/// <summary>
@@ -927,7 +927,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static void lwm(SDSGlobal instance, FormControl _formControl)
 		{
-			var stackLocal = azureKeyVaultNameLookupRecursion();
+			var stackLocal = SDSGlobal.fqc();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && azureKeyVaultNameLookupList != null && recursion.Count != 0)
 			{
@@ -945,7 +945,7 @@ public partial class SDSGlobal : XppObjectBase
 					return;
 				}
 			}
-			azureKeyVaultNameLookupOriginal(_formControl);
+			azureKeyVaultNameLookupStatic(_formControl);
 		}
 	}
 

@@ -14,7 +14,7 @@ public partial class SDSGlobal : XppObjectBase
         /// </summary>
         public static void azureKeyVaultCertificateLookup(SDSGlobal instance, FormControl _control, string _value)
         {
-            Stack<int> callStack = SDSGlobal.azureKeyVaultCertificateLookupCallStack();
+            Stack<int> callStack = SDSGlobal.fqe();
             // Without an active call stack, a registered list and a pushed frame, there is no
             // chain in progress, so the call falls straight through to the body.
             if (callStack != null && azureKeyVaultCertificateLookupList != null && callStack.Count != 0)
@@ -37,7 +37,7 @@ public partial class SDSGlobal : XppObjectBase
                     return;
                 }
             }
-            SDSGlobal.azureKeyVaultCertificateLookupBody(_control, _value);
+            SDSGlobal.azureKeyVaultCertificateLookupStatic(_control, _value);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ public partial class SDSGlobal : XppObjectBase
         /// </summary>
         public static bool validateKeyVaultFields(SDSGlobal instance, Common _record, int _fieldId)
         {
-            Stack<int> callStack = SDSGlobal.validateKeyVaultFieldsCallStack();
+            Stack<int> callStack = SDSGlobal.fqg();
             if (callStack != null && validateKeyVaultFieldsList != null && callStack.Count != 0)
             {
                 int index = callStack.Peek();
@@ -64,7 +64,7 @@ public partial class SDSGlobal : XppObjectBase
                     return next(_record, _fieldId);
                 }
             }
-            return SDSGlobal.validateKeyVaultFieldsBody(_record, _fieldId);
+            return SDSGlobal.validateKeyVaultFieldsStatic(_record, _fieldId);
         }
     }
 

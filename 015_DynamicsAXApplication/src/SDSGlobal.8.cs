@@ -608,7 +608,7 @@ namespace Dynamics.AX.Application
             // entry points.
             if (SDSGlobalCoCHelper.getRejectedWorkflowCommentsList.Count <= 0)
             {
-                return fkm(_tableId, _recId);
+                return DRABETROGlobal.getRejectedWorkflowCommentsImpl(_tableId, _recId);
             }
             try
             {

@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default;
             try
             {
-                callStack = acquireCallStack("unpostedLeaves");
+                callStack = getStack("unpostedLeaves");
                 callStack.Push(0);
                 return SDSLeaveRequest.SDSLeaveRequestCoCHelper.invokeUnpostedLeaves(this, worker, leaveType, asOfdate, asOfdateIsDefault);
             }
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    releaseCallStack("unpostedLeaves");
+                    removeStack("unpostedLeaves");
                 }
             }
         }

@@ -31,11 +31,11 @@ namespace Dynamics.AX.Application
 
                 // The args object is created when either handler exists, so the post handler can
                 // use it even when there is no pre handler.
-                if (this.unpostedLeavesPre != null || this.unpostedLeavesPost != null)
+                if (unpostedLeavesPre != null || unpostedLeavesPost != null)
                 {
                     args = new XppPrePostArgs(this);
 
-                    if (this.unpostedLeavesPre != null)
+                    if (unpostedLeavesPre != null)
                     {
                         args.addArg("worker", worker);
                         args.addArg("leaveType", EdtHelper.GetEdtStringTruncated(leaveType, "SDSLeaveTypeId"));
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                 // The leave type is cut to the SDSLeaveTypeId length first, so the period lookup,
                 // the query ranges and the post handler all see the same value that the pre
                 // handler path would produce.
-                object[] period = this.getPerioidForNonAnnualLeave(worker, leaveType, asOfdate);
+                object[] period = getPerioidForNonAnnualLeave(worker, leaveType, asOfdate);
                 // The period container holds the start date at position 1 and the end date at
                 // position 2. qpeek is 1-based.
                 fromDate = CastHelper.ObjectToDate(PredefinedFunctions.qpeek(period, 1));
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 // The tracking rows for this request are cleared before the parameter check. When
                 // unposted leaves are turned off, the table is left empty for this request and the
                 // result is 0.
-                DRABETROUnpostedLeaveRequest.clearUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId);
+                DRABETROUnpostedLeaveRequest.clearUnpostedLeave(ExtensibleEnumValues.DRABETROUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId);
                 if (SDSParameters.find().IncludeUnpostedLeavesBalance == NoYes.No)
                 {
                     result = 0;
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
 
                     while (leaveRequest.NextRec())
                     {
-                        DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, leaveRequest.LeaveReqId, LabelHelper.GetLabel("SDS", "@SDS7349"), PredefinedFunctions.Enum2Str(leaveRequest.LeaveReqNature), leaveRequest.NoOfLeaveDays);
+                        DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.DRABETROUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, leaveRequest.LeaveReqId, LabelHelper.GetLabel("SDS", "@SDS7349"), PredefinedFunctions.Enum2Str(leaveRequest.LeaveReqNature), leaveRequest.NoOfLeaveDays);
                         leaveBalance += leaveRequest.NoOfLeaveDays;
                     }
 
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
 
                         while (workerTransAnnual.NextRec())
                         {
-                            DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.NumOfLeaveDays);
+                            DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.DRABETROUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.NumOfLeaveDays);
                             leaveBalance += workerTransAnnual.NumOfLeaveDays;
                         }
 
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
 
                         while (workerTransAnnual.NextRec())
                         {
-                            DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.MPNumOfDays);
+                            DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.DRABETROUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.MPNumOfDays);
                             // MPNumOfDays is a real value, but only its integer conversion is
                             // added to the balance. The tracking row stores the unconverted value,
                             // so the row total can differ from the result, for example 2.5
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
 
                         while (workerTransAnnual.NextRec())
                         {
-                            DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.MPNumOfDays);
+                            DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.DRABETROUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.MPNumOfDays);
                             leaveBalance += CastHelper.RealToInt(workerTransAnnual.MPNumOfDays);
                         }
 
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (this.unpostedLeavesPost != null)
+                if (unpostedLeavesPost != null)
                 {
                     args.setArg("worker", worker);
                     args.setArg("leaveType", leaveType);

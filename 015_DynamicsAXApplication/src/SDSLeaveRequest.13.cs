@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
             {
                 // The per-method stack tracks nesting of extension calls; it is removed only when
                 // the outermost call unwinds, so recursive or re-entrant calls share one stack.
-                callStack = kkx("unpostedTickets");
+                callStack = getStack("unpostedTickets");
                 callStack.Push(0);
                 return SDSLeaveRequestCoCHelper.ncv(this, worker, leaveType, asOfdate, useDefaultAsOfdate);
             }
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    kky("unpostedTickets");
+                    removeStack("unpostedTickets");
                 }
             }
         }
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                 // Previous ticket detail rows for this request are cleared before any early
                 // return, so the detail table never keeps stale rows even when the parameter turns
                 // the balance off.
-                DRABETROUnpostedLeaveRequest.clearUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Ticket, this.LeaveReqId);
+                DRABETROUnpostedLeaveRequest.clearUnpostedLeave(ExtensibleEnumValues.DRABETROUnpostedLeaveDetailType_Values.Ticket, this.LeaveReqId);
 
                 // With the parameter off the result is always 0 and no detail rows are written,
                 // but the post handler still runs and can change the value.
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                     {
                         //insert any matching unposted leave request to DRABETROUnpostedLeaveRequest
                         DRABETROUnpostedLeaveRequest.insertUnpostedLeave(
-                            ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Ticket,
+                            ExtensibleEnumValues.DRABETROUnpostedLeaveDetailType_Values.Ticket,
                             this.LeaveReqId,
                             leaveRequest.LeaveReqId,
                             LabelHelper.GetLabel("SDS", "@SDS7349"),
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                     {
                         //insert any matching unposted worker transaction to DRABETROUnpostedLeaveRequest
                         DRABETROUnpostedLeaveRequest.insertUnpostedLeave(
-                            ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Ticket,
+                            ExtensibleEnumValues.DRABETROUnpostedLeaveDetailType_Values.Ticket,
                             this.LeaveReqId,
                             workerTransHeader.WorkerTransID,
                             LabelHelper.GetLabel("SYS", "@SYS180647"),
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = kkx("checkOnBehalfOf");
+                callStack = getStack("checkOnBehalfOf");
                 callStack.Push(0);
                 return SDSLeaveRequestCoCHelper.ncx(this);
             }
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    kky("checkOnBehalfOf");
+                    removeStack("checkOnBehalfOf");
                 }
             }
         }
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = kkx("checkClosedPaycyle");
+                callStack = getStack("checkClosedPaycyle");
                 callStack.Push(0);
                 return SDSLeaveRequestCoCHelper.ncy(this);
             }
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    kky("checkClosedPaycyle");
+                    removeStack("checkClosedPaycyle");
                 }
             }
         }

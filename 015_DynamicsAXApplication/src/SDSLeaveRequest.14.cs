@@ -23,15 +23,15 @@ namespace Dynamics.AX.Application
             try
             {
                 __dynamicsTransactionTagPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.checkMaxDayPerReq", 1, "Brivanor");
-                if (((this.checkMaxDayPerReqPreHandlers != null) 
-                            || (this.checkMaxDayPerReqPostHandlers != null)))
+                if (((checkMaxDayPerReqPreHandlers != null) 
+                            || (checkMaxDayPerReqPostHandlers != null)))
                 {
                     // The args object is built when either pre- or post-handlers exist, because
                     // the post block below reuses it to carry the result.
                     preHandlerArgs = new XppPrePostArgs(this);
-                    if ((this.checkMaxDayPerReqPreHandlers != null))
+                    if ((checkMaxDayPerReqPreHandlers != null))
                     {
-                        this.checkMaxDayPerReqPreHandlers.Invoke(preHandlerArgs);
+                        checkMaxDayPerReqPreHandlers.Invoke(preHandlerArgs);
                         /// Call pre-event handlers
                     }
                 }
@@ -48,11 +48,11 @@ namespace Dynamics.AX.Application
                 {
                     returnValue = false;
                 }
-                if ((this.checkMaxDayPerReqPostHandlers != null))
+                if ((checkMaxDayPerReqPostHandlers != null))
                 {
                     preHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     preHandlerArgs.setReturnValue(returnValue);
-                    this.checkMaxDayPerReqPostHandlers.Invoke(preHandlerArgs);
+                    checkMaxDayPerReqPostHandlers.Invoke(preHandlerArgs);
                     // A post-event handler can override the result, so whatever it leaves in the
                     // args is returned, not the limit check.
                     returnValue = CastHelper.ToBoolean(preHandlerArgs.getReturnValue());
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
                 Stack<int> cocStackLocal40 = null;
                 try
                 {
-                    cocStackLocal40 = this.checkCoCEnter("checkMinDayPerReq");
+                    cocStackLocal40 = this.getStack("checkMinDayPerReq");
                     // The push and the pop in finally keep the stack depth balanced. checkCoCLeave
                     // runs only when the outermost call unwinds, so nested re-entry does not leave
                     // the chain early.
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                     cocStackLocal40.Pop();
                     if ((cocStackLocal40.Count == 0))
                     {
-                        this.checkCoCLeave("checkMinDayPerReq");
+                        this.removeStack("checkMinDayPerReq");
                     }
                 }
             }
@@ -116,13 +116,13 @@ namespace Dynamics.AX.Application
             try
             {
                 __dynamicsTransactionTagPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.checkMinDayPerReq", 1, "Brivanor");
-                if (((this.checkMinDayPerReqPreHandlers != null) 
-                            || (this.checkMinDayPerReqPostHandlers != null)))
+                if (((checkMinDayPerReqPreHandlers != null) 
+                            || (checkMinDayPerReqPostHandlers != null)))
                 {
                     preHandlerArgs = new XppPrePostArgs(this);
-                    if ((this.checkMinDayPerReqPreHandlers != null))
+                    if ((checkMinDayPerReqPreHandlers != null))
                     {
-                        this.checkMinDayPerReqPreHandlers.Invoke(preHandlerArgs);
+                        checkMinDayPerReqPreHandlers.Invoke(preHandlerArgs);
                         /// Call pre-event handlers
                     }
                 }
@@ -136,11 +136,11 @@ namespace Dynamics.AX.Application
                 {
                     returnValue = false;
                 }
-                if ((this.checkMinDayPerReqPostHandlers != null))
+                if ((checkMinDayPerReqPostHandlers != null))
                 {
                     preHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     preHandlerArgs.setReturnValue(returnValue);
-                    this.checkMinDayPerReqPostHandlers.Invoke(preHandlerArgs);
+                    checkMinDayPerReqPostHandlers.Invoke(preHandlerArgs);
                     returnValue = CastHelper.ToBoolean(preHandlerArgs.getReturnValue());
                 }
             }
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                 Stack<int> cocStackLocal40 = null;
                 try
                 {
-                    cocStackLocal40 = this.checkCoCEnter("checkTravelDates");
+                    cocStackLocal40 = this.getStack("checkTravelDates");
                     cocStackLocal40.Push(0);
                     return SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkTravelDatesNext(this);
                 }
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                     cocStackLocal40.Pop();
                     if ((cocStackLocal40.Count == 0))
                     {
-                        this.checkCoCLeave("checkTravelDates");
+                        this.removeStack("checkTravelDates");
                     }
                 }
             }
@@ -195,13 +195,13 @@ namespace Dynamics.AX.Application
             try
             {
                 __dynamicsTransactionTagPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.checkTravelDates", 1, "Brivanor");
-                if (((this.checkTravelDatesPreHandlers != null) 
-                            || (this.checkTravelDatesPostHandlers != null)))
+                if (((checkTravelDatesPreHandlers != null) 
+                            || (checkTravelDatesPostHandlers != null)))
                 {
                     preHandlerArgs = new XppPrePostArgs(this);
-                    if ((this.checkTravelDatesPreHandlers != null))
+                    if ((checkTravelDatesPreHandlers != null))
                     {
-                        this.checkTravelDatesPreHandlers.Invoke(preHandlerArgs);
+                        checkTravelDatesPreHandlers.Invoke(preHandlerArgs);
                         /// Call pre-event handlers
                     }
                 }
@@ -220,11 +220,11 @@ namespace Dynamics.AX.Application
                     // itself, passes.
                     returnValue = (returnValue && Global.checkFailed(LabelHelper.GetLabel("SDS", "@SDS4524")));
                 }
-                if ((this.checkTravelDatesPostHandlers != null))
+                if ((checkTravelDatesPostHandlers != null))
                 {
                     preHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     preHandlerArgs.setReturnValue(returnValue);
-                    this.checkTravelDatesPostHandlers.Invoke(preHandlerArgs);
+                    checkTravelDatesPostHandlers.Invoke(preHandlerArgs);
                     returnValue = CastHelper.ToBoolean(preHandlerArgs.getReturnValue());
                 }
             }
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                 Stack<int> cocStackLocal40 = null;
                 try
                 {
-                    cocStackLocal40 = this.checkCoCEnter("travelWithDependents");
+                    cocStackLocal40 = this.getStack("travelWithDependents");
                     cocStackLocal40.Push(0);
                     SDSLeaveRequest.SDSLeaveRequestCoCHelper.travelWithDependentsNext(this);
                 }
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                     cocStackLocal40.Pop();
                     if ((cocStackLocal40.Count == 0))
                     {
-                        this.checkCoCLeave("travelWithDependents");
+                        this.removeStack("travelWithDependents");
                     }
                 }
             }
@@ -278,13 +278,13 @@ namespace Dynamics.AX.Application
             try
             {
                 __dynamicsTransactionTagPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.travelWithDependents", 1, "Brivanor");
-                if (((this.travelWithDependentsPreHandlers != null) 
-                            || (this.travelWithDependentsPostHandlers != null)))
+                if (((travelWithDependentsPreHandlers != null) 
+                            || (travelWithDependentsPostHandlers != null)))
                 {
                     preHandlerArgs = new XppPrePostArgs(this);
-                    if ((this.travelWithDependentsPreHandlers != null))
+                    if ((travelWithDependentsPreHandlers != null))
                     {
-                        this.travelWithDependentsPreHandlers.Invoke(preHandlerArgs);
+                        travelWithDependentsPreHandlers.Invoke(preHandlerArgs);
                         /// Call pre-event handlers
                     }
                 }
@@ -302,10 +302,10 @@ namespace Dynamics.AX.Application
                                 13), sDSDependentReqDetailsDel_reqDetails);
                     ((Common)sDSDependentReqDetailsDel_reqDetails).DeleteAll();
                 }
-                if ((this.travelWithDependentsPostHandlers != null))
+                if ((travelWithDependentsPostHandlers != null))
                 {
                     preHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.travelWithDependentsPostHandlers.Invoke(preHandlerArgs);
+                    travelWithDependentsPostHandlers.Invoke(preHandlerArgs);
                 }
             }
             finally
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                 Stack<int> cocStackLocal40 = null;
                 try
                 {
-                    cocStackLocal40 = this.checkCoCEnter("getWorkflowType");
+                    cocStackLocal40 = this.getStack("getWorkflowType");
                     cocStackLocal40.Push(0);
                     return SDSLeaveRequest.SDSLeaveRequestCoCHelper.getWorkflowTypeNext(this);
                 }
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
                     cocStackLocal40.Pop();
                     if ((cocStackLocal40.Count == 0))
                     {
-                        this.checkCoCLeave("getWorkflowType");
+                        this.removeStack("getWorkflowType");
                     }
                 }
             }
@@ -365,13 +365,13 @@ namespace Dynamics.AX.Application
             try
             {
                 __dynamicsTransactionTagPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.getWorkflowType", 1, "Brivanor");
-                if (((this.getWorkflowTypePreHandlers != null) 
-                            || (this.getWorkflowTypePostHandlers != null)))
+                if (((getWorkflowTypePreHandlers != null) 
+                            || (getWorkflowTypePostHandlers != null)))
                 {
                     preHandlerArgs = new XppPrePostArgs(this);
-                    if ((this.getWorkflowTypePreHandlers != null))
+                    if ((getWorkflowTypePreHandlers != null))
                     {
-                        this.getWorkflowTypePreHandlers.Invoke(preHandlerArgs);
+                        getWorkflowTypePreHandlers.Invoke(preHandlerArgs);
                         /// Call pre-event handlers
                     }
                 }
@@ -426,11 +426,11 @@ namespace Dynamics.AX.Application
                         
                     }
                 }
-                if ((this.getWorkflowTypePostHandlers != null))
+                if ((getWorkflowTypePostHandlers != null))
                 {
                     preHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     preHandlerArgs.setReturnValue(returnValue);
-                    this.getWorkflowTypePostHandlers.Invoke(preHandlerArgs);
+                    getWorkflowTypePostHandlers.Invoke(preHandlerArgs);
                     // A post-event handler may replace the chosen workflow type.
                     returnValue = CastHelper.ObjectToString(preHandlerArgs.getReturnValue());
                 }
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
                 Stack<int> cocStackLocal40 = null;
                 try
                 {
-                    cocStackLocal40 = this.checkCoCEnter("getWorkflowVersionTable");
+                    cocStackLocal40 = this.getStack("getWorkflowVersionTable");
                     cocStackLocal40.Push(0);
                     return SDSLeaveRequest.SDSLeaveRequestCoCHelper.getWorkflowVersionTableNext(this);
                 }
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
                     cocStackLocal40.Pop();
                     if ((cocStackLocal40.Count == 0))
                     {
-                        this.checkCoCLeave("getWorkflowVersionTable");
+                        this.removeStack("getWorkflowVersionTable");
                     }
                 }
             }
@@ -490,13 +490,13 @@ namespace Dynamics.AX.Application
             try
             {
                 __dynamicsTransactionTagPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.getWorkflowVersionTable", 1, "Brivanor");
-                if (((this.getWorkflowVersionTablePreHandlers != null) 
-                            || (this.getWorkflowVersionTablePostHandlers != null)))
+                if (((getWorkflowVersionTablePreHandlers != null) 
+                            || (getWorkflowVersionTablePostHandlers != null)))
                 {
                     preHandlerArgs = new XppPrePostArgs(this);
-                    if ((this.getWorkflowVersionTablePreHandlers != null))
+                    if ((getWorkflowVersionTablePreHandlers != null))
                     {
-                        this.getWorkflowVersionTablePreHandlers.Invoke(preHandlerArgs);
+                        getWorkflowVersionTablePreHandlers.Invoke(preHandlerArgs);
                         /// Call pre-event handlers
                     }
                 }
@@ -506,11 +506,11 @@ namespace Dynamics.AX.Application
                 // so it runs a fresh setup query and any chain-of-command extensions of that
                 // method.
                 returnValue = WorkflowVersionTable.findSequenceNumber(this.getWorkflowType());
-                if ((this.getWorkflowVersionTablePostHandlers != null))
+                if ((getWorkflowVersionTablePostHandlers != null))
                 {
                     preHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     preHandlerArgs.setReturnValue(returnValue);
-                    this.getWorkflowVersionTablePostHandlers.Invoke(preHandlerArgs);
+                    getWorkflowVersionTablePostHandlers.Invoke(preHandlerArgs);
                     tmpReturn_WorkflowVersionTable = CastHelper.ObjectToCommon(preHandlerArgs.getReturnValue()) as Common;
                     // A handler that leaves null or a bare Common produces an empty cursor rather
                     // than a null reference. This lets callers read fields without a null test.
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
                 Stack<int> cocStackLocal40 = null;
                 try
                 {
-                    cocStackLocal40 = this.checkCoCEnter("getWorkflowWorkItemForCurrentUser");
+                    cocStackLocal40 = this.getStack("getWorkflowWorkItemForCurrentUser");
                     cocStackLocal40.Push(0);
                     return SDSLeaveRequest.SDSLeaveRequestCoCHelper.getWorkflowWorkItemForCurrentUserNext(this);
                 }
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
                     cocStackLocal40.Pop();
                     if ((cocStackLocal40.Count == 0))
                     {
-                        this.checkCoCLeave("getWorkflowWorkItemForCurrentUser");
+                        this.removeStack("getWorkflowWorkItemForCurrentUser");
                     }
                 }
             }
@@ -578,13 +578,13 @@ namespace Dynamics.AX.Application
             try
             {
                 __dynamicsTransactionTagPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.getWorkflowWorkItemForCurrentUser", 1, "Brivanor");
-                if (((this.getWorkflowWorkItemForCurrentUserPreHandlers != null) 
-                            || (this.getWorkflowWorkItemForCurrentUserPostHandlers != null)))
+                if (((getWorkflowWorkItemForCurrentUserPreHandlers != null) 
+                            || (getWorkflowWorkItemForCurrentUserPostHandlers != null)))
                 {
                     preHandlerArgs = new XppPrePostArgs(this);
-                    if ((this.getWorkflowWorkItemForCurrentUserPreHandlers != null))
+                    if ((getWorkflowWorkItemForCurrentUserPreHandlers != null))
                     {
-                        this.getWorkflowWorkItemForCurrentUserPreHandlers.Invoke(preHandlerArgs);
+                        getWorkflowWorkItemForCurrentUserPreHandlers.Invoke(preHandlerArgs);
                         /// Call pre-event handlers
                     }
                 }
@@ -603,11 +603,11 @@ namespace Dynamics.AX.Application
                 // matches, the buffer comes back empty rather than null.
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(configurationCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(returnValue, WorkflowWorkItemTable.__k_Status_ID), new valueNode(0), 18), 13), returnValue);
                 ((Common)returnValue).EndFind();
-                if ((this.getWorkflowWorkItemForCurrentUserPostHandlers != null))
+                if ((getWorkflowWorkItemForCurrentUserPostHandlers != null))
                 {
                     preHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     preHandlerArgs.setReturnValue(returnValue);
-                    this.getWorkflowWorkItemForCurrentUserPostHandlers.Invoke(preHandlerArgs);
+                    getWorkflowWorkItemForCurrentUserPostHandlers.Invoke(preHandlerArgs);
                     tmpReturn_WorkflowWorkItemTable = CastHelper.ObjectToCommon(preHandlerArgs.getReturnValue()) as Common;
                     // As in getWorkflowVersionTable, a missing or untyped handler result becomes
                     // an empty cursor.

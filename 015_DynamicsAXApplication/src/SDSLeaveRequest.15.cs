@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
 				Stack<int> _xppCocStack = null;
 				try
 				{
-					_xppCocStack = kkx("delete");
+					_xppCocStack = getStack("delete");
 					_xppCocStack.Push(0);
 					SDSLeaveRequest.SDSLeaveRequestCoCHelper.ndq(this);
 				}
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
 					_xppCocStack.Pop();
 					if (_xppCocStack.Count <= 0)
 					{
-						kky("delete");
+						removeStack("delete");
 					}
 				}
 			}
@@ -377,8 +377,8 @@ namespace Dynamics.AX.Application
 					// it is written in its own transaction.
 					SDSLeaveRequest r_Request = find(Id, true);
 					PredefinedFunctions.ttsbegin();
-					r_Request.LeaveReturnAllowed = r_Request.allowLeaveReturn();
-					r_Request.ModifyRequestAllowed = r_Request.allowModifyReq();
+					r_Request.LeaveReturnAllowed = r_Request.allowLeaveReturn() ? NoYes.Yes : NoYes.No;
+					r_Request.ModifyRequestAllowed = r_Request.allowModifyReq() ? NoYes.Yes : NoYes.No;
 					r_Request.update();
 					PredefinedFunctions.ttscommit();
 				}
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
 				Stack<int> _xppCocStack = null;
 				try
 				{
-					_xppCocStack = kkx("allowCancel");
+					_xppCocStack = getStack("allowCancel");
 					_xppCocStack.Push(0);
 					return SDSLeaveRequest.SDSLeaveRequestCoCHelper.ndr(this);
 				}
@@ -436,13 +436,13 @@ namespace Dynamics.AX.Application
 					_xppCocStack.Pop();
 					if (_xppCocStack.Count <= 0)
 					{
-						kky("allowCancel");
+						removeStack("allowCancel");
 					}
 				}
 			}
 			else
 			{
-				return kjv();
+				return allowCancelImpl();
 			}
 		}
 	}

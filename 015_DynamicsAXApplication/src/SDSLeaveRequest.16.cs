@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                 xppPrePostArgs = new XppPrePostArgs((object) this);
                 if (kfo != null)
                 {
-                kfo((object) xppPrePostArgs);
+                kfo(xppPrePostArgs);
                 }
             }
             string text = PredefinedFunctions.GetNullString();
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
             {
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 xppPrePostArgs.setReturnValue((object) returnValue);
-                kfp((object) xppPrePostArgs);
+                kfp(xppPrePostArgs);
                 returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
             }
             return returnValue;
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = this.kkx("createLeaveRequest");
+                callStack = this.getStack("createLeaveRequest");
                 callStack.Push(0);
                 return SDSLeaveRequestCoCHelper.neb(this, _leaveRequest);
             }
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                this.kky("createLeaveRequest");
+                this.removeStack("createLeaveRequest");
                 }
             }
             }
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                 if (kfq != null)
                 {
                 xppPrePostArgs.addArg("_leaveRequest", (object) _leaveRequest);
-                kfq((object) xppPrePostArgs);
+                kfq(xppPrePostArgs);
                 // The pre-event handler may swap the source request. A non-table result becomes a
                 // null-cursor buffer, so the copied fields come out empty.
                 Common common = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_leaveRequest")) as Common;
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                 xppPrePostArgs.setArg("_leaveRequest", (object) _leaveRequest);
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 xppPrePostArgs.setReturnValue((object) returnValue);
-                kfr((object) xppPrePostArgs);
+                kfr(xppPrePostArgs);
                 returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
             }
             return returnValue;
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = this.kkx("cancelExtLeaveReq");
+                callStack = this.getStack("cancelExtLeaveReq");
                 callStack.Push(0);
                 return SDSLeaveRequestCoCHelper.nec(this, _returnDt, _leaveReq);
             }
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                this.kky("cancelExtLeaveReq");
+                this.removeStack("cancelExtLeaveReq");
                 }
             }
             }
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                 {
                 xppPrePostArgs.addArg("_returnDt", (object) _returnDt);
                 xppPrePostArgs.addArg("_leaveReq", (object) _leaveReq);
-                kfs((object) xppPrePostArgs);
+                kfs(xppPrePostArgs);
                 // A pre-event handler may replace both arguments, so they are read back before
                 // use. If the replacement record is missing or not a mapped table, a null-cursor
                 // buffer is used, and every field test then fails.
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
                 xppPrePostArgs.setArg("_leaveReq", (object) _leaveReq);
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 xppPrePostArgs.setReturnValue((object) returnValue);
-                kft((object) xppPrePostArgs);
+                kft(xppPrePostArgs);
                 returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
             }
             return returnValue;

@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callDepth = null;
             try
             {
-                callDepth = kkx("getWorkerRemoteId");
+                callDepth = getStack("getWorkerRemoteId");
                 callDepth.Push(0);
                 return SDSLeaveRequestCoCHelper.ned(this, _workerRecid);
             }
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    kky("getWorkerRemoteId");
+                    removeStack("getWorkerRemoteId");
                 }
             }
         }

@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> currentStack = default;
             try
             {
-                currentStack = enterCoCWrapper("changeDesignTicketBalance");
+                currentStack = getStack("changeDesignTicketBalance");
                 currentStack.Push(0);
                 SDSLeaveRequest.SDSLeaveRequestCoCHelper.invokeChangeDesignTicketBalance(this, _leaveSetup, _formDataSource);
             }
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                 currentStack.Pop();
                 if (currentStack.Count <= 0)
                 {
-                    leaveCoCWrapper("changeDesignTicketBalance");
+                    removeStack("changeDesignTicketBalance");
                 }
             }
             #endregion
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
                     {
                         _xppEventHandlerArgs_ForPostPre.addArg(@"_leaveSetup", _leaveSetup);
                         _xppEventHandlerArgs_ForPostPre.addArg(@"_formDataSource", _formDataSource);
-                        this.preHandlerForChangeDesignTicketBalance(_xppEventHandlerArgs_ForPostPre);
+                        preHandlerForChangeDesignTicketBalance(_xppEventHandlerArgs_ForPostPre);
                         // A pre-handler may replace the arguments. If the setup argument comes
                         // back as something other than a concrete table buffer, a null-cursor
                         // setup is used in its place, and its ticket-balance flag then decides the
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                     _xppEventHandlerArgs_ForPostPre.setArg(@"_leaveSetup", _leaveSetup);
                     _xppEventHandlerArgs_ForPostPre.setArg(@"_formDataSource", _formDataSource);
                     _xppEventHandlerArgs_ForPostPre.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    this.postHandlerForChangeDesignTicketBalance(_xppEventHandlerArgs_ForPostPre);
+                    postHandlerForChangeDesignTicketBalance(_xppEventHandlerArgs_ForPostPre);
                 }
                 #endregion
             }
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> currentStack = default;
             try
             {
-                currentStack = enterCoCWrapper("validateMuqeemExitReEntry");
+                currentStack = getStack("validateMuqeemExitReEntry");
                 currentStack.Push(0);
                 return SDSLeaveRequest.SDSLeaveRequestCoCHelper.invokeValidateMuqeemExitReEntry(this);
             }
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                 currentStack.Pop();
                 if (currentStack.Count <= 0)
                 {
-                    leaveCoCWrapper("validateMuqeemExitReEntry");
+                    removeStack("validateMuqeemExitReEntry");
                 }
             }
             #endregion
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                     _xppEventHandlerArgs_ForPostPre = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if ((object)preHandlerForValidateMuqeemExitReEntry != null)
                     {
-                        this.preHandlerForValidateMuqeemExitReEntry(_xppEventHandlerArgs_ForPostPre);
+                        preHandlerForValidateMuqeemExitReEntry(_xppEventHandlerArgs_ForPostPre);
                     }
                 }
                 #endregion
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
                 {
                     _xppEventHandlerArgs_ForPostPre.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppEventHandlerArgs_ForPostPre.setReturnValue(mcr_return_value);
-                    this.postHandlerForValidateMuqeemExitReEntry(_xppEventHandlerArgs_ForPostPre);
+                    postHandlerForValidateMuqeemExitReEntry(_xppEventHandlerArgs_ForPostPre);
                     mcr_return_value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(_xppEventHandlerArgs_ForPostPre.getReturnValue());
                 }
             }
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> currentStack = default;
             try
             {
-                currentStack = enterCoCWrapper("createMuqeemRequest");
+                currentStack = getStack("createMuqeemRequest");
                 currentStack.Push(0);
                 return SDSLeaveRequest.SDSLeaveRequestCoCHelper.invokeCreateMuqeemRequest(this, _leaveRequest);
             }
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
                 currentStack.Pop();
                 if (currentStack.Count <= 0)
                 {
-                    leaveCoCWrapper("createMuqeemRequest");
+                    removeStack("createMuqeemRequest");
                 }
             }
             #endregion
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
                     if ((object)preHandlerForCreateMuqeemRequest != null)
                     {
                         _xppEventHandlerArgs_ForPostPre.addArg(@"_leaveRequest", _leaveRequest);
-                        this.preHandlerForCreateMuqeemRequest(_xppEventHandlerArgs_ForPostPre);
+                        preHandlerForCreateMuqeemRequest(_xppEventHandlerArgs_ForPostPre);
                         Microsoft.Dynamics.Ax.Xpp.Common leaveRequestArg = (object)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppEventHandlerArgs_ForPostPre.getArg(@"_leaveRequest")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (leaveRequestArg != null && leaveRequestArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                     _xppEventHandlerArgs_ForPostPre.setArg(@"_leaveRequest", _leaveRequest);
                     _xppEventHandlerArgs_ForPostPre.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     _xppEventHandlerArgs_ForPostPre.setReturnValue(mcr_return_value);
-                    this.postHandlerForCreateMuqeemRequest(_xppEventHandlerArgs_ForPostPre);
+                    postHandlerForCreateMuqeemRequest(_xppEventHandlerArgs_ForPostPre);
                     mcr_return_value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppEventHandlerArgs_ForPostPre.getReturnValue());
                 }
             }

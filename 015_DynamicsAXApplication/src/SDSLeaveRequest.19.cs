@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         {
             if (SDSLeaveRequestCoCHelper.createVisaTransList.Count > 0)
             {
-                Stack<System.Int32> stack = this.kkx("createVisaTrans");
+                Stack<System.Int32> stack = this.getStack("createVisaTrans");
                 try
                 {
                     stack.Push(0);
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count == 0)
                     {
-                        this.kky("createVisaTrans");
+                        this.removeStack("createVisaTrans");
                     }
                 }
             }
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
         {
             if (SDSLeaveRequestCoCHelper.validateAnnualReturnList.Count > 0)
             {
-                Stack<System.Int32> stack = this.kkx("validateAnnualReturn");
+                Stack<System.Int32> stack = this.getStack("validateAnnualReturn");
                 try
                 {
                     stack.Push(0);
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count == 0)
                     {
-                        this.kky("validateAnnualReturn");
+                        this.removeStack("validateAnnualReturn");
                     }
                 }
             }
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
         {
             if (SDSLeaveRequestCoCHelper.getVisaActionTypeList.Count > 0)
             {
-                Stack<System.Int32> stack = this.kkx("getVisaActionType");
+                Stack<System.Int32> stack = this.getStack("getVisaActionType");
                 try
                 {
                     stack.Push(0);
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count == 0)
                     {
-                        this.kky("getVisaActionType");
+                        this.removeStack("getVisaActionType");
                     }
                 }
             }
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
         {
             if (SDSLeaveRequestCoCHelper.getVisaTransactionTypeList.Count > 0)
             {
-                Stack<System.Int32> stack = this.kkx("getVisaTransactionType");
+                Stack<System.Int32> stack = this.getStack("getVisaTransactionType");
                 try
                 {
                     stack.Push(0);
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count == 0)
                     {
-                        this.kky("getVisaTransactionType");
+                        this.removeStack("getVisaTransactionType");
                     }
                 }
             }
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
         {
             if (SDSLeaveRequestCoCHelper.getVisaBookingAmountList.Count > 0)
             {
-                Stack<System.Int32> stack = this.kkx("getVisaBookingAmount");
+                Stack<System.Int32> stack = this.getStack("getVisaBookingAmount");
                 try
                 {
                     stack.Push(0);
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count == 0)
                     {
-                        this.kky("getVisaBookingAmount");
+                        this.removeStack("getVisaBookingAmount");
                     }
                 }
             }
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
         {
             if (SDSLeaveRequestCoCHelper.getWorkflowApprovalStepNameList.Count > 0)
             {
-                Stack<System.Int32> stack = this.kkx("getWorkflowApprovalStepName");
+                Stack<System.Int32> stack = this.getStack("getWorkflowApprovalStepName");
                 try
                 {
                     stack.Push(0);
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count == 0)
                     {
-                        this.kky("getWorkflowApprovalStepName");
+                        this.removeStack("getWorkflowApprovalStepName");
                     }
                 }
             }

@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
             Stack<int> cocStack = null;
             try
             {
-                cocStack = this.enterChainOfCommand("allowDelete");
+                cocStack = this.getStack("allowDelete");
                 // The push and the pop in finally are paired. That lets nested or re-entrant calls
                 // through the extension chain share one entered scope.
                 cocStack.Push(0);
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                 // would end the scope while outer callers are still inside the chain.
                 if (cocStack.Count <= 0)
                 {
-                    this.exitChainOfCommand("allowDelete");
+                    this.removeStack("allowDelete");
                 }
             }
         }
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
             Stack<int> cocStack = null;
             try
             {
-                cocStack = this.enterChainOfCommand("allowLeaveReturn");
+                cocStack = this.getStack("allowLeaveReturn");
                 cocStack.Push(0);
                 return SDSLeaveRequestCoCHelper.invokeAllowLeaveReturn(this);
             }
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    this.exitChainOfCommand("allowLeaveReturn");
+                    this.removeStack("allowLeaveReturn");
                 }
             }
         }
@@ -732,7 +732,7 @@ namespace Dynamics.AX.Application
             Stack<int> cocStack = null;
             try
             {
-                cocStack = this.enterChainOfCommand("allowModifyReq");
+                cocStack = this.getStack("allowModifyReq");
                 cocStack.Push(0);
                 return SDSLeaveRequestCoCHelper.invokeAllowModifyReq(this);
             }
@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    this.exitChainOfCommand("allowModifyReq");
+                    this.removeStack("allowModifyReq");
                 }
             }
         }
@@ -816,7 +816,7 @@ namespace Dynamics.AX.Application
             Stack<int> cocStack = null;
             try
             {
-                cocStack = this.enterChainOfCommand("allowEdit");
+                cocStack = this.getStack("allowEdit");
                 cocStack.Push(0);
                 return SDSLeaveRequestCoCHelper.invokeAllowEdit(this);
             }
@@ -827,7 +827,7 @@ namespace Dynamics.AX.Application
                 cocStack.Pop();
                 if (cocStack.Count <= 0)
                 {
-                    this.exitChainOfCommand("allowEdit");
+                    this.removeStack("allowEdit");
                 }
             }
         }

@@ -9,6 +9,13 @@ namespace Dynamics.AX.Application
 	{
 		public partial class SDSLeaveRequestDebuggerProxy
 		{
+			private SDSLeaveRequest debuggedObject;
+
+			public SDSLeaveRequestDebuggerProxy(SDSLeaveRequest debuggedObject)
+			{
+			    this.debuggedObject = debuggedObject;
+			}
+
 			#pragma warning disable
 			public NoYes? HasAttachment
 			{

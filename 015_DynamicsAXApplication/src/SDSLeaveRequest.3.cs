@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
 					// The per-record call stack tracks nesting while the extension chain runs. It
 					// is released only when the outermost call unwinds, so re-entrant calls share
 					// it.
-					state = this.getOrCreateCallStack("checkLeavePlanning");
+					state = this.getStack("checkLeavePlanning");
 					state.Push(0);
 					result = SDSLeaveRequest.SDSLeaveRequestCoCHelper.invokeCheckLeavePlanning(this);
 				}
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
 					state.Pop();
 					if (state.Count <= 0)
 					{
-						this.releaseCallStack("checkLeavePlanning");
+						this.removeStack("checkLeavePlanning");
 					}
 				}
 			}
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
 				Stack<int> state = null;
 				try
 				{
-					state = this.getOrCreateCallStack("checkGender");
+					state = this.getStack("checkGender");
 					state.Push(0);
 					result = SDSLeaveRequest.SDSLeaveRequestCoCHelper.invokeCheckGender(this);
 				}
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 					state.Pop();
 					if (state.Count <= 0)
 					{
-						this.releaseCallStack("checkGender");
+						this.removeStack("checkGender");
 					}
 				}
 			}
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 				Stack<int> state = null;
 				try
 				{
-					state = this.getOrCreateCallStack("checkLeaveBalance");
+					state = this.getStack("checkLeaveBalance");
 					state.Push(0);
 					result = SDSLeaveRequest.SDSLeaveRequestCoCHelper.invokeCheckLeaveBalance(this);
 				}
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
 					state.Pop();
 					if (state.Count <= 0)
 					{
-						this.releaseCallStack("checkLeaveBalance");
+						this.removeStack("checkLeaveBalance");
 					}
 				}
 			}
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
 				Stack<int> state = null;
 				try
 				{
-					state = this.getOrCreateCallStack("checkAnnualLeaveBalanceConsumedForUnpaid");
+					state = this.getStack("checkAnnualLeaveBalanceConsumedForUnpaid");
 					state.Push(0);
 					result = SDSLeaveRequest.SDSLeaveRequestCoCHelper.invokeCheckAnnualLeaveBalanceConsumedForUnpaid(this);
 				}
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
 					state.Pop();
 					if (state.Count <= 0)
 					{
-						this.releaseCallStack("checkAnnualLeaveBalanceConsumedForUnpaid");
+						this.removeStack("checkAnnualLeaveBalanceConsumedForUnpaid");
 					}
 				}
 			}

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 			// chain. Otherwise the base implementation runs directly.
 			if (SDSLeaveRequestCoCHelper.checkleaveNoOverLap_AltWorkerList.Count > 0)
 			{
-				Stack<int> _methodCallDepth = kkx("checkleaveNoOverLap_AltWorker");
+				Stack<int> _methodCallDepth = getStack("checkleaveNoOverLap_AltWorker");
 				try
 				{
 					// Each call pushes one depth entry and pops it in finally. kky runs only when
@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
 					_methodCallDepth.Pop();
 					if (_methodCallDepth.Count <= 0)
 					{
-						kky("checkleaveNoOverLap_AltWorker");
+						removeStack("checkleaveNoOverLap_AltWorker");
 					}
 				}
 			}
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
 			// extensions exist and falls back to khw otherwise.
 			if (SDSLeaveRequestCoCHelper.checkleavePastDateList.Count > 0)
 			{
-				Stack<int> _methodCallDepth = kkx("checkleavePastDate");
+				Stack<int> _methodCallDepth = getStack("checkleavePastDate");
 				try
 				{
 					_methodCallDepth.Push(0);
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
 					_methodCallDepth.Pop();
 					if (_methodCallDepth.Count <= 0)
 					{
-						kky("checkleavePastDate");
+						removeStack("checkleavePastDate");
 					}
 				}
 			}

@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 			if (SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkLoanedEquipmentList.Count > 0)
 			{
 				Stack<System.Int32>	OriginalInvocationContext;
-				OriginalInvocationContext = kkx( @"checkLoanedEquipment");
+				OriginalInvocationContext = getStack( @"checkLoanedEquipment");
 				try
 				{
 					// The push is paired with the pop in finally, so the depth is restored on both
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
 					OriginalInvocationContext.Pop();
 					if (OriginalInvocationContext.Count <= 0)
 					{
-						kky( @"checkLoanedEquipment");
+						removeStack( @"checkLoanedEquipment");
 					}
 				}
 			}
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
 			if (SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkMandatoryAttachmentList.Count > 0)
 			{
 				Stack<System.Int32>	OriginalInvocationContext;
-				OriginalInvocationContext = kkx( @"checkMandatoryAttachment");
+				OriginalInvocationContext = getStack( @"checkMandatoryAttachment");
 				try
 				{
 					OriginalInvocationContext.Push(0);
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
 					OriginalInvocationContext.Pop();
 					if (OriginalInvocationContext.Count <= 0)
 					{
-						kky( @"checkMandatoryAttachment");
+						removeStack( @"checkMandatoryAttachment");
 					}
 				}
 			}
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
 			if (SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkMandatoryCommentList.Count > 0)
 			{
 				Stack<System.Int32>	OriginalInvocationContext;
-				OriginalInvocationContext = kkx( @"checkMandatoryComment");
+				OriginalInvocationContext = getStack( @"checkMandatoryComment");
 				try
 				{
 					OriginalInvocationContext.Push(0);
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
 					OriginalInvocationContext.Pop();
 					if (OriginalInvocationContext.Count <= 0)
 					{
-						kky( @"checkMandatoryComment");
+						removeStack( @"checkMandatoryComment");
 					}
 				}
 			}
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
 			if (SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkMandatoryConfirmationList.Count > 0)
 			{
 				Stack<System.Int32>	OriginalInvocationContext;
-				OriginalInvocationContext = kkx( @"checkMandatoryConfirmation");
+				OriginalInvocationContext = getStack( @"checkMandatoryConfirmation");
 				try
 				{
 					OriginalInvocationContext.Push(0);
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
 					OriginalInvocationContext.Pop();
 					if (OriginalInvocationContext.Count <= 0)
 					{
-						kky( @"checkMandatoryConfirmation");
+						removeStack( @"checkMandatoryConfirmation");
 					}
 				}
 			}
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
 			if (SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkNationalityReligionList.Count > 0)
 			{
 				Stack<System.Int32>	OriginalInvocationContext;
-				OriginalInvocationContext = kkx( @"checkNationalityReligion");
+				OriginalInvocationContext = getStack( @"checkNationalityReligion");
 				try
 				{
 					OriginalInvocationContext.Push(0);
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
 					OriginalInvocationContext.Pop();
 					if (OriginalInvocationContext.Count <= 0)
 					{
-						kky( @"checkNationalityReligion");
+						removeStack( @"checkNationalityReligion");
 					}
 				}
 			}

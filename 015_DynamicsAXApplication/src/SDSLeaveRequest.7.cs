@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = kkx("refreshUnpostedLeavesDS");
+				callStack = getStack("refreshUnpostedLeavesDS");
 				callStack.Push(0);
 				SDSLeaveRequestCoCHelper.nce(this);
 			}
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					kky("refreshUnpostedLeavesDS");
+					removeStack("refreshUnpostedLeavesDS");
 				}
 			}
 		}
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = kkx("noOfDays");
+				callStack = getStack("noOfDays");
 				callStack.Push(0);
 				return SDSLeaveRequestCoCHelper.ncf(this);
 			}
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					kky("noOfDays");
+					removeStack("noOfDays");
 				}
 			}
 		}
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = kkx("ticketBalanceRemaining");
+				callStack = getStack("ticketBalanceRemaining");
 				callStack.Push(0);
 				return SDSLeaveRequestCoCHelper.ncg(this);
 			}
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					kky("ticketBalanceRemaining");
+					removeStack("ticketBalanceRemaining");
 				}
 			}
 		}
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = kkx("updateWorkflowState");
+				callStack = getStack("updateWorkflowState");
 				callStack.Push(0);
 				SDSLeaveRequestCoCHelper.nch(this, _workflowState);
 			}
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					kky("updateWorkflowState");
+					removeStack("updateWorkflowState");
 				}
 			}
 		}
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = kkx("validateDelete");
+				callStack = getStack("validateDelete");
 				callStack.Push(0);
 				return SDSLeaveRequestCoCHelper.nci(this);
 			}
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					kky("validateDelete");
+					removeStack("validateDelete");
 				}
 			}
 		}
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = kkx("validateField");
+				callStack = getStack("validateField");
 				callStack.Push(0);
 				return SDSLeaveRequestCoCHelper.ncj(this, _fieldIdToCheck);
 			}
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					kky("validateField");
+					removeStack("validateField");
 				}
 			}
 		}

@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
 									{
 										ret = ret ? checkTicketBalance() : false;
 									}
-									ret = ret ? checkDocumnets() : false;
+									ret = ret ? checkDocumnetsCore() : false;
 									ret = ret ? checkAttachment() : false;
 									ret = ret ? checkContinousLeave() : false;
 									ret = ret ? checkWeekendLeaveSetup() : false;
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
 									ret = ret ? checkLeavePlanning() : false;
 									ret = ret ? checkMaxAllowedReqCount() : false;
 									ret = ret ? checkMinDayPerReq() : false;
-									ret = ret ? checkMaxDayPerReq() : false;
+									ret = ret ? checkMaxDayPerReqImpl() : false;
 									ret = ret ? checkTravelDates() : false;
 									ret = ret ? ValidateWorkerPeriod() : false;
 									
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
 			{
 				// The per-method call stack counts nested entries. It is removed only when the
 				// outermost call pops, so re-entrant calls share one stack.
-				callStack = getCallStack("isMandatoryAttachment");
+				callStack = getStack("isMandatoryAttachment");
 				callStack.Push(0);
 				return SDSLeaveRequest.SDSLeaveRequestCoCHelper.invokeIsMandatoryAttachment(this);
 			}
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					removeCallStack("isMandatoryAttachment");
+					removeStack("isMandatoryAttachment");
 				}
 			}
 		}
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
 			}
 			if (SDSLeaveRequest.SDSLeaveRequestCoCHelper.getPerioidStartNonAnnualBalanceList.Count <= 0)
 			{
-				return getPerioidStartNonAnnualBalanceImpl(worker, leaveTypes, asOfdate, asOfdateIsDefault);
+				return kiu(worker, leaveTypes, asOfdate, asOfdateIsDefault);
 			}
 
 			try

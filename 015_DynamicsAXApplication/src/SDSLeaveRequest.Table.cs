@@ -28,13 +28,13 @@ namespace Dynamics.AX.Application
                 // The args object exists only if some pre or post handler is attached. The post
                 // branch is reached only when a post handler exists, so args is set whenever it is
                 // used.
-                if ((this.___pre_method___allowCancel != null) ||
-                    (this.___post_method___allowCancel != null))
+                if ((___pre_method___allowCancel != null) ||
+                    (___post_method___allowCancel != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.___pre_method___allowCancel != null)
+                    if (___pre_method___allowCancel != null)
                     {
-                        this.___pre_method___allowCancel(args);
+                        ___pre_method___allowCancel(args);
                     }
                 }
 
@@ -48,11 +48,11 @@ namespace Dynamics.AX.Application
 
                 // A post handler sees the computed result and may replace it; its value is what
                 // gets returned.
-                if (this.___post_method___allowCancel != null)
+                if (___post_method___allowCancel != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    this.___post_method___allowCancel(args);
+                    ___post_method___allowCancel(args);
                     ret = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
                 // The per-method call counter is pushed before the chain runs and popped in
                 // finally. It is disposed only when the outermost call ends, so nested or
                 // re-entered calls keep the counter alive.
-                Stack<int> localCallCounter = this.initCoCCallCounter(@"getCurrentWorkflowStepName");
+                Stack<int> localCallCounter = this.getStack(@"getCurrentWorkflowStepName");
                 localCallCounter.Push(0);
                 try
                 {
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                     localCallCounter.Pop();
                     if (localCallCounter.Count <= 0)
                     {
-                        this.disposeCoCCallCounter(@"getCurrentWorkflowStepName");
+                        this.removeStack(@"getCurrentWorkflowStepName");
                     }
                 }
             }
@@ -119,13 +119,13 @@ namespace Dynamics.AX.Application
 
             try
             {
-                if ((this.___pre_method___getCurrentWorkflowStepName != null) ||
-                    (this.___post_method___getCurrentWorkflowStepName != null))
+                if ((___pre_method___getCurrentWorkflowStepName != null) ||
+                    (___post_method___getCurrentWorkflowStepName != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.___pre_method___getCurrentWorkflowStepName != null)
+                    if (___pre_method___getCurrentWorkflowStepName != null)
                     {
-                        this.___pre_method___getCurrentWorkflowStepName(args);
+                        ___pre_method___getCurrentWorkflowStepName(args);
                     }
                 }
 
@@ -213,11 +213,11 @@ namespace Dynamics.AX.Application
                     ret = retVal;
                 }
 
-                if (this.___post_method___getCurrentWorkflowStepName != null)
+                if (___post_method___getCurrentWorkflowStepName != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    this.___post_method___getCurrentWorkflowStepName(args);
+                    ___post_method___getCurrentWorkflowStepName(args);
                     ret = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> localCallCounter = this.initCoCCallCounter(@"isWorkflowItemAssignedToCurrentUser");
+                Stack<int> localCallCounter = this.getStack(@"isWorkflowItemAssignedToCurrentUser");
                 localCallCounter.Push(0);
                 try
                 {
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                     localCallCounter.Pop();
                     if (localCallCounter.Count <= 0)
                     {
-                        this.disposeCoCCallCounter(@"isWorkflowItemAssignedToCurrentUser");
+                        this.removeStack(@"isWorkflowItemAssignedToCurrentUser");
                     }
                 }
             }
@@ -280,13 +280,13 @@ namespace Dynamics.AX.Application
 
             try
             {
-                if ((this.___pre_method___isWorkflowItemAssignedToCurrentUser != null) ||
-                    (this.___post_method___isWorkflowItemAssignedToCurrentUser != null))
+                if ((___pre_method___isWorkflowItemAssignedToCurrentUser != null) ||
+                    (___post_method___isWorkflowItemAssignedToCurrentUser != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.___pre_method___isWorkflowItemAssignedToCurrentUser != null)
+                    if (___pre_method___isWorkflowItemAssignedToCurrentUser != null)
                     {
-                        this.___pre_method___isWorkflowItemAssignedToCurrentUser(args);
+                        ___pre_method___isWorkflowItemAssignedToCurrentUser(args);
                     }
                 }
 
@@ -309,11 +309,11 @@ namespace Dynamics.AX.Application
                     ret = retVal;
                 }
 
-                if (this.___post_method___isWorkflowItemAssignedToCurrentUser != null)
+                if (___post_method___isWorkflowItemAssignedToCurrentUser != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    this.___post_method___isWorkflowItemAssignedToCurrentUser(args);
+                    ___post_method___isWorkflowItemAssignedToCurrentUser(args);
                     ret = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> localCallCounter = this.initCoCCallCounter(@"getMRNNumber");
+                Stack<int> localCallCounter = this.getStack(@"getMRNNumber");
                 localCallCounter.Push(0);
                 try
                 {
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                     localCallCounter.Pop();
                     if (localCallCounter.Count <= 0)
                     {
-                        this.disposeCoCCallCounter(@"getMRNNumber");
+                        this.removeStack(@"getMRNNumber");
                     }
                 }
             }
@@ -370,13 +370,13 @@ namespace Dynamics.AX.Application
 
             try
             {
-                if ((this.___pre_method___getMRNNumber != null) ||
-                    (this.___post_method___getMRNNumber != null))
+                if ((___pre_method___getMRNNumber != null) ||
+                    (___post_method___getMRNNumber != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.___pre_method___getMRNNumber != null)
+                    if (___pre_method___getMRNNumber != null)
                     {
-                        this.___pre_method___getMRNNumber(args);
+                        ___pre_method___getMRNNumber(args);
                     }
                 }
 
@@ -399,11 +399,11 @@ namespace Dynamics.AX.Application
                     ret = retVal;
                 }
 
-                if (this.___post_method___getMRNNumber != null)
+                if (___post_method___getMRNNumber != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    this.___post_method___getMRNNumber(args);
+                    ___post_method___getMRNNumber(args);
                     ret = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> localCallCounter = this.initCoCCallCounter(@"validateLoanedItem");
+                Stack<int> localCallCounter = this.getStack(@"validateLoanedItem");
                 localCallCounter.Push(0);
                 try
                 {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                     localCallCounter.Pop();
                     if (localCallCounter.Count <= 0)
                     {
-                        this.disposeCoCCallCounter(@"validateLoanedItem");
+                        this.removeStack(@"validateLoanedItem");
                     }
                 }
             }
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> localCallCounter = this.initCoCCallCounter(@"checkRelationShip");
+                Stack<int> localCallCounter = this.getStack(@"checkRelationShip");
                 localCallCounter.Push(0);
                 try
                 {
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                     localCallCounter.Pop();
                     if (localCallCounter.Count <= 0)
                     {
-                        this.disposeCoCCallCounter(@"checkRelationShip");
+                        this.removeStack(@"checkRelationShip");
                     }
                 }
             }
@@ -508,13 +508,13 @@ namespace Dynamics.AX.Application
 
             try
             {
-                if ((this.___pre_method___checkRelationShip != null) ||
-                    (this.___post_method___checkRelationShip != null))
+                if ((___pre_method___checkRelationShip != null) ||
+                    (___post_method___checkRelationShip != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.___pre_method___checkRelationShip != null)
+                    if (___pre_method___checkRelationShip != null)
                     {
-                        this.___pre_method___checkRelationShip(args);
+                        ___pre_method___checkRelationShip(args);
                     }
                 }
 
@@ -539,11 +539,11 @@ namespace Dynamics.AX.Application
                     ret = retVal;
                 }
 
-                if (this.___post_method___checkRelationShip != null)
+                if (___post_method___checkRelationShip != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    this.___post_method___checkRelationShip(args);
+                    ___post_method___checkRelationShip(args);
                     ret = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> localCallCounter = this.initCoCCallCounter(@"createWFDelegation");
+                Stack<int> localCallCounter = this.getStack(@"createWFDelegation");
                 localCallCounter.Push(0);
                 try
                 {
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
                     localCallCounter.Pop();
                     if (localCallCounter.Count <= 0)
                     {
-                        this.disposeCoCCallCounter(@"createWFDelegation");
+                        this.removeStack(@"createWFDelegation");
                     }
                 }
             }
@@ -601,13 +601,13 @@ namespace Dynamics.AX.Application
 
             try
             {
-                if ((this.___pre_method___createWFDelegation != null) ||
-                    (this.___post_method___createWFDelegation != null))
+                if ((___pre_method___createWFDelegation != null) ||
+                    (___post_method___createWFDelegation != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.___pre_method___createWFDelegation != null)
+                    if (___pre_method___createWFDelegation != null)
                     {
-                        this.___pre_method___createWFDelegation(args);
+                        ___pre_method___createWFDelegation(args);
                     }
                 }
 
@@ -652,11 +652,11 @@ namespace Dynamics.AX.Application
                     ret = retVal;
                 }
 
-                if (this.___post_method___createWFDelegation != null)
+                if (___post_method___createWFDelegation != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    this.___post_method___createWFDelegation(args);
+                    ___post_method___createWFDelegation(args);
                     ret = CastHelper.ObjectToGuid(args.getReturnValue());
                 }
             }
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> localCallCounter = this.initCoCCallCounter(@"deleteWFDelegation");
+                Stack<int> localCallCounter = this.getStack(@"deleteWFDelegation");
                 localCallCounter.Push(0);
                 try
                 {
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
                     localCallCounter.Pop();
                     if (localCallCounter.Count <= 0)
                     {
-                        this.disposeCoCCallCounter(@"deleteWFDelegation");
+                        this.removeStack(@"deleteWFDelegation");
                     }
                 }
             }
@@ -711,13 +711,13 @@ namespace Dynamics.AX.Application
 
             try
             {
-                if ((this.___pre_method___deleteWFDelegation != null) ||
-                    (this.___post_method___deleteWFDelegation != null))
+                if ((___pre_method___deleteWFDelegation != null) ||
+                    (___post_method___deleteWFDelegation != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.___pre_method___deleteWFDelegation != null)
+                    if (___pre_method___deleteWFDelegation != null)
                     {
-                        this.___pre_method___deleteWFDelegation(args);
+                        ___pre_method___deleteWFDelegation(args);
                     }
                 }
 
@@ -734,10 +734,10 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.ttscommit();
                 }
 
-                if (this.___post_method___deleteWFDelegation != null)
+                if (___post_method___deleteWFDelegation != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.___post_method___deleteWFDelegation(args);
+                    ___post_method___deleteWFDelegation(args);
                 }
             }
             finally
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> localCallCounter = this.initCoCCallCounter(@"validateDelegation");
+                Stack<int> localCallCounter = this.getStack(@"validateDelegation");
                 localCallCounter.Push(0);
                 try
                 {
@@ -771,7 +771,7 @@ namespace Dynamics.AX.Application
                     localCallCounter.Pop();
                     if (localCallCounter.Count <= 0)
                     {
-                        this.disposeCoCCallCounter(@"validateDelegation");
+                        this.removeStack(@"validateDelegation");
                     }
                 }
             }
@@ -786,7 +786,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> localCallCounter = this.initCoCCallCounter(@"getRejectedWorkflowComments");
+                Stack<int> localCallCounter = this.getStack(@"getRejectedWorkflowComments");
                 localCallCounter.Push(0);
                 try
                 {
@@ -797,7 +797,7 @@ namespace Dynamics.AX.Application
                     localCallCounter.Pop();
                     if (localCallCounter.Count <= 0)
                     {
-                        this.disposeCoCCallCounter(@"getRejectedWorkflowComments");
+                        this.removeStack(@"getRejectedWorkflowComments");
                     }
                 }
             }

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int>  xppCallstack = null;
             try
             {
-                xppCallstack = this.kkx("noOfAttachments");
+                xppCallstack = this.getStack("noOfAttachments");
                 // Each nested entry pushes a frame; the finally block pops it and releases the
                 // stack by name only once the last frame is gone, so unwinding stays balanced even
                 // when the handler throws.
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
                 xppCallstack.Pop();
                 if (xppCallstack.Count <= 0)
                 {
-                    this.kky("noOfAttachments");
+                    this.removeStack("noOfAttachments");
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int>  xppCallstack = null;
             try
             {
-                xppCallstack = this.kkx("convertLeaveReqToTransEmail");
+                xppCallstack = this.getStack("convertLeaveReqToTransEmail");
                 xppCallstack.Push(0);
                 SDSLeaveRequest.SDSLeaveRequestCoCHelper.ndp(this, _request);
             }
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                 xppCallstack.Pop();
                 if (xppCallstack.Count <= 0)
                 {
-                    this.kky("convertLeaveReqToTransEmail");
+                    this.removeStack("convertLeaveReqToTransEmail");
                 }
             }
         }

@@ -22,12 +22,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSLeaveRequest.xpp", "Dynamics.AX.Application.SDSLeaveRequest::getWorkflowApprovalStepName", 4499U);
                 flag1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.getWorkflowApprovalStepName", 1, "Brivanor");
 
-                if (this.kgo != null || this.kgp != null)
+                if (kgo != null || kgp != null)
                 {
                     xppPrePostArgs1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (this.kgo != null)
+                    if (kgo != null)
                     {
-                        this.kgo.Invoke(xppPrePostArgs1);
+                        kgo.Invoke(xppPrePostArgs1);
                     }
                 }
 
@@ -72,11 +72,11 @@ namespace Dynamics.AX.Application
                 s1 = workflowTrackingTable1.Name;
 
                 // A post-handler can replace the step name that is returned.
-                if (this.kgp != null)
+                if (kgp != null)
                 {
                     xppPrePostArgs1.setCalledWhen((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen) 1);
                     xppPrePostArgs1.setReturnValue((object) s1);
-                    this.kgp.Invoke(xppPrePostArgs1);
+                    kgp.Invoke(xppPrePostArgs1);
                     s1 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs1.getReturnValue());
                 }
             }
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> list1 = default(System.Collections.Generic.Stack<int>);
             try
             {
-                list1 = this.kkx("leaveExtensionExists");
+                list1 = this.getStack("leaveExtensionExists");
                 list1.Push(0);
                 return Dynamics.AX.Application.SDSLeaveRequest.SDSLeaveRequestCoCHelper.neo(this);
             }
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                 list1.Pop();
                 if (list1.Count <= 0)
                 {
-                    this.kky("leaveExtensionExists");
+                    this.removeStack("leaveExtensionExists");
                 }
             }
         }
@@ -174,12 +174,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSLeaveRequest.xpp", "Dynamics.AX.Application.SDSLeaveRequest::leaveExtensionExists", 4538U);
                 flag1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.leaveExtensionExists", 1, "Brivanor");
 
-                if (this.kgq != null || this.kgr != null)
+                if (kgq != null || kgr != null)
                 {
                     xppPrePostArgs1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (this.kgq != null)
+                    if (kgq != null)
                     {
-                        this.kgq.Invoke(xppPrePostArgs1);
+                        kgq.Invoke(xppPrePostArgs1);
                     }
                 }
 
@@ -209,11 +209,11 @@ namespace Dynamics.AX.Application
 
                 s1 = s2;
 
-                if (this.kgr != null)
+                if (kgr != null)
                 {
                     xppPrePostArgs1.setCalledWhen((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen) 1);
                     xppPrePostArgs1.setReturnValue((object) s1);
-                    this.kgr.Invoke(xppPrePostArgs1);
+                    kgr.Invoke(xppPrePostArgs1);
                     s1 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs1.getReturnValue());
                 }
             }
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> list1 = default(System.Collections.Generic.Stack<int>);
             try
             {
-                list1 = this.kkx("isExtensionRequest");
+                list1 = this.getStack("isExtensionRequest");
                 list1.Push(0);
                 return Dynamics.AX.Application.SDSLeaveRequest.SDSLeaveRequestCoCHelper.nep(this);
             }
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                 list1.Pop();
                 if (list1.Count <= 0)
                 {
-                    this.kky("isExtensionRequest");
+                    this.removeStack("isExtensionRequest");
                 }
             }
         }
@@ -272,12 +272,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSLeaveRequest.xpp", "Dynamics.AX.Application.SDSLeaveRequest::isExtensionRequest", 4564U);
                 flag1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.isExtensionRequest", 1, "Brivanor");
 
-                if (this.kgs != null || this.kgt != null)
+                if (kgs != null || kgt != null)
                 {
                     xppPrePostArgs1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (this.kgs != null)
+                    if (kgs != null)
                     {
-                        this.kgs.Invoke(xppPrePostArgs1);
+                        kgs.Invoke(xppPrePostArgs1);
                     }
                 }
 
@@ -309,11 +309,11 @@ namespace Dynamics.AX.Application
                 flag2 = flag3;
 
                 // A post-handler can override the decision.
-                if (this.kgt != null)
+                if (kgt != null)
                 {
                     xppPrePostArgs1.setCalledWhen((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen) 1);
                     xppPrePostArgs1.setReturnValue((object) flag2);
-                    this.kgt.Invoke(xppPrePostArgs1);
+                    kgt.Invoke(xppPrePostArgs1);
                     flag2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs1.getReturnValue());
                 }
             }
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> list1 = default(System.Collections.Generic.Stack<int>);
             try
             {
-                list1 = this.kkx("nearestPreviousLeave");
+                list1 = this.getStack("nearestPreviousLeave");
                 list1.Push(0);
                 return Dynamics.AX.Application.SDSLeaveRequest.SDSLeaveRequestCoCHelper.neq(this);
             }
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                 list1.Pop();
                 if (list1.Count <= 0)
                 {
-                    this.kky("nearestPreviousLeave");
+                    this.removeStack("nearestPreviousLeave");
                 }
             }
         }
@@ -368,12 +368,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSLeaveRequest.xpp", "Dynamics.AX.Application.SDSLeaveRequest::nearestPreviousLeave", 4581U);
                 flag1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.nearestPreviousLeave", 1, "Brivanor");
 
-                if (this.kgu != null || this.kgv != null)
+                if (kgu != null || kgv != null)
                 {
                     xppPrePostArgs1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (this.kgu != null)
+                    if (kgu != null)
                     {
-                        this.kgu.Invoke(xppPrePostArgs1);
+                        kgu.Invoke(xppPrePostArgs1);
                     }
                 }
 
@@ -396,11 +396,11 @@ namespace Dynamics.AX.Application
                 sDSLeaveRequest2.EndFind();
                 sDSLeaveRequest1 = sDSLeaveRequest2;
 
-                if (this.kgv != null)
+                if (kgv != null)
                 {
                     xppPrePostArgs1.setCalledWhen((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen) 1);
                     xppPrePostArgs1.setReturnValue((object) sDSLeaveRequest1);
-                    this.kgv.Invoke(xppPrePostArgs1);
+                    kgv.Invoke(xppPrePostArgs1);
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs1.getReturnValue());
                     Microsoft.Dynamics.Ax.Xpp.Common common1 = returnValue as Microsoft.Dynamics.Ax.Xpp.Common;
                     // A post-handler result that is not an SDSLeaveRequest-backed buffer is
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> list1 = default(System.Collections.Generic.Stack<int>);
             try
             {
-                list1 = this.kkx("updateExtending");
+                list1 = this.getStack("updateExtending");
                 list1.Push(0);
                 Dynamics.AX.Application.SDSLeaveRequest.SDSLeaveRequestCoCHelper.ner(this, _leaveReq, _extension);
             }
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
                 list1.Pop();
                 if (list1.Count <= 0)
                 {
-                    this.kky("updateExtending");
+                    this.removeStack("updateExtending");
                 }
             }
         }
@@ -470,14 +470,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSLeaveRequest.xpp", "Dynamics.AX.Application.SDSLeaveRequest::updateExtending", 4603U);
                 flag1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:SDSLeaveRequest.updateExtending", 1, "Brivanor");
 
-                if (this.kgw != null || this.kgx != null)
+                if (kgw != null || kgx != null)
                 {
                     xppPrePostArgs1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (this.kgw != null)
+                    if (kgw != null)
                     {
                         xppPrePostArgs1.addArg("_leaveReq", (object) _leaveReq);
                         xppPrePostArgs1.addArg("_extension", (object) _extension);
-                        this.kgw.Invoke(xppPrePostArgs1);
+                        kgw.Invoke(xppPrePostArgs1);
                         // A pre-handler may swap the arguments. A leave argument that is not a
                         // leave request becomes a null cursor, and the extension argument is read
                         // back as its integer enum value.
@@ -515,14 +515,14 @@ namespace Dynamics.AX.Application
                 }
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
 
-                if (this.kgx != null)
+                if (kgx != null)
                 {
                     // The post-handler sees the arguments as they were after any pre-handler
                     // change.
                     xppPrePostArgs1.setArg("_leaveReq", (object) _leaveReq);
                     xppPrePostArgs1.setArg("_extension", (object) _extension);
                     xppPrePostArgs1.setCalledWhen((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen) 1);
-                    this.kgx.Invoke(xppPrePostArgs1);
+                    kgx.Invoke(xppPrePostArgs1);
                 }
             }
             finally
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> list1 = default(System.Collections.Generic.Stack<int>);
             try
             {
-                list1 = this.kkx("handleExtension");
+                list1 = this.getStack("handleExtension");
                 list1.Push(0);
                 Dynamics.AX.Application.SDSLeaveRequest.SDSLeaveRequestCoCHelper.nes(this);
             }
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
                 list1.Pop();
                 if (list1.Count <= 0)
                 {
-                    this.kky("handleExtension");
+                    this.removeStack("handleExtension");
                 }
             }
         }

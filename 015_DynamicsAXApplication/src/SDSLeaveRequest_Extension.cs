@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
                         Stack<int> insideLayeredCoCMethodStackCountWrapper = null;
         try
         {
-                            insideLayeredCoCMethodStackCountWrapper = this.getInsideLayeredCoCMethodStack("checkleaveNoOverLap");
+                            insideLayeredCoCMethodStackCountWrapper = this.getStack("checkleaveNoOverLap");
                             // Each nested call pushes one marker onto the per-method stack. The
                             // stack is removed only when the last marker is popped, so re-entrant
                             // calls share it.
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
             insideLayeredCoCMethodStackCountWrapper.Pop();
             if (insideLayeredCoCMethodStackCountWrapper.Count <= 0)
             {
-                this.removeInsideLayeredCoCMethodStack("checkleaveNoOverLap");
+                this.removeStack("checkleaveNoOverLap");
             }
         }
         }

@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application
 					// The per-method stack counts nested extension calls; pushing before the call
 					// and popping in finally keeps the count balanced even when an extension
 					// throws.
-					tmpVarValidateFieldCoCStack = InvokeNext("validateField");
+					tmpVarValidateFieldCoCStack = jpq("validateField");
 					tmpVarValidateFieldCoCStack.Push(0);
 					return SDSLeaveSetupCoCHelper.validateFieldNextNext(this, _fieldIdToCheck);
 				}
@@ -758,7 +758,7 @@ namespace Dynamics.AX.Application
 					// nested validateField calls share one stack.
 					if (tmpVarValidateFieldCoCStack.Count <= 0)
 					{
-						RemoveInvokeNext("validateField");
+						jpr("validateField");
 					}
 				}
 			}
@@ -1018,7 +1018,7 @@ namespace Dynamics.AX.Application
 				Stack<int> tmpVargetTranslatedTextCoCStack = default(Stack<int>);
 				try
 				{
-					tmpVargetTranslatedTextCoCStack = InvokeNext("getTranslatedText");
+					tmpVargetTranslatedTextCoCStack = jpq("getTranslatedText");
 					tmpVargetTranslatedTextCoCStack.Push(0);
 					return SDSLeaveSetupCoCHelper.getTranslatedTextNextNext(this);
 				}
@@ -1027,7 +1027,7 @@ namespace Dynamics.AX.Application
 					tmpVargetTranslatedTextCoCStack.Pop();
 					if (tmpVargetTranslatedTextCoCStack.Count <= 0)
 					{
-						RemoveInvokeNext("getTranslatedText");
+						jpr("getTranslatedText");
 					}
 				}
 			}

@@ -121,6 +121,11 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public SDSLeaveSetup() : 
+                base(__k_SDSLeaveSetupId)
+        {
+        }
+        
         public SDSLeaveSetup(int _recordId) : 
                 base(_recordId)
         {

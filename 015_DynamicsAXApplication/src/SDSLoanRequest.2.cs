@@ -187,6 +187,28 @@ namespace Dynamics.AX.Application
                 this.FieldSet(value, __k_OnBehalfOf_ID);
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes TrafficViolation
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.NoYes)this.Field(__k_TrafficViolation_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_TrafficViolation_ID);
+            }
+        }
+        public decimal TrafficViolationAmount
+        {
+            get
+            {
+                return (decimal)this.Field(__k_TrafficViolationAmount_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_TrafficViolationAmount_ID);
+            }
+        }
         public string GradeId
         {
             get

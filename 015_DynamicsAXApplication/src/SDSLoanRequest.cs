@@ -77,6 +77,10 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_OnBehalfOf_ID;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_TrafficViolation_ID;
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_TrafficViolationAmount_ID;
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_GradeId_ID;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_PositionType_ID;
@@ -298,6 +302,8 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.SDSLoanRequest.__k_WorkflowState_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.SDSLoanRequest.__k_SDSLoanRequestId, "WorkflowState");
                 Dynamics.AX.Application.SDSLoanRequest.__k_WorkerOnBehalfOf_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.SDSLoanRequest.__k_SDSLoanRequestId, "WorkerOnBehalfOf");
                 Dynamics.AX.Application.SDSLoanRequest.__k_OnBehalfOf_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.SDSLoanRequest.__k_SDSLoanRequestId, "OnBehalfOf");
+                Dynamics.AX.Application.SDSLoanRequest.__k_TrafficViolation_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.SDSLoanRequest.__k_SDSLoanRequestId, "TrafficViolation");
+                Dynamics.AX.Application.SDSLoanRequest.__k_TrafficViolationAmount_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.SDSLoanRequest.__k_SDSLoanRequestId, "TrafficViolationAmount");
                 Dynamics.AX.Application.SDSLoanRequest.__k_GradeId_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.SDSLoanRequest.__k_SDSLoanRequestId, "GradeId");
                 Dynamics.AX.Application.SDSLoanRequest.__k_PositionType_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.SDSLoanRequest.__k_SDSLoanRequestId, "PositionType");
                 Dynamics.AX.Application.SDSLoanRequest.__k_ConfirmationArabicText_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.SDSLoanRequest.__k_SDSLoanRequestId, "ConfirmationArabicText");

@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
 
                 // This is reached with an empty or missing stack, or once every hook has run. It
                 // executes the table's own initValue.
-                instance.__xpp_Source_initValue();
+                instance.initValue__Impl();
             }
             public static List<lookup_ReasonCodeDelegate> lookup_ReasonCodeList = new List<lookup_ReasonCodeDelegate>(4);
 
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
 
                 // This is the base lookup. It runs when no counter is active or all hooks are used
                 // up.
-                SDSModifyRequest.__xpp_Source_lookup_ReasonCode(_formControl);
+                SDSModifyRequest.lookup_ReasonCode__Impl(_formControl);
             }
             public static List<lookup_ReasonCodeBusinessTripDelegate> lookup_ReasonCodeBusinessTripList = new List<lookup_ReasonCodeBusinessTripDelegate>(4);
 
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 
 
 
-                SDSModifyRequest.__xpp_Source_lookup_ReasonCodeBusinessTrip(_formControl);
+                SDSModifyRequest.lookup_ReasonCodeBusinessTripCore(_formControl);
             }
             public static List<lookup_ReqNatureDelegate> lookup_ReqNatureList = new List<lookup_ReqNatureDelegate>(4);
 
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
 
 
 
-                SDSModifyRequest.__xpp_Source_lookup_ReqNature(_formControl);
+                SDSModifyRequest.lookup_ReqNatureCore(_formControl);
             }
             public static List<lookup_ReqIdDelegate> lookup_ReqIdList = new List<lookup_ReqIdDelegate>(4);
 
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
 
 
 
-                SDSModifyRequest.__xpp_Source_lookup_ReqId(_formControl, _recordType, _origReqId, _ModifyWkrTransRecId);
+                SDSModifyRequest.lookup_ReqIdCore(_formControl, _recordType, _origReqId, _ModifyWkrTransRecId);
             }
             public static List<getLeaveNatureDelegate> getLeaveNatureList = new List<getLeaveNatureDelegate>(4);
 
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
 
 
                 // This is the base result, used when no matching hook remains.
-                return instance.__xpp_Source_getLeaveNature(_transTypeId);
+                return instance.getLeaveNatureCore(_transTypeId);
             }
             public static List<lookup_ReqId_LeaveDelegate> lookup_ReqId_LeaveList = new List<lookup_ReqId_LeaveDelegate>(4);
             public static List<loadNatureDelegate> loadNatureList = new List<loadNatureDelegate>(4);

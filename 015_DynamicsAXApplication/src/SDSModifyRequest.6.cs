@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                 // Static operations have no instance to filter on. The instance argument is
                 // unused, every handler runs in list order, and the stack comes from a static
                 // accessor instead of the instance.
-                Stack<int> chain = SDSModifyRequest.lookup_ReqId_LeaveChainStack();
+                Stack<int> chain = SDSModifyRequest.ktg();
                 if (chain != null && lookup_ReqId_LeaveList != null && chain.Count != 0)
                 {
                     int index = chain.Peek();
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                SDSModifyRequest.lookup_ReqId_LeaveBase(formControl, text, recId);
+                SDSModifyRequest.lookup_ReqId_LeaveCore(formControl, text, recId);
             }
 
             [DebuggerHidden]
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base logic runs when there is no stack, no handler list, an empty stack, or
                 // every handler has already had its turn.
-                return instance.loadNatureBase();
+                return instance.loadNatureCore();
             }
 
             [DebuggerHidden]
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                instance.modifiedFieldBase(fieldId);
+                instance.modifiedFieldCore(fieldId);
             }
 
             [DebuggerHidden]
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return instance.allowDeleteBase();
+                return instance.kse();
             }
 
             [DebuggerHidden]
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return instance.allowEditBase();
+                return instance.allowEdit_WrappableWithCallstack();
             }
 
             [DebuggerHidden]
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return instance.canSubmitBase();
+                return instance.canSubmit_WrappableWithCallstack();
             }
 
             [DebuggerHidden]
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                 }
                 // Option only reaches this call, once every handler is used up or none is
                 // registered.
-                return instance.canSubmitToWorkflowBase(comments, option);
+                return instance.canSubmitToWorkflow_WrappableWithCallstack(comments, option);
             }
 
             [DebuggerHidden]
@@ -255,13 +255,13 @@ namespace Dynamics.AX.Application
                 }
                 // Insert falls to the base only after the chain is spent. The same index rules
                 // apply as for the other instance operations.
-                instance.insertBase();
+                instance.insert_WrappableWithCallstack();
             }
 
             [DebuggerHidden]
             public static SDSModifyRequest find(SDSModifyRequest instance, string modifyReqId, bool forUpdate, ConcurrencyModel concurrencyModel, bool forceLocking, bool notFoundError)
             {
-                Stack<int> chain = SDSModifyRequest.findChainStack();
+                Stack<int> chain = SDSModifyRequest.kti();
                 if (chain != null && findList != null && chain.Count != 0)
                 {
                     int index = chain.Peek();
@@ -277,13 +277,13 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no handler remains. This is the only path where forceLocking and
                 // notFoundError take effect.
-                return SDSModifyRequest.findBase(modifyReqId, forUpdate, concurrencyModel, forceLocking, notFoundError);
+                return SDSModifyRequest.find_WrappableWithCallstack(modifyReqId, forUpdate, concurrencyModel, forceLocking, notFoundError);
             }
 
             [DebuggerHidden]
             public static SDSModifyRequest findRecId(SDSModifyRequest instance, long recId, bool forUpdate, bool notFoundError)
             {
-                Stack<int> chain = SDSModifyRequest.findRecIdChainStack();
+                Stack<int> chain = SDSModifyRequest.ktk();
                 if (chain != null && findRecIdList != null && chain.Count != 0)
                 {
                     int index = chain.Peek();
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(recId, forUpdate);
                     }
                 }
-                return SDSModifyRequest.findRecIdBase(recId, forUpdate, notFoundError);
+                return SDSModifyRequest.findRecId_WrappableWithCallstack(recId, forUpdate, notFoundError);
             }
 
             [DebuggerHidden]
@@ -505,13 +505,13 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return instance.noOfAttachmentsBase();
+                return instance.noOfAttachmentsImpl();
             }
 
             [DebuggerHidden]
             public static bool existsRefRequest(SDSModifyRequest instance, long refRecId, int refTableId)
             {
-                Stack<int> chain = SDSModifyRequest.existsRefRequestChainStack();
+                Stack<int> chain = SDSModifyRequest.ktq();
                 if (chain != null && existsRefRequestList != null && chain.Count != 0)
                 {
                     int index = chain.Peek();
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(refRecId, refTableId);
                     }
                 }
-                return SDSModifyRequest.existsRefRequestBase(refRecId, refTableId);
+                return SDSModifyRequest.existsRefRequestImpl(refRecId, refTableId);
             }
 
             [DebuggerHidden]
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                 }
                 // Same chain rules. The base delete runs only when no matching handler remains or
                 // the stack is empty.
-                instance.deleteBase();
+                instance.deleteImpl();
             }
 
             [DebuggerHidden]
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
                 }
                 // The result is an object array whose contents are decided by the base logic or by
                 // whichever handler ran last.
-                return instance.postAdditionTransactionsBase(request, text, transHeader, number, amount);
+                return instance.ksv(request, text, transHeader, number, amount);
             }
         }
 

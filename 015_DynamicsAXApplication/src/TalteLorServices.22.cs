@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
                 }
             }
             // With no wrappers registered, the call goes to dnn with the same arguments.
-            return this.dnn(_workerRecid, _fromDate, _todate, _currentYear, _dataAreaId, _Languageid, _languageIdDefaulted);
+            return this.getDashBoard_InquiryV2_PostHandler(_workerRecid, _fromDate, _todate, _currentYear, _dataAreaId, _Languageid, _languageIdDefaulted);
         }
     }
 }

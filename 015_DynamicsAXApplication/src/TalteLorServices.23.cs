@@ -339,19 +339,19 @@ namespace Dynamics.AX.Application
 
         private Stack<int> TalteLorServices_getCoC_stack(string _method)
         {
-            if (this.dmo == null)
-                this.dmo = new Dictionary<string, Stack<int>>();
+            if (this.cocCallStacks == null)
+                this.cocCallStacks = new Dictionary<string, Stack<int>>();
             Stack<int> local;
-            if (this.dmo.TryGetValue(_method, out local))
+            if (this.cocCallStacks.TryGetValue(_method, out local))
                 return local;
             local = new Stack<int>();
-            this.dmo.Add(_method, local);
+            this.cocCallStacks.Add(_method, local);
             return local;
         }
 
         private void TalteLorServices_cleanUp_getCoC_stack(string _method)
         {
-            this.dmo.Remove(_method);
+            this.cocCallStacks.Remove(_method);
         }
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.RootHidden)]

@@ -23,6 +23,7 @@ namespace Dynamics.AX.Application
         public delegate SDSLookupListDC m_getExtendCustom_lookup_Delegate(TalteLorServices p0, RALRANORRequestType p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8);
         public delegate TalteLorListDC m_getIncentiveTransaction_Delegate(TalteLorServices p0, long p1, string p2);
         public delegate TalteLorListDC m_getInquiryTransaction_Delegate(TalteLorServices p0, long p1, TalteLorTransType p2, string p3);
+        public delegate DRABETROPosted_TransactionsDC m_getInquiry_Posted_Transactions_Delegate(TalteLorServices p0, long p1, string p2, string p3);
         public delegate TalteLorListDC m_getLeaveBalance_Delegate(TalteLorServices p0, long p1, Date p2, string p3);
         public delegate TalteLorListDC m_getLeaveTransaction_Delegate(TalteLorServices p0, long p1, string p2);
         public delegate TalteLorListDC m_getLoanTransaction_Delegate(TalteLorServices p0, long p1, string p2);
@@ -463,6 +464,7 @@ namespace Dynamics.AX.Application
             /// This type list pairs with getInquiry_Posted_TransactionsList, which is created in
             /// the static constructor instead of beside it.
             /// </summary>
+            public static List<m_getInquiry_Posted_Transactions_Delegate> getInquiry_Posted_TransactionsList;
             public static List<Type> getInquiry_Posted_TransactionsTypeList = new List<Type>(4);
             /// <summary>
             /// Several of the lists from here on have no dispatch method in this helper. They are

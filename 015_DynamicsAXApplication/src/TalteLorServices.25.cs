@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getPublicURLsList.Count)
 						{
-							getPublicURLsDelegate obj = getPublicURLsList[num];
+							m_getPublicURLs_Delegate obj = getPublicURLsList[num];
 							TalteLorServices arg = instance;
 							string arg2 = _realDocumentType;
 							string arg3 = _realDocumentPath;
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				// Base implementation, reached when the chain is exhausted or was never entered.
-				return instance.getPublicURLs2(_realDocumentType, _realDocumentPath, _ExternalAccess_IL);
+				return instance.dnc(_realDocumentType, _realDocumentPath, _ExternalAccess_IL);
 			}
 
 			/// <summary>
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getPayslipDetailListList.Count)
 						{
-							getPayslipDetailListDelegate obj = getPayslipDetailListList[num];
+							m_getPayslipDetailList_Delegate obj = getPayslipDetailListList[num];
 							TalteLorServices arg = instance;
 							long arg2 = _empId;
 							int arg3 = _month;
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.getPayslipDetailList2(_empId, _month, _structureCode, payrollCalcId, _IL_combinedPayslip);
+				return instance.getPayslipDetailListInternal(_empId, _month, _structureCode, payrollCalcId, _IL_combinedPayslip);
 			}
 
 			/// <summary>
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < convertTimeHMList.Count)
 						{
-							convertTimeHMDelegate convertTimeHMDelegate = convertTimeHMList[num];
+							m_convertTimeHM_Delegate convertTimeHMDelegate = convertTimeHMList[num];
 							TalteLorServices arg = instance;
 							int arg2 = time;
 							Stack<int> stack = orCreateInvocationState;
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.convertTimeHM2(time);
+				return instance.convertTimeHMInternal(time);
 			}
 
 			/// <summary>
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getAttendanceLogDetailListList.Count)
 						{
-							getAttendanceLogDetailListDelegate obj = getAttendanceLogDetailListList[num];
+							m_getAttendanceLogDetailList_Delegate obj = getAttendanceLogDetailListList[num];
 							TalteLorServices arg = instance;
 							long arg2 = _workerRecId;
 							string arg3 = _datefr;
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.getAttendanceLogDetailList2(_workerRecId, _datefr, _dateto, _w2oss);
+				return instance.getAttendanceLogDetailListInternal(_workerRecId, _datefr, _dateto, _w2oss);
 			}
 
 			/// <summary>
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getAttedanceLog_MonthlyDetailList.Count)
 						{
-							getAttedanceLog_MonthlyDetailDelegate obj = getAttedanceLog_MonthlyDetailList[num];
+							m_getAttedanceLog_MonthlyDetail_Delegate obj = getAttedanceLog_MonthlyDetailList[num];
 							TalteLorServices arg = instance;
 							long arg2 = _workerRecId;
 							Date arg3 = _datefr;
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.getAttedanceLog_MonthlyDetail2(_workerRecId, _datefr, _dateto, _type, _batchGroupId, _w2oss);
+				return instance.getAttedanceLog_MonthlyDetailInternal(_workerRecId, _datefr, _dateto, _type, _batchGroupId, _w2oss);
 			}
 
 			/// <summary>
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getMyTeamAttStatusList.Count)
 						{
-							getMyTeamAttStatusDelegate obj = getMyTeamAttStatusList[num];
+							m_getMyTeamAttStatus_Delegate obj = getMyTeamAttStatusList[num];
 							TalteLorServices arg = instance;
 							long arg2 = _hcmworkerrecId;
 							SDSAttendanceStatusDateType arg3 = _transdate_type;
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getMyTeamAttStatusV2List.Count)
 						{
-							getMyTeamAttStatusV2Delegate obj = getMyTeamAttStatusV2List[num];
+							m_getMyTeamAttStatusV2_Delegate obj = getMyTeamAttStatusV2List[num];
 							TalteLorServices arg = instance;
 							long arg2 = _hcmworkerrecId;
 							SDSAttendanceStatusDateType arg3 = _transdate_type;
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < checkAbsentProcessesList.Count)
 						{
-							checkAbsentProcessesDelegate checkAbsentProcessesDelegate = checkAbsentProcessesList[num];
+							m_checkAbsentProcesses_Delegate checkAbsentProcessesDelegate = checkAbsentProcessesList[num];
 							TalteLorServices arg = instance;
 							long arg2 = _workerRecId;
 							Date arg3 = _trdate;
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < isRemoteWorkList.Count)
 						{
-							isRemoteWorkDelegate isRemoteWorkDelegate = isRemoteWorkList[num];
+							m_isRemoteWork_Delegate isRemoteWorkDelegate = isRemoteWorkList[num];
 							TalteLorServices arg = instance;
 							long arg2 = workerRecId;
 							MPAttendanceGroup arg3 = attGroup;
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.isRemoteWork2(workerRecId, attGroup, trDate, attStatus, _absent, _isRemoteWork);
+				return instance.isRemoteWorkImpl(workerRecId, attGroup, trDate, attStatus, _absent, _isRemoteWork);
 			}
 
 			/// <summary>
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getAttendanceTeamStatusListList.Count)
 						{
-							getAttendanceTeamStatusListDelegate obj = getAttendanceTeamStatusListList[num];
+							m_getAttendanceTeamStatusList_Delegate obj = getAttendanceTeamStatusListList[num];
 							TalteLorServices arg = instance;
 							long arg2 = _hcmworkerrecId;
 							SDSAttendanceStatusDateType arg3 = _transdate_type;
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.getAttendanceTeamStatusList2(_hcmworkerrecId, _transdate_type, _frDate, _pagination, _searchedWorker, _empType, _showSecondLvl, _isProfileEnabled, _SDSattReporting_IL, _exceed30pax, _showRemoteWorkEmp);
+				return instance.getAttendanceTeamStatusListImpl(_hcmworkerrecId, _transdate_type, _frDate, _pagination, _searchedWorker, _empType, _showSecondLvl, _isProfileEnabled, _SDSattReporting_IL, _exceed30pax, _showRemoteWorkEmp);
 			}
 
 			/// <summary>
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getAttendanceTeamStatusListV2List.Count)
 						{
-							getAttendanceTeamStatusListV2Delegate obj = getAttendanceTeamStatusListV2List[num];
+							m_getAttendanceTeamStatusListV2_Delegate obj = getAttendanceTeamStatusListV2List[num];
 							TalteLorServices arg = instance;
 							long arg2 = _hcmworkerrecId;
 							SDSAttendanceStatusDateType arg3 = _transdate_type;
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.getAttendanceTeamStatusListV22(_hcmworkerrecId, _transdate_type, _frDate, _pagination, _searchedWorker, _empType, _attDayType, _showSecondLvl, _isProfileEnabled, _SDSattReporting_IL, _exceed30pax);
+				return instance.getAttendanceTeamStatusListV2Original(_hcmworkerrecId, _transdate_type, _frDate, _pagination, _searchedWorker, _empType, _attDayType, _showSecondLvl, _isProfileEnabled, _SDSattReporting_IL, _exceed30pax);
 			}
 
 			/// <summary>
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getDashBoard_InquiryV2List.Count)
 						{
-							getDashBoard_InquiryV2Delegate obj = getDashBoard_InquiryV2List[num];
+							m_getDashBoard_InquiryV2_Delegate obj = getDashBoard_InquiryV2List[num];
 							TalteLorServices arg = instance;
 							long arg2 = _workerRecId;
 							Date arg3 = _datefr;
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.getDashBoard_InquiryV22(_workerRecId, _datefr, _dateto, _numOfSummary, _type, _batchGroupId, _w2oss);
+				return instance.getDashBoard_InquiryV2_PostHandler(_workerRecId, _datefr, _dateto, _numOfSummary, _type, _batchGroupId, _w2oss);
 			}
 
 			/// <summary>
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
 						}
 						if (num < getExtendCustom_lookupList.Count)
 						{
-							getExtendCustom_lookupDelegate obj = getExtendCustom_lookupList[num];
+							m_getExtendCustom_lookup_Delegate obj = getExtendCustom_lookupList[num];
 							TalteLorServices arg = instance;
 							RALRANORRequestType arg2 = _requesttype;
 							string arg3 = _workflowTypeId;
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.getExtendCustom_lookup2(_requesttype, _workflowTypeId, _valueFrom, _valueTo, _empEmplId, _company, _position, _forEmployee, _multiselect, _newMode, _SDS_BenefitsYE_IL, _SDS_BenefitsFC_IL, _SDSleaveFacilityFeatureMgt_IL, _sharedProject_IL, _trainingTimeCredit_IL);
+				return instance.getExtendCustom_lookup_PostHandler(_requesttype, _workflowTypeId, _valueFrom, _valueTo, _empEmplId, _company, _position, _forEmployee, _multiselect, _newMode, _SDS_BenefitsYE_IL, _SDS_BenefitsFC_IL, _SDSleaveFacilityFeatureMgt_IL, _sharedProject_IL, _trainingTimeCredit_IL);
 			}
 		}
 

@@ -559,11 +559,11 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		public virtual TalteLorListDC getLeaveBalance([In] long _workerRecid, [In] Date _transDate, [In] string _dataAreaid)
 		{
-			// This wrapper mirrors getEosBalance. Its base body, CoC_getLeaveBalance, is called
+			// This wrapper mirrors getEosBalance. Its base body, getLeaveBalanceInner, is called
 			// directly when no extension is registered.
 			if (TalteLorServices.TalteLorServicesCoCHelper.getLeaveBalanceList.Count <= 0)
 			{
-				return this.CoC_getLeaveBalance(_workerRecid, _transDate, _dataAreaid);
+				return this.getLeaveBalanceInner(_workerRecid, _transDate, _dataAreaid);
 			}
 			Stack<int> callStack = null;
 			try

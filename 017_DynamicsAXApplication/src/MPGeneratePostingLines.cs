@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
             payCLine.IsAdjustment = isAdjustment;
             // Reading the flag through the parm method keeps overriding subclasses in the chain.
             // With no setter call it is false and the voucher date is the null date.
-            payCLine.CreateVoucher = this.parmCreateVoucher();
+            payCLine.CreateVoucher = this.parmCreateVoucher() ? NoYes.Yes : NoYes.No;
             payCLine.VoucherDate = this.parmVoucherDate();
             payCLine.BTPostingType = _btPostingType ?? MPBTPostingType_Values.None;
             // A line that fails validation is dropped silently, with no error raised here. A batch
@@ -579,6 +579,21 @@ namespace Dynamics.AX.Application
         public override void run()
         {
             this.runPosting();
+        }
+
+        /// <summary>
+        /// Posts the end-of-service lines when started from a header, otherwise the single line.
+        /// </summary>
+        private void runPosting()
+        {
+            if (fromHeader == NoYes.Yes)
+            {
+                this.postEoSLines();
+            }
+            else
+            {
+                this.postLine();
+            }
         }
 
         /// <summary>

@@ -99,6 +99,29 @@ namespace Dynamics.AX.Application
             return true;
         }
 
+        /// <summary>
+        /// The payroll licence: its configuration key must be enabled and the users within its count.
+        /// </summary>
+        public static bool checkLicense()
+        {
+            if (!Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("MPayroll")))
+            {
+                return Global.checkFailed("License validation failed.");
+            }
+            return MPGlobal.ulc();
+        }
+
+        /// <summary>
+        /// Runs the payroll licence check and stops the caller when it does not pass.
+        /// </summary>
+        public static void validateLicense()
+        {
+            if (!MPGlobal.checkLicense())
+            {
+                throw XppExceptions.Throw((int)Global.error("License validation failed."));
+            }
+        }
+
         [DebuggerHidden]
         public static bool ulc()
         {

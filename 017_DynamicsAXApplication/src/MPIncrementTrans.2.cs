@@ -795,9 +795,9 @@ namespace Dynamics.AX.Application
             {
                 // The stack returned here tracks nesting for this method name. Each push must be
                 // matched by the pop in the finally block, even when an extension throws.
-                xpp_evaluation_engine_x_pop = this.hcb("getIncremenBenefittWorkerAssignment");
+                xpp_evaluation_engine_x_pop = this.getChainStack("getIncremenBenefittWorkerAssignment");
                 xpp_evaluation_engine_x_pop.Push(0);
-                return MPIncrementTrans.MPIncrementTransCoCHelper.iyd(this, benefitId);
+                return MPIncrementTrans.MPIncrementTransCoCHelper.invokeGetIncremenBenefittWorkerAssignment(this, benefitId);
             }
             finally
             {
@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
                 // Only the outermost call, the one that empties the stack, releases the method's
                 // chain state. Nested or re-entrant calls leave it in place.
                 if (xpp_evaluation_engine_x_pop.Count <= 0)
-                    this.hcc("getIncremenBenefittWorkerAssignment");
+                    this.removeChainStack("getIncremenBenefittWorkerAssignment");
             }
         }
 
@@ -920,9 +920,9 @@ namespace Dynamics.AX.Application
             var xpp_evaluation_engine_x_pop = default(global::System.Collections.Generic.Stack<global::System.Int32>);
             try
             {
-                xpp_evaluation_engine_x_pop = this.hcb("updateEmployeeGrade");
+                xpp_evaluation_engine_x_pop = this.getChainStack("updateEmployeeGrade");
                 xpp_evaluation_engine_x_pop.Push(0);
-                MPIncrementTrans.MPIncrementTransCoCHelper.iye(this);
+                MPIncrementTrans.MPIncrementTransCoCHelper.invokeUpdateEmployeeGrade(this);
             }
             finally
             {
@@ -930,7 +930,7 @@ namespace Dynamics.AX.Application
                 // only when the outermost call finishes.
                 xpp_evaluation_engine_x_pop.Pop();
                 if (xpp_evaluation_engine_x_pop.Count <= 0)
-                    this.hcc("updateEmployeeGrade");
+                    this.removeChainStack("updateEmployeeGrade");
             }
         }
     }

@@ -347,16 +347,16 @@ namespace Dynamics.AX.Application
                 {
                     // The stack counts nested entries for this method. The cleanup in hcc runs
                     // only when the outermost call unwinds.
-                    callStack = hcb("modifiedField");
+                    callStack = getChainStack("modifiedField");
                     callStack.Push(0);
-                    MPIncrementTransCoCHelper.iyf(this, _fieldId);
+                    MPIncrementTransCoCHelper.invokeModifiedField(this, _fieldId);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        hcc("modifiedField");
+                        removeChainStack("modifiedField");
                     }
                 }
             }
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = hcb("checkGradeBenefit");
+                callStack = getChainStack("checkGradeBenefit");
                 callStack.Push(0);
                 return MPIncrementTransCoCHelper.iyg(this);
             }
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    hcc("checkGradeBenefit");
+                    removeChainStack("checkGradeBenefit");
                 }
             }
         }

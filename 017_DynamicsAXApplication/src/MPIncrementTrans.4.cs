@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = this.enterChainOfCommand("checkOverlappingContracts");
+                    stack = this.getChainStack("checkOverlappingContracts");
                     stack.Push(0);
                     return MPIncrementTrans.MPIncrementTransCoCHelper.callCheckOverlappingContracts(this);
                 }
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.leaveChainOfCommand("checkOverlappingContracts");
+                        this.removeChainStack("checkOverlappingContracts");
                     }
                 }
             }
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = this.enterChainOfCommand("checkAmtAsPerGradeBenefit");
+                    stack = this.getChainStack("checkAmtAsPerGradeBenefit");
                     stack.Push(0);
                     return MPIncrementTrans.MPIncrementTransCoCHelper.callCheckAmtAsPerGradeBenefit(this, _setAmounts, __optParam_1);
                 }
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.leaveChainOfCommand("checkAmtAsPerGradeBenefit");
+                        this.removeChainStack("checkAmtAsPerGradeBenefit");
                     }
                 }
             }

@@ -28,13 +28,13 @@ namespace Dynamics.AX.Application
 				num = ManagedSessionState.EnterPublisherScope("table:MPIncrementTrans.checkTicketAsPerGradeBenefit", 1, "Brivanor");
 				// Pre and post handlers share one argument object. A pre handler may replace
 				// _setTicket, and the post handler may replace the returned result.
-				if (this.checkTicketAsPerGradeBenefitPreEventHandler != null || this.checkTicketAsPerGradeBenefitPostEventHandler != null)
+				if (checkTicketAsPerGradeBenefitPreEventHandler != null || checkTicketAsPerGradeBenefitPostEventHandler != null)
 				{
 					val = new XppPrePostArgs(this);
-					if (this.checkTicketAsPerGradeBenefitPreEventHandler != null)
+					if (checkTicketAsPerGradeBenefitPreEventHandler != null)
 					{
 						val.addArg("_setTicket", _setTicket);
-						this.checkTicketAsPerGradeBenefitPreEventHandler.Invoke(val);
+						checkTicketAsPerGradeBenefitPreEventHandler.Invoke(val);
 						_setTicket = CastHelper.ToBoolean(val.getArg("_setTicket"));
 					}
 				}
@@ -87,12 +87,12 @@ namespace Dynamics.AX.Application
 					}
 				}
 				// The post handler sees the final _setTicket value and can override the result.
-				if (this.checkTicketAsPerGradeBenefitPostEventHandler != null)
+				if (checkTicketAsPerGradeBenefitPostEventHandler != null)
 				{
 					val.setArg("_setTicket", _setTicket);
 					val.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					val.setReturnValue(flag);
-					this.checkTicketAsPerGradeBenefitPostEventHandler.Invoke(val);
+					checkTicketAsPerGradeBenefitPostEventHandler.Invoke(val);
 					flag = CastHelper.ToBoolean(val.getReturnValue());
 				}
 			}
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
 				Stack<int> _EventExecutionIndex = null;
 				try
 				{
-					_EventExecutionIndex = this.getEventExecutionIndexQueue("checkTicketAsPerGradeBenefit");
+					_EventExecutionIndex = this.getChainStack("checkTicketAsPerGradeBenefit");
 					_EventExecutionIndex.Push(0);
 					return MPIncrementTransCoCHelper.checkTicketAsPerGradeBenefit(this, _setTicket);
 				}
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
 					_EventExecutionIndex.Pop();
 					if (_EventExecutionIndex.Count <= 0)
 					{
-						this.removeEventExecutionIndexQueue("checkTicketAsPerGradeBenefit");
+						this.removeChainStack("checkTicketAsPerGradeBenefit");
 					}
 				}
 			}
@@ -148,12 +148,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementTrans.xpp", "Dynamics.AX.Application.MPIncrementTrans::delete", 393);
 				flag = ManagedSessionState.EnterPublisherScope("table:MPIncrementTrans.delete", 1, "Brivanor");
-				if (this.deletePreEventHandler != null || this.deletePostEventHandler != null)
+				if (deletePreEventHandler != null || deletePostEventHandler != null)
 				{
 					val = new XppPrePostArgs(this);
-					if (this.deletePreEventHandler != null)
+					if (deletePreEventHandler != null)
 					{
-						this.deletePreEventHandler.Invoke(val);
+						deletePreEventHandler.Invoke(val);
 					}
 				}
 				// The row is deleted before the totals are refreshed. If the order were reversed,
@@ -161,10 +161,10 @@ namespace Dynamics.AX.Application
 				base.Delete();
 				// The worker record is fetched for update because its totals are written back.
 				this.incrementWorker(true).updateTotals();
-				if (this.deletePostEventHandler != null)
+				if (deletePostEventHandler != null)
 				{
 					val.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					this.deletePostEventHandler.Invoke(val);
+					deletePostEventHandler.Invoke(val);
 				}
 			}
 			finally
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
 				Stack<int> _EventExecutionIndex = null;
 				try
 				{
-					_EventExecutionIndex = this.getEventExecutionIndexQueue("delete");
+					_EventExecutionIndex = this.getChainStack("delete");
 					_EventExecutionIndex.Push(0);
 					MPIncrementTransCoCHelper.delete(this);
 					return;
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
 					_EventExecutionIndex.Pop();
 					if (_EventExecutionIndex.Count <= 0)
 					{
-						this.removeEventExecutionIndexQueue("delete");
+						this.removeChainStack("delete");
 					}
 				}
 			}
@@ -214,25 +214,25 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementTrans.xpp", "Dynamics.AX.Application.MPIncrementTrans::header", 398);
 				num = ManagedSessionState.EnterPublisherScope("table:MPIncrementTrans.header", 1, "Brivanor");
-				if (this.headerPreEventHandler != null || this.headerPostEventHandler != null)
+				if (headerPreEventHandler != null || headerPostEventHandler != null)
 				{
 					val = new XppPrePostArgs(this);
-					if (this.headerPreEventHandler != null)
+					if (headerPreEventHandler != null)
 					{
 						val.addArg("_forupdate", _forupdate);
-						this.headerPreEventHandler.Invoke(val);
+						headerPreEventHandler.Invoke(val);
 						_forupdate = CastHelper.ToBoolean(val.getArg("_forupdate"));
 					}
 				}
 				// The header is reached through the worker record's RefHeader, not directly from
 				// this line. A line whose worker record is missing yields an empty header.
 				result = MPIncrementHeader.findRec(this.incrementWorker().RefHeader, _forupdate);
-				if (this.headerPostEventHandler != null)
+				if (headerPostEventHandler != null)
 				{
 					val.setArg("_forupdate", _forupdate);
 					val.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					val.setReturnValue(result);
-					this.headerPostEventHandler.Invoke(val);
+					headerPostEventHandler.Invoke(val);
 					// If the post handler returns nothing usable, the result becomes an empty
 					// header buffer rather than null. Callers can therefore always read RecId.
 					object val2 = CastHelper.ObjectToCommon(val.getReturnValue());
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
 				Stack<int> _EventExecutionIndex = null;
 				try
 				{
-					_EventExecutionIndex = this.getEventExecutionIndexQueue("header");
+					_EventExecutionIndex = this.getChainStack("header");
 					_EventExecutionIndex.Push(0);
 					return MPIncrementTransCoCHelper.header(this, _forupdate);
 				}
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
 					_EventExecutionIndex.Pop();
 					if (_EventExecutionIndex.Count <= 0)
 					{
-						this.removeEventExecutionIndexQueue("header");
+						this.removeChainStack("header");
 					}
 				}
 			}
@@ -293,25 +293,25 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementTrans.xpp", "Dynamics.AX.Application.MPIncrementTrans::incrementWorker", 403);
 				num = ManagedSessionState.EnterPublisherScope("table:MPIncrementTrans.incrementWorker", 1, "Brivanor");
-				if (this.incrementWorkerPreEventHandler != null || this.incrementWorkerPostEventHandler != null)
+				if (incrementWorkerPreEventHandler != null || incrementWorkerPostEventHandler != null)
 				{
 					val = new XppPrePostArgs(this);
-					if (this.incrementWorkerPreEventHandler != null)
+					if (incrementWorkerPreEventHandler != null)
 					{
 						val.addArg("_forupdate", _forupdate);
-						this.incrementWorkerPreEventHandler.Invoke(val);
+						incrementWorkerPreEventHandler.Invoke(val);
 						_forupdate = CastHelper.ToBoolean(val.getArg("_forupdate"));
 					}
 				}
 				// The worker record is looked up by this line's RefHeader. The returned buffer is
 				// empty when no record matches.
 				result = MPIncrementWorkers.findRec(this.RefHeader, _forupdate);
-				if (this.incrementWorkerPostEventHandler != null)
+				if (incrementWorkerPostEventHandler != null)
 				{
 					val.setArg("_forupdate", _forupdate);
 					val.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					val.setReturnValue(result);
-					this.incrementWorkerPostEventHandler.Invoke(val);
+					incrementWorkerPostEventHandler.Invoke(val);
 					// If the post handler returns nothing usable, the result becomes an empty
 					// worker buffer rather than null.
 					object val2 = CastHelper.ObjectToCommon(val.getReturnValue());
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
 				Stack<int> _EventExecutionIndex = null;
 				try
 				{
-					_EventExecutionIndex = this.getEventExecutionIndexQueue("incrementWorker");
+					_EventExecutionIndex = this.getChainStack("incrementWorker");
 					_EventExecutionIndex.Push(0);
 					return MPIncrementTransCoCHelper.incrementWorker(this, _forupdate);
 				}
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
 					_EventExecutionIndex.Pop();
 					if (_EventExecutionIndex.Count <= 0)
 					{
-						this.removeEventExecutionIndexQueue("incrementWorker");
+						this.removeChainStack("incrementWorker");
 					}
 				}
 			}
@@ -372,12 +372,12 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementTrans.xpp", "Dynamics.AX.Application.MPIncrementTrans::initFromLegalContract", 502);
 				num = ManagedSessionState.EnterPublisherScope("table:MPIncrementTrans.initFromLegalContract", 1, "Brivanor");
-				if (this.initFromLegalContractPreEventHandler != null || this.initFromLegalContractPostEventHandler != null)
+				if (initFromLegalContractPreEventHandler != null || initFromLegalContractPostEventHandler != null)
 				{
 					val = new XppPrePostArgs(this);
-					if (this.initFromLegalContractPreEventHandler != null)
+					if (initFromLegalContractPreEventHandler != null)
 					{
-						this.initFromLegalContractPreEventHandler.Invoke(val);
+						initFromLegalContractPreEventHandler.Invoke(val);
 					}
 				}
 				// The result is true only when contract values were filled, or when a new contract
@@ -531,11 +531,11 @@ namespace Dynamics.AX.Application
 					}
 				}
 				result = flag;
-				if (this.initFromLegalContractPostEventHandler != null)
+				if (initFromLegalContractPostEventHandler != null)
 				{
 					val.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					val.setReturnValue(result);
-					this.initFromLegalContractPostEventHandler.Invoke(val);
+					initFromLegalContractPostEventHandler.Invoke(val);
 					result = CastHelper.ToBoolean(val.getReturnValue());
 				}
 			}
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
 				Stack<int> _EventExecutionIndex = null;
 				try
 				{
-					_EventExecutionIndex = this.getEventExecutionIndexQueue("initFromLegalContract");
+					_EventExecutionIndex = this.getChainStack("initFromLegalContract");
 					_EventExecutionIndex.Push(0);
 					return MPIncrementTransCoCHelper.initFromLegalContract(this);
 				}
@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application
 					_EventExecutionIndex.Pop();
 					if (_EventExecutionIndex.Count <= 0)
 					{
-						this.removeEventExecutionIndexQueue("initFromLegalContract");
+						this.removeChainStack("initFromLegalContract");
 					}
 				}
 			}
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
 				Stack<int> _EventExecutionIndex = null;
 				try
 				{
-					_EventExecutionIndex = this.getEventExecutionIndexQueue("iniFromBenefitWorkerHeader");
+					_EventExecutionIndex = this.getChainStack("iniFromBenefitWorkerHeader");
 					_EventExecutionIndex.Push(0);
 					return MPIncrementTransCoCHelper.iniFromBenefitWorkerHeader(this, _currentContractValidTo, _onlyCalculation);
 				}
@@ -589,11 +589,22 @@ namespace Dynamics.AX.Application
 					_EventExecutionIndex.Pop();
 					if (_EventExecutionIndex.Count <= 0)
 					{
-						this.removeEventExecutionIndexQueue("iniFromBenefitWorkerHeader");
+						this.removeChainStack("iniFromBenefitWorkerHeader");
 					}
 				}
 			}
 			return CoC_iniFromBenefitWorkerHeader(_currentContractValidTo, _onlyCalculation);
 		}
+
+		public static XppPrePostDelegate checkTicketAsPerGradeBenefitPostEventHandler;
+		public static XppPrePostDelegate checkTicketAsPerGradeBenefitPreEventHandler;
+		public static XppPrePostDelegate deletePostEventHandler;
+		public static XppPrePostDelegate deletePreEventHandler;
+		public static XppPrePostDelegate headerPostEventHandler;
+		public static XppPrePostDelegate headerPreEventHandler;
+		public static XppPrePostDelegate incrementWorkerPostEventHandler;
+		public static XppPrePostDelegate incrementWorkerPreEventHandler;
+		public static XppPrePostDelegate initFromLegalContractPostEventHandler;
+		public static XppPrePostDelegate initFromLegalContractPreEventHandler;
 	}
 }

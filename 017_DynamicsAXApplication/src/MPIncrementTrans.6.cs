@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = hcb("update");
+                    callStack = getChainStack("update");
                     callStack.Push(0);
                     MPIncrementTransCoCHelper.iyp(this);
                 }
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        hcc("update");
+                        removeChainStack("update");
                     }
                 }
             }
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = hcb("validateWrite");
+                callStack = getChainStack("validateWrite");
                 callStack.Push(0);
                 return MPIncrementTransCoCHelper.iyq(this);
             }
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    hcc("validateWrite");
+                    removeChainStack("validateWrite");
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = hcb("validateField");
+                callStack = getChainStack("validateField");
                 callStack.Push(0);
                 return MPIncrementTransCoCHelper.iyr(this, _fieldIdToCheck);
             }
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    hcc("validateField");
+                    removeChainStack("validateField");
                 }
             }
         }
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = hcb("updateValidToDateOfBenefits");
+                    callStack = getChainStack("updateValidToDateOfBenefits");
                     callStack.Push(0);
                     MPIncrementTransCoCHelper.iys(this, _validToDate);
                 }
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        hcc("updateValidToDateOfBenefits");
+                        removeChainStack("updateValidToDateOfBenefits");
                     }
                 }
             }
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
         {
             if (MPIncrementTrans.MPIncrementTransCoCHelper.existBenefitForWorkerList.Count <= 0)
             {
-                return hby(_workerRecId, _benefitId);
+                return existBenefitForWorkerImpl(_workerRecId, _benefitId);
             }
             try
             {

@@ -185,14 +185,14 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> postJumpOutSet = default;
             try
             {
-                postJumpOutSet = this.hcb("importBenefitPerLines");
+                postJumpOutSet = this.getChainStack("importBenefitPerLines");
                 postJumpOutSet.Push(0);
                 Dynamics.AX.Application.MPIncrementTrans.MPIncrementTransCoCHelper.iyw(this);
             }
             finally
             {
                 postJumpOutSet.Pop();
-                if (postJumpOutSet.Count <= 0) { this.hcc("importBenefitPerLines"); }
+                if (postJumpOutSet.Count <= 0) { this.removeChainStack("importBenefitPerLines"); }
             }
         }
         

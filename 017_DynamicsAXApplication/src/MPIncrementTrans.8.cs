@@ -605,6 +605,554 @@ namespace Dynamics.AX.Application
                 // instance type.
                 instance.hbj(arg0);
             }
+
+            [DebuggerHidden]
+            public static bool iyg(MPIncrementTrans instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("checkGradeBenefit");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && checkGradeBenefitList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < checkGradeBenefitList.Count)
+                    {
+                        for (; index < checkGradeBenefitTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(checkGradeBenefitTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(checkGradeBenefitTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= checkGradeBenefitList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aoj next = checkGradeBenefitList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.hbk();
+            }
+
+            [DebuggerHidden]
+            public static bool callCheckOverlappingContracts(MPIncrementTrans instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("checkOverlappingContracts");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && checkOverlappingContractsList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < checkOverlappingContractsList.Count)
+                    {
+                        for (; index < checkOverlappingContractsTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(checkOverlappingContractsTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(checkOverlappingContractsTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= checkOverlappingContractsList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aok next = checkOverlappingContractsList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.doCheckOverlappingContracts();
+            }
+
+            [DebuggerHidden]
+            public static bool callCheckAmtAsPerGradeBenefit(MPIncrementTrans instance, bool _setAmounts, bool __optParam_1)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("checkAmtAsPerGradeBenefit");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && checkAmtAsPerGradeBenefitList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < checkAmtAsPerGradeBenefitList.Count)
+                    {
+                        for (; index < checkAmtAsPerGradeBenefitTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(checkAmtAsPerGradeBenefitTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(checkAmtAsPerGradeBenefitTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= checkAmtAsPerGradeBenefitList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aol next = checkAmtAsPerGradeBenefitList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _setAmounts);
+                        }
+                    }
+                }
+                return instance.doCheckAmtAsPerGradeBenefit(_setAmounts, __optParam_1);
+            }
+
+            [DebuggerHidden]
+            public static bool checkTicketAsPerGradeBenefit(MPIncrementTrans instance, bool _setTicket)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("checkTicketAsPerGradeBenefit");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && checkTicketAsPerGradeBenefitList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < checkTicketAsPerGradeBenefitList.Count)
+                    {
+                        for (; index < checkTicketAsPerGradeBenefitTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(checkTicketAsPerGradeBenefitTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(checkTicketAsPerGradeBenefitTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= checkTicketAsPerGradeBenefitList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aom next = checkTicketAsPerGradeBenefitList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _setTicket);
+                        }
+                    }
+                }
+                return instance.CoC_checkTicketAsPerGradeBenefit(_setTicket);
+            }
+
+            [DebuggerHidden]
+            public static void delete(MPIncrementTrans instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("delete");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && deleteList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < deleteList.Count)
+                    {
+                        for (; index < deleteTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(deleteTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(deleteTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= deleteList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aon next = deleteList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            next(target);
+                            return;
+                        }
+                    }
+                }
+                instance.CoC_delete();
+            }
+
+            [DebuggerHidden]
+            public static MPIncrementHeader header(MPIncrementTrans instance, bool _forupdate)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("header");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && headerList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < headerList.Count)
+                    {
+                        for (; index < headerTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(headerTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(headerTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= headerList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aoo next = headerList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _forupdate);
+                        }
+                    }
+                }
+                return instance.CoC_header(_forupdate);
+            }
+
+            [DebuggerHidden]
+            public static MPIncrementWorkers incrementWorker(MPIncrementTrans instance, bool _forupdate)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("incrementWorker");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && incrementWorkerList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < incrementWorkerList.Count)
+                    {
+                        for (; index < incrementWorkerTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(incrementWorkerTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(incrementWorkerTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= incrementWorkerList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aop next = incrementWorkerList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _forupdate);
+                        }
+                    }
+                }
+                return instance.CoC_incrementWorker(_forupdate);
+            }
+
+            [DebuggerHidden]
+            public static bool initFromLegalContract(MPIncrementTrans instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("initFromLegalContract");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && initFromLegalContractList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < initFromLegalContractList.Count)
+                    {
+                        for (; index < initFromLegalContractTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(initFromLegalContractTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(initFromLegalContractTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= initFromLegalContractList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aoq next = initFromLegalContractList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.CoC_initFromLegalContract();
+            }
+
+            [DebuggerHidden]
+            public static bool iniFromBenefitWorkerHeader(MPIncrementTrans instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _currentContractValidTo, bool _onlyCalculation)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("iniFromBenefitWorkerHeader");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && iniFromBenefitWorkerHeaderList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < iniFromBenefitWorkerHeaderList.Count)
+                    {
+                        for (; index < iniFromBenefitWorkerHeaderTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(iniFromBenefitWorkerHeaderTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(iniFromBenefitWorkerHeaderTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= iniFromBenefitWorkerHeaderList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aor next = iniFromBenefitWorkerHeaderList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _currentContractValidTo, _onlyCalculation);
+                        }
+                    }
+                }
+                return instance.CoC_iniFromBenefitWorkerHeader(_currentContractValidTo, _onlyCalculation);
+            }
+
+            [DebuggerHidden]
+            public static void iyp(MPIncrementTrans instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("update");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && updateList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < updateList.Count)
+                    {
+                        for (; index < updateTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(updateTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(updateTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= updateList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aos next = updateList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            next(target);
+                            return;
+                        }
+                    }
+                }
+                instance.updateCore();
+            }
+
+            [DebuggerHidden]
+            public static bool iyq(MPIncrementTrans instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("validateWrite");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && validateWriteList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < validateWriteList.Count)
+                    {
+                        for (; index < validateWriteTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(validateWriteTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(validateWriteTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= validateWriteList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aot next = validateWriteList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.validateWriteCore();
+            }
+
+            [DebuggerHidden]
+            public static bool iyr(MPIncrementTrans instance, int _fieldIdToCheck)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("validateField");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && validateFieldList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < validateFieldList.Count)
+                    {
+                        for (; index < validateFieldTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(validateFieldTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(validateFieldTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= validateFieldList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aou next = validateFieldList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _fieldIdToCheck);
+                        }
+                    }
+                }
+                return instance.validateFieldCore(_fieldIdToCheck);
+            }
+
+            [DebuggerHidden]
+            public static void iys(MPIncrementTrans instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _validToDate)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("updateValidToDateOfBenefits");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && updateValidToDateOfBenefitsList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < updateValidToDateOfBenefitsList.Count)
+                    {
+                        for (; index < updateValidToDateOfBenefitsTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(updateValidToDateOfBenefitsTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(updateValidToDateOfBenefitsTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= updateValidToDateOfBenefitsList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aov next = updateValidToDateOfBenefitsList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            next(target, _validToDate);
+                            return;
+                        }
+                    }
+                }
+                instance.updateValidToDateOfBenefitsCore(_validToDate);
+            }
+
+            [DebuggerHidden]
+            public static void iyw(MPIncrementTrans instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("importBenefitPerLines");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && importBenefitPerLinesList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < importBenefitPerLinesList.Count)
+                    {
+                        for (; index < importBenefitPerLinesTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(importBenefitPerLinesTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(importBenefitPerLinesTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= importBenefitPerLinesList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPIncrementTrans.aoz next = importBenefitPerLinesList[index];
+                            MPIncrementTrans target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            next(target);
+                            return;
+                        }
+                    }
+                }
+                instance.importBenefitPerLinesImpl();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static MPIncrementTrans iyt(MPIncrementTrans instance, long recId, bool _forupdate, bool _forupdateDefaulted)
+            {
+                System.Collections.Generic.Stack<int> stack = MPIncrementTrans.hcd();
+                if (stack != null && findRecList != null && stack.Count != 0)
+                {
+                    int index = stack.Peek();
+                    if (index < findRecList.Count)
+                    {
+                        MPIncrementTrans.aow next = findRecList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(recId, _forupdate);
+                    }
+                }
+                return MPIncrementTrans.findRecCore(recId, _forupdate, _forupdateDefaulted);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool iyu(MPIncrementTrans instance, long _workerRecId, string _benefitId)
+            {
+                System.Collections.Generic.Stack<int> stack = MPIncrementTrans.hcf();
+                if (stack != null && existBenefitForWorkerList != null && stack.Count != 0)
+                {
+                    int index = stack.Peek();
+                    if (index < existBenefitForWorkerList.Count)
+                    {
+                        MPIncrementTrans.aox next = existBenefitForWorkerList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(_workerRecId, _benefitId);
+                    }
+                }
+                return MPIncrementTrans.existBenefitForWorkerImpl(_workerRecId, _benefitId);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static MPIncrementTrans iyv(MPIncrementTrans instance, long _workerRecId, string _benefitId)
+            {
+                System.Collections.Generic.Stack<int> stack = MPIncrementTrans.hch();
+                if (stack != null && findByWorkerAndBenefitList != null && stack.Count != 0)
+                {
+                    int index = stack.Peek();
+                    if (index < findByWorkerAndBenefitList.Count)
+                    {
+                        MPIncrementTrans.aoy next = findByWorkerAndBenefitList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(_workerRecId, _benefitId);
+                    }
+                }
+                return MPIncrementTrans.findByWorkerAndBenefitImpl(_workerRecId, _benefitId);
+            }
+        }
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> hbg;
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hch()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementTrans).TypeHandle.Value, 903));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hci(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementTrans).TypeHandle.Value, 903), _value);
         }
     }
 }

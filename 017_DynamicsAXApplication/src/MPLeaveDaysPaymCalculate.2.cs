@@ -26,23 +26,23 @@ namespace Dynamics.AX.Application
                 // The stack is created lazily on the outermost call and shared by nested calls, so
                 // a recursive call through an extension pushes onto the same stack instead of
                 // replacing it.
-                if ((getBalancePeriodEndDateCallDepth() == null))
+                if ((bye() == null))
                 {
-                    setBalancePeriodEndDateCallDepth(new System.Collections.Generic.Stack<int>());
+                    byf(new System.Collections.Generic.Stack<int>());
                 }
-                getBalancePeriodEndDateCallDepth().Push(0);
-                return global::Dynamics.AX.Application.MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.getBalancePeriodEndDate_Mmn(null, _leaveType, _worker, _fromDate);
+                bye().Push(0);
+                return global::Dynamics.AX.Application.MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hrd(null, _leaveType, _worker, _fromDate);
             }
             finally
             {
                 // Pop runs even when an extension throws, so the depth count stays matched with
                 // the Push above.
-                getBalancePeriodEndDateCallDepth().Pop();
+                bye().Pop();
                 // Only the outermost call, whose pop empties the stack, clears it; inner calls
                 // leave it for their callers.
-                if ((getBalancePeriodEndDateCallDepth().Count <= 0))
+                if ((bye().Count <= 0))
                 {
-                    setBalancePeriodEndDateCallDepth(null);
+                    byf(null);
                 }
             }
         }
@@ -133,9 +133,9 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                methodEntered = getMethodCallDepth("CalculateAccrual");
+                methodEntered = byc("CalculateAccrual");
                 methodEntered.Push(0);
-                global::Dynamics.AX.Application.MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.CalculateAccrual_Mmn(this);
+                global::Dynamics.AX.Application.MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hre(this);
             }
             finally
             {
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                 {
                     // The per-method depth entry is removed once the outermost call returns, so
                     // the next call starts with a new stack.
-                    removeMethodCallDepth("CalculateAccrual");
+                    byd("CalculateAccrual");
                 }
             }
         }

@@ -432,11 +432,11 @@ namespace Dynamics.AX.Application
                 Stack<int> nextExpectedIndexStack = default(Stack<int>);
                 try
                 {
-                    nextExpectedIndexStack = getNextExpectedCoCIndexStack("canGoBatchJournal");
+                    nextExpectedIndexStack = byc("canGoBatchJournal");
                     // Index 0 starts the extension chain. The stack allows nested or recursive
                     // calls to keep their own position.
                     nextExpectedIndexStack.Push(0);
-                    return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokeCanGoBatchJournal(this);
+                    return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hrf(this);
                 }
                 finally
                 {
@@ -445,11 +445,11 @@ namespace Dynamics.AX.Application
                     nextExpectedIndexStack.Pop();
                     if (nextExpectedIndexStack.Count <= 0)
                     {
-                        releaseNextExpectedCoCIndexStack("canGoBatchJournal");
+                        byd("canGoBatchJournal");
                     }
                 }
             }
-            return canGoBatchJournalInternal();
+            return canGoBatchJournalCore();
         }
     }
 }

@@ -54,15 +54,15 @@ namespace Dynamics.AX.Application
         return this.dialogCore();
       try
       {
-        intStack = this.NestedCoCGuard(nameof (dialog));
+        intStack = this.byc(nameof (dialog));
         intStack.Push(0);
-        return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokeDialog(this);
+        return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hrg(this);
       }
       finally
       {
         intStack.Pop();
         if (intStack.Count <= 0)
-          this.EndCoCScope(nameof (dialog));
+          this.byd(nameof (dialog));
       }
     }
 
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
       {
         try
         {
-          intStack = this.NestedCoCGuard(nameof (dialogPostRun));
+          intStack = this.byc(nameof (dialogPostRun));
           intStack.Push(0);
           MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokeDialogPostRun(this, dialog);
         }
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
         {
           intStack.Pop();
           if (intStack.Count <= 0)
-            this.EndCoCScope(nameof (dialogPostRun));
+            this.byd(nameof (dialogPostRun));
         }
       }
     }
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
         return this.getFromDialogCore();
       try
       {
-        intStack = this.NestedCoCGuard(nameof (getFromDialog));
+        intStack = this.byc(nameof (getFromDialog));
         intStack.Push(0);
         return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokeGetFromDialog(this);
       }
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
       {
         intStack.Pop();
         if (intStack.Count <= 0)
-          this.EndCoCScope(nameof (getFromDialog));
+          this.byd(nameof (getFromDialog));
       }
     }
 
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
         return this.initCore();
       try
       {
-        intStack = this.NestedCoCGuard(nameof (init));
+        intStack = this.byc(nameof (init));
         intStack.Push(0);
         return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokeInit(this);
       }
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
       {
         intStack.Pop();
         if (intStack.Count <= 0)
-          this.EndCoCScope(nameof (init));
+          this.byd(nameof (init));
       }
     }
 
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
         return this.packCore();
       try
       {
-        intStack = this.NestedCoCGuard(nameof (pack));
+        intStack = this.byc(nameof (pack));
         intStack.Push(0);
         return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokePack(this);
       }
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
       {
         intStack.Pop();
         if (intStack.Count <= 0)
-          this.EndCoCScope(nameof (pack));
+          this.byd(nameof (pack));
       }
     }
 
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
       Stack<int> intStack = new Stack<int>();
       try
       {
-        intStack = this.NestedCoCGuard(nameof (parmAllowedDays));
+        intStack = this.byc(nameof (parmAllowedDays));
         intStack.Push(0);
         return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokeParmAllowedDays(this, _allowedDays, e);
       }
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
       {
         intStack.Pop();
         if (intStack.Count <= 0)
-          this.EndCoCScope(nameof (parmAllowedDays));
+          this.byd(nameof (parmAllowedDays));
       }
     }
 
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
       Stack<int> intStack = new Stack<int>();
       try
       {
-        intStack = this.NestedCoCGuard(nameof (parmPayAdjustedDays));
+        intStack = this.byc(nameof (parmPayAdjustedDays));
         intStack.Push(0);
         return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokeParmPayAdjustedDays(this, _payAdjustedDays, e);
       }
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
       {
         intStack.Pop();
         if (intStack.Count <= 0)
-          this.EndCoCScope(nameof (parmPayAdjustedDays));
+          this.byd(nameof (parmPayAdjustedDays));
       }
     }
 
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
       Stack<int> intStack = new Stack<int>();
       try
       {
-        intStack = this.NestedCoCGuard(nameof (parmLeaveBalancePeriodEndDate));
+        intStack = this.byc(nameof (parmLeaveBalancePeriodEndDate));
         intStack.Push(0);
         return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokeParmLeaveBalancePeriodEndDate(this, _leaveBalancePeriodEndDate, e);
       }
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
       {
         intStack.Pop();
         if (intStack.Count <= 0)
-          this.EndCoCScope(nameof (parmLeaveBalancePeriodEndDate));
+          this.byd(nameof (parmLeaveBalancePeriodEndDate));
       }
     }
 
@@ -565,7 +565,7 @@ namespace Dynamics.AX.Application
       Stack<int> intStack = new Stack<int>();
       try
       {
-        intStack = this.NestedCoCGuard(nameof (parmCalDays));
+        intStack = this.byc(nameof (parmCalDays));
         intStack.Push(0);
         return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.invokeParmCalDays(this, _calDays, e);
       }
@@ -573,8 +573,16 @@ namespace Dynamics.AX.Application
       {
         intStack.Pop();
         if (intStack.Count <= 0)
-          this.EndCoCScope(nameof (parmCalDays));
+          this.byd(nameof (parmCalDays));
       }
+    }
+
+    [OptionalParameterGeneratedMethod]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public int parmCalDaysCore([In] int _calDays, [In, DefaultParameterValue(true)] bool e)
+    {
+      this.CalDays = _calDays;
+      return this.CalDays;
     }
   }
 }

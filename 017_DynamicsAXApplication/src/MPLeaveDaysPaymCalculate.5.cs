@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
 					// The call stack is cached per method name, so nested or re-entrant calls to
 					// parmFromdate share one stack. The push marks this level as active before the
 					// chain runs.
-					callStack = CoC_CallstackCache("parmFromdate");
+					callStack = byc("parmFromdate");
 					callStack.Push(0);
 				return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hrp(this, _fromdate, e);
 					
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
 					// at an inner level would leave the outer levels with no stack to pop.
 					if (callStack.Count <= 0)
 					{
-						CleanCallstackCache("parmFromdate");
+						byd("parmFromdate");
 					}
 				}
 			}
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = CoC_CallstackCache("parmLeaveBalance");
+					callStack = byc("parmLeaveBalance");
 					callStack.Push(0);
 				return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hrq(this, _leaveBalance, e);
 					
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						CleanCallstackCache("parmLeaveBalance");
+						byd("parmLeaveBalance");
 					}
 				}
 			}
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = CoC_CallstackCache("parmLeaveDays");
+					callStack = byc("parmLeaveDays");
 					callStack.Push(0);
 				return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hrr(this, _balanceToAdd, e);
 					
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						CleanCallstackCache("parmLeaveDays");
+						byd("parmLeaveDays");
 					}
 				}
 			}
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = CoC_CallstackCache("parmleaveTypeId");
+					callStack = byc("parmleaveTypeId");
 					callStack.Push(0);
 				return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hrs(this, _leaveTypeId, e);
 					
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						CleanCallstackCache("parmleaveTypeId");
+						byd("parmleaveTypeId");
 					}
 				}
 			}
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = CoC_CallstackCache("parmPaymAmt");
+					callStack = byc("parmPaymAmt");
 					callStack.Push(0);
 				return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hrt(this, _amountToAccrue, e);
 					
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						CleanCallstackCache("parmPaymAmt");
+						byd("parmPaymAmt");
 					}
 				}
 			}
@@ -606,6 +606,8 @@ namespace Dynamics.AX.Application
 		}
 
 
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate) { return this.parmToDate(_toDate, false); }
+
 		/// <summary>
 		/// Reads todate when e is true, otherwise sets it. Extensions listed in parmToDateList run
 		/// first, through the helper chain.
@@ -626,7 +628,7 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = CoC_CallstackCache("parmToDate");
+					callStack = byc("parmToDate");
 					callStack.Push(0);
 				return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hru(this, _toDate, e);
 					
@@ -636,7 +638,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						CleanCallstackCache("parmToDate");
+						byd("parmToDate");
 					}
 				}
 			}
@@ -721,7 +723,7 @@ namespace Dynamics.AX.Application
 				Stack<int> callStack = null;
 				try
 				{
-					callStack = CoC_CallstackCache("parmTransDate");
+					callStack = byc("parmTransDate");
 					callStack.Push(0);
 				return MPLeaveDaysPaymCalculate.MPLeaveDaysPaymCalculateCoCHelper.hrv(this, _transDate, e);
 					
@@ -731,7 +733,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						CleanCallstackCache("parmTransDate");
+						byd("parmTransDate");
 					}
 				}
 			}

@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPLeaveDaysPaymCalculate.bwz(_leaveType, _refRecId, _date);
+                return MPLeaveDaysPaymCalculate.getBalancePeriodEndDate_Orig(_leaveType, _refRecId, _date);
             }
 
             /// <summary>
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.bxa();
+                instance.CalculateAccrual_Orig();
             }
 
             /// <summary>
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.bxb();
+                return instance.canGoBatchJournalCore();
             }
 
             /// <summary>
@@ -560,7 +560,516 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.bxc();
+                return instance.dialogCore();
+            }
+            [DebuggerHidden]
+            public static void invokeDialogPostRun(MPLeaveDaysPaymCalculate instance, DialogRunbase dialog)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("dialogPostRun");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && dialogPostRunList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < dialogPostRunList.Count)
+                    {
+                        for (; index < dialogPostRunTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(dialogPostRunTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(dialogPostRunTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= dialogPostRunList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hc next = dialogPostRunList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            next(target, dialog);
+                            return;
+                        }
+                    }
+                }
+                instance.dialogPostRunCore(dialog);
+            }
+
+            [DebuggerHidden]
+            public static bool invokeGetFromDialog(MPLeaveDaysPaymCalculate instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("getFromDialog");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && getFromDialogList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < getFromDialogList.Count)
+                    {
+                        for (; index < getFromDialogTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(getFromDialogTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(getFromDialogTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= getFromDialogList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hd next = getFromDialogList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.getFromDialogCore();
+            }
+
+            [DebuggerHidden]
+            public static bool invokeInit(MPLeaveDaysPaymCalculate instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("init");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && initList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < initList.Count)
+                    {
+                        for (; index < initTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(initTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(initTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= initList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.he next = initList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.initCore();
+            }
+
+            [DebuggerHidden]
+            public static object[] invokePack(MPLeaveDaysPaymCalculate instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("pack");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && packList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < packList.Count)
+                    {
+                        for (; index < packTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(packTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(packTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= packList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hf next = packList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.packCore();
+            }
+
+            [DebuggerHidden]
+            public static Decimal invokeParmAllowedDays(MPLeaveDaysPaymCalculate instance, Decimal _allowedDays, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmAllowedDays");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmAllowedDaysList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmAllowedDaysList.Count)
+                    {
+                        for (; index < parmAllowedDaysTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmAllowedDaysTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmAllowedDaysTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmAllowedDaysList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hg next = parmAllowedDaysList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _allowedDays);
+                        }
+                    }
+                }
+                return instance.parmAllowedDaysCore(_allowedDays, e);
+            }
+
+            [DebuggerHidden]
+            public static int invokeParmPayAdjustedDays(MPLeaveDaysPaymCalculate instance, int _payAdjustedDays, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmPayAdjustedDays");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmPayAdjustedDaysList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmPayAdjustedDaysList.Count)
+                    {
+                        for (; index < parmPayAdjustedDaysTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmPayAdjustedDaysTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmPayAdjustedDaysTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmPayAdjustedDaysList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hh next = parmPayAdjustedDaysList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _payAdjustedDays);
+                        }
+                    }
+                }
+                return instance.parmPayAdjustedDaysCore(_payAdjustedDays, e);
+            }
+
+            [DebuggerHidden]
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date invokeParmLeaveBalancePeriodEndDate(MPLeaveDaysPaymCalculate instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _leaveBalancePeriodEndDate, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmLeaveBalancePeriodEndDate");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmLeaveBalancePeriodEndDateList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmLeaveBalancePeriodEndDateList.Count)
+                    {
+                        for (; index < parmLeaveBalancePeriodEndDateTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmLeaveBalancePeriodEndDateTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmLeaveBalancePeriodEndDateTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmLeaveBalancePeriodEndDateList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hi next = parmLeaveBalancePeriodEndDateList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _leaveBalancePeriodEndDate);
+                        }
+                    }
+                }
+                return instance.parmLeaveBalancePeriodEndDateCore(_leaveBalancePeriodEndDate, e);
+            }
+
+            [DebuggerHidden]
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date hrp(MPLeaveDaysPaymCalculate instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromdate, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmFromdate");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmFromdateList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmFromdateList.Count)
+                    {
+                        for (; index < parmFromdateTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmFromdateTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmFromdateTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmFromdateList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hk next = parmFromdateList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _fromdate);
+                        }
+                    }
+                }
+                return instance.bxl(_fromdate, e);
+            }
+
+            [DebuggerHidden]
+            public static decimal hrq(MPLeaveDaysPaymCalculate instance, decimal _leaveBalance, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmLeaveBalance");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmLeaveBalanceList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmLeaveBalanceList.Count)
+                    {
+                        for (; index < parmLeaveBalanceTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmLeaveBalanceTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmLeaveBalanceTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmLeaveBalanceList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hl next = parmLeaveBalanceList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _leaveBalance);
+                        }
+                    }
+                }
+                return instance.bxm(_leaveBalance, e);
+            }
+
+            [DebuggerHidden]
+            public static int hrr(MPLeaveDaysPaymCalculate instance, int _balanceToAdd, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmLeaveDays");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmLeaveDaysList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmLeaveDaysList.Count)
+                    {
+                        for (; index < parmLeaveDaysTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmLeaveDaysTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmLeaveDaysTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmLeaveDaysList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hm next = parmLeaveDaysList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _balanceToAdd);
+                        }
+                    }
+                }
+                return instance.bxn(_balanceToAdd, e);
+            }
+
+            [DebuggerHidden]
+            public static string hrs(MPLeaveDaysPaymCalculate instance, string _leaveTypeId, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmleaveTypeId");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmleaveTypeIdList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmleaveTypeIdList.Count)
+                    {
+                        for (; index < parmleaveTypeIdTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmleaveTypeIdTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmleaveTypeIdTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmleaveTypeIdList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hn next = parmleaveTypeIdList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _leaveTypeId);
+                        }
+                    }
+                }
+                return instance.bxo(_leaveTypeId, e);
+            }
+
+            [DebuggerHidden]
+            public static decimal hrt(MPLeaveDaysPaymCalculate instance, decimal _amountToAccrue, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmPaymAmt");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmPaymAmtList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmPaymAmtList.Count)
+                    {
+                        for (; index < parmPaymAmtTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmPaymAmtTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmPaymAmtTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmPaymAmtList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.ho next = parmPaymAmtList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _amountToAccrue);
+                        }
+                    }
+                }
+                return instance.bxp(_amountToAccrue, e);
+            }
+
+            [DebuggerHidden]
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date hru(MPLeaveDaysPaymCalculate instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmToDate");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmToDateList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmToDateList.Count)
+                    {
+                        for (; index < parmToDateTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmToDateTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmToDateTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmToDateList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hp next = parmToDateList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _toDate);
+                        }
+                    }
+                }
+                return instance.bxq(_toDate, e);
+            }
+
+            [DebuggerHidden]
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date hrv(MPLeaveDaysPaymCalculate instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmTransDate");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmTransDateList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmTransDateList.Count)
+                    {
+                        for (; index < parmTransDateTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmTransDateTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmTransDateTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmTransDateList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hq next = parmTransDateList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _transDate);
+                        }
+                    }
+                }
+                return instance.bxr(_transDate, e);
+            }
+            [DebuggerHidden]
+            public static int invokeParmCalDays(MPLeaveDaysPaymCalculate instance, int _calDays, bool e)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.byc("parmCalDays");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && parmCalDaysList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < parmCalDaysList.Count)
+                    {
+                        for (; index < parmCalDaysTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(parmCalDaysTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(parmCalDaysTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= parmCalDaysList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            MPLeaveDaysPaymCalculate.hj next = parmCalDaysList[index];
+                            MPLeaveDaysPaymCalculate target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _calDays);
+                        }
+                    }
+                }
+                return instance.parmCalDaysCore(_calDays, e);
             }
         }
     }

@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no stack or extension list exists or the chain is exhausted;
                 // arguments go to the base code unchanged.
-                return MPLeaveDaysPaymCalculate.bxz(arg0, arg1, arg2, arg3);
+                return MPLeaveDaysPaymCalculate.createNewCalculation(arg0, arg1, arg2, arg3);
             }
 
             /// <summary>
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                         return originalFunction();
                     }
                 }
-                return MPLeaveDaysPaymCalculate.bya();
+                return MPLeaveDaysPaymCalculate.description();
             }
 
             /// <summary>
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                MPLeaveDaysPaymCalculate.byb(arg0);
+                MPLeaveDaysPaymCalculate.main(arg0);
             }
         }
     }

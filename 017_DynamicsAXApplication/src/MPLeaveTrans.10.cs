@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 					// The stack records how deeply hook calls are nested. It is pushed here and
 					// popped in finally, even when an exception is thrown.
 					LeavesConsumedInPeriodByTypeHooksCallingLevel.Push(0);
-					return MPLeaveTransCoCHelper.MPLeaveTransCoCHelper_LeavesConsumedInPeriodByTypeHooksCaller(null,worker,_leaveType,frDate,tdate);
+					return MPLeaveTransCoCHelper.LeavesConsumedInPeriodByType(null,worker,_leaveType,frDate,tdate);
 				}
 				finally
 				{
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
 						getAdjustmentUnPaidLeavesHooksCallingLevel = new System.Collections.Generic.Stack<int>();
 					}
 					getAdjustmentUnPaidLeavesHooksCallingLevel.Push(0);
-					return MPLeaveTransCoCHelper.MPLeaveTransCoCHelper_getAdjustmentUnPaidLeavesHooksCaller(null,worker);
+					return MPLeaveTransCoCHelper.getAdjustmentUnPaidLeaves(null,worker);
 				}
 				finally
 				{
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
 						unPaidLeavesConsumedInPeriodHooksCallingLevel = new System.Collections.Generic.Stack<int>();
 					}
 					unPaidLeavesConsumedInPeriodHooksCallingLevel.Push(0);
-					return MPLeaveTransCoCHelper.MPLeaveTransCoCHelper_unPaidLeavesConsumedInPeriodHooksCaller(null,worker,frDate,tdate);
+					return MPLeaveTransCoCHelper.unPaidLeavesConsumedInPeriod(null,worker,frDate,tdate);
 				}
 				finally
 				{
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				return MPLeaveTrans.unPaidLeavesConsumedInPeriod_PubInternal(worker,frDate,tdate);
+				return MPLeaveTrans.unPaidLeavesConsumedInPeriodCore(worker,frDate,tdate);
 			}
 		}
 
@@ -439,5 +439,20 @@ namespace Dynamics.AX.Application
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frd;
 	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fre;
 	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frf;
+        public static System.Collections.Generic.Stack<int> LeavesConsumedInPeriodByTypeHooksCallingLevel
+        {
+            get { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 911)); }
+            set { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 911), value); }
+        }
+        public static System.Collections.Generic.Stack<int> getAdjustmentUnPaidLeavesHooksCallingLevel
+        {
+            get { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 912)); }
+            set { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 912), value); }
+        }
+        public static System.Collections.Generic.Stack<int> unPaidLeavesConsumedInPeriodHooksCallingLevel
+        {
+            get { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 913)); }
+            set { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 913), value); }
+        }
 	}
 }

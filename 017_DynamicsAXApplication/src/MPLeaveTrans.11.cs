@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                     ftx(new Stack<int>());
                 }
                 ftw().Push(0);
-                return MPLeaveTransCoCHelper.iqp(null, worker, _toDate);
+                return MPLeaveTransCoCHelper.GetAllAnnualLeaves(null, worker, _toDate);
             }
             finally
             {
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = fsk("validateWrite");
                 callStack.Push(0);
-                return MPLeaveTransCoCHelper.iqn(this);
+                return MPLeaveTransCoCHelper.validateWrite(this);
             }
             finally
             {
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = fsk("insert");
                 callStack.Push(0);
-                MPLeaveTransCoCHelper.iqo(this);
+                MPLeaveTransCoCHelper.insert(this);
             }
             finally
             {
@@ -377,6 +377,8 @@ namespace Dynamics.AX.Application
 
 
 
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frg;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frh;
       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fri;
       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frj;
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frk;
@@ -391,6 +393,26 @@ namespace Dynamics.AX.Application
         public static void ftx(System.Collections.Generic.Stack<int> _value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 907), _value);
+        }
+
+        public System.Collections.Generic.Stack<int> fsk(string _methodName)
+        {
+            if (this.chainOfCommandStacks == null)
+            {
+                this.chainOfCommandStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (!this.chainOfCommandStacks.TryGetValue(_methodName, out stack))
+            {
+                stack = new System.Collections.Generic.Stack<int>();
+                this.chainOfCommandStacks.Add(_methodName, stack);
+            }
+            return stack;
+        }
+
+        public void fsl(string _methodName)
+        {
+            this.chainOfCommandStacks.Remove(_methodName);
         }
     }
 }

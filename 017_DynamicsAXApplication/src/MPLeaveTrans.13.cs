@@ -33,6 +33,50 @@ namespace Dynamics.AX.Application
 
 		public partial class MPLeaveTransCoCHelper
 		{
+			public static List< CalcNumberOfDaysHandler> calcNumberOfDaysList = new List< CalcNumberOfDaysHandler>( 4);
+			public static List< CalcNumberOfDaysWithAmountsHandler> calcNumberOfDaysWithAmountsList = new List< CalcNumberOfDaysWithAmountsHandler>( 4);
+			public static List< GetLastLeaveAdditionDateHandler> getLastLeaveAdditionDateList = new List< GetLastLeaveAdditionDateHandler>( 4);
+			public static List< GetPostedUnpaidLeaveAmountHandler> getPostedUnpaidLeaveAmountList = new List< GetPostedUnpaidLeaveAmountHandler>( 4);
+			public static List< GetPostedUnpaidTicketAmountHandler> getPostedUnpaidTicketAmountList = new List< GetPostedUnpaidTicketAmountHandler>( 4);
+			public static List< LeaveBalanceHandler> LeaveBalanceList = new List< LeaveBalanceHandler>( 4);
+			public static List< GetFirstUnPaidLeaveFromDateHandler> getFirstUnPaidLeaveFromDateList = new List< GetFirstUnPaidLeaveFromDateHandler>( 4);
+			public static List< GetNetUnpaidLeaveDaysForEosHandler> getNetUnpaidLeaveDaysForEosList = new List< GetNetUnpaidLeaveDaysForEosHandler>( 4);
+			public static List< GetPerioidStartNonAnnualBalanceHandler> getPerioidStartNonAnnualBalanceList = new List< GetPerioidStartNonAnnualBalanceHandler>( 4);
+			public static List< GetPerioidStartNonAnnualConsumedDaysHandler> getPerioidStartNonAnnualConsumedDaysList = new List< GetPerioidStartNonAnnualConsumedDaysHandler>( 4);
+			public static List< GetPerioidStartTicketBalanceHandler> getPerioidStartTicketBalanceList = new List< GetPerioidStartTicketBalanceHandler>( 4);
+			public static List< GetWeekFirstDayForWorkerHandler> getWeekFirstDayForWorkerList = new List< GetWeekFirstDayForWorkerHandler>( 4);
+			public static List< GetWeekLastDayForWorkerHandler> getWeekLastDayForWorkerList = new List< GetWeekLastDayForWorkerHandler>( 4);
+			public static List< LeavesConsumedInPeriodHandler> LeavesConsumedInPeriodList = new List< LeavesConsumedInPeriodHandler>( 4);
+			public static List< LeavesConsumedInPeriodwithoutUnPaidHandler> LeavesConsumedInPeriodwithoutUnPaidList = new List< LeavesConsumedInPeriodwithoutUnPaidHandler>( 4);
+			public static List< LeavesConsumedInPeriodByTypeHandler> LeavesConsumedInPeriodByTypeList = new List< LeavesConsumedInPeriodByTypeHandler>( 4);
+			public static List< GetAdjustmentUnPaidLeavesHandler> getAdjustmentUnPaidLeavesList = new List< GetAdjustmentUnPaidLeavesHandler>( 4);
+			public static List< UnPaidLeavesConsumedInPeriodHandler> unPaidLeavesConsumedInPeriodList = new List< UnPaidLeavesConsumedInPeriodHandler>( 4);
+			public static List< ValidateWriteHandler> validateWriteList = new List< ValidateWriteHandler>( 4);
+			public static List< Type> validateWriteTypeList = new List< Type>( 4);
+			public static List< InsertHandler> insertList = new List< InsertHandler>( 4);
+			public static List< Type> insertTypeList = new List< Type>( 4);
+			public static List< GetAllAnnualLeavesHandler> GetAllAnnualLeavesList = new List< GetAllAnnualLeavesHandler>( 4);
+
+			[DebuggerHidden]
+			public static decimal calcNumberOfDays( MPLeaveTrans instance, Date arg0, Date arg1, long arg2, string arg3, int arg4, Set arg5, Set arg6, bool flag1, bool flag2, bool flag3)
+			{
+				Stack< int> callStack = MPLeaveTrans.calcNumberOfDaysCallStack();
+				Stack< int> stack = callStack;
+				if( callStack != null && calcNumberOfDaysList != null && stack.Count != 0)
+				{
+					int index;
+					if( ( index = stack.Peek()) < calcNumberOfDaysList.Count)
+					{
+						CalcNumberOfDaysHandler handler = calcNumberOfDaysList[ index];
+						Stack< int> current = stack;
+						current.Pop();
+						current.Push( index+1);
+						return handler( arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+					}
+				}
+				return MPLeaveTrans.calcNumberOfDaysImpl( arg0, arg1, arg2, arg3, arg4, arg5, arg6, flag1, flag2, flag3);
+			}
+
 			[DebuggerHidden]
 			public static Object[] calcNumberOfDaysWithAmounts( MPLeaveTrans instance, Date arg0, Date arg1, long arg2, string arg3, string arg4, int arg5, Set arg6, Set arg7, bool flag1, bool flag2, bool flag3)
 			{
@@ -75,7 +119,7 @@ namespace Dynamics.AX.Application
 				// The core method is reached only after every handler in the chain has passed the
 				// call on, or when no handler is registered. It is the only path that receives the
 				// trailing flags.
-				return MPLeaveTrans.calcNumberOfDaysWithAmountsCore( arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, flag1, flag2, flag3);
+				return MPLeaveTrans.calcNumberOfDaysWithAmountsImpl( arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, flag1, flag2, flag3);
 			}
 
 			[DebuggerHidden]
@@ -97,7 +141,7 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecId, mpLeaveTypeCode);
 					}
 				}
-				return MPLeaveTrans.getLastLeaveAdditionDateCore( arg0, arg1);
+				return MPLeaveTrans.getLastLeaveAdditionDateImpl( arg0, arg1);
 			}
 
 			[DebuggerHidden]
@@ -146,7 +190,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static decimal LeaveBalance( MPLeaveTrans instance, long arg0, string arg1, Date arg2, bool flag1)
 			{
-				Stack< int> callStack = MPLeaveTrans.LeaveBalanceCallStack();
+				Stack< int> callStack = MPLeaveTrans.__ReentrancyCounter_LeaveBalance;
 				Stack< int> stack = callStack;
 				if( callStack != null && LeaveBalanceList != null && stack.Count != 0)
 				{
@@ -165,13 +209,13 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecId, mpLeaveTypeCode, toDate);
 					}
 				}
-				return MPLeaveTrans.LeaveBalanceCore( arg0, arg1, arg2, flag1);
+				return MPLeaveTrans._LeaveBalance( arg0, arg1, arg2, flag1);
 			}
 
 			[DebuggerHidden]
 			public static Date getFirstUnPaidLeaveFromDate( MPLeaveTrans instance, long arg0, Date arg1)
 			{
-				Stack< int> callStack = MPLeaveTrans.getFirstUnPaidLeaveFromDateCallStack();
+				Stack< int> callStack = MPLeaveTrans.__ReentrancyCounter_getFirstUnPaidLeaveFromDate;
 				Stack< int> stack = callStack;
 				if( callStack != null && getFirstUnPaidLeaveFromDateList != null && stack.Count != 0)
 				{
@@ -187,13 +231,13 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecId, unpaidLeaveFromDate);
 					}
 				}
-				return MPLeaveTrans.getFirstUnPaidLeaveFromDateCore( arg0, arg1);
+				return MPLeaveTrans._getFirstUnPaidLeaveFromDate( arg0, arg1);
 			}
 
 			[DebuggerHidden]
 			public static int getNetUnpaidLeaveDaysForEos( MPLeaveTrans instance, long arg0, Date arg1, Date arg2, Date arg3, int arg4, Date arg5, bool flag1, bool flag2, bool flag3, bool flag4)
 			{
-				Stack< int> callStack = MPLeaveTrans.getNetUnpaidLeaveDaysForEosCallStack();
+				Stack< int> callStack = MPLeaveTrans.__ReentrancyCounter_getNetUnpaidLeaveDaysForEos;
 				Stack< int> stack = callStack;
 				if( callStack != null && getNetUnpaidLeaveDaysForEosList != null && stack.Count != 0)
 				{
@@ -215,7 +259,7 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecId, terminationDate, leaveStartDate, nextPaidLeaveStartDate, noOfDays, leaveToDate);
 					}
 				}
-				return MPLeaveTrans.getNetUnpaidLeaveDaysForEosCore( arg0, arg1, arg2, arg3, arg4, arg5, flag1, flag2, flag3, flag4);
+				return MPLeaveTrans.getNetUnpaidLeaveDaysForEosImpl( arg0, arg1, arg2, arg3, arg4, arg5, flag1, flag2, flag3, flag4);
 			}
 
 			[DebuggerHidden]
@@ -238,13 +282,13 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecId, leaveType, fromDate);
 					}
 				}
-				return MPLeaveTrans.getPerioidStartNonAnnualBalanceCore( arg0, arg1, arg2, flag1);
+				return MPLeaveTrans.getPerioidStartNonAnnualBalanceImpl( arg0, arg1, arg2, flag1);
 			}
 
 			[DebuggerHidden]
 			public static decimal getPerioidStartNonAnnualConsumedDays( MPLeaveTrans instance, long arg0, MPLeaveTypes arg1, Date arg2, long arg3, bool flag1, bool flag2)
 			{
-				Stack< int> callStack = MPLeaveTrans.getPerioidStartNonAnnualConsumedDaysCallStack();
+				Stack< int> callStack = MPLeaveTrans.cocCallStack();
 				Stack< int> stack = callStack;
 				if( callStack != null && getPerioidStartNonAnnualConsumedDaysList != null && stack.Count != 0)
 				{
@@ -264,7 +308,7 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecId, leaveType, fromDate, address);
 					}
 				}
-				return MPLeaveTrans.getPerioidStartNonAnnualConsumedDaysCore( arg0, arg1, arg2, arg3, flag1, flag2);
+				return MPLeaveTrans.fry( arg0, arg1, arg2, arg3, flag1, flag2);
 			}
 
 			[DebuggerHidden]
@@ -294,7 +338,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static int getWeekFirstDayForWorker( MPLeaveTrans instance, long arg0, Date arg1, bool flag1)
 			{
-				Stack< int> callStack = MPLeaveTrans.getWeekFirstDayForWorkerCallStack();
+				Stack< int> callStack = MPLeaveTrans.getWeekFirstDayForWorkerRecursionLevels;
 				Stack< int> stack = callStack;
 				if( callStack != null && getWeekFirstDayForWorkerList != null && stack.Count != 0)
 				{
@@ -310,13 +354,13 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecord, workerWeekenddate);
 					}
 				}
-				return MPLeaveTrans.getWeekFirstDayForWorkerCore( arg0, arg1, flag1);
+				return MPLeaveTrans.getWeekFirstDayForWorkerImpl( arg0, arg1, flag1);
 			}
 
 			[DebuggerHidden]
 			public static int getWeekLastDayForWorker( MPLeaveTrans instance, long arg0, Date arg1, bool flag1)
 			{
-				Stack< int> callStack = MPLeaveTrans.getWeekLastDayForWorkerCallStack();
+				Stack< int> callStack = MPLeaveTrans.getWeekLastDayForWorkerRecursionLevels;
 				Stack< int> stack = callStack;
 				if( callStack != null && getWeekLastDayForWorkerList != null && stack.Count != 0)
 				{
@@ -332,13 +376,13 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecord, workerWeekenddate);
 					}
 				}
-				return MPLeaveTrans.getWeekLastDayForWorkerCore( arg0, arg1, flag1);
+				return MPLeaveTrans.getWeekLastDayForWorkerImpl( arg0, arg1, flag1);
 			}
 
 			[DebuggerHidden]
 			public static int LeavesConsumedInPeriod( MPLeaveTrans instance, long arg0, Date arg1, Date arg2, string arg3, bool arg4, bool flag1, bool flag2)
 			{
-				Stack< int> callStack = MPLeaveTrans.LeavesConsumedInPeriodCallStack();
+				Stack< int> callStack = MPLeaveTrans.LeavesConsumedInPeriodRecursionLevels;
 				Stack< int> stack = callStack;
 				if( callStack != null && LeavesConsumedInPeriodList != null && stack.Count != 0)
 				{
@@ -359,13 +403,13 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecord, fromDate, toDate, leaveType, mpLeaveSetting);
 					}
 				}
-				return MPLeaveTrans.LeavesConsumedInPeriodCore( arg0, arg1, arg2, arg3, arg4, flag1, flag2);
+				return MPLeaveTrans.LeavesConsumedInPeriodImpl( arg0, arg1, arg2, arg3, arg4, flag1, flag2);
 			}
 
 			[DebuggerHidden]
 			public static int LeavesConsumedInPeriodwithoutUnPaid( MPLeaveTrans instance, long arg0, Date arg1, Date arg2, string arg3, bool arg4, bool flag1, bool flag2)
 			{
-				Stack< int> callStack = MPLeaveTrans.LeavesConsumedInPeriodwithoutUnPaidCallStack();
+				Stack< int> callStack = MPLeaveTrans.fto();
 				Stack< int> stack = callStack;
 				if( callStack != null && LeavesConsumedInPeriodwithoutUnPaidList != null && stack.Count != 0)
 				{
@@ -386,13 +430,13 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecord, fromDate, toDate, leaveType, mpLeaveSetting);
 					}
 				}
-				return MPLeaveTrans.LeavesConsumedInPeriodwithoutUnPaidCore( arg0, arg1, arg2, arg3, arg4, flag1, flag2);
+				return MPLeaveTrans.fsd( arg0, arg1, arg2, arg3, arg4, flag1, flag2);
 			}
 
 			[DebuggerHidden]
 			public static int LeavesConsumedInPeriodByType( MPLeaveTrans instance, long arg0, string arg1, Date arg2, Date arg3)
 			{
-				Stack< int> callStack = MPLeaveTrans.LeavesConsumedInPeriodByTypeCallStack();
+				Stack< int> callStack = MPLeaveTrans.LeavesConsumedInPeriodByTypeHooksCallingLevel;
 				Stack< int> stack = callStack;
 				if( callStack != null && LeavesConsumedInPeriodByTypeList != null && stack.Count != 0)
 				{
@@ -410,13 +454,13 @@ namespace Dynamics.AX.Application
 						return handler( employeerecId, leavetype, fromdate, todate);
 					}
 				}
-				return MPLeaveTrans.LeavesConsumedInPeriodByTypeCore( arg0, arg1, arg2, arg3);
+				return MPLeaveTrans.LeavesConsumedInPeriodByType_PubInternal( arg0, arg1, arg2, arg3);
 			}
 
 			[DebuggerHidden]
 			public static int getAdjustmentUnPaidLeaves( MPLeaveTrans instance, long arg0)
 			{
-				Stack< int> callStack = MPLeaveTrans.getAdjustmentUnPaidLeavesCallStack();
+				Stack< int> callStack = MPLeaveTrans.getAdjustmentUnPaidLeavesHooksCallingLevel;
 				Stack< int> stack = callStack;
 				if( callStack != null && getAdjustmentUnPaidLeavesList != null && stack.Count != 0)
 				{
@@ -433,13 +477,13 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecId);
 					}
 				}
-				return MPLeaveTrans.getAdjustmentUnPaidLeavesCore( arg0);
+				return MPLeaveTrans.getAdjustmentUnPaidLeaves_PubInternal( arg0);
 			}
 
 			[DebuggerHidden]
 			public static int unPaidLeavesConsumedInPeriod( MPLeaveTrans instance, long arg0, Date arg1, Date arg2)
 			{
-				Stack< int> callStack = MPLeaveTrans.unPaidLeavesConsumedInPeriodCallStack();
+				Stack< int> callStack = MPLeaveTrans.unPaidLeavesConsumedInPeriodHooksCallingLevel;
 				Stack< int> stack = callStack;
 				if( callStack != null && unPaidLeavesConsumedInPeriodList != null && stack.Count != 0)
 				{
@@ -467,7 +511,7 @@ namespace Dynamics.AX.Application
 				// Unlike the static wrappers, the stack is fetched from the instance by method
 				// name, so the position in the handler chain belongs to this record rather than
 				// being shared by all callers.
-				Stack< int> callStack = instance.GetCallStack( "validateWrite");
+				Stack< int> callStack = instance.fsk( "validateWrite");
 				Stack< int> stack = callStack;
 				if( callStack != null && validateWriteList != null && stack.Count != 0)
 				{
@@ -515,7 +559,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void insert( MPLeaveTrans instance)
 			{
-				Stack< int> callStack = instance.GetCallStack( "insert");
+				Stack< int> callStack = instance.fsk( "insert");
 				Stack< int> stack = callStack;
 				if( callStack != null && insertList != null && stack.Count != 0)
 				{
@@ -556,7 +600,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static List GetAllAnnualLeaves( MPLeaveTrans instance, long arg0, Date arg1)
 			{
-				Stack< int> callStack = MPLeaveTrans.GetAllAnnualLeavesCallStack();
+				Stack< int> callStack = MPLeaveTrans.ftw();
 				Stack< int> stack = callStack;
 				if( callStack != null && GetAllAnnualLeavesList != null && stack.Count != 0)
 				{
@@ -574,7 +618,7 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecId, workerEndDate);
 					}
 				}
-				return MPLeaveTrans.GetAllAnnualLeavesCore( arg0, arg1);
+				return MPLeaveTrans.fsj( arg0, arg1);
 			}
 		}
 

@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return _getNetUnpaidLeaveDaysForEos(
+            return getNetUnpaidLeaveDaysForEosImpl(
                  _worker,
                  _startDate,
                  _refDateFrom,
@@ -548,5 +548,24 @@ namespace Dynamics.AX.Application
         }
 
 
+        public static System.Collections.Generic.Stack<int> __ReentrancyCounter_LeaveBalance
+        {
+            get { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 908)); }
+            set { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 908), value); }
+        }
+        public static System.Collections.Generic.Stack<int> __ReentrancyCounter_getFirstUnPaidLeaveFromDate
+        {
+            get { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 909)); }
+            set { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 909), value); }
+        }
+        public static System.Collections.Generic.Stack<int> __ReentrancyCounter_getNetUnpaidLeaveDaysForEos
+        {
+            get { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 910)); }
+            set { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 910), value); }
+        }
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fql;
     }
 }

@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
 				// The stack tracks nested calls, and it is cleared when the outermost call
 				// returns.
 				getPerioidStartNonAnnualBalanceCallStack().Push(0);
-				return MPLeaveTrans.MPLeaveTransCoCHelper.invokeGetPerioidStartNonAnnualBalance(null, worker, leaveTypes, asOfdate, _deep);
+				return MPLeaveTrans.MPLeaveTransCoCHelper.getPerioidStartNonAnnualBalance(null, worker, leaveTypes, asOfdate, _deep);
 			}
 			finally
 			{
@@ -383,6 +383,8 @@ namespace Dynamics.AX.Application
 		}
 
 
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqn;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqo;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqp;
 	    [System.Runtime.CompilerServices.SpecialName]

@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
                 }
             }
             else {
-                return getPerioidStartNonAnnualConsumedDaysCore(worker, leaveTypes, asOfdate, _parentLeaveRecId, _useAsof, _notUsedParentRecId);
+                return fry(worker, leaveTypes, asOfdate, _parentLeaveRecId, _useAsof, _notUsedParentRecId);
             }
         }
 

@@ -276,5 +276,7 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqr;
     }
 }

@@ -431,5 +431,7 @@ namespace Dynamics.AX.Application
             }
             return _result;
         }
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate leavesConsumedInPeriodPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate leavesConsumedInPeriodPostHandler;
     }
 }

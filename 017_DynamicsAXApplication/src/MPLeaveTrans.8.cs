@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
 						ftp(new Stack<int>());
 					}
 					fto().Push(0);
-					return MPLeaveTransCoCHelper.iqj(null, worker, frDate, tdate, _benefit, _checkExistingPayLine, useDefaultBenefit, useDefaultCheckExistingPayLine);
+					return MPLeaveTransCoCHelper.LeavesConsumedInPeriodwithoutUnPaid(null, worker, frDate, tdate, _benefit, _checkExistingPayLine, useDefaultBenefit, useDefaultCheckExistingPayLine);
 				}
 				finally
 				{

@@ -277,4 +277,7 @@ public partial class MPLeaveTrans : Common
 		}
 		return result;
 	}
+
+	public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate LeavesConsumedInPeriodwithoutUnPaid_pre;
+	public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate LeavesConsumedInPeriodwithoutUnPaid_post;
 }

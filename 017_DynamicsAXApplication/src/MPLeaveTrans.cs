@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                     setCalcNumberOfDaysCallStack(new Stack<int>());
                 }
                 calcNumberOfDaysCallStack().Push(0);
-                return MPLeaveTrans.MPLeaveTransCoCHelper.invokeCalcNumberOfDays(null, frdate, tdate, worker, leaveTypeId, _leaveDays, _firstWeedEndDaysList, _lastWeekEndDaysList, _defaultLeaveDays, _defaultFirstWeekEndDays, _defaultLastWeekEndDays);
+                return MPLeaveTrans.MPLeaveTransCoCHelper.calcNumberOfDays(null, frdate, tdate, worker, leaveTypeId, _leaveDays, _firstWeedEndDaysList, _lastWeekEndDaysList, _defaultLeaveDays, _defaultFirstWeekEndDays, _defaultLastWeekEndDays);
             }
             finally
             {
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
                     setCalcNumberOfDaysWithAmountsCallStack(new Stack<int>());
                 }
                 calcNumberOfDaysWithAmountsCallStack().Push(0);
-                return MPLeaveTrans.MPLeaveTransCoCHelper.invokeCalcNumberOfDaysWithAmounts(null, frdate, tdate, worker, _calculationId, leaveTypeId, _leaveDays, _firstWeedEndDaysList, _lastWeekEndDaysList, _defaultLeaveDays, _defaultFirstWeekEndDays, _defaultLastWeekEndDays);
+                return MPLeaveTrans.MPLeaveTransCoCHelper.calcNumberOfDaysWithAmounts(null, frdate, tdate, worker, _calculationId, leaveTypeId, _leaveDays, _firstWeedEndDaysList, _lastWeekEndDaysList, _defaultLeaveDays, _defaultFirstWeekEndDays, _defaultLastWeekEndDays);
             }
             finally
             {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
                     setGetLastLeaveAdditionDateCallStack(new Stack<int>());
                 }
                 getLastLeaveAdditionDateCallStack().Push(0);
-                return MPLeaveTrans.MPLeaveTransCoCHelper.invokeGetLastLeaveAdditionDate(null, worker, leaveType);
+                return MPLeaveTrans.MPLeaveTransCoCHelper.getLastLeaveAdditionDate(null, worker, leaveType);
             }
             finally
             {

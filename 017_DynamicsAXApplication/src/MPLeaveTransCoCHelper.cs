@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                 }
 
                 ((Stack<int>)getWeekFirstDayForWorkerRecursionLevels).Push(0);
-                return MPLeaveTransCoCHelper.getWeekFirstDayForWorkerFilterChainInternal(null, _worker, checkDate, _isparmNull);
+                return MPLeaveTransCoCHelper.getWeekFirstDayForWorker(null, _worker, checkDate, _isparmNull);
             }
             finally
             {
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                 }
 
                 ((Stack<int>)getWeekLastDayForWorkerRecursionLevels).Push(0);
-                return MPLeaveTransCoCHelper.getWeekLastDayForWorkerFilterChainInternal(null, _worker, checkDate, _isparmNull);
+                return MPLeaveTransCoCHelper.getWeekLastDayForWorker(null, _worker, checkDate, _isparmNull);
             }
             finally
             {
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                 }
 
                 ((Stack<int>)LeavesConsumedInPeriodRecursionLevels).Push(0);
-                return MPLeaveTransCoCHelper.LeavesConsumedInPeriodFilterChainInternal(null, worker, frDate, tdate, _benefit, _checkExistingPayLine, _isparmNullBenefitId, _isparmNullcheckPayLine);
+                return MPLeaveTransCoCHelper.LeavesConsumedInPeriod(null, worker, frDate, tdate, _benefit, _checkExistingPayLine, _isparmNullBenefitId, _isparmNullcheckPayLine);
             }
             finally
             {
@@ -371,5 +371,20 @@ namespace Dynamics.AX.Application
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqv;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqw;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqx;
+        public static System.Collections.Generic.Stack<int> getWeekFirstDayForWorkerRecursionLevels
+        {
+            get { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 914)); }
+            set { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 914), value); }
+        }
+        public static System.Collections.Generic.Stack<int> getWeekLastDayForWorkerRecursionLevels
+        {
+            get { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 915)); }
+            set { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 915), value); }
+        }
+        public static System.Collections.Generic.Stack<int> LeavesConsumedInPeriodRecursionLevels
+        {
+            get { return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 916)); }
+            set { Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 916), value); }
+        }
     }
 }

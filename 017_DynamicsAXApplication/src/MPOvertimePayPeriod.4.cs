@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                 // The PayCycle field stores the cycle's RecId, not its text id. The id is resolved
                 // to a RecId first and then turned into a string, because range values are
                 // strings.
-                qbrP.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(PayrollPayCycle.findByPayCycle(_payCycleId).RecId));
+                qbrP.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(RenroVelPayCycle.findByPayCycle(_payCycleId).RecId));
                 // Locking and hiding the range keeps the user from widening the list to other pay
                 // cycles or even seeing the filter. Both status calls are needed to get both
                 // effects.

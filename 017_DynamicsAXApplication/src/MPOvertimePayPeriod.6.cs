@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
             {
                 currentStack = this.__getCoCMethodCallStack("hasPriorAdjacentPeriod");
                 currentStack.Push(0);
-                return Dynamics.AX.Application.MPOvertimePayPeriod.MPOvertimePayPeriodCoCHelper.hasPriorAdjacentPeriod(this);
+                return Dynamics.AX.Application.MPOvertimePayPeriod.MPOvertimePayPeriodCoCHelper.iwy(this);
             }
             finally
             {

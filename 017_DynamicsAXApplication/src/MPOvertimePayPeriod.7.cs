@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 			{
 				// Each instance keeps a stack per method name. Its top holds the index of the next
 				// chain entry to try for this call.
-				System.Collections.Generic.Stack<int> _currentContextMethodDepth = instance.getContextMethodDepth("hasPriorAdjacentPeriod");
+				System.Collections.Generic.Stack<int> _currentContextMethodDepth = instance.__getCoCMethodCallStack("hasPriorAdjacentPeriod");
 				// With no context stack, no registered extensions or an empty stack, the chain is
 				// skipped and only the standard check runs.
 				if (_currentContextMethodDepth != null && hasPriorAdjacentPeriodList != null && _currentContextMethodDepth.Count > 0)

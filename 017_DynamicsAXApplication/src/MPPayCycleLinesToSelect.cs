@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
                 this.ToDate = _pcl.ToDate;
                 this.TransTypes = _pcl.TransTypes;
                 this.ReferencePaycycleLine = _pcl.RecId;
-                this.Mark = MPPayCycleLinesToPay.isMarked(_pcl.RecId,this.AccrPaym);
+                this.Mark = MPPayCycleLinesToPay.isMarked(_pcl.RecId,this.AccrPaym) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No;
 
                 if (fyr != null)
                 {

@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static MPAttendanceExcusesLog gld(MPAttendanceExcusesLog instance, Date fromDateArg, long workerArg, MPAttStatus atsArg, int fromArg, int toArg, long AttendanceShiftArg, bool skipForm, bool overNightProcess, bool skipTimeCorrection)
             {
-                var cursorStack = findList_cursorStack();
+                var cursorStack = getFindCallStack();
                 var localCursorStack = cursorStack;
                 // A null or empty stack means no chain walk is in progress for this session, so no
                 // wrapper is invoked.
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return confMethod_findList(fromDateArg, workerArg, atsArg, fromArg, toArg, AttendanceShiftArg, skipForm, overNightProcess, skipTimeCorrection);
+                return exj(fromDateArg, workerArg, atsArg, fromArg, toArg, AttendanceShiftArg, skipForm, overNightProcess, skipTimeCorrection);
             }
 
             /// <summary>
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return confMethod_findAndDelete(transDate, workerId, atsArg, from, to, AttendanceShiftRecId, skipForm, overNightProcess, skipTimeCorrection);
+                return exk(transDate, workerId, atsArg, from, to, AttendanceShiftRecId, skipForm, overNightProcess, skipTimeCorrection);
             }
 
             /// <summary>
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.confMethod_utilizedExcuseTimes();
+                return instance.utilizedExcuseTimes__Original();
             }
 
             /// <summary>
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.confMethod_netExcuseDelayHrs(excuseHrs);
+                return instance.netExcuseDelayHrs__Original(excuseHrs);
             }
 
             /// <summary>
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.confMethod_netExcuseEarlyHrs(excuseHrs);
+                return instance.netExcuseEarlyHrs__Original(excuseHrs);
             }
 
             /// <summary>
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.confMethod_insert();
+                instance.insert__Original();
             }
 
             /// <summary>
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.confMethod_utilizedExcuseTimesStr();
+                return instance.exp();
             }
 
             /// <summary>
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.confMethod_getTotalExcuseHrs();
+                return instance.exq();
             }
 
             /// <summary>
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.confMethod_getTotalExcuseHrs_Shift();
+                return instance.exr();
             }
 
             /// <summary>
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return confMethod_findByTransDate(transDate, workerId, AttendanceShiftRecId, AttType);
+                return exs(transDate, workerId, AttendanceShiftRecId, AttType);
             }
 
             /// <summary>
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return confMethod_findByTransDate_Shift(transDate, workerId, AttendanceShiftRecId, AttType);
+                return ext(transDate, workerId, AttendanceShiftRecId, AttType);
             }
         }
 

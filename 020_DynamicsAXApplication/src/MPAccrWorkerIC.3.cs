@@ -25,9 +25,9 @@ namespace Dynamics.AX.Application
             Stack<int> __callStack = default(Stack<int>);
             try
             {
-                __callStack = this.fjr("getBasic");
+                __callStack = this.GetPublicMethodReentranceCount("getBasic");
                 __callStack.Push(0);
-                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.gob(this);
+                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getBasic(this);
             }
             finally
             {
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
                 __callStack.Pop();
                 if ((__callStack.Count <= 0))
                 {
-                    this.fjs("getBasic");
+                    this.RemovePublicMethodReentranceCount("getBasic");
                 }
             }
         }
@@ -156,16 +156,16 @@ namespace Dynamics.AX.Application
             Stack<int> __callStack = default(Stack<int>);
             try
             {
-                __callStack = this.fjr("getKyriba_Basic");
+                __callStack = this.GetPublicMethodReentranceCount("getKyriba_Basic");
                 __callStack.Push(0);
-                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.goc(this);
+                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getKyriba_Basic(this);
             }
             finally
             {
                 __callStack.Pop();
                 if ((__callStack.Count <= 0))
                 {
-                    this.fjs("getKyriba_Basic");
+                    this.RemovePublicMethodReentranceCount("getKyriba_Basic");
                 }
             }
         }
@@ -243,16 +243,16 @@ namespace Dynamics.AX.Application
             Stack<int> __callStack = default(Stack<int>);
             try
             {
-                __callStack = this.fjr("getDeductions");
+                __callStack = this.GetPublicMethodReentranceCount("getDeductions");
                 __callStack.Push(0);
-                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.god(this);
+                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getDeductions(this);
             }
             finally
             {
                 __callStack.Pop();
                 if ((__callStack.Count <= 0))
                 {
-                    this.fjs("getDeductions");
+                    this.RemovePublicMethodReentranceCount("getDeductions");
                 }
             }
         }
@@ -365,21 +365,21 @@ namespace Dynamics.AX.Application
             // body. Otherwise the helper runs the extension chain around it.
             if (MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getKyriba_DeductionsList.Count <= 0)
             {
-                return this.fjh();
+                return this.__getKyriba_DeductionsImpl();
             }
             Stack<int> __callStack = default(Stack<int>);
             try
             {
-                __callStack = this.fjr("getKyriba_Deductions");
+                __callStack = this.GetPublicMethodReentranceCount("getKyriba_Deductions");
                 __callStack.Push(0);
-                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.goe(this);
+                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getKyriba_Deductions(this);
             }
             finally
             {
                 __callStack.Pop();
                 if ((__callStack.Count <= 0))
                 {
-                    this.fjs("getKyriba_Deductions");
+                    this.RemovePublicMethodReentranceCount("getKyriba_Deductions");
                 }
             }
         }

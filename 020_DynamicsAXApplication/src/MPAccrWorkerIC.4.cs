@@ -184,11 +184,11 @@ namespace Dynamics.AX.Application
 				Stack<int> state = default(Stack<int>);
 				try
 				{
-					state = __GetStateCache("getFixedIncome");
+					state = GetPublicMethodReentranceCount("getFixedIncome");
 				
 					state.Push(0);
 				
-					return MPAccrWorkerICCoCHelper.callGetFixedIncome(this);
+					return MPAccrWorkerICCoCHelper.getFixedIncome(this);
 				}
 				finally
 				{
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
 					state.Pop();
 					if (state.Count <= 0)
 					{
-						__ReleaseStateCache("getFixedIncome");
+						RemovePublicMethodReentranceCount("getFixedIncome");
 					}
 				}
 			}
@@ -293,18 +293,18 @@ namespace Dynamics.AX.Application
 				Stack<int> state = default(Stack<int>);
 				try
 				{
-					state = __GetStateCache("getHousing");
+					state = GetPublicMethodReentranceCount("getHousing");
 				
 					state.Push(0);
 				
-					return MPAccrWorkerICCoCHelper.callGetHousing(this);
+					return MPAccrWorkerICCoCHelper.getHousing(this);
 				}
 				finally
 				{
 					state.Pop();
 					if (state.Count <= 0)
 					{
-						__ReleaseStateCache("getHousing");
+						RemovePublicMethodReentranceCount("getHousing");
 					}
 				}
 			}
@@ -442,24 +442,24 @@ namespace Dynamics.AX.Application
 				Stack<int> state = default(Stack<int>);
 				try
 				{
-					state = __GetStateCache("getKyriba_Housing");
+					state = GetPublicMethodReentranceCount("getKyriba_Housing");
 				
 					state.Push(0);
 				
-					return MPAccrWorkerICCoCHelper.callGetKyriba_Housing(this);
+					return MPAccrWorkerICCoCHelper.getKyriba_Housing(this);
 				}
 				finally
 				{
 					state.Pop();
 					if (state.Count <= 0)
 					{
-						__ReleaseStateCache("getKyriba_Housing");
+						RemovePublicMethodReentranceCount("getKyriba_Housing");
 					}
 				}
 			}
 			else
 			{
-				return __getKyriba_HousingImpl();
+				return fjk();
 			}
 		}
 		#endregion MethodsDefinition

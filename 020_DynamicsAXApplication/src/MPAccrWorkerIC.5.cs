@@ -88,9 +88,9 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    callStack = fjr(@"getOtherEarnings");
+                    callStack = GetPublicMethodReentranceCount(@"getOtherEarnings");
                     callStack.Push(0);
-                    return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.goi(this);
+                    return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getOtherEarnings(this);
                 }
                 finally
                 {
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if(callStack.Count <= 0)
                     {
-                        fjs(@"getOtherEarnings");
+                        RemovePublicMethodReentranceCount(@"getOtherEarnings");
                     }
                 }
             }

@@ -39,16 +39,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = fjr("getKyriba_OtherEarnings");
+                callStack = GetPublicMethodReentranceCount("getKyriba_OtherEarnings");
                 callStack.Push(0);
-                return MPAccrWorkerICCoCHelper.goj(this);
+                return MPAccrWorkerICCoCHelper.getKyriba_OtherEarnings(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fjs("getKyriba_OtherEarnings");
+                    RemovePublicMethodReentranceCount("getKyriba_OtherEarnings");
                 }
             }
         }
@@ -193,16 +193,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = fjr("getVariableIncome");
+                callStack = GetPublicMethodReentranceCount("getVariableIncome");
                 callStack.Push(0);
-                return MPAccrWorkerICCoCHelper.gok(this);
+                return MPAccrWorkerICCoCHelper.getVariableIncome(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fjs("getVariableIncome");
+                    RemovePublicMethodReentranceCount("getVariableIncome");
                 }
             }
         }
@@ -283,16 +283,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = fjr("paycycleFrom");
+                callStack = GetPublicMethodReentranceCount("paycycleFrom");
                 callStack.Push(0);
-                return MPAccrWorkerICCoCHelper.gol(this);
+                return MPAccrWorkerICCoCHelper.paycycleFrom(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fjs("paycycleFrom");
+                    RemovePublicMethodReentranceCount("paycycleFrom");
                 }
             }
         }
@@ -362,21 +362,21 @@ namespace Dynamics.AX.Application
             // Its code is not part of this class portion.
             if (MPAccrWorkerICCoCHelper.paycycleToList.Count <= 0)
             {
-                return fjp();
+                return paycycleToImpl();
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = fjr("paycycleTo");
+                callStack = GetPublicMethodReentranceCount("paycycleTo");
                 callStack.Push(0);
-                return MPAccrWorkerICCoCHelper.gom(this);
+                return MPAccrWorkerICCoCHelper.paycycleTo(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fjs("paycycleTo");
+                    RemovePublicMethodReentranceCount("paycycleTo");
                 }
             }
         }

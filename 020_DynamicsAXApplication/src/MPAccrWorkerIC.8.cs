@@ -126,7 +126,7 @@ payCycleLinesToPay = new MPPayCycleLinesToPay();
                 // stack.
                 methodReentranceCount = this.GetPublicMethodReentranceCount("getKyriba_FreeText_2");
                 methodReentranceCount.Push(0);
-                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getKyriba_FreeText_2(this);
+                return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getKyriba_FreeText_2Next(this);
             }
             finally
             {

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string getKyriba_FreeText_2Next(MPAccrWorkerIC instance)
 			{
-				Stack<int> callStack = instance.getCoCCallStack("getKyriba_FreeText_2");
+				Stack<int> callStack = instance.GetPublicMethodReentranceCount("getKyriba_FreeText_2");
 				if (callStack != null && getKyriba_FreeText_2List != null && callStack.Count != 0)
 				{
 					// The stack top is the index of the next extension to try for this call.
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached when the stack is empty or missing, no extensions exist, or all were
 				// consumed.
-				return instance.getKyriba_FreeText_2Core();
+				return instance.getKyriba_FreeText_2Impl();
 			}
 		}
 

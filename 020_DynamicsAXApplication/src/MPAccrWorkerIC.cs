@@ -369,15 +369,15 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = this.fjr(@"getDistributedAmountfromLeaveSalary");
+                    stack = this.GetPublicMethodReentranceCount(@"getDistributedAmountfromLeaveSalary");
                     stack.Push(0);
-                    return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.goa(this, _getBasic, _getHousing, _getOtherExpenses);
+                    return MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getDistributedAmountfromLeaveSalary(this, _getBasic, _getHousing, _getOtherExpenses);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        this.fjs(@"getDistributedAmountfromLeaveSalary");
+                        this.RemovePublicMethodReentranceCount(@"getDistributedAmountfromLeaveSalary");
                 }
             }
             else

@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when there is no stack, no cursor, or no wrapper left that applies. This
                 // runs the base behaviour.
-                return instance.getDistributedAmountfromLeaveSalaryImpl(_isincome, _isdeduction, add);
+                return instance.fjd(_isincome, _isdeduction, add);
             }
 
             [DebuggerHidden]
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getBasicImpl();
+                return instance.fje();
             }
 
             [DebuggerHidden]
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getKyriba_BasicImpl();
+                return instance.fjf();
             }
 
             [DebuggerHidden]
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getDeductionsImpl();
+                return instance.fjg();
             }
 
             [DebuggerHidden]
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getKyriba_DeductionsImpl();
+                return instance.__getKyriba_DeductionsImpl();
             }
 
             [DebuggerHidden]
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getFixedIncomeImpl();
+                return instance.__getFixedIncomeImpl();
             }
 
             [DebuggerHidden]
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getHousingImpl();
+                return instance.__getHousingImpl();
             }
 
             [DebuggerHidden]
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getKyriba_HousingImpl();
+                return instance.fjk();
             }
 
             [DebuggerHidden]
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getOtherEarningsImpl();
+                return instance.fjl();
             }
 
             [DebuggerHidden]
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getKyriba_OtherEarningsImpl();
+                return instance.getKyriba_OtherEarningsCore();
             }
 
             [DebuggerHidden]
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getVariableIncomeImpl();
+                return instance.getVariableIncomeCore();
             }
 
             [DebuggerHidden]
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.paycycleFromImpl();
+                return instance.paycycleFromCore();
             }
 
             [DebuggerHidden]

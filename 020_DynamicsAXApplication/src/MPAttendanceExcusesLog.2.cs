@@ -187,21 +187,21 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((exy() == null))
+                    if ((findAndDeleteList_cursorStack() == null))
                     {
-                        exz(new Stack<int>());
+                        findAndDeleteList_cursorStack(new Stack<int>());
                     }
-                    exy().Push(0);
+                    findAndDeleteList_cursorStack().Push(0);
                     return MPAttendanceExcusesLogCoCHelper.gle(null, _trDate, _workerRecId, _status, _fromTime, _toTime, _shiftLineRecId, _fromTimeIsDefault, _toTimeIsDefault, _shiftLineRecIdIsDefault);
                 }
                 finally
                 {
                     // The stack is popped even on exception and is cleared once the outermost call
                     // returns, so a later call starts fresh.
-                    exy().Pop();
-                    if ((exy().Count <= 0))
+                    findAndDeleteList_cursorStack().Pop();
+                    if ((findAndDeleteList_cursorStack().Count <= 0))
                     {
-                        exz(null);
+                        findAndDeleteList_cursorStack(null);
                     }
                 }
             }

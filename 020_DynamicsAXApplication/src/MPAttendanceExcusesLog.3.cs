@@ -127,9 +127,9 @@ namespace Dynamics.AX.Application
             {
                 // The per-method stack counts nested calls of the extension chain. Each push is
                 // matched by the pop in finally.
-                stack = this.COCStaticHelper("utilizedExcuseTimes");
+                stack = this.hjGetCursorStack("utilizedExcuseTimes");
                 stack.Push(0);
-                return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.utilizedExcuseTimesFunc(this);
+                return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.glf(this);
             }
             finally
             {
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                 // calls do not clear it early.
                 if (stack.Count <= 0)
                 {
-                    this.ExitCOCStaticHelper("utilizedExcuseTimes");
+                    this.hjClearCursorStack("utilizedExcuseTimes");
                 }
             }
         }
@@ -225,16 +225,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.COCStaticHelper("netExcuseDelayHrs");
+                stack = this.hjGetCursorStack("netExcuseDelayHrs");
                 stack.Push(0);
-                return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.netExcuseDelayHrsFunc(this, _startDay);
+                return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.glg(this, _startDay);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.ExitCOCStaticHelper("netExcuseDelayHrs");
+                    this.hjClearCursorStack("netExcuseDelayHrs");
                 }
             }
         }
@@ -311,16 +311,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.COCStaticHelper("netExcuseEarlyHrs");
+                stack = this.hjGetCursorStack("netExcuseEarlyHrs");
                 stack.Push(0);
-                return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.netExcuseEarlyHrsFunc(this, _endDay);
+                return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.glh(this, _endDay);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.ExitCOCStaticHelper("netExcuseEarlyHrs");
+                    this.hjClearCursorStack("netExcuseEarlyHrs");
                 }
             }
         }
@@ -390,16 +390,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.COCStaticHelper("insert");
+                stack = this.hjGetCursorStack("insert");
                 stack.Push(0);
-                MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.insertFunc(this);
+                MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.gli(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.ExitCOCStaticHelper("insert");
+                    this.hjClearCursorStack("insert");
                 }
             }
         }
@@ -452,21 +452,21 @@ namespace Dynamics.AX.Application
             // extension chain when one exists.
             if (MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.utilizedExcuseTimesStrList.Count <= 0)
             {
-                return this.utilizedExcuseTimesStr__Original();
+                return this.exp();
             }
             Stack<int> stack = null;
             try
             {
-                stack = this.COCStaticHelper("utilizedExcuseTimesStr");
+                stack = this.hjGetCursorStack("utilizedExcuseTimesStr");
                 stack.Push(0);
-                return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.utilizedExcuseTimesStrFunc(this);
+                return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.glj(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.ExitCOCStaticHelper("utilizedExcuseTimesStr");
+                    this.hjClearCursorStack("utilizedExcuseTimesStr");
                 }
             }
         }

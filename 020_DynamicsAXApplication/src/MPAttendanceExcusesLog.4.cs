@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> runOnceStack = default;
                 try
                 {
-                    runOnceStack = exu("getTotalExcuseHrs");
+                    runOnceStack = hjGetCursorStack("getTotalExcuseHrs");
                     runOnceStack.Push(0);
 
                     return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.glk(this);
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                     runOnceStack.Pop();
                     if (runOnceStack.Count <= 0)
                     {
-                        exv("getTotalExcuseHrs");
+                        hjClearCursorStack("getTotalExcuseHrs");
                     }
                 }
                 
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> runOnceStack = default;
                 try
                 {
-                    runOnceStack = exu("getTotalExcuseHrs_Shift");
+                    runOnceStack = hjGetCursorStack("getTotalExcuseHrs_Shift");
                     runOnceStack.Push(0);
                     return MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.gll(this);
                 }
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                     runOnceStack.Pop();
                     if (runOnceStack.Count <= 0)
                     {
-                        exv("getTotalExcuseHrs_Shift");
+                        hjClearCursorStack("getTotalExcuseHrs_Shift");
                     }
                 }
                 

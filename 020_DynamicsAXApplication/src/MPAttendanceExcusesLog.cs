@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
             }
             if (MPAttendanceExcusesLogCoCHelper.findList.Count <= 0)
             {
-                return __query_find(_trDate, _workerRecId, _status, _fromTime, _toTime, _shiftLineRecId, _countingFromTime, _CountingToTime, _CountingWithoutShiftLineRecId);
+                return exj(_trDate, _workerRecId, _status, _fromTime, _toTime, _shiftLineRecId, _countingFromTime, _CountingToTime, _CountingWithoutShiftLineRecId);
             }
             MPAttendanceExcusesLog log;
             try
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                     setFindCallStack(new Stack<int>());
                 }
                 getFindCallStack().Push(0);
-                log = MPAttendanceExcusesLogCoCHelper.find(null, _trDate, _workerRecId, _status, _fromTime, _toTime, _shiftLineRecId, _countingFromTime, _CountingToTime, _CountingWithoutShiftLineRecId);
+                log = MPAttendanceExcusesLogCoCHelper.gld(null, _trDate, _workerRecId, _status, _fromTime, _toTime, _shiftLineRecId, _countingFromTime, _CountingToTime, _CountingWithoutShiftLineRecId);
             }
             finally
             {

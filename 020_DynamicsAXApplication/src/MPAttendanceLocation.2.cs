@@ -29,7 +29,7 @@ using System.Collections.Generic;
                     dzx(new Stack<int>());
                 }
                 dzw().Push(0);
-                MPAttendanceLocationCoCHelper.gex(null, _formControl, _locationType);
+                MPAttendanceLocationCoCHelper.invokeLookupAccountList(null, _formControl, _locationType);
             }
             finally
             {
@@ -147,7 +147,7 @@ using System.Collections.Generic;
                     dzz(new Stack<int>());
                 }
                 dzy().Push(0);
-                MPAttendanceLocationCoCHelper.gey(null, _formControl);
+                MPAttendanceLocationCoCHelper.invokelookup_CustomerList(null, _formControl);
             }
             finally
             {
@@ -222,7 +222,7 @@ using System.Collections.Generic;
                     eab(new Stack<int>());
                 }
                 eaa().Push(0);
-                MPAttendanceLocationCoCHelper.gez(null, _formControl);
+                MPAttendanceLocationCoCHelper.invokelookup_VendorList(null, _formControl);
             }
             finally
             {
@@ -293,7 +293,7 @@ using System.Collections.Generic;
                     ead(new Stack<int>());
                 }
                 eac().Push(0);
-                MPAttendanceLocationCoCHelper.gfa(null, _formControl);
+                MPAttendanceLocationCoCHelper.invokelookup_ProjectList(null, _formControl);
             }
             finally
             {
@@ -363,7 +363,7 @@ using System.Collections.Generic;
                     eaf(new Stack<int>());
                 }
                 eae().Push(0);
-                MPAttendanceLocationCoCHelper.gfb(null, _formControl);
+                MPAttendanceLocationCoCHelper.invokelookup_OfficeList(null, _formControl);
             }
             finally
             {
@@ -434,7 +434,7 @@ using System.Collections.Generic;
                     eah(new Stack<int>());
                 }
                 eag().Push(0);
-                MPAttendanceLocationCoCHelper.gfc(null, _formControl);
+                MPAttendanceLocationCoCHelper.invokelookup_HomeList(null, _formControl);
             }
             finally
             {
@@ -505,7 +505,7 @@ using System.Collections.Generic;
                     eaj(new Stack<int>());
                 }
                 eai().Push(0);
-                MPAttendanceLocationCoCHelper.gfd(null, _formControl, _unitType);
+                MPAttendanceLocationCoCHelper.invokelookup_OperatingUnitsList(null, _formControl, _unitType);
             }
             finally
             {
@@ -604,7 +604,7 @@ using System.Collections.Generic;
                     eal(new Stack<int>());
                 }
                 eak().Push(0);
-                return MPAttendanceLocationCoCHelper.gfe(null, _locationId, _forUpdate, _concurrencyModel, _ignoreForUpdate, _ignoreConcurrencyModel);
+                return MPAttendanceLocationCoCHelper.invokeFind(null, _locationId, _forUpdate, _concurrencyModel, _ignoreForUpdate, _ignoreConcurrencyModel);
             }
             finally
             {

@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                     ean(new Stack<int>());
                 }
                 eam().Push(0);
-                return MPAttendanceLocationCoCHelper.gff(null, _workerRecid, _forUpdate, _concurrencyModel, _useDefaultForUpdate, _useDefaultConcurrencyModel);
+                return MPAttendanceLocationCoCHelper.invokeFindByWorker(null, _workerRecid, _forUpdate, _concurrencyModel, _useDefaultForUpdate, _useDefaultConcurrencyModel);
             }
             finally
             {
@@ -211,9 +211,9 @@ namespace Dynamics.AX.Application
             {
                 // The stack is looked up by method name, so getOfficeList and getCustomerList keep
                 // separate depths.
-                callStack = dzo("getOfficeList");
+                callStack = getMethodReferenceCount("getOfficeList");
                 callStack.Push(0);
-                return MPAttendanceLocationCoCHelper.gfg(this, _list, _dataAreaId, _city, _state, _country, _zipcode, _locationType, _accountNum, _locationId, _currentLatitude, _currentLongitude, _checkinRange, _checkOutRange, _autoCheckOut, _unitOfLength, _autoCheckIn);
+                return MPAttendanceLocationCoCHelper.invokeGetOfficeList(this, _list, _dataAreaId, _city, _state, _country, _zipcode, _locationType, _accountNum, _locationId, _currentLatitude, _currentLongitude, _checkinRange, _checkOutRange, _autoCheckOut, _unitOfLength, _autoCheckIn);
             }
             finally
             {
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dzp("getOfficeList");
+                    removeMethodReferenceCount("getOfficeList");
                 }
             }
         }
@@ -422,16 +422,16 @@ namespace Dynamics.AX.Application
             {
                 // This uses its own stack, keyed by method name, so it is kept apart from
                 // getOfficeList.
-                callStack = dzo("getCustomerList");
+                callStack = getMethodReferenceCount("getCustomerList");
                 callStack.Push(0);
-                return MPAttendanceLocationCoCHelper.gfh(this, _list, _dataAreaId, _city, _state, _country, _zipcode, _locationType, _accountNum, _locationId, _currentLatitude, _currentLongitude, _checkinRange, _checkOutRange, _autoCheckOut, _unitOfLength, _autoCheckIn);
+                return MPAttendanceLocationCoCHelper.invokeGetCustomerList(this, _list, _dataAreaId, _city, _state, _country, _zipcode, _locationType, _accountNum, _locationId, _currentLatitude, _currentLongitude, _checkinRange, _checkOutRange, _autoCheckOut, _unitOfLength, _autoCheckIn);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dzp("getCustomerList");
+                    removeMethodReferenceCount("getCustomerList");
                 }
             }
         }

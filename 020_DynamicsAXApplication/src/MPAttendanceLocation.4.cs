@@ -259,9 +259,9 @@ namespace Dynamics.AX.Application
                 {
                     // The per-method call stack tracks nesting so that re-entrant calls through
                     // the wrapper chain can be told apart.
-                    Microsoft_Dynamics_AX_Application_MPAttendanceLocation_callstack = this.dzo("getVendorList");
+                    Microsoft_Dynamics_AX_Application_MPAttendanceLocation_callstack = this.getMethodReferenceCount("getVendorList");
                     Microsoft_Dynamics_AX_Application_MPAttendanceLocation_callstack.Push(0);
-                    return Dynamics.AX.Application.MPAttendanceLocation.MPAttendanceLocationCoCHelper.gfi(this, _list, _dataAreaId, _city, _state, _country, _zipcode, _locationType, _accountNum, _locationId, _currentLatitude, _currentLongitude, _checkinRange, _checkOutRange, _autoCheckOut, _unitOfLength, _autoCheckIn);
+                    return Dynamics.AX.Application.MPAttendanceLocation.MPAttendanceLocationCoCHelper.invokeGetVendorList(this, _list, _dataAreaId, _city, _state, _country, _zipcode, _locationType, _accountNum, _locationId, _currentLatitude, _currentLongitude, _checkinRange, _checkOutRange, _autoCheckOut, _unitOfLength, _autoCheckIn);
                 }
                 finally
                 {
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                     // stack is empty.
                     if (Microsoft_Dynamics_AX_Application_MPAttendanceLocation_callstack.Count <= 0)
                     {
-                        this.dzp("getVendorList");
+                        this.removeMethodReferenceCount("getVendorList");
                     }
                 }
             }

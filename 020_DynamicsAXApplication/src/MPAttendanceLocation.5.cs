@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = dzo("getProjectList");
+				callStack = getMethodReferenceCount("getProjectList");
 				// A depth counter is pushed for each nested call; when the stack empties in the
 				// finally block, it is released by name so that later calls start a fresh chain.
 				callStack.Push(0);
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					dzp("getProjectList");
+					removeMethodReferenceCount("getProjectList");
 				}
 			}
 		}

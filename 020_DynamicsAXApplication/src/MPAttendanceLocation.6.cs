@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
 			MPAttendanceAllowedLocationListDC result;
 			try
 			{
-				stack = dzo("getOMOperatingUnitList");
+				stack = getMethodReferenceCount("getOMOperatingUnitList");
 				stack.Push(0);
 				result = MPAttendanceLocationCoCHelper.gfk(this, _list, _dataAreaId, _city, _state, _country, _zipcode, _locationType, _accountNum, _locationId, _currentLatitude, _currentLongitude, _checkinRange, _checkOutRange, _autoCheckOut, _unitOfLength, _autoCheckIn);
 			}
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					dzp("getOMOperatingUnitList");
+					removeMethodReferenceCount("getOMOperatingUnitList");
 				}
 			}
 			return result;

@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                 // recursive calls share one stack and its entry is kept until the outermost call
                 // ends.
                 methodReferenceCount.Push(0);
-                return MPAttendanceLocation.MPAttendanceLocationCoCHelper._checkAutoCheckInAndCheckOut(this);
+                return MPAttendanceLocation.MPAttendanceLocationCoCHelper.gfl(this);
             }
             finally
             {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             {
                 methodReferenceCount = this.getMethodReferenceCount("validateField");
                 methodReferenceCount.Push(0);
-                return MPAttendanceLocation.MPAttendanceLocationCoCHelper._validateField(this, _fieldIdToCheck);
+                return MPAttendanceLocation.MPAttendanceLocationCoCHelper.gfm(this, _fieldIdToCheck);
             }
             finally
             {
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
             {
                 methodReferenceCount = this.getMethodReferenceCount("validateWrite");
                 methodReferenceCount.Push(0);
-                return MPAttendanceLocation.MPAttendanceLocationCoCHelper._validateWrite(this);
+                return MPAttendanceLocation.MPAttendanceLocationCoCHelper.gfn(this);
             }
             finally
             {

@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void invokeLookup_LocationMPLogisticsPostalAddressViewList(MPAttendanceLocation instance, FormControl _control, long _orgIdNumber)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookup_LocationMPLogisticsPostalAddressViewList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.dzq();
 
                 // A null stack, a null list or an empty stack means no chain walk is active. The
                 // call then goes straight to the base method, so extensions only run while a token
@@ -226,13 +226,13 @@ namespace Dynamics.AX.Application
                 // This is reached once every extension has been consumed or no chain is active.
                 // Only the top token is read, so an enclosing chain's position lower in the stack
                 // is left untouched.
-                MPAttendanceLocation.lookup_LocationMPLogisticsPostalAddressViewList(_control, _orgIdNumber);
+                MPAttendanceLocation.dyu(_control, _orgIdNumber);
             }
 
             [DebuggerHidden]
             public static void invokeLookup_LocationMPDirPartyPostalAddressViewList(MPAttendanceLocation instance, FormControl _control, long _orgIdNumber)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookup_LocationMPDirPartyPostalAddressViewList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.dzs();
 
                 if (null != lookupCoCChainsTokens && null != lookup_LocationMPDirPartyPostalAddressViewList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -247,13 +247,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPAttendanceLocation.lookup_LocationMPDirPartyPostalAddressViewList(_control, _orgIdNumber);
+                MPAttendanceLocation.dyv(_control, _orgIdNumber);
             }
 
             [DebuggerHidden]
             public static void invokeLookupLocationList(MPAttendanceLocation instance, FormControl _callerControl, MPLocationType _locationType, string _locationNo)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookupLocationList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.dzu();
 
                 if (null != lookupCoCChainsTokens && null != lookupLocationList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -268,13 +268,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPAttendanceLocation.lookupLocationList(_callerControl, _locationType, _locationNo);
+                MPAttendanceLocation.dyw(_callerControl, _locationType, _locationNo);
             }
 
             [DebuggerHidden]
             public static void invokeLookupAccountList(MPAttendanceLocation instance, FormControl _callerControl, MPLocationType _locationType)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookupAccountList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.dzw();
 
                 if (null != lookupCoCChainsTokens && null != lookupAccountList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -289,13 +289,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPAttendanceLocation.lookupAccountList(_callerControl, _locationType);
+                MPAttendanceLocation.lookupAccountCore(_callerControl, _locationType);
             }
 
             [DebuggerHidden]
             public static void invokelookup_CustomerList(MPAttendanceLocation instance, FormControl _control)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookup_CustomerList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.dzy();
 
                 if (null != lookupCoCChainsTokens && null != lookup_CustomerList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -310,13 +310,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPAttendanceLocation.lookup_CustomerList(_control);
+                MPAttendanceLocation.lookup_CustomerCore(_control);
             }
 
             [DebuggerHidden]
             public static void invokelookup_VendorList(MPAttendanceLocation instance, FormControl _control)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookup_VendorList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.eaa();
 
                 if (null != lookupCoCChainsTokens && null != lookup_VendorList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -331,13 +331,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPAttendanceLocation.lookup_VendorList(_control);
+                MPAttendanceLocation.lookup_VendorCore(_control);
             }
 
             [DebuggerHidden]
             public static void invokelookup_ProjectList(MPAttendanceLocation instance, FormControl _control)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookup_ProjectList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.eac();
 
                 if (null != lookupCoCChainsTokens && null != lookup_ProjectList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -352,13 +352,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPAttendanceLocation.lookup_ProjectList(_control);
+                MPAttendanceLocation.lookup_ProjectCore(_control);
             }
 
             [DebuggerHidden]
             public static void invokelookup_OfficeList(MPAttendanceLocation instance, FormControl _control)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookup_OfficeList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.eae();
 
                 if (null != lookupCoCChainsTokens && null != lookup_OfficeList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -373,13 +373,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPAttendanceLocation.lookup_OfficeList(_control);
+                MPAttendanceLocation.lookup_OfficeCore(_control);
             }
 
             [DebuggerHidden]
             public static void invokelookup_HomeList(MPAttendanceLocation instance, FormControl _control)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookup_HomeList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.eag();
 
                 if (null != lookupCoCChainsTokens && null != lookup_HomeList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -394,13 +394,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPAttendanceLocation.lookup_HomeList(_control);
+                MPAttendanceLocation.lookup_HomeCore(_control);
             }
 
             [DebuggerHidden]
             public static void invokelookup_OperatingUnitsList(MPAttendanceLocation instance, FormControl _control, OMOperatingUnitType _type)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_lookup_OperatingUnitsList;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.eai();
 
                 if (null != lookupCoCChainsTokens && null != lookup_OperatingUnitsList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPAttendanceLocation.lookup_OperatingUnitsList(_control, _type);
+                MPAttendanceLocation.lookup_OperatingUnitsCore(_control, _type);
             }
 
             /// <summary>
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static MPAttendanceLocation invokeFind(MPAttendanceLocation instance, string _locationNo, bool _forupdate, ConcurrencyModel _concurrencyModel, bool _airhook, bool _action_key)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_find;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.eak();
 
                 if (null != lookupCoCChainsTokens && null != findList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPAttendanceLocation.find(_locationNo, _forupdate, _concurrencyModel, _airhook, _action_key);
+                return MPAttendanceLocation.findCore(_locationNo, _forupdate, _concurrencyModel, _airhook, _action_key);
             }
 
             /// <summary>
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static MPAttendanceLocation invokeFindByWorker(MPAttendanceLocation instance, long _workerOMOperatingUnit, bool _forupdate, ConcurrencyModel _concurrencyModel, bool _airhook, bool _action_key)
             {
-                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.lookupCoCChainsTokens_findByWorker;
+                Stack<int> lookupCoCChainsTokens = MPAttendanceLocation.eam();
 
                 if (null != lookupCoCChainsTokens && null != findByWorkerList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPAttendanceLocation.findByWorker(_workerOMOperatingUnit, _forupdate, _concurrencyModel, _airhook, _action_key);
+                return MPAttendanceLocation.dzf(_workerOMOperatingUnit, _forupdate, _concurrencyModel, _airhook, _action_key);
             }
 
             /// <summary>
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static MPAttendanceAllowedLocationListDC invokeGetOfficeList(MPAttendanceLocation instance, MPAttendanceAllowedLocationListDC _output, string _level1, string _level2, string _level3, string _level4, string _level5, MPLocationType _locationType, string _homeId, string _dirPartyId, decimal _latitude, decimal _longitude, decimal _workDurationLimitMin, decimal _workDurationLimitMax, Microsoft.Dynamics.Ax.Xpp.NoYes _useWorkDurationLimit, MPUnitOfLength _workDurationOption, Microsoft.Dynamics.Ax.Xpp.NoYes _useWorkDurationOptional)
             {
-                Stack<int> lookupCoCChainsTokens = instance.MPAttendanceLocationCoCHelper_lookupCoCChainsTokens("getOfficeList");
+                Stack<int> lookupCoCChainsTokens = instance.getMethodReferenceCount("getOfficeList");
 
                 if (null != lookupCoCChainsTokens && null != getOfficeListList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -521,13 +521,13 @@ namespace Dynamics.AX.Application
 
                 // The base method is reached either when no chain is active or when no remaining
                 // extension matches this record's type.
-                return instance.getOfficeList(_output, _level1, _level2, _level3, _level4, _level5, _locationType, _homeId, _dirPartyId, _latitude, _longitude, _workDurationLimitMin, _workDurationLimitMax, _useWorkDurationLimit, _workDurationOption, _useWorkDurationOptional);
+                return instance.dzg(_output, _level1, _level2, _level3, _level4, _level5, _locationType, _homeId, _dirPartyId, _latitude, _longitude, _workDurationLimitMin, _workDurationLimitMax, _useWorkDurationLimit, _workDurationOption, _useWorkDurationOptional);
             }
 
             [DebuggerHidden]
             public static MPAttendanceAllowedLocationListDC invokeGetCustomerList(MPAttendanceLocation instance, MPAttendanceAllowedLocationListDC _output, string _level1, string _level2, string _level3, string _level4, string _level5, MPLocationType _locationType, string _homeId, string _dirPartyId, decimal _latitude, decimal _longitude, decimal _workDurationLimitMin, decimal _workDurationLimitMax, Microsoft.Dynamics.Ax.Xpp.NoYes _useWorkDurationLimit, MPUnitOfLength _workDurationOption, Microsoft.Dynamics.Ax.Xpp.NoYes _useWorkDurationOptional)
             {
-                Stack<int> lookupCoCChainsTokens = instance.MPAttendanceLocationCoCHelper_lookupCoCChainsTokens("getCustomerList");
+                Stack<int> lookupCoCChainsTokens = instance.getMethodReferenceCount("getCustomerList");
 
                 if (null != lookupCoCChainsTokens && null != getCustomerListList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -560,13 +560,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getCustomerList(_output, _level1, _level2, _level3, _level4, _level5, _locationType, _homeId, _dirPartyId, _latitude, _longitude, _workDurationLimitMin, _workDurationLimitMax, _useWorkDurationLimit, _workDurationOption, _useWorkDurationOptional);
+                return instance.dzh(_output, _level1, _level2, _level3, _level4, _level5, _locationType, _homeId, _dirPartyId, _latitude, _longitude, _workDurationLimitMin, _workDurationLimitMax, _useWorkDurationLimit, _workDurationOption, _useWorkDurationOptional);
             }
 
             [DebuggerHidden]
             public static MPAttendanceAllowedLocationListDC invokeGetVendorList(MPAttendanceLocation instance, MPAttendanceAllowedLocationListDC _output, string _level1, string _level2, string _level3, string _level4, string _level5, MPLocationType _locationType, string _homeId, string _dirPartyId, decimal _latitude, decimal _longitude, decimal _workDurationLimitMin, decimal _workDurationLimitMax, Microsoft.Dynamics.Ax.Xpp.NoYes _useWorkDurationLimit, MPUnitOfLength _workDurationOption, Microsoft.Dynamics.Ax.Xpp.NoYes _useWorkDurationOptional)
             {
-                Stack<int> lookupCoCChainsTokens = instance.MPAttendanceLocationCoCHelper_lookupCoCChainsTokens("getVendorList");
+                Stack<int> lookupCoCChainsTokens = instance.getMethodReferenceCount("getVendorList");
 
                 if (null != lookupCoCChainsTokens && null != getVendorListList && 0 != lookupCoCChainsTokens.Count)
                 {
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getVendorList(_output, _level1, _level2, _level3, _level4, _level5, _locationType, _homeId, _dirPartyId, _latitude, _longitude, _workDurationLimitMin, _workDurationLimitMax, _useWorkDurationLimit, _workDurationOption, _useWorkDurationOptional);
+                return instance.dzi(_output, _level1, _level2, _level3, _level4, _level5, _locationType, _homeId, _dirPartyId, _latitude, _longitude, _workDurationLimitMin, _workDurationLimitMax, _useWorkDurationLimit, _workDurationOption, _useWorkDurationOptional);
             }
         }
     }

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
                 // The stack from dzo holds this instance's current position in the
                 // "getProjectList" handler chain, so each nested call continues from where the
                 // previous handler left off instead of starting again at the first one.
-                Stack<int> retVal = instance.dzo("getProjectList");
+                Stack<int> retVal = instance.getMethodReferenceCount("getProjectList");
                 Stack<int> retValTmp = retVal;
                 // With no stack, no registered handlers or an empty stack, the chain is skipped
                 // and the base implementation runs directly.
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
             {
                 // This is the same chain walk as the project list, keyed on
                 // "getOMOperatingUnitList" with its own handler and type lists.
-                Stack<int> retVal = instance.dzo("getOMOperatingUnitList");
+                Stack<int> retVal = instance.getMethodReferenceCount("getOMOperatingUnitList");
                 Stack<int> retValTmp = retVal;
                 if (retVal != null && getOMOperatingUnitListList != null && retValTmp.Count != 0)
                 {
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
             {
                 // This chain walk is keyed on "checkAutoCheckInAndCheckOut"; the result of the
                 // first matching handler is returned unchanged.
-                Stack<int> retVal = instance.dzo("checkAutoCheckInAndCheckOut");
+                Stack<int> retVal = instance.getMethodReferenceCount("checkAutoCheckInAndCheckOut");
                 Stack<int> retValTmp = retVal;
                 if (retVal != null && checkAutoCheckInAndCheckOutList != null && retValTmp.Count != 0)
                 {
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Base check, reached when no handler is left or none applies.
-                return instance.dzl();
+                return instance._checkAutoCheckInAndCheckOut();
             }
 
             [DebuggerHidden]
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
             {
                 // This chain walk is keyed on "validateField". The field id is passed unchanged to
                 // each handler and to the base method.
-                Stack<int> retVal = instance.dzo("validateField");
+                Stack<int> retVal = instance.getMethodReferenceCount("validateField");
                 Stack<int> retValTmp = retVal;
                 if (retVal != null && validateFieldList != null && retValTmp.Count != 0)
                 {
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Base field validation runs last in the chain, or alone when no handler applies.
-                return instance.dzm(_fieldId);
+                return instance._validateField(_fieldId);
             }
 
             [DebuggerHidden]
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             {
                 // This chain walk is keyed on "validateWrite" and follows the same position rules
                 // as the other chains.
-                Stack<int> retVal = instance.dzo("validateWrite");
+                Stack<int> retVal = instance.getMethodReferenceCount("validateWrite");
                 Stack<int> retValTmp = retVal;
                 if (retVal != null && validateWriteList != null && retValTmp.Count != 0)
                 {
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
 
                 // Base write validation, reached when the chain is empty, used up or has no
                 // matching handler.
-                return instance.dzn();
+                return instance._validateWrite();
             }
         }
 

@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                     dzr(new Stack<int>());
 
                 dzq().Push(0);
-                MPAttendanceLocation.MPAttendanceLocationCoCHelper.geu(null, _formControl, _partyRecid);
+                MPAttendanceLocation.MPAttendanceLocationCoCHelper.invokeLookup_LocationMPLogisticsPostalAddressViewList(null, _formControl, _partyRecid);
             }
             finally
             {
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                     dzt(new Stack<int>());
 
                 dzs().Push(0);
-                MPAttendanceLocation.MPAttendanceLocationCoCHelper.gev(null, _formControl, _partyRecid);
+                MPAttendanceLocation.MPAttendanceLocationCoCHelper.invokeLookup_LocationMPDirPartyPostalAddressViewList(null, _formControl, _partyRecid);
             }
             finally
             {
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                     dzv(new Stack<int>());
 
                 dzu().Push(0);
-                MPAttendanceLocation.MPAttendanceLocationCoCHelper.gew(null, _formControl, _locationType, _accountNum);
+                MPAttendanceLocation.MPAttendanceLocationCoCHelper.invokeLookupLocationList(null, _formControl, _locationType, _accountNum);
             }
             finally
             {

@@ -148,16 +148,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = null;
                 try
                 {
-                    callStack = chainOfCommandCallStack("parmCallerRec");
+                    callStack = cla("parmCallerRec");
                     callStack.Push(0);
-                    return MPValidateForecastCoCHelper.parmCallerRec(this, _callerRec, e);
+                    return MPValidateForecastCoCHelper.gms(this, _callerRec, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count == 0)
                     {
-                        finalizeChainOfCommandCallStack("parmCallerRec");
+                        clb("parmCallerRec");
                     }
                 }
             }
@@ -296,16 +296,16 @@ namespace Dynamics.AX.Application
                 {
                     // The depth stack is keyed by the method name. It must be popped in finally so
                     // an exception inside an extension does not leave the depth raised.
-                    callStack = chainOfCommandCallStack("parmCallerRecRequest");
+                    callStack = cla("parmCallerRecRequest");
                     callStack.Push(0);
-                    return MPValidateForecastCoCHelper.parmCallerRecRequest(this, _callerRecRequest, e);
+                    return MPValidateForecastCoCHelper.gmt(this, _callerRecRequest, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count == 0)
                     {
-                        finalizeChainOfCommandCallStack("parmCallerRecRequest");
+                        clb("parmCallerRecRequest");
                     }
                 }
             }
@@ -443,16 +443,16 @@ namespace Dynamics.AX.Application
                 {
                     // Nesting depth for "parmOffer". The stack is finalized only when the
                     // outermost call returns.
-                    callStack = chainOfCommandCallStack("parmOffer");
+                    callStack = cla("parmOffer");
                     callStack.Push(0);
-                    return MPValidateForecastCoCHelper.parmOffer(this, _callerOffer, e);
+                    return MPValidateForecastCoCHelper.gmu(this, _callerOffer, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count == 0)
                     {
-                        finalizeChainOfCommandCallStack("parmOffer");
+                        clb("parmOffer");
                     }
                 }
             }
@@ -593,16 +593,16 @@ namespace Dynamics.AX.Application
                 {
                     // Depth tracking for "parmPosition". It must stay balanced by the Pop in
                     // finally.
-                    callStack = chainOfCommandCallStack("parmPosition");
+                    callStack = cla("parmPosition");
                     callStack.Push(0);
-                    return MPValidateForecastCoCHelper.parmPosition(this, _callerPosition, e);
+                    return MPValidateForecastCoCHelper.gmv(this, _callerPosition, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count == 0)
                     {
-                        finalizeChainOfCommandCallStack("parmPosition");
+                        clb("parmPosition");
                     }
                 }
             }
@@ -736,16 +736,16 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // Depth tracking for "parmPosOffer". The stack is finalized at depth zero.
-                    callStack = chainOfCommandCallStack("parmPosOffer");
+                    callStack = cla("parmPosOffer");
                     callStack.Push(0);
-                    return MPValidateForecastCoCHelper.parmPosOffer(this, _posOffer, e);
+                    return MPValidateForecastCoCHelper.gmw(this, _posOffer, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count == 0)
                     {
-                        finalizeChainOfCommandCallStack("parmPosOffer");
+                        clb("parmPosOffer");
                     }
                 }
             }
@@ -845,16 +845,16 @@ namespace Dynamics.AX.Application
                 {
                     // Depth tracking for "parmResult". The stack is finalized when the outermost
                     // call unwinds.
-                    callStack = chainOfCommandCallStack("parmResult");
+                    callStack = cla("parmResult");
                     callStack.Push(0);
-                    return MPValidateForecastCoCHelper.parmResult(this, _result, e);
+                    return MPValidateForecastCoCHelper.gmx(this, _result, e);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count == 0)
                     {
-                        finalizeChainOfCommandCallStack("parmResult");
+                        clb("parmResult");
                     }
                 }
             }
@@ -933,9 +933,9 @@ namespace Dynamics.AX.Application
             {
                 // Depth for "run" is pushed only on the extension path. The fast path above
                 // returns without touching the stack.
-                callStack = chainOfCommandCallStack("run");
+                callStack = cla("run");
                 callStack.Push(0);
-                MPValidateForecastCoCHelper.run(this);
+                MPValidateForecastCoCHelper.gmy(this);
             }
             finally
             {
@@ -944,7 +944,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count == 0)
                 {
-                    finalizeChainOfCommandCallStack("run");
+                    clb("run");
                 }
             }
         }

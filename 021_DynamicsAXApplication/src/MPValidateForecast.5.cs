@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
                 forecastCriteria = PredefinedFunctions.newBinNode(forecastCriteria,
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(PositionForecastLine, RALRANORPositionForecastLinesView.__k_HeadWorkflowSTate_ID),
-                        new valueNode((int)RALRANORWorkFlowState.Approved), OpEqual), OpAnd);
+                        new valueNode((int)RALRANORWorkflowState.Approved), OpEqual), OpAnd);
                 forecastCriteria = PredefinedFunctions.newBinNode(forecastCriteria,
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(PositionForecastLine, RALRANORPositionForecastLinesView.__k_LineFromDate_ID),

@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				// Reached when no wrappers are left or no chain is active.
-				MPValidateForecast.ckz(arg0);
+				MPValidateForecast.main(arg0);
 			}
 		}
 

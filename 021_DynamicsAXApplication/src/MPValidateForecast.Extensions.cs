@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached only when no registered entry applies; the chain ends here in the
                 // built-in behaviour.
-                return instance.canGoBatchJournal();
+                return instance.canGoBatchJournalInner();
             }
 
             /// <summary>
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                         return extension(self);
                     }
                 }
-                return instance.dialog();
+                return instance.dialogInner();
             }
 
             [DebuggerHidden]
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                instance.dialogPostRun(arg0);
+                instance.dialogPostRunInner(arg0);
             }
 
             [DebuggerHidden]
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                         return extension(self);
                     }
                 }
-                return instance.getFromDialog();
+                return instance.getFromDialogInner();
             }
 
             [DebuggerHidden]
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                         return extension(self);
                     }
                 }
-                return instance.init();
+                return instance.initInner();
             }
 
             [DebuggerHidden]
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                         return extension(self);
                     }
                 }
-                return instance.pack();
+                return instance.packInner();
             }
 
             [DebuggerHidden]
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _callerHead);
                     }
                 }
-                return instance.parmCallerIncHead(arg0, _noWrap);
+                return instance.parmCallerIncHeadInner(arg0, _noWrap);
             }
 
             [DebuggerHidden]
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _callerPCW);
                     }
                 }
-                return instance.parmCallerPCW(arg0, _noWrap);
+                return instance.parmCallerPCW_Orig(arg0, _noWrap);
             }
 
             [DebuggerHidden]
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _callerRec);
                     }
                 }
-                return instance.parmCallerRec(arg0, _noWrap);
+                return instance.parmCallerRec_Orig(arg0, _noWrap);
             }
 
             [DebuggerHidden]
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _callerRecRequest);
                     }
                 }
-                return instance.parmCallerRecRequest(arg0, _noWrap);
+                return instance.parmCallerRecRequest_Orig(arg0, _noWrap);
             }
 
             [DebuggerHidden]
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _callerOffer);
                     }
                 }
-                return instance.parmOffer(arg0, _noWrap);
+                return instance.parmOffer_Orig(arg0, _noWrap);
             }
 
             [DebuggerHidden]
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _callerPosition);
                     }
                 }
-                return instance.parmPosition(arg0, _noWrap);
+                return instance.parmPosition_Orig(arg0, _noWrap);
             }
 
             [DebuggerHidden]
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _posOffer);
                     }
                 }
-                return instance.parmPosOffer(arg0, _noWrap);
+                return instance.parmPosOffer_Orig(arg0, _noWrap);
             }
 
             [DebuggerHidden]
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _result);
                     }
                 }
-                return instance.parmResult(arg0, _noWrap);
+                return instance.parmResult_Orig(arg0, _noWrap);
             }
 
             [DebuggerHidden]
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                instance.run();
+                instance.run_Orig();
             }
 
             [DebuggerHidden]
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
                         return extension(self);
                     }
                 }
-                return instance.runsImpersonated();
+                return instance.runsImpersonatedOriginal();
             }
 
             [DebuggerHidden]
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _packedClass);
                     }
                 }
-                return instance.unpack(arg0);
+                return instance.unpackOriginal(arg0);
             }
 
             [DebuggerHidden]
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
                         return extension(self, _calledFrom);
                     }
                 }
-                return instance.validate(arg0, _noWrap);
+                return instance.validateOriginal(arg0, _noWrap);
             }
 
             [DebuggerHidden]

@@ -117,16 +117,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = getChainStack("canGoBatchJournal");
+                stack = cla("canGoBatchJournal");
                 stack.Push(0);
-                return MPValidateForecast.MPValidateForecastCoCHelper.canGoBatchJournalChain(this);
+                return MPValidateForecast.MPValidateForecastCoCHelper.gmk(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    removeChainStack("canGoBatchJournal");
+                    clb("canGoBatchJournal");
                 }
             }
         }
@@ -178,16 +178,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = getChainStack("dialog");
+                stack = cla("dialog");
                 stack.Push(0);
-                return MPValidateForecast.MPValidateForecastCoCHelper.dialogChain(this);
+                return MPValidateForecast.MPValidateForecastCoCHelper.gml(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    removeChainStack("dialog");
+                    clb("dialog");
                 }
             }
         }
@@ -243,16 +243,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = getChainStack("dialogPostRun");
+                    stack = cla("dialogPostRun");
                     stack.Push(0);
-                    MPValidateForecast.MPValidateForecastCoCHelper.dialogPostRunChain(this, dialog);
+                    MPValidateForecast.MPValidateForecastCoCHelper.gmm(this, dialog);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        removeChainStack("dialogPostRun");
+                        clb("dialogPostRun");
                     }
                 }
             }
@@ -304,16 +304,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = getChainStack("getFromDialog");
+                stack = cla("getFromDialog");
                 stack.Push(0);
-                return MPValidateForecast.MPValidateForecastCoCHelper.getFromDialogChain(this);
+                return MPValidateForecast.MPValidateForecastCoCHelper.gmn(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    removeChainStack("getFromDialog");
+                    clb("getFromDialog");
                 }
             }
         }
@@ -365,16 +365,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = getChainStack("init");
+                stack = cla("init");
                 stack.Push(0);
-                return MPValidateForecast.MPValidateForecastCoCHelper.initChain(this);
+                return MPValidateForecast.MPValidateForecastCoCHelper.gmo(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    removeChainStack("init");
+                    clb("init");
                 }
             }
         }
@@ -446,16 +446,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = getChainStack("pack");
+                stack = cla("pack");
                 stack.Push(0);
-                return MPValidateForecast.MPValidateForecastCoCHelper.packChain(this);
+                return MPValidateForecast.MPValidateForecastCoCHelper.gmp(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    removeChainStack("pack");
+                    clb("pack");
                 }
             }
         }
@@ -525,16 +525,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = getChainStack("parmCallerIncHead");
+                stack = cla("parmCallerIncHead");
                 stack.Push(0);
-                return MPValidateForecast.MPValidateForecastCoCHelper.parmCallerIncHeadChain(this, _callerHead, useDefault);
+                return MPValidateForecast.MPValidateForecastCoCHelper.gmq(this, _callerHead, useDefault);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    removeChainStack("parmCallerIncHead");
+                    clb("parmCallerIncHead");
                 }
             }
         }
@@ -614,21 +614,21 @@ namespace Dynamics.AX.Application
             }
             if (MPValidateForecast.MPValidateForecastCoCHelper.parmCallerPCWList.Count <= 0)
             {
-                return this.parmCallerPCWInner(_callerPCW, useDefault);
+                return this.parmCallerPCW_Orig(_callerPCW, useDefault);
             }
             Stack<int> stack = null;
             try
             {
-                stack = getChainStack("parmCallerPCW");
+                stack = cla("parmCallerPCW");
                 stack.Push(0);
-                return MPValidateForecast.MPValidateForecastCoCHelper.parmCallerPCWChain(this, _callerPCW, useDefault);
+                return MPValidateForecast.MPValidateForecastCoCHelper.gmr(this, _callerPCW, useDefault);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    removeChainStack("parmCallerPCW");
+                    clb("parmCallerPCW");
                 }
             }
         }

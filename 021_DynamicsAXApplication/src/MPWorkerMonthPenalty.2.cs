@@ -162,16 +162,16 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = __handlers("validateDelete");
+					stack = getChainStack("validateDelete");
 					stack.Push(0);
-					return MPWorkerMonthPenalty.MPWorkerMonthPenaltyCoCHelper.nextValidateDelete(this);
+					return MPWorkerMonthPenalty.MPWorkerMonthPenaltyCoCHelper.validateDelete(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						__disposeHandlers("validateDelete");
+						removeChainStack("validateDelete");
 					}
 				}
 			}
@@ -229,16 +229,16 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = __handlers("validateWrite");
+					stack = getChainStack("validateWrite");
 					stack.Push(0);
-					return MPWorkerMonthPenalty.MPWorkerMonthPenaltyCoCHelper.nextValidateWrite(this);
+					return MPWorkerMonthPenalty.MPWorkerMonthPenaltyCoCHelper.validateWrite(this);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						__disposeHandlers("validateWrite");
+						removeChainStack("validateWrite");
 					}
 				}
 			}
@@ -342,16 +342,16 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = null;
 				try
 				{
-					stack = __handlers("isWorkerHasNoPaycycleInPeriod");
+					stack = getChainStack("isWorkerHasNoPaycycleInPeriod");
 					stack.Push(0);
-					return MPWorkerMonthPenalty.MPWorkerMonthPenaltyCoCHelper.nextIsWorkerHasNoPaycycleInPeriod(this, _showWarning, e);
+					return MPWorkerMonthPenalty.MPWorkerMonthPenaltyCoCHelper.isWorkerHasNoPaycycleInPeriod(this, _showWarning, e);
 				}
 				finally
 				{
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						__disposeHandlers("isWorkerHasNoPaycycleInPeriod");
+						removeChainStack("isWorkerHasNoPaycycleInPeriod");
 					}
 				}
 			}
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
 						setFindHandlersCallCount(new Stack<int>());
 					}
 					findHandlersCallCount().Push(0);
-					return MPWorkerMonthPenalty.MPWorkerMonthPenaltyCoCHelper.nextFind(null, worker, cutOfffrom, cutffto, _forupdate, e);
+					return MPWorkerMonthPenalty.MPWorkerMonthPenaltyCoCHelper.find(null, worker, cutOfffrom, cutffto, _forupdate, e);
 				}
 				finally
 				{
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
-			return find_Original(worker, cutOfffrom, cutffto, _forupdate, e);
+			return fan(worker, cutOfffrom, cutffto, _forupdate, e);
 		}
 
 		[DebuggerHidden]

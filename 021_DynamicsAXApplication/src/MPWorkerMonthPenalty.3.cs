@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                         fbh(new System.Collections.Generic.Stack<int>());
                     }
                     fbg().Push(0);
-                    return MPWorkerMonthPenaltyCoCHelper.hdr((MPWorkerMonthPenalty) null, worker, fromDate, toDate);
+                    return MPWorkerMonthPenaltyCoCHelper.findApprovedAbsences((MPWorkerMonthPenalty) null, worker, fromDate, toDate);
                 }
                 finally
                 {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
                         fbj(new System.Collections.Generic.Stack<int>());
                     }
                     fbi().Push(0);
-                    return MPWorkerMonthPenaltyCoCHelper.hds((MPWorkerMonthPenalty) null, _recId, _forupdate, e);
+                    return MPWorkerMonthPenaltyCoCHelper.findRecId((MPWorkerMonthPenalty) null, _recId, _forupdate, e);
                 }
                 finally
                 {
@@ -320,9 +320,9 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> @ref__wrappedCoCMethodArgs = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    @ref__wrappedCoCMethodArgs = fbc(@"updateWorkflowState");
+                    @ref__wrappedCoCMethodArgs = getChainStack(@"updateWorkflowState");
                     @ref__wrappedCoCMethodArgs.Push(0);
-                    MPWorkerMonthPenaltyCoCHelper.hdt(this, _workflowState);
+                    MPWorkerMonthPenaltyCoCHelper.processUpdateWorkflowState(this, _workflowState);
                 }
                 finally
                 {
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                     @ref__wrappedCoCMethodArgs.Pop();
                     if (@ref__wrappedCoCMethodArgs.Count <= 0)
                     {
-                        fbd(@"updateWorkflowState");
+                        removeChainStack(@"updateWorkflowState");
                     }
                 }
             }
@@ -391,16 +391,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> @ref__wrappedCoCMethodArgs = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    @ref__wrappedCoCMethodArgs = fbc(@"insert");
+                    @ref__wrappedCoCMethodArgs = getChainStack(@"insert");
                     @ref__wrappedCoCMethodArgs.Push(0);
-                    MPWorkerMonthPenaltyCoCHelper.hdu(this);
+                    MPWorkerMonthPenaltyCoCHelper.processInsert(this);
                 }
                 finally
                 {
                     @ref__wrappedCoCMethodArgs.Pop();
                     if (@ref__wrappedCoCMethodArgs.Count <= 0)
                     {
-                        fbd(@"insert");
+                        removeChainStack(@"insert");
                     }
                 }
             }
@@ -478,16 +478,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> @ref__wrappedCoCMethodArgs = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    @ref__wrappedCoCMethodArgs = fbc(@"refreshCallerDS");
+                    @ref__wrappedCoCMethodArgs = getChainStack(@"refreshCallerDS");
                     @ref__wrappedCoCMethodArgs.Push(0);
-                    MPWorkerMonthPenaltyCoCHelper.hdv(this);
+                    MPWorkerMonthPenaltyCoCHelper.processRefreshCallerDS(this);
                 }
                 finally
                 {
                     @ref__wrappedCoCMethodArgs.Pop();
                     if (@ref__wrappedCoCMethodArgs.Count <= 0)
                     {
-                        fbd(@"refreshCallerDS");
+                        removeChainStack(@"refreshCallerDS");
                     }
                 }
             }
@@ -555,22 +555,22 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> @ref__wrappedCoCMethodArgs = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    @ref__wrappedCoCMethodArgs = fbc(@"showDocHandIcon");
+                    @ref__wrappedCoCMethodArgs = getChainStack(@"showDocHandIcon");
                     @ref__wrappedCoCMethodArgs.Push(0);
-                    return MPWorkerMonthPenaltyCoCHelper.hdw(this);
+                    return MPWorkerMonthPenaltyCoCHelper.processShowDocHandIcon(this);
                 }
                 finally
                 {
                     @ref__wrappedCoCMethodArgs.Pop();
                     if (@ref__wrappedCoCMethodArgs.Count <= 0)
                     {
-                        fbd(@"showDocHandIcon");
+                        removeChainStack(@"showDocHandIcon");
                     }
                 }
             }
             else
             {
-                return fat();
+                return showDocHandIconBody();
             }
         }
 

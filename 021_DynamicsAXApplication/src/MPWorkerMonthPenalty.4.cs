@@ -86,9 +86,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("hasPenaltyCases");
+                callStack = this.getChainStack("hasPenaltyCases");
                 callStack.Push(0);
-                return MPWorkerMonthPenaltyCoCHelper.callHasPenaltyCases(this);
+                return MPWorkerMonthPenaltyCoCHelper.processHasPenaltyCases(this);
             }
             finally
             {
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("hasPenaltyCases");
+                    this.removeChainStack("hasPenaltyCases");
                 }
             }
         }
@@ -168,16 +168,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("modifiedField");
+                callStack = this.getChainStack("modifiedField");
                 callStack.Push(0);
-                MPWorkerMonthPenaltyCoCHelper.callModifiedField(this, _fieldId);
+                MPWorkerMonthPenaltyCoCHelper.processModifiedField(this, _fieldId);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("modifiedField");
+                    this.removeChainStack("modifiedField");
                 }
             }
         }
@@ -253,16 +253,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("IsPosted");
+                callStack = this.getChainStack("IsPosted");
                 callStack.Push(0);
-                return MPWorkerMonthPenaltyCoCHelper.callIsPosted(this, _showWarning, _showWarningOmitted);
+                return MPWorkerMonthPenaltyCoCHelper.processIsPosted(this, _showWarning, _showWarningOmitted);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("IsPosted");
+                    this.removeChainStack("IsPosted");
                 }
             }
         }
@@ -356,16 +356,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("IsPaid");
+                callStack = this.getChainStack("IsPaid");
                 callStack.Push(0);
-                return MPWorkerMonthPenaltyCoCHelper.callIsPaid(this, _showWarning, _showWarningOmitted);
+                return MPWorkerMonthPenaltyCoCHelper.processIsPaid(this, _showWarning, _showWarningOmitted);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("IsPaid");
+                    this.removeChainStack("IsPaid");
                 }
             }
         }
@@ -465,16 +465,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("notReferredInPaycycle");
+                callStack = this.getChainStack("notReferredInPaycycle");
                 callStack.Push(0);
-                return MPWorkerMonthPenaltyCoCHelper.callNotReferredInPaycycle(this, _showWarning, _showWarningOmitted);
+                return MPWorkerMonthPenaltyCoCHelper.processNotReferredInPaycycle(this, _showWarning, _showWarningOmitted);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("notReferredInPaycycle");
+                    this.removeChainStack("notReferredInPaycycle");
                 }
             }
         }
@@ -558,16 +558,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("validateField");
+                callStack = this.getChainStack("validateField");
                 callStack.Push(0);
-                return MPWorkerMonthPenaltyCoCHelper.callValidateField(this, _fieldIdToCheck);
+                return MPWorkerMonthPenaltyCoCHelper.processValidateField(this, _fieldIdToCheck);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("validateField");
+                    this.removeChainStack("validateField");
                 }
             }
         }
@@ -643,16 +643,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("canRecalculate");
+                callStack = this.getChainStack("canRecalculate");
                 callStack.Push(0);
-                return MPWorkerMonthPenaltyCoCHelper.callCanRecalculate(this);
+                return MPWorkerMonthPenaltyCoCHelper.processCanRecalculate(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("canRecalculate");
+                    this.removeChainStack("canRecalculate");
                 }
             }
         }
@@ -711,21 +711,21 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerMonthPenaltyCoCHelper.notReferredInEOSList.Count <= 0)
             {
-                return this.notReferredInEOSBody();
+                return this.notReferredInEOSCore();
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("notReferredInEOS");
+                callStack = this.getChainStack("notReferredInEOS");
                 callStack.Push(0);
-                return MPWorkerMonthPenaltyCoCHelper.callNotReferredInEOS(this);
+                return MPWorkerMonthPenaltyCoCHelper.processNotReferredInEOS(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("notReferredInEOS");
+                    this.removeChainStack("notReferredInEOS");
                 }
             }
         }

@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is the default behaviour, reached when no extension applies or the chain is
                 // exhausted.
-                return instance.fae();
+                return instance.canEditBody();
             }
             [DebuggerHiddenAttribute()]
             public static void deleteDetails(MPWorkerMonthPenalty instance)
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                instance.faf();
+                instance.deleteDetailsImpl();
             }
             [DebuggerHiddenAttribute()]
             public static bool exist(MPWorkerMonthPenalty instance)
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fag();
+                return instance.existImpl();
             }
             [DebuggerHiddenAttribute()]
             public static bool IsWorkerAlreadyExists(MPWorkerMonthPenalty instance)
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fah();
+                return instance.isWorkerAlreadyExistsImpl();
             }
             [DebuggerHiddenAttribute()]
             public static void initDatesFromPenaltyTable(MPWorkerMonthPenalty instance, MPPenaltyTable arg0)
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                instance.fai(arg0);
+                instance.initDatesFromPenaltyTableImpl(arg0);
             }
             [DebuggerHiddenAttribute()]
             public static void initFromWorkerDate(MPWorkerMonthPenalty instance, long arg0, AxShared.Date arg1)
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fak();
+                return instance.validateDelete_Original();
             }
             [DebuggerHiddenAttribute()]
             public static bool validateWrite(MPWorkerMonthPenalty instance)
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fal();
+                return instance.validateWrite_Original();
             }
             [DebuggerHiddenAttribute()]
             public static bool isWorkerHasNoPaycycleInPeriod(MPWorkerMonthPenalty instance, bool arg0, bool arg1)
@@ -359,12 +359,12 @@ namespace Dynamics.AX.Application
                         if (index < isWorkerHasNoPaycycleInPeriodList.Count)
                         {
                             stack.Push(index + 1);
-                            return isWorkerHasNoPaycycleInPeriodList[index](instance, arg0);
+                            return isWorkerHasNoPaycycleInPeriodList[index](instance, arg0, arg1);
                         }
                         stack.Push(index);
                     }
                 }
-                return instance.fam(arg0, arg1);
+                return instance.isWorkerHasNoPaycycleInPeriod_Original(arg0, arg1);
             }
             [DebuggerHiddenAttribute()]
             public static MPWorkerMonthPenalty find(MPWorkerMonthPenalty instance, long arg0, AxShared.Date arg1, AxShared.Date arg2, bool arg3, bool arg4)
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                         // The extension is called directly and does not go through the default
                         // body. The default runs only once the stack index has passed every
                         // registered extension.
-                        return next(arg0, arg1, arg2, arg3);
+                        return next(instance, arg0, arg1, arg2, arg3, arg4);
                     }
                 }
                 return MPWorkerMonthPenalty.fan(arg0, arg1, arg2, arg3, arg4);
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                         MPWorkerMonthPenalty.@acg next = findApprovedAbsencesList[index];
                         stack.Pop();
                         stack.Push(index + 1);
-                        return next(arg0, arg1, arg2);
+                        return next(instance, arg0, arg1, arg2);
                     }
                 }
                 return MPWorkerMonthPenalty.fao(arg0, arg1, arg2);
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
                         MPWorkerMonthPenalty.@ach next = findRecIdList[index];
                         stack.Pop();
                         stack.Push(index + 1);
-                        return next(arg0, arg1);
+                        return next(instance, arg0, arg1, arg2);
                     }
                 }
                 return MPWorkerMonthPenalty.fap(arg0, arg1, arg2);
@@ -522,19 +522,19 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getChainStack(string arg0)
         {
-            if (fad == null)
+            if (methodCallStacks == null)
             {
-                fad = new Dictionary<string, Stack<int>>();
+                methodCallStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
             // Repeated calls for the same method name return the same stack instance. This is how
             // positions are shared between the links of one chain call.
-            if (fad.TryGetValue(arg0, out stack))
+            if (methodCallStacks.TryGetValue(arg0, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            fad.Add(arg0, stack);
+            methodCallStacks.Add(arg0, stack);
             return stack;
         }
         
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private void removeChainStack(string arg0)
         {
-            fad.Remove(arg0);
+            methodCallStacks.Remove(arg0);
         }
     
         /// <summary>
@@ -590,5 +590,8 @@ namespace Dynamics.AX.Application
             }
         }
     
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fab;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fac;
     }
 }

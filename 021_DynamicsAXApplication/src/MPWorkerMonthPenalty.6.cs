@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void processUpdateWorkflowState(MPWorkerMonthPenalty instance, MPWorkflowState _updateWorkflowState)
             {
-                var delegates = instance.GetDelegatesForMethod("updateWorkflowState");
+                var delegates = instance.getChainStack("updateWorkflowState");
 
                 if (delegates != null && updateWorkflowStateList != null && delegates.Count != 0)
                 {
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 
                 // The base implementation runs only when no matching wrapper is left in the chain,
                 // or when no chain exists.
-                instance.processUpdateWorkflowState_Original(_updateWorkflowState);
+                instance.faq(_updateWorkflowState);
             }
 
             /// <summary>
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void processInsert(MPWorkerMonthPenalty instance)
             {
-                var delegates = instance.GetDelegatesForMethod("insert");
+                var delegates = instance.getChainStack("insert");
 
                 if (delegates != null && insertList != null && delegates.Count != 0)
                 {
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.processInsert_Original();
+                instance.far();
             }
 
             /// <summary>
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void processRefreshCallerDS(MPWorkerMonthPenalty instance)
             {
-                var delegates = instance.GetDelegatesForMethod("refreshCallerDS");
+                var delegates = instance.getChainStack("refreshCallerDS");
 
                 if (delegates != null && refreshCallerDSList != null && delegates.Count != 0)
                 {
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.processRefreshCallerDS_Original();
+                instance.fas();
             }
 
             /// <summary>
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] processShowDocHandIcon(MPWorkerMonthPenalty instance)
             {
-                var delegates = instance.GetDelegatesForMethod("showDocHandIcon");
+                var delegates = instance.getChainStack("showDocHandIcon");
 
                 if (delegates != null && showDocHandIconList != null && delegates.Count != 0)
                 {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.processShowDocHandIcon_Original();
+                return instance.showDocHandIconBody();
             }
 
             /// <summary>
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool processHasPenaltyCases(MPWorkerMonthPenalty instance)
             {
-                var delegates = instance.GetDelegatesForMethod("hasPenaltyCases");
+                var delegates = instance.getChainStack("hasPenaltyCases");
 
                 if (delegates != null && hasPenaltyCasesList != null && delegates.Count != 0)
                 {
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.processHasPenaltyCases_Original();
+                return instance.hasPenaltyCasesBody();
             }
 
             /// <summary>
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void processModifiedField(MPWorkerMonthPenalty instance, int _modifiedField)
             {
-                var delegates = instance.GetDelegatesForMethod("modifiedField");
+                var delegates = instance.getChainStack("modifiedField");
 
                 if (delegates != null && modifiedFieldList != null && delegates.Count != 0)
                 {
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.processModifiedField_Original(_modifiedField);
+                instance.modifiedFieldBody(_modifiedField);
             }
 
             /// <summary>
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static NoYes processIsPosted(MPWorkerMonthPenalty instance, bool _set, bool _ret)
             {
-                var delegates = instance.GetDelegatesForMethod("IsPosted");
+                var delegates = instance.getChainStack("IsPosted");
 
                 if (delegates != null && IsPostedList != null && delegates.Count != 0)
                 {
@@ -290,14 +290,14 @@ namespace Dynamics.AX.Application
                         if (index < IsPostedList.Count)
                         {
                             delegates.Push(index + 1);
-                            return IsPostedList[index](instance, _set);
+                            return IsPostedList[index](instance, _set, _ret);
                         }
 
                         delegates.Push(index);
                     }
                 }
 
-                return instance.processIsPosted_Original(_set, _ret);
+                return instance.IsPostedBody(_set, _ret);
             }
 
             /// <summary>
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static NoYes processIsPaid(MPWorkerMonthPenalty instance, bool _set, bool _ret)
             {
-                var delegates = instance.GetDelegatesForMethod("IsPaid");
+                var delegates = instance.getChainStack("IsPaid");
 
                 if (delegates != null && IsPaidList != null && delegates.Count != 0)
                 {
@@ -328,14 +328,14 @@ namespace Dynamics.AX.Application
                         if (index < IsPaidList.Count)
                         {
                             delegates.Push(index + 1);
-                            return IsPaidList[index](instance, _set);
+                            return IsPaidList[index](instance, _set, _ret);
                         }
 
                         delegates.Push(index);
                     }
                 }
 
-                return instance.processIsPaid_Original(_set, _ret);
+                return instance.IsPaidBody(_set, _ret);
             }
 
             /// <summary>
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool processNotReferredInPaycycle(MPWorkerMonthPenalty instance, bool _isModifiedCheck, bool _showError)
             {
-                var delegates = instance.GetDelegatesForMethod("notReferredInPaycycle");
+                var delegates = instance.getChainStack("notReferredInPaycycle");
 
                 if (delegates != null && notReferredInPaycycleList != null && delegates.Count != 0)
                 {
@@ -366,14 +366,14 @@ namespace Dynamics.AX.Application
                         if (index < notReferredInPaycycleList.Count)
                         {
                             delegates.Push(index + 1);
-                            return notReferredInPaycycleList[index](instance, _isModifiedCheck);
+                            return notReferredInPaycycleList[index](instance, _isModifiedCheck, _showError);
                         }
 
                         delegates.Push(index);
                     }
                 }
 
-                return instance.processNotReferredInPaycycle_Original(_isModifiedCheck, _showError);
+                return instance.notReferredInPaycycleBody(_isModifiedCheck, _showError);
             }
 
             /// <summary>
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool processValidateField(MPWorkerMonthPenalty instance, int _fieldId)
             {
-                var delegates = instance.GetDelegatesForMethod("validateField");
+                var delegates = instance.getChainStack("validateField");
 
                 if (delegates != null && validateFieldList != null && delegates.Count != 0)
                 {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.processValidateField_Original(_fieldId);
+                return instance.validateFieldBody(_fieldId);
             }
 
             /// <summary>
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool processCanRecalculate(MPWorkerMonthPenalty instance)
             {
-                var delegates = instance.GetDelegatesForMethod("canRecalculate");
+                var delegates = instance.getChainStack("canRecalculate");
 
                 if (delegates != null && canRecalculateList != null && delegates.Count != 0)
                 {
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.processCanRecalculate_Original();
+                return instance.canRecalculateBody();
             }
 
             /// <summary>
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool processNotReferredInEOS(MPWorkerMonthPenalty instance)
             {
-                var delegates = instance.GetDelegatesForMethod("notReferredInEOS");
+                var delegates = instance.getChainStack("notReferredInEOS");
 
                 if (delegates != null && notReferredInEOSList != null && delegates.Count != 0)
                 {
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.processNotReferredInEOS_Original();
+                return instance.notReferredInEOSCore();
             }
         }
 

@@ -638,16 +638,16 @@ namespace Dynamics.AX.Application
 			}
 			try
 			{
-				callStack = this.getMethodCallStack("canEdit");
+				callStack = this.getChainStack("canEdit");
 				callStack.Push(0);
-				return MPWorkerMonthPenaltyCoCHelper.callCanEdit(this);
+				return MPWorkerMonthPenaltyCoCHelper.canEdit(this);
 			}
 			finally
 			{
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					this.releaseMethodCallStack("canEdit");
+					this.removeChainStack("canEdit");
 				}
 			}
 		}
@@ -698,21 +698,21 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> callStack = null;
 			if (0 >= MPWorkerMonthPenaltyCoCHelper.deleteDetailsList.Count)
 			{
-				this.deleteDetailsBody();
+				this.deleteDetailsImpl();
 				return;
 			}
 			try
 			{
-				callStack = this.getMethodCallStack("deleteDetails");
+				callStack = this.getChainStack("deleteDetails");
 				callStack.Push(0);
-				MPWorkerMonthPenaltyCoCHelper.callDeleteDetails(this);
+				MPWorkerMonthPenaltyCoCHelper.deleteDetails(this);
 			}
 			finally
 			{
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					this.releaseMethodCallStack("deleteDetails");
+					this.removeChainStack("deleteDetails");
 				}
 			}
 		}

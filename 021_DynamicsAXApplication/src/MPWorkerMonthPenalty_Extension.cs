@@ -102,16 +102,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = fbc("exist");
+                callStack = getChainStack("exist");
                 callStack.Push(0);
-                return MPWorkerMonthPenaltyCoCHelper.hdj(this);
+                return MPWorkerMonthPenaltyCoCHelper.exist(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fbd("exist");
+                    removeChainStack("exist");
                 }
             }
         }
@@ -189,16 +189,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = fbc("IsWorkerAlreadyExists");
+                callStack = getChainStack("IsWorkerAlreadyExists");
                 callStack.Push(0);
-                return MPWorkerMonthPenaltyCoCHelper.hdk(this);
+                return MPWorkerMonthPenaltyCoCHelper.IsWorkerAlreadyExists(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fbd("IsWorkerAlreadyExists");
+                    removeChainStack("IsWorkerAlreadyExists");
                 }
             }
         }
@@ -277,16 +277,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = fbc("initDatesFromPenaltyTable");
+                callStack = getChainStack("initDatesFromPenaltyTable");
                 callStack.Push(0);
-                MPWorkerMonthPenaltyCoCHelper.hdl(this, _penaltyTable);
+                MPWorkerMonthPenaltyCoCHelper.initDatesFromPenaltyTable(this, _penaltyTable);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fbd("initDatesFromPenaltyTable");
+                    removeChainStack("initDatesFromPenaltyTable");
                 }
             }
         }
@@ -377,16 +377,16 @@ namespace Dynamics.AX.Application
             {
                 // The stack is shared per method name. Its slot is released through fbd only when
                 // the outermost call in the chain has popped.
-                callStack = fbc("initFromWorkerDate");
+                callStack = getChainStack("initFromWorkerDate");
                 callStack.Push(0);
-                MPWorkerMonthPenaltyCoCHelper.hdm(this, worker, dt);
+                MPWorkerMonthPenaltyCoCHelper.initFromWorkerDate(this, worker, dt);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    fbd("initFromWorkerDate");
+                    removeChainStack("initFromWorkerDate");
                 }
             }
         }

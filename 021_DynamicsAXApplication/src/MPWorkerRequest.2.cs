@@ -116,16 +116,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = this.__incrSkipCoCMethodsLevel("allowEdit");
+                    stack = this.peformJumpRefDelegateStack("allowEdit");
                     stack.Push(0);
-                    return MPWorkerRequestCoCHelper.allowEdit_CoC(this);
+                    return MPWorkerRequestCoCHelper.gsb(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if ((stack.Count <= 0))
                     {
-                        this.__decrSkipCoCMethodsLevel("allowEdit");
+                        this.peformJumpRefDelegateStackRemove("allowEdit");
                     }
                 }
             }
@@ -146,13 +146,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPWorkerRequest.xpp", @"Dynamics.AX.Application.MPWorkerRequest::allowEdit", 20);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPWorkerRequest.allowEdit", 1, "Brivanor");
-                if ((this.allowEditPreDelegate != null)
-                            || (this.allowEditPostDelegate != null))
+                if ((allowEditPreDelegate != null)
+                            || (allowEditPostDelegate != null))
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.allowEditPreDelegate != null))
+                    if ((allowEditPreDelegate != null))
                     {
-                        this.allowEditPreDelegate(xppPrePostArgs);
+                        allowEditPreDelegate(xppPrePostArgs);
                     }
                 }
                 bool retVal = false;
@@ -170,11 +170,11 @@ namespace Dynamics.AX.Application
                 }
                 ret = retVal;
                 
-                if ((this.allowEditPostDelegate != null))
+                if ((allowEditPostDelegate != null))
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    this.allowEditPostDelegate(xppPrePostArgs);
+                    allowEditPostDelegate(xppPrePostArgs);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -198,16 +198,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = this.__incrSkipCoCMethodsLevel("amountEditable");
+                    stack = this.peformJumpRefDelegateStack("amountEditable");
                     stack.Push(0);
-                    return MPWorkerRequestCoCHelper.amountEditable_CoC(this);
+                    return MPWorkerRequestCoCHelper.gsc(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if ((stack.Count <= 0))
                     {
-                        this.__decrSkipCoCMethodsLevel("amountEditable");
+                        this.peformJumpRefDelegateStackRemove("amountEditable");
                     }
                 }
             }
@@ -228,22 +228,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPWorkerRequest.xpp", @"Dynamics.AX.Application.MPWorkerRequest::amountEditable", 25);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPWorkerRequest.amountEditable", 1, "Brivanor");
-                if ((this.amountEditablePreDelegate != null)
-                            || (this.amountEditablePostDelegate != null))
+                if ((amountEditablePreDelegate != null)
+                            || (amountEditablePostDelegate != null))
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.amountEditablePreDelegate != null))
+                    if ((amountEditablePreDelegate != null))
                     {
-                        this.amountEditablePreDelegate(xppPrePostArgs);
+                        amountEditablePreDelegate(xppPrePostArgs);
                     }
                 }
                 ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)this.MPTransactionsSetup().CanOverride);
                 
-                if ((this.amountEditablePostDelegate != null))
+                if ((amountEditablePostDelegate != null))
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
-                    this.amountEditablePostDelegate(xppPrePostArgs);
+                    amountEditablePostDelegate(xppPrePostArgs);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             }

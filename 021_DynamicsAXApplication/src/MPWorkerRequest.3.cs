@@ -32,18 +32,18 @@ namespace Dynamics.AX.Application
                 // The pushed marker and the matching pop in finally track nested chain calls. The
                 // chain is left only when the outermost call unwinds, so a recursive call does not
                 // end it early.
-                callStack = this.enterChainOfCommand("amountMandatory");
+                callStack = this.peformJumpRefDelegateStack("amountMandatory");
                 callStack.Push(0);
                 // When extensions wrap this method, the call goes through the chain, and the
                 // innermost link runs MPWorkerRequest_extension_amountMandatory.
-                return MPWorkerRequestCoCHelper.hasWrappingChainNode_amountMandatory_CoC_NextCall(this);
+                return MPWorkerRequestCoCHelper.gsd(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("amountMandatory");
+                    this.peformJumpRefDelegateStackRemove("amountMandatory");
                 }
             }
         }
@@ -294,16 +294,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("canGenerateDocument");
+                callStack = this.peformJumpRefDelegateStack("canGenerateDocument");
                 callStack.Push(0);
-                return MPWorkerRequestCoCHelper.hasWrappingChainNode_canGenerateDocument_CoC_NextCall(this);
+                return MPWorkerRequestCoCHelper.gse(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("canGenerateDocument");
+                    this.peformJumpRefDelegateStackRemove("canGenerateDocument");
                 }
             }
         }
@@ -385,16 +385,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("canSubmit");
+                callStack = this.peformJumpRefDelegateStack("canSubmit");
                 callStack.Push(0);
-                return MPWorkerRequestCoCHelper.hasWrappingChainNode_canSubmit_CoC_NextCall(this);
+                return MPWorkerRequestCoCHelper.gsf(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("canSubmit");
+                    this.peformJumpRefDelegateStackRemove("canSubmit");
                 }
             }
         }
@@ -501,16 +501,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("canSubmitToWorkflow");
+                callStack = this.peformJumpRefDelegateStack("canSubmitToWorkflow");
                 callStack.Push(0);
-                return MPWorkerRequestCoCHelper.hasWrappingChainNode_canSubmitToWorkflow_CoC_NextCall(this, _workflowType, _useDefaultWorkflowType);
+                return MPWorkerRequestCoCHelper.NextCanSubmitToWorkflow(this, _workflowType, _useDefaultWorkflowType);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("canSubmitToWorkflow");
+                    this.peformJumpRefDelegateStackRemove("canSubmitToWorkflow");
                 }
             }
         }
@@ -590,16 +590,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("getWorkflowVersionTable");
+                callStack = this.peformJumpRefDelegateStack("getWorkflowVersionTable");
                 callStack.Push(0);
-                return MPWorkerRequestCoCHelper.hasWrappingChainNode_getWorkflowVersionTable_CoC_NextCall(this);
+                return MPWorkerRequestCoCHelper.NextGetWorkflowVersionTable(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("getWorkflowVersionTable");
+                    this.peformJumpRefDelegateStackRemove("getWorkflowVersionTable");
                 }
             }
         }
@@ -682,16 +682,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.enterChainOfCommand("getWorkflowWorkItemForCurrentUser");
+                callStack = this.peformJumpRefDelegateStack("getWorkflowWorkItemForCurrentUser");
                 callStack.Push(0);
-                return MPWorkerRequestCoCHelper.hasWrappingChainNode_getWorkflowWorkItemForCurrentUser_CoC_NextCall(this);
+                return MPWorkerRequestCoCHelper.NextGetWorkflowWorkItemForCurrentUser(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveChainOfCommand("getWorkflowWorkItemForCurrentUser");
+                    this.peformJumpRefDelegateStackRemove("getWorkflowWorkItemForCurrentUser");
                 }
             }
         }

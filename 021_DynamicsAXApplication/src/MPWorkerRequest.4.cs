@@ -63,9 +63,9 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = dlm("NeedsPassportAndVisaCheck");
+                callStack = peformJumpRefDelegateStack("NeedsPassportAndVisaCheck");
                 callStack.Push(0);
-                return MPWorkerRequest.MPWorkerRequestCoCHelper.gst(this);
+                return MPWorkerRequest.MPWorkerRequestCoCHelper.NextNeedsPassportAndVisaCheck(this);
             }
             finally
             {
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dln("NeedsPassportAndVisaCheck");
+                    peformJumpRefDelegateStackRemove("NeedsPassportAndVisaCheck");
                 }
             }
         }
@@ -157,16 +157,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = dlm("NumOfDaysMandatory");
+                callStack = peformJumpRefDelegateStack("NumOfDaysMandatory");
                 callStack.Push(0);
-                return MPWorkerRequest.MPWorkerRequestCoCHelper.gsu(this);
+                return MPWorkerRequest.MPWorkerRequestCoCHelper.NextNumOfDaysMandatory(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dln("NumOfDaysMandatory");
+                    peformJumpRefDelegateStackRemove("NumOfDaysMandatory");
                 }
             }
         }
@@ -236,16 +236,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = dlm("NumOfHoursMandatory");
+                callStack = peformJumpRefDelegateStack("NumOfHoursMandatory");
                 callStack.Push(0);
-                return MPWorkerRequest.MPWorkerRequestCoCHelper.gsv(this);
+                return MPWorkerRequest.MPWorkerRequestCoCHelper.NextNumOfHoursMandatory(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dln("NumOfHoursMandatory");
+                    peformJumpRefDelegateStackRemove("NumOfHoursMandatory");
                 }
             }
         }
@@ -306,16 +306,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = dlm("NumOfTicketsMandatory");
+                callStack = peformJumpRefDelegateStack("NumOfTicketsMandatory");
                 callStack.Push(0);
-                return MPWorkerRequest.MPWorkerRequestCoCHelper.gsw(this);
+                return MPWorkerRequest.MPWorkerRequestCoCHelper.NextNumOfTicketsMandatory(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dln("NumOfTicketsMandatory");
+                    peformJumpRefDelegateStackRemove("NumOfTicketsMandatory");
                 }
             }
         }
@@ -376,16 +376,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = dlm("OriginalLeaveFromDate");
+                callStack = peformJumpRefDelegateStack("OriginalLeaveFromDate");
                 callStack.Push(0);
-                return MPWorkerRequest.MPWorkerRequestCoCHelper.gsx(this);
+                return MPWorkerRequest.MPWorkerRequestCoCHelper.NextOriginalLeaveFromDate(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dln("OriginalLeaveFromDate");
+                    peformJumpRefDelegateStackRemove("OriginalLeaveFromDate");
                 }
             }
         }
@@ -442,16 +442,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = dlm("OriginalLeaveToDate");
+                callStack = peformJumpRefDelegateStack("OriginalLeaveToDate");
                 callStack.Push(0);
-                return MPWorkerRequest.MPWorkerRequestCoCHelper.gsy(this);
+                return MPWorkerRequest.MPWorkerRequestCoCHelper.NextOriginalLeaveToDate(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dln("OriginalLeaveToDate");
+                    peformJumpRefDelegateStackRemove("OriginalLeaveToDate");
                 }
             }
         }
@@ -507,16 +507,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = dlm("passportValid");
+                callStack = peformJumpRefDelegateStack("passportValid");
                 callStack.Push(0);
-                return MPWorkerRequest.MPWorkerRequestCoCHelper.gsz(this);
+                return MPWorkerRequest.MPWorkerRequestCoCHelper.NextPassportValid(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dln("passportValid");
+                    peformJumpRefDelegateStackRemove("passportValid");
                 }
             }
         }
@@ -654,21 +654,21 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.showDocHandIconList.Count <= 0)
             {
-                return dky();
+                return showDocHandIconImpl();
             }
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = dlm("showDocHandIcon");
+                callStack = peformJumpRefDelegateStack("showDocHandIcon");
                 callStack.Push(0);
-                return MPWorkerRequest.MPWorkerRequestCoCHelper.gta(this);
+                return MPWorkerRequest.MPWorkerRequestCoCHelper.NextShowDocHandIcon(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    dln("showDocHandIcon");
+                    peformJumpRefDelegateStackRemove("showDocHandIcon");
                 }
             }
         }

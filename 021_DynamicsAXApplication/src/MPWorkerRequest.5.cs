@@ -97,18 +97,18 @@ namespace Dynamics.AX.Application
                 // The per-method counter stack tracks nesting. It is removed only when the
                 // outermost call unwinds (count reaches zero), so re-entrant calls share one
                 // stack.
-                System.Collections.Generic.Stack<int> invocationCounter = InvocationCounter("updateWorkflowState");
+                System.Collections.Generic.Stack<int> invocationCounter = peformJumpRefDelegateStack("updateWorkflowState");
                 try
                 {
                     invocationCounter.Push(0);
-                    MPWorkerRequestCoCHelper.updateWorkflowState(this, _workflowState);
+                    MPWorkerRequestCoCHelper.NextUpdateWorkflowState(this, _workflowState);
                 }
                 finally
                 {
                     invocationCounter.Pop();
                     if (invocationCounter.Count <= 0)
                     {
-                        RemoveInvocationCounter("updateWorkflowState");
+                        peformJumpRefDelegateStackRemove("updateWorkflowState");
                     }
                 }
             }
@@ -168,18 +168,18 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerRequestCoCHelper.validateFieldList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> invocationCounter = InvocationCounter("validateField");
+                System.Collections.Generic.Stack<int> invocationCounter = peformJumpRefDelegateStack("validateField");
                 try
                 {
                     invocationCounter.Push(0);
-                    return MPWorkerRequestCoCHelper.validateField(this, _fieldIdToCheck);
+                    return MPWorkerRequestCoCHelper.gtc(this, _fieldIdToCheck);
                 }
                 finally
                 {
                     invocationCounter.Pop();
                     if (invocationCounter.Count <= 0)
                     {
-                        RemoveInvocationCounter("validateField");
+                        peformJumpRefDelegateStackRemove("validateField");
                     }
                 }
             }
@@ -275,18 +275,18 @@ namespace Dynamics.AX.Application
             }
             if (MPWorkerRequestCoCHelper.validateFieldValueList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> invocationCounter = InvocationCounter("validateFieldValue");
+                System.Collections.Generic.Stack<int> invocationCounter = peformJumpRefDelegateStack("validateFieldValue");
                 try
                 {
                     invocationCounter.Push(0);
-                    return MPWorkerRequestCoCHelper.validateFieldValue(this, _fieldName, _arrayIndex, _p__parmEdt);
+                    return MPWorkerRequestCoCHelper.gtd(this, _fieldName, _arrayIndex, _p__parmEdt);
                 }
                 finally
                 {
                     invocationCounter.Pop();
                     if (invocationCounter.Count <= 0)
                     {
-                        RemoveInvocationCounter("validateFieldValue");
+                        peformJumpRefDelegateStackRemove("validateFieldValue");
                     }
                 }
             }
@@ -404,18 +404,18 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerRequestCoCHelper.ValidateLeaveReturnList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> invocationCounter = InvocationCounter("ValidateLeaveReturn");
+                System.Collections.Generic.Stack<int> invocationCounter = peformJumpRefDelegateStack("ValidateLeaveReturn");
                 try
                 {
                     invocationCounter.Push(0);
-                    return MPWorkerRequestCoCHelper.ValidateLeaveReturn(this);
+                    return MPWorkerRequestCoCHelper.gte(this);
                 }
                 finally
                 {
                     invocationCounter.Pop();
                     if (invocationCounter.Count <= 0)
                     {
-                        RemoveInvocationCounter("ValidateLeaveReturn");
+                        peformJumpRefDelegateStackRemove("ValidateLeaveReturn");
                     }
                 }
             }
@@ -515,18 +515,18 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerRequestCoCHelper.ValidatePeriodList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> invocationCounter = InvocationCounter("ValidatePeriod");
+                System.Collections.Generic.Stack<int> invocationCounter = peformJumpRefDelegateStack("ValidatePeriod");
                 try
                 {
                     invocationCounter.Push(0);
-                    return MPWorkerRequestCoCHelper.ValidatePeriod(this);
+                    return MPWorkerRequestCoCHelper.gtf(this);
                 }
                 finally
                 {
                     invocationCounter.Pop();
                     if (invocationCounter.Count <= 0)
                     {
-                        RemoveInvocationCounter("ValidatePeriod");
+                        peformJumpRefDelegateStackRemove("ValidatePeriod");
                     }
                 }
             }
@@ -542,18 +542,18 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerRequestCoCHelper.validateWriteList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> invocationCounter = InvocationCounter("validateWrite");
+                System.Collections.Generic.Stack<int> invocationCounter = peformJumpRefDelegateStack("validateWrite");
                 try
                 {
                     invocationCounter.Push(0);
-                    return MPWorkerRequestCoCHelper.validateWrite(this);
+                    return MPWorkerRequestCoCHelper.gtg(this);
                 }
                 finally
                 {
                     invocationCounter.Pop();
                     if (invocationCounter.Count <= 0)
                     {
-                        RemoveInvocationCounter("validateWrite");
+                        peformJumpRefDelegateStackRemove("validateWrite");
                     }
                 }
             }
@@ -650,24 +650,24 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerRequestCoCHelper.visaValidList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> invocationCounter = InvocationCounter("visaValid");
+                System.Collections.Generic.Stack<int> invocationCounter = peformJumpRefDelegateStack("visaValid");
                 try
                 {
                     invocationCounter.Push(0);
-                    return MPWorkerRequestCoCHelper.visaValid(this);
+                    return MPWorkerRequestCoCHelper.gth(this);
                 }
                 finally
                 {
                     invocationCounter.Pop();
                     if (invocationCounter.Count <= 0)
                     {
-                        RemoveInvocationCounter("visaValid");
+                        peformJumpRefDelegateStackRemove("visaValid");
                     }
                 }
             }
             else
             {
-                return this.visaValidImpl();
+                return this.visaValidOriginal();
             }
         }
         #endregion		

@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
             Stack<int> nestingStack = default(Stack<int>);
             try
             {
-                nestingStack = dlm("wfCanEdit");
+                nestingStack = peformJumpRefDelegateStack("wfCanEdit");
                 nestingStack.Push(0);
                 return MPWorkerRequestCoCHelper.gti(this);
             }
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
                 nestingStack.Pop();
                 if ((nestingStack.Count <= 0))
                 {
-                    dln("wfCanEdit");
+                    peformJumpRefDelegateStackRemove("wfCanEdit");
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
             Stack<int> nestingStack = default(Stack<int>);
             try
             {
-                nestingStack = dlm("workerCanRequest");
+                nestingStack = peformJumpRefDelegateStack("workerCanRequest");
                 nestingStack.Push(0);
                 return MPWorkerRequestCoCHelper.gtj(this);
             }
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                 nestingStack.Pop();
                 if ((nestingStack.Count <= 0))
                 {
-                    dln("workerCanRequest");
+                    peformJumpRefDelegateStackRemove("workerCanRequest");
                 }
             }
         }
@@ -388,20 +388,20 @@ namespace Dynamics.AX.Application
             {
                 // The static nesting stack is created on first entry and cleared when the
                 // outermost call returns, so nested calls share a single stack.
-                if ((dlo() == null))
+                if ((ConvertReqToTransDelegateStack() == null))
                 {
-                    dlp(new Stack<int>());
+                    ConvertReqToTransDelegateStackSet(new Stack<int>());
                 }
-                dlo().Push(0);
+                ConvertReqToTransDelegateStack().Push(0);
                 MPWorkerRequestCoCHelper.gtk(null, 
                                              ReqRecId);
             }
             finally
             {
-                dlo().Pop();
-                if ((dlo().Count <= 0))
+                ConvertReqToTransDelegateStack().Pop();
+                if ((ConvertReqToTransDelegateStack().Count <= 0))
                 {
-                    dlp(null);
+                    ConvertReqToTransDelegateStackSet(null);
                 }
             }
         }
@@ -498,11 +498,11 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if ((dlq() == null))
+                if ((findDelegateStack() == null))
                 {
-                    dlr(new Stack<int>());
+                    findDelegateStackSet(new Stack<int>());
                 }
-                dlq().Push(0);
+                findDelegateStack().Push(0);
                 return MPWorkerRequestCoCHelper.gtl(null, 
                                                     _TransId, 
                                                     _forUpdate, 
@@ -510,10 +510,10 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                dlq().Pop();
-                if ((dlq().Count <= 0))
+                findDelegateStack().Pop();
+                if ((findDelegateStack().Count <= 0))
                 {
-                    dlr(null);
+                    findDelegateStackSet(null);
                 }
             }
         }
@@ -635,15 +635,15 @@ namespace Dynamics.AX.Application
             }
             if ((MPWorkerRequestCoCHelper.findRecIdList.Count <= 0))
             {
-                return MPWorkerRequest.dlk(_recId, _forUpdate, e);
+                return MPWorkerRequest.findRecId_Extracted(_recId, _forUpdate, e);
             }
             try
             {
-                if ((dls() == null))
+                if ((findRecIdDelegateStack() == null))
                 {
-                    dlt(new Stack<int>());
+                    findRecIdDelegateStackSet(new Stack<int>());
                 }
-                dls().Push(0);
+                findRecIdDelegateStack().Push(0);
                 return MPWorkerRequestCoCHelper.gtm(null, 
                                                     _recId, 
                                                     _forUpdate, 
@@ -651,10 +651,10 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                dls().Pop();
-                if ((dls().Count <= 0))
+                findRecIdDelegateStack().Pop();
+                if ((findRecIdDelegateStack().Count <= 0))
                 {
-                    dlt(null);
+                    findRecIdDelegateStackSet(null);
                 }
             }
         }

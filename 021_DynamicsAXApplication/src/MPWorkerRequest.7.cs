@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
             /// list gives the table type that handler i applies to, so both lists must be kept in
             /// step.
             /// </summary>
-            public static List<MPWorkerRequest_Delegate_allowEdit> allowEditList = new List<MPWorkerRequest_Delegate_allowEdit>(4);
+            public static List<RecordPredicate7> allowEditList = new List<RecordPredicate7>(4);
             public static List<Type> allowEditTypeList = new List<Type>(4);
 
             [DebuggerHidden()]
@@ -297,11 +297,11 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when there is no active chain, the stack is empty, or every handler has
                 // been used. The base logic runs last in the chain.
-                return instance.allowEdit_Extracted();
+                return instance.allowEdit_body();
             }
 
 
-            public static List<MPWorkerRequest_Delegate_amountEditable> amountEditableList = new List<MPWorkerRequest_Delegate_amountEditable>(4);
+            public static List<RecordPredicate8> amountEditableList = new List<RecordPredicate8>(4);
             public static List<Type> amountEditableTypeList = new List<Type>(4);
 
             [DebuggerHidden()]
@@ -326,11 +326,11 @@ namespace Dynamics.AX.Application
                         delegateStack.Pop(); delegateStack.Push(index);
                     }
                 }
-                return instance.amountEditable_Extracted();
+                return instance.amountEditable_body();
             }
 
 
-            public static List<MPWorkerRequest_Delegate_amountMandatory> amountMandatoryList = new List<MPWorkerRequest_Delegate_amountMandatory>(4);
+            public static List<RecordPredicate9> amountMandatoryList = new List<RecordPredicate9>(4);
             public static List<Type> amountMandatoryTypeList = new List<Type>(4);
 
             [DebuggerHidden()]
@@ -355,11 +355,11 @@ namespace Dynamics.AX.Application
                         delegateStack.Pop(); delegateStack.Push(index);
                     }
                 }
-                return instance.amountMandatory_Extracted();
+                return instance.MPWorkerRequest_extension_amountMandatory();
             }
 
 
-            public static List<MPWorkerRequest_Delegate_canGenerateDocument> canGenerateDocumentList = new List<MPWorkerRequest_Delegate_canGenerateDocument>(4);
+            public static List<RecordPredicate10> canGenerateDocumentList = new List<RecordPredicate10>(4);
             public static List<Type> canGenerateDocumentTypeList = new List<Type>(4);
 
             [DebuggerHidden()]
@@ -384,11 +384,11 @@ namespace Dynamics.AX.Application
                         delegateStack.Pop(); delegateStack.Push(index);
                     }
                 }
-                return instance.canGenerateDocument_Extracted();
+                return instance.MPWorkerRequest_extension_canGenerateDocument();
             }
 
 
-            public static List<MPWorkerRequest_Delegate_canSubmit> canSubmitList = new List<MPWorkerRequest_Delegate_canSubmit>(4);
+            public static List<RecordPredicate11> canSubmitList = new List<RecordPredicate11>(4);
             public static List<Type> canSubmitTypeList = new List<Type>(4);
 
             [DebuggerHidden()]
@@ -413,110 +413,110 @@ namespace Dynamics.AX.Application
                         delegateStack.Pop(); delegateStack.Push(index);
                     }
                 }
-                return instance.canSubmit_Extracted();
+                return instance.MPWorkerRequest_extension_canSubmit();
             }
 
 
-            public static List<MPWorkerRequest_Delegate_canSubmitToWorkflow> canSubmitToWorkflowList = new List<MPWorkerRequest_Delegate_canSubmitToWorkflow>(4);
+            public static List<RecordStringPredicate> canSubmitToWorkflowList = new List<RecordStringPredicate>(4);
             public static List<Type> canSubmitToWorkflowTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_getWorkflowVersionTable> getWorkflowVersionTableList = new List<MPWorkerRequest_Delegate_getWorkflowVersionTable>(4);
+            public static List<WorkflowVersionGetter> getWorkflowVersionTableList = new List<WorkflowVersionGetter>(4);
             public static List<Type> getWorkflowVersionTableTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_getWorkflowWorkItemForCurrentUser> getWorkflowWorkItemForCurrentUserList = new List<MPWorkerRequest_Delegate_getWorkflowWorkItemForCurrentUser>(4);
+            public static List<WorkflowWorkItemGetter> getWorkflowWorkItemForCurrentUserList = new List<WorkflowWorkItemGetter>(4);
             public static List<Type> getWorkflowWorkItemForCurrentUserTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_insert> insertList = new List<MPWorkerRequest_Delegate_insert>(4);
+            public static List<RecordAction> insertList = new List<RecordAction>(4);
             public static List<Type> insertTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_isBusTrip> isBusTripList = new List<MPWorkerRequest_Delegate_isBusTrip>(4);
+            public static List<RecordPredicate12> isBusTripList = new List<RecordPredicate12>(4);
             public static List<Type> isBusTripTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_isLeave> isLeaveList = new List<MPWorkerRequest_Delegate_isLeave>(4);
+            public static List<RecordPredicate13> isLeaveList = new List<RecordPredicate13>(4);
             public static List<Type> isLeaveTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_isLeaveEnc> isLeaveEncList = new List<MPWorkerRequest_Delegate_isLeaveEnc>(4);
+            public static List<RecordPredicate14> isLeaveEncList = new List<RecordPredicate14>(4);
             public static List<Type> isLeaveEncTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_isLeaveReturn> isLeaveReturnList = new List<MPWorkerRequest_Delegate_isLeaveReturn>(4);
+            public static List<RecordPredicate15> isLeaveReturnList = new List<RecordPredicate15>(4);
             public static List<Type> isLeaveReturnTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_isTicket> isTicketList = new List<MPWorkerRequest_Delegate_isTicket>(4);
+            public static List<RecordPredicate16> isTicketList = new List<RecordPredicate16>(4);
             public static List<Type> isTicketTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_isWorkflowUserPermittedToEdit> isWorkflowUserPermittedToEditList = new List<MPWorkerRequest_Delegate_isWorkflowUserPermittedToEdit>(4);
+            public static List<RecordPredicate17> isWorkflowUserPermittedToEditList = new List<RecordPredicate17>(4);
             public static List<Type> isWorkflowUserPermittedToEditTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_modifiedField> modifiedFieldList = new List<MPWorkerRequest_Delegate_modifiedField>(4);
+            public static List<RecordIntAction> modifiedFieldList = new List<RecordIntAction>(4);
             public static List<Type> modifiedFieldTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_MPTransactionsSetup> MPTransactionsSetupList = new List<MPWorkerRequest_Delegate_MPTransactionsSetup>(4);
+            public static List<TransactionsSetupSelector> MPTransactionsSetupList = new List<TransactionsSetupSelector>(4);
             public static List<Type> MPTransactionsSetupTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_Name> NameList = new List<MPWorkerRequest_Delegate_Name>(4);
+            public static List<RecordDescriber> NameList = new List<RecordDescriber>(4);
             public static List<Type> NameTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_NeedsPassportAndVisaCheck> NeedsPassportAndVisaCheckList = new List<MPWorkerRequest_Delegate_NeedsPassportAndVisaCheck>(4);
+            public static List<RecordPredicate1> NeedsPassportAndVisaCheckList = new List<RecordPredicate1>(4);
             public static List<Type> NeedsPassportAndVisaCheckTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_NumOfDaysMandatory> NumOfDaysMandatoryList = new List<MPWorkerRequest_Delegate_NumOfDaysMandatory>(4);
+            public static List<RecordPredicate2> NumOfDaysMandatoryList = new List<RecordPredicate2>(4);
             public static List<Type> NumOfDaysMandatoryTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_NumOfHoursMandatory> NumOfHoursMandatoryList = new List<MPWorkerRequest_Delegate_NumOfHoursMandatory>(4);
+            public static List<RecordPredicate3> NumOfHoursMandatoryList = new List<RecordPredicate3>(4);
             public static List<Type> NumOfHoursMandatoryTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_NumOfTicketsMandatory> NumOfTicketsMandatoryList = new List<MPWorkerRequest_Delegate_NumOfTicketsMandatory>(4);
+            public static List<RecordPredicate4> NumOfTicketsMandatoryList = new List<RecordPredicate4>(4);
             public static List<Type> NumOfTicketsMandatoryTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_OriginalLeaveFromDate> OriginalLeaveFromDateList = new List<MPWorkerRequest_Delegate_OriginalLeaveFromDate>(4);
+            public static List<RecordDateGetter1> OriginalLeaveFromDateList = new List<RecordDateGetter1>(4);
             public static List<Type> OriginalLeaveFromDateTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_OriginalLeaveToDate> OriginalLeaveToDateList = new List<MPWorkerRequest_Delegate_OriginalLeaveToDate>(4);
+            public static List<RecordDateGetter2> OriginalLeaveToDateList = new List<RecordDateGetter2>(4);
             public static List<Type> OriginalLeaveToDateTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_passportValid> passportValidList = new List<MPWorkerRequest_Delegate_passportValid>(4);
+            public static List<RecordPredicate18> passportValidList = new List<RecordPredicate18>(4);
             public static List<Type> passportValidTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_showDocHandIcon> showDocHandIconList = new List<MPWorkerRequest_Delegate_showDocHandIcon>(4);
+            public static List<RecordIntGetter> showDocHandIconList = new List<RecordIntGetter>(4);
             public static List<Type> showDocHandIconTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_updateWorkflowState> updateWorkflowStateList = new List<MPWorkerRequest_Delegate_updateWorkflowState>(4);
+            public static List<WorkflowStateSetter> updateWorkflowStateList = new List<WorkflowStateSetter>(4);
             public static List<Type> updateWorkflowStateTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_validateField> validateFieldList = new List<MPWorkerRequest_Delegate_validateField>(4);
+            public static List<RecordIntPredicate> validateFieldList = new List<RecordIntPredicate>(4);
             public static List<Type> validateFieldTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_validateFieldValue> validateFieldValueList = new List<MPWorkerRequest_Delegate_validateFieldValue>(4);
+            public static List<RecordStringIntPredicate> validateFieldValueList = new List<RecordStringIntPredicate>(4);
             public static List<Type> validateFieldValueTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_ValidateLeaveReturn> ValidateLeaveReturnList = new List<MPWorkerRequest_Delegate_ValidateLeaveReturn>(4);
+            public static List<RecordPredicate5> ValidateLeaveReturnList = new List<RecordPredicate5>(4);
             public static List<Type> ValidateLeaveReturnTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_ValidatePeriod> ValidatePeriodList = new List<MPWorkerRequest_Delegate_ValidatePeriod>(4);
+            public static List<RecordPredicate6> ValidatePeriodList = new List<RecordPredicate6>(4);
             public static List<Type> ValidatePeriodTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_validateWrite> validateWriteList = new List<MPWorkerRequest_Delegate_validateWrite>(4);
+            public static List<RecordPredicate19> validateWriteList = new List<RecordPredicate19>(4);
             public static List<Type> validateWriteTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_visaValid> visaValidList = new List<MPWorkerRequest_Delegate_visaValid>(4);
+            public static List<RecordPredicate20> visaValidList = new List<RecordPredicate20>(4);
             public static List<Type> visaValidTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_wfCanEdit> wfCanEditList = new List<MPWorkerRequest_Delegate_wfCanEdit>(4);
+            public static List<RecordPredicate21> wfCanEditList = new List<RecordPredicate21>(4);
             public static List<Type> wfCanEditTypeList = new List<Type>(4);
 
-            public static List<MPWorkerRequest_Delegate_workerCanRequest> workerCanRequestList = new List<MPWorkerRequest_Delegate_workerCanRequest>(4);
+            public static List<RecordPredicate22> workerCanRequestList = new List<RecordPredicate22>(4);
             public static List<Type> workerCanRequestTypeList = new List<Type>(4);
 
             /// <summary>
             /// These chains have no type list, so their handlers are not filtered by instance type.
             /// </summary>
-            public static List<MPWorkerRequest_Delegate_ConvertReqToTrans> ConvertReqToTransList = new List<MPWorkerRequest_Delegate_ConvertReqToTrans>(4);
+            public static List<Int64Handler> ConvertReqToTransList = new List<Int64Handler>(4);
 
-            public static List<MPWorkerRequest_Delegate_find> findList = new List<MPWorkerRequest_Delegate_find>(4);
+            public static List<FindByIdHandler> findList = new List<FindByIdHandler>(4);
 
-            public static List<MPWorkerRequest_Delegate_findRecId> findRecIdList = new List<MPWorkerRequest_Delegate_findRecId>(4);
+            public static List<FindByRecIdHandler> findRecIdList = new List<FindByRecIdHandler>(4);
 
-            public static List<MPWorkerRequest_Delegate_peformJumpRef> peformJumpRefList = new List<MPWorkerRequest_Delegate_peformJumpRef>(4);
+            public static List<StringAction> peformJumpRefList = new List<StringAction>(4);
         }
     }
 }

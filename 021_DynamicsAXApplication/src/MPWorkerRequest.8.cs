@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
                     // The stack belongs to this instance and is keyed by method name. Each
                     // overridable method therefore keeps its own position, and a handler calling
                     // next on one method does not move the position of another.
-                    Stack<int> stack = instance.GetChainOfCommandStack("canSubmitToWorkflow");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("canSubmitToWorkflow");
                     Stack<int> chain = stack;
 
                     // The base runs at once if there is no stack or no handlers are registered for
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                                     // continues at num + 1 and does not re-enter the same handler.
                                     // For example, top 2 with a match at 3 leaves 4 on the stack
                                     // during the call.
-                                    CanSubmitToWorkflowHandler inner = canSubmitToWorkflowList[num];
+                                    RecordStringPredicate inner = canSubmitToWorkflowList[num];
                                     MPWorkerRequest target = instance;
                                     string argument = workflowType;
                                     Stack<int> current = chain;
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                 }
                 // Base behaviour is the end of the chain. It is reached when there is no stack, no
                 // handler list, an empty stack, an exhausted position, or no matching handler.
-                return instance.CanSubmitToWorkflowBase(workflowType, defaultFlag);
+                return instance.MPWorkerRequest_extension_canSubmitToWorkflow(workflowType, defaultFlag);
             }
             /// <summary>
             /// Gives getWorkflowVersionTable to the next matching handler, falling back to
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
             public static WorkflowVersionTable NextGetWorkflowVersionTable(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("getWorkflowVersionTable");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("getWorkflowVersionTable");
                     Stack<int> chain = stack;
 
                     // Without a stack or without registered handlers, the base result is returned
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    GetWorkflowVersionTableHandler inner = getWorkflowVersionTableList[num];
+                                    WorkflowVersionGetter inner = getWorkflowVersionTableList[num];
                                     MPWorkerRequest target = instance;
                                     // The position is moved past this handler before the call, so
                                     // that a nested next call resumes after it.
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.GetWorkflowVersionTableBase();
+                return instance.MPWorkerRequest_extension_getWorkflowVersionTable();
             }
             /// <summary>
             /// Gives getWorkflowWorkItemForCurrentUser to the next matching handler, or to
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
             public static WorkflowWorkItemTable NextGetWorkflowWorkItemForCurrentUser(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("getWorkflowWorkItemForCurrentUser");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("getWorkflowWorkItemForCurrentUser");
                     Stack<int> chain = stack;
 
                     if (stack != null && getWorkflowWorkItemForCurrentUserList != null)
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    GetWorkflowWorkItemForCurrentUserHandler inner = getWorkflowWorkItemForCurrentUserList[num];
+                                    WorkflowWorkItemGetter inner = getWorkflowWorkItemForCurrentUserList[num];
                                     MPWorkerRequest target = instance;
                                     // Advancing before the call is what lets the handler's own
                                     // next call reach the following handler rather than itself.
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.GetWorkflowWorkItemForCurrentUserBase();
+                return instance.MPWorkerRequest_extension_getWorkflowWorkItemForCurrentUser();
             }
             /// <summary>
             /// Runs the insert chain. Each matching handler gets one turn in registration order,
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
             public static void NextInsert(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("insert");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("insert");
                     Stack<int> chain = stack;
 
                     if (stack != null && insertList != null)
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    InsertHandler inner = insertList[num];
+                                    RecordAction inner = insertList[num];
                                     MPWorkerRequest target = instance;
                                     // The next index is written to the shared per-method stack
                                     // before the handler runs. A handler that calls next again
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
             public static bool NextIsBusTrip(MPWorkerRequest instance)
             {
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("isBusTrip");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("isBusTrip");
                     Stack<int> chain = stack;
 
                     if (stack != null && isBusTripList != null)
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    IsBusTripHandler inner = isBusTripList[num];
+                                    RecordPredicate12 inner = isBusTripList[num];
                                     MPWorkerRequest target = instance;
                                     // The position must be advanced before the call, otherwise the
                                     // handler would be found again by its own next call.
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
             public static bool NextIsLeave(MPWorkerRequest instance)
             {
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("isLeave");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("isLeave");
                     Stack<int> chain = stack;
 
                     if (stack != null && isLeaveList != null)
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    IsLeaveHandler inner = isLeaveList[num];
+                                    RecordPredicate13 inner = isLeaveList[num];
                                     MPWorkerRequest target = instance;
                                     // The stack top becomes num + 1 for the duration of the
                                     // handler call.
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             public static bool NextIsLeaveEnc(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("isLeaveEnc");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("isLeaveEnc");
                     Stack<int> chain = stack;
 
                     if (stack != null && isLeaveEncList != null)
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    IsLeaveEncHandler inner = isLeaveEncList[num];
+                                    RecordPredicate14 inner = isLeaveEncList[num];
                                     MPWorkerRequest target = instance;
                                     // The position is advanced so that the handler's nested next
                                     // call continues after it.
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
             public static bool NextIsLeaveReturn(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("isLeaveReturn");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("isLeaveReturn");
                     Stack<int> chain = stack;
 
                     if (stack != null && isLeaveReturnList != null)
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    IsLeaveReturnHandler inner = isLeaveReturnList[num];
+                                    RecordPredicate15 inner = isLeaveReturnList[num];
                                     MPWorkerRequest target = instance;
                                     // The position moves past the handler before the call to avoid
                                     // calling it again recursively.
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
             public static bool NextIsTicket(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("isTicket");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("isTicket");
                     Stack<int> chain = stack;
 
                     if (stack != null && isTicketList != null)
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    IsTicketHandler inner = isTicketList[num];
+                                    RecordPredicate16 inner = isTicketList[num];
                                     MPWorkerRequest target = instance;
                                     // The position is advanced before the handler runs.
                                     Stack<int> current = chain;
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
             public static bool NextIsWorkflowUserPermittedToEdit(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("isWorkflowUserPermittedToEdit");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("isWorkflowUserPermittedToEdit");
                     Stack<int> chain = stack;
 
                     if (stack != null && isWorkflowUserPermittedToEditList != null)
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    IsWorkflowUserPermittedToEditHandler inner = isWorkflowUserPermittedToEditList[num];
+                                    RecordPredicate17 inner = isWorkflowUserPermittedToEditList[num];
                                     MPWorkerRequest target = instance;
                                     // The next index is stored first, so the handler's own next
                                     // call continues the chain.
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
             public static void NextModifiedField(MPWorkerRequest instance, int fieldId)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("modifiedField");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("modifiedField");
                     Stack<int> chain = stack;
 
                     if (stack != null && modifiedFieldList != null)
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    ModifiedFieldHandler inner = modifiedFieldList[num];
+                                    RecordIntAction inner = modifiedFieldList[num];
                                     MPWorkerRequest target = instance;
                                     // The same fieldId is passed unchanged to the handler.
                                     int argument = fieldId;
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
             public static MPTransactionsSetup NextMPTransactionsSetup(MPWorkerRequest instance, bool forUpdate, bool defaultFlag)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("MPTransactionsSetup");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("MPTransactionsSetup");
                     Stack<int> chain = stack;
 
                     if (stack != null && MPTransactionsSetupList != null)
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    MPTransactionsSetupHandler inner = MPTransactionsSetupList[num];
+                                    TransactionsSetupSelector inner = MPTransactionsSetupList[num];
                                     MPWorkerRequest target = instance;
                                     bool argument = forUpdate;
                                     // The position moves past this handler before it is invoked.
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
             public static string NextName(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("Name");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("Name");
                     Stack<int> chain = stack;
 
                     if (stack != null && NameList != null)
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    NameHandler inner = NameList[num];
+                                    RecordDescriber inner = NameList[num];
                                     MPWorkerRequest target = instance;
                                     // The stack top is advanced so that the handler's nested next
                                     // call reaches the following entry.
@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.NameBase();
+                return instance.dkq();
             }
             /// <summary>
             /// Gives NeedsPassportAndVisaCheck along the chain, ending at
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
             public static bool NextNeedsPassportAndVisaCheck(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("NeedsPassportAndVisaCheck");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("NeedsPassportAndVisaCheck");
                     Stack<int> chain = stack;
 
                     if (stack != null && NeedsPassportAndVisaCheckList != null)
@@ -750,7 +750,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    NeedsPassportAndVisaCheckHandler inner = NeedsPassportAndVisaCheckList[num];
+                                    RecordPredicate1 inner = NeedsPassportAndVisaCheckList[num];
                                     MPWorkerRequest target = instance;
                                     // The position is advanced before the handler runs.
                                     Stack<int> current = chain;
@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.NeedsPassportAndVisaCheckBase();
+                return instance.dkr();
             }
             /// <summary>
             /// Gives NumOfDaysMandatory to the next matching handler, or NumOfDaysMandatoryBase.
@@ -772,7 +772,7 @@ namespace Dynamics.AX.Application
             public static bool NextNumOfDaysMandatory(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("NumOfDaysMandatory");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("NumOfDaysMandatory");
                     Stack<int> chain = stack;
 
                     if (stack != null && NumOfDaysMandatoryList != null)
@@ -799,7 +799,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    NumOfDaysMandatoryHandler inner = NumOfDaysMandatoryList[num];
+                                    RecordPredicate2 inner = NumOfDaysMandatoryList[num];
                                     MPWorkerRequest target = instance;
                                     // Advancing first prevents the handler from finding itself
                                     // again.
@@ -813,7 +813,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.NumOfDaysMandatoryBase();
+                return instance.dks();
             }
             /// <summary>
             /// Gives NumOfHoursMandatory along the chain, with NumOfHoursMandatoryBase as the
@@ -823,7 +823,7 @@ namespace Dynamics.AX.Application
             public static bool NextNumOfHoursMandatory(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("NumOfHoursMandatory");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("NumOfHoursMandatory");
                     Stack<int> chain = stack;
 
                     if (stack != null && NumOfHoursMandatoryList != null)
@@ -849,7 +849,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    NumOfHoursMandatoryHandler inner = NumOfHoursMandatoryList[num];
+                                    RecordPredicate3 inner = NumOfHoursMandatoryList[num];
                                     MPWorkerRequest target = instance;
                                     // The position is stored as num + 1 before the call.
                                     Stack<int> current = chain;
@@ -862,7 +862,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.NumOfHoursMandatoryBase();
+                return instance.dkt();
             }
             /// <summary>
             /// Gives NumOfTicketsMandatory to the next matching handler, or
@@ -872,7 +872,7 @@ namespace Dynamics.AX.Application
             public static bool NextNumOfTicketsMandatory(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("NumOfTicketsMandatory");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("NumOfTicketsMandatory");
                     Stack<int> chain = stack;
 
                     if (stack != null && NumOfTicketsMandatoryList != null)
@@ -898,7 +898,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    NumOfTicketsMandatoryHandler inner = NumOfTicketsMandatoryList[num];
+                                    RecordPredicate4 inner = NumOfTicketsMandatoryList[num];
                                     MPWorkerRequest target = instance;
                                     // The position is advanced so that nested next calls continue
                                     // forward.
@@ -912,7 +912,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.NumOfTicketsMandatoryBase();
+                return instance.dku();
             }
             /// <summary>
             /// Gives OriginalLeaveFromDate along the chain, falling back to
@@ -922,7 +922,7 @@ namespace Dynamics.AX.Application
             public static Date NextOriginalLeaveFromDate(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("OriginalLeaveFromDate");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("OriginalLeaveFromDate");
                     Stack<int> chain = stack;
 
                     if (stack != null && OriginalLeaveFromDateList != null)
@@ -948,7 +948,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    OriginalLeaveFromDateHandler inner = OriginalLeaveFromDateList[num];
+                                    RecordDateGetter1 inner = OriginalLeaveFromDateList[num];
                                     MPWorkerRequest target = instance;
                                     // The position is advanced before the call.
                                     Stack<int> current = chain;
@@ -961,7 +961,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.OriginalLeaveFromDateBase();
+                return instance.dkv();
             }
             /// <summary>
             /// Gives OriginalLeaveToDate to the next matching handler, or OriginalLeaveToDateBase.
@@ -970,7 +970,7 @@ namespace Dynamics.AX.Application
             public static Date NextOriginalLeaveToDate(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("OriginalLeaveToDate");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("OriginalLeaveToDate");
                     Stack<int> chain = stack;
 
                     if (stack != null && OriginalLeaveToDateList != null)
@@ -996,7 +996,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    OriginalLeaveToDateHandler inner = OriginalLeaveToDateList[num];
+                                    RecordDateGetter2 inner = OriginalLeaveToDateList[num];
                                     MPWorkerRequest target = instance;
                                     // The stack top moves past this handler before it is invoked.
                                     Stack<int> current = chain;
@@ -1009,7 +1009,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.OriginalLeaveToDateBase();
+                return instance.dkw();
             }
             /// <summary>
             /// Gives passportValid along the chain, ending at PassportValidBase.
@@ -1018,7 +1018,7 @@ namespace Dynamics.AX.Application
             public static bool NextPassportValid(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("passportValid");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("passportValid");
                     Stack<int> chain = stack;
 
                     if (stack != null && passportValidList != null)
@@ -1044,7 +1044,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    PassportValidHandler inner = passportValidList[num];
+                                    RecordPredicate18 inner = passportValidList[num];
                                     MPWorkerRequest target = instance;
                                     // The position is advanced so that the handler's next call
                                     // continues after it.
@@ -1058,7 +1058,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.PassportValidBase();
+                return instance.dkx();
             }
             /// <summary>
             /// Gives showDocHandIcon to the next matching handler, or ShowDocHandIconBase. The int
@@ -1068,7 +1068,7 @@ namespace Dynamics.AX.Application
             public static int NextShowDocHandIcon(MPWorkerRequest instance)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("showDocHandIcon");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("showDocHandIcon");
                     Stack<int> chain = stack;
 
                     if (stack != null && showDocHandIconList != null)
@@ -1094,7 +1094,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    ShowDocHandIconHandler inner = showDocHandIconList[num];
+                                    RecordIntGetter inner = showDocHandIconList[num];
                                     MPWorkerRequest target = instance;
                                     // The position is stored as num + 1 before the call.
                                     Stack<int> current = chain;
@@ -1107,7 +1107,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ShowDocHandIconBase();
+                return instance.showDocHandIconImpl();
             }
             /// <summary>
             /// Runs the updateWorkflowState chain with the given state. UpdateWorkflowStateBase
@@ -1117,7 +1117,7 @@ namespace Dynamics.AX.Application
             public static void NextUpdateWorkflowState(MPWorkerRequest instance, MPWorkflowState state)
             {                
                 {
-                    Stack<int> stack = instance.GetChainOfCommandStack("updateWorkflowState");
+                    Stack<int> stack = instance.peformJumpRefDelegateStack("updateWorkflowState");
                     Stack<int> chain = stack;
 
                     if (stack != null && updateWorkflowStateList != null)
@@ -1145,7 +1145,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    UpdateWorkflowStateHandler inner = updateWorkflowStateList[num];
+                                    WorkflowStateSetter inner = updateWorkflowStateList[num];
                                     MPWorkerRequest target = instance;
                                     // The same state value is passed to the handler.
                                     MPWorkflowState argument = state;
@@ -1162,7 +1162,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                instance.UpdateWorkflowStateBase(state);
+                instance.updateWorkflowStateImpl(state);
                 return;
             }
         }

@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
             {
                 // A null or empty stack means no chain is active for this method on this record,
                 // so control falls through to the base call below.
-                Stack<System.Int32> stack = instance.dlm ( "validateField" ) ;
+                Stack<System.Int32> stack = instance.peformJumpRefDelegateStack ( "validateField" ) ;
                 Stack<System.Int32> stack_9 = stack;
                 if ( stack != null && validateFieldList != null && stack_9.Count != 0 )
                 {
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
                         ++ index ;
                         if ( index < validateFieldList.Count )
                         {
-                            rr method;
+                            RecordIntPredicate method;
                             // The index is advanced before the call, not after it. If the
                             // extension calls back into this helper, it then resumes at the
                             // following entry instead of running itself again.
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    return instance.dla ( _step ) ;
+                    return instance.validateFieldImpl ( _step ) ;
                 }
             }
             /// <summary>
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static System.Boolean gtd ( Dynamics.AX.Application.MPWorkerRequest instance , System.String fieldNameStr , System.Int32 fieldNum , System.Boolean _throwEx )
             {
-                Stack<System.Int32> stack = instance.dlm ( "validateFieldValue" ) ;
+                Stack<System.Int32> stack = instance.peformJumpRefDelegateStack ( "validateFieldValue" ) ;
                 Stack<System.Int32> stack_12 = stack;
                 if ( stack != null && validateFieldValueList != null && stack_12.Count != 0 )
                 {
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
                         ++ index ;
                         if ( index < validateFieldValueList.Count )
                         {
-                            rs method;
+                            RecordStringIntPredicate method;
                             stack_12.Pop ( ) ;
                             // The index is moved past the chosen entry before the call, so a
                             // re-entry from inside the extension continues down the chain.
@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    return instance.dlb ( fieldNameStr , fieldNum , _throwEx ) ;
+                    return instance.validateFieldValueImpl ( fieldNameStr , fieldNum , _throwEx ) ;
                 }
             }
             /// <summary>
@@ -719,7 +719,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static System.Boolean gte ( Dynamics.AX.Application.MPWorkerRequest instance )
             {
-                Stack<System.Int32> stack = instance.dlm ( "ValidateLeaveReturn" ) ;
+                Stack<System.Int32> stack = instance.peformJumpRefDelegateStack ( "ValidateLeaveReturn" ) ;
                 Stack<System.Int32> stack_15 = stack;
                 if ( stack != null && ValidateLeaveReturnList != null && stack_15.Count != 0 )
                 {
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
                         ++ index ;
                         if ( index < ValidateLeaveReturnList.Count )
                         {
-                            rt method;
+                            RecordPredicate5 method;
                             stack_15.Pop ( ) ;
                             stack_15.Push ( index + 1 ) ;
                             return ( method = ValidateLeaveReturnList [ index ] ) ( instance ) ;
@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    return instance.dlc ( ) ;
+                    return instance.ValidateLeaveReturnImpl ( ) ;
                 }
             }
             /// <summary>
@@ -756,7 +756,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static System.Boolean gtf ( Dynamics.AX.Application.MPWorkerRequest instance )
             {
-                Stack<System.Int32> stack = instance.dlm ( "ValidatePeriod" ) ;
+                Stack<System.Int32> stack = instance.peformJumpRefDelegateStack ( "ValidatePeriod" ) ;
                 Stack<System.Int32> stack_18 = stack;
                 if ( stack != null && ValidatePeriodList != null && stack_18.Count != 0 )
                 {
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application
                         ++ index ;
                         if ( index < ValidatePeriodList.Count )
                         {
-                            ru method;
+                            RecordPredicate6 method;
                             stack_18.Pop ( ) ;
                             stack_18.Push ( index + 1 ) ;
                             return ( method = ValidatePeriodList [ index ] ) ( instance ) ;
@@ -792,7 +792,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static System.Boolean gtg ( Dynamics.AX.Application.MPWorkerRequest instance )
             {
-                Stack<System.Int32> stack = instance.dlm ( "validateWrite" ) ;
+                Stack<System.Int32> stack = instance.peformJumpRefDelegateStack ( "validateWrite" ) ;
                 Stack<System.Int32> stack_21 = stack;
                 if ( stack != null && validateWriteList != null && stack_21.Count != 0 )
                 {
@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
                         ++ index ;
                         if ( index < validateWriteList.Count )
                         {
-                            rv method;
+                            RecordPredicate19 method;
                             stack_21.Pop ( ) ;
                             stack_21.Push ( index + 1 ) ;
                             return ( method = validateWriteList [ index ] ) ( instance ) ;
@@ -818,7 +818,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    return instance.dle ( ) ;
+                    return instance.validateWriteImpl ( ) ;
                 }
             }
             /// <summary>
@@ -827,7 +827,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static System.Boolean gth ( Dynamics.AX.Application.MPWorkerRequest instance )
             {
-                Stack<System.Int32> stack = instance.dlm ( "visaValid" ) ;
+                Stack<System.Int32> stack = instance.peformJumpRefDelegateStack ( "visaValid" ) ;
                 Stack<System.Int32> stack_24 = stack;
                 if ( stack != null && visaValidList != null && stack_24.Count != 0 )
                 {
@@ -840,7 +840,7 @@ namespace Dynamics.AX.Application
                         ++ index ;
                         if ( index < visaValidList.Count )
                         {
-                            rw method;
+                            RecordPredicate20 method;
                             stack_24.Pop ( ) ;
                             stack_24.Push ( index + 1 ) ;
                             return ( method = visaValidList [ index ] ) ( instance ) ;
@@ -853,7 +853,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    return instance.dlf ( ) ;
+                    return instance.visaValidOriginal ( ) ;
                 }
             }
             /// <summary>
@@ -863,7 +863,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static System.Boolean gti ( Dynamics.AX.Application.MPWorkerRequest instance )
             {
-                Stack<System.Int32> stack = instance.dlm ( "wfCanEdit" ) ;
+                Stack<System.Int32> stack = instance.peformJumpRefDelegateStack ( "wfCanEdit" ) ;
                 Stack<System.Int32> stack_27 = stack;
                 if ( stack != null && wfCanEditList != null && stack_27.Count != 0 )
                 {
@@ -875,7 +875,7 @@ namespace Dynamics.AX.Application
                         ++ index ;
                         if ( index < wfCanEditList.Count )
                         {
-                            rx method;
+                            RecordPredicate21 method;
                             stack_27.Pop ( ) ;
                             stack_27.Push ( index + 1 ) ;
                             return ( method = wfCanEditList [ index ] ) ( instance ) ;
@@ -888,7 +888,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    return instance.dlg ( ) ;
+                    return instance.wfCanEditOriginal ( ) ;
                 }
             }
             /// <summary>
@@ -898,7 +898,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static System.Boolean gtj ( Dynamics.AX.Application.MPWorkerRequest instance )
             {
-                Stack<System.Int32> stack = instance.dlm ( "workerCanRequest" ) ;
+                Stack<System.Int32> stack = instance.peformJumpRefDelegateStack ( "workerCanRequest" ) ;
                 Stack<System.Int32> stack_30 = stack;
                 if ( stack != null && workerCanRequestList != null && stack_30.Count != 0 )
                 {
@@ -910,7 +910,7 @@ namespace Dynamics.AX.Application
                         ++ index ;
                         if ( index < workerCanRequestList.Count )
                         {
-                            ry method;
+                            RecordPredicate22 method;
                             stack_30.Pop ( ) ;
                             stack_30.Push ( index + 1 ) ;
                             return ( method = workerCanRequestList [ index ] ) ( instance ) ;
@@ -923,7 +923,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    return instance.dlh ( ) ;
+                    return instance.workerCanRequestOriginal ( ) ;
                 }
             }
             /// <summary>
@@ -934,7 +934,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static void gtk ( Dynamics.AX.Application.MPWorkerRequest instance , System.Int64 _workerRequestRecId )
             {
-                Stack<System.Int32> stack = dlo ( ) ;
+                Stack<System.Int32> stack = ConvertReqToTransDelegateStack ( ) ;
                 Stack<System.Int32> stack_33 = stack;
                 if ( stack != null && ConvertReqToTransList != null && stack_33.Count != 0 )
                 {
@@ -943,7 +943,7 @@ namespace Dynamics.AX.Application
                     // static base dli.
                     if ( ( index = stack_33.Peek ( ) ) < ConvertReqToTransList.Count )
                     {
-                        rz method;
+                        Int64Handler method;
                         // The index is moved past the chosen entry before the call, so a nested
                         // call continues at the next extension.
                         stack_33.Pop ( ) ;
@@ -953,7 +953,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    dli ( _workerRequestRecId ) ;
+                    ConvertReqToTransOriginal ( _workerRequestRecId ) ;
                 }
             }
             /// <summary>
@@ -963,7 +963,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static Dynamics.AX.Application.MPWorkerRequest gtl ( Dynamics.AX.Application.MPWorkerRequest instance , System.String _workerReqId , System.Boolean _selectForUpdate , System.Boolean _updateFlag )
             {
-                Stack<System.Int32> stack = dlq ( ) ;
+                Stack<System.Int32> stack = findDelegateStack ( ) ;
                 Stack<System.Int32> stack_36 = stack;
                 if ( stack != null && findList != null && stack_36.Count != 0 )
                 {
@@ -971,14 +971,14 @@ namespace Dynamics.AX.Application
                     // When the stack top is at or past the end of findList, the base lookup runs.
                     if ( ( index = stack_36.Peek ( ) ) < findList.Count )
                     {
-                        sa method;
+                        FindByIdHandler method;
                         stack_36.Pop ( ) ;
                         stack_36.Push ( index + 1 ) ;
                         return ( method = findList [ index ] ) ( _workerReqId , _selectForUpdate ) ;
                     }
                 }
                 {
-                    return dlj ( _workerReqId , _selectForUpdate , _updateFlag ) ;
+                    return findOriginal ( _workerReqId , _selectForUpdate , _updateFlag ) ;
                 }
             }
             /// <summary>
@@ -988,7 +988,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static Dynamics.AX.Application.MPWorkerRequest gtm ( Dynamics.AX.Application.MPWorkerRequest instance , System.Int64 _recId , System.Boolean _forUpdate , System.Boolean _updateFlag )
             {
-                Stack<System.Int32> stack = dls ( ) ;
+                Stack<System.Int32> stack = findRecIdDelegateStack ( ) ;
                 Stack<System.Int32> stack_39 = stack;
                 if ( stack != null && findRecIdList != null && stack_39.Count != 0 )
                 {
@@ -996,14 +996,14 @@ namespace Dynamics.AX.Application
                     // An index past the end of findRecIdList sends the call to the base lookup.
                     if ( ( index = stack_39.Peek ( ) ) < findRecIdList.Count )
                     {
-                        sb method;
+                        FindByRecIdHandler method;
                         stack_39.Pop ( ) ;
                         stack_39.Push ( index + 1 ) ;
                         return ( method = findRecIdList [ index ] ) ( _recId , _forUpdate ) ;
                     }
                 }
                 {
-                    return dlk ( _recId , _forUpdate , _updateFlag ) ;
+                    return findRecId_Extracted ( _recId , _forUpdate , _updateFlag ) ;
                 }
             }
             /// <summary>
@@ -1013,7 +1013,7 @@ namespace Dynamics.AX.Application
             [ System.Diagnostics.DebuggerHiddenAttribute ( ) ]
             public static void gtn ( Dynamics.AX.Application.MPWorkerRequest instance , System.String _query )
             {
-                Stack<System.Int32> stack = dlu ( ) ;
+                Stack<System.Int32> stack = peformJumpRefDelegateStack ( ) ;
                 Stack<System.Int32> stack_42 = stack;
                 if ( stack != null && peformJumpRefList != null && stack_42.Count != 0 )
                 {
@@ -1021,7 +1021,7 @@ namespace Dynamics.AX.Application
                     // When the list is used up, the base dll handles the query.
                     if ( ( index = stack_42.Peek ( ) ) < peformJumpRefList.Count )
                     {
-                        sc method;
+                        StringAction method;
                         stack_42.Pop ( ) ;
                         stack_42.Push ( index + 1 ) ;
                         ( method = peformJumpRefList [ index ] ) ( _query ) ;
@@ -1029,7 +1029,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    dll ( _query ) ;
+                    peformJumpRef_Extracted ( _query ) ;
                 }
             }
         }

@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                callStack = this.dvu(@"update");
+                callStack = this.getDepthStackForMethod(@"update");
                 callStack.Push(0);
                 MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.gvi(this);
             }
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                 // calls of the same method do not end it early.
                 if (callStack.Count <= 0)
                 {
-                    this.dvv(@"update");
+                    this.removeDepthStackForMethod(@"update");
                 }
             }
         }
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                callStack = this.dvu(@"delete");
+                callStack = this.getDepthStackForMethod(@"delete");
                 callStack.Push(0);
                 MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.gvj(this);
             }
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.dvv(@"delete");
+                    this.removeDepthStackForMethod(@"delete");
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                callStack = this.dvu(@"modifiedField");
+                callStack = this.getDepthStackForMethod(@"modifiedField");
                 callStack.Push(0);
                 MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.gvk(this, _fieldId);
             }
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.dvv(@"modifiedField");
+                    this.removeDepthStackForMethod(@"modifiedField");
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                callStack = this.dvu(@"validateField");
+                callStack = this.getDepthStackForMethod(@"validateField");
                 callStack.Push(0);
                 return MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.gvl(this, _fieldIdToCheck);
             }
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.dvv(@"validateField");
+                    this.removeDepthStackForMethod(@"validateField");
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                callStack = this.dvu(@"checktheWorkerOverlapOnToDates");
+                callStack = this.getDepthStackForMethod(@"checktheWorkerOverlapOnToDates");
                 callStack.Push(0);
                 return MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.gvm(this);
             }
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.dvv(@"checktheWorkerOverlapOnToDates");
+                    this.removeDepthStackForMethod(@"checktheWorkerOverlapOnToDates");
                 }
             }
         }

@@ -217,7 +217,7 @@ public partial class MPWorkerShiftAssignment : Microsoft.Dynamics.Ax.Xpp.Common
             {
                 // The per-method call stack tracks nesting, so the extension-chain state is only
                 // released once the outermost call returns.
-                callStack = dvu("checktheWorkerOverlapOnFromDates");
+                callStack = getDepthStackForMethod("checktheWorkerOverlapOnFromDates");
                 callStack.Push(0);
                 return MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.gvn((Dynamics.AX.Application.MPWorkerShiftAssignment)(this));
             }
@@ -230,7 +230,7 @@ public partial class MPWorkerShiftAssignment : Microsoft.Dynamics.Ax.Xpp.Common
                 {
                     // The chain state is torn down only when no nested call of this method
                     // remains.
-                    dvv("checktheWorkerOverlapOnFromDates");
+                    removeDepthStackForMethod("checktheWorkerOverlapOnFromDates");
                 }
             }
         }

@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack counts nested calls of this method on this record. The cleanup runs
                 // only when the outermost call unwinds.
-                coCStack = dvu("validateWrite");
+                coCStack = getDepthStackForMethod("validateWrite");
                 coCStack.Push(0);
                 return MPWorkerShiftAssignmentCoCHelper.gvo(this);
             }
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
                 coCStack.Pop();
                 if (coCStack.Count <= 0)
                 {
-                    dvv("validateWrite");
+                    removeDepthStackForMethod("validateWrite");
                 }
             }
         } 
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> coCStack = null;
             try
             {
-                coCStack = dvu("checktheWorkerOverlapOn2Dates");
+                coCStack = getDepthStackForMethod("checktheWorkerOverlapOn2Dates");
                 coCStack.Push(0);
                 return MPWorkerShiftAssignmentCoCHelper.gvp(this);
             }
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                 coCStack.Pop();
                 if (coCStack.Count <= 0)
                 {
-                    dvv("checktheWorkerOverlapOn2Dates");
+                    removeDepthStackForMethod("checktheWorkerOverlapOn2Dates");
                 }
             }
         } 
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> coCStack = null;
             try
             {
-                coCStack = dvu("displayCheckSwapExist");
+                coCStack = getDepthStackForMethod("displayCheckSwapExist");
                 coCStack.Push(0);
                 return MPWorkerShiftAssignmentCoCHelper.gvs(this);
             }
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
                 coCStack.Pop();
                 if (coCStack.Count <= 0)
                 {
-                    dvv("displayCheckSwapExist");
+                    removeDepthStackForMethod("displayCheckSwapExist");
                 }
             }
         }
@@ -542,6 +542,26 @@ namespace Dynamics.AX.Application
 
 
 
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dts;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dty;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dua;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dul;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dum;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dun;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dup;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dur;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dus;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dub;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duc;
 

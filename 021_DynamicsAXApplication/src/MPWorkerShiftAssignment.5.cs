@@ -104,9 +104,9 @@ namespace Dynamics.AX.Application
                 {
                     // The entry point returns the per-method stack, and each push is matched by
                     // the pop in the finally block so that nested or re-entrant calls are counted.
-                    coCStack = coCMethodEntryPoint("validateAssignmentOverLap");    // Declaration of coC method
+                    coCStack = getDepthStackForMethod("validateAssignmentOverLap");    // Declaration of coC method
                     coCStack.Push(0);
-                    return MPWorkerShiftAssignmentCoCHelper.invokeValidateAssignmentOverLap(this);
+                    return MPWorkerShiftAssignmentCoCHelper.gvt(this);
                 }
                 finally
                 {
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                     coCStack.Pop();                                                // Decrement Stack counter
                     if (coCStack.Count <= 0)
                     {
-                        coCMethodExitPoint("validateAssignmentOverLap");
+                        removeDepthStackForMethod("validateAssignmentOverLap");
                     }                        
                 }
                 
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                     isShiftWorkerCocStack.Push(0);
                     // The helper is called with a null instance because this is a static table
                     // method.
-                    return MPWorkerShiftAssignmentCoCHelper.invokeIsShiftWorker(null, _worker, _transDate);
+                    return MPWorkerShiftAssignmentCoCHelper.gvu(null, _worker, _transDate);
                 }
                 finally
                 {
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
                         createShiftAssignmentCocStack = new System.Collections.Generic.Stack<int>();
                     }                    
                     createShiftAssignmentCocStack.Push(0);
-                    return MPWorkerShiftAssignmentCoCHelper.invokeCreateShiftAssignment(null, _worker, _shiftId, _frDate, _toDate);
+                    return MPWorkerShiftAssignmentCoCHelper.gvv(null, _worker, _shiftId, _frDate, _toDate);
                 }
                 finally
                 {

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
                     }
                     createShiftAssignment_V2DepthStack.Push(0);
         
-                    return MPWorkerShiftAssignmentCoCHelper.createShiftAssignment_V2_MPWorkerShiftAssignmentCoCCallback_Internal(null, _worker, _shiftId, _frDate, _toDate);
+                    return MPWorkerShiftAssignmentCoCHelper.gvw(null, _worker, _shiftId, _frDate, _toDate);
                 }
                 finally
                 {
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                     }
                     createShiftAssignment_V3DepthStack.Push(0);
         
-                    return MPWorkerShiftAssignmentCoCHelper.createShiftAssignment_V3_MPWorkerShiftAssignmentCoCCallback_Internal(null, _worker, _shiftId, _frDate, _toDate);
+                    return MPWorkerShiftAssignmentCoCHelper.createShiftAssignment_V3(null, _worker, _shiftId, _frDate, _toDate);
                 }
                 finally
                 {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Calls the CoC chain when extensions are registered. The depth stack is kept per instance
-        /// in duz and dropped when the outermost call returns.
+        /// in stackDictionary and dropped when the outermost call returns.
         /// </summary>
         public bool checkEmployments()
         {
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
                     checkEmploymentsDepthStack = getDepthStackForMethod("checkEmployments");
                     checkEmploymentsDepthStack.Push(0);
         
-                    return MPWorkerShiftAssignmentCoCHelper.checkEmployments_MPWorkerShiftAssignmentCoCCallback_Internal(this);
+                    return MPWorkerShiftAssignmentCoCHelper.checkEmployments(this);
                 }
                 finally
                 {
@@ -543,24 +543,24 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<Int32> getDepthStackForMethod(string _method)
         {
-            if (duz == null)
+            if (stackDictionary == null)
             {
-                duz = new Dictionary<string, Stack<Int32>>();
+                stackDictionary = new Dictionary<string, Stack<Int32>>();
             }
             Stack<Int32> stack;
-            if (duz.TryGetValue(_method, out stack) )
+            if (stackDictionary.TryGetValue(_method, out stack) )
             {
                 return stack;
             }
 
             stack = new Stack<Int32>();
-            duz.Add(_method, stack);
+            stackDictionary.Add(_method, stack);
             return stack;
         }
 
         private void removeDepthStackForMethod(string _method)
         {
-            duz.Remove(_method);
+            stackDictionary.Remove(_method);
         }
 
         /// <summary>
@@ -638,6 +638,45 @@ namespace Dynamics.AX.Application
 
 
 
+
+        public static Stack<Int32> isShiftWorkerCocStack
+        {
+            get
+            {
+                return (System.Collections.Generic.Stack<int>) (XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((Int64)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 6)));
+            }
+
+            set
+            {
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((Int64)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 6), value);
+            }
+        }
+
+        public static Stack<Int32> createShiftAssignmentCocStack
+        {
+            get
+            {
+                return (System.Collections.Generic.Stack<int>) (XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((Int64)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 7)));
+            }
+
+            set
+            {
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((Int64)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 7), value);
+            }
+        }
+
+        public static Stack<Int32> createShiftAssignment_V3DepthStack
+        {
+            get
+            {
+                return (System.Collections.Generic.Stack<int>) (XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((Int64)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 8)));
+            }
+
+            set
+            {
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((Int64)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 8), value);
+            }
+        }
 
       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dut;
       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duu;

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
 		#region Chain of responsibility helper implementations
 
 		public delegate NumberSeq tu(MPWorkerShiftAssignment instance);
-		public delegate void tv(MPWorkerShiftAssignment instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromAssignmentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toAssignmentDate, long _workerRecId, string _remarks, string assignmentDuringDay, bool isCallFromDataStack);
+		public delegate void tv(MPWorkerShiftAssignment instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromAssignmentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toAssignmentDate, long _workerRecId, string _remarks, string assignmentDuringDay);
 		public delegate void tw(MPWorkerShiftAssignment instance);
 		public delegate void tx(MPWorkerShiftAssignment instance);
 		public delegate void ty(MPWorkerShiftAssignment instance);
@@ -52,13 +52,13 @@ namespace Dynamics.AX.Application
 		public delegate bool uc(MPWorkerShiftAssignment instance);
 		public delegate bool ud(MPWorkerShiftAssignment instance);
 		public delegate bool ue(MPWorkerShiftAssignment instance);
-		public delegate MPWorkerShiftAssignment uf(MPWorkerShiftAssignment instance, string _codRecId, bool _byRecId, bool _forUpdate);
-		public delegate MPWorkerShiftAssignment ug(MPWorkerShiftAssignment instance, long _workerRecId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _assignmentDate);
+		public delegate MPWorkerShiftAssignment uf(string _codRecId, bool _byRecId);
+		public delegate MPWorkerShiftAssignment ug(long _workerRecId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _assignmentDate);
 		public delegate bool uh(MPWorkerShiftAssignment instance);
 		public delegate bool ui(MPWorkerShiftAssignment instance);
-		public delegate bool uj(MPWorkerShiftAssignment instance, long _workerRecId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _assignmentDate);
-		public delegate string uk(MPWorkerShiftAssignment instance, long _workerRecId, string _shiftCode, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromAssignmentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toAssignmentDate);
-		public delegate string ul(MPWorkerShiftAssignment instance, long _workerRecId, string _shiftCode, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromAssignmentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toAssignmentDate);
+		public delegate bool uj(long _workerRecId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _assignmentDate);
+		public delegate string uk(long _workerRecId, string _shiftCode, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromAssignmentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toAssignmentDate);
+		public delegate string ul(long _workerRecId, string _shiftCode, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromAssignmentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toAssignmentDate);
 
 		public partial class MPWorkerShiftAssignmentCoCHelper
 		{
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
 			{
 				// The top of the execution stack holds the index of the next hook to try; an empty
 				// or missing stack means no chain is running and the standard logic runs directly.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("NextNumberSeq");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("NextNumberSeq");
 				if ((executionStack != null) && (NextNumberSeqList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached when the chain is exhausted or inactive; the standard number sequence
 				// logic is the last link.
-				return instance.dva();
+				return instance.nextNumberSeqInternal();
 			}
 
 			#endregion
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
 			{
 				// Same walk as the number sequence chain, keyed by this method's name so its
 				// position is tracked apart from the other chains.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("FindUpdateAlterShiftForWorker");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("FindUpdateAlterShiftForWorker");
 				if ((executionStack != null) && (FindUpdateAlterShiftForWorkerList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				// The standard logic receives all six arguments, including isCallFromDataStack.
-				instance.dvb(_fromAssignmentDate, _toAssignmentDate, _workerRecId, _remarks, assignmentDuringDay, isCallFromDataStack);
+				instance.findUpdateAlterShiftForWorkerInternal(_fromAssignmentDate, _toAssignmentDate, _workerRecId, _remarks, assignmentDuringDay, isCallFromDataStack);
 			}
 
 			#endregion
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
 			{
 				// Insert hooks follow the same rule: top of stack is the next index, advanced
 				// before the hook runs so each hook sees the rest of the chain.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("insert");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("insert");
 				if ((executionStack != null) && (insertList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
 			{
 				// Update hooks use their own stack key, so an update triggered from inside an
 				// insert hook does not disturb the insert chain position.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("update");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("update");
 				if ((executionStack != null) && (updateList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
 			{
 				// Delete chain, same ordering rules; a hook that does not call next prevents the
 				// standard delete from running in this call.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("delete");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("delete");
 				if ((executionStack != null) && (deleteList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
 			{
 				// The field id is copied and passed unchanged to the chosen hook; hooks later in
 				// the chain receive whatever the calling hook passes on.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("modifiedField");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("modifiedField");
 				if ((executionStack != null) && (modifiedFieldList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
 			{
 				// The result of a field validation is whatever the first matching hook returns;
 				// the standard validation only decides when no hook is left.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("validateField");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("validateField");
 				if ((executionStack != null) && (validateFieldList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
 			{
 				// Overlap check on end dates; its chain position is stored separately from the
 				// start-date and two-date checks, though the three share the walk logic.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("checktheWorkerOverlapOnToDates");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("checktheWorkerOverlapOnToDates");
 				if ((executionStack != null) && (checktheWorkerOverlapOnToDatesList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 			{
 				// Overlap check on start dates, handled with the same matching and stack rules as
 				// the other instance chains.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("checktheWorkerOverlapOnFromDates");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("checktheWorkerOverlapOnFromDates");
 				if ((executionStack != null) && (checktheWorkerOverlapOnFromDatesList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
 			{
 				// Validation before write; a matching hook's boolean becomes the result, otherwise
 				// the standard check decides.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("validateWrite");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("validateWrite");
 				if ((executionStack != null) && (validateWriteList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
 			{
 				// Overlap check on both dates, with the same chain order and fallback as the
 				// single-date checks.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("checktheWorkerOverlapOn2Dates");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("checktheWorkerOverlapOn2Dates");
 				if ((executionStack != null) && (checktheWorkerOverlapOn2DatesList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
 			{
 				// Swap-existence display check, routed through the instance chain with type
 				// filtering like the other instance methods.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("displayCheckSwapExist");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("displayCheckSwapExist");
 				if ((executionStack != null) && (displayCheckSwapExistList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
 			{
 				// Assignment overlap validation; the stored position lets a hook's call to next
 				// resume from the following hook.
-				System.Collections.Generic.Stack<int> executionStack = instance.dvu("validateAssignmentOverLap");
+				System.Collections.Generic.Stack<int> executionStack = instance.getDepthStackForMethod("validateAssignmentOverLap");
 				if ((executionStack != null) && (validateAssignmentOverLapList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
 						executionStack.Push(index);
 					}
 				}
-				return instance.dvo();
+				return instance.validateAssignmentOverLap_body();
 			}
 
 			#endregion
@@ -732,7 +732,7 @@ namespace Dynamics.AX.Application
 			{
 				// Static check: every registered hook applies in order, with no type filtering,
 				// before the standard check.
-				System.Collections.Generic.Stack<int> executionStack = Dynamics.AX.Application.MPWorkerShiftAssignment.dwa();
+				System.Collections.Generic.Stack<int> executionStack = Dynamics.AX.Application.MPWorkerShiftAssignment.isShiftWorkerCocStack;
 				if ((executionStack != null) && (isShiftWorkerList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application
 						return currentDelegate.Invoke(tmp_p0, tmp_p1);
 					}
 				}
-				return Dynamics.AX.Application.MPWorkerShiftAssignment.dvp(_workerRecId, _assignmentDate);
+				return Dynamics.AX.Application.MPWorkerShiftAssignment.isShiftWorker_body(_workerRecId, _assignmentDate);
 			}
 
 			#endregion
@@ -761,7 +761,7 @@ namespace Dynamics.AX.Application
 			{
 				// Static creation entry point; the first hook at the stored index returns the
 				// result, otherwise the standard creation runs.
-				System.Collections.Generic.Stack<int> executionStack = Dynamics.AX.Application.MPWorkerShiftAssignment.dwc();
+				System.Collections.Generic.Stack<int> executionStack = Dynamics.AX.Application.MPWorkerShiftAssignment.createShiftAssignmentCocStack;
 				if ((executionStack != null) && (createShiftAssignmentList != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -778,7 +778,7 @@ namespace Dynamics.AX.Application
 						return currentDelegate.Invoke(tmp_p0, tmp_p1, tmp_p2, tmp_p3);
 					}
 				}
-				return Dynamics.AX.Application.MPWorkerShiftAssignment.dvq(_workerRecId, _shiftCode, _fromAssignmentDate, _toAssignmentDate);
+				return Dynamics.AX.Application.MPWorkerShiftAssignment.createShiftAssignment_body(_workerRecId, _shiftCode, _fromAssignmentDate, _toAssignmentDate);
 			}
 
 			#endregion
@@ -792,7 +792,7 @@ namespace Dynamics.AX.Application
 			{
 				// Second static creation path, with its own stack accessor so its position stays
 				// apart from the first creation chain.
-				System.Collections.Generic.Stack<int> executionStack = Dynamics.AX.Application.MPWorkerShiftAssignment.dwe();
+				System.Collections.Generic.Stack<int> executionStack = Dynamics.AX.Application.MPWorkerShiftAssignment.createShiftAssignment_V2DepthStack;
 				if ((executionStack != null) && (createShiftAssignment_V2List != null) && (0 != executionStack.Count))
 				{
 					int index;
@@ -809,7 +809,7 @@ namespace Dynamics.AX.Application
 						return currentDelegate.Invoke(tmp_p0, tmp_p1, tmp_p2, tmp_p3);
 					}
 				}
-				return Dynamics.AX.Application.MPWorkerShiftAssignment.dvr(_workerRecId, _shiftCode, _fromAssignmentDate, _toAssignmentDate);
+				return Dynamics.AX.Application.MPWorkerShiftAssignment.createShiftAssignment_V2_Original(_workerRecId, _shiftCode, _fromAssignmentDate, _toAssignmentDate);
 			}
 
 			#endregion

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string createShiftAssignment_V3(MPWorkerShiftAssignment instance, long worker, string _MPShiftAssignmentId, Date _fromDate, Date _toDate)
 			{
-				Stack<int> stack = MPWorkerShiftAssignment.createShiftAssignment_V3ChainStack();
+				Stack<int> stack = MPWorkerShiftAssignment.createShiftAssignment_V3DepthStack;
 				// A null or empty stack means no chain is in progress for this call, so the base
 				// runs directly.
 				if (stack != null && createShiftAssignment_V3List != null && stack.Count != 0)
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached when no chain stack is active or every registered extension has already
 				// run; the base implementation ends the chain.
-				return MPWorkerShiftAssignment.createShiftAssignment_V3Base(worker, _MPShiftAssignmentId, _fromDate, _toDate);
+				return MPWorkerShiftAssignment.createShiftAssignment_V3_Original(worker, _MPShiftAssignmentId, _fromDate, _toDate);
 			}
 
 			/// <summary>
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool checkEmployments(MPWorkerShiftAssignment instance)
 			{
-				Stack<int> stack = instance.getChainStack("checkEmployments");
+				Stack<int> stack = instance.getDepthStackForMethod("checkEmployments");
 				if (stack != null && checkEmploymentsList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.checkEmploymentsBase();
+				return instance.checkEmployments_Original();
 			}
 		}
 

@@ -421,15 +421,15 @@ namespace Dynamics.AX.Application
                     // Tracks how deeply this method is nested per record. The stack entry is
                     // removed once the outermost call returns, so that re-entrant calls are
                     // counted correctly.
-                    __keyStack = this.stackDictionaryGet("NextNumberSeq");
+                    __keyStack = this.getDepthStackForMethod("NextNumberSeq");
                     __keyStack.Push(0);
-                    return MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.callNextNumberSeq(this);
+                    return MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.gvf(this);
                 } finally {
                     // The pop runs even when the chain throws. Without it, the nesting count would
                     // leak into the next call.
                     __keyStack.Pop();
                     if (__keyStack.Count <= 0) {
-                        this.stackDictionaryRemove("NextNumberSeq");
+                        this.removeDepthStackForMethod("NextNumberSeq");
                     }
                 }
             } else {
@@ -500,13 +500,13 @@ namespace Dynamics.AX.Application
             if (MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.FindUpdateAlterShiftForWorkerList.Count > 0) {
                 Stack<int> __keyStack = default(Stack<int>);
                 try {
-                    __keyStack = this.stackDictionaryGet("FindUpdateAlterShiftForWorker");
+                    __keyStack = this.getDepthStackForMethod("FindUpdateAlterShiftForWorker");
                     __keyStack.Push(0);
-                    MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.callFindUpdateAlterShiftForWorker(this, _startDate, _endDate, _hcmWorkerRecId, _shiftAssignmentId, _reference, __optional__reference);
+                    MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.gvg(this, _startDate, _endDate, _hcmWorkerRecId, _shiftAssignmentId, _reference, __optional__reference);
                 } finally {
                     __keyStack.Pop();
                     if (__keyStack.Count <= 0) {
-                        this.stackDictionaryRemove("FindUpdateAlterShiftForWorker");
+                        this.removeDepthStackForMethod("FindUpdateAlterShiftForWorker");
                     }
                 }
             } else {
@@ -624,17 +624,17 @@ namespace Dynamics.AX.Application
             if (MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.insertList.Count > 0) {
                 Stack<int> __keyStack = default(Stack<int>);
                 try {
-                    __keyStack = this.stackDictionaryGet("insert");
+                    __keyStack = this.getDepthStackForMethod("insert");
                     __keyStack.Push(0);
-                    MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.callInsert(this);
+                    MPWorkerShiftAssignment.MPWorkerShiftAssignmentCoCHelper.gvh(this);
                 } finally {
                     __keyStack.Pop();
                     if (__keyStack.Count <= 0) {
-                        this.stackDictionaryRemove("insert");
+                        this.removeDepthStackForMethod("insert");
                     }
                 }
             } else {
-                this.insertInternal();
+                this.dvc();
             }
         }
 		  

@@ -2029,6 +2029,566 @@ namespace Dynamics.AX.Application
             }
             return instance.getNoOfLeaveDaysImpl(_fromDate, _toDate, _workerRecId, _leaveType, _leaveDays, _firstWeedEndDaysList, _lastWeekEndDaysList, _amountRequired, _firstWeedEndDaysListRequired, _lastWeekEndDaysListRequired);
         }
+            [DebuggerHidden]
+            public static Date OriginalLeaveFromDate(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("OriginalLeaveFromDate");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && OriginalLeaveFromDateList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < OriginalLeaveFromDateList.Count)
+                    {
+                        for (; index < OriginalLeaveFromDateTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(OriginalLeaveFromDateTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(OriginalLeaveFromDateTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= OriginalLeaveFromDateList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            OriginalLeaveFromDateDelegate next = OriginalLeaveFromDateList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.ftc();
+            }
+
+            [DebuggerHidden]
+            public static Date OriginalLeaveToDate(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("OriginalLeaveToDate");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && OriginalLeaveToDateList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < OriginalLeaveToDateList.Count)
+                    {
+                        for (; index < OriginalLeaveToDateTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(OriginalLeaveToDateTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(OriginalLeaveToDateTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= OriginalLeaveToDateList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            OriginalLeaveToDateDelegate next = OriginalLeaveToDateList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.ftd();
+            }
+
+            [DebuggerHidden]
+            public static bool passportValid(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("passportValid");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && passportValidList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < passportValidList.Count)
+                    {
+                        for (; index < passportValidTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(passportValidTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(passportValidTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= passportValidList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            passportValidDelegate next = passportValidList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.fte();
+            }
+
+            [DebuggerHidden]
+            public static int showDocHandIcon(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("showDocHandIcon");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && showDocHandIconList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < showDocHandIconList.Count)
+                    {
+                        for (; index < showDocHandIconTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(showDocHandIconTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(showDocHandIconTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= showDocHandIconList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            showDocHandIconDelegate next = showDocHandIconList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.ftf();
+            }
+
+            [DebuggerHidden]
+            public static bool showGurantorInfo(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("showGurantorInfo");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && showGurantorInfoList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < showGurantorInfoList.Count)
+                    {
+                        for (; index < showGurantorInfoTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(showGurantorInfoTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(showGurantorInfoTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= showGurantorInfoList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            showGurantorInfoDelegate next = showGurantorInfoList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.ftg();
+            }
+
+            [DebuggerHidden]
+            public static decimal signedAmtMST(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("signedAmtMST");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && signedAmtMSTList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < signedAmtMSTList.Count)
+                    {
+                        for (; index < signedAmtMSTTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(signedAmtMSTTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(signedAmtMSTTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= signedAmtMSTList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            signedAmtMSTDelegate next = signedAmtMSTList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.fth();
+            }
+
+            [DebuggerHidden]
+            public static decimal totalLoanInstallments(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("totalLoanInstallments");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && totalLoanInstallmentsList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < totalLoanInstallmentsList.Count)
+                    {
+                        for (; index < totalLoanInstallmentsTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(totalLoanInstallmentsTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(totalLoanInstallmentsTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= totalLoanInstallmentsList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            totalLoanInstallmentsDelegate next = totalLoanInstallmentsList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.fti();
+            }
+
+            [DebuggerHidden]
+            public static decimal totalLoanVal(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("totalLoanVal");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && totalLoanValList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < totalLoanValList.Count)
+                    {
+                        for (; index < totalLoanValTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(totalLoanValTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(totalLoanValTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= totalLoanValList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            totalLoanValDelegate next = totalLoanValList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.ftj();
+            }
+
+            [DebuggerHidden]
+            public static decimal totalOpenInstallments(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("totalOpenInstallments");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && totalOpenInstallmentsList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < totalOpenInstallmentsList.Count)
+                    {
+                        for (; index < totalOpenInstallmentsTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(totalOpenInstallmentsTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(totalOpenInstallmentsTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= totalOpenInstallmentsList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            totalOpenInstallmentsDelegate next = totalOpenInstallmentsList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.ftk();
+            }
+
+            [DebuggerHidden]
+            public static decimal totalPaidInstallments(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("totalPaidInstallments");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && totalPaidInstallmentsList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < totalPaidInstallmentsList.Count)
+                    {
+                        for (; index < totalPaidInstallmentsTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(totalPaidInstallmentsTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(totalPaidInstallmentsTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= totalPaidInstallmentsList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            totalPaidInstallmentsDelegate next = totalPaidInstallmentsList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.ftl();
+            }
+
+            [DebuggerHidden]
+            public static void update(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("update");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && updateList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < updateList.Count)
+                    {
+                        for (; index < updateTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(updateTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(updateTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= updateList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            updateDelegate next = updateList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            next(target);
+                            return;
+                        }
+                    }
+                }
+                instance.ftm();
+            }
+            [DebuggerHidden]
+            public static bool checkTicketPrice(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("checkTicketPrice");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && checkTicketPriceList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < checkTicketPriceList.Count)
+                    {
+                        for (; index < checkTicketPriceTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(checkTicketPriceTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(checkTicketPriceTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= checkTicketPriceList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            checkTicketPriceDelegate next = checkTicketPriceList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.checkTicketPriceCore();
+            }
+
+            [DebuggerHidden]
+            public static bool validateFieldValue(MPWorkerTransHeader instance, string _fieldName, int _arrayIndex, bool _useDefaultArrayIndex)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("validateFieldValue");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && validateFieldValueList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < validateFieldValueList.Count)
+                    {
+                        for (; index < validateFieldValueTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(validateFieldValueTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(validateFieldValueTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= validateFieldValueList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            validateFieldValueDelegate next = validateFieldValueList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target, _fieldName, _arrayIndex);
+                        }
+                    }
+                }
+                return instance.validateFieldValueCore(_fieldName, _arrayIndex, _useDefaultArrayIndex);
+            }
+
+            [DebuggerHidden]
+            public static bool ValidateLeave(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("ValidateLeave");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && ValidateLeaveList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < ValidateLeaveList.Count)
+                    {
+                        for (; index < ValidateLeaveTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(ValidateLeaveTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(ValidateLeaveTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= ValidateLeaveList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            ValidateLeaveDelegate next = ValidateLeaveList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.ValidateLeaveCore();
+            }
+
+            [DebuggerHidden]
+            public static bool ValidateLeaveReturn(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("ValidateLeaveReturn");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && ValidateLeaveReturnList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < ValidateLeaveReturnList.Count)
+                    {
+                        for (; index < ValidateLeaveReturnTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(ValidateLeaveReturnTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(ValidateLeaveReturnTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= ValidateLeaveReturnList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            ValidateLeaveReturnDelegate next = ValidateLeaveReturnList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.ValidateLeaveReturnCore();
+            }
+
+            [DebuggerHidden]
+            public static bool ValidateLeaveEncDays(MPWorkerTransHeader instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.fwr("ValidateLeaveEncDays");
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (stack != null && ValidateLeaveEncDaysList != null && chain.Count != 0)
+                {
+                    int index;
+                    if ((index = chain.Peek()) < ValidateLeaveEncDaysList.Count)
+                    {
+                        for (; index < ValidateLeaveEncDaysTypeList.Count;)
+                        {
+                            if (instance.GetType().Equals(ValidateLeaveEncDaysTypeList[index]) is true) break;
+                            if (instance.GetType().IsSubclassOf(ValidateLeaveEncDaysTypeList[index]) is true) break;
+                            index++;
+                        }
+                        if (index >= ValidateLeaveEncDaysList.Count)
+                        {
+                            chain.Pop();
+                            chain.Push(index);
+                        }
+                        else
+                        {
+                            ValidateLeaveEncDaysDelegate next = ValidateLeaveEncDaysList[index];
+                            MPWorkerTransHeader target = instance;
+                            chain.Pop();
+                            chain.Push(index + 1);
+                            return next(target);
+                        }
+                    }
+                }
+                return instance.fty();
+            }
+            [System.Diagnostics.DebuggerHidden]
+            public static bool ValidateWorkerPeriod(MPWorkerTransHeader instance, string _mpLeaveTypeId, long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate, bool _useDefaultLeaveTypeId, bool _useDefaultWorkerRecid, bool _useDefaultFromDate, bool _useDefaultToDate)
+            {
+                System.Collections.Generic.Stack<int> stack = MPWorkerTransHeader.fwx();
+                if (stack != null && ValidateWorkerPeriodList != null && stack.Count != 0)
+                {
+                    int index = stack.Peek();
+                    if (index < ValidateWorkerPeriodList.Count)
+                    {
+                        ValidateWorkerPeriodDelegate next = ValidateWorkerPeriodList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(_mpLeaveTypeId, _workerRecid, _fromdate, _todate);
+                    }
+                }
+                return MPWorkerTransHeader.ValidateWorkerPeriodCore(_mpLeaveTypeId, _workerRecid, _fromdate, _todate, _useDefaultLeaveTypeId, _useDefaultWorkerRecid, _useDefaultFromDate, _useDefaultToDate);
+            }
     }
     }
 }

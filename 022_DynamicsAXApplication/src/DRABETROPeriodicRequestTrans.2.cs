@@ -24,13 +24,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROPeriodicRequestTrans.xpp", "Dynamics.AX.Application.DRABETROPeriodicRequestTrans::modifiedField", 248u);
                 active = ManagedSessionState.EnterPublisherScope("table:DRABETROPeriodicRequestTrans.modifiedField", 1, "Brivanor");
-                if ((this.modifiedField_Pre != null) || (this.modifiedField_Post != null))
+                if ((modifiedField_Pre != null) || (modifiedField_Post != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.modifiedField_Pre != null)
+                    if (modifiedField_Pre != null)
                     {
                         args.addArg("_fieldId", _fieldId);
-                        this.modifiedField_Pre(args);
+                        modifiedField_Pre(args);
                         // A pre-handler may replace the field id, so the rest of the method uses
                         // the value it returns.
                         _fieldId = CastHelper.ObjectToInt(args.getArg("_fieldId"));
@@ -160,11 +160,11 @@ namespace Dynamics.AX.Application
                         Global.checkFailed(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4574"));
                     }
                 }
-                if (this.modifiedField_Post != null)
+                if (modifiedField_Post != null)
                 {
                     args.setArg("_fieldId", _fieldId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.modifiedField_Post(args);
+                    modifiedField_Post(args);
                 }
                 return;
             }
@@ -191,18 +191,18 @@ namespace Dynamics.AX.Application
             // The flag stack counts nested calls. Only the outermost call, when the stack drains
             // to empty, disposes the flag. An inner call must not release it while an outer chain
             // is still running.
-            Stack<int> activeCoCFlags = this.pushCoCFlag("getLastPreapprovalRequestForPeriod");
+            Stack<int> activeCoCFlags = this.kwj("getLastPreapprovalRequestForPeriod");
             activeCoCFlags.Push(0);
             try
             {
-                return DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.getLastPreapprovalRequestForPeriod(this);
+                return DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.olt(this);
             }
             finally
             {
                 activeCoCFlags.Pop();
                 if (activeCoCFlags.Count <= 0)
                 {
-                    this.disposeCoCFlag("getLastPreapprovalRequestForPeriod");
+                    this.kwk("getLastPreapprovalRequestForPeriod");
                 }
             }
         }
@@ -218,12 +218,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROPeriodicRequestTrans.xpp", "Dynamics.AX.Application.DRABETROPeriodicRequestTrans::getLastPreapprovalRequestForPeriod", 263u);
                 active = ManagedSessionState.EnterPublisherScope("table:DRABETROPeriodicRequestTrans.getLastPreapprovalRequestForPeriod", 1, "Brivanor");
-                if ((this.getLastPreapprovalRequestForPeriod_Pre != null) || (this.getLastPreapprovalRequestForPeriod_Post != null))
+                if ((getLastPreapprovalRequestForPeriod_Pre != null) || (getLastPreapprovalRequestForPeriod_Post != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.getLastPreapprovalRequestForPeriod_Pre != null)
+                    if (getLastPreapprovalRequestForPeriod_Pre != null)
                     {
-                        this.getLastPreapprovalRequestForPeriod_Pre(args);
+                        getLastPreapprovalRequestForPeriod_Pre(args);
                     }
                 }
                 // The lookup runs on a separate buffer so it does not overwrite this record's
@@ -246,11 +246,11 @@ namespace Dynamics.AX.Application
                 sdsperiodicrequesttrans.EndFind();
                 // With no match, the buffer stays empty and an empty id is returned.
                 str = sdsperiodicrequesttrans.TransactionId;
-                if ((this.getLastPreapprovalRequestForPeriod_Post != null))
+                if ((getLastPreapprovalRequestForPeriod_Post != null))
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
-                    this.getLastPreapprovalRequestForPeriod_Post(args);
+                    getLastPreapprovalRequestForPeriod_Post(args);
                     // A post-handler may replace the result.
                     str = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -275,18 +275,18 @@ namespace Dynamics.AX.Application
             {
                 return this.checkPreApprovalRequired_stub();
             }
-            Stack<int> activeCoCFlags = this.pushCoCFlag("checkPreApprovalRequired");
+            Stack<int> activeCoCFlags = this.kwj("checkPreApprovalRequired");
             activeCoCFlags.Push(0);
             try
             {
-                return DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.checkPreApprovalRequired(this);
+                return DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.olu(this);
             }
             finally
             {
                 activeCoCFlags.Pop();
                 if (activeCoCFlags.Count <= 0)
                 {
-                    this.disposeCoCFlag("checkPreApprovalRequired");
+                    this.kwk("checkPreApprovalRequired");
                 }
             }
         }
@@ -301,12 +301,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROPeriodicRequestTrans.xpp", "Dynamics.AX.Application.DRABETROPeriodicRequestTrans::checkPreApprovalRequired", 273u);
                 active = ManagedSessionState.EnterPublisherScope("table:DRABETROPeriodicRequestTrans.checkPreApprovalRequired", 1, "Brivanor");
-                if ((this.checkPreApprovalRequired_Pre != null) || (this.checkPreApprovalRequired_Post != null))
+                if ((checkPreApprovalRequired_Pre != null) || (checkPreApprovalRequired_Post != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.checkPreApprovalRequired_Pre != null)
+                    if (checkPreApprovalRequired_Pre != null)
                     {
-                        this.checkPreApprovalRequired_Pre(args);
+                        checkPreApprovalRequired_Pre(args);
                     }
                 }
                 // A request date, a request id and a worker are all required. Without any one of
@@ -321,11 +321,11 @@ namespace Dynamics.AX.Application
                 {
                     flag = false;
                 }
-                if ((this.checkPreApprovalRequired_Post != null))
+                if ((checkPreApprovalRequired_Post != null))
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(flag);
-                    this.checkPreApprovalRequired_Post(args);
+                    checkPreApprovalRequired_Post(args);
                     flag = CastHelper.ToBoolean(args.getReturnValue());
                 }
                 return flag;
@@ -348,18 +348,18 @@ namespace Dynamics.AX.Application
                 this.calculatePeriodicAmounts_stub();
                 return;
             }
-            Stack<int> activeCoCFlags = this.pushCoCFlag("calculatePeriodicAmounts");
+            Stack<int> activeCoCFlags = this.kwj("calculatePeriodicAmounts");
             activeCoCFlags.Push(0);
             try
             {
-                DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.calculatePeriodicAmounts(this);
+                DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.olv(this);
             }
             finally
             {
                 activeCoCFlags.Pop();
                 if (activeCoCFlags.Count <= 0)
                 {
-                    this.disposeCoCFlag("calculatePeriodicAmounts");
+                    this.kwk("calculatePeriodicAmounts");
                 }
             }
         }
@@ -373,12 +373,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROPeriodicRequestTrans.xpp", "Dynamics.AX.Application.DRABETROPeriodicRequestTrans::calculatePeriodicAmounts", 298u);
                 active = ManagedSessionState.EnterPublisherScope("table:DRABETROPeriodicRequestTrans.calculatePeriodicAmounts", 1, "Brivanor");
-                if ((this.calculatePeriodicAmounts_Pre != null) || (this.calculatePeriodicAmounts_Post != null))
+                if ((calculatePeriodicAmounts_Pre != null) || (calculatePeriodicAmounts_Post != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.calculatePeriodicAmounts_Pre != null)
+                    if (calculatePeriodicAmounts_Pre != null)
                     {
-                        this.calculatePeriodicAmounts_Pre(args);
+                        calculatePeriodicAmounts_Pre(args);
                     }
                 }
                 // For a pre-approval, the amount becomes the remaining balance.
@@ -404,10 +404,10 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if ((this.calculatePeriodicAmounts_Post != null))
+                if ((calculatePeriodicAmounts_Post != null))
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.calculatePeriodicAmounts_Post(args);
+                    calculatePeriodicAmounts_Post(args);
                 }
             }
             finally
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
                 {
                     // Types other than Addition are capped by a grade entitlement. Addition
                     // requests only accumulate usage.
-                    if (sdsperiodicrequest.ThirdPartyTransReferenceType != Dynamics.AX.Application.ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition)
+                    if (sdsperiodicrequest.ThirdPartyTransReferenceType != Dynamics.AX.Application.ExtensibleEnumValues.SDSThirdPartyTransReferenceType_Values.Addition)
                     {
                         MPGradeBenefits mpgradeBenefits = MPGradeBenefits.findByGradeBenefit(mplegalCommitment.GradeId, sdsperiodicrequest.ThirdPartyTransReferenceBenefitId);
                         if (!TrueFalseHelper.TrueFalse(mpgradeBenefits))

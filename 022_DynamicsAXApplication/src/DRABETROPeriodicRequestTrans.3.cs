@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
           }
           requestTransWorkers.Search(requestTransWorkers.__tablehandle());
           SDSPeriodicRequestTransWorkers periodicRequestTransWorkers1 = requestTransWorkers;
-          PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) periodicRequestTransWorkers1, SDSPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), (exprNode) new valueNode(drabetroPeriodicRequestTrans.RecId), 18), (Common) requestTransWorkers);
+          PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) periodicRequestTransWorkers1, SDSPeriodicRequestTransWorkers.__k_SDSPeriodicRequestTrans_ID), (exprNode) new valueNode(drabetroPeriodicRequestTrans.RecId), 18), (Common) requestTransWorkers);
           // Every worker row linked to this request line becomes its own worker transaction, dated
           // with the request date and charged in the ledger accounting currency.
           while (requestTransWorkers.NextRec())
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
           fieldList.Add(eAmount, 119);
           requestTransDependents.AggregationList(fieldList);
           SDSPeriodicRequestTransDependents requestTransDependents1 = requestTransDependents;
-          PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) requestTransDependents1, SDSPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID), (exprNode) new valueNode(drabetroPeriodicRequestTrans.RecId), 18), (Common) requestTransDependents);
+          PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) requestTransDependents1, SDSPeriodicRequestTransDependents.__k_SDSPeriodicRequestTrans_ID), (exprNode) new valueNode(drabetroPeriodicRequestTrans.RecId), 18), (Common) requestTransDependents);
           requestTransDependents.EndFind();
           ((Common) workerTransHeader).Clear();
           mpTransactionsSetup = MPTransactionsSetup.find(drabetroPeriodicRequest.ThirdPartyReference);

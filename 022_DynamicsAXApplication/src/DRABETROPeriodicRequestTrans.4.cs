@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                 // only when the outermost call pops its entry.
                 callStack = kwj("isAdditionTrans");
                 callStack.Push(0);
-                return DRABETROPeriodicRequestTransCoCHelper.omk(this);
+                return DRABETROPeriodicRequestTransCoCHelper.isAdditionTrans(this);
             }
             finally
             {
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 
                 // The header request is looked up by RequestId. The line counts as an addition
                 // only when the header's reference type is Addition.
-                ret = SDSPeriodicRequest.find(this.RequestId).ThirdPartyTransReferenceType == ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition;
+                ret = SDSPeriodicRequest.find(this.RequestId).ThirdPartyTransReferenceType == ExtensibleEnumValues.SDSThirdPartyTransReferenceType_Values.Addition;
 
                 if (ktu != null)
                 {
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = kwj("getSubmissionDates");
                 callStack.Push(0);
-                return DRABETROPeriodicRequestTransCoCHelper.oml(this, _worker, _refYear, _useDefaultRefYear);
+                return DRABETROPeriodicRequestTransCoCHelper.getSubmissionDates(this, _worker, _refYear, _useDefaultRefYear);
             }
             finally
             {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                 // Contract branches measure from that date and not from today.
                 Date localDate = PredefinedFunctions.Mkdate(PredefinedFunctions.Dayofmth(_todayDate), PredefinedFunctions.Mthofyr(_todayDate), _refYear);
 
-                if (_periodicRequest.SubmissionPeriodType == ExtensibleEnumValues.DRABETROPeriodicRequestSubmissionPeriodType_Values.UserDefined)
+                if (_periodicRequest.SubmissionPeriodType == ExtensibleEnumValues.SDSPeriodicRequestSubmissionPeriodType_Values.UserDefined)
                 {
                     _submissionPeriod.Find(_submissionPeriod.__tablehandle());
                     _submissionPeriod.FirstOnly();
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, SDSPeriodicRequestSubmissionPeriod.__k_DRABETROPeriodicRequest_ID), new valueNode(_periodicRequest.RecId), OperatorEqual),
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, SDSPeriodicRequestSubmissionPeriod.__k_SDSPeriodicRequest_ID), new valueNode(_periodicRequest.RecId), OperatorEqual),
                                 PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, SDSPeriodicRequestSubmissionPeriod.__k_StartDate_ID), new valueNode(this.RequestDate), OperatorLessOrEqual),
                                 OperatorAnd),
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, SDSPeriodicRequestSubmissionPeriod.__k_EndDate_ID), new valueNode(this.RequestDate), OperatorGreaterOrEqual),
@@ -272,13 +272,13 @@ namespace Dynamics.AX.Application
                     // The result is always a two-element container of start date then end date.
                     ret = new object[] { _startDate, _endDate };
                 }
-                else if (_periodicRequest.SubmissionPeriodType == ExtensibleEnumValues.DRABETROPeriodicRequestSubmissionPeriodType_Values.Annual)
+                else if (_periodicRequest.SubmissionPeriodType == ExtensibleEnumValues.SDSPeriodicRequestSubmissionPeriodType_Values.Annual)
                 {
                     _startDate = PredefinedFunctions.Mkdate(1, 1, PredefinedFunctions.Year(localDate));
                     _endDate = PredefinedFunctions.Mkdate(31, 12, PredefinedFunctions.Year(localDate));
                     ret = new object[] { _startDate, _endDate };
                 }
-                else if (_periodicRequest.SubmissionPeriodType == ExtensibleEnumValues.DRABETROPeriodicRequestSubmissionPeriodType_Values.OneTime)
+                else if (_periodicRequest.SubmissionPeriodType == ExtensibleEnumValues.SDSPeriodicRequestSubmissionPeriodType_Values.OneTime)
                 {
                     // OneTime covers every date from 1 Jan 1990 to the maximum date.
                     _startDate = PredefinedFunctions.Mkdate(1, 1, 1990);
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = kwj("convertPeriodicRequestToTransEmail");
                 callStack.Push(0);
-                DRABETROPeriodicRequestTransCoCHelper.omm(this, _request);
+                DRABETROPeriodicRequestTransCoCHelper.convertPeriodicRequestToTransEmail(this, _request);
             }
             finally
             {

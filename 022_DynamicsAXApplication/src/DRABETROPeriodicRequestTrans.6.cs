@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
                 // The per-instance stack holds the index of the next wrapper to try for this
                 // method. A null or empty stack means no chain is in progress, so the call goes
                 // straight to the base logic.
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("hasAttachment");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("hasAttachment");
 
                 // A wrapper runs only when a chain is active and its stored index is still inside
                 // the registered list. Otherwise the base method is called.
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is keyed by method name, so chains for different methods on the same
                 // record do not share positions.
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("noOfAttachments");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("noOfAttachments");
 
                 if (_localWrapCallID != null
                     && noOfAttachmentsList != null
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                     _localWrapCallID.Push(_idx);
                 }
 
-                return instance.noOfAttachmentsOriginal();
+                return instance.noOfAttachmentsImpl();
             }
 
             /// <summary>
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool isAdditionTrans(DRABETROPeriodicRequestTrans instance)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("isAdditionTrans");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("isAdditionTrans");
 
                 if (_localWrapCallID != null
                     && isAdditionTransList != null
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
                     _localWrapCallID.Push(_idx);
                 }
 
-                return instance.isAdditionTransOriginal();
+                return instance.isAdditionTransImpl();
             }
 
             /// <summary>
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static object[] getSubmissionDates(DRABETROPeriodicRequestTrans instance, long _worker, int _month, bool _ignoreApproval)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("getSubmissionDates");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("getSubmissionDates");
 
                 if (_localWrapCallID != null
                     && getSubmissionDatesList != null
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // The base method receives all three arguments, including _ignoreApproval.
-                return instance.getSubmissionDatesOriginal(_worker, _month, _ignoreApproval);
+                return instance.getSubmissionDatesImpl(_worker, _month, _ignoreApproval);
             }
 
             /// <summary>
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void convertPeriodicRequestToTransEmail(DRABETROPeriodicRequestTrans instance, DRABETROPeriodicRequestTrans _periodicRequestTrans)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("convertPeriodicRequestToTransEmail");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("convertPeriodicRequestToTransEmail");
 
                 if (_localWrapCallID != null
                     && convertPeriodicRequestToTransEmailList != null
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static decimal getGradeBenefitAmount(DRABETROPeriodicRequestTrans instance, MPGradeBenefits _gradeBenefits, SDSPeriodicRequestSubmissionPeriod _submissionPeriod)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("getGradeBenefitAmount");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("getGradeBenefitAmount");
 
                 if (_localWrapCallID != null
                     && getGradeBenefitAmountList != null
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static long getSubmissionPeriod(DRABETROPeriodicRequestTrans instance)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("getSubmissionPeriod");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("getSubmissionPeriod");
 
                 if (_localWrapCallID != null
                     && getSubmissionPeriodList != null
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool checkMandatoryComment(DRABETROPeriodicRequestTrans instance)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("checkMandatoryComment");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("checkMandatoryComment");
 
                 if (_localWrapCallID != null
                     && checkMandatoryCommentList != null
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool checkMandatoryConfirmation(DRABETROPeriodicRequestTrans instance)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("checkMandatoryConfirmation");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("checkMandatoryConfirmation");
 
                 if (_localWrapCallID != null
                     && checkMandatoryConfirmationList != null
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static decimal getPrevBalance(DRABETROPeriodicRequestTrans instance)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("getPrevBalance");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("getPrevBalance");
 
                 if (_localWrapCallID != null
                     && getPrevBalanceList != null
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void insert(DRABETROPeriodicRequestTrans instance)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("insert");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("insert");
 
                 if (_localWrapCallID != null
                     && insertList != null
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void update(DRABETROPeriodicRequestTrans instance)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("update");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("update");
 
                 if (_localWrapCallID != null
                     && updateList != null
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool checkReasonCode(DRABETROPeriodicRequestTrans instance)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("checkReasonCode");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("checkReasonCode");
 
                 if (_localWrapCallID != null
                     && checkReasonCodeList != null
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string getRejectedWorkflowComments(DRABETROPeriodicRequestTrans instance)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("getRejectedWorkflowComments");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("getRejectedWorkflowComments");
 
                 if (_localWrapCallID != null
                     && getRejectedWorkflowCommentsList != null
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool validateField(DRABETROPeriodicRequestTrans instance, int _fieldId)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("validateField");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("validateField");
 
                 if (_localWrapCallID != null
                     && validateFieldList != null
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool validatePledge(DRABETROPeriodicRequestTrans instance, bool _add, bool _cancel)
             {
-                System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("validatePledge");
+                System.Collections.Generic.Stack<int> _localWrapCallID = instance.kwj("validatePledge");
 
                 if (_localWrapCallID != null
                     && validatePledgeList != null

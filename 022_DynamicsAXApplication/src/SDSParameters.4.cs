@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                         alternateWorkers.Search(alternateWorkers.__tablehandle());
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(alternateWorkers, DRABETROAlternateWorkers.__k_Worker_ID),
+                                PredefinedFunctions.newFieldExpr(alternateWorkers, DRABETROAlternateWorkers.WorkerFieldId),
                                 new valueNode(_refWorker),
                                 opEqual),
                             alternateWorkers);
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")),
-                                PredefinedFunctions.newFieldExpr(alternateWorkers, DRABETROAlternateWorkers.__k_AlternateWorker_ID),
+                                PredefinedFunctions.newFieldExpr(alternateWorkers, DRABETROAlternateWorkers.AlternateWorkerFieldId),
                                 opEqual),
                             hcmWorker);
 

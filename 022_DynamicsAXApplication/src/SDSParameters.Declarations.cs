@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application
     public partial class SDSParameters : Microsoft.Dynamics.Ax.Xpp.Common
     {
         public static readonly int __k_SDSParametersId = PredefinedFunctions.Tablename2id("SDSParameters");
+        public static readonly int __k_AttachmentFeature_ID = PredefinedFunctions.Fieldname2id(__k_SDSParametersId, "AttachmentFeature");
+        public static readonly int __k_AttachmentPath_ID = PredefinedFunctions.Fieldname2id(__k_SDSParametersId, "AttachmentPath");
+        public static readonly int __k_DefaultCalendarId_ID = PredefinedFunctions.Fieldname2id(__k_SDSParametersId, "DefaultCalendarId");
+        public static readonly int __k_DefaultDestination_ID = PredefinedFunctions.Fieldname2id(__k_SDSParametersId, "DefaultDestination");
+        public static readonly int __k_DefaultDomainUser_ID = PredefinedFunctions.Fieldname2id(__k_SDSParametersId, "DefaultDomainUser");
         public static readonly int __k_APPThemesColor_ID = PredefinedFunctions.Fieldname2id(__k_SDSParametersId, "APPThemesColor");
         public static readonly int __k_AllowEditTravelType_ID = PredefinedFunctions.Fieldname2id(__k_SDSParametersId, "AllowEditTravelType");
         public static readonly int __k_AlternativeWorkerType_ID = PredefinedFunctions.Fieldname2id(__k_SDSParametersId, "AlternativeWorkerType");
@@ -864,6 +869,65 @@ namespace Dynamics.AX.Application
             public SDSParametersDebuggerProxy(SDSParameters debuggedObject)
             {
                 this.debuggedObject = debuggedObject;
+            }
+        }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes AttachmentFeature
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.NoYes)this.Field(__k_AttachmentFeature_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_AttachmentFeature_ID);
+            }
+        }
+
+        public string AttachmentPath
+        {
+            get
+            {
+                return (string)this.Field(__k_AttachmentPath_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_AttachmentPath_ID);
+            }
+        }
+
+        public string DefaultCalendarId
+        {
+            get
+            {
+                return (string)this.Field(__k_DefaultCalendarId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_DefaultCalendarId_ID);
+            }
+        }
+
+        public string DefaultDestination
+        {
+            get
+            {
+                return (string)this.Field(__k_DefaultDestination_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_DefaultDestination_ID);
+            }
+        }
+
+        public string DefaultDomainUser
+        {
+            get
+            {
+                return (string)this.Field(__k_DefaultDomainUser_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_DefaultDomainUser_ID);
             }
         }
     }

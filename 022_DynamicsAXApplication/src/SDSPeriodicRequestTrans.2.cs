@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                callStateIds = kwj(@"getWorkflowVersionTable");
+                callStateIds = getCoCState(@"getWorkflowVersionTable");
                 callStateIds.Push(0);
                 return SDSPeriodicRequestTransCoCHelper.olq(this);
             }
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
             {
                 callStateIds.Pop();
                 if (callStateIds.Count <= 0)
-                    kwk(@"getWorkflowVersionTable");
+                    removeCoCState(@"getWorkflowVersionTable");
             }
         }
 
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                callStateIds = kwj(@"getWorkflowWorkItemForCurrentUser");
+                callStateIds = getCoCState(@"getWorkflowWorkItemForCurrentUser");
                 callStateIds.Push(0);
                 return SDSPeriodicRequestTransCoCHelper.olr(this);
             }
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
             {
                 callStateIds.Pop();
                 if (callStateIds.Count <= 0)
-                    kwk(@"getWorkflowWorkItemForCurrentUser");
+                    removeCoCState(@"getWorkflowWorkItemForCurrentUser");
             }
         }
 
@@ -717,7 +717,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                callStateIds = kwj(@"modifiedField");
+                callStateIds = getCoCState(@"modifiedField");
                 callStateIds.Push(0);
                 SDSPeriodicRequestTransCoCHelper.ols(this, _fieldId);
             }
@@ -726,7 +726,7 @@ namespace Dynamics.AX.Application
                 // The pop runs in finally so that the stack stays balanced if an extension throws.
                 callStateIds.Pop();
                 if (callStateIds.Count <= 0)
-                    kwk(@"modifiedField");
+                    removeCoCState(@"modifiedField");
             }
         }
 

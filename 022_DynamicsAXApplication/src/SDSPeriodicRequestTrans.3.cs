@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                 // The per-method call stack tracks nesting of extension calls; it is popped in
                 // finally and released once it empties, so the stack stays balanced even when an
                 // extension throws.
-                stack = kwj("getAmountOfRequestForPeriod");
+                stack = getCoCState("getAmountOfRequestForPeriod");
                 stack.Push(0);
                 return SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.olw(this, requestPeriod);
             }
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kwk("getAmountOfRequestForPeriod");
+                    removeCoCState("getAmountOfRequestForPeriod");
                 }
             }
         }
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = kwj("isPeriodicTransOverlapping");
+                stack = getCoCState("isPeriodicTransOverlapping");
                 stack.Push(0);
                 return SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.olx(this, _fromDate, _toDate);
             }
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kwk("isPeriodicTransOverlapping");
+                    removeCoCState("isPeriodicTransOverlapping");
                 }
             }
         }
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = kwj("updateLineTotals");
+                stack = getCoCState("updateLineTotals");
                 stack.Push(0);
                 SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.oly(this);
             }
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kwk("updateLineTotals");
+                    removeCoCState("updateLineTotals");
                 }
             }
         }
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = kwj("convertPeriodicReqToTrans");
+                stack = getCoCState("convertPeriodicReqToTrans");
                 stack.Push(0);
                 SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.olz(this);
             }
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kwk("convertPeriodicReqToTrans");
+                    removeCoCState("convertPeriodicReqToTrans");
                 }
             }
         }

@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.kwj("isMandatoryAttachment");
+                stack = this.getCoCState("isMandatoryAttachment");
                 stack.Push(0);
                 return SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.ome(this);
             }
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kwk("isMandatoryAttachment");
+                    removeCoCState("isMandatoryAttachment");
                 }
             }
 
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                stack = this.kwj("isPeriodicBenefitRequest");
+                stack = this.getCoCState("isPeriodicBenefitRequest");
                 stack.Push(0);
                 return SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.omf(this);
             }
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kwk("isPeriodicBenefitRequest");
+                    removeCoCState("isPeriodicBenefitRequest");
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.kwj("checkMandaotoryAttachmeent");
+                stack = this.getCoCState("checkMandaotoryAttachmeent");
                 stack.Push(0);
                 return SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.omg(this);
             }
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kwk("checkMandaotoryAttachmeent");
+                    removeCoCState("checkMandaotoryAttachmeent");
                 }
             }
 
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.kwj("hasAttachment");
+                stack = this.getCoCState("hasAttachment");
                 stack.Push(0);
                 return SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.omi(this);
             }
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kwk("hasAttachment");
+                    removeCoCState("hasAttachment");
                 }
             }
 
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.kwj("noOfAttachments");
+                stack = this.getCoCState("noOfAttachments");
                 stack.Push(0);
                 return SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.omj(this);
             }
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kwk("noOfAttachments");
+                    removeCoCState("noOfAttachments");
                 }
             }
 

@@ -267,13 +267,13 @@ namespace Dynamics.AX.Application
             // implementation and skips the call-stack bookkeeping.
             if (SDSPeriodicRequestTransCoCHelper.getGradeBenefitAmountList.Count <= 0)
             {
-                return this.kvy(gradeBenefit, requestPeriod);
+                return this.getGradeBenefitAmountCore(gradeBenefit, requestPeriod);
             }
             try
             {
                 // The stack counts nested calls of this method. Only the outermost call, when the
                 // count returns to zero, runs the closing step for "getGradeBenefitAmount".
-                stack = this.kwj("getGradeBenefitAmount");
+                stack = this.getCoCState("getGradeBenefitAmount");
                 stack.Push(0);
                 return SDSPeriodicRequestTransCoCHelper.omn(this, gradeBenefit, requestPeriod);
             }
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.kwk("getGradeBenefitAmount");
+                    this.removeCoCState("getGradeBenefitAmount");
                 }
             }
         }

@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = kwj("getSubmissionPeriod");
+                    stack = getCoCState("getSubmissionPeriod");
 
                     stack.Push(0);
                     return SDSPeriodicRequestTransCoCHelper.omo(this);
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        kwk("getSubmissionPeriod");
+                        removeCoCState("getSubmissionPeriod");
                     }
                 }
             }
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = kwj("checkMandatoryComment");
+                    stack = getCoCState("checkMandatoryComment");
 
                     stack.Push(0);
                     return SDSPeriodicRequestTransCoCHelper.omp(this);
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        kwk("checkMandatoryComment");
+                        removeCoCState("checkMandatoryComment");
                     }
                 }
             }
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = kwj("checkMandatoryConfirmation");
+                    stack = getCoCState("checkMandatoryConfirmation");
 
                     stack.Push(0);
                     return SDSPeriodicRequestTransCoCHelper.omq(this);
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        kwk("checkMandatoryConfirmation");
+                        removeCoCState("checkMandatoryConfirmation");
                     }
                 }
             }
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = kwj("getPrevBalance");
+                    stack = getCoCState("getPrevBalance");
 
                     stack.Push(0);
                     return SDSPeriodicRequestTransCoCHelper.omr(this);
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        kwk("getPrevBalance");
+                        removeCoCState("getPrevBalance");
                     }
                 }
             }
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = kwj("insert");
+                    stack = getCoCState("insert");
 
                     stack.Push(0);
                     SDSPeriodicRequestTransCoCHelper.oms(this);
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        kwk("insert");
+                        removeCoCState("insert");
                     }
                 }
             }
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = kwj("update");
+                    stack = getCoCState("update");
 
                     stack.Push(0);
                     SDSPeriodicRequestTransCoCHelper.omt(this);
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        kwk("update");
+                        removeCoCState("update");
                     }
                 }
             }
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = kwj("checkReasonCode");
+                    stack = getCoCState("checkReasonCode");
 
                     stack.Push(0);
                     return SDSPeriodicRequestTransCoCHelper.omu(this);
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        kwk("checkReasonCode");
+                        removeCoCState("checkReasonCode");
                     }
                 }
             }
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = kwj("getRejectedWorkflowComments");
+                    stack = getCoCState("getRejectedWorkflowComments");
 
                     stack.Push(0);
                     return SDSPeriodicRequestTransCoCHelper.omv(this);
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        kwk("getRejectedWorkflowComments");
+                        removeCoCState("getRejectedWorkflowComments");
                     }
                 }
             }
@@ -727,7 +727,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = kwj("validateField");
+                    stack = getCoCState("validateField");
 
                     stack.Push(0);
                     return SDSPeriodicRequestTransCoCHelper.omw(this, _fieldIdToCheck);
@@ -738,7 +738,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        kwk("validateField");
+                        removeCoCState("validateField");
                     }
                 }
             }

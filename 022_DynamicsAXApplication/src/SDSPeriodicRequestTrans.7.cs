@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
 		public delegate bool bmt(SDSPeriodicRequestTrans _instance);
 		public delegate int bmu(SDSPeriodicRequestTrans _instance);
 		public delegate void bmv(SDSPeriodicRequestTrans _instance);
-		public delegate void bmw(SDSPeriodicRequestTrans _instance);
+		public delegate object[] bmw(SDSPeriodicRequestTrans _instance, long _worker, int _refYear);
 		public delegate void bmx(SDSPeriodicRequestTrans _instance, SDSPeriodicRequestTrans _request);
 		public delegate decimal bmy(SDSPeriodicRequestTrans _instance, MPGradeBenefits gradeBenefit, SDSPeriodicRequestSubmissionPeriod requestPeriod);
 		public delegate long bmz(SDSPeriodicRequestTrans _instance);

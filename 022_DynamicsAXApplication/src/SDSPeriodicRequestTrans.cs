@@ -81,6 +81,10 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public SDSPeriodicRequestTrans() : base(__k_SDSPeriodicRequestTransId)
+        {
+        }
+
         public SDSPeriodicRequestTrans(int _mode)
             : base(_mode)
         {
@@ -834,7 +838,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __tempStack = null;
                 try
                 {
-                    __tempStack = sageStack("canSubmit");
+                    __tempStack = getCoCState("canSubmit");
 
                     __tempStack.Push(default(int));
                     return SDSPeriodicRequestTransCoCHelper.canSubmitChain(this);
@@ -844,7 +848,7 @@ namespace Dynamics.AX.Application
                     __tempStack.Pop();
                     if (__tempStack.Count <= 0)
                     {
-                        sageUnstack("canSubmit");
+                        removeCoCState("canSubmit");
                     }
                 }
             }
@@ -924,7 +928,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __tempStack = null;
                 try
                 {
-                    __tempStack = sageStack("canSubmitToWorkflow");
+                    __tempStack = getCoCState("canSubmitToWorkflow");
 
                     __tempStack.Push(default(int));
                     return SDSPeriodicRequestTransCoCHelper.canSubmitToWorkflowChain(this, _workflowType, _useDefaultWorkflowType);
@@ -934,11 +938,11 @@ namespace Dynamics.AX.Application
                     __tempStack.Pop();
                     if (__tempStack.Count <= 0)
                     {
-                        sageUnstack("canSubmitToWorkflow");
+                        removeCoCState("canSubmitToWorkflow");
                     }
                 }
             }
-            return canSubmitToWorkflowInner(_workflowType, _useDefaultWorkflowType);
+            return canSubmitToWorkflowCore(_workflowType, _useDefaultWorkflowType);
 
         }
     }

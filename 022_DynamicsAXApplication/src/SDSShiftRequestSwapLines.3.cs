@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHiddenAttribute]
             public static bool onk(SDSShiftRequestSwapLines instance)
             {
-                System.Collections.Generic.Stack<int> stack1 = instance.kzs("checkOverLapShift");
+                System.Collections.Generic.Stack<int> stack1 = instance._getPropertyOrCreateNew("checkOverLapShift");
 
                 if (stack1 != null && checkOverLapShiftList != null && stack1.Count != 0)
                 {
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHiddenAttribute]
             public static bool onl(SDSShiftRequestSwapLines instance)
             {
-                System.Collections.Generic.Stack<int> stack1 = instance.kzs("checkOverLapOff");
+                System.Collections.Generic.Stack<int> stack1 = instance._getPropertyOrCreateNew("checkOverLapOff");
 
                 if (stack1 != null && checkOverLapOffList != null && stack1.Count != 0)
                 {
@@ -679,7 +679,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHiddenAttribute]
             public static void ono(SDSShiftRequestSwapLines instance)
             {
-                System.Collections.Generic.Stack<int> stack1 = instance.kzs("initValue");
+                System.Collections.Generic.Stack<int> stack1 = instance._getPropertyOrCreateNew("initValue");
 
                 if (stack1 != null && initValueList != null && stack1.Count != 0)
                 {
@@ -725,7 +725,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHiddenAttribute]
             public static void onp(SDSShiftRequestSwapLines instance)
             {
-                System.Collections.Generic.Stack<int> stack1 = instance.kzs("getCurShift");
+                System.Collections.Generic.Stack<int> stack1 = instance._getPropertyOrCreateNew("getCurShift");
 
                 if (stack1 != null && getCurShiftList != null && stack1.Count != 0)
                 {
@@ -773,7 +773,7 @@ namespace Dynamics.AX.Application
             public static void onq(SDSShiftRequestSwapLines instance, 
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date _offDate, bool _insertDates, bool useDefaultInsertDates)
             {
-                System.Collections.Generic.Stack<int> stack1 = instance.kzs("checkOffDateValidity");
+                System.Collections.Generic.Stack<int> stack1 = instance._getPropertyOrCreateNew("checkOffDateValidity");
 
                 if (stack1 != null && checkOffDateValidityList != null && stack1.Count != 0)
                 {

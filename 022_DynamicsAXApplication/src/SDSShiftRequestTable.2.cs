@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    stack = lfh("allowCancel");
+                    stack = getCoCStack("allowCancel");
                     stack.Push(0);
                     return SDSShiftRequestTableCoCHelper.oow(this);
                 }
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 
                     if(stack.Count == 0)
                     {
-                        lfi("allowCancel");
+                        removeCoCStack("allowCancel");
                     }
                 }
             }
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    stack = lfh("getWorkflowVersionTable");
+                    stack = getCoCStack("getWorkflowVersionTable");
                     stack.Push(0);
                     return SDSShiftRequestTableCoCHelper.oox(this);
                 }
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
 
                     if(stack.Count == 0)
                     {
-                        lfi("getWorkflowVersionTable");
+                        removeCoCStack("getWorkflowVersionTable");
                     }
                 }
             }
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    stack = lfh("getRejectedWorkflowComments");
+                    stack = getCoCStack("getRejectedWorkflowComments");
                     stack.Push(0);
                     return SDSShiftRequestTableCoCHelper.ooy(this);
                 }
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
 
                     if(stack.Count == 0)
                     {
-                        lfi("getRejectedWorkflowComments");
+                        removeCoCStack("getRejectedWorkflowComments");
                     }
                 }
             }
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    stack = lfh("modifiedField");
+                    stack = getCoCStack("modifiedField");
                     stack.Push(0);
                     SDSShiftRequestTableCoCHelper.ooz(this, _fieldId);
                 }
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
 
                     if(stack.Count == 0)
                     {
-                        lfi("modifiedField");
+                        removeCoCStack("modifiedField");
                     }
                 }
             }
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    stack = lfh("validateField");
+                    stack = getCoCStack("validateField");
                     stack.Push(0);
                     return SDSShiftRequestTableCoCHelper.opa(this, _fieldIdToCheck);
                 }
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
 
                     if(stack.Count == 0)
                     {
-                        lfi("validateField");
+                        removeCoCStack("validateField");
                     }
                 }
             }

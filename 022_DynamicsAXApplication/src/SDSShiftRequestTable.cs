@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
             {
                 // The per-method stack tracks nesting so that re-entrant calls share one stack; it
                 // is removed only when the outermost call unwinds to depth 0.
-                invocationStack = this.GetInvocationStack("checkReasonCode");
+                invocationStack = this.getCoCStack("checkReasonCode");
                 invocationStack.Push(0);
                 return SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.oom(this);
             }
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("checkReasonCode");
+                    this.removeCoCStack("checkReasonCode");
                 }
             }
         }
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> invocationStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                invocationStack = this.GetInvocationStack("checkMandatoryComment");
+                invocationStack = this.getCoCStack("checkMandatoryComment");
                 invocationStack.Push(0);
                 return SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.oon(this);
             }
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("checkMandatoryComment");
+                    this.removeCoCStack("checkMandatoryComment");
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> invocationStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                invocationStack = this.GetInvocationStack("dialogButton");
+                invocationStack = this.getCoCStack("dialogButton");
                 invocationStack.Push(0);
                 SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.ooo(this);
             }
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("dialogButton");
+                    this.removeCoCStack("dialogButton");
                 }
             }
         }
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> invocationStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                invocationStack = this.GetInvocationStack("allowDelete");
+                invocationStack = this.getCoCStack("allowDelete");
                 invocationStack.Push(0);
                 return SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.oop(this);
             }
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("allowDelete");
+                    this.removeCoCStack("allowDelete");
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> invocationStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                invocationStack = this.GetInvocationStack("hasAttachment");
+                invocationStack = this.getCoCStack("hasAttachment");
                 invocationStack.Push(0);
                 return SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.ooq(this);
             }
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("hasAttachment");
+                    this.removeCoCStack("hasAttachment");
                 }
             }
         }
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> invocationStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                invocationStack = this.GetInvocationStack("noOfAttachments");
+                invocationStack = this.getCoCStack("noOfAttachments");
                 invocationStack.Push(0);
                 return SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.oor(this);
             }
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("noOfAttachments");
+                    this.removeCoCStack("noOfAttachments");
                 }
             }
         }
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> invocationStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                invocationStack = this.GetInvocationStack("isMandatoryAttachment");
+                invocationStack = this.getCoCStack("isMandatoryAttachment");
                 invocationStack.Push(0);
                 return SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.oos(this);
             }
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("isMandatoryAttachment");
+                    this.removeCoCStack("isMandatoryAttachment");
                 }
             }
         }
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> invocationStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                invocationStack = this.GetInvocationStack("insert");
+                invocationStack = this.getCoCStack("insert");
                 invocationStack.Push(0);
                 SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.oot(this);
             }
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("insert");
+                    this.removeCoCStack("insert");
                 }
             }
         }
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> invocationStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                invocationStack = this.GetInvocationStack("update");
+                invocationStack = this.getCoCStack("update");
                 invocationStack.Push(0);
                 SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.oou(this);
             }
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("update");
+                    this.removeCoCStack("update");
                 }
             }
         }
@@ -608,7 +608,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> invocationStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                invocationStack = this.GetInvocationStack("initWorkerLookupFromMobile");
+                invocationStack = this.getCoCStack("initWorkerLookupFromMobile");
                 invocationStack.Push(0);
                 return SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.oov(this, _hcmWorkerRecId, _useDefaultWorkerRecId);
             }
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application
                 invocationStack.Pop();
                 if (invocationStack.Count <= 0)
                 {
-                    this.CleanupInvocationStack("initWorkerLookupFromMobile");
+                    this.removeCoCStack("initWorkerLookupFromMobile");
                 }
             }
         }

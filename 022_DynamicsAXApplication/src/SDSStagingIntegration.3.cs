@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
 				}
 				return;
 			}
-			fur(_refRecid, a);
+			convertGeneralReqToTransBody(_refRecid, a);
 
         }
         [DebuggerHidden]

@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             // place.
             if (SDSStagingIntegrationCoCHelper.benefitsAndAllowancesList.Count <= 0)
             {
-                fuk();
+                benefitsAndAllowancesImpl();
                 return;
             }
             try

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                     }
                     if (Box.yesNo(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS", "@SDS4564"), this.AppUserId), DialogButton.No, LabelHelper.GetLabel("REX", "@REX4520190")) == (DialogButton.Yes))
                     {
-                        Dynamics.AX.Application.SDSUserInfo.changePasswordEmail();
+                        this.changePasswordEmail();
                     }
                 }
                 if ((_fieldId == Dynamics.AX.Application.SDSUserInfo.__k_Worker_ID))
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                     {
                         this.AppUserId = EdtHelper.GetEdtStringTruncated(__HcmWorker.PersonnelNumber, "SDSUserId");
                     }
-                    if (Dynamics.AX.Application.SDSUserInfo.isManager(this.Worker))
+                    if (this.isManager(this.Worker))
                     {
                         this.PermissionLevel = SDSPermissionLevel.Approver;
                     }
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        this.AppPassword = EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.SDSUserInfo.getPrimaryDocument(__HcmWorker), "SDSPasswordEncrypted");
+                        this.AppPassword = EdtHelper.GetEdtStringTruncated(this.getPrimaryDocument(__HcmWorker), "SDSPasswordEncrypted");
                     }
                 }
                 if ((SDSUserInfo.kkf != null))
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return Dynamics.AX.Application.SDSUserInfo.kmf(_userId, _resetType, _otpNumber, _newPassword, _newConfirmPassword);
+                return Dynamics.AX.Application.SDSUserInfo.ResetPasswordImpl(_userId, _resetType, _otpNumber, _newPassword, _newConfirmPassword);
             }
         }
     }

@@ -5,6 +5,7 @@ namespace Dynamics.AX.Application
     {
         UserDefined,
         Annual,
+        OneTime,
     }
 }
 
@@ -14,5 +15,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     {
         public const SDSPeriodicRequestSubmissionPeriodType UserDefined = SDSPeriodicRequestSubmissionPeriodType.UserDefined;
         public const SDSPeriodicRequestSubmissionPeriodType Annual = SDSPeriodicRequestSubmissionPeriodType.Annual;
+        public const SDSPeriodicRequestSubmissionPeriodType OneTime = SDSPeriodicRequestSubmissionPeriodType.OneTime;
     }
 }

@@ -4,6 +4,16 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
+    // The codes of a field in a field list: aggregates of a select.
+    public enum FieldListMode
+    {
+        Sum = 119,
+        Avg = 120,
+        Count = 121,
+        Min = 122,
+        Max = 123
+    }
+
     public partial class FieldList : IEnumerable
     {
         internal sealed class Entry

@@ -19,6 +19,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
+        public binNode logicalOr(exprNode _right)
+        {
+            return new binNode(this, _right, DbOperators.Or);
+        }
+
         internal int Operator
         {
             get { return this.op; }
@@ -161,6 +166,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         eq = 18
     }
 
+    public enum boolOp
+    {
+        and = 13,
+        or = 14
+    }
+
     public enum binOp
     {
         equal = 18,
@@ -289,5 +300,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         eq = 18,
         and = 13
+    }
+
+    public enum SQLBinaryOp
+    {
+        EqualsTo = 18
     }
 }

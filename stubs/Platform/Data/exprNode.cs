@@ -19,6 +19,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return null;
         }
 
+        // Comparison and joining nodes built from this one, as the operator codes of newBinNode.
+        public binNode EQ(exprNode _right) { return PredefinedFunctions.newBinNode(this, _right, DbOperators.Equal); }
+
+        public binNode NEQ(exprNode _right) { return PredefinedFunctions.newBinNode(this, _right, DbOperators.NotEqual); }
+
+        public binNode AND(exprNode _right) { return PredefinedFunctions.newBinNode(this, _right, DbOperators.And); }
+
         // The buffers the node reads from.
         internal virtual void CollectBuffers(System.Collections.Generic.ICollection<Common> buffers)
         {

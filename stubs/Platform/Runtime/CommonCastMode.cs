@@ -6,6 +6,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         Implicit = 0,
         Explicit = 1,
         HardCast = 2,
+        // A record cast to a table map.
+        Map = 3,
         // A flag added to a mode: a null buffer casts to null.
         AllowNullCursor = 4,
     }

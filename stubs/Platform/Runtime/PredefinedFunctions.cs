@@ -720,6 +720,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return (int)DateTime.UtcNow.TimeOfDay.TotalSeconds;
         }
 
+        public static Date Mkdate(int day, Microsoft.Dynamics.Ax.Xpp.AxShared.Month month, int year)
+        {
+            return Mkdate(day, (int)month, year);
+        }
+
         public static Date Mkdate(int day, int month, int year)
         {
             if (year < 100 && year >= 0)

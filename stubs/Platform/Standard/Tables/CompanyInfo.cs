@@ -51,6 +51,11 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        public static CompanyInfo findByCompany_IN(string _dataArea, bool _forUpdate = false)
+        {
+            return findDataArea(_dataArea, _forUpdate);
+        }
+
         public static CompanyInfo findRecId(long _recId, bool _forUpdate = false)
         {
             CompanyInfo record = new CompanyInfo();

@@ -80,6 +80,19 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The worker's position assignment valid at the given moment.
+        public static HcmPositionWorkerAssignment getActivePositionWorkerAssignment(long _worker, utcdatetime _asOfDateTime)
+        {
+            foreach (HcmPositionWorkerAssignment assignment in HcmPositionWorkerAssignment.assignmentsOf(__k_Worker_ID, _worker, _asOfDateTime))
+            {
+                if (assignment.ValidFrom.ValueUtc <= _asOfDateTime.ValueUtc && assignment.ValidTo.ValueUtc >= _asOfDateTime.ValueUtc)
+                {
+                    return assignment;
+                }
+            }
+            return new HcmPositionWorkerAssignment();
+        }
+
         // The worker's first assignment that starts after the given moment.
         public static HcmPositionWorkerAssignment getNearestFutureDatedPositionAssignment(long _worker, utcdatetime _fromDateTime)
         {

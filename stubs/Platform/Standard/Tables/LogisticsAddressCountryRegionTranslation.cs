@@ -80,5 +80,26 @@ namespace Dynamics.AX.Application
             record.EndFind();
             return record;
         }
+        // The translation with the given short or long name in the given language.
+        public static LogisticsAddressCountryRegionTranslation findByShortName(string _shortName, string _languageId, bool _forUpdate = false)
+        {
+            return findByNameAndLanguage(__k_ShortName_ID, _shortName, _languageId, _forUpdate);
+        }
+
+        public static LogisticsAddressCountryRegionTranslation findByLongName(string _longName, string _languageId, bool _forUpdate = false)
+        {
+            return findByNameAndLanguage(__k_LongName_ID, _longName, _languageId, _forUpdate);
+        }
+
+        private static LogisticsAddressCountryRegionTranslation findByNameAndLanguage(int _nameFieldId, string _name, string _languageId, bool _forUpdate)
+        {
+            LogisticsAddressCountryRegionTranslation record = new LogisticsAddressCountryRegionTranslation();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, _nameFieldId), new valueNode(_name), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_LanguageId_ID), new valueNode(_languageId), 18), 13), record);
+            record.EndFind();
+            return record;
+        }
     }
 }

@@ -6,6 +6,7 @@ namespace Dynamics.AX.Application
         OMBusinessUnit = 1,
         OMCostCenter,
         OMDepartment,
+        RetailChannel,
     }
 }
 
@@ -16,5 +17,10 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         public const OMOperatingUnitType OMBusinessUnit = OMOperatingUnitType.OMBusinessUnit;
         public const OMOperatingUnitType OMCostCenter = OMOperatingUnitType.OMCostCenter;
         public const OMOperatingUnitType OMDepartment = OMOperatingUnitType.OMDepartment;
+    }
+
+    public static partial class OMOperatingUnitType_Extension_Values
+    {
+        public const OMOperatingUnitType RetailChannel = OMOperatingUnitType.RetailChannel;
     }
 }
