@@ -1317,7 +1317,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs xppPrePostArgs = default;
             DRABETROAnnouncement announcement = default;
-            GanttColorTable color2 = default;
+            SDSGanttColorTable color2 = default;
             bool ret = false;
             DRABETROWorkerStoriesDC ret2;
             try
@@ -1346,14 +1346,14 @@ namespace Dynamics.AX.Application
 
                 DRABETROWorkerStoriesDC improvement = DRABETROWorkerStoriesDC.construct();
                 announcement = new DRABETROAnnouncement();
-                color2 = new GanttColorTable();
+                color2 = new SDSGanttColorTable();
                 announcement.Find(announcement.__tablehandle());
                 announcement.FirstOnly();
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(announcement, PredefinedFunctions.Fieldname2id(announcement.__tablehandle(), "RecId")), new valueNode(_announcement.DRABETROAnnouncement), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(announcement, DRABETROAnnouncement.__k_AnnouncementNature_ID), new valueNode((int) ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories), 18), 13), announcement);
                 announcement.EndFind();
                 color2.Find(color2.__tablehandle());
                 color2.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(color2, GanttColorTable.__k_color_ID), new valueNode(announcement.BackgroundColor), 18), color2);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(color2, SDSGanttColorTable.__k_color_ID), new valueNode(announcement.BackgroundColor), 18), color2);
                 color2.EndFind();
                 improvement.parmFromDate(announcement.FromDate);
                 improvement.parmToDate(announcement.ToDate);
@@ -1425,7 +1425,7 @@ namespace Dynamics.AX.Application
         public static DRABETROWorkerStoriesDC newTableFromRecordV2Core([In] DRABETROAnnouncement _announcement)
         {
             XppPrePostArgs xppPrePostArgs = default;
-            GanttColorTable color1 = default, color2 = default;
+            SDSGanttColorTable color1 = default, color2 = default;
             bool ret = false;
             DRABETROWorkerStoriesDC ret2;
             try
@@ -1453,8 +1453,8 @@ namespace Dynamics.AX.Application
                 }
 
                 DRABETROWorkerStoriesDC improvement = DRABETROWorkerStoriesDC.construct();
-                color1 = new GanttColorTable();
-                color2 = new GanttColorTable();
+                color1 = new SDSGanttColorTable();
+                color2 = new SDSGanttColorTable();
                 HcmWorker worker = HcmWorker.find(HcmWorker.userId2Worker((!string.IsNullOrEmpty(_announcement.createdBy) ? _announcement.createdBy : PredefinedFunctions.curusrid())));
                 DRABETROAnnouncementUserResponse response = new DRABETROAnnouncementUserResponse();
                 response.Find(response.__tablehandle());
@@ -1463,11 +1463,11 @@ namespace Dynamics.AX.Application
                 response.EndFind();
                 color1.Find(color1.__tablehandle());
                 color1.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(color1, GanttColorTable.__k_color_ID), new valueNode(_announcement.BackgroundColor), 18), color1);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(color1, SDSGanttColorTable.__k_color_ID), new valueNode(_announcement.BackgroundColor), 18), color1);
                 color1.EndFind();
                 color2.Find(color2.__tablehandle());
                 color2.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(color2, GanttColorTable.__k_color_ID), new valueNode(_announcement.TextColor), 18), color2);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(color2, SDSGanttColorTable.__k_color_ID), new valueNode(_announcement.TextColor), 18), color2);
                 color2.EndFind();
                 improvement.parmFromDate(_announcement.FromDate);
                 improvement.parmToDate(_announcement.ToDate);
@@ -2185,6 +2185,162 @@ namespace Dynamics.AX.Application
             public static List<Type> parmTextColorTypeList = new List<Type>(4);
             public static List<DRABETROWorkerStoriesDC.NewTableFromRecordDelegate> newTableFromRecordList = new List<DRABETROWorkerStoriesDC.NewTableFromRecordDelegate>(4);
             public static List<DRABETROWorkerStoriesDC.NewTableFromRecordV2Delegate> newTableFromRecordV2List = new List<DRABETROWorkerStoriesDC.NewTableFromRecordV2Delegate>(4);
+        }
+
+        [DebuggerHidden]
+        public Date parmFromDate()
+        {
+            return parmFromDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmFromDate(Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
+        [DebuggerHidden]
+        public Date parmToDate()
+        {
+            return parmToDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmToDate(Date _toDate)
+        {
+            return parmToDate(_toDate, false);
+        }
+
+        [DebuggerHidden]
+        public Date parmUserPostedDate()
+        {
+            return parmUserPostedDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmUserPostedDate(Date _userPostedDate)
+        {
+            return parmUserPostedDate(_userPostedDate, false);
+        }
+
+        [DebuggerHidden]
+        public string parmComments()
+        {
+            return parmComments(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmComments(string _comments)
+        {
+            return parmComments(_comments, false);
+        }
+
+        [DebuggerHidden]
+        public string parmBackGroundColor()
+        {
+            return parmBackGroundColor(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBackGroundColor(string _backGroundColor)
+        {
+            return parmBackGroundColor(_backGroundColor, false);
+        }
+
+        [DebuggerHidden]
+        public string parmImage()
+        {
+            return parmImage(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmImage(string _image)
+        {
+            return parmImage(_image, false);
+        }
+
+        [DebuggerHidden]
+        public string parmImageUserName()
+        {
+            return parmImageUserName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmImageUserName(string _imageUserName)
+        {
+            return parmImageUserName(_imageUserName, false);
+        }
+
+        [DebuggerHidden]
+        public string parmUserPostedName()
+        {
+            return parmUserPostedName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmUserPostedName(string _userPostedName)
+        {
+            return parmUserPostedName(_userPostedName, false);
+        }
+
+        [DebuggerHidden]
+        public string parmUserImage()
+        {
+            return parmUserImage(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmUserImage(string _userImage)
+        {
+            return parmUserImage(_userImage, false);
+        }
+
+        [DebuggerHidden]
+        public string parmCommentsAR()
+        {
+            return parmCommentsAR(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCommentsAR(string _commentsAR)
+        {
+            return parmCommentsAR(_commentsAR, false);
+        }
+
+        [DebuggerHidden]
+        public string parmTitleEn()
+        {
+            return parmTitleEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTitleEn(string _titleEn)
+        {
+            return parmTitleEn(_titleEn, false);
+        }
+
+        [DebuggerHidden]
+        public string parmTitleAR()
+        {
+            return parmTitleAR(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTitleAR(string _titleAr)
+        {
+            return parmTitleAR(_titleAr, false);
+        }
+
+        [DebuggerHidden]
+        public string parmTextColor()
+        {
+            return parmTextColor(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTextColor(string _textColor)
+        {
+            return parmTextColor(_textColor, false);
         }
     }
 

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoCMethodCallStack = null;
             try
             {
-                CoCMethodCallStack = getCoCMethodCallStack("updateFromToDateCtrls");
+                CoCMethodCallStack = cjw("updateFromToDateCtrls");
                 CoCMethodCallStack.Push(0);
                 return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.MPCalculateAttendance_updateFromToDateCtrls(this, _checkBoxControl);
             }
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                 CoCMethodCallStack.Pop();
                 if (CoCMethodCallStack.Count <= 0
                 )
-                    leaveCoCMethodScope("updateFromToDateCtrls");
+                    cjx("updateFromToDateCtrls");
             }
             }
             else
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoCMethodCallStack = null;
             try
             {
-                CoCMethodCallStack = getCoCMethodCallStack("dialogPostRun");
+                CoCMethodCallStack = cjw("dialogPostRun");
                 CoCMethodCallStack.Push(0);
                 MPCalculateAttendance.MPCalculateAttendanceCoCHelper.MPCalculateAttendance_dialogPostRun(this, dialog);
             }
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                 CoCMethodCallStack.Pop();
                 if (CoCMethodCallStack.Count <= 0
                 )
-                    leaveCoCMethodScope("dialogPostRun");
+                    cjx("dialogPostRun");
             }
             }
             else
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoCMethodCallStack = null;
             try
             {
-                CoCMethodCallStack = getCoCMethodCallStack("getFromDialog");
+                CoCMethodCallStack = cjw("getFromDialog");
                 CoCMethodCallStack.Push(0);
                 return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.MPCalculateAttendance_getFromDialog(this);
             }
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
                 CoCMethodCallStack.Pop();
                 if (CoCMethodCallStack.Count <= 0
                 )
-                    leaveCoCMethodScope("getFromDialog");
+                    cjx("getFromDialog");
             }
             }
             else
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoCMethodCallStack = null;
             try
             {
-                CoCMethodCallStack = getCoCMethodCallStack("init");
+                CoCMethodCallStack = cjw("init");
                 CoCMethodCallStack.Push(0);
                 return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.MPCalculateAttendance_init(this);
             }
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                 CoCMethodCallStack.Pop();
                 if (CoCMethodCallStack.Count <= 0
                 )
-                    leaveCoCMethodScope("init");
+                    cjx("init");
             }
             }
             else
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoCMethodCallStack = null;
             try
             {
-                CoCMethodCallStack = getCoCMethodCallStack("checkAllWorkersPenaltyTableLink");
+                CoCMethodCallStack = cjw("checkAllWorkersPenaltyTableLink");
                 CoCMethodCallStack.Push(0);
                 return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.MPCalculateAttendance_checkAllWorkersPenaltyTableLink(this);
             }
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
                 CoCMethodCallStack.Pop();
                 if (CoCMethodCallStack.Count <= 0
                 )
-                    leaveCoCMethodScope("checkAllWorkersPenaltyTableLink");
+                    cjx("checkAllWorkersPenaltyTableLink");
             }
             }
             else
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoCMethodCallStack = null;
             try
             {
-                CoCMethodCallStack = getCoCMethodCallStack("isLinkedWithPenaltyTable");
+                CoCMethodCallStack = cjw("isLinkedWithPenaltyTable");
                 CoCMethodCallStack.Push(0);
                 return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.MPCalculateAttendance_isLinkedWithPenaltyTable(this, _worker);
             }
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                 CoCMethodCallStack.Pop();
                 if (CoCMethodCallStack.Count <= 0
                 )
-                    leaveCoCMethodScope("isLinkedWithPenaltyTable");
+                    cjx("isLinkedWithPenaltyTable");
             }
             }
             else

@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 global::System.Collections.Generic.Stack<global::System.Int32> depth = default( global::System.Collections.Generic.Stack<global::System.Int32> );
                 try
                 {
-                    depth = overriddenCOCMethodCall( @"queryRun" );
+                    depth = cjw( @"queryRun" );
                     depth.Push( 0 );
                     return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.queryRun( this );
                 }
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                     depth.Pop();
                     if ( depth.Count <= 0 )
                     {
-                        exitOverriddenCOCMethodCall( @"queryRun" );
+                        cjx( @"queryRun" );
                     }
                 }
             }
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                 global::System.Collections.Generic.Stack<global::System.Int32> depth = default( global::System.Collections.Generic.Stack<global::System.Int32> );
                 try
                 {
-                    depth = overriddenCOCMethodCall( @"pack" );
+                    depth = cjw( @"pack" );
                     depth.Push( 0 );
                     return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.pack( this );
                 }
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                     depth.Pop();
                     if ( depth.Count <= 0 )
                     {
-                        exitOverriddenCOCMethodCall( @"pack" );
+                        cjx( @"pack" );
                     }
                 }
             }
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                 global::System.Collections.Generic.Stack<global::System.Int32> depth = default( global::System.Collections.Generic.Stack<global::System.Int32> );
                 try
                 {
-                    depth = overriddenCOCMethodCall( @"unpack" );
+                    depth = cjw( @"unpack" );
                     depth.Push( 0 );
                     return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.unpack( this, packedClass );
                 }
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                     depth.Pop();
                     if ( depth.Count <= 0 )
                     {
-                        exitOverriddenCOCMethodCall( @"unpack" );
+                        cjx( @"unpack" );
                     }
                 }
             }

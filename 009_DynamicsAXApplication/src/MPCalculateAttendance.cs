@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                 Stack<int> info = null;
                 try
                 {
-                    info = this.getChainOfCommandStack("canGoBatchJournal");
+                    info = cjw("canGoBatchJournal");
                     info.Push(0);
                     return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.invokeCanGoBatchJournal(this);
                 }
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                     info.Pop();
                     if (info.Count <= 0)
                     {
-                        this.removeChainOfCommandStack("canGoBatchJournal");
+                        cjx("canGoBatchJournal");
                     }
                 }
             }
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                 Stack<int> info2 = null;
                 try
                 {
-                    info2 = this.getChainOfCommandStack("dialog");
+                    info2 = cjw("dialog");
                     info2.Push(0);
                     return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.invokeDialog(this);
                 }
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
                     info2.Pop();
                     if (info2.Count <= 0)
                     {
-                        this.removeChainOfCommandStack("dialog");
+                        cjx("dialog");
                     }
                 }
             }
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                 Stack<int> info = null;
                 try
                 {
-                    info = this.getChainOfCommandStack("parmUseDateCode");
+                    info = cjw("parmUseDateCode");
                     info.Push(0);
                     return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.invokeParmUseDateCode(this, @_useDateCode, argchanged);
                 }
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                     info.Pop();
                     if (info.Count <= 0)
                     {
-                        this.removeChainOfCommandStack("parmUseDateCode");
+                        cjx("parmUseDateCode");
                     }
                 }
             }
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                 Stack<int> info = null;
                 try
                 {
-                    info = this.getChainOfCommandStack("parmFilterFromDate");
+                    info = cjw("parmFilterFromDate");
                     info.Push(0);
                     return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.invokeParmFilterFromDate(this, @_fromDate, argchanged);
                 }
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                     info.Pop();
                     if (info.Count <= 0)
                     {
-                        this.removeChainOfCommandStack("parmFilterFromDate");
+                        cjx("parmFilterFromDate");
                     }
                 }
             }
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
                 Stack<int> info = null;
                 try
                 {
-                    info = this.getChainOfCommandStack("parmFilterToDate");
+                    info = cjw("parmFilterToDate");
                     info.Push(0);
                     return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.invokeParmFilterToDate(this, @_toDate, argchanged);
                 }
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
                     info.Pop();
                     if (info.Count <= 0)
                     {
-                        this.removeChainOfCommandStack("parmFilterToDate");
+                        cjx("parmFilterToDate");
                     }
                 }
             }
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
                 Stack<int> info = null;
                 try
                 {
-                    info = this.getChainOfCommandStack("updateDateCtrls");
+                    info = cjw("updateDateCtrls");
                     info.Push(0);
                     return MPCalculateAttendance.MPCalculateAttendanceCoCHelper.invokeUpdateDateCtrls(this, _checkBoxControl);
                 }
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
                     info.Pop();
                     if (info.Count <= 0)
                     {
-                        this.removeChainOfCommandStack("updateDateCtrls");
+                        cjx("updateDateCtrls");
                     }
                 }
             }

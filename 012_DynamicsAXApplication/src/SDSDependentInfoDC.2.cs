@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
 				// The stack is shared per member name. Each nested entry pushes and each exit
 				// pops, so extensions that call back into this member can be told apart from the
 				// outermost call.
-				circularCounterBreaker = CircularCounterBreaker("parmMedicalInsuranceCover");
+				circularCounterBreaker = callingCountStack("parmMedicalInsuranceCover");
 				circularCounterBreaker.Push(0);
 				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmMedicalInsuranceCover(this, _medicalInsuranceCover, e);
 			}
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
 				// the counter. Releasing it earlier would reset the nesting state while inner
 				// calls are still running.
 				if (circularCounterBreaker.Count <= 0)
-					ReleaseCircularCounterBreaker("parmMedicalInsuranceCover");
+					removeMethodFromCountList("parmMedicalInsuranceCover");
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
 			circularCounterBreaker = default;
 			try
 			{
-				circularCounterBreaker = CircularCounterBreaker("parmRelationShip");
+				circularCounterBreaker = callingCountStack("parmRelationShip");
 				circularCounterBreaker.Push(0);
 				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmRelationShip(this, _relationShip, e);
 			}
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
 			{
 					circularCounterBreaker.Pop();
 				if (circularCounterBreaker.Count <= 0)
-					ReleaseCircularCounterBreaker("parmRelationShip");
+					removeMethodFromCountList("parmRelationShip");
 			}
 		}
 
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
 			circularCounterBreaker = default;
 			try
 			{
-				circularCounterBreaker = CircularCounterBreaker("parmTicketsCover");
+				circularCounterBreaker = callingCountStack("parmTicketsCover");
 				circularCounterBreaker.Push(0);
 				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmTicketsCover(this, _ticketsCover, e);
 			}
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
 			{
 					circularCounterBreaker.Pop();
 				if (circularCounterBreaker.Count <= 0)
-					ReleaseCircularCounterBreaker("parmTicketsCover");
+					removeMethodFromCountList("parmTicketsCover");
 			}
 		}
 
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
 			circularCounterBreaker = default;
 			try
 			{
-				circularCounterBreaker = CircularCounterBreaker("parmHasAttachment");
+				circularCounterBreaker = callingCountStack("parmHasAttachment");
 				circularCounterBreaker.Push(0);
 				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmHasAttachment(this, _hasAttachment, e);
 			}
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
 			{
 					circularCounterBreaker.Pop();
 				if (circularCounterBreaker.Count <= 0)
-					ReleaseCircularCounterBreaker("parmHasAttachment");
+					removeMethodFromCountList("parmHasAttachment");
 			}
 		}
 
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
 			circularCounterBreaker = default;
 			try
 			{
-				circularCounterBreaker = CircularCounterBreaker("parmNoOfAttachment");
+				circularCounterBreaker = callingCountStack("parmNoOfAttachment");
 				circularCounterBreaker.Push(0);
 				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmNoOfAttachment(this, _noOfAttachment, e);
 			}
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
 			{
 					circularCounterBreaker.Pop();
 				if (circularCounterBreaker.Count <= 0)
-					ReleaseCircularCounterBreaker("parmNoOfAttachment");
+					removeMethodFromCountList("parmNoOfAttachment");
 			}
 		}
 
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
 			circularCounterBreaker = default;
 			try
 			{
-				circularCounterBreaker = CircularCounterBreaker("parmGender");
+				circularCounterBreaker = callingCountStack("parmGender");
 				circularCounterBreaker.Push(0);
 				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmGender(this, _gender, e);
 			}
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
 			{
 					circularCounterBreaker.Pop();
 				if (circularCounterBreaker.Count <= 0)
-					ReleaseCircularCounterBreaker("parmGender");
+					removeMethodFromCountList("parmGender");
 			}
 		}
 
@@ -706,12 +706,12 @@ namespace Dynamics.AX.Application
 			// The Hijri birth date is held as a plain string. Nothing here parses or validates its
 			// format.
 			if (SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmHijriBirthDateList.Count <= 0)
-				return parmHijriBirthDateCore(_hijriBirthDate, e);
+				return parmHijriBirthDate_Base(_hijriBirthDate, e);
 			System.Collections.Generic.Stack<int>
 			circularCounterBreaker = default;
 			try
 			{
-				circularCounterBreaker = CircularCounterBreaker("parmHijriBirthDate");
+				circularCounterBreaker = callingCountStack("parmHijriBirthDate");
 				circularCounterBreaker.Push(0);
 				// Registered extensions run through the helper, which ends at the core body. The
 				// counter above tracks re-entry through that chain.
@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application
 			{
 					circularCounterBreaker.Pop();
 				if (circularCounterBreaker.Count <= 0)
-					ReleaseCircularCounterBreaker("parmHijriBirthDate");
+					removeMethodFromCountList("parmHijriBirthDate");
 			}
 		}
 	}

@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 {
                     // The per-method stack tracks nesting depth, so a wrapper that calls back into
                     // this accessor does not release the event state early.
-                    _parms = this.initParmEvent("parmMedInsuranceCover");
+                    _parms = this.callingCountStack("parmMedInsuranceCover");
 
                     _parms.Push(0);
                     return SDSDependentInfoDCCoCHelper.parmMedInsuranceCover_intercept(this, _medInsuranceCover, e);
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
 
                     if (_parms.Count <= 0)
                     {
-                        this.releaseParmEvent("parmMedInsuranceCover");
+                        this.removeMethodFromCountList("parmMedInsuranceCover");
                     }
                 }
             }
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    _parms = this.initParmEvent("parmRelationShipType");
+                    _parms = this.callingCountStack("parmRelationShipType");
 
                     _parms.Push(0);
                     return SDSDependentInfoDCCoCHelper.parmRelationShipType_intercept(this, _relationShipType, e);
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
 
                     if (_parms.Count <= 0)
                     {
-                        this.releaseParmEvent("parmRelationShipType");
+                        this.removeMethodFromCountList("parmRelationShipType");
                     }
                 }
             }
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    _parms = this.initParmEvent("parmCountryRegionId");
+                    _parms = this.callingCountStack("parmCountryRegionId");
 
                     _parms.Push(0);
                     return SDSDependentInfoDCCoCHelper.parmCountryRegionId_intercept(this, _countryRegionId, e);
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
 
                     if (_parms.Count <= 0)
                     {
-                        this.releaseParmEvent("parmCountryRegionId");
+                        this.removeMethodFromCountList("parmCountryRegionId");
                     }
                 }
             }
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    _parms = this.initParmEvent("parmWorker");
+                    _parms = this.callingCountStack("parmWorker");
 
                     _parms.Push(0);
                     return SDSDependentInfoDCCoCHelper.parmWorker_intercept(this, _worker, e);
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
 
                     if (_parms.Count <= 0)
                     {
-                        this.releaseParmEvent("parmWorker");
+                        this.removeMethodFromCountList("parmWorker");
                     }
                 }
             }
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    _parms = this.initParmEvent("parmRecId");
+                    _parms = this.callingCountStack("parmRecId");
 
                     _parms.Push(0);
                     return SDSDependentInfoDCCoCHelper.parmRecId_intercept(this, _recId, e);
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
 
                     if (_parms.Count <= 0)
                     {
-                        this.releaseParmEvent("parmRecId");
+                        this.removeMethodFromCountList("parmRecId");
                     }
                 }
             }
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    _parms = this.initParmEvent("parmTableId");
+                    _parms = this.callingCountStack("parmTableId");
 
                     _parms.Push(0);
                     return SDSDependentInfoDCCoCHelper.parmTableId_intercept(this, _tableId, e);
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
 
                     if (_parms.Count <= 0)
                     {
-                        this.releaseParmEvent("parmTableId");
+                        this.removeMethodFromCountList("parmTableId");
                     }
                 }
             }
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    _parms = this.initParmEvent("parmCountryShortName");
+                    _parms = this.callingCountStack("parmCountryShortName");
 
                     _parms.Push(0);
                     return SDSDependentInfoDCCoCHelper.parmCountryShortName_intercept(this, _countryShortName, e);
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
 
                     if (_parms.Count <= 0)
                     {
-                        this.releaseParmEvent("parmCountryShortName");
+                        this.removeMethodFromCountList("parmCountryShortName");
                     }
                 }
             }

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
             // extension chain, which is expected to reach parmAttachmentfileCore at its end; with
             // no extensions the core runs directly.
             if (SDSDependentInfoDCCoCHelper.parmAttachmentfileList.Count > 0)
-            { Stack<int> callStack = dgy("parmAttachmentfile"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lng(this, _attachmentfile, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) dgz("parmAttachmentfile"); } } else { return parmAttachmentfileCore(_attachmentfile, useCurrentValue); }
+            { Stack<int> callStack = callingCountStack("parmAttachmentfile"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lng(this, _attachmentfile, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) removeMethodFromCountList("parmAttachmentfile"); } } else { return parmAttachmentfileCore(_attachmentfile, useCurrentValue); }
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
             // Same dispatch as the attachment file accessor: the extension chain when extensions
             // exist, otherwise the core method.
             if (SDSDependentInfoDCCoCHelper.parmAttachmentWebList.Count > 0)
-            { Stack<int> callStack = dgy("parmAttachmentWeb"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnh(this, _attachmentWeb, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) dgz("parmAttachmentWeb"); } } else { return parmAttachmentWebCore(_attachmentWeb, useCurrentValue); }
+            { Stack<int> callStack = callingCountStack("parmAttachmentWeb"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnh(this, _attachmentWeb, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) removeMethodFromCountList("parmAttachmentWeb"); } } else { return parmAttachmentWebCore(_attachmentWeb, useCurrentValue); }
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                 _approvalStatus = approvalStatus;
             }
             if (SDSDependentInfoDCCoCHelper.parmApprovalStatusList.Count > 0)
-            { Stack<int> callStack = dgy("parmApprovalStatus"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lni(this, _approvalStatus, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) dgz("parmApprovalStatus"); } } else { return parmApprovalStatusCore(_approvalStatus, useCurrentValue); }
+            { Stack<int> callStack = callingCountStack("parmApprovalStatus"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lni(this, _approvalStatus, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) removeMethodFromCountList("parmApprovalStatus"); } } else { return parmApprovalStatusCore(_approvalStatus, useCurrentValue); }
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
             // Same dispatch pattern: the extension chain when parmAssingedToList holds entries,
             // otherwise parmAssingedToCore.
             if (SDSDependentInfoDCCoCHelper.parmAssingedToList.Count > 0)
-            { Stack<int> callStack = dgy("parmAssingedTo"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnj(this, _assingedTo, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) dgz("parmAssingedTo"); } } else { return parmAssingedToCore(_assingedTo, useCurrentValue); }
+            { Stack<int> callStack = callingCountStack("parmAssingedTo"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnj(this, _assingedTo, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) removeMethodFromCountList("parmAssingedTo"); } } else { return parmAssingedToCore(_assingedTo, useCurrentValue); }
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                 _allowDelete = allowDelete;
             }
             if (SDSDependentInfoDCCoCHelper.parmAllowDeleteList.Count > 0)
-            { Stack<int> callStack = dgy("parmAllowDelete"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnk(this, _allowDelete, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) dgz("parmAllowDelete"); } } else { return parmAllowDeleteCore(_allowDelete, useCurrentValue); }
+            { Stack<int> callStack = callingCountStack("parmAllowDelete"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnk(this, _allowDelete, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) removeMethodFromCountList("parmAllowDelete"); } } else { return parmAllowDeleteCore(_allowDelete, useCurrentValue); }
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                 _allowEdit = allowEdit;
             }
             if (SDSDependentInfoDCCoCHelper.parmAllowEditList.Count > 0)
-            { Stack<int> callStack = dgy("parmAllowEdit"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnl(this, _allowEdit, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) dgz("parmAllowEdit"); } } else { return parmAllowEditCore(_allowEdit, useCurrentValue); }
+            { Stack<int> callStack = callingCountStack("parmAllowEdit"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnl(this, _allowEdit, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) removeMethodFromCountList("parmAllowEdit"); } } else { return parmAllowEditCore(_allowEdit, useCurrentValue); }
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                 _allowCancel = allowCancel;
             }
             if (SDSDependentInfoDCCoCHelper.parmAllowCancelList.Count > 0)
-            { Stack<int> callStack = dgy("parmAllowCancel"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnm(this, _allowCancel, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) dgz("parmAllowCancel"); } } else { return parmAllowCancelCore(_allowCancel, useCurrentValue); }
+            { Stack<int> callStack = callingCountStack("parmAllowCancel"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnm(this, _allowCancel, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) removeMethodFromCountList("parmAllowCancel"); } } else { return parmAllowCancelCore(_allowCancel, useCurrentValue); }
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
             // With registered extensions the call goes through the chain; otherwise it goes
             // directly to dgt with the same arguments.
             if (SDSDependentInfoDCCoCHelper.parmSpecialNeedsdList.Count > 0)
-            { Stack<int> callStack = dgy("parmSpecialNeedsd"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnn(this, _specialNeeds, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) dgz("parmSpecialNeedsd"); } } else { return dgt(_specialNeeds, useCurrentValue); }
+            { Stack<int> callStack = callingCountStack("parmSpecialNeedsd"); callStack.Push(0); try { return SDSDependentInfoDCCoCHelper.lnn(this, _specialNeeds, useCurrentValue); } finally { callStack.Pop(); if (callStack.Count <= 0) removeMethodFromCountList("parmSpecialNeedsd"); } } else { return dgt(_specialNeeds, useCurrentValue); }
         }
 
     }

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                 // Without a stack for this method, or with no registered wrappers, or with an
                 // empty stack, there is no chain to walk and the call goes straight to the base
                 // accessor.
-                if ((stack = instance.dgy(@"parmNoOfAttachment")) != null && parmNoOfAttachmentList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmNoOfAttachment")) != null && parmNoOfAttachmentList != null && stack.Count != 0)
                 {
                     int i;
                     // An index at or past the end of the wrapper list means every wrapper has
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                             // of the outer call and only the position inside the chain moves.
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgc(value, hasValue);
+                            return instance.parmNoOfAttachmentCore(value, hasValue);
                         }
                         // The index is advanced past the chosen wrapper before it is invoked. When
                         // that wrapper calls next, the walk carries on with the following entry.
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
                 }
                 // hasValue reaches only the base accessor. Wrappers take just the instance and the
                 // value, so they cannot tell whether the caller supplied an argument.
-                return instance.dgc(value, hasValue);
+                return instance.parmNoOfAttachmentCore(value, hasValue);
             }
             
             /// <summary>
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
             public static string lmx(SDSDependentInfoDC instance, string value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmGender")) != null && parmGenderList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmGender")) != null && parmGenderList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmGenderList.Count)
@@ -83,14 +83,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgd(value, hasValue);
+                            return instance.parmGenderCore(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmGenderList[i](instance, value);
                     }
                 }
-                return instance.dgd(value, hasValue);
+                return instance.parmGenderCore(value, hasValue);
             }
             
             /// <summary>
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
             public static string lmy(SDSDependentInfoDC instance, string value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmHijriBirthDate")) != null && parmHijriBirthDateList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmHijriBirthDate")) != null && parmHijriBirthDateList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmHijriBirthDateList.Count)
@@ -113,14 +113,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dge(value, hasValue);
+                            return instance.parmHijriBirthDate_Base(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmHijriBirthDateList[i](instance, value);
                     }
                 }
-                return instance.dge(value, hasValue);
+                return instance.parmHijriBirthDate_Base(value, hasValue);
             }
             
             /// <summary>
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
             public static NoYes lmz(SDSDependentInfoDC instance, NoYes value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmMedInsuranceCover")) != null && parmMedInsuranceCoverList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmMedInsuranceCover")) != null && parmMedInsuranceCoverList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmMedInsuranceCoverList.Count)
@@ -143,14 +143,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgf(value, hasValue);
+                            return instance.parmMedInsuranceCover_Base(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmMedInsuranceCoverList[i](instance, value);
                     }
                 }
-                return instance.dgf(value, hasValue);
+                return instance.parmMedInsuranceCover_Base(value, hasValue);
             }
             
             /// <summary>
@@ -161,10 +161,10 @@ namespace Dynamics.AX.Application
             public static string lna(SDSDependentInfoDC instance, string value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmRelationShipType")) != null && lmm != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmRelationShipType")) != null && parmRelationShipTypeDelegateList != null && stack.Count != 0)
                 {
                     int i;
-                    if ((i = stack.Peek()) < lmm.Count)
+                    if ((i = stack.Peek()) < parmRelationShipTypeDelegateList.Count)
                     {
                         // The type list is bounded by its own count, and the wrapper list by lmm's
                         // count. If the two counts differ, the check at the next step is what
@@ -173,18 +173,18 @@ namespace Dynamics.AX.Application
                         {
                             i++;
                         }
-                        if (i >= lmm.Count)
+                        if (i >= parmRelationShipTypeDelegateList.Count)
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgg(value, hasValue);
+                            return instance.parmRelationShipType_Base(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
-                        return lmm[i](instance, value);
+                        return parmRelationShipTypeDelegateList[i](instance, value);
                     }
                 }
-                return instance.dgg(value, hasValue);
+                return instance.parmRelationShipType_Base(value, hasValue);
             }
             
             /// <summary>
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             public static string lnb(SDSDependentInfoDC instance, string value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmCountryRegionId")) != null && parmCountryRegionIdList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmCountryRegionId")) != null && parmCountryRegionIdList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmCountryRegionIdList.Count)
@@ -207,14 +207,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgh(value, hasValue);
+                            return instance.parmCountryRegionId_Base(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmCountryRegionIdList[i](instance, value);
                     }
                 }
-                return instance.dgh(value, hasValue);
+                return instance.parmCountryRegionId_Base(value, hasValue);
             }
             
             /// <summary>
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
             public static long lnc(SDSDependentInfoDC instance, long value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmWorker")) != null && parmWorkerList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmWorker")) != null && parmWorkerList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmWorkerList.Count)
@@ -237,14 +237,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgi(value, hasValue);
+                            return instance.parmWorker_Base(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmWorkerList[i](instance, value);
                     }
                 }
-                return instance.dgi(value, hasValue);
+                return instance.parmWorker_Base(value, hasValue);
             }
             
             /// <summary>
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             public static long lnd(SDSDependentInfoDC instance, long value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmRecId")) != null && parmRecIdList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmRecId")) != null && parmRecIdList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmRecIdList.Count)
@@ -267,14 +267,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgj(value, hasValue);
+                            return instance.parmRecId_Base(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmRecIdList[i](instance, value);
                     }
                 }
-                return instance.dgj(value, hasValue);
+                return instance.parmRecId_Base(value, hasValue);
             }
             
             /// <summary>
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
             public static int lne(SDSDependentInfoDC instance, int value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmTableId")) != null && parmTableIdList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmTableId")) != null && parmTableIdList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmTableIdList.Count)
@@ -297,14 +297,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgk(value, hasValue);
+                            return instance.parmTableId_Base(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmTableIdList[i](instance, value);
                     }
                 }
-                return instance.dgk(value, hasValue);
+                return instance.parmTableId_Base(value, hasValue);
             }
             
             /// <summary>
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
             public static string lnf(SDSDependentInfoDC instance, string value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmCountryShortName")) != null && parmCountryShortNameList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmCountryShortName")) != null && parmCountryShortNameList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmCountryShortNameList.Count)
@@ -327,14 +327,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgl(value, hasValue);
+                            return instance.parmCountryShortName_Base(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmCountryShortNameList[i](instance, value);
                     }
                 }
-                return instance.dgl(value, hasValue);
+                return instance.parmCountryShortName_Base(value, hasValue);
             }
             
             /// <summary>
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
             public static string lng(SDSDependentInfoDC instance, string value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmAttachmentfile")) != null && parmAttachmentfileList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmAttachmentfile")) != null && parmAttachmentfileList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmAttachmentfileList.Count)
@@ -357,14 +357,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgm(value, hasValue);
+                            return instance.parmAttachmentfileCore(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmAttachmentfileList[i](instance, value);
                     }
                 }
-                return instance.dgm(value, hasValue);
+                return instance.parmAttachmentfileCore(value, hasValue);
             }
             
             /// <summary>
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
             public static SDSAttachmentWeb lnh(SDSDependentInfoDC instance, SDSAttachmentWeb value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmAttachmentWeb")) != null && parmAttachmentWebList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmAttachmentWeb")) != null && parmAttachmentWebList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmAttachmentWebList.Count)
@@ -387,14 +387,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgn(value, hasValue);
+                            return instance.parmAttachmentWebCore(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmAttachmentWebList[i](instance, value);
                     }
                 }
-                return instance.dgn(value, hasValue);
+                return instance.parmAttachmentWebCore(value, hasValue);
             }
             
             /// <summary>
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
             public static HcmApprovalStatus lni(SDSDependentInfoDC instance, HcmApprovalStatus value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmApprovalStatus")) != null && parmApprovalStatusList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmApprovalStatus")) != null && parmApprovalStatusList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmApprovalStatusList.Count)
@@ -417,14 +417,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgo(value, hasValue);
+                            return instance.parmApprovalStatusCore(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmApprovalStatusList[i](instance, value);
                     }
                 }
-                return instance.dgo(value, hasValue);
+                return instance.parmApprovalStatusCore(value, hasValue);
             }
             
             /// <summary>
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
             public static string lnj(SDSDependentInfoDC instance, string value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmAssingedTo")) != null && parmAssingedToList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmAssingedTo")) != null && parmAssingedToList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmAssingedToList.Count)
@@ -448,14 +448,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgp(value, hasValue);
+                            return instance.parmAssingedToCore(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmAssingedToList[i](instance, value);
                     }
                 }
-                return instance.dgp(value, hasValue);
+                return instance.parmAssingedToCore(value, hasValue);
             }
             
             /// <summary>
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
             public static NoYes lnk(SDSDependentInfoDC instance, NoYes value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmAllowDelete")) != null && parmAllowDeleteList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmAllowDelete")) != null && parmAllowDeleteList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmAllowDeleteList.Count)
@@ -478,14 +478,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgq(value, hasValue);
+                            return instance.parmAllowDeleteCore(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmAllowDeleteList[i](instance, value);
                     }
                 }
-                return instance.dgq(value, hasValue);
+                return instance.parmAllowDeleteCore(value, hasValue);
             }
             
             /// <summary>
@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
             public static NoYes lnl(SDSDependentInfoDC instance, NoYes value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmAllowEdit")) != null && parmAllowEditList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmAllowEdit")) != null && parmAllowEditList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmAllowEditList.Count)
@@ -508,14 +508,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgr(value, hasValue);
+                            return instance.parmAllowEditCore(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmAllowEditList[i](instance, value);
                     }
                 }
-                return instance.dgr(value, hasValue);
+                return instance.parmAllowEditCore(value, hasValue);
             }
             
             /// <summary>
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
             public static NoYes lnm(SDSDependentInfoDC instance, NoYes value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmAllowCancel")) != null && parmAllowCancelList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmAllowCancel")) != null && parmAllowCancelList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmAllowCancelList.Count)
@@ -538,14 +538,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(i);
-                            return instance.dgs(value, hasValue);
+                            return instance.parmAllowCancelCore(value, hasValue);
                         }
                         stack.Pop();
                         stack.Push(i + 1);
                         return parmAllowCancelList[i](instance, value);
                     }
                 }
-                return instance.dgs(value, hasValue);
+                return instance.parmAllowCancelCore(value, hasValue);
             }
             
             /// <summary>
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
             public static NoYes lnn(SDSDependentInfoDC instance, NoYes value, bool hasValue)
             {
                 Stack<int> stack;
-                if ((stack = instance.dgy(@"parmSpecialNeedsd")) != null && parmSpecialNeedsdList != null && stack.Count != 0)
+                if ((stack = instance.callingCountStack(@"parmSpecialNeedsd")) != null && parmSpecialNeedsdList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < parmSpecialNeedsdList.Count)

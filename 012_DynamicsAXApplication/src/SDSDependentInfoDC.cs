@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int> this_stack = default(System.Collections.Generic.Stack<int>);
 				try
 				{
-					this_stack = ____getFromStack("parmArabicName");
+					this_stack = callingCountStack("parmArabicName");
 					this_stack.Push(0);
 					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmArabicName(this, _arabicName, _arabicNameSet);
 				}
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
 				{
 					this_stack.Pop();
 					if (this_stack.Count <= 0)
-						____cleanUpStack("parmArabicName");
+						removeMethodFromCountList("parmArabicName");
 				}
 			}
 			return parmArabicNameImpl(_arabicName, _arabicNameSet);
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int> this_stack = default(System.Collections.Generic.Stack<int>);
 				try
 				{
-					this_stack = ____getFromStack("parmBirthDate");
+					this_stack = callingCountStack("parmBirthDate");
 					this_stack.Push(0);
 					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmBirthDate(this, _birthDate, _birthDateSet);
 				}
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
 				{
 					this_stack.Pop();
 					if (this_stack.Count <= 0)
-						____cleanUpStack("parmBirthDate");
+						removeMethodFromCountList("parmBirthDate");
 				}
 			}
 			return parmBirthDateImpl(_birthDate, _birthDateSet);
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int> this_stack = default(System.Collections.Generic.Stack<int>);
 				try
 				{
-					this_stack = ____getFromStack("parmDependentId");
+					this_stack = callingCountStack("parmDependentId");
 					this_stack.Push(0);
 					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmDependentId(this, _dependentId, _dependentIdSet);
 				}
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
 				{
 					this_stack.Pop();
 					if (this_stack.Count <= 0)
-						____cleanUpStack("parmDependentId");
+						removeMethodFromCountList("parmDependentId");
 				}
 			}
 			return parmDependentIdImpl(_dependentId, _dependentIdSet);
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int> this_stack = default(System.Collections.Generic.Stack<int>);
 				try
 				{
-					this_stack = ____getFromStack("parmDependentNumber");
+					this_stack = callingCountStack("parmDependentNumber");
 					this_stack.Push(0);
 					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmDependentNumber(this, _dependentNumber, _dependentNumberSet);
 				}
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
 				{
 					this_stack.Pop();
 					if (this_stack.Count <= 0)
-						____cleanUpStack("parmDependentNumber");
+						removeMethodFromCountList("parmDependentNumber");
 				}
 			}
 			return parmDependentNumberImpl(_dependentNumber, _dependentNumberSet);
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int> this_stack = default(System.Collections.Generic.Stack<int>);
 				try
 				{
-					this_stack = ____getFromStack("parmEnglishName");
+					this_stack = callingCountStack("parmEnglishName");
 					this_stack.Push(0);
 					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmEnglishName(this, _englishName, _englishNameSet);
 				}
@@ -552,10 +552,10 @@ namespace Dynamics.AX.Application
 				{
 					this_stack.Pop();
 					if (this_stack.Count <= 0)
-						____cleanUpStack("parmEnglishName");
+						removeMethodFromCountList("parmEnglishName");
 				}
 			}
-			return parmEnglishNameImpl(_englishName, _englishNameSet);
+			return parmEnglishNameCore(_englishName, _englishNameSet);
 		}
 	}
 }

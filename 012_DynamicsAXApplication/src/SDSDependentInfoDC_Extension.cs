@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> pc;
                 // A null stack means no chain is being tracked for this call, so the method goes
                 // straight to the base accessor at the bottom.
-                System.Collections.Generic.Stack<int> position = pc = instance.dgy("parmArabicName");
+                System.Collections.Generic.Stack<int> position = pc = instance.callingCountStack("parmArabicName");
                 if (pc != null && SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmArabicNameList != null)
                 {
                     if (position.Count != 0)
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                                 // accessor.
                                 position.Pop();
                                 position.Push(i);
-                                result = instance.dft(arg0, e);
+                                result = instance.parmArabicNameImpl(arg0, e);
                             }
 
                             return result;
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
 
                 // This is the fallback when there is no stack, the stack is empty, or the cursor
                 // is already at or past the end of the chain.
-                return instance.dft(arg0, e);
+                return instance.parmArabicNameImpl(arg0, e);
             }
 
             /// <summary>
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmBirthDateNext(SDSDependentInfoDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> pc;
-                System.Collections.Generic.Stack<int> position = pc = instance.dgy("parmBirthDate");
+                System.Collections.Generic.Stack<int> position = pc = instance.callingCountStack("parmBirthDate");
                 if (pc != null && SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmBirthDateList != null)
                 {
                     if (position.Count != 0)
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                             {
                                 position.Pop();
                                 position.Push(i);
-                                result = instance.dfu(arg0, e);
+                                result = instance.parmBirthDateImpl(arg0, e);
                             }
 
                             return result;
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dfu(arg0, e);
+                return instance.parmBirthDateImpl(arg0, e);
             }
 
             /// <summary>
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
             public static string parmDependentIdNext(SDSDependentInfoDC instance, string arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> pc;
-                System.Collections.Generic.Stack<int> position = pc = instance.dgy("parmDependentId");
+                System.Collections.Generic.Stack<int> position = pc = instance.callingCountStack("parmDependentId");
                 if (pc != null && SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmDependentIdList != null)
                 {
                     if (position.Count != 0)
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                             {
                                 position.Pop();
                                 position.Push(i);
-                                result = instance.dfv(arg0, e);
+                                result = instance.parmDependentIdImpl(arg0, e);
                             }
 
                             return result;
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dfv(arg0, e);
+                return instance.parmDependentIdImpl(arg0, e);
             }
 
             /// <summary>
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
             public static string parmDependentNumberNext(SDSDependentInfoDC instance, string arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> pc;
-                System.Collections.Generic.Stack<int> position = pc = instance.dgy("parmDependentNumber");
+                System.Collections.Generic.Stack<int> position = pc = instance.callingCountStack("parmDependentNumber");
                 if (pc != null && SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmDependentNumberList != null)
                 {
                     if (position.Count != 0)
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
                             {
                                 position.Pop();
                                 position.Push(i);
-                                result = instance.dfw(arg0, e);
+                                result = instance.parmDependentNumberImpl(arg0, e);
                             }
 
                             return result;
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dfw(arg0, e);
+                return instance.parmDependentNumberImpl(arg0, e);
             }
 
             /// <summary>
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
             public static string parmEnglishNameNext(SDSDependentInfoDC instance, string arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> pc;
-                System.Collections.Generic.Stack<int> position = pc = instance.dgy("parmEnglishName");
+                System.Collections.Generic.Stack<int> position = pc = instance.callingCountStack("parmEnglishName");
                 if (pc != null && SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmEnglishNameList != null)
                 {
                     if (position.Count != 0)
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                             {
                                 position.Pop();
                                 position.Push(i);
-                                result = instance.dfx(arg0, e);
+                                result = instance.parmEnglishNameCore(arg0, e);
                             }
 
                             return result;
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dfx(arg0, e);
+                return instance.parmEnglishNameCore(arg0, e);
             }
 
             /// <summary>
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.NoYes parmMedicalInsuranceCoverNext(SDSDependentInfoDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> pc;
-                System.Collections.Generic.Stack<int> position = pc = instance.dgy("parmMedicalInsuranceCover");
+                System.Collections.Generic.Stack<int> position = pc = instance.callingCountStack("parmMedicalInsuranceCover");
                 if (pc != null && SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmMedicalInsuranceCoverList != null)
                 {
                     if (position.Count != 0)
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
                             {
                                 position.Pop();
                                 position.Push(i);
-                                result = instance.dfy(arg0, e);
+                                result = instance.parmMedicalInsuranceCoverCore(arg0, e);
                             }
 
                             return result;
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dfy(arg0, e);
+                return instance.parmMedicalInsuranceCoverCore(arg0, e);
             }
 
             /// <summary>
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             public static string parmRelationShipNext(SDSDependentInfoDC instance, string arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> pc;
-                System.Collections.Generic.Stack<int> position = pc = instance.dgy("parmRelationShip");
+                System.Collections.Generic.Stack<int> position = pc = instance.callingCountStack("parmRelationShip");
                 if (pc != null && SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmRelationShipList != null)
                 {
                     if (position.Count != 0)
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
                             {
                                 position.Pop();
                                 position.Push(i);
-                                result = instance.dfz(arg0, e);
+                                result = instance.parmRelationShipCore(arg0, e);
                             }
 
                             return result;
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dfz(arg0, e);
+                return instance.parmRelationShipCore(arg0, e);
             }
 
             /// <summary>
@@ -573,7 +573,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.NoYes parmTicketsCoverNext(SDSDependentInfoDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, bool e)
             {
                 System.Collections.Generic.Stack<int> pc;
-                System.Collections.Generic.Stack<int> position = pc = instance.dgy("parmTicketsCover");
+                System.Collections.Generic.Stack<int> position = pc = instance.callingCountStack("parmTicketsCover");
                 if (pc != null && SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmTicketsCoverList != null)
                 {
                     if (position.Count != 0)
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
                             {
                                 position.Pop();
                                 position.Push(i);
-                                result = instance.dga(arg0, e);
+                                result = instance.parmTicketsCoverCore(arg0, e);
                             }
 
                             return result;
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dga(arg0, e);
+                return instance.parmTicketsCoverCore(arg0, e);
             }
 
             /// <summary>
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> pc;
                 // The key passed to dgy must match the accessor name exactly. A different string
                 // would give this method a different cursor stack.
-                System.Collections.Generic.Stack<int> position = pc = instance.dgy("parmHasAttachment");
+                System.Collections.Generic.Stack<int> position = pc = instance.callingCountStack("parmHasAttachment");
                 if (pc != null && SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmHasAttachmentList != null)
                 {
                     if (position.Count != 0)
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
                             {
                                 position.Pop();
                                 position.Push(i);
-                                result = instance.dgb(arg0, e);
+                                result = instance.parmHasAttachmentCore(arg0, e);
                             }
 
                             return result;
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dgb(arg0, e);
+                return instance.parmHasAttachmentCore(arg0, e);
             }
 
         }

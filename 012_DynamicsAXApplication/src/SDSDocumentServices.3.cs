@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __recursionCounter = null;
                 try
                 {
-                    __recursionCounter = incrementAndGetMethodCallStack("generateDocumentToBlob");
+                    __recursionCounter = cocMethodsCallStackInfo_AddItemIfNotExists("generateDocumentToBlob");
                     // Push and Pop around the extension call track nesting depth; the per-method
                     // stack is cleared only after the outermost call returns, so recursive calls
                     // share one counter.
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                     __recursionCounter.Pop();
                     if (__recursionCounter.Count <= 0)
                     {
-                        clearMethodCallStack("generateDocumentToBlob");
+                        cocMethodsCallStackInfo_RemoveMethod("generateDocumentToBlob");
                     }
                 }
             }
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                 Stack<int> __recursionCounter = null;
                 try
                 {
-                    __recursionCounter = incrementAndGetMethodCallStack("resetAttachmentName");
+                    __recursionCounter = cocMethodsCallStackInfo_AddItemIfNotExists("resetAttachmentName");
                     __recursionCounter.Push(0);
                     return SDSDocumentServices.SDSDocumentServicesCoCHelper.mrf(this, _attachmentWeb, _attachmentFileName, _tableId, _recid, _dataAreaId);
                 }
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                     __recursionCounter.Pop();
                     if (__recursionCounter.Count <= 0)
                     {
-                        clearMethodCallStack("resetAttachmentName");
+                        cocMethodsCallStackInfo_RemoveMethod("resetAttachmentName");
                     }
                 }
             }

@@ -110,13 +110,13 @@ namespace Dynamics.AX.Application {
 			if (SDSDocumentServices.SDSDocumentServicesCoCHelper.getWorkerAttachmentTypeListList.Count > 0) {
 				Stack<int> stack = default(Stack<int>);
 				try {
-					stack = hkb("getWorkerAttachmentTypeList");
+					stack = cocMethodsCallStackInfo_AddItemIfNotExists("getWorkerAttachmentTypeList");
 					stack.Push(0);
 					return SDSDocumentServices.SDSDocumentServicesCoCHelper.mrg(this, _workerRecId, _dataAreaId, _languageId, __voidOptionalMarker);
 				} finally {
 					stack.Pop();
 					if (stack.Count <= 0) {
-						hkc("getWorkerAttachmentTypeList");
+						cocMethodsCallStackInfo_RemoveMethod("getWorkerAttachmentTypeList");
 					}
 				}
 			} else {
@@ -231,13 +231,13 @@ namespace Dynamics.AX.Application {
 			if (SDSDocumentServices.SDSDocumentServicesCoCHelper.getTotalAttachmentCountList.Count > 0) {
 				Stack<int> stack = default(Stack<int>);
 				try {
-					stack = hkb("getTotalAttachmentCount");
+					stack = cocMethodsCallStackInfo_AddItemIfNotExists("getTotalAttachmentCount");
 					stack.Push(0);
 					return SDSDocumentServices.SDSDocumentServicesCoCHelper.mrh(this, _workerRecId);
 				} finally {
 					stack.Pop();
 					if (stack.Count <= 0) {
-						hkc("getTotalAttachmentCount");
+						cocMethodsCallStackInfo_RemoveMethod("getTotalAttachmentCount");
 					}
 				}
 			} else {

@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = hkb("scanResult");
+                    callDepth = cocMethodsCallStackInfo_AddItemIfNotExists("scanResult");
                     // Each nested entry pushes a depth marker. The finally pops it, and the
                     // closing call runs only when the outermost entry unwinds.
                     callDepth.Push(0);
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if ((callDepth.Count <= 0))
                     {
-                        hkc("scanResult");
+                        cocMethodsCallStackInfo_RemoveMethod("scanResult");
                     }
                 }
             }
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = hkb("generateReport");
+                    callDepth = cocMethodsCallStackInfo_AddItemIfNotExists("generateReport");
                     callDepth.Push(0);
                     return SDSDocumentServicesCoCHelper.mrk(this, _recid, _tableId, _dataAreaId, _reportType, _languageId, _useDefaultLanguageId);
                 }
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if ((callDepth.Count <= 0))
                     {
-                        hkc("generateReport");
+                        cocMethodsCallStackInfo_RemoveMethod("generateReport");
                     }
                 }
             }

@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application
                         return includeChildTableAttachmentList[forIndex](_tableId, _recid);
                     }
                 }
-                return SDSDocumentServices.includeChildTableAttachmentCore(_tableId, _recid);
+                return SDSDocumentServices.__includeChildTableAttachment(_tableId, _recid);
 
             }
 

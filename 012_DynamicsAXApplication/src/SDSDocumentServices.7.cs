@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden()]
 			public static int mrh(SDSDocumentServices instance, long arg0)
 			{
-				Stack<int> stack = instance.hkb("getTotalAttachmentCount");
+				Stack<int> stack = instance.cocMethodsCallStackInfo_AddItemIfNotExists("getTotalAttachmentCount");
 				// A null or empty stack, or no registered extensions, means no chain is active,
 				// and the original body runs directly.
 				if (stack != null && SDSDocumentServices.SDSDocumentServicesCoCHelper.getTotalAttachmentCountList != null && stack.Count != 0)
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden()]
 			public static SDSDocumentListDC mri(SDSDocumentServices instance, SDSWorkerAttachmentType arg0, long arg1, string arg2, string arg3, bool arg4)
 			{
-				Stack<int> stack = instance.hkb("getWorkerAttachmentDetailsList");
+				Stack<int> stack = instance.cocMethodsCallStackInfo_AddItemIfNotExists("getWorkerAttachmentDetailsList");
 				if (stack != null && SDSDocumentServices.SDSDocumentServicesCoCHelper.getWorkerAttachmentDetailsListList != null && stack.Count != 0)
 				{
 					int num = stack.Peek();
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden()]
 			public static SDSServiceBooleanDC mrj(SDSDocumentServices instance, string arg0, string arg1, string arg2, string arg3)
 			{
-				Stack<int> stack = instance.hkb("scanResult");
+				Stack<int> stack = instance.cocMethodsCallStackInfo_AddItemIfNotExists("scanResult");
 				if (stack != null && SDSDocumentServices.SDSDocumentServicesCoCHelper.scanResultList != null && stack.Count != 0)
 				{
 					int num = stack.Peek();
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden()]
 			public static ZensaTraBlobDC mrk(SDSDocumentServices instance, long arg0, int arg1, string arg2, RALRANORReportType arg3, string arg4, bool arg5)
 			{
-				Stack<int> stack = instance.hkb("generateReport");
+				Stack<int> stack = instance.cocMethodsCallStackInfo_AddItemIfNotExists("generateReport");
 				if (stack != null && SDSDocumentServices.SDSDocumentServicesCoCHelper.generateReportList != null && stack.Count != 0)
 				{
 					int num = stack.Peek();
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden()]
 			public static RALRANORAzureBlobSASDC mrl(SDSDocumentServices instance, string arg0, bool arg1)
 			{
-				Stack<int> stack = instance.hkb("uploadAzureAccountSaSUrl");
+				Stack<int> stack = instance.cocMethodsCallStackInfo_AddItemIfNotExists("uploadAzureAccountSaSUrl");
 				if (stack != null && SDSDocumentServices.SDSDocumentServicesCoCHelper.uploadAzureAccountSaSUrlList != null && stack.Count != 0)
 				{
 					int num = stack.Peek();

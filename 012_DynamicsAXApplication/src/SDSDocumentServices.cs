@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                 // With the count aggregation, the RecId field of the buffer holds the number of
                 // matching rows rather than a record id; attachments of child records are added on
                 // top, and the sum is narrowed to int.
-                count = (int)(docuRef.RecId + this.includeChildTableAttachment(_tableId, _refRecId));
+                count = (int)(docuRef.RecId + includeChildTableAttachment(_tableId, _refRecId));
 
                 response = DRABETROServiceNumberDC.newTableFromRecord(count);
 

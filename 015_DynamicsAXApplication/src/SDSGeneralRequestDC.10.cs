@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                 // The top of this stack is the index of the next handler to try for this method.
                 // When the stack is null or empty, the call goes straight to the standard
                 // behaviour.
-                Stack<int> value = instance.ddu("parmMedicalDepIds");
+                Stack<int> value = instance.getRecursionStack("parmMedicalDepIds");
                 if (value != null)
                 {
                     List<je> func = parmMedicalDepIdsList;
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSSourceRequest ldo(SDSGeneralRequestDC instance, SDSSourceRequest SourceType, bool _calledFromConcreteClass)
             {
-                Stack<int> value = instance.ddu("parmSourceType");
+                Stack<int> value = instance.getRecursionStack("parmSourceType");
                 if (value != null)
                 {
                     List<jf> func = parmSourceTypeList;
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.dav(SourceType, _calledFromConcreteClass);
+                return instance.parmSourceTypeImpl(SourceType, _calledFromConcreteClass);
             }
 
             /// <summary>
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static NoYes ldp(SDSGeneralRequestDC instance, NoYes HasAttachment, bool _calledFromConcreteClass)
             {
-                Stack<int> value = instance.ddu("parmHasAttachment");
+                Stack<int> value = instance.getRecursionStack("parmHasAttachment");
                 if (value != null)
                 {
                     List<jg> func = parmHasAttachmentList;
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.daw(HasAttachment, _calledFromConcreteClass);
+                return instance.parmHasAttachmentImpl(HasAttachment, _calledFromConcreteClass);
             }
 
             /// <summary>
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static NoYes ldq(SDSGeneralRequestDC instance, NoYes AllowDelete, bool _calledFromConcreteClass)
             {
-                Stack<int> value = instance.ddu("parmAllowDelete");
+                Stack<int> value = instance.getRecursionStack("parmAllowDelete");
                 if (value != null)
                 {
                     List<jh> func = parmAllowDeleteList;
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.dax(AllowDelete, _calledFromConcreteClass);
+                return instance.parmAllowDeleteImpl(AllowDelete, _calledFromConcreteClass);
             }
         }
     }

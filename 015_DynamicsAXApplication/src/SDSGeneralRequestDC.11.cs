@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
 			{
 				// The lookup key must match the property name used when the stack is pushed; a
 				// mismatch leaves the stack null and silently bypasses every handler.
-				Stack<int> stack = instance.ddu("parmAttestation");
+				Stack<int> stack = instance.getRecursionStack("parmAttestation");
 				// A null or empty stack, or no handler list for this property, means no chain is
 				// active for the instance, so the call goes straight to the standard accessor
 				// below.
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 				// Reached when there is no active chain, the chain is exhausted, or no remaining
 				// handler applies to this type; the argument and flag pass through unchanged to
 				// the standard accessor.
-				return instance.dco(arg0, e);
+				return instance.parmAttestation_postfix(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing as above, for parmLetterValidTo with a Date value.
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date lfi(SDSGeneralRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmLetterValidTo");
+				Stack<int> stack = instance.getRecursionStack("parmLetterValidTo");
 				if (stack != null && parmLetterValidToList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcp(arg0, e);
+				return instance.parmLetterValidTo_postfix(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmQrGenerated.
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static Microsoft.Dynamics.Ax.Xpp.NoYes lfj(SDSGeneralRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmQrGenerated");
+				Stack<int> stack = instance.getRecursionStack("parmQrGenerated");
 				if (stack != null && parmQrGeneratedList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcq(arg0, e);
+				return instance.parmQrGenerated_postfix(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmQrCodeLetter with a string value.
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.String lfk(SDSGeneralRequestDC instance, System.String arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmQrCodeLetter");
+				Stack<int> stack = instance.getRecursionStack("parmQrCodeLetter");
 				if (stack != null && parmQrCodeLetterList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcr(arg0, e);
+				return instance.parmQrCodeLetter_postfix(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmPassport.
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static Microsoft.Dynamics.Ax.Xpp.NoYes lfl(SDSGeneralRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmPassport");
+				Stack<int> stack = instance.getRecursionStack("parmPassport");
 				if (stack != null && parmPassportList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcs(arg0, e);
+				return instance.parmPassport_postfix(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmAllowCancel.
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static Microsoft.Dynamics.Ax.Xpp.NoYes lfm(SDSGeneralRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmAllowCancel");
+				Stack<int> stack = instance.getRecursionStack("parmAllowCancel");
 				if (stack != null && parmAllowCancelList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dct(arg0, e);
+				return instance.parmAllowCancel_postfix(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmConfirmation.
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static Microsoft.Dynamics.Ax.Xpp.NoYes lfn(SDSGeneralRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmConfirmation");
+				Stack<int> stack = instance.getRecursionStack("parmConfirmation");
 				if (stack != null && parmConfirmationList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcu(arg0, e);
+				return instance.parmConfirmation_postfix(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmConfirmationEnglish with a string value.
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.String lfo(SDSGeneralRequestDC instance, System.String arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmConfirmationEnglish");
+				Stack<int> stack = instance.getRecursionStack("parmConfirmationEnglish");
 				if (stack != null && parmConfirmationEnglishList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcv(arg0, e);
+				return instance.parmConfirmationEnglishImpl(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmConfirmationArabic with a string value.
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.String lfp(SDSGeneralRequestDC instance, System.String arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmConfirmationArabic");
+				Stack<int> stack = instance.getRecursionStack("parmConfirmationArabic");
 				if (stack != null && parmConfirmationArabicList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcw(arg0, e);
+				return instance.parmConfirmationArabicImpl(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmAllowPrint with a Boolean value.
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.Boolean lfq(SDSGeneralRequestDC instance, System.Boolean arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmAllowPrint");
+				Stack<int> stack = instance.getRecursionStack("parmAllowPrint");
 				if (stack != null && parmAllowPrintList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcx(arg0, e);
+				return instance.parmAllowPrintImpl(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmWorkflowComment with a string value.
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.String lfr(SDSGeneralRequestDC instance, System.String arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmWorkflowComment");
+				Stack<int> stack = instance.getRecursionStack("parmWorkflowComment");
 				if (stack != null && parmWorkflowCommentList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcy(arg0, e);
+				return instance.parmWorkflowCommentImpl(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmPayrollAction.
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static Microsoft.Dynamics.Ax.Xpp.NoYes lfs(SDSGeneralRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmPayrollAction");
+				Stack<int> stack = instance.getRecursionStack("parmPayrollAction");
 				if (stack != null && parmPayrollActionList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dcz(arg0, e);
+				return instance.parmPayrollActionImpl(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmServiceValue with a decimal value.
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.Decimal lft(SDSGeneralRequestDC instance, System.Decimal arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmServiceValue");
+				Stack<int> stack = instance.getRecursionStack("parmServiceValue");
 				if (stack != null && parmServiceValueList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dda(arg0, e);
+				return instance.parmServiceValueImpl(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmVisaBooking with a string value.
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.String lfu(SDSGeneralRequestDC instance, System.String arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmVisaBooking");
+				Stack<int> stack = instance.getRecursionStack("parmVisaBooking");
 				if (stack != null && parmVisaBookingList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.ddb(arg0, e);
+				return instance.parmVisaBookingImpl(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmVisaExist with a string value.
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.String lfv(SDSGeneralRequestDC instance, System.String arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmVisaExist");
+				Stack<int> stack = instance.getRecursionStack("parmVisaExist");
 				if (stack != null && parmVisaExistList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.ddc(arg0, e);
+				return instance.parmVisaExist_Base(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmVisaPeriod with a string value.
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.String lfw(SDSGeneralRequestDC instance, System.String arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmVisaPeriod");
+				Stack<int> stack = instance.getRecursionStack("parmVisaPeriod");
 				if (stack != null && parmVisaPeriodList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.ddd(arg0, e);
+				return instance.parmVisaPeriod_Base(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmNoOfVisa with a decimal value.
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.Decimal lfx(SDSGeneralRequestDC instance, System.Decimal arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmNoOfVisa");
+				Stack<int> stack = instance.getRecursionStack("parmNoOfVisa");
 				if (stack != null && parmNoOfVisaList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.dde(arg0, e);
+				return instance.parmNoOfVisa_Base(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmRequestedVisa with a decimal value.
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.Decimal lfy(SDSGeneralRequestDC instance, System.Decimal arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmRequestedVisa");
+				Stack<int> stack = instance.getRecursionStack("parmRequestedVisa");
 				if (stack != null && parmRequestedVisaList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.ddf(arg0, e);
+				return instance.parmRequestedVisa_Base(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmRemainingBalance with a decimal value.
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.Decimal lfz(SDSGeneralRequestDC instance, System.Decimal arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmRemainingBalance");
+				Stack<int> stack = instance.getRecursionStack("parmRemainingBalance");
 				if (stack != null && parmRemainingBalanceList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.ddg(arg0, e);
+				return instance.parmRemainingBalance_Base(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmVisitorName with a string value.
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.String lga(SDSGeneralRequestDC instance, System.String arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmVisitorName");
+				Stack<int> stack = instance.getRecursionStack("parmVisitorName");
 				if (stack != null && parmVisitorNameList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.ddh(arg0, e);
+				return instance.parmVisitorName_Base(arg0, e);
 			}
 			/// <summary>
 			/// Same handler-chain routing, for parmVisitorEmail with a string value.
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden]
 			public static System.String lgb(SDSGeneralRequestDC instance, System.String arg0, System.Boolean e)
 			{
-				Stack<int> stack = instance.ddu("parmVisitorEmail");
+				Stack<int> stack = instance.getRecursionStack("parmVisitorEmail");
 				if (stack != null && parmVisitorEmailList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.ddi(arg0, e);
+				return instance.parmVisitorEmail_Base(arg0, e);
 			}
 		}
 	}

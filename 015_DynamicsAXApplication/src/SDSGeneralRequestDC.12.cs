@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 				// The stack comes from ddu for this accessor's name. Its top holds the index of
 				// the next extension to try, so nested calls for the same accessor resume where
 				// the outer call left off.
-				Stack<int> chain = instance.ddu("parmVisitorPhone");
+				Stack<int> chain = instance.getRecursionStack("parmVisitorPhone");
 				// A null or empty stack, or no registered extensions, sends the call straight to
 				// the standard accessor.
 				if (chain != null && parmVisitorPhoneList != null && chain.Count != 0)
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
 				}
 				// This is the standard accessor. It is reached when no chain is active, when the
 				// chain is exhausted, or when no remaining extension matches the instance type.
-				return instance.ddj(value, chained);
+				return instance.parmVisitorPhone_Base(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
 			{
 				// Same chain walk as the visitor-phone accessor, keyed on the floor-id accessor's
 				// name.
-				Stack<int> chain = instance.ddu("parmFloorId");
+				Stack<int> chain = instance.getRecursionStack("parmFloorId");
 				if (chain != null && parmFloorIdList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
 			public static string lge(SDSGeneralRequestDC instance, string value, bool chained)
 			{
 				// Same chain walk, keyed on the national-id accessor's name.
-				Stack<int> chain = instance.ddu("parmNationalID");
+				Stack<int> chain = instance.getRecursionStack("parmNationalID");
 				if (chain != null && parmNationalIDList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
 			public static string lgf(SDSGeneralRequestDC instance, string value, bool chained)
 			{
 				// Same chain walk, keyed on the purpose-of-visit accessor's name.
-				Stack<int> chain = instance.ddu("parmPurposeOfVisit");
+				Stack<int> chain = instance.getRecursionStack("parmPurposeOfVisit");
 				if (chain != null && parmPurposeOfVisitList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
 			{
 				// Same chain walk for a utcdatetime value. The key string is exactly
 				// "parmArrivaDateAndTime" and must match the name the extensions register under.
-				Stack<int> chain = instance.ddu("parmArrivaDateAndTime");
+				Stack<int> chain = instance.getRecursionStack("parmArrivaDateAndTime");
 				if (chain != null && parmArrivaDateAndTimeList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
 			public static string lgh(SDSGeneralRequestDC instance, string value, bool chained)
 			{
 				// Same chain walk, keyed on the event-subject accessor's name.
-				Stack<int> chain = instance.ddu("parmEventSubject");
+				Stack<int> chain = instance.getRecursionStack("parmEventSubject");
 				if (chain != null && parmEventSubjectList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
 			public static utcdatetime lgi(SDSGeneralRequestDC instance, utcdatetime value, bool chained)
 			{
 				// Same chain walk for the event start utcdatetime.
-				Stack<int> chain = instance.ddu("parmEventStartDateTime");
+				Stack<int> chain = instance.getRecursionStack("parmEventStartDateTime");
 				if (chain != null && parmEventStartDateTimeList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
 			public static utcdatetime lgj(SDSGeneralRequestDC instance, utcdatetime value, bool chained)
 			{
 				// Same chain walk for the event end utcdatetime.
-				Stack<int> chain = instance.ddu("parmEventEndDateTime");
+				Stack<int> chain = instance.getRecursionStack("parmEventEndDateTime");
 				if (chain != null && parmEventEndDateTimeList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
 			{
 				// Same chain walk for the int guest count. The value passes through unchanged to
 				// whichever handler runs.
-				Stack<int> chain = instance.ddu("parmEventNumOfGuests");
+				Stack<int> chain = instance.getRecursionStack("parmEventNumOfGuests");
 				if (chain != null && parmEventNumOfGuestsList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -294,14 +294,14 @@ namespace Dynamics.AX.Application
 						chain.Push(index);
 					}
 				}
-				return instance.ddr(value, chained);
+				return instance.parmEventNumOfGuestsInner(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
 			public static NoYes lgl(SDSGeneralRequestDC instance, NoYes value, bool chained)
 			{
 				// Same chain walk for the NoYes catering flag.
-				Stack<int> chain = instance.ddu("parmEventCatering");
+				Stack<int> chain = instance.getRecursionStack("parmEventCatering");
 				if (chain != null && parmEventCateringList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
 						chain.Push(index);
 					}
 				}
-				return instance.dds(value, chained);
+				return instance.parmEventCateringInner(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]

@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
 			Stack<int> stack = null;
 			try
 			{
-				stack = ddu("parmHasAttachment");
+				stack = getRecursionStack("parmHasAttachment");
 				// Each nested entry into this method pushes one level. The matching Pop in finally
 				// keeps the depth correct even when an extension throws.
 				stack.Push(0);
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
 				// Re-entrant calls from an extension leave it in place.
 				if (stack.Count <= 0)
 				{
-					ddv("parmHasAttachment");
+					removeRecursionStack("parmHasAttachment");
 				}
 			}
 		}
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
 			{
 				// The stack is keyed by method name, so nesting depth is tracked separately for
 				// each accessor.
-				stack = ddu("parmAllowDelete");
+				stack = getRecursionStack("parmAllowDelete");
 				stack.Push(0);
 				return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.ldq(this, _allowDelete, _forceSet);
 			}
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					ddv("parmAllowDelete");
+					removeRecursionStack("parmAllowDelete");
 				}
 			}
 		}
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
 			Stack<int> stack = null;
 			try
 			{
-				stack = ddu("parmAllowEdit");
+				stack = getRecursionStack("parmAllowEdit");
 				stack.Push(0);
 				// Extensions run in a chain, and the Impl method is expected to be reached at the
 				// end of it.
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					ddv("parmAllowEdit");
+					removeRecursionStack("parmAllowEdit");
 				}
 			}
 		}
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
 			Stack<int> stack = null;
 			try
 			{
-				stack = ddu("parmAttachmentfile");
+				stack = getRecursionStack("parmAttachmentfile");
 				stack.Push(0);
 				return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.lds(this, _attachmentfile, _forceSet);
 			}
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					ddv("parmAttachmentfile");
+					removeRecursionStack("parmAttachmentfile");
 				}
 			}
 		}
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
 			Stack<int> stack = null;
 			try
 			{
-				stack = ddu("parmAttachmentPhoto");
+				stack = getRecursionStack("parmAttachmentPhoto");
 				stack.Push(0);
 				return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.ldt(this, _attachmentPhoto, _forceSet);
 			}
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					ddv("parmAttachmentPhoto");
+					removeRecursionStack("parmAttachmentPhoto");
 				}
 			}
 		}
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
 			Stack<int> stack = null;
 			try
 			{
-				stack = ddu("parmAttachmentWeb");
+				stack = getRecursionStack("parmAttachmentWeb");
 				stack.Push(0);
 				return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.ldu(this, _attachmentWeb, _forceSet);
 			}
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					ddv("parmAttachmentWeb");
+					removeRecursionStack("parmAttachmentWeb");
 				}
 			}
 		}
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
 			{
 				// Depth tracking follows the same pattern as the other accessors, under the key
 				// "parmComment".
-				stack = ddu("parmComment");
+				stack = getRecursionStack("parmComment");
 				stack.Push(0);
 				return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.ldv(this, _comment, _forceSet);
 			}
@@ -655,12 +655,35 @@ namespace Dynamics.AX.Application
 				{
 					// The comment accessor's state is released only after the outermost call
 					// finishes.
-					ddv("parmComment");
+					removeRecursionStack("parmComment");
 				}
 			}
 		}
 
 		public string parmComment() { return this.parmComment(default(string), true); }
 		public string parmComment(string _comment) { return this.parmComment(_comment, false); }
+
+		// The body of parmComment: stores the value parmComment hands over and returns it.
+		public string dbd(string _comment, bool _forceSet = true)
+		{
+			comment = _comment;
+			return comment;
+		}
+
+
+		public static XppPrePostDelegate cux;
+		public static XppPrePostDelegate cuy;
+		public static XppPrePostDelegate cuz;
+		public static XppPrePostDelegate cva;
+		public static XppPrePostDelegate cvb;
+		public static XppPrePostDelegate cvc;
+		public static XppPrePostDelegate cvd;
+		public static XppPrePostDelegate cve;
+		public static XppPrePostDelegate cvf;
+		public static XppPrePostDelegate cvg;
+		public static XppPrePostDelegate cvh;
+		public static XppPrePostDelegate cvi;
+		public static XppPrePostDelegate cvj;
+		public static XppPrePostDelegate cvk;
 	}
 }

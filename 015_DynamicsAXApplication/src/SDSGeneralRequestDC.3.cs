@@ -85,11 +85,11 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("parmVehicleType");
+                callStack = this.getRecursionStack("parmVehicleType");
                 // One frame is pushed per call through this accessor, so a nested or reentrant
                 // call on the same object keeps its own depth in the chain of command.
                 callStack.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmVehicleType(this, _vehicleType, _useDefault);
+                return SDSGeneralRequestDCCoCHelper.les(this, _vehicleType, _useDefault);
             }
             finally
             {
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("parmVehicleType");
+                    this.removeRecursionStack("parmVehicleType");
                 }
             }
         }
@@ -174,16 +174,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("parmMedicalDependentList");
+                callStack = this.getRecursionStack("parmMedicalDependentList");
                 callStack.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmMedicalDependentList(this, _medicalDependentList, _useDefault);
+                return SDSGeneralRequestDCCoCHelper.leu(this, _medicalDependentList, _useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("parmMedicalDependentList");
+                    this.removeRecursionStack("parmMedicalDependentList");
                 }
             }
         }
@@ -256,16 +256,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("parmPledgeArabic");
+                callStack = this.getRecursionStack("parmPledgeArabic");
                 callStack.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmPledgeArabic(this, _pledgeArabic, _useDefault);
+                return SDSGeneralRequestDCCoCHelper.lev(this, _pledgeArabic, _useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("parmPledgeArabic");
+                    this.removeRecursionStack("parmPledgeArabic");
                 }
             }
         }
@@ -339,16 +339,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("parmPledgeEnglish");
+                callStack = this.getRecursionStack("parmPledgeEnglish");
                 callStack.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmPledgeEnglish(this, _PledgeEnglish, _useDefault);
+                return SDSGeneralRequestDCCoCHelper.lew(this, _PledgeEnglish, _useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("parmPledgeEnglish");
+                    this.removeRecursionStack("parmPledgeEnglish");
                 }
             }
         }
@@ -424,16 +424,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("parmCoveringType");
+                callStack = this.getRecursionStack("parmCoveringType");
                 callStack.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmCoveringType(this, _CoveringType, _useDefault);
+                return SDSGeneralRequestDCCoCHelper.lex(this, _CoveringType, _useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("parmCoveringType");
+                    this.removeRecursionStack("parmCoveringType");
                 }
             }
         }
@@ -507,16 +507,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("parmAssignedTo");
+                callStack = this.getRecursionStack("parmAssignedTo");
                 callStack.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmAssignedTo(this, _assignedTo, _useDefault);
+                return SDSGeneralRequestDCCoCHelper.ley(this, _assignedTo, _useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("parmAssignedTo");
+                    this.removeRecursionStack("parmAssignedTo");
                 }
             }
         }
@@ -589,16 +589,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = this.getChainOfCommandStack("parmDisciplinaryWorker");
+                callStack = this.getRecursionStack("parmDisciplinaryWorker");
                 callStack.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmDisciplinaryWorker(this, _disciplinaryWorker, _useDefault);
+                return SDSGeneralRequestDCCoCHelper.lez(this, _disciplinaryWorker, _useDefault);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.releaseChainOfCommandStack("parmDisciplinaryWorker");
+                    this.removeRecursionStack("parmDisciplinaryWorker");
                 }
             }
         }
@@ -655,5 +655,23 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+    
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postParmArrivalDepartureTime;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postParmAssignedTo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postParmCoveringType;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postParmDisciplinaryWorker;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postParmMedicalDependentList;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postParmPledgeArabic;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postParmPledgeEnglish;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postParmVehicleType;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preParmArrivalDepartureTime;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preParmAssignedTo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preParmCoveringType;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preParmDisciplinaryWorker;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preParmMedicalDependentList;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preParmPledgeArabic;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preParmPledgeEnglish;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preParmVehicleType;
     }
 }

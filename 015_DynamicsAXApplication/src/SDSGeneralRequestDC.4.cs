@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                     // ddu returns a stack keyed by method name that tracks how deeply this method
                     // is nested in the extension chain; each Push here must be matched by the Pop
                     // in finally.
-                    __stack = ddu(@"parmDisciplinaryCode");
+                    __stack = getRecursionStack(@"parmDisciplinaryCode");
                     __stack.Push(0);
                     return SDSGeneralRequestDCCoCHelper.lfa(this, _disciplinaryCode, e);
                 }
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                     // Only the outermost call, whose Pop empties the stack, releases the
                     // per-method state through ddv; nested calls from the chain leave it in place.
                     if (__stack.Count <= 0)
-                        ddv(@"parmDisciplinaryCode");
+                        removeRecursionStack(@"parmDisciplinaryCode");
                 }
             }
             else
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __stack = null;
                 try
                 {
-                    __stack = ddu(@"parmNoOfAttachment");
+                    __stack = getRecursionStack(@"parmNoOfAttachment");
                     // The push must stay inside the try so the matching Pop in finally runs even
                     // if the helper chain throws.
                     __stack.Push(0);
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                 {
                     __stack.Pop();
                     if (__stack.Count <= 0)
-                        ddv(@"parmNoOfAttachment");
+                        removeRecursionStack(@"parmNoOfAttachment");
                 }
             }
             else
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __stack = null;
                 try
                 {
-                    __stack = ddu(@"parmDisciplinaryPersonnelNo");
+                    __stack = getRecursionStack(@"parmDisciplinaryPersonnelNo");
                     __stack.Push(0);
                     return SDSGeneralRequestDCCoCHelper.lfc(this, _disciplinarypersonnelNo, e);
                 }
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                 {
                     __stack.Pop();
                     if (__stack.Count <= 0)
-                        ddv(@"parmDisciplinaryPersonnelNo");
+                        removeRecursionStack(@"parmDisciplinaryPersonnelNo");
                 }
             }
             else
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __stack = null;
                 try
                 {
-                    __stack = ddu(@"parmDisciplinaryDescription");
+                    __stack = getRecursionStack(@"parmDisciplinaryDescription");
                     __stack.Push(0);
                     return SDSGeneralRequestDCCoCHelper.lfd(this, _descriptionDisciplinaryCode, e);
                 }
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                 {
                     __stack.Pop();
                     if (__stack.Count <= 0)
-                        ddv(@"parmDisciplinaryDescription");
+                        removeRecursionStack(@"parmDisciplinaryDescription");
                 }
             }
             else
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __stack = null;
                 try
                 {
-                    __stack = ddu(@"parmDisciplinaryID");
+                    __stack = getRecursionStack(@"parmDisciplinaryID");
                     __stack.Push(0);
                     return SDSGeneralRequestDCCoCHelper.lfe(this, _disciplinaryId, e);
                 }
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
                 {
                     __stack.Pop();
                     if (__stack.Count <= 0)
-                        ddv(@"parmDisciplinaryID");
+                        removeRecursionStack(@"parmDisciplinaryID");
                 }
             }
             else
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __stack = null;
                 try
                 {
-                    __stack = ddu(@"parmDisciplinaryWorkerNameEn");
+                    __stack = getRecursionStack(@"parmDisciplinaryWorkerNameEn");
                     __stack.Push(0);
                     return SDSGeneralRequestDCCoCHelper.lff(this, _disciplinaryWorkerNameEn, e);
                 }
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                 {
                     __stack.Pop();
                     if (__stack.Count <= 0)
-                        ddv(@"parmDisciplinaryWorkerNameEn");
+                        removeRecursionStack(@"parmDisciplinaryWorkerNameEn");
                 }
             }
             else
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __stack = null;
                 try
                 {
-                    __stack = ddu(@"parmDisciplinaryWorkerNameAr");
+                    __stack = getRecursionStack(@"parmDisciplinaryWorkerNameAr");
                     __stack.Push(0);
                     return SDSGeneralRequestDCCoCHelper.lfg(this, _disciplinaryWorkerNameAr, e);
                 }
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
                 {
                     __stack.Pop();
                     if (__stack.Count <= 0)
-                        ddv(@"parmDisciplinaryWorkerNameAr");
+                        removeRecursionStack(@"parmDisciplinaryWorkerNameAr");
                 }
             }
             else

@@ -37,9 +37,9 @@ namespace Dynamics.AX.Application
                     // The stack counts how deeply parmAttestation is nested on this instance. Each
                     // entry pushes here and pops in the finally block, so re-entrant calls through
                     // extensions share one stack.
-                    callStack = getCoCCallStack("parmAttestation");
+                    callStack = getRecursionStack("parmAttestation");
                     callStack.Push(0);
-                    return SDSGeneralRequestDCCoCHelper.interceptor_parmAttestation(this, _attestation, _isDefault);
+                    return SDSGeneralRequestDCCoCHelper.lfh(this, _attestation, _isDefault);
                 }
                 finally
                 {
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                     // running.
                     if (callStack.Count <= 0)
                     {
-                        releaseCoCCallStack("parmAttestation");
+                        removeRecursionStack("parmAttestation");
                     }
                 }
             }
@@ -144,16 +144,16 @@ namespace Dynamics.AX.Application
                 {
                     // Push and pop bracket the interceptor call so the stack depth matches the
                     // number of active parmLetterValidTo calls on this instance.
-                    callStack = getCoCCallStack("parmLetterValidTo");
+                    callStack = getRecursionStack("parmLetterValidTo");
                     callStack.Push(0);
-                    return SDSGeneralRequestDCCoCHelper.interceptor_parmLetterValidTo(this, _letterValidTo, _isDefault);
+                    return SDSGeneralRequestDCCoCHelper.lfi(this, _letterValidTo, _isDefault);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        releaseCoCCallStack("parmLetterValidTo");
+                        removeRecursionStack("parmLetterValidTo");
                     }
                 }
             }
@@ -237,9 +237,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = getCoCCallStack("parmQrGenerated");
+                    callStack = getRecursionStack("parmQrGenerated");
                     callStack.Push(0);
-                    return SDSGeneralRequestDCCoCHelper.interceptor_parmQrGenerated(this, _QrGenerated, _isDefault);
+                    return SDSGeneralRequestDCCoCHelper.lfj(this, _QrGenerated, _isDefault);
                 }
                 finally
                 {
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                     // earlier would discard the depth of the outer calls.
                     if (callStack.Count <= 0)
                     {
-                        releaseCoCCallStack("parmQrGenerated");
+                        removeRecursionStack("parmQrGenerated");
                     }
                 }
             }
@@ -328,16 +328,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = getCoCCallStack("parmQrCodeLetter");
+                    callStack = getRecursionStack("parmQrCodeLetter");
                     callStack.Push(0);
-                    return SDSGeneralRequestDCCoCHelper.interceptor_parmQrCodeLetter(this, _qrCodeLetter, _isDefault);
+                    return SDSGeneralRequestDCCoCHelper.lfk(this, _qrCodeLetter, _isDefault);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        releaseCoCCallStack("parmQrCodeLetter");
+                        removeRecursionStack("parmQrCodeLetter");
                     }
                 }
             }
@@ -422,9 +422,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = getCoCCallStack("parmPassport");
+                    callStack = getRecursionStack("parmPassport");
                     callStack.Push(0);
-                    return SDSGeneralRequestDCCoCHelper.interceptor_parmPassport(this, _passport, _isDefault);
+                    return SDSGeneralRequestDCCoCHelper.lfl(this, _passport, _isDefault);
                 }
                 finally
                 {
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        releaseCoCCallStack("parmPassport");
+                        removeRecursionStack("parmPassport");
                     }
                 }
             }
@@ -512,9 +512,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = getCoCCallStack("parmAllowCancel");
+                    callStack = getRecursionStack("parmAllowCancel");
                     callStack.Push(0);
-                    return SDSGeneralRequestDCCoCHelper.interceptor_parmAllowCancel(this, _allowCancel, _isDefault);
+                    return SDSGeneralRequestDCCoCHelper.lfm(this, _allowCancel, _isDefault);
                 }
                 finally
                 {
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        releaseCoCCallStack("parmAllowCancel");
+                        removeRecursionStack("parmAllowCancel");
                     }
                 }
             }
@@ -601,9 +601,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = getCoCCallStack("parmConfirmation");
+                    callStack = getRecursionStack("parmConfirmation");
                     callStack.Push(0);
-                    return SDSGeneralRequestDCCoCHelper.interceptor_parmConfirmation(this, _confirmation, _isDefault);
+                    return SDSGeneralRequestDCCoCHelper.lfn(this, _confirmation, _isDefault);
                 }
                 finally
                 {
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        releaseCoCCallStack("parmConfirmation");
+                        removeRecursionStack("parmConfirmation");
                     }
                 }
             }
@@ -692,9 +692,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = getCoCCallStack("parmConfirmationEnglish");
+                    callStack = getRecursionStack("parmConfirmationEnglish");
                     callStack.Push(0);
-                    return SDSGeneralRequestDCCoCHelper.interceptor_parmConfirmationEnglish(this, _confirmationEnglish, _isDefault);
+                    return SDSGeneralRequestDCCoCHelper.lfo(this, _confirmationEnglish, _isDefault);
                 }
                 finally
                 {
@@ -703,13 +703,13 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        releaseCoCCallStack("parmConfirmationEnglish");
+                        removeRecursionStack("parmConfirmationEnglish");
                     }
                 }
             }
             else
             {
-                return parmConfirmationEnglish_postfix(_confirmationEnglish, _isDefault);
+                return parmConfirmationEnglishImpl(_confirmationEnglish, _isDefault);
             }
         }
 

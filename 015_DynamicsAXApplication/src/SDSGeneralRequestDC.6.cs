@@ -97,11 +97,11 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = getChainOfCommandStack("parmConfirmationArabic");
+                callDepth = getRecursionStack("parmConfirmationArabic");
                 // Each entry into the chain pushes one frame. The matching Pop in finally keeps
                 // the count balanced even when an extension throws.
                 callDepth.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmConfirmationArabic(this, _confirmationArabic, e);
+                return SDSGeneralRequestDCCoCHelper.lfp(this, _confirmationArabic, e);
             }
             finally
             {
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                 // stack in place for the outer call.
                 if (callDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("parmConfirmationArabic");
+                    removeRecursionStack("parmConfirmationArabic");
                 }
             }
         }
@@ -212,16 +212,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = getChainOfCommandStack("parmAllowPrint");
+                callDepth = getRecursionStack("parmAllowPrint");
                 callDepth.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmAllowPrint(this, _allowPrint, e);
+                return SDSGeneralRequestDCCoCHelper.lfq(this, _allowPrint, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("parmAllowPrint");
+                    removeRecursionStack("parmAllowPrint");
                 }
             }
         }
@@ -304,16 +304,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = getChainOfCommandStack("parmWorkflowComment");
+                callDepth = getRecursionStack("parmWorkflowComment");
                 callDepth.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmWorkflowComment(this, _workflowComment, e);
+                return SDSGeneralRequestDCCoCHelper.lfr(this, _workflowComment, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("parmWorkflowComment");
+                    removeRecursionStack("parmWorkflowComment");
                 }
             }
         }
@@ -396,16 +396,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = getChainOfCommandStack("parmPayrollAction");
+                callDepth = getRecursionStack("parmPayrollAction");
                 callDepth.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmPayrollAction(this, _payrollAction, e);
+                return SDSGeneralRequestDCCoCHelper.lfs(this, _payrollAction, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("parmPayrollAction");
+                    removeRecursionStack("parmPayrollAction");
                 }
             }
         }
@@ -488,16 +488,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = getChainOfCommandStack("parmServiceValue");
+                callDepth = getRecursionStack("parmServiceValue");
                 callDepth.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmServiceValue(this, _serviceValue, e);
+                return SDSGeneralRequestDCCoCHelper.lft(this, _serviceValue, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("parmServiceValue");
+                    removeRecursionStack("parmServiceValue");
                 }
             }
         }
@@ -580,16 +580,16 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = getChainOfCommandStack("parmVisaBooking");
+                callDepth = getRecursionStack("parmVisaBooking");
                 callDepth.Push(0);
-                return SDSGeneralRequestDCCoCHelper.nextParmVisaBooking(this, _visaBooking, e);
+                return SDSGeneralRequestDCCoCHelper.lfu(this, _visaBooking, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("parmVisaBooking");
+                    removeRecursionStack("parmVisaBooking");
                 }
             }
         }
@@ -670,24 +670,24 @@ namespace Dynamics.AX.Application
             // With no chain-of-command extensions, the call goes straight to parmVisaExistImpl.
             if (SDSGeneralRequestDCCoCHelper.parmVisaExistList.Count <= 0)
             {
-                return parmVisaExistImpl(_visaExist, e);
+                return parmVisaExist_Base(_visaExist, e);
             }
             Stack<int> callDepth = null;
             try
             {
-                callDepth = getChainOfCommandStack("parmVisaExist");
+                callDepth = getRecursionStack("parmVisaExist");
                 callDepth.Push(0);
                 // With extensions registered, the helper chain handles the call. The depth stack
                 // is unwound in finally, so the stack for this method is removed once the
                 // outermost call returns or throws.
-                return SDSGeneralRequestDCCoCHelper.nextParmVisaExist(this, _visaExist, e);
+                return SDSGeneralRequestDCCoCHelper.lfv(this, _visaExist, e);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("parmVisaExist");
+                    removeRecursionStack("parmVisaExist");
                 }
             }
         }

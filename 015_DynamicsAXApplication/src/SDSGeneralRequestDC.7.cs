@@ -42,11 +42,11 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         Stack<int> callStack = default;
         try
         {
-            callStack = this.GetCallStack("parmVisaPeriod");
+            callStack = this.getRecursionStack("parmVisaPeriod");
             // One entry is pushed for every pass through the chain. Every push must have a
             // matching pop below, or the reset at depth zero would never fire.
             callStack.Push(0);
-            return SDSGeneralRequestDCCoCHelper.parmVisaPeriodChain(this, _visaPeriod, _useDefault);
+            return SDSGeneralRequestDCCoCHelper.lfw(this, _visaPeriod, _useDefault);
         }
         finally
         {
@@ -56,7 +56,7 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             callStack.Pop();
             if (callStack.Count <= 0)
             {
-                ResetCallValues("parmVisaPeriod");
+                removeRecursionStack("parmVisaPeriod");
             }
         }
     }
@@ -154,9 +154,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         Stack<int> callStack = default;
         try
         {
-            callStack = this.GetCallStack("parmNoOfVisa");
+            callStack = this.getRecursionStack("parmNoOfVisa");
             callStack.Push(0);
-            return SDSGeneralRequestDCCoCHelper.parmNoOfVisaChain(this, _noOfVisa, _useDefault);
+            return SDSGeneralRequestDCCoCHelper.lfx(this, _noOfVisa, _useDefault);
         }
         finally
         {
@@ -165,7 +165,7 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             callStack.Pop();
             if (callStack.Count <= 0)
             {
-                ResetCallValues("parmNoOfVisa");
+                removeRecursionStack("parmNoOfVisa");
             }
         }
     }
@@ -251,9 +251,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         Stack<int> callStack = default;
         try
         {
-            callStack = this.GetCallStack("parmRequestedVisa");
+            callStack = this.getRecursionStack("parmRequestedVisa");
             callStack.Push(0);
-            return SDSGeneralRequestDCCoCHelper.parmRequestedVisaChain(this, _requestedVisa, _useDefault);
+            return SDSGeneralRequestDCCoCHelper.lfy(this, _requestedVisa, _useDefault);
         }
         finally
         {
@@ -262,7 +262,7 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             callStack.Pop();
             if (callStack.Count <= 0)
             {
-                ResetCallValues("parmRequestedVisa");
+                removeRecursionStack("parmRequestedVisa");
             }
         }
     }
@@ -345,9 +345,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         Stack<int> callStack = default;
         try
         {
-            callStack = this.GetCallStack("parmRemainingBalance");
+            callStack = this.getRecursionStack("parmRemainingBalance");
             callStack.Push(0);
-            return SDSGeneralRequestDCCoCHelper.parmRemainingBalanceChain(this, _remainingBalance, _useDefault);
+            return SDSGeneralRequestDCCoCHelper.lfz(this, _remainingBalance, _useDefault);
         }
         finally
         {
@@ -355,7 +355,7 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             callStack.Pop();
             if (callStack.Count <= 0)
             {
-                ResetCallValues("parmRemainingBalance");
+                removeRecursionStack("parmRemainingBalance");
             }
         }
     }
@@ -439,9 +439,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         Stack<int> callStack = default;
         try
         {
-            callStack = this.GetCallStack("parmVisitorName");
+            callStack = this.getRecursionStack("parmVisitorName");
             callStack.Push(0);
-            return SDSGeneralRequestDCCoCHelper.parmVisitorNameChain(this, _visitorName, _useDefault);
+            return SDSGeneralRequestDCCoCHelper.lga(this, _visitorName, _useDefault);
         }
         finally
         {
@@ -449,7 +449,7 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             callStack.Pop();
             if (callStack.Count <= 0)
             {
-                ResetCallValues("parmVisitorName");
+                removeRecursionStack("parmVisitorName");
             }
         }
     }
@@ -535,9 +535,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         Stack<int> callStack = default;
         try
         {
-            callStack = this.GetCallStack("parmVisitorEmail");
+            callStack = this.getRecursionStack("parmVisitorEmail");
             callStack.Push(0);
-            return SDSGeneralRequestDCCoCHelper.parmVisitorEmailChain(this, _visitorEmail, _useDefault);
+            return SDSGeneralRequestDCCoCHelper.lgb(this, _visitorEmail, _useDefault);
         }
         finally
         {
@@ -545,7 +545,7 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             callStack.Pop();
             if (callStack.Count <= 0)
             {
-                ResetCallValues("parmVisitorEmail");
+                removeRecursionStack("parmVisitorEmail");
             }
         }
     }
@@ -632,9 +632,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         Stack<int> callStack = default;
         try
         {
-            callStack = this.GetCallStack("parmVisitorPhone");
+            callStack = this.getRecursionStack("parmVisitorPhone");
             callStack.Push(0);
-            return SDSGeneralRequestDCCoCHelper.parmVisitorPhoneChain(this, _visitorPhone, _useDefault);
+            return SDSGeneralRequestDCCoCHelper.lgc(this, _visitorPhone, _useDefault);
         }
         finally
         {
@@ -642,7 +642,7 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             callStack.Pop();
             if (callStack.Count <= 0)
             {
-                ResetCallValues("parmVisitorPhone");
+                removeRecursionStack("parmVisitorPhone");
             }
         }
     }

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
             // Unlike the other accessors, the guest count is stored by parmEventNumOfGuestsImpl,
             // not here. When useCurrentValue is true, the argument has already been replaced by
             // the stored count.
-            return parmEventNumOfGuestsImpl(_eventNumOfGuests, useCurrentValue);
+            return parmEventNumOfGuestsInner(_eventNumOfGuests, useCurrentValue);
         }
 
         public int parmEventNumOfGuests() { return this.parmEventNumOfGuests(default(int), true); }

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             {
                 // A null stack, a null extension list or an empty stack all mean no chain is in
                 // progress, so the call goes straight to the record's own accessor.
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmWorkerRecid");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmWorkerRecid");
                 var stack = index;
                 if (index != null && parmWorkerRecidList != null && stack.Count != 0)
                 {
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static Guid len(SDSGeneralRequestDC instance, Guid _parmWorkItemInstanceId, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmWorkItemInstanceId");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmWorkItemInstanceId");
                 var stack = index;
                 if (index != null && parmWorkItemInstanceIdList != null && stack.Count != 0)
                 {
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string leo(SDSGeneralRequestDC instance, string _parmAirline, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmAirline");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmAirline");
                 var stack = index;
                 if (index != null && parmAirlineList != null && stack.Count != 0)
                 {
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string lep(SDSGeneralRequestDC instance, string _parmflightNo, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmflightNo");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmflightNo");
                 var stack = index;
                 if (index != null && parmflightNoList != null && stack.Count != 0)
                 {
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date leq(SDSGeneralRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _parmArrivalDepartureDate, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmArrivalDepartureDate");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmArrivalDepartureDate");
                 var stack = index;
                 if (index != null && parmArrivalDepartureDateList != null && stack.Count != 0)
                 {
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int ler(SDSGeneralRequestDC instance, int _parmArrivalDepartureTime, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmArrivalDepartureTime");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmArrivalDepartureTime");
                 var stack = index;
                 if (index != null && parmArrivalDepartureTimeList != null && stack.Count != 0)
                 {
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSGeneralReqTransportVehicleType les(SDSGeneralRequestDC instance, SDSGeneralReqTransportVehicleType _parmVehicleType, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmVehicleType");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmVehicleType");
                 var stack = index;
                 if (index != null && parmVehicleTypeList != null && stack.Count != 0)
                 {
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSDependentInfoListDC leu(SDSGeneralRequestDC instance, SDSDependentInfoListDC _parmMedicalDependentList, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmMedicalDependentList");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmMedicalDependentList");
                 var stack = index;
                 if (index != null && parmMedicalDependentListList != null && stack.Count != 0)
                 {
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string lev(SDSGeneralRequestDC instance, string _parmPledgeArabic, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmPledgeArabic");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmPledgeArabic");
                 var stack = index;
                 if (index != null && parmPledgeArabicList != null && stack.Count != 0)
                 {
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string lew(SDSGeneralRequestDC instance, string _parmPledgeEnglish, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmPledgeEnglish");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmPledgeEnglish");
                 var stack = index;
                 if (index != null && parmPledgeEnglishList != null && stack.Count != 0)
                 {
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string lex(SDSGeneralRequestDC instance, string _parmCoveringType, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmCoveringType");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmCoveringType");
                 var stack = index;
                 if (index != null && parmCoveringTypeList != null && stack.Count != 0)
                 {
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string ley(SDSGeneralRequestDC instance, string _parmAssignedTo, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmAssignedTo");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmAssignedTo");
                 var stack = index;
                 if (index != null && parmAssignedToList != null && stack.Count != 0)
                 {
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long lez(SDSGeneralRequestDC instance, long _parmDisciplinaryWorker, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmDisciplinaryWorker");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmDisciplinaryWorker");
                 var stack = index;
                 if (index != null && parmDisciplinaryWorkerList != null && stack.Count != 0)
                 {
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long lfa(SDSGeneralRequestDC instance, long _parmDisciplinaryCode, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmDisciplinaryCode");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmDisciplinaryCode");
                 var stack = index;
                 if (index != null && parmDisciplinaryCodeList != null && stack.Count != 0)
                 {
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int lfb(SDSGeneralRequestDC instance, int _parmNoOfAttachment, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmNoOfAttachment");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmNoOfAttachment");
                 var stack = index;
                 if (index != null && parmNoOfAttachmentList != null && stack.Count != 0)
                 {
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string lfc(SDSGeneralRequestDC instance, string _parmDisciplinaryPersonnelNo, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmDisciplinaryPersonnelNo");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmDisciplinaryPersonnelNo");
                 var stack = index;
                 if (index != null && parmDisciplinaryPersonnelNoList != null && stack.Count != 0)
                 {
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string lfd(SDSGeneralRequestDC instance, string _parmDisciplinaryDescription, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmDisciplinaryDescription");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmDisciplinaryDescription");
                 var stack = index;
                 if (index != null && parmDisciplinaryDescriptionList != null && stack.Count != 0)
                 {
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string lfe(SDSGeneralRequestDC instance, string _parmDisciplinaryID, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmDisciplinaryID");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmDisciplinaryID");
                 var stack = index;
                 if (index != null && parmDisciplinaryIDList != null && stack.Count != 0)
                 {
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string lff(SDSGeneralRequestDC instance, string _parmDisciplinaryWorkerNameEn, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmDisciplinaryWorkerNameEn");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmDisciplinaryWorkerNameEn");
                 var stack = index;
                 if (index != null && parmDisciplinaryWorkerNameEnList != null && stack.Count != 0)
                 {
@@ -665,7 +665,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string lfg(SDSGeneralRequestDC instance, string _parmDisciplinaryWorkerNameAr, bool _check)
             {
-                System.Collections.Generic.Stack<System.Int32> index = instance._flowControl("parmDisciplinaryWorkerNameAr");
+                System.Collections.Generic.Stack<System.Int32> index = instance.getRecursionStack("parmDisciplinaryWorkerNameAr");
                 var stack = index;
                 if (index != null && parmDisciplinaryWorkerNameArList != null && stack.Count != 0)
                 {

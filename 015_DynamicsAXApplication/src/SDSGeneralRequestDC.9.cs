@@ -87,12 +87,12 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> recursionStack = null;
             try
             {
-                // Each method name has its own stack in dat. The push marks that the chain is
+                // Each method name has its own stack in chainStacks. The push marks that the chain is
                 // active for this call, so nested calls through extensions can tell they are
                 // re-entering.
                 recursionStack = getRecursionStack("parmEventCatering");
                 recursionStack.Push(0);
-                return SDSGeneralRequestDCCoCHelper.parmEventCatering(this, _eventCatering, useDefault);
+                return SDSGeneralRequestDCCoCHelper.lgl(this, _eventCatering, useDefault);
             }
             finally
             {
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                 recursionStack.Pop();
                 if (recursionStack.Count <= 0)
                 {
-                    // Empty stacks are dropped so that dat holds entries only for chains in
+                    // Empty stacks are dropped so that chainStacks holds entries only for chains in
                     // progress.
                     removeRecursionStack("parmEventCatering");
                 }
@@ -429,25 +429,25 @@ namespace Dynamics.AX.Application
 
         private System.Collections.Generic.Stack<int> getRecursionStack(string methodName)
         {
-            if (dat == null)
+            if (chainStacks == null)
             {
-                dat = new Dictionary<string, Stack<int>>();
+                chainStacks = new Dictionary<string, Stack<int>>();
             }
             System.Collections.Generic.Stack<int> recursionStack;
-            if (dat.TryGetValue(methodName, out recursionStack))
+            if (chainStacks.TryGetValue(methodName, out recursionStack))
             {
                 return recursionStack;
             }
             recursionStack = new System.Collections.Generic.Stack<int>();
-            dat.Add(methodName, recursionStack);
+            chainStacks.Add(methodName, recursionStack);
             return recursionStack;
         }
 
         private void removeRecursionStack(string methodName)
         {
-            // This assumes dat was already created by getRecursionStack, which the only caller
+            // This assumes chainStacks was already created by getRecursionStack, which the only caller
             // shown always calls first.
-            dat.Remove(methodName);
+            chainStacks.Remove(methodName);
         }
 
         [SpecialName]
@@ -830,5 +830,9 @@ namespace Dynamics.AX.Application
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dao;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dap;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate daq;
+    
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dar;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate das;
     }
 }

@@ -616,16 +616,16 @@ public virtual string parmMedicalDepIds([System.Runtime.InteropServices.In()] st
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = this.getChainStack("parmMedicalDepIds");
+                    stack = this.getRecursionStack("parmMedicalDepIds");
                     stack.Push(0);
-                    return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.invokeParmMedicalDepIds(this, _medicalDepIds, _useCurrentValue);
+                    return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.ldn(this, _medicalDepIds, _useCurrentValue);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.removeChainStack("parmMedicalDepIds");
+                        this.removeRecursionStack("parmMedicalDepIds");
                     }
                 }
             }
@@ -707,16 +707,16 @@ public virtual SDSSourceRequest parmSourceType([System.Runtime.InteropServices.I
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = this.getChainStack("parmSourceType");
+                    stack = this.getRecursionStack("parmSourceType");
                     stack.Push(0);
-                    return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.invokeParmSourceType(this, _sourceType, _useCurrentValue);
+                    return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.ldo(this, _sourceType, _useCurrentValue);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.removeChainStack("parmSourceType");
+                        this.removeRecursionStack("parmSourceType");
                     }
                 }
             }

@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                 Stack<int> localCallDepth = null;
                 try
                 {
-                    localCallDepth = this.__CoCInit("parmSendToAr");
+                    localCallDepth = this.getRecursionStack("parmSendToAr");
                     // Each nested entry pushes one marker. The finally block pops one marker, so
                     // the stack depth always matches the number of active calls on this object for
                     // this method.
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                     // it would cut off extensions still running further up the stack.
                     if (localCallDepth.Count <= 0)
                     {
-                        this.__CoCDeInit("parmSendToAr");
+                        this.removeRecursionStack("parmSendToAr");
                     }
                 }
             }
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                 Stack<int> localCallDepth = null;
                 try
                 {
-                    localCallDepth = this.__CoCInit("parmSendToEn");
+                    localCallDepth = this.getRecursionStack("parmSendToEn");
                     localCallDepth.Push(0);
                     return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.parmSendToEn(this, _sendToEn, _set);
                 }
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                     // Teardown happens only when the outermost call for this method unwinds.
                     if (localCallDepth.Count <= 0)
                     {
-                        this.__CoCDeInit("parmSendToEn");
+                        this.removeRecursionStack("parmSendToEn");
                     }
                 }
             }
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                 Stack<int> localCallDepth = null;
                 try
                 {
-                    localCallDepth = this.__CoCInit("parmStatus");
+                    localCallDepth = this.getRecursionStack("parmStatus");
                     localCallDepth.Push(0);
                     return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.parmStatus(this, _status, _set);
                 }
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                     localCallDepth.Pop();
                     if (localCallDepth.Count <= 0)
                     {
-                        this.__CoCDeInit("parmStatus");
+                        this.removeRecursionStack("parmStatus");
                     }
                 }
             }
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                 Stack<int> localCallDepth = null;
                 try
                 {
-                    localCallDepth = this.__CoCInit("parmTableId");
+                    localCallDepth = this.getRecursionStack("parmTableId");
                     localCallDepth.Push(0);
                     return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.parmTableId(this, _tableId, _set);
                 }
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                     // Only the outermost call releases the chain-of-command state for parmTableId.
                     if (localCallDepth.Count <= 0)
                     {
-                        this.__CoCDeInit("parmTableId");
+                        this.removeRecursionStack("parmTableId");
                     }
                 }
             }
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
                 Stack<int> localCallDepth = null;
                 try
                 {
-                    localCallDepth = this.__CoCInit("parmTransactionId");
+                    localCallDepth = this.getRecursionStack("parmTransactionId");
                     localCallDepth.Push(0);
                     return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.parmTransactionId(this, _transactionId, _set);
                 }
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                     // chain early.
                     if (localCallDepth.Count <= 0)
                     {
-                        this.__CoCDeInit("parmTransactionId");
+                        this.removeRecursionStack("parmTransactionId");
                     }
                 }
             }
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
                 Stack<int> localCallDepth = null;
                 try
                 {
-                    localCallDepth = this.__CoCInit("parmTransDate");
+                    localCallDepth = this.getRecursionStack("parmTransDate");
                     localCallDepth.Push(0);
                     return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.parmTransDate(this, _transDate, _set);
                 }
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                     localCallDepth.Pop();
                     if (localCallDepth.Count <= 0)
                     {
-                        this.__CoCDeInit("parmTransDate");
+                        this.removeRecursionStack("parmTransDate");
                     }
                 }
             }
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
                 Stack<int> localCallDepth = null;
                 try
                 {
-                    localCallDepth = this.__CoCInit("parmWorkerNameAr");
+                    localCallDepth = this.getRecursionStack("parmWorkerNameAr");
                     localCallDepth.Push(0);
                     return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.parmWorkerNameAr(this, _workerNameAr, _set);
                 }
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
                     localCallDepth.Pop();
                     if (localCallDepth.Count <= 0)
                     {
-                        this.__CoCDeInit("parmWorkerNameAr");
+                        this.removeRecursionStack("parmWorkerNameAr");
                     }
                 }
             }
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application
                 Stack<int> localCallDepth = null;
                 try
                 {
-                    localCallDepth = this.__CoCInit("parmWorkerNameEn");
+                    localCallDepth = this.getRecursionStack("parmWorkerNameEn");
                     localCallDepth.Push(0);
                     return SDSGeneralRequestDC.SDSGeneralRequestDCCoCHelper.parmWorkerNameEn(this, _workerNameEn, _set);
                 }
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application
                     localCallDepth.Pop();
                     if (localCallDepth.Count <= 0)
                     {
-                        this.__CoCDeInit("parmWorkerNameEn");
+                        this.removeRecursionStack("parmWorkerNameEn");
                     }
                 }
             }
@@ -769,5 +769,21 @@ namespace Dynamics.AX.Application
 
         public string parmWorkerNameEn() { return this.parmWorkerNameEn(default(string), true); }
         public string parmWorkerNameEn(string _workerNameEn) { return this.parmWorkerNameEn(_workerNameEn, false); }
+    
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwe;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwo;
     }
 }

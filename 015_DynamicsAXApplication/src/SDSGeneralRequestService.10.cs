@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callSeqStack = null;
                 try
                 {
-                    callSeqStack = GetCallSeqStackOfCocMethod(@"getDisciplineCode_lookup");
+                    callSeqStack = getChainStack(@"getDisciplineCode_lookup");
                     // The pushed entry marks one active call for this method, so nested or
                     // re-entrant calls share the stack, and it is only cleared once the outermost
                     // call pops.
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                     callSeqStack.Pop();
                     if (callSeqStack.Count <= 0)
                     {
-                        ClearCallSeqStackOfCocMethod(@"getDisciplineCode_lookup");
+                        removeChainStack(@"getDisciplineCode_lookup");
                     }
                 }
             }
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callSeqStack = null;
                 try
                 {
-                    callSeqStack = GetCallSeqStackOfCocMethod(@"isPledge");
+                    callSeqStack = getChainStack(@"isPledge");
                     // One entry per active call; the stack is cleared only when the outermost call
                     // returns.
                     callSeqStack.Push(0);
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
                     callSeqStack.Pop();
                     if (callSeqStack.Count <= 0)
                     {
-                        ClearCallSeqStackOfCocMethod(@"isPledge");
+                        removeChainStack(@"isPledge");
                     }
                 }
             }
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callSeqStack = null;
                 try
                 {
-                    callSeqStack = GetCallSeqStackOfCocMethod(@"getPledgeText");
+                    callSeqStack = getChainStack(@"getPledgeText");
                     // One entry per active call; the stack is cleared only when the outermost call
                     // returns.
                     callSeqStack.Push(0);
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
                     callSeqStack.Pop();
                     if (callSeqStack.Count <= 0)
                     {
-                        ClearCallSeqStackOfCocMethod(@"getPledgeText");
+                        removeChainStack(@"getPledgeText");
                     }
                 }
             }
@@ -548,6 +548,20 @@ namespace Dynamics.AX.Application
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evz;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewa;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate euo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eup;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate euq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eur;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eus;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eut;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate euu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate euv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate euw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eux;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewe;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewf;
     }
 
 }

@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
             {
                 // Tracks nesting depth per method name so that eyf runs only when the outermost
                 // extended call unwinds. Push and Pop must stay paired in the try and finally.
-                callStack = eye("reportName");
+                callStack = getChainStack("reportName");
                 callStack.Push(0);
                 // Routes through the registered extension chain, which is expected to end in exw.
                 return SDSGeneralRequestServiceCoCHelper.lsi(this, reportTempletSetup);
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    eyf("reportName");
+                    removeChainStack("reportName");
                 }
             }
         }
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
             {
                 // The same pairing rule as in reportName applies; the stack is keyed by the name
                 // "generateReport".
-                callStack = eye("generateReport");
+                callStack = getChainStack("generateReport");
                 callStack.Push(0);
                 return SDSGeneralRequestServiceCoCHelper.lsj(this, _recid, _workerRecid, _nature, _dataAreaId, _LanguageId, _isCallerInBatch);
             }
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    eyf("generateReport");
+                    removeChainStack("generateReport");
                 }
             }
         }

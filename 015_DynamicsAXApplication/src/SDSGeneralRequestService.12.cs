@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
                 // The stack counts nested entries into this method. The entry pushed here is
                 // popped in finally, and the cleanup call runs only when the outermost call
                 // leaves, so a recursive call through an extension does not end the chain early.
-                callCounts = eye(@"getMyTeamList");
+                callCounts = getChainStack(@"getMyTeamList");
             
                 callCounts.Push(0);
                 return Dynamics.AX.Application.SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.lsk(this, _managerWorkerRecId, _LanguageId, e);
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
 
                 if(callCounts.Count <= 0)
                 {
-                    eyf(@"getMyTeamList");
+                    removeChainStack(@"getMyTeamList");
                 }
             }
         }
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
             {
                 // Nested entries are counted so that cleanup runs only when the outermost call
                 // returns.
-                callCounts = eye(@"getVisaBookingType_lookup");
+                callCounts = getChainStack(@"getVisaBookingType_lookup");
             
                 callCounts.Push(0);
                 return Dynamics.AX.Application.SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.lsl(this, _dataAreaid, _LanguageId, e);
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
 
                 if(callCounts.Count <= 0)
                 {
-                    eyf(@"getVisaBookingType_lookup");
+                    removeChainStack(@"getVisaBookingType_lookup");
                 }
             }
         }
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             {
                 // Nested entries are counted so that cleanup runs only when the outermost call
                 // returns.
-                callCounts = eye(@"getVisaExistID_lookup");
+                callCounts = getChainStack(@"getVisaExistID_lookup");
             
                 callCounts.Push(0);
                 return Dynamics.AX.Application.SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.lsm(this, _VisaBookingId, _dataAreaid, _LanguageId, e);
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
 
                 if(callCounts.Count <= 0)
                 {
-                    eyf(@"getVisaExistID_lookup");
+                    removeChainStack(@"getVisaExistID_lookup");
                 }
             }
         }

@@ -156,7 +156,7 @@ public virtual SDSLookupListDC getVisaPeriodID_lookup([In]string     _VisaBookin
 	Stack<int> callStack=default(Stack<int>);
 	try
 	{
-		callStack=eye("getVisaPeriodID_lookup");
+		callStack=getChainStack("getVisaPeriodID_lookup");
 		// The push here and the pop in the finally block must stay paired. The pop runs even when
 		// an extension throws, so the stack depth stays balanced across nested or re-entrant
 		// calls.
@@ -170,7 +170,7 @@ public virtual SDSLookupListDC getVisaPeriodID_lookup([In]string     _VisaBookin
 		// nested ones.
 		if(callStack.Count<=0)
 		{
-			eyf("getVisaPeriodID_lookup");
+			removeChainStack("getVisaPeriodID_lookup");
 		}
 	}
 }
@@ -304,7 +304,7 @@ public virtual SDSServiceRealDC getVisaBalance([In]long     _workerRecid,[In]str
 	Stack<int> callStack=default(Stack<int>);
 	try
 	{
-		callStack=eye("getVisaBalance");
+		callStack=getChainStack("getVisaBalance");
 		callStack.Push(0);
 		return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.lso(this, _workerRecid, _visaBookingId, _requestedVisa, _dataAreaId, _languageId, _languageIdOmitted);
 	}
@@ -313,7 +313,7 @@ public virtual SDSServiceRealDC getVisaBalance([In]long     _workerRecid,[In]str
 		callStack.Pop();
 		if(callStack.Count<=0)
 		{
-			eyf("getVisaBalance");
+			removeChainStack("getVisaBalance");
 		}
 	}
 }
@@ -422,7 +422,7 @@ public virtual SDSLookupListDC getFloor_lookup([In]string     _dataAreaid,[In]st
 	Stack<int> callStack=default(Stack<int>);
 	try
 	{
-		callStack=eye("getFloor_lookup");
+		callStack=getChainStack("getFloor_lookup");
 		callStack.Push(0);
 		return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.lsp(this, _dataAreaid, _LanguageId, _languageIdOmitted);
 	}
@@ -431,7 +431,7 @@ public virtual SDSLookupListDC getFloor_lookup([In]string     _dataAreaid,[In]st
 		callStack.Pop();
 		if(callStack.Count<=0)
 		{
-			eyf("getFloor_lookup");
+			removeChainStack("getFloor_lookup");
 		}
 	}
 }

@@ -130,6 +130,9 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> ews;
+
         /// <summary>
         /// Each wrapped method name has one stack of positions for this instance. The top of the
         /// stack is the position in the handler list where the next call in the chain should

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
             public static string lsi(SDSGeneralRequestService _instance, SDSReportTemplateSetup _template)
             {
 
-                var _observedStack = _instance.eye(@"reportName");
+                var _observedStack = _instance.getChainStack(@"reportName");
 
 
                 // Handlers are consulted only when there is a position stack for "reportName", the
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
             public static ZensaTraBlobDC lsj(SDSGeneralRequestService _instance, long _personnelNumber, long _requestId, SDSGeneralNature _natureOfGeneralRequest, string _securityCodeHash, string _cin, bool _flag)
             {
 
-                var _observedStack = _instance.eye(@"generateReport");
+                var _observedStack = _instance.getChainStack(@"generateReport");
 
 
                 if (_observedStack != null && SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.generateReportList != null && _observedStack.Count > 0)
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             public static SDSMyTeamListDC lsk(SDSGeneralRequestService _instance, long _number, string _category, bool _flag)
             {
 
-                var _observedStack = _instance.eye(@"getMyTeamList");
+                var _observedStack = _instance.getChainStack(@"getMyTeamList");
 
 
                 if (_observedStack != null && SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.getMyTeamListList != null && _observedStack.Count > 0)
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
             public static SDSLookupListDC lsl(SDSGeneralRequestService _instance, string category, string subgroupCode, bool _flag)
             {
 
-                var _observedStack = _instance.eye(@"getVisaBookingType_lookup");
+                var _observedStack = _instance.getChainStack(@"getVisaBookingType_lookup");
 
 
                 if (_observedStack != null && SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.getVisaBookingType_lookupList != null && _observedStack.Count > 0)
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
             public static SDSLookupListDC lsm(SDSGeneralRequestService _instance, string category, string subgroupCode, string visaType, bool _flag)
             {
 
-                var _observedStack = _instance.eye(@"getVisaExistID_lookup");
+                var _observedStack = _instance.getChainStack(@"getVisaExistID_lookup");
 
 
                 if (_observedStack != null && SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.getVisaExistID_lookupList != null && _observedStack.Count > 0)
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             public static SDSLookupListDC lsn(SDSGeneralRequestService _instance, string category, string subgroupCode, string visaType, bool _flag)
             {
 
-                var _observedStack = _instance.eye(@"getVisaPeriodID_lookup");
+                var _observedStack = _instance.getChainStack(@"getVisaPeriodID_lookup");
 
 
                 if (_observedStack != null && SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.getVisaPeriodID_lookupList != null && _observedStack.Count > 0)
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
             public static SDSServiceRealDC lso(SDSGeneralRequestService _instance, long _personnelNumber, string _typeOfVisa, decimal _requestedDays, string _category, string _subGroupCode, bool _flag)
             {
 
-                var _observedStack = _instance.eye(@"getVisaBalance");
+                var _observedStack = _instance.getChainStack(@"getVisaBalance");
 
 
                 if (_observedStack != null && SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.getVisaBalanceList != null && _observedStack.Count > 0)
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
             public static SDSLookupListDC lsp(SDSGeneralRequestService _instance, string category, string subgroupCode, bool _flag)
             {
 
-                var _observedStack = _instance.eye(@"getFloor_lookup");
+                var _observedStack = _instance.getChainStack(@"getFloor_lookup");
 
 
                 if (_observedStack != null && SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.getFloor_lookupList != null && _observedStack.Count > 0)

@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                 // The stack tracks nesting depth for this method name; each push is matched by a
                 // pop in finally, and the entry is removed only when the outermost call unwinds,
                 // so recursive or re-entrant calls share one entry.
-                parameterHashesCallStack = AddMethodEntryToHashesCallStack("getSDSMedicalDependentInfoListDC");
+                parameterHashesCallStack = getChainStack("getSDSMedicalDependentInfoListDC");
                 parameterHashesCallStack.Push(0);
 
                 return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.@getSDSMedicalDependentInfoListDC(
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 
                 if (parameterHashesCallStack.Count <= 0)
                 {
-                    RemoveMethodHashesCallStack("getSDSMedicalDependentInfoListDC");
+                    removeChainStack("getSDSMedicalDependentInfoListDC");
                 }
             }
         }
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                parameterHashesCallStack = AddMethodEntryToHashesCallStack("getGeneralRequest");
+                parameterHashesCallStack = getChainStack("getGeneralRequest");
                 parameterHashesCallStack.Push(0);
 
                 return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.@getGeneralRequest(
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
 
                 if (parameterHashesCallStack.Count <= 0)
                 {
-                    RemoveMethodHashesCallStack("getGeneralRequest");
+                    removeChainStack("getGeneralRequest");
                 }
             }
         }
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                parameterHashesCallStack = AddMethodEntryToHashesCallStack("getPendingWorkflowList");
+                parameterHashesCallStack = getChainStack("getPendingWorkflowList");
                 parameterHashesCallStack.Push(0);
 
                 return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.@getPendingWorkflowList(
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
 
                 if (parameterHashesCallStack.Count <= 0)
                 {
-                    RemoveMethodHashesCallStack("getPendingWorkflowList");
+                    removeChainStack("getPendingWorkflowList");
                 }
             }
         }

@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
 			{
 				// The stack is kept per method name, so nested or re-entrant calls share it. Only
 				// the outermost call, when its pop empties the stack, reaches the eyf cleanup.
-				callStack = eye("getReasonCodes");
+				callStack = getChainStack("getReasonCodes");
 				callStack.Push(0);
 				return SDSGeneralRequestServiceCoCHelper.lru(this, _nature, _dataAreaid, _LanguageId, _setDefaultLanguage);
 			}
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					eyf("getReasonCodes");
+					removeChainStack("getReasonCodes");
 				}
 			}
 		}
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = eye("getRequestIds");
+				callStack = getChainStack("getRequestIds");
 				callStack.Push(0);
 				return SDSGeneralRequestServiceCoCHelper.lrv(this, _dataAreaid, _LanguageId, _setDefaultLanguage);
 			}
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					eyf("getRequestIds");
+					removeChainStack("getRequestIds");
 				}
 			}
 		}
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = eye("getRequestIdsByNature");
+				callStack = getChainStack("getRequestIdsByNature");
 				callStack.Push(0);
 				return SDSGeneralRequestServiceCoCHelper.lrw(this, _generalNature, _dataAreaid, _LanguageId, _setDefaultLanguage);
 			}
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					eyf("getRequestIdsByNature");
+					removeChainStack("getRequestIdsByNature");
 				}
 			}
 		}

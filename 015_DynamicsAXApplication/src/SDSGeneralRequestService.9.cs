@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.eye("getRequestGroupInfoList");
+                callDepth = this.getChainStack("getRequestGroupInfoList");
                 callDepth.Push(0);
                 return SDSGeneralRequestServiceCoCHelper.lrx(this, _generalNature, _dataAreaid, _LanguageId, e);
             }
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.eyf("getRequestGroupInfoList");
+                    this.removeChainStack("getRequestGroupInfoList");
                 }
             }
         }
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.eye("getWorkflowHistory");
+                callDepth = this.getChainStack("getWorkflowHistory");
                 callDepth.Push(0);
                 return SDSGeneralRequestServiceCoCHelper.lry(this, _requestId, _LanguageId, e);
             }
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.eyf("getWorkflowHistory");
+                    this.removeChainStack("getWorkflowHistory");
                 }
             }
         }

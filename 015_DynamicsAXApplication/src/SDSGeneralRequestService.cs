@@ -220,7 +220,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
             _LanguageId = "en-us";
         if (SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.ChangeRequestList.Count > 0)
         {
-            Stack<int> intStack = eye("ChangeRequest");
+            Stack<int> intStack = getChainStack("ChangeRequest");
             intStack.Push(0);
             try
             {
@@ -230,7 +230,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
             {
                 intStack.Pop();
                 if (intStack.Count <= 0)
-                    eyf("ChangeRequest");
+                    removeChainStack("ChangeRequest");
             }
 
         } else
@@ -258,7 +258,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
             _LanguageId = "en-us";
         if (SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.createGeneralRequestList.Count > 0)
         {
-            Stack<int> intStack = eye("createGeneralRequest");
+            Stack<int> intStack = getChainStack("createGeneralRequest");
             intStack.Push(0);
             try
             {
@@ -268,7 +268,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
             {
                 intStack.Pop();
                 if (intStack.Count <= 0)
-                    eyf("createGeneralRequest");
+                    removeChainStack("createGeneralRequest");
             }
         }
         else

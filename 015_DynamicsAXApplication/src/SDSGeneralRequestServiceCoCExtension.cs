@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = eye("hasAccessToWorkItem");
+                callStack = getChainStack("hasAccessToWorkItem");
                 callStack.Push(0);
                 return SDSGeneralRequestServiceCoCHelper.lrz(this, _correlationId);
             }
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    eyf("hasAccessToWorkItem");
+                    removeChainStack("hasAccessToWorkItem");
                 }
             }
         }

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
             {
                 // Each method keeps its own continuation stack under its own name, so chains of
                 // different methods never share a position.
-                var _CoCHelperContinuation = _instance.getContinuation("endAllLegalCommitments");
+                var _CoCHelperContinuation = _instance.dxa("endAllLegalCommitments");
                 var _continuations = _CoCHelperContinuation;
                 // A null or empty continuation stack, or no registered extensions for this method,
                 // means nothing in the chain is pending, so control falls through to the base
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is reached when no matching extension is left, and it runs the base
                 // behaviour exactly once at the end of the chain.
-                return _instance.CoC_endAllLegalCommitments();
+                return _instance.endAllLegalCommitmentsBody();
             }
 
             /// <summary>
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is looked up by this method's name, and the position in it is
                 // independent of the other methods in this helper.
-                var _CoCHelperContinuation = _instance.getContinuation("generateEOSTransaction");
+                var _CoCHelperContinuation = _instance.dxa("generateEOSTransaction");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && generateEOSTransactionList != null && _continuations.Count != 0)
                 {
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base method receives both _workerReplacedBy and _mobile.
-                _instance.CoC_generateEOSTransaction(_workerReplacedBy, _mobile);
+                _instance.generateEOSTransactionBody(_workerReplacedBy, _mobile);
             }
 
             /// <summary>
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long createHcmEmployment(MPHcmWorkerTransition_Ext _instance, EmployeeIdIProvider_RU _employeeIdIProvider, bool _mobile)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("createHcmEmployment");
+                var _CoCHelperContinuation = _instance.dxa("createHcmEmployment");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && createHcmEmploymentList != null && _continuations.Count != 0)
                 {
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // _mobile is used only on the path to the base method.
-                return _instance.CoC_createHcmEmployment(_employeeIdIProvider, _mobile);
+                return _instance.createHcmEmploymentBody(_employeeIdIProvider, _mobile);
             }
 
             /// <summary>
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static HcmEmployment initNewHcmEmployment(MPHcmWorkerTransition_Ext _instance)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("initNewHcmEmployment");
+                var _CoCHelperContinuation = _instance.dxa("initNewHcmEmployment");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && initNewHcmEmploymentList != null && _continuations.Count != 0)
                 {
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_initNewHcmEmployment();
+                return _instance.initNewHcmEmploymentBody();
             }
 
             /// <summary>
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long createHcmWorker(MPHcmWorkerTransition_Ext _instance, DirPersonName _personnelName, string _genderValue, EmployeeIdIProvider_RU _employeeIdIProvider, bool _mobile)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("createHcmWorker");
+                var _CoCHelperContinuation = _instance.dxa("createHcmWorker");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && createHcmWorkerList != null && _continuations.Count != 0)
                 {
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool deleteHcmEmployment(MPHcmWorkerTransition_Ext _instance)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("deleteHcmEmployment");
+                var _CoCHelperContinuation = _instance.dxa("deleteHcmEmployment");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && deleteHcmEmploymentList != null && _continuations.Count != 0)
                 {
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static HcmEmploymentTerm parmHcmEmploymentTerm(MPHcmWorkerTransition_Ext _instance, HcmEmploymentTerm _hcmEmploymentTerm, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmEmploymentTerm");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmEmploymentTerm");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmEmploymentTermList != null && _continuations.Count != 0)
                 {
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static HcmWorkerCompBenefitTermination parmWorkerCompBenefitTermination(MPHcmWorkerTransition_Ext _instance, HcmWorkerCompBenefitTermination _terminationForCompensationBenefits, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmWorkerCompBenefitTermination");
+                var _CoCHelperContinuation = _instance.dxa("parmWorkerCompBenefitTermination");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmWorkerCompBenefitTerminationList != null && _continuations.Count != 0)
                 {
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool endHcmEmployment(MPHcmWorkerTransition_Ext _instance)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("endHcmEmployment");
+                var _CoCHelperContinuation = _instance.dxa("endHcmEmployment");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && endHcmEmploymentList != null && _continuations.Count != 0)
                 {
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long hireHcmWorker(MPHcmWorkerTransition_Ext _instance, DirPersonName _personnelName, string _genderValue, long _washingtonMandatedAlienID, utcdatetime _noticeDate, utcdatetime _hiringDateTime, EmployeeIdIProvider_RU _employeeIdIProvider, bool _mobile)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("hireHcmWorker");
+                var _CoCHelperContinuation = _instance.dxa("hireHcmWorker");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && hireHcmWorkerList != null && _continuations.Count != 0)
                 {
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static HcmEmployment parmHcmEmployment(MPHcmWorkerTransition_Ext _instance, HcmEmployment _hcmEmployment, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmEmployment");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmEmployment");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmEmploymentList != null && _continuations.Count != 0)
                 {
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static HcmEmploymentDetail parmHcmEmploymentDetail(MPHcmWorkerTransition_Ext _instance, HcmEmploymentDetail _hcmEmploymentDetail, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmEmploymentDetail");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmEmploymentDetail");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmEmploymentDetailList != null && _continuations.Count != 0)
                 {
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static utcdatetime parmHcmEmploymentLastDayWorked(MPHcmWorkerTransition_Ext _instance, utcdatetime _hcmEmploymentLastDayWorked, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmEmploymentLastDayWorked");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmEmploymentLastDayWorked");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmEmploymentLastDayWorkedList != null && _continuations.Count != 0)
                 {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long parmHcmEmploymentRecId(MPHcmWorkerTransition_Ext _instance, long _hcmEmploymentRecId, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmEmploymentRecId");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmEmploymentRecId");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmEmploymentRecIdList != null && _continuations.Count != 0)
                 {
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static HcmEmploymentType parmHcmEmploymentType(MPHcmWorkerTransition_Ext _instance, HcmEmploymentType _hcmEmploymentType, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmEmploymentType");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmEmploymentType");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmEmploymentTypeList != null && _continuations.Count != 0)
                 {
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static utcdatetime parmHcmPositionRetirementDateTime(MPHcmWorkerTransition_Ext _instance, utcdatetime _hcmPositionRetirementDateTime, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmPositionRetirementDateTime");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmPositionRetirementDateTime");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmPositionRetirementDateTimeList != null && _continuations.Count != 0)
                 {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long parmHcmPositionWorkerAssignmentRecId(MPHcmWorkerTransition_Ext _instance, long _hcmPositionWorkerAssignmentRecId, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmPositionWorkerAssignmentRecId");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmPositionWorkerAssignmentRecId");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmPositionWorkerAssignmentRecIdList != null && _continuations.Count != 0)
                 {
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long parmHcmReasonCodeRecId(MPHcmWorkerTransition_Ext _instance, long _hcmReasonCodeRecId, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmReasonCodeRecId");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmReasonCodeRecId");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmReasonCodeRecIdList != null && _continuations.Count != 0)
                 {
@@ -656,7 +656,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static utcdatetime parmHcmWorkerPrimaryPositionEndDate(MPHcmWorkerTransition_Ext _instance, utcdatetime _hcmWorkerPrimaryPositionEndDate, bool _set)
             {
-                var _CoCHelperContinuation = _instance.getContinuation("parmHcmWorkerPrimaryPositionEndDate");
+                var _CoCHelperContinuation = _instance.dxa("parmHcmWorkerPrimaryPositionEndDate");
                 var _continuations = _CoCHelperContinuation;
                 if ((_continuations != null) && parmHcmWorkerPrimaryPositionEndDateList != null && _continuations.Count != 0)
                 {

@@ -139,12 +139,12 @@ namespace Dynamics.AX.Application
                 var stack = MPHcmWorkerTransition_Ext.dxm();
                 // A null stack, a null handler list or an empty stack all mean no chain is in
                 // progress, so the standard behaviour runs directly.
-                if (stack != null && MPHcmWorkerTransition_Ext.newCreateHcmWorkerList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newCreateHcmWorkerList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newCreateHcmWorkerList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newCreateHcmWorkerList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newCreateHcmWorkerList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newCreateHcmWorkerList[index];
                         // Pop then push replaces the top entry in place, advancing this chain by
                         // one without disturbing outer chains lower in the stack.
                         stack.Pop();
@@ -167,12 +167,12 @@ namespace Dynamics.AX.Application
             public static bool NextEndHcmEmployment(MPHcmWorkerTransition_Ext instance, HcmEmployment arg0, utcdatetime arg1)
             {
                 var stack = MPHcmWorkerTransition_Ext.dxo();
-                if (stack != null && MPHcmWorkerTransition_Ext.newEndHcmEmploymentList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newEndHcmEmploymentList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newEndHcmEmploymentList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newEndHcmEmploymentList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newEndHcmEmploymentList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newEndHcmEmploymentList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0, arg1);
@@ -189,12 +189,12 @@ namespace Dynamics.AX.Application
             public static long NextHireHcmWorkerV2(MPHcmWorkerTransition_Ext instance, HcmHireNewWorkerContract arg0)
             {
                 var stack = MPHcmWorkerTransition_Ext.dxq();
-                if (stack != null && MPHcmWorkerTransition_Ext.newHireHcmWorkerV2List != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newHireHcmWorkerV2List != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newHireHcmWorkerV2List.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newHireHcmWorkerV2List.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newHireHcmWorkerV2List[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newHireHcmWorkerV2List[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0);
@@ -211,12 +211,12 @@ namespace Dynamics.AX.Application
             public static long NextHireHcmWorker(MPHcmWorkerTransition_Ext instance, DirPersonName arg0, string arg1, long arg2, utcdatetime arg3, utcdatetime arg4, utcdatetime arg5, utcdatetime arg6, long arg7, HcmEmploymentType arg8, EmployeeIdIProvider_RU arg9, bool flag1, bool flag2, bool flag3)
             {
                 var stack = MPHcmWorkerTransition_Ext.dxs();
-                if (stack != null && MPHcmWorkerTransition_Ext.newHireHcmWorkerList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newHireHcmWorkerList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newHireHcmWorkerList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newHireHcmWorkerList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newHireHcmWorkerList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newHireHcmWorkerList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9);
@@ -235,12 +235,12 @@ namespace Dynamics.AX.Application
             public static bool NextTerminateHcmWorker(MPHcmWorkerTransition_Ext instance, long arg0, utcdatetime arg1, utcdatetime arg2, long arg3, utcdatetime arg4, bool arg5, HcmWorkerCompBenefitTermination arg6, bool arg7, bool flag1, bool flag2)
             {
                 var stack = MPHcmWorkerTransition_Ext.dxu();
-                if (stack != null && MPHcmWorkerTransition_Ext.newTerminateHcmWorkerList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newTerminateHcmWorkerList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newTerminateHcmWorkerList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newTerminateHcmWorkerList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newTerminateHcmWorkerList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newTerminateHcmWorkerList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
@@ -257,12 +257,12 @@ namespace Dynamics.AX.Application
             public static bool NextTerminateHcmWorkerWithTasks(MPHcmWorkerTransition_Ext instance, long arg0, utcdatetime arg1, utcdatetime arg2, long arg3, utcdatetime arg4, bool arg5, HcmWorkerCompBenefitTermination arg6, bool arg7, List arg8)
             {
                 var stack = MPHcmWorkerTransition_Ext.dxw();
-                if (stack != null && MPHcmWorkerTransition_Ext.newTerminateHcmWorkerWithTasksList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newTerminateHcmWorkerWithTasksList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newTerminateHcmWorkerWithTasksList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newTerminateHcmWorkerWithTasksList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newTerminateHcmWorkerWithTasksList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newTerminateHcmWorkerWithTasksList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
@@ -278,12 +278,12 @@ namespace Dynamics.AX.Application
             public static bool NextUpdateHcmEmployment(MPHcmWorkerTransition_Ext instance, HcmEmployment arg0, utcdatetime arg1, utcdatetime arg2)
             {
                 var stack = MPHcmWorkerTransition_Ext.dxy();
-                if (stack != null && MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newUpdateHcmEmploymentList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newUpdateHcmEmploymentList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newUpdateHcmEmploymentList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0, arg1, arg2);
@@ -299,12 +299,12 @@ namespace Dynamics.AX.Application
             public static bool NextUpdateEmploymentV2(MPHcmWorkerTransition_Ext instance, HcmUpdateEmploymentContract arg0)
             {
                 var stack = MPHcmWorkerTransition_Ext.dya();
-                if (stack != null && MPHcmWorkerTransition_Ext.newUpdateEmploymentV2List != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newUpdateEmploymentV2List != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newUpdateEmploymentV2List.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newUpdateEmploymentV2List.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newUpdateEmploymentV2List[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newUpdateEmploymentV2List[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0);
@@ -320,12 +320,12 @@ namespace Dynamics.AX.Application
             public static bool NextEndEmploymentV2(MPHcmWorkerTransition_Ext instance, HcmEndEmploymentContract arg0)
             {
                 var stack = MPHcmWorkerTransition_Ext.dyc();
-                if (stack != null && MPHcmWorkerTransition_Ext.newEndEmploymentV2List != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newEndEmploymentV2List != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newEndEmploymentV2List.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newEndEmploymentV2List.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newEndEmploymentV2List[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newEndEmploymentV2List[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0);
@@ -340,21 +340,21 @@ namespace Dynamics.AX.Application
                 // The stack is looked up per instance under the method name, so chains on
                 // different objects keep separate positions.
                 var stack = instance.dxa(@"updateHcmEmploymentTerm");
-                if (stack != null && MPHcmWorkerTransition_Ext.updateHcmEmploymentTermList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermList.Count)
                     {
                         // The scan is bounded by the type list, while the entry check uses the
                         // handler list, so the two lists are expected to stay the same length and
                         // in the same order.
-                        while (index < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermTypeList.Count)
+                        while (index < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermTypeList.Count)
                         {
                             // A handler is used only when the instance's runtime type equals, or
                             // derives from, the type registered at the same index; non-matching
                             // handlers are skipped without running.
-                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermTypeList[index])
-                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermTypeList[index]))
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermTypeList[index]))
                             {
                                 break;
                             }
@@ -364,14 +364,14 @@ namespace Dynamics.AX.Application
                         // When the scan runs past every registered handler, the stored index is
                         // moved to the end so any further call in this chain falls straight
                         // through to the standard behaviour instead of rescanning.
-                        if (index >= MPHcmWorkerTransition_Ext.updateHcmEmploymentTermList.Count)
+                        if (index >= MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermList.Count)
                         {
                             stack.Pop();
                             stack.Push(index);
                         }
                         else
                         {
-                            var handler = MPHcmWorkerTransition_Ext.updateHcmEmploymentTermList[index];
+                            var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermList[index];
                             stack.Pop();
                             // The index is advanced before the handler runs, so a handler that
                             // calls back into this method reaches the next matching handler rather
@@ -395,15 +395,15 @@ namespace Dynamics.AX.Application
             public static bool NextUpdateHcmEmploymentTermValidFrom(MPHcmWorkerTransition_Ext instance)
             {
                 var stack = instance.dxa(@"updateHcmEmploymentTermValidFrom");
-                if (stack != null && MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidFromList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidFromList.Count)
                     {
-                        while (index < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromTypeList.Count)
+                        while (index < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidFromTypeList.Count)
                         {
-                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromTypeList[index])
-                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromTypeList[index]))
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidFromTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidFromTypeList[index]))
                             {
                                 break;
                             }
@@ -412,14 +412,14 @@ namespace Dynamics.AX.Application
 
                         // Past the end, the index is stored so later calls in this chain go
                         // straight to the standard behaviour.
-                        if (index >= MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromList.Count)
+                        if (index >= MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidFromList.Count)
                         {
                             stack.Pop();
                             stack.Push(index);
                         }
                         else
                         {
-                            var handler = MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromList[index];
+                            var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidFromList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance);
@@ -438,29 +438,29 @@ namespace Dynamics.AX.Application
             public static bool NextUpdateHcmEmploymentTermValidTo(MPHcmWorkerTransition_Ext instance)
             {
                 var stack = instance.dxa(@"updateHcmEmploymentTermValidTo");
-                if (stack != null && MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidToList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidToList.Count)
                     {
-                        while (index < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToTypeList.Count)
+                        while (index < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidToTypeList.Count)
                         {
-                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToTypeList[index])
-                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToTypeList[index]))
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidToTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidToTypeList[index]))
                             {
                                 break;
                             }
                             ++index;
                         }
 
-                        if (index >= MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToList.Count)
+                        if (index >= MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidToList.Count)
                         {
                             stack.Pop();
                             stack.Push(index);
                         }
                         else
                         {
-                            var handler = MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToList[index];
+                            var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentTermValidToList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance);
@@ -479,29 +479,29 @@ namespace Dynamics.AX.Application
             public static bool NextValidateEmploymentTermFromDateOverlap(MPHcmWorkerTransition_Ext instance)
             {
                 var stack = instance.dxa(@"validateEmploymentTermFromDateOverlap");
-                if (stack != null && MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermFromDateOverlapList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermFromDateOverlapList.Count)
                     {
-                        while (index < MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapTypeList.Count)
+                        while (index < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermFromDateOverlapTypeList.Count)
                         {
-                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapTypeList[index])
-                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapTypeList[index]))
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermFromDateOverlapTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermFromDateOverlapTypeList[index]))
                             {
                                 break;
                             }
                             ++index;
                         }
 
-                        if (index >= MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapList.Count)
+                        if (index >= MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermFromDateOverlapList.Count)
                         {
                             stack.Pop();
                             stack.Push(index);
                         }
                         else
                         {
-                            var handler = MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapList[index];
+                            var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermFromDateOverlapList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance);
@@ -520,29 +520,29 @@ namespace Dynamics.AX.Application
             public static bool NextValidateEmploymentTermToDateOverlap(MPHcmWorkerTransition_Ext instance)
             {
                 var stack = instance.dxa(@"validateEmploymentTermToDateOverlap");
-                if (stack != null && MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermToDateOverlapList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermToDateOverlapList.Count)
                     {
-                        while (index < MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapTypeList.Count)
+                        while (index < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermToDateOverlapTypeList.Count)
                         {
-                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapTypeList[index])
-                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapTypeList[index]))
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermToDateOverlapTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermToDateOverlapTypeList[index]))
                             {
                                 break;
                             }
                             ++index;
                         }
 
-                        if (index >= MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapList.Count)
+                        if (index >= MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermToDateOverlapList.Count)
                         {
                             stack.Pop();
                             stack.Push(index);
                         }
                         else
                         {
-                            var handler = MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapList[index];
+                            var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.validateEmploymentTermToDateOverlapList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance);
@@ -561,12 +561,12 @@ namespace Dynamics.AX.Application
             public static bool NextUpdateHcmEmploymentTermPeriod(MPHcmWorkerTransition_Ext instance, HcmEmploymentTerm arg0, utcdatetime arg1, utcdatetime arg2)
             {
                 var stack = MPHcmWorkerTransition_Ext.dye();
-                if (stack != null && MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentTermList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newUpdateHcmEmploymentTermList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentTermList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newUpdateHcmEmploymentTermList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentTermList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newUpdateHcmEmploymentTermList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0, arg1, arg2);
@@ -582,12 +582,12 @@ namespace Dynamics.AX.Application
             public static bool NextUpdateHcmWorkerPrimaryPosition(MPHcmWorkerTransition_Ext instance, long arg0, long arg1)
             {
                 var stack = MPHcmWorkerTransition_Ext.dyg();
-                if (stack != null && MPHcmWorkerTransition_Ext.updateHcmWorkerPrimaryPositionList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmWorkerPrimaryPositionList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.updateHcmWorkerPrimaryPositionList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmWorkerPrimaryPositionList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.updateHcmWorkerPrimaryPositionList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmWorkerPrimaryPositionList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         return handler.Invoke(arg0, arg1);
@@ -604,12 +604,12 @@ namespace Dynamics.AX.Application
             public static void NextEndWorkerEmployment(MPHcmWorkerTransition_Ext instance, HcmEmployment arg0, utcdatetime arg1)
             {
                 var stack = MPHcmWorkerTransition_Ext.dyi();
-                if (stack != null && MPHcmWorkerTransition_Ext.endWorkerEmploymentList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.endWorkerEmploymentList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.endWorkerEmploymentList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.endWorkerEmploymentList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.endWorkerEmploymentList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.endWorkerEmploymentList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         // The standard behaviour runs only if the handler calls back into the
@@ -629,12 +629,12 @@ namespace Dynamics.AX.Application
             public static void NextRemoveWorkerFutureEmployment(MPHcmWorkerTransition_Ext instance, HcmEmployment arg0)
             {
                 var stack = MPHcmWorkerTransition_Ext.dyk();
-                if (stack != null && MPHcmWorkerTransition_Ext.removeWorkerFutureEmploymentList != null && stack.Count != 0)
+                if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.removeWorkerFutureEmploymentList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.removeWorkerFutureEmploymentList.Count)
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.removeWorkerFutureEmploymentList.Count)
                     {
-                        var handler = MPHcmWorkerTransition_Ext.removeWorkerFutureEmploymentList[index];
+                        var handler = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.removeWorkerFutureEmploymentList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         handler.Invoke(arg0);

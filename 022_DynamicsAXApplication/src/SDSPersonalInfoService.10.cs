@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
 	        public static SDSMyTeamListDC mei(SDSPersonalInfoService instance, long _personnelNumber)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getMyTeamList");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getMyTeamList");
 	
 	            // A null stack, no registered chain, or an empty stack all skip the extensions and
 	            // go straight to the original. Peek on an empty Stack throws, so the Count test
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
 	        public static SDSNotificationListDC mej(SDSPersonalInfoService instance, long _priNotificationID, string _ssoWorkerStatus, string _language, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getNotificationList");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getNotificationList");
 	
 	            // A null stack, no chain, or an empty stack goes straight to the original. The
 	            // Count check keeps Peek from throwing on an empty stack.
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
 	        public static sdsPersonalInfoDC mek(SDSPersonalInfoService instance, long _personalInfoId)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getOnePersonalInfo");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getOnePersonalInfo");
 	
 	            // With no stack, no chain, or nothing on the stack, the original runs directly.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.getOnePersonalInfoList != null && callStack.Count != 0)
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 	        public static DRABETROPersonPhotoData mel(SDSPersonalInfoService instance, long _personnelNumber)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getPersonPhoto");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getPersonPhoto");
 	
 	            // No stack, no chain, or an empty stack means the original is called directly.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.getPersonPhotoList != null && callStack.Count != 0)
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
 	        public static Dynamics.AX.Application.SDSEmploymentVerification_VCardDC mem(SDSPersonalInfoService instance, long _workerPersonnelNumber, string _language, string _companyId, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getQRVcard_EmploymentVerification");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getQRVcard_EmploymentVerification");
 	
 	            // The original is called directly when there is no stack, no chain, or an empty
 	            // stack.
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
 	        public static SDSEmploymentVerificationDC men(SDSPersonalInfoService instance, long _workerPersonnelNumber, string _language, string _companyId, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getEmploymentVerification");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getEmploymentVerification");
 	
 	            // With no stack, no chain, or an empty stack, the original is called.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.getEmploymentVerificationList != null && callStack.Count != 0)
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
 	        public static SDSServiceMessageDC meo(SDSPersonalInfoService instance, string _requestID, string _language)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("updateNotificationReadToUnread");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("updateNotificationReadToUnread");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.updateNotificationReadToUnreadList != null && callStack.Count != 0)
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
 	        public static SDSServiceMessageDC mep(SDSPersonalInfoService instance, string _requestID, string _language)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("updateNotificationUnreadToRead");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("updateNotificationUnreadToRead");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.updateNotificationUnreadToReadList != null && callStack.Count != 0)
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
 	        public static SDSEmployeeListDC meq(SDSPersonalInfoService instance, string _language)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getAllEmployees");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getAllEmployees");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.getAllEmployeesList != null && callStack.Count != 0)
@@ -605,7 +605,7 @@ namespace Dynamics.AX.Application
 	        public static Dynamics.AX.Application.SDSJobInfoDetailsDC mer(SDSPersonalInfoService instance, long _workerPersonnelNumber, string _language, string _companyId, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getJobInfoDetails");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getJobInfoDetails");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.getJobInfoDetailsList != null && callStack.Count != 0)
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
 	        public static SDSServiceMessageDC mes(SDSPersonalInfoService instance, long _workerprsnnelnumber, string _language, string _docId, string _content, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("uploadWorkerImage");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("uploadWorkerImage");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.uploadWorkerImageList != null && callStack.Count != 0)
@@ -730,7 +730,7 @@ namespace Dynamics.AX.Application
 	        public static SDSServiceMessageDC met(SDSPersonalInfoService instance, long _workerprsnnelnumber, string _language, string _docId, string _content, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("uploadSignatureImage");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("uploadSignatureImage");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.uploadSignatureImageList != null && callStack.Count != 0)
@@ -791,7 +791,7 @@ namespace Dynamics.AX.Application
 	        public static SDSServiceMessageDC meu(SDSPersonalInfoService instance, long _workerprsnnelnumber, string _language, string _docId, string _content, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("deleteSignature");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("deleteSignature");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.deleteSignatureList != null && callStack.Count != 0)
@@ -852,7 +852,7 @@ namespace Dynamics.AX.Application
 	        public static SDSServiceMessageDC mev(SDSPersonalInfoService instance, long _workerprsnnelnumber, string _language, string _docId, string _content, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("deleteWorkerImage");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("deleteWorkerImage");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.deleteWorkerImageList != null && callStack.Count != 0)
@@ -915,7 +915,7 @@ namespace Dynamics.AX.Application
 	        public static SDSCreateEditDC mew(SDSPersonalInfoService instance, long _personnumber, string _language, Microsoft.Dynamics.Ax.Xpp.NoYes _ifresignation, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastworkingdate, string _reasoncodby, string _reasondesc, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("createSubmitInformation");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("createSubmitInformation");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.createSubmitInformationList != null && callStack.Count != 0)
@@ -980,7 +980,7 @@ namespace Dynamics.AX.Application
 	        public static SDSLookupListDC mex(SDSPersonalInfoService instance, string _language, string _lookupData, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getReasonCode_lookup");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getReasonCode_lookup");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.getReasonCode_lookupList != null && callStack.Count != 0)
@@ -1041,7 +1041,7 @@ namespace Dynamics.AX.Application
 	        public static SDSCreateEditDC mey(SDSPersonalInfoService instance, long _personnumber, string _language, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _joiningdate, string _location, string _joiningprocess, bool _parmValidate)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("createJoiningInformation");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("createJoiningInformation");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.createJoiningInformationList != null && callStack.Count != 0)
@@ -1103,7 +1103,7 @@ namespace Dynamics.AX.Application
 	        public static DRABETROWorkerStoriesDCList mez(SDSPersonalInfoService instance, long _priStoryId, string _ssoWorkerStatus)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("storiesLine");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("storiesLine");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.storiesLineList != null && callStack.Count != 0)
@@ -1163,7 +1163,7 @@ namespace Dynamics.AX.Application
 	        public static DRABETROMyTeamListDCV2 mfa(SDSPersonalInfoService instance, long _personnelNumber)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getMyTeamList_V2");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getMyTeamList_V2");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.getMyTeamList_V2List != null && callStack.Count != 0)
@@ -1223,7 +1223,7 @@ namespace Dynamics.AX.Application
 	        public static SDSMyTeamListDC mfb(SDSPersonalInfoService instance, string _language, RALRANOREmployeeDirectoryType _teamType, int _parmPage, int _rowFromNo, string _searchText, bool _parmValidate, bool _isListSelected, bool _isIconSelected)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
-	            Stack<System.Int32> callStack = instance.getMethodCallStack("getEmployeeDirectory");
+	            Stack<System.Int32> callStack = instance.GetCallStackForMethod("getEmployeeDirectory");
 	
 	            // No stack, no chain, or an empty stack means a direct call to the original.
 	            if (callStack != null && SDSPersonalInfoServiceCoCHelper.getEmployeeDirectoryList != null && callStack.Count != 0)

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
         {
             if(SDSPersonalInfoServiceCoCHelper.updateNotificationUnreadToReadList.Count > 0) 
             {
-                   Stack<int> depth = InvokeOnDepth("updateNotificationUnreadToRead");
+                   Stack<int> depth = GetCallStackForMethod("updateNotificationUnreadToRead");
                    try
                    {
                    depth.Push(0);
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
                    depth.Pop();
                    if (depth.Count <= 0)
                    {
-                   EndInvokeOnDepth("updateNotificationUnreadToRead");
+                   RemoveCallStackForMethod("updateNotificationUnreadToRead");
                    }
                    }
             }
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
         {
             if(SDSPersonalInfoServiceCoCHelper.getAllEmployeesList.Count > 0) 
             {
-                   Stack<int> depth = InvokeOnDepth("getAllEmployees");
+                   Stack<int> depth = GetCallStackForMethod("getAllEmployees");
                    try
                    {
                    depth.Push(0);
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                    depth.Pop();
                    if (depth.Count <= 0)
                    {
-                   EndInvokeOnDepth("getAllEmployees");
+                   RemoveCallStackForMethod("getAllEmployees");
                    }
                    }
             }
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
             }
             if(SDSPersonalInfoServiceCoCHelper.getJobInfoDetailsList.Count > 0) 
             {
-                   Stack<int> depth = InvokeOnDepth("getJobInfoDetails");
+                   Stack<int> depth = GetCallStackForMethod("getJobInfoDetails");
                    try
                    {
                    depth.Push(0);
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
                    depth.Pop();
                    if (depth.Count <= 0)
                    {
-                   EndInvokeOnDepth("getJobInfoDetails");
+                   RemoveCallStackForMethod("getJobInfoDetails");
                    }
                    }
             }

@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
 				try
 				{
-					stack = this.crg("uploadWorkerImage");
+					stack = this.GetCallStackForMethod("uploadWorkerImage");
 					stack.Push(0);
 					result = SDSPersonalInfoService.SDSPersonalInfoServiceCoCHelper.mes(this, _workerRecid, _imageBase64, _dataAreaId, _languageId, _useDefaultLanguageId);
 				}
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.crh("uploadWorkerImage");
+						this.RemoveCallStackForMethod("uploadWorkerImage");
 					}
 				}
 			}
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
 				try
 				{
-					stack = this.crg("uploadSignatureImage");
+					stack = this.GetCallStackForMethod("uploadSignatureImage");
 					stack.Push(0);
 					result = SDSPersonalInfoService.SDSPersonalInfoServiceCoCHelper.met(this, _workerRecid, _imageBase64, _dataAreaId, _languageId, _useDefaultLanguageId);
 				}
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						this.crh("uploadSignatureImage");
+						this.RemoveCallStackForMethod("uploadSignatureImage");
 					}
 				}
 			}

@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
 			
 			if (SDSPersonalInfoServiceCoCHelper.deleteSignatureList.Count > 0)
 			{
-				Stack<int> depth = crg("deleteSignature");
+				Stack<int> depth = GetCallStackForMethod("deleteSignature");
 				depth.Push(0);
 				try
 				{
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
 					depth.Pop();
 					if (depth.Count <= 0)
 					{
-						crh("deleteSignature");
+						RemoveCallStackForMethod("deleteSignature");
 					}
 				}
 			}
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
 			
 			if (SDSPersonalInfoServiceCoCHelper.deleteWorkerImageList.Count > 0)
 			{
-				Stack<int> depth = crg("deleteWorkerImage");
+				Stack<int> depth = GetCallStackForMethod("deleteWorkerImage");
 				depth.Push(0);
 				try
 				{
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
 					depth.Pop();
 					if (depth.Count <= 0)
 					{
-						crh("deleteWorkerImage");
+						RemoveCallStackForMethod("deleteWorkerImage");
 					}
 				}
 			}
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
 			
 			if (SDSPersonalInfoServiceCoCHelper.createSubmitInformationList.Count > 0)
 			{
-				Stack<int> depth = crg("createSubmitInformation");
+				Stack<int> depth = GetCallStackForMethod("createSubmitInformation");
 				depth.Push(0);
 				try
 				{
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
 					depth.Pop();
 					if (depth.Count <= 0)
 					{
-						crh("createSubmitInformation");
+						RemoveCallStackForMethod("createSubmitInformation");
 					}
 				}
 			}

@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                 // The stack records nesting depth for this method on this instance. EndMethod runs
                 // only when the outermost call unwinds, so a re-entrant call through an extension
                 // does not close the method early.
-                callStack = BeginMethod("getReasonCode_lookup");
+                callStack = GetCallStackForMethod("getReasonCode_lookup");
                 callStack.Push(0);
                 return global::Dynamics.AX.Application.SDSPersonalInfoService.SDSPersonalInfoServiceCoCHelper.getReasonCode_lookup(this, _dataAreaid, _LanguageId, a);
             }
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    EndMethod("getReasonCode_lookup");
+                    RemoveCallStackForMethod("getReasonCode_lookup");
                 }
             }
         }
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = BeginMethod("createJoiningInformation");
+                callStack = GetCallStackForMethod("createJoiningInformation");
                 callStack.Push(0);
                 return global::Dynamics.AX.Application.SDSPersonalInfoService.SDSPersonalInfoServiceCoCHelper.createJoiningInformation(this, _workerRecid, _comment, _requestDate, _dataAreaid, _LanguageId, a);
             }
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    EndMethod("createJoiningInformation");
+                    RemoveCallStackForMethod("createJoiningInformation");
                 }
             }
         }

@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
             Stack<int> skipCoC = null;
             try
             {
-                skipCoC = this.crg("getEmergencyContacts");
+                skipCoC = this.GetCallStackForMethod("getEmergencyContacts");
                 // The depth counter guards against re-entry. Each push is matched by a pop in
                 // finally, even if an extension throws.
                 skipCoC.Push(0);
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                 // unwinds.
                 if (skipCoC.Count <= 0)
                 {
-                    this.crh("getEmergencyContacts");
+                    this.RemoveCallStackForMethod("getEmergencyContacts");
                 }
             }
         }
