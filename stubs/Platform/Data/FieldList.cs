@@ -4,14 +4,9 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    // The codes of a field in a field list: aggregates of a select.
+    // The code of a field in a field list (an aggregate of a select), which the model gives as a number.
     public enum FieldListMode
     {
-        Sum = 119,
-        Avg = 120,
-        Count = 121,
-        Min = 122,
-        Max = 123
     }
 
     public partial class FieldList : IEnumerable

@@ -168,8 +168,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum boolOp
     {
-        and = 13,
-        or = 14
+        and = 13
     }
 
     public enum binOp
@@ -177,8 +176,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         equal = 18,
         opEqual = 18,
         opAnd = 13,
-        and = 13,
-        or = 14
+        and = 13
     }
 
     public enum ExpressionOp
