@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 						_contextStack = new Stack<int>();
 					}
 					_contextStack.Push(0);
-					RALRANORAdminNotificationHelperCoCHelper.workAnniversary_V1Wrapper(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines, e, @as);
+					RALRANORAdminNotificationHelperCoCHelper.jyq(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines, e, @as);
 				}
 				finally
 				{
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
 				}
 				return;
 			}
-			workAnniversary_V1_Original(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines, e, @as);
+			workAnniversary_V1Impl(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines, e, @as);
 		}
 
 		[DebuggerHiddenAttribute]

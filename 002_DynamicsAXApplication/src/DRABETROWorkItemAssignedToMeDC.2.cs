@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount = getStack("parmCreatedDateTime");
                 brivanor_ax_internalCallsCount.Push(0);
-                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kcf(this, _createDateandTime, e);
+                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmCreatedDateTimeNext(this, _createDateandTime, e);
             }
             finally
             {
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount = getStack("parmQueue");
                 brivanor_ax_internalCallsCount.Push(0);
-                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kcg(this, _queue, e);
+                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmQueueNext(this, _queue, e);
             }
             finally
             {
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount = getStack("parmQueueDateandTime");
                 brivanor_ax_internalCallsCount.Push(0);
-                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kch(this, _queueDateandTime, e);
+                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmQueueDateandTimeNext(this, _queueDateandTime, e);
             }
             finally
             {
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount = getStack("parmAssociation");
                 brivanor_ax_internalCallsCount.Push(0);
-                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kci(this, _association, e);
+                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmAssociationNext(this, _association, e);
             }
             finally
             {
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount = getStack("parmStatus");
                 brivanor_ax_internalCallsCount.Push(0);
-                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kcj(this, _status, e);
+                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmStatusNext(this, _status, e);
             }
             finally
             {
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
             {
                 brivanor_ax_internalCallsCount = getStack("parmRead");
                 brivanor_ax_internalCallsCount.Push(0);
-                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kck(this, _read, e);
+                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmReadNext(this, _read, e);
             }
             finally
             {
@@ -694,14 +694,14 @@ namespace Dynamics.AX.Application
             // e.
             if (Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDescriptionList.Count <= 0)
             {
-                return gtb(_description, e);
+                return parmDescriptionImpl(_description, e);
             }
             System.Collections.Generic.Stack<int> brivanor_ax_internalCallsCount = default(System.Collections.Generic.Stack<int>);
             try
             {
                 brivanor_ax_internalCallsCount = getStack("parmDescription");
                 brivanor_ax_internalCallsCount.Push(0);
-                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kcl(this, _description, e);
+                return Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDescriptionNext(this, _description, e);
             }
             finally
             {

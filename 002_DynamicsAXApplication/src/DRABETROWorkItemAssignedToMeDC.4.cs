@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getStack("parmCancelReqReason");
                 stack.Push(0);
-                object obj = DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kdh(this, _cancelReqReason, useFieldValue);
+                object obj = DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmCancelReqReason(this, _cancelReqReason, useFieldValue);
                 result = CastHelper.ObjectToString(obj);
             }
             finally

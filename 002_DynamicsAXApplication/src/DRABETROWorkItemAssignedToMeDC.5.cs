@@ -47,9 +47,9 @@ namespace Dynamics.AX.Application
                 // before the extension chain runs and popped in finally, and the tracking is
                 // removed only when the count returns to zero, so re-entrant calls share one
                 // stack.
-                callStack = this.gua("parmCancelRequest");
+                callStack = this.getStack("parmCancelRequest");
                 callStack.Push(0);
-                return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kdi(this, _cancelRequest, useDefault);
+                return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmCancelRequest(this, _cancelRequest, useDefault);
             }
             finally
             {
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    this.gub("parmCancelRequest");
+                    this.removeStack("parmCancelRequest");
                 }
             }
         }
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                 }
 
                 gue().Push(0);
-                return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kdj(null, _workflowTrackingStatusTable, _workflowWorkItemTable, _workflowWorkItemQueue, _languageId, _workerRecid, useDefaultLanguageId, useDefaultWorkerRecid);
+                return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.newTableFromRecord(null, _workflowTrackingStatusTable, _workflowWorkItemTable, _workflowWorkItemQueue, _languageId, _workerRecid, useDefaultLanguageId, useDefaultWorkerRecid);
             }
             finally
             {
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                 workItem.parmCompanyId(_workflowWorkItemTable.CompanyId);
                 // The company name is looked up only when a company id is present. Otherwise the
                 // name is an empty string.
-                workItem.parmCompanyName(!string.IsNullOrEmpty(_workflowWorkItemTable.CompanyId) ? xDataArea.find(_workflowWorkItemTable.CompanyId).name : "");
+                workItem.parmCompanyName(!string.IsNullOrEmpty(_workflowWorkItemTable.CompanyId) ? DataArea.find(_workflowWorkItemTable.CompanyId).name : "");
                 // parmNoOfAttchment stores the attachment count and returns it. The attachment
                 // flag is Yes only when that count is above zero.
                 workItem.parmHasAttachment(workItem.parmNoOfAttchment(WorkflowWorkItemTable_GarbeRen_Extension.noOfAttachments(_workflowWorkItemTable)) > 0 ? NoYes.Yes : NoYes.No);

@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                     // The base accessor is reached exactly once per chain, after all matching
                     // extensions have run, or right away when there are none or no chain is
                     // active.
-                    return _instance.parmIDBase(_value, _isChained);
+                    return _instance.gsq(_value, _isChained);
                 }
 
                 /// <summary>
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmSubjectBase(_value, _isChained);
+                    return _instance.gsr(_value, _isChained);
                 }
 
                 /// <summary>
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmDoucmentTypeBase(_value, _isChained);
+                    return _instance.gss(_value, _isChained);
                 }
 
                 /// <summary>
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmDueDateandTimeBase(_value, _isChained);
+                    return _instance.gst(_value, _isChained);
                 }
 
                 /// <summary>
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmWorkflowUserBase(_value, _isChained);
+                    return _instance.parmWorkflowUserCore(_value, _isChained);
                 }
 
                 /// <summary>
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmCreatedDateTimeBase(_value, _isChained);
+                    return _instance.parmCreatedDateTimeCore(_value, _isChained);
                 }
 
                 /// <summary>
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmQueueBase(_value, _isChained);
+                    return _instance.parmQueueCore(_value, _isChained);
                 }
 
                 /// <summary>
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmQueueDateandTimeBase(_value, _isChained);
+                    return _instance.parmQueueDateandTimeCore(_value, _isChained);
                 }
 
                 /// <summary>
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmAssociationBase(_value, _isChained);
+                    return _instance.parmAssociationCore(_value, _isChained);
                 }
 
                 /// <summary>
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmStatusBase(_value, _isChained);
+                    return _instance.parmStatusCore(_value, _isChained);
                 }
 
                 /// <summary>
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmReadBase(_value, _isChained);
+                    return _instance.parmReadCore(_value, _isChained);
                 }
 
                 /// <summary>
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
                             _cache.Push(index);
                         }
                     }
-                    return _instance.parmDescriptionBase(_value, _isChained);
+                    return _instance.parmDescriptionImpl(_value, _isChained);
                 }
             }
     

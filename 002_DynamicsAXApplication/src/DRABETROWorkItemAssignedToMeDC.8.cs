@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base accessor gets the flag e unchanged. Extensions never receive it, since
                 // the delegate signature carries only the instance and the value.
-                return instance.parmCancelReqReasonBase(arg0, e);
+                return instance.parmCancelReqReasonImpl(arg0, e);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmCancelRequestBase(arg0, e);
+                return instance.gty(arg0, e);
             }
 
             /// <summary>
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base factory is reached once the list is exhausted or when nothing is
                 // registered. Its result is the created instance that the whole chain returns.
-                return DRABETROWorkItemAssignedToMeDC.newTableFromRecordBase(arg0, arg1, arg2, arg3, arg4, e, f);
+                return DRABETROWorkItemAssignedToMeDC.gtz(arg0, arg1, arg2, arg3, arg4, e, f);
             }
         }
     }

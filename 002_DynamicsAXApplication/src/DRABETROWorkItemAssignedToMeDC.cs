@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application {
                 try {;
                     stack = this.getStack(@"parmID");
                     stack.Push(0);
-                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmID_cfe_0_Body(this, _id, set);
+                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmIDNext(this, _id, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application {
                 try {;
                     stack = this.getStack(@"parmSubject");
                     stack.Push(0);
-                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmSubject_cfe_0_Body(this, _subject, set);
+                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmSubjectNext(this, _subject, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application {
                 try {;
                     stack = this.getStack(@"parmDoucmentType");
                     stack.Push(0);
-                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDoucmentType_cfe_0_Body(this, _doucmentType, set);
+                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDoucmentTypeNext(this, _doucmentType, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application {
                 try {;
                     stack = this.getStack(@"parmDueDateandTime");
                     stack.Push(0);
-                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDueDateandTime_cfe_0_Body(this, _dueDateandTime, set);
+                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmDueDateandTimeNext(this, _dueDateandTime, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application {
                 try {;
                     stack = this.getStack(@"parmWorkflowUser");
                     stack.Push(0);
-                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmWorkflowUser_cfe_0_Body(this, _fromUser, set);
+                    return DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.parmWorkflowUserNext(this, _fromUser, set);
                 } finally {;
                     stack.Pop();
                     if (stack.Count <= 0) {
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application {
                     }
                 }
             } else {
-                return this.gsu(_fromUser, set);
+                return this.parmWorkflowUserCore(_fromUser, set);
             }
         }
     }

@@ -46,11 +46,7 @@ namespace Dynamics.AX.Application
 			const int OperatorGreaterOrEqual = 21;
 
 			#region XPP_INSTRUMENTATION
-			XppExecutionTraceProvider xppInstrumentationTraceProvider = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
-			if (xppInstrumentationTraceProvider.IsMethodStartActive || xppInstrumentationTraceProvider.IsMethodEndActive || xppInstrumentationTraceProvider.IsMethodCallActive)
-			{
-				xppInstrumentationTraceProvider.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORAdminNotificationHelper.xpp", @"Dynamics.AX.Application.RALRANORAdminNotificationHelper::positionAssignment", (uint)1433U);
-			}
+			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORAdminNotificationHelper.xpp", @"Dynamics.AX.Application.RALRANORAdminNotificationHelper::positionAssignment", (uint)1433U);
 			#endregion
 			MeltaVexNotification recruitmentNotification = null;
 			RALRANORNotificationGroup notificationGroup = null;
@@ -299,12 +295,8 @@ namespace Dynamics.AX.Application
 			}
 			finally
 			{
-				XppExecutionTraceProvider xppInstrumentationTraceProvider1 = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
 				#region XPP_INSTRUMENTATION
-				if (xppInstrumentationTraceProvider1.IsMethodStartActive || xppInstrumentationTraceProvider1.IsMethodEndActive || xppInstrumentationTraceProvider1.IsMethodCallActive)
-				{
-					xppInstrumentationTraceProvider1.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_RALRANORAdminNotificationHelper.xpp", @"Dynamics.AX.Application.RALRANORAdminNotificationHelper::positionAssignment", (uint)1433U);
-				}
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_RALRANORAdminNotificationHelper.xpp", @"Dynamics.AX.Application.RALRANORAdminNotificationHelper::positionAssignment", (uint)1433U);
 				#endregion
 				
 				if (xppScopedExecution)
@@ -348,7 +340,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                gej(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _callbase);
+                loanedItemsCore(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _callbase);
             }
         }
 

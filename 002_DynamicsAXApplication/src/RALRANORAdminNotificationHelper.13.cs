@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 		{
 			if (Dynamics.AX.Application.RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.workerTransUnpaidLeaveList.Count <= 0)
 			{
-				workerTransUnpaidLeaveBase(recruitmentStep, _header);
+				workerTransUnpaidLeaveImpl(recruitmentStep, _header);
 				return;
 			}
 			try
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
 				// Each call pushes before handing off to the extension chain and pops in finally,
 				// so the depth count stays balanced even when an extension throws.
 				workerTransUnpaidLeaveCallStack().Push(0);
-				Dynamics.AX.Application.RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.invokeWorkerTransUnpaidLeave(null, recruitmentStep, _header);
+				Dynamics.AX.Application.RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.jyu(null, recruitmentStep, _header);
 			}
 			finally
 			{

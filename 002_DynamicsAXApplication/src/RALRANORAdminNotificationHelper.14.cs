@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                         setWorkerTransDirectPaymentStack(new Stack<int>());
                     }
                     getWorkerTransDirectPaymentStack().Push(0);
-                    RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.workerTransDirectPaymentChain(null, recruitmentStep, _header);
+                    RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.jyv(null, recruitmentStep, _header);
                 }
                 finally
                 {
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                     // Depth is pushed before entering the chain so nested calls can see they are
                     // inside it.
                     getWorkerEOSBankLoanNotificationStack().Push(0);
-                    RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.workerEOSBankLoanNotificationChain(null, recruitmentStep, _header, _bankAcc);
+                    RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.jyw(null, recruitmentStep, _header, _bankAcc);
                 }
                 finally
                 {
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                workerEOSBankLoanNotificationImpl(recruitmentStep, _header, _bankAcc);
+                gen(recruitmentStep, _header, _bankAcc);
             }
         }
 

@@ -4,7 +4,8 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
-namespace Dynamics.AX.Application{public partial class RALRANORAdminNotificationHelper:Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+namespace Dynamics.AX.Application{
+public partial class RALRANORAdminNotificationHelper:Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 {
 /// <summary>
 /// Runs the notification pass for one recruitment step. The trace and publisher-scope names it

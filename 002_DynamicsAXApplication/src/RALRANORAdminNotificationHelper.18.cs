@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
             if (RALRANORAdminNotificationHelperCoCHelper.leaveBalanceLimitNotification_V2List.Count <= 0)
             {
                 // Call the method like normal if no extensions are found.
-                geu(recruitmentStep, _prospectEmail, _runDate);
+                leaveBalanceLimitNotification_V2_Orig(recruitmentStep, _prospectEmail, _runDate);
                 return;
             }
             try

@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                 // One entry is pushed per nested entry into the chain. The matching pop in finally
                 // keeps the depth right even when an extension throws.
                 getMissingPunchLimitNotificationChain().Push(0);
-                RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.missingPunchLimitNotification(null, recruitmentStep, _prospectEmail, _runDate);
+                RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.jzd(null, recruitmentStep, _prospectEmail, _runDate);
             }
             finally
             {

@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                 // stack balanced even if an extension throws.
                 getExtensionCallStack().Push(0);
                 // Null is passed in the instance position because the method is static.
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.invokeGetWorkers_Identification(null, _refDate, _lines, _identification, useDefaultRefDate, useDefaultLines, useDefaultIdentification);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_IdentificationNumber(null, _refDate, _lines, _identification, useDefaultRefDate, useDefaultLines, useDefaultIdentification);
             }
             finally
             {

@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                         setIdentificationExpiryCallStack(new Stack<int>());
                     }
                     getIdentificationExpiryCallStack().Push(0);
-                    RALRANORAdminNotificationHelperCoCHelper.invokeIdentificationExpiry(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, useDefaultRunDate);
+                    RALRANORAdminNotificationHelperCoCHelper.jyj(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, useDefaultRunDate);
                 }
                 finally
                 {

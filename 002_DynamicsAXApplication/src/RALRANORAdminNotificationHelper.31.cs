@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
 					if(AOP_getWorkers_DependentDtls_Stack()==null)
 						AOP_setWorkers_DependentDtls_Stack( new System.Collections.Generic.Stack<System.Int32>());
 					AOP_getWorkers_DependentDtls_Stack().Push(0);
-					return RALRANORAdminNotificationHelperCoCHelper.AOP_getWorkers_DependentDtls(null, _refDate, _lines, _dependents, e, @as, by);
+					return RALRANORAdminNotificationHelperCoCHelper.getWorkers_PersonDependentDtls(null, _refDate, _lines, _dependents, e, @as, by);
 				}
 				finally
 				{

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                     setCocCallStack(new Stack<int>());
                 }
                 getCocCallStack().Push(0);
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.callGetWorkers_ProbationChain(null, _refDate, _lines, _employmentEmpl, _useDefaultRefDate, _useDefaultLines, _useDefaultEmploymentEmpl);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_ProbationDate(null, _refDate, _lines, _employmentEmpl, _useDefaultRefDate, _useDefaultLines, _useDefaultEmploymentEmpl);
             }
             finally
             {

@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                         gjw(new Stack<int>());
                     }
                     gjv().Push(0);
-                    return RALRANORAdminNotificationHelperCoCHelper.jzq(null, _refDate, _lines, _employment, __refDate, __MeltaVexNotificationLines, __HcmEmployment);
+                    return RALRANORAdminNotificationHelperCoCHelper.getWorkers_EmploymentType(null, _refDate, _lines, _employment, __refDate, __MeltaVexNotificationLines, __HcmEmployment);
                 }
                 finally
                 {

@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
             // skipping the depth stack entirely.
             if (RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_PositionAssignmentList.Count <= 0)
             {
-                return getWorkers_PositionAssignmentImplementation(_refDate, _lines, _positionAssignment, _useDefaultRefDate, _useDefaultLines, _useDefaultPositionAssignment);
+                return gfj(_refDate, _lines, _positionAssignment, _useDefaultRefDate, _useDefaultLines, _useDefaultPositionAssignment);
             }
             try
             {
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                 getCoCDepthStack().Push(0);
                 // The null first argument fits a static method, where the chain has no instance to
                 // pass.
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.invokeGetWorkers_PositionAssignment(null, _refDate, _lines, _positionAssignment, _useDefaultRefDate, _useDefaultLines, _useDefaultPositionAssignment);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_PositionAssignment(null, _refDate, _lines, _positionAssignment, _useDefaultRefDate, _useDefaultLines, _useDefaultPositionAssignment);
             }
             finally
             {

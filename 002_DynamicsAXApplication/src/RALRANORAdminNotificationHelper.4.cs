@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                     __ChainOfCommandCallStacks.Push(0);
 
                     // call the method that is the first node in the chain-of-command chain.
-                    RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.bankExpiry(null,recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _useDefaultRunDate);
+                    RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.jyk(null,recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _useDefaultRunDate);
                 }
                 finally
                 {

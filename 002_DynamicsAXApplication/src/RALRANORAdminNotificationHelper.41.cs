@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                     // The call stack is pushed before the wrapper runs and popped in finally, so
                     // the depth stays balanced even if an extension throws.
                     getCallStack().Push(0);
-                    return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_LoanWrapper(null, _refDate, _lines, _loan, _refDate_IsDefaulted, _lines_IsDefaulted, _loan_IsDefaulted);
+                    return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_Loan(null, _refDate, _lines, _loan, _refDate_IsDefaulted, _lines_IsDefaulted, _loan_IsDefaulted);
                 }
                 finally
                 {

@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
 
                 // The chain starts with a null first argument and receives the already-defaulted
                 // values together with the unchanged flags.
-                return RALRANORAdminNotificationHelperCoCHelper.getWorkers_LendingNext(null,
+                return RALRANORAdminNotificationHelperCoCHelper.getWorkers_Lending(null,
                     _refDate, _lines, _assetLending,
                     _useDefaultRefDate, _useDefaultLines, _useDefaultAssetLending);
             }

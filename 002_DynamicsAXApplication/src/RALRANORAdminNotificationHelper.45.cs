@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
                     getWorkers_MPWorkerTransHeaderArglist.Push(0);
                     // The flags go along with the arguments, so the extension chain sees which
                     // ones the caller omitted and can end in the standard lookup.
-                    return RALRANORAdminNotificationHelperCoCHelper.getWorkers_MPWorkerTransHeaderOverload(null, _refDate, _lines, _transHeader, e, @as, by);
+                    return RALRANORAdminNotificationHelperCoCHelper.getWorkers_MPWorkerTransHeader(null, _refDate, _lines, _transHeader, e, @as, by);
                 }
                 finally
                 {
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return getWorkers_MPWorkerTransHeaderImpl(_refDate, _lines, _transHeader, e, @as, by);
+                return gfm(_refDate, _lines, _transHeader, e, @as, by);
             }
         }
     

@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
                 _courseAttendee = courseAttendee;
             }
             
-            List<PluginMethodInfo> methods = RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_CourseAttendeeList;
+            List<RALRANORAdminNotificationHelper.getWorkers_CourseAttendeeListDelegate> methods = RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_CourseAttendeeListList;
             // With no registered extension methods, the call skips the stack bookkeeping and the
             // try/finally entirely.
             if (methods.Count <= 0)
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                 gkf().Push(0);
                 // Extensions run before the base logic. The pop in the finally block still runs if
                 // the chain throws, so a failed call leaves the depth balanced.
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.jzv(null, _refDate, _lines, _courseAttendee, useDefaultRefDate, useDefaultLines, useDefaultCourseAttendee);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_CourseAttendeeList(null, _refDate, _lines, _courseAttendee, useDefaultRefDate, useDefaultLines, useDefaultCourseAttendee);
             }
             finally
             {

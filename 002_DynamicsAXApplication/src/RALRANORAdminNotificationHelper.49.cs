@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
 
             // With no registered extensions the base body runs directly, and no counter stack is
             // created or pushed.
-            if (RALRANORAdminNotificationHelperCoCHelper.getWorkers_CourseEligibleList.Count == 0)
+            if (RALRANORAdminNotificationHelperCoCHelper.getWorkers_CourseEligibleListList.Count == 0)
             {
                 return getWorkers_CourseEligible_parmm(_refDate, _lines, _vitrualNetworkGroupRel, _isRefDateDefault, _isLineDefault, _isVirtualNetworkGroupRelDefault);
             }
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                return RALRANORAdminNotificationHelperCoCHelper.getWorkers_CourseEligible_parmmCoC(null, _refDate, _lines, _vitrualNetworkGroupRel, _isRefDateDefault, _isLineDefault, _isVirtualNetworkGroupRelDefault);
+                return RALRANORAdminNotificationHelperCoCHelper.getWorkers_CourseEligibleList(null, _refDate, _lines, _vitrualNetworkGroupRel, _isRefDateDefault, _isLineDefault, _isVirtualNetworkGroupRelDefault);
             }
             finally
             {

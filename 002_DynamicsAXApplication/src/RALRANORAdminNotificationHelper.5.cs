@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                         activeStatus(new System.Collections.Generic.Stack<int>());
                     }
                     activeStatus().Push(0);
-                    RALRANORAdminNotificationHelperCoCHelper.workerBirthDateExpiryRealBody(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, e);
+                    RALRANORAdminNotificationHelperCoCHelper.jyl(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, e);
                 }
                 finally
                 {
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                workerBirthDateExpiryRealBody(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, e);
+                workerBirthDateExpiryCore(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, e);
             }
         }
         [System.Diagnostics.DebuggerHiddenAttribute]

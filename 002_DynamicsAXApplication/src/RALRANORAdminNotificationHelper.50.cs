@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
             }
             // An empty extension list skips the depth tracking below and calls the core lookup
             // directly.
-            if (RALRANORAdminNotificationHelperCoCHelper.getWorkers_SecurityCheckList.Count <= 0)
+            if (RALRANORAdminNotificationHelperCoCHelper.getWorkers_SecurityCheckListList.Count <= 0)
             {
                 return gfp(_refDate, _lines, _worker, useDefaultRefDate, useDefaultLines, useDefaultWorker);
             }
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
                 gkj().Push(0);
                 // The use-default flags are still passed along, after the defaults were already
                 // applied, so extensions can tell which arguments the caller supplied.
-                return RALRANORAdminNotificationHelperCoCHelper.jzx(null, _refDate, _lines, _worker, useDefaultRefDate, useDefaultLines, useDefaultWorker);
+                return RALRANORAdminNotificationHelperCoCHelper.getWorkers_SecurityCheckList(null, _refDate, _lines, _worker, useDefaultRefDate, useDefaultLines, useDefaultWorker);
             }
             finally
             {

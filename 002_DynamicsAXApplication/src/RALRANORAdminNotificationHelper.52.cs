@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                 getWorkers_LeaveBalanceCallStack().Push(0);
                 // The null first argument reflects that the method is static and has no instance
                 // to pass.
-                return RALRANORAdminNotificationHelperCoCHelper.invokeGetWorkers_LeaveBalance(null, _refDate, _lines, _worker, useDefaultRefDate, useDefaultLines, useDefaultWorker);
+                return RALRANORAdminNotificationHelperCoCHelper.getWorkers_LeaveBalance(null, _refDate, _lines, _worker, useDefaultRefDate, useDefaultLines, useDefaultWorker);
             }
             finally
             {

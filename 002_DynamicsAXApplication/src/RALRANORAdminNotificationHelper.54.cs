@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
             // chain stack is never touched.
             if (RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_WorkflowReminderList.Count <= 0)
             {
-                return getWorkers_WorkflowReminderImpl(_refDate, _lines, _wfWorkItemTable, _parm3, _parm4, _parm5);
+                return gfr(_refDate, _lines, _wfWorkItemTable, _parm3, _parm4, _parm5);
             }
 
             try
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 // The push must come before the extension chain is invoked. The pop in the finally
                 // block always balances it, even when a handler throws.
                 getChainStack().Push(0);
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.invokeGetWorkers_WorkflowReminder(null, _refDate, _lines, _wfWorkItemTable, _parm3, _parm4, _parm5);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_WorkflowReminder(null, _refDate, _lines, _wfWorkItemTable, _parm3, _parm4, _parm5);
             }
             finally
             {

@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                     // lazily on the outermost entry and shared by re-entrant calls.
                     if (getLeaveReqCoCStack() == null) setLeaveReqCoCStack(new System.Collections.Generic.Stack<int>());
                     getLeaveReqCoCStack().Push(0);
-                    return RALRANORAdminNotificationHelperCoCHelper.getWorkers_LeaveReqImpl(null, _refDate, _lines, _common, _d_refDate, _d__lines, _d__common);
+                    return RALRANORAdminNotificationHelperCoCHelper.getWorkers_PendingLeaveReqList(null, _refDate, _lines, _common, _d_refDate, _d__lines, _d__common);
                 }
                 finally
                 {
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                 {
                     if (getMissingPunchCoCStack() == null) setMissingPunchCoCStack(new System.Collections.Generic.Stack<int>());
                     getMissingPunchCoCStack().Push(0);
-                    return RALRANORAdminNotificationHelperCoCHelper.getWorkers_MissingPunchImpl(null, _refDate, _lines, _worker, _d_refDate, _d__lines, _d__worker);
+                    return RALRANORAdminNotificationHelperCoCHelper.getWorkers_MissingPunchReminder(null, _refDate, _lines, _worker, _d_refDate, _d__lines, _d__worker);
                 }
                 finally
                 {

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                     gku(new System.Collections.Generic.Stack<int>());
                 }
                 gkt().Push(0);
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.kac(null, _notificationLine, _line, _worker);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getEmailList_AdminNotification(null, _notificationLine, _line, _worker);
             }
             finally
             {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                     gkw(new System.Collections.Generic.Stack<int>());
                 }
                 gkv().Push(0);
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.kad(null, _line, _worker);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getEmail_AdminNotification(null, _line, _worker);
             }
             finally
             {

@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             // directly and no depth tracking is done.
             if (RALRANORAdminNotificationHelperCoCHelper.resolvePlaceHolderValueList.Count <= 0)
             {
-                return __resolvePlaceHolderValue(_placeHolder, _common, _step);
+                return gfw(_placeHolder, _common, _step);
             }
 
             try

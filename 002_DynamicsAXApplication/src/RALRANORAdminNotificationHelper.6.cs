@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
 					// The stack counts nested extension calls on this path. It is removed only
 					// when the outermost call finishes, so re-entrant calls share one counter.
 					getCoCReentranceCounter().Push(0);
-					RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.invokeDependentBirthDateExpiry(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, runDateOmitted);
+					RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.jym(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, runDateOmitted);
 				}
 				finally
 				{
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
 				// Return here so the core does not run a second time after the extension chain.
 				return;
 			}
-			dependentBirthDateExpiryCore(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, runDateOmitted);
+			ged(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, runDateOmitted);
 		}
 
 		[DebuggerHidden]

@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
                     // The stack records nesting depth across re-entrant calls; each push is
                     // matched by the pop in the finally block, even when a wrapper throws.
                     gkz().Push(0);
-                    return Dynamics.AX.Application.RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.kaf(null, _placeHolder, _contract);
+                    return Dynamics.AX.Application.RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveMPLegalCommitmentPlaceHolderValue(null, _placeHolder, _contract);
                 }
                 finally
                 {
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                         glc(new System.Collections.Generic.Stack<int>());
                     }
                     glb().Push(0);
-                    return Dynamics.AX.Application.RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.kag(null, _placeHolder, _identification);
+                    return Dynamics.AX.Application.RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveHcmIdentificationPlaceHolderValue(null, _placeHolder, _identification);
                 }
                 finally
                 {
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                 }
             }
             // With no wrappers registered the core implementation runs directly.
-            return gfy(_placeHolder, _identification);
+            return resolveHcmIdentificationPlaceHolderValueCore(_placeHolder, _identification);
         }
 
 

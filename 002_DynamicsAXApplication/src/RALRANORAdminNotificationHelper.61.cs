@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application {
                 gld().Push(0);
                 // The wrapper chain receives null as the instance because this method is static;
                 // the chain is expected to end by calling the core method.
-                return RALRANORAdminNotificationHelperCoCHelper.kah(null, _placeHolder, _bankAcc);
+                return RALRANORAdminNotificationHelperCoCHelper.resolveHcmWorkerBankPlaceHolderValue(null, _placeHolder, _bankAcc);
             } finally {
                 gld().Pop();
                 // The stack is cleared to null once the outermost call unwinds, so the next call
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application {
                 // Pushed before the wrapper chain runs and popped in the finally block, so the
                 // depth count always returns to where it started.
                 glf().Push(0);
-                return RALRANORAdminNotificationHelperCoCHelper.kai(null, _placeHolder, _personPrivateDtls);
+                return RALRANORAdminNotificationHelperCoCHelper.resolveHcmWorkerBirthPlaceHolderValue(null, _placeHolder, _personPrivateDtls);
             } finally {
                 glf().Pop();
                 if (glf().Count <= 0) {
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application {
                 // This stack is separate from the others so nested calls into different resolvers
                 // keep independent depth counts.
                 glh().Push(0);
-                return RALRANORAdminNotificationHelperCoCHelper.kaj(null, _placeHolder, _dependents);
+                return RALRANORAdminNotificationHelperCoCHelper.resolveMPDependentsPlaceHolderValue(null, _placeHolder, _dependents);
             } finally {
                 glh().Pop();
                 if (glh().Count <= 0) {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application {
             // entered through its own depth stack, which is set up the same way as in the other
             // resolvers.
             if (RALRANORAdminNotificationHelperCoCHelper.resolveProbationPlaceHolderValueList.Count <= 0) {
-                return ggc(_placeHolder, _employmentEmployee);
+                return resolveProbationPlaceHolderValue_Static(_placeHolder, _employmentEmployee);
             }
             try {
                 if (glj() == null) {
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application {
                 // Pushed before entering the chain and popped in finally, so a throwing wrapper
                 // still leaves the depth balanced and the stack is released once empty.
                 glj().Push(0);
-                return RALRANORAdminNotificationHelperCoCHelper.kak(null, _placeHolder, _employmentEmployee);
+                return RALRANORAdminNotificationHelperCoCHelper.resolveProbationPlaceHolderValue(null, _placeHolder, _employmentEmployee);
             } finally {
                 glj().Pop();
                 if (glj().Count <= 0) {

@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
 					// Each nested call pushes an entry, so the counter tracks call depth across
 					// recursion through the extension chain.
 					resolveHcmCertificatesPlaceHolderValue_recursionCounter.Push(0);
-					return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveHcmCertificatesPlaceHolderValue_Next(null, _placeHolder, _certificates);
+					return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveHcmCertificatesPlaceHolder(null, _placeHolder, _certificates);
 				}
 				finally
 				{
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					resolveHcmWorkerAnniversaryPlaceHolderValue_recursionCounter.Push(0);
-					return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveHcmWorkerAnniversaryPlaceHolderValue_Next(null, _placeHolder, _employment);
+					return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveHcmWorkerAnniversaryPlaceHolder(null, _placeHolder, _employment);
 				}
 				finally
 				{
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
 						: EqualHelper.Equal(identifier, (object)PredefinedFunctions.strfmt("WorkerInfo_PositionDescription"))
 							? hcmPosition.description()
 							: EqualHelper.Equal(identifier, (object)PredefinedFunctions.strfmt("WorkerInfo_PositionDescriptionAr"))
-								? hcmPosition.descriptionAr()
+								? HcmPositionMP_Extension.descriptionAr(hcmPosition)
 								: EqualHelper.Equal(identifier, (object)PredefinedFunctions.strfmt("WorkerInfo_Job"))
 									? HcmJob.find(HcmPositionDetail.findByPosition(((Common)hcmPosition).RecId).Job).JobId
 									: EqualHelper.Equal(identifier, (object)PredefinedFunctions.strfmt("WorkerInfo_Department"))
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
 															: EqualHelper.Equal(identifier, (object)PredefinedFunctions.strfmt("WorkerInfo_ManagerPositionDesc"))
 																? HcmPosition.find(HcmWorkerHelper.getPrimaryPosition(((Common)HcmWorkerHelper.getManagerForWorker(((Common)hcmWorker).RecId)).RecId)).description()
 																: EqualHelper.Equal(identifier, (object)PredefinedFunctions.strfmt("WorkerInfo_ManagerPositionDescAr"))
-																	? HcmPosition.find(HcmWorkerHelper.getPrimaryPosition(((Common)HcmWorkerHelper.getManagerForWorker(((Common)hcmWorker).RecId)).RecId)).descriptionAr()
+																	? HcmPositionMP_Extension.descriptionAr(HcmPosition.find(HcmWorkerHelper.getPrimaryPosition(((Common)HcmWorkerHelper.getManagerForWorker(((Common)hcmWorker).RecId)).RecId)))
 																	: EqualHelper.Equal(identifier, (object)PredefinedFunctions.strfmt("WorkerInfo_ManagerPersonnelNumber"))
 																		? HcmWorkerHelper.getManagerForWorker(((Common)hcmWorker).RecId).PersonnelNumber
 																		: EqualHelper.Equal(identifier, (object)PredefinedFunctions.strfmt("WorkerInfo_ManagerName"))
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					resolveHcmPositionAssignmentPlaceHolderValue_recursionCounter.Push(0);
-					return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveHcmPositionAssignmentPlaceHolderValue_Next(null, _placeHolder, _workerAssignment);
+					return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveHcmPositionAssignmentPlaceHolder(null, _placeHolder, _workerAssignment);
 				}
 				finally
 				{
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				return resolveHcmPositionAssignmentPlaceHolderValue_Static(_placeHolder, _workerAssignment);
+				return resolveHcmPositionAssignmentPlaceHolderValueCore(_placeHolder, _workerAssignment);
 			}
 		}
 	} 

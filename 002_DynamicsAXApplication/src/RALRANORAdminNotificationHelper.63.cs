@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
 
             if (EqualHelper.Equal(_placeHolder, "Course_CourseId"))
             {
-                ret = PredefinedFunctions.strfmt("%1", new object[] { _questionarrie.CourseID });
+                ret = PredefinedFunctions.strfmt("%1", new object[] { _questionarrie.CourseId });
             }
             else if (EqualHelper.Equal(_placeHolder, "Course_QuestId"))
             {

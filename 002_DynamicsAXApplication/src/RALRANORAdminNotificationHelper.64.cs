@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                     gmg(new Stack<int>());
                 }
                 gmf().Push(0);
-                return RALRANORAdminNotificationHelperCoCHelper.kav(null, _placeHolder, _worker);
+                return RALRANORAdminNotificationHelperCoCHelper.resolveSecurityCheckPlaceHolder(null, _placeHolder, _worker);
             }
             finally
             {
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                     gmi(new Stack<int>());
                 }
                 gmh().Push(0);
-                return RALRANORAdminNotificationHelperCoCHelper.kaw(null, _placeHolder, _wfWorkItemTable);
+                return RALRANORAdminNotificationHelperCoCHelper.resolveWorkflowReminderPlaceHolder(null, _placeHolder, _wfWorkItemTable);
             }
             finally
             {
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                     gmk(new Stack<int>());
                 }
                 gmj().Push(0);
-                return RALRANORAdminNotificationHelperCoCHelper.kax(null, _placeHolder, _worker);
+                return RALRANORAdminNotificationHelperCoCHelper.resolveMissingPunchPlaceHolder(null, _placeHolder, _worker);
             }
             finally
             {

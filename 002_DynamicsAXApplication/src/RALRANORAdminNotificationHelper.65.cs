@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                     // The stack counts nested calls into the chain. It is dropped when the
                     // outermost call returns, so the next call starts with no leftover state.
                     _RALRANORAdminNotificationHelperCoCHelper_resolveMissingPunchShiftPlaceHolderValueStack.Push(0);
-                    return RALRANORAdminNotificationHelperCoCHelper.resolveMissingPunchShiftPlaceHolderValue(null, _placeHolder, _assignment);
+                    return RALRANORAdminNotificationHelperCoCHelper.resolveMissingPunchShiftPlaceHolder(null, _placeHolder, _assignment);
                 }
                 finally
                 {

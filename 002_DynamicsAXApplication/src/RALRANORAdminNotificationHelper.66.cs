@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                     // Push before invoking and pop in finally, so the depth stays balanced even
                     // when an extension throws.
                     sendEmailWithCCCallStack().Push(0);
-                    RALRANORAdminNotificationHelperCoCHelper.invokeSendEmailWithCC((RALRANORAdminNotificationHelper) null, _notificationGrp, _notificationLines, _mappings, _emailId, _targetEmailId, _language, worker, _common, _directEmail, e);
+                    RALRANORAdminNotificationHelperCoCHelper.sendEmailWithCC((RALRANORAdminNotificationHelper) null, _notificationGrp, _notificationLines, _mappings, _emailId, _targetEmailId, _language, worker, _common, _directEmail, e);
                 }
                 finally
                 {
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                         setCourseStatusUpdateAsyncCallStack(new Stack<int>());
                     }
                     courseStatusUpdateAsyncCallStack().Push(0);
-                    RALRANORAdminNotificationHelperCoCHelper.invokeCourseStatusUpdateAsync((RALRANORAdminNotificationHelper) null, con);
+                    RALRANORAdminNotificationHelperCoCHelper.courseStatusUpdateAsync((RALRANORAdminNotificationHelper) null, con);
                 }
                 finally
                 {
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                         setReleaseAssesmentAsyncCallStack(new Stack<int>());
                     }
                     releaseAssesmentAsyncCallStack().Push(0);
-                    RALRANORAdminNotificationHelperCoCHelper.invokeReleaseAssesmentAsync((RALRANORAdminNotificationHelper) null, con);
+                    RALRANORAdminNotificationHelperCoCHelper.releaseAssesmentAsync((RALRANORAdminNotificationHelper) null, con);
                 }
                 finally
                 {
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
                     generateWorkflowReminderHTMLBodyCallStack().Push(0);
                     // The return happens inside the try block, so the finally block still pops the
                     // depth before the value leaves.
-                    return RALRANORAdminNotificationHelperCoCHelper.invokeGenerateWorkflowReminderHTMLBody(null, _common, _user, _regardsText);
+                    return RALRANORAdminNotificationHelperCoCHelper.generateWorkflowReminderHTMLBody(null, _common, _user, _regardsText);
                 }
                 finally
                 {
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
             }
             // This line is reached only when no extensions are registered, because the branch
             // above always returns.
-            return doGenerateWorkflowReminderHTMLBody(_common, _user, _regardsText);
+            return generateWorkflowReminderHTMLBodyImpl(_common, _user, _regardsText);
         }
 
 

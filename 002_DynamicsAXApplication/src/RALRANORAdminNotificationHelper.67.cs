@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
 				// The push here and the pop in finally must stay paired. The stack is cleared once
 				// the depth returns to zero, so the next outermost call starts fresh.
 				gnb().Push(0);
-				return (string)RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.kbg((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)null, (object[])values, (string)receiverName, (string)regardsText);
+				return (string)RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.buildProfessionalEmail((RALRANORAdminNotificationHelper)null, (object[])values, (string)receiverName, (string)regardsText);
 			}
 			finally
 			{
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = getCallStack((string)"getRequestTextsWFReminder");
 				callStack.Push(0);
-				return (string)RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.kbh((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)this, (Microsoft.Dynamics.Ax.Xpp.Common)_common);
+				return (string)RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getRequestTextsWFReminder(this, (Microsoft.Dynamics.Ax.Xpp.Common)_common);
 			}
 			finally
 			{
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
 					gne(new System.Collections.Generic.Stack<int>());
 				}
 				gnd().Push(0);
-				return (object[])RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.kbi((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)null, (string)_content, (string)_contentAr, (Microsoft.Dynamics.Ax.Xpp.Map)_map);
+				return (object[])RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.pushNotificationMessage((RALRANORAdminNotificationHelper)null, (string)_content, (string)_contentAr, (Microsoft.Dynamics.Ax.Xpp.Map)_map);
 			}
 			finally
 			{

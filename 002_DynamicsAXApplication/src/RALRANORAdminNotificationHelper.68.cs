@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
                 // The stack comes from a per-method accessor and may be null. A null stack means
                 // no dispatch is in progress, and the call falls through to the standard
                 // implementation.
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.ghh();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.getIdentificationExpiryCallStack();
                 System.Collections.Generic.Stack<int> stack;
                 // All three checks are needed before Peek. Peek on an empty stack throws, and a
                 // null list has no Count. Any failed check skips straight to the standard
@@ -51,12 +51,12 @@ namespace Dynamics.AX.Application
                 }
                 // The standard implementation receives the trailing flag e, which the handlers
                 // never see. The instance argument is not forwarded either.
-                RALRANORAdminNotificationHelper.gea(arg0, arg1, arg2, arg3, e);
+                RALRANORAdminNotificationHelper.identificationExpiry_Impl(arg0, arg1, arg2, arg3, e);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jyk(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, long arg1, bool arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.ghj();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.__ChainOfCommandCallStacks;
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != bankExpiryList && (stack = positions).Count != 0)
                 {
@@ -75,12 +75,12 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.geb(arg0, arg1, arg2, arg3, e);
+                RALRANORAdminNotificationHelper.bankExpiry_Impl(arg0, arg1, arg2, arg3, e);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jyl(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, long arg1, bool arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.ghl();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.activeStatus();
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != workerBirthDateExpiryList && (stack = positions).Count != 0)
                 {
@@ -99,12 +99,12 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.gec(arg0, arg1, arg2, arg3, e);
+                RALRANORAdminNotificationHelper.workerBirthDateExpiryCore(arg0, arg1, arg2, arg3, e);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jym(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, long arg1, bool arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.ghn();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.getCoCReentranceCounter();
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != dependentBirthDateExpiryList && (stack = positions).Count != 0)
                 {
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void jyp(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, long arg1, bool arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3, MeltaVexNotificationLines arg4, bool e, bool @as)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.ght();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.getWorkAnniversaryCallStack();
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != workAnniversaryList && (stack = positions).Count != 0)
                 {
@@ -201,12 +201,12 @@ namespace Dynamics.AX.Application
                 }
                 // Both trailing flags go only to the standard implementation, in the same order
                 // they were received.
-                RALRANORAdminNotificationHelper.geg(arg0, arg1, arg2, arg3, arg4, e, @as);
+                RALRANORAdminNotificationHelper.workAnniversaryCore(arg0, arg1, arg2, arg3, arg4, e, @as);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jyq(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, long arg1, bool arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3, MeltaVexNotificationLines arg4, bool e, bool @as)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.ghv();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper._contextStack;
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != workAnniversary_V1List && (stack = positions).Count != 0)
                 {
@@ -226,12 +226,12 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.geh(arg0, arg1, arg2, arg3, arg4, e, @as);
+                RALRANORAdminNotificationHelper.workAnniversary_V1Impl(arg0, arg1, arg2, arg3, arg4, e, @as);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jyr(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, long arg1, bool arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.ghx();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.positionAssignmentStack();
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != positionAssignmentList && (stack = positions).Count != 0)
                 {
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.gei(arg0, arg1, arg2, arg3, e);
+                RALRANORAdminNotificationHelper.positionAssignmentImpl(arg0, arg1, arg2, arg3, e);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jys(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, long arg1, bool arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3, bool e)
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.gej(arg0, arg1, arg2, arg3, e);
+                RALRANORAdminNotificationHelper.loanedItemsCore(arg0, arg1, arg2, arg3, e);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jyt(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, long arg1, bool arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3, bool e)
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void jyu(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, MPWorkerTransHeader arg1)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.gid();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.workerTransUnpaidLeaveCallStack();
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != workerTransUnpaidLeaveList && (stack = positions).Count != 0)
                 {
@@ -320,12 +320,12 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.gel(arg0, arg1);
+                RALRANORAdminNotificationHelper.workerTransUnpaidLeaveImpl(arg0, arg1);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jyv(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, MPWorkerTransHeader arg1)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.gif();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.getWorkerTransDirectPaymentStack();
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != workerTransDirectPaymentList && (stack = positions).Count != 0)
                 {
@@ -342,12 +342,12 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.gem(arg0, arg1);
+                RALRANORAdminNotificationHelper.workerTransDirectPaymentImpl(arg0, arg1);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jyw(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, MPWorkerTransHeader arg1, HcmWorkerBankAccount arg2)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.gih();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.getWorkerEOSBankLoanNotificationStack();
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != workerEOSBankLoanNotificationList && (stack = positions).Count != 0)
                 {
@@ -501,12 +501,12 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.geu(arg0, arg1, arg2);
+                RALRANORAdminNotificationHelper.leaveBalanceLimitNotification_V2_Orig(arg0, arg1, arg2);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jzd(RALRANORAdminNotificationHelper instance, MeltaVexStep arg0, bool arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.giv();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.getMissingPunchLimitNotificationChain();
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != missingPunchLimitNotificationList && (stack = positions).Count != 0)
                 {
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.gev(arg0, arg1, arg2);
+                RALRANORAdminNotificationHelper.missingPunchLimitNotification_Orig(arg0, arg1, arg2);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jze(RALRANORAdminNotificationHelper instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, MeltaVexStep arg1, int arg2, Microsoft.Dynamics.Ax.Xpp.Common arg3, long arg4, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime arg5, long arg6, bool e, bool @as, bool by)
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORAdminNotificationHelper.gex(arg0, arg1, arg2);
+                RALRANORAdminNotificationHelper.__Original_attachEmailDocuments(arg0, arg1, arg2);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void jzg(RALRANORAdminNotificationHelper instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, long arg1, string arg2, RALRANORNotificationGroupLineTarget arg3, string arg4, long arg5, int arg6, long arg7, MeltaVexStep arg8, RALRANORNotificationGroupLines arg9, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime arg10, bool e, bool @as, bool by)
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.MPWorkerTmp jzi(RALRANORAdminNotificationHelper instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, MeltaVexNotificationLines arg1, Microsoft.Dynamics.Ax.Xpp.Common arg2)
             {
-                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.gjf();
+                System.Collections.Generic.Stack<int> positions = RALRANORAdminNotificationHelper.XppCOCContextStack;
                 System.Collections.Generic.Stack<int> stack;
                 if (positions != null && null != getWorkersListList && (stack = positions).Count != 0)
                 {
@@ -659,7 +659,7 @@ namespace Dynamics.AX.Application
                         return handler(date, notificationLine, record);
                     }
                 }
-                return RALRANORAdminNotificationHelper.gfa(arg0, arg1, arg2);
+                return RALRANORAdminNotificationHelper.getWorkersListOriginal(arg0, arg1, arg2);
             }
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.MPWorkerTmp jzj(RALRANORAdminNotificationHelper instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, MeltaVexNotificationLines arg1, Dynamics.AX.Application.MPLegalCommitment arg2, bool e, bool @as, bool by)

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
                 // The top of this stack is the index of the next handler to run for the current
                 // call chain. A null stack means no chain is active, so the call goes straight to
                 // the default logic.
-                Stack<int> list = gll();
+                Stack<int> list = resolveHcmCertificatesPlaceHolderValue_recursionCounter;
                 if (list != null && resolveHcmCertificatesPlaceHolderValueList != null)
                 {
                     // An empty stack holds no position, so no handler can be picked and the
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when there is no active chain, the stack is empty, or every handler has
                 // already run.
-                return ggd(_socialURL, _hcmCertificate);
+                return resolveHcmCertificatesPlaceHolderValue_Static(_socialURL, _hcmCertificate);
             }
 
             /// <summary>
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string resolveHcmWorkerAnniversaryPlaceHolder(RALRANORAdminNotificationHelper instance, string _socialURL, HcmEmployment _hcmEmployment)
             {
-                Stack<int> list = gln();
+                Stack<int> list = resolveHcmWorkerAnniversaryPlaceHolderValue_recursionCounter;
                 if (list != null && resolveHcmWorkerAnniversaryPlaceHolderValueList != null)
                 {
                     if (list.Count != 0)
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return gge(_socialURL, _hcmEmployment);
+                return resolveHcmWorkerAnniversaryPlaceHolderValue_Static(_socialURL, _hcmEmployment);
             }
 
             /// <summary>
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string resolveHcmPositionAssignmentPlaceHolder(RALRANORAdminNotificationHelper instance, string _socialURL, HcmPositionWorkerAssignment _hcmPositionAssignment)
             {
-                Stack<int> list = glp();
+                Stack<int> list = resolveHcmPositionAssignmentPlaceHolderValue_recursionCounter;
                 if (list != null && resolveHcmPositionAssignmentPlaceHolderValueList != null)
                 {
                     if (list.Count != 0)
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggf(_socialURL, _hcmPositionAssignment);
+                return resolveHcmPositionAssignmentPlaceHolderValueCore(_socialURL, _hcmPositionAssignment);
             }
 
             /// <summary>
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string resolveHcmPersonalLoanPlaceHolder(RALRANORAdminNotificationHelper instance, string _socialURL, HcmPersonLoan _hcmPersonalLoan)
             {
-                Stack<int> list = glr();
+                Stack<int> list = getResolveHcmPersonalLoanPlaceHolderValueFlowControl();
                 if (list != null && resolveHcmPersonalLoanPlaceHolderValueList != null)
                 {
                     if (list.Count != 0)
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggg(_socialURL, _hcmPersonalLoan);
+                return resolveHcmPersonalLoanPlaceHolderValueCore(_socialURL, _hcmPersonalLoan);
             }
 
             /// <summary>
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string resolveAssetLendingPlaceHolder(RALRANORAdminNotificationHelper instance, string _socialURL, AssetLending _assetLending)
             {
-                Stack<int> list = glt();
+                Stack<int> list = getResolveAssetLendingPlaceHolderValueFlowControl();
                 if (list != null && resolveAssetLendingPlaceHolderValueList != null)
                 {
                     if (list.Count != 0)
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggh(_socialURL, _assetLending);
+                return resolveAssetLendingPlaceHolderValueCore(_socialURL, _assetLending);
             }
 
             /// <summary>
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string resolveTransHeaderPlaceHolder(RALRANORAdminNotificationHelper instance, string _socialURL, MPWorkerTransHeader _mpWorkerTransHeader)
             {
-                Stack<int> list = glv();
+                Stack<int> list = getResolveTransHeaderPlaceHolderValueFlowControl();
                 if (list != null && resolveTransHeaderPlaceHolderValueList != null)
                 {
                     if (list.Count != 0)
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggi(_socialURL, _mpWorkerTransHeader);
+                return resolveTransHeaderPlaceHolderValueCore(_socialURL, _mpWorkerTransHeader);
             }
 
             /// <summary>
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggj(_socialURL, _mpWorkerTransHeader);
+                return resolveDirectPaymentPlaceHolderValue(_socialURL, _mpWorkerTransHeader);
             }
 
             /// <summary>
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggk(_socialURL, _mpWorkerTransHeader);
+                return resolveEOSBankLoanNotificationPlaceHolderValue(_socialURL, _mpWorkerTransHeader);
             }
 
             /// <summary>
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggl(_socialURL, _hrmcourseAttendee);
+                return resolveCoursePlaceHolderValue(_socialURL, _hrmcourseAttendee);
             }
 
             /// <summary>
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggm(_URL, _lmCourseQuestionary);
+                return resolveQuestionarriePlaceHolderValueImpl(_URL, _lmCourseQuestionary);
             }
 
             /// <summary>
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggn(_socialURL, _hcmWorker);
+                return resolveSecurityCheckPlaceHolderValueImpl(_socialURL, _hcmWorker);
             }
 
             /// <summary>
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggo(_socialURL, _workflowWorkItem);
+                return resolveWorkflowReminderPlaceHolderValueImpl(_socialURL, _workflowWorkItem);
             }
 
             /// <summary>
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggp(_socialURL, _hcmWorker);
+                return resolveMissingPunchPlaceHolderValueImpl(_socialURL, _hcmWorker);
             }
 
             /// <summary>
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string resolveMissingPunchShiftPlaceHolder(RALRANORAdminNotificationHelper instance, string _socialURL, MPWorkerShiftAssignment _shiftAssignment)
             {
-                Stack<int> list = gml();
+                Stack<int> list = _RALRANORAdminNotificationHelperCoCHelper_resolveMissingPunchShiftPlaceHolderValueStack;
                 if (list != null && resolveMissingPunchShiftPlaceHolderValueList != null)
                 {
                     if (list.Count != 0)
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggq(_socialURL, _shiftAssignment);
+                return resolveMissingPunchShiftPlaceHolderValueImpl(_socialURL, _shiftAssignment);
             }
 
             /// <summary>
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] getReminderAndMailFlag(RALRANORAdminNotificationHelper instance, Date _validFromDate, Date _validToDate, int _startReminderNumberOfDays, int _distanceReminderNumberOfDays, int _stopReminderNumberOfDays)
             {
-                Stack<int> list = gmn();
+                Stack<int> list = _RALRANORAdminNotificationHelperCoCHelper_getReminderAndMailFlagStack;
                 if (list != null && getReminderAndMailFlagList != null)
                 {
                     if (list.Count != 0)
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggr(_validFromDate, _validToDate, _startReminderNumberOfDays, _distanceReminderNumberOfDays, _stopReminderNumberOfDays);
+                return getReminderAndMailFlagImpl(_validFromDate, _validToDate, _startReminderNumberOfDays, _distanceReminderNumberOfDays, _stopReminderNumberOfDays);
             }
 
             /// <summary>
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] getReminderAndMailFlag_V1(RALRANORAdminNotificationHelper instance, Date _validFromDate, Date _validToDate, int _startReminderNumberOfDays, int _distanceReminderNumberOfDays, int _stopReminderNumberOfDays)
             {
-                Stack<int> list = gmp();
+                Stack<int> list = _RALRANORAdminNotificationHelperCoCHelper_getReminderAndMailFlag_V1Stack;
                 if (list != null && getReminderAndMailFlag_V1List != null)
                 {
                     if (list.Count != 0)
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggs(_validFromDate, _validToDate, _startReminderNumberOfDays, _distanceReminderNumberOfDays, _stopReminderNumberOfDays);
+                return getReminderAndMailFlag_V1Impl(_validFromDate, _validToDate, _startReminderNumberOfDays, _distanceReminderNumberOfDays, _stopReminderNumberOfDays);
             }
 
             /// <summary>
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static List findAllNotificationLineForMPLegalCommitment(RALRANORAdminNotificationHelper instance, MPLegalCommitment _mpLegalCommitment, MeltaVexStep _recruitmentStep, Date _compareDate, bool _temporary)
             {
-                Stack<int> list = gmr();
+                Stack<int> list = _RALRANORAdminNotificationHelperCoCHelper_findAllNotificationLineForMPLegalCommitmentStack;
                 if (list != null && findAllNotificationLineForMPLegalCommitmentList != null)
                 {
                     if (list.Count != 0)
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggt(_mpLegalCommitment, _recruitmentStep, _compareDate, _temporary);
+                return findAllNotificationLineForMPLegalCommitmentImpl(_mpLegalCommitment, _recruitmentStep, _compareDate, _temporary);
             }
 
             /// <summary>
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void sendEmailWithCC(RALRANORAdminNotificationHelper instance, RALRANORNotificationGroup _notificationGroup, MeltaVexNotificationLines _recruitmentNotificationLines, Map _items, string _actualCompareDate1, string _actualCompareDate2, string _htmlBody, HcmWorker _hcmWorker, Common _criteriaTable, bool _sendMail, bool _ccMail)
             {
-                Stack<int> list = gmt();
+                Stack<int> list = sendEmailWithCCCallStack();
                 if (list != null && sendEmailWithCCList != null)
                 {
                     if (list.Count != 0)
@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                ggu(_notificationGroup, _recruitmentNotificationLines, _items, _actualCompareDate1, _actualCompareDate2, _htmlBody, _hcmWorker, _criteriaTable, _sendMail, _ccMail);
+                doSendEmailWithCC(_notificationGroup, _recruitmentNotificationLines, _items, _actualCompareDate1, _actualCompareDate2, _htmlBody, _hcmWorker, _criteriaTable, _sendMail, _ccMail);
             }
 
             /// <summary>
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void courseStatusUpdateAsync(RALRANORAdminNotificationHelper instance, object[] _params)
             {
-                Stack<int> list = gmv();
+                Stack<int> list = courseStatusUpdateAsyncCallStack();
                 if (list != null && courseStatusUpdateAsyncList != null)
                 {
                     if (list.Count != 0)
@@ -605,7 +605,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                ggv(_params);
+                doCourseStatusUpdateAsync(_params);
             }
 
             /// <summary>
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void releaseAssesmentAsync(RALRANORAdminNotificationHelper instance, object[] _params)
             {
-                Stack<int> list = gmx();
+                Stack<int> list = releaseAssesmentAsyncCallStack();
                 if (list != null && releaseAssesmentAsyncList != null)
                 {
                     if (list.Count != 0)
@@ -635,7 +635,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                ggw(_params);
+                doReleaseAssesmentAsync(_params);
             }
 
             /// <summary>
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string generateWorkflowReminderHTMLBody(RALRANORAdminNotificationHelper instance, Common _criteriaTable, string _URL, string _workItemRejectionComment)
             {
-                Stack<int> list = gmz();
+                Stack<int> list = generateWorkflowReminderHTMLBodyCallStack();
                 if (list != null && generateWorkflowReminderHTMLBodyList != null)
                 {
                     if (list.Count != 0)
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggx(_criteriaTable, _URL, _workItemRejectionComment);
+                return generateWorkflowReminderHTMLBodyImpl(_criteriaTable, _URL, _workItemRejectionComment);
             }
 
             /// <summary>
@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return ggy(_params, _uri, _unsubscribe);
+                return buildProfessionalEmailImpl(_params, _uri, _unsubscribe);
             }
 
             /// <summary>
@@ -710,7 +710,7 @@ namespace Dynamics.AX.Application
             {
                 // Because the stack is looked up per instance, chains on different helper objects
                 // keep separate positions.
-                Stack<int> list = instance.ghb("getRequestTextsWFReminder");
+                Stack<int> list = instance.getCallStack("getRequestTextsWFReminder");
                 if (list != null && getRequestTextsWFReminderList != null)
                 {
                     if (list.Count != 0)
@@ -751,7 +751,7 @@ namespace Dynamics.AX.Application
                 }
                 // The default body is called on the instance, unlike the static defaults in the
                 // other wrappers.
-                return instance.ggz(_criteriaTable);
+                return instance.getRequestTextsWFReminderImpl(_criteriaTable);
             }
 
             /// <summary>
@@ -782,7 +782,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return gha(_socialURL, _adminEmail, _socialUrlMap);
+                return pushNotificationMessageImpl(_socialURL, _adminEmail, _socialUrlMap);
             }
         }
 

@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                     }
 
                     getWorkAnniversaryCallStack().Push(0);
-                    RALRANORAdminNotificationHelperCoCHelper.workAnniversaryNext(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines, runDateDefaulted, notificationLinesDefaulted);
+                    RALRANORAdminNotificationHelperCoCHelper.jyp(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines, runDateDefaulted, notificationLinesDefaulted);
                 }
                 finally
                 {

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_IdentificationNumber (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmPersonIdentificationNumber hcmPersonIdentificationNumber, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_IdentificationNumberStack();
+                Stack<int> functionStack = ___Type.getExtensionCallStack();
                 if (functionStack != null && getWorkers_IdentificationList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -34,13 +34,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_IdentificationNumber(parmFromDate, HRMAdminHRMNotification, hcmPersonIdentificationNumber, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.getWorkers_IdentificationOriginal(parmFromDate, HRMAdminHRMNotification, hcmPersonIdentificationNumber, overWrite, checkMPWorkerExists, createDefaultRecords);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_BankAccountNumber (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmWorkerBankAccount hcmWorkerBankAccount, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_BankAccountNumberStack();
+                Stack<int> functionStack = ___Type.getCoCNestingStack();
                 if (functionStack != null && getWorkers_BankAccountList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -57,12 +57,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_BankAccountNumber(parmFromDate, HRMAdminHRMNotification, hcmWorkerBankAccount, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.getWorkers_BankAccountBase(parmFromDate, HRMAdminHRMNotification, hcmWorkerBankAccount, overWrite, checkMPWorkerExists, createDefaultRecords);
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_DateOfBirth (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmPersonPrivateDetails hcmPersonPrivateDetails, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_DateOfBirthStack();
+                Stack<int> functionStack = ___Type.getWorkers_PersonPrivateDtlsCallStack();
                 if (functionStack != null && getWorkers_PersonPrivateDtlsList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -79,13 +79,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_DateOfBirth(parmFromDate, HRMAdminHRMNotification, hcmPersonPrivateDetails, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.gfe(parmFromDate, HRMAdminHRMNotification, hcmPersonPrivateDetails, overWrite, checkMPWorkerExists, createDefaultRecords);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_PersonDependentDtls (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, MPDependents mPDependents, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_PersonDependentDtlsStack();
+                Stack<int> functionStack = ___Type.AOP_getWorkers_DependentDtls_Stack();
                 if (functionStack != null && getWorkers_DependentDtlsList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -102,12 +102,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_PersonDependentDtls(parmFromDate, HRMAdminHRMNotification, mPDependents, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.AOP_getWorkers_DependentDtls(parmFromDate, HRMAdminHRMNotification, mPDependents, overWrite, checkMPWorkerExists, createDefaultRecords);
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_ProbationDate (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmEmploymentEmployee  hcmEmploymentEmployee, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_ProbationDateStack();
+                Stack<int> functionStack = ___Type.getCocCallStack();
                 if (functionStack != null && getWorkers_ProbationList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -124,13 +124,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_ProbationDate(parmFromDate, HRMAdminHRMNotification, hcmEmploymentEmployee, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.getWorkers_Probation_Original(parmFromDate, HRMAdminHRMNotification, hcmEmploymentEmployee, overWrite, checkMPWorkerExists, createDefaultRecords);
 
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_PersonCertificate (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmPersonCertificate hcmPersonCertificate, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_PersonCertificateStack();
+                Stack<int> functionStack = ___Type.getWorkers_PersonCertificateCoCStack();
                 if (functionStack != null && getWorkers_PersonCertificateList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -147,13 +147,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_PersonCertificate(parmFromDate, HRMAdminHRMNotification, hcmPersonCertificate, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.getWorkers_PersonCertificateOriginal(parmFromDate, HRMAdminHRMNotification, hcmPersonCertificate, overWrite, checkMPWorkerExists, createDefaultRecords);
 
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_EmploymentType (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmEmployment  hcmEmployment, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_EmploymentTypeStack();
+                Stack<int> functionStack = ___Type.gjv();
                 if (functionStack != null && getWorkers_EmploymentList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -170,13 +170,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_EmploymentType(parmFromDate, HRMAdminHRMNotification, hcmEmployment, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.gfi(parmFromDate, HRMAdminHRMNotification, hcmEmployment, overWrite, checkMPWorkerExists, createDefaultRecords);
 
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_PositionAssignment (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmPositionWorkerAssignment hcmPositionWorkerAssignment, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_PositionAssignmentStack();
+                Stack<int> functionStack = ___Type.getCoCDepthStack();
                 if (functionStack != null && getWorkers_PositionAssignmentList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -193,13 +193,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_PositionAssignment(parmFromDate, HRMAdminHRMNotification, hcmPositionWorkerAssignment, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.gfj(parmFromDate, HRMAdminHRMNotification, hcmPositionWorkerAssignment, overWrite, checkMPWorkerExists, createDefaultRecords);
 
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp  getWorkers_Loan (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmPersonLoan hcmPersonLoan, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_LoanStack();
+                Stack<int> functionStack = ___Type.getCallStack();
                 if (functionStack != null && getWorkers_LoanList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -216,13 +216,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_Loan(parmFromDate, HRMAdminHRMNotification, hcmPersonLoan, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.getWorkers_LoanCore(parmFromDate, HRMAdminHRMNotification, hcmPersonLoan, overWrite, checkMPWorkerExists, createDefaultRecords);
 
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp  getWorkers_Lending (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, AssetLending assetLending, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_LendingStack();
+                Stack<int> functionStack = ___Type.getCallChainStack();
                 if (functionStack != null && getWorkers_LendingList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -239,13 +239,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_Lending(parmFromDate, HRMAdminHRMNotification, assetLending, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.getWorkers_Lending_Original(parmFromDate, HRMAdminHRMNotification, assetLending, overWrite, checkMPWorkerExists, createDefaultRecords);
 
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_MPWorkerTransHeader (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, MPWorkerTransHeader _mpWorkerTransHeader, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_MPWorkerTransHeaderStack();
+                Stack<int> functionStack = ___Type.getWorkers_MPWorkerTransHeaderArglist;
                 if (functionStack != null && getWorkers_MPWorkerTransHeaderList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -262,19 +262,19 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_MPWorkerTransHeader(parmFromDate, HRMAdminHRMNotification, _mpWorkerTransHeader, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.gfm(parmFromDate, HRMAdminHRMNotification, _mpWorkerTransHeader, overWrite, checkMPWorkerExists, createDefaultRecords);
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_CourseAttendeeList (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HRMCourseAttendee hRMCourseAttendee, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_CourseAttendeeListStack();
-                if (functionStack != null && getWorkers_CourseAttendeeList != null && functionStack.Count > 0)
+                Stack<int> functionStack = ___Type.gkf();
+                if (functionStack != null && getWorkers_CourseAttendeeListList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
                     currentCallPosition = functionStack.Peek();
-                    if (currentCallPosition < getWorkers_CourseAttendeeList.Count)
+                    if (currentCallPosition < getWorkers_CourseAttendeeListList.Count)
                     {
-                        ___Type.getWorkers_CourseAttendeeListDelegate nextCall = getWorkers_CourseAttendeeList[currentCallPosition];
+                        ___Type.getWorkers_CourseAttendeeListDelegate nextCall = getWorkers_CourseAttendeeListList[currentCallPosition];
                         Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate = parmFromDate;
                         MeltaVexNotificationLines notificationLine = HRMAdminHRMNotification;
                         HRMCourseAttendee record = hRMCourseAttendee;
@@ -284,19 +284,19 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_CourseAttendeeList(parmFromDate, HRMAdminHRMNotification, hRMCourseAttendee, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.gfn(parmFromDate, HRMAdminHRMNotification, hRMCourseAttendee, overWrite, checkMPWorkerExists, createDefaultRecords);
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_CourseEligibleList (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, STSLMHRMVirtualNetworkGroupRelation hRMVirtualNetworkGroupRelation, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_CourseEligibleListStack();
-                if (functionStack != null && getWorkers_CourseEligibleList != null && functionStack.Count > 0)
+                Stack<int> functionStack = ___Type.CoC_runCounters;
+                if (functionStack != null && getWorkers_CourseEligibleListList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
                     currentCallPosition = functionStack.Peek();
-                    if (currentCallPosition < getWorkers_CourseEligibleList.Count)
+                    if (currentCallPosition < getWorkers_CourseEligibleListList.Count)
                     {
-                        ___Type.getWorkers_CourseEligibleListDelegate nextCall = getWorkers_CourseEligibleList[currentCallPosition];
+                        ___Type.getWorkers_CourseEligibleListDelegate nextCall = getWorkers_CourseEligibleListList[currentCallPosition];
                         Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate = parmFromDate;
                         MeltaVexNotificationLines notificationLine = HRMAdminHRMNotification;
                         STSLMHRMVirtualNetworkGroupRelation record = hRMVirtualNetworkGroupRelation;
@@ -306,20 +306,20 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_CourseEligibleList(parmFromDate, HRMAdminHRMNotification, hRMVirtualNetworkGroupRelation, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.getWorkers_CourseEligible_parmm(parmFromDate, HRMAdminHRMNotification, hRMVirtualNetworkGroupRelation, overWrite, checkMPWorkerExists, createDefaultRecords);
 
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_SecurityCheckList (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmWorker hcmWorker, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_SecurityCheckListStack();
-                if (functionStack != null && getWorkers_SecurityCheckList != null && functionStack.Count > 0)
+                Stack<int> functionStack = ___Type.gkj();
+                if (functionStack != null && getWorkers_SecurityCheckListList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
                     currentCallPosition = functionStack.Peek();
-                    if (currentCallPosition < getWorkers_SecurityCheckList.Count)
+                    if (currentCallPosition < getWorkers_SecurityCheckListList.Count)
                     {
-                        ___Type.getWorkers_SecurityCheckListDelegate nextCall = getWorkers_SecurityCheckList[currentCallPosition];
+                        ___Type.getWorkers_SecurityCheckListDelegate nextCall = getWorkers_SecurityCheckListList[currentCallPosition];
                         Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate = parmFromDate;
                         MeltaVexNotificationLines notificationLine = HRMAdminHRMNotification;
                         HcmWorker record = hcmWorker;
@@ -329,13 +329,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_SecurityCheckList(parmFromDate, HRMAdminHRMNotification, hcmWorker, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.gfp(parmFromDate, HRMAdminHRMNotification, hcmWorker, overWrite, checkMPWorkerExists, createDefaultRecords);
 
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_LeaveBalance (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmWorker hcmWorker, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_LeaveBalanceStack();
+                Stack<int> functionStack = ___Type.getWorkers_LeaveBalanceCallStack();
                 if (functionStack != null && getWorkers_LeaveBalanceList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -352,12 +352,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_LeaveBalance(parmFromDate, HRMAdminHRMNotification, hcmWorker, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.getWorkers_LeaveBalanceImpl(parmFromDate, HRMAdminHRMNotification, hcmWorker, overWrite, checkMPWorkerExists, createDefaultRecords);
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_WorkflowReminder (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, WorkflowWorkItemTable  _workflowWorkItemTable, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_WorkflowReminderStack();
+                Stack<int> functionStack = ___Type.getChainStack();
                 if (functionStack != null && getWorkers_WorkflowReminderList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -374,12 +374,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_WorkflowReminder(parmFromDate, HRMAdminHRMNotification, _workflowWorkItemTable, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.gfr(parmFromDate, HRMAdminHRMNotification, _workflowWorkItemTable, overWrite, checkMPWorkerExists, createDefaultRecords);
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_PendingLeaveReqList (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, Common  _common, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_PendingLeaveReqListStack();
+                Stack<int> functionStack = ___Type.getLeaveReqCoCStack();
                 if (functionStack != null && getWorkers_LeaveReqList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -396,13 +396,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_PendingLeaveReqList(parmFromDate, HRMAdminHRMNotification, _common, overWrite, checkMPWorkerExists, createDefaultRecords);
+                return ___Type.getWorkers_LeaveReq_Orig(parmFromDate, HRMAdminHRMNotification, _common, overWrite, checkMPWorkerExists, createDefaultRecords);
 
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPWorkerTmp getWorkers_MissingPunchReminder (___Type instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate, MeltaVexNotificationLines HRMAdminHRMNotification, HcmWorker hcmWorker, bool overWrite, bool checkMPWorkerExists, bool createDefaultRecords)
             {
-                Stack<int> functionStack = ___Type.CoC_getWorkers_MissingPunchReminderStack();
+                Stack<int> functionStack = ___Type.getMissingPunchCoCStack();
                 if (functionStack != null && getWorkers_MissingPunchList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -419,12 +419,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(fromDate, notificationLine, record);
                     }
                 }	
-                return ___Type.origgetWorkers_MissingPunchReminder(parmFromDate, HRMAdminHRMNotification, hcmWorker, overWrite, checkMPWorkerExists, createDefaultRecords);       
+                return ___Type.getWorkers_MissingPunch_Orig(parmFromDate, HRMAdminHRMNotification, hcmWorker, overWrite, checkMPWorkerExists, createDefaultRecords);       
             }  
             [System.Diagnostics.DebuggerHidden]
             public static  List  getEmailList_AdminNotification (___Type instance, MeltaVexNotificationLines HRMAdminHRMNotification, RALRANORNotificationGroupLines RecruitmentNotificationGroup, HcmWorker  hcmWorker)
             {
-                Stack<int> functionStack = ___Type.CoC_getEmailList_AdminNotificationStack();
+                Stack<int> functionStack = ___Type.gkt();
                 if (functionStack != null && getEmailList_AdminNotificationList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -441,12 +441,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(notificationLine, notificationGroup, worker);
                     }
                 }	
-                return ___Type.origgetEmailList_AdminNotification(HRMAdminHRMNotification, RecruitmentNotificationGroup, hcmWorker);
+                return ___Type.gfu(HRMAdminHRMNotification, RecruitmentNotificationGroup, hcmWorker);
             }
             [System.Diagnostics.DebuggerHidden]
             public static  object  [] getEmail_AdminNotification (___Type instance, RALRANORNotificationGroupLines RecruitmentNotificationGroup, HcmWorker  hcmWorker)
             {
-                Stack<int> functionStack = ___Type.CoC_getEmail_AdminNotificationStack();
+                Stack<int> functionStack = ___Type.gkv();
                 if (functionStack != null && getEmail_AdminNotificationList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -462,12 +462,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(notificationGroup, worker);
                     }
                 }	
-                return ___Type.origgetEmail_AdminNotification(RecruitmentNotificationGroup, hcmWorker);
+                return ___Type.gfv(RecruitmentNotificationGroup, hcmWorker);
             }
             [System.Diagnostics.DebuggerHidden]
             public static  string resolvePlaceHolderValue (___Type instance, string _text, Common  _common, MeltaVexStep  _applicationStep)
             {
-                Stack<int> functionStack = ___Type.CoC_resolvePlaceHolderValueStack();
+                Stack<int> functionStack = ___Type.getCoCDepth();
                 if (functionStack != null && resolvePlaceHolderValueList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -484,13 +484,13 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(text, record, applicationStep);
                     }
                 }	
-                return ___Type.origresolvePlaceHolderValue(_text, _common, _applicationStep);
+                return ___Type.gfw(_text, _common, _applicationStep);
 
             }   
             [System.Diagnostics.DebuggerHidden]
             public static  string resolveMPLegalCommitmentPlaceHolderValue (___Type instance, string _text, MPLegalCommitment _mpLegalCommitment)
             {
-                Stack<int> functionStack = ___Type.CoC_resolveMPLegalCommitmentPlaceHolderValueStack();
+                Stack<int> functionStack = ___Type.gkz();
                 if (functionStack != null && resolveMPLegalCommitmentPlaceHolderValueList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -506,12 +506,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(text, record);
                     }
                 }	
-                return ___Type.origresolveMPLegalCommitmentPlaceHolderValue(_text, _mpLegalCommitment);
+                return ___Type.gfx(_text, _mpLegalCommitment);
             }
             [System.Diagnostics.DebuggerHidden]
             public static  string resolveHcmIdentificationPlaceHolderValue (___Type instance, string _text, HcmPersonIdentificationNumber _hcmPersonIdentificationNumber)
             {
-                Stack<int> functionStack = ___Type.CoC_resolveHcmIdentificationPlaceHolderValueStack();
+                Stack<int> functionStack = ___Type.glb();
                 if (functionStack != null && resolveHcmIdentificationPlaceHolderValueList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -527,12 +527,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(text, record);
                     }
                 }	
-                return ___Type.origresolveHcmIdentificationPlaceHolderValue(_text, _hcmPersonIdentificationNumber);
+                return ___Type.resolveHcmIdentificationPlaceHolderValueCore(_text, _hcmPersonIdentificationNumber);
             }
             [System.Diagnostics.DebuggerHidden]
             public static  string resolveHcmWorkerBankPlaceHolderValue (___Type instance, string _text, HcmWorkerBankAccount _hcmWorkerBankAccount)
             {
-                Stack<int> functionStack = ___Type.CoC_resolveHcmWorkerBankPlaceHolderValueStack();
+                Stack<int> functionStack = ___Type.gld();
                 if (functionStack != null && resolveHcmWorkerBankPlaceHolderValueList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -548,12 +548,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(text, record);
                     }
                 }	
-                return ___Type.origresolveHcmWorkerBankPlaceHolderValue(_text, _hcmWorkerBankAccount);
+                return ___Type.resolveHcmWorkerBankPlaceHolderValueCore(_text, _hcmWorkerBankAccount);
             }
             [System.Diagnostics.DebuggerHidden]
             public static  string resolveHcmWorkerBirthPlaceHolderValue (___Type instance, string _text, HcmPersonPrivateDetails _hcmPerssonPrivateDetails)
             {
-                Stack<int> functionStack = ___Type.CoC_resolveHcmWorkerBirthPlaceHolderValueStack();
+                Stack<int> functionStack = ___Type.glf();
                 if (functionStack != null && resolveHcmWorkerBirthPlaceHolderValueList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -569,12 +569,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(text, record);
                     }
                 }	
-                return ___Type.origresolveHcmWorkerBirthPlaceHolderValue(_text, _hcmPerssonPrivateDetails);
+                return ___Type.resolveHcmWorkerBirthPlaceHolderValueCore(_text, _hcmPerssonPrivateDetails);
             }
             [System.Diagnostics.DebuggerHidden]
             public static  string resolveMPDependentsPlaceHolderValue (___Type instance, string _text, MPDependents  _mpDependents)
             {
-                Stack<int> functionStack = ___Type.CoC_resolveMPDependentsPlaceHolderValueStack();
+                Stack<int> functionStack = ___Type.glh();
                 if (functionStack != null && resolveMPDependentsPlaceHolderValueList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -590,12 +590,12 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(text, record);
                     }
                 }	
-                return ___Type.origresolveMPDependentsPlaceHolderValue(_text, _mpDependents);
+                return ___Type.resolveMPDependentsPlaceHolderValueCore(_text, _mpDependents);
             }
             [System.Diagnostics.DebuggerHidden]
             public static  string resolveProbationPlaceHolderValue (___Type instance, string _text, HcmEmploymentEmployee  _hcmEmployment)
             {
-                Stack<int> functionStack = ___Type.CoC_resolveProbationPlaceHolderValueStack();
+                Stack<int> functionStack = ___Type.glj();
                 if (functionStack != null && resolveProbationPlaceHolderValueList != null && functionStack.Count > 0)
                 {
                     int currentCallPosition;
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
                         return nextCall.Invoke(text, record);
                     }
                 }	
-                return ___Type.origresolveProbationPlaceHolderValue(_text, _hcmEmployment);
+                return ___Type.resolveProbationPlaceHolderValue_Static(_text, _hcmEmployment);
             }          
         }
 	}

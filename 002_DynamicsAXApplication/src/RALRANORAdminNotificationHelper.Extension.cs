@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                 // The push marks one level of extension nesting; the finally block pops it even if
                 // an extension throws, and clears the stack once the outermost call returns.
                 getCoCNestingStack().Push(0);
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.invokeGetWorkers_BankAccount(null, _refDate, _lines, _bankAccount, e, @as, by);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_BankAccountNumber(null, _refDate, _lines, _bankAccount, e, @as, by);
             }
             finally
             {

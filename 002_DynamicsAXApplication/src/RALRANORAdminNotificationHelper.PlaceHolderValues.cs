@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
                 // re-entrant calls stack up, and each call pops its own entry in the finally
                 // block.
                 getResolveHcmPersonalLoanPlaceHolderValueFlowControl().Push(0);
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveHcmPersonalLoanPlaceHolderValue(null, _placeHolder, _loan);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveHcmPersonalLoanPlaceHolder(null, _placeHolder, _loan);
             }
             finally
             {
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                     setResolveAssetLendingPlaceHolderValueFlowControl(new System.Collections.Generic.Stack<int>());
                 }
                 getResolveAssetLendingPlaceHolderValueFlowControl().Push(0);
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveAssetLendingPlaceHolderValue(null, _placeHolder, _lending);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveAssetLendingPlaceHolder(null, _placeHolder, _lending);
             }
             finally
             {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                 // This push is matched by the pop in the finally block. The stack is cleared when
                 // the outermost call returns.
                 getResolveTransHeaderPlaceHolderValueFlowControl().Push(0);
-                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveTransHeaderPlaceHolderValue(null, _placeHolder, _transHeader);
+                return RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolveTransHeaderPlaceHolder(null, _placeHolder, _transHeader);
             }
             finally
             {

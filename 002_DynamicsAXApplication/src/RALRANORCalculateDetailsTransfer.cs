@@ -1059,7 +1059,7 @@ namespace Dynamics.AX.Application
                 AcctDistributionCommon.RefLineRecId = ((Microsoft.Dynamics.Ax.Xpp.Common)this.transferWorkers).RecId;
                 AcctDistributionCommon.RefLineDetailsRecId = _linesRecId;
                 AcctDistributionCommon.CompanyId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_companyId, "CompanyId");
-                AcctDistributionCommon.FromLegalEntity = _fromLegalEntity;
+                AcctDistributionCommon.FromLegalEntity = _fromLegalEntity ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No;
                 if (AcctDistributionCommon.Validatewrite() && (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(AcctDistributionCommon.AmountCur, 0.00m) ? !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(AcctDistributionCommon.AmountMST, 0.00m) : true))
                 {
                     AcctDistributionCommon.Insert();

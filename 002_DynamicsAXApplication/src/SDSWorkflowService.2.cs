@@ -192,14 +192,14 @@ namespace Dynamics.AX.Application
             if (SDSWorkflowService.SDSWorkflowServiceCoCHelper.cancelList.Count > 0) {
                 Stack<int> stack = null;
                 try {
-                    stack = eyg("cancel");
+                    stack = getOrCreateStack("cancel");
                     stack.Push(0);
                     return SDSWorkflowService.SDSWorkflowServiceCoCHelper.jrh(this, _workflowCorrelationId, _workerRecid, _workflowComment, _LanguageId, _workflowComment_o_is_set, _LanguageId_o_is_set);
                 }
                 finally {
                     stack.Pop();
                     if (stack.Count <= 0) {
-                        eyh("cancel");
+                        removeStack("cancel");
                     }
                 }
             }
@@ -458,6 +458,8 @@ namespace Dynamics.AX.Application
 
 
 
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evs;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evt;
      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evu;
      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evv;
       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evw;

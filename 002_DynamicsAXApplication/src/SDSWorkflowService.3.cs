@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
             {
                 // A depth stack kept per method name; one entry is pushed for each nested entry
                 // into the extension chain.
-                localCallDepth = eyg("reSubmit");
+                localCallDepth = getOrCreateStack("reSubmit");
                 localCallDepth.Push(0);
                 return SDSWorkflowServiceCoCHelper.jrk(this, _recid, _tableId, _comment, _workerRecid, _dataAreaId, _LanguageId, e, @as, by);
             }
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 localCallDepth.Pop();
                 if (localCallDepth.Count <= 0)
                 {
-                    eyh("reSubmit");
+                    removeStack("reSubmit");
                 }
             }
         }
@@ -396,6 +396,8 @@ namespace Dynamics.AX.Application
         }
 
 
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evz;
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewa;
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewb;
         [System.Runtime.CompilerServices.SpecialName]

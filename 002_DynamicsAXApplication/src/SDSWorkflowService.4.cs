@@ -413,6 +413,8 @@ namespace Dynamics.AX.Application
 			return submitWF(_workflowTypeName, _recid, _comment, _fromWeb, _workerRecid, _LanguageId, _setCurUserId, false, false, false, false);
 		}
 
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewc;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewd;
 	    [System.Runtime.CompilerServices.SpecialName]
 	    public static System.Collections.Generic.Stack<int> eyo()
 	    {

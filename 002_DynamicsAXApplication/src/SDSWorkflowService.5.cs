@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)((Info)XppObjectBase.GetInfologVar())).language(_LanguageId);
                 DRABETROWorkItemAssignedToMeListDC workItemList = DRABETROWorkItemAssignedToMeListDC.construct();
-                SDSWorkItemAssignedToMeDC workItem = null;
+                DRABETROWorkItemAssignedToMeDC workItem = null;
                 WorkflowWorkItemTable workItemTable = new WorkflowWorkItemTable();
                 WorkflowTrackingStatusTable trackingStatus = new WorkflowTrackingStatusTable();
                 WorkflowWorkItemQueue workItemQueue = new WorkflowWorkItemQueue();
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                 // items with an empty UserId.
                 if (string.IsNullOrEmpty(networkAlias) ? !string.IsNullOrEmpty(networkDomain) : true)
                 {
-                    userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                    userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 }
                 // The parameter lookup and the whole query run inside the requested company, so
                 // HideWFInApp is read for that company and the scope ends before the post handler
@@ -139,8 +139,8 @@ namespace Dynamics.AX.Application
                         {
                             continue;
                         }
-                        workItem = SDSWorkItemAssignedToMeDC.newTableFromRecord(trackingStatus, workItemTable, workItemQueue, _LanguageId);
-                        SDSWorkItemAssignedToMeDC currentWorkItem = workItem;
+                        workItem = DRABETROWorkItemAssignedToMeDC.newTableFromRecord(trackingStatus, workItemTable, workItemQueue, _LanguageId);
+                        DRABETROWorkItemAssignedToMeDC currentWorkItem = workItem;
                         WorkflowWorkItemTable currentItemTable = workItemTable;
                         if (workItemTable == null)
                         {
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
             {
                 // A per-method call-stack counter tracks nested entry, so the extension chain is
                 // entered once and released only when the outermost call unwinds.
-                callStack = eyg("getWorkerPendingList");
+                callStack = getOrCreateStack("getWorkerPendingList");
                 callStack.Push(0);
                 return SDSWorkflowService.SDSWorkflowServiceCoCHelper.jrp(this, _workerRecid, _dataAreaId, _LanguageId, _showAll, e, @as);
             }
@@ -237,10 +237,13 @@ namespace Dynamics.AX.Application
                 // the state of the outer call.
                 if (callStack.Count <= 0)
                 {
-                    eyh("getWorkerPendingList");
+                    removeStack("getWorkerPendingList");
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewj;
     }
 
 }

@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((Info)GetInfologVar()).language(_LanguageId);
                 DRABETROWorkItemAssignedToMeListDC result = DRABETROWorkItemAssignedToMeListDC.construct();
-                SDSWorkItemAssignedToMeDC dc = null;
+                DRABETROWorkItemAssignedToMeDC dc = null;
                 var wkfWorkItemTable = new WorkflowWorkItemTable();
                 var wkfTrackingStatusTable = new WorkflowTrackingStatusTable();
                 var wkfQueue = new WorkflowWorkItemQueue();
@@ -149,8 +149,8 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.OrderQ(fieldQCollection);
                     while (wkfWorkItemTable.NextRec())
                     {
-                        dc = SDSWorkItemAssignedToMeDC.newTableFromRecord(wkfTrackingStatusTable, wkfWorkItemTable, wkfQueue, _LanguageId);
-                        SDSWorkItemAssignedToMeDC sdswork = dc;
+                        dc = DRABETROWorkItemAssignedToMeDC.newTableFromRecord(wkfTrackingStatusTable, wkfWorkItemTable, wkfQueue, _LanguageId);
+                        DRABETROWorkItemAssignedToMeDC sdswork = dc;
                         WorkflowWorkItemTable input14 = wkfWorkItemTable;
                         // The buffer is checked for null before it is passed to the extension
                         // method, so a missing buffer raises a plain NullReferenceException there.
@@ -231,6 +231,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowService.xpp", @"Dynamics.AX.Application.SDSWorkflowService::getWFTableType", 0x418);
             }
+        }
+
+        /// <summary>
+        /// Returns the nature type of the referenced record from the global helper unchanged.
+        /// </summary>
+        private int getNatureType([In] long _refRecId, [In] SDSWFTableType _tableType)
+        {
+            return SDSGlobal.getNatureType(_refRecId, _tableType);
         }
 
         /// <summary>
@@ -386,5 +394,225 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowService.xpp", @"Dynamics.AX.Application.SDSWorkflowService::otherActionType", 0x4cf);
             }
         }
+
+        /// <summary>
+        /// Builds the action bar content for a work item as seen by the given user: a container of
+        /// the allowed menu item names, a title and a description.
+        /// </summary>
+        private object[] getActionBarContentForWorkItem([In] WorkflowWorkItemTable _workItemTable, [In] string _userId)
+        {
+            List menuItemList = new List(Types.String);
+            WorkflowElementTable workflowElementTable = new WorkflowElementTable();
+            WorkflowTrackingStatusTable workflowTrackingStatusTable = new WorkflowTrackingStatusTable();
+            WorkflowConfigOutcome workflowConfigOutcome = null;
+            SysDictWorkflowType sysDictWorkflowType = null;
+            SysDictWorkflowLineItemWorkflow sysDictWorkflowLineItemWorkflow = null;
+            SysWorkflowElement sysWorkflowElement = null;
+            MapEnumerator actionEnumerator = null;
+            MapEnumerator outcomeEnumerator = null;
+            Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime dueDateTime = PredefinedFunctions.GetNullDateTime();
+            WorkflowTrackingTable workflowTrackingTable = new WorkflowTrackingTable();
+            string title = PredefinedFunctions.GetNullString();
+            string description = PredefinedFunctions.GetNullString();
+            bool isLineItemWorkflow = false;
+            string lineItemWorkflowName = PredefinedFunctions.GetNullString();
+            string workflowTypeName = PredefinedFunctions.GetNullString();
+            _userId = EdtHelper.GetEdtStringTruncated(_userId, "UserId");
+            if (_workItemTable.Type != (WorkflowWorkItemType)5)
+            {
+                workflowElementTable = WorkflowElementTable.find(_workItemTable.ElementId);
+                if (workflowElementTable.RecId != 0)
+                {
+                    sysWorkflowElement = SysWorkflowElement.newElementTable(workflowElementTable);
+                    workflowConfigOutcome = workflowElementTable.getElementOutcomes();
+                    actionEnumerator = workflowConfigOutcome.parmActionList().getEnumerator();
+                    outcomeEnumerator = workflowConfigOutcome.parmOutcomList().getEnumerator();
+                    // Full actions go to the user who claimed the item; a claimed queue item seen
+                    // by another user offers delegate only, an unclaimed item the claim action.
+                    if (_workItemTable.IsClaimed == NoYes.Yes)
+                    {
+                        if (EqualHelper.Equal(_workItemTable.UserId, _userId))
+                        {
+                            if ((_workItemTable.Type == (WorkflowWorkItemType)1) ? true : (_workItemTable.Type == (WorkflowWorkItemType)2))
+                            {
+                                if (addMenuItemToList(sysWorkflowElement.resubmitMenuItem(), menuItemList))
+                                {
+                                    title = PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS110262"), _workItemTable.workflowVersionTable().workflowTable().Name);
+                                }
+                            }
+                            else
+                            {
+                                while (outcomeEnumerator.Movenext())
+                                {
+                                    if (EqualHelper.Equal(outcomeEnumerator.currentValue(), NoYes.Yes))
+                                    {
+                                        addMenuItemToList(sysWorkflowElement.actionMenuItem(CastHelper.ObjectToString(outcomeEnumerator.currentKey())), menuItemList);
+                                    }
+                                }
+                                while (actionEnumerator.Movenext())
+                                {
+                                    if (EqualHelper.Equal(actionEnumerator.currentValue(), NoYes.Yes) && EqualHelper.Equal(actionEnumerator.currentKey(), "Delegate") && _workItemTable.Type != (WorkflowWorkItemType)4)
+                                    {
+                                        addMenuItemToList(sysWorkflowElement.delegateMenuItem(), menuItemList);
+                                    }
+                                    if (TrueFalseHelper.TrueFalse(_workItemTable.Queue))
+                                    {
+                                        if (EqualHelper.Equal(actionEnumerator.currentKey(), "Release") && EqualHelper.Equal(actionEnumerator.currentValue(), NoYes.Yes))
+                                        {
+                                            addMenuItemToList("WorkflowReleaseWorkItem", menuItemList);
+                                        }
+                                        if (EqualHelper.Equal(actionEnumerator.currentKey(), "Reassign") && EqualHelper.Equal(actionEnumerator.currentValue(), NoYes.Yes))
+                                        {
+                                            addMenuItemToList("WorkflowReassignWorkItem", menuItemList);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else if (TrueFalseHelper.TrueFalse(_workItemTable.Queue))
+                        {
+                            addMenuItemToList(sysWorkflowElement.delegateMenuItem(), menuItemList);
+                        }
+                    }
+                    else if (TrueFalseHelper.TrueFalse(_workItemTable.Queue))
+                    {
+                        addMenuItemToList("WorkflowClaimQueueWorkItem", menuItemList);
+                    }
+                    else
+                    {
+                        addMenuItemToList("WorkflowClaimWorkItem", menuItemList);
+                    }
+                    // Only the originator can cancel or recall, while the workflow is pending or
+                    // in review.
+                    workflowTrackingStatusTable = WorkflowTrackingStatusTable.findByCorrelation(_workItemTable.CorrelationId);
+                    if (!EqualHelper.Equal(workflowTrackingStatusTable.RecId, 0) && EqualHelper.Equal(workflowTrackingStatusTable.Originator, _userId) && (workflowTrackingStatusTable.TrackingStatus == (WorkflowTrackingStatus)0 || workflowTrackingStatusTable.TrackingStatus == (WorkflowTrackingStatus)3))
+                    {
+                        sysDictWorkflowType = new SysDictWorkflowType(_workItemTable.workflowVersionTable().workflowTable().TemplateName);
+                        object[] lineItemInfo = SysWorkflow.isDependentLineItemWorkflow(_workItemTable.ParentCorrelationId, _workItemTable.workflowVersionTable().workflowTable());
+                        isLineItemWorkflow = CastHelper.ToBoolean(PredefinedFunctions.qpeek(lineItemInfo, 1));
+                        lineItemWorkflowName = CastHelper.ObjectToString(PredefinedFunctions.qpeek(lineItemInfo, 2));
+                        workflowTypeName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(lineItemInfo, 3)), "WorkflowTypeName");
+                        if (!isLineItemWorkflow)
+                        {
+                            addMenuItemToList(sysDictWorkflowType.cancelMenuItem(), menuItemList);
+                        }
+                        else
+                        {
+                            sysDictWorkflowLineItemWorkflow = new SysDictWorkflowLineItemWorkflow(workflowTypeName, lineItemWorkflowName);
+                            addMenuItemToList(sysDictWorkflowLineItemWorkflow.recallMenuItem(), menuItemList);
+                        }
+                    }
+                    dueDateTime = DateTimeUtil.applyTimeZoneOffset(_workItemTable.DueDateTime, DateTimeUtil.getUserPreferredTimeZone());
+                    if (_workItemTable.Type == (WorkflowWorkItemType)3)
+                    {
+                        workflowTrackingTable = Workflow.findLastTrackingRecordForWorkItem(_workItemTable);
+                        if (!EqualHelper.Equal(workflowTrackingTable.RecId, 0))
+                        {
+                            title = PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS110263"), _workItemTable.Subject, SysWorkflowHelper.getDirPartyNameFromUserId(workflowTrackingTable.User), CLRInterop.getAnyTypeForObject(Microsoft.Dynamics.AX.Framework.Workflow.Runtime.CultureHelper.ToString(SysWorkflowHelper.getDateTime(dueDateTime), ((Info)GetInfologVar()).language())));
+                        }
+                    }
+                    else if ((_workItemTable.Type == (WorkflowWorkItemType)0) ? true : (_workItemTable.Type == (WorkflowWorkItemType)4))
+                    {
+                        if (_workItemTable.IsClaimed == NoYes.Yes)
+                        {
+                            workflowTrackingTable = Workflow.findLastTrackingRecordForWorkItem(_workItemTable);
+                            if (!EqualHelper.Equal(workflowTrackingTable.RecId, 0) && workflowTrackingTable.TrackingType == (WorkflowTrackingType)10)
+                            {
+                                title = PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS110265"), _workItemTable.Subject, CLRInterop.getAnyTypeForObject(Microsoft.Dynamics.AX.Framework.Workflow.Runtime.CultureHelper.ToString(SysWorkflowHelper.getDateTime(dueDateTime), ((Info)GetInfologVar()).language())), SysWorkflowHelper.getDirPartyNameFromUserId(workflowTrackingTable.User));
+                            }
+                            else if (_workItemTable.Type == (WorkflowWorkItemType)4)
+                            {
+                                title = _workItemTable.Subject;
+                            }
+                            else
+                            {
+                                title = PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS110264"), _workItemTable.Subject, CLRInterop.getAnyTypeForObject(Microsoft.Dynamics.AX.Framework.Workflow.Runtime.CultureHelper.ToString(SysWorkflowHelper.getDateTime(dueDateTime), ((Info)GetInfologVar()).language())));
+                            }
+                        }
+                        else
+                        {
+                            title = LabelHelper.GetLabel("SYS", "@SYS122755");
+                        }
+                    }
+                    description = _workItemTable.IsClaimed == NoYes.Yes ? _workItemTable.Description : LabelHelper.GetLabel("SYS", "@SYS122756");
+                }
+            }
+            else
+            {
+                object[] lineItemInfo = SysWorkflow.isDependentLineItemWorkflow(_workItemTable.ParentCorrelationId, _workItemTable.workflowVersionTable().workflowTable());
+                isLineItemWorkflow = CastHelper.ToBoolean(PredefinedFunctions.qpeek(lineItemInfo, 1));
+                lineItemWorkflowName = CastHelper.ObjectToString(PredefinedFunctions.qpeek(lineItemInfo, 2));
+                workflowTypeName = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PredefinedFunctions.qpeek(lineItemInfo, 3)), "WorkflowTypeName");
+                if (isLineItemWorkflow)
+                {
+                    sysDictWorkflowLineItemWorkflow = new SysDictWorkflowLineItemWorkflow(workflowTypeName, lineItemWorkflowName);
+                    addMenuItemToList("WorkflowLineItemResubmit", menuItemList);
+                    addMenuItemToList(sysDictWorkflowLineItemWorkflow.cancelMenuItem(), menuItemList);
+                    title = LabelHelper.GetLabel("SYS", "@SYS301643");
+                }
+            }
+            // Menu items at 1, title at 2 and description at 3, as the caller reads them.
+            return new object[] { menuItemList.pack(), title, description };
+        }
+
+        /// <summary>
+        /// Adds a menu item name when it is non-empty and the user has rights to the action menu
+        /// item; returns whether it was added.
+        /// </summary>
+        private static bool addMenuItemToList([In] string _menuItemName, [In] List _menuItems)
+        {
+            SysDictMenu sysDictMenu = null;
+            if (TrueFalseHelper.TrueFalse(PredefinedFunctions.Strlen(_menuItemName)))
+            {
+                sysDictMenu = SysDictMenu.newMenuItem(_menuItemName, MenuItemType.Action);
+                if ((TrueFalseHelper.TrueFalse(sysDictMenu) ? (int)sysDictMenu.rights() : 0) != 0)
+                {
+                    _menuItems.addEnd(_menuItemName);
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Maps a work item action caption to an action type. The fixed captions are checked first;
+        /// any other is resolved from the menu item name by otherActionType.
+        /// </summary>
+        private SDSWorkItemActionTypes getWorkitemActionTypeCaption([In] string menuItemCaption, [In] string _menuitemName)
+        {
+            _menuitemName = EdtHelper.GetEdtStringTruncated(_menuitemName, "MenuItemName");
+            if (EqualHelper.Equal(menuItemCaption, "Approve"))
+            {
+                return SDSWorkItemActionTypes.Submit;
+            }
+            else if (EqualHelper.Equal(menuItemCaption, "Reject"))
+            {
+                return SDSWorkItemActionTypes.Return;
+            }
+            else if (EqualHelper.Equal(menuItemCaption, "Deny"))
+            {
+                return SDSWorkItemActionTypes.Deny;
+            }
+            else if (EqualHelper.Equal(menuItemCaption, "Delegate"))
+            {
+                return SDSWorkItemActionTypes.Delegate;
+            }
+            else if (EqualHelper.Equal(menuItemCaption, "Recall") || EqualHelper.Equal(menuItemCaption, "Cancel"))
+            {
+                return SDSWorkItemActionTypes.Cancel;
+            }
+            else if (EqualHelper.Equal(menuItemCaption, "Resubmit"))
+            {
+                return SDSWorkItemActionTypes.Resubmit;
+            }
+            else if (EqualHelper.Equal(menuItemCaption, "Request change"))
+            {
+                return SDSWorkItemActionTypes.RequestChange;
+            }
+            return this.otherActionType(_menuitemName);
+        }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewl;
     }
 }

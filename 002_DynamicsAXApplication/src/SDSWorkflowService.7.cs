@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        WorkflowWorkItemActionManager.dispatchWorkItemAction(workflowWorkItemTable, _workflowComment, GlobalSDS_Extension.getUserId(networkAlias, networkDomain), WorkflowWorkItemActionType.Delegate, this.getDelegateActionMenuitemName(_workItem));
+                        WorkflowWorkItemActionManager.dispatchWorkItemAction(workflowWorkItemTable, _workflowComment, GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), WorkflowWorkItemActionType.Delegate, this.getDelegateActionMenuitemName(_workItem));
                         resultMsg = EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@SDS4475", _languageId), "Description");
                         isValid = true;
                     }
@@ -210,5 +210,25 @@ namespace Dynamics.AX.Application
 
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ews;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewt;
+
+        /// <summary>
+        /// The menu item that takes the named outcome of the approval the work item belongs to;
+        /// empty when the work item's element or the outcome is not found.
+        /// </summary>
+        private string getRequestChangeActionMenuItem(string outcomeName, Guid _workItem)
+        {
+            string menuItemName = EdtHelper.GetEdtStringTruncated("", "MenuItemName");
+            WorkflowElementTable elementTable = WorkflowElementTable.find(WorkflowWorkItemTable.find(_workItem).ElementId);
+            if (TrueFalseHelper.TrueFalse(elementTable.RecId))
+            {
+                AxWorkflowApproval approval = MetadataSupport.GetWorkflowApproval(elementTable.ElementName);
+                AxWorkflowOutcome outcome = approval != null ? MetadataSupport.GetWorkflowOutcome(approval, EdtHelper.GetEdtStringTruncated(outcomeName, "WorkflowOutcomeName")) : null;
+                if (outcome != null)
+                {
+                    menuItemName = EdtHelper.GetEdtStringTruncated(outcome.ActionMenuItem, "MenuItemName");
+                }
+            }
+            return menuItemName;
+        }
     }
 }

@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 	    public static XppPrePostDelegate preEventHandler23;
 	    public static XppPrePostDelegate postEventHandler23;
 	    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	    private Dictionary<string, Stack<int>> callStacks;
+	    private Dictionary<string, Stack<int>> exi;
 	
 	    [GeneratedCode("xppc", "7.0.0.0")]
 	    static SDSWorkflowService()
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
 	            Stack<int> callStack = null;
 	            try
 	            {
-	                callStack = getCallStack("ApproveReject");
+	                callStack = getOrCreateStack("ApproveReject");
 	                callStack.Push(0);
 	                return SDSWorkflowService.SDSWorkflowServiceCoCHelper.callApproveRejectChain(this, _action, _workItem, _workerRecid, _workflowComment, _LanguageId, _workflowCommentDefaulted, _languageIdDefaulted);
 	            }
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
 	                callStack.Pop();
 	                if (callStack.Count <= 0)
 	                {
-	                    removeCallStack("ApproveReject");
+	                    removeStack("ApproveReject");
 	                }
 	            }
 	        }
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
 	            Stack<int> callStack = null;
 	            try
 	            {
-	                callStack = getCallStack("getWorkflowHistory");
+	                callStack = getOrCreateStack("getWorkflowHistory");
 	                callStack.Push(0);
 	                return SDSWorkflowService.SDSWorkflowServiceCoCHelper.callGetWorkflowHistoryChain(this, _tableId, _recid, _LanguageId, _languageIdDefaulted);
 	            }
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
 	                callStack.Pop();
 	                if (callStack.Count <= 0)
 	                {
-	                    removeCallStack("getWorkflowHistory");
+	                    removeStack("getWorkflowHistory");
 	                }
 	            }
 	        }

@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                 // Date-effective tables in the query are read across the whole FromDate to ToDate
                 // span, not only as of today. Note that Edate holds FromDate and Bdate holds
                 // ToDate.
-                Common.ValidTimeState(Edate, Bdate, TableValidTimeStateType.ValidTimeStateMode.Sequenced);
+                Common.ValidTimeState(Edate, Bdate, ValidTimeStateModes.Range);
                 gradeBenefits.Search(gradeBenefits.__tablehandle());
                 binNode gradeCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gradeBenefits, MPGradeBenefits.__k_GradeId_ID), new valueNode(line.MPGradeId), NodeType.Equal);
                 binNode inheritCondition = PredefinedFunctions.newBinNode(gradeCondition, PredefinedFunctions.newFieldExpr(gradeBenefits, MPGradeBenefits.__k_DontInherit_ID), NodeType.LogAnd);

@@ -796,7 +796,7 @@ namespace Dynamics.AX.Application
           }
         }
         // The job's own run executes only when no active cursor or matching handler remains.
-        instance.runOriginal();
+        instance.__run();
       }
     }
   }

@@ -552,10 +552,10 @@ namespace Dynamics.AX.Application
                     // The caller's record is tried as a forecast header first. If that fails, it
                     // is tried through its map table. As a last resort, an empty buffer with a
                     // null cursor is used.
-                    Common _record = CastHelper.TryCast(args.record(), typeof(RALRANORPositionForecastHead));
+                    Common _record = (Common)CastHelper.TryCast(args.record(), typeof(RALRANORPositionForecastHead));
                     if (_record == null)
                     {
-                        _record = CastHelper.TryCast(((Common)(args.record())).GetMapTable(), typeof(RALRANORPositionForecastHead));
+                        _record = (Common)CastHelper.TryCast(((Common)(args.record())).GetMapTable(), typeof(RALRANORPositionForecastHead));
                         if (_record == null)
                         {
                             // With the null-cursor fallback, the forecast id passed on below comes

@@ -913,7 +913,7 @@ namespace Dynamics.AX.Application
                         _ret = Global.checkFailed(PredefinedFunctions.strfmt(msgText, msgParams));
                     }
                 }
-                else if (sdsExcuseSetup.ExcuseCategory == SDSExcuseCategory.Login)
+                else if ((SDSExcuseCategory)sdsExcuseSetup.ExcuseCategory == SDSExcuseCategory.Login)
                 {
                     if (_shiftRecId == 0L)
                     {
@@ -948,7 +948,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                else if (sdsExcuseSetup.ExcuseCategory == SDSExcuseCategory.Logout)
+                else if ((SDSExcuseCategory)sdsExcuseSetup.ExcuseCategory == SDSExcuseCategory.Logout)
                 {
                     if (TrueFalseHelper.TrueFalse(attSummary))
                     {

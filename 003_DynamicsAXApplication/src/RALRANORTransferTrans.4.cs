@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
             }
             if (Dynamics.AX.Application.RALRANORTransferTrans.RALRANORTransferTransCoCHelper.iniFromBenefitWorkerHeaderList.Count <= 0)
             {
-                return this.egg(_currentContractValidTo, _onlyCalculation, e, @as);
+                return this.iniFromBenefitWorkerHeader(_currentContractValidTo, _onlyCalculation);
             }
             Stack<int> stack = null;
             try

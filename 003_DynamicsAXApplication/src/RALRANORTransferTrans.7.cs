@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.__iniFromBenefitWorkerHeader(_date, _autoCreate, _updateTotals, _waitingMode);
+                return _instance.iniFromBenefitWorkerHeader(_date, _autoCreate);
             }
 
             /// <summary>

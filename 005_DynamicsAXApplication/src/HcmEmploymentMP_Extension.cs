@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                     if (_forUpdate ? _concurrencyModel != ConcurrencyModel.Auto : false) {
                         ((Common)_employment).concurrencyModel((int)_concurrencyModel);
                     }
-                    Common.ValidTimeState(_validFrom, _validTo, ValidTimeStateMode.AsOf);
+                    Common.ValidTimeState(_validFrom, _validTo, ValidTimeStateModes.AsOf);
                     ((Common)_employment).Find(_employment.__tablehandle());
                     PredefinedFunctions.Where(
                         (exprNode)PredefinedFunctions.newBinNode(
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
                     if (_forUpdate ? _concurrencyModel != ConcurrencyModel.Auto : false) {
                         ((Common)_employment).concurrencyModel((int)_concurrencyModel);
                     }
-                    Common.ValidTimeState(_validFrom, _validTo, ValidTimeStateMode.AsOf);
+                    Common.ValidTimeState(_validFrom, _validTo, ValidTimeStateModes.AsOf);
                     ((Common)_employment).Find(_employment.__tablehandle());
                     PredefinedFunctions.Where(
                         (exprNode)PredefinedFunctions.newBinNode(

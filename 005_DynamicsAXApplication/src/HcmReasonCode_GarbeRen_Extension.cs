@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     
     [CompilerTypeAttribute(CompilerElementType.Class)]
     [ExtensionOfAttribute("HcmReasonCode")]
-    public sealed class HcmReasonCode_GarbeRen_Extension : XppObjectBase
+    public sealed partial class HcmReasonCode_GarbeRen_Extension : XppObjectBase
     {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

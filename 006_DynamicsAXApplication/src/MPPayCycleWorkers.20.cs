@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 						return extLogic(arg0_ref, arg1_ref);
 					}
 				}
-				return MPPayCycleWorkers.ExistForSamePeriodStatic(arg0, arg1);
+				return MPPayCycleWorkers.foy(arg0, arg1);
 			}
 
 			[DebuggerHidden]

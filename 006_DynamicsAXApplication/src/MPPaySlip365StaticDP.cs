@@ -857,7 +857,7 @@ namespace Dynamics.AX.Application
                    {
                       this.MPPayCycleDebCrReportHeader.CompanyName = EdtHelper.GetEdtStringTruncated(((DirPartyTable)CompanyInfo.find()).Name, "Description");
                    }
-                   this.MPPayCycleDebCrReportHeader.Year = PredefinedFunctions.ObjectToString(PredefinedFunctions.Year(firstPayCycle.ToDate));
+                   this.MPPayCycleDebCrReportHeader.Year = PredefinedFunctions.Year(firstPayCycle.ToDate);
                    this.MPPayCycleDebCrReportHeader.Month = PredefinedFunctions.ObjectToString(PredefinedFunctions.MonthName(PredefinedFunctions.Mthofyr(firstPayCycle.ToDate)));                   
                    this.MPPayCycleDebCrReportHeader.Insert();
                     MPPayCycles            payCycles = new MPPayCycles();
@@ -1135,7 +1135,7 @@ namespace Dynamics.AX.Application
 
                         this.MPPayCycleDebCrReport.Worker = payCycleWorkers.Worker;
                         this.MPPayCycleDebCrReport.MPPayCycleID = EdtHelper.GetEdtStringTruncated(payCycleWorkers.PayCycleID, "MPPayCycleID");
-                        this.MPPayCycleDebCrReport.EoSEnabled = !EqualHelper.Equal(legalCommitment.MPEoSSetup, "");
+                        this.MPPayCycleDebCrReport.EoSEnabled = !EqualHelper.Equal(legalCommitment.MPEoSSetup, "") ? NoYes.Yes : NoYes.No;
                       if (EqualHelper.Equal(language, "Ar"))
 						{
 							string nameAr = (string)dirPerson.getFieldValue("NameAr");

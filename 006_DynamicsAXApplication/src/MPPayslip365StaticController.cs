@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
             contract = this.parmReportContract().parmRdpContract() as MPPaySlip365StaticContract;
             // Only the exact language code "ar" selects the Arabic design; regional variants fall
             // to the default design.
-            if (EqualHelper.Equal(XppObjectBase.GetInfologVar().language(), "ar"))
+            if (EqualHelper.Equal(((Info)XppObjectBase.GetInfologVar()).language(), "ar"))
             {
                 ReportDesign = MPPaySlip365StaticDP.getReportDesign("MPPaySlip365Static.PrecisionDesignAr");
             }

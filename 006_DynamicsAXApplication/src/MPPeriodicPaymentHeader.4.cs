@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                 getCallDepthStack().Push(0);
                 // The null first argument goes with the static call into the extension chain,
                 // which gets every argument including both _useDefault flags.
-                return MPPeriodicPaymentHeaderCoCHelper.isPendingPaymentforPeriod(null, _worker, _benefit, _payWorker, _transId, _bwa, _fromDate, _toDate, _checkAll, _checkOnlyPayment, _useDefaultCheckAll, _useDefaultCheckOnlyPayment);
+                return MPPeriodicPaymentHeaderCoCHelper.jhq(null, _worker, _benefit, _payWorker, _transId, _bwa, _fromDate, _toDate, _checkAll, _checkOnlyPayment, _useDefaultCheckAll, _useDefaultCheckOnlyPayment);
             }
             finally
             {

@@ -726,8 +726,8 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.ttsbegin();
                 // The voucher flag and date chosen in the dialog are passed on explicitly. The
                 // generator does not read them from this class.
-                generatePostingLines.parmCreateVoucher(createVoucher ? NoYes.Yes : NoYes.No, false);
-                generatePostingLines.parmVoucherDate(trDate, false);
+                generatePostingLines.parmCreateVoucher(createVoucher);
+                generatePostingLines.parmVoucherDate(trDate);
                 generatePostingLines.run();
                 PredefinedFunctions.ttscommit();
             }

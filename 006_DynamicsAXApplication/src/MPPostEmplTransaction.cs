@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                 }
 
                 trans.Posted = NoYes.Yes;
-                trans.VoucherCreated = trans.Payment == MPPayment.Voucher ? this.parmCreateVoucher() : false;
+                trans.VoucherCreated = trans.Payment == MPPayment.Voucher ? (this.parmCreateVoucher() ? NoYes.Yes : NoYes.No) : NoYes.No;
                 trans.VoucherDate = this.parmVoucherDate();
                 if (trans.isLoan() && trans.MPTransactionsSetup().InstallmentOnly == NoYes.Yes)
                 {
@@ -1640,7 +1640,7 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(processTask, PredefinedFunctions.Fieldname2id(processTask.__tablehandle(), "MandatoryOffboarding")), new valueNode((int)NoYes.Yes), 18),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(processTask, BusinessProcessTask.__k_Status_ID), new valueNode((int)BPStatusType.Closed), 19),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(processTask, BusinessProcessTask.__k_Status_ID), new valueNode((int)BusinessProcessTaskStatus.Closed), 19),
                         13),
                     processTask);
 
@@ -2982,7 +2982,7 @@ namespace Dynamics.AX.Application
                                 child.parmTransHeader(parentTrans, false);
                                 child.run();
                                 paidLeaveMonthlyForLeave.SubsidiaryTrans = ((Common)parentTrans).RecId;
-                                paidLeaveMonthlyForLeave.Paid = EqualHelper.Equal(paidLeaveMonthlyForLeave.AmountCur, 0);
+                                paidLeaveMonthlyForLeave.Paid = EqualHelper.Equal(paidLeaveMonthlyForLeave.AmountCur, 0) ? NoYes.Yes : NoYes.No;
                                 paidLeaveMonthlyForLeave.update();
                             }
 

@@ -601,27 +601,27 @@ namespace Dynamics.AX.Application
             // null once the outermost call returns.
             if (MPPosting.MPPostingCoCHelper.accountEmplGroupLedgerDimensionList.Count <= 0)
             {
-                return MPPosting.glb(emplGroup, payCode, transType, trDate);
+                return MPPosting.accountEmplGroupLedgerDimensionImpl(emplGroup, payCode, transType, trDate);
             }
             try
             {
                 // Null is the idle state of the static depth stack; a nested call reuses the stack
                 // that already exists instead of replacing it.
-                if (MPPosting.gln() == null)
+                if (MPPosting.getSessionStackSlot1() == null)
                 {
-                    MPPosting.glo(new Stack<int>());
+                    MPPosting.setSessionStackSlot1(new Stack<int>());
                 }
-                MPPosting.gln().Push(0);
+                MPPosting.getSessionStackSlot1().Push(0);
                 return MPPosting.MPPostingCoCHelper.jpt(null, emplGroup, payCode, transType, trDate);
             }
             finally
             {
                 // The pop in finally keeps the depth balanced even when an extension throws, so
                 // the stack is released and the next outermost call starts from null again.
-                MPPosting.gln().Pop();
-                if (MPPosting.gln().Count <= 0)
+                MPPosting.getSessionStackSlot1().Pop();
+                if (MPPosting.getSessionStackSlot1().Count <= 0)
                 {
-                    MPPosting.glo(null);
+                    MPPosting.setSessionStackSlot1(null);
                 }
             }
         }

@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                 @this.setFieldValue("MPPositionIds", request.PositionIds);
                 @this.setFieldValue("MPProposedTitle", EdtHelper.GetEdtStringTruncated(request.ProposedTitle, "HcmTitleId"));
                 @this.setFieldValue("MPYearsOfExperience", request.YearsOfExperience);
-                @this.qty = request.qty;
+                @this.qty = CastHelper.RealToInt(request.qty);
                 @this.Recruiter = request.Recruiter;
                 @this.startDate = request.startDate;
                 @this.webEnabled = request.webEnabled;

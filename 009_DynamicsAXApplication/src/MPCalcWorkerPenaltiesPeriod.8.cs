@@ -318,6 +318,23 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>
+        /// The standard run: creates the penalty transactions of the workers the query selects.
+        /// CreateTrans keeps its own transaction per worker.
+        /// </summary>
+        public void czc()
+        {
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPCalcWorkerPenaltiesPeriod.xpp", "Dynamics.AX.Application.MPCalcWorkerPenaltiesPeriod::run", 1540u);
+                this.CreateTrans();
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPCalcWorkerPenaltiesPeriod.xpp", "Dynamics.AX.Application.MPCalcWorkerPenaltiesPeriod::run", 1540u);
+            }
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         public override bool runsImpersonated()
         {

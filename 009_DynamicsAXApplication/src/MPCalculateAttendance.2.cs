@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                 this.dateCode = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(this.dlgdateCode.value()), "DateCode");
                 this.OverrideApprovedRecords = (NoYes) CastHelper.ObjectToInt(this.dlgOverrideApprovedRecords.value());
                 this.OverrideAdjustedLines = (NoYes) CastHelper.ObjectToInt(this.dlgOverrideAdjustedLines.value());
-                this.cgs = (NoYes) CastHelper.ObjectToInt(this.dlgSummarizeAttendance.value());
+                this.summarizeAttendance = (NoYes) CastHelper.ObjectToInt(this.dlgSummarizeAttendance.value());
                 this.CalculateTotals = (NoYes) CastHelper.ObjectToInt(this.dlgCalculateTotals.value());
                 this.useDateCode = (NoYes) CastHelper.ObjectToInt(this.useDateCodeFld.value());
                 this.fromDateCtrlVal = CastHelper.ObjectToDate(this.fromDateFld.value());

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                     assignmentShift = EdtHelper.GetEdtStringTruncated( shiftAssignment.ShiftID, @"MPAttendanceShiftId" );
                     // ini is called once per matching assignment. Where two assignments cover the
                     // same days, ini runs for those days once per assignment.
-                    this.ini( shiftAssignment.ShiftID, calcFrom, calcTo );
+                    new ShiftSummaryBuilder( this ) { _worker = _worker, shiftLines = shiftLines, shiftLinesSwap = shiftLinesSwap, shiftSwap = shiftSwap, assignmentShift = assignmentShift }.createMissingSummaries( shiftAssignment.ShiftID, calcFrom, calcTo );
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
                 string packedDateCode = dateCode;
                 NoYes packedOverrideApprovedRecords = OverrideApprovedRecords;
                 NoYes packedOverrideAdjustedLines = OverrideAdjustedLines;
-                NoYes packedCgs = cgs;
+                NoYes packedCgs = summarizeAttendance;
                 NoYes packedCalculateTotals = CalculateTotals;
                 NoYes packedUseDateCode = useDateCode;
                 Date packedFromDateCtrlVal = fromDateCtrlVal;
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                         dateCode = EdtHelper.GetEdtStringTruncated( CastHelper.ObjectToString( PredefinedFunctions.qpeek( container, 2 ) ), @"DateCode" );
                         OverrideApprovedRecords = (NoYes)CastHelper.ObjectToInt( PredefinedFunctions.qpeek( container, 3 ) );
                         OverrideAdjustedLines = (NoYes)CastHelper.ObjectToInt( PredefinedFunctions.qpeek( container, 4 ) );
-                        cgs = (NoYes)CastHelper.ObjectToInt( PredefinedFunctions.qpeek( container, 5 ) );
+                        summarizeAttendance = (NoYes)CastHelper.ObjectToInt( PredefinedFunctions.qpeek( container, 5 ) );
                         CalculateTotals = (NoYes)CastHelper.ObjectToInt( PredefinedFunctions.qpeek( container, 6 ) );
                         useDateCode = (NoYes)CastHelper.ObjectToInt( PredefinedFunctions.qpeek( container, 7 ) );
                         fromDateCtrlVal = CastHelper.ObjectToDate( PredefinedFunctions.qpeek( container, 8 ) );
@@ -528,5 +528,12 @@ namespace Dynamics.AX.Application
             {
             }
         }
+
+        public static XppPrePostDelegate cii;
+        public static XppPrePostDelegate cij;
+        public static XppPrePostDelegate cik;
+        public static XppPrePostDelegate cil;
+        public static XppPrePostDelegate cim;
+        public static XppPrePostDelegate cin;
     }
 }

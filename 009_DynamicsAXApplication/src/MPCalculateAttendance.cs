@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.updateDateCtrlsImpl(_checkBoxControl);
+            return this.updateDateCtrls_INTERNAL(_checkBoxControl);
         }
     }
 }

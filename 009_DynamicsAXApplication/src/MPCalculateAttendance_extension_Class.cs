@@ -63,16 +63,16 @@ namespace Dynamics.AX.Application
 				SysEmailMessageTable sysEmailMessageTable2 = sysEmailMessageTable;
 				fieldExpr f = PredefinedFunctions.newFieldExpr(sysEmailMessageTable2, SysEmailMessageTable.__k_EmailId_ID);
 				SysEmailTable sysEmailTable2 = sysEmailTable;
-				binNode cur = PredefinedFunctions.newBinNode(f, PredefinedFunctions.newFieldExpr(sysEmailTable2, SysEmailTable.__k_EmailId_ID), enmBinOp.Equal);
+				binNode cur = PredefinedFunctions.newBinNode(f, PredefinedFunctions.newFieldExpr(sysEmailTable2, SysEmailTable.__k_EmailId_ID), 18);
 				SysEmailMessageTable sysEmailMessageTable3 = sysEmailMessageTable;
 				// The join condition and the template-id filter are ANDed. A template that has no
 				// message row for the given language finds nothing, so nothing is sent and the
 				// result is 0.
-				binNode acc = PredefinedFunctions.newBinNode(cur, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sysEmailMessageTable3, SysEmailMessageTable.__k_EmailId_ID), new valueNode(_emailId), enmBinOp.Equal), enmBinOp.And);
+				binNode acc = PredefinedFunctions.newBinNode(cur, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sysEmailMessageTable3, SysEmailMessageTable.__k_EmailId_ID), new valueNode(_emailId), 18), 13);
 				SysEmailMessageTable sysEmailMessageTable4 = sysEmailMessageTable;
 				// The language filter sits on the message table. The same template id can
 				// therefore hold one body and subject per language.
-				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(acc, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sysEmailMessageTable4, SysEmailMessageTable.__k_LanguageId_ID), new valueNode(_language), enmBinOp.Equal), enmBinOp.And), sysEmailMessageTable);
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(acc, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sysEmailMessageTable4, SysEmailMessageTable.__k_LanguageId_ID), new valueNode(_language), 18), 13), sysEmailMessageTable);
 				sysEmailTable.EndFind();
 				// RecId is 0 when the select found no joined row. That covers an unknown template
 				// id, a missing language variant, and an empty _emailId.

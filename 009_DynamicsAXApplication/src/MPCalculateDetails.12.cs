@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
                     }
                     ((Common)mPWorkerMonthPenalty).Search(mPWorkerMonthPenalty.__tablehandle());
                     binNode workerNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPWorkerMonthPenalty, MPWorkerMonthPenalty.__k_HcmWorkerRecId_ID), new valueNode(paycycleWorker.Worker), 18);
-                    binNode approvedNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPWorkerMonthPenalty, MPWorkerMonthPenalty.__k_WorkflowState_ID), new valueNode((int)WorkflowApprovalState.Approved), 18);
+                    binNode approvedNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPWorkerMonthPenalty, MPWorkerMonthPenalty.__k_WorkflowState_ID), new valueNode((int)MPWorkflowState.Approved), 18);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerNode, approvedNode, 13), mPWorkerMonthPenalty);
                     ((Common)mPPenaltyTable).Join(0, mPWorkerMonthPenalty, mPPenaltyTable.__tablehandle());
                     binNode penaltyTableNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPPenaltyTable, PredefinedFunctions.Fieldname2id(mPPenaltyTable.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(mPWorkerMonthPenalty, MPWorkerMonthPenalty.__k_MPPenaltyTable_ID), 18);
@@ -267,12 +267,12 @@ namespace Dynamics.AX.Application
         }
         public void CalculateTransactions()
         {
-            return this.CalculateTransactions(default(bool), true);
+            this.CalculateTransactions(default(bool), true);
         }
 
         public void CalculateTransactions(bool _systemGeneratedOnly)
         {
-            return this.CalculateTransactions(_systemGeneratedOnly, false);
+            this.CalculateTransactions(_systemGeneratedOnly, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden()]

@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                instance.summarizeBenefit(_benefitName);
+                instance.cad(_benefitName);
             }
 
 

@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application
             // among these methods.
             if (MPCalculateEoSTransCoCHelper.parmMPLegalCommitmentList.Count <= 0)
             {
-                return this.parmMPLegalCommitment_Compiled(_legalCommitment, _);
+                return this.crv(_legalCommitment, _);
             }
 
             Stack<int> stack = null;

@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
             }
             if (MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.validateList.Count <= 0)
             {
-                return this.csb(_calledFrom, e);
+                return this.validateOptional(_calledFrom, e);
             }
             System.Collections.Generic.Stack<int> s = null;
             try

@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                         __callToFollowIdxes.Push(__idx);
                     }
                 }
-                return instance.csb(_calledFrom, _recursive);
+                return instance.validateOptional(_calledFrom, _recursive);
             }
 
             [DebuggerHidden]

@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
             // resolved arguments.
             if (MPCalculateEoSTransCoCHelper.findAlreadyReferredPayLineList.Count <= 0)
             {
-                return this.MPCalculateEoSTrans_findAlreadyReferredPayLine(_header, _transType, _refTransRec, _showMsg, _useDefaultRefTransRec, _useDefaultShowMsg);
+                return this.findAlreadyReferredPayLineCore(_header, _transType, _refTransRec, _showMsg, _useDefaultRefTransRec, _useDefaultShowMsg);
             }
             Stack<int> chainOfCommandStack = null;
             try

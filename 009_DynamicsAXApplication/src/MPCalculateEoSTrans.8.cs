@@ -753,7 +753,7 @@ namespace Dynamics.AX.Application
             }
             if (MPCalculateEoSTrans.MPCalculateEoSTransCoCHelper.parmRepealSourceList.Count <= 0)
             {
-                return this.parmRepealSource_orig(_repealSource,callBaseL1666);
+                return this.parmRepealSourceInner(_repealSource,callBaseL1666);
             }
             Stack<int> stack = default(Stack<int>);
             try

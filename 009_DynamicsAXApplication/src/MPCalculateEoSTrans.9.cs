@@ -827,7 +827,7 @@ namespace Dynamics.AX.Application
             // inner method.
             if (MPCalculateEoSTransCoCHelper.parmPendingAmtsList.Count <= 0)
             {
-                return parmPendingAmtsInner(_pendingAmts, e);
+                return parmPendingAmts_Compiled(_pendingAmts, e);
             }
 
             Stack<int> s = default;

@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
 
             if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.validateWriteList.Count <= 0)
             {
-                return juo(_fromMobile, _fromMobileIsDefault);
+                return ___validateWrite(_fromMobile, _fromMobileIsDefault);
             }
 
             Stack<int> callStack = null;

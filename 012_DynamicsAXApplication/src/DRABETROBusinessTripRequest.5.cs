@@ -280,12 +280,12 @@ namespace Dynamics.AX.Application
 
                 // Comments are returned only for a rejected request. In every other workflow state
                 // the result is an empty string truncated to the WorkflowComment type.
-                if (this.WorkflowState == DRABETROWorkflowState.RequestRejected)
+                if (this.WorkflowState == SDSWorkflowState.Rejected)
                 {
                     // The lookup is keyed by the table id and this record's RecId, so it returns
                     // nothing for a buffer that has not been inserted yet.
                     varReturn = EdtHelper.GetEdtStringTruncated(DRABETROGlobal.getRejectedWorkflowComments(
-                                                                            __k_DRABETROBusinessTripRequestId, 
+                                                                            __k_SDSBusinessTripRequestId, 
                                                                             this.RecId), 
                                                                   "WorkflowComment");
                 }
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
                 // Training expenses are required only when all three conditions hold: the nature
                 // is Training, the trip category is internal training, and the trip type marks the
                 // expense as mandatory.
-                if (this.BusinessNature == DRABETROBusinessNature.Training && 
+                if (this.BusinessNature == SDSBusinessNature.Training && 
                     _tripType.Category == SDSBTCategory.InternalTraining && 
                     _tripType.MandatoryTrainingExpense == NoYes.Yes)
                 {
@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
         {
             if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.getBusinessTripsDateRangeList.Count <= 0)
             {
-                return getBusinessTripsDateRangeImpl(_workerRecId, _frDate, _toDate);
+                return jwn(_workerRecId, _frDate, _toDate);
             }
             try
             {

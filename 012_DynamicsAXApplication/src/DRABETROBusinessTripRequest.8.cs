@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when the chain is exhausted, absent, or not being walked. The result
                 // array comes straight from the original.
-                return SDSBusinessTripRequest.originalGetBusinessTripsDateRange(_employee, _fromDate, _toDate);
+                return SDSBusinessTripRequest.jwn(_employee, _fromDate, _toDate);
             }
 
             [System.Diagnostics.DebuggerHidden]

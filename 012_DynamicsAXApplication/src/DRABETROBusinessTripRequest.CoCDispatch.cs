@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(i);
                     }
                 }
-                return _instance.juo(_fromMobile, _fromMobileIsDefault);
+                return _instance.___validateWrite(_fromMobile, _fromMobileIsDefault);
             }
 
             [DebuggerHidden]

@@ -112,7 +112,7 @@ public partial class SDSAttendanceIntgServices : Microsoft.Dynamics.Ax.Xpp.XppOb
 					// only when Worker is non-zero, otherwise it stays as Clear() left it.
 					if (TrueFalseHelper.TrueFalse(attNew.Worker))
 					{
-						attNew.CompanyId = (System.String)EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getActiveLegalEntity((System.Int64)(attNew.Worker)), "CompanyId");
+						attNew.CompanyId = (System.String)EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getActiveLegalEntity((System.Int64)(attNew.Worker)), "CompanyId");
 						// An empty result from getActiveLegalEntity means no active legal entity
 						// was found, so the company of the current session is used instead.
 						if (EqualHelper.Equal(attNew.CompanyId, ""))

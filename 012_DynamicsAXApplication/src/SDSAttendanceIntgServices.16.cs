@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                 // the using block restores the previous company.
                 using (PredefinedFunctions.changecompany(_dataAreaid))
                 {
-                    object[] objArray = RALRANORTimeCorrectionRequestHelper.createExcuseRequest(_contract.parmWorker(), _contract.parmExcuseCategory(), _contract.parmTransDate(), _contract.parmNewTime(), _contract.parmComments(), NoYes.Yes);
+                    object[] objArray = RALRANORTimeCorrectionRequestHelper.createExcuseRequest(_contract.parmWorker(), (SDSExcuseCategory)_contract.parmExcuseCategory(), _contract.parmTransDate(), _contract.parmNewTime(), _contract.parmComments(), NoYes.Yes);
                     // Element 1 of the result is read as the excuse request id used for the
                     // lookup, and element 2 as the text passed to the result contract.
                     initValue = CastHelper.ObjectToString(PredefinedFunctions.qpeek((object)objArray, 1));
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw((int)AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528")));
                 using (PredefinedFunctions.changecompany(_dataAreaid))
                 {
-                    object[] objArray = RALRANORTimeCorrectionRequestHelper.createExcuseRequest(_contract.parmWorker(), _contract.parmExcuseCategory(), _contract.parmTransDate(), _contract.parmNewTime(), _contract.parmComments(), NoYes.Yes);
+                    object[] objArray = RALRANORTimeCorrectionRequestHelper.createExcuseRequest(_contract.parmWorker(), (SDSExcuseCategory)_contract.parmExcuseCategory(), _contract.parmTransDate(), _contract.parmNewTime(), _contract.parmComments(), NoYes.Yes);
                     initValue = CastHelper.ObjectToString(PredefinedFunctions.qpeek((object)objArray, 1));
                     initValue1 = CastHelper.ObjectToString(PredefinedFunctions.qpeek((object)objArray, 2));
                     sdsExcuseRequest = SDSExcuseRequest.find(initValue);

@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 				}
 				// The base implementation is reached only when the chain is exhausted, when no
 				// stack is active, or when no applicable handler remains.
-				return instance.createMPAttendanceLog_del(_personnelNumber, _clockInOut, _date, _latVal, _longVal, _locationType, _sourceAddress, _comment, _isFake, _deviceInfo, _callingFromMobile, validationOnly);
+				return instance.dtl(_personnelNumber, _clockInOut, _date, _latVal, _longVal, _locationType, _sourceAddress, _comment, _isFake, _deviceInfo, _callingFromMobile, validationOnly);
 			}
 			/// <summary>
 			/// This list is static, so it is shared by every instance. Handlers run in the order

@@ -67,9 +67,9 @@ namespace Dynamics.AX.Application
 				RALRANORTimeCorrectionRequestHelper ralraNorTimeCorrectionRequestHelper = RALRANORTimeCorrectionRequestHelper.construct();
 				bool allowTimeCorrectionIn = false;
 				bool allowTimeCorrectionOut = false;
-				SDSWorkflowState wfStatusIn = SDSWorkflowState.None;
-				SDSWorkflowState wfStatusOut = SDSWorkflowState.None;
-				SDSWorkflowState mPunchWFStatus = SDSWorkflowState.None;
+				DRABETROWorkflowState wfStatusIn = DRABETROWorkflowState.None;
+				DRABETROWorkflowState wfStatusOut = DRABETROWorkflowState.None;
+				DRABETROWorkflowState mPunchWFStatus = DRABETROWorkflowState.None;
 				int correctedTimeIn = 0;
 				int correctedTimeOut = 0;
 				while (true)
@@ -176,14 +176,14 @@ namespace Dynamics.AX.Application
 					object[] correctionValues = ralraNorTimeCorrectionRequestHelper.setValuesForService(mPAttendanceSummary);
 					allowTimeCorrectionIn = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 1));
 					allowTimeCorrectionOut = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 2));
-					wfStatusIn = (SDSWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 3));
-					wfStatusOut = (SDSWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 4));
+					wfStatusIn = (DRABETROWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 3));
+					wfStatusOut = (DRABETROWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 4));
 					correctedTimeIn = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 5));
 					correctedTimeOut = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 6));
 					isCorrectedInVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 7));
 					isCorrectedOutVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 8));
 					isMissingPunchVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 9));
-					mPunchWFStatus = (SDSWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 10));
+					mPunchWFStatus = (DRABETROWorkflowState)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(correctionValues, 10));
 					sDSAttendanceShiftHistoryDC.parmAttStatus(mPAttendanceSummary.MPAttStatus);
 					sDSAttendanceShiftHistoryDC.parmAllowTimeCorrectionIn(allowTimeCorrectionIn);
 					sDSAttendanceShiftHistoryDC.parmAllowTimeCorrectionOut(allowTimeCorrectionOut);
@@ -203,8 +203,8 @@ namespace Dynamics.AX.Application
 					transDate = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(transDate, 1);
 					allowTimeCorrectionIn = false;
 					allowTimeCorrectionOut = false;
-					wfStatusIn = SDSWorkflowState.None;
-					wfStatusOut = SDSWorkflowState.None;
+					wfStatusIn = DRABETROWorkflowState.None;
+					wfStatusOut = DRABETROWorkflowState.None;
 					correctedTimeIn = 0;
 					correctedTimeOut = 0;
 				}

@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
 				// outermost call.
 				circularCounterBreaker = callingCountStack("parmMedicalInsuranceCover");
 				circularCounterBreaker.Push(0);
-				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmMedicalInsuranceCover(this, _medicalInsuranceCover, e);
+				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmMedicalInsuranceCoverNext(this, _medicalInsuranceCover, e);
 			}
 			finally
 			{
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
 			{
 				circularCounterBreaker = callingCountStack("parmRelationShip");
 				circularCounterBreaker.Push(0);
-				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmRelationShip(this, _relationShip, e);
+				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmRelationShipNext(this, _relationShip, e);
 			}
 			finally
 			{
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
 			{
 				circularCounterBreaker = callingCountStack("parmTicketsCover");
 				circularCounterBreaker.Push(0);
-				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmTicketsCover(this, _ticketsCover, e);
+				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmTicketsCoverNext(this, _ticketsCover, e);
 			}
 			finally
 			{
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
 			{
 				circularCounterBreaker = callingCountStack("parmHasAttachment");
 				circularCounterBreaker.Push(0);
-				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmHasAttachment(this, _hasAttachment, e);
+				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmHasAttachmentNext(this, _hasAttachment, e);
 			}
 			finally
 			{
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
 			{
 				circularCounterBreaker = callingCountStack("parmNoOfAttachment");
 				circularCounterBreaker.Push(0);
-				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmNoOfAttachment(this, _noOfAttachment, e);
+				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.lmw(this, _noOfAttachment, e);
 			}
 			finally
 			{
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application
 			{
 				circularCounterBreaker = callingCountStack("parmGender");
 				circularCounterBreaker.Push(0);
-				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmGender(this, _gender, e);
+				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.lmx(this, _gender, e);
 			}
 			finally
 			{
@@ -715,7 +715,7 @@ namespace Dynamics.AX.Application
 				circularCounterBreaker.Push(0);
 				// Registered extensions run through the helper, which ends at the core body. The
 				// counter above tracks re-entry through that chain.
-				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.InvokeParmHijriBirthDate(this, _hijriBirthDate, e);
+				return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.lmy(this, _hijriBirthDate, e);
 			}
 			finally
 			{

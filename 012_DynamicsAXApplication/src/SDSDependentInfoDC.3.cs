@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                     _parms = this.callingCountStack("parmMedInsuranceCover");
 
                     _parms.Push(0);
-                    return SDSDependentInfoDCCoCHelper.parmMedInsuranceCover_intercept(this, _medInsuranceCover, e);
+                    return SDSDependentInfoDCCoCHelper.lmz(this, _medInsuranceCover, e);
                 }
                 finally
                 {
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                     _parms = this.callingCountStack("parmRelationShipType");
 
                     _parms.Push(0);
-                    return SDSDependentInfoDCCoCHelper.parmRelationShipType_intercept(this, _relationShipType, e);
+                    return SDSDependentInfoDCCoCHelper.lna(this, _relationShipType, e);
                 }
                 finally
                 {
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                     _parms = this.callingCountStack("parmCountryRegionId");
 
                     _parms.Push(0);
-                    return SDSDependentInfoDCCoCHelper.parmCountryRegionId_intercept(this, _countryRegionId, e);
+                    return SDSDependentInfoDCCoCHelper.lnb(this, _countryRegionId, e);
                 }
                 finally
                 {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                     _parms = this.callingCountStack("parmWorker");
 
                     _parms.Push(0);
-                    return SDSDependentInfoDCCoCHelper.parmWorker_intercept(this, _worker, e);
+                    return SDSDependentInfoDCCoCHelper.lnc(this, _worker, e);
                 }
                 finally
                 {
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
                     _parms = this.callingCountStack("parmRecId");
 
                     _parms.Push(0);
-                    return SDSDependentInfoDCCoCHelper.parmRecId_intercept(this, _recId, e);
+                    return SDSDependentInfoDCCoCHelper.lnd(this, _recId, e);
                 }
                 finally
                 {
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                     _parms = this.callingCountStack("parmTableId");
 
                     _parms.Push(0);
-                    return SDSDependentInfoDCCoCHelper.parmTableId_intercept(this, _tableId, e);
+                    return SDSDependentInfoDCCoCHelper.lne(this, _tableId, e);
                 }
                 finally
                 {
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application
                     _parms = this.callingCountStack("parmCountryShortName");
 
                     _parms.Push(0);
-                    return SDSDependentInfoDCCoCHelper.parmCountryShortName_intercept(this, _countryShortName, e);
+                    return SDSDependentInfoDCCoCHelper.lnf(this, _countryShortName, e);
                 }
                 finally
                 {

@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
                     newFormTableRecordCallingCount.Push(0);
                     // The helper is passed null because this method is static and there is no
                     // instance to hand the extension chain.
-                    SDSDependentInfoDC result = SDSDependentInfoDCCoCHelper.newFormTableRecord(null, _dependentInfo);
+                    SDSDependentInfoDC result = SDSDependentInfoDCCoCHelper.lno(null, _dependentInfo);
                     return result;
                 }
                 finally
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                 // Attachment count and flag come from methods on the row, not from stored fields.
                 // They are evaluated once, at build time.
                 return_val.parmNoOfAttachment(_dependentInfo.noOfAttachments());
-                return_val.parmHasAttachment(_dependentInfo.hasAttachment());
+                return_val.parmHasAttachment(_dependentInfo.hasAttachment() ? NoYes.Yes : NoYes.No);
                 // TableId and RecId together identify the source row. A payroll record and an ESS
                 // record can share a RecId but carry different table ids, so the pair must be kept
                 // together.
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                     }
 
                     newFormTablePayrollCallingCount.Push(0);
-                    SDSDependentInfoDC result = SDSDependentInfoDCCoCHelper.newFormTablePayroll(null, _dependents);
+                    SDSDependentInfoDC result = SDSDependentInfoDCCoCHelper.lnp(null, _dependents);
                     return result;
                 }
                 finally
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                 return_val.parmMedicalInsuranceCover(_dependents.MedicalInsuranceCover);
                 return_val.parmTicketsCover(_dependents.TicketsCover);
                 return_val.parmNoOfAttachment(_dependents.noOfAttachments());
-                return_val.parmHasAttachment(_dependents.hasAttachment());
+                return_val.parmHasAttachment(_dependents.hasAttachment() ? NoYes.Yes : NoYes.No);
                 return_val.parmWorker(_dependents.Worker);
                 return_val.parmTableId(MPDependents.__k_MPDependentsId);
                 return_val.parmRecId(_dependents.RecId);
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                     }
 
                     newFormTableEssPayrollCallingCount.Push(0);
-                    SDSDependentInfoDC result = SDSDependentInfoDCCoCHelper.newFormTableEssPayroll(null, _dependents);
+                    SDSDependentInfoDC result = SDSDependentInfoDCCoCHelper.lnq(null, _dependents);
                     return result;
                 }
                 finally
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                 return_val.parmMedicalInsuranceCover(_dependents.MedicalInsuranceCover);
                 return_val.parmTicketsCover(_dependents.TicketsCover);
                 return_val.parmNoOfAttachment(_dependents.noOfAttachments());
-                return_val.parmHasAttachment(_dependents.hasAttachment());
+                return_val.parmHasAttachment(_dependents.hasAttachment() ? NoYes.Yes : NoYes.No);
                 return_val.parmWorker(_dependents.Worker);
                 return_val.parmTableId(MPDependentsEss.__k_MPDependentsEssId);
                 return_val.parmRecId(_dependents.RecId);
@@ -372,9 +372,9 @@ namespace Dynamics.AX.Application
                 return_val.parmAttachmentWeb((SDSAttachmentWeb)_dependents.getFieldValue("AttachmentWeb"));
                 // Edit, delete and cancel rights are worked out once from the approval status at
                 // build time. A later status change does not update an existing record.
-                return_val.parmAllowEdit(EssCommonHelper_GarbeRen_Extension.allowEdit(_dependents.ApprovalStatus));
-                return_val.parmAllowDelete(EssCommonHelper_GarbeRen_Extension.allowDelete(_dependents.ApprovalStatus));
-                return_val.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_dependents.ApprovalStatus));
+                return_val.parmAllowEdit(EssCommonHelper_GarbeRen_Extension.allowEdit(_dependents.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+                return_val.parmAllowDelete(EssCommonHelper_GarbeRen_Extension.allowDelete(_dependents.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+                return_val.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_dependents.ApprovalStatus) ? NoYes.Yes : NoYes.No);
                 // An approver name is looked up only while the request is Pending. For any other
                 // status, AssingedTo keeps its initial value.
                 if (_dependents.ApprovalStatus == HcmApprovalStatus.Pending)
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
                     }
 
                     setDependentIdCallingCount.Push(0);
-                    SDSDependentInfoDC result = SDSDependentInfoDCCoCHelper.setDependentId(null, _dependentId);
+                    SDSDependentInfoDC result = SDSDependentInfoDCCoCHelper.lnr(null, _dependentId);
                     return result;
                 }
                 finally

@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The instance argument is never read here. The wrappers and the base builder
                 // receive only the source row.
-                if ((stack = dha()) != null && newFormTableRecordList != null && stack.Count != 0)
+                if ((stack = newFormTableRecordCallingCount) != null && newFormTableRecordList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < newFormTableRecordList.Count)
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
                         return newFormTableRecordList[i](value);
                     }
                 }
-                return dgu(value);
+                return newFormTableRecordFromSolution(value);
             }
             
             /// <summary>
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
             public static SDSDependentInfoDC lnp(SDSDependentInfoDC instance, MPDependents value)
             {
                 Stack<int> stack;
-                if ((stack = dhc()) != null && newFormTablePayrollList != null && stack.Count != 0)
+                if ((stack = newFormTablePayrollCallingCount) != null && newFormTablePayrollList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < newFormTablePayrollList.Count)
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
                         return newFormTablePayrollList[i](value);
                     }
                 }
-                return dgv(value);
+                return newFormTablePayrollFromSolution(value);
             }
             
             /// <summary>
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
             public static SDSDependentInfoDC lnq(SDSDependentInfoDC instance, MPDependentsEss value)
             {
                 Stack<int> stack;
-                if ((stack = dhe()) != null && newFormTableEssPayrollList != null && stack.Count != 0)
+                if ((stack = newFormTableEssPayrollCallingCount) != null && newFormTableEssPayrollList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < newFormTableEssPayrollList.Count)
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
                         return newFormTableEssPayrollList[i](value);
                     }
                 }
-                return dgw(value);
+                return newFormTableEssPayrollFromSolution(value);
             }
             
             /// <summary>
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
             public static SDSDependentInfoDC lnr(SDSDependentInfoDC instance, string value)
             {
                 Stack<int> stack;
-                if ((stack = dhg()) != null && setDependentIdList != null && stack.Count != 0)
+                if ((stack = setDependentIdCallingCount) != null && setDependentIdList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < setDependentIdList.Count)
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
                         return setDependentIdList[i](value);
                     }
                 }
-                return dgx(value);
+                return setDependentIdFromSolution(value);
             }
         }
         

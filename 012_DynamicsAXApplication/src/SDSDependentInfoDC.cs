@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
 				{
 					this_stack = callingCountStack("parmArabicName");
 					this_stack.Push(0);
-					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmArabicName(this, _arabicName, _arabicNameSet);
+					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmArabicNameNext(this, _arabicName, _arabicNameSet);
 				}
 				finally
 				{
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 				{
 					this_stack = callingCountStack("parmBirthDate");
 					this_stack.Push(0);
-					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmBirthDate(this, _birthDate, _birthDateSet);
+					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmBirthDateNext(this, _birthDate, _birthDateSet);
 				}
 				finally
 				{
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
 				{
 					this_stack = callingCountStack("parmDependentId");
 					this_stack.Push(0);
-					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmDependentId(this, _dependentId, _dependentIdSet);
+					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmDependentIdNext(this, _dependentId, _dependentIdSet);
 				}
 				finally
 				{
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
 				{
 					this_stack = callingCountStack("parmDependentNumber");
 					this_stack.Push(0);
-					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmDependentNumber(this, _dependentNumber, _dependentNumberSet);
+					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmDependentNumberNext(this, _dependentNumber, _dependentNumberSet);
 				}
 				finally
 				{
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
 				{
 					this_stack = callingCountStack("parmEnglishName");
 					this_stack.Push(0);
-					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmEnglishName(this, _englishName, _englishNameSet);
+					return SDSDependentInfoDC.SDSDependentInfoDCCoCHelper.parmEnglishNameNext(this, _englishName, _englishNameSet);
 				}
 				finally
 				{

@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                     // stack is cleared only after the outermost call returns, so recursive calls
                     // share one counter.
                     __recursionCounter.Push(0);
-                    return SDSDocumentServices.SDSDocumentServicesCoCHelper.mrd(this, _docuRecid, _dataAreaId, _LanguageId, useDefaultDataAreaId, useDefaultLanguageId);
+                    return SDSDocumentServices.SDSDocumentServicesCoCHelper.generateDocumentToBlob(this, _docuRecid, _dataAreaId, _LanguageId, useDefaultDataAreaId, useDefaultLanguageId);
                 }
                 finally
                 {
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                         setCallStackReference(new Stack<int>());
                     }
                     getCallStackReference().Push(0);
-                    return SDSDocumentServices.SDSDocumentServicesCoCHelper.mre(null, _refTableId, _refRecId);
+                    return SDSDocumentServices.SDSDocumentServicesCoCHelper.includeChildTableAttachment(null, _refTableId, _refRecId);
                 }
                 finally
                 {
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
                 {
                     __recursionCounter = cocMethodsCallStackInfo_AddItemIfNotExists("resetAttachmentName");
                     __recursionCounter.Push(0);
-                    return SDSDocumentServices.SDSDocumentServicesCoCHelper.mrf(this, _attachmentWeb, _attachmentFileName, _tableId, _recid, _dataAreaId);
+                    return SDSDocumentServices.SDSDocumentServicesCoCHelper.resetAttachmentName(this, _attachmentWeb, _attachmentFileName, _tableId, _recid, _dataAreaId);
                 }
                 finally
                 {
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return __resetAttachmentName(_attachmentWeb, _attachmentFileName, _tableId, _recid, _dataAreaId);
+                return resetAttachmentNameImpl(_attachmentWeb, _attachmentFileName, _tableId, _recid, _dataAreaId);
             }
         }
 

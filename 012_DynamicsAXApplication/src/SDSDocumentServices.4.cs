@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application {
 				try {
 					stack = cocMethodsCallStackInfo_AddItemIfNotExists("getWorkerAttachmentTypeList");
 					stack.Push(0);
-					return SDSDocumentServices.SDSDocumentServicesCoCHelper.mrg(this, _workerRecId, _dataAreaId, _languageId, __voidOptionalMarker);
+					return SDSDocumentServices.SDSDocumentServicesCoCHelper.getWorkerAttachmentTypeList(this, _workerRecId, _dataAreaId, _languageId, __voidOptionalMarker);
 				} finally {
 					stack.Pop();
 					if (stack.Count <= 0) {
@@ -174,23 +174,23 @@ namespace Dynamics.AX.Application {
 				}
 				IDisposable key = PredefinedFunctions.changecompany(_dataAreaId);
 				try {
-					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Worker, getWorkerAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord((DRABETROWorkerAttachmentType) ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Worker, getWorkerAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Certificate, getCertificatesAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord((DRABETROWorkerAttachmentType) ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Certificate, getCertificatesAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Courses, getCoursesAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord((DRABETROWorkerAttachmentType) ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Courses, getCoursesAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Dependent, getDependentsAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord((DRABETROWorkerAttachmentType) ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Dependent, getDependentsAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Education, getEducationsAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord((DRABETROWorkerAttachmentType) ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Education, getEducationsAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Identification, getIdentificationsAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord((DRABETROWorkerAttachmentType) ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Identification, getIdentificationsAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Image, getImagesAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord((DRABETROWorkerAttachmentType) ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Image, getImagesAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.ProfessionalExperience, getProfessionalExpAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord((DRABETROWorkerAttachmentType) ExtensibleEnumValues.SDSWorkerAttachmentType_Values.ProfessionalExperience, getProfessionalExpAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Bank, getBanksAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord((DRABETROWorkerAttachmentType) ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Bank, getBanksAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
 				} finally {
 					key?.Dispose();

@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                         {
                             // This path uses _connectionString exactly as received, after any pre
                             // handler has had a chance to replace it.
-                            tagMatched = ZensaTraBlob.BlobTags.GetBlobTags(_containerName, _connectionString, _filename, singleSignOn.BlobTagKey, singleSignOn.BlobTagValue);
+                            tagMatched = global::ZensaTraBlob.BlobTags.GetBlobTags(_containerName, _connectionString, _filename, singleSignOn.BlobTagKey, singleSignOn.BlobTagValue);
                             if (tagMatched)
                             {
                                 message = EdtHelper.GetEdtStringTruncated(LabelHelper.GetLabel("SDS", "@SDS4500"), "Description");
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.hjz(_recid, _tableId, _dataAreaId, _reportType, _languageId, _useDefaultLanguageId);
+                return this.generateReportCore(_recid, _tableId, _dataAreaId, _reportType, _languageId, _useDefaultLanguageId);
             }
         }
     }

@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                     // chain at the first registered extension.
                     methodCallStack = this.cocMethodsCallStackInfo_AddItemIfNotExists("uploadAzureAccountSaSUrl");
                     methodCallStack.Push(0);
-                    return SDSDocumentServicesCoCHelper.uploadAzureAccountSaSUrl(this, _dataAreaId, _logToAYSLog);
+                    return SDSDocumentServicesCoCHelper.mrl(this, _dataAreaId, _logToAYSLog);
                 }
                 finally
                 {
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
                         {
                             methodCallStack.Pop();
                             methodCallStack.Push(forIndex);
-                            return instance.noOfAttachmentsCore(_type, _documentType, _docRecid, _essCode, _logToAYSLog);
+                            return instance.noOfAttachments(_type, _documentType, _docRecid, _essCode);
                         }
                         methodCallStack.Pop();
                         methodCallStack.Push(forIndex + 1);
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
                 }
                 // If no chain is active for this method (the stack is empty) or every extension is
                 // used up, call the core method directly.
-                return instance.noOfAttachmentsCore(_type, _documentType, _docRecid, _essCode, _logToAYSLog);
+                return instance.noOfAttachments(_type, _documentType, _docRecid, _essCode);
             }
 
             [DebuggerHidden()]
@@ -506,14 +506,14 @@ namespace Dynamics.AX.Application
                         {
                             methodCallStack.Pop();
                             methodCallStack.Push(forIndex);
-                            return instance.getDocumentListCore(_type, _documentType, _docRecid, _essCode, _logToAYSLog);
+                            return instance.getDocumentList(_type, _documentType, _docRecid, _essCode);
                         }
                         methodCallStack.Pop();
                         methodCallStack.Push(forIndex + 1);
                         return getDocumentListList[forIndex](instance, _type, _documentType, _docRecid, _essCode);
                     }
                 }
-                return instance.getDocumentListCore(_type, _documentType, _docRecid, _essCode, _logToAYSLog);
+                return instance.getDocumentList(_type, _documentType, _docRecid, _essCode);
             }
 
             [DebuggerHidden()]
@@ -538,14 +538,14 @@ namespace Dynamics.AX.Application
                         {
                             methodCallStack.Pop();
                             methodCallStack.Push(forIndex);
-                            return instance.generateDocumentToBlobCore(_blobRecid, _storageAccountName, _accountKey, _deepClone, _logToAYSLog);
+                            return instance.__generateDocumentToBlob(_blobRecid, _storageAccountName, _accountKey, _deepClone, _logToAYSLog);
                         }
                         methodCallStack.Pop();
                         methodCallStack.Push(forIndex + 1);
                         return generateDocumentToBlobList[forIndex](instance, _blobRecid, _storageAccountName, _accountKey);
                     }
                 }
-                return instance.generateDocumentToBlobCore(_blobRecid, _storageAccountName, _accountKey, _deepClone, _logToAYSLog);
+                return instance.__generateDocumentToBlob(_blobRecid, _storageAccountName, _accountKey, _deepClone, _logToAYSLog);
             }
 
             [DebuggerHidden()]
@@ -592,14 +592,14 @@ namespace Dynamics.AX.Application
                         {
                             methodCallStack.Pop();
                             methodCallStack.Push(forIndex);
-                            return instance.resetAttachmentNameCore(_attachment, _type, _category, _docRecid, _essCode);
+                            return instance.resetAttachmentNameImpl(_attachment, _type, _category, _docRecid, _essCode);
                         }
                         methodCallStack.Pop();
                         methodCallStack.Push(forIndex + 1);
                         return resetAttachmentNameList[forIndex](instance, _attachment, _type, _category, _docRecid, _essCode);
                     }
                 }
-                return instance.resetAttachmentNameCore(_attachment, _type, _category, _docRecid, _essCode);
+                return instance.resetAttachmentNameImpl(_attachment, _type, _category, _docRecid, _essCode);
             }
 
             [DebuggerHidden()]
@@ -624,14 +624,14 @@ namespace Dynamics.AX.Application
                         {
                             methodCallStack.Pop();
                             methodCallStack.Push(forIndex);
-                            return instance.getWorkerAttachmentTypeListCore(_documentId, _type, _essCode, _logToAYSLog);
+                            return instance.getWorkerAttachmentTypeListImpl(_documentId, _type, _essCode, _logToAYSLog);
                         }
                         methodCallStack.Pop();
                         methodCallStack.Push(forIndex + 1);
                         return getWorkerAttachmentTypeListList[forIndex](instance, _documentId, _type, _essCode);
                     }
                 }
-                return instance.getWorkerAttachmentTypeListCore(_documentId, _type, _essCode, _logToAYSLog);
+                return instance.getWorkerAttachmentTypeListImpl(_documentId, _type, _essCode, _logToAYSLog);
             }
         }
 

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
 				}
 				// Only the original implementation receives the final flag; the extension
 				// delegates take one argument fewer.
-				return instance.hjw(arg0);
+				return instance.getTotalAttachmentCountImpl(arg0);
 			}
 			[DebuggerHidden()]
 			public static SDSDocumentListDC mri(SDSDocumentServices instance, SDSWorkerAttachmentType arg0, long arg1, string arg2, string arg3, bool arg4)
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.hjz(arg0, arg1, arg2, arg3, arg4, arg5);
+				return instance.generateReportCore(arg0, arg1, arg2, arg3, arg4, arg5);
 			}
 			[DebuggerHidden()]
 			public static RALRANORAzureBlobSASDC mrl(SDSDocumentServices instance, string arg0, bool arg1)
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.hka(arg0, arg1);
+				return instance.uploadAzureAccountSaSUrlCore(arg0, arg1);
 			}
 		}
 

@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
                                 // the amount is always added as days here.
                                 if (TrueFalseHelper.TrueFalse(hed.WorkerNoticeAmount))
                                 {
-                                    chainRes = DateTimeUtil.date(DateTimeUtil.addDays(CastHelper.DateToUtcdatetime(this.NoticeStartDate), hed.WorkerNoticeAmount));
+                                    chainRes = DateTimeUtil.date(DateTimeUtil.addDays(CastHelper.DateToUtcdatetime(this.NoticeStartDate), (long)hed.WorkerNoticeAmount));
                                 }
                             }
                         }

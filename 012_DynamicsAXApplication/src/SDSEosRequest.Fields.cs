@@ -31,6 +31,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_TransDate_ID;
         public static readonly int __k_Worker_ID;
         public static readonly int __k_WorkflowState_ID;
+        public static readonly int __k_WorkflowApprovalStatus_ID;
         public static readonly int __k_WorkerOnBehalfOf_ID;
         public static readonly int __k_OnBehalfOf_ID;
         public static readonly int __k_ActionState_ID;
@@ -82,6 +83,7 @@ namespace Dynamics.AX.Application
             __k_TransDate_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosRequestId, "TransDate");
             __k_Worker_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosRequestId, "Worker");
             __k_WorkflowState_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosRequestId, "WorkflowState");
+            __k_WorkflowApprovalStatus_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosRequestId, "WorkflowApprovalStatus");
             __k_WorkerOnBehalfOf_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosRequestId, "WorkerOnBehalfOf");
             __k_OnBehalfOf_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosRequestId, "OnBehalfOf");
             __k_ActionState_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosRequestId, "ActionState");
@@ -219,6 +221,12 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_ReasonCode_ID); }
             set { this.FieldSet(value, __k_ReasonCode_ID); }
+        }
+
+        public SDSWorkflowState WorkflowApprovalStatus
+        {
+            get { return (SDSWorkflowState)this.Field(__k_WorkflowApprovalStatus_ID); }
+            set { this.FieldSet(value, __k_WorkflowApprovalStatus_ID); }
         }
     }
 }

@@ -40,6 +40,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_ValidateEndOfContractNoticePeriod_ID;
         public static readonly int __k_AllowThirdPartyReport_ID;
         public static readonly int __k_AllowPrintOnMobile_ID;
+        public static readonly int __k_IncludeReportTypeInFileName_ID;
         public static readonly int __k_ThirdPartyReportDesignName_ID;
         public static readonly int __k_ThirdPartyReportName_ID;
         public static readonly int __k_RestrictedMultipleRequests_ID;
@@ -79,6 +80,7 @@ namespace Dynamics.AX.Application
                 __k_ValidateEndOfContractNoticePeriod_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosSetupId, "ValidateEndOfContractNoticePeriod");
                 __k_AllowThirdPartyReport_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosSetupId, "AllowThirdPartyReport");
                 __k_AllowPrintOnMobile_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosSetupId, "AllowPrintOnMobile");
+                __k_IncludeReportTypeInFileName_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosSetupId, "IncludeReportTypeInFileName");
                 __k_ThirdPartyReportDesignName_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosSetupId, "ThirdPartyReportDesignName");
                 __k_ThirdPartyReportName_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosSetupId, "ThirdPartyReportName");
                 __k_RestrictedMultipleRequests_ID = PredefinedFunctions.Fieldname2id(__k_SDSEosSetupId, "RestrictedMultipleRequests");
@@ -259,6 +261,12 @@ namespace Dynamics.AX.Application
         {
             get { return (NoYes)base.Field(__k_AllowPrintOnMobile_ID); }
             set { base.FieldSet(value, __k_AllowPrintOnMobile_ID); }
+        }
+
+        public NoYes IncludeReportTypeInFileName
+        {
+            get { return (NoYes)base.Field(__k_IncludeReportTypeInFileName_ID); }
+            set { base.FieldSet(value, __k_IncludeReportTypeInFileName_ID); }
         }
 
         public string ThirdPartyReportDesignName

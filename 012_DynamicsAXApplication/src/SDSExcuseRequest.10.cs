@@ -103,8 +103,8 @@ namespace Dynamics.AX.Application
                     // The cap-and-recompute rule applies to carry-forward overtime, and to
                     // penalties whose setup category is not Penalty, Leave or Absence.
                     if (ExcuseNature == SDSExcuseNature.OvertimeCarryForward
-                        || (ExcuseNature == SDSExcuseNature.Penalty && !(_excuseSetup.ExcuseCategory == SDSExcuseCategory.Penalty)
-                            && !(_excuseSetup.ExcuseCategory == SDSExcuseCategory.Leave) && !(_excuseSetup.ExcuseCategory == SDSExcuseCategory.Absence)))
+                        || (ExcuseNature == SDSExcuseNature.Penalty && !((SDSExcuseCategory)_excuseSetup.ExcuseCategory == SDSExcuseCategory.Penalty)
+                            && !((SDSExcuseCategory)_excuseSetup.ExcuseCategory == SDSExcuseCategory.Leave) && !((SDSExcuseCategory)_excuseSetup.ExcuseCategory == SDSExcuseCategory.Absence)))
                     {
                         if (FromTime != 0 && _excuseSetup.MaxHrPerCase != 0)
                         {
@@ -157,8 +157,8 @@ namespace Dynamics.AX.Application
                         calculateAmountBasedOnNoOfHours();
                     }
                     if (ExcuseNature == SDSExcuseNature.OvertimeCarryForward
-                        || (ExcuseNature == SDSExcuseNature.Penalty && !(_excuseSetup.ExcuseCategory == SDSExcuseCategory.Penalty)
-                            && !(_excuseSetup.ExcuseCategory == SDSExcuseCategory.Leave) && !(_excuseSetup.ExcuseCategory == SDSExcuseCategory.Absence)))
+                        || (ExcuseNature == SDSExcuseNature.Penalty && !((SDSExcuseCategory)_excuseSetup.ExcuseCategory == SDSExcuseCategory.Penalty)
+                            && !((SDSExcuseCategory)_excuseSetup.ExcuseCategory == SDSExcuseCategory.Leave) && !((SDSExcuseCategory)_excuseSetup.ExcuseCategory == SDSExcuseCategory.Absence)))
                     {
                         if (FromTime == 0 && ToTime != 0 && _excuseSetup.MaxHrPerCase != 0)
                         {

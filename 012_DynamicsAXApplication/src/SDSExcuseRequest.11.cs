@@ -121,8 +121,8 @@ public partial class SDSExcuseRequest : Common
             }
             else if (EqualHelper.Equal(fieldId, SDSExcuseRequest.__k_ExcuseId_ID))
             {
-                ret = this.checkMaxCasePerMonth((decimal) sdsexcuseSetup.MaxCasePerMonth, sdsexcuseSetup.NotificationTypeMonth);
-                ret = this.checkMaxCasePerYear((decimal) sdsexcuseSetup.MaxCasePerYear, sdsexcuseSetup.NotificationTypeYear);
+                ret = this.checkMaxCasePerMonth((decimal) sdsexcuseSetup.MaxCasePerMonth, (SDSNotificationType)sdsexcuseSetup.NotificationTypeMonth);
+                ret = this.checkMaxCasePerYear((decimal) sdsexcuseSetup.MaxCasePerYear, (SDSNotificationType)sdsexcuseSetup.NotificationTypeYear);
                 ret = this.compensatoryValidation();
                 // From here each check runs only while every earlier one in this chain has passed.
                 // So the first failure stops the rest and reports only that message.
@@ -174,7 +174,7 @@ public partial class SDSExcuseRequest : Common
                 // the summary for this shift and not the earlier one found by worker and date
                 // only.
                 attendanceSummary = MPAttendanceSummary.findAttSumByWorkerDate(this.Worker, this.TransDate, "", this.AttendanceShiftRecId);
-                if (sdsexcuseSetup.ExcuseCategory == SDSExcuseCategory.Arrival)
+                if ((SDSExcuseCategory)sdsexcuseSetup.ExcuseCategory == SDSExcuseCategory.Arrival)
                 {
                     if (this.AttendanceShiftRecId == 0L)
                     {
@@ -193,7 +193,7 @@ public partial class SDSExcuseRequest : Common
                     else if (TrueFalseHelper.TrueFalse(this.AttendanceShiftRecId) && ToTime < attendanceShiftLines.PunchStart && ToTime > attendanceShiftLines.MaxCrossDayTime)
                         ret = Global.checkFailed(PredefinedFunctions.strfmt("Kindly enter the valid time", new object[0]));
                 }
-                ret = this.checkMaxallowedHr((decimal) sdsexcuseSetup.MaxHrPerCase, (decimal) sdsexcuseSetup.MinHrPerCase, sdsexcuseSetup.NotificationType);
+                ret = this.checkMaxallowedHr((decimal) sdsexcuseSetup.MaxHrPerCase, (decimal) sdsexcuseSetup.MinHrPerCase, (SDSNotificationType)sdsexcuseSetup.NotificationType);
                 ret = this.checkTiming(false, true);
                 ret = this.compensatoryValidation();
                 ret = this.validatePeriodicExcuseOverlaps();
@@ -225,7 +225,7 @@ public partial class SDSExcuseRequest : Common
                 // This looks up the summary again by worker and date only, without the shift line
                 // RecId.
                 attendanceSummary = MPAttendanceSummary.findAttSumByWorkerDate(this.Worker, this.TransDate);
-                if (sdsexcuseSetup.ExcuseCategory == SDSExcuseCategory.Departure)
+                if ((SDSExcuseCategory)sdsexcuseSetup.ExcuseCategory == SDSExcuseCategory.Departure)
                 {
                     if (TrueFalseHelper.TrueFalse((Common) attendanceSummary))
                     {

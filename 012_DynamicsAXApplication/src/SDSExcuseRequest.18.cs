@@ -173,7 +173,7 @@ public partial class SDSExcuseRequest
 			// method falls through to the NoOfHours calculation.
 			excuseSetup.EndFind();
 
-			if (excuseSetup.ExcuseCategory == SDSExcuseCategory.EarlyLeave || excuseSetup.ExcuseCategory == SDSExcuseCategory.Delay)
+			if (excuseSetup.ExcuseCategory == DRABETROExcuseCategory.EarlyLeave || (SDSExcuseCategory)excuseSetup.ExcuseCategory == SDSExcuseCategory.Delay)
 			{
 				attendanceSummary.Find(attendanceSummary.__tablehandle());
 				FieldList aggregation = new FieldList();
@@ -198,11 +198,11 @@ public partial class SDSExcuseRequest
 				// that sum is 0.
 				if (attendanceSummary.ApprovedEarlyLeaveHours != 0 || attendanceSummary.ApprovedDelayHours != 0)
 				{
-					if (excuseSetup.ExcuseCategory == SDSExcuseCategory.EarlyLeave)
+					if (excuseSetup.ExcuseCategory == DRABETROExcuseCategory.EarlyLeave)
 					{
 						return attendanceSummary.ApprovedEarlyLeaveHours;
 					}
-					if (excuseSetup.ExcuseCategory == SDSExcuseCategory.Delay)
+					if ((SDSExcuseCategory)excuseSetup.ExcuseCategory == SDSExcuseCategory.Delay)
 					{
 						return attendanceSummary.ApprovedDelayHours;
 					}
@@ -236,7 +236,7 @@ public partial class SDSExcuseRequest
 				excuseSetup);
 			excuseSetup.EndFind();
 
-			if (excuseSetup.ExcuseCategory == SDSExcuseCategory.EarlyLeave || excuseSetup.ExcuseCategory == SDSExcuseCategory.Delay)
+			if (excuseSetup.ExcuseCategory == DRABETROExcuseCategory.EarlyLeave || (SDSExcuseCategory)excuseSetup.ExcuseCategory == SDSExcuseCategory.Delay)
 			{
 				return Global.time2StrHM(this.utilizedExcuseTimes());
 			}

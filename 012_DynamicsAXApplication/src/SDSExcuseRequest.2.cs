@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
                     // The leave type id is truncated to the length of the SDSLeaveTypeId field
                     // before it is stored.
                     this.LeaveTypeId = EdtHelper.GetEdtStringTruncated(compBalObj.parmLeaveTypeId(), @"SDSLeaveTypeId");
-                    this.CompensatoryLeaveType = compBalObj.parmExcuseSetup().CompensatoryLeaveType;
+                    this.CompensatoryLeaveType = (SDSCompensatoryLeaveType)compBalObj.parmExcuseSetup().CompensatoryLeaveType;
                     this.LeaveBalance = compBalObj.parmCurrentBalance();
                     this.NewLeaveBalance = compBalObj.parmNewBalance();
                 }

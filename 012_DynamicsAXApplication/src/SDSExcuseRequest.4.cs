@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
 						excuseHours = excuseRequest.NoOfHours + this.NoOfHours;
 						if (Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(excuseHours, _setup.MaxHoursPerMonth))
 						{
-							if (_setup.NotificationTypeMonthHrs == SDSNotificationType.Error)
+							if ((SDSNotificationType)_setup.NotificationTypeMonthHrs == SDSNotificationType.Error)
 							{
 								// The Error setting aborts the caller's transaction through the
 								// thrown fault. Any other setting lets the save continue with only
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
 					// notification.
 					if (Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(excuseTotalHours, _setup.MaxHoursPerMonth) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_setup.MaxHoursPerMonth))
 					{
-						if (_setup.NotificationTypeMonthHrs == SDSNotificationType.Error)
+						if ((SDSNotificationType)_setup.NotificationTypeMonthHrs == SDSNotificationType.Error)
 						{
 							throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)AifFault.fault(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4540"), new System.Object[] { excuseTotalHours, _setup.MaxHoursPerMonth, _setup.ExcuseId, _setup.RefValidationExcuseId }), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS32112")));
 						}

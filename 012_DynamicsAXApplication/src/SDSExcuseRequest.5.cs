@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
 
                     if (whourDeuctable > _setup.MaxHoursPerDay)
                     {
-                        if (_setup.NotificationTypeDayHrs == SDSNotificationType.Error)
+                        if ((SDSNotificationType)_setup.NotificationTypeDayHrs == SDSNotificationType.Error)
                         {
                             // Throwing here stops the caller. The message shows the limit and the
                             // excuse, but not the total that broke it.
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
                 // MaxHoursPerDay at 0 the sum is still built, but nothing is reported.
                 if (whourDeuctable > _setup.MaxHoursPerDay && _setup.MaxHoursPerDay != 0)
                 {
-                    if (_setup.NotificationTypeDayHrs == SDSNotificationType.Error)
+                    if ((SDSNotificationType)_setup.NotificationTypeDayHrs == SDSNotificationType.Error)
                     {
                         throw XppExceptions.Throw((int)AifFault.fault(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS", "@SDS4542"), new object[] { whourDeuctable, _setup.MaxHoursPerDay, _setup.ExcuseId, _setup.RefValidationExcuseId }), LabelHelper.GetLabel("SYS", "@SYS32112")));
                     }

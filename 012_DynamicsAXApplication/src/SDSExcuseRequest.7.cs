@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
             // Late arrivals whose excuse setup has the ExcuseSetup category skip every overlap
             // check and always pass.
             if (ExcuseNature == SDSExcuseNature.Late &&
-                DRABETROExcuseSetup.find(ExcuseId).ExcuseCategory == SDSExcuseCategory.ExcuseSetup)
+                (SDSExcuseCategory)DRABETROExcuseSetup.find(ExcuseId).ExcuseCategory == SDSExcuseCategory.ExcuseSetup)
             {
                 ret = true;
             }

@@ -696,7 +696,7 @@ namespace Dynamics.AX.Application
                     // Each matrix row of the type is paired with the benefit policy matrix whose
                     // MatrixId equals its TargetMember, and eligibility is then asked of that
                     // policy matrix.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementTypeMatrix, SDSAnnouncementTypeMatrix.__k_DRABETROAnnouncementType_ID), new valueNode(drabetroAnnouncementType .RecId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementTypeMatrix, SDSAnnouncementTypeMatrix.__k_TargetMember_ID), PredefinedFunctions.newFieldExpr(benefitPolicyTypeMatrix, MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), benefitPolicyTypeMatrix);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementTypeMatrix, SDSAnnouncementTypeMatrix.__k_SDSAnnouncementType_ID), new valueNode(drabetroAnnouncementType .RecId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementTypeMatrix, SDSAnnouncementTypeMatrix.__k_TargetMember_ID), PredefinedFunctions.newFieldExpr(benefitPolicyTypeMatrix, MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), benefitPolicyTypeMatrix);
                     // Starts as false, so a type with no matrix rows, or with rows that admit
                     // nobody, leaves the worker outside the audience.
                     validResult = false;

@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
                 responseText = reader.ReadToEnd();
                 responseStream.Close();
                 response.Close();
-                responseMap = RetailCommonWebAPI_GarbeRen_Extension.getMapFromJsonString_DRABETRO(responseText);
+                responseMap = RetailCommonWebAPI_GarbeRen_Extension.getMapFromJsonString_SDS(responseText);
                 // The status is the first element of the "status" container. The value "1" means
                 // success, and anything else is treated as failure.
                 string status = CastHelper.ObjectToString(PredefinedFunctions.qpeek(CastHelper.ObjectToContainer(responseMap.lookup("status")), 1));

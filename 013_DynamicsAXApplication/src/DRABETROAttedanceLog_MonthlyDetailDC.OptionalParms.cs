@@ -14,22 +14,22 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROAttedanceLog_MonthlyDetailDC
     {
-        public DRABETROAttedanceLog_AbsenceDetailDC parmAttedanceLogAbsenceDetailDC()
+        public SDSAttedanceLogAbsenceDetailDC parmAttedanceLogAbsenceDetailDC()
         {
-            return this.parmAttedanceLogAbsenceDetailDC(default(DRABETROAttedanceLog_AbsenceDetailDC), true);
+            return this.parmAttedanceLogAbsenceDetailDC(default(SDSAttedanceLogAbsenceDetailDC), true);
         }
 
-        public DRABETROAttedanceLog_AbsenceDetailDC parmAttedanceLogAbsenceDetailDC(DRABETROAttedanceLog_AbsenceDetailDC _value)
+        public SDSAttedanceLogAbsenceDetailDC parmAttedanceLogAbsenceDetailDC(SDSAttedanceLogAbsenceDetailDC _value)
         {
             return this.parmAttedanceLogAbsenceDetailDC(_value, false);
         }
 
-        public DRABETROAttedanceLog_EarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail()
+        public SDSAttedanceLogEarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail()
         {
-            return this.parmAttedanceLogEarlyLeaveDetail(default(DRABETROAttedanceLog_EarlyLeaveDetailDC), true);
+            return this.parmAttedanceLogEarlyLeaveDetail(default(SDSAttedanceLogEarlyLeaveDetailDC), true);
         }
 
-        public DRABETROAttedanceLog_EarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail(DRABETROAttedanceLog_EarlyLeaveDetailDC _value)
+        public SDSAttedanceLogEarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail(SDSAttedanceLogEarlyLeaveDetailDC _value)
         {
             return this.parmAttedanceLogEarlyLeaveDetail(_value, false);
         }
@@ -64,12 +64,12 @@ namespace Dynamics.AX.Application
             return this.parmAttedanceLogOvertimeDetail(_value, false);
         }
 
-        public DRABETROAttedanceLog_PresentDetailDC parmAttedanceLogPresentDetailDC()
+        public SDSAttedanceLogPresentDetailDC parmAttedanceLogPresentDetailDC()
         {
-            return this.parmAttedanceLogPresentDetailDC(default(DRABETROAttedanceLog_PresentDetailDC), true);
+            return this.parmAttedanceLogPresentDetailDC(default(SDSAttedanceLogPresentDetailDC), true);
         }
 
-        public DRABETROAttedanceLog_PresentDetailDC parmAttedanceLogPresentDetailDC(DRABETROAttedanceLog_PresentDetailDC _value)
+        public SDSAttedanceLogPresentDetailDC parmAttedanceLogPresentDetailDC(SDSAttedanceLogPresentDetailDC _value)
         {
             return this.parmAttedanceLogPresentDetailDC(_value, false);
         }

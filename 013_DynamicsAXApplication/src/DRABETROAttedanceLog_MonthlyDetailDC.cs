@@ -16,12 +16,12 @@ namespace Dynamics.AX.Application
 [Dynamics.AX.Application.Attributes.DataContractAttribute(@"AttedanceLog_MonthlyDetail")]
 public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 {
-    public DRABETROAttedanceLog_AbsenceDetailDC attedanceLogAbsenceDetailDC;
-    public DRABETROAttedanceLog_EarlyLeaveDetailDC attedanceLogEarlyLeaveDetail;
+    public SDSAttedanceLogAbsenceDetailDC attedanceLogAbsenceDetailDC;
+    public SDSAttedanceLogEarlyLeaveDetailDC attedanceLogEarlyLeaveDetail;
     public SDSAttedanceLogLatnessDetailDC attedanceLogLatnessDetailDC;
     public SDSAttedanceLogMissingPunchDetailDC attedanceLogMissingPunchDetailDC;
     public SDSAttedanceLogOvertimeDetailDC attedanceLogOvertimeDetail;
-    public DRABETROAttedanceLog_PresentDetailDC attedanceLogPresentDetailDC;
+    public SDSAttedanceLogPresentDetailDC attedanceLogPresentDetailDC;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     static public readonly int __k_DRABETROAttedanceLog_MonthlyDetailDCId;
@@ -135,7 +135,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLog_AbsenceDetailDC nextParmAttedanceLogAbsenceDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLog_AbsenceDetailDC arg0, bool e)
+        public static SDSAttedanceLogAbsenceDetailDC nextParmAttedanceLogAbsenceDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, SDSAttedanceLogAbsenceDetailDC arg0, bool e)
         {
             Stack<int> chainStack = ((DRABETROAttedanceLog_MonthlyDetailDC)(instance)).getChainStack("parmAttedanceLogAbsenceDetailDC");
             Stack<int> stack = chainStack;
@@ -157,7 +157,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     {
                         parmAttedanceLogAbsenceDetailDC_Delegate delegate2 = parmAttedanceLogAbsenceDetailDCList[num];
                         DRABETROAttedanceLog_MonthlyDetailDC obj = instance;
-                        DRABETROAttedanceLog_AbsenceDetailDC locVar = arg0;
+                        SDSAttedanceLogAbsenceDetailDC locVar = arg0;
                         Stack<int> stack2 = stack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -169,7 +169,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLog_EarlyLeaveDetailDC nextParmAttedanceLogEarlyLeaveDetail(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLog_EarlyLeaveDetailDC arg0, bool e)
+        public static SDSAttedanceLogEarlyLeaveDetailDC nextParmAttedanceLogEarlyLeaveDetail(DRABETROAttedanceLog_MonthlyDetailDC instance, SDSAttedanceLogEarlyLeaveDetailDC arg0, bool e)
         {
             Stack<int> chainStack = ((DRABETROAttedanceLog_MonthlyDetailDC)(instance)).getChainStack("parmAttedanceLogEarlyLeaveDetail");
             Stack<int> stack = chainStack;
@@ -191,7 +191,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     {
                         parmAttedanceLogEarlyLeaveDetail_Delegate delegate2 = parmAttedanceLogEarlyLeaveDetailList[num];
                         DRABETROAttedanceLog_MonthlyDetailDC obj = instance;
-                        DRABETROAttedanceLog_EarlyLeaveDetailDC locVar = arg0;
+                        SDSAttedanceLogEarlyLeaveDetailDC locVar = arg0;
                         Stack<int> stack2 = stack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -305,7 +305,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLog_PresentDetailDC nextParmAttedanceLogPresentDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLog_PresentDetailDC arg0, bool e)
+        public static SDSAttedanceLogPresentDetailDC nextParmAttedanceLogPresentDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, SDSAttedanceLogPresentDetailDC arg0, bool e)
         {
             Stack<int> chainStack = ((DRABETROAttedanceLog_MonthlyDetailDC)(instance)).getChainStack("parmAttedanceLogPresentDetailDC");
             Stack<int> stack = chainStack;
@@ -327,7 +327,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     {
                         parmAttedanceLogPresentDetailDC_Delegate delegate2 = parmAttedanceLogPresentDetailDCList[num];
                         DRABETROAttedanceLog_MonthlyDetailDC obj = instance;
-                        DRABETROAttedanceLog_PresentDetailDC locVar = arg0;
+                        SDSAttedanceLogPresentDetailDC locVar = arg0;
                         Stack<int> stack2 = stack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -359,7 +359,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLog_MonthlyDetailDC nextGetAttedanceLog_Monthly(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLog_EarlyLeaveDetailDC arg0, DRABETROAttedanceLog_AbsenceDetailDC arg1, SDSAttedanceLogLatnessDetailDC arg2, SDSAttedanceLogMissingPunchDetailDC arg3, SDSAttedanceLogOvertimeDetailDC arg4, DRABETROAttedanceLog_PresentDetailDC arg5)
+        public static DRABETROAttedanceLog_MonthlyDetailDC nextGetAttedanceLog_Monthly(DRABETROAttedanceLog_MonthlyDetailDC instance, SDSAttedanceLogEarlyLeaveDetailDC arg0, SDSAttedanceLogAbsenceDetailDC arg1, SDSAttedanceLogLatnessDetailDC arg2, SDSAttedanceLogMissingPunchDetailDC arg3, SDSAttedanceLogOvertimeDetailDC arg4, SDSAttedanceLogPresentDetailDC arg5)
         {
             Stack<int> chainStack = DRABETROAttedanceLog_MonthlyDetailDC.getMonthlyStack();
             Stack<int> stack = chainStack;
@@ -369,12 +369,12 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 if ((num = stack.Peek()) < getAttedanceLog_MonthlyList.Count)
                 {
                     getAttedanceLog_Monthly_Delegate delegate2 = getAttedanceLog_MonthlyList[num];
-                    DRABETROAttedanceLog_EarlyLeaveDetailDC locVar = arg0;
-                    DRABETROAttedanceLog_AbsenceDetailDC locVar2 = arg1;
+                    SDSAttedanceLogEarlyLeaveDetailDC locVar = arg0;
+                    SDSAttedanceLogAbsenceDetailDC locVar2 = arg1;
                     SDSAttedanceLogLatnessDetailDC locVar3 = arg2;
                     SDSAttedanceLogMissingPunchDetailDC locVar4 = arg3;
                     SDSAttedanceLogOvertimeDetailDC locVar5 = arg4;
-                    DRABETROAttedanceLog_PresentDetailDC locVar6 = arg5;
+                    SDSAttedanceLogPresentDetailDC locVar6 = arg5;
                     Stack<int> stack2 = stack;
                     stack2.Pop();
                     stack2.Push(num + 1);
@@ -387,11 +387,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     public delegate DRABETROAttedanceLog_MonthlyDetailDC construct_Delegate();
 
-    public delegate DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_Monthly_Delegate(DRABETROAttedanceLog_EarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC, SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, SDSAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC);
+    public delegate DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_Monthly_Delegate(SDSAttedanceLogEarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, SDSAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC, SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, SDSAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, SDSAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC);
 
-    public delegate DRABETROAttedanceLog_AbsenceDetailDC parmAttedanceLogAbsenceDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC);
+    public delegate SDSAttedanceLogAbsenceDetailDC parmAttedanceLogAbsenceDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, SDSAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC);
 
-    public delegate DRABETROAttedanceLog_EarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLog_EarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail);
+    public delegate SDSAttedanceLogEarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, SDSAttedanceLogEarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail);
 
     public delegate SDSAttedanceLogLatnessDetailDC parmAttedanceLogLatnessDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC);
 
@@ -399,13 +399,13 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     public delegate SDSAttedanceLogOvertimeDetailDC parmAttedanceLogOvertimeDetail_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail);
 
-    public delegate DRABETROAttedanceLog_PresentDetailDC parmAttedanceLogPresentDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC);
+    public delegate SDSAttedanceLogPresentDetailDC parmAttedanceLogPresentDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, SDSAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AttedanceLogAbsenceList")]
-    public virtual DRABETROAttedanceLog_AbsenceDetailDC parmAttedanceLogAbsenceDetailDC([In] DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public virtual SDSAttedanceLogAbsenceDetailDC parmAttedanceLogAbsenceDetailDC([In] SDSAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         if (e)
         {
@@ -434,11 +434,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROAttedanceLog_AbsenceDetailDC parmAttedanceLogAbsenceDetailDCImpl([In] DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public SDSAttedanceLogAbsenceDetailDC parmAttedanceLogAbsenceDetailDCImpl([In] SDSAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
-        DRABETROAttedanceLog_AbsenceDetailDC result = null;
+        SDSAttedanceLogAbsenceDetailDC result = null;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttedanceLog_MonthlyDetailDC.xpp", "Dynamics.AX.Application.DRABETROAttedanceLog_MonthlyDetailDC::parmAttedanceLogAbsenceDetailDC", 30u);
@@ -450,7 +450,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 {
                     args.addArg("_attedanceLogAbsenceDetailDC", _attedanceLogAbsenceDetailDC);
                     DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogAbsenceDetailDCPre(args);
-                    _attedanceLogAbsenceDetailDC = (DRABETROAttedanceLog_AbsenceDetailDC)args.getArg("_attedanceLogAbsenceDetailDC");
+                    _attedanceLogAbsenceDetailDC = (SDSAttedanceLogAbsenceDetailDC)args.getArg("_attedanceLogAbsenceDetailDC");
                 }
             }
             attedanceLogAbsenceDetailDC = _attedanceLogAbsenceDetailDC;
@@ -461,7 +461,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(result);
                 DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogAbsenceDetailDCPost(args);
-                result = (DRABETROAttedanceLog_AbsenceDetailDC)args.getReturnValue();
+                result = (SDSAttedanceLogAbsenceDetailDC)args.getReturnValue();
             }
         }
         finally
@@ -477,7 +477,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AttedanceLogEarlyLeaveList")]
-    public virtual DRABETROAttedanceLog_EarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail([In] DRABETROAttedanceLog_EarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail, [In][DefaultParameterValue((true))] bool e)
+    public virtual SDSAttedanceLogEarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail([In] SDSAttedanceLogEarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail, [In][DefaultParameterValue((true))] bool e)
     {
         if (e)
         {
@@ -506,11 +506,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROAttedanceLog_EarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetailImpl([In] DRABETROAttedanceLog_EarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail, [In][DefaultParameterValue((true))] bool e)
+    public SDSAttedanceLogEarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetailImpl([In] SDSAttedanceLogEarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail, [In][DefaultParameterValue((true))] bool e)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
-        DRABETROAttedanceLog_EarlyLeaveDetailDC result = null;
+        SDSAttedanceLogEarlyLeaveDetailDC result = null;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttedanceLog_MonthlyDetailDC.xpp", "Dynamics.AX.Application.DRABETROAttedanceLog_MonthlyDetailDC::parmAttedanceLogEarlyLeaveDetail", 38u);
@@ -522,7 +522,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 {
                     args.addArg("_attedanceLogEarlyLeaveDetail", _attedanceLogEarlyLeaveDetail);
                     DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogEarlyLeaveDetailPre(args);
-                    _attedanceLogEarlyLeaveDetail = (DRABETROAttedanceLog_EarlyLeaveDetailDC)args.getArg("_attedanceLogEarlyLeaveDetail");
+                    _attedanceLogEarlyLeaveDetail = (SDSAttedanceLogEarlyLeaveDetailDC)args.getArg("_attedanceLogEarlyLeaveDetail");
                 }
             }
             attedanceLogEarlyLeaveDetail = _attedanceLogEarlyLeaveDetail;
@@ -533,7 +533,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(result);
                 DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogEarlyLeaveDetailPost(args);
-                result = (DRABETROAttedanceLog_EarlyLeaveDetailDC)args.getReturnValue();
+                result = (SDSAttedanceLogEarlyLeaveDetailDC)args.getReturnValue();
             }
         }
         finally
@@ -765,7 +765,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AttedanceLogPresentDetailList")]
-    public virtual DRABETROAttedanceLog_PresentDetailDC parmAttedanceLogPresentDetailDC([In] DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public virtual SDSAttedanceLogPresentDetailDC parmAttedanceLogPresentDetailDC([In] SDSAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         if (e)
         {
@@ -794,11 +794,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROAttedanceLog_PresentDetailDC parmAttedanceLogPresentDetailDCImpl([In] DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public SDSAttedanceLogPresentDetailDC parmAttedanceLogPresentDetailDCImpl([In] SDSAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
-        DRABETROAttedanceLog_PresentDetailDC result = null;
+        SDSAttedanceLogPresentDetailDC result = null;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttedanceLog_MonthlyDetailDC.xpp", "Dynamics.AX.Application.DRABETROAttedanceLog_MonthlyDetailDC::parmAttedanceLogPresentDetailDC", 70u);
@@ -810,7 +810,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 {
                     args.addArg("_attedanceLogPresentDetailDC", _attedanceLogPresentDetailDC);
                     DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogPresentDetailDCPre(args);
-                    _attedanceLogPresentDetailDC = (DRABETROAttedanceLog_PresentDetailDC)args.getArg("_attedanceLogPresentDetailDC");
+                    _attedanceLogPresentDetailDC = (SDSAttedanceLogPresentDetailDC)args.getArg("_attedanceLogPresentDetailDC");
                 }
             }
             attedanceLogPresentDetailDC = _attedanceLogPresentDetailDC;
@@ -821,7 +821,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(result);
                 DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogPresentDetailDCPost(args);
-                result = (DRABETROAttedanceLog_PresentDetailDC)args.getReturnValue();
+                result = (SDSAttedanceLogPresentDetailDC)args.getReturnValue();
             }
         }
         finally
@@ -904,12 +904,12 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
     /// The new initialized instance of this class
     /// </returns>
     public static DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_Monthly(
-        [In] DRABETROAttedanceLog_EarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, 
-        [In] DRABETROAttedanceLog_AbsenceDetailDC         _attedanceLogAbsenceDetailDC, 
+        [In] SDSAttedanceLogEarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, 
+        [In] SDSAttedanceLogAbsenceDetailDC         _attedanceLogAbsenceDetailDC, 
         [In] SDSAttedanceLogLatnessDetailDC         _attedanceLogLatnessDetailDC, 
         [In] SDSAttedanceLogMissingPunchDetailDC    _attedanceLogMissingPunchDetailDC, 
         [In] SDSAttedanceLogOvertimeDetailDC        _attedanceLogOvertimeDetail, 
-        [In] DRABETROAttedanceLog_PresentDetailDC         _attedanceLogPresentDetailDC)
+        [In] SDSAttedanceLogPresentDetailDC         _attedanceLogPresentDetailDC)
     {
         if (DRABETROAttedanceLog_MonthlyDetailDC.DRABETROAttedanceLog_MonthlyDetailDCCoCHelper.getAttedanceLog_MonthlyList.Count <= 0)
         {
@@ -930,7 +930,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
     }
 
-    public static DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyImpl([In] DRABETROAttedanceLog_EarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, [In] DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC, [In] SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, [In] SDSAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, [In] SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, [In] DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC)
+    public static DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyImpl([In] SDSAttedanceLogEarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, [In] SDSAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC, [In] SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, [In] SDSAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, [In] SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, [In] SDSAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
@@ -951,12 +951,12 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     args.addArg("_attedanceLogOvertimeDetail", _attedanceLogOvertimeDetail);
                     args.addArg("_attedanceLogPresentDetailDC", _attedanceLogPresentDetailDC);
                     DRABETROAttedanceLog_MonthlyDetailDC.getAttedanceLog_MonthlyPre(args);
-                    attedanceLogEarlyLeaveDetail = (DRABETROAttedanceLog_EarlyLeaveDetailDC)args.getArg("attedanceLogEarlyLeaveDetail");
-                    _attedanceLogAbsenceDetailDC = (DRABETROAttedanceLog_AbsenceDetailDC)args.getArg("_attedanceLogAbsenceDetailDC");
+                    attedanceLogEarlyLeaveDetail = (SDSAttedanceLogEarlyLeaveDetailDC)args.getArg("attedanceLogEarlyLeaveDetail");
+                    _attedanceLogAbsenceDetailDC = (SDSAttedanceLogAbsenceDetailDC)args.getArg("_attedanceLogAbsenceDetailDC");
                     _attedanceLogLatnessDetailDC = (SDSAttedanceLogLatnessDetailDC)args.getArg("_attedanceLogLatnessDetailDC");
                     _attedanceLogMissingPunchDetailDC = (SDSAttedanceLogMissingPunchDetailDC)args.getArg("_attedanceLogMissingPunchDetailDC");
                     _attedanceLogOvertimeDetail = (SDSAttedanceLogOvertimeDetailDC)args.getArg("_attedanceLogOvertimeDetail");
-                    _attedanceLogPresentDetailDC = (DRABETROAttedanceLog_PresentDetailDC)args.getArg("_attedanceLogPresentDetailDC");
+                    _attedanceLogPresentDetailDC = (SDSAttedanceLogPresentDetailDC)args.getArg("_attedanceLogPresentDetailDC");
                 }
             }
             DRABETROAttedanceLog_MonthlyDetailDC attedanceLog_MonthlyDetailDC;
@@ -1049,7 +1049,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [System.Runtime.Serialization.DataMember(Name = "AttedanceLogAbsenceList")]
-    public virtual DRABETROAttedanceLog_AbsenceDetailDC __k_parmAttedanceLogAbsenceDetailDC
+    public virtual SDSAttedanceLogAbsenceDetailDC __k_parmAttedanceLogAbsenceDetailDC
     {
         get
         {
@@ -1063,7 +1063,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [System.Runtime.Serialization.DataMember(Name = "AttedanceLogEarlyLeaveList")]
-    public virtual DRABETROAttedanceLog_EarlyLeaveDetailDC __k_parmAttedanceLogEarlyLeaveDetail
+    public virtual SDSAttedanceLogEarlyLeaveDetailDC __k_parmAttedanceLogEarlyLeaveDetail
     {
         get
         {
@@ -1119,7 +1119,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [System.Runtime.Serialization.DataMember(Name = "AttedanceLogPresentDetailList")]
-    public virtual DRABETROAttedanceLog_PresentDetailDC __k_parmAttedanceLogPresentDetailDC
+    public virtual SDSAttedanceLogPresentDetailDC __k_parmAttedanceLogPresentDetailDC
     {
         get
         {

@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                     drabeTroGeneralRequestTrans.EndFind();
                     // Each nature enum is returned as its integer value, so callers must know
                     // which enum applies for the given type.
-                    result2 = (int)drabeTroGeneralRequestTrans.GeneralNature;
+                    result2 = CastHelper.ObjectToInt(drabeTroGeneralRequestTrans.getFieldValue("GeneralNature"));
                 }
                 else if (sDSWFTableType == SDSWFTableType.ExcuseRequest)
                 {

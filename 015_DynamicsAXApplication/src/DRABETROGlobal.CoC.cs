@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
                         stack.Push(it);
                     }
                 }
-                return DRABETROGlobal.fki(_workerRecid,
+                return SDSGlobal.fki(_workerRecid,
                         _dataAreaid, _LanguageId, _languageIdIsDefault);
             }
 

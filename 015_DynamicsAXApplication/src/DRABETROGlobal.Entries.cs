@@ -28,5 +28,54 @@ namespace Dynamics.AX.Application
         {
             return SDSGlobal.createAttachmentFromAzureBlob(_tableId, _refRecId, _filename, _isRecruitment);
         }
+
+        // The worker's photo, through the model's helper in SDSGlobal.
+        public static string getPhoto(long _workerRecid)
+        {
+            return SDSGlobal.getPhoto(_workerRecid);
+        }
+
+        // The photo of an announcement, through the model's helper in SDSGlobal.
+        public static string getStoriesPhoto(DRABETROAnnouncementUserResponse _announcementUserResponse)
+        {
+            return SDSGlobal.getStoriesPhoto(_announcementUserResponse);
+        }
+
+        // The worker's English name, through the model's helper in SDSGlobal.
+        public static string EnglishName(long _workerRecid)
+        {
+            return SDSGlobal.EnglishName(_workerRecid);
+        }
+
+        // The worker's Arabic name, through the model's helper in SDSGlobal.
+        public static string ArabicName(long _workerRecid)
+        {
+            return SDSGlobal.ArabicName(_workerRecid);
+        }
+
+        // Whether a request in this workflow state may be edited, as SDSGlobal::allowEdit decides it.
+        public static bool allowEdit(DRABETROWorkflowState _workflowState)
+        {
+            return (_workflowState == DRABETROWorkflowState.NotSubmitted)
+                || (_workflowState == DRABETROWorkflowState.Edit)
+                || (_workflowState == DRABETROWorkflowState.Reject);
+        }
+
+        // Whether a request in this workflow state may be deleted, as SDSGlobal::allowDelete decides it.
+        public static bool allowDelete(DRABETROWorkflowState _workflowState)
+        {
+            return (_workflowState == DRABETROWorkflowState.NotSubmitted)
+                || (_workflowState == DRABETROWorkflowState.Edit)
+                || (_workflowState == DRABETROWorkflowState.Cancel);
+        }
+
+        // Whether a request in this workflow state may be cancelled, as SDSGlobal::allowCancel decides it.
+        public static bool allowCancel(DRABETROWorkflowState _workflowState)
+        {
+            return (_workflowState == DRABETROWorkflowState.Draft)
+                || (_workflowState == DRABETROWorkflowState.Reject)
+                || (_workflowState == DRABETROWorkflowState.Edit)
+                || (_workflowState == DRABETROWorkflowState.Submit);
+        }
     }
 }

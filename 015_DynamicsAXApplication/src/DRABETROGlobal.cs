@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return fki(_workerRecid, _dataAreaid, _LanguageId, _languageIdIsDefault);
+                return SDSGlobal.fki(_workerRecid, _dataAreaid, _LanguageId, _languageIdIsDefault);
             }
         }
 

@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 				reqId = vendAppContract.parmRefRecid();
 				// If no request has this RecId, the buffer is passed on empty and the insert step
 				// receives no request data.
-				drabetroGeneralRequestTrans = DRABETROGeneralRequestTrans.findRecId(reqId);
+				drabetroGeneralRequestTrans = DRABETROLetterReportDP.findGeneralRequestTrans(reqId);
 
 				// All temp table rows are written in this one call. getDRABETROLetterReportTmp
 				// only reads them back afterwards.
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
 		/// Static chain-of-command wrapper. It has no instance, so the chain index lives in a
 		/// session-scoped stack instead of chainStacks, and handlers are not filtered by type.
 		/// </summary>
-		public static string getReportDesign(MPReportTemplateSetup _reportTemplateSetup, string _reportDesign)
+		public static string getReportDesign(SDSReportTemplateSetup _reportTemplateSetup, string _reportDesign)
 		{
 			if (DRABETROLetterReportDPCoCHelper.getReportDesignList.Count <= 0)
 			{
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public static string getReportDesign_Base(MPReportTemplateSetup _reportTemplateSetup, string _reportDesign)
+		public static string getReportDesign_Base(SDSReportTemplateSetup _reportTemplateSetup, string _reportDesign)
 		{
 			XppPrePostArgs DRABETROLetterReportDPPrePostArgs = null;
 			bool setSessionPublisherName = false;
@@ -651,11 +651,11 @@ namespace Dynamics.AX.Application
 						Common templateSetupBuffer = CastHelper.ObjectToCommon(DRABETROLetterReportDPPrePostArgs.getArg(@"_reportTemplateSetup")) as Common;
 						if (templateSetupBuffer != null && templateSetupBuffer.GetType() != typeof(Common))
 						{
-							_reportTemplateSetup = (MPReportTemplateSetup)templateSetupBuffer.GetMapTable();
+							_reportTemplateSetup = (SDSReportTemplateSetup)templateSetupBuffer.GetMapTable();
 						}
 						else
 						{
-							_reportTemplateSetup = new MPReportTemplateSetup();
+							_reportTemplateSetup = new SDSReportTemplateSetup();
 							_reportTemplateSetup.SetNullCursor();
 						}
 						_reportDesign = CastHelper.ObjectToString(DRABETROLetterReportDPPrePostArgs.getArg(@"_reportDesign"));
@@ -1062,7 +1062,7 @@ namespace Dynamics.AX.Application
 				return instance.date2Hijri_Year_Base(transDate);
 			}
 
-			public static string callNextGetReportDesign(DRABETROLetterReportDP instance, MPReportTemplateSetup reportTemplateSetup, string reportDesign)
+			public static string callNextGetReportDesign(DRABETROLetterReportDP instance, SDSReportTemplateSetup reportTemplateSetup, string reportDesign)
 			{
 				// Static chains walk the handlers in list order with no type check. Once the index
 				// passes the last handler, the base method runs.
@@ -1108,7 +1108,7 @@ namespace Dynamics.AX.Application
 		/// beginOfMonth and setBasic, which the wrapper has already applied.
 		/// </summary>
 		public delegate decimal GetCostAllowancesHandler(long workerrec, Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfDate, decimal addBasic);
-		public delegate string GetReportDesignHandler(MPReportTemplateSetup reportTemplateSetup, string reportDesign);
+		public delegate string GetReportDesignHandler(SDSReportTemplateSetup reportTemplateSetup, string reportDesign);
 		public delegate SDSLetterReportTmp GetDRABETROLetterReportTmpHandler(DRABETROLetterReportDP instance);
 		public delegate void InsertDRABETROLetterReportTmpHandler(DRABETROLetterReportDP instance, DRABETROGeneralRequestTrans trans);
 		public delegate void ProcessReportHandler(DRABETROLetterReportDP instance);

@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                 }
                 // Runs before the base update, so the write goes ahead only if this call returns
                 // normally.
-                DRABETROGlobal.ulc(Worker);
+                SDSGlobal.ulc(Worker);
                 base.Update();
                 // Source sync happens after the row is saved, so the original request sees this
                 // request's current WorkflowState.

@@ -36,5 +36,8 @@ namespace Dynamics.AX.Application
         Cancel,
         WorkflowReject,
         WorkflowStart,
+        Edit,
+        Reject,
+        Submit,
     }
 }

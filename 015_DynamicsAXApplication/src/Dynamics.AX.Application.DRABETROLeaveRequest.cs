@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
                     // rejected or draft ones, count as existing.
                     exprNode workflowStateMatches = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(drabetroLeaveRequest, __k_WorkflowState_ID),
-                        new valueNode((int)WorkflowStates.Approved),
+                        new valueNode((int)DRABETROWorkflowState.Approved),
                         QueryOperatorNotEqual);
 
                     PredefinedFunctions.Where(
@@ -669,7 +669,7 @@ namespace Dynamics.AX.Application
                     QueryOperatorEqual);
                 exprNode workflowStateMatches = PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(drabetroModifyRequest, DRABETROModifyRequest.__k_WorkflowState_ID),
-                    new valueNode((int)WorkflowStates.Approved),
+                    new valueNode((int)DRABETROWorkflowState.Approved),
                     QueryOperatorNotEqual);
 
                 PredefinedFunctions.Where(

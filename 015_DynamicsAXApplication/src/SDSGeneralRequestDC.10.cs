@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
                 }
                 // Standard behaviour as the fallback. _calledFromConcreteClass is passed only
                 // here; handlers receive just the instance and the value.
-                return instance.dau(MedicalDepIds, _calledFromConcreteClass);
+                return instance.parmMedicalDepIdsImpl(MedicalDepIds, _calledFromConcreteClass);
             }
 
             /// <summary>

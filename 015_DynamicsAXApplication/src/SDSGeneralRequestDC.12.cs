@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
 						chain.Push(index);
 					}
 				}
-				return instance.ddk(value, chained);
+				return instance.parmFloorId(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 						chain.Push(index);
 					}
 				}
-				return instance.ddl(value, chained);
+				return instance.parmNationalID(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
 						chain.Push(index);
 					}
 				}
-				return instance.ddm(value, chained);
+				return instance.parmPurposeOfVisit(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
 						chain.Push(index);
 					}
 				}
-				return instance.ddn(value, chained);
+				return instance.parmArrivaDateAndTime(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
 						chain.Push(index);
 					}
 				}
-				return instance.ddo(value, chained);
+				return instance.parmEventSubject(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
 						chain.Push(index);
 					}
 				}
-				return instance.ddp(value, chained);
+				return instance.parmEventStartDateTime(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
 						chain.Push(index);
 					}
 				}
-				return instance.ddq(value, chained);
+				return instance.parmEventEndDateTime(value, chained);
 			}
 
 			[System.Diagnostics.DebuggerHidden]
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 			{
 				// The constructor chain comes from the static ddw, not from an instance, because
 				// no instance exists yet when building from a request record.
-				Stack<int> chain = SDSGeneralRequestDC.ddw();
+				Stack<int> chain = SDSGeneralRequestDC.getStaticRecursionStack();
 				if (chain != null && newTableFromRecordList != null && chain.Count != 0)
 				{
 					int index = chain.Peek();
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
 				}
 				// This is the standard construction from the record. It is reached when no chain
 				// is active or when every extension has already run.
-				return SDSGeneralRequestDC.ddt(record);
+				return SDSGeneralRequestDC.newTableFromRecordInner(record);
 			}
 		}
 

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                 
                 // End of the chain, or no chain at all: the record's own accessor runs with the
                 // original check flag.
-                return instance.parmWorkerRecid(_parmWorkerRecid, _check);
+                return instance.parmWorkerRecidImpl(_parmWorkerRecid, _check);
             }
 
             /// <summary>
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmWorkItemInstanceId(_parmWorkItemInstanceId, _check);
+                return instance.parmWorkItemInstanceIdImpl(_parmWorkItemInstanceId, _check);
             }
 
             /// <summary>
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmAirline(_parmAirline, _check);
+                return instance.parmAirlineImpl(_parmAirline, _check);
             }
 
             /// <summary>
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmflightNo(_parmflightNo, _check);
+                return instance.parmflightNoImpl(_parmflightNo, _check);
             }
 
             /// <summary>
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmArrivalDepartureDate(_parmArrivalDepartureDate, _check);
+                return instance.parmArrivalDepartureDateImpl(_parmArrivalDepartureDate, _check);
             }
 
             /// <summary>
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmArrivalDepartureTime(_parmArrivalDepartureTime, _check);
+                return instance.parmArrivalDepartureTimeCore(_parmArrivalDepartureTime, _check);
             }
 
             /// <summary>
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmVehicleType(_parmVehicleType, _check);
+                return instance.parmVehicleTypeCore(_parmVehicleType, _check);
             }
 
             /// <summary>
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmMedicalDependentList(_parmMedicalDependentList, _check);
+                return instance.parmMedicalDependentListCore(_parmMedicalDependentList, _check);
             }
 
             /// <summary>
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmPledgeArabic(_parmPledgeArabic, _check);
+                return instance.parmPledgeArabicCore(_parmPledgeArabic, _check);
             }
 
             /// <summary>
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmPledgeEnglish(_parmPledgeEnglish, _check);
+                return instance.parmPledgeEnglishCore(_parmPledgeEnglish, _check);
             }
 
             /// <summary>
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmCoveringType(_parmCoveringType, _check);
+                return instance.parmCoveringTypeCore(_parmCoveringType, _check);
             }
 
             /// <summary>
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmAssignedTo(_parmAssignedTo, _check);
+                return instance.parmAssignedToCore(_parmAssignedTo, _check);
             }
 
             /// <summary>
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmDisciplinaryWorker(_parmDisciplinaryWorker, _check);
+                return instance.parmDisciplinaryWorkerCore(_parmDisciplinaryWorker, _check);
             }
 
             /// <summary>
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmDisciplinaryCode(_parmDisciplinaryCode, _check);
+                return instance.dch(_parmDisciplinaryCode, _check);
             }
 
             /// <summary>
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmNoOfAttachment(_parmNoOfAttachment, _check);
+                return instance.dci(_parmNoOfAttachment, _check);
             }
 
             /// <summary>
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmDisciplinaryPersonnelNo(_parmDisciplinaryPersonnelNo, _check);
+                return instance.dcj(_parmDisciplinaryPersonnelNo, _check);
             }
 
             /// <summary>
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmDisciplinaryDescription(_parmDisciplinaryDescription, _check);
+                return instance.dck(_parmDisciplinaryDescription, _check);
             }
 
             /// <summary>
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmDisciplinaryID(_parmDisciplinaryID, _check);
+                return instance.dcl(_parmDisciplinaryID, _check);
             }
 
             /// <summary>
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmDisciplinaryWorkerNameEn(_parmDisciplinaryWorkerNameEn, _check);
+                return instance.dcm(_parmDisciplinaryWorkerNameEn, _check);
             }
 
             /// <summary>
@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return instance.parmDisciplinaryWorkerNameAr(_parmDisciplinaryWorkerNameAr, _check);
+                return instance.dcn(_parmDisciplinaryWorkerNameAr, _check);
             }
         }
     }

@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                     setStaticRecursionStack(new System.Collections.Generic.Stack<int>());
                 }
                 getStaticRecursionStack().Push(0);
-                return SDSGeneralRequestDCCoCHelper.newTableFromRecord(null, _generalRequestTrans);
+                return SDSGeneralRequestDCCoCHelper.lgm(null, _generalRequestTrans);
             }
             finally
             {
@@ -285,9 +285,9 @@ namespace Dynamics.AX.Application
                 // The table id is sent together with RecId, so a caller can identify the source
                 // row without knowing the table.
                 contract.parmTableId(SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId);
-                contract.parmAllowEdit(_generalRequestTrans.allowEdit());
-                contract.parmAllowDelete(_generalRequestTrans.allowDelete());
-                contract.parmAllowCancel(_generalRequestTrans.allowCancel());
+                contract.parmAllowEdit(_generalRequestTrans.allowEdit() ? NoYes.Yes : NoYes.No);
+                contract.parmAllowDelete(_generalRequestTrans.allowDelete() ? NoYes.Yes : NoYes.No);
+                contract.parmAllowCancel(_generalRequestTrans.allowCancel() ? NoYes.Yes : NoYes.No);
                 // If no worker matches, find gives an empty buffer, so the personnel number goes
                 // out empty.
                 contract.parmPersonnelNumberId(HcmWorker.find(_generalRequestTrans.Worker).PersonnelNumber);
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
                 {
                     contract.parmMedicalDependentList(service.getSDSMedicalDependentInfoListDC(_generalRequestTrans.TransactionId, _generalRequestTrans.dataAreaId));
                 }
-                contract.parmHasAttachment(_generalRequestTrans.hasAttachment());
+                contract.parmHasAttachment(_generalRequestTrans.hasAttachment() ? NoYes.Yes : NoYes.No);
                 // The assignee is resolved only while approval is pending. In every other state,
                 // assigned-to keeps its default.
                 if (_generalRequestTrans.WorkflowState == SDSWorkflowState.Pending_Approval)

@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
 
             // With no chain-of-command extensions registered, the base body runs directly.
             if(!(SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.getVisaExistID_lookupList.Count > 0))
-                return eya(_VisaBookingId, _dataAreaid, _LanguageId, e);
+                return getVisaExistID_lookupImpl(_VisaBookingId, _dataAreaid, _LanguageId, e);
 
             Stack<int> callCounts = default;
 

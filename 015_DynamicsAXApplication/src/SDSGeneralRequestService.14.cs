@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ewx(arg0, arg1, arg2, arg3, arg4);
+                return instance.createGeneralRequestByNatureImpl(arg0, arg1, arg2, arg3, arg4);
             }
             
             /// <summary>
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ewy(arg0, arg1, arg2, arg3);
+                return instance.DeleteImpl(arg0, arg1, arg2, arg3);
             }
             
             /// <summary>
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ewz(arg0, arg1, arg2, arg3, arg4);
+                return instance.EditGeneralRequestImpl(arg0, arg1, arg2, arg3, arg4);
             }
             
             /// <summary>
@@ -802,7 +802,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.exb(arg0, arg1, arg2, arg3);
+                return instance.getAllGeneralRequestList(arg0, arg1, arg2);
             }
         }
 

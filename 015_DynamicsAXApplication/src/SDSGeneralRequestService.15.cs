@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.eya(category, subgroupCode, visaType, _flag);
+                return _instance.getVisaExistID_lookupImpl(category, subgroupCode, visaType, _flag);
             }
 
             /// <summary>
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.eyb(category, subgroupCode, visaType, _flag);
+                return _instance.getVisaPeriodID_lookupImpl(category, subgroupCode, visaType, _flag);
             }
 
             /// <summary>
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.eyc(_personnelNumber, _typeOfVisa, _requestedDays, _category, _subGroupCode, _flag);
+                return _instance.getVisaBalanceImpl(_personnelNumber, _typeOfVisa, _requestedDays, _category, _subGroupCode, _flag);
             }
 
             /// <summary>

@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
                         throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4865"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4528")));
                     }
 
-                    using (Microsoft.Dynamics.Ax.Xpp.TablePlaceholder tablePlaceholder_1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaid))
+                    using (System.IDisposable tablePlaceholder_1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaid))
                     {
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
 
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    stack = autoAddMethodStack("Delete");
+                    stack = getChainStack("Delete");
                     stack.Push(0);
 
                     return SDSGeneralRequestServiceCoCHelper.Delete(this, _generalRequestId, _dataAreaid, _LanguageId, e);
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        autoRemoveMethodStack("Delete");
+                        removeChainStack("Delete");
                     }
                 }
             }
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                         throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4865"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4528")));
                     }
 
-                    using (Microsoft.Dynamics.Ax.Xpp.TablePlaceholder tablePlaceholder_1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaid))
+                    using (System.IDisposable tablePlaceholder_1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaid))
                     {
                         SDSGeneralRequestTrans = Dynamics.AX.Application.SDSGeneralRequestTrans.find(_generalRequestId, true);
 
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    stack = autoAddMethodStack("EditGeneralRequest");
+                    stack = getChainStack("EditGeneralRequest");
                     stack.Push(0);
 
                     return SDSGeneralRequestServiceCoCHelper.EditGeneralRequest(this, _contract, _generalNature, _dataAreaid, _LanguageId, e);
@@ -567,12 +567,17 @@ namespace Dynamics.AX.Application
 
                     if (stack.Count <= 0)
                     {
-                        autoRemoveMethodStack("EditGeneralRequest");
+                        removeChainStack("EditGeneralRequest");
                     }
                 }
             }
 
             return EditGeneralRequestImpl(_contract, _generalNature, _dataAreaid, _LanguageId, e);
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eue;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate euf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eug;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate euh;
     }
 }

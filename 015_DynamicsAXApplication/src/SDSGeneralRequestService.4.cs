@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
             bool reSubmitted = false;
             _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
             _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
-            XppObjectBase.GetInfologVar().language(_LanguageId);
+            ((Info)XppObjectBase.GetInfologVar()).language(_LanguageId);
 
             if (!MPGlobal.checkESSConfigurationKey())
             {
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
                   }
                   generalRequestTrans.Source = _contract.parmSourceType();
                   generalRequestTrans.modifiedField(SDSGeneralRequestTrans.__k_Source_ID);
-                  XppObjectBase.GetInfologVar().clear();
+                  ((Info)XppObjectBase.GetInfologVar()).clear();
                   string _text = PredefinedFunctions.GetNullString();
                   int i = 0;
                   if (generalRequestTrans.validateWrite())
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                   {
                      for (i = 1; i <= Global.infologLine(); ++i)
                      {
-                        _text = PlusHelper.Plus(_text, XppObjectBase.GetInfologVar().text(i));
+                        _text = PlusHelper.Plus(_text, ((Info)XppObjectBase.GetInfologVar()).text(i));
                         if (i != Global.infologLine())
                         {
                            _text = PlusHelper.Plus(_text, "\n");
@@ -165,21 +165,21 @@ namespace Dynamics.AX.Application
          }
          if (SDSGeneralRequestServiceCoCHelper.EditGeneralRequest_webList.Count <= 0)
          {
-            return this.EditGeneralRequest_webFP(_contract, _dataAreaid, _LanguageId, _useSequence);
+            return this.exa(_contract, _dataAreaid, _LanguageId, _useSequence);
          }
          Stack<int> editGeneralRequest_webMdStack = null;
          try
          {
-            editGeneralRequest_webMdStack = this.getEditGeneralRequest_webStackFP("EditGeneralRequest_web");
+            editGeneralRequest_webMdStack = this.getChainStack("EditGeneralRequest_web");
             editGeneralRequest_webMdStack.Push(0);
-            return SDSGeneralRequestServiceCoCHelper.EditGeneralRequest_webHelperFP(this, _contract, _dataAreaid, _LanguageId, _useSequence);
+            return SDSGeneralRequestServiceCoCHelper.EditGeneralRequest_web(this, _contract, _dataAreaid, _LanguageId, _useSequence);
          }
          finally
          {
             editGeneralRequest_webMdStack.Pop();
             if (editGeneralRequest_webMdStack.Count <= 0)
             {
-               this.discardEditGeneralRequest_webStackFP("EditGeneralRequest_web");
+               this.removeChainStack("EditGeneralRequest_web");
             }
          }
       }

@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.getPendingWorkflowListList.Count <= 0)
             {
-                return getPendingWorkflowListImpl(_workerRecid, _LanguageId, _clearGeneral_NotInuse);
+                return getPendingWorkflowList_Original(_workerRecid, _LanguageId, _clearGeneral_NotInuse);
             }
 
             System.Collections.Generic.Stack<int> parameterHashesCallStack = null;

@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                 // range below is not added, so items are not narrowed to one user.
                 if (!string.IsNullOrEmpty(userAlias) || !string.IsNullOrEmpty(userDomain))
                 {
-                    userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(userAlias, userDomain), "UserId");
+                    userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(userAlias, userDomain), "UserId");
                 }
                 query = (Query) new Query().VerifyKernelClass();
                 // Cross-company is enabled so pending items from every company the caller can read
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                 {
                     // The per-method stack counts nested entries into the extension chain, so
                     // reentrant calls share one stack and only the outermost exit releases it.
-                    stack = getCoCCallStack("getPendingWorkflowListByNature");
+                    stack = getChainStack("getPendingWorkflowListByNature");
                     stack.Push(0);
                     return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.invokeGetPendingWorkflowListByNature(this, _workerRecid, _generalNature, _LanguageId, _cocFirstCall);
                 }
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        releaseCoCCallStack("getPendingWorkflowListByNature");
+                        removeChainStack("getPendingWorkflowListByNature");
                     }
                 }
             }
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                 }
                 if (!string.IsNullOrEmpty(userAlias) || !string.IsNullOrEmpty(userDomain))
                 {
-                    userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(userAlias, userDomain), "UserId");
+                    userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(userAlias, userDomain), "UserId");
                 }
                 query = (Query) new Query().VerifyKernelClass();
                 query.allowCrossCompany(true);
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                 {
                     // Same nesting guard as the list method: push on entry, pop in finally, and
                     // release the stack only when the depth returns to zero.
-                    stack = getCoCCallStack("getPolicyDetails");
+                    stack = getChainStack("getPolicyDetails");
                     stack.Push(0);
                     return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.invokeGetPolicyDetails(this, _policyCode, _dataAreaid, _LanguageId, _cocFirstCall);
                 }
@@ -409,11 +409,11 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        releaseCoCCallStack("getPolicyDetails");
+                        removeChainStack("getPolicyDetails");
                     }
                 }
             }
-            return this.getPolicyDetails_Original(_policyCode, _dataAreaid, _LanguageId, _cocFirstCall);
+            return this.___getPolicyDetails(_policyCode, _dataAreaid, _LanguageId, _cocFirstCall);
         }
     }
 }

@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
 			// When no chain handlers are registered, the method body runs directly.
 			if (SDSGeneralRequestServiceCoCHelper.getRequestIdsByNatureList.Count <= 0)
 			{
-				return this.___getRequestIdsByNature(_generalNature, _dataAreaid, _LanguageId, _setDefaultLanguage);
+				return this.exk(_generalNature, _dataAreaid, _LanguageId, _setDefaultLanguage);
 			}
 			Stack<int> callStack = null;
 			try

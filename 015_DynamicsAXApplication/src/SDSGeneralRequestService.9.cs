@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
                         {
                             showMrn = parameters.EnableMRNSickLeave == NoYes.Yes;
                         }
-                        currentDC.parmShowMRN(showMrn);
+                        currentDC.parmShowMRN(showMrn ? NoYes.Yes : NoYes.No);
                         // The template lookup is repeated per request, and only the first row is
                         // read, keyed by the request's ReportID.
                         reportTemplateSetup.Find(reportTemplateSetup.__tablehandle());

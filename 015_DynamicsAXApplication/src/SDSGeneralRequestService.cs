@@ -34,7 +34,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
                     args.addArg("_workerRecid", (object)_workerRecid);
                     args.addArg("_workflowComment", (object)var.EdtHelper.GetEdtStringTruncated(_workflowComment, "WorkflowComment"));
                     args.addArg("_LanguageId", (object)var.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
-                    ety((object)args);
+                    ety(args);
                     _transaction = var.CastHelper.ObjectToString(args.getArg("_transaction"));
                     _workerRecid = var.CastHelper.ObjectToInt64(args.getArg("_workerRecid"));
                     _workflowComment = var.CastHelper.ObjectToString(args.getArg("_workflowComment"));
@@ -50,7 +50,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
             SDSGeneralRequestTrans req = new SDSGeneralRequestTrans();
             workflowTrackingStatusTable = new WorkflowTrackingStatusTable();
             System.Guid correlationId = System.Guid.Empty;
-            string dataAreaId = var.EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getActiveLegalEntity(sdsUserInfo.Worker), "DataAreaId");
+            string dataAreaId = var.EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getActiveLegalEntity(sdsUserInfo.Worker), "DataAreaId");
             _transaction = var.EdtHelper.GetEdtStringTruncated(_transaction, "SDSTransactionId");
             _LanguageId = var.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
             ((xInfo)var.XppObjectBase.GetInfologVar()).language(_LanguageId);
@@ -106,7 +106,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
                 args.setArg("_LanguageId", (object)_LanguageId);
                 args.setCalledWhen(var.XppEventHandlerCalledWhen.Post);
                 args.setReturnValue((object)sdsServiceMessageDc);
-                etz((object)args);
+                etz(args);
                 sdsServiceMessageDc = (SDSServiceMessageDC)args.getReturnValue();
             }
         }
@@ -146,7 +146,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
                     args.addArg("_workerRecid", (object)_workerRecid);
                     args.addArg("_workflowComment", (object)var.EdtHelper.GetEdtStringTruncated(_workflowComment, "WorkflowComment"));
                     args.addArg("_LanguageId", (object)var.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
-                    eua((object)args);
+                    eua(args);
                     _workItem = var.CastHelper.ObjectToGuid(args.getArg("_workItem"));
                     _workerRecid = var.CastHelper.ObjectToInt64(args.getArg("_workerRecid"));
                     _workflowComment = var.CastHelper.ObjectToString(args.getArg("_workflowComment"));
@@ -177,7 +177,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
             ((var.Common)workflowWorkItemTable).EndFind();
             if (var.TrueFalseHelper.TrueFalse((var.Common)workflowWorkItemTable))
             {
-                WorkflowWorkItemActionManager.dispatchWorkItemAction(workflowWorkItemTable, _workflowComment, GlobalSDS_Extension.getUserId(networkAlias, networkDomain), WorkflowWorkItemActionType.RequestChange, "SDSGeneralReqApprRequestChange");
+                WorkflowWorkItemActionManager.dispatchWorkItemAction(workflowWorkItemTable, _workflowComment, GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), WorkflowWorkItemActionType.RequestChange, "SDSGeneralReqApprRequestChange");
                 message = var.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@SDS257", _LanguageId), "Description");
             }
             structTableFromRecord = SDSServiceMessageDC.newTableFromRecord(message);
@@ -190,7 +190,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
                 args.setArg("_LanguageId", (object)_LanguageId);
                 args.setCalledWhen(var.XppEventHandlerCalledWhen.Post);
                 args.setReturnValue((object)sdsServiceMessageDc);
-                eub((object)args);
+                eub(args);
                 sdsServiceMessageDc = (SDSServiceMessageDC)args.getReturnValue();
             }
         }
@@ -224,7 +224,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
             intStack.Push(0);
             try
             {
-                return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.lrh(this, _workItem, _workerRecid, _workflowComment, _LanguageId, e, i);
+                return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.ChangeRequest(this, _workItem, _workerRecid, _workflowComment, _LanguageId, e, i);
             }
             finally
             {
@@ -262,7 +262,7 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
             intStack.Push(0);
             try
             {
-                return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.lri(this, _contract, _dataAreaid, _LanguageId, e);
+                return SDSGeneralRequestService.SDSGeneralRequestServiceCoCHelper.createGeneralRequest(this, _contract, _dataAreaid, _LanguageId, e);
             }
             finally
             {

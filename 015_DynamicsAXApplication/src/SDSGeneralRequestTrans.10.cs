@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static SDSGeneralRequestTrans RunOncefindRecId(SDSGeneralRequestTrans instance, long _recId, bool _forUpdate, bool p2)
 			{
-				Stack<int> stack = SDSGeneralRequestTrans.getFindRecIdCallDepth();
+				Stack<int> stack = SDSGeneralRequestTrans.getSessionStack1();
 				if(stack != null && findRecIdList != null && stack.Count > 0)
 				{
 					int index;
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
 						return func(_recId2, _forUpdate2);
 					}
 				}
-				return SDSGeneralRequestTrans.RunOncefindRecId(_recId, _forUpdate, p2);
+				return SDSGeneralRequestTrans.findRecId(_recId, _forUpdate);
 			}
 
 			/// <summary>
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				// Reached when no chain is active or all matching entries have run.
-				instance.RunOnceupdateForecastLine();
+				instance.updateForecastLine();
 			}
 
 			/// <summary>
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
 			{
 				// The depth stack belongs to this method alone. Its position is independent of the
 				// chains for the other methods.
-				Stack<int> stack = SDSGeneralRequestTrans.getUpdateWFStatusCallDepth();
+				Stack<int> stack = SDSGeneralRequestTrans.getSessionStack2();
 				if(stack != null && UpdateWFStatusList != null && stack.Count > 0)
 				{
 					int index;
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				SDSGeneralRequestTrans.RunOnceUpdateWFStatus(_reqRecId, _wfState, p3);
+				SDSGeneralRequestTrans.UpdateWFStatusCore(_reqRecId, _wfState, p3);
 			}
 
 			/// <summary>
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.RunOncegetWorkflowVersionTable();
+				return instance.getWorkflowVersionTableCore();
 			}
 
 			/// <summary>
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				instance.RunOnceupdate();
+				instance.update();
 			}
 
 			/// <summary>
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.RunOncevalidateField(_customFieldId);
+				return instance.validateField(_customFieldId);
 			}
 
 			/// <summary>

@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                             // Both arguments go to the extension exactly as received. An extension
                             // that changes them before calling next affects only the calls further
                             // down the chain.
-                            return canSubmitToWorkflowList[i](instance, _workflowType, _checkState);
+                            return canSubmitToWorkflowList[i](instance, _workflowType);
                         }
                         coc_stack.Push(i);
                     }
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                         if (i < checkEmployeeSignatureList.Count)
                         {
                             coc_stack.Push(i + 1);
-                            return checkEmployeeSignatureList[i](instance, _workflowType, _checkState);
+                            return checkEmployeeSignatureList[i](instance, _workflowType);
                         }
                         coc_stack.Push(i);
                     }
@@ -803,7 +803,7 @@ namespace Dynamics.AX.Application
                         if (i < validateWriteList.Count)
                         {
                             coc_stack.Push(i + 1);
-                            return validateWriteList[i](instance, insertCall, updateCall);
+                            return validateWriteList[i](instance, insertCall);
                         }
                         coc_stack.Push(i);
                     }

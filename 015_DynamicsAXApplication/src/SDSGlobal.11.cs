@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
                     // The blob folder is licence name, environment name and attachment path joined
                     // by slashes, and the file is appended below it; for example licence "L",
                     // environment "Test", path "hr" and file "cv.pdf" give "L/Test/hr/cv.pdf".
-                    urlFolder = PredefinedFunctions.strfmt("%1/%2/%3", new object[] { xInfo.licenseName(), PredefinedFunctions.Enum2Str((MeltaVexEnvironment)hcmSharedParameters.getFieldValue("Environment")), (string)hcmSharedParameters.getFieldValue("AttachmentPath") });
+                    urlFolder = PredefinedFunctions.strfmt("%1/%2/%3", new object[] { xInfo.licenseName(), PredefinedFunctions.Enum2Str((SDSEnvironment)hcmSharedParameters.getFieldValue("Environment")), (string)hcmSharedParameters.getFieldValue("AttachmentPath") });
                     urlFile = PredefinedFunctions.strfmt("%1/%2", new object[] { urlFolder, _filename });
                     // Any value other than No selects the SAS path, which reads the storage key
                     // from a Key Vault certificate record instead of using the stored connection

@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
                 eosSetup = SDSEosSetup.find((_common as SDSEosRequest).EosType);
                 // Unlike the design lookup, this test requires AllowThirdPartyReport to equal Yes
                 // exactly, together with IncludeReportTypeInFileName.
-                if (eosSetup.IncludeReportTypeInFileName == SdsNoYes.Yes && eosSetup.AllowThirdPartyReport == NoYes.Yes)
+                if (eosSetup.IncludeReportTypeInFileName == NoYes.Yes && eosSetup.AllowThirdPartyReport == NoYes.Yes)
                 {
                     switch (_reportType)
                     {

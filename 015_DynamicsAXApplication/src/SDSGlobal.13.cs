@@ -379,8 +379,8 @@ namespace Dynamics.AX.Application
                 // The first row of the query is read as a worker record. When no row matches, the
                 // result is an empty worker buffer with a null cursor, not a null reference, so
                 // callers test the returned record rather than comparing it to null.
-                HcmWorker _worker = _table.GetType() != typeof(Common) ? (HcmWorker)_table.GetMapTable() : withNullCursor(new HcmWorker());
-                _returnValue = _worker;
+                HcmWorker worker = _table.GetType() != typeof(Common) ? (HcmWorker)_table.GetMapTable() : withNullCursor(new HcmWorker());
+                _returnValue = worker;
 
                 if (fik != null)
                 {

@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 // This chain alone gets its position stack from the instance by method name. The
                 // other chains use static stack accessors, so only this one can filter extensions
                 // by instance type.
-                Stack<int> stack = instance.getChainStack("getActiveLegalEntity");
+                Stack<int> stack = instance.getCoCStack("getActiveLegalEntity");
                 Stack<int> stack2 = stack;
 
                 // Shared rule for every chain below. The top of the stack is the index of the next
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                 // Falls back to the instance method here, while the other chains call static
                 // Original methods. The SDSGlobal instance is passed along so the extension can
                 // still check it.
-                return instance.getActiveLegalEntityOriginal(Employee);
+                return instance.fjc(Employee);
             }
 
             [DebuggerHidden]
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
             {
                 // Static chains ignore the instance argument when choosing an extension: every
                 // registered extension is tried in order, whatever the runtime type.
-                Stack<int> stack = SDSGlobal.ArabicNameStack();
+                Stack<int> stack = SDSGlobal.flp();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && ArabicNameList != null && stack2.Count > 0)
@@ -305,13 +305,13 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in Arabic name lookup, used when no extension is left to run.
-                return SDSGlobal.ArabicNameOriginal(Employee);
+                return SDSGlobal.fjd(Employee);
             }
 
             [DebuggerHidden]
             public static string EnglishNameChain(SDSGlobal instance, long Employee)
             {
-                Stack<int> stack = SDSGlobal.EnglishNameStack();
+                Stack<int> stack = SDSGlobal.flr();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && EnglishNameList != null && stack2.Count > 0)
@@ -330,13 +330,13 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in English name lookup, used when no extension is left to run.
-                return SDSGlobal.EnglishNameOriginal(Employee);
+                return SDSGlobal.fje(Employee);
             }
 
             [DebuggerHidden]
             public static string getWorkerNameChain(SDSGlobal instance, long Worker)
             {
-                Stack<int> stack = SDSGlobal.getWorkerNameStack();
+                Stack<int> stack = SDSGlobal.flt();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getWorkerNameList != null && stack2.Count > 0)
@@ -355,13 +355,13 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in worker name lookup, used when no extension is left to run.
-                return SDSGlobal.getWorkerNameOriginal(Worker);
+                return SDSGlobal.fjf(Worker);
             }
 
             [DebuggerHidden]
             public static void updateCreatedByChain(SDSGlobal instance, int TableId, long Val1, long Val2)
             {
-                Stack<int> stack = SDSGlobal.updateCreatedByStack();
+                Stack<int> stack = SDSGlobal.flv();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && updateCreatedByList != null && stack2.Count > 0)
@@ -387,14 +387,14 @@ namespace Dynamics.AX.Application
                         // Reached when the stack is valid but every extension has already run.
                         // Both else branches end in the same built-in call, so a missing stack and
                         // an exhausted list behave the same way.
-                        SDSGlobal.updateCreatedByOriginal(TableId, Val1, Val2);
+                        SDSGlobal.fjg(TableId, Val1, Val2);
                     }
                 }
                 else
                 {
                     // Reached when there is no position stack or no extension list, for example
                     // when the call is not going through the chaining mechanism.
-                    SDSGlobal.updateCreatedByOriginal(TableId, Val1, Val2);
+                    SDSGlobal.fjg(TableId, Val1, Val2);
                 }
             }
 
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getLeaveEncashmentAmountOriginal(_balanceCode, _emplId, _asOfDate, _encashableDays);
+                return SDSGlobal.getLeaveEncashmentAmount(_balanceCode, _emplId, _asOfDate, _encashableDays);
             }
 
             [DebuggerHidden]
@@ -753,7 +753,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // All four arguments, including NONETODISTINCT, reach the built-in lookup.
-                return SDSGlobal.findRecordOriginal(TableId, Key, forupdate, NONETODISTINCT);
+                return SDSGlobal.findRecord(TableId, Key, forupdate);
             }
 
             [DebuggerHidden]
@@ -779,7 +779,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.deleteTableOriginal(TableId);
+                return SDSGlobal.deleteTable(TableId);
             }
 
             [DebuggerHidden]
@@ -811,12 +811,12 @@ namespace Dynamics.AX.Application
                     {
                         // Exhausted list: the built-in update writes _newValue to _fieldname on
                         // the record with key _key in table _tableId.
-                        SDSGlobal.updateValueOriginal(_tableId, _key, _fieldname, _newValue, _toSQLDictionary);
+                        SDSGlobal.updateValue(_tableId, _key, _fieldname, _newValue, _toSQLDictionary);
                     }
                 }
                 else
                 {
-                    SDSGlobal.updateValueOriginal(_tableId, _key, _fieldname, _newValue, _toSQLDictionary);
+                    SDSGlobal.updateValue(_tableId, _key, _fieldname, _newValue, _toSQLDictionary);
                 }
             }
 
@@ -846,19 +846,19 @@ namespace Dynamics.AX.Application
                     {
                         // Both fallbacks call the same built-in delete with the untouched
                         // arguments.
-                        SDSGlobal.deleteValueOriginal(TableId, Val1);
+                        SDSGlobal.deleteValue(TableId, Val1);
                     }
                 }
                 else
                 {
-                    SDSGlobal.deleteValueOriginal(TableId, Val1);
+                    SDSGlobal.deleteValue(TableId, Val1);
                 }
             }
 
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.Common WorkerOnBehalfOflookupReferenceChain(SDSGlobal instance, FormReferenceControl formReferenceControl)
             {
-                Stack<int> stack = SDSGlobal.WorkerOnBehalfOflookupReferenceStack();
+                Stack<int> stack = SDSGlobal.fnd();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && WorkerOnBehalfOflookupReferenceList != null && stack2.Count > 0)
@@ -878,13 +878,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.WorkerOnBehalfOflookupReferenceOriginal(formReferenceControl);
+                return SDSGlobal.workerOnBehalfOfLookupReferenceCore(formReferenceControl);
             }
 
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.List getDelegatedWorkerListChain(SDSGlobal instance)
             {
-                Stack<int> stack = SDSGlobal.getDelegatedWorkerListStack();
+                Stack<int> stack = SDSGlobal.fnf();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getDelegatedWorkerListList != null && stack2.Count > 0)
@@ -903,13 +903,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getDelegatedWorkerListOriginal();
+                return SDSGlobal.getDelegatedWorkerListCore();
             }
 
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.List getHierarchyWorkerListChain(SDSGlobal instance)
             {
-                Stack<int> stack = SDSGlobal.getHierarchyWorkerListStack();
+                Stack<int> stack = SDSGlobal.fnh();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && getHierarchyWorkerListList != null && stack2.Count > 0)
@@ -928,13 +928,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSGlobal.getHierarchyWorkerListOriginal();
+                return SDSGlobal.getHierarchyWorkerListCore();
             }
 
             [DebuggerHidden]
             public static bool sendMailChain(SDSGlobal instance, string _subject, string _tomails, string _ccmails, string _message, string _bccmails, bool _sendASync, bool _sendUsingOwnMailBox)
             {
-                Stack<int> stack = SDSGlobal.sendMailStack();
+                Stack<int> stack = SDSGlobal.callerPositions();
                 Stack<int> stack2 = stack;
 
                 if (stack != null && sendMailList != null && stack2.Count > 0)

@@ -26,7 +26,7 @@ public partial class SDSGlobal : XppObjectBase
 		{
 			// The recursion stack is looked up again on every call, and a null result is treated
 			// the same as having no extensions.
-			var stackLocal = applyCompanyTimeZoneRecursion();
+			var stackLocal = fnl();
 			Stack<int> recursion = stackLocal;
 			// All three conditions are needed. Peek on an empty stack would throw, and indexing a
 			// null list would fail, so in either case the standard logic runs instead.
@@ -58,7 +58,7 @@ public partial class SDSGlobal : XppObjectBase
 			// This is reached when the stack is missing or empty, when no extensions are
 			// registered, or when the stored index has passed the last extension, for example a
 			// top of 2 with two extensions.
-			return applyCompanyTimeZoneOriginal(_dateTime);
+			return fkb(_dateTime);
 		}
 
 		/// <summary>
@@ -68,7 +68,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static utcdatetime lve(SDSGlobal instance, utcdatetime _dateTime)
 		{
-			var stackLocal = applyUserTimeZoneRecursion();
+			var stackLocal = fnn();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && applyUserTimeZoneList != null && recursion.Count != 0)
 			{
@@ -83,7 +83,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg_dateTime);
 				}
 			}
-			return applyUserTimeZoneOriginal(_dateTime);
+			return fkc(_dateTime);
 		}
 
 		/// <summary>
@@ -93,7 +93,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static string lvf(SDSGlobal instance, long _pendingWithWorker, int _pendingWithUserId, string errorReturn)
 		{
-			var stackLocal = getWorkflowPendingNameRecursion();
+			var stackLocal = fnp();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && getWorkflowPendingNameList != null && recursion.Count != 0)
 			{
@@ -110,7 +110,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__pendingWithWorker, arg__pendingWithUserId, arg_errorReturn);
 				}
 			}
-			return getWorkflowPendingNameOriginal(_pendingWithWorker, _pendingWithUserId, errorReturn);
+			return fkd(_pendingWithWorker, _pendingWithUserId, errorReturn);
 		}
 
 		/// <summary>
@@ -121,7 +121,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static string lvg(SDSGlobal instance, bool _assignedDate, bool _designation, bool _phoneNumber, bool _mobilePhone, bool _email, bool _facebook, bool _web, HcmWorker _worker, bool _pagerNumber = false, bool _logo = false, bool _instagram = false, bool _linkedIn = false, bool _messenger = false, bool _siteName = false, bool _address = false, bool _additionalField = false)
 		{
-			var stackLocal = generateQRVcardRecursion();
+			var stackLocal = fnr();
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && generateQRVcardList != null && recursion.Count != 0)
 			{
@@ -147,7 +147,7 @@ public partial class SDSGlobal : XppObjectBase
 			}
 			// All sixteen arguments are passed here, so the optional flags take effect only when
 			// no extension handles the call.
-			return generateQRVcardOriginal(_assignedDate, _designation, _phoneNumber, _mobilePhone, _email, _facebook, _web, _worker, _pagerNumber, _logo, _instagram, _linkedIn, _messenger, _siteName, _address, _additionalField);
+			return DRABETROGlobal.fke(_assignedDate, _designation, _phoneNumber, _mobilePhone, _email, _facebook, _web, _worker, _pagerNumber, _logo, _instagram, _linkedIn, _messenger, _siteName, _address, _additionalField);
 		}
 
 		/// <summary>
@@ -171,7 +171,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__sourceRequestType);
 				}
 			}
-			return getSourceRequestTypeOriginal(_sourceRequestType);
+			return getSourceRequestType(_sourceRequestType);
 		}
 
 		/// <summary>
@@ -181,7 +181,7 @@ public partial class SDSGlobal : XppObjectBase
 		[DebuggerHidden]
 		public static bool lvi(SDSGlobal instance)
 		{
-			var stackLocal = instance.instanceRecursion("isDefenderAzureBlob");
+			var stackLocal = instance.getCoCStack("isDefenderAzureBlob");
 			Stack<int> recursion = stackLocal;
 			if (stackLocal != null && isDefenderAzureBlobList != null && recursion.Count != 0)
 			{
@@ -246,7 +246,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__formReferenceControl, arg__filterTable);
 				}
 			}
-			return alternativeWorkerlookupReferenceOriginal(_formReferenceControl, _filterTable);
+			return DRABETROGlobal.alternativeWorkerlookupReference(_formReferenceControl, _filterTable);
 		}
 
 		/// <summary>
@@ -273,7 +273,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__employeeRecId, arg__inputWorker, arg__companyId);
 				}
 			}
-			return getAlternateWorkerLookupForServiceOriginal(_employeeRecId, _inputWorker, _companyId, validateAssignment);
+			return fki(_employeeRecId, _inputWorker, _companyId, validateAssignment);
 		}
 
 		/// <summary>
@@ -441,7 +441,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__nonYesNo, arg__label);
 				}
 			}
-			return getCheckBoxLabelOriginal(_nonYesNo, _label);
+			return DRABETROGlobal.getCheckBoxLabel(_nonYesNo, _label);
 		}
 
 		[DebuggerHidden]
@@ -462,7 +462,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__employeeRecId);
 				}
 			}
-			return isHRManagerOriginal(_employeeRecId);
+			return isHRManager(_employeeRecId);
 		}
 
 		[DebuggerHidden]
@@ -483,7 +483,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__userGUID);
 				}
 			}
-			return isUserEnabledOriginal(_userGUID);
+			return DRABETROGlobal.isUserEnabled(_userGUID);
 		}
 
 		/// <summary>
@@ -511,7 +511,7 @@ public partial class SDSGlobal : XppObjectBase
 					return;
 				}
 			}
-			generateReportToDocHandlingOriginal(_sdsGeneralRequestTrans);
+			generateReportToDocHandling(_sdsGeneralRequestTrans);
 		}
 
 		[DebuggerHidden]
@@ -732,7 +732,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__callerTable, arg__reportType);
 				}
 			}
-			return getEssThirdPartyReportDesignOriginal(_callerTable, _reportType, isMobile);
+			return getEssThirdPartyReportDesign(_callerTable, _reportType);
 		}
 
 		[DebuggerHidden]
@@ -754,7 +754,7 @@ public partial class SDSGlobal : XppObjectBase
 					return current(arg__callerTable, arg__reportType);
 				}
 			}
-			return getEssThirdPartyFileNameOriginal(_callerTable, _reportType);
+			return getEssThirdPartyFileName(_callerTable, _reportType);
 		}
 
 		[DebuggerHidden]

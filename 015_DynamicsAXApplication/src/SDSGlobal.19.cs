@@ -25,7 +25,7 @@ public partial class SDSGlobal : XppObjectBase
                 int index = callStack.Peek();
                 if (index < azureKeyVaultCertificateLookupList.Count)
                 {
-                    SDSGlobal.AzureKeyVaultCertificateLookupDelegate next = azureKeyVaultCertificateLookupList[index];
+                    SDSGlobal.azureKeyVaultCertificateLookupDelegate next = azureKeyVaultCertificateLookupList[index];
                     // The frame is advanced before the extension is invoked, so when the extension
                     // calls next it reaches the following entry instead of itself. With two
                     // extensions, the frame goes 0, 1, 2, and at 2 the body runs.
@@ -55,7 +55,7 @@ public partial class SDSGlobal : XppObjectBase
                 // validation body supplies the result.
                 if (index < validateKeyVaultFieldsList.Count)
                 {
-                    SDSGlobal.ValidateKeyVaultFieldsDelegate next = validateKeyVaultFieldsList[index];
+                    SDSGlobal.validateKeyVaultFieldsDelegate next = validateKeyVaultFieldsList[index];
                     callStack.Pop();
                     callStack.Push(index + 1);
                     // Popping and pushing advances the cursor in place, so the stack depth stays

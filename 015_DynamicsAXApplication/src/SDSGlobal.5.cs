@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                     fne(new Stack<int>());
                 }
                 fnd().Push(0);
-                return SDSGlobal.SDSGlobalCoCHelper.luz((SDSGlobal.SDSGlobalCoCHelper) null, _formReferenceControl);
+                return SDSGlobal.SDSGlobalCoCHelper.WorkerOnBehalfOflookupReferenceChain((SDSGlobal) null, _formReferenceControl);
             }
             finally
             {
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                     fng(new Stack<int>());
                 }
                 fnf().Push(0);
-                return SDSGlobal.SDSGlobalCoCHelper.lva((SDSGlobal.SDSGlobalCoCHelper) null);
+                return SDSGlobal.SDSGlobalCoCHelper.getDelegatedWorkerListChain((SDSGlobal) null);
             }
             finally
             {
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                     fni(new Stack<int>());
                 }
                 fnh().Push(0);
-                return SDSGlobal.SDSGlobalCoCHelper.lvb((SDSGlobal.SDSGlobalCoCHelper) null);
+                return SDSGlobal.SDSGlobalCoCHelper.getHierarchyWorkerListChain((SDSGlobal) null);
             }
             finally
             {

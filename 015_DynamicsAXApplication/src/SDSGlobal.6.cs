@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
                         setCallerPositions(new Stack<int>());
                     }
                     callerPositions().Push(0);
-                    return SDSGlobal.SDSGlobalCoCHelper.invokeSendMail(null, @_fromEmail, @_toEmail, @_ccEmail, @_subject, @_body, @_isHTML, hasOptionalArg1);
+                    return SDSGlobal.SDSGlobalCoCHelper.sendMailChain(null, @_fromEmail, @_toEmail, @_ccEmail, @_subject, @_body, @_isHTML, hasOptionalArg1);
                 }
                 finally
                 {

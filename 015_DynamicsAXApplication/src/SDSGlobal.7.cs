@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                     SDSGlobal.fnm(new Stack<int>());
                 }
                 SDSGlobal.fnl().Push(0);
-                return SDSGlobal.SDSGlobalCoCHelper.lvd((object)null, _utcDateTime);
+                return SDSGlobal.SDSGlobalCoCHelper.lvd((SDSGlobal)null, _utcDateTime);
             }
             finally
             {
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                     SDSGlobal.fno(new Stack<int>());
                 }
                 SDSGlobal.fnn().Push(0);
-                return SDSGlobal.SDSGlobalCoCHelper.lve((object)null, _utcDateTime);
+                return SDSGlobal.SDSGlobalCoCHelper.lve((SDSGlobal)null, _utcDateTime);
             }
             finally
             {
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                     SDSGlobal.fnq(new Stack<int>());
                 }
                 SDSGlobal.fnp().Push(0);
-                return SDSGlobal.SDSGlobalCoCHelper.lvf((object)null, _recid, _tableid, _dataAreaId);
+                return SDSGlobal.SDSGlobalCoCHelper.lvf((SDSGlobal)null, _recid, _tableid, _dataAreaId);
             }
             finally
             {
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
                 // With no chain-of-command extensions registered, the body runs directly and the
                 // call-depth stack is never created. The flags are passed on so extensions see the
                 // same omitted-argument state.
-                return SDSGlobal.fke(_workerName, _companyName, _title, _phone, _url, _email, _address, _hcmworker, e, i, @as, by, @do, id, @if, @in);
+                return DRABETROGlobal.fke(_workerName, _companyName, _title, _phone, _url, _email, _address, _hcmworker, e, i, @as, by, @do, id, @if, @in);
             }
             try
             {
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
                     SDSGlobal.fns(new Stack<int>());
                 }
                 SDSGlobal.fnr().Push(0);
-                return SDSGlobal.SDSGlobalCoCHelper.lvg((object)null, _workerName, _companyName, _title, _phone, _url, _email, _address, _hcmworker, e, i, @as, by, @do, id, @if, @in);
+                return SDSGlobal.SDSGlobalCoCHelper.lvg((SDSGlobal)null, _workerName, _companyName, _title, _phone, _url, _email, _address, _hcmworker, e, i, @as, by, @do, id, @if, @in);
             }
             finally
             {

@@ -18,5 +18,11 @@ namespace Dynamics.AX.Application
         {
             return DRABETROGlobal.isHRManager(_workerRecId);
         }
+
+        // The source type a request reports: the values SDSSourceRequest lists pass on as they are.
+        public static SDSSourceRequest getSourceRequestType(SDSSourceRequest _sourceType)
+        {
+            return _sourceType;
+        }
     }
 }

@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual string getActiveLegalEntity(long _workerRecid) { if (SDSGlobalCoCHelper.getActiveLegalEntityList.Count <= 0) return fjc(_workerRecid); Stack<int> __local__recursionCheck__ = null; try { __local__recursionCheck__ = fln("getActiveLegalEntity"); __local__recursionCheck__.Push(0); return SDSGlobalCoCHelper.lue(this, _workerRecid); } finally { __local__recursionCheck__.Pop(); if (__local__recursionCheck__.Count <= 0) flo("getActiveLegalEntity"); } }
+        public virtual string getActiveLegalEntity(long _workerRecid) { if (SDSGlobalCoCHelper.getActiveLegalEntityList.Count <= 0) return fjc(_workerRecid); Stack<int> __local__recursionCheck__ = null; try { __local__recursionCheck__ = getCoCStack("getActiveLegalEntity"); __local__recursionCheck__.Push(0); return SDSGlobalCoCHelper.getActiveLegalEntityChain(this, _workerRecid); } finally { __local__recursionCheck__.Pop(); if (__local__recursionCheck__.Count <= 0) removeCoCStack("getActiveLegalEntity"); } }
         public string fjc(long _workerRecid)
         {
             XppPrePostArgs args = null;
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static string ArabicName(long _workerRecid) { if (SDSGlobalCoCHelper.ArabicNameList.Count <= 0) return fjd(_workerRecid); try { if (flp() == null) flq(new Stack<int>()); flp().Push(0); return SDSGlobalCoCHelper.luf(null, _workerRecid); } finally { flp().Pop(); if (flp().Count <= 0) flq(null); } }
+        public static string ArabicName(long _workerRecid) { if (SDSGlobalCoCHelper.ArabicNameList.Count <= 0) return fjd(_workerRecid); try { if (flp() == null) flq(new Stack<int>()); flp().Push(0); return SDSGlobalCoCHelper.ArabicNameChain(null, _workerRecid); } finally { flp().Pop(); if (flp().Count <= 0) flq(null); } }
         public static string fjd(long _workerRecid)
         {
             XppPrePostArgs args = null;
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static string EnglishName(long _workerRecid) { if (SDSGlobalCoCHelper.EnglishNameList.Count <= 0) return fje(_workerRecid); try { if (flr() == null) fls(new Stack<int>()); flr().Push(0); return SDSGlobalCoCHelper.lug(null, _workerRecid); } finally { flr().Pop(); if (flr().Count <= 0) fls(null); } }
+        public static string EnglishName(long _workerRecid) { if (SDSGlobalCoCHelper.EnglishNameList.Count <= 0) return fje(_workerRecid); try { if (flr() == null) fls(new Stack<int>()); flr().Push(0); return SDSGlobalCoCHelper.EnglishNameChain(null, _workerRecid); } finally { flr().Pop(); if (flr().Count <= 0) fls(null); } }
         public static string fje(long _workerRecid)
         {
             XppPrePostArgs args = null;
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static string getWorkerName(long _workerRecid) { if (SDSGlobalCoCHelper.getWorkerNameList.Count <= 0) return fjf(_workerRecid); try { if (flt() == null) flu(new Stack<int>()); flt().Push(0); return SDSGlobalCoCHelper.luh(null, _workerRecid); } finally { flt().Pop(); if (flt().Count <= 0) flu(null); } }
+        public static string getWorkerName(long _workerRecid) { if (SDSGlobalCoCHelper.getWorkerNameList.Count <= 0) return fjf(_workerRecid); try { if (flt() == null) flu(new Stack<int>()); flt().Push(0); return SDSGlobalCoCHelper.getWorkerNameChain(null, _workerRecid); } finally { flt().Pop(); if (flt().Count <= 0) flu(null); } }
         public static string fjf(long _workerRecid)
         {
             XppPrePostArgs args = null;
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static void updateCreatedBy(int _tableId, long _recId, long _worker) { if (SDSGlobalCoCHelper.updateCreatedByList.Count <= 0) { fjg(_tableId, _recId, _worker); return; } try { if (flv() == null) flw(new Stack<int>()); flv().Push(0); SDSGlobalCoCHelper.lui(null, _tableId, _recId, _worker); } finally { flv().Pop(); if (flv().Count <= 0) flw(null); } }
+        public static void updateCreatedBy(int _tableId, long _recId, long _worker) { if (SDSGlobalCoCHelper.updateCreatedByList.Count <= 0) { fjg(_tableId, _recId, _worker); return; } try { if (flv() == null) flw(new Stack<int>()); flv().Push(0); SDSGlobalCoCHelper.updateCreatedByChain(null, _tableId, _recId, _worker); } finally { flv().Pop(); if (flv().Count <= 0) flw(null); } }
         public static void fjg(int _tableId, long _recId, long _worker)
         {
             bool ___EventPublisherScope = false;

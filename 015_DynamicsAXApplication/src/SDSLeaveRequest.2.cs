@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
                     // request, its leave type's setup enables the return workflow, and it is not
                     // already returned. SDSLeaveSetup.find is evaluated only when the first two
                     // pass, because && short-circuits.
-                    if (WorkflowState == SDSWorkflowState.Posted && !this.linkedWithModifyRequest() && SDSLeaveSetup.find(this.LeaveTypeId).LeaveReturnWF == NoYes.Yes && Returned == NoYes.No)
+                    if (WorkflowState == SDSWorkflowState.Posted && !this.linkedWithModifyRequest() && TrueFalseHelper.TrueFalse(SDSLeaveSetup.find(this.LeaveTypeId).LeaveReturnWF) && Returned == NoYes.No)
                     {
                         // The id from leaveReturnExists is truncated to the SDSLeaveReqId string
                         // length before the test. Any non-empty id means a return request already
@@ -773,7 +773,7 @@ namespace Dynamics.AX.Application
                 // enabled in setup. On top of that, ReturnDate must be unset (the null date) or
                 // the visa action must be Exit. A request with a return date and any other visa
                 // action cannot be modified.
-                if ((LeaveReqNature == SDSLeaveReqNature.None && Returned == NoYes.No) && (WorkflowState == SDSWorkflowState.Posted && !this.linkedWithModifyRequest() && SDSLeaveSetup.find(this.LeaveTypeId).LeaveReturnWF == NoYes.Yes && (EqualHelper.Equal(Global.dateNull(), this.ReturnDate) || VisaActionType == RALRANORVisaActionType.Exit)))
+                if ((LeaveReqNature == SDSLeaveReqNature.None && Returned == NoYes.No) && (WorkflowState == SDSWorkflowState.Posted && !this.linkedWithModifyRequest() && TrueFalseHelper.TrueFalse(SDSLeaveSetup.find(this.LeaveTypeId).LeaveReturnWF) && (EqualHelper.Equal(Global.dateNull(), this.ReturnDate) || VisaActionType == RALRANORVisaActionType.Exit)))
                 {
                     // As in allowLeaveReturnOriginal, an existing return request blocks
                     // modification even when every field condition above holds.

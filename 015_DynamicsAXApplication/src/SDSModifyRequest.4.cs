@@ -294,8 +294,8 @@ namespace Dynamics.AX.Application
                             // are never stored half-refreshed.
                             PredefinedFunctions.ttsbegin();
                             sDSLeaveRequest_.selectForUpdate(true);
-                            sDSLeaveRequest_.ModifyRequestAllowed = sDSLeaveRequest_.allowModifyReq();
-                            sDSLeaveRequest_.LeaveReturnAllowed = sDSLeaveRequest_.allowLeaveReturn();
+                            sDSLeaveRequest_.ModifyRequestAllowed = sDSLeaveRequest_.allowModifyReq() ? NoYes.Yes : NoYes.No;
+                            sDSLeaveRequest_.LeaveReturnAllowed = sDSLeaveRequest_.allowLeaveReturn() ? NoYes.Yes : NoYes.No;
                             sDSLeaveRequest_.doUpdate();
                             PredefinedFunctions.ttscommit();
                         } //if

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSModifyRequest : Common
     {
-        public object[] __xpp_Source_postAdditionTransactions([In] SDSModifyRequest _request, [In] string _transTypeId, [In] MPWorkerTransHeader _trans, [In] int _days, [In] decimal _amount)
+        public object[] ksv([In] SDSModifyRequest _request, [In] string _transTypeId, [In] MPWorkerTransHeader _trans, [In] int _days, [In] decimal _amount)
         {
             XppPrePostArgs __xppArgs = default;
             MPWorkerTransHeader      transOrig = default;

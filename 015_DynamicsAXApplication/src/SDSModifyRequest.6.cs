@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
                         chain.Push(index);
                     }
                 }
-                return instance.hasAttachmentBase();
+                return instance.hasAttachmentImpl();
             }
 
             [DebuggerHidden]

@@ -83,5 +83,7 @@ namespace Dynamics.AX.Application
         PendingAmendment,
         Change_Requested,
         Cancellation,
+        Abandoned,
+        ProcessOnlyAbandoned,
     }
 }

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", "Dynamics.AX.Application.TalteLorServices::convertTimeHM", 1013U);
                 _traceActivityId_38721_4 = ManagedSessionState.EnterPublisherScope("class:TalteLorServices.convertTimeHM", 1, @"Brivanor");
                 #region _args, pre/post handling
-                _args_convertTimeHM _args = new _args_convertTimeHM(this);
+                ConvertTimeHMScope _args = new ConvertTimeHMScope(this);
                 _args.time = time;
 
                 // Pre/post argument objects are built only when a pre or post handler is attached.

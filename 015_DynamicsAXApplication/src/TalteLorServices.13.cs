@@ -186,7 +186,9 @@ namespace Dynamics.AX.Application
                     // The factory method here is named getAttedanceLog_MissingPunch, unlike the
                     // Detail suffix used by the other lists; calls must use this exact name.
                     attedanceLog_MissingPunchDetailDC_1 = DRABETROAttedanceLog_MissingPunchDetailDC.getAttedanceLog_MissingPunch(mPAttendanceSummary);
-                    attedanceLog_MissingPunchDetailListDC.attedanceLog_MissingPunchDetailList(attedanceLog_MissingPunchDetailDC_1);
+                    // The list's add method takes the SDS detail type; the DRABETRO detail item is appended to the
+                    // same list through its accessor, as the add method itself does.
+                    attedanceLog_MissingPunchDetailListDC.parmAttedanceLog_MissingPunchDetailList(null, true).addEnd(attedanceLog_MissingPunchDetailDC_1);
                 }
                 return attedanceLog_MissingPunchDetailListDC;
 

@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                     // The active position assignment is fetched on every detail row. This is one
                     // extra lookup per row.
                     workerAssignment = HcmPositionWorkerAssignment.getActivePositionWorkerAssignment(this.workerList1.Worker);
-                    presentDate = DRABETROPresentDateDC.newFromTableRecord(this.workerList1.TransDate, this.workerList1.PresentType, this.workerList1.FromTime, this.workerList1.ToTime, this.workerList1.Excused);
+                    presentDate = DRABETROPresentDateDC.newFromTableRecord(this.workerList1.TransDate, (DRABETROWorkerStatusPresentType)this.workerList1.PresentType, this.workerList1.FromTime, this.workerList1.ToTime, this.workerList1.Excused);
                     // The shift is not a constructor argument, so it is set here after
                     // construction.
                     presentDate.parmShift(this.workerList1.ShiftId);
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", @"Dynamics.AX.Application.TalteLorServices::getRemoteWorkList", 1970U);
                 // The working state is held in a bmq instance bound to this object, so that nhc
                 // can build the per-worker date list with access to the service's buffers.
-                TalteLorServices.bmq remoteWorkContext = new TalteLorServices.bmq(this);
+                TalteLorServices.RemoteWorkScope remoteWorkContext = new TalteLorServices.RemoteWorkScope(this);
                 remoteWorkContext.contract = null;
                 remoteWorkContext.remoteWorkList = SDSAttendanceRemoteWorkListDC.construct();
                 remoteWorkContext.workerAssignment = new HcmPositionWorkerAssignment();
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
 					
                 while (this.workerList.NextRec())
                 {
-                    remoteWorkContext.contract = DRABETROAttendanceRemoteWorkDC.newFromTableRecord(this.workerList.Name, MPWorker_Extension.PositionName(HcmWorker.find(this.workerList.Worker)), this.workerList.FromDate, this.workerList.ToDate, remoteWorkContext.nhc(this.workerList.Worker));
+                    remoteWorkContext.contract = DRABETROAttendanceRemoteWorkDC.newFromTableRecord(this.workerList.Name, MPWorker_Extension.PositionName(HcmWorker.find(this.workerList.Worker)), this.workerList.FromDate, this.workerList.ToDate, remoteWorkContext.getRemoteWorkDates(this.workerList.Worker));
                     // The entry has already been built at this point. The date check affects only
                     // the count that decides between returning the list and returning null.
                     if (this.workerList.FromDate!=Global.dateNull()&&this.workerList.ToDate!=Global.dateNull())

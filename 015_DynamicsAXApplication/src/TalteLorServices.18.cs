@@ -125,6 +125,37 @@ namespace Dynamics.AX.Application
                     toTime = shiftLines.EndTime;
                 }
                 
+                // The method's local functions run on an AttendanceStatusScope that is given this
+                // method's values at each call: the hours come from the summary, and the row is
+                // inserted into the worker status list.
+                AttendanceStatusScope scope = new AttendanceStatusScope(this);
+                void calcLateEarlyOvertime(HcmWorker _scopeWorker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _scopeDate, MPAttendanceSummary _summaryLocal, int _fromTime, int _toTime, ref decimal _late, ref decimal _earlyLeave, ref decimal _overtime)
+                {
+                    scope.summary = _summaryLocal;
+                    scope.setSummaryHours();
+                    _late = scope.late;
+                    _earlyLeave = scope.EL;
+                    _overtime = scope.OT;
+                }
+                void summaryIns(MPAttendanceGroup _attGroup, WorkCalendarDateLine _line, MPAttendanceSummary _summaryLocal)
+                {
+                    scope._worker = _worker;
+                    scope._trDate = _trDate;
+                    scope._attStatus = _attStatus;
+                    scope._transType = _transType;
+                    scope._shiftId = _shiftId;
+                    scope._transactionNumber = _transactionNumber;
+                    scope.late = late;
+                    scope.EL = EL;
+                    scope.OT = OT;
+                    scope.frTime = frTime;
+                    scope.toTime = toTime;
+                    scope.attGroup = _attGroup;
+                    scope.line = _line;
+                    scope.summary = _summaryLocal;
+                    scope.insertWorkerStatus(_summaryLocal);
+                }
+
                 if (_attStatus == MPAttStatus.Present || _attStatus == MPAttStatus.AbsenceWithExcuse)
                 {
                     calcLateEarlyOvertime(_worker, _trDate, summary, frTime, toTime, ref late, ref EL, ref OT);

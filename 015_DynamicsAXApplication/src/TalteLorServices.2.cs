@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                 {
                     // The same inquiry serves loans and leave; only the transaction type chooses
                     // which history comes back.
-                    talteLorListDC = DRABETROStagingIntegration.Inquiry_Transaction(_workerRecid, TalteLorTransType.Leave);
+                    talteLorListDC = SDSStagingIntegration.Inquiry_Transaction(_workerRecid, TalteLorTransType.Leave);
                     ret = talteLorListDC;
                 }
                 finally
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                 IDisposable callcontext = PredefinedFunctions.changecompany(_dataAreaid);
                 try
                 {
-                    talteLorListDC = DRABETROStagingIntegration.Inquiry_Loan(_workerRecid);
+                    talteLorListDC = SDSStagingIntegration.Inquiry_Loan(_workerRecid);
                     ret = talteLorListDC;
                 }
                 finally
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                 IDisposable callcontext = PredefinedFunctions.changecompany(_dataAreaid);
                 try
                 {
-                    drabeTroLoanInquiryDCList = DRABETROStagingIntegration.payrollInquiry_Loan(_workerRecid);
+                    drabeTroLoanInquiryDCList = SDSStagingIntegration.payrollInquiry_Loan(_workerRecid);
                     ret = drabeTroLoanInquiryDCList;
                 }
                 finally

@@ -268,6 +268,19 @@ namespace Dynamics.AX.Application
 				sqlParams.insert("remote1", remote1);
 
 				resultSetObj = statement1.executeQueryWithParameters(sql, sqlParams);
+				// The rows of each date are worked out by a TeamAttendanceDateProcessor that holds
+				// this method's values; it keeps its state from one row to the next.
+				TeamAttendanceDateProcessor processor = new TeamAttendanceDateProcessor(this)
+				{
+					_worker = _worker, _trDate = _trDate, _frDate = _frDate, _toDate = _toDate, _present = _present,
+					_skipIndex = _skipIndex, _showDetails = _showDetails, _attDayType = _attDayType, _datePaging = _datePaging,
+					summary = summary, attStatus = attStatus, con = con as object[], transType = transType, concatTimes = concatTimes,
+					attendanceLog = attendanceLog, absent = absent, svcExit = svcExit, dontSkipSVC = dontSkipSVC,
+					shiftLines = shiftLines, day = day, shiftAssignment = shiftAssignment, attGroup = attGroup,
+					iterate = iterate, svcPaging = svcPaging, locFrDate = locFrDate, locToDate = locToDate, locTrDate = locTrDate,
+					statusFrDate = statusFrDate, statusToDate = statusToDate, considerAttSummary = considerAttSummary,
+					transactionNumber = transactionNumber, teamStatusTable = teamStatusTable
+				};
 				// Each returned row is handled on its own. _trDate is overwritten with the row's
 				// TransDate, and that date is then used for the shift checks.
 				while (resultSetObj.next())
@@ -277,6 +290,9 @@ namespace Dynamics.AX.Application
 					_trDate = resultSetObj.getDate(2);
 					statusFrDate = resultSetObj.getDate(3);
 					statusToDate = resultSetObj.getDate(4);
+					processor._trDate = _trDate;
+					processor.statusFrDate = statusFrDate;
+					processor.statusToDate = statusToDate;
 
 					if (MPWorkerShiftAssignment.isShiftWorker(_worker.RecId, _trDate))
 					{
@@ -299,7 +315,7 @@ namespace Dynamics.AX.Application
 						// funcProcess runs once for each shift line matching the assignment.
 						while (shiftLines.NextRec())
 						{
-							this.funcProcess(shiftLines, true);
+							processor.funcProcess(shiftLines, true);
 						}
 					}
 					else
@@ -309,7 +325,7 @@ namespace Dynamics.AX.Application
 						MPAttendanceShiftLines emptyShiftLines = new MPAttendanceShiftLines();
 						emptyShiftLines.SetNullCursor();
 
-						this.funcProcess(emptyShiftLines, true);
+						processor.funcProcess(emptyShiftLines, true);
 					}
 				}
 			}

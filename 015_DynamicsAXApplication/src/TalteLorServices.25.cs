@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.getMyTeamAttStatus2(_hcmworkerrecId, _transdate_type, _frDate, _pagination, _searchedWorker, _showSecondLvl, _empType, _showDetails, _isProfileEnabled, _SDSattReporting_IL, _exceed30pax);
+				return instance.getMyTeamAttStatus(_hcmworkerrecId, _transdate_type, _frDate, _pagination, _searchedWorker, _showSecondLvl, _empType, _showDetails);
 			}
 
 			/// <summary>
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.getMyTeamAttStatusV22(_hcmworkerrecId, _transdate_type, _frDate, _pagination, _searchedWorker, _showSecondLvl, _empType, _attDayType, _isProfileEnabled, _SDSattReporting_IL, _exceed30pax);
+				return instance.getMyTeamAttStatusV2(_hcmworkerrecId, _transdate_type, _frDate, _pagination, _searchedWorker, _showSecondLvl, _empType, _attDayType);
 			}
 
 			/// <summary>
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
 						orCreateInvocationState.Push(num);
 					}
 				}
-				return instance.checkAbsentProcesses2(_workerRecId, _trdate);
+				return instance.checkAbsentProcesses(_workerRecId, _trdate);
 			}
 
 			/// <summary>

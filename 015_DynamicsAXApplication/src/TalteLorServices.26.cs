@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     public partial class TalteLorServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         
-        private sealed partial class bmr
+        private sealed partial class AttendanceStatusScope
         {
             
             /// <summary>
@@ -23,19 +23,19 @@ namespace Dynamics.AX.Application
             {
                 // Clearing first keeps the previous worker's Excused, times or Pending flag from
                 // reaching this row, because each of those fields is set only conditionally below.
-                nhd.workerList1.Clear();
+                owner.workerList1.Clear();
                 // The present-type details are filled only for present or remote days. Every other
                 // status gets just the common fields set after this block.
                 if (_attStatus == MPAttStatus.Present || _attStatus == MPAttStatus.RemoteWork)
                 {
-                    nhd.workerList1.IsPresent = NoYes.Yes;
-                    nhd.workerList1.PresentType = SDSWorkerStatusPresentType.OnTime;
+                    owner.workerList1.IsPresent = NoYes.Yes;
+                    owner.workerList1.PresentType = SDSWorkerStatusPresentType.OnTime;
                     // Overtime runs from the planned end time to the actual logout time.
                     if (OT > 0)
                     {
-                        nhd.workerList1.PresentType = SDSWorkerStatusPresentType.Overtime;
-                        nhd.workerList1.FromTime = toTime;
-                        nhd.workerList1.ToTime = _summaryLocal.logouttime();
+                        owner.workerList1.PresentType = SDSWorkerStatusPresentType.Overtime;
+                        owner.workerList1.FromTime = toTime;
+                        owner.workerList1.ToTime = _summaryLocal.logouttime();
                     }
                     if (EL > 0)
                     {
@@ -49,13 +49,13 @@ namespace Dynamics.AX.Application
                         }
                         if (TrueFalseHelper.TrueFalse(excuseLog))
                         {
-                            nhd.workerList1.Excused = NoYes.Yes;
+                            owner.workerList1.Excused = NoYes.Yes;
                         }
-                        nhd.workerList1.PresentType = SDSWorkerStatusPresentType.EarlyLeave;
+                        owner.workerList1.PresentType = SDSWorkerStatusPresentType.EarlyLeave;
                         // For early leave the gap runs the other way from overtime: from the
                         // actual logout time up to the planned end time.
-                        nhd.workerList1.FromTime = _summaryLocal.logouttime();
-                        nhd.workerList1.ToTime = toTime;
+                        owner.workerList1.FromTime = _summaryLocal.logouttime();
+                        owner.workerList1.ToTime = toTime;
                     }
                     if (late > 0)
                     {
@@ -70,42 +70,42 @@ namespace Dynamics.AX.Application
                         }
                         if (TrueFalseHelper.TrueFalse(excuseLog))
                         {
-                            nhd.workerList1.Excused = NoYes.Yes;
+                            owner.workerList1.Excused = NoYes.Yes;
                         }
                         // Late overrides an early-leave type set above. A day with both is
                         // reported as Late, with the planned start time to the login time as its
                         // span, while Excused stays Yes if either one was excused.
-                        nhd.workerList1.PresentType = SDSWorkerStatusPresentType.Late;
-                        nhd.workerList1.FromTime = frTime;
-                        nhd.workerList1.ToTime = _summaryLocal.loginTime();
+                        owner.workerList1.PresentType = SDSWorkerStatusPresentType.Late;
+                        owner.workerList1.FromTime = frTime;
+                        owner.workerList1.ToTime = _summaryLocal.loginTime();
                     }
                     // Report hours replace the span with the whole logged interval, from login to
                     // logout.
                     if (_summaryLocal.MPAttStatus == MPAttStatus.AbsentReportHours)
                     {
-                        nhd.workerList1.PresentType = SDSWorkerStatusPresentType.ReportHours;
-                        nhd.workerList1.FromTime = _summaryLocal.loginTime();
-                        nhd.workerList1.ToTime = _summaryLocal.logouttime();
+                        owner.workerList1.PresentType = SDSWorkerStatusPresentType.ReportHours;
+                        owner.workerList1.FromTime = _summaryLocal.loginTime();
+                        owner.workerList1.ToTime = _summaryLocal.logouttime();
                     }
                     if (_summaryLocal.MPAttStatus == MPAttStatus.RemoteWork)
                     {
-                        nhd.workerList1.PresentType = SDSWorkerStatusPresentType.RemoteWork;
+                        owner.workerList1.PresentType = SDSWorkerStatusPresentType.RemoteWork;
                     }
                 }
-                nhd.workerList1.Worker = _worker.RecId;
-                nhd.workerList1.MPAttStatus = _attStatus;
-                nhd.workerList1.ShowSecondLevel = NoYes.Yes;
-                nhd.workerList1.TransType = EdtHelper.GetEdtStringTruncated(_transType, "Description");
-                nhd.workerList1.ShiftId = EdtHelper.GetEdtStringTruncated(_shiftId, "Description");
+                owner.workerList1.Worker = _worker.RecId;
+                owner.workerList1.MPAttStatus = _attStatus;
+                owner.workerList1.ShowSecondLevel = NoYes.Yes;
+                owner.workerList1.TransType = EdtHelper.GetEdtStringTruncated(_transType, "Description");
+                owner.workerList1.ShiftId = EdtHelper.GetEdtStringTruncated(_shiftId, "Description");
                 // Only statuses other than plain present or absent carry a workflow state. Those
                 // rows start as Pending.
                 if (_attStatus != MPAttStatus.Present && _attStatus != MPAttStatus.Absent)
                 {
-                    nhd.workerList1.SDSWFStatusTmp = SDSWFStatusTmp.Pending;
+                    owner.workerList1.SDSWFStatusTmp = SDSWFStatusTmp.Pending;
                 }
-                nhd.workerList1.TransDate = _trDate;
-                nhd.workerList1.TransactionNumber = EdtHelper.GetEdtStringTruncated(_transactionNumber, "MPWorkerTransID");
-                nhd.workerList1.Insert();
+                owner.workerList1.TransDate = _trDate;
+                owner.workerList1.TransactionNumber = EdtHelper.GetEdtStringTruncated(_transactionNumber, "MPWorkerTransID");
+                owner.workerList1.Insert();
             }
 
             /// <summary>

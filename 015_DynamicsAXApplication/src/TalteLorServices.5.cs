@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                     // real user.
                     if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
                     {
-                        userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                        userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                     }
 
                     workflowWorkItemTable.Find(workflowWorkItemTable.__tablehandle());
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
                     // work item filter below compares against that empty value.
                     if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
                     {
-                        userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                        userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                     }
 
                     workflowWorkItemTable.Find(workflowWorkItemTable.__tablehandle());

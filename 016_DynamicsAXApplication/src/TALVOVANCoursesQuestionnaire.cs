@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     [Serializable]
     [CompilerType(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(TALVOVANCoursesQuestionnaire.TALVOVANCoursesQuestionnaireDebuggerProxy))]
-    public class TALVOVANCoursesQuestionnaire : Common
+    public partial class TALVOVANCoursesQuestionnaire : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_TALVOVANCoursesQuestionnaireId;

@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                     dxx(new System.Collections.Generic.Stack<int>());
                 }
                 dxw().Push(0);
-                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ife(null, _workerRecId, _terminationDate, _positionRetirementDateTime, _reasonCodeId, _employmentLastDayWorked, _retirePositions, _workerCompBenefitTermination, _allowRehire, _tasks);
+                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextTerminateHcmWorkerWithTasks(null, _workerRecId, _terminationDate, _positionRetirementDateTime, _reasonCodeId, _employmentLastDayWorked, _retirePositions, _workerCompBenefitTermination, _allowRehire, _tasks);
             }
             finally
             {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                     dxz(new System.Collections.Generic.Stack<int>());
                 }
                 dxy().Push(0);
-                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.iff(null, _hcmEmployment, _validFrom, _validTo);
+                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextUpdateHcmEmployment(null, _hcmEmployment, _validFrom, _validTo);
             }
             finally
             {
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                     dyb(new System.Collections.Generic.Stack<int>());
                 }
                 dya().Push(0);
-                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ifg(null, _updateEmploymentContract);
+                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextUpdateEmploymentV2(null, _updateEmploymentContract);
             }
             finally
             {
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
                     dyd(new System.Collections.Generic.Stack<int>());
                 }
                 dyc().Push(0);
-                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ifh(null, _endEmploymentContract);
+                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextEndEmploymentV2(null, _endEmploymentContract);
             }
             finally
             {
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                  // the outermost extended call on this instance finishes.
                  __xpp_loop_stack = dxa("updateHcmEmploymentTerm");
                 __xpp_loop_stack.Push(0);
-                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ifi(this);
+                return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextUpdateHcmEmploymentTerm(this);
             }
             finally
             {

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					_runAsStack.Push(0);
-					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ifj(this);
+					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextUpdateHcmEmploymentTermValidFrom(this);
 				}
 				finally
 				{
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					_runAsStack.Push(0);
-					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ifk(this);
+					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextUpdateHcmEmploymentTermValidTo(this);
 				}
 				finally
 				{
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					_runAsStack.Push(0);
-					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ifl(this);
+					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextValidateEmploymentTermFromDateOverlap(this);
 				}
 				finally
 				{
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					_runAsStack.Push(0);
-					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ifm(this);
+					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextValidateEmploymentTermToDateOverlap(this);
 				}
 				finally
 				{
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
 						MPHcmWorkerTransition_Ext.dyf(new Stack<int>());
 					}
 					MPHcmWorkerTransition_Ext.dye().Push(0);
-					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ifn(null, _originalEmploymentTerm, _validFrom, _validTo);
+					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextUpdateHcmEmploymentTermPeriod(null, _originalEmploymentTerm, _validFrom, _validTo);
 				}
 				finally
 				{
@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application
 						MPHcmWorkerTransition_Ext.dyh(new Stack<int>());
 					}
 					MPHcmWorkerTransition_Ext.dyg().Push(0);
-					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.ifo(null, _hcmWorkerRecId, _hcmPositionWorkerAssignmentRecId);
+					result = MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.NextUpdateHcmWorkerPrimaryPosition(null, _hcmWorkerRecId, _hcmPositionWorkerAssignmentRecId);
 				}
 				finally
 				{

@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // _mobile is passed only to the base method, never to an extension.
-                return _instance.CoC_createHcmWorker(_personnelName, _genderValue, _employeeIdIProvider, _mobile);
+                return _instance.createHcmWorker(_personnelName, _genderValue, _employeeIdIProvider);
             }
 
             /// <summary>
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_deleteHcmEmployment();
+                return _instance.deleteHcmEmployment();
             }
 
             /// <summary>
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base method decides from _set whether _hcmEmploymentTerm is stored or only
                 // the current value is returned.
-                return _instance.CoC_parmHcmEmploymentTerm(_hcmEmploymentTerm, _set);
+                return _instance.parmHcmEmploymentTerm(_hcmEmploymentTerm);
             }
 
             /// <summary>
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_parmWorkerCompBenefitTermination(_terminationForCompensationBenefits, _set);
+                return _instance.parmWorkerCompBenefitTermination(_terminationForCompensationBenefits);
             }
 
             /// <summary>
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_endHcmEmployment();
+                return _instance.dvc();
             }
 
             /// <summary>
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base method is the only receiver of _mobile.
-                return _instance.CoC_hireHcmWorker(_personnelName, _genderValue, _washingtonMandatedAlienID, _noticeDate, _hiringDateTime, _employeeIdIProvider, _mobile);
+                return _instance.dvd(_personnelName, _genderValue, _washingtonMandatedAlienID, _noticeDate, _hiringDateTime, _employeeIdIProvider, _mobile);
             }
 
             /// <summary>
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_parmHcmEmployment(_hcmEmployment, _set);
+                return _instance.dve(_hcmEmployment, _set);
             }
 
             /// <summary>
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_parmHcmEmploymentDetail(_hcmEmploymentDetail, _set);
+                return _instance.dvf(_hcmEmploymentDetail, _set);
             }
 
             /// <summary>
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_parmHcmEmploymentLastDayWorked(_hcmEmploymentLastDayWorked, _set);
+                return _instance.dvg(_hcmEmploymentLastDayWorked, _set);
             }
 
             /// <summary>
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_parmHcmEmploymentRecId(_hcmEmploymentRecId, _set);
+                return _instance.dvh(_hcmEmploymentRecId, _set);
             }
 
             /// <summary>
@@ -524,16 +524,16 @@ namespace Dynamics.AX.Application
             {
                 var _CoCHelperContinuation = _instance.dxa("parmHcmEmploymentType");
                 var _continuations = _CoCHelperContinuation;
-                if ((_continuations != null) && parmHcmEmploymentTypeList != null && _continuations.Count != 0)
+                if ((_continuations != null) && idi != null && _continuations.Count != 0)
                 {
                     var _runIndex = _continuations.Peek();
-                    if (_runIndex < parmHcmEmploymentTypeList.Count)
+                    if (_runIndex < idi.Count)
                     {
                         // The type list here is named with a doubled Type because the accessor
                         // itself is parmHcmEmploymentType.
                         for (; _runIndex < parmHcmEmploymentTypeTypeList.Count && !(_instance.GetType().Equals(parmHcmEmploymentTypeTypeList[_runIndex])
                         || _instance.GetType().IsSubclassOf(parmHcmEmploymentTypeTypeList[_runIndex])); _runIndex++);
-                        if (_runIndex >= parmHcmEmploymentTypeList.Count)
+                        if (_runIndex >= idi.Count)
                         {
                             /* We have exhausted the list */
                             _continuations.Pop();
@@ -543,11 +543,11 @@ namespace Dynamics.AX.Application
                         {
                             _continuations.Pop();
                             _continuations.Push(_runIndex + 1);
-                            return parmHcmEmploymentTypeList[_runIndex](_instance, _hcmEmploymentType);
+                            return idi[_runIndex](_instance, _hcmEmploymentType);
                         }
                     }
                 }
-                return _instance.CoC_parmHcmEmploymentType(_hcmEmploymentType, _set);
+                return _instance.dvi(_hcmEmploymentType, _set);
             }
 
             /// <summary>
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_parmHcmPositionRetirementDateTime(_hcmPositionRetirementDateTime, _set);
+                return _instance.dvj(_hcmPositionRetirementDateTime, _set);
             }
 
             /// <summary>
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_parmHcmPositionWorkerAssignmentRecId(_hcmPositionWorkerAssignmentRecId, _set);
+                return _instance.dvk(_hcmPositionWorkerAssignmentRecId, _set);
             }
 
             /// <summary>
@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_parmHcmReasonCodeRecId(_hcmReasonCodeRecId, _set);
+                return _instance.dvl(_hcmReasonCodeRecId, _set);
             }
 
             /// <summary>
@@ -679,7 +679,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.CoC_parmHcmWorkerPrimaryPositionEndDate(_hcmWorkerPrimaryPositionEndDate, _set);
+                return _instance.dvm(_hcmWorkerPrimaryPositionEndDate, _set);
             }
         }
     }

@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(arg0, arg1);
                     }
                 }
-                return MPHcmWorkerTransition_Ext.dwj(arg0, arg1);
+                return MPHcmWorkerTransition_Ext.newEndHcmEmployment_original(arg0, arg1);
             }
 
             /// <summary>
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long NextHireHcmWorkerV2(MPHcmWorkerTransition_Ext instance, HcmHireNewWorkerContract arg0)
             {
-                var stack = MPHcmWorkerTransition_Ext.dxq();
+                var stack = MPHcmWorkerTransition_Ext.currentExecutionStack_newHireHcmWorkerV2();
                 if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newHireHcmWorkerV2List != null && stack.Count != 0)
                 {
                     int index;
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(arg0);
                     }
                 }
-                return MPHcmWorkerTransition_Ext.dwk(arg0);
+                return MPHcmWorkerTransition_Ext.newHireHcmWorkerV2_original(arg0);
             }
 
             /// <summary>
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long NextHireHcmWorker(MPHcmWorkerTransition_Ext instance, DirPersonName arg0, string arg1, long arg2, utcdatetime arg3, utcdatetime arg4, utcdatetime arg5, utcdatetime arg6, long arg7, HcmEmploymentType arg8, EmployeeIdIProvider_RU arg9, bool flag1, bool flag2, bool flag3)
             {
-                var stack = MPHcmWorkerTransition_Ext.dxs();
+                var stack = MPHcmWorkerTransition_Ext.currentExecutionStack_newHireHcmWorker();
                 if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newHireHcmWorkerList != null && stack.Count != 0)
                 {
                     int index;
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached once the index reaches the handler count, for example index 4 with four
                 // handlers.
-                return MPHcmWorkerTransition_Ext.dwl(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, flag1, flag2, flag3);
+                return MPHcmWorkerTransition_Ext.newHireHcmWorker_original(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, flag1, flag2, flag3);
             }
 
             /// <summary>
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool NextTerminateHcmWorker(MPHcmWorkerTransition_Ext instance, long arg0, utcdatetime arg1, utcdatetime arg2, long arg3, utcdatetime arg4, bool arg5, HcmWorkerCompBenefitTermination arg6, bool arg7, bool flag1, bool flag2)
             {
-                var stack = MPHcmWorkerTransition_Ext.dxu();
+                var stack = MPHcmWorkerTransition_Ext.currentExecutionStack_newTerminateHcmWorker();
                 if (stack != null && MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.newTerminateHcmWorkerList != null && stack.Count != 0)
                 {
                     int index;
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
                     }
                 }
-                return MPHcmWorkerTransition_Ext.dwm(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, flag1, flag2);
+                return MPHcmWorkerTransition_Ext.newTerminateHcmWorkerWithDefaults(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, flag1, flag2);
             }
 
             /// <summary>
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
                     }
                 }
-                return MPHcmWorkerTransition_Ext.dwn(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
+                return MPHcmWorkerTransition_Ext.newTerminateHcmWorkerWithTasksCore(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
             }
 
             /// <summary>
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(arg0, arg1, arg2);
                     }
                 }
-                return MPHcmWorkerTransition_Ext.dwo(arg0, arg1, arg2);
+                return MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentCore(arg0, arg1, arg2);
             }
 
             /// <summary>
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(arg0);
                     }
                 }
-                return MPHcmWorkerTransition_Ext.dwp(arg0);
+                return MPHcmWorkerTransition_Ext.newUpdateEmploymentV2Core(arg0);
             }
 
             /// <summary>
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(arg0);
                     }
                 }
-                return MPHcmWorkerTransition_Ext.dwq(arg0);
+                return MPHcmWorkerTransition_Ext.newEndEmploymentV2Core(arg0);
             }
 
             [DebuggerHidden]
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when there is no stack, no handler list, an empty stack, or all handlers
                 // have been used; the standard behaviour then runs on the instance.
-                return instance.dwr();
+                return instance.updateHcmEmploymentTermCore();
             }
 
             /// <summary>
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dws();
+                return instance.updateHcmEmploymentTermValidFromBody();
             }
 
             /// <summary>
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dwt();
+                return instance.updateHcmEmploymentTermValidToBody();
             }
 
             /// <summary>
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dwu();
+                return instance.validateEmploymentTermFromDateOverlapBody();
             }
 
             /// <summary>
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dwv();
+                return instance.validateEmploymentTermToDateOverlapBody();
             }
 
             /// <summary>
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                         return handler.Invoke(arg0, arg1, arg2);
                     }
                 }
-                return MPHcmWorkerTransition_Ext.dww(arg0, arg1, arg2);
+                return MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentTermBody(arg0, arg1, arg2);
             }
 
             /// <summary>
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                MPHcmWorkerTransition_Ext.dwy(arg0, arg1);
+                MPHcmWorkerTransition_Ext.endWorkerEmployment(arg0, arg1);
             }
 
             /// <summary>
@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                MPHcmWorkerTransition_Ext.dwz(arg0);
+                MPHcmWorkerTransition_Ext.removeWorkerFutureEmployment(arg0);
             }
         }
     }

@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
                 {
                     nextIndexStack = dxa(@"generateEOSTransaction");
                     nextIndexStack.Push(0);
-                    MPHcmWorkerTransition_ExtCoCHelper.idm(this, _defaultDimension, useDefaults);
+                    MPHcmWorkerTransition_ExtCoCHelper.generateEOSTransaction(this, _defaultDimension, useDefaults);
                 }
                 finally
                 {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                 {
                     nextIndexStack = dxa(@"createHcmEmployment");
                     nextIndexStack.Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.idn(this, _employeeIdProvider, useDefaults);
+                    return MPHcmWorkerTransition_ExtCoCHelper.createHcmEmployment(this, _employeeIdProvider, useDefaults);
                 }
                 finally
                 {
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
                 {
                     nextIndexStack = dxa(@"initNewHcmEmployment");
                     nextIndexStack.Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.ido(this);
+                    return MPHcmWorkerTransition_ExtCoCHelper.initNewHcmEmployment(this);
                 }
                 finally
                 {

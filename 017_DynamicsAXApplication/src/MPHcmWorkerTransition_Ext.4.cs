@@ -37,7 +37,7 @@ using System;
                 {
                     callStack = dxa("endHcmEmployment");
                     callStack.Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.idt(this);
+                    return MPHcmWorkerTransition_ExtCoCHelper.endHcmEmployment(this);
                 }
                 finally
                 {
@@ -147,7 +147,7 @@ using System;
                 {
                     callStack = dxa("hireHcmWorker");
                     callStack.Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.idu(
+                    return MPHcmWorkerTransition_ExtCoCHelper.hireHcmWorker(
                         this,
                         _dirPersonName,
                         _personnelNumber,
@@ -293,7 +293,7 @@ using System;
                 {
                     callStack = dxa("parmHcmEmployment");
                     callStack.Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.idv(this, _value, useValue);
+                    return MPHcmWorkerTransition_ExtCoCHelper.parmHcmEmployment(this, _value, useValue);
                 }
                 finally
                 {
@@ -375,7 +375,7 @@ using System;
                 {
                     callStack = dxa("parmHcmEmploymentDetail");
                     callStack.Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.idw(this, _value, useValue);
+                    return MPHcmWorkerTransition_ExtCoCHelper.parmHcmEmploymentDetail(this, _value, useValue);
                 }
                 finally
                 {
@@ -452,7 +452,7 @@ using System;
                 {
                     callStack = dxa("parmHcmEmploymentLastDayWorked");
                     callStack.Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.idx(this, _value, useValue);
+                    return MPHcmWorkerTransition_ExtCoCHelper.parmHcmEmploymentLastDayWorked(this, _value, useValue);
                 }
                 finally
                 {

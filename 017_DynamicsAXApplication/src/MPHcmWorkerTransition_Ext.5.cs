@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
 				// Push must stay paired with the Pop, or dxb will never run for this name.
 				callStack = dxa("parmHcmEmploymentRecId");
 				callStack.Push(0);
-				return MPHcmWorkerTransition_ExtCoCHelper.idy(this, _value, e);
+				return MPHcmWorkerTransition_ExtCoCHelper.parmHcmEmploymentRecId(this, _value, e);
 			}
 			finally
 			{
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
 				// and the one released on exit will not correspond.
 				callStack = dxa("parmHcmEmploymentType");
 				callStack.Push(0);
-				return MPHcmWorkerTransition_ExtCoCHelper.idz(this, _value, e);
+				return MPHcmWorkerTransition_ExtCoCHelper.parmHcmEmploymentType(this, _value, e);
 			}
 			finally
 			{
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
 				// wrapper still pops the stack.
 				callStack = dxa("parmHcmPositionRetirementDateTime");
 				callStack.Push(0);
-				return MPHcmWorkerTransition_ExtCoCHelper.iea(this, _value, e);
+				return MPHcmWorkerTransition_ExtCoCHelper.parmHcmPositionRetirementDateTime(this, _value, e);
 			}
 			finally
 			{
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = dxa("parmHcmPositionWorkerAssignmentRecId");
 				callStack.Push(0);
-				return MPHcmWorkerTransition_ExtCoCHelper.ieb(this, _value, e);
+				return MPHcmWorkerTransition_ExtCoCHelper.parmHcmPositionWorkerAssignmentRecId(this, _value, e);
 			}
 			finally
 			{
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = dxa("parmHcmReasonCodeRecId");
 				callStack.Push(0);
-				return MPHcmWorkerTransition_ExtCoCHelper.iec(this, _value, e);
+				return MPHcmWorkerTransition_ExtCoCHelper.parmHcmReasonCodeRecId(this, _value, e);
 			}
 			finally
 			{
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = dxa("parmHcmWorkerPrimaryPositionEndDate");
 				callStack.Push(0);
-				return MPHcmWorkerTransition_ExtCoCHelper.ied(this, _value, e);
+				return MPHcmWorkerTransition_ExtCoCHelper.parmHcmWorkerPrimaryPositionEndDate(this, _value, e);
 			}
 			finally
 			{

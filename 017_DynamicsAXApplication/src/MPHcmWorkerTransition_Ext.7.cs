@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
             {
                 // The call-tracking stack lets wrappers re-enter. Tracking stops only when the
                 // outermost call pops its entry.
-                s_methodCallCounter = StartMethodCallTracking("updateHcmEmploymentDetail");
+                s_methodCallCounter = dxa("updateHcmEmploymentDetail");
                 s_methodCallCounter.Push(0);
                 return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentDetail_Chain(this);
             }
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 
                 if (s_methodCallCounter.Count <= 0)
                 {
-                    StopMethodCallTracking("updateHcmEmploymentDetail");
+                    dxb("updateHcmEmploymentDetail");
                 }
             }
         }
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                s_methodCallCounter = StartMethodCallTracking("updateFutureDatedHcmEmploymentDetail");
+                s_methodCallCounter = dxa("updateFutureDatedHcmEmploymentDetail");
                 s_methodCallCounter.Push(0);
                 return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateFutureDatedHcmEmploymentDetail_Chain(this);
             }
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
 
                 if (s_methodCallCounter.Count <= 0)
                 {
-                    StopMethodCallTracking("updateFutureDatedHcmEmploymentDetail");
+                    dxb("updateFutureDatedHcmEmploymentDetail");
                 }
             }
         }
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                s_methodCallCounter = StartMethodCallTracking("updateHcmEmploymentValidFrom");
+                s_methodCallCounter = dxa("updateHcmEmploymentValidFrom");
                 s_methodCallCounter.Push(0);
                 return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentValidFrom_Chain(this);
             }
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
 
                 if (s_methodCallCounter.Count <= 0)
                 {
-                    StopMethodCallTracking("updateHcmEmploymentValidFrom");
+                    dxb("updateHcmEmploymentValidFrom");
                 }
             }
         }
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                s_methodCallCounter = StartMethodCallTracking("updateHcmEmploymentValidTo");
+                s_methodCallCounter = dxa("updateHcmEmploymentValidTo");
                 s_methodCallCounter.Push(0);
                 return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.updateHcmEmploymentValidTo_Chain(this);
             }
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
 
                 if (s_methodCallCounter.Count <= 0)
                 {
-                    StopMethodCallTracking("updateHcmEmploymentValidTo");
+                    dxb("updateHcmEmploymentValidTo");
                 }
             }
         }

@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                     // Each entry pushes one frame onto a per-method stack, so nested or re-entrant
                     // calls can be told apart from the outermost call.
                     currentExecutionStack_newHireHcmWorkerV2().Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.callNewHireHcmWorkerV2(null, _hireNewWorkerContract);
+                    return MPHcmWorkerTransition_ExtCoCHelper.NextHireHcmWorkerV2(null, _hireNewWorkerContract);
                 }
                 finally
                 {
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                         setcurrentExecutionStack_newHireHcmWorker(new System.Collections.Generic.Stack<int>());
                     }
                     currentExecutionStack_newHireHcmWorker().Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.callNewHireHcmWorker(null, _dirPersonName, _personnelNumber, _positionRecId, _positionAssignmentStartDate, _positionAssignmentEndDate, _employmentStartDate, _employmentEndDate, _legalEntityRecId, _hcmEmploymentType, _employeeIdProvider, _useDefaultIfNoExistingCalendar, _useDefaultIfNoExistingHcmEmploymentType, _initEmployeeIdProvider);
+                    return MPHcmWorkerTransition_ExtCoCHelper.NextHireHcmWorker(null, _dirPersonName, _personnelNumber, _positionRecId, _positionAssignmentStartDate, _positionAssignmentEndDate, _employmentStartDate, _employmentEndDate, _legalEntityRecId, _hcmEmploymentType, _employeeIdProvider, _useDefaultIfNoExistingCalendar, _useDefaultIfNoExistingHcmEmploymentType, _initEmployeeIdProvider);
                 }
                 finally
                 {
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                         setcurrentExecutionStack_newTerminateHcmWorker(new System.Collections.Generic.Stack<int>());
                     }
                     currentExecutionStack_newTerminateHcmWorker().Push(0);
-                    return MPHcmWorkerTransition_ExtCoCHelper.callNewTerminateHcmWorker(null, _hcmWorkerRecId, _terminationDate, _hcmPositionRetirementDateTimeLocal, _hcmReasonCodeID, _hcmEmploymentLastDayWorked, _retirePositions, _workerCompBenefitTermination, _allowRehire, _initWorkerCompBenefitTermination, _initAllowRehire);
+                    return MPHcmWorkerTransition_ExtCoCHelper.NextTerminateHcmWorker(null, _hcmWorkerRecId, _terminationDate, _hcmPositionRetirementDateTimeLocal, _hcmReasonCodeID, _hcmEmploymentLastDayWorked, _retirePositions, _workerCompBenefitTermination, _allowRehire, _initWorkerCompBenefitTermination, _initAllowRehire);
                 }
                 finally
                 {
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return newTerminateHcmWorker_original(_hcmWorkerRecId, _terminationDate, _hcmPositionRetirementDateTimeLocal, _hcmReasonCodeID, _hcmEmploymentLastDayWorked, _retirePositions, _workerCompBenefitTermination, _allowRehire, _initWorkerCompBenefitTermination, _initAllowRehire);
+            return newTerminateHcmWorkerWithDefaults(_hcmWorkerRecId, _terminationDate, _hcmPositionRetirementDateTimeLocal, _hcmReasonCodeID, _hcmEmploymentLastDayWorked, _retirePositions, _workerCompBenefitTermination, _allowRehire, _initWorkerCompBenefitTermination, _initAllowRehire);
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]

@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = dxa("endAllLegalCommitments");
                     callStack.Push(0);
-                    return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.idl(this);
+                    return MPHcmWorkerTransition_Ext.MPHcmWorkerTransition_ExtCoCHelper.endAllLegalCommitments(this);
                 }
                 finally
                 {
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return duu();
+                return endAllLegalCommitmentsBody();
             }
         }
 

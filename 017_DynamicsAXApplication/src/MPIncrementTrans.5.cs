@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
-			return CoC_iniFromBenefitWorkerHeader(_currentContractValidTo, _onlyCalculation);
+			return iniFromBenefitWorkerHeaderCore(_currentContractValidTo, _onlyCalculation, false, false);
 		}
 
 		public static XppPrePostDelegate checkTicketAsPerGradeBenefitPostEventHandler;

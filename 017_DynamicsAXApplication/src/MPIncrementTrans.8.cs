@@ -910,7 +910,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.CoC_iniFromBenefitWorkerHeader(_currentContractValidTo, _onlyCalculation);
+                return instance.iniFromBenefitWorkerHeaderCore(_currentContractValidTo, _onlyCalculation, false, false);
             }
 
             [DebuggerHidden]

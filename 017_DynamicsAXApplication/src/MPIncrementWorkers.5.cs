@@ -87,6 +87,47 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        public MPAmtPercentage getAmtPercentage(MPIncrementHeader _header)
+        {
+            return getAmtPercentage(_header, false);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [System.Diagnostics.DebuggerHidden]
+        public MPAmtPercentage getAmtPercentage(
+            MPIncrementHeader _header,
+            bool _useDefaultHeader = true)
+        {
+            if (_useDefaultHeader)
+            {
+                MPIncrementHeader defaultHeader = new MPIncrementHeader();
+                defaultHeader.SetNullCursor();
+                _header = defaultHeader;
+            }
+
+            if (MPIncrementWorkersCoCHelper.getAmtPercentageList.Count <= 0)
+            {
+                return this.getAmtPercentageImpl(_header, _useDefaultHeader);
+            }
+
+            Stack<int> chainStack = null;
+            try
+            {
+                chainStack = xchainHandlerStack("getAmtPercentage");
+                chainStack.Push(0);
+                return MPIncrementWorkersCoCHelper.getAmtPercentageIntercept(this, _header, _useDefaultHeader);
+            }
+            finally
+            {
+                chainStack.Pop();
+                if (chainStack.Count <= 0)
+                {
+                    xchainHandlerStackReset("getAmtPercentage");
+                }
+            }
+        }
+
         public decimal getIncValue(MPIncrementHeader _header)
         {
             return getIncValue(_header, false);

@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
 						return handler( employeeRecId, leaveType, fromDate, address);
 					}
 				}
-				return MPLeaveTrans.getPerioidStartTicketBalanceCore( arg0, arg1, arg2, arg3, flag1, flag2);
+				return MPLeaveTrans.getPerioidStartTicketBalance( arg0, arg1, arg2, arg3);
 			}
 
 			[DebuggerHidden]

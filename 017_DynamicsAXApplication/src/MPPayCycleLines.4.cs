@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
             // value.
             if (MPPayCycleLinesCoCHelper.updatePenaltyLinePostedStatusList.Count <= 0)
             {
-                this.eyq();
+                this.updatePenaltyLinePostedStatusImpl();
                 return;
             }
             Stack<int> callDepth = default;

@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                _instance.eyq();
+                _instance.updatePenaltyLinePostedStatusImpl();
             }
 
             [DebuggerHidden]

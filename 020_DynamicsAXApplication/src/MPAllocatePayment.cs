@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                         binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceSummary, MPAttendanceSummary.__k_Worker_ID), new valueNode(_worker), OperatorEqual);
                         binNode fromDateCondition = PredefinedFunctions.newBinNode(workerCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceSummary, MPAttendanceSummary.__k_TransDate_ID), new valueNode(frDate), OperatorGreaterEqual), OperatorAnd);
                         binNode toDateCondition = PredefinedFunctions.newBinNode(fromDateCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceSummary, MPAttendanceSummary.__k_TransDate_ID), new valueNode(tdate), OperatorLessEqual), OperatorAnd);
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(toDateCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceSummary, MPAttendanceSummary.__k_WorkflowState_ID), new valueNode((int)Workflow_State.Approved), OperatorEqual), OperatorAnd), attendanceSummary);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(toDateCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceSummary, MPAttendanceSummary.__k_WorkflowState_ID), new valueNode((int)MPWorkflowState.Approved), OperatorEqual), OperatorAnd), attendanceSummary);
                         FieldList groupFields = new FieldList();
                         groupFields.Add(MPAttendanceSummary.__k_DimensionDefault_ID, 1);
                         attendanceSummary.Group(groupFields);

@@ -104,13 +104,13 @@ namespace Dynamics.AX.Application
                 posvacline.Find(posvacline.__tablehandle());
                 posvacline.FirstOnly();
                 RALRANORPositionForecastLinesView _local_RALRANORPositionForecastLinesView = posvacline;
-                Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_1 = PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPositionForecastLinesView, RALRANORPositionForecastLinesView.__k_LineCurrentForecast_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(((int)(MPhSforecast.MPActive))), 18);
+                Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_1 = PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPositionForecastLinesView, RALRANORPositionForecastLinesView.__k_LineCurrentForecast_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18);
                 RALRANORPositionForecastLinesView _local_RALRANORPositionForecastLinesView_1 = posvacline;
                 // The forecast year comes from the offer's start date only, so an offer spanning
                 // two years is checked against the year it begins in.
                 Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_2 = PredefinedFunctions.newBinNode(_local_binNode_1, PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPositionForecastLinesView_1, RALRANORPositionForecastLinesView.__k_HeadYear_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Year(this.@callerOffer.ValidFrom)), 18), 13);
                 RALRANORPositionForecastLinesView _local_RALRANORPositionForecastLinesView_2 = posvacline;
-                Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_3 = PredefinedFunctions.newBinNode(_local_binNode_2, PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPositionForecastLinesView_2, RALRANORPositionForecastLinesView.__k_HeadWorkflowSTate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(((int)(MPhsApprovalStates.Approved))), 18), 13);
+                Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_3 = PredefinedFunctions.newBinNode(_local_binNode_2, PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPositionForecastLinesView_2, RALRANORPositionForecastLinesView.__k_HeadWorkflowSTate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(((int)(MPWorkflowState.Approved))), 18), 13);
                 RALRANORPositionForecastLinesView _local_RALRANORPositionForecastLinesView_3 = posvacline;
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_local_binNode_3, PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPositionForecastLinesView_3, RALRANORPositionForecastLinesView.__k_LineGrade_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(this.@callerOffer.GradeId), 18), 13), posvacline);
                 posvacline.EndFind();
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                     posvacline.Find(posvacline.__tablehandle());
                     posvacline.FirstOnly();
                     RALRANORPositionForecastLinesView _local_RALRANORPositionForecastLinesView_4 = posvacline;
-                    Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_5 = PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPositionForecastLinesView_4, RALRANORPositionForecastLinesView.__k_LineCurrentForecast_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(((int)(MPhSforecast.MPActive))), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_5 = PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPositionForecastLinesView_4, RALRANORPositionForecastLinesView.__k_LineCurrentForecast_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18);
                     RALRANORPositionForecastLinesView _local_RALRANORPositionForecastLinesView_5 = posvacline;
                     Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_6 = PredefinedFunctions.newBinNode(_local_binNode_5, PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPositionForecastLinesView_5, RALRANORPositionForecastLinesView.__k_HeadYear_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Year(this.@callerOffer.ValidFrom)), 18), 13);
                     RALRANORPositionForecastLinesView _local_RALRANORPositionForecastLinesView_6 = posvacline;

@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                instance.InsertBase();
+                instance.Insert();
                 return;
             }
             /// <summary>
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.IsBusTripBase();
+                return instance.isBusTrip();
             }
             /// <summary>
             /// Gives isLeave to the next matching handler, or IsLeaveBase when none remains.
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.IsLeaveBase();
+                return instance.isLeave();
             }
             /// <summary>
             /// Gives isLeaveEnc along the chain. The base result is used once no matching handler
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.IsLeaveEncBase();
+                return instance.isLeaveEnc();
             }
             /// <summary>
             /// Gives isLeaveReturn to the next matching handler, ending at IsLeaveReturnBase.
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.IsLeaveReturnBase();
+                return instance.isLeaveReturn();
             }
             /// <summary>
             /// Gives isTicket along the handler chain, falling back to IsTicketBase.
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.IsTicketBase();
+                return instance.isTicket();
             }
             /// <summary>
             /// Gives isWorkflowUserPermittedToEdit to the next matching handler, or to
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.IsWorkflowUserPermittedToEditBase();
+                return instance.isWorkflowUserPermittedToEdit();
             }
             /// <summary>
             /// Runs the modifiedField chain for the given field id. ModifiedFieldBase runs only
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                instance.ModifiedFieldBase(fieldId);
+                instance.modifiedField(fieldId);
                 return;
             }
             /// <summary>
@@ -665,7 +665,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.MPTransactionsSetupBase(forUpdate, defaultFlag);
+                return instance.MPTransactionsSetup(forUpdate, defaultFlag);
             }
             /// <summary>
             /// Gives Name to the next matching handler, or NameBase when the chain is exhausted.

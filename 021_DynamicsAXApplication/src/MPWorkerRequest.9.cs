@@ -782,7 +782,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 {
-                    return instance.dld ( ) ;
+                    return instance.ValidatePeriodImpl ( ) ;
                 }
             }
             /// <summary>

@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                     this.getTitle();
                     if (!String.IsNullOrEmpty(this.RequestId))
                     {
-                        this.PeriodicNature = SDSPeriodicRequest.find(this.RequestId).PeriodicNature;
+                        this.PeriodicNature = (DRABETROPeriodicRequestNature)SDSPeriodicRequest.find(this.RequestId).PeriodicNature;
                         this.UserDefinedPeriod = this.getSubmissionPeriod();
                         // The non-user-defined period is just the calendar year of the request
                         // date.
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                     if ((!String.IsNullOrEmpty(this.RequestId)) && TrueFalseHelper.TrueFalse(this.Worker))
                     {
                         drabetroPeriodicRequest = SDSPeriodicRequest.find(this.RequestId);
-                        if ((((TrueFalseHelper.TrueFalse(drabetroPeriodicRequest) && (drabetroPeriodicRequest.PeriodicNature == DRABETROPeriodicRequestNature.Calculative)) && (drabetroPeriodicRequest.ThirdPartyTransReferenceType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition)) && (drabetroPeriodicRequest.AmountInputType == DRABETROAmountInputType.By_Days)) && TrueFalseHelper.TrueFalse(this.PeriodicNumOfDays))
+                        if ((((TrueFalseHelper.TrueFalse(drabetroPeriodicRequest) && ((DRABETROPeriodicRequestNature)drabetroPeriodicRequest.PeriodicNature == DRABETROPeriodicRequestNature.Calculative)) && (drabetroPeriodicRequest.ThirdPartyTransReferenceType == Dynamics.AX.Application.ExtensibleEnumValues.SDSThirdPartyTransReferenceType_Values.Addition)) && ((DRABETROAmountInputType)drabetroPeriodicRequest.AmountInputType == DRABETROAmountInputType.By_Days)) && TrueFalseHelper.TrueFalse(this.PeriodicNumOfDays))
                         {
                             // The monthly value is read for a single day, using RequestDate as
                             // both the from and the to date.
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                         drabetroPeriodicRequest = SDSPeriodicRequest.find(this.RequestId);
                         // Unlike the days path, this path also requires a non-empty calculation id
                         // before pricing.
-                        if (((((TrueFalseHelper.TrueFalse(drabetroPeriodicRequest) && (drabetroPeriodicRequest.PeriodicNature == DRABETROPeriodicRequestNature.Calculative)) && (drabetroPeriodicRequest.ThirdPartyTransReferenceType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition)) && (drabetroPeriodicRequest.AmountInputType == DRABETROAmountInputType.By_Hour)) && TrueFalseHelper.TrueFalse(this.PeriodicNumOfHours)) && (!String.IsNullOrEmpty(drabetroPeriodicRequest.dispThirdPartyRefCalculationId())))
+                        if (((((TrueFalseHelper.TrueFalse(drabetroPeriodicRequest) && ((DRABETROPeriodicRequestNature)drabetroPeriodicRequest.PeriodicNature == DRABETROPeriodicRequestNature.Calculative)) && (drabetroPeriodicRequest.ThirdPartyTransReferenceType == Dynamics.AX.Application.ExtensibleEnumValues.SDSThirdPartyTransReferenceType_Values.Addition)) && ((DRABETROAmountInputType)drabetroPeriodicRequest.AmountInputType == DRABETROAmountInputType.By_Hour)) && TrueFalseHelper.TrueFalse(this.PeriodicNumOfHours)) && (!String.IsNullOrEmpty(drabetroPeriodicRequest.dispThirdPartyRefCalculationId())))
                         {
                             this.AmountTotal = MPCalculations.find(drabetroPeriodicRequest.dispThirdPartyRefCalculationId()).GetValuePerMonth(this.Worker, this.RequestDate, this.RequestDate);
                             // Daily rate divided by the worker's working hours for the request

@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
 						chainStack.Push(i);
 					}
 				}
-				instance.kvd(_fieldId);
+				instance.modifiedField_stub(_fieldId);
 			}
 
 			[DebuggerHidden]
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 						chainStack.Push(i);
 					}
 				}
-				return instance.kve();
+				return instance.getLastPreapprovalRequestForPeriod_stub();
 			}
 
 			[DebuggerHidden]
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
 						chainStack.Push(i);
 					}
 				}
-				return instance.kvf();
+				return instance.checkPreApprovalRequired_stub();
 			}
 
 			[DebuggerHidden]
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
 						chainStack.Push(i);
 					}
 				}
-				instance.kvg();
+				instance.calculatePeriodicAmounts_stub();
 			}
 
 			[DebuggerHidden]

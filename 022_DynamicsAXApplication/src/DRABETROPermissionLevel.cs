@@ -4,5 +4,7 @@ namespace Dynamics.AX.Application
     public enum DRABETROPermissionLevel
     {
         TeamLeader,
+        Approver,
+        User,
     }
 }

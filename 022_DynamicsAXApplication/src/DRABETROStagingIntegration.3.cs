@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
 										// Workers requests are not posted by this method.
 										if (DRABETROParameters.find().PostPeriodicPayment != NoYes.No)
 										{
-											postTransactionGroup(mPWorkerGroupTransaction);
+											SDSStagingIntegration.postTransactionGroup(mPWorkerGroupTransaction);
 										}
 									}
 								}
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
 										// unconverted.
 										if (DRABETROParameters.find().PostPeriodicPayment != NoYes.No)
 										{
-											postTransaction(mPWorkerTransHeader);
+											SDSStagingIntegration.postTransaction(mPWorkerTransHeader);
 										}
 									}
 									else

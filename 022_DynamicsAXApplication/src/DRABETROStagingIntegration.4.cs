@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                                 if (DRABETROParameters.find().PostLoan != NoYes.No)
                                 {
                                     //@DRABETRO Post loan if Paramers 
-                                    postTransaction(workerTransHeader);
+                                    SDSStagingIntegration.postTransaction(workerTransHeader);
                                 }
                                 loanRequest.convertLoanReqToTransEmail(loanRequest);
                             }

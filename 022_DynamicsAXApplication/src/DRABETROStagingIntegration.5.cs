@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
 								{
 									if (DRABETROParameters.find().PostOvertime != NoYes.No)
 									{
-										postTransaction(mPWorkerTransHeader);
+										SDSStagingIntegration.postTransaction(mPWorkerTransHeader);
 									}
 									drabeTroExcuseRequest.convertOverTimeReqToTransEmail(drabeTroExcuseRequest);
 								}
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				DRABETROStagingIntegration.fux(_refRecid, a);
+				SDSStagingIntegration.convertOverTimeExcuseReqToCompensatory(_refRecid, a);
 			}
 		}
 		

@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
 
 			if (!hasExtension)
 			{
-				DRABETROStagingIntegration.fvi();
+				SDSStagingIntegration.payslip_New();
 				;
 				return;
 			}

@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                 
                 // The base logic is reached when the chain is used up or when no chain is set up
                 // at all.
-                DRABETROStagingIntegration.fuz();
+                DRABETROStagingIntegration.dependentInfo_Version2();
             }
             
             [DebuggerHidden]
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                DRABETROStagingIntegration.fva();
+                DRABETROStagingIntegration.dependentInfo_Version3();
             }
             
             [DebuggerHidden]
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                DRABETROStagingIntegration.fvb();
+                SDSStagingIntegration.identification();
             }
             
             [DebuggerHidden]
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                 
                 // The base logic gets the original arguments, the same values a handler would have
                 // received.
-                return DRABETROStagingIntegration.fvc(arg0, arg1);
+                return SDSStagingIntegration.fvc(arg0, arg1);
             }
             
             [DebuggerHidden]
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return DRABETROStagingIntegration.fvd(arg0);
+                return SDSStagingIntegration.Inquiry_Loan_Original(arg0);
             }
             
             [DebuggerHidden]
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                return DRABETROStagingIntegration.fve(arg0);
+                return SDSStagingIntegration.fve(arg0);
             }
             
             [DebuggerHidden]
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                DRABETROStagingIntegration.fvi();
+                SDSStagingIntegration.payslip_New();
             }
             
             [DebuggerHidden]
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                DRABETROStagingIntegration.fvj();
+                SDSStagingIntegration.fvj();
             }
             
             [DebuggerHidden]
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                 
                 // Posting falls to the base logic with the record as received when no handler
                 // remains.
-                DRABETROStagingIntegration.fvk(arg0);
+                SDSStagingIntegration.fvk(arg0);
             }
         }
         

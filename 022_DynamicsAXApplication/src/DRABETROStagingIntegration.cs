@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                     }
                     allowanceDeductionInfo.BenefitId = EdtHelper.GetEdtStringTruncated(mPBenefitWorkerAssignment.MPBenefitId, "DRABETROBenefitId");
                     allowanceDeductionInfo.Description = EdtHelper.GetEdtStringTruncated(mPBenefitWorkerAssignment.Description, "Description");
-                    allowanceDeductionInfo.BenefitsType = ((DRABETROBenefitsType)(Global.enum2int(MPBenefits.find(mPBenefitWorkerAssignment.MPBenefitId).MPBenefitNature)));
+                    allowanceDeductionInfo.BenefitsType = ((SDSBenefitsType)(Global.enum2int(MPBenefits.find(mPBenefitWorkerAssignment.MPBenefitId).MPBenefitNature)));
                     allowanceDeductionInfo.RefRecVersionId = mPBenefitWorkerAssignment.recVersion;
                     allowanceDeductionInfo.doUpdate();
                     updatedCount++;
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                     {
                         drabeTroAllowanceDeductionInfo.Amount = mPBenefitWorkerAssignment.MonthlyValue();
                     }
-                    drabeTroAllowanceDeductionInfo.BenefitsType = ((DRABETROBenefitsType)(Global.enum2int(MPBenefits.find(mPBenefitWorkerAssignment.MPBenefitId).MPBenefitNature)));
+                    drabeTroAllowanceDeductionInfo.BenefitsType = ((SDSBenefitsType)(Global.enum2int(MPBenefits.find(mPBenefitWorkerAssignment.MPBenefitId).MPBenefitNature)));
                     drabeTroAllowanceDeductionInfo.RefRecVersionId = mPBenefitWorkerAssignment.recVersion;
                     drabeTroAllowanceDeductionInfo.RefRecId = mPBenefitWorkerAssignment.RecId;
                     drabeTroAllowanceDeductionInfo.Insert();
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
         {
             if ((DRABETROStagingIntegration.DRABETROStagingIntegrationCoCHelper.bankInfoList.Count <= 0))
             {
-                fuj();
+                SDSStagingIntegration.bankInfo();
                 return;
             }
             try

@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application
                         domainNamePreHandler(xppPrePostArgs);
                 }
 
-                returnValue = xUserIfoDRABETRO_Extension.findAlias(false, AXUserId).networkDomain;
+                returnValue = xUserIfoSDS_Extension.findAlias(false, AXUserId).networkDomain;
 
                 if (domainNamePostHandler != null)
                 {

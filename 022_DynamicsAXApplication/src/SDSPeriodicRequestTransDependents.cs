@@ -48,6 +48,9 @@ namespace Dynamics.AX.Application
         public static readonly int __k_SDSPeriodicRequestTrans_ID;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static readonly int __k_DRABETROPeriodicRequestTrans_ID;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_EducationLevel_ID;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -140,6 +143,7 @@ namespace Dynamics.AX.Application
                 __k_Budgeted_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransDependentsId, "Budgeted");
                 __k_ContractType_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransDependentsId, "ContractType");
                 __k_SDSPeriodicRequestTrans_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransDependentsId, "SDSPeriodicRequestTrans");
+                __k_DRABETROPeriodicRequestTrans_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransDependentsId, "DRABETROPeriodicRequestTrans");
                 __k_EducationLevel_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransDependentsId, "EducationLevel");
                 __k_EducationPeriod_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransDependentsId, "EducationPeriod");
                 __k_Balance_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransDependentsId, "Balance");
@@ -276,6 +280,19 @@ namespace Dynamics.AX.Application
             set
             {
                 this.FieldSet(value, __k_SDSPeriodicRequestTrans_ID);
+            }
+        }
+        
+        public long DRABETROPeriodicRequestTrans
+        {
+            get
+            {
+                return (long)this.Field(__k_DRABETROPeriodicRequestTrans_ID);
+            }
+            
+            set
+            {
+                this.FieldSet(value, __k_DRABETROPeriodicRequestTrans_ID);
             }
         }
         

@@ -12,6 +12,7 @@ public partial class SDSPeriodicRequestTransWorkers : Common
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]public static readonly int __k_Amount_ID;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]public static readonly int __k_Budgeted_ID;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]public static readonly int __k_SDSPeriodicRequestTrans_ID;
+    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]public static readonly int __k_DRABETROPeriodicRequestTrans_ID;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]public static readonly int __k_NoOfDays_ID;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]public static readonly int __k_Balance_ID;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]public static readonly int __k_NonUserDefinedPeriod_ID;
@@ -70,6 +71,7 @@ public partial class SDSPeriodicRequestTransWorkers : Common
             __k_Amount_ID = PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransWorkersId, "Amount");
             __k_Budgeted_ID = PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransWorkersId, "Budgeted");
             __k_SDSPeriodicRequestTrans_ID = PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransWorkersId, "SDSPeriodicRequestTrans");
+            __k_DRABETROPeriodicRequestTrans_ID = PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransWorkersId, "DRABETROPeriodicRequestTrans");
             __k_NoOfDays_ID = PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransWorkersId, "NoOfDays");
             __k_Balance_ID = PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransWorkersId, "Balance");
             __k_NonUserDefinedPeriod_ID = PredefinedFunctions.Fieldname2id(__k_SDSPeriodicRequestTransWorkersId, "NonUserDefinedPeriod");
@@ -152,6 +154,17 @@ public partial class SDSPeriodicRequestTransWorkers : Common
         set
         {
             this.FieldSet(value, __k_SDSPeriodicRequestTrans_ID);
+        }
+    }
+    public long DRABETROPeriodicRequestTrans
+    {
+        get
+        {
+            return (long) this.Field(__k_DRABETROPeriodicRequestTrans_ID);
+        }
+        set
+        {
+            this.FieldSet(value, __k_DRABETROPeriodicRequestTrans_ID);
         }
     }
     public int NoOfDays

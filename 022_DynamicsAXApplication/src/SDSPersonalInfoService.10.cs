@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
 	                        // beyond Count, which sends any nested call to the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.getMyTeamList(_personnelNumber);
+	                        return instance.getMyTeamListImpl(_personnelNumber);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.getMyTeamList(_personnelNumber);
+	            return instance.getMyTeamListImpl(_personnelNumber);
 			}
 			
 	        /// <summary>
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
 	                        // original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.getNotificationList(_priNotificationID, _ssoWorkerStatus, _language, _parmValidate);
+	                        return instance.getNotificationListImpl(_priNotificationID, _ssoWorkerStatus, _language, _parmValidate);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.getNotificationList(_priNotificationID, _ssoWorkerStatus, _language, _parmValidate);
+	            return instance.getNotificationListImpl(_priNotificationID, _ssoWorkerStatus, _language, _parmValidate);
 			}
 			
 	        /// <summary>
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
 	                        // original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.getPersonPhoto(_personnelNumber);
+	                        return instance.getPersonPhotoImpl(_personnelNumber);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.getPersonPhoto(_personnelNumber);
+	            return instance.getPersonPhotoImpl(_personnelNumber);
 			}
 			
 	        /// <summary>
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 	                        // original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.getQRVcard_EmploymentVerification(_workerPersonnelNumber, _language, _companyId, _parmValidate);
+	                        return instance.getQRVcard_EmploymentVerificationImpl(_workerPersonnelNumber, _language, _companyId, _parmValidate);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.getQRVcard_EmploymentVerification(_workerPersonnelNumber, _language, _companyId, _parmValidate);
+	            return instance.getQRVcard_EmploymentVerificationImpl(_workerPersonnelNumber, _language, _companyId, _parmValidate);
 			}
 			
 	        /// <summary>
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
 	                        // The parked top sends nested calls to the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.getEmploymentVerification(_workerPersonnelNumber, _language, _companyId, _parmValidate);
+	                        return instance.getEmploymentVerificationImpl(_workerPersonnelNumber, _language, _companyId, _parmValidate);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.getEmploymentVerification(_workerPersonnelNumber, _language, _companyId, _parmValidate);
+	            return instance.getEmploymentVerificationImpl(_workerPersonnelNumber, _language, _companyId, _parmValidate);
 			}
 			
 	        /// <summary>
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
 	                        // Re-entry now reaches the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.updateNotificationReadToUnread(_requestID, _language);
+	                        return instance.updateNotificationReadToUnreadImpl(_requestID, _language);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.updateNotificationReadToUnread(_requestID, _language);
+	            return instance.updateNotificationReadToUnreadImpl(_requestID, _language);
 			}
 			
 	        /// <summary>
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
 	                        // The parked top routes re-entry to the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.updateNotificationUnreadToRead(_requestID, _language);
+	                        return instance.updateNotificationUnreadToReadImpl(_requestID, _language);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.updateNotificationUnreadToRead(_requestID, _language);
+	            return instance.updateNotificationUnreadToReadImpl(_requestID, _language);
 			}
 			
 	        /// <summary>
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
 	                        // Re-entry reaches the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.getAllEmployees(_language);
+	                        return instance.getAllEmployeesImpl(_language);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.getAllEmployees(_language);
+	            return instance.getAllEmployeesImpl(_language);
 			}
 			
 	        /// <summary>
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
 	                        // The parked top routes re-entry to the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.getJobInfoDetails(_workerPersonnelNumber, _language, _companyId, _parmValidate);
+	                        return instance.getJobInfoDetailsImpl(_workerPersonnelNumber, _language, _companyId, _parmValidate);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.getJobInfoDetails(_workerPersonnelNumber, _language, _companyId, _parmValidate);
+	            return instance.getJobInfoDetailsImpl(_workerPersonnelNumber, _language, _companyId, _parmValidate);
 			}
 			
 	        /// <summary>
@@ -941,7 +941,7 @@ namespace Dynamics.AX.Application
 	                        // Re-entry reaches the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.createSubmitInformation(_personnumber, _language, _ifresignation, _lastworkingdate, _reasoncodby, _reasondesc, _parmValidate);
+	                        return instance.createSubmitInformationCore(_personnumber, _language, _ifresignation, _lastworkingdate, _reasoncodby, _reasondesc, _parmValidate);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -969,7 +969,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.createSubmitInformation(_personnumber, _language, _ifresignation, _lastworkingdate, _reasoncodby, _reasondesc, _parmValidate);
+	            return instance.createSubmitInformationCore(_personnumber, _language, _ifresignation, _lastworkingdate, _reasoncodby, _reasondesc, _parmValidate);
 			}
 			
 	        /// <summary>
@@ -1006,7 +1006,7 @@ namespace Dynamics.AX.Application
 	                        // Re-entry reaches the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.getReasonCode_lookup(_language, _lookupData, _parmValidate);
+	                        return instance.getReasonCode_lookupCore(_language, _lookupData, _parmValidate);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -1029,7 +1029,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.getReasonCode_lookup(_language, _lookupData, _parmValidate);
+	            return instance.getReasonCode_lookupCore(_language, _lookupData, _parmValidate);
 			}
 			
 	        /// <summary>
@@ -1067,7 +1067,7 @@ namespace Dynamics.AX.Application
 	                        // Re-entry reaches the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.createJoiningInformation(_personnumber, _language, _joiningdate, _location, _joiningprocess, _parmValidate);
+	                        return instance.createJoiningInformationImpl(_personnumber, _language, _joiningdate, _location, _joiningprocess, _parmValidate);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -1093,7 +1093,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.createJoiningInformation(_personnumber, _language, _joiningdate, _location, _joiningprocess, _parmValidate);
+	            return instance.createJoiningInformationImpl(_personnumber, _language, _joiningdate, _location, _joiningprocess, _parmValidate);
 			}
 			
 	        /// <summary>
@@ -1129,7 +1129,7 @@ namespace Dynamics.AX.Application
 	                        // Re-entry reaches the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.storiesLine(_priStoryId, _ssoWorkerStatus);
+	                        return instance.storiesLineImpl(_priStoryId, _ssoWorkerStatus);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -1152,7 +1152,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.storiesLine(_priStoryId, _ssoWorkerStatus);
+	            return instance.storiesLineImpl(_priStoryId, _ssoWorkerStatus);
 			}
 			
 	        /// <summary>
@@ -1189,7 +1189,7 @@ namespace Dynamics.AX.Application
 	                        // Re-entry reaches the original.
 	                        callStack.Push(nextSpecializedPOSetLevel);
 	                        // we reached the bottom of CoC chain and we need to invoke current now which calls the original method 
-	                        return instance.getMyTeamList_V2(_personnelNumber);
+	                        return instance.getMyTeamList_V2Impl(_personnelNumber);
 	                    }
 	
 	                    // Invoke the next method set in the CoC list of derived classes 
@@ -1211,7 +1211,7 @@ namespace Dynamics.AX.Application
 	
 	            // Invoke original method which should happen at end of CoC chain
 	            // This call internally has got information about the method call level
-	            return instance.getMyTeamList_V2(_personnelNumber);
+	            return instance.getMyTeamList_V2Impl(_personnelNumber);
 			}
 			
 	        /// <summary>
@@ -1279,5 +1279,176 @@ namespace Dynamics.AX.Application
 	            return instance.getEmployeeDirectory(_language, _teamType, _parmPage, _rowFromNo, _searchText, _parmValidate, _isListSelected, _isIconSelected);
 			}
 		}
+
+        /// <summary>
+        /// Runs getPersonPhoto through its chain-of-command extensions when any are registered, else its body.
+        /// </summary>
+        [DebuggerHidden]
+        public virtual DRABETROPersonPhotoData getPersonPhoto(long _personnelNumber)
+        {
+            if (SDSPersonalInfoServiceCoCHelper.getPersonPhotoList.Count > 0)
+            {
+                Stack<int> depth = GetCallStackForMethod("getPersonPhoto");
+                try
+                {
+                    depth.Push(0);
+                    return SDSPersonalInfoServiceCoCHelper.mel(this, _personnelNumber);
+                }
+                finally
+                {
+                    depth.Pop();
+                    if (depth.Count <= 0)
+                    {
+                        RemoveCallStackForMethod("getPersonPhoto");
+                    }
+                }
+            }
+            return getPersonPhotoImpl(_personnelNumber);
+        }
+
+        /// <summary>
+        /// The worker's photo (the worker given by record id) in a person photo contract.
+        /// </summary>
+        public DRABETROPersonPhotoData getPersonPhotoImpl(long _personnelNumber)
+        {
+            DRABETROPersonPhotoData personPhotoData = new DRABETROPersonPhotoData();
+            personPhotoData.parmPersonPhoto(SDSGlobal.getPhoto(_personnelNumber), false);
+            return personPhotoData;
+        }
+
+        /// <summary>
+        /// Runs getQRVcard_EmploymentVerification through its chain-of-command extensions when any are registered, else its body.
+        /// </summary>
+        [DebuggerHidden]
+        public virtual SDSEmploymentVerification_VCardDC getQRVcard_EmploymentVerification(long _workerRecid, string _dataAreaId, string _LanguageId, bool _parmValidate = true)
+        {
+            if (SDSPersonalInfoServiceCoCHelper.getQRVcard_EmploymentVerificationList.Count > 0)
+            {
+                Stack<int> depth = GetCallStackForMethod("getQRVcard_EmploymentVerification");
+                try
+                {
+                    depth.Push(0);
+                    return SDSPersonalInfoServiceCoCHelper.mem(this, _workerRecid, _dataAreaId, _LanguageId, _parmValidate);
+                }
+                finally
+                {
+                    depth.Pop();
+                    if (depth.Count <= 0)
+                    {
+                        RemoveCallStackForMethod("getQRVcard_EmploymentVerification");
+                    }
+                }
+            }
+            return getQRVcard_EmploymentVerificationImpl(_workerRecid, _dataAreaId, _LanguageId, _parmValidate);
+        }
+
+        /// <summary>
+        /// The QR vCard of the employment verification: the worker's photo with the worker's
+        /// employment verification.
+        /// </summary>
+        public SDSEmploymentVerification_VCardDC getQRVcard_EmploymentVerificationImpl(long _workerRecid, string _dataAreaId, string _LanguageId, bool _parmValidate = true)
+        {
+            return SDSEmploymentVerification_VCardDC.getEmploymentVerification_VCard(this.getPersonPhoto(_workerRecid), this.getEmploymentVerification(_workerRecid, _dataAreaId, _LanguageId, _parmValidate));
+        }
+
+        /// <summary>
+        /// Runs getEmploymentVerification through its chain-of-command extensions when any are registered, else its body.
+        /// </summary>
+        [DebuggerHidden]
+        public virtual SDSEmploymentVerificationDC getEmploymentVerification(long _workerRecid, string _dataAreaId, string _LanguageId, bool _parmValidate = true)
+        {
+            if (SDSPersonalInfoServiceCoCHelper.getEmploymentVerificationList.Count > 0)
+            {
+                Stack<int> depth = GetCallStackForMethod("getEmploymentVerification");
+                try
+                {
+                    depth.Push(0);
+                    return SDSPersonalInfoServiceCoCHelper.men(this, _workerRecid, _dataAreaId, _LanguageId, _parmValidate);
+                }
+                finally
+                {
+                    depth.Pop();
+                    if (depth.Count <= 0)
+                    {
+                        RemoveCallStackForMethod("getEmploymentVerification");
+                    }
+                }
+            }
+            return getEmploymentVerificationImpl(_workerRecid, _dataAreaId, _LanguageId, _parmValidate);
+        }
+
+        /// <summary>
+        /// The employment verification of the worker (given by record id) from the worker's active
+        /// employment in the given company.
+        /// </summary>
+        public SDSEmploymentVerificationDC getEmploymentVerificationImpl(long _workerRecid, string _dataAreaId, string _LanguageId, bool _parmValidate = true)
+        {
+            _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
+            _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
+            ((Info)GetInfologVar()).language(_LanguageId);
+            if (!MPGlobal.checkESSConfigurationKey())
+            {
+                throw XppExceptions.Throw((int)AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528")));
+            }
+            using (IDisposable companyScope = PredefinedFunctions.changecompany(_dataAreaId))
+            {
+                return SDSEmploymentVerificationDC.newTableFromRecord(HcmEmployment.getActiveEmploymentsByWorker(_workerRecid));
+            }
+        }
+
+        /// <summary>
+        /// Runs updateNotificationReadToUnread through its chain-of-command extensions when any are registered, else its body.
+        /// </summary>
+        [DebuggerHidden]
+        public virtual SDSServiceMessageDC updateNotificationReadToUnread(string _notificationId, string _dataAreaId)
+        {
+            if (SDSPersonalInfoServiceCoCHelper.updateNotificationReadToUnreadList.Count > 0)
+            {
+                Stack<int> depth = GetCallStackForMethod("updateNotificationReadToUnread");
+                try
+                {
+                    depth.Push(0);
+                    return SDSPersonalInfoServiceCoCHelper.meo(this, _notificationId, _dataAreaId);
+                }
+                finally
+                {
+                    depth.Pop();
+                    if (depth.Count <= 0)
+                    {
+                        RemoveCallStackForMethod("updateNotificationReadToUnread");
+                    }
+                }
+            }
+            return updateNotificationReadToUnreadImpl(_notificationId, _dataAreaId);
+        }
+
+        /// <summary>
+        /// Marks a read notification as unread again: the reverse of updateNotificationUnreadToRead.
+        /// </summary>
+        public SDSServiceMessageDC updateNotificationReadToUnreadImpl(string _notificationId, string _dataAreaId)
+        {
+            DRABETRONotifications notify = new DRABETRONotifications();
+            string message = LabelHelper.GetLabel("SDS", "@SDS392");
+            _notificationId = EdtHelper.GetEdtStringTruncated(_notificationId, "SDSNotificationId");
+            _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
+            if (!MPGlobal.checkESSConfigurationKey())
+            {
+                throw XppExceptions.Throw((int)AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528")));
+            }
+            PredefinedFunctions.ttsbegin();
+            notify.Find(notify.__tablehandle());
+            notify.ForUpdate();
+            binNode byRecId = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(notify, PredefinedFunctions.Fieldname2id(notify.__tablehandle(), "RecId")), new valueNode(PredefinedFunctions.str2int64(_notificationId)), 18);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(byRecId, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(notify, DRABETRONotifications.__k_IsRead_ID), new valueNode(1), 18), 13), notify);
+            notify.EndFind();
+            if (TrueFalseHelper.TrueFalse(notify.RecId))
+            {
+                notify.IsRead = NoYes.No;
+                notify.Update();
+                message = LabelHelper.GetLabel("SDS", "@SDS393");
+            }
+            PredefinedFunctions.ttscommit();
+            return SDSServiceMessageDC.newTableFromRecord(message);
+        }
 	}
 }

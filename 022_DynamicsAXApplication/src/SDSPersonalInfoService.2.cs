@@ -426,9 +426,9 @@ namespace Dynamics.AX.Application
 
                     // The three flags are computed with the company data area passed in
                     // explicitly, as well as inside the changed company context.
-                    ioPrintJoiningConfirmation = SDSGlobal.checkJoiningConfirmation(_workerRecid, CompanyInfoDataArea);
-                    showManualJoiningConfirmation = SDSGlobal.checkJobConfirmation(_workerRecid, CompanyInfoDataArea);
-                    showManualJobConfirmation = SDSGlobal.showPrintJoiningConfirmation(_workerRecid, CompanyInfoDataArea);
+                    ioPrintJoiningConfirmation = SDSGlobal.checkJoiningConfirmation(_workerRecid, CompanyInfoDataArea) ? NoYes.Yes : NoYes.No;
+                    showManualJoiningConfirmation = SDSGlobal.checkJobConfirmation(_workerRecid, CompanyInfoDataArea) ? NoYes.Yes : NoYes.No;
+                    showManualJobConfirmation = SDSGlobal.showPrintJoiningConfirmation(_workerRecid, CompanyInfoDataArea) ? NoYes.Yes : NoYes.No;
                 }
 
                 // Argument order must match the parameter order of getPersonalInfo exactly, since

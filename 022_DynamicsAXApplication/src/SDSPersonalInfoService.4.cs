@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
 				{
 					stack = this.GetCallStackForMethod("uploadWorkerImage");
 					stack.Push(0);
-					result = SDSPersonalInfoService.SDSPersonalInfoServiceCoCHelper.mes(this, _workerRecid, _imageBase64, _dataAreaId, _languageId, _useDefaultLanguageId);
+					result = SDSPersonalInfoService.SDSPersonalInfoServiceCoCHelper.uploadWorkerImage_ext(this, _workerRecid, _imageBase64, _dataAreaId, _languageId, _useDefaultLanguageId);
 				}
 				finally
 				{
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
 				{
 					stack = this.GetCallStackForMethod("uploadSignatureImage");
 					stack.Push(0);
-					result = SDSPersonalInfoService.SDSPersonalInfoServiceCoCHelper.met(this, _workerRecid, _imageBase64, _dataAreaId, _languageId, _useDefaultLanguageId);
+					result = SDSPersonalInfoService.SDSPersonalInfoServiceCoCHelper.uploadSignatureImage_ext(this, _workerRecid, _imageBase64, _dataAreaId, _languageId, _useDefaultLanguageId);
 				}
 				finally
 				{

@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
 				depth.Push(0);
 				try
 				{
-					return SDSPersonalInfoServiceCoCHelper.meu(
+					return SDSPersonalInfoServiceCoCHelper.deleteSignature_ext(
 					this
 					,_workerRecid,_imageBase64,_dataAreaId,_languageId,a
 					);
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
 				depth.Push(0);
 				try
 				{
-					return SDSPersonalInfoServiceCoCHelper.mev(
+					return SDSPersonalInfoServiceCoCHelper.deleteWorkerImage_ext(
 					this
 					,_workerRecid,_imageBase64,_dataAreaId,_languageId,a
 					);
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
 				depth.Push(0);
 				try
 				{
-					return SDSPersonalInfoServiceCoCHelper.mew(
+					return SDSPersonalInfoServiceCoCHelper.createSubmitInformation_ext(
 					this
 					,_workerRecid,_comment,_confirmJob,_requestDate,_dataAreaid,_LanguageId,a
 					);
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				return cqw(_workerRecid,_comment,_confirmJob,_requestDate,_dataAreaid,_LanguageId,a);
+				return createSubmitInformationCore(_workerRecid,_comment,_confirmJob,_requestDate,_dataAreaid,_LanguageId,a);
 			}
 		}
 	}

@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
                 _LanguageId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 // Sets the infolog language so that the label texts in the errors and messages
                 // below are produced in the caller's language.
-                Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar().language(_LanguageId);
+                ((Info)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_LanguageId);
                 // Every call fails with a fault when the ESS configuration key is off. The same
                 // check guards the reason-code lookup.
                 if (MPGlobal.checkESSConfigurationKey() == false)
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
                 _hcmReasonCode = new global::Dynamics.AX.Application.HcmReasonCode();
                 _dataAreaid = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
-                Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar().language(_LanguageId);
+                ((Info)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_LanguageId);
                 if (MPGlobal.checkESSConfigurationKey() == false)
                 {
                     throw global::Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(((int)(AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4865"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4528")))));
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
             // EndMethod fires once.
             if (global::Dynamics.AX.Application.SDSPersonalInfoService.SDSPersonalInfoServiceCoCHelper.createJoiningInformationList.Count <= 0)
             {
-                return createJoiningInformationCore(_workerRecid, _comment, _requestDate, _dataAreaid, _LanguageId, a);
+                return createJoiningInformationImpl(_workerRecid, _comment, _requestDate, _dataAreaid, _LanguageId, a);
             }
             System.Collections.Generic.Stack<int> callStack = null;
             try

@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = ____cocExecuteBlock("storiesLine");
+                    stack = GetCallStackForMethod("storiesLine");
                     stack.Push(0);
                     return SDSPersonalInfoServiceCoCHelper.storiesLine(this, _workerRecid, _dataAreaId);
 
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        ____cocExecuteBlockCheck("storiesLine");
+                        RemoveCallStackForMethod("storiesLine");
                     }
                 }
             }
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = ____cocExecuteBlock("getMyTeamList_V2");
+                    stack = GetCallStackForMethod("getMyTeamList_V2");
                     stack.Push(0);
                     return SDSPersonalInfoServiceCoCHelper.getMyTeamList_V2(this, _managerWorkerRecId);
 
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        ____cocExecuteBlockCheck("getMyTeamList_V2");
+                        RemoveCallStackForMethod("getMyTeamList_V2");
                     }
                 }
             }

@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
           Stack<int> stack = default(Stack<int>);
           try
           {
-            stack = this.putInMethodArgsStack("deleteAllNotification");
+            stack = this.GetCallStackForMethod("deleteAllNotification");
             stack.Push(0);
             return SDSPersonalInfoServiceCoCHelper.mdw(this, _workerRecid, _dataAreaId);
           }
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
             stack.Pop();
             if (stack.Count <= 0)
             {
-              this.removeFromMethodArgsStack("deleteAllNotification");
+              this.RemoveCallStackForMethod("deleteAllNotification");
             }
           }
         }
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
           Stack<int> stack = default(Stack<int>);
           try
           {
-            stack = this.putInMethodArgsStack("deleteNotification");
+            stack = this.GetCallStackForMethod("deleteNotification");
             stack.Push(0);
             return SDSPersonalInfoServiceCoCHelper.mdx(this, _notificationId, _dataAreaId);
           }
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
             stack.Pop();
             if (stack.Count <= 0)
             {
-              this.removeFromMethodArgsStack("deleteNotification");
+              this.RemoveCallStackForMethod("deleteNotification");
             }
           }
         }
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
           Stack<int> stack = default(Stack<int>);
           try
           {
-            stack = this.putInMethodArgsStack("deleteNotificationOption");
+            stack = this.GetCallStackForMethod("deleteNotificationOption");
             stack.Push(0);
             return SDSPersonalInfoServiceCoCHelper.mdy(this, _workerRecid, _dateFilter);
           }
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
             stack.Pop();
             if (stack.Count <= 0)
             {
-              this.removeFromMethodArgsStack("deleteNotificationOption");
+              this.RemoveCallStackForMethod("deleteNotificationOption");
             }
           }
         }
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
           Stack<int> stack = default(Stack<int>);
           try
           {
-            stack = this.putInMethodArgsStack("getAddress");
+            stack = this.GetCallStackForMethod("getAddress");
             stack.Push(0);
             return SDSPersonalInfoServiceCoCHelper.mdz(this, _dirPartyPostalAddressView);
           }
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
             stack.Pop();
             if (stack.Count <= 0)
             {
-              this.removeFromMethodArgsStack("getAddress");
+              this.RemoveCallStackForMethod("getAddress");
             }
           }
         }

@@ -586,11 +586,11 @@ namespace Dynamics.AX.Application
                 MPWorkerShiftAssignment workerShiftAssignment;
                 workerShiftAssignment = MPWorkerShiftAssignment.FindByWorkerAndDate(this.Worker, this.FromDate);
                 bool ret = true;
-                if ((shiftType.ShiftNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSShiftNature_Values.Shift
+                if ((shiftType.ShiftNature == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROShiftNature_Values.Shift
                         && (EqualHelper.Equal(this.FromDate, Global.dateNull()) || EqualHelper.Equal(this.ToDate, Global.dateNull())))
-                    || (shiftType.ShiftNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSShiftNature_Values.Swap
-                        && ((shiftType.ShiftSwapNature == SDSShiftSwapNature.CompleteShiftSwap && (EqualHelper.Equal(this.OldOffDate, Global.dateNull()) || EqualHelper.Equal(this.NewOffDate, Global.dateNull())))
-                            || (shiftType.ShiftSwapNature == SDSShiftSwapNature.WorkingDayToTimeOff && (EqualHelper.Equal(this.FromDate, Global.dateNull()) || EqualHelper.Equal(this.ToDate, Global.dateNull()))))))
+                    || (shiftType.ShiftNature == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROShiftNature_Values.Swap
+                        && (((SDSShiftSwapNature)shiftType.ShiftSwapNature == SDSShiftSwapNature.CompleteShiftSwap && (EqualHelper.Equal(this.OldOffDate, Global.dateNull()) || EqualHelper.Equal(this.NewOffDate, Global.dateNull())))
+                            || ((SDSShiftSwapNature)shiftType.ShiftSwapNature == SDSShiftSwapNature.WorkingDayToTimeOff && (EqualHelper.Equal(this.FromDate, Global.dateNull()) || EqualHelper.Equal(this.ToDate, Global.dateNull()))))))
                 {
                     ret = ret && Global.checkFailed(LabelHelper.GetLabel("MPL", "@MPL9316"));
                 }

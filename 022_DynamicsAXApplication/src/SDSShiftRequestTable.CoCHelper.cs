@@ -43,18 +43,20 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Body of insert: writes the record.
+        /// Body of insert: the licence check of the worker, as the request tables' update does, then the write.
         /// </summary>
         public void lev()
         {
+            SDSGlobal.ulc(this.RequestedWorker);
             base.insert();
         }
 
         /// <summary>
-        /// Body of update: writes the record.
+        /// Body of update: the licence check of the worker, then the write.
         /// </summary>
         public void lew()
         {
+            SDSGlobal.ulc(this.RequestedWorker);
             base.update();
         }
 

@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
             // no call-depth stack is set up.
             if (SDSStagingIntegrationCoCHelper.Inquiry_TransactionList.Count <= 0)
             {
-                return fvf(_workerRecid, _inquiryType);
+                return DRABETROStagingIntegration.fvf(_workerRecid, _inquiryType);
             }
 
             try

@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                     payslipNew.PayCode                    = EdtHelper.GetEdtStringTruncated(lines.PayCode, "SDSPayCode");
                     payslipNew.PayGroup                   = EdtHelper.GetEdtStringTruncated(paycycles.PayGroup, "SDSPayGroup");
                     payslipNew.PaymentType                = lines.TransTypes;
-                    payslipNew.SourceType                 = SDSGlobal.getSourceType(payslipNew.PaymentType);
+                    payslipNew.SourceType                 = (DRABETROPaySlipSourceType)SDSGlobal.getSourceType(payslipNew.PaymentType);
                     payslipNew.FromDate                   = paycycles.FromDate;
                     payslipNew.ToDate                     = paycycles.ToDate;
                     payslipNew.Worker                     = paycycleWorkersLocal.Worker;
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
                     insertPayslip.PayCode                       = EdtHelper.GetEdtStringTruncated(lines.PayCode, "SDSPayCode");
                     insertPayslip.PayGroup                      = EdtHelper.GetEdtStringTruncated(paycycles.PayGroup, "SDSPayGroup");
                     insertPayslip.PaymentType                   = lines.TransTypes;
-                    insertPayslip.SourceType                    = SDSGlobal.getSourceType(insertPayslip.PaymentType);
+                    insertPayslip.SourceType                    = (DRABETROPaySlipSourceType)SDSGlobal.getSourceType(insertPayslip.PaymentType);
                     insertPayslip.FromDate                  = paycycles.FromDate;
                     insertPayslip.ToDate                    = paycycles.ToDate;
                     insertPayslip.Worker                    = paycycleWorkersLocal.Worker;

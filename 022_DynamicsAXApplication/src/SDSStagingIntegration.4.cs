@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
             // call-depth tracking is needed.
             if (SDSStagingIntegrationCoCHelper.convertVisaReqToTransList.Count <= 0)
             {
-                convertVisaReqToTransBody(_refRecId, useDefaults);
+                fus(_refRecId, useDefaults);
                 return;
             }
 

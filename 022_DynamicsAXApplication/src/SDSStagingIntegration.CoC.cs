@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                         stack.Push(it);
                     }
                 }
-                return SDSStagingIntegration.fvf(_workerRecid, _inquiryType);
+                return DRABETROStagingIntegration.fvf(_workerRecid, _inquiryType);
             }
 
             [DebuggerHidden]
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                         stack.Push(it);
                     }
                 }
-                SDSStagingIntegration.convertVisaReqToTransBody(_refRecId, useDefaults);
+                SDSStagingIntegration.fus(_refRecId, useDefaults);
             }
 
             [DebuggerHidden]

@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application
             }
 
             // A non-empty helper list for parmPosition_id sends the call through nrb; otherwise it
-            // goes to iaf.
+            // goes to parmPosition_idImpl.
             if (global::Dynamics.AX.Application.sdsPersonalInfoDC.sdsPersonalInfoDCCoCHelper.parmPosition_idList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> closureDepth = default;
@@ -818,7 +818,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return this.iaf(_position_id, a);
+            return this.parmPosition_idImpl(_position_id, a);
         }
 
 

@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
             Stack<int> callChain = null;
             try
             {
-                callChain = getCallChainStack("parmAddress_Address");
+                callChain = ibr("parmAddress_Address");
                 callChain.Push(0);
                 return sdsPersonalInfoDCCoCHelper.invokeParmAddress_Address(this, _address_Address, useDefault);
             }
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
                 callChain.Pop();
                 if (callChain.Count <= 0)
                 {
-                    removeCallChainStack("parmAddress_Address");
+                    ibs("parmAddress_Address");
                 }
             }
         }
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
             Stack<int> callChain = null;
             try
             {
-                callChain = getCallChainStack("parmAddress_City");
+                callChain = ibr("parmAddress_City");
                 callChain.Push(0);
                 return sdsPersonalInfoDCCoCHelper.invokeParmAddress_City(this, _address_City, useDefault);
             }
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
                 callChain.Pop();
                 if (callChain.Count <= 0)
                 {
-                    removeCallChainStack("parmAddress_City");
+                    ibs("parmAddress_City");
                 }
             }
         }

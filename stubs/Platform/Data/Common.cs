@@ -175,6 +175,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return null;
         }
 
+        // A relation accessor: without a record it reads the related table, with one it links it and gives it back.
+        public Common setLink(string relatedTableName)
+        {
+            return this.relatedTable(relatedTableName);
+        }
+
+        public Common setLink(string relatedTableName, Common relatedRecord)
+        {
+            return relatedRecord;
+        }
+
         public void setFieldValue(string fieldName, object value)
         {
             this.FieldSet(value, DbTables.FieldId(this.tableId, fieldName));
@@ -331,6 +342,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        // The model's code calls reread in the lower-case X++ spelling as well.
+        public void reread()
+        {
+            this.Reread();
+        }
+
         public Common orig()
         {
             Common copy = this.makeRecord();
@@ -404,6 +421,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public Common GetMapTable()
         {
             return this;
+        }
+
+        private CommonPrivateCache privateCache;
+
+        // The cache of typed map-table records a generated orig()/data() uses.
+        public CommonPrivateCache getPrivateCache()
+        {
+            if (privateCache == null)
+            {
+                privateCache = new CommonPrivateCache();
+            }
+            return privateCache;
         }
 
         public Common GetConcreteTable()
@@ -1545,6 +1574,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public void ValidTimeState(Date from, Date to, int mode)
+        {
+            DbStore.SetValidTime(DbValidTime.Range(from, to));
+        }
+
+        public void ValidTimeState(Date from, Date to)
         {
             DbStore.SetValidTime(DbValidTime.Range(from, to));
         }

@@ -253,10 +253,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return dataSources.Count;
         }
 
-        public virtual FormDataSource[] rootFormDataSources()
+        public virtual List rootFormDataSources()
         {
             EnsureBuilt();
-            return dataSources.ToArray();
+            List list = new List(Types.Class);
+            foreach (FormDataSource ds in dataSources) list.addEnd(ds);
+            return list;
         }
 
         /// <summary>The id of the named control; a name the form's code asks for but its class did not reveal gets a plain control.</summary>
@@ -505,6 +507,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual bool controlMethodOverload(bool _overload)
         {
             return _overload;
+        }
+
+        // The object whose methods stand in for the controls' methods (headless: only kept).
+        private object controlMethodOverloadObjectValue;
+
+        public virtual object controlMethodOverloadObject(object _object)
+        {
+            controlMethodOverloadObjectValue = _object;
+            return controlMethodOverloadObjectValue;
         }
 
         public virtual string parmPrevCompanyId()

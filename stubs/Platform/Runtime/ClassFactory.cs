@@ -28,5 +28,13 @@ namespace Dynamics.AX.Application
         {
             return (FormRun)ReflectionCallHelper.MakeNewFormObj("", args);
         }
+
+        private static readonly SysGlobalCache sessionGlobalCache = new SysGlobalCache();
+
+        // The cache shared by the whole session.
+        public SysGlobalCache globalCache()
+        {
+            return sessionGlobalCache;
+        }
     }
 }

@@ -33,5 +33,15 @@ namespace Dynamics.AX.Application
             get { return System.Convert.ToInt32(this.Field(__k_isVirtual_ID) ?? 0); }
             set { this.FieldSet(value, __k_isVirtual_ID); }
         }
+
+        public static DataArea find(string _id)
+        {
+            DataArea dataArea = new DataArea();
+            dataArea.Find(dataArea.__tablehandle());
+            dataArea.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dataArea, __k_id_ID), new valueNode(_id), 18), dataArea);
+            dataArea.EndFind();
+            return dataArea;
+        }
     }
 }

@@ -54,5 +54,41 @@ namespace Dynamics.AX.Application
             }
             return false;
         }
+
+        // The party's primary postal address; an empty buffer when there is none.
+        public static LogisticsPostalAddress primaryPostalAddress(long _partyRecId)
+        {
+            return DirParty.findPostalAddressByRole(_partyRecId);
+        }
+
+        // The party's primary contact of the given type (e-mail, phone, URL ...); an empty buffer when there is none.
+        public static LogisticsElectronicAddress primaryElectronicAddress(long _partyRecId, LogisticsElectronicAddressMethodType _type)
+        {
+            DirPartyLocation partyLocation = new DirPartyLocation();
+            partyLocation.Find(partyLocation.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(partyLocation, DirPartyLocation.__k_Party_ID), new valueNode(_partyRecId), 18), partyLocation);
+            partyLocation.EndFind();
+            while (partyLocation.RecId != 0)
+            {
+                LogisticsElectronicAddress address = new LogisticsElectronicAddress();
+                address.Find(address.__tablehandle());
+                address.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(address, LogisticsElectronicAddress.__k_Location_ID), new valueNode(partyLocation.Location), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(address, LogisticsElectronicAddress.__k_Type_ID), new valueNode((int)_type), 18), 13),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(address, LogisticsElectronicAddress.__k_IsPrimary_ID), new valueNode((int)NoYes.Yes), 18), 13), address);
+                address.EndFind();
+                if (address.RecId != 0)
+                {
+                    return address;
+                }
+                if (!partyLocation.Next())
+                {
+                    break;
+                }
+            }
+            return new LogisticsElectronicAddress();
+        }
     }
 }

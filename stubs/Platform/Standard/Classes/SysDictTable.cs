@@ -40,6 +40,17 @@ namespace Dynamics.AX.Application
             return PredefinedFunctions.Fieldid2name(this.Id(), _fieldId);
         }
 
+        // The field's and the table's names as the database holds them.
+        public string Fieldname(int _fieldId, DbBackend _backend)
+        {
+            return this.Fieldname(_fieldId).ToUpperInvariant();
+        }
+
+        public string Name(DbBackend _backend)
+        {
+            return this.Name().ToUpperInvariant();
+        }
+
         // The stand-in holds no labels: a table's label is its name.
         public string Label()
         {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
             return LabelHelper.GetLabel(null, _labelId);
         }
 
-        public static string labelId2String2(string _labelId, string _languageId)
+        public static string labelId2String2(string _labelId, string _languageId = null)
         {
             return LabelHelper.GetLabel(null, _labelId);
         }

@@ -49,5 +49,11 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_Name_ID); }
             set { this.FieldSet(value, __k_Name_ID); }
         }
+
+        // The description (name) of the dimension value this row shows.
+        public string dimensionDiscription()
+        {
+            return DimensionAttributeValue.findByDimensionAttributeAndEntityInst(this.DimensionAttributeId, this.EntityInstance).getName();
+        }
     }
 }

@@ -145,9 +145,11 @@ namespace Dynamics.AX.Application
             return System.Convert.ToString(this.BackingField(1), System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        public long getEntityInstance()
+        // The backing record itself (an empty buffer of Common when the attribute has no backing table).
+        public Common getEntityInstance()
         {
-            return this.EntityInstance;
+            DimensionAttribute attribute = global::Dynamics.AX.Application.DimensionAttribute.find(this.DimensionAttribute);
+            return Backing(attribute, PredefinedFunctions.Fieldname2id(attribute.BackingEntityType, "RecId"), this.EntityInstance) ?? new Common();
         }
     }
 }

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class SysReferenceTableLookup : SysTableLookupBase
+    public partial class SysReferenceTableLookup : SysTableLookup
     {
         public static SysReferenceTableLookup newParameters(int _tableId, FormReferenceControl _callingControl, bool _useLookupValue = true)
         {

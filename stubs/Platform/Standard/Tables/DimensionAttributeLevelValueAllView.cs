@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DimensionAttributeLevelValueAllViewId = PredefinedFunctions.Tablename2id("DimensionAttributeLevelValueAllView");
         public static readonly int __k_DisplayValue_ID = PredefinedFunctions.Fieldname2id(__k_DimensionAttributeLevelValueAllViewId, "DisplayValue");
         public static readonly int __k_ValueCombinationRecId_ID = PredefinedFunctions.Fieldname2id(__k_DimensionAttributeLevelValueAllViewId, "ValueCombinationRecId");
+        public static readonly int __k_DimensionAttributeValue_ID = PredefinedFunctions.Fieldname2id(__k_DimensionAttributeLevelValueAllViewId, "DimensionAttributeValue");
 
         public DimensionAttributeLevelValueAllView() : base(__k_DimensionAttributeLevelValueAllViewId) { }
 
@@ -26,6 +27,12 @@ namespace Dynamics.AX.Application
         {
             get { return (long)this.Field(__k_ValueCombinationRecId_ID); }
             set { this.FieldSet(value, __k_ValueCombinationRecId_ID); }
+        }
+
+        public long DimensionAttributeValue
+        {
+            get { return System.Convert.ToInt64(this.Field(__k_DimensionAttributeValue_ID) ?? 0L); }
+            set { this.FieldSet(value, __k_DimensionAttributeValue_ID); }
         }
     }
 }

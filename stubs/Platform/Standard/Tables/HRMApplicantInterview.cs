@@ -14,6 +14,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_End_ID = PredefinedFunctions.Fieldname2id(__k_HRMApplicantInterviewId, "End");
         public static readonly int __k_status_ID = PredefinedFunctions.Fieldname2id(__k_HRMApplicantInterviewId, "status");
         public static readonly int __k_interviewLocation_ID = PredefinedFunctions.Fieldname2id(__k_HRMApplicantInterviewId, "interviewLocation");
+        public static readonly int __k_interviewDate_ID = PredefinedFunctions.Fieldname2id(__k_HRMApplicantInterviewId, "interviewDate");
 
         public HRMApplicantInterview() : base(__k_HRMApplicantInterviewId) { }
 
@@ -55,6 +56,12 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_interviewLocation_ID); }
             set { this.FieldSet(value, __k_interviewLocation_ID); }
+        }
+
+        public Date interviewDate
+        {
+            get { return (Date)this.Field(__k_interviewDate_ID); }
+            set { this.FieldSet(value, __k_interviewDate_ID); }
         }
 
         public delegate void __n3c4a1879515ee6ff1f7caed7(HRMApplicantInterview _this, int _fieldId);

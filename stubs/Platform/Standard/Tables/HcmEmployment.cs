@@ -118,6 +118,23 @@ namespace Dynamics.AX.Application
             return employment;
         }
 
+        // The worker's employment valid at that moment, in any legal entity.
+        public static HcmEmployment getActiveEmploymentsByWorker(long _worker, utcdatetime _asOfDateTime)
+        {
+            HcmEmployment employment = new HcmEmployment();
+            Common.ValidTimeState(_asOfDateTime, _asOfDateTime, 0);
+            employment.Search(employment.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, __k_Worker_ID), new valueNode(_worker), 18), employment);
+            while (employment.NextRec())
+            {
+                if (employment.ValidFrom.ValueUtc <= _asOfDateTime.ValueUtc && (employment.ValidTo.IsNull || employment.ValidTo.ValueUtc >= _asOfDateTime.ValueUtc))
+                {
+                    return employment;
+                }
+            }
+            return new HcmEmployment();
+        }
+
         // The ISO country codes of the legal entities (parties) the worker has an employment in.
         public static Set getISOCountryCodesForWorker(long _worker)
         {

@@ -41,5 +41,15 @@ namespace Dynamics.AX.Application
             get { return (utcdatetime)this.Field(__k_ValidTo_ID); }
             set { this.FieldSet(value, __k_ValidTo_ID); }
         }
+
+        // A term's period is valid when it does not end before it starts.
+        public static bool validateEmploymentTermDate(utcdatetime _validFrom, utcdatetime _validTo)
+        {
+            if (_validTo.ValueUtc < _validFrom.ValueUtc)
+            {
+                return Global.checkFailed("The employment term ends before it starts.");
+            }
+            return true;
+        }
     }
 }

@@ -41,5 +41,17 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_ApplicationId_ID); }
             set { this.FieldSet(value, __k_ApplicationId_ID); }
         }
+
+        // The position of the onboarded employee as of the date: the assignment in force then, else the nearest later one.
+        public long findRegardingEmployeePosition(BusinessProcessType _processType, Date _date)
+        {
+            utcdatetime asOf = DateTimeUtil.newDateTime(_date, 0);
+            HcmPositionWorkerAssignment assignment = HcmPositionWorkerAssignment.getActivePositionWorkerAssignment(this.OnboardedEmployee, asOf);
+            if (assignment.RecId == 0)
+            {
+                assignment = HcmPositionWorkerAssignment.getNearestFutureDatedPositionAssignment(this.OnboardedEmployee, asOf);
+            }
+            return assignment.Position;
+        }
     }
 }

@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_HcmPersonImageId = PredefinedFunctions.Tablename2id("HcmPersonImage");
         public static readonly int __k_Person_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonImageId, "Person");
         public static readonly int __k_Image_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonImageId, "Image");
+        public static readonly int __k_SignatureImage_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonImageId, "SignatureImage");
 
         public HcmPersonImage() : base(__k_HcmPersonImageId) { }
 
@@ -26,6 +27,12 @@ namespace Dynamics.AX.Application
         {
             get { return (object[])this.Field(__k_Image_ID); }
             set { this.FieldSet(value, __k_Image_ID); }
+        }
+
+        public object[] SignatureImage
+        {
+            get { return (object[])this.Field(__k_SignatureImage_ID); }
+            set { this.FieldSet(value, __k_SignatureImage_ID); }
         }
 
         public static HcmPersonImage findByPerson(long _person, bool _forUpdate = false)

@@ -70,5 +70,17 @@ namespace Dynamics.AX.Application
         {
             return HcmPositionDetail.findByPosition(this.RecId).Description;
         }
+
+        // The title id of the position now.
+        public string title()
+        {
+            return HcmTitle.find(HcmPositionDetail.findByPosition(this.RecId).Title).TitleId;
+        }
+
+        // The id of the position this one reports to now, empty when none.
+        public string reportsToPosition()
+        {
+            return HcmPosition.find(HcmPosition.getReportsToPosition(this.RecId)).PositionId;
+        }
     }
 }

@@ -42,6 +42,29 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_ValidTo_ID); }
         }
 
+        // Whole months the worker has held the position: from the start of the assignment to its end, or to today
+        // while it is still open.
+        public int monthsInPosition()
+        {
+            System.DateTime from = DateTimeUtil.date(this.ValidFrom);
+            System.DateTime to = DateTimeUtil.date(DateTimeUtil.getSystemDateTime());
+            System.DateTime end = DateTimeUtil.date(this.ValidTo);
+            if (this.RecId == 0)
+            {
+                return 0;
+            }
+            if (end < to)
+            {
+                to = end;
+            }
+            int months = (to.Year - from.Year) * 12 + to.Month - from.Month;
+            if (to.Day < from.Day)
+            {
+                months--;
+            }
+            return months < 0 ? 0 : months;
+        }
+
         public static HcmPositionWorkerAssignment find(long _recId, bool _forUpdate = false)
         {
             HcmPositionWorkerAssignment record = new HcmPositionWorkerAssignment();

@@ -171,5 +171,11 @@ namespace Dynamics.AX.Application
         {
             return HcmEmployment.getFutureEmploymentsByWorker(this.RecId, DateTimeUtil.utcNow());
         }
+
+        // The search name (name alias) of the worker's person.
+        public string searchName()
+        {
+            return DirPartyTable.findRec(this.Person).NameAlias;
+        }
     }
 }

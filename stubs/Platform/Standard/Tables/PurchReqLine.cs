@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_PurchReqLineId = PredefinedFunctions.Tablename2id("PurchReqLine");
         public static readonly int __k_PurchReqTable_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqLineId, "PurchReqTable");
+        public static readonly int __k_LineAmount_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqLineId, "LineAmount");
 
         public PurchReqLine() : base(__k_PurchReqLineId) { }
 
@@ -19,6 +20,12 @@ namespace Dynamics.AX.Application
         {
             get { return (long)this.Field(__k_PurchReqTable_ID); }
             set { this.FieldSet(value, __k_PurchReqTable_ID); }
+        }
+
+        public decimal LineAmount
+        {
+            get { return (decimal)this.Field(__k_LineAmount_ID); }
+            set { this.FieldSet(value, __k_LineAmount_ID); }
         }
     }
 }

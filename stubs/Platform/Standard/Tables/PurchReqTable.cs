@@ -7,11 +7,32 @@ namespace Dynamics.AX.Application
     public partial class PurchReqTable : Common
     {
         public static readonly int __k_PurchReqTableId = PredefinedFunctions.Tablename2id("PurchReqTable");
+        public static readonly int __k_PurchReqId_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "PurchReqId");
 
         public PurchReqTable() : base(__k_PurchReqTableId) { }
 
         public override Common makeRecord() { return new PurchReqTable(); }
 
         public override int __tablehandle() { return __k_PurchReqTableId; }
+
+        public string PurchReqId
+        {
+            get { return (string)this.Field(__k_PurchReqId_ID); }
+            set { this.FieldSet(value, __k_PurchReqId_ID); }
+        }
+
+        public static PurchReqTable findPurchReqId(string _purchReqId, bool _forUpdate = false)
+        {
+            PurchReqTable record = new PurchReqTable();
+            if (!string.IsNullOrEmpty(_purchReqId))
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_PurchReqId_ID), new valueNode(_purchReqId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
     }
 }

@@ -194,5 +194,21 @@ namespace Dynamics.AX.Application
         {
             return this.UserId;
         }
+
+        // The date the work item was put in its queue: the day it was created, when it sits in a queue; no date otherwise.
+        public Date queueAssignedDate(WorkflowWorkItemTable _workItem)
+        {
+            return _workItem.Queue != 0 ? DateTimeUtil.date(_workItem.createdDateTime) : default(Date);
+        }
+
+        // Whom the work item is associated with: the name of its queue when it sits in one, else the user it is assigned to.
+        public string association(WorkflowWorkItemTable _workItem)
+        {
+            if (_workItem.Queue != 0)
+            {
+                return WorkflowStandInEngine.FindFirst(new WorkflowWorkItemQueue(), DbTables.RecIdField, _workItem.Queue).Name;
+            }
+            return _workItem.UserId;
+        }
     }
 }

@@ -5,5 +5,6 @@ namespace Microsoft.Dynamics.AX.Metadata.MetaModel
     {
         public string Name { get; set; }
         public string DelegateMenuItem { get; set; }
+        public System.Collections.Generic.List<AxWorkflowOutcome> Outcomes { get; } = new System.Collections.Generic.List<AxWorkflowOutcome>();
     }
 }

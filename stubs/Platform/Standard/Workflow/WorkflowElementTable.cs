@@ -47,6 +47,11 @@ namespace Dynamics.AX.Application
             return WorkflowStandInEngine.FindFirst(new WorkflowElementTable(), __k_ElementId_ID, _elementId);
         }
 
+        public WorkflowConfigOutcome getElementOutcomes()
+        {
+            return WorkflowConfigOutcome.newElement(this);
+        }
+
         public static WorkflowElementTable findRecId(long _recId)
         {
             return WorkflowStandInEngine.FindFirst(new WorkflowElementTable(), DbTables.RecIdField, _recId);

@@ -37,9 +37,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Value_ID); }
         }
 
-        public int DataType
+        public string DataType
         {
-            get { return (int)this.Field(__k_DataType_ID); }
+            get { return (string)this.Field(__k_DataType_ID); }
             set { this.FieldSet(value, __k_DataType_ID); }
         }
 
