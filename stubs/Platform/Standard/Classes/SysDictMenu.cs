@@ -5,15 +5,9 @@ namespace Dynamics.AX.Application
 
     public partial class SysDictMenu : XppObjectBase
     {
-        private string menuItemName;
-        private MenuItemType menuItemType;
-
         public static SysDictMenu newMenuItem(string _menuItemName, MenuItemType _menuItemType)
         {
-            SysDictMenu menu = new SysDictMenu();
-            menu.menuItemName = _menuItemName;
-            menu.menuItemType = _menuItemType;
-            return menu;
+            return new SysDictMenu();
         }
 
         // The session may run every menu item (no security roles in the stand-in).

@@ -1,14 +1,11 @@
 // Stand-in for the host platform: the kernel's DLL, a handle to a native library by name. The stand-in runs
-// headless and loads no native library; the handle only carries the name.
+// headless and loads no native library.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     public partial class DLL : XppObjectBase
     {
-        private readonly string name;
-
         public DLL(string _name)
         {
-            this.name = _name;
         }
     }
 }
