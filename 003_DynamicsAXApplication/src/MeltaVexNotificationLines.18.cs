@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// Static-style dispatch for "attachDynamicEmailDocuments". Extensions run in list
-            /// order with no type filter, and the base is dwq.
+            /// order with no type filter, and the base is defaultImplAttachDynamicEmailDocuments.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static void fuy(MeltaVexNotificationLines instance, long arg0, MeltaVexNotificationLinesAttachments arg1, long arg2)
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                dwq(arg0, arg1, arg2);
+                defaultImplAttachDynamicEmailDocuments(arg0, arg1, arg2);
             }
 
             [System.Diagnostics.DebuggerHidden]

@@ -878,7 +878,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return RALRANORTransferTrans.__getValuesFromGradeBenefit(_gradeBenefits, _refRecId, _payrollEndDate, _range, _validate);
+                return RALRANORTransferTrans.egj(_gradeBenefits, _refRecId, _payrollEndDate, _range, _validate);
             }
 
             /// <summary>

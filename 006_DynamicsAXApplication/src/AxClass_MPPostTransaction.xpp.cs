@@ -782,6 +782,41 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
+        public void bof()
+        {
+            bool useManagedSessionState = false;
+            XppPrePostArgs args = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_MPPostTransaction.xpp", @"Dynamics.AX.Application.MPPostTransaction::run", 0xb0);
+                useManagedSessionState = ManagedSessionState.EnterPublisherScope("class:MPPostTransaction.run", 1, "Brivanor");
+                if ((runPreHandler != null) || (runPostHandler != null))
+                {
+                    args = new XppPrePostArgs(this);
+                    if (runPreHandler != null)
+                    {
+                        runPreHandler(args);
+                    }
+                }
+                // The base class posts nothing itself: each posting class (pay cycle, opening
+                // balance, accrual adjustment ...) overrides run and posts through postSubLedger.
+                if (runPostHandler != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    runPostHandler(args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_MPPostTransaction.xpp", @"Dynamics.AX.Application.MPPostTransaction::run", 0xb0);
+                if (useManagedSessionState)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:MPPostTransaction.run", 1, "Brivanor");
+                }
+            }
+        }
+
+        [DebuggerHidden]
         public override bool runsImpersonated()
         {
             if (MPPostTransactionCoCHelper.runsImpersonatedList.Count > 0)

@@ -393,6 +393,35 @@ namespace Dynamics.AX.Application
         /// <param name = "_benefit">XML argument</param>
         /// <param name = "_worker">XML argument</param>
         /// <param name = "_date">XML argument</param>
+        /// <summary>
+        /// Body of isTransactionAwaited: whether the worker has a periodic payment of the benefit,
+        /// started on or before the date and made by a worker transaction, that is not paid yet.
+        /// </summary>
+        public static bool fce([In] MPBenefits _benefit, [In] long _worker, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date)
+        {
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPPeriodicPaymentHeader.xpp", @"Dynamics.AX.Application.MPPeriodicPaymentHeader::isTransactionAwaited", 330);
+                MPPeriodicPaymentHeader header = new MPPeriodicPaymentHeader();
+                header.Search(header.__tablehandle());
+                binNode workerBenefit = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, __k_Worker_ID), new valueNode(_worker), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, __k_MPBenefitId_ID), new valueNode(_benefit.MPBenefitId), 18), 13);
+                binNode byTransaction = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, __k_StartPeriod_ID), new valueNode(_date), 17), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, __k_RefWorkerTransaction_ID), new valueNode(0L), 19), 13);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerBenefit, byTransaction, 13), header);
+                while (header.NextRec())
+                {
+                    if (header.isPaid() == NoYes.No)
+                    {
+                        return true;
+                    }
+                }
+                return false;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxTable_MPPeriodicPaymentHeader.xpp", @"Dynamics.AX.Application.MPPeriodicPaymentHeader::isTransactionAwaited", 330);
+            }
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         public static bool isTransactionAwaited([In] MPBenefits _benefit, [In] long _worker, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date)
         {
@@ -419,7 +448,7 @@ namespace Dynamics.AX.Application
             else
             {
                 // With no extension registered, the implementation is called directly.
-                return Dynamics.AX.Application.MPPeriodicPaymentHeader.isTransactionAwaitedImpl(_benefit, _worker, _date);
+                return Dynamics.AX.Application.MPPeriodicPaymentHeader.fce(_benefit, _worker, _date);
             }
         }
 

@@ -1673,6 +1673,51 @@ namespace Dynamics.AX.Application
             }
         }
         
+        /// <summary>
+        /// Body of run: when the group transaction passes its checks, posts every unposted
+        /// worker transaction of the group in one transaction and notifies the worker.
+        /// </summary>
+        public void byu()
+        {
+            XppPrePostArgs prePostArgs = null;
+            bool inPublisherScope = false;
+            try
+            {
+                traceEnter("run", 560u);
+                inPublisherScope = enterPublisherScope("run");
+                if (runPreHandler != null || runPostHandler != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (runPreHandler != null)
+                    {
+                        runPreHandler.Invoke(prePostArgs);
+                    }
+                }
+                
+                if (this.validateGrpTransaction())
+                {
+                    PredefinedFunctions.ttsbegin();
+                    this.PostGrpLines();
+                    PredefinedFunctions.ttscommit();
+                    this.notifyWorker();
+                }
+                
+                if (runPostHandler != null)
+                {
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    runPostHandler.Invoke(prePostArgs);
+                }
+            }
+            finally
+            {
+                traceExit("run", 560u);
+                if (inPublisherScope)
+                {
+                    leavePublisherScope("run");
+                }
+            }
+        }
+        
         public bool runsImpersonatedImpl()
         {
             XppPrePostArgs prePostArgs = null;

@@ -456,6 +456,58 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
+        /// Body of run: when the transaction passes its checks, posts the header (or the line) in
+        /// one transaction, then updates the attendance summary and sends the unpaid leave
+        /// notification.
+        /// </summary>
+        public void eds()
+        {
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool flag = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_MPPostEmplTransaction.xpp", "Dynamics.AX.Application.MPPostEmplTransaction::run", 560u);
+                flag = ManagedSessionState.EnterPublisherScope("class:MPPostEmplTransaction.run", 1, "Brivanor");
+                if (runPreEvent != null || runPostEvent != null)
+                {
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (runPreEvent != null)
+                    {
+                        runPreEvent(prePostArgs);
+                    }
+                }
+                if (this.validateTransaction())
+                {
+                    PredefinedFunctions.ttsbegin();
+                    if (headerPosting != NoYes.No)
+                    {
+                        this.postHeader();
+                    }
+                    else
+                    {
+                        this.postLine();
+                    }
+                    PredefinedFunctions.ttscommit();
+                    this.updateAttendanceSummary();
+                    this.sendUnpaidLeaveNotification();
+                }
+                if (runPostEvent != null)
+                {
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    runPostEvent(prePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_MPPostEmplTransaction.xpp", "Dynamics.AX.Application.MPPostEmplTransaction::run", 560u);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:MPPostEmplTransaction.run", 1, "Brivanor");
+                }
+            }
+        }
+
+        /// <summary>
         /// Processes the data entered in the dialog box to post the transaction.
         /// </summary>
         [DebuggerHidden()]

@@ -868,6 +868,116 @@ namespace Dynamics.AX.Application
             }
         }
         
+        /// <summary>
+        /// Body of run: posts the opening balance lines to one ledger voucher (per line or
+        /// summarised, as the posting type parameter says), records the voucher, posts the zero
+        /// balance records and marks the opening balance posted.
+        /// </summary>
+        public void runOriginal()
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            bool scopeEntered = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPPostOpeningBalance.xpp", "Dynamics.AX.Application.MPPostOpeningBalance::run", 430u);
+                scopeEntered = ManagedSessionState.EnterPublisherScope("class:MPPostOpeningBalance.run", 1, "Brivanor");
+                if (runPreHandler != null || runPostHandler != null)
+                {
+                    args = new XppPrePostArgs(this);
+                    if (runPreHandler != null)
+                    {
+                        runPreHandler(args);
+                    }
+                }
+                if (validateOB())
+                {
+                    PredefinedFunctions.ttsbegin();
+                    if (MPParameters.find().PostingType == DetailSummary.Detail)
+                    {
+                        postLinesDetails();
+                    }
+                    else
+                    {
+                        postLinesSummary();
+                    }
+                    createOpeningBalanceVC();
+                    postZeroBalanceRecords();
+                    updateOpeningBalance();
+                    PredefinedFunctions.ttscommit();
+                }
+                if (runPostHandler != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    runPostHandler(args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPPostOpeningBalance.xpp", "Dynamics.AX.Application.MPPostOpeningBalance::run", 430u);
+                if (scopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:MPPostOpeningBalance.run", 1, "Brivanor");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Body of postZeroBalanceRecords: when the opening balance asks for it, writes a zero
+        /// leave balance (annual leave type of the contract) and a zero ticket balance for each
+        /// worker of its lines.
+        /// </summary>
+        public void postZeroBalanceRecordsOriginal()
+        {
+            XppPrePostArgs args = default(XppPrePostArgs);
+            bool scopeEntered = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPPostOpeningBalance.xpp", "Dynamics.AX.Application.MPPostOpeningBalance::postZeroBalanceRecords", 470u);
+                scopeEntered = ManagedSessionState.EnterPublisherScope("class:MPPostOpeningBalance.postZeroBalanceRecords", 1, "Brivanor");
+                if (postZeroBalanceRecordsPreHandler != null || postZeroBalanceRecordsPostHandler != null)
+                {
+                    args = new XppPrePostArgs(this);
+                    if (postZeroBalanceRecordsPreHandler != null)
+                    {
+                        postZeroBalanceRecordsPreHandler(args);
+                    }
+                }
+                if (curOpeningBalance.InsertZeroLeaveBalance != NoYes.No || curOpeningBalance.InsertZeroTicketBalance != NoYes.No)
+                {
+                    MPOBTrans mPOBTrans = new MPOBTrans();
+                    ((Common)mPOBTrans).Search(mPOBTrans.__tablehandle());
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)mPOBTrans, MPOBTrans.__k_RefHeader_ID), (exprNode)new valueNode(((Common)curOpeningBalance).RecId), 18), (Common)mPOBTrans);
+                    Dictionary<Common, FieldList> groupByFields = PredefinedFunctions.GetFieldQCollection();
+                    PredefinedFunctions.AddFieldQ(groupByFields, (Common)mPOBTrans, mPOBTrans.__tablehandle(), MPOBTrans.__k_Worker_ID, 1, 0);
+                    PredefinedFunctions.GroupQ(groupByFields);
+                    while (((Common)mPOBTrans).NextRec())
+                    {
+                        if (curOpeningBalance.InsertZeroLeaveBalance != NoYes.No)
+                        {
+                            postLeaveAdjustmentZeroBalance(curOpeningBalance, mPOBTrans.Worker, MPLegalCommitment.GetWorkerCommitmentAsOfDates(mPOBTrans.Worker, parmTransDate(), parmTransDate()).GetAnnualLeaveType());
+                        }
+                        if (curOpeningBalance.InsertZeroTicketBalance != NoYes.No)
+                        {
+                            postTicketAdjustmentZeroBalance(curOpeningBalance, mPOBTrans.Worker);
+                        }
+                    }
+                }
+                if (postZeroBalanceRecordsPostHandler != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    postZeroBalanceRecordsPostHandler(args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPPostOpeningBalance.xpp", "Dynamics.AX.Application.MPPostOpeningBalance::postZeroBalanceRecords", 470u);
+                if (scopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:MPPostOpeningBalance.postZeroBalanceRecords", 1, "Brivanor");
+                }
+            }
+        }
+
         [DebuggerHidden]
         public override bool runsImpersonated()
         {

@@ -434,7 +434,51 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                runImpl();
+                dvv();
+            }
+        }
+
+        /// <summary>
+        /// Body of run: after the pay cycle and posting checks, posts the pay cycle's lines to one
+        /// ledger voucher (per line or summarised, as the posting type parameter says) and, when
+        /// the voucher is posted, records it, writes the subledger and marks lines, leave and
+        /// rescheduled deductions and the pay cycle itself.
+        /// </summary>
+        public void dvv()
+        {
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPPostPaycycle.xpp", "Dynamics.AX.Application.MPPostPaycycle::run", 1100);
+                if (!this.validatePaycycle() || !this.validateRecordPosting())
+                {
+                    return;
+                }
+                PredefinedFunctions.ttsbegin();
+                if (MPParameters.find().PostingType == DetailSummary.Detail)
+                {
+                    this.postLinesDetails();
+                }
+                else
+                {
+                    this.postLinesSummary();
+                }
+                if (this.posted)
+                {
+                    this.createPaycycleVC();
+                    if (!this.dontPostSubledger)
+                    {
+                        this.commitPostSubLedger();
+                    }
+                    this.updateLines();
+                    this.updateLeaveTrans();
+                    this.updateResheduledDeductions();
+                    this.updatePaycycle();
+                }
+                PredefinedFunctions.ttscommit();
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPPostPaycycle.xpp", "Dynamics.AX.Application.MPPostPaycycle::run", 1100);
             }
         }
 

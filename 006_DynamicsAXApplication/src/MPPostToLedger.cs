@@ -974,6 +974,38 @@ namespace Dynamics.AX.Application
 				runCore();
 		}
 
+		public void runCore()
+		{
+			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs argspmt = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+			bool executionContextSet = default(bool);
+			try
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_MPPostToLedger.xpp", @"Dynamics.AX.Application.MPPostToLedger::run", 230U);
+				executionContextSet = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:MPPostToLedger.run", 1, @"Brivanor");
+				if ((System.Object)runPreHandler != null || (System.Object)runPostHandler != null)
+				{
+					argspmt = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+					if ((System.Object)runPreHandler != null)
+					{
+						runPreHandler(argspmt);
+					}
+				}
+				// The ledger posting is driven by the posting classes through initVoucher,
+				// addVoucher and endVoucher; run itself posts nothing.
+				if ((System.Object)runPostHandler != null)
+				{
+					argspmt.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+					runPostHandler(argspmt);
+				}
+			}
+			finally
+			{
+				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_MPPostToLedger.xpp", @"Dynamics.AX.Application.MPPostToLedger::run", 230U);
+				if (executionContextSet)
+					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:MPPostToLedger.run", 1, @"Brivanor");
+			}
+		}
+
 		[DebuggerHidden]
 		public override System.Boolean runsImpersonated()
 		{

@@ -875,6 +875,59 @@ namespace Dynamics.AX.Application
             }
         }
         
+        /// <summary>
+        /// Body of run: reverses the posted opening balance lines in one ledger voucher (per line
+        /// or summarised, as the posting type parameter says), records the voucher, reverses the
+        /// zero balance records and marks the opening balance unposted.
+        /// </summary>
+        public void dqn()
+        {
+            bool inPublisherScope = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPReverseOpeningBalance.xpp", "Dynamics.AX.Application.MPReverseOpeningBalance::run", 440);
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:MPReverseOpeningBalance.run", 1, "Brivanor");
+                if ((Dynamics.AX.Application.MPReverseOpeningBalance.dpq != null) || (Dynamics.AX.Application.MPReverseOpeningBalance.dpr != null))
+                {
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if ((Dynamics.AX.Application.MPReverseOpeningBalance.dpq != null))
+                    {
+                        Dynamics.AX.Application.MPReverseOpeningBalance.dpq(prePostArgs);
+                    }
+                }
+                if (this.validateOB())
+                {
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
+                    if (Dynamics.AX.Application.MPParameters.find().PostingType == Dynamics.AX.Application.DetailSummary.Detail)
+                    {
+                        this.postLinesDetails();
+                    }
+                    else
+                    {
+                        this.postLinesSummary();
+                    }
+                    this.createOpeningBalanceVC();
+                    this.postZeroBalanceRecords();
+                    this.updateOpeningBalance();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
+                }
+                if ((Dynamics.AX.Application.MPReverseOpeningBalance.dpr != null))
+                {
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    Dynamics.AX.Application.MPReverseOpeningBalance.dpr(prePostArgs);
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPReverseOpeningBalance.xpp", "Dynamics.AX.Application.MPReverseOpeningBalance::run", 440);
+                if (inPublisherScope)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:MPReverseOpeningBalance.run", 1, "Brivanor");
+                }
+            }
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         public virtual void postZeroBalanceRecords()
         {

@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Only this fallback receives all eleven arguments.
-                return instance.initFromGradeBenefit(_workerGradeBenefit, _isFull, _surplus, _appRange, _wrkId, _departmentId, _isFromHR, _isFromRALRANORChooser, _isFromABSChooser, _promoteAllowances, _inPromotion);
+                return instance.gmh(_workerGradeBenefit, _isFull, _surplus, _appRange, _wrkId, _departmentId, _isFromHR, _isFromRALRANORChooser, _isFromABSChooser, _promoteAllowances, _inPromotion);
             }
 
             /// <summary>

@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                instance.CalculateTransactions(_isAbsence, _isAbsenceSpecified);
+                instance.CalculateTransactions_body(_isAbsence, _isAbsenceSpecified);
             }
 
 

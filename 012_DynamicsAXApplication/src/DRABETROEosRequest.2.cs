@@ -39,19 +39,19 @@ namespace Dynamics.AX.Application
         /// </summary>
         public delegate DRABETROEosRequest DelegateFind(string _ReqNo, bool _forupdate, ConcurrencyModel _concurrencyModel);
         public delegate DRABETROEosRequest DelegateFindRecId(long _RecId, bool _forupdate = false, ConcurrencyModel _concurrencyModel = ConcurrencyModel.Pessimistic, bool _notTts = false, bool _noError = false);
-        public delegate void DelegateUpdateWFStatus(DRABETROEosRequest instance);
-        public delegate void DelegateGenerateOffboardingChecklist(DRABETROEosRequest instance);
-        public delegate bool DelegateCanSubmitToWorkflow(DRABETROEosRequest instance);
+        public delegate void DelegateUpdateWFStatus(long _recid, DRABETROWorkflowState _wfStatus, bool _sendNotification);
+        public delegate void DelegateGenerateOffboardingChecklist(long _workerRecId, string _offboardingChecklist);
+        public delegate bool DelegateCanSubmitToWorkflow(DRABETROEosRequest instance, string _workflowType, bool useDefaultWorkflowType);
         public delegate bool DelegateCheckOnBehalfOf(DRABETROEosRequest instance);
         public delegate void DelegateUpdate(DRABETROEosRequest instance);
         public delegate void DelegateInitValue(DRABETROEosRequest instance);
         public delegate bool DelegateHasAttachment(DRABETROEosRequest instance);
         public delegate int DelegateNoOfAttachments(DRABETROEosRequest instance);
-        public delegate void DelegateConvertEosReqToTransEmail(DRABETROEosRequest instance);
+        public delegate void DelegateConvertEosReqToTransEmail(DRABETROEosRequest instance, DRABETROEosRequest _request);
         public delegate bool DelegateAllowCancel(DRABETROEosRequest instance);
         public delegate bool DelegateCheckReasonCode(DRABETROEosRequest instance);
-        public delegate void DelegateGetRejectedWorkflowComments(DRABETROEosRequest instance);
-        public delegate bool DelegateValidateField(DRABETROEosRequest instance);
+        public delegate string DelegateGetRejectedWorkflowComments(DRABETROEosRequest instance);
+        public delegate bool DelegateValidateField(DRABETROEosRequest instance, int _fieldIdToCheck);
         public delegate bool DelegateRestrictMultipleEosRequest(DRABETROEosRequest instance);
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
             {
                 // The name passed selects the stack, so each method advances its own chain
                 // independently of the others.
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("allowDelete");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("allowDelete");
                 // A missing or empty stack means no chain is in progress, and dispatch goes
                 // straight to the core logic.
                 if (coCDepthStack != null && allowDeleteList != null && coCDepthStack.Count != 0)
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool allowEdit(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("allowEdit");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("allowEdit");
                 if (coCDepthStack != null && allowEditList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool canSubmit(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("canSubmit");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("canSubmit");
                 if (coCDepthStack != null && canSubmitList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkDocumnets(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("checkDocumnets");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("checkDocumnets");
                 if (coCDepthStack != null && checkDocumnetsList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkLoanedEquipment(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("checkLoanedEquipment");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("checkLoanedEquipment");
                 if (coCDepthStack != null && checkLoanedEquipmentList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkMandatoryAttachment(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("checkMandatoryAttachment");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("checkMandatoryAttachment");
                 if (coCDepthStack != null && checkMandatoryAttachmentList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkMandatoryComment(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("checkMandatoryComment");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("checkMandatoryComment");
                 if (coCDepthStack != null && checkMandatoryCommentList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkMandatoryConfirmation(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("checkMandatoryConfirmation");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("checkMandatoryConfirmation");
                 if (coCDepthStack != null && checkMandatoryConfirmationList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void insert(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("insert");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("insert");
                 if (coCDepthStack != null && insertList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void modifiedField(DRABETROEosRequest instance, int _id)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("modifiedField");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("modifiedField");
                 if (coCDepthStack != null && modifiedFieldList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static Date getNoticePeriod(DRABETROEosRequest instance, SDSEosSetup _eosSetup)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("getNoticePeriod");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("getNoticePeriod");
                 if (coCDepthStack != null && getNoticePeriodList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool validateDelete(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("validateDelete");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("validateDelete");
                 if (coCDepthStack != null && validateDeleteList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool checkMandatoryAttachment_Mobile(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("checkMandatoryAttachment_Mobile");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("checkMandatoryAttachment_Mobile");
                 if (coCDepthStack != null && checkMandatoryAttachment_MobileList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool validateWrite(DRABETROEosRequest instance, bool _insert, bool _secondFlag)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("validateWrite");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("validateWrite");
                 if (coCDepthStack != null && validateWriteList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -723,7 +723,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool requestRaisedOnQiwa(DRABETROEosRequest instance, DRABETROParameters _params)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("requestRaisedOnQiwa");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("requestRaisedOnQiwa");
                 if (coCDepthStack != null && requestRaisedOnQiwaList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool isMandatoryAttachment(DRABETROEosRequest instance)
             {
-                System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("isMandatoryAttachment");
+                System.Collections.Generic.Stack<int> coCDepthStack = instance.kcd("isMandatoryAttachment");
                 if (coCDepthStack != null && isMandatoryAttachmentList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();
@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application
             {
                 // find reads the static depth stack, not the record's own, so this chain is
                 // tracked apart from the instance methods.
-                System.Collections.Generic.Stack<int> coCDepthStack = DRABETROEosRequest.getStaticCoCDepthStack();
+                System.Collections.Generic.Stack<int> coCDepthStack = DRABETROEosRequest.kcf();
                 if (coCDepthStack != null && findList != null && coCDepthStack.Count != 0)
                 {
                     int coCStackCount = coCDepthStack.Peek();

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
 						// at this depth.
 						if ((_instri = _instr.Peek()) < findRecIdList.Count)
 						{
-							bhw _instrj = findRecIdList[_instri];
+							DelegateFindRecId _instrj = findRecIdList[_instri];
 							long __arg0 = arg0;
 							bool __arg1 = arg1;
 							System.Collections.Generic.Stack<int> _instrn = _instr;
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 						int _instri;
 						if ((_instri = _instr.Peek()) < UpdateWFStatusList.Count)
 						{
-							bhx _instrj = UpdateWFStatusList[_instri];
+							DelegateUpdateWFStatus _instrj = UpdateWFStatusList[_instri];
 							long __arg0 = arg0;
 							Dynamics.AX.Application.DRABETROWorkflowState __arg1 = arg1;
 							bool __arg2 = arg2;
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
 						int _instri;
 						if ((_instri = _instr.Peek()) < GenerateOffboardingChecklistList.Count)
 						{
-							bhy _instrj = GenerateOffboardingChecklistList[_instri];
+							DelegateGenerateOffboardingChecklist _instrj = GenerateOffboardingChecklistList[_instri];
 							long __arg0 = arg0;
 							string __arg1 = arg1;
 							System.Collections.Generic.Stack<int> _instrn = _instr;
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
 							// applicable extension is left.
 							if (_instri < canSubmitToWorkflowList.Count)
 							{
-								bhz _instrj = canSubmitToWorkflowList[_instri];
+								DelegateCanSubmitToWorkflow _instrj = canSubmitToWorkflowList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								string __arg0 = arg0;
 								bool __arg1 = arg1;
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < checkOnBehalfOfList.Count)
 							{
-								bia _instrj = checkOnBehalfOfList[_instri];
+								DelegateCheckOnBehalfOf _instrj = checkOnBehalfOfList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
 								_instrn.Pop();
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < updateList.Count)
 							{
-								bib _instrj = updateList[_instri];
+								DelegateUpdate _instrj = updateList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
 								_instrn.Pop();
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < initValueList.Count)
 							{
-								bic _instrj = initValueList[_instri];
+								DelegateInitValue _instrj = initValueList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
 								_instrn.Pop();
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < hasAttachmentList.Count)
 							{
-								bid _instrj = hasAttachmentList[_instri];
+								DelegateHasAttachment _instrj = hasAttachmentList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
 								_instrn.Pop();
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < noOfAttachmentsList.Count)
 							{
-								bie _instrj = noOfAttachmentsList[_instri];
+								DelegateNoOfAttachments _instrj = noOfAttachmentsList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
 								_instrn.Pop();
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < convertEosReqToTransEmailList.Count)
 							{
-								bif _instrj = convertEosReqToTransEmailList[_instri];
+								DelegateConvertEosReqToTransEmail _instrj = convertEosReqToTransEmailList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								Dynamics.AX.Application.DRABETROEosRequest __arg0 = arg0;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < allowCancelList.Count)
 							{
-								big _instrj = allowCancelList[_instri];
+								DelegateAllowCancel _instrj = allowCancelList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
 								_instrn.Pop();
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < checkReasonCodeList.Count)
 							{
-								bih _instrj = checkReasonCodeList[_instri];
+								DelegateCheckReasonCode _instrj = checkReasonCodeList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
 								_instrn.Pop();
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < getRejectedWorkflowCommentsList.Count)
 							{
-								bii _instrj = getRejectedWorkflowCommentsList[_instri];
+								DelegateGetRejectedWorkflowComments _instrj = getRejectedWorkflowCommentsList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
 								_instrn.Pop();
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < validateFieldList.Count)
 							{
-								bij _instrj = validateFieldList[_instri];
+								DelegateValidateField _instrj = validateFieldList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								int __arg0 = arg0;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
 								++_instri;
 							if (_instri < restrictMultipleEosRequestList.Count)
 							{
-								bik _instrj = restrictMultipleEosRequestList[_instri];
+								DelegateRestrictMultipleEosRequest _instrj = restrictMultipleEosRequestList[_instri];
 								Dynamics.AX.Application.DRABETROEosRequest _instre = instance;
 								System.Collections.Generic.Stack<int> _instrn = _instr;
 								_instrn.Pop();

@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                instance.kny(callFromAttdController, callFromSS);
+                instance.updateAttendanceExcuseLog(callFromAttdController, callFromSS);
             }
             /// <summary>
             /// Same chain walk. Returns the earliest login time as an int, from the first

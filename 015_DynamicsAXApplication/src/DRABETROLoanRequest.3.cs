@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
             {
                 // Call our listeners
                 bool found = false;
-                Stack<int> stack = instance.ChainOfCommand("initValue");
+                Stack<int> stack = instance.jul("initValue");
                 #pragma warning disable CS0184
                 // Peek is only reached after the null and count checks. A null stack, an empty
                 // stack or a null handler list sends the call straight to the default step.
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
             {
                 // Call our listeners
                 bool found = false;
-                Stack<int> stack = instance.ChainOfCommand("insert");
+                Stack<int> stack = instance.jul("insert");
                 #pragma warning disable CS0184
                 if ((stack != null) && (insertList != null && stack.Count != 0))
                 {
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
             {
                 // Call our listeners
                 bool found = false;
-                Stack<int> stack = instance.ChainOfCommand("modifiedField");
+                Stack<int> stack = instance.jul("modifiedField");
                 #pragma warning disable CS0184
                 if ((stack != null) && (modifiedFieldList != null && stack.Count != 0))
                 {
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
             public static bool validateDelete(DRABETROLoanRequest instance)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("validateDelete");
+                Stack<int> stack = instance.jul("validateDelete");
                 #pragma warning disable CS0184
                 if ((stack != null) && (validateDeleteList != null && stack.Count != 0))
                 {
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
             public static bool validateField(DRABETROLoanRequest instance, int _FieldId)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("validateField");
+                Stack<int> stack = instance.jul("validateField");
                 #pragma warning disable CS0184
                 if ((stack != null) && (validateFieldList != null && stack.Count != 0))
                 {
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
             public static bool checkMandatoryAttachment_Mobile(DRABETROLoanRequest instance, SDSLoanSetup _loanSetup)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("checkMandatoryAttachment_Mobile");
+                Stack<int> stack = instance.jul("checkMandatoryAttachment_Mobile");
                 #pragma warning disable CS0184
                 if ((stack != null) && (checkMandatoryAttachment_MobileList != null && stack.Count != 0))
                 {
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
             public static bool validateWrite(DRABETROLoanRequest instance, bool _checkApplicationStatus, bool _checkUserLicense)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("validateWrite");
+                Stack<int> stack = instance.jul("validateWrite");
                 #pragma warning disable CS0184
                 if ((stack != null) && (validateWriteList != null && stack.Count != 0))
                 {
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
             public static bool isMandatoryAttachment(DRABETROLoanRequest instance)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("isMandatoryAttachment");
+                Stack<int> stack = instance.jul("isMandatoryAttachment");
                 #pragma warning disable CS0184
                 if ((stack != null) && (isMandatoryAttachmentList != null && stack.Count != 0))
                 {
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
             public static DRABETROLoanRequest find(DRABETROLoanRequest instance, string _drabetroLoanRequestId, bool _update, ConcurrencyModel _concurrencyModel, bool _noJoins, bool _forceSelectOrder)
             {
                 // Call our listeners
-                Stack<int> stack = DRABETROLoanRequest.initFindCoCCall();
+                Stack<int> stack = DRABETROLoanRequest.StaticCoCStack1;
                 #pragma warning disable CS0184
                 if ((stack != null) && (findList != null && stack.Count != 0))
                 {
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
             public static DRABETROLoanRequest findRecId(DRABETROLoanRequest instance, long _drabetroLoanRequestIdRecId, bool _update, bool _forceSelectOrder)
             {
                 // Call our listeners
-                Stack<int> stack = DRABETROLoanRequest.initFindRecIdCoCCall();
+                Stack<int> stack = DRABETROLoanRequest.StaticCoCStack2;
                 #pragma warning disable CS0184
                 if ((stack != null) && (findRecIdList != null && stack.Count != 0))
                 {
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
             public static void UpdateWFStatus(DRABETROLoanRequest instance, long _drabetroLoanRequestRecId, DRABETROWorkflowState _status, bool _checkWorkFlow)
             {
                 // Call our listeners
-                Stack<int> stack = DRABETROLoanRequest.initUpdateWFStatusCoCCall();
+                Stack<int> stack = DRABETROLoanRequest.StaticCoCStack3;
                 #pragma warning disable CS0184
                 if ((stack != null) && (UpdateWFStatusList != null && stack.Count != 0))
                 {
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
             public static bool checkOnBehalfOf(DRABETROLoanRequest instance)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("checkOnBehalfOf");
+                Stack<int> stack = instance.jul("checkOnBehalfOf");
                 #pragma warning disable CS0184
                 if ((stack != null) && (checkOnBehalfOfList != null && stack.Count != 0))
                 {
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
             public static bool checkClosedPaycyle(DRABETROLoanRequest instance)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("checkClosedPaycyle");
+                Stack<int> stack = instance.jul("checkClosedPaycyle");
                 #pragma warning disable CS0184
                 if ((stack != null) && (checkClosedPaycyleList != null && stack.Count != 0))
                 {
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date getMaxPostedPaycycleDate(DRABETROLoanRequest instance)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("getMaxPostedPaycycleDate");
+                Stack<int> stack = instance.jul("getMaxPostedPaycycleDate");
                 #pragma warning disable CS0184
                 if ((stack != null) && (getMaxPostedPaycycleDateList != null && stack.Count != 0))
                 {
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
             public static bool checkDeductionDateWithPaycyle(DRABETROLoanRequest instance)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("checkDeductionDateWithPaycyle");
+                Stack<int> stack = instance.jul("checkDeductionDateWithPaycyle");
                 #pragma warning disable CS0184
                 if ((stack != null) && (checkDeductionDateWithPaycyleList != null && stack.Count != 0))
                 {
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
             public static bool checkSameLoanType(DRABETROLoanRequest instance, SDSLoanSetup _loanSetUp)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("checkSameLoanType");
+                Stack<int> stack = instance.jul("checkSameLoanType");
                 #pragma warning disable CS0184
                 if ((stack != null) && (checkSameLoanTypeList != null && stack.Count != 0))
                 {
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application
             public static bool checkOtherUnPaidLoan(DRABETROLoanRequest instance, SDSLoanSetup _loanSetup)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("checkOtherUnPaidLoan");
+                Stack<int> stack = instance.jul("checkOtherUnPaidLoan");
                 #pragma warning disable CS0184
                 if ((stack != null) && (checkOtherUnPaidLoanList != null && stack.Count != 0))
                 {
@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application
             public static bool checkMonthlyInstallments(DRABETROLoanRequest instance, SDSLoanSetup _loanSetup)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("checkMonthlyInstallments");
+                Stack<int> stack = instance.jul("checkMonthlyInstallments");
                 #pragma warning disable CS0184
                 if ((stack != null) && (checkMonthlyInstallmentsList != null && stack.Count != 0))
                 {
@@ -756,7 +756,7 @@ namespace Dynamics.AX.Application
             public static decimal getLoanPolicyLinesCitizenship(DRABETROLoanRequest instance, long _loanSetupRecId, long _employeeRecId)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("getLoanPolicyLinesCitizenship");
+                Stack<int> stack = instance.jul("getLoanPolicyLinesCitizenship");
                 #pragma warning disable CS0184
                 if ((stack != null) && (getLoanPolicyLinesCitizenshipList != null && stack.Count != 0))
                 {
@@ -798,7 +798,7 @@ namespace Dynamics.AX.Application
             {
                 // Call our listeners
                 bool found = false;
-                Stack<int> stack = instance.ChainOfCommand("update");
+                Stack<int> stack = instance.jul("update");
                 #pragma warning disable CS0184
                 if ((stack != null) && (updateList != null && stack.Count != 0))
                 {
@@ -843,7 +843,7 @@ namespace Dynamics.AX.Application
             public static bool checkReasonCode(DRABETROLoanRequest instance)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("checkReasonCode");
+                Stack<int> stack = instance.jul("checkReasonCode");
                 #pragma warning disable CS0184
                 if ((stack != null) && (checkReasonCodeList != null && stack.Count != 0))
                 {
@@ -881,7 +881,7 @@ namespace Dynamics.AX.Application
             public static bool hasAttachment(DRABETROLoanRequest instance)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("hasAttachment");
+                Stack<int> stack = instance.jul("hasAttachment");
                 #pragma warning disable CS0184
                 if ((stack != null) && (hasAttachmentList != null && stack.Count != 0))
                 {
@@ -920,7 +920,7 @@ namespace Dynamics.AX.Application
             public static int noOfAttachments(DRABETROLoanRequest instance)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("noOfAttachments");
+                Stack<int> stack = instance.jul("noOfAttachments");
                 #pragma warning disable CS0184
                 if ((stack != null) && (noOfAttachmentsList != null && stack.Count != 0))
                 {
@@ -959,7 +959,7 @@ namespace Dynamics.AX.Application
             public static void convertLoanReqToTransEmail(DRABETROLoanRequest instance, DRABETROLoanRequest _loanRequest)
             {
                 // Call our listeners
-                Stack<int> stack = instance.ChainOfCommand("convertLoanReqToTransEmail");
+                Stack<int> stack = instance.jul("convertLoanReqToTransEmail");
                 #pragma warning disable CS0184
                 if ((stack != null) && (convertLoanReqToTransEmailList != null && stack.Count != 0))
                 {

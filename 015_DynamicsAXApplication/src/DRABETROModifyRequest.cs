@@ -247,8 +247,8 @@ namespace Dynamics.AX.Application
                         // Allowed flags are recomputed after the state changes because they may
                         // depend on it. Business trip requests only get the state and have no
                         // flags recomputed.
-                        leaveRequest.ModifyRequestAllowed = leaveRequest.allowModifyReq();
-                        leaveRequest.LeaveReturnAllowed = leaveRequest.allowLeaveReturn();
+                        leaveRequest.ModifyRequestAllowed = leaveRequest.allowModifyReq() ? NoYes.Yes : NoYes.No;
+                        leaveRequest.LeaveReturnAllowed = leaveRequest.allowLeaveReturn() ? NoYes.Yes : NoYes.No;
                         leaveRequest.doUpdate();
                         PredefinedFunctions.ttscommit();
                     }

@@ -177,6 +177,289 @@ public partial class MPIncrementHeader : Common
 	}
 	
 	/// <summary>
+	/// Whether the worker holds an employment in the current company; a new contract is made
+	/// only for an employed worker.
+	/// </summary>
+	private bool checkEmployment(long _worker)
+	{
+		try
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::checkEmployment", 1060u);
+			return TrueFalseHelper.TrueFalse(HcmEmployment.findByWorkerLegalEntity(_worker, CompanyInfo.find().RecId));
+		}
+		finally
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::checkEmployment", 1060u);
+		}
+	}
+
+	/// <summary>
+	/// Body of ApproveAndCommit: for each worker of the increment, makes the new contracts its
+	/// lines carry and writes the new benefit amounts from the effective date, then marks the
+	/// lines applied.
+	/// </summary>
+	public void hfs()
+	{
+		try
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::ApproveAndCommit", 1080u);
+			MPIncrementWorkers incrementWorkers = new MPIncrementWorkers();
+			MPIncrementTrans incrementTrans = new MPIncrementTrans();
+			bool addArrearTrans = MPParameters.find().RetroActive != NoYes.No;
+			incrementWorkers.Search(incrementWorkers.__tablehandle());
+			PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(incrementWorkers, MPIncrementWorkers.__k_RefHeader_ID), new valueNode(this.RecId), BinNodeType.Equal), incrementWorkers);
+			while(incrementWorkers.NextRec())
+			{
+				this.createNewConract(incrementWorkers);
+				MPLegalCommitment commitment = MPLegalCommitment.GetWorkerCommitmentAsOfDates(incrementWorkers.worker, this.EffectiveFrom, this.EffectiveFrom);
+				PredefinedFunctions.ttsbegin();
+				incrementTrans.Search(incrementTrans.__tablehandle());
+				incrementTrans.ForUpdate();
+				binNode lineOfWorker = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(incrementTrans, MPIncrementTrans.__k_RefHeader_ID), new valueNode(incrementWorkers.RecId), BinNodeType.Equal);
+				binNode notApplied = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(incrementTrans, MPIncrementTrans.__k_Applied_ID), new valueNode(0), BinNodeType.Equal);
+				binNode noContract = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(incrementTrans, MPIncrementTrans.__k_NewContractNum_ID), new valueNode(""), BinNodeType.Equal);
+				binNode hasBenefit = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(incrementTrans, MPIncrementTrans.__k_MPBenefitId_ID), new valueNode(""), BinNodeType.NotEqual);
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(lineOfWorker, notApplied, BinNodeType.AndThen), PredefinedFunctions.newBinNode(noContract, hasBenefit, BinNodeType.AndThen), BinNodeType.AndThen), incrementTrans);
+				while(incrementTrans.NextRec())
+				{
+					MPBenefitWorkerAssignment bwa = new MPBenefitWorkerAssignment();
+					bwa.Worker = incrementWorkers.worker;
+					bwa.MPBenefitId = EdtHelper.GetEdtStringTruncated(incrementTrans.MPBenefitId, "MPBenefitId");
+					bwa.ValidFrom = this.EffectiveFrom;
+					bwa.ValidTo = TrueFalseHelper.TrueFalse(commitment) ? commitment.ValidTo : Global.dateMax();
+					bwa.initFromBenefit();
+					bwa.AmountCur = incrementTrans.NewAmt;
+					bwa.MPCalculationId = EdtHelper.GetEdtStringTruncated(incrementTrans.CalculationId, "MPCalculationId");
+					MPLegalCommitment.insertOrUpdateBenefitWorkerAssignment(bwa, addArrearTrans, this.TableId, this.MPIncrementId);
+					incrementTrans.Applied = NoYes.Yes;
+					incrementTrans.doUpdate();
+				}
+				PredefinedFunctions.ttscommit();
+			}
+		}
+		finally
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::ApproveAndCommit", 1080u);
+		}
+	}
+
+	/// <summary>
+	/// Body of budgetStatus: Error when a worker of the increment is flagged Error, else Warning
+	/// when one is flagged Warning, else Ok.
+	/// </summary>
+	public ErrorTolerance budgetStatus_Body()
+	{
+		try
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::budgetStatus", 1120u);
+			MPIncrementWorkers incrementWorkers = new MPIncrementWorkers();
+			ErrorTolerance[] severities = new ErrorTolerance[] { ErrorTolerance.Error, ErrorTolerance.Warning };
+			foreach(ErrorTolerance severity in severities)
+			{
+				incrementWorkers.Find(incrementWorkers.__tablehandle());
+				incrementWorkers.FirstOnly();
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(incrementWorkers, MPIncrementWorkers.__k_RefHeader_ID), new valueNode(this.RecId), BinNodeType.Equal), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(incrementWorkers, MPIncrementWorkers.__k_Status_ID), new valueNode((int)severity), BinNodeType.Equal), BinNodeType.AndThen), incrementWorkers);
+				incrementWorkers.EndFind();
+				if(TrueFalseHelper.TrueFalse(incrementWorkers.RecId))
+				{
+					return severity;
+				}
+			}
+			return ErrorTolerance.Ok;
+		}
+		finally
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::budgetStatus", 1120u);
+		}
+	}
+
+	/// <summary>
+	/// The budget status as an icon: a green check, a yellow square or a red cross.
+	/// </summary>
+	[System.Diagnostics.DebuggerHidden]
+	public object[] BudgetStateIcon()
+	{
+		if(MPIncrementHeaderCoCHelper.BudgetStateIconList.Count <= 0)
+		{
+			return __BudgetStateIcon();
+		}
+		Stack<int> callStack = null;
+		try
+		{
+			callStack = getCoCIndexStack("BudgetStateIcon");
+			callStack.Push(0);
+			return MPIncrementHeaderCoCHelper.BudgetStateIcon(this);
+		}
+		finally
+		{
+			callStack.Pop();
+			if(callStack.Count <= 0)
+			{
+				removeCoCIndexStack("BudgetStateIcon");
+			}
+		}
+	}
+
+	public object[] __BudgetStateIcon()
+	{
+		try
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::BudgetStateIcon", 1140u);
+			ImageReference image = null;
+			ErrorTolerance status = this.budgetStatus();
+			if(status == ErrorTolerance.Ok)
+			{
+				image = ImageReference.constructForSymbol("GreenCheck");
+			}
+			else if(status == ErrorTolerance.Warning)
+			{
+				image = ImageReference.constructForSymbol("YellowSquare");
+			}
+			else if(status == ErrorTolerance.Error)
+			{
+				image = ImageReference.constructForSymbol("RedX");
+			}
+			return image != null ? image.pack() : ContainerHelper.connull;
+		}
+		finally
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::BudgetStateIcon", 1140u);
+		}
+	}
+
+	/// <summary>
+	/// The number of retroactive transactions this increment has made.
+	/// </summary>
+	[System.Diagnostics.DebuggerHidden]
+	public int getRetroTransCount()
+	{
+		if(MPIncrementHeaderCoCHelper.getRetroTransCountList.Count <= 0)
+		{
+			return __getRetroTransCount();
+		}
+		Stack<int> callStack = null;
+		try
+		{
+			callStack = getCoCIndexStack("getRetroTransCount");
+			callStack.Push(0);
+			return MPIncrementHeaderCoCHelper.getRetroTransCount(this);
+		}
+		finally
+		{
+			callStack.Pop();
+			if(callStack.Count <= 0)
+			{
+				removeCoCIndexStack("getRetroTransCount");
+			}
+		}
+	}
+
+	public int __getRetroTransCount()
+	{
+		try
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::getRetroTransCount", 1160u);
+			MPRetroactiveTrans retroTrans = new MPRetroactiveTrans();
+			int count = 0;
+			retroTrans.Search(retroTrans.__tablehandle());
+			PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(retroTrans, MPRetroactiveTrans.__k_SourceTableId_ID), new valueNode(this.TableId), BinNodeType.Equal), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(retroTrans, MPRetroactiveTrans.__k_SourceTransNum_ID), new valueNode(this.MPIncrementId), BinNodeType.Equal), BinNodeType.AndThen), retroTrans);
+			while(retroTrans.NextRec())
+			{
+				count++;
+			}
+			return count;
+		}
+		finally
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::getRetroTransCount", 1160u);
+		}
+	}
+
+	/// <summary>
+	/// Recomputes the lines of every worker of the increment from the header's values.
+	/// </summary>
+	[System.Diagnostics.DebuggerHidden]
+	public void updateTransLines()
+	{
+		if(MPIncrementHeaderCoCHelper.updateTransLinesList.Count <= 0)
+		{
+			__updateTransLines();
+			return;
+		}
+		Stack<int> callStack = null;
+		try
+		{
+			callStack = getCoCIndexStack("updateTransLines");
+			callStack.Push(0);
+			MPIncrementHeaderCoCHelper.updateTransLines(this);
+		}
+		finally
+		{
+			callStack.Pop();
+			if(callStack.Count <= 0)
+			{
+				removeCoCIndexStack("updateTransLines");
+			}
+		}
+	}
+
+	public void __updateTransLines()
+	{
+		try
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::updateTransLines", 1180u);
+			MPIncrementWorkers incrementWorkers = new MPIncrementWorkers();
+			incrementWorkers.Search(incrementWorkers.__tablehandle());
+			PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(incrementWorkers, MPIncrementWorkers.__k_RefHeader_ID), new valueNode(this.RecId), BinNodeType.Equal), incrementWorkers);
+			while(incrementWorkers.NextRec())
+			{
+				incrementWorkers.updateTransLines();
+			}
+		}
+		finally
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::updateTransLines", 1180u);
+		}
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public override bool validateField(int _fieldId)
+	{
+		if(MPIncrementHeaderCoCHelper.validateFieldList.Count <= 0)
+		{
+			return __validateField(_fieldId);
+		}
+		Stack<int> callStack = null;
+		try
+		{
+			callStack = getCoCIndexStack("validateField");
+			callStack.Push(0);
+			return MPIncrementHeaderCoCHelper.validateField(this, _fieldId);
+		}
+		finally
+		{
+			callStack.Pop();
+			if(callStack.Count <= 0)
+			{
+				removeCoCIndexStack("validateField");
+			}
+		}
+	}
+
+	public bool __validateField(int _fieldId)
+	{
+		try
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::validateField", 1200u);
+			return base.Validatefield(_fieldId);
+		}
+		finally
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::validateField", 1200u);
+		}
+	}
+
+	/// <summary>
 	/// Each instance keeps one index stack per method name, created on first use. The stack records
 	/// how far along the extension chain the current call for that method has reached.
 	/// </summary>

@@ -522,6 +522,87 @@ using Microsoft.Dynamics.Ax.Xpp.Reflection;
     }
 
     /// <summary>
+    /// Body of updateEmployeeGrade: copies the contract and attendance settings of the grade and
+    /// applies the grade's benefits to the worker from the as of date.
+    /// </summary>
+    public void updateEmployeeGradeImpl([System.Runtime.InteropServices.In] NoYes showPrompt, [System.Runtime.InteropServices.In] NoYes updateContract, [System.Runtime.InteropServices.In] NoYes updateAttendance, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfDate, [System.Runtime.InteropServices.In, DefaultParameterValueAttribute(true)] bool useDefaultShowPrompt, [System.Runtime.InteropServices.In, DefaultParameterValueAttribute(true)] bool useDefaultUpdateContract, [System.Runtime.InteropServices.In, DefaultParameterValueAttribute(true)] bool useDefaultUpdateAttendance, [System.Runtime.InteropServices.In, DefaultParameterValueAttribute(true)] bool useDefaultAsOfDate)
+    {
+        try
+        {
+            Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPLegalCommitment.xpp", @"Dynamics.AX.Application.MPLegalCommitment::updateEmployeeGrade", 600U);
+            if (string.IsNullOrEmpty(GradeId))
+            {
+                return;
+            }
+            if (updateContract != NoYes.No)
+            {
+                this.updateContractFromGrade(showPrompt, false);
+            }
+            if (updateAttendance != NoYes.No)
+            {
+                this.updateAttendanceFromGrade(showPrompt, false);
+            }
+            // Each benefit of the grade is applied to the worker from the as of date to the end
+            // of this contract.
+            MPGradeBenefits gradeBenefits = new MPGradeBenefits();
+            gradeBenefits.Search(gradeBenefits.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gradeBenefits, MPGradeBenefits.__k_GradeId_ID), new valueNode(GradeId), 18), gradeBenefits);
+            while (gradeBenefits.NextRec())
+            {
+                MPBenefitWorkerAssignment bwa = new MPBenefitWorkerAssignment();
+                bwa.Worker = Worker;
+                bwa.MPBenefitId = EdtHelper.GetEdtStringTruncated(gradeBenefits.BenefitId, @"MPBenefitId");
+                bwa.ValidFrom = asOfDate;
+                bwa.ValidTo = ValidTo;
+                bwa.initFromBenefit();
+                if (bwa.initFromGradeBenefit(gradeBenefits, showPrompt != NoYes.No))
+                {
+                    MPLegalCommitment.insertOrUpdateBenefitWorkerAssignment(bwa);
+                }
+            }
+            // Without a prompt the update comes from a batch over stored contracts, which
+            // selected this record for update: the copied settings are written here.
+            if (showPrompt == NoYes.No && updateContract != NoYes.No && !EqualHelper.Equal(RecId, 0))
+            {
+                this.update();
+            }
+        }
+        finally
+        {
+            Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxTable_MPLegalCommitment.xpp", @"Dynamics.AX.Application.MPLegalCommitment::updateEmployeeGrade", 600U);
+        }
+    }
+
+    /// <summary>
+    /// Body of updatePayGroup: copies the ticket, end of service and leave group settings of the
+    /// pay group to this contract.
+    /// </summary>
+    public void updatePayGroupImpl()
+    {
+        try
+        {
+            Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPLegalCommitment.xpp", @"Dynamics.AX.Application.MPLegalCommitment::updatePayGroup", 620U);
+            if (string.IsNullOrEmpty(PayGroup))
+            {
+                return;
+            }
+            MPPayGroups payGroups = MPPayGroups.find(PayGroup);
+            if (TrueFalseHelper.TrueFalse(payGroups))
+            {
+                this.NumOfTicket = payGroups.NumOfTicket;
+                this.EveryNumOfMonths = payGroups.EveryNumOfMonths;
+                this.MPEoSSetup = EdtHelper.GetEdtStringTruncated(payGroups.MPEoSSetup, @"MPEoSSetup");
+                this.MPEmplLeaveGrp = EdtHelper.GetEdtStringTruncated(payGroups.MPEmplLeaveGrp, @"MPEmplLeaveGrp");
+                this.TicketClass = payGroups.TicketClass;
+            }
+        }
+        finally
+        {
+            Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxTable_MPLegalCommitment.xpp", @"Dynamics.AX.Application.MPLegalCommitment::updatePayGroup", 620U);
+        }
+    }
+
+    /// <summary>
     /// Updates the basic, gross salaries and allowances.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]

@@ -105,6 +105,37 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_NoOfWorkers_ID); }
         }
 
+        /// <summary>
+        /// The transaction type the accrual type of this adjustment posts under.
+        /// </summary>
+        public MPTransactionTypeAll GettransType()
+        {
+            switch (this.MPAccrType)
+            {
+                case MPAccrType.EOS:
+                case MPAccrType.EoSBalance:
+                case MPAccrType.EoSAccr:
+                    return MPTransactionTypeAll.MPEOSAccrual;
+                case MPAccrType.Leave:
+                case MPAccrType.LeaveBalance:
+                case MPAccrType.LeaveAccr:
+                case MPAccrType.LEAVEBAL:
+                case MPAccrType.LeaveAdjustment:
+                    return MPTransactionTypeAll.MPLeaveAccrual;
+                case MPAccrType.Ticket:
+                case MPAccrType.TicketBalance:
+                case MPAccrType.TicketAccr:
+                case MPAccrType.TICKETBAL:
+                case MPAccrType.TicketAdjustment:
+                    return MPTransactionTypeAll.MPTicketAccrual;
+                case MPAccrType.PensionAccr:
+                case MPAccrType.PENSION:
+                    return MPTransactionTypeAll.PensionAccrual;
+                default:
+                    return MPTransactionTypeAll.None;
+            }
+        }
+
         public static MPAccrualAdjustment find(string _accrAdjustmentId, bool _forUpdate = false)
         {
             MPAccrualAdjustment record = new MPAccrualAdjustment();

@@ -584,6 +584,41 @@ namespace Dynamics.AX.Application
             return Dynamics.AX.Application.SDSQRParameter.find(_forupdate, true);
         }
 
+        /// <summary>
+        /// Registers the QR code id with its expiry date at the QR code service of these
+        /// parameters (posted as JSON to QRCodeURL with the parameters' company and key). Yes when
+        /// the service accepts it; No when QR codes are off, no address is set or the call fails.
+        /// </summary>
+        public static NoYes qrCodeToWebAPIv2([In] string _qrCodeId, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _expiryDate, [In] SDSQRParameter _qrParameter)
+        {
+            NoYes ret = NoYes.No;
+            if (_qrParameter.QRCodeEnable != NoYes.No && !string.IsNullOrEmpty(_qrParameter.QRCodeURL))
+            {
+                try
+                {
+                    string body = "{\"Id\":\"" + _qrCodeId + "\",\"ExpiryDate\":\"" + _expiryDate.DateValue.ToString("yyyy-MM-dd") + "\",\"Company\":\"" + _qrParameter.QRCodeCompany + "\",\"Key\":" + _qrParameter.Key + "}";
+                    byte[] bodyBytes = System.Text.Encoding.UTF8.GetBytes(body);
+                    System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(_qrParameter.QRCodeURL);
+                    request.Method = "POST";
+                    request.ContentType = "application/json";
+                    request.ContentLength = bodyBytes.Length;
+                    using (System.IO.Stream requestStream = request.GetRequestStream())
+                    {
+                        requestStream.Write(bodyBytes, 0, bodyBytes.Length);
+                    }
+                    using (System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse())
+                    {
+                        ret = (int)response.StatusCode < 300 ? NoYes.Yes : NoYes.No;
+                    }
+                }
+                catch (System.Net.WebException)
+                {
+                    ret = NoYes.No;
+                }
+            }
+            return ret;
+        }
+
         [DebuggerHidden]
         public static Dynamics.AX.Application.SDSQRParameter find([In] bool _forupdate)
         {

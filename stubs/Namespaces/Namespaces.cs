@@ -161,6 +161,7 @@ namespace Microsoft.Dynamics.AX.Data.Core.ExpressionFramework { internal static 
 namespace Microsoft.Dynamics.AX.Data.Core.Interface { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Data.Core.Internals { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Data.Core.Linq.PropertyRewrite { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Data.Core.Query { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Data.Core.Serialization { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Data.Core.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.DataAccess { internal static class NamespaceAnchor { } }

@@ -86,5 +86,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             return dataSourceObject();
         }
+
+        // Sets the page's data source (by name or id) and gives the page's data source back.
+        public virtual FormDataSource dataSource(object _dataSource)
+        {
+            Set("dataSource", Convert.ToString(_dataSource));
+            return dataSourceObject();
+        }
     }
 }
