@@ -176,9 +176,9 @@ namespace Dynamics.AX.Application
 			mpct.RefTransNum = EdtHelper.GetEdtStringTruncated(refTransNum, "Num");
 			mpct.RefBenefitRec = refBenefit;
 			mpct.Accrual = isAccrual;
-			// Every line written by this method is marked as originating from MP, whatever the
-			// caller.
-			mpct.MPOrigin = MPOrigin.MP;
+			// Every line written by this method is marked as originating from the pay cycle
+			// (RefRecId is then its pay cycle worker line), whatever the caller.
+			mpct.MPOrigin = MPOrigin.PayCycle;
 			mpct.NumOfDays = numofDays;
 			mpct.NumOfTickets = numOftickets;
 			// AmountMST is converted at the exchange rate for tdate, the end of the period, not

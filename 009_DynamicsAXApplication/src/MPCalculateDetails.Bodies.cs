@@ -27,6 +27,8 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(BodiesSource, "Dynamics.AX.Application.MPCalculateDetails::runInternal", 0u);
+                // validate reads the worker's pay cycle (posted, fully paid, its dates).
+                this.payCycle = this.paycycleWorker.MPPaycycles();
                 if (!this.validate())
                 {
                     return;
