@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                             Stack<int> currentStack = stack2;
                             currentStack.Pop();
                             currentStack.Push(num + 1);
-                            return getDashboard_(caller, _workerRecid, _workerPersonnelNumber, _workerName, _scheduleCode, _platform, _appVersion, _defaultDimension, _dataAreaId, _language, _imageMimeType, _blnIsEmployeeAttendanceTransactionTime, _blnIsEmployeeAttendanceTransactionCheckIn, _blnIsFaceRecognitionAllowed, _isTrapEnable, _YesforIsTrapEnable);
+                            return getDashboard_(caller, _workerRecid, _workerPersonnelNumber, _workerName, _scheduleCode, _platform, _appVersion, _defaultDimension, _dataAreaId, _language, _imageMimeType);
                         }
 
                         // When nothing matches, the scanned-to index is saved, so a later call on
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cpv(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14);
+                return instance.getDashboardBody(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14);
             }
 
             /// <summary>
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cpw(arg0);
+                return instance.getWorkerPresentBody(arg0);
             }
             /// <summary>
             /// Each delegate list is paired by index with the TypeList after it, which holds the

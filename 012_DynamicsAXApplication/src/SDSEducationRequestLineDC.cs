@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
             contract.parmRecid(_periodicRequestTransDependents.RecId, false);
             // The attachment flag and the attachment count come from the line's own methods. They
             // are separate from the Attachment container checked above.
-            contract.parmHasAttachment(_periodicRequestTransDependents.hasAttachment(), false);
+            contract.parmHasAttachment(_periodicRequestTransDependents.hasAttachment() ? NoYes.Yes : NoYes.No, false);
             contract.parmNoOfAttachment(_periodicRequestTransDependents.noOfAttachments(), false);
             return contract;
         }

@@ -1525,14 +1525,14 @@ namespace Dynamics.AX.Application
                 // even when the buffer is a null-cursor replacement.
                 expenseLine.parmTableid(SDSBusinessTripReqExpenseLines.__k_SDSBusinessTripReqExpenseLinesId);
                 expenseLine.parmBusinessReqid(_businessTripReqExpenseLines.BusinessReqid);
-                expenseLine.parmExpenseCalcType(_businessTripReqExpenseLines.ExpenseCalcType);
+                expenseLine.parmExpenseCalcType((DRABETROExpenseCalcType)_businessTripReqExpenseLines.ExpenseCalcType);
                 expenseLine.parmBusinessRefRecid(businessTripRequest.RecId);
-                expenseLine.parmAttachmentWeb(_businessTripReqExpenseLines.AttachmentWeb);
+                expenseLine.parmAttachmentWeb((DRABETROAttachmentWeb)_businessTripReqExpenseLines.AttachmentWeb);
                 expenseLine.parmAttachmentfile(_businessTripReqExpenseLines.AttachmentName);
                 // noOfAttachments and hasAttachment are computed by the record when this line
                 // runs, so the contract holds a snapshot of them.
                 expenseLine.parmNoOfAttachment(_businessTripReqExpenseLines.noOfAttachments());
-                expenseLine.parmHasAttachment(_businessTripReqExpenseLines.hasAttachment());
+                expenseLine.parmHasAttachment(_businessTripReqExpenseLines.hasAttachment() ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                 expenseLine.parmExchRate(_businessTripReqExpenseLines.ExchRate);
                 expenseLine.parmAmountMST(_businessTripReqExpenseLines.AmountMST);
                 expenseLine.parmClaimDate(_businessTripReqExpenseLines.ClaimDate);

@@ -1424,11 +1424,11 @@ namespace Dynamics.AX.Application
                     binData.setData(_periodicRequestTransWorkers.Attachment);
                     incentiveRequestLine.parmAttachmentPhoto(binData.base64Encode(), false);
                 }
-                incentiveRequestLine.parmAttachmentWeb(_periodicRequestTransWorkers.AttachmentWeb, false);
+                incentiveRequestLine.parmAttachmentWeb((DRABETROAttachmentWeb)(int)_periodicRequestTransWorkers.AttachmentWeb, false);
                 incentiveRequestLine.parmAttachmentfile(_periodicRequestTransWorkers.AttachmentName, false);
                 incentiveRequestLine.parmTableid(SDSPeriodicRequestTransWorkers.__k_SDSPeriodicRequestTransWorkersId, false);
                 incentiveRequestLine.parmRecid(_periodicRequestTransWorkers.RecId, false);
-                incentiveRequestLine.parmHasAttachment(_periodicRequestTransWorkers.hasAttachment(), false);
+                incentiveRequestLine.parmHasAttachment(_periodicRequestTransWorkers.hasAttachment() ? NoYes.Yes : NoYes.No, false);
                 incentiveRequestLine.parmNoOfAttachment(_periodicRequestTransWorkers.noOfAttachments(), false);
                 result = incentiveRequestLine;
                 if (newFormTableRecordPostHandler != null)

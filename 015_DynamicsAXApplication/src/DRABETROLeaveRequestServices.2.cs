@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
             Stack<int> flag = null;
             try
             {
-                flag = this.fuj(@"getAllleaveRequestList");
+                flag = this.getCallStack(@"getAllleaveRequestList");
                 flag.Push(0);
                 slReqListDC = DRABETROLeaveRequestServices.DRABETROLeaveRequestServicesCoCHelper.lwy(this, _workerRecid, _dataAreaid, _LanguageId, e);
             }
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                 flag.Pop();
                 if (flag.Count <= 0)
                 {
-                    this.fuk(@"getAllleaveRequestList");
+                    this.removeCallStack(@"getAllleaveRequestList");
                 }
             }
             return slReqListDC;
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
             Stack<int> flag = null;
             try
             {
-                flag = this.fuj(@"getAllleaveReturnRequestList");
+                flag = this.getCallStack(@"getAllleaveReturnRequestList");
                 flag.Push(0);
                 slReqListDC = DRABETROLeaveRequestServices.DRABETROLeaveRequestServicesCoCHelper.lwz(this, _workerRecid, _dataAreaid, _LanguageId, e);
             }
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                 flag.Pop();
                 if (flag.Count <= 0)
                 {
-                    this.fuk(@"getAllleaveReturnRequestList");
+                    this.removeCallStack(@"getAllleaveReturnRequestList");
                 }
             }
             return slReqListDC;
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
             Stack<int> flag = null;
             try
             {
-                flag = this.fuj(@"getAlternateWorker");
+                flag = this.getCallStack(@"getAlternateWorker");
                 flag.Push(0);
                 alternateWorkerList = DRABETROLeaveRequestServices.DRABETROLeaveRequestServicesCoCHelper.lxa(this, _workerRecid, _dataAreaid, _LanguageId, e);
             }
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
                 flag.Pop();
                 if (flag.Count <= 0)
                 {
-                    this.fuk(@"getAlternateWorker");
+                    this.removeCallStack(@"getAlternateWorker");
                 }
             }
             return alternateWorkerList;

@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             Stack<int> retVal = null;
             try
             {
-                retVal = this.fuj(@"getLeaveTypeId");
+                retVal = this.getCallStack(@"getLeaveTypeId");
                 // Pushing before the extension chain runs, and popping in finally, keeps the depth
                 // count balanced even when an extension throws. Only the outermost call, where the
                 // count drops back to zero, reaches fuk.
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                 retVal.Pop();
                 if (retVal.Count <= 0)
                 {
-                    this.fuk(@"getLeaveTypeId");
+                    this.removeCallStack(@"getLeaveTypeId");
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
             Stack<int> retVal = null;
             try
             {
-                retVal = this.fuj(@"getLeaveTypeId_2");
+                retVal = this.getCallStack(@"getLeaveTypeId_2");
                 // The depth stack is shared per method name, so nested or re-entrant calls are
                 // allowed. Cleanup through fuk happens only once the last frame pops.
                 retVal.Push(0);
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                 retVal.Pop();
                 if (retVal.Count <= 0)
                 {
-                    this.fuk(@"getLeaveTypeId_2");
+                    this.removeCallStack(@"getLeaveTypeId_2");
                 }
             }
         }

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
         Stack<int> ptr = null;
         try
         {
-          ptr = fuj("getLeaveTypeIdForPlanning");
+          ptr = getCallStack("getLeaveTypeIdForPlanning");
           // The push sits inside the try so the pop in the finally always balances it, even when
           // the helper throws.
           ptr.Push(0);
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
           // The entry for this method name is released only when its stack is empty again, so
           // nested calls on the same method share one entry.
           if (ptr.Count <= 0)
-            fuk("getLeaveTypeIdForPlanning");
+            removeCallStack("getLeaveTypeIdForPlanning");
         }
       }
       else
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
         Stack<int> ptr = null;
         try
         {
-          ptr = fuj("getPendingWorkflowByNatureList");
+          ptr = getCallStack("getPendingWorkflowByNatureList");
           // Push inside the try and pop in the finally keep the stack balanced if the helper
           // throws.
           ptr.Push(0);
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
           ptr.Pop();
           // The entry for this method name is released only when its stack is empty again.
           if (ptr.Count <= 0)
-            fuk("getPendingWorkflowByNatureList");
+            removeCallStack("getPendingWorkflowByNatureList");
         }
       }
       else

@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
             {
                 // A depth marker is pushed for this call and popped in the finally. When the stack
                 // empties, it is cleared, so nested or re-entrant calls unwind in order.
-                hasAccessToWorkItemList = getCallStackStack("hasAccessToWorkItem");
+                hasAccessToWorkItemList = getCallStack("hasAccessToWorkItem");
                 hasAccessToWorkItemList.Push(0);
                 return DRABETROLeaveRequestServices.DRABETROLeaveRequestServicesCoCHelper.hasAccessToWorkItem(this, _correlationId);
             }
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
                 hasAccessToWorkItemList.Pop();
                 if (hasAccessToWorkItemList.Count <= 0)
                 {
-                    clearCallStackStack("hasAccessToWorkItem");
+                    removeCallStack("hasAccessToWorkItem");
                 }
             }
         }

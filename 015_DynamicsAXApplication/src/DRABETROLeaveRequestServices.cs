@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = this.ensureStack(@"Approve");
+                    stack = this.getCallStack(@"Approve");
                     stack.Push(0);
                     return DRABETROLeaveRequestServicesCoCHelper.callApprove(this, _workItem, _workerRecid, _workflowComment, _LanguageId, e, i);
                 }
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.removeStack(@"Approve");
+                        this.removeCallStack(@"Approve");
                     }
                 }
             }
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = this.ensureStack(@"Cancel");
+                    stack = this.getCallStack(@"Cancel");
                     stack.Push(0);
                     return DRABETROLeaveRequestServicesCoCHelper.callCancel(this, _requestId, _workerRecid, _workflowComment, _LanguageId, e, i);
                 }
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.removeStack(@"Cancel");
+                        this.removeCallStack(@"Cancel");
                     }
                 }
             }

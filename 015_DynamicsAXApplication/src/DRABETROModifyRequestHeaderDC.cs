@@ -2892,9 +2892,9 @@ namespace Dynamics.AX.Application
                         drabeTroModifyRequestHeaderDC.parmReqNature(_request.RefReqNature, false);
                         drabeTroModifyRequestHeaderDC.parmRefReqId(_request.RefReqId, false);
                         if (_request.WorkflowState == DRABETROWorkflowState.ApprovalPending)
-                            drabeTroModifyRequestHeaderDC.parmAssignedTo(DRABETROGlobal.getWorkflowPendingName(_request.RecId, DRABETROModifyRequest.__k_DRABETROModifyRequestId, PredefinedFunctions.curext()), false);
+                            drabeTroModifyRequestHeaderDC.parmAssignedTo(SDSGlobal.getWorkflowPendingName(_request.RecId, DRABETROModifyRequest.__k_DRABETROModifyRequestId, PredefinedFunctions.curext()), false);
 
-                        drabeTroModifyRequestHeaderDC.parmHasAttachment(_request.hasAttachment(), false);
+                        drabeTroModifyRequestHeaderDC.parmHasAttachment(_request.hasAttachment() ? NoYes.Yes : NoYes.No, false);
                         drabeTroModifyRequestHeaderDC.parmNoOfAttachment(_request.noOfAttachments(), false);
                         drabeTroModifyRequestHeaderDC.parmRecid(_request.RecId, false);
                         drabeTroModifyRequestHeaderDC.parmTableId(DRABETROModifyRequest.__k_DRABETROModifyRequestId, false);

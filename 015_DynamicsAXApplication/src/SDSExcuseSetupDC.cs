@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 dc.parmConfirmationArabic(_excuseSetup.ConfirmationArabicText);
                 dc.parmMandatoryConfirmation(_excuseSetup.MandatoryConfirmation);
                 dc.parmMaxHrPerCase(_excuseSetup.MaxHrPerCase);
-                dc.parmExcuseCategory(_excuseSetup.ExcuseCategory);
+                dc.parmExcuseCategory((SDSExcuseCategory)_excuseSetup.ExcuseCategory);
                 dc.parmShowReportPrint((_excuseSetup.AllowPrintOnMobile != Microsoft.Dynamics.Ax.Xpp.NoYes.No) ? _excuseSetup.AllowThirdPartyReport : Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                 dc.parmDisableMissingPunchValidation(_excuseSetup.DisableMissingPunchValidation);
                 sdsExcuseSetupDC = dc;

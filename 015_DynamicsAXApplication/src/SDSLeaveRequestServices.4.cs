@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             // when the outermost call unwinds, so recursive or nested calls keep sharing it.
             if (SDSLeaveRequestServicesCoCHelper.getPendingWorkflowListList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> loadingContextsStack = getCallStack("getPendingWorkflowList");
+                System.Collections.Generic.Stack<int> loadingContextsStack = fuj("getPendingWorkflowList");
 
                 try
                 {
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
 
                     if (loadingContextsStack.Count <= 0)
                     {
-                        destroyCallStack("getPendingWorkflowList");
+                        fuk("getPendingWorkflowList");
                     }
                 }
             }
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSLeaveRequestServicesCoCHelper.getPolicyDetailsList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> loadingContextsStack = getCallStack("getPolicyDetails");
+                System.Collections.Generic.Stack<int> loadingContextsStack = fuj("getPolicyDetails");
 
                 try
                 {
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
 
                     if (loadingContextsStack.Count <= 0)
                     {
-                        destroyCallStack("getPolicyDetails");
+                        fuk("getPolicyDetails");
                     }
                 }
             }
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSLeaveRequestServicesCoCHelper.getReasonCodesList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> loadingContextsStack = getCallStack("getReasonCodes");
+                System.Collections.Generic.Stack<int> loadingContextsStack = fuj("getReasonCodes");
 
                 try
                 {
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
 
                     if (loadingContextsStack.Count <= 0)
                     {
-                        destroyCallStack("getReasonCodes");
+                        fuk("getReasonCodes");
                     }
                 }
             }
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
             // helper only when extensions are registered.
             if (SDSLeaveRequestServicesCoCHelper.getTicketBalanceList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> loadingContextsStack = getCallStack("getTicketBalance");
+                System.Collections.Generic.Stack<int> loadingContextsStack = fuj("getTicketBalance");
 
                 try
                 {
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
 
                     if (loadingContextsStack.Count <= 0)
                     {
-                        destroyCallStack("getTicketBalance");
+                        fuk("getTicketBalance");
                     }
                 }
             }

@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application {
 
                 try
                 {
-                    parmStackEnabled = resetStackEnabledFlag("createModifyRequest");
+                    parmStackEnabled = fuj("createModifyRequest");
                     parmStackEnabled.Push(0);
                     return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.lxr(this, _leaveReqId, _reasonCode, _comment, _dataAreaid, _LanguageId, _useDefaultValue);
                 }
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application {
                     parmStackEnabled.Pop();
                     if (parmStackEnabled.Count <= 0)
                     {
-                        restoreStackEnabledFlag("createModifyRequest");
+                        fuk("createModifyRequest");
                     }
                 }
             }

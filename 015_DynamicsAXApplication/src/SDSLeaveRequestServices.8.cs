@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                 Stack<int> recursionStack = default;
                 try
                 {
-                    recursionStack = getRecursionStack("getModifyRequestReference");
+                    recursionStack = fuj("getModifyRequestReference");
                     recursionStack.Push(0);
                     return SDSLeaveRequestServicesCoCHelper.invokeGetModifyRequestReference(this, _leaveReqid, _dataAreaId);
                 }
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                     recursionStack.Pop();
                     if (recursionStack.Count <= 0)
                     {
-                        clearRecursionStack("getModifyRequestReference");
+                        fuk("getModifyRequestReference");
                     }
                 }
             }
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
                 Stack<int> recursionStack = default;
                 try
                 {
-                    recursionStack = getRecursionStack("getAnnualLeaveTypeId");
+                    recursionStack = fuj("getAnnualLeaveTypeId");
                     recursionStack.Push(0);
                     return SDSLeaveRequestServicesCoCHelper.invokeGetAnnualLeaveTypeId(this, _workerRecid, _dataAreaId, _LanguageId, _nature, _useDefaultLanguageId, _useDefaultNature);
                 }
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                     recursionStack.Pop();
                     if (recursionStack.Count <= 0)
                     {
-                        clearRecursionStack("getAnnualLeaveTypeId");
+                        fuk("getAnnualLeaveTypeId");
                     }
                 }
             }
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                 Stack<int> recursionStack = default;
                 try
                 {
-                    recursionStack = getRecursionStack("getLeaveSetupList");
+                    recursionStack = fuj("getLeaveSetupList");
                     recursionStack.Push(0);
                     return SDSLeaveRequestServicesCoCHelper.invokeGetLeaveSetupList(this, _workerRecid, _dataAreaid, _LanguageId, _nature, _useDefaultLanguageId, _useDefaultNature);
                 }
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                     recursionStack.Pop();
                     if (recursionStack.Count <= 0)
                     {
-                        clearRecursionStack("getLeaveSetupList");
+                        fuk("getLeaveSetupList");
                     }
                 }
             }

@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack holds, per method name, the index of the next handler to try. A null
                 // or empty stack skips every extension and runs the base behaviour directly.
-                Stack<int> stack = instance.GetChainOfCommandStack("Approve");
+                Stack<int> stack = instance.fuj("Approve");
                 if (stack != null && ApproveList != null && stack.Count != 0)
                 {
                     // Peek rather than Pop, because the slot is only replaced once the next
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
             public static SDSServiceMessageDC Cancel(SDSLeaveRequestServices instance, string text1, long recId, string text2, string text3, bool flag1, bool flag2)
             {
                 // Same dispatch as Approve, using the Cancel handler lists and stack.
-                Stack<int> stack = instance.GetChainOfCommandStack("Cancel");
+                Stack<int> stack = instance.fuj("Cancel");
                 if (stack != null && CancelList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             {
                 // Dispatch through createLeaveRequest handlers; the trailing flag goes only to the
                 // base method.
-                Stack<int> stack = instance.GetChainOfCommandStack("createLeaveRequest");
+                Stack<int> stack = instance.fuj("createLeaveRequest");
                 if (stack != null && createLeaveRequestList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
             {
                 // Same dispatch pattern, keyed on createLeaveRequestByNature; nature is forwarded
                 // unchanged to handlers and to the base method.
-                Stack<int> stack = instance.GetChainOfCommandStack("createLeaveRequestByNature");
+                Stack<int> stack = instance.fuj("createLeaveRequestByNature");
                 if (stack != null && createLeaveRequestByNatureList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
             {
                 // Delete handlers are chosen in registration order, limited to those fitting this
                 // instance's type.
-                Stack<int> stack = instance.GetChainOfCommandStack("Delete");
+                Stack<int> stack = instance.fuj("Delete");
                 if (stack != null && DeleteList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
             {
                 // editLeaveRequest keeps its own stack, separate from editLeaveRequest_web, so the
                 // two chains never share positions.
-                Stack<int> stack = instance.GetChainOfCommandStack("editLeaveRequest");
+                Stack<int> stack = instance.fuj("editLeaveRequest");
                 if (stack != null && editLeaveRequestList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
             public static SDSCreateEditDC editLeaveRequest_web(SDSLeaveRequestServices instance, SDSLeaveReqeustDC leaveRequest, string text1, string text2, bool flag)
             {
                 // Separate chain from editLeaveRequest, using the editLeaveRequest_web lists.
-                Stack<int> stack = instance.GetChainOfCommandStack("editLeaveRequest_web");
+                Stack<int> stack = instance.fuj("editLeaveRequest_web");
                 if (stack != null && editLeaveRequest_webList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
             {
                 // Listing by nature follows the same chain; recId and nature reach handlers
                 // unchanged.
-                Stack<int> stack = instance.GetChainOfCommandStack("getAllleaveRequestByNatureList");
+                Stack<int> stack = instance.fuj("getAllleaveRequestByNatureList");
                 if (stack != null && getAllleaveRequestByNatureListList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
             public static SDSLeaveRequestListDC getAllleaveRequestList(SDSLeaveRequestServices instance, long recId, string text1, string text2, bool flag)
             {
                 // Chain for getAllleaveRequestList; the trailing flag is withheld from handlers.
-                Stack<int> stack = instance.GetChainOfCommandStack("getAllleaveRequestList");
+                Stack<int> stack = instance.fuj("getAllleaveRequestList");
                 if (stack != null && getAllleaveRequestListList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
             public static SDSLeaveRequestListDC getAllleaveReturnRequestList(SDSLeaveRequestServices instance, long recId, string text1, string text2, bool flag)
             {
                 // Return-request listing uses its own stack and lists.
-                Stack<int> stack = instance.GetChainOfCommandStack("getAllleaveReturnRequestList");
+                Stack<int> stack = instance.fuj("getAllleaveReturnRequestList");
                 if (stack != null && getAllleaveReturnRequestListList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
             {
                 // Alternate-worker lookup dispatches like the other methods; only the base call
                 // gets the flag.
-                Stack<int> stack = instance.GetChainOfCommandStack("getAlternateWorker");
+                Stack<int> stack = instance.fuj("getAlternateWorker");
                 if (stack != null && getAlternateWorkerList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
             {
                 // Balance lookup forwards both dates and texts to handlers; only the trailing flag
                 // is kept for the base method.
-                Stack<int> stack = instance.GetChainOfCommandStack("getLeaveBalance");
+                Stack<int> stack = instance.fuj("getLeaveBalance");
                 if (stack != null && getLeaveBalanceList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();

@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 
             if (SDSLeaveRequestServicesCoCHelper.createLeaveRequestList.Count > 0)
             {
-                Stack<int> sysPreCountStack = getSysPreCountStack("createLeaveRequest");
+                Stack<int> sysPreCountStack = fuj("createLeaveRequest");
                 sysPreCountStack.Push(0);
                 try
                 {
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                     sysPreCountStack.Pop();
                     if (sysPreCountStack.Count <= 0)
                     {
-                        sysPreCountRemove("createLeaveRequest");
+                        fuk("createLeaveRequest");
                     }
                 }
             }
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
 
             if (SDSLeaveRequestServicesCoCHelper.createLeaveRequestByNatureList.Count > 0)
             {
-                Stack<int> sysPreCountStack = getSysPreCountStack("createLeaveRequestByNature");
+                Stack<int> sysPreCountStack = fuj("createLeaveRequestByNature");
                 sysPreCountStack.Push(0);
                 try
                 {
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
                     sysPreCountStack.Pop();
                     if (sysPreCountStack.Count <= 0)
                     {
-                        sysPreCountRemove("createLeaveRequestByNature");
+                        fuk("createLeaveRequestByNature");
                     }
                 }
             }

@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _methodCallCache = null;
                 try
                 {
-                    _methodCallCache = EnsureMethodCallCacheStackForCoC("editLeaveRequest_web");
+                    _methodCallCache = fuj("editLeaveRequest_web");
                     _methodCallCache.Push(0);
                     return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.editLeaveRequest_web4400169303_101(this, _contract , _dataAreaid , _LanguageId , e);
                 }
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                     _methodCallCache.Pop();
                     if (_methodCallCache.Count <= 0)
                     {
-                        ClearMethodCallCacheStackForCoC("editLeaveRequest_web");
+                        fuk("editLeaveRequest_web");
                     }
                 }
             }
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _methodCallCache = null;
                 try
                 {
-                    _methodCallCache = EnsureMethodCallCacheStackForCoC("getAllleaveRequestByNatureList");
+                    _methodCallCache = fuj("getAllleaveRequestByNatureList");
                     _methodCallCache.Push(0);
                     return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.getAllleaveRequestByNatureList4400169303_102(this, _workerRecid , _leaveNature , _dataAreaid , _LanguageId , e);
                 }
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
                     _methodCallCache.Pop();
                     if (_methodCallCache.Count <= 0)
                     {
-                        ClearMethodCallCacheStackForCoC("getAllleaveRequestByNatureList");
+                        fuk("getAllleaveRequestByNatureList");
                     }
                 }
             }

@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
 				}
 			    // The base body ignores the chain state. The extra flag is passed only here and
 			    // never reaches the extension delegates.
-			    return instance.dzr(arg0, arg1, arg2, arg3, arg4, flag);
+			    return instance.ascpCore(arg0, arg1, arg2, arg3, arg4, flag);
 			}
 
 			[DebuggerHidden]
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-			    return instance.dzs(arg0, arg1, arg2, arg3, arg4, flag);
+			    return instance.changePasswordCore(arg0, arg1, arg2, arg3, arg4, flag);
 			}
 
 			[DebuggerHidden]
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-			    return instance.dzt(arg0, arg1, arg2, arg3, arg4);
+			    return instance.resetPasswordCore(arg0, arg1, arg2, arg3, arg4);
 			}
 
 			[DebuggerHidden]
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-			    return instance.dzu(arg0, arg1, arg2);
+			    return instance.forgetPasswordCore(arg0, arg1, arg2);
 			}
 		}
 

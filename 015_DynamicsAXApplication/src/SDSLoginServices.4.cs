@@ -405,14 +405,14 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is shared by name across calls on this thread. A re-entrant call
                     // pushes onto the same stack rather than starting a new one.
-                    depth = getMethodCallDepthForThread("UpdateUserToken");
+                    depth = eay("UpdateUserToken");
 
                     // One entry is pushed per entry into the chain and popped in finally, so the
                     // depth returns to its prior value whether the chain returns or throws.
                     depth.Push(0);
                     // The UseDefault flags are passed along unchanged next to the filled-in
                     // values, so extensions can tell omitted arguments from supplied ones.
-                    return SDSLoginServices.SDSLoginServicesCoCHelper.UpdateUserToken(this, _workerRecId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _city, _country, _LanguageId, _appTokenUseDefault, _devicePlatformUseDefault, _modelNameUseDefault, _OSVersionUseDefault, _appVersionUseDefault, _deviceNameUseDefault, _cityUseDefault, _countryUseDefault, _LanguageIdUseDefault);
+                    return SDSLoginServices.SDSLoginServicesCoCHelper.llt(this, _workerRecId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _city, _country, _LanguageId, _appTokenUseDefault, _devicePlatformUseDefault, _modelNameUseDefault, _OSVersionUseDefault, _appVersionUseDefault, _deviceNameUseDefault, _cityUseDefault, _countryUseDefault, _LanguageIdUseDefault);
                 }
                 finally
                 {
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
                     {
                         // Clearing at depth zero keeps the next unrelated call on this thread from
                         // seeing stale depth entries.
-                        clearMethodCallDepthForThread("UpdateUserToken");
+                        eaz("UpdateUserToken");
                     }
                 }
             }

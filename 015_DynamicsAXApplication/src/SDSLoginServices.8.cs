@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> guardStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                guardStack = base.lazyCoCGuardInit("validateMobileEmailDetails");
+                guardStack = this.eay("validateMobileEmailDetails");
                 guardStack.Push(0);
                 return SDSLoginServicesCoCHelper.lmh(this, _userId, _details, _resetType);
             }
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                 guardStack.Pop();
                 if (guardStack.Count <= 0)
                 {
-                    this.lazyCoCGuardRemove("validateMobileEmailDetails");
+                    this.eaz("validateMobileEmailDetails");
                 }
             }
         }
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> guardStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                guardStack = base.lazyCoCGuardInit("getPermission_Full");
+                guardStack = this.eay("getPermission_Full");
                 guardStack.Push(0);
                 return SDSLoginServicesCoCHelper.lmi(this, _worker, _deviceId, _LanguageId, _useDefaultDeviceId, _useDefaultLanguageId);
             }
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 guardStack.Pop();
                 if (guardStack.Count <= 0)
                 {
-                    this.lazyCoCGuardRemove("getPermission_Full");
+                    this.eaz("getPermission_Full");
                 }
             }
         }

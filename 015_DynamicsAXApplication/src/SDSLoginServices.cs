@@ -51,16 +51,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.getCocStack("ascp");
+                stack = this.eay("ascp");
                 stack.Push(0);
-                return SDSLoginServicesCoCHelper.ascp(this, _axLicenceName, _axLicenceNo, _noOfEmployees, _noOfManagers, _LanguageId, _useDefaults);
+                return SDSLoginServicesCoCHelper.llm(this, _axLicenceName, _axLicenceNo, _noOfEmployees, _noOfManagers, _LanguageId, _useDefaults);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.releaseCocStack("ascp");
+                    this.eaz("ascp");
                 }
             }
         }
@@ -108,16 +108,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.getCocStack("changePassword");
+                stack = this.eay("changePassword");
                 stack.Push(0);
-                return SDSLoginServicesCoCHelper.changePassword(this, _workerRecId, _currentPassword, _newPassword, _newConfirmPassword, _LanguageId, _useDefaults);
+                return SDSLoginServicesCoCHelper.lln(this, _workerRecId, _currentPassword, _newPassword, _newConfirmPassword, _LanguageId, _useDefaults);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.releaseCocStack("changePassword");
+                    this.eaz("changePassword");
                 }
             }
         }
@@ -141,16 +141,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.getCocStack("resetPassword");
+                stack = this.eay("resetPassword");
                 stack.Push(0);
-                return SDSLoginServicesCoCHelper.resetPassword(this, _userId, _resetType, _otpNumber, _newPassword, _newConfirmPassword);
+                return SDSLoginServicesCoCHelper.llo(this, _userId, _resetType, _otpNumber, _newPassword, _newConfirmPassword);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.releaseCocStack("resetPassword");
+                    this.eaz("resetPassword");
                 }
             }
         }
@@ -172,16 +172,16 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.getCocStack("forgetPassword");
+                stack = this.eay("forgetPassword");
                 stack.Push(0);
-                return SDSLoginServicesCoCHelper.forgetPassword(this, _userId, _resetType, _mobileOrEmailId);
+                return SDSLoginServicesCoCHelper.llp(this, _userId, _resetType, _mobileOrEmailId);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.releaseCocStack("forgetPassword");
+                    this.eaz("forgetPassword");
                 }
             }
         }

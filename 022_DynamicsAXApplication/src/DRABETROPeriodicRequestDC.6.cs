@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
         public delegate string vt(global::Dynamics.AX.Application.DRABETROPeriodicRequestDC instance, string arg0);
         public delegate global::Dynamics.AX.Application.DRABETROSourceRequest vu(global::Dynamics.AX.Application.DRABETROPeriodicRequestDC instance, global::Dynamics.AX.Application.DRABETROSourceRequest arg0);
         public delegate string vv(global::Dynamics.AX.Application.DRABETROPeriodicRequestDC instance, string arg0);
-        public delegate Date vw(DRABETROPeriodicRequestDC _instance, Date _requestDate);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date vw(DRABETROPeriodicRequestDC _instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _requestDate);
         public delegate string vx(DRABETROPeriodicRequestDC _instance, string _reasonCode);
         public delegate int vz(DRABETROPeriodicRequestDC _instance, int _totalLines);
         public delegate NoYes wa(DRABETROPeriodicRequestDC _instance, NoYes _converted);

@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
             {
                 // eoa returns the per-member stack used to track nested extension calls. A push
                 // here must be matched by the pop in finally, whatever the outcome.
-                i = eoa("parmExpirationDate");
+                i = getMethodStack("parmExpirationDate");
                 i.Push(0);
                 // Registered extensions run through the helper, which receives the possibly
                 // field-substituted value and the original flag.
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                 // popped back to 0.
                 if (i.Count <= 0)
                 {
-                    eob("parmExpirationDate");
+                    removeMethodStack("parmExpirationDate");
                 }
             }
         }
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
             Stack<int> i = default;
             try
             {
-                i = eoa("parmIdentificationNumberRecId");
+                i = getMethodStack("parmIdentificationNumberRecId");
                 i.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mrs(this, _identificationNumberRecId, a);
             }
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                 // finishes.
                 if (i.Count <= 0)
                 {
-                    eob("parmIdentificationNumberRecId");
+                    removeMethodStack("parmIdentificationNumberRecId");
                 }
             }
         }
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
             Stack<int> i = default;
             try
             {
-                i = eoa("parmRecId");
+                i = getMethodStack("parmRecId");
                 i.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mrt(this, _recId, a);
             }
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
                 if (i.Count <= 0)
                 {
                     // The final pop for this member releases its tracking.
-                    eob("parmRecId");
+                    removeMethodStack("parmRecId");
                 }
             }
         }
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
             Stack<int> i = default;
             try
             {
-                i = eoa("parmTableId");
+                i = getMethodStack("parmTableId");
                 i.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mru(this, _tableId, a);
             }
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
                 i.Pop();
                 if (i.Count <= 0)
                 {
-                    eob("parmTableId");
+                    removeMethodStack("parmTableId");
                 }
             }
         }
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
             Stack<int> i = default;
             try
             {
-                i = eoa("parmWorkItemInstanceId");
+                i = getMethodStack("parmWorkItemInstanceId");
                 i.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mrv(this, _workItemInstanceId, a);
             }
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
                 i.Pop();
                 if (i.Count <= 0)
                 {
-                    eob("parmWorkItemInstanceId");
+                    removeMethodStack("parmWorkItemInstanceId");
                 }
             }
         }
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
             Stack<int> i = default;
             try
             {
-                i = eoa("parmApprovalStatus");
+                i = getMethodStack("parmApprovalStatus");
                 i.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mrw(this, _approvalStatus, a);
             }
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                 i.Pop();
                 if (i.Count <= 0)
                 {
-                    eob("parmApprovalStatus");
+                    removeMethodStack("parmApprovalStatus");
                 }
             }
         }
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
             Stack<int> i = default;
             try
             {
-                i = eoa("parmRecVersion");
+                i = getMethodStack("parmRecVersion");
                 i.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mrx(this, _recVersion, a);
             }
@@ -669,7 +669,7 @@ namespace Dynamics.AX.Application
                 i.Pop();
                 if (i.Count <= 0)
                 {
-                    eob("parmRecVersion");
+                    removeMethodStack("parmRecVersion");
                 }
             }
         }
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application
             Stack<int> i = default;
             try
             {
-                i = eoa("parmAllowDelete");
+                i = getMethodStack("parmAllowDelete");
                 i.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mry(this, _allowDelete, a);
             }
@@ -758,7 +758,7 @@ namespace Dynamics.AX.Application
                 if (i.Count <= 0)
                 {
                     // Tracking for this member ends when its outermost call returns.
-                    eob("parmAllowDelete");
+                    removeMethodStack("parmAllowDelete");
                 }
             }
         }

@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
 				// routed through them instead of going straight to the core.
 				if (DRABETROPersonIdentificationDCCoCHelper.parmAllowEditList.Count > 0)
 				{
-					Stack<int> maxCoCAccessCount = eoa("parmAllowEdit");
+					Stack<int> maxCoCAccessCount = getMethodStack("parmAllowEdit");
 					// One entry is pushed for each nested call through the extension chain. It is
 					// popped in the finally block, so the count stays balanced even if an
 					// extension throws.
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
 						// unwound.
 						if (maxCoCAccessCount.Count <= 0)
 						{
-							eob("parmAllowEdit");
+							removeMethodStack("parmAllowEdit");
 						}
 					}
 				}
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
 			{
 				if (DRABETROPersonIdentificationDCCoCHelper.parmPersonList.Count > 0)
 				{
-					Stack<int> maxCoCAccessCount = eoa("parmPerson");
+					Stack<int> maxCoCAccessCount = getMethodStack("parmPerson");
 					maxCoCAccessCount.Push(0);
 					try
 					{
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 						maxCoCAccessCount.Pop();
 						if (maxCoCAccessCount.Count <= 0)
 						{
-							eob("parmPerson");
+							removeMethodStack("parmPerson");
 						}
 					}
 				}
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 			{
 				if (DRABETROPersonIdentificationDCCoCHelper.parmDescriptionList.Count > 0)
 				{
-					Stack<int> maxCoCAccessCount = eoa("parmDescription");
+					Stack<int> maxCoCAccessCount = getMethodStack("parmDescription");
 					maxCoCAccessCount.Push(0);
 					try
 					{
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
 						maxCoCAccessCount.Pop();
 						if (maxCoCAccessCount.Count <= 0)
 						{
-							eob("parmDescription");
+							removeMethodStack("parmDescription");
 						}
 					}
 				}
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
 			{
 				if (DRABETROPersonIdentificationDCCoCHelper.parmClassificationList.Count > 0)
 				{
-					Stack<int> maxCoCAccessCount = eoa("parmClassification");
+					Stack<int> maxCoCAccessCount = getMethodStack("parmClassification");
 					maxCoCAccessCount.Push(0);
 					try
 					{
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 						maxCoCAccessCount.Pop();
 						if (maxCoCAccessCount.Count <= 0)
 						{
-							eob("parmClassification");
+							removeMethodStack("parmClassification");
 						}
 					}
 				}
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
 			{
 				if (DRABETROPersonIdentificationDCCoCHelper.parmIdentificationNumberRecVersionList.Count > 0)
 				{
-					Stack<int> maxCoCAccessCount = eoa("parmIdentificationNumberRecVersion");
+					Stack<int> maxCoCAccessCount = getMethodStack("parmIdentificationNumberRecVersion");
 					maxCoCAccessCount.Push(0);
 					try
 					{
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
 						maxCoCAccessCount.Pop();
 						if (maxCoCAccessCount.Count <= 0)
 						{
-							eob("parmIdentificationNumberRecVersion");
+							removeMethodStack("parmIdentificationNumberRecVersion");
 						}
 					}
 				}
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
 			{
 				if (DRABETROPersonIdentificationDCCoCHelper.parmHijriIssueDateList.Count > 0)
 				{
-					Stack<int> maxCoCAccessCount = eoa("parmHijriIssueDate");
+					Stack<int> maxCoCAccessCount = getMethodStack("parmHijriIssueDate");
 					maxCoCAccessCount.Push(0);
 					try
 					{
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
 						maxCoCAccessCount.Pop();
 						if (maxCoCAccessCount.Count <= 0)
 						{
-							eob("parmHijriIssueDate");
+							removeMethodStack("parmHijriIssueDate");
 						}
 					}
 				}
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application
 				{
 					// As in the other accessors, the pushed entry is popped in the finally block,
 					// so the count is restored whether the extension chain returns or throws.
-					Stack<int> maxCoCAccessCount = eoa("parmHijriEndDate");
+					Stack<int> maxCoCAccessCount = getMethodStack("parmHijriEndDate");
 					maxCoCAccessCount.Push(0);
 					try
 					{
@@ -768,7 +768,7 @@ namespace Dynamics.AX.Application
 						maxCoCAccessCount.Pop();
 						if (maxCoCAccessCount.Count <= 0)
 						{
-							eob("parmHijriEndDate");
+							removeMethodStack("parmHijriEndDate");
 						}
 					}
 				}

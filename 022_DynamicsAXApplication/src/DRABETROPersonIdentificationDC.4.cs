@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _pe_is = default(System.Collections.Generic.Stack<int>);
             try
             {
-                _pe_is = eoa( "parmAttachmentfile" );
+                _pe_is = getMethodStack( "parmAttachmentfile" );
                 _pe_is.Push( 0 );
                 return DRABETROPersonIdentificationDC.DRABETROPersonIdentificationDCCoCHelper.msg( this, _attachmentfile, a );
             }
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
                 // that is when the depth returns to zero.
                 if ( _pe_is.Count <= 0 )
                 {
-                    eob( "parmAttachmentfile" );
+                    removeMethodStack( "parmAttachmentfile" );
                 }
             }
         }
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _pe_is = default(System.Collections.Generic.Stack<int>);
             try
             {
-                _pe_is = eoa( "parmAttachmentWeb" );
+                _pe_is = getMethodStack( "parmAttachmentWeb" );
                 _pe_is.Push( 0 );
                 return DRABETROPersonIdentificationDC.DRABETROPersonIdentificationDCCoCHelper.msh( this, _attachmentWeb, a );
             }
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                 _pe_is.Pop();
                 if ( _pe_is.Count <= 0 )
                 {
-                    eob( "parmAttachmentWeb" );
+                    removeMethodStack( "parmAttachmentWeb" );
                 }
             }
         }
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _pe_is = default(System.Collections.Generic.Stack<int>);
             try
             {
-                _pe_is = eoa( "parmHasAttachment" );
+                _pe_is = getMethodStack( "parmHasAttachment" );
                 _pe_is.Push( 0 );
                 return DRABETROPersonIdentificationDC.DRABETROPersonIdentificationDCCoCHelper.msi( this, _hasAttachment, a );
             }
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                 _pe_is.Pop();
                 if ( _pe_is.Count <= 0 )
                 {
-                    eob( "parmHasAttachment" );
+                    removeMethodStack( "parmHasAttachment" );
                 }
             }
         }
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _pe_is = default(System.Collections.Generic.Stack<int>);
             try
             {
-                _pe_is = eoa( "parmNoOfAttachment" );
+                _pe_is = getMethodStack( "parmNoOfAttachment" );
                 _pe_is.Push( 0 );
                 return DRABETROPersonIdentificationDC.DRABETROPersonIdentificationDCCoCHelper.msj( this, _noOfAttachment, a );
             }
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                 _pe_is.Pop();
                 if ( _pe_is.Count <= 0 )
                 {
-                    eob( "parmNoOfAttachment" );
+                    removeMethodStack( "parmNoOfAttachment" );
                 }
             }
         }
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _pe_is = default(System.Collections.Generic.Stack<int>);
             try
             {
-                _pe_is = eoa( "parmIsPrimary" );
+                _pe_is = getMethodStack( "parmIsPrimary" );
                 _pe_is.Push( 0 );
                 return DRABETROPersonIdentificationDC.DRABETROPersonIdentificationDCCoCHelper.msk( this, _isPrimary, a );
             }
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
                 _pe_is.Pop();
                 if ( _pe_is.Count <= 0 )
                 {
-                    eob( "parmIsPrimary" );
+                    removeMethodStack( "parmIsPrimary" );
                 }
             }
         }
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _pe_is = default(System.Collections.Generic.Stack<int>);
             try
             {
-                _pe_is = eoa( "parmSourceType" );
+                _pe_is = getMethodStack( "parmSourceType" );
                 _pe_is.Push( 0 );
                 return DRABETROPersonIdentificationDC.DRABETROPersonIdentificationDCCoCHelper.msl( this, _sourceType, a );
             }
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
                 _pe_is.Pop();
                 if ( _pe_is.Count <= 0 )
                 {
-                    eob( "parmSourceType" );
+                    removeMethodStack( "parmSourceType" );
                 }
             }
         }
@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> _pe_is = default(System.Collections.Generic.Stack<int>);
             try
             {
-                _pe_is = eoa( "parmAssignedTo" );
+                _pe_is = getMethodStack( "parmAssignedTo" );
                 _pe_is.Push( 0 );
                 return DRABETROPersonIdentificationDC.DRABETROPersonIdentificationDCCoCHelper.msm( this, _assignedTo, a );
             }
@@ -729,7 +729,7 @@ namespace Dynamics.AX.Application
                 _pe_is.Pop();
                 if ( _pe_is.Count <= 0 )
                 {
-                    eob( "parmAssignedTo" );
+                    removeMethodStack( "parmAssignedTo" );
                 }
             }
         }

@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static long mrm(DRABETROPersonIdentificationDC instance, long arg0, bool isArgumentSet)
 			{
-				Stack<int> stack = instance.eoa("parmWorker");
+				Stack<int> stack = instance.getMethodStack("parmWorker");
 
 				if (stack != null && parmWorkerList != null && stack.Count > 0)
 				{
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
 				// The base accessor runs once the chain is used up or was never started.
 				// isArgumentSet carries through whether a value was passed, so the base can tell a
 				// set from a plain read.
-				return instance.emu(arg0, isArgumentSet);
+				return instance.parmWorkerCore(arg0, isArgumentSet);
 			}
 
 			[DebuggerHidden]
@@ -661,7 +661,7 @@ namespace Dynamics.AX.Application
 			{
 				// This follows the same chain walk as parmWorker, with its own handler list and
 				// stack key. Any change to the walk has to be made in every accessor alike.
-				Stack<int> stack = instance.eoa("parmIdentificationNumber");
+				Stack<int> stack = instance.getMethodStack("parmIdentificationNumber");
 
 				if (stack != null && parmIdentificationNumberList != null && stack.Count > 0)
 				{
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.emv(arg0, isArgumentSet);
+				return instance.parmIdentificationNumberCore(arg0, isArgumentSet);
 			}
 
 			[DebuggerHidden]
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application
 			{
 				// Chain walk for parmIdentificationType. The stack, handler list and type list are
 				// all separate from those of the other accessors.
-				Stack<int> stack = instance.eoa("parmIdentificationType");
+				Stack<int> stack = instance.getMethodStack("parmIdentificationType");
 
 				if (stack != null && parmIdentificationTypeList != null && stack.Count > 0)
 				{
@@ -727,7 +727,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.emw(arg0, isArgumentSet);
+				return instance.parmIdentificationTypeCore(arg0, isArgumentSet);
 			}
 
 			[DebuggerHidden]
@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
 			{
 				// Chain walk for parmIssueAgency. It takes the same steps and follows the same
 				// fall-through rule as the accessors above.
-				Stack<int> stack = instance.eoa("parmIssueAgency");
+				Stack<int> stack = instance.getMethodStack("parmIssueAgency");
 
 				if (stack != null && parmIssueAgencyList != null && stack.Count > 0)
 				{
@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.emx(arg0, isArgumentSet);
+				return instance.parmIssueAgencyCore(arg0, isArgumentSet);
 			}
 		}
 	}

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
                 // exists, the hook list exists, the stack is not empty and the position is still
                 // inside the list. In every other case the call drops straight to the standard
                 // accessor below.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmIssueDate")) != default && parmIssueDateList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmIssueDateList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmIssueDate")) != default && parmIssueDateList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmIssueDateList.Count)
                 {
                     int interceptorType;
                     // Scan forward from the saved position for the first hook whose registered
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
                 // Same chain walk as the issue date helper, keyed by "parmExpirationDate". A
                 // missing or empty stack, a missing list, or a used-up position sends the call
                 // straight to the standard accessor.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmExpirationDate")) != default && parmExpirationDateList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmExpirationDateList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmExpirationDate")) != default && parmExpirationDateList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmExpirationDateList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmExpirationDateTypeList.Count; interceptorType++)
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmIdentificationNumberRecId". The same guard applies: hooks
                 // run only while the saved position is inside the hook list.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmIdentificationNumberRecId")) != default && parmIdentificationNumberRecIdList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmIdentificationNumberRecIdList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmIdentificationNumberRecId")) != default && parmIdentificationNumberRecIdList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmIdentificationNumberRecIdList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmIdentificationNumberRecIdTypeList.Count; interceptorType++)
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmRecId", keyed by its own stack. Progress through this
                 // accessor's hooks does not affect any other accessor.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmRecId")) != default && parmRecIdList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmRecIdList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmRecId")) != default && parmRecIdList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmRecIdList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmRecIdTypeList.Count; interceptorType++)
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmTableId". An Int32 value passes through the hooks and the
                 // standard accessor unchanged unless a hook alters it.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmTableId")) != default && parmTableIdList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmTableIdList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmTableId")) != default && parmTableIdList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmTableIdList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmTableIdTypeList.Count; interceptorType++)
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmWorkItemInstanceId". The Guid goes to the chosen hook or to
                 // the standard accessor as received.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmWorkItemInstanceId")) != default && parmWorkItemInstanceIdList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmWorkItemInstanceIdList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmWorkItemInstanceId")) != default && parmWorkItemInstanceIdList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmWorkItemInstanceIdList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmWorkItemInstanceIdTypeList.Count; interceptorType++)
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmApprovalStatus". Only hooks registered for this instance's
                 // type or its base types are considered.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmApprovalStatus")) != default && parmApprovalStatusList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmApprovalStatusList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmApprovalStatus")) != default && parmApprovalStatusList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmApprovalStatusList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmApprovalStatusTypeList.Count; interceptorType++)
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmRecVersion", guarded like the others against a missing
                 // stack, a missing list or a used-up position.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmRecVersion")) != default && parmRecVersionList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmRecVersionList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmRecVersion")) != default && parmRecVersionList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmRecVersionList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmRecVersionTypeList.Count; interceptorType++)
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmAllowDelete". The NoYes value is handed on unchanged.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmAllowDelete")) != default && parmAllowDeleteList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmAllowDeleteList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmAllowDelete")) != default && parmAllowDeleteList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmAllowDeleteList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmAllowDeleteTypeList.Count; interceptorType++)
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmAllowEdit", on its own position stack.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmAllowEdit")) != default && parmAllowEditList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmAllowEditList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmAllowEdit")) != default && parmAllowEditList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmAllowEditList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmAllowEditTypeList.Count; interceptorType++)
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmPerson". The Int64 value is passed to the hook or to the
                 // standard accessor as received.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmPerson")) != default && parmPersonList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmPersonList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmPerson")) != default && parmPersonList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmPersonList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmPersonTypeList.Count; interceptorType++)
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmDescription". A null string is passed along like any other
                 // value, since this helper does not inspect it.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmDescription")) != default && parmDescriptionList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmDescriptionList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmDescription")) != default && parmDescriptionList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmDescriptionList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmDescriptionTypeList.Count; interceptorType++)
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmClassification". The string value is not inspected here.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmClassification")) != default && parmClassificationList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmClassificationList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmClassification")) != default && parmClassificationList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmClassificationList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmClassificationTypeList.Count; interceptorType++)
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmIdentificationNumberRecVersion", on its own position stack.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmIdentificationNumberRecVersion")) != default && parmIdentificationNumberRecVersionList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmIdentificationNumberRecVersionList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmIdentificationNumberRecVersion")) != default && parmIdentificationNumberRecVersionList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmIdentificationNumberRecVersionList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmIdentificationNumberRecVersionTypeList.Count; interceptorType++)
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmHijriIssueDate". The value is a string here, not a Date, and
                 // is passed through without parsing.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmHijriIssueDate")) != default && parmHijriIssueDateList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmHijriIssueDateList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmHijriIssueDate")) != default && parmHijriIssueDateList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmHijriIssueDateList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmHijriIssueDateTypeList.Count; interceptorType++)
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmHijriEndDate". The string value is forwarded without
                 // parsing, as with the Hijri issue date.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmHijriEndDate")) != default && parmHijriEndDateList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmHijriEndDateList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmHijriEndDate")) != default && parmHijriEndDateList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmHijriEndDateList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmHijriEndDateTypeList.Count; interceptorType++)
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmAttachmentfile". The string value is forwarded as received.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmAttachmentfile")) != default && parmAttachmentfileList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmAttachmentfileList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmAttachmentfile")) != default && parmAttachmentfileList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmAttachmentfileList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmAttachmentfileTypeList.Count; interceptorType++)
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmAttachmentWeb". The object reference, null included, goes to
                 // the hook or to the standard accessor unchanged.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmAttachmentWeb")) != default && parmAttachmentWebList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmAttachmentWebList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmAttachmentWeb")) != default && parmAttachmentWebList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmAttachmentWebList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmAttachmentWebTypeList.Count; interceptorType++)
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmHasAttachment". It keeps its own position and is not tied to
                 // the attachment count accessor.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmHasAttachment")) != default && parmHasAttachmentList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmHasAttachmentList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmHasAttachment")) != default && parmHasAttachmentList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmHasAttachmentList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmHasAttachmentTypeList.Count; interceptorType++)
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmNoOfAttachment". The count is passed as received, with no
                 // range check here.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmNoOfAttachment")) != default && parmNoOfAttachmentList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmNoOfAttachmentList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmNoOfAttachment")) != default && parmNoOfAttachmentList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmNoOfAttachmentList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmNoOfAttachmentTypeList.Count; interceptorType++)
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> interceptorIdx;
                 // Chain walk for "parmIsPrimary", on its own position stack.
-                if ((interceptorIdx = instance.StackOfFunctionIndices("parmIsPrimary")) != default && parmIsPrimaryList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmIsPrimaryList.Count)
+                if ((interceptorIdx = instance.getMethodStack("parmIsPrimary")) != default && parmIsPrimaryList != default && interceptorIdx.Count > 0 && interceptorIdx.Peek() < parmIsPrimaryList.Count)
                 {
                     int interceptorType;
                     for (interceptorType = interceptorIdx.Peek(); interceptorType < parmIsPrimaryTypeList.Count; interceptorType++)

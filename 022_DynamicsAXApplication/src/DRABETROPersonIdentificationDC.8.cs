@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
                 // The stack is looked up by the method name, so it must match the name used for
                 // this member's chain; otherwise the depth of a different chain would be read and
                 // advanced.
-                Stack<int> loopDepth = instance.eoa("parmSourceType");
+                Stack<int> loopDepth = instance.getMethodStack("parmSourceType");
             
                 if (loopDepth != null && parmSourceTypeList != null && loopDepth.Count > 0)
                 {
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
             {
                 // Same type-filtered dispatch as the source type accessor, keyed by this member's
                 // name.
-                Stack<int> loopDepth = instance.eoa("parmAssignedTo");
+                Stack<int> loopDepth = instance.getMethodStack("parmAssignedTo");
             
                 if (loopDepth != null && parmAssignedToList != null && loopDepth.Count > 0)
                 {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered dispatch for the completion flag, with its own stack keyed by
                 // name.
-                Stack<int> loopDepth = instance.eoa("parmCompleted");
+                Stack<int> loopDepth = instance.getMethodStack("parmCompleted");
             
                 if (loopDepth != null && parmCompletedList != null && loopDepth.Count > 0)
                 {
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
             {
                 // Type-filtered dispatch for the pending self-service count, with its stack keyed
                 // by name.
-                Stack<int> loopDepth = instance.eoa("parmCountESSPending");
+                Stack<int> loopDepth = instance.getMethodStack("parmCountESSPending");
             
                 if (loopDepth != null && parmCountESSPendingList != null && loopDepth.Count > 0)
                 {

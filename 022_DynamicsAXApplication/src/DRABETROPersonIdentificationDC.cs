@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.eoa("parmWorker");
+                stack = this.getMethodStack("parmWorker");
                 stack.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mrm(this, _workerRecid, optional);
             }
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.eob("parmWorker");
+                    this.removeMethodStack("parmWorker");
                 }
             }
         }
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.eoa("parmIdentificationNumber");
+                stack = this.getMethodStack("parmIdentificationNumber");
                 stack.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mrn(this, _identificationNumber, optional);
             }
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.eob("parmIdentificationNumber");
+                    this.removeMethodStack("parmIdentificationNumber");
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.eoa("parmIdentificationType");
+                stack = this.getMethodStack("parmIdentificationType");
                 stack.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mro(this, _identificationType, optional);
             }
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.eob("parmIdentificationType");
+                    this.removeMethodStack("parmIdentificationType");
                 }
             }
         }
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.eoa("parmIssueAgency");
+                stack = this.getMethodStack("parmIssueAgency");
                 stack.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mrp(this, _issueAgency, optional);
             }
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.eob("parmIssueAgency");
+                    this.removeMethodStack("parmIssueAgency");
                 }
             }
         }
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.eoa("parmIssueDate");
+                stack = this.getMethodStack("parmIssueDate");
                 stack.Push(0);
                 return DRABETROPersonIdentificationDCCoCHelper.mrq(this, _issueDate, optional);
             }
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.eob("parmIssueDate");
+                    this.removeMethodStack("parmIssueDate");
                 }
             }
         }

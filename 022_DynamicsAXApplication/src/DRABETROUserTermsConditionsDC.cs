@@ -1491,8 +1491,8 @@ namespace Dynamics.AX.Application
 				ret.parmTextEn(HcmWorkerActionCommentUtility.removeHtmlTags(_userTermsCondition.TextEn));
 				ret.parmSubjectAr(_userTermsCondition.SubjectAr);
 				ret.parmSubjectEn(_userTermsCondition.SubjectEn);
-				ret.parmfooterImage(Dynamics.AX.Application.DRABETROGlobal.getFooterImage());
-				ret.parmHeaderImage(Dynamics.AX.Application.DRABETROGlobal.getHeaderImage());
+				ret.parmfooterImage(Dynamics.AX.Application.SDSGlobal.getFooterImage());
+				ret.parmHeaderImage(Dynamics.AX.Application.SDSGlobal.getHeaderImage());
 				retVal = ret;
 
 				if (DRABETROUserTermsConditionsDC.newTableFromRecordPostHandler != null)

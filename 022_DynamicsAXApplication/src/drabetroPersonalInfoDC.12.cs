@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 using EP = Microsoft.Dynamics.Ax.Xpp.ErrorProvider;
-using ERROR = Microsoft.Dynamics.Ax.Xpp.error;
+using ERROR = global::Dynamics.AX.Application.Error;
 using Xpp = Microsoft.Dynamics.Ax.Xpp;
 using G = global::Dynamics.AX.Application.GlobalApplicationClasses;
 using T = global::Microsoft.Dynamics.Ax.Xpp.TTSBasic;
