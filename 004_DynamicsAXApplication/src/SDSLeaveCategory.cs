@@ -11,5 +11,6 @@ namespace Dynamics.AX.Application
         EmergencyLeave,
         Training,
         SickLeave,
+        Absence,
     }
 }

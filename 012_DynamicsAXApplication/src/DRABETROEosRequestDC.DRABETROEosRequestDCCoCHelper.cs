@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                 // position in the handler lists where the search for the next handler starts. A
                 // null or empty stack means no handler chain is active for this call, so control
                 // falls straight to the default implementation.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmAllowDelete");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmAllowDelete");
 
                 if (interceptorRedirectStack != null && parmAllowDeleteList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
             {
                 // Same dispatch as parmAllowDeleteWrapper. The stack top is the index where the
                 // search for the next handler begins.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmAllowEdit");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmAllowEdit");
 
                 if (interceptorRedirectStack != null && parmAllowEditList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is looked up by the literal method name. The name must match the name
                 // the handlers were registered under.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmAttachmentfile");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmAttachmentfile");
 
                 if (interceptorRedirectStack != null && parmAttachmentfileList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
 						parmAttachmentPhotoWrapper(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 // A null stack or an empty stack skips all handlers.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmAttachmentPhoto");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmAttachmentPhoto");
 
                 if (interceptorRedirectStack != null && parmAttachmentPhotoList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
 						parmAttachmentWebWrapper(DRABETROEosRequestDC instance, DRABETROAttachmentWeb arg0, bool e)
             {
                 // Same scheme as the other wrappers, applied to the DRABETROAttachmentWeb value.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmAttachmentWeb");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmAttachmentWeb");
 
                 if (interceptorRedirectStack != null && parmAttachmentWebList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
 						parmCommentsWrapper(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 // The stack top gives the next handler position for parmComments in this call.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmComments");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmComments");
 
                 if (interceptorRedirectStack != null && parmCommentsList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -578,7 +578,7 @@ namespace Dynamics.AX.Application
 						parmEOSRequesttypeWrapper(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 // An empty or absent stack means the default implementation runs directly.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmEOSRequesttype");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmEOSRequesttype");
 
                 if (interceptorRedirectStack != null && parmEOSRequesttypeList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
 						parmLastWorkingDateWrapper(DRABETROEosRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool e)
             {
                 // Same dispatch, for the Date value of parmLastWorkingDate.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmLastWorkingDate");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmLastWorkingDate");
 
                 if (interceptorRedirectStack != null && parmLastWorkingDateList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
 						parmNoticestartdateWrapper(DRABETROEosRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool e)
             {
                 // Same dispatch, for parmNoticestartdate.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmNoticestartdate");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmNoticestartdate");
 
                 if (interceptorRedirectStack != null && parmNoticestartdateList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
 						parmPersonnelNumberIdWrapper(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 // Same dispatch, for parmPersonnelNumberId.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmPersonnelNumberId");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmPersonnelNumberId");
 
                 if (interceptorRedirectStack != null && parmPersonnelNumberIdList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
 						parmReasoncodeWrapper(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 // Same dispatch, for parmReasoncode.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmReasoncode");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmReasoncode");
 
                 if (interceptorRedirectStack != null && parmReasoncodeList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -835,7 +835,7 @@ namespace Dynamics.AX.Application
 						parmRecIdWrapper(DRABETROEosRequestDC instance, long arg0, bool e)
             {
                 // Same dispatch, for the long value of parmRecId.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmRecId");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmRecId");
 
                 if (interceptorRedirectStack != null && parmRecIdList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -886,7 +886,7 @@ namespace Dynamics.AX.Application
 						parmRequestdateWrapper(DRABETROEosRequestDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool e)
             {
                 // Same dispatch, for parmRequestdate.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmRequestdate");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmRequestdate");
 
                 if (interceptorRedirectStack != null && parmRequestdateList != null && interceptorRedirectStack.Count != 0)
                 {
@@ -937,7 +937,7 @@ namespace Dynamics.AX.Application
 						parmRequestIdWrapper(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 // Same dispatch, for parmRequestId.
-                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.getInterceptorDispatchTarget("parmRequestId");
+                System.Collections.Generic.Stack<System.Int32> interceptorRedirectStack = (System.Collections.Generic.Stack<System.Int32>)instance.hdt("parmRequestId");
 
                 if (interceptorRedirectStack != null && parmRequestIdList != null && interceptorRedirectStack.Count != 0)
                 {

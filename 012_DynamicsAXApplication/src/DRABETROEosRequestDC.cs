@@ -38,33 +38,33 @@ namespace Dynamics.AX.Application
                 // A null or empty stack means no chain is in progress for this instance, so the
                 // handler lists are ignored and hcy answers directly.
                 Stack<int> stack = instance.hdt("parmTableId");
-                if (stack != null && DRABETROEosRequestDC.parmTableIdList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmTableIdList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
                     // An index at or past the end of the handler list means every handler has
                     // already run or been skipped. The stack is left as it is and the call falls
                     // through to hcy.
-                    if (index < DRABETROEosRequestDC.parmTableIdList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmTableIdList.Count)
                     {
                         // parmTableIdTypeList is indexed in parallel with parmTableIdList: entry i
                         // is the class handler i was registered for. This loop skips forward past
                         // entries that do not apply to this instance.
-                        while (index < DRABETROEosRequestDC.parmTableIdTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmTableIdTypeList.Count)
                         {
                             // A handler applies when the instance is exactly its registered class
                             // or derives from it. A handler on a base class therefore also runs
                             // for subclasses, while one on a subclass is skipped for base
                             // instances. Type.IsSubclassOf is false for interfaces, so an
                             // interface entry never matches here.
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmTableIdTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmTableIdTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmTableIdTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmTableIdTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmTableIdList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmTableIdList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmTableIdList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmTableIdList[index];
                             stack.Pop();
                             // Pop then Push replaces only the top entry, moving it past the chosen
                             // handler before that handler runs. When the handler calls back into
@@ -97,22 +97,22 @@ namespace Dynamics.AX.Application
             public static long ParmWorker(DRABETROEosRequestDC instance, long arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmWorker");
-                if (stack != null && DRABETROEosRequestDC.parmWorkerList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmWorkerList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmWorkerList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmWorkerList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmWorkerTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmWorkerTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmWorkerTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmWorkerTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmWorkerTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmWorkerTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmWorkerList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmWorkerList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmWorkerList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmWorkerList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -131,22 +131,22 @@ namespace Dynamics.AX.Application
             public static string ParmWorkerNameAr(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmWorkerNameAr");
-                if (stack != null && DRABETROEosRequestDC.parmWorkerNameArList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmWorkerNameArList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmWorkerNameArList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmWorkerNameArList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmWorkerNameArTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmWorkerNameArTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmWorkerNameArTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmWorkerNameArTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmWorkerNameArTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmWorkerNameArTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmWorkerNameArList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmWorkerNameArList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmWorkerNameArList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmWorkerNameArList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -165,22 +165,22 @@ namespace Dynamics.AX.Application
             public static string ParmWorkerNameEn(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmWorkerNameEn");
-                if (stack != null && DRABETROEosRequestDC.parmWorkerNameEnList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmWorkerNameEnList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmWorkerNameEnList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmWorkerNameEnList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmWorkerNameEnTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmWorkerNameEnTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmWorkerNameEnTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmWorkerNameEnTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmWorkerNameEnTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmWorkerNameEnTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmWorkerNameEnList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmWorkerNameEnList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmWorkerNameEnList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmWorkerNameEnList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -199,22 +199,22 @@ namespace Dynamics.AX.Application
             public static string ParmWorkerPhoto(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmWorkerPhoto");
-                if (stack != null && DRABETROEosRequestDC.parmWorkerPhotoList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmWorkerPhotoList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmWorkerPhotoList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmWorkerPhotoList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmWorkerPhotoTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmWorkerPhotoTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmWorkerPhotoTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmWorkerPhotoTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmWorkerPhotoTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmWorkerPhotoTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmWorkerPhotoList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmWorkerPhotoList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmWorkerPhotoList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmWorkerPhotoList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -233,22 +233,22 @@ namespace Dynamics.AX.Application
             public static DRABETROWorkflowState ParmWorkflowState(DRABETROEosRequestDC instance, DRABETROWorkflowState arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmWorkflowState");
-                if (stack != null && DRABETROEosRequestDC.parmWorkflowStateList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmWorkflowStateList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmWorkflowStateList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmWorkflowStateList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmWorkflowStateTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmWorkflowStateTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmWorkflowStateTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmWorkflowStateTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmWorkflowStateTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmWorkflowStateTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmWorkflowStateList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmWorkflowStateList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmWorkflowStateList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmWorkflowStateList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -267,22 +267,22 @@ namespace Dynamics.AX.Application
             public static Guid ParmWorkItemInstanceId(DRABETROEosRequestDC instance, Guid arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmWorkItemInstanceId");
-                if (stack != null && DRABETROEosRequestDC.parmWorkItemInstanceIdList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmWorkItemInstanceIdList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmWorkItemInstanceIdList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmWorkItemInstanceIdList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmWorkItemInstanceIdTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmWorkItemInstanceIdTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmWorkItemInstanceIdTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmWorkItemInstanceIdTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmWorkItemInstanceIdTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmWorkItemInstanceIdTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmWorkItemInstanceIdList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmWorkItemInstanceIdList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmWorkItemInstanceIdList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmWorkItemInstanceIdList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -301,22 +301,22 @@ namespace Dynamics.AX.Application
             public static string ParmAssignedTo(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmAssignedTo");
-                if (stack != null && DRABETROEosRequestDC.parmAssignedToList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmAssignedToList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmAssignedToList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmAssignedToList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmAssignedToTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmAssignedToTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmAssignedToTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmAssignedToTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmAssignedToTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmAssignedToTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmAssignedToList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmAssignedToList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmAssignedToList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmAssignedToList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -335,22 +335,22 @@ namespace Dynamics.AX.Application
             public static NoYes ParmHasAttachment(DRABETROEosRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmHasAttachment");
-                if (stack != null && DRABETROEosRequestDC.parmHasAttachmentList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmHasAttachmentList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmHasAttachmentList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmHasAttachmentList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmHasAttachmentTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmHasAttachmentTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmHasAttachmentTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmHasAttachmentTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmHasAttachmentTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmHasAttachmentTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmHasAttachmentList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmHasAttachmentList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmHasAttachmentList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmHasAttachmentList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -368,22 +368,22 @@ namespace Dynamics.AX.Application
             public static int ParmNoOfAttachment(DRABETROEosRequestDC instance, int arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmNoOfAttachment");
-                if (stack != null && DRABETROEosRequestDC.parmNoOfAttachmentList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmNoOfAttachmentList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmNoOfAttachmentList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmNoOfAttachmentList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmNoOfAttachmentTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmNoOfAttachmentTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmNoOfAttachmentTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmNoOfAttachmentTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmNoOfAttachmentTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmNoOfAttachmentTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmNoOfAttachmentList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmNoOfAttachmentList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmNoOfAttachmentList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmNoOfAttachmentList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -402,22 +402,22 @@ namespace Dynamics.AX.Application
             public static NoYes ParmAllowCancel(DRABETROEosRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmAllowCancel");
-                if (stack != null && DRABETROEosRequestDC.parmAllowCancelList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmAllowCancelList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmAllowCancelList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmAllowCancelList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmAllowCancelTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmAllowCancelTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmAllowCancelTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmAllowCancelTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmAllowCancelTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmAllowCancelTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmAllowCancelList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmAllowCancelList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmAllowCancelList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmAllowCancelList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -436,22 +436,22 @@ namespace Dynamics.AX.Application
             public static DRABETROSourceRequest ParmSourceType(DRABETROEosRequestDC instance, DRABETROSourceRequest arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmSourceType");
-                if (stack != null && DRABETROEosRequestDC.parmSourceTypeList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmSourceTypeList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmSourceTypeList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmSourceTypeList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmSourceTypeTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmSourceTypeTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmSourceTypeTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmSourceTypeTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmSourceTypeTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmSourceTypeTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmSourceTypeList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmSourceTypeList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmSourceTypeList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmSourceTypeList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -470,22 +470,22 @@ namespace Dynamics.AX.Application
             public static NoYes ParmConfirmation(DRABETROEosRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmConfirmation");
-                if (stack != null && DRABETROEosRequestDC.parmConfirmationList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmConfirmationList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmConfirmationList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmConfirmationList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmConfirmationTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmConfirmationTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmConfirmationTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmConfirmationTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmConfirmationTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmConfirmationTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmConfirmationList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmConfirmationList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmConfirmationList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmConfirmationList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -504,22 +504,22 @@ namespace Dynamics.AX.Application
             public static string ParmConfirmationEnglish(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmConfirmationEnglish");
-                if (stack != null && DRABETROEosRequestDC.parmConfirmationEnglishList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmConfirmationEnglishList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmConfirmationEnglishList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmConfirmationEnglishList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmConfirmationEnglishTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmConfirmationEnglishTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmConfirmationEnglishTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmConfirmationEnglishTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmConfirmationEnglishTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmConfirmationEnglishTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmConfirmationEnglishList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmConfirmationEnglishList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmConfirmationEnglishList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmConfirmationEnglishList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -538,22 +538,22 @@ namespace Dynamics.AX.Application
             public static string ParmConfirmationArabic(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmConfirmationArabic");
-                if (stack != null && DRABETROEosRequestDC.parmConfirmationArabicList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmConfirmationArabicList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmConfirmationArabicList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmConfirmationArabicList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmConfirmationArabicTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmConfirmationArabicTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmConfirmationArabicTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmConfirmationArabicTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmConfirmationArabicTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmConfirmationArabicTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmConfirmationArabicList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmConfirmationArabicList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmConfirmationArabicList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmConfirmationArabicList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -572,22 +572,22 @@ namespace Dynamics.AX.Application
             public static NoYes ParmSponsorshipTransfer(DRABETROEosRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmSponsorshipTransfer");
-                if (stack != null && DRABETROEosRequestDC.parmSponsorshipTransferList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmSponsorshipTransferList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmSponsorshipTransferList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmSponsorshipTransferList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmSponsorshipTransferTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmSponsorshipTransferTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmSponsorshipTransferTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmSponsorshipTransferTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmSponsorshipTransferTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmSponsorshipTransferTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmSponsorshipTransferList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmSponsorshipTransferList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmSponsorshipTransferList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmSponsorshipTransferList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -606,22 +606,22 @@ namespace Dynamics.AX.Application
             public static NoYes ParmFinalExit(DRABETROEosRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmFinalExit");
-                if (stack != null && DRABETROEosRequestDC.parmFinalExitList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmFinalExitList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmFinalExitList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmFinalExitList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmFinalExitTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmFinalExitTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmFinalExitTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmFinalExitTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmFinalExitTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmFinalExitTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmFinalExitList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmFinalExitList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmFinalExitList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmFinalExitList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -640,22 +640,22 @@ namespace Dynamics.AX.Application
             public static string ParmWorkflowComment(DRABETROEosRequestDC instance, string arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmWorkflowComment");
-                if (stack != null && DRABETROEosRequestDC.parmWorkflowCommentList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmWorkflowCommentList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmWorkflowCommentList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmWorkflowCommentList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmWorkflowCommentTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmWorkflowCommentTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmWorkflowCommentTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmWorkflowCommentTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmWorkflowCommentTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmWorkflowCommentTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmWorkflowCommentList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmWorkflowCommentList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmWorkflowCommentList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmWorkflowCommentList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -674,22 +674,22 @@ namespace Dynamics.AX.Application
             public static NoYes ParmRequestRaisedOnQIWA(DRABETROEosRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmRequestRaisedOnQIWA");
-                if (stack != null && DRABETROEosRequestDC.parmRequestRaisedOnQIWAList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmRequestRaisedOnQIWAList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmRequestRaisedOnQIWAList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmRequestRaisedOnQIWAList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmRequestRaisedOnQIWATypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmRequestRaisedOnQIWATypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmRequestRaisedOnQIWATypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmRequestRaisedOnQIWATypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmRequestRaisedOnQIWATypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmRequestRaisedOnQIWATypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmRequestRaisedOnQIWAList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmRequestRaisedOnQIWAList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmRequestRaisedOnQIWAList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmRequestRaisedOnQIWAList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -708,22 +708,22 @@ namespace Dynamics.AX.Application
             public static NoYes ParmShowReportPrint(DRABETROEosRequestDC instance, NoYes arg0, bool e)
             {
                 Stack<int> stack = instance.hdt("parmShowReportPrint");
-                if (stack != null && DRABETROEosRequestDC.parmShowReportPrintList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.parmShowReportPrintList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.parmShowReportPrintList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.parmShowReportPrintList.Count)
                     {
-                        while (index < DRABETROEosRequestDC.parmShowReportPrintTypeList.Count)
+                        while (index < DRABETROEosRequestDCCoCHelper.parmShowReportPrintTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROEosRequestDC.parmShowReportPrintTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDC.parmShowReportPrintTypeList[index]))
+                            if (instance.GetType().Equals(DRABETROEosRequestDCCoCHelper.parmShowReportPrintTypeList[index]) || instance.GetType().IsSubclassOf(DRABETROEosRequestDCCoCHelper.parmShowReportPrintTypeList[index]))
                             {
                                 break;
                             }
                             index++;
                         }
-                        if (index < DRABETROEosRequestDC.parmShowReportPrintList.Count)
+                        if (index < DRABETROEosRequestDCCoCHelper.parmShowReportPrintList.Count)
                         {
-                            var handler = DRABETROEosRequestDC.parmShowReportPrintList[index];
+                            var handler = DRABETROEosRequestDCCoCHelper.parmShowReportPrintList[index];
                             stack.Pop();
                             stack.Push(index + 1);
                             return handler.Invoke(instance, arg0);
@@ -743,12 +743,12 @@ namespace Dynamics.AX.Application
             public static DRABETROEosRequestDC NewTableFromRecord(DRABETROEosRequestDC instance, DRABETROEosRequest arg0)
             {
                 Stack<int> stack = DRABETROEosRequestDC.hdv();
-                if (stack != null && DRABETROEosRequestDC.newTableFromRecordList != null && stack.Count != 0)
+                if (stack != null && DRABETROEosRequestDCCoCHelper.newTableFromRecordList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
-                    if (index < DRABETROEosRequestDC.newTableFromRecordList.Count)
+                    if (index < DRABETROEosRequestDCCoCHelper.newTableFromRecordList.Count)
                     {
-                        var handler = DRABETROEosRequestDC.newTableFromRecordList[index];
+                        var handler = DRABETROEosRequestDCCoCHelper.newTableFromRecordList[index];
                         stack.Pop();
                         stack.Push(index + 1);
                         // The handler gets only the record, matching NewTableFromRecordHandler;

@@ -113,11 +113,11 @@ namespace Dynamics.AX.Application
                 {
                     // The tracker stack is per instance and per method name. Push and Pop pair up
                     // across nested or re-entrant calls on the same object.
-                    xppCallStackRecursionChecker = this.xppPushCallStackTrackerEntry(@"parmNewLeaveBalance");
+                    xppCallStackRecursionChecker = this.gpr(@"parmNewLeaveBalance");
 
                     xppCallStackRecursionChecker.Push(0);
 
-                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmNewLeaveBalance(this, _NewLeaveBalance, e);
+                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mkz(this, _NewLeaveBalance, e);
                 }
                 finally
                 {
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                     // leaves it in place for the call still running.
                     if (xppCallStackRecursionChecker.Count <= 0)
                     {
-                        this.xppRemoveCallStackTrackerEntry(@"parmNewLeaveBalance");
+                        this.gps(@"parmNewLeaveBalance");
                     }
                 }
             }
@@ -223,11 +223,11 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    xppCallStackRecursionChecker = this.xppPushCallStackTrackerEntry(@"parmcalcHrs");
+                    xppCallStackRecursionChecker = this.gpr(@"parmcalcHrs");
 
                     xppCallStackRecursionChecker.Push(0);
 
-                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmcalcHrs(this, _calcHrs, e);
+                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mla(this, _calcHrs, e);
                 }
                 finally
                 {
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
 
                     if (xppCallStackRecursionChecker.Count <= 0)
                     {
-                        this.xppRemoveCallStackTrackerEntry(@"parmcalcHrs");
+                        this.gps(@"parmcalcHrs");
                     }
                 }
             }
@@ -328,11 +328,11 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    xppCallStackRecursionChecker = this.xppPushCallStackTrackerEntry(@"parmcalcNoOfUnits");
+                    xppCallStackRecursionChecker = this.gpr(@"parmcalcNoOfUnits");
 
                     xppCallStackRecursionChecker.Push(0);
 
-                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmcalcNoOfUnits(this, _calcNoOfUnits, e);
+                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mlb(this, _calcNoOfUnits, e);
                 }
                 finally
                 {
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
 
                     if (xppCallStackRecursionChecker.Count <= 0)
                     {
-                        this.xppRemoveCallStackTrackerEntry(@"parmcalcNoOfUnits");
+                        this.gps(@"parmcalcNoOfUnits");
                     }
                 }
             }
@@ -431,11 +431,11 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    xppCallStackRecursionChecker = this.xppPushCallStackTrackerEntry(@"parmWorkerPhoto");
+                    xppCallStackRecursionChecker = this.gpr(@"parmWorkerPhoto");
 
                     xppCallStackRecursionChecker.Push(0);
 
-                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmWorkerPhoto(this, _workerPhoto, e);
+                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mlc(this, _workerPhoto, e);
                 }
                 finally
                 {
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
 
                     if (xppCallStackRecursionChecker.Count <= 0)
                     {
-                        this.xppRemoveCallStackTrackerEntry(@"parmWorkerPhoto");
+                        this.gps(@"parmWorkerPhoto");
                     }
                 }
             }
@@ -540,11 +540,11 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    xppCallStackRecursionChecker = this.xppPushCallStackTrackerEntry(@"parmWorkflowState");
+                    xppCallStackRecursionChecker = this.gpr(@"parmWorkflowState");
 
                     xppCallStackRecursionChecker.Push(0);
 
-                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmWorkflowState(this, _workflowState, e);
+                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mld(this, _workflowState, e);
                 }
                 finally
                 {
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
 
                     if (xppCallStackRecursionChecker.Count <= 0)
                     {
-                        this.xppRemoveCallStackTrackerEntry(@"parmWorkflowState");
+                        this.gps(@"parmWorkflowState");
                     }
                 }
             }
@@ -645,11 +645,11 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    xppCallStackRecursionChecker = this.xppPushCallStackTrackerEntry(@"parmWorkItemInstanceId");
+                    xppCallStackRecursionChecker = this.gpr(@"parmWorkItemInstanceId");
 
                     xppCallStackRecursionChecker.Push(0);
 
-                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmWorkItemInstanceId(this, _workItemInstanceId, e);
+                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mle(this, _workItemInstanceId, e);
                 }
                 finally
                 {
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
 
                     if (xppCallStackRecursionChecker.Count <= 0)
                     {
-                        this.xppRemoveCallStackTrackerEntry(@"parmWorkItemInstanceId");
+                        this.gps(@"parmWorkItemInstanceId");
                     }
                 }
             }
@@ -746,11 +746,11 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    xppCallStackRecursionChecker = this.xppPushCallStackTrackerEntry(@"parmAssignedTo");
+                    xppCallStackRecursionChecker = this.gpr(@"parmAssignedTo");
 
                     xppCallStackRecursionChecker.Push(0);
 
-                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.parmAssignedTo(this, _assignedTo, e);
+                    return DRABETROExcuseRequestDC.DRABETROExcuseRequestDCCoCHelper.mlf(this, _assignedTo, e);
                 }
                 finally
                 {
@@ -758,7 +758,7 @@ namespace Dynamics.AX.Application
 
                     if (xppCallStackRecursionChecker.Count <= 0)
                     {
-                        this.xppRemoveCallStackTrackerEntry(@"parmAssignedTo");
+                        this.gps(@"parmAssignedTo");
                     }
                 }
             }

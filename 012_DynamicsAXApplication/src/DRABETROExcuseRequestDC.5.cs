@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(index);
-                            return instance.goe(_parmRecId, _cachedParmRecId);
+                            return instance.parmRecId_Coc(_parmRecId, _cachedParmRecId);
                         }
                         
                         // The position moves forward before the handler is invoked.
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
                         return parmRecIdList[index](instance, _parmRecId);
                     }
                 }
-                return instance.goe(_parmRecId, _cachedParmRecId);
+                return instance.parmRecId_Coc(_parmRecId, _cachedParmRecId);
             }
 
             [DebuggerHidden]
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(index);
-                            return instance.gof(_parmRequestdate, _cachedParmRequestdate);
+                            return instance.parmRequestdate_Coc(_parmRequestdate, _cachedParmRequestdate);
                         }
                         
                         // The position moves forward before the handler is invoked.
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
                         return parmRequestdateList[index](instance, _parmRequestdate);
                     }
                 }
-                return instance.gof(_parmRequestdate, _cachedParmRequestdate);
+                return instance.parmRequestdate_Coc(_parmRequestdate, _cachedParmRequestdate);
             }
 
             [DebuggerHidden]
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(index);
-                            return instance.gog(_parmRequestId, _cachedParmRequestId);
+                            return instance.parmRequestId_Coc(_parmRequestId, _cachedParmRequestId);
                         }
                         
                         // The position moves forward before the handler is invoked.
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                         return parmRequestIdList[index](instance, _parmRequestId);
                     }
                 }
-                return instance.gog(_parmRequestId, _cachedParmRequestId);
+                return instance.parmRequestId_Coc(_parmRequestId, _cachedParmRequestId);
             }
 
             [DebuggerHidden]
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(index);
-                            return instance.goh(_parmTableId, _cachedParmTableId);
+                            return instance.parmTableId_Coc(_parmTableId, _cachedParmTableId);
                         }
                         
                         // The position moves forward before the handler is invoked.
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
                         return parmTableIdList[index](instance, _parmTableId);
                     }
                 }
-                return instance.goh(_parmTableId, _cachedParmTableId);
+                return instance.parmTableId_Coc(_parmTableId, _cachedParmTableId);
             }
 
             [DebuggerHidden]
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(index);
-                            return instance.goi(_parmToTime, _cachedParmToTime);
+                            return instance.parmToTime_Coc(_parmToTime, _cachedParmToTime);
                         }
                         
                         // The position moves forward before the handler is invoked.
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
                         return parmToTimeList[index](instance, _parmToTime);
                     }
                 }
-                return instance.goi(_parmToTime, _cachedParmToTime);
+                return instance.parmToTime_Coc(_parmToTime, _cachedParmToTime);
             }
 
             [DebuggerHidden]
@@ -675,7 +675,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(index);
-                            return instance.goj(_parmTrainingDeadline, _cachedParmTrainingDeadline);
+                            return instance.parmTrainingDeadline_Coc(_parmTrainingDeadline, _cachedParmTrainingDeadline);
                         }
                         
                         // The position moves forward before the handler is invoked.
@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application
                         return parmTrainingDeadlineList[index](instance, _parmTrainingDeadline);
                     }
                 }
-                return instance.goj(_parmTrainingDeadline, _cachedParmTrainingDeadline);
+                return instance.parmTrainingDeadline_Coc(_parmTrainingDeadline, _cachedParmTrainingDeadline);
             }
         }
     }

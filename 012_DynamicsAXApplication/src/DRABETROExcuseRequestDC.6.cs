@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
 				// The fallback is reached only when no handler is dispatched. Continuing the
 				// example above, the nested call sees 2, which is not below a count of 2, so it
 				// lands here.
-				return instance.gok(arg0, e);
+				return instance.parmTrainingFee_Coc(arg0, e);
 			}
 
 			[DebuggerHidden]
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.gol(arg0, e);
+				return instance.parmTrainingFromDate_Coc(arg0, e);
 			}
 
 			[DebuggerHidden]
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.got(arg0, e);
+				return instance.parmLeaveBalanceImpl(arg0, e);
 			}
 
 			[DebuggerHidden]
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.gou(arg0, e);
+				return instance.parmNewLeaveBalanceImpl(arg0, e);
 			}
 
 			[DebuggerHidden]
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.gov(arg0, e);
+				return instance.parmcalcHrsImpl(arg0, e);
 			}
 
 			[DebuggerHidden]
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.gow(arg0, e);
+				return instance.parmcalcNoOfUnitsImpl(arg0, e);
 			}
 
 			[DebuggerHidden]
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.gox(arg0, e);
+				return instance.parmWorkerPhotoImpl(arg0, e);
 			}
 
 			[DebuggerHidden]
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.goy(arg0, e);
+				return instance.parmWorkflowStateImpl(arg0, e);
 			}
 
 			[DebuggerHidden]
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.goz(arg0, e);
+				return instance.parmWorkItemInstanceIdImpl(arg0, e);
 			}
 
 			[DebuggerHidden]
@@ -710,7 +710,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.gpa(arg0, e);
+				return instance.parmAssignedToImpl(arg0, e);
 			}
 
 			[DebuggerHidden]

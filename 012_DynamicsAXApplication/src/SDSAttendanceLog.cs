@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                 }
                 // && binds tighter than ||, so this branch runs for any Informational excuse
                 // whatever its category, but for Paid ones only when the category is FromLookUp.
-                if (excuseSetup.ExcuseCategory == SDSExcuseCategory.FromLookUp && excuseSetup.ExcuseNature == SDSExcuseNature.Paid || excuseSetup.ExcuseNature == SDSExcuseNature.Informational)
+                if ((int)excuseSetup.ExcuseCategory == (int)SDSExcuseCategory.FromLookUp && excuseSetup.ExcuseNature == SDSExcuseNature.Paid || excuseSetup.ExcuseNature == SDSExcuseNature.Informational)
                 {
                     attLog.Find(attLog.__tablehandle());
                     attLog.FirstOnly();
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is a separate if, not else-if. When both conditions match, one call can
                 // append two entries, each from its own fresh query on the same buffer.
-                if (excuseSetup.ExcuseCategory == SDSExcuseCategory.Departure && excuseSetup.ExcuseNature == SDSExcuseNature.Paid)
+                if ((int)excuseSetup.ExcuseCategory == (int)SDSExcuseCategory.Departure && excuseSetup.ExcuseNature == SDSExcuseNature.Paid)
                 {
                     attLog.Find(attLog.__tablehandle());
                     attLog.FirstOnly();
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                 // buffer has never been selected into, so the TrueFalse test below adds nothing.
                 if (flag1)
                 {
-                    if (excuseSetup1.ExcuseCategory == SDSExcuseCategory.Departure && excuseSetup1.ExcuseNature == SDSExcuseNature.Paid)
+                    if ((int)excuseSetup1.ExcuseCategory == (int)SDSExcuseCategory.Departure && excuseSetup1.ExcuseNature == SDSExcuseNature.Paid)
                     {
                         attLog.Find(attLog.__tablehandle());
                         attLog.FirstOnly();
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                 }
                 if (flag2)
                 {
-                    if (excuseSetup1.ExcuseCategory == SDSExcuseCategory.FromLookUp && excuseSetup1.ExcuseNature == SDSExcuseNature.Paid)
+                    if ((int)excuseSetup1.ExcuseCategory == (int)SDSExcuseCategory.FromLookUp && excuseSetup1.ExcuseNature == SDSExcuseNature.Paid)
                     {
                         attLog.Find(attLog.__tablehandle());
                         attLog.FirstOnly();

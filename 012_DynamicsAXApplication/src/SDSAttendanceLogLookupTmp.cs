@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
                 {
                     throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS201"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS8500")));
                 }
-                if ((excuseSetup.ExcuseCategory == SDSExcuseCategory.REQUESTEXCUSE && excuseSetup.ExcuseNature == SDSExcuseNature.DAILYBASIS))
+                if (((int)excuseSetup.ExcuseCategory == (int)SDSExcuseCategory.REQUESTEXCUSE && excuseSetup.ExcuseNature == SDSExcuseNature.DAILYBASIS))
                 {
                     attendanceLog.Search(attendanceLog.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.binNode  workerNode;
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                         _logLookupList.parmTransDateList().addEnd(attendanceLog.Date);
                     }
                 }
-                if ((excuseSetup.ExcuseCategory == SDSExcuseCategory.OFFICIALBUSINESS && excuseSetup.ExcuseNature == SDSExcuseNature.DAILYBASIS))
+                if (((int)excuseSetup.ExcuseCategory == (int)SDSExcuseCategory.OFFICIALBUSINESS && excuseSetup.ExcuseNature == SDSExcuseNature.DAILYBASIS))
                 {
                     attendanceLog.Search(attendanceLog.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.binNode workerNode;

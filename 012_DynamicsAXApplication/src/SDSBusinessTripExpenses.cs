@@ -32,11 +32,11 @@ namespace Dynamics.AX.Application
             return new SDSBusinessTripExpenses();
         }
 
-        public string BusinessTripRequestReference
+        public long BusinessTripRequestReference
         {
             get
             {
-                return (string)base.Field(SDSBusinessTripExpenses.__k_BusinessTripRequestReference_ID);
+                return (long)base.Field(SDSBusinessTripExpenses.__k_BusinessTripRequestReference_ID);
             }
 
             set

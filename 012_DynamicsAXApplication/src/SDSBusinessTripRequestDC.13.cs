@@ -103,8 +103,8 @@ namespace Dynamics.AX.Application
                 resultDC_.parmTableId(SDSBusinessTripRequest.__k_SDSBusinessTripRequestId);
                 // Edit and delete permissions are computed from the record at build time and are
                 // not rechecked when the object is read later.
-                resultDC_.parmAllowEdit(_businessTripRequest.allowEdit());
-                resultDC_.parmAllowDelete(_businessTripRequest.allowDelete());
+                resultDC_.parmAllowEdit(_businessTripRequest.allowEdit() ? NoYes.Yes : NoYes.No);
+                resultDC_.parmAllowDelete(_businessTripRequest.allowDelete() ? NoYes.Yes : NoYes.No);
                 // The personnel number is read from the worker record, so a missing worker gives
                 // an empty number.
                 resultDC_.parmPersonnelNumberId(HcmWorker.find(_businessTripRequest.Worker).PersonnelNumber);
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
                 resultDC_.parmFromCity(_businessTripRequest.FromCity);
                 resultDC_.parmAttachmentWeb(_businessTripRequest.AttachmentWeb);
                 resultDC_.parmAttachmentfile(_businessTripRequest.AttachmentName);
-                resultDC_.parmHasAttachment(_businessTripRequest.hasAttachment());
+                resultDC_.parmHasAttachment(_businessTripRequest.hasAttachment() ? NoYes.Yes : NoYes.No);
                 resultDC_.parmAmountBeforeTravel(_businessTripRequest.AmountBeforeTravel);
                 resultDC_.parmAmountAfterReturn(_businessTripRequest.AmountAfterReturn);
                 resultDC_.parmdaysBeforeTravel(_businessTripRequest.DaysBeforeTravel);
@@ -340,9 +340,9 @@ namespace Dynamics.AX.Application
 
                 resultDC_.parmRecId(_businessTripRequest.RecId);
                 resultDC_.parmTableId(SDSBusinessTripRequest.__k_SDSBusinessTripRequestId);
-                resultDC_.parmAllowEdit(_businessTripRequest.allowEdit());
-                resultDC_.parmAllowDelete(_businessTripRequest.allowDelete());
-                resultDC_.parmAllowCancel(_businessTripRequest.allowCancel());
+                resultDC_.parmAllowEdit(_businessTripRequest.allowEdit() ? NoYes.Yes : NoYes.No);
+                resultDC_.parmAllowDelete(_businessTripRequest.allowDelete() ? NoYes.Yes : NoYes.No);
+                resultDC_.parmAllowCancel(_businessTripRequest.allowCancel() ? NoYes.Yes : NoYes.No);
                 resultDC_.parmPersonnelNumberId(HcmWorker.find(_businessTripRequest.Worker).PersonnelNumber);
                 resultDC_.parmTicketAmount(_businessTripRequest.AmtTickets);
                 resultDC_.parmAdjustment(_businessTripRequest.Adjustment);
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                 resultDC_.parmCycleCategory(_businessTripRequest.CycleCategory);
                 resultDC_.parmBusinessNature(_businessTripRequest.BusinessNature);
                 resultDC_.parmDestinationGrpId(_businessTripRequest.DestinationGrpId);
-                resultDC_.parmHasAttachment(_businessTripRequest.hasAttachment());
+                resultDC_.parmHasAttachment(_businessTripRequest.hasAttachment() ? NoYes.Yes : NoYes.No);
                 resultDC_.parmAmountBeforeTravel(_businessTripRequest.AmountBeforeTravel);
                 resultDC_.parmAmountAfterReturn(_businessTripRequest.AmountAfterReturn);
                 resultDC_.parmdaysBeforeTravel(_businessTripRequest.DaysBeforeTravel);

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                 // The stack returned for this method name is shared across nested calls. Each
                 // entry is pushed here and popped in finally, so the push and pop must stay
                 // paired.
-                stack = base.dcj("parmPerDiemCover");
+                stack = this.dcj("parmPerDiemCover");
                 stack.Push(0);
                 return SDSBusinessTripTypeDC.SDSBusinessTripTypeDCCoCHelper.llg(this, _perDieemCover, useDefault);
             }
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                 // that is, when the stack is empty again.
                 if (stack.Count <= 0)
                 {
-                    base.dck("parmPerDiemCover");
+                    this.dck("parmPerDiemCover");
                 }
             }
         }
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             {
                 // This gets the shared stack for the member. The pop in finally must mirror this
                 // push on every path.
-                stack = base.dcj("parmTranslatedText");
+                stack = this.dcj("parmTranslatedText");
                 stack.Push(0);
                 return SDSBusinessTripTypeDC.SDSBusinessTripTypeDCCoCHelper.llh(this, _translatedText, useDefault);
             }
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                 // The member's state is released only once the outermost call has unwound.
                 if (stack.Count <= 0)
                 {
-                    base.dck("parmTranslatedText");
+                    this.dck("parmTranslatedText");
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
             {
                 // Every push must meet a pop in finally, because the depth count decides when the
                 // member state is released.
-                stack = base.dcj("parmMandatoryAttachment");
+                stack = this.dcj("parmMandatoryAttachment");
                 stack.Push(0);
                 return SDSBusinessTripTypeDC.SDSBusinessTripTypeDCCoCHelper.lli(this, _mandatoryAttachment, useDefault);
             }
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    base.dck("parmMandatoryAttachment");
+                    this.dck("parmMandatoryAttachment");
                 }
             }
         }
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
             try
             {
                 // The push here and the pop in finally must stay paired.
-                stack = base.dcj("parmNationalIdValidity");
+                stack = this.dcj("parmNationalIdValidity");
                 stack.Push(0);
                 return SDSBusinessTripTypeDC.SDSBusinessTripTypeDCCoCHelper.llj(this, _nationalIdValidity, useDefault);
             }
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    base.dck("parmNationalIdValidity");
+                    this.dck("parmNationalIdValidity");
                 }
             }
         }
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
             try
             {
                 // The push here and the pop in finally must stay paired.
-                stack = base.dcj("parmPassportValidity");
+                stack = this.dcj("parmPassportValidity");
                 stack.Push(0);
                 return SDSBusinessTripTypeDC.SDSBusinessTripTypeDCCoCHelper.llk(this, _passportValidity, useDefault);
             }
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    base.dck("parmPassportValidity");
+                    this.dck("parmPassportValidity");
                 }
             }
         }
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
             try
             {
                 // The push here and the pop in finally must stay paired.
-                stack = base.dcj("parmIqamaValidity");
+                stack = this.dcj("parmIqamaValidity");
                 stack.Push(0);
                 return SDSBusinessTripTypeDC.SDSBusinessTripTypeDCCoCHelper.lll(this, _iqamaValidity, useDefault);
             }
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    base.dck("parmIqamaValidity");
+                    this.dck("parmIqamaValidity");
                 }
             }
         }
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
             try
             {
                 // The push here and the pop in finally must stay paired.
-                stack = base.dcj("parmLoanedItemValidity");
+                stack = this.dcj("parmLoanedItemValidity");
                 stack.Push(0);
                 return SDSBusinessTripTypeDC.SDSBusinessTripTypeDCCoCHelper.llm(this, _loanedItemValidity, useDefault);
             }
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    base.dck("parmLoanedItemValidity");
+                    this.dck("parmLoanedItemValidity");
                 }
             }
         }

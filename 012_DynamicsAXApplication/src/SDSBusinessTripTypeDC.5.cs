@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
 				// Terminal link of the chain. The parameter and executeBase are passed on
 				// unchanged. This is reached when no entry applies or when all entries have
 				// already run.
-				return instance.dbd(_businessTripTypeId, executeBase);
+				return instance.__parmBusinessTripTypeId(_businessTripTypeId, executeBase);
 			}
 
 			/// <summary>
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbe(_category, executeBase);
+				return instance.__parmCategory(_category, executeBase);
 			}
 
 			/// <summary>
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbf(_cycyleCategory, executeBase);
+				return instance.__parmCycyleCategory(_cycyleCategory, executeBase);
 			}
 
 			/// <summary>
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbg(_desciption, executeBase);
+				return instance.__parmDesciption(_desciption, executeBase);
 			}
 
 			/// <summary>
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbh(_includeInMaxYearTripCount, executeBase);
+				return instance.__parmIncludeInMaxYearTripCount(_includeInMaxYearTripCount, executeBase);
 			}
 
 			/// <summary>
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbi(_perDiemCover, executeBase);
+				return instance.parmPerDiemCoverInternal(_perDiemCover, executeBase);
 			}
 
 			/// <summary>
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbj(_translatedText, executeBase);
+				return instance.parmTranslatedTextInternal(_translatedText, executeBase);
 			}
 
 			/// <summary>
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbk(_mandatoryAttachment, executeBase);
+				return instance.parmMandatoryAttachmentInternal(_mandatoryAttachment, executeBase);
 			}
 
 			/// <summary>
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbl(_nationalIdValidity, executeBase);
+				return instance.parmNationalIdValidityInternal(_nationalIdValidity, executeBase);
 			}
 
 			/// <summary>
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbm(_passportValidity, executeBase);
+				return instance.parmPassportValidityInternal(_passportValidity, executeBase);
 			}
 
 			/// <summary>
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbn(_iqamaValidity, executeBase);
+				return instance.parmIqamaValidityInternal(_iqamaValidity, executeBase);
 			}
 
 			/// <summary>
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
 						i.Push(n);
 					}
 				}
-				return instance.dbo(_loanedItemValidity, executeBase);
+				return instance.parmLoanedItemValidityInternal(_loanedItemValidity, executeBase);
 			}
 
 			/// <summary>

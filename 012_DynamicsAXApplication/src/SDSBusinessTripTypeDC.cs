@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = this.TopLevelCOCHook("parmBusinessTripTypeId");
                 callDepth.Push(0);
-                return SDSBusinessTripTypeDCCoCHelper.parmBusinessTripTypeId(this, _businessTripTypeId, e);
+                return SDSBusinessTripTypeDCCoCHelper.llb(this, _businessTripTypeId, e);
             }
             finally
             {
@@ -298,7 +298,7 @@ publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SDSBusine
             {
                 callDepth = this.TopLevelCOCHook("parmCategory");
                 callDepth.Push(0);
-                return SDSBusinessTripTypeDCCoCHelper.parmCategory(this, _category, e);
+                return SDSBusinessTripTypeDCCoCHelper.llc(this, _category, e);
             }
             finally
             {
@@ -400,7 +400,7 @@ publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SDSBusine
             {
                 callDepth = this.TopLevelCOCHook("parmCycyleCategory");
                 callDepth.Push(0);
-                return SDSBusinessTripTypeDCCoCHelper.parmCycyleCategory(this, _cycyleCategory, e);
+                return SDSBusinessTripTypeDCCoCHelper.lld(this, _cycyleCategory, e);
             }
             finally
             {
@@ -502,7 +502,7 @@ publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SDSBusine
             {
                 callDepth = this.TopLevelCOCHook("parmDesciption");
                 callDepth.Push(0);
-                return SDSBusinessTripTypeDCCoCHelper.parmDesciption(this, _description, e);
+                return SDSBusinessTripTypeDCCoCHelper.lle(this, _description, e);
             }
             finally
             {
@@ -607,7 +607,7 @@ publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SDSBusine
             {
                 callDepth = this.TopLevelCOCHook("parmIncludeInMaxYearTripCount");
                 callDepth.Push(0);
-                return SDSBusinessTripTypeDCCoCHelper.parmIncludeInMaxYearTripCount(this, _includeInMaxYearTripCount, e);
+                return SDSBusinessTripTypeDCCoCHelper.llf(this, _includeInMaxYearTripCount, e);
             }
             finally
             {

@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
 			{
 				// funcEntry returns a depth stack for this method name. Pushing before the call
 				// and popping in finally keeps it balanced even if an extension throws.
-				Stack<int> temp1 = funcEntry("parmTeamIdentification");
+				Stack<int> temp1 = esm("parmTeamIdentification");
 				try
 				{
 					temp1.Push(0);
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
 					// re-entrant calls leave the count above zero and skip it.
 					if ( temp1.Count <= 0 )
 					{
-						funcExit("parmTeamIdentification");
+						esn("parmTeamIdentification");
 					}
 				}
 			}
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
 			}
 			if ( SDSConfigurationDCCoCHelper.parmTeamBenefitList.Count > 0 )
 			{
-				Stack<int> temp1 = funcEntry("parmTeamBenefit");
+				Stack<int> temp1 = esm("parmTeamBenefit");
 				try
 				{
 					temp1.Push(0);
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
 					temp1.Pop();
 					if ( temp1.Count <= 0 )
 					{
-						funcExit("parmTeamBenefit");
+						esn("parmTeamBenefit");
 					}
 				}
 			}
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
 			}
 			if ( SDSConfigurationDCCoCHelper.parmMyTaskList.Count > 0 )
 			{
-				Stack<int> temp1 = funcEntry("parmMyTask");
+				Stack<int> temp1 = esm("parmMyTask");
 				try
 				{
 					temp1.Push(0);
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
 					temp1.Pop();
 					if ( temp1.Count <= 0 )
 					{
-						funcExit("parmMyTask");
+						esn("parmMyTask");
 					}
 				}
 			}
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
 			}
 			if ( SDSConfigurationDCCoCHelper.parmMaxCheckInList.Count > 0 )
 			{
-				Stack<int> temp1 = funcEntry("parmMaxCheckIn");
+				Stack<int> temp1 = esm("parmMaxCheckIn");
 				try
 				{
 					temp1.Push(0);
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
 					temp1.Pop();
 					if ( temp1.Count <= 0 )
 					{
-						funcExit("parmMaxCheckIn");
+						esn("parmMaxCheckIn");
 					}
 				}
 			}
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
 			}
 			if ( SDSConfigurationDCCoCHelper.parmDevGoalList.Count > 0 )
 			{
-				Stack<int> temp1 = funcEntry("parmDevGoal");
+				Stack<int> temp1 = esm("parmDevGoal");
 				try
 				{
 					temp1.Push(0);
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
 					temp1.Pop();
 					if ( temp1.Count <= 0 )
 					{
-						funcExit("parmDevGoal");
+						esn("parmDevGoal");
 					}
 				}
 			}
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
 			}
 			if ( SDSConfigurationDCCoCHelper.parmWifiValidationList.Count > 0 )
 			{
-				Stack<int> temp1 = funcEntry("parmWifiValidation");
+				Stack<int> temp1 = esm("parmWifiValidation");
 				try
 				{
 					temp1.Push(0);
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 					temp1.Pop();
 					if ( temp1.Count <= 0 )
 					{
-						funcExit("parmWifiValidation");
+						esn("parmWifiValidation");
 					}
 				}
 			}
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
 			}
 			if ( SDSConfigurationDCCoCHelper.parmDevCourseList.Count > 0 )
 			{
-				Stack<int> temp1 = funcEntry("parmDevCourse");
+				Stack<int> temp1 = esm("parmDevCourse");
 				try
 				{
 					temp1.Push(0);
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
 					temp1.Pop();
 					if ( temp1.Count <= 0 )
 					{
-						funcExit("parmDevCourse");
+						esn("parmDevCourse");
 					}
 				}
 			}
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
 			}
 			if ( SDSConfigurationDCCoCHelper.parmDevJournalList.Count > 0 )
 			{
-				Stack<int> temp1 = funcEntry("parmDevJournal");
+				Stack<int> temp1 = esm("parmDevJournal");
 				try
 				{
 					temp1.Push(0);
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
 					temp1.Pop();
 					if ( temp1.Count <= 0 )
 					{
-						funcExit("parmDevJournal");
+						esn("parmDevJournal");
 					}
 				}
 			}

@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
 				{
 					callStack = esm("parmProf_WorkflowHistory");
 					callStack.Push(0);
-					return SDSConfigurationDCCoCHelper.lxv(this, _prof_WorkflowHistory, e);
+					return SDSConfigurationDCCoCHelper.parmProf_WorkflowHistoryChain(this, _prof_WorkflowHistory, e);
 				}
 				finally
 				{
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
 				{
 					callStack = esm("parmNotification");
 					callStack.Push(0);
-					return SDSConfigurationDCCoCHelper.lxw(this, _notification, e);
+					return SDSConfigurationDCCoCHelper.parmNotificationChain(this, _notification, e);
 				}
 				finally
 				{
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
 				{
 					callStack = esm("parmRemoteWork");
 					callStack.Push(0);
-					return SDSConfigurationDCCoCHelper.lxx(this, _remoteWork, e);
+					return SDSConfigurationDCCoCHelper.parmRemoteWorkChain(this, _remoteWork, e);
 				}
 				finally
 				{

@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                 stack.Push(0);
                 // The value passed on is already the current field when useCurrentValue was true.
                 // Wrappers in lxy therefore receive the value that will actually be stored.
-                return SDSConfigurationDCCoCHelper.lxy(this, _teamsAttendanceStatus, useCurrentValue);
+                return SDSConfigurationDCCoCHelper.parmTeamsAttendanceStatusChain(this, _teamsAttendanceStatus, useCurrentValue);
             }
             finally
             {
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
             {
                 stack = esm("parmVisaRequest");
                 stack.Push(0);
-                return SDSConfigurationDCCoCHelper.lxz(this, _visaRequest, useCurrentValue);
+                return SDSConfigurationDCCoCHelper.parmVisaRequestChain(this, _visaRequest, useCurrentValue);
             }
             finally
             {
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
             {
                 stack = esm("parmGrossSalary");
                 stack.Push(0);
-                return SDSConfigurationDCCoCHelper.lya(this, _grossSalary, useCurrentValue);
+                return SDSConfigurationDCCoCHelper.parmGrossSalaryChain(this, _grossSalary, useCurrentValue);
             }
             finally
             {
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
             {
                 stack = esm("parmEmergencyContact");
                 stack.Push(0);
-                return SDSConfigurationDCCoCHelper.lyb(this, _emergencyContact, useCurrentValue);
+                return SDSConfigurationDCCoCHelper.parmEmergencyContactChain(this, _emergencyContact, useCurrentValue);
             }
             finally
             {
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
             {
                 stack = esm("parmVisitorRequest");
                 stack.Push(0);
-                return SDSConfigurationDCCoCHelper.lyc(this, _visitorRequest, useCurrentValue);
+                return SDSConfigurationDCCoCHelper.parmVisitorRequestChain(this, _visitorRequest, useCurrentValue);
             }
             finally
             {
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
             {
                 stack = esm("parmEventRequest");
                 stack.Push(0);
-                return SDSConfigurationDCCoCHelper.lyd(this, _eventRequest, useCurrentValue);
+                return SDSConfigurationDCCoCHelper.parmEventRequestChain(this, _eventRequest, useCurrentValue);
             }
             finally
             {
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
             {
                 stack = esm("parmHomeAttachment");
                 stack.Push(0);
-                return SDSConfigurationDCCoCHelper.lye(this, _homeAttachment, useCurrentValue);
+                return SDSConfigurationDCCoCHelper.parmHomeAttachmentChain(this, _homeAttachment, useCurrentValue);
             }
             finally
             {
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
                     esp(new Stack<int>());
                 }
                 eso().Push(0);
-                return SDSConfigurationDCCoCHelper.lyf((object[])null);
+                return SDSConfigurationDCCoCHelper.constructChain(null);
             }
             finally
             {

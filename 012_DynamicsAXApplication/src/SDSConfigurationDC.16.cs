@@ -132,13 +132,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmAbsenceRequest()
         {
-            return Request_AbsenceRequest;
+            return AbsenceRequest;
         }
 
         public SDSPermission parmAbsenceRequest(SDSPermission _prm)
         {
-            Request_AbsenceRequest = _prm;
-            return Request_AbsenceRequest;
+            AbsenceRequest = _prm;
+            return AbsenceRequest;
         }
 
         /// <summary>
@@ -156,13 +156,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmAPR_BusinessTrip()
         {
-            return Approval_Businesstrip;
+            return APR_BusinessTrip;
         }
 
         public SDSPermission parmAPR_BusinessTrip(SDSPermission _prm)
         {
-            Approval_Businesstrip = _prm;
-            return Approval_Businesstrip;
+            APR_BusinessTrip = _prm;
+            return APR_BusinessTrip;
         }
 
         [DataMember(Name = "Approval_EndOfService")]
@@ -175,13 +175,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmAPR_EndOfService()
         {
-            return Approval_EndOfService;
+            return APR_EndOfService;
         }
 
         public SDSPermission parmAPR_EndOfService(SDSPermission _prm)
         {
-            Approval_EndOfService = _prm;
-            return Approval_EndOfService;
+            APR_EndOfService = _prm;
+            return APR_EndOfService;
         }
 
         [DataMember(Name = "Approval_Excuse")]
@@ -194,13 +194,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmAPR_Excuse()
         {
-            return Approval_Excuse;
+            return APR_Excuse;
         }
 
         public SDSPermission parmAPR_Excuse(SDSPermission _prm)
         {
-            Approval_Excuse = _prm;
-            return Approval_Excuse;
+            APR_Excuse = _prm;
+            return APR_Excuse;
         }
 
         [DataMember(Name = "Approval_General")]
@@ -213,13 +213,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmAPR_General()
         {
-            return Approval_General;
+            return APR_General;
         }
 
         public SDSPermission parmAPR_General(SDSPermission _prm)
         {
-            Approval_General = _prm;
-            return Approval_General;
+            APR_General = _prm;
+            return APR_General;
         }
 
         [DataMember(Name = "Approval_Leave")]
@@ -232,13 +232,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmAPR_Leave()
         {
-            return Approval_Leave;
+            return APR_Leave;
         }
 
         public SDSPermission parmAPR_Leave(SDSPermission _prm)
         {
-            Approval_Leave = _prm;
-            return Approval_Leave;
+            APR_Leave = _prm;
+            return APR_Leave;
         }
 
         [DataMember(Name = "Approval_Loan")]
@@ -251,13 +251,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmAPR_Loan()
         {
-            return Approval_Loan;
+            return APR_Loan;
         }
 
         public SDSPermission parmAPR_Loan(SDSPermission _prm)
         {
-            Approval_Loan = _prm;
-            return Approval_Loan;
+            APR_Loan = _prm;
+            return APR_Loan;
         }
 
         [DataMember(Name = "Approval_Modify")]
@@ -270,13 +270,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmAPR_Modify()
         {
-            return Approval_Modify;
+            return APR_Modify;
         }
 
         public SDSPermission parmAPR_Modify(SDSPermission _prm)
         {
-            Approval_Modify = _prm;
-            return Approval_Modify;
+            APR_Modify = _prm;
+            return APR_Modify;
         }
 
         [DataMember(Name = "Approval_PeriodicPayment")]
@@ -289,13 +289,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmAPR_PeriodicPayment()
         {
-            return Approval_PeriodicPayment;
+            return APR_PeriodicPayment;
         }
 
         public SDSPermission parmAPR_PeriodicPayment(SDSPermission _prm)
         {
-            Approval_PeriodicPayment = _prm;
-            return Approval_PeriodicPayment;
+            APR_PeriodicPayment = _prm;
+            return APR_PeriodicPayment;
         }
 
         [DataMember(Name = "Profile_Bank")]
@@ -308,13 +308,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmBank()
         {
-            return Profile_Bank;
+            return Bank;
         }
 
         public SDSPermission parmBank(SDSPermission _prm)
         {
-            Profile_Bank = _prm;
-            return Profile_Bank;
+            Bank = _prm;
+            return Bank;
         }
 
         [DataMember(Name = "Profile_Benefits")]
@@ -327,13 +327,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmBenefits()
         {
-            return Profile_Benefits;
+            return Benefits;
         }
 
         public SDSPermission parmBenefits(SDSPermission _prm)
         {
-            Profile_Benefits = _prm;
-            return Profile_Benefits;
+            Benefits = _prm;
+            return Benefits;
         }
 
         /// <summary>
@@ -351,13 +351,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmBTRequest()
         {
-            return Request_BusinessTripRequest;
+            return BTRequest;
         }
 
         public SDSPermission parmBTRequest(SDSPermission _prm)
         {
-            Request_BusinessTripRequest = _prm;
-            return Request_BusinessTripRequest;
+            BTRequest = _prm;
+            return BTRequest;
         }
 
         /// <summary>
@@ -374,13 +374,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmBTReturnRequest()
         {
-            return Request_BusinesstripReturnRequest;
+            return BTReturnRequest;
         }
 
         public SDSPermission parmBTReturnRequest(SDSPermission _prm)
         {
-            Request_BusinesstripReturnRequest = _prm;
-            return Request_BusinesstripReturnRequest;
+            BTReturnRequest = _prm;
+            return BTReturnRequest;
         }
 
         [DataMember(Name = "Profile_Dependent")]
@@ -393,13 +393,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmDependent()
         {
-            return Profile_Dependent;
+            return Dependent;
         }
 
         public SDSPermission parmDependent(SDSPermission _prm)
         {
-            Profile_Dependent = _prm;
-            return Profile_Dependent;
+            Dependent = _prm;
+            return Dependent;
         }
 
         [DataMember(Name = "Request_EducationRequest")]
@@ -412,13 +412,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmEducationRequest()
         {
-            return Request_EducationRequest;
+            return EducationRequest;
         }
 
         public SDSPermission parmEducationRequest(SDSPermission _prm)
         {
-            Request_EducationRequest = _prm;
-            return Request_EducationRequest;
+            EducationRequest = _prm;
+            return EducationRequest;
         }
 
         /// <summary>
@@ -436,13 +436,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmEOSRequest()
         {
-            return Request_EOSRequest;
+            return EOSRequest;
         }
 
         public SDSPermission parmEOSRequest(SDSPermission _prm)
         {
-            Request_EOSRequest = _prm;
-            return Request_EOSRequest;
+            EOSRequest = _prm;
+            return EOSRequest;
         }
 
         [DataMember(Name = "Request_ExcuseRequest")]
@@ -455,13 +455,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmExcuseRequest()
         {
-            return Request_ExcuseRequest;
+            return ExcuseRequest;
         }
 
         public SDSPermission parmExcuseRequest(SDSPermission _prm)
         {
-            Request_ExcuseRequest = _prm;
-            return Request_ExcuseRequest;
+            ExcuseRequest = _prm;
+            return ExcuseRequest;
         }
 
         /// <summary>
@@ -479,13 +479,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmGeneral_LetterRequest()
         {
-            return Request_Letter;
+            return General_LetterRequest;
         }
 
         public SDSPermission parmGeneral_LetterRequest(SDSPermission _prm)
         {
-            Request_Letter = _prm;
-            return Request_Letter;
+            General_LetterRequest = _prm;
+            return General_LetterRequest;
         }
 
         /// <summary>
@@ -502,13 +502,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmGeneralRequest()
         {
-            return Request_GeneralRequest;
+            return GeneralRequest;
         }
 
         public SDSPermission parmGeneralRequest(SDSPermission _prm)
         {
-            Request_GeneralRequest = _prm;
-            return Request_GeneralRequest;
+            GeneralRequest = _prm;
+            return GeneralRequest;
         }
 
         /// <summary>
@@ -525,13 +525,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmGrievanceRequest()
         {
-            return Request_GrievanceRequest;
+            return GrievanceRequest;
         }
 
         public SDSPermission parmGrievanceRequest(SDSPermission _prm)
         {
-            Request_GrievanceRequest = _prm;
-            return Request_GrievanceRequest;
+            GrievanceRequest = _prm;
+            return GrievanceRequest;
         }
 
         [DataMember(Name = "Profile_Identification")]
@@ -544,13 +544,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmIdentification()
         {
-            return Profile_Identification;
+            return Identification;
         }
 
         public SDSPermission parmIdentification(SDSPermission _prm)
         {
-            Profile_Identification = _prm;
-            return Profile_Identification;
+            Identification = _prm;
+            return Identification;
         }
 
         /// <summary>
@@ -567,13 +567,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_AttendanceLog()
         {
-            return Inquiry_AttendanceLog;
+            return Inq_AttendanceLog;
         }
 
         public SDSPermission parmInq_AttendanceLog(SDSPermission _prm)
         {
-            Inquiry_AttendanceLog = _prm;
-            return Inquiry_AttendanceLog;
+            Inq_AttendanceLog = _prm;
+            return Inq_AttendanceLog;
         }
 
         /// <summary>
@@ -590,13 +590,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_EmployeeBalances()
         {
-            return Inquiry_EmployeeBalances;
+            return Inq_EmployeeBalances;
         }
 
         public SDSPermission parmInq_EmployeeBalances(SDSPermission _prm)
         {
-            Inquiry_EmployeeBalances = _prm;
-            return Inquiry_EmployeeBalances;
+            Inq_EmployeeBalances = _prm;
+            return Inq_EmployeeBalances;
         }
 
         [DataMember(Name = "Inquiry_EOSBalances")]
@@ -609,13 +609,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_EOSBalances()
         {
-            return Inquiry_EOSBalances;
+            return Inq_EOSBalances;
         }
 
         public SDSPermission parmInq_EOSBalances(SDSPermission _prm)
         {
-            Inquiry_EOSBalances = _prm;
-            return Inquiry_EOSBalances;
+            Inq_EOSBalances = _prm;
+            return Inq_EOSBalances;
         }
 
         /// <summary>
@@ -632,13 +632,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_excuseChart()
         {
-            return Inquiry_ExcuseChart;
+            return Inq_excuseChart;
         }
 
         public SDSPermission parmInq_excuseChart(SDSPermission _prm)
         {
-            Inquiry_ExcuseChart = _prm;
-            return Inquiry_ExcuseChart;
+            Inq_excuseChart = _prm;
+            return Inq_excuseChart;
         }
 
         [DataMember(Name = "Inquiry_LeaveBalances")]
@@ -651,13 +651,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_LeaveBalances()
         {
-            return Inquiry_LeaveBalances;
+            return Inq_LeaveBalances;
         }
 
         public SDSPermission parmInq_LeaveBalances(SDSPermission _prm)
         {
-            Inquiry_LeaveBalances = _prm;
-            return Inquiry_LeaveBalances;
+            Inq_LeaveBalances = _prm;
+            return Inq_LeaveBalances;
         }
 
         [DataMember(Name = "Inquiry_LeaveChart")]
@@ -670,13 +670,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_LeaveChart()
         {
-            return Inquiry_LeaveChart;
+            return Inq_LeaveChart;
         }
 
         public SDSPermission parmInq_LeaveChart(SDSPermission _prm)
         {
-            Inquiry_LeaveChart = _prm;
-            return Inquiry_LeaveChart;
+            Inq_LeaveChart = _prm;
+            return Inq_LeaveChart;
         }
 
         [DataMember(Name = "Inquiry_LoanedItems")]
@@ -689,13 +689,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_LoanedItems()
         {
-            return Inquiry_LoanedItems;
+            return Inq_LoanedItems;
         }
 
         public SDSPermission parmInq_LoanedItems(SDSPermission _prm)
         {
-            Inquiry_LoanedItems = _prm;
-            return Inquiry_LoanedItems;
+            Inq_LoanedItems = _prm;
+            return Inq_LoanedItems;
         }
 
         [DataMember(Name = "Inquiry_MedicalInsurance")]
@@ -708,13 +708,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_MedicalInsurance()
         {
-            return Inquiry_MedicalInsurance;
+            return Inq_MedicalInsurance;
         }
 
         public SDSPermission parmInq_MedicalInsurance(SDSPermission _prm)
         {
-            Inquiry_MedicalInsurance = _prm;
-            return Inquiry_MedicalInsurance;
+            Inq_MedicalInsurance = _prm;
+            return Inq_MedicalInsurance;
         }
 
         [DataMember(Name = "Inquiry_PostedTransaction")]
@@ -727,13 +727,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_PostedTransaction()
         {
-            return Inquiry_PostedTransaction;
+            return Inq_PostedTransaction;
         }
 
         public SDSPermission parmInq_PostedTransaction(SDSPermission _prm)
         {
-            Inquiry_PostedTransaction = _prm;
-            return Inquiry_PostedTransaction;
+            Inq_PostedTransaction = _prm;
+            return Inq_PostedTransaction;
         }
 
         /// <summary>
@@ -750,13 +750,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmInq_TeamList()
         {
-            return Inquiry_TeamList;
+            return Inq_TeamList;
         }
 
         public SDSPermission parmInq_TeamList(SDSPermission _prm)
         {
-            Inquiry_TeamList = _prm;
-            return Inquiry_TeamList;
+            Inq_TeamList = _prm;
+            return Inq_TeamList;
         }
 
         /// <summary>
@@ -773,13 +773,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmLeaveEncashment()
         {
-            return Request_LeaveEncashment;
+            return LeaveEncashment;
         }
 
         public SDSPermission parmLeaveEncashment(SDSPermission _prm)
         {
-            Request_LeaveEncashment = _prm;
-            return Request_LeaveEncashment;
+            LeaveEncashment = _prm;
+            return LeaveEncashment;
         }
 
         [DataMember(Name = "Request_LeavePlanRequest")]
@@ -792,13 +792,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmLeavePlanRequest()
         {
-            return Request_LeavePlanRequest;
+            return LeavePlanRequest;
         }
 
         public SDSPermission parmLeavePlanRequest(SDSPermission _prm)
         {
-            Request_LeavePlanRequest = _prm;
-            return Request_LeavePlanRequest;
+            LeavePlanRequest = _prm;
+            return LeavePlanRequest;
         }
 
         [DataMember(Name = "Request_LeaveRequest")]
@@ -811,13 +811,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmLeaveRequest()
         {
-            return Request_LeaveRequest;
+            return LeaveRequest;
         }
 
         public SDSPermission parmLeaveRequest(SDSPermission _prm)
         {
-            Request_LeaveRequest = _prm;
-            return Request_LeaveRequest;
+            LeaveRequest = _prm;
+            return LeaveRequest;
         }
 
         [DataMember(Name = "Request_LeaveReturn")]
@@ -830,13 +830,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmLeaveReturn()
         {
-            return Request_LeaveReturn;
+            return LeaveReturn;
         }
 
         public SDSPermission parmLeaveReturn(SDSPermission _prm)
         {
-            Request_LeaveReturn = _prm;
-            return Request_LeaveReturn;
+            LeaveReturn = _prm;
+            return LeaveReturn;
         }
 
         [DataMember(Name = "Request_LoanRequest")]
@@ -849,13 +849,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmLoanRequest()
         {
-            return Request_LoanRequest;
+            return LoanRequest;
         }
 
         public SDSPermission parmLoanRequest(SDSPermission _prm)
         {
-            Request_LoanRequest = _prm;
-            return Request_LoanRequest;
+            LoanRequest = _prm;
+            return LoanRequest;
         }
 
         [DataMember(Name = "Request_MedicalRequest")]
@@ -868,13 +868,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmMedicalRequest()
         {
-            return Request_MedicalRequest;
+            return MedicalRequest;
         }
 
         public SDSPermission parmMedicalRequest(SDSPermission _prm)
         {
-            Request_MedicalRequest = _prm;
-            return Request_MedicalRequest;
+            MedicalRequest = _prm;
+            return MedicalRequest;
         }
 
         [DataMember(Name = "Request_ModifyRequest")]
@@ -887,13 +887,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmModifyRequest()
         {
-            return Request_ModifyRequest;
+            return ModifyRequest;
         }
 
         public SDSPermission parmModifyRequest(SDSPermission _prm)
         {
-            Request_ModifyRequest = _prm;
-            return Request_ModifyRequest;
+            ModifyRequest = _prm;
+            return ModifyRequest;
         }
 
         /// <summary>
@@ -910,13 +910,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmOTRequest()
         {
-            return Request_OvertimeRequest;
+            return OTRequest;
         }
 
         public SDSPermission parmOTRequest(SDSPermission _prm)
         {
-            Request_OvertimeRequest = _prm;
-            return Request_OvertimeRequest;
+            OTRequest = _prm;
+            return OTRequest;
         }
 
         /// <summary>
@@ -933,13 +933,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmPayslip()
         {
-            return Inquiry_Payslip;
+            return Payslip;
         }
 
         public SDSPermission parmPayslip(SDSPermission _prm)
         {
-            Inquiry_Payslip = _prm;
-            return Inquiry_Payslip;
+            Payslip = _prm;
+            return Payslip;
         }
 
         /// <summary>
@@ -956,13 +956,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmPeriodicExcuse()
         {
-            return Request_PeriodicExcuse;
+            return PeriodicExcuse;
         }
 
         public SDSPermission parmPeriodicExcuse(SDSPermission _prm)
         {
-            Request_PeriodicExcuse = _prm;
-            return Request_PeriodicExcuse;
+            PeriodicExcuse = _prm;
+            return PeriodicExcuse;
         }
 
         /// <summary>
@@ -979,13 +979,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmPersonalInfo()
         {
-            return Profile_MainInfo;
+            return PersonalInfo;
         }
 
         public SDSPermission parmPersonalInfo(SDSPermission _prm)
         {
-            Profile_MainInfo = _prm;
-            return Profile_MainInfo;
+            PersonalInfo = _prm;
+            return PersonalInfo;
         }
 
         /// <summary>
@@ -1002,13 +1002,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmPosition()
         {
-            return Profile_Position;
+            return Position;
         }
 
         public SDSPermission parmPosition(SDSPermission _prm)
         {
-            Profile_Position = _prm;
-            return Profile_Position;
+            Position = _prm;
+            return Position;
         }
 
         /// <summary>
@@ -1025,13 +1025,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_Addresses()
         {
-            return Profile_Addresses;
+            return Prof_Addresses;
         }
 
         public SDSPermission parmProf_Addresses(SDSPermission _prm)
         {
-            Profile_Addresses = _prm;
-            return Profile_Addresses;
+            Prof_Addresses = _prm;
+            return Prof_Addresses;
         }
 
         [DataMember(Name = "Profile_AreaOfResponsibilities")]
@@ -1044,13 +1044,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_AreaOfResponsibilities()
         {
-            return Profile_AreaOfResponsibilities;
+            return Prof_AreaOfResponsibilities;
         }
 
         public SDSPermission parmProf_AreaOfResponsibilities(SDSPermission _prm)
         {
-            Profile_AreaOfResponsibilities = _prm;
-            return Profile_AreaOfResponsibilities;
+            Prof_AreaOfResponsibilities = _prm;
+            return Prof_AreaOfResponsibilities;
         }
 
         [DataMember(Name = "Profile_Certificates")]
@@ -1063,13 +1063,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_Certificates()
         {
-            return Profile_Certificates;
+            return Prof_Certificates;
         }
 
         public SDSPermission parmProf_Certificates(SDSPermission _prm)
         {
-            Profile_Certificates = _prm;
-            return Profile_Certificates;
+            Prof_Certificates = _prm;
+            return Prof_Certificates;
         }
 
         [DataMember(Name = "Profile_ContactInfo")]
@@ -1082,13 +1082,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_ContactInfo()
         {
-            return Profile_ContactInfo;
+            return Prof_ContactInfo;
         }
 
         public SDSPermission parmProf_ContactInfo(SDSPermission _prm)
         {
-            Profile_ContactInfo = _prm;
-            return Profile_ContactInfo;
+            Prof_ContactInfo = _prm;
+            return Prof_ContactInfo;
         }
 
         [DataMember(Name = "Profile_Contract")]
@@ -1101,13 +1101,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_Contract()
         {
-            return Profile_Contract;
+            return Prof_Contract;
         }
 
         public SDSPermission parmProf_Contract(SDSPermission _prm)
         {
-            Profile_Contract = _prm;
-            return Profile_Contract;
+            Prof_Contract = _prm;
+            return Prof_Contract;
         }
 
         [DataMember(Name = "Profile_Courses")]
@@ -1120,13 +1120,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_Courses()
         {
-            return Profile_Courses;
+            return Prof_Courses;
         }
 
         public SDSPermission parmProf_Courses(SDSPermission _prm)
         {
-            Profile_Courses = _prm;
-            return Profile_Courses;
+            Prof_Courses = _prm;
+            return Prof_Courses;
         }
 
         [DataMember(Name = "Profile_Education")]
@@ -1139,13 +1139,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_Education()
         {
-            return Profile_Education;
+            return Prof_Education;
         }
 
         public SDSPermission parmProf_Education(SDSPermission _prm)
         {
-            Profile_Education = _prm;
-            return Profile_Education;
+            Prof_Education = _prm;
+            return Prof_Education;
         }
 
         [DataMember(Name = "Profile_JobDetails")]
@@ -1158,13 +1158,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_JobDetails()
         {
-            return Profile_JobDetails;
+            return Prof_JobDetails;
         }
 
         public SDSPermission parmProf_JobDetails(SDSPermission _prm)
         {
-            Profile_JobDetails = _prm;
-            return Profile_JobDetails;
+            Prof_JobDetails = _prm;
+            return Prof_JobDetails;
         }
 
         /// <summary>
@@ -1182,13 +1182,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_JobSkills()
         {
-            return Profile_JobSkills;
+            return Prof_JobSkills;
         }
 
         public SDSPermission parmProf_JobSkills(SDSPermission _prm)
         {
-            Profile_JobSkills = _prm;
-            return Profile_JobSkills;
+            Prof_JobSkills = _prm;
+            return Prof_JobSkills;
         }
 
         /// <summary>
@@ -1205,13 +1205,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_JobTaks()
         {
-            return Profile_JobTasks;
+            return Prof_JobTaks;
         }
 
         public SDSPermission parmProf_JobTaks(SDSPermission _prm)
         {
-            Profile_JobTasks = _prm;
-            return Profile_JobTasks;
+            Prof_JobTaks = _prm;
+            return Prof_JobTaks;
         }
 
         [DataMember(Name = "Profile_PersonalContact")]
@@ -1224,13 +1224,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_PersonalContact()
         {
-            return Profile_PersonalContact;
+            return Prof_PersonalContact;
         }
 
         public SDSPermission parmProf_PersonalContact(SDSPermission _prm)
         {
-            Profile_PersonalContact = _prm;
-            return Profile_PersonalContact;
+            Prof_PersonalContact = _prm;
+            return Prof_PersonalContact;
         }
 
         [DataMember(Name = "Profile_ProfessionalExperiences")]
@@ -1243,13 +1243,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmProf_ProfessionalExperiences()
         {
-            return Profile_ProfessionalExperiences;
+            return Prof_ProfessionalExperiences;
         }
 
         public SDSPermission parmProf_ProfessionalExperiences(SDSPermission _prm)
         {
-            Profile_ProfessionalExperiences = _prm;
-            return Profile_ProfessionalExperiences;
+            Prof_ProfessionalExperiences = _prm;
+            return Prof_ProfessionalExperiences;
         }
 
         /// <summary>
@@ -1266,13 +1266,13 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmtrainingExcuseRequest()
         {
-            return Request_TrainingExcuseRequest;
+            return trainingExcuseRequest;
         }
 
         public SDSPermission parmtrainingExcuseRequest(SDSPermission _prm)
         {
-            Request_TrainingExcuseRequest = _prm;
-            return Request_TrainingExcuseRequest;
+            trainingExcuseRequest = _prm;
+            return trainingExcuseRequest;
         }
 
         /// <summary>
@@ -1290,15 +1290,15 @@ namespace Dynamics.AX.Application
 
         public SDSPermission parmTransportationRequest()
         {
-            return Request_TransportationRequest;
+            return TransportationRequest;
         }
 
         public SDSPermission parmTransportationRequest(SDSPermission _prm)
         {
             // As with every setter here, the value is stored without checks. The permission
             // handling that reads this configuration decides what the value means.
-            Request_TransportationRequest = _prm;
-            return Request_TransportationRequest;
+            TransportationRequest = _prm;
+            return TransportationRequest;
         }
     }
 }

@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                 }
                 // This point is reached with no handler run on this call, so exactly one of the
                 // handler call or this call happens per entry.
-                return instance.erg(arg0, e);
+                return instance.__parmTeamIdentification(arg0, e);
             }
 
             #endregion
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(count);
                     }
                 }
-                return instance.erh(arg0, e);
+                return instance.__parmTeamBenefit(arg0, e);
             }
 
             #endregion
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(count);
                     }
                 }
-                return instance.eri(arg0, e);
+                return instance.__parmMyTask(arg0, e);
             }
 
             #endregion
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(count);
                     }
                 }
-                return instance.erj(arg0, e);
+                return instance.__parmMaxCheckIn(arg0, e);
             }
 
             #endregion
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(count);
                     }
                 }
-                return instance.erk(arg0, e);
+                return instance.__parmDevGoal(arg0, e);
             }
 
             #endregion
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(count);
                     }
                 }
-                return instance.erl(arg0, e);
+                return instance.__parmWifiValidation(arg0, e);
             }
 
             #endregion
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(count);
                     }
                 }
-                return instance.erm(arg0, e);
+                return instance.__parmDevCourse(arg0, e);
             }
 
             #endregion
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(count);
                     }
                 }
-                return instance.ern(arg0, e);
+                return instance.__parmDevJournal(arg0, e);
             }
 
             #endregion

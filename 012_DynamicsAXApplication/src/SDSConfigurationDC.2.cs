@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
         {
             // Extensions run inside a named call stack so nested calls of the same method can be
             // tracked; the stack is shared per method name.
-            callStack = startCallStack(
+            callStack = esm(
                 @"parmEducationRequest");
 
             callStack.Push(
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
             // the current field, not the caller's argument, on a read.
             return SDSConfigurationDC
                 .SDSConfigurationDCCoCHelper
-                .parmEducationRequestExt_Post(this, _EducationRequest, __Table2_IsSet);
+                .luc(this, _EducationRequest, __Table2_IsSet);
         }
         finally
         {
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
             // place for the caller.
             if( callStack.Count <= 0 )
             {
-                terminateCallStack(
+                esn(
                         @"parmEducationRequest");
             }
         }
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
 
         try
         {
-            callStack = startCallStack(
+            callStack = esm(
                 @"parmMngTransferWorkerRequest");
 
             callStack.Push(
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
 
             return SDSConfigurationDC
                 .SDSConfigurationDCCoCHelper
-                .parmMngTransferWorkerRequestExt_Post(this, _mng_TransferWorkerRequest, __Table2_IsSet);
+                .lud(this, _mng_TransferWorkerRequest, __Table2_IsSet);
         }
         finally
         {
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
 
             if( callStack.Count <= 0 )
             {
-                terminateCallStack(
+                esn(
                         @"parmMngTransferWorkerRequest");
             }
         }
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
 
         try
         {
-            callStack = startCallStack(
+            callStack = esm(
                 @"parmMngDisciplinaryRequest");
 
             callStack.Push(
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 
             return SDSConfigurationDC
                 .SDSConfigurationDCCoCHelper
-                .parmMngDisciplinaryRequestExt_Post(this, _mng_DisciplinaryRequest, __Table2_IsSet);
+                .lue(this, _mng_DisciplinaryRequest, __Table2_IsSet);
         }
         finally
         {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
 
             if( callStack.Count <= 0 )
             {
-                terminateCallStack(
+                esn(
                         @"parmMngDisciplinaryRequest");
             }
         }
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
 
         try
         {
-            callStack = startCallStack(
+            callStack = esm(
                 @"parmTransportationRequest");
 
             callStack.Push(
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
 
             return SDSConfigurationDC
                 .SDSConfigurationDCCoCHelper
-                .parmTransportationRequestExt_Post(this, _TransportationRequest, __Table2_IsSet);
+                .luf(this, _TransportationRequest, __Table2_IsSet);
         }
         finally
         {
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
 
             if( callStack.Count <= 0 )
             {
-                terminateCallStack(
+                esn(
                         @"parmTransportationRequest");
             }
         }
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
 
         try
         {
-            callStack = startCallStack(
+            callStack = esm(
                 @"parmMedicalRequest");
 
             callStack.Push(
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
 
             return SDSConfigurationDC
                 .SDSConfigurationDCCoCHelper
-                .parmMedicalRequestExt_Post(this, _MedicalRequest, __Table2_IsSet);
+                .lug(this, _MedicalRequest, __Table2_IsSet);
         }
         finally
         {
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
 
             if( callStack.Count <= 0 )
             {
-                terminateCallStack(
+                esn(
                         @"parmMedicalRequest");
             }
         }
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
 
         try
         {
-            callStack = startCallStack(
+            callStack = esm(
                 @"parmGrievanceRequest");
 
             callStack.Push(
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
 
             return SDSConfigurationDC
                 .SDSConfigurationDCCoCHelper
-                .parmGrievanceRequestExt_Post(this, _GrievanceRequest, __Table2_IsSet);
+                .luh(this, _GrievanceRequest, __Table2_IsSet);
         }
         finally
         {
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
 
             if( callStack.Count <= 0 )
             {
-                terminateCallStack(
+                esn(
                         @"parmGrievanceRequest");
             }
         }
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
 
         try
         {
-            callStack = startCallStack(
+            callStack = esm(
                 @"parmAbsenceRequest");
 
             callStack.Push(
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
 
             return SDSConfigurationDC
                 .SDSConfigurationDCCoCHelper
-                .parmAbsenceRequestExt_Post(this, _absenceRequest, __Table2_IsSet);
+                .lui(this, _absenceRequest, __Table2_IsSet);
         }
         finally
         {
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
 
             if( callStack.Count <= 0 )
             {
-                terminateCallStack(
+                esn(
                         @"parmAbsenceRequest");
             }
         }

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
                 // Each setting keeps its own stack of cursors, keyed by the method name. The top
                 // entry is the index of the next extension to try. Stacking allows nested or
                 // recursive calls to the same setting to keep separate positions.
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmProf_WorkflowHistory");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmProf_WorkflowHistory");
                 // With no stack, no registered extensions, or no active frame, the chain is
                 // bypassed and the base implementation answers directly.
                 if (stack != null && parmProf_WorkflowHistoryList != null && stack.Count != 0)
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
 
                 // This is the end of the chain, reached when no extension applies or all have run.
                 // It is the only place where arg1 is used.
-                return instance.parmProf_WorkflowHistory_Base(arg0, arg1);
+                return instance.esb(arg0, arg1);
             }
 
             /// <summary>
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack key must equal the method name under which this frame was pushed;
                 // otherwise the lookup finds no stack and the extensions are skipped.
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmNotification");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmNotification");
                 if (stack != null && parmNotificationList != null && stack.Count != 0)
                 {
                     int index;
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmNotification_Base(arg0, arg1);
+                return instance.esc(arg0, arg1);
             }
 
             /// <summary>
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public static SDSPermission parmRemoteWorkChain(SDSConfigurationDC instance, SDSPermission arg0, bool arg1)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmRemoteWork");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmRemoteWork");
                 if (stack != null && parmRemoteWorkList != null && stack.Count != 0)
                 {
                     int index;
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmRemoteWork_Base(arg0, arg1);
+                return instance.esd(arg0, arg1);
             }
 
             /// <summary>
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public static SDSPermission parmTeamsAttendanceStatusChain(SDSConfigurationDC instance, SDSPermission arg0, bool arg1)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmTeamsAttendanceStatus");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmTeamsAttendanceStatus");
                 if (stack != null && parmTeamsAttendanceStatusList != null && stack.Count != 0)
                 {
                     int index;
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmTeamsAttendanceStatus_Base(arg0, arg1);
+                return instance.parmTeamsAttendanceStatusCore(arg0, arg1);
             }
 
             /// <summary>
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public static SDSPermission parmVisaRequestChain(SDSConfigurationDC instance, SDSPermission arg0, bool arg1)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmVisaRequest");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmVisaRequest");
                 if (stack != null && parmVisaRequestList != null && stack.Count != 0)
                 {
                     int index;
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmVisaRequest_Base(arg0, arg1);
+                return instance.parmVisaRequestCore(arg0, arg1);
             }
 
             /// <summary>
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public static SDSPermission parmGrossSalaryChain(SDSConfigurationDC instance, SDSPermission arg0, bool arg1)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmGrossSalary");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmGrossSalary");
                 if (stack != null && parmGrossSalaryList != null && stack.Count != 0)
                 {
                     int index;
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmGrossSalary_Base(arg0, arg1);
+                return instance.parmGrossSalaryCore(arg0, arg1);
             }
 
             /// <summary>
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public static SDSPermission parmEmergencyContactChain(SDSConfigurationDC instance, SDSPermission arg0, bool arg1)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmEmergencyContact");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmEmergencyContact");
                 if (stack != null && parmEmergencyContactList != null && stack.Count != 0)
                 {
                     int index;
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmEmergencyContact_Base(arg0, arg1);
+                return instance.parmEmergencyContactCore(arg0, arg1);
             }
 
             /// <summary>
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public static SDSPermission parmVisitorRequestChain(SDSConfigurationDC instance, SDSPermission arg0, bool arg1)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmVisitorRequest");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmVisitorRequest");
                 if (stack != null && parmVisitorRequestList != null && stack.Count != 0)
                 {
                     int index;
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmVisitorRequest_Base(arg0, arg1);
+                return instance.parmVisitorRequestCore(arg0, arg1);
             }
 
             /// <summary>
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public static SDSPermission parmEventRequestChain(SDSConfigurationDC instance, SDSPermission arg0, bool arg1)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmEventRequest");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmEventRequest");
                 if (stack != null && parmEventRequestList != null && stack.Count != 0)
                 {
                     int index;
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmEventRequest_Base(arg0, arg1);
+                return instance.parmEventRequestCore(arg0, arg1);
             }
 
             /// <summary>
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public static SDSPermission parmHomeAttachmentChain(SDSConfigurationDC instance, SDSPermission arg0, bool arg1)
             {
-                System.Collections.Generic.Stack<int> stack = instance.getCoCStack(@"parmHomeAttachment");
+                System.Collections.Generic.Stack<int> stack = instance.esm(@"parmHomeAttachment");
                 if (stack != null && parmHomeAttachmentList != null && stack.Count != 0)
                 {
                     int index;
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmHomeAttachment_Base(arg0, arg1);
+                return instance.parmHomeAttachmentCore(arg0, arg1);
             }
 
             /// <summary>
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public static SDSConfigurationDC constructChain(SDSConfigurationDC instance)
             {
-                System.Collections.Generic.Stack<int> stack = SDSConfigurationDC.getConstructCoCStack();
+                System.Collections.Generic.Stack<int> stack = SDSConfigurationDC.eso();
                 if (stack != null && constructList != null && stack.Count != 0)
                 {
                     int index;
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
 
                 // The fallback when no stack exists, no extensions are registered, or all have
                 // already run in this frame.
-                return SDSConfigurationDC.construct_Base();
+                return SDSConfigurationDC.esl();
             }
         }
 

@@ -36,14 +36,14 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = enterChainOfCommand("parmAPR_BusinessTrip");
+                callStack = esm("parmAPR_BusinessTrip");
                 // Each entry pushes one frame onto the stack kept for this method name. The
                 // finally block pops exactly that frame, so nested or re-entrant calls stay
                 // balanced.
                 callStack.Push(0);
                 // The helper runs the registered extensions in order. The inner method is expected
                 // to be reached at the end of that chain, where the field is stored.
-                return SDSConfigurationDCCoCHelper.nextParmAPR_BusinessTrip(this, _aPR_BusinessTrip, _useDefault);
+                return SDSConfigurationDCCoCHelper.luj(this, _aPR_BusinessTrip, _useDefault);
             }
             finally
             {
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                 // running.
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommand("parmAPR_BusinessTrip");
+                    esn("parmAPR_BusinessTrip");
                 }
             }
         }
@@ -142,9 +142,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = enterChainOfCommand("parmAPR_EndOfService");
+                callStack = esm("parmAPR_EndOfService");
                 callStack.Push(0);
-                return SDSConfigurationDCCoCHelper.nextParmAPR_EndOfService(this, _aPR_EndOfService, _useDefault);
+                return SDSConfigurationDCCoCHelper.luk(this, _aPR_EndOfService, _useDefault);
             }
             finally
             {
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommand("parmAPR_EndOfService");
+                    esn("parmAPR_EndOfService");
                 }
             }
         }
@@ -226,9 +226,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = enterChainOfCommand("parmAPR_Excuse");
+                callStack = esm("parmAPR_Excuse");
                 callStack.Push(0);
-                return SDSConfigurationDCCoCHelper.nextParmAPR_Excuse(this, _aPR_Excuse, _useDefault);
+                return SDSConfigurationDCCoCHelper.lul(this, _aPR_Excuse, _useDefault);
             }
             finally
             {
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommand("parmAPR_Excuse");
+                    esn("parmAPR_Excuse");
                 }
             }
         }
@@ -309,9 +309,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = enterChainOfCommand("parmAPR_General");
+                callStack = esm("parmAPR_General");
                 callStack.Push(0);
-                return SDSConfigurationDCCoCHelper.nextParmAPR_General(this, _aPR_General, _useDefault);
+                return SDSConfigurationDCCoCHelper.lum(this, _aPR_General, _useDefault);
             }
             finally
             {
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                 if (callStack.Count <= 0)
                 {
                     // The chain is left only once the outermost call for this name has finished.
-                    leaveChainOfCommand("parmAPR_General");
+                    esn("parmAPR_General");
                 }
             }
         }
@@ -392,9 +392,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = enterChainOfCommand("parmAPR_Leave");
+                callStack = esm("parmAPR_Leave");
                 callStack.Push(0);
-                return SDSConfigurationDCCoCHelper.nextParmAPR_Leave(this, _aPR_Leave, _useDefault);
+                return SDSConfigurationDCCoCHelper.lun(this, _aPR_Leave, _useDefault);
             }
             finally
             {
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommand("parmAPR_Leave");
+                    esn("parmAPR_Leave");
                 }
             }
         }
@@ -474,9 +474,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = enterChainOfCommand("parmAPR_Loan");
+                callStack = esm("parmAPR_Loan");
                 callStack.Push(0);
-                return SDSConfigurationDCCoCHelper.nextParmAPR_Loan(this, _aPR_Loan, _useDefault);
+                return SDSConfigurationDCCoCHelper.luo(this, _aPR_Loan, _useDefault);
             }
             finally
             {
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommand("parmAPR_Loan");
+                    esn("parmAPR_Loan");
                 }
             }
         }
@@ -555,9 +555,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = enterChainOfCommand("parmBank");
+                callStack = esm("parmBank");
                 callStack.Push(0);
-                return SDSConfigurationDCCoCHelper.nextParmBank(this, _bank, _useDefault);
+                return SDSConfigurationDCCoCHelper.lup(this, _bank, _useDefault);
             }
             finally
             {
@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommand("parmBank");
+                    esn("parmBank");
                 }
             }
         }
@@ -638,9 +638,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = enterChainOfCommand("parmBenefits");
+                callStack = esm("parmBenefits");
                 callStack.Push(0);
-                return SDSConfigurationDCCoCHelper.nextParmBenefits(this, _benefits, _useDefault);
+                return SDSConfigurationDCCoCHelper.luq(this, _benefits, _useDefault);
             }
             finally
             {
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommand("parmBenefits");
+                    esn("parmBenefits");
                 }
             }
         }

@@ -33,14 +33,14 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					_parmMethodStack = this.getParmMethodStack(@"parmInq_AttendanceLog");
+					_parmMethodStack = this.esm(@"parmInq_AttendanceLog");
 					// Each call pushes a marker onto the stack for this method name, so nested or
 					// re-entrant chain calls share one stack. Each frame pops its own marker in
 					// the finally block.
 					_parmMethodStack.Push(0);
 					// The helper runs the registered extensions and returns their result. The
 					// finally block still pops the marker if an extension throws.
-					return SDSConfigurationDCCoCHelper.parmInq_AttendanceLogChain (this, _inq_AttendanceLog, _set);
+					return SDSConfigurationDCCoCHelper.luz(this, _inq_AttendanceLog, _set);
 					;
 				}
 				finally
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 					// Removing it sooner would leave an inner call with no stack to pop.
 					if (_parmMethodStack.Count <= 0)
 					{
-						this.removeParmMethodStack(@"parmInq_AttendanceLog");
+						this.esn(@"parmInq_AttendanceLog");
 					}
 				}
 			}
@@ -139,11 +139,11 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					_parmMethodStack = this.getParmMethodStack(@"parmInq_EmployeeBalances");
+					_parmMethodStack = this.esm(@"parmInq_EmployeeBalances");
 					// A marker is pushed here and popped in the finally block. The stack is
 					// removed once it is empty.
 					_parmMethodStack.Push(0);
-					return SDSConfigurationDCCoCHelper.parmInq_EmployeeBalancesChain (this, _inq_EmployeeBalances, _set);
+					return SDSConfigurationDCCoCHelper.lva(this, _inq_EmployeeBalances, _set);
 					;
 				}
 				finally
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
 					_parmMethodStack.Pop();
 					if (_parmMethodStack.Count <= 0)
 					{
-						this.removeParmMethodStack(@"parmInq_EmployeeBalances");
+						this.esn(@"parmInq_EmployeeBalances");
 					}
 				}
 			}
@@ -227,11 +227,11 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					_parmMethodStack = this.getParmMethodStack(@"parmInq_excuseChart");
+					_parmMethodStack = this.esm(@"parmInq_excuseChart");
 					// A marker is pushed here and popped in the finally block. The stack is
 					// removed when it is empty.
 					_parmMethodStack.Push(0);
-					return SDSConfigurationDCCoCHelper.parmInq_excuseChartChain (this, _inq_excuseChart, _set);
+					return SDSConfigurationDCCoCHelper.lvb(this, _inq_excuseChart, _set);
 					;
 				}
 				finally
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 					_parmMethodStack.Pop();
 					if (_parmMethodStack.Count <= 0)
 					{
-						this.removeParmMethodStack(@"parmInq_excuseChart");
+						this.esn(@"parmInq_excuseChart");
 					}
 				}
 			}
@@ -314,11 +314,11 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					_parmMethodStack = this.getParmMethodStack(@"parmInq_LeaveChart");
+					_parmMethodStack = this.esm(@"parmInq_LeaveChart");
 					// A marker is pushed here and popped in the finally block. The stack is
 					// removed when it is empty.
 					_parmMethodStack.Push(0);
-					return SDSConfigurationDCCoCHelper.parmInq_LeaveChartChain (this, _inq_LeaveChart, _set);
+					return SDSConfigurationDCCoCHelper.lvc(this, _inq_LeaveChart, _set);
 					;
 				}
 				finally
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
 					_parmMethodStack.Pop();
 					if (_parmMethodStack.Count <= 0)
 					{
-						this.removeParmMethodStack(@"parmInq_LeaveChart");
+						this.esn(@"parmInq_LeaveChart");
 					}
 				}
 			}
@@ -401,11 +401,11 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					_parmMethodStack = this.getParmMethodStack(@"parmInq_LoanedItems");
+					_parmMethodStack = this.esm(@"parmInq_LoanedItems");
 					// A marker is pushed here and popped in the finally block. The stack is
 					// removed when it is empty.
 					_parmMethodStack.Push(0);
-					return SDSConfigurationDCCoCHelper.parmInq_LoanedItemsChain (this, _inq_LoanedItems, _set);
+					return SDSConfigurationDCCoCHelper.lvd(this, _inq_LoanedItems, _set);
 					;
 				}
 				finally
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
 					_parmMethodStack.Pop();
 					if (_parmMethodStack.Count <= 0)
 					{
-						this.removeParmMethodStack(@"parmInq_LoanedItems");
+						this.esn(@"parmInq_LoanedItems");
 					}
 				}
 			}
@@ -488,11 +488,11 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					_parmMethodStack = this.getParmMethodStack(@"parmInq_MedicalInsurance");
+					_parmMethodStack = this.esm(@"parmInq_MedicalInsurance");
 					// A marker is pushed here and popped in the finally block. The stack is
 					// removed when it is empty.
 					_parmMethodStack.Push(0);
-					return SDSConfigurationDCCoCHelper.parmInq_MedicalInsuranceChain (this, _inq_MedicalInsurance, _set);
+					return SDSConfigurationDCCoCHelper.lve(this, _inq_MedicalInsurance, _set);
 					;
 				}
 				finally
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
 					_parmMethodStack.Pop();
 					if (_parmMethodStack.Count <= 0)
 					{
-						this.removeParmMethodStack(@"parmInq_MedicalInsurance");
+						this.esn(@"parmInq_MedicalInsurance");
 					}
 				}
 			}
@@ -575,11 +575,11 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					_parmMethodStack = this.getParmMethodStack(@"parmInq_PostedTransaction");
+					_parmMethodStack = this.esm(@"parmInq_PostedTransaction");
 					// A marker is pushed here and popped in the finally block. The stack is
 					// removed when it is empty.
 					_parmMethodStack.Push(0);
-					return SDSConfigurationDCCoCHelper.parmInq_PostedTransactionChain (this, _inq_PostedTransaction, _set);
+					return SDSConfigurationDCCoCHelper.lvf(this, _inq_PostedTransaction, _set);
 					;
 				}
 				finally
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
 					_parmMethodStack.Pop();
 					if (_parmMethodStack.Count <= 0)
 					{
-						this.removeParmMethodStack(@"parmInq_PostedTransaction");
+						this.esn(@"parmInq_PostedTransaction");
 					}
 				}
 			}
@@ -662,11 +662,11 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					_parmMethodStack = this.getParmMethodStack(@"parmInq_TeamList");
+					_parmMethodStack = this.esm(@"parmInq_TeamList");
 					// A marker is pushed here and popped in the finally block. The stack is
 					// removed when it is empty.
 					_parmMethodStack.Push(0);
-					return SDSConfigurationDCCoCHelper.parmInq_TeamListChain (this, _inq_TeamList, _set);
+					return SDSConfigurationDCCoCHelper.lvg(this, _inq_TeamList, _set);
 					;
 				}
 				finally
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
 					_parmMethodStack.Pop();
 					if (_parmMethodStack.Count <= 0)
 					{
-						this.removeParmMethodStack(@"parmInq_TeamList");
+						this.esn(@"parmInq_TeamList");
 					}
 				}
 			}

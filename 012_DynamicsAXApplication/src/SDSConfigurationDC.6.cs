@@ -92,14 +92,14 @@ namespace Dynamics.AX.Application
          {
             return parmLeaveEncashmentImpl(_leaveEncashment, e);
          }
-         Stack<int> executionStack = getCoCExecutionStack("parmLeaveEncashment");
+         Stack<int> executionStack = esm("parmLeaveEncashment");
          // One entry is pushed per active call. A nested or re-entrant call to the same method
          // stacks on top instead of starting a fresh stack, so the depth tracks how many calls are
          // in progress.
          executionStack.Push(0);
          try
          {
-            return SDSConfigurationDC.SDSConfigurationDCCoCHelper.invokeParmLeaveEncashment(this, _leaveEncashment, e);
+            return SDSConfigurationDC.SDSConfigurationDCCoCHelper.lvh(this, _leaveEncashment, e);
          }
          finally
          {
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
             // still rely on.
             if (executionStack.Count<=0)
             {
-              releaseCoCExecutionStack("parmLeaveEncashment");
+              esn("parmLeaveEncashment");
             }
          }
       }
@@ -182,18 +182,18 @@ namespace Dynamics.AX.Application
          {
             return parmLeavePlanRequestImpl(_leavePlanRequest, e);
          }
-         Stack<int> executionStack = getCoCExecutionStack("parmLeavePlanRequest");
+         Stack<int> executionStack = esm("parmLeavePlanRequest");
          executionStack.Push(0);
          try
          {
-            return SDSConfigurationDC.SDSConfigurationDCCoCHelper.invokeParmLeavePlanRequest(this, _leavePlanRequest, e);
+            return SDSConfigurationDC.SDSConfigurationDCCoCHelper.lvi(this, _leavePlanRequest, e);
          }
          finally
          {
             executionStack.Pop();
             if (executionStack.Count<=0)
             {
-              releaseCoCExecutionStack("parmLeavePlanRequest");
+              esn("parmLeavePlanRequest");
             }
          }
       }
@@ -260,18 +260,18 @@ namespace Dynamics.AX.Application
          {
             return parmLeaveRequestImpl(_leaveRequest, e);
          }
-         Stack<int> executionStack = getCoCExecutionStack("parmLeaveRequest");
+         Stack<int> executionStack = esm("parmLeaveRequest");
          executionStack.Push(0);
          try
          {
-            return SDSConfigurationDC.SDSConfigurationDCCoCHelper.invokeParmLeaveRequest(this, _leaveRequest, e);
+            return SDSConfigurationDC.SDSConfigurationDCCoCHelper.lvj(this, _leaveRequest, e);
          }
          finally
          {
             executionStack.Pop();
             if (executionStack.Count<=0)
             {
-              releaseCoCExecutionStack("parmLeaveRequest");
+              esn("parmLeaveRequest");
             }
          }
       }
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
          {
             return parmLeaveReturnImpl(_leaveReturn, e);
          }
-         Stack<int> executionStack = getCoCExecutionStack("parmLeaveReturn");
+         Stack<int> executionStack = esm("parmLeaveReturn");
          executionStack.Push(0);
          try
          {
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
             executionStack.Pop();
             if (executionStack.Count<=0)
             {
-              releaseCoCExecutionStack("parmLeaveReturn");
+              esn("parmLeaveReturn");
             }
          }
       }
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
          {
             return parmLoanRequestImpl(_loanRequest, e);
          }
-         Stack<int> executionStack = getCoCExecutionStack("parmLoanRequest");
+         Stack<int> executionStack = esm("parmLoanRequest");
          executionStack.Push(0);
          try
          {
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
             executionStack.Pop();
             if (executionStack.Count<=0)
             {
-              releaseCoCExecutionStack("parmLoanRequest");
+              esn("parmLoanRequest");
             }
          }
       }
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
          {
             return parmOTRequestImpl(_oTRequest, e);
          }
-         Stack<int> executionStack = getCoCExecutionStack("parmOTRequest");
+         Stack<int> executionStack = esm("parmOTRequest");
          executionStack.Push(0);
          try
          {
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
             executionStack.Pop();
             if (executionStack.Count<=0)
             {
-              releaseCoCExecutionStack("parmOTRequest");
+              esn("parmOTRequest");
             }
          }
       }
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
          {
             return parmPayslipImpl(_payslip, e);
          }
-         Stack<int> executionStack = getCoCExecutionStack("parmPayslip");
+         Stack<int> executionStack = esm("parmPayslip");
          executionStack.Push(0);
          try
          {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
             executionStack.Pop();
             if (executionStack.Count<=0)
             {
-              releaseCoCExecutionStack("parmPayslip");
+              esn("parmPayslip");
             }
          }
       }
@@ -656,11 +656,11 @@ namespace Dynamics.AX.Application
          }
          if (SDSConfigurationDC.SDSConfigurationDCCoCHelper.parmPeriodicExcuseList.Count <= 0)
          {
-            return parmPeriodicExcuseImpl(_periodicExcuse, e);
+            return epu(_periodicExcuse, e);
          }
          // The stack for this method is shared by nested calls and released only by the outermost
          // call once its count reaches zero.
-         Stack<int> executionStack = getCoCExecutionStack("parmPeriodicExcuse");
+         Stack<int> executionStack = esm("parmPeriodicExcuse");
          executionStack.Push(0);
          try
          {
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
             executionStack.Pop();
             if (executionStack.Count<=0)
             {
-              releaseCoCExecutionStack("parmPeriodicExcuse");
+              esn("parmPeriodicExcuse");
             }
          }
       }

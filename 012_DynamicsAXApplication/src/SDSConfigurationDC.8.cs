@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return eqj(_prof_ProjectExperiences, e);
+                return parmProf_ProjectExperiencesCore(_prof_ProjectExperiences, e);
             }
         }
 

@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack00599 = null;
                 try
                 {
-                    stack00599 = this.getInterceptorStatusStack(@"parmProf_Skill");
+                    stack00599 = this.esm(@"parmProf_Skill");
                     // Each entry pushes onto a per-member stack, so nested or re-entrant calls
                     // through the extension chain can be counted.
                     stack00599.Push(0);
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     // when the stack is empty. Inner nested calls leave it for the outer call.
                     if (stack00599.Count <= 0)
                     {
-                        this.resetInterceptorStatus(@"parmProf_Skill");
+                        this.esn(@"parmProf_Skill");
                     }
                 }
             }
@@ -168,18 +168,18 @@ namespace Dynamics.AX.Application
                 Stack<int> stack00600 = null;
                 try
                 {
-                    stack00600 = this.getInterceptorStatusStack(@"parmMngRecruitmentRequest");
+                    stack00600 = this.esm(@"parmMngRecruitmentRequest");
                     stack00600.Push(0);
                     // Runs the registered extensions for this setting. The stack counts the depth
                     // so the status reset below happens once.
-                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.invokeParmMngRecruitmentRequest(this, _mng_recruitmentRequest, _useDefault);
+                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.lwf(this, _mng_recruitmentRequest, _useDefault);
                 }
                 finally
                 {
                     stack00600.Pop();
                     if (stack00600.Count <= 0)
                     {
-                        this.resetInterceptorStatus(@"parmMngRecruitmentRequest");
+                        this.esn(@"parmMngRecruitmentRequest");
                     }
                 }
             }
@@ -244,9 +244,9 @@ namespace Dynamics.AX.Application
                 Stack<int> stack00601 = null;
                 try
                 {
-                    stack00601 = this.getInterceptorStatusStack(@"parmTicketEncashment");
+                    stack00601 = this.esm(@"parmTicketEncashment");
                     stack00601.Push(0);
-                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.invokeParmTicketEncashment(this, _ticketEncashment, _useDefault);
+                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.lwg(this, _ticketEncashment, _useDefault);
                 }
                 finally
                 {
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
                     // finished.
                     if (stack00601.Count <= 0)
                     {
-                        this.resetInterceptorStatus(@"parmTicketEncashment");
+                        this.esn(@"parmTicketEncashment");
                     }
                 }
             }
@@ -318,17 +318,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack00602 = null;
                 try
                 {
-                    stack00602 = this.getInterceptorStatusStack(@"parmTicketRequest");
+                    stack00602 = this.esm(@"parmTicketRequest");
                     stack00602.Push(0);
                     // The extensions receive the value after default substitution.
-                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.invokeParmTicketRequest(this, _ticketRequest, _useDefault);
+                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.lwh(this, _ticketRequest, _useDefault);
                 }
                 finally
                 {
                     stack00602.Pop();
                     if (stack00602.Count <= 0)
                     {
-                        this.resetInterceptorStatus(@"parmTicketRequest");
+                        this.esn(@"parmTicketRequest");
                     }
                 }
             }
@@ -391,17 +391,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack00603 = null;
                 try
                 {
-                    stack00603 = this.getInterceptorStatusStack(@"parmTrainingPlanRequest");
+                    stack00603 = this.esm(@"parmTrainingPlanRequest");
                     stack00603.Push(0);
                     // Extensions for the training plan setting run inside the depth-counted stack.
-                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.invokeParmTrainingPlanRequest(this, _trainingPlanRequest, _useDefault);
+                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.lwi(this, _trainingPlanRequest, _useDefault);
                 }
                 finally
                 {
                     stack00603.Pop();
                     if (stack00603.Count <= 0)
                     {
-                        this.resetInterceptorStatus(@"parmTrainingPlanRequest");
+                        this.esn(@"parmTrainingPlanRequest");
                     }
                 }
             }
@@ -463,9 +463,9 @@ namespace Dynamics.AX.Application
                 Stack<int> stack00604 = null;
                 try
                 {
-                    stack00604 = this.getInterceptorStatusStack(@"parmTrainingRequest");
+                    stack00604 = this.esm(@"parmTrainingRequest");
                     stack00604.Push(0);
-                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.invokeParmTrainingRequest(this, _trainingRequest, _useDefault);
+                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.lwj(this, _trainingRequest, _useDefault);
                 }
                 finally
                 {
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
                     // be reset.
                     if (stack00604.Count <= 0)
                     {
-                        this.resetInterceptorStatus(@"parmTrainingRequest");
+                        this.esn(@"parmTrainingRequest");
                     }
                 }
             }
@@ -536,18 +536,18 @@ namespace Dynamics.AX.Application
                 Stack<int> stack00605 = null;
                 try
                 {
-                    stack00605 = this.getInterceptorStatusStack(@"parmTrainingReturnRequest");
+                    stack00605 = this.esm(@"parmTrainingReturnRequest");
                     stack00605.Push(0);
                     // Runs the extension chain for the training return setting, with the depth
                     // tracked on the stack above.
-                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.invokeParmTrainingReturnRequest(this, _trainingReturnRequest, _useDefault);
+                    return SDSConfigurationDC.SDSConfigurationDCCoCHelper.lwk(this, _trainingReturnRequest, _useDefault);
                 }
                 finally
                 {
                     stack00605.Pop();
                     if (stack00605.Count <= 0)
                     {
-                        this.resetInterceptorStatus(@"parmTrainingReturnRequest");
+                        this.esn(@"parmTrainingReturnRequest");
                     }
                 }
             }

@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eoh(arg0, e);
+                return instance.parmMngIncentiveRequestOriginal(arg0, e);
             }
 
             /// <summary>
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eoi(arg0, e);
+                return instance.parmEducationRequestOriginal(arg0, e);
             }
 
             /// <summary>
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eoj(arg0, e);
+                return instance.parmMngTransferWorkerRequestOriginal(arg0, e);
             }
 
             /// <summary>
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eok(arg0, e);
+                return instance.parmMngDisciplinaryRequestOriginal(arg0, e);
             }
 
             /// <summary>
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eol(arg0, e);
+                return instance.parmTransportationRequestOriginal(arg0, e);
             }
 
             /// <summary>
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eom(arg0, e);
+                return instance.parmMedicalRequestOriginal(arg0, e);
             }
 
             /// <summary>
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eon(arg0, e);
+                return instance.parmGrievanceRequestOriginal(arg0, e);
             }
 
             /// <summary>
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eoo(arg0, e);
+                return instance.parmAbsenceRequestOriginal(arg0, e);
             }
 
             /// <summary>
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eop(arg0, e);
+                return instance.parmAPR_BusinessTripInner(arg0, e);
             }
 
             /// <summary>
@@ -710,7 +710,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eoq(arg0, e);
+                return instance.parmAPR_EndOfServiceInner(arg0, e);
             }
 
             /// <summary>
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eor(arg0, e);
+                return instance.parmAPR_ExcuseInner(arg0, e);
             }
 
             /// <summary>
@@ -786,7 +786,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eos(arg0, e);
+                return instance.parmAPR_GeneralInner(arg0, e);
             }
 
             /// <summary>
@@ -824,7 +824,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eot(arg0, e);
+                return instance.parmAPR_LeaveInner(arg0, e);
             }
 
             /// <summary>
@@ -865,7 +865,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eou(arg0, e);
+                return instance.parmAPR_LoanInner(arg0, e);
             }
         }
     }

@@ -432,21 +432,21 @@ public partial class SDSConfigurationDC : XppObjectBase
             _trainingExcuseRequest = trainingExcuseRequest;
         if (SDSConfigurationDCCoCHelper.parmtrainingExcuseRequestList.Count <= 0)
         {
-            return suffix_0(_trainingExcuseRequest, f);
+            return eoa(_trainingExcuseRequest, f);
         }
         Stack<int> stack = default(Stack<int>);
         try
         {
-            stack = getInstanceStackElement("parmtrainingExcuseRequest");
+            stack = esm("parmtrainingExcuseRequest");
             stack.Push(0);
-            return SDSConfigurationDCCoCHelper.nextCall_parmtrainingExcuseRequest(this, _trainingExcuseRequest, f);
+            return SDSConfigurationDCCoCHelper.ltu(this, _trainingExcuseRequest, f);
         }
         finally
         {
             stack.Pop();
             if (stack.Count <= 0)
             {
-                removeInstanceStackElement("parmtrainingExcuseRequest");
+                esn("parmtrainingExcuseRequest");
             }
         }
     }

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is keyed by method name. Its top holds the index of the next parmBank
                 // handler to try for this instance, and each other setting keeps its own position.
-                var methodStack = instance.XppPrePostChainingMethodStack("parmBank");
+                var methodStack = instance.esm("parmBank");
                 // With no stack or no registered handlers there is nothing to chain, so the call
                 // goes directly to the fallback.
                 if (methodStack != null && parmBankList != null)
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when nothing in the chain applies. withAssert is passed through
                 // unchanged.
-                return instance.parmBank_W(parm, withAssert);
+                return instance.parmBankInner(parm, withAssert);
             }
 
             /// <summary>
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission luq(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmBenefits");
+                var methodStack = instance.esm("parmBenefits");
                 if (methodStack != null && parmBenefitsList != null)
                 {
                     if (methodStack.Count > 0)
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmBenefits_W(parm, withAssert);
+                return instance.parmBenefitsInner(parm, withAssert);
             }
 
             /// <summary>
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lur(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmBTRequest");
+                var methodStack = instance.esm("parmBTRequest");
                 if (methodStack != null && parmBTRequestList != null)
                 {
                     if (methodStack.Count > 0)
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmBTRequest_W(parm, withAssert);
+                return instance.parmBTRequestCore(parm, withAssert);
             }
 
             /// <summary>
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lus(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmBTReturnRequest");
+                var methodStack = instance.esm("parmBTReturnRequest");
                 if (methodStack != null && parmBTReturnRequestList != null)
                 {
                     if (methodStack.Count > 0)
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmBTReturnRequest_W(parm, withAssert);
+                return instance.parmBTReturnRequestCore(parm, withAssert);
             }
 
             /// <summary>
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lut(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmDependent");
+                var methodStack = instance.esm("parmDependent");
                 if (methodStack != null && parmDependentList != null)
                 {
                     if (methodStack.Count > 0)
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmDependent_W(parm, withAssert);
+                return instance.parmDependentCore(parm, withAssert);
             }
 
             /// <summary>
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission luu(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmEOSRequest");
+                var methodStack = instance.esm("parmEOSRequest");
                 if (methodStack != null && parmEOSRequestList != null)
                 {
                     if (methodStack.Count > 0)
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmEOSRequest_W(parm, withAssert);
+                return instance.parmEOSRequestCore(parm, withAssert);
             }
 
             /// <summary>
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission luv(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmExcuseRequest");
+                var methodStack = instance.esm("parmExcuseRequest");
                 if (methodStack != null && parmExcuseRequestList != null)
                 {
                     if (methodStack.Count > 0)
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmExcuseRequest_W(parm, withAssert);
+                return instance.parmExcuseRequestCore(parm, withAssert);
             }
 
             /// <summary>
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission luw(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmGeneral_LetterRequest");
+                var methodStack = instance.esm("parmGeneral_LetterRequest");
                 if (methodStack != null && parmGeneral_LetterRequestList != null)
                 {
                     if (methodStack.Count > 0)
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmGeneral_LetterRequest_W(parm, withAssert);
+                return instance.parmGeneral_LetterRequestCore(parm, withAssert);
             }
 
             /// <summary>
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lux(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmGeneralRequest");
+                var methodStack = instance.esm("parmGeneralRequest");
                 if (methodStack != null && parmGeneralRequestList != null)
                 {
                     if (methodStack.Count > 0)
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmGeneralRequest_W(parm, withAssert);
+                return instance.parmGeneralRequestCore(parm, withAssert);
             }
 
             /// <summary>
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission luy(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmIdentification");
+                var methodStack = instance.esm("parmIdentification");
                 if (methodStack != null && parmIdentificationList != null)
                 {
                     if (methodStack.Count > 0)
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmIdentification_W(parm, withAssert);
+                return instance.parmIdentificationCore(parm, withAssert);
             }
 
             /// <summary>
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission luz(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmInq_AttendanceLog");
+                var methodStack = instance.esm("parmInq_AttendanceLog");
                 if (methodStack != null && parmInq_AttendanceLogList != null)
                 {
                     if (methodStack.Count > 0)
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmInq_AttendanceLog_W(parm, withAssert);
+                return instance.parmInq_AttendanceLogImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lva(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmInq_EmployeeBalances");
+                var methodStack = instance.esm("parmInq_EmployeeBalances");
                 if (methodStack != null && parmInq_EmployeeBalancesList != null)
                 {
                     if (methodStack.Count > 0)
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmInq_EmployeeBalances_W(parm, withAssert);
+                return instance.parmInq_EmployeeBalancesImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lvb(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmInq_excuseChart");
+                var methodStack = instance.esm("parmInq_excuseChart");
                 if (methodStack != null && parmInq_excuseChartList != null)
                 {
                     if (methodStack.Count > 0)
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmInq_excuseChart_W(parm, withAssert);
+                return instance.parmInq_excuseChartImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lvc(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmInq_LeaveChart");
+                var methodStack = instance.esm("parmInq_LeaveChart");
                 if (methodStack != null && parmInq_LeaveChartList != null)
                 {
                     if (methodStack.Count > 0)
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmInq_LeaveChart_W(parm, withAssert);
+                return instance.parmInq_LeaveChartImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lvd(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmInq_LoanedItems");
+                var methodStack = instance.esm("parmInq_LoanedItems");
                 if (methodStack != null && parmInq_LoanedItemsList != null)
                 {
                     if (methodStack.Count > 0)
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmInq_LoanedItems_W(parm, withAssert);
+                return instance.parmInq_LoanedItemsImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -578,7 +578,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lve(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmInq_MedicalInsurance");
+                var methodStack = instance.esm("parmInq_MedicalInsurance");
                 if (methodStack != null && parmInq_MedicalInsuranceList != null)
                 {
                     if (methodStack.Count > 0)
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmInq_MedicalInsurance_W(parm, withAssert);
+                return instance.parmInq_MedicalInsuranceImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lvf(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmInq_PostedTransaction");
+                var methodStack = instance.esm("parmInq_PostedTransaction");
                 if (methodStack != null && parmInq_PostedTransactionList != null)
                 {
                     if (methodStack.Count > 0)
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmInq_PostedTransaction_W(parm, withAssert);
+                return instance.parmInq_PostedTransactionImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lvg(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmInq_TeamList");
+                var methodStack = instance.esm("parmInq_TeamList");
                 if (methodStack != null && parmInq_TeamListList != null)
                 {
                     if (methodStack.Count > 0)
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmInq_TeamList_W(parm, withAssert);
+                return instance.parmInq_TeamListImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lvh(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmLeaveEncashment");
+                var methodStack = instance.esm("parmLeaveEncashment");
                 if (methodStack != null && parmLeaveEncashmentList != null)
                 {
                     if (methodStack.Count > 0)
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmLeaveEncashment_W(parm, withAssert);
+                return instance.parmLeaveEncashmentImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lvi(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmLeavePlanRequest");
+                var methodStack = instance.esm("parmLeavePlanRequest");
                 if (methodStack != null && parmLeavePlanRequestList != null)
                 {
                     if (methodStack.Count > 0)
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmLeavePlanRequest_W(parm, withAssert);
+                return instance.parmLeavePlanRequestImpl(parm, withAssert);
             }
 
             /// <summary>
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPermission lvj(SDSConfigurationDC instance, SDSPermission parm, bool withAssert)
             {
-                var methodStack = instance.XppPrePostChainingMethodStack("parmLeaveRequest");
+                var methodStack = instance.esm("parmLeaveRequest");
                 if (methodStack != null && parmLeaveRequestList != null)
                 {
                     if (methodStack.Count > 0)
@@ -783,7 +783,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmLeaveRequest_W(parm, withAssert);
+                return instance.parmLeaveRequestImpl(parm, withAssert);
             }
         }
     }

@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no handler applies. The original value and set flag go to eql
                 // unchanged.
-                return instance.eql(_SDS_parmMngRecruitmentRequest, _SDS_setParm);
+                return instance.parmMngRecruitmentRequestCore(_SDS_parmMngRecruitmentRequest, _SDS_setParm);
             }
             
             /// <summary>
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.eqm(_SDS_parmTicketEncashment, _SDS_setParm);
+                return instance.parmTicketEncashmentCore(_SDS_parmTicketEncashment, _SDS_setParm);
             }
             /// <summary>
             /// Same dispatch for parmTicketRequest. Handlers run first in registration order, and
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.eqn(_SDS_parmTicketRequest, _SDS_setParm);
+                return instance.parmTicketRequestCore(_SDS_parmTicketRequest, _SDS_setParm);
             }
             /// <summary>
             /// Same dispatch for parmTrainingPlanRequest, with eqo as the fallback.
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.eqo(_SDS_parmTrainingPlanRequest, _SDS_setParm);
+                return instance.parmTrainingPlanRequestCore(_SDS_parmTrainingPlanRequest, _SDS_setParm);
             }
             /// <summary>
             /// Same dispatch for parmTrainingRequest, with eqp as the fallback.
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.eqp(_SDS_parmTrainingRequest, _SDS_setParm);
+                return instance.parmTrainingRequestCore(_SDS_parmTrainingRequest, _SDS_setParm);
             }
             /// <summary>
             /// Same dispatch for parmTrainingReturnRequest, with eqq as the fallback.
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.eqq(_SDS_parmTrainingReturnRequest, _SDS_setParm);
+                return instance.parmTrainingReturnRequestCore(_SDS_parmTrainingReturnRequest, _SDS_setParm);
             }
             /// <summary>
             /// Same dispatch for parmWorkitemAssingedTo, with eqr as the fallback.

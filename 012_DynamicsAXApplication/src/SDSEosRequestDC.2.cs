@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                     // The per-method stack counts how deeply this call is nested through the
                     // extension chain. Re-entrant calls under the same name share one stack, so
                     // every Push must be matched by the Pop in the finally block.
-                    loopCount_var = GetLoopCount("parmComments");
+                    loopCount_var = getMethodCallStack("parmComments");
                     loopCount_var.Push(default(int));
                     return SDSEosRequestDCCoCHelper.parmCommentsExecute(this, _comments, e);
                 }
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                     // calls leave it in place for their callers.
                     if (loopCount_var.Count <= default(int))
                     {
-                        RemoveLoopCount("parmComments");
+                        removeMethodCallStack("parmComments");
                     }
                 }
             }
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 Stack<int> loopCount_var = default(Stack<int>);
                 try
                 {
-                    loopCount_var = GetLoopCount("parmEOSRequesttype");
+                    loopCount_var = getMethodCallStack("parmEOSRequesttype");
                     loopCount_var.Push(default(int));
                     return SDSEosRequestDCCoCHelper.parmEOSRequesttypeExecute(this, _eOSRequesttype, e);
                 }
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                     loopCount_var.Pop();
                     if (loopCount_var.Count <= default(int))
                     {
-                        RemoveLoopCount("parmEOSRequesttype");
+                        removeMethodCallStack("parmEOSRequesttype");
                     }
                 }
             }
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                 Stack<int> loopCount_var = default(Stack<int>);
                 try
                 {
-                    loopCount_var = GetLoopCount("parmLastWorkingDate");
+                    loopCount_var = getMethodCallStack("parmLastWorkingDate");
                     loopCount_var.Push(default(int));
                     return SDSEosRequestDCCoCHelper.parmLastWorkingDateExecute(this, _lastWorkingDate, e);
                 }
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     loopCount_var.Pop();
                     if (loopCount_var.Count <= default(int))
                     {
-                        RemoveLoopCount("parmLastWorkingDate");
+                        removeMethodCallStack("parmLastWorkingDate");
                     }
                 }
             }
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                 Stack<int> loopCount_var = default(Stack<int>);
                 try
                 {
-                    loopCount_var = GetLoopCount("parmNoticestartdate");
+                    loopCount_var = getMethodCallStack("parmNoticestartdate");
                     loopCount_var.Push(default(int));
                     return SDSEosRequestDCCoCHelper.parmNoticestartdateExecute(this, _noticestartdate, e);
                 }
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                     loopCount_var.Pop();
                     if (loopCount_var.Count <= default(int))
                     {
-                        RemoveLoopCount("parmNoticestartdate");
+                        removeMethodCallStack("parmNoticestartdate");
                     }
                 }
             }
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
                 Stack<int> loopCount_var = default(Stack<int>);
                 try
                 {
-                    loopCount_var = GetLoopCount("parmPersonnelNumberId");
+                    loopCount_var = getMethodCallStack("parmPersonnelNumberId");
                     loopCount_var.Push(default(int));
                     return SDSEosRequestDCCoCHelper.parmPersonnelNumberIdExecute(this, _personnelNumberId, e);
                 }
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                     loopCount_var.Pop();
                     if (loopCount_var.Count <= default(int))
                     {
-                        RemoveLoopCount("parmPersonnelNumberId");
+                        removeMethodCallStack("parmPersonnelNumberId");
                     }
                 }
             }
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
                 Stack<int> loopCount_var = default(Stack<int>);
                 try
                 {
-                    loopCount_var = GetLoopCount("parmReasoncode");
+                    loopCount_var = getMethodCallStack("parmReasoncode");
                     loopCount_var.Push(default(int));
                     return SDSEosRequestDCCoCHelper.parmReasoncodeExecute(this, _reasoncode, e);
                 }
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application
                     loopCount_var.Pop();
                     if (loopCount_var.Count <= default(int))
                     {
-                        RemoveLoopCount("parmReasoncode");
+                        removeMethodCallStack("parmReasoncode");
                     }
                 }
             }
@@ -715,7 +715,7 @@ namespace Dynamics.AX.Application
                 {
                     // The nesting count for parmRecId follows the same rule as the other
                     // accessors: one Push per call, balanced by the Pop in the finally block.
-                    loopCount_var = GetLoopCount("parmRecId");
+                    loopCount_var = getMethodCallStack("parmRecId");
                     loopCount_var.Push(default(int));
                     return SDSEosRequestDCCoCHelper.parmRecIdExecute(this, _recId, e);
                 }
@@ -724,12 +724,12 @@ namespace Dynamics.AX.Application
                     loopCount_var.Pop();
                     if (loopCount_var.Count <= default(int))
                     {
-                        RemoveLoopCount("parmRecId");
+                        removeMethodCallStack("parmRecId");
                     }
                 }
             }
             // With no extensions registered, the inner setter stores and returns recId.
-            return parmRecIdInner(_recId, e);
+            return hcv(_recId, e);
         }
     }
 }

@@ -117,18 +117,18 @@ namespace Dynamics.AX.Application
 			{
 				// The stack returned for this method name gets one entry per active call, so
 				// re-entrant or nested calls through the extension chain are counted.
-				stack = this.hdt("parmRequestdate");
+				stack = this.getMethodCallStack("parmRequestdate");
 				stack.Push(0);
 				result = global::Dynamics.AX.Application.SDSEosRequestDC.SDSEosRequestDCCoCHelper.mox(this, _requestdate, e);
 			}
 			finally
 			{
-				// Every Push is matched by a Pop in finally, even when an extension throws. hdu is
+				// Every Push is matched by a Pop in finally, even when an extension throws. removeMethodCallStack is
 				// called only once the last active call for this method has returned.
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					this.hdu("parmRequestdate");
+					this.removeMethodCallStack("parmRequestdate");
 				}
 			}
 			return result;
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
 			{
 				// Push and Pop bracket the extension call so that the count for parmRequestId
 				// returns to its earlier depth even on exceptions.
-				stack = this.hdt("parmRequestId");
+				stack = this.getMethodCallStack("parmRequestId");
 				stack.Push(0);
 				result = global::Dynamics.AX.Application.SDSEosRequestDC.SDSEosRequestDCCoCHelper.moy(this, _requestId, e);
 			}
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					this.hdu("parmRequestId");
+					this.removeMethodCallStack("parmRequestId");
 				}
 			}
 			return result;
@@ -318,9 +318,9 @@ namespace Dynamics.AX.Application
 			int result;
 			try
 			{
-				// The per-method stack depth lets hdu run only after the outermost parmTableId
+				// The per-method stack depth lets removeMethodCallStack run only after the outermost parmTableId
 				// call finishes.
-				stack = this.hdt("parmTableId");
+				stack = this.getMethodCallStack("parmTableId");
 				stack.Push(0);
 				result = global::Dynamics.AX.Application.SDSEosRequestDC.SDSEosRequestDCCoCHelper.moz(this, _tableId, e);
 			}
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					this.hdu("parmTableId");
+					this.removeMethodCallStack("parmTableId");
 				}
 			}
 			return result;
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
 			{
 				// The stack entry for parmWorker is pushed before the extension call and popped in
 				// finally, so the depth stays balanced.
-				stack = this.hdt("parmWorker");
+				stack = this.getMethodCallStack("parmWorker");
 				stack.Push(0);
 				result = global::Dynamics.AX.Application.SDSEosRequestDC.SDSEosRequestDCCoCHelper.mpa(this, _worker, e);
 			}
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					this.hdu("parmWorker");
+					this.removeMethodCallStack("parmWorker");
 				}
 			}
 			return result;
@@ -516,9 +516,9 @@ namespace Dynamics.AX.Application
 			string result;
 			try
 			{
-				// The stack for parmWorkerNameAr counts nested calls. Cleanup through hdu happens
+				// The stack for parmWorkerNameAr counts nested calls. Cleanup through removeMethodCallStack happens
 				// only at depth zero.
-				stack = this.hdt("parmWorkerNameAr");
+				stack = this.getMethodCallStack("parmWorkerNameAr");
 				stack.Push(0);
 				result = global::Dynamics.AX.Application.SDSEosRequestDC.SDSEosRequestDCCoCHelper.mpb(this, _workerNameAr, e);
 			}
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					this.hdu("parmWorkerNameAr");
+					this.removeMethodCallStack("parmWorkerNameAr");
 				}
 			}
 			return result;
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application
 			{
 				// Push and Pop around the extension call keep the parmWorkerNameEn depth balanced
 				// when an exception is thrown.
-				stack = this.hdt("parmWorkerNameEn");
+				stack = this.getMethodCallStack("parmWorkerNameEn");
 				stack.Push(0);
 				result = global::Dynamics.AX.Application.SDSEosRequestDC.SDSEosRequestDCCoCHelper.mpc(this, _workerNameEn, e);
 			}
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					this.hdu("parmWorkerNameEn");
+					this.removeMethodCallStack("parmWorkerNameEn");
 				}
 			}
 			return result;
@@ -714,9 +714,9 @@ namespace Dynamics.AX.Application
 			string result;
 			try
 			{
-				// The stack for parmWorkerPhoto is balanced by the Pop in finally. hdu runs only
+				// The stack for parmWorkerPhoto is balanced by the Pop in finally. removeMethodCallStack runs only
 				// when the outermost call exits.
-				stack = this.hdt("parmWorkerPhoto");
+				stack = this.getMethodCallStack("parmWorkerPhoto");
 				stack.Push(0);
 				result = global::Dynamics.AX.Application.SDSEosRequestDC.SDSEosRequestDCCoCHelper.mpd(this, _workerPhoto, e);
 			}
@@ -725,7 +725,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					this.hdu("parmWorkerPhoto");
+					this.removeMethodCallStack("parmWorkerPhoto");
 				}
 			}
 			return result;

@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                 // The stack returned here tracks nesting of calls for this method name, so
                 // recursive or re-entrant calls through the extension chain can be told apart from
                 // the outermost one.
-                Stack<int> cocClassStack = hdt("parmWorkflowState");
+                Stack<int> cocClassStack = getMethodCallStack("parmWorkflowState");
                 try
                 {
                     // The push must happen before entering the chain and be matched by the pop in
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                     cocClassStack.Pop();
                     // Only when the outermost call unwinds (count back to zero) is the per-method
                     // tracking released; releasing earlier would break calls still on the stack.
-                    if (cocClassStack.Count <= 0) hdu("parmWorkflowState");
+                    if (cocClassStack.Count <= 0) removeMethodCallStack("parmWorkflowState");
                 }
             }
             else return hdd(_workflowState, e);
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
             if (e) _workItemInstanceId = workItemInstanceId;
             if (SDSEosRequestDC.SDSEosRequestDCCoCHelper.parmWorkItemInstanceIdList.Count > 0)
             {
-                Stack<int> cocClassStack = hdt("parmWorkItemInstanceId");
+                Stack<int> cocClassStack = getMethodCallStack("parmWorkItemInstanceId");
                 try
                 {
                     cocClassStack.Push(0);
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     cocClassStack.Pop();
-                    if (cocClassStack.Count <= 0) hdu("parmWorkItemInstanceId");
+                    if (cocClassStack.Count <= 0) removeMethodCallStack("parmWorkItemInstanceId");
                 }
             }
             else return hde(_workItemInstanceId, e);
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
             if (e) _assignedTo = assignedTo;
             if (SDSEosRequestDC.SDSEosRequestDCCoCHelper.parmAssignedToList.Count > 0)
             {
-                Stack<int> cocClassStack = hdt("parmAssignedTo");
+                Stack<int> cocClassStack = getMethodCallStack("parmAssignedTo");
                 try
                 {
                     cocClassStack.Push(0);
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     cocClassStack.Pop();
-                    if (cocClassStack.Count <= 0) hdu("parmAssignedTo");
+                    if (cocClassStack.Count <= 0) removeMethodCallStack("parmAssignedTo");
                 }
             }
             else return hdf(_assignedTo, e);
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
             if (e) _hasAttachment = hasAttachment;
             if (SDSEosRequestDC.SDSEosRequestDCCoCHelper.parmHasAttachmentList.Count > 0)
             {
-                Stack<int> cocClassStack = hdt("parmHasAttachment");
+                Stack<int> cocClassStack = getMethodCallStack("parmHasAttachment");
                 try
                 {
                     cocClassStack.Push(0);
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     cocClassStack.Pop();
-                    if (cocClassStack.Count <= 0) hdu("parmHasAttachment");
+                    if (cocClassStack.Count <= 0) removeMethodCallStack("parmHasAttachment");
                 }
             }
             else return hdg(_hasAttachment, e);
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
             if (e) _noOfAttachment = noOfAttachment;
             if (SDSEosRequestDC.SDSEosRequestDCCoCHelper.parmNoOfAttachmentList.Count > 0)
             {
-                Stack<int> cocClassStack = hdt("parmNoOfAttachment");
+                Stack<int> cocClassStack = getMethodCallStack("parmNoOfAttachment");
                 try
                 {
                     cocClassStack.Push(0);
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     cocClassStack.Pop();
-                    if (cocClassStack.Count <= 0) hdu("parmNoOfAttachment");
+                    if (cocClassStack.Count <= 0) removeMethodCallStack("parmNoOfAttachment");
                 }
             }
             else return hdh(_noOfAttachment, e);
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
             if (e) _allowCancel = allowCancel;
             if (SDSEosRequestDC.SDSEosRequestDCCoCHelper.parmAllowCancelList.Count > 0)
             {
-                Stack<int> cocClassStack = hdt("parmAllowCancel");
+                Stack<int> cocClassStack = getMethodCallStack("parmAllowCancel");
                 try
                 {
                     cocClassStack.Push(0);
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     cocClassStack.Pop();
-                    if (cocClassStack.Count <= 0) hdu("parmAllowCancel");
+                    if (cocClassStack.Count <= 0) removeMethodCallStack("parmAllowCancel");
                 }
             }
             else return hdi(_allowCancel, e);
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
             if (e) _sourceType = sourceType;
             if (SDSEosRequestDC.SDSEosRequestDCCoCHelper.parmSourceTypeList.Count > 0)
             {
-                Stack<int> cocClassStack = hdt("parmSourceType");
+                Stack<int> cocClassStack = getMethodCallStack("parmSourceType");
                 try
                 {
                     cocClassStack.Push(0);
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     cocClassStack.Pop();
-                    if (cocClassStack.Count <= 0) hdu("parmSourceType");
+                    if (cocClassStack.Count <= 0) removeMethodCallStack("parmSourceType");
                 }
             }
             else return hdj(_sourceType, e);
@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application
             // directly to the base body.
             if (SDSEosRequestDC.SDSEosRequestDCCoCHelper.parmConfirmationList.Count > 0)
             {
-                Stack<int> cocClassStack = hdt("parmConfirmation");
+                Stack<int> cocClassStack = getMethodCallStack("parmConfirmation");
                 try
                 {
                     cocClassStack.Push(0);
@@ -655,10 +655,10 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     cocClassStack.Pop();
-                    if (cocClassStack.Count <= 0) hdu("parmConfirmation");
+                    if (cocClassStack.Count <= 0) removeMethodCallStack("parmConfirmation");
                 }
             }
-            else return hdk(_confirmation, e);
+            else return parmConfirmationImpl(_confirmation, e);
         }
     }
 }

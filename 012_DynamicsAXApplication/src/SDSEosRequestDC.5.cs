@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
                 {
                     // The stack returned for this method name counts nested entries. The push and
                     // the pop in finally keep it balanced even if a wrapper throws.
-                    stack = hdt("parmConfirmationEnglish");
+                    stack = getMethodCallStack("parmConfirmationEnglish");
                     stack.Push(0);
                     return SDSEosRequestDCCoCHelper.mpm(this, _confirmationEnglish, e);
                 }
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                     // and the stack is empty again.
                     if (stack.Count <= 0)
                     {
-                        hdu("parmConfirmationEnglish");
+                        removeMethodCallStack("parmConfirmationEnglish");
                     }
                 }
             }
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = hdt("parmConfirmationArabic");
+                    stack = getMethodCallStack("parmConfirmationArabic");
                     stack.Push(0);
                     return SDSEosRequestDCCoCHelper.mpn(this, _confirmationArabic, e);
                 }
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        hdu("parmConfirmationArabic");
+                        removeMethodCallStack("parmConfirmationArabic");
                     }
                 }
             }
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = hdt("parmSponsorshipTransfer");
+                    stack = getMethodCallStack("parmSponsorshipTransfer");
                     stack.Push(0);
                     return SDSEosRequestDCCoCHelper.mpo(this, _sponsorshipTransfer, e);
                 }
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        hdu("parmSponsorshipTransfer");
+                        removeMethodCallStack("parmSponsorshipTransfer");
                     }
                 }
             }
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = hdt("parmFinalExit");
+                    stack = getMethodCallStack("parmFinalExit");
                     stack.Push(0);
                     return SDSEosRequestDCCoCHelper.mpp(this, _finalExit, e);
                 }
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        hdu("parmFinalExit");
+                        removeMethodCallStack("parmFinalExit");
                     }
                 }
             }
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = hdt("parmWorkflowComment");
+                    stack = getMethodCallStack("parmWorkflowComment");
                     stack.Push(0);
                     return SDSEosRequestDCCoCHelper.mpq(this, _workflowComment, e);
                 }
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        hdu("parmWorkflowComment");
+                        removeMethodCallStack("parmWorkflowComment");
                     }
                 }
             }
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = hdt("parmRequestRaisedOnQIWA");
+                    stack = getMethodCallStack("parmRequestRaisedOnQIWA");
                     stack.Push(0);
                     return SDSEosRequestDCCoCHelper.mpr(this, _requestRaisedOnQIWA, e);
                 }
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        hdu("parmRequestRaisedOnQIWA");
+                        removeMethodCallStack("parmRequestRaisedOnQIWA");
                     }
                 }
             }
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    stack = hdt("parmShowReportPrint");
+                    stack = getMethodCallStack("parmShowReportPrint");
                     stack.Push(0);
                     return SDSEosRequestDCCoCHelper.mps(this, _showReportPrint, e);
                 }
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        hdu("parmShowReportPrint");
+                        removeMethodCallStack("parmShowReportPrint");
                     }
                 }
             }

@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                     // At this point args is non-null only if it was built above. That holds
                     // because the outer check covers hcg as well as hcf.
                     args.setArg(@"_showReportPrint", _showReportPrint);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XPPEVENTHANDLERCALLEDWHEN_POST);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     hcg(args);
                     // The returned value comes from the post-handler's return value and can differ
@@ -205,13 +205,13 @@ namespace Dynamics.AX.Application
                 // The table id goes with RecId so that a client can pass both back to identify the
                 // record.
                 eosRequestDC.parmTableId(SDSEosRequest.__k_SDSEosRequestId);
-                eosRequestDC.parmAllowEdit(_eosRequest.allowEdit());
-                eosRequestDC.parmAllowDelete(_eosRequest.allowDelete());
-                eosRequestDC.parmAllowCancel(_eosRequest.allowCancel());
+                eosRequestDC.parmAllowEdit(_eosRequest.allowEdit() ? NoYes.Yes : NoYes.No);
+                eosRequestDC.parmAllowDelete(_eosRequest.allowDelete() ? NoYes.Yes : NoYes.No);
+                eosRequestDC.parmAllowCancel(_eosRequest.allowCancel() ? NoYes.Yes : NoYes.No);
                 eosRequestDC.parmPersonnelNumberId(HcmWorker.find(_eosRequest.Worker).PersonnelNumber);
                 eosRequestDC.parmAttachmentWeb(_eosRequest.AttachmentWeb);
                 eosRequestDC.parmAttachmentfile(_eosRequest.AttachmentName);
-                eosRequestDC.parmHasAttachment(_eosRequest.hasAttachment());
+                eosRequestDC.parmHasAttachment(_eosRequest.hasAttachment() ? NoYes.Yes : NoYes.No);
                 // The workflow assignee's name is filled only while approval is pending. In other
                 // states AssignedTo keeps its default.
                 if (_eosRequest.WorkflowState == SDSWorkflowState.PendingApproval)
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                 if (hci!=null)
                 {
                     args.setArg(@"_eosRequest", _eosRequest);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XPPEVENTHANDLERCALLEDWHEN_POST);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     hci(args);
                     // A post-handler can substitute the whole contract object that is returned.
@@ -267,27 +267,27 @@ namespace Dynamics.AX.Application
         {
             // The dictionary is created lazily, so instances that never use the per-method stacks
             // do not allocate one.
-            if (hcj==null)
+            if (_resumeMap==null)
             {
-                hcj = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                _resumeMap = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> callStack;
-            if (hcj.TryGetValue(_methodName, out callStack))
+            if (_resumeMap.TryGetValue(_methodName, out callStack))
             {
                 return callStack;
             }
             callStack = new System.Collections.Generic.Stack<int>();
-            hcj.Add(_methodName, callStack);
+            _resumeMap.Add(_methodName, callStack);
             return callStack;
         }
 
         /// <summary>
-        /// This call assumes getMethodCallStack has already created hcj. If it has not, hcj is null
+        /// This call assumes getMethodCallStack has already created _resumeMap. If it has not, _resumeMap is null
         /// here.
         /// </summary>
         private void removeMethodCallStack(string _methodName)
         {
-            hcj.Remove(_methodName);
+            _resumeMap.Remove(_methodName);
         }
 
         [SpecialName]

@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> resumeStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    resumeStack = this.hdt("parmAllowDelete");
+                    resumeStack = this.getMethodCallStack("parmAllowDelete");
                     resumeStack.Push(0);
                     return SDSEosRequestDC.SDSEosRequestDCCoCHelper.mol(this, _allowDelete, getOrSetParmData);
                 }
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     resumeStack.Pop();
                     if (resumeStack.Count <= 0)
                     {
-                        this.hdu("parmAllowDelete");
+                        this.removeMethodCallStack("parmAllowDelete");
                     }
                 }
             }
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> resumeStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    resumeStack = this.hdt("parmAllowEdit");
+                    resumeStack = this.getMethodCallStack("parmAllowEdit");
                     resumeStack.Push(0);
                     return SDSEosRequestDC.SDSEosRequestDCCoCHelper.mom(this, _allowEdit, getOrSetParmData);
                 }
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
                     resumeStack.Pop();
                     if (resumeStack.Count <= 0)
                     {
-                        this.hdu("parmAllowEdit");
+                        this.removeMethodCallStack("parmAllowEdit");
                     }
                 }
             }
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> resumeStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    resumeStack = this.hdt("parmAttachmentfile");
+                    resumeStack = this.getMethodCallStack("parmAttachmentfile");
                     resumeStack.Push(0);
                     return SDSEosRequestDC.SDSEosRequestDCCoCHelper.mon(this, _attachmentfile, getOrSetParmData);
                 }
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                     resumeStack.Pop();
                     if (resumeStack.Count <= 0)
                     {
-                        this.hdu("parmAttachmentfile");
+                        this.removeMethodCallStack("parmAttachmentfile");
                     }
                 }
             }
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> resumeStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    resumeStack = this.hdt("parmAttachmentPhoto");
+                    resumeStack = this.getMethodCallStack("parmAttachmentPhoto");
                     resumeStack.Push(0);
                     return SDSEosRequestDC.SDSEosRequestDCCoCHelper.moo(this, _attachmentPhoto, getOrSetParmData);
                 }
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
                     resumeStack.Pop();
                     if (resumeStack.Count <= 0)
                     {
-                        this.hdu("parmAttachmentPhoto");
+                        this.removeMethodCallStack("parmAttachmentPhoto");
                     }
                 }
             }
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> resumeStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    resumeStack = this.hdt("parmAttachmentWeb");
+                    resumeStack = this.getMethodCallStack("parmAttachmentWeb");
                     resumeStack.Push(0);
                     return SDSEosRequestDC.SDSEosRequestDCCoCHelper.mop(this, _attachmentWeb, getOrSetParmData);
                 }
@@ -631,11 +631,11 @@ namespace Dynamics.AX.Application
                     resumeStack.Pop();
                     if (resumeStack.Count <= 0)
                     {
-                        this.hdu("parmAttachmentWeb");
+                        this.removeMethodCallStack("parmAttachmentWeb");
                     }
                 }
             }
-            return this.hco(_attachmentWeb, getOrSetParmData);
+            return this.parmAttachmentWebInner(_attachmentWeb, getOrSetParmData);
         }
     }
 }

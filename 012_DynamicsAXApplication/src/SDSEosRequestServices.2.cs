@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = getNextCallStack("createEosRequest_Web");
+				callStack = _PrePostStackGet("createEosRequest_Web");
 				// Each call pushes one entry so that nested next calls for this method share one
 				// stack. The finally block pops it even on an exception, and the stack is removed
 				// only when the outermost call returns.
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					removeNextCallStack("createEosRequest_Web");
+					_PrePostStackDelete("createEosRequest_Web");
 				}
 			}
 		}
@@ -384,12 +384,12 @@ namespace Dynamics.AX.Application
 			// setting up a call stack.
 			if (SDSEosRequestServicesCoCHelper.DeleteList.Count <= 0)
 			{
-				return DeleteImpl(_requestId, _dataAreaid, _LanguageId, _useDefaultLanguageId);
+				return inl(_requestId, _dataAreaid, _LanguageId, _useDefaultLanguageId);
 			}
 			Stack<int> callStack = null;
 			try
 			{
-				callStack = getNextCallStack("Delete");
+				callStack = _PrePostStackGet("Delete");
 				// Each call pushes one entry so that nested next calls for this method share one
 				// stack. The finally block pops it even on an exception, and the stack is removed
 				// only when the outermost call returns.
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					removeNextCallStack("Delete");
+					_PrePostStackDelete("Delete");
 				}
 			}
 		}

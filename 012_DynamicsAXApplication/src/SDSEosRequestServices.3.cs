@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = iob("editEosRequest");
+                stack = _PrePostStackGet("editEosRequest");
                 stack.Push(0);
                 return SDSEosRequestServices.SDSEosRequestServicesCoCHelper.mzj(this, _contract, _dataAreaid, _LanguageId, e);
             }
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ioc("editEosRequest");
+                    _PrePostStackDelete("editEosRequest");
                 }
             }
         }
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = iob("editEosRequest_web");
+                stack = _PrePostStackGet("editEosRequest_web");
                 stack.Push(0);
                 return SDSEosRequestServices.SDSEosRequestServicesCoCHelper.mzk(this, _contract, _dataAreaid, _LanguageId, e);
             }
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ioc("editEosRequest_web");
+                    _PrePostStackDelete("editEosRequest_web");
                 }
             }
         }
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = iob("getAllEosReqeust");
+                stack = _PrePostStackGet("getAllEosReqeust");
                 stack.Push(0);
                 return SDSEosRequestServices.SDSEosRequestServicesCoCHelper.mzl(this, _workerRecid, _dataAreaid, _LanguageId, e);
             }
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ioc("getAllEosReqeust");
+                    _PrePostStackDelete("getAllEosReqeust");
                 }
             }
         }

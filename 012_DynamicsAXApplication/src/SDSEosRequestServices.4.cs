@@ -182,7 +182,7 @@ namespace  Dynamics.AX.Application
             
             try
             {
-                _callStack = this.iob(@"getEosReqeust");
+                _callStack = this._PrePostStackGet(@"getEosReqeust");
                 // The pushed entry marks one active wrapped call; the finally block pops it and
                 // releases the per-method stack only when the count returns to zero, so nested or
                 // re-entrant calls of the same method share one stack.
@@ -196,7 +196,7 @@ namespace  Dynamics.AX.Application
                 _callStack.Pop();
                 if (_callStack.Count <= 0)
                 {
-                    this.ioc(@"getEosReqeust");
+                    this._PrePostStackDelete(@"getEosReqeust");
                 }
             }
         }
@@ -295,7 +295,7 @@ namespace  Dynamics.AX.Application
             
             try
             {
-                _callStack = this.iob(@"getEosTypes");
+                _callStack = this._PrePostStackGet(@"getEosTypes");
                 _callStack.Push(0);
                 return SDSEosRequestServicesCoCHelper.mzn(this, _dataAreaid, _LanguageId, e);
             }
@@ -304,7 +304,7 @@ namespace  Dynamics.AX.Application
                 _callStack.Pop();
                 if (_callStack.Count <= 0)
                 {
-                    this.ioc(@"getEosTypes");
+                    this._PrePostStackDelete(@"getEosTypes");
                 }
             }
         }
@@ -435,7 +435,7 @@ namespace  Dynamics.AX.Application
             
             try
             {
-                _callStack = this.iob(@"getPendingWorkflowList");
+                _callStack = this._PrePostStackGet(@"getPendingWorkflowList");
                 _callStack.Push(0);
                 return SDSEosRequestServicesCoCHelper.mzo(this, _workerRecid, _LanguageId, e);
             }
@@ -444,7 +444,7 @@ namespace  Dynamics.AX.Application
                 _callStack.Pop();
                 if (_callStack.Count <= 0)
                 {
-                    this.ioc(@"getPendingWorkflowList");
+                    this._PrePostStackDelete(@"getPendingWorkflowList");
                 }
             }
         }

@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                callStack = iob("hasAccessToWorkItem");
+                callStack = _PrePostStackGet("hasAccessToWorkItem");
                 // A frame is pushed for this call, so extensions that call the next link continue
                 // through the chain from the right place.
                 callStack.Push(0);
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if ((callStack.Count <= 0))
                 {
-                    ioc("hasAccessToWorkItem");
+                    _PrePostStackDelete("hasAccessToWorkItem");
                 }
             }
         }

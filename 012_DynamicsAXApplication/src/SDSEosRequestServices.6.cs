@@ -343,22 +343,22 @@ namespace Dynamics.AX.Application
         /// </summary>
         private System.Collections.Generic.Stack<int> _PrePostStackGet(string p0)
         {
-            if (this.ing == null)
+            if (this.reentryCheckLocals == null)
             {
-                this.ing = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                this.reentryCheckLocals = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> s;
-            if (!this.ing.TryGetValue(p0, out s))
+            if (!this.reentryCheckLocals.TryGetValue(p0, out s))
             {
                 s = new System.Collections.Generic.Stack<int>();
-                ing.Add(p0, s);
+                reentryCheckLocals.Add(p0, s);
             }
             return s;
         }
         private void _PrePostStackDelete(string p0)
         {
             // Removes the stack for the name so the next top-level call gets a fresh one.
-            this.ing.Remove(p0);
+            this.reentryCheckLocals.Remove(p0);
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
                 }
                 // Once every matching extension has run, or none matches, the base implementation
                 // runs with the original optional flags.
-                return instance.inh(arg0, arg1, arg2, arg3, e, e1);
+                return instance.Approve_Original(arg0, arg1, arg2, arg3, e, e1);
             }
             [System.Diagnostics.DebuggerHidden]
             public static SDSServiceMessageDC mzf(SDSEosRequestServices instance, string arg0, long arg1, string arg2, string arg3, bool e, bool e1)
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ini(arg0, arg1, arg2, arg3, e, e1);
+                return instance.Cancel_Original(arg0, arg1, arg2, arg3, e, e1);
             }
             [System.Diagnostics.DebuggerHidden]
             public static SDSCreateEditDC mzg(SDSEosRequestServices instance, SDSEosRequestDC arg0, string arg1, string arg2, bool e)
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.inj(arg0, arg1, arg2, e);
+                return instance.createEosRequestImpl(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Each delegate list is paired by index with the type list after it. Both must always

@@ -108,16 +108,16 @@ namespace Dynamics.AX.Application
                 Stack<int> reentryStack = null;
                 try
                 {
-                    reentryStack = GetReentryCheckLocalsStack("Approve");
+                    reentryStack = _PrePostStackGet("Approve");
                     reentryStack.Push(0);
-                    return SDSEosRequestServices.SDSEosRequestServicesCoCHelper.ApproveChain(this, _workItem, _workerRecid, _workflowComment, _LanguageId, first, second);
+                    return SDSEosRequestServices.SDSEosRequestServicesCoCHelper.mze(this, _workItem, _workerRecid, _workflowComment, _LanguageId, first, second);
                 }
                 finally
                 {
                     reentryStack.Pop();
                     if (reentryStack.Count <= 0)
                     {
-                        ClearReentryCheckLocalsStack("Approve");
+                        _PrePostStackDelete("Approve");
                     }
                 }
             }
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 {
                     throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
                 }
-                userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 workitemTab = WorkflowWorkItemTable.find(_workItem);
 
                 workflowTrackingWorkItem.Find(workflowTrackingWorkItem.__tablehandle());
@@ -295,16 +295,16 @@ namespace Dynamics.AX.Application
                 Stack<int> reentryStack = null;
                 try
                 {
-                    reentryStack = GetReentryCheckLocalsStack("Cancel");
+                    reentryStack = _PrePostStackGet("Cancel");
                     reentryStack.Push(0);
-                    return SDSEosRequestServices.SDSEosRequestServicesCoCHelper.CancelChain(this, _requestId, _workerRecid, _workflowComment, _LanguageId, first, second);
+                    return SDSEosRequestServices.SDSEosRequestServicesCoCHelper.mzf(this, _requestId, _workerRecid, _workflowComment, _LanguageId, first, second);
                 }
                 finally
                 {
                     reentryStack.Pop();
                     if (reentryStack.Count <= 0)
                     {
-                        ClearReentryCheckLocalsStack("Cancel");
+                        _PrePostStackDelete("Cancel");
                     }
                 }
             }
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                 SDSEosRequest tableEOSRequest = new SDSEosRequest();
                 statusTable = new WorkflowTrackingStatusTable();
                 Guid correlationId = Guid.Empty;
-                string dataAreaId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getActiveLegalEntity(user.Worker), "DataAreaId");
+                string dataAreaId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getActiveLegalEntity(user.Worker), "DataAreaId");
 
                 _requestId = EdtHelper.GetEdtStringTruncated(_requestId, "SDSEosReqId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -467,22 +467,22 @@ namespace Dynamics.AX.Application
                 Stack<int> reentryStack = null;
                 try
                 {
-                    reentryStack = GetReentryCheckLocalsStack("createEosRequest");
+                    reentryStack = _PrePostStackGet("createEosRequest");
                     reentryStack.Push(0);
-                    return SDSEosRequestServices.SDSEosRequestServicesCoCHelper.createEosRequestChain(this, _contract, _dataAreaid, _LanguageId, first);
+                    return SDSEosRequestServices.SDSEosRequestServicesCoCHelper.mzg(this, _contract, _dataAreaid, _LanguageId, first);
                 }
                 finally
                 {
                     reentryStack.Pop();
                     if (reentryStack.Count <= 0)
                     {
-                        ClearReentryCheckLocalsStack("createEosRequest");
+                        _PrePostStackDelete("createEosRequest");
                     }
                 }
             }
             else
             {
-                return createEosRequest_Original(_contract, _dataAreaid, _LanguageId, first);
+                return createEosRequestImpl(_contract, _dataAreaid, _LanguageId, first);
             }
         }
     }

@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
             {
                 // The call stack is keyed by method name and shared across nested calls on this
                 // object. Each entry pushes one marker and pops it in the finally block.
-                var  __cocCallStack = GetCoCCallStack(@"parmTrainingToDate");
+                var  __cocCallStack = gpr(@"parmTrainingToDate");
                 __cocCallStack.Push(0);
                 try
                 {
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                     // it earlier would break an outer call that is still running.
                     if (__cocCallStack.Count <= 0)
                     {
-                        RemoveCoCCallStack(@"parmTrainingToDate");
+                        gps(@"parmTrainingToDate");
                     }
                 }
             }
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
             // Extensions are routed through the helper only when any are registered.
             if (SDSExcuseRequestDCCoCHelper.parmWorkerList.Count > 0)
             {
-                var  __cocCallStack = GetCoCCallStack(@"parmWorker");
+                var  __cocCallStack = gpr(@"parmWorker");
                 // The push and the pop in finally keep the per-method stack balanced even when an
                 // extension throws.
                 __cocCallStack.Push(0);
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                     // keep it alive.
                     if (__cocCallStack.Count <= 0)
                     {
-                        RemoveCoCCallStack(@"parmWorker");
+                        gps(@"parmWorker");
                     }
                 }
             }
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
             // Extension dispatch happens only when the helper's list is non-empty.
             if (SDSExcuseRequestDCCoCHelper.parmWorkerNameArList.Count > 0)
             {
-                var  __cocCallStack = GetCoCCallStack(@"parmWorkerNameAr");
+                var  __cocCallStack = gpr(@"parmWorkerNameAr");
                 __cocCallStack.Push(0);
                 try
                 {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
                     __cocCallStack.Pop();
                     if (__cocCallStack.Count <= 0)
                     {
-                        RemoveCoCCallStack(@"parmWorkerNameAr");
+                        gps(@"parmWorkerNameAr");
                     }
                 }
             }
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
             // Extensions are invoked only when registered.
             if (SDSExcuseRequestDCCoCHelper.parmWorkerNameEnList.Count > 0)
             {
-                var  __cocCallStack = GetCoCCallStack(@"parmWorkerNameEn");
+                var  __cocCallStack = gpr(@"parmWorkerNameEn");
                 __cocCallStack.Push(0);
                 try
                 {
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
                     __cocCallStack.Pop();
                     if (__cocCallStack.Count <= 0)
                     {
-                        RemoveCoCCallStack(@"parmWorkerNameEn");
+                        gps(@"parmWorkerNameEn");
                     }
                 }
             }
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
             // Extension dispatch happens only when the helper's list is non-empty.
             if (SDSExcuseRequestDCCoCHelper.parmleaveTypeIdList.Count > 0)
             {
-                var  __cocCallStack = GetCoCCallStack(@"parmleaveTypeId");
+                var  __cocCallStack = gpr(@"parmleaveTypeId");
                 __cocCallStack.Push(0);
                 try
                 {
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
                     __cocCallStack.Pop();
                     if (__cocCallStack.Count <= 0)
                     {
-                        RemoveCoCCallStack(@"parmleaveTypeId");
+                        gps(@"parmleaveTypeId");
                     }
                 }
             }
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
             // Extensions run only when registered.
             if (SDSExcuseRequestDCCoCHelper.parmisCompensatoryList.Count > 0)
             {
-                var  __cocCallStack = GetCoCCallStack(@"parmisCompensatory");
+                var  __cocCallStack = gpr(@"parmisCompensatory");
                 __cocCallStack.Push(0);
                 try
                 {
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
                     __cocCallStack.Pop();
                     if (__cocCallStack.Count <= 0)
                     {
-                        RemoveCoCCallStack(@"parmisCompensatory");
+                        gps(@"parmisCompensatory");
                     }
                 }
             }
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application
             // Extension dispatch happens only when the helper's list is non-empty.
             if (SDSExcuseRequestDCCoCHelper.parmCompensatoryLeaveTypeList.Count > 0)
             {
-                var  __cocCallStack = GetCoCCallStack(@"parmCompensatoryLeaveType");
+                var  __cocCallStack = gpr(@"parmCompensatoryLeaveType");
                 __cocCallStack.Push(0);
                 try
                 {
@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application
                     __cocCallStack.Pop();
                     if (__cocCallStack.Count <= 0)
                     {
-                        RemoveCoCCallStack(@"parmCompensatoryLeaveType");
+                        gps(@"parmCompensatoryLeaveType");
                     }
                 }
             }
@@ -800,7 +800,7 @@ namespace Dynamics.AX.Application
             // Extensions are routed through the helper only when at least one is registered.
             if (SDSExcuseRequestDCCoCHelper.parmLeaveBalanceList.Count > 0)
             {
-                var  __cocCallStack = GetCoCCallStack(@"parmLeaveBalance");
+                var  __cocCallStack = gpr(@"parmLeaveBalance");
                 __cocCallStack.Push(0);
                 try
                 {
@@ -815,7 +815,7 @@ namespace Dynamics.AX.Application
                     __cocCallStack.Pop();
                     if (__cocCallStack.Count <= 0)
                     {
-                        RemoveCoCCallStack(@"parmLeaveBalance");
+                        gps(@"parmLeaveBalance");
                     }
                 }
             }

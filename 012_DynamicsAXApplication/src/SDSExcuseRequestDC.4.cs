@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                 // Each entry through the chain pushes one marker. The epilog runs only when the
                 // outermost call pops the last marker, so nested calls back into this method do
                 // not close the scope early.
-                stack = this.HandlePrePostStackProlog("parmHasAttachment");
+                stack = this.gpr("parmHasAttachment");
                 stack.Push(0); return SDSExcuseRequestDCCoCHelper.mlg(this, _hasAttachment, e);
             }
             finally
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.HandlePrePostStackEpilog("parmHasAttachment");
+                    this.gps("parmHasAttachment");
                 }
             }
         }
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.HandlePrePostStackProlog("parmNoOfAttachment");
+                stack = this.gpr("parmNoOfAttachment");
                 stack.Push(0); return SDSExcuseRequestDCCoCHelper.mlh(this, _noOfAttachment, e);
             }
             finally
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.HandlePrePostStackEpilog("parmNoOfAttachment");
+                    this.gps("parmNoOfAttachment");
                 }
             }
         }
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.HandlePrePostStackProlog("parmAllowCancel");
+                stack = this.gpr("parmAllowCancel");
                 stack.Push(0); return SDSExcuseRequestDCCoCHelper.mli(this, _allowCancel, e);
             }
             finally
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.HandlePrePostStackEpilog("parmAllowCancel");
+                    this.gps("parmAllowCancel");
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.HandlePrePostStackProlog("parmConfirmation");
+                stack = this.gpr("parmConfirmation");
                 stack.Push(0); return SDSExcuseRequestDCCoCHelper.mlj(this, _confirmation, e);
             }
             finally
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.HandlePrePostStackEpilog("parmConfirmation");
+                    this.gps("parmConfirmation");
                 }
             }
         }
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.HandlePrePostStackProlog("parmConfirmationEnglish");
+                stack = this.gpr("parmConfirmationEnglish");
                 stack.Push(0); return SDSExcuseRequestDCCoCHelper.mlk(this, _confirmationEnglish, e);
             }
             finally
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.HandlePrePostStackEpilog("parmConfirmationEnglish");
+                    this.gps("parmConfirmationEnglish");
                 }
             }
         }
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.HandlePrePostStackProlog("parmConfirmationArabic");
+                stack = this.gpr("parmConfirmationArabic");
                 stack.Push(0); return SDSExcuseRequestDCCoCHelper.mll(this, _confirmationArabic, e);
             }
             finally
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.HandlePrePostStackEpilog("parmConfirmationArabic");
+                    this.gps("parmConfirmationArabic");
                 }
             }
         }
@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.HandlePrePostStackProlog("parmWorkflowComment");
+                stack = this.gpr("parmWorkflowComment");
                 stack.Push(0); return SDSExcuseRequestDCCoCHelper.mlm(this, _workflowComment, e);
             }
             finally
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.HandlePrePostStackEpilog("parmWorkflowComment");
+                    this.gps("parmWorkflowComment");
                 }
             }
         }
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.HandlePrePostStackProlog("parmShiftTime");
+                stack = this.gpr("parmShiftTime");
                 stack.Push(0); return SDSExcuseRequestDCCoCHelper.mln(this, _concatShiftTime, e);
             }
             finally
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.HandlePrePostStackEpilog("parmShiftTime");
+                    this.gps("parmShiftTime");
                 }
             }
         }

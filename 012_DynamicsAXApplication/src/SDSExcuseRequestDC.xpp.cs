@@ -202,9 +202,9 @@ namespace Dynamics.AX.Application
                 // The table id is sent along with the RecId so a client can address this exact
                 // record in later calls.
                 excuseRequestDC.parmTableId(SDSExcuseRequest.__k_SDSExcuseRequestId);
-                excuseRequestDC.parmAllowEdit(_excuseRequest.allowEdit());
-                excuseRequestDC.parmAllowDelete(_excuseRequest.allowDelete());
-                excuseRequestDC.parmAllowCancel(_excuseRequest.allowCancel ());
+                excuseRequestDC.parmAllowEdit(_excuseRequest.allowEdit() ? NoYes.Yes : NoYes.No);
+                excuseRequestDC.parmAllowDelete(_excuseRequest.allowDelete() ? NoYes.Yes : NoYes.No);
+                excuseRequestDC.parmAllowCancel(_excuseRequest.allowCancel () ? NoYes.Yes : NoYes.No);
                 excuseRequestDC.parmPersonnelNumberId(HcmWorker.find(_excuseRequest.Worker ).PersonnelNumber);
                 excuseRequestDC.parmNoOfHours(_excuseRequest.NoOfHousStr());
                 excuseRequestDC.parmAttachmentWeb(_excuseRequest.AttachmentWeb);
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                 excuseRequestDC.parmcalcNoOfUnits(PredefinedFunctions.Decround(PredefinedFunctions.Abs(_excuseRequest.CalcNoOfUnits), 2));
                 excuseRequestDC.parmNewLeaveBalance(PredefinedFunctions.Decround(_excuseRequest.NewLeaveBalance, 2));
                 excuseRequestDC.parmisCompensatory(_excuseRequest.IsCompensatory);
-                excuseRequestDC.parmHasAttachment(_excuseRequest.hasAttachment());
+                excuseRequestDC.parmHasAttachment(_excuseRequest.hasAttachment() ? NoYes.Yes : NoYes.No);
 
                 // Assigned To
                 if (_excuseRequest.WorkflowState == SDSWorkflowState.InReview)

@@ -323,14 +323,14 @@ namespace Dynamics.AX.Application
                 _LanguageId = "en-us";
             }
             // If any chain-of-command extensions are registered, the call goes through ndd instead
-            // of calling the Impl method directly. The stack tracks nesting so that jby runs only
+            // of calling the Impl method directly. The stack tracks nesting so that removeCallStack runs only
             // when the outermost call for this method unwinds.
             if ((SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.hasAttendanceLogLookupList).Count > 0)
             {
                 Stack<int> coCTraceStackInx = default(Stack<int>);
                 try
                 {
-                    coCTraceStackInx = jbx
+                    coCTraceStackInx = getCallStack
                         (
                         nameof(hasAttendanceLogLookup)
                         );
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
                     coCTraceStackInx.Pop();
                     if (coCTraceStackInx.Count <= 0)
                     {
-                        jby
+                        removeCallStack
                             (
                             nameof(hasAttendanceLogLookup)
                             );
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
                 Stack<int> coCTraceStackInx = default(Stack<int>);
                 try
                 {
-                    coCTraceStackInx = jbx
+                    coCTraceStackInx = getCallStack
                         (
                         nameof(isMandatoryAttachment)
                         );
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
                     coCTraceStackInx.Pop();
                     if (coCTraceStackInx.Count <= 0)
                     {
-                        jby
+                        removeCallStack
                             (
                             nameof(isMandatoryAttachment)
                             );
@@ -826,7 +826,7 @@ namespace Dynamics.AX.Application
                 Stack<int> coCTraceStackInx = default(Stack<int>);
                 try
                 {
-                    coCTraceStackInx = jbx
+                    coCTraceStackInx = getCallStack
                         (
                         nameof(isDailyBasis_And_isCompensatory)
                         );
@@ -839,7 +839,7 @@ namespace Dynamics.AX.Application
                     coCTraceStackInx.Pop();
                     if (coCTraceStackInx.Count <= 0)
                     {
-                        jby
+                        removeCallStack
                             (
                             nameof(isDailyBasis_And_isCompensatory)
                             );

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = jbx("getCompensatoryDetails");
+                stack = getCallStack("getCompensatoryDetails");
                 stack.Push(0);
                 return SDSExcuseRequestServicesCoCHelper.ndg(this, _worker, _transDate, _excuseId, _actualHrs, _dataAreaId, _LanguageId, useDefaultLanguageId);
             }
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
             {
                 stack.Pop();
                 if (stack.Count <= 0)
-                    jby("getCompensatoryDetails");
+                    removeCallStack("getCompensatoryDetails");
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = jbx("Reject");
+                stack = getCallStack("Reject");
                 stack.Push(0);
                 return SDSExcuseRequestServicesCoCHelper.ndh(this, _workItem, _workerRecid, _workflowComment, _LanguageId, useDefaultWorkflowComment, useDefaultLanguageId);
             }
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
             {
                 stack.Pop();
                 if (stack.Count <= 0)
-                    jby("Reject");
+                    removeCallStack("Reject");
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                 {
                     throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
                 }
-                userid = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(_networkAlias, _networkDomain), "UserId");
+                userid = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(_networkAlias, _networkDomain), "UserId");
                 wfWorkitem = WorkflowWorkItemTable.find(_workItem);
                 _WFTracking.Find(_WFTracking.__tablehandle());
                 FieldList List = new FieldList();
@@ -346,11 +346,11 @@ namespace Dynamics.AX.Application
         public virtual SDSServiceStatusDC showFromLookup([In] string _excuseId, [In] string _dataAreaid)
         {
             if (SDSExcuseRequestServicesCoCHelper.showFromLookupList.Count <= 0)
-                return jbp(_excuseId, _dataAreaid);
+                return showFromLookupOrig(_excuseId, _dataAreaid);
             Stack<int> stack = null;
             try
             {
-                stack = jbx("showFromLookup");
+                stack = getCallStack("showFromLookup");
                 stack.Push(0);
                 return SDSExcuseRequestServicesCoCHelper.ndi(this, _excuseId, _dataAreaid);
             }
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
             {
                 stack.Pop();
                 if (stack.Count <= 0)
-                    jby("showFromLookup");
+                    removeCallStack("showFromLookup");
             }
         }
 

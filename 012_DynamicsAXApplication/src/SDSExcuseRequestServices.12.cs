@@ -101,9 +101,9 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCStack = CoCCall("showToLookup");
+                    coCStack = getCallStack("showToLookup");
                     // The push and the pop in finally must stay paired. Only when the stack
-                    // returns to zero is CoCReturn called, so nested re-entry into the same method
+                    // returns to zero is removeCallStack called, so nested re-entry into the same method
                     // does not end the chain early.
                     coCStack.Push(0);
                     return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ndj(this, _excuseId, _dataAreaid);
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                     coCStack.Pop();
                     if (coCStack.Count <= 0)
                     {
-                        CoCReturn("showToLookup");
+                        removeCallStack("showToLookup");
                     }
                 }
             }
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCStack = CoCCall("getExcuseSetupList");
+                    coCStack = getCallStack("getExcuseSetupList");
                     coCStack.Push(0);
                     return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ndk(this, _nature, _dataAreaid, _LanguageId, _useDefaultLanguageId);
                 }
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                     coCStack.Pop();
                     if (coCStack.Count <= 0)
                     {
-                        CoCReturn("getExcuseSetupList");
+                        removeCallStack("getExcuseSetupList");
                     }
                 }
             }
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCStack = CoCCall("getExcuseSetupListForWorker");
+                    coCStack = getCallStack("getExcuseSetupListForWorker");
                     coCStack.Push(0);
                     return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ndl(this, _worker, _nature, _dataAreaid, _LanguageId, _useDefaultLanguageId);
                 }
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                     coCStack.Pop();
                     if (coCStack.Count <= 0)
                     {
-                        CoCReturn("getExcuseSetupListForWorker");
+                        removeCallStack("getExcuseSetupListForWorker");
                     }
                 }
             }
@@ -508,14 +508,14 @@ namespace Dynamics.AX.Application
             }
             if (SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.checkLatenessEarlyLeaveTimesList.Count == 0)
             {
-                return checkLatenessEarlyLeaveTimesOrig(_excuseId, _workerRecId, _requestDate, _dataAreaId, _languageId, _shiftLineRecId, _useDefaultLanguageId, _useDefaultShiftLineRecId);
+                return jbt(_excuseId, _workerRecId, _requestDate, _dataAreaId, _languageId, _shiftLineRecId, _useDefaultLanguageId, _useDefaultShiftLineRecId);
             }
             else
             {
                 System.Collections.Generic.Stack<int> coCStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCStack = CoCCall("checkLatenessEarlyLeaveTimes");
+                    coCStack = getCallStack("checkLatenessEarlyLeaveTimes");
                     coCStack.Push(0);
                     return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ndm(this, _excuseId, _workerRecId, _requestDate, _dataAreaId, _languageId, _shiftLineRecId, _useDefaultLanguageId, _useDefaultShiftLineRecId);
                 }
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
                     coCStack.Pop();
                     if (coCStack.Count <= 0)
                     {
-                        CoCReturn("checkLatenessEarlyLeaveTimes");
+                        removeCallStack("checkLatenessEarlyLeaveTimes");
                     }
                 }
             }

@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
 				{
 					// A per-method stack tracks nested extension calls. The tracking state is
 					// released only when the outermost call unwinds.
-					stack = jbx("getShifts_lookup");
+					stack = getCallStack("getShifts_lookup");
 					stack.Push(0);
 					return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ndn(this, _workerRecId, _trDate, _excuseId, _excuseNature, _dataAreaid, _LanguageId, e);
 				}
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						jby("getShifts_lookup");
+						removeCallStack("getShifts_lookup");
 					}
 				}
 			}
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = default(Stack<int>);
 				try
 				{
-					stack = jbx("getOTPeriod_lookup");
+					stack = getCallStack("getOTPeriod_lookup");
 					stack.Push(0);
 					return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ndo(this, _workerRecId, _excuseId, _dataAreaid, _languageId, e);
 				}
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						jby("getOTPeriod_lookup");
+						removeCallStack("getOTPeriod_lookup");
 					}
 				}
 			}

@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
 				correlationId = System.Guid.Empty;
 				// The request is looked up in the worker's active legal entity, not in one passed
 				// by the caller.
-				legalEntity = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getActiveLegalEntity(userInfo.Worker), "DataAreaId");
+				legalEntity = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getActiveLegalEntity(userInfo.Worker), "DataAreaId");
 				_requestId = EdtHelper.GetEdtStringTruncated(_requestId, "SDSExcuseReqId");
 				_LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
 				((xInfo)GetInfologVar()).language(_LanguageId);
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
 			try
 			{
-				callStack = jbx("createExcuseRequest");
+				callStack = getCallStack("createExcuseRequest");
 				callStack.Push(0);
 				return SDSExcuseRequestServicesCoCHelper.nck(this, _contract, _dataAreaid, _LanguageId, e);
 			}
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					jby("createExcuseRequest");
+					removeCallStack("createExcuseRequest");
 				}
 			}
 		}
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
 			try
 			{
-				callStack = jbx("createExcuseRequestByNature");
+				callStack = getCallStack("createExcuseRequestByNature");
 				callStack.Push(0);
 				return SDSExcuseRequestServicesCoCHelper.ncl(this, _contract, _excuseNature, _dataAreaid, _LanguageId, e);
 			}
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					jby("createExcuseRequestByNature");
+					removeCallStack("createExcuseRequestByNature");
 				}
 			}
 		}

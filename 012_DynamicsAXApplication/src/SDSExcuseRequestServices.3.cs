@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _callDepth = null;
                 try
                 {
-                    _callDepth = jbx("Delete");
+                    _callDepth = getCallStack("Delete");
                     _callDepth.Push(0);
                     return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ncm(this, _requestId, _dataAreaid, _LanguageId, e);
                 }
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                     _callDepth.Pop();
                     if ((_callDepth.Count <= 0))
                     {
-                        jby("Delete");
+                        removeCallStack("Delete");
                     }
                 }
             }
@@ -358,14 +358,14 @@ namespace Dynamics.AX.Application
         
             if ((SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.editExcuseRequestList.Count <= 0))
             {
-                return jau(_contract, _excuseNature, _dataAreaid, _LanguageId, e);
+                return editExcuseRequest(_contract, _excuseNature, _dataAreaid, _LanguageId);
             }
             else
             {
                 Stack<int> _callDepth = null;
                 try
                 {
-                    _callDepth = jbx("editExcuseRequest");
+                    _callDepth = getCallStack("editExcuseRequest");
                     _callDepth.Push(0);
                     return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ncn(this, _contract, _excuseNature, _dataAreaid, _LanguageId, e);
                 }
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                     _callDepth.Pop();
                     if ((_callDepth.Count <= 0))
                     {
-                        jby("editExcuseRequest");
+                        removeCallStack("editExcuseRequest");
                     }
                 }
             }

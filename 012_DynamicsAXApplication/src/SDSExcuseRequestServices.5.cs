@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
 			SDSExcuseRequestListDC result;
 			try
 			{
-				stack = jbx("getAllExcuseReqeustByNature");
+				stack = getCallStack("getAllExcuseReqeustByNature");
 				stack.Push(0);
 				result = SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ncq(this, _workerRecid, _excuseNature, _dataAreaid, _LanguageId, e);
 			}
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					jby("getAllExcuseReqeustByNature");
+					removeCallStack("getAllExcuseReqeustByNature");
 				}
 			}
 			return result;
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
 			DRABETROAttendanceLogLookUpList result;
 			try
 			{
-				stack = jbx("getAttendanceLogList");
+				stack = getCallStack("getAttendanceLogList");
 				stack.Push(0);
 				result = SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ncr(this, _excuseId, _workerRecid, _transDate, _dataAreaid, _LanguageId, e);
 			}
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					jby("getAttendanceLogList");
+					removeCallStack("getAttendanceLogList");
 				}
 			}
 			return result;
@@ -402,13 +402,13 @@ namespace Dynamics.AX.Application
 			// call goes through the extension chain, which reaches the same body.
 			if (SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.getExcuseCourseLocationList.Count <= 0)
 			{
-				return jaz(_dataAreaid, _LanguageId, e);
+				return getExcuseCourseLocation(_dataAreaid, _LanguageId);
 			}
 			Stack<int> stack = null;
 			SDSExcuse_CourseLocationListDC result;
 			try
 			{
-				stack = jbx("getExcuseCourseLocation");
+				stack = getCallStack("getExcuseCourseLocation");
 				stack.Push(0);
 				result = SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ncs(this, _dataAreaid, _LanguageId, e);
 			}
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					jby("getExcuseCourseLocation");
+					removeCallStack("getExcuseCourseLocation");
 				}
 			}
 			return result;

@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    jumpRef         = getCoCCallStack("getPendingWorkflowList");
+                    jumpRef         = getCallStack("getPendingWorkflowList");
 
                     jumpRef.Push(0);
                     return SDSExcuseRequestServicesCoCHelper.getPendingWorkflowList(this, _workerRecid, _LanguageId, applyDefaults);
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 
                     if (jumpRef.Count <= 0)
                     {
-                        endCoCCallStack("getPendingWorkflowList");
+                        removeCallStack("getPendingWorkflowList");
                     }
                 }
             }
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
                 // stays empty and no user range is added below.
                 if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
                 {
-                    user = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), @"UserId");
+                    user = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), @"UserId");
                 }
 
                 query = (Query)new Query().VerifyKernelClass();
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-              jumpRef         = getCoCCallStack("getPendingWorkflowListByNature");
+              jumpRef         = getCallStack("getPendingWorkflowListByNature");
 
               jumpRef.Push(0);
               return SDSExcuseRequestServicesCoCHelper.getPendingWorkflowListByNature(this, _workerRecid, _excuseNature, _LanguageId, applyDefaults);
@@ -421,13 +421,13 @@ namespace Dynamics.AX.Application
 
                 if (jumpRef.Count <= 0)
                 {
-                  endCoCCallStack("getPendingWorkflowListByNature");
+                  removeCallStack("getPendingWorkflowListByNature");
                 }
             }
           }
           else
           {
-            return getPendingWorkflowListByNatureCore(_workerRecid, _excuseNature, _LanguageId, applyDefaults);
+            return jbf(_workerRecid, _excuseNature, _LanguageId, applyDefaults);
           }
         }
         #endregion

@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                     // When both are empty it stays null, and no user range is added below.
                     if (string.IsNullOrEmpty(_domain) ? !string.IsNullOrEmpty(_networkAlias) : true)
                     {
-                        _userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(_domain, _networkAlias), "UserId");
+                        _userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(_domain, _networkAlias), "UserId");
                     }
                     Query query = (Query) new Query().VerifyKernelClass();
                     // Work items are read across all companies, so one call returns requests from
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = jbx("getPolicyDetails");
+                stack = getCallStack("getPolicyDetails");
                 // The stack counts nested entries for this method name; the release below runs
                 // only when the outermost call unwinds.
                 stack.Push(0);
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    jby("getPolicyDetails");
+                    removeCallStack("getPolicyDetails");
                 }
             }
         }
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = jbx("getReasonCodes");
+                stack = getCallStack("getReasonCodes");
                 stack.Push(0);
                 return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.nda(this, _dataAreaid, _excuseNature, _LanguageId, e);
             }
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    jby("getReasonCodes");
+                    removeCallStack("getReasonCodes");
                 }
             }
         }
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = jbx("getWorkflowHistory");
+                stack = getCallStack("getWorkflowHistory");
                 stack.Push(0);
                 return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.ndb(this, _requestId, _LanguageId, e);
             }
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    jby("getWorkflowHistory");
+                    removeCallStack("getWorkflowHistory");
                 }
             }
         }

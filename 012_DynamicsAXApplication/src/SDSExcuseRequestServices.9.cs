@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                         // comment.
                         if (workflowTrackingTable.TrackingContext == (WorkflowTrackingContext)5 && workflowTrackingTable.TrackingType == (WorkflowTrackingType)9)
                         {
-                            SDSExcuseRequestServices.setLabelAndAssignedTo(workflowTrackingCommentTable, workflowApprovalWorkItemComment, _LanguageId);
+                            this.setLabelAndAssignedTo(workflowTrackingCommentTable, workflowApprovalWorkItemComment, _LanguageId);
                         }
                         else
                         {
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                                 // delegate name; other action rows leave the assignee unset.
                                 if (workflowTrackingTable.TrackingType == (WorkflowTrackingType)10)
                                 {
-                                    workflowApprovalWorkItemComment.parmAssignedTo(SDSExcuseRequestServices.getDelegateName(workflowTrackingCommentTable));
+                                    workflowApprovalWorkItemComment.parmAssignedTo(this.getDelegateName(workflowTrackingCommentTable));
                                 }
                             }
                         }
@@ -341,9 +341,9 @@ namespace Dynamics.AX.Application
                 Stack<int> coCStack = null;
                 try
                 {
-                    // The counter stack tracks nested calls on this instance; exitMethod runs only
+                    // The counter stack tracks nested calls on this instance; removeCallStack runs only
                     // when the outermost call unwinds and the count reaches zero.
-                    coCStack = enterMethod("hasAccessToWorkItem");
+                    coCStack = getCallStack("hasAccessToWorkItem");
                     coCStack.Push(0);
                     return SDSExcuseRequestServices.SDSExcuseRequestServicesCoCHelper.nextCall_hasAccessToWorkItem(this, _correlationId);
                 }
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                     coCStack.Pop();
                     if (coCStack.Count <= 0)
                     {
-                        exitMethod("hasAccessToWorkItem");
+                        removeCallStack("hasAccessToWorkItem");
                     }
                 }
             } else {

@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 			Stack<int> stack = null;
 			try
 			{
-				stack = getCallChainStack("Approve");
+				stack = getCallStack("Approve");
 				Stack<int> stack2 = stack;
 				stack2.Push(0);
 				return SDSExcuseRequestServicesCoCHelper.invokeApproveChain(this, _workItem, _workerRecid, _workflowComment, _LanguageId, _useDefaultWorkflowComment, _useDefaultLanguageId);
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					removeCallChainStack("Approve");
+					removeCallStack("Approve");
 				}
 			}
 		}
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
 				{
 					throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
 				}
-				text2 = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(value3, value4), "UserId");
+				text2 = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(value3, value4), "UserId");
 				workflowWorkItemTable = WorkflowWorkItemTable.find(_workItem);
 				workflowTrackingWorkItem.Find(workflowTrackingWorkItem.__tablehandle());
 				FieldList fieldList = new FieldList();
@@ -353,12 +353,12 @@ namespace Dynamics.AX.Application
 			}
 			if (SDSExcuseRequestServicesCoCHelper.CancelList.Count <= 0)
 			{
-				return cancelImpl(_requestId, _workerRecid, _workflowComment, _LanguageId, _useDefaultWorkflowComment, _useDefaultLanguageId);
+				return jaq(_requestId, _workerRecid, _workflowComment, _LanguageId, _useDefaultWorkflowComment, _useDefaultLanguageId);
 			}
 			Stack<int> stack = null;
 			try
 			{
-				stack = getCallChainStack("Cancel");
+				stack = getCallStack("Cancel");
 				Stack<int> stack2 = stack;
 				stack2.Push(0);
 				return SDSExcuseRequestServicesCoCHelper.invokeCancelChain(this, _requestId, _workerRecid, _workflowComment, _LanguageId, _useDefaultWorkflowComment, _useDefaultLanguageId);
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					removeCallChainStack("Cancel");
+					removeCallStack("Cancel");
 				}
 			}
 		}

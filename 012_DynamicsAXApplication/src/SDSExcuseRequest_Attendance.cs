@@ -83,7 +83,7 @@ public sealed class SDSExcuseRequest_Attendance : Microsoft.Dynamics.Ax.Xpp.XppO
                     prePostArgs.addArg("_transDate", (object)_transDate);
                     prePostArgs.addArg("_languageId", (object)Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId"));
                     prePostArgs.addArg("_shiftLineRecId", (object)_shiftLineRecId);
-                    getFromAttendanceLogPreHandler((object)prePostArgs);
+                    getFromAttendanceLogPreHandler(prePostArgs);
                     _excuseId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_excuseId"));
                     _worker = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(prePostArgs.getArg("_worker"));
                     _transDate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(prePostArgs.getArg("_transDate"));
@@ -112,7 +112,7 @@ public sealed class SDSExcuseRequest_Attendance : Microsoft.Dynamics.Ax.Xpp.XppO
             DRABETROExcuseSetup SDSExcuseSetup_1 = excuseSetup;
             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)SDSExcuseSetup_1, DRABETROExcuseSetup.__k_ExcuseId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_excuseId), 18), (Microsoft.Dynamics.Ax.Xpp.Common)excuseSetup);
             excuseSetup.EndFind();
-            if (excuseSetup.ExcuseCategory == SDSExcuseCategory.PunchIssueCase && !SDSExcuseRequest_Obj.isPunchIssueCaseInAttendanceLog()) {
+            if ((int)excuseSetup.ExcuseCategory == (int)SDSExcuseCategory.PunchIssueCase && !SDSExcuseRequest_Obj.isPunchIssueCaseInAttendanceLog()) {
                 throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SDS4549", _languageId), SysLabel.labelId2String2("@SDS4549", _languageId)));
             }
             SDSExcuseRequest_Obj.getFromAttendanceLog();
@@ -128,7 +128,7 @@ public sealed class SDSExcuseRequest_Attendance : Microsoft.Dynamics.Ax.Xpp.XppO
                 prePostArgs.setArg("_shiftLineRecId", (object)_shiftLineRecId);
                 prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 prePostArgs.setReturnValue((object)result);
-                getFromAttendanceLogPostHandler((object)prePostArgs);
+                getFromAttendanceLogPostHandler(prePostArgs);
                 result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(prePostArgs.getReturnValue());
             }
         } finally {

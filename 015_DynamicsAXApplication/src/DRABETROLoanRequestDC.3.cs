@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
                         index.Push(num);
                     }
                 }
-                return instance.bwq(arg0, e);
+                return instance.parmWorkerNameEnImpl(arg0, e);
             }
 
             /// <summary>
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
                         index.Push(num);
                     }
                 }
-                return instance.bwr(arg0, e);
+                return instance.parmWorkerPhotoImpl(arg0, e);
             }
 
             /// <summary>
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                         index.Push(num);
                     }
                 }
-                return instance.bws(arg0, e);
+                return instance.parmWorkerRecidImpl(arg0, e);
             }
 
             /// <summary>
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                         index.Push(num);
                     }
                 }
-                return instance.bwt(arg0, e);
+                return instance.parmWorkflowStateImpl(arg0, e);
             }
 
             /// <summary>
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
                         index.Push(num);
                     }
                 }
-                return instance.bwu(arg0, e);
+                return instance.parmWorkItemInstanceIdImpl(arg0, e);
             }
 
             /// <summary>
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
                         index.Push(num);
                     }
                 }
-                return instance.bwv(arg0, e);
+                return instance.parmAssignedToImpl(arg0, e);
             }
 
             /// <summary>
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                         index.Push(num);
                     }
                 }
-                return instance.bww(arg0, e);
+                return instance.parmHasAttachmentImpl(arg0, e);
             }
 
             /// <summary>
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                         index.Push(num);
                     }
                 }
-                return instance.bwx(arg0, e);
+                return instance.parmNoOfAttachmentImpl(arg0, e);
             }
 
             /// <summary>

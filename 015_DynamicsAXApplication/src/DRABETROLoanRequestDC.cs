@@ -92,16 +92,16 @@ namespace Dynamics.AX.Application
                 // The per-method stack counts nested calls to this member while extensions run.
                 // Each call pushes on entry and pops in finally, so a thrown extension leaves no
                 // stale entry.
-                __diversionMethodCallStackInt = GetInvocationCounterStackInt(@"parmWorkerPhoto");
+                __diversionMethodCallStackInt = bxf(@"parmWorkerPhoto");
                 __diversionMethodCallStackInt.Push(0);
-                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.invokeParmWorkerPhoto(this, _workerPhoto, _setTemplateValue);
+                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.kwe(this, _workerPhoto, _setTemplateValue);
             }
             finally
             {
                 __diversionMethodCallStackInt.Pop();
                 // The stack entry is removed only when the outermost call ends. Inner calls must
                 // not drop it while an outer call is still using it.
-                if (__diversionMethodCallStackInt.Count <= 0) { RemoveInvocationCounterStackInfoInt(@"parmWorkerPhoto"); }
+                if (__diversionMethodCallStackInt.Count <= 0) { bxg(@"parmWorkerPhoto"); }
             }
         }
 
@@ -180,16 +180,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> __diversionMethodCallStackInt = default;
             try
             {
-                __diversionMethodCallStackInt = GetInvocationCounterStackInt(@"parmWorkerRecid");
+                __diversionMethodCallStackInt = bxf(@"parmWorkerRecid");
                 __diversionMethodCallStackInt.Push(0);
-                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.invokeParmWorkerRecid(this, _worker, _setTemplateValue);
+                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.kwf(this, _worker, _setTemplateValue);
             }
             finally
             {
                 __diversionMethodCallStackInt.Pop();
                 // The entry for this member is removed only when its stack empties, which is on
                 // the outermost call.
-                if (__diversionMethodCallStackInt.Count <= 0) { RemoveInvocationCounterStackInfoInt(@"parmWorkerRecid"); }
+                if (__diversionMethodCallStackInt.Count <= 0) { bxg(@"parmWorkerRecid"); }
             }
         }
 
@@ -267,16 +267,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> __diversionMethodCallStackInt = default;
             try
             {
-                __diversionMethodCallStackInt = GetInvocationCounterStackInt(@"parmWorkflowState");
+                __diversionMethodCallStackInt = bxf(@"parmWorkflowState");
                 __diversionMethodCallStackInt.Push(0);
-                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.invokeParmWorkflowState(this, _workflowState, _setTemplateValue);
+                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.kwg(this, _workflowState, _setTemplateValue);
             }
             finally
             {
                 __diversionMethodCallStackInt.Pop();
                 // The counter entry is dropped only when the last nested call for this member has
                 // returned.
-                if (__diversionMethodCallStackInt.Count <= 0) { RemoveInvocationCounterStackInfoInt(@"parmWorkflowState"); }
+                if (__diversionMethodCallStackInt.Count <= 0) { bxg(@"parmWorkflowState"); }
             }
         }
 
@@ -354,15 +354,15 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> __diversionMethodCallStackInt = default;
             try
             {
-                __diversionMethodCallStackInt = GetInvocationCounterStackInt(@"parmWorkItemInstanceId");
+                __diversionMethodCallStackInt = bxf(@"parmWorkItemInstanceId");
                 __diversionMethodCallStackInt.Push(0);
-                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.invokeParmWorkItemInstanceId(this, _workItemInstanceId, _setTemplateValue);
+                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.kwh(this, _workItemInstanceId, _setTemplateValue);
             }
             finally
             {
                 __diversionMethodCallStackInt.Pop();
                 // The counter entry is removed once the outermost call for this member finishes.
-                if (__diversionMethodCallStackInt.Count <= 0) { RemoveInvocationCounterStackInfoInt(@"parmWorkItemInstanceId"); }
+                if (__diversionMethodCallStackInt.Count <= 0) { bxg(@"parmWorkItemInstanceId"); }
             }
         }
 
@@ -439,16 +439,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> __diversionMethodCallStackInt = default;
             try
             {
-                __diversionMethodCallStackInt = GetInvocationCounterStackInt(@"parmAssignedTo");
+                __diversionMethodCallStackInt = bxf(@"parmAssignedTo");
                 __diversionMethodCallStackInt.Push(0);
-                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.invokeParmAssignedTo(this, _assignedTo, _setTemplateValue);
+                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.kwi(this, _assignedTo, _setTemplateValue);
             }
             finally
             {
                 __diversionMethodCallStackInt.Pop();
                 // The counter entry is dropped only after the outermost call for this member
                 // returns.
-                if (__diversionMethodCallStackInt.Count <= 0) { RemoveInvocationCounterStackInfoInt(@"parmAssignedTo"); }
+                if (__diversionMethodCallStackInt.Count <= 0) { bxg(@"parmAssignedTo"); }
             }
         }
 
@@ -526,15 +526,15 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> __diversionMethodCallStackInt = default;
             try
             {
-                __diversionMethodCallStackInt = GetInvocationCounterStackInt(@"parmHasAttachment");
+                __diversionMethodCallStackInt = bxf(@"parmHasAttachment");
                 __diversionMethodCallStackInt.Push(0);
-                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.invokeParmHasAttachment(this, _hasAttachment, _setTemplateValue);
+                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.kwj(this, _hasAttachment, _setTemplateValue);
             }
             finally
             {
                 __diversionMethodCallStackInt.Pop();
                 // The counter entry is removed when the outermost call for this member ends.
-                if (__diversionMethodCallStackInt.Count <= 0) { RemoveInvocationCounterStackInfoInt(@"parmHasAttachment"); }
+                if (__diversionMethodCallStackInt.Count <= 0) { bxg(@"parmHasAttachment"); }
             }
         }
 
@@ -610,15 +610,15 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> __diversionMethodCallStackInt = default;
             try
             {
-                __diversionMethodCallStackInt = GetInvocationCounterStackInt(@"parmNoOfAttachment");
+                __diversionMethodCallStackInt = bxf(@"parmNoOfAttachment");
                 __diversionMethodCallStackInt.Push(0);
-                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.invokeParmNoOfAttachment(this, _noOfAttachment, _setTemplateValue);
+                return DRABETROLoanRequestDC.DRABETROLoanRequestDCCoCHelper.kwk(this, _noOfAttachment, _setTemplateValue);
             }
             finally
             {
                 __diversionMethodCallStackInt.Pop();
                 // The counter entry is removed only when this member's stack is empty.
-                if (__diversionMethodCallStackInt.Count <= 0) { RemoveInvocationCounterStackInfoInt(@"parmNoOfAttachment"); }
+                if (__diversionMethodCallStackInt.Count <= 0) { bxg(@"parmNoOfAttachment"); }
             }
         }
 

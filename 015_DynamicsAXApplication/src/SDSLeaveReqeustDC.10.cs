@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                 // The returned stack holds, on top, the index of the next handler to try for this
                 // call chain. A null or empty stack means no chain is in progress, so the call
                 // goes straight to the base accessor.
-                var parmLeaveTypeId_p = instance.CallStackGetNext("parmLeaveTypeId");
+                var parmLeaveTypeId_p = instance.cly("parmLeaveTypeId");
                 var parmLeaveTypeId = parmLeaveTypeId_p;
 
 
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
 
                 // This is the fallback that reads or writes the field itself, and it is the only
                 // path that passes _set through.
-                return instance.parmLeaveTypeId(_leaveTypeId, _set);
+                return instance.cjz(_leaveTypeId, _set);
             }
 
             /// <summary>
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string parmPersonnelNumberId(SDSLeaveReqeustDC instance, string _personnelNumberId, bool _set)
             {
-                var parmPersonnelNumberId_p = instance.CallStackGetNext("parmPersonnelNumberId");
+                var parmPersonnelNumberId_p = instance.cly("parmPersonnelNumberId");
                 var parmPersonnelNumberId = parmPersonnelNumberId_p;
 
 
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when no chain is active, all handlers are used up, or none matches the
                 // instance type.
-                return instance.parmPersonnelNumberId(_personnelNumberId, _set);
+                return instance.cka(_personnelNumberId, _set);
             }
 
             /// <summary>
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string parmReasonCode(SDSLeaveReqeustDC instance, string _reasonCode, bool _set)
             {
-                var parmReasonCode_p = instance.CallStackGetNext("parmReasonCode");
+                var parmReasonCode_p = instance.cly("parmReasonCode");
                 var parmReasonCode = parmReasonCode_p;
 
 
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmReasonCode(_reasonCode, _set);
+                return instance.ckb(_reasonCode, _set);
             }
 
             /// <summary>
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static long parmRecId(SDSLeaveReqeustDC instance, long _recId, bool _set)
             {
-                var parmRecId_p = instance.CallStackGetNext("parmRecId");
+                var parmRecId_p = instance.cly("parmRecId");
                 var parmRecId = parmRecId_p;
 
 
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmRecId(_recId, _set);
+                return instance.ckc(_recId, _set);
             }
 
             /// <summary>
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static NoYes parmRequestExitEntry(SDSLeaveReqeustDC instance, NoYes _requestExitEntry, bool _set)
             {
-                var parmRequestExitEntry_p = instance.CallStackGetNext("parmRequestExitEntry");
+                var parmRequestExitEntry_p = instance.cly("parmRequestExitEntry");
                 var parmRequestExitEntry = parmRequestExitEntry_p;
 
 
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmRequestExitEntry(_requestExitEntry, _set);
+                return instance.ckd(_requestExitEntry, _set);
             }
 
             /// <summary>
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static NoYes parmRequestVisa(SDSLeaveReqeustDC instance, NoYes _requestVisa, bool _set)
             {
-                var parmRequestVisa_p = instance.CallStackGetNext("parmRequestVisa");
+                var parmRequestVisa_p = instance.cly("parmRequestVisa");
                 var parmRequestVisa = parmRequestVisa_p;
 
 
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmRequestVisa(_requestVisa, _set);
+                return instance.cke(_requestVisa, _set);
             }
 
             /// <summary>
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Date parmReturnApprovalDate(SDSLeaveReqeustDC instance, Date _returnApprovalDate, bool _set)
             {
-                var parmReturnApprovalDate_p = instance.CallStackGetNext("parmReturnApprovalDate");
+                var parmReturnApprovalDate_p = instance.cly("parmReturnApprovalDate");
                 var parmReturnApprovalDate = parmReturnApprovalDate_p;
 
 
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string parmReturnApprovalUser(SDSLeaveReqeustDC instance, string _returnApprovalUser, bool _set)
             {
-                var parmReturnApprovalUser_p = instance.CallStackGetNext("parmReturnApprovalUser");
+                var parmReturnApprovalUser_p = instance.cly("parmReturnApprovalUser");
                 var parmReturnApprovalUser = parmReturnApprovalUser_p;
 
 
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Date parmReturnDate(SDSLeaveReqeustDC instance, Date _returnDate, bool _set)
             {
-                var parmReturnDate_p = instance.CallStackGetNext("parmReturnDate");
+                var parmReturnDate_p = instance.cly("parmReturnDate");
                 var parmReturnDate = parmReturnDate_p;
 
 
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static NoYes parmReturned(SDSLeaveReqeustDC instance, NoYes _returned, bool _set)
             {
-                var parmReturned_p = instance.CallStackGetNext("parmReturned");
+                var parmReturned_p = instance.cly("parmReturned");
                 var parmReturned = parmReturned_p;
 
 
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static NoYes parmSalaryInAdvance(SDSLeaveReqeustDC instance, NoYes _salaryInAdvance, bool _set)
             {
-                var parmSalaryInAdvance_p = instance.CallStackGetNext("parmSalaryInAdvance");
+                var parmSalaryInAdvance_p = instance.cly("parmSalaryInAdvance");
                 var parmSalaryInAdvance = parmSalaryInAdvance_p;
 
 
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static int parmTableId(SDSLeaveReqeustDC instance, int _tableId, bool _set)
             {
-                var parmTableId_p = instance.CallStackGetNext("parmTableId");
+                var parmTableId_p = instance.cly("parmTableId");
                 var parmTableId = parmTableId_p;
 
 
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Date parmToDate(SDSLeaveReqeustDC instance, Date _toDate, bool _set)
             {
-                var parmToDate_p = instance.CallStackGetNext("parmToDate");
+                var parmToDate_p = instance.cly("parmToDate");
                 var parmToDate = parmToDate_p;
 
 
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Date parmTransDate(SDSLeaveReqeustDC instance, Date _transDate, bool _set)
             {
-                var parmTransDate_p = instance.CallStackGetNext("parmTransDate");
+                var parmTransDate_p = instance.cly("parmTransDate");
                 var parmTransDate = parmTransDate_p;
 
 
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmTransDate(_transDate, _set);
+                return instance.parmTransDateImpl(_transDate, _set);
             }
 
             /// <summary>
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static long parmWorker(SDSLeaveReqeustDC instance, long _worker, bool _set)
             {
-                var parmWorker_p = instance.CallStackGetNext("parmWorker");
+                var parmWorker_p = instance.cly("parmWorker");
                 var parmWorker = parmWorker_p;
 
 
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmWorker(_worker, _set);
+                return instance.parmWorkerImpl(_worker, _set);
             }
 
             /// <summary>
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string parmWorkerNameAr(SDSLeaveReqeustDC instance, string _workerNameAr, bool _set)
             {
-                var parmWorkerNameAr_p = instance.CallStackGetNext("parmWorkerNameAr");
+                var parmWorkerNameAr_p = instance.cly("parmWorkerNameAr");
                 var parmWorkerNameAr = parmWorkerNameAr_p;
 
 
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmWorkerNameAr(_workerNameAr, _set);
+                return instance.parmWorkerNameArImpl(_workerNameAr, _set);
             }
 
             /// <summary>
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string parmWorkerNameEn(SDSLeaveReqeustDC instance, string _workerNameEn, bool _set)
             {
-                var parmWorkerNameEn_p = instance.CallStackGetNext("parmWorkerNameEn");
+                var parmWorkerNameEn_p = instance.cly("parmWorkerNameEn");
                 var parmWorkerNameEn = parmWorkerNameEn_p;
 
 
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmWorkerNameEn(_workerNameEn, _set);
+                return instance.parmWorkerNameEnImpl(_workerNameEn, _set);
             }
 
             /// <summary>
@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string parmWorkerPhoto(SDSLeaveReqeustDC instance, string _workerPhoto, bool _set)
             {
-                var parmWorkerPhoto_p = instance.CallStackGetNext("parmWorkerPhoto");
+                var parmWorkerPhoto_p = instance.cly("parmWorkerPhoto");
                 var parmWorkerPhoto = parmWorkerPhoto_p;
 
 
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmWorkerPhoto(_workerPhoto, _set);
+                return instance.parmWorkerPhotoImpl(_workerPhoto, _set);
             }
 
             /// <summary>
@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static SDSWorkflowState parmWorkflowState(SDSLeaveReqeustDC instance, SDSWorkflowState _workflowState, bool _set)
             {
-                var parmWorkflowState_p = instance.CallStackGetNext("parmWorkflowState");
+                var parmWorkflowState_p = instance.cly("parmWorkflowState");
                 var parmWorkflowState = parmWorkflowState_p;
 
 
@@ -696,7 +696,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmWorkflowState(_workflowState, _set);
+                return instance.parmWorkflowStateImpl(_workflowState, _set);
             }
 
             /// <summary>
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Guid parmWorkItemInstanceId(SDSLeaveReqeustDC instance, Guid _workItemInstanceId, bool _set)
             {
-                var parmWorkItemInstanceId_p = instance.CallStackGetNext("parmWorkItemInstanceId");
+                var parmWorkItemInstanceId_p = instance.cly("parmWorkItemInstanceId");
                 var parmWorkItemInstanceId = parmWorkItemInstanceId_p;
 
 
@@ -731,7 +731,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // The base accessor handles the Guid once the chain is exhausted or has no match.
-                return instance.parmWorkItemInstanceId(_workItemInstanceId, _set);
+                return instance.parmWorkItemInstanceIdImpl(_workItemInstanceId, _set);
             }
 
         }

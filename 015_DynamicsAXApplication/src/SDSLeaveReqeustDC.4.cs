@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = this.cly("parmLeaveTypeId");
                     callStack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzc(this, _leaveTypeId, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmLeaveTypeId(this, _leaveTypeId, e);
                 }
                 finally
                 {
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = this.cly("parmPersonnelNumberId");
                     callStack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzd(this, _personnelNumberId, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmPersonnelNumberId(this, _personnelNumberId, e);
                 }
                 finally
                 {
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = this.cly("parmReasonCode");
                     callStack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kze(this, _reasonCode, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmReasonCode(this, _reasonCode, e);
                 }
                 finally
                 {
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = this.cly("parmRecId");
                     callStack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzf(this, _recId, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmRecId(this, _recId, e);
                 }
                 finally
                 {
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = this.cly("parmRequestExitEntry");
                     callStack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzg(this, _requestExitEntry, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmRequestExitEntry(this, _requestExitEntry, e);
                 }
                 finally
                 {
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = this.cly("parmRequestVisa");
                     callStack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzh(this, _requestVisa, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmRequestVisa(this, _requestVisa, e);
                 }
                 finally
                 {

@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                     // The extension chain's result is returned as is, and the Impl call below is
                     // skipped on this path. Reaching the store depends on the extensions in
                     // parmTransDateList.
-                    return SDSLeaveReqeustDCCoCHelper.kzp(this, _transDate, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmTransDate(this, _transDate, e);
                 }
                 finally
                 {
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                     // parmWorker through extensions share one depth counter.
                     stack = this.cly("parmWorker");
                     stack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzq(this, _worker, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmWorker(this, _worker, e);
                 }
                 finally
                 {
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.cly("parmWorkerNameAr");
                     stack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzr(this, _workerNameAr, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmWorkerNameAr(this, _workerNameAr, e);
                 }
                 finally
                 {
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.cly("parmWorkerNameEn");
                     stack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzs(this, _workerNameEn, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmWorkerNameEn(this, _workerNameEn, e);
                 }
                 finally
                 {
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.cly("parmWorkerPhoto");
                     stack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzt(this, _workerPhoto, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmWorkerPhoto(this, _workerPhoto, e);
                 }
                 finally
                 {
@@ -584,7 +584,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.cly("parmWorkflowState");
                     stack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzu(this, _workflowState, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmWorkflowState(this, _workflowState, e);
                 }
                 finally
                 {
@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.cly("parmWorkItemInstanceId");
                     stack.Push(0);
-                    return SDSLeaveReqeustDCCoCHelper.kzv(this, _workItemInstanceId, e);
+                    return SDSLeaveReqeustDCCoCHelper.parmWorkItemInstanceId(this, _workItemInstanceId, e);
                 }
                 finally
                 {

@@ -42,9 +42,9 @@ namespace Dynamics.AX.Application
             // even when the chain throws.
             try
             {
-                XppPrePostCounter = this.getPrePostStack("parmAssignedTo");
+                XppPrePostCounter = this.cly("parmAssignedTo");
                 XppPrePostCounter.Push(0);
-                return SDSLeaveReqeustDCCoCHelper.nextParmAssignedTo(this, _assignedTo, e);
+                return SDSLeaveReqeustDCCoCHelper.kzw(this, _assignedTo, e);
             }
             finally
             {
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                 // leaves the outer call's entry in place.
                 XppPrePostCounter.Pop();
                 if (XppPrePostCounter.Count <= 0)
-                    this.clearPrePostStackIfEmpty("parmAssignedTo");
+                    this.clz("parmAssignedTo");
             }
         }
 
@@ -147,15 +147,15 @@ namespace Dynamics.AX.Application
             Stack<int> XppPrePostCounter = default(Stack<int>);
             try
             {
-                XppPrePostCounter = this.getPrePostStack("parmLeaveDays");
+                XppPrePostCounter = this.cly("parmLeaveDays");
                 XppPrePostCounter.Push(0);
-                return SDSLeaveReqeustDCCoCHelper.nextParmLeaveDays(this, _leaveDays, e);
+                return SDSLeaveReqeustDCCoCHelper.kzx(this, _leaveDays, e);
             }
             finally
             {
                 XppPrePostCounter.Pop();
                 if (XppPrePostCounter.Count <= 0)
-                    this.clearPrePostStackIfEmpty("parmLeaveDays");
+                    this.clz("parmLeaveDays");
             }
         }
 
@@ -235,15 +235,15 @@ namespace Dynamics.AX.Application
             Stack<int> XppPrePostCounter = default(Stack<int>);
             try
             {
-                XppPrePostCounter = this.getPrePostStack("parmNoOfTicket");
+                XppPrePostCounter = this.cly("parmNoOfTicket");
                 XppPrePostCounter.Push(0);
-                return SDSLeaveReqeustDCCoCHelper.nextParmNoOfTicket(this, _noOfTicket, e);
+                return SDSLeaveReqeustDCCoCHelper.kzy(this, _noOfTicket, e);
             }
             finally
             {
                 XppPrePostCounter.Pop();
                 if (XppPrePostCounter.Count <= 0)
-                    this.clearPrePostStackIfEmpty("parmNoOfTicket");
+                    this.clz("parmNoOfTicket");
             }
         }
 
@@ -321,15 +321,15 @@ namespace Dynamics.AX.Application
             Stack<int> XppPrePostCounter = default(Stack<int>);
             try
             {
-                XppPrePostCounter = this.getPrePostStack("parmHasAttachment");
+                XppPrePostCounter = this.cly("parmHasAttachment");
                 XppPrePostCounter.Push(0);
-                return SDSLeaveReqeustDCCoCHelper.nextParmHasAttachment(this, _hasAttachment, e);
+                return SDSLeaveReqeustDCCoCHelper.kzz(this, _hasAttachment, e);
             }
             finally
             {
                 XppPrePostCounter.Pop();
                 if (XppPrePostCounter.Count <= 0)
-                    this.clearPrePostStackIfEmpty("parmHasAttachment");
+                    this.clz("parmHasAttachment");
             }
         }
 
@@ -406,15 +406,15 @@ namespace Dynamics.AX.Application
             Stack<int> XppPrePostCounter = default(Stack<int>);
             try
             {
-                XppPrePostCounter = this.getPrePostStack("parmLeaveBalance");
+                XppPrePostCounter = this.cly("parmLeaveBalance");
                 XppPrePostCounter.Push(0);
-                return SDSLeaveReqeustDCCoCHelper.nextParmLeaveBalance(this, _leaveBalance, e);
+                return SDSLeaveReqeustDCCoCHelper.laa(this, _leaveBalance, e);
             }
             finally
             {
                 XppPrePostCounter.Pop();
                 if (XppPrePostCounter.Count <= 0)
-                    this.clearPrePostStackIfEmpty("parmLeaveBalance");
+                    this.clz("parmLeaveBalance");
             }
         }
 
@@ -492,15 +492,15 @@ namespace Dynamics.AX.Application
             Stack<int> XppPrePostCounter = default(Stack<int>);
             try
             {
-                XppPrePostCounter = this.getPrePostStack("parmUnPostedLeaveDays");
+                XppPrePostCounter = this.cly("parmUnPostedLeaveDays");
                 XppPrePostCounter.Push(0);
-                return SDSLeaveReqeustDCCoCHelper.nextParmUnPostedLeaveDays(this, _noOfUnPostedLeaveDays, e);
+                return SDSLeaveReqeustDCCoCHelper.lab(this, _noOfUnPostedLeaveDays, e);
             }
             finally
             {
                 XppPrePostCounter.Pop();
                 if (XppPrePostCounter.Count <= 0)
-                    this.clearPrePostStackIfEmpty("parmUnPostedLeaveDays");
+                    this.clz("parmUnPostedLeaveDays");
             }
         }
 
@@ -577,15 +577,15 @@ namespace Dynamics.AX.Application
             Stack<int> XppPrePostCounter = default(Stack<int>);
             try
             {
-                XppPrePostCounter = this.getPrePostStack("parmNoOfLeaveDays");
+                XppPrePostCounter = this.cly("parmNoOfLeaveDays");
                 XppPrePostCounter.Push(0);
-                return SDSLeaveReqeustDCCoCHelper.nextParmNoOfLeaveDays(this, _noOfLeaveDays, e);
+                return SDSLeaveReqeustDCCoCHelper.lac(this, _noOfLeaveDays, e);
             }
             finally
             {
                 XppPrePostCounter.Pop();
                 if (XppPrePostCounter.Count <= 0)
-                    this.clearPrePostStackIfEmpty("parmNoOfLeaveDays");
+                    this.clz("parmNoOfLeaveDays");
             }
         }
 
@@ -657,24 +657,24 @@ namespace Dynamics.AX.Application
         {
             if (e) 
                 _noOfAllowedDays = this.noOfAllowedDays;
-            // With no extensions registered, this calls _parmNoOfAllowedDays directly with the
+            // With no extensions registered, this calls the body cla directly with the
             // same arguments.
             if (SDSLeaveReqeustDCCoCHelper.parmNoOfAllowedDaysList.Count <= 0)
-                return this._parmNoOfAllowedDays(_noOfAllowedDays, e);
+                return this.cla(_noOfAllowedDays, e);
             Stack<int> XppPrePostCounter = default(Stack<int>);
             try
             {
                 // The counter for this member is kept by its own name, so nesting here does not
                 // affect any other member's counter.
-                XppPrePostCounter = this.getPrePostStack("parmNoOfAllowedDays");
+                XppPrePostCounter = this.cly("parmNoOfAllowedDays");
                 XppPrePostCounter.Push(0);
-                return SDSLeaveReqeustDCCoCHelper.nextParmNoOfAllowedDays(this, _noOfAllowedDays, e);
+                return SDSLeaveReqeustDCCoCHelper.lad(this, _noOfAllowedDays, e);
             }
             finally
             {
                 XppPrePostCounter.Pop();
                 if (XppPrePostCounter.Count <= 0)
-                    this.clearPrePostStackIfEmpty("parmNoOfAllowedDays");
+                    this.clz("parmNoOfAllowedDays");
             }
         }
 

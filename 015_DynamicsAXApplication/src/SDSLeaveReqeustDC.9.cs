@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
             {
                 // The counter stack tracks nested wrapped calls of this method; each call pushes
                 // one entry and pops it in finally, even when a wrapper throws.
-                wrapCallCount = getFirstMethodWrapCallCount("parmConfirmationArabic");
+                wrapCallCount = cly("parmConfirmationArabic");
                 wrapCallCount.Push(0);
                 return SDSLeaveReqeustDC.SDSLeaveReqeustDCCoCHelper.parmConfirmationArabic(this, _confirmationArabic, _confirmationArabicIsDefault);
             }
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                 // starts fresh.
                 if (wrapCallCount.Count <= 0)
                 {
-                    removeFirstMethodWrapCallCount("parmConfirmationArabic");
+                    clz("parmConfirmationArabic");
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
             Stack<int> wrapCallCount = null;
             try
             {
-                wrapCallCount = getFirstMethodWrapCallCount("parmLeaveLocation");
+                wrapCallCount = cly("parmLeaveLocation");
                 wrapCallCount.Push(0);
                 return SDSLeaveReqeustDC.SDSLeaveReqeustDCCoCHelper.parmLeaveLocation(this, _LeaveLocation, _LeaveLocationIsDefault);
             }
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                 wrapCallCount.Pop();
                 if (wrapCallCount.Count <= 0)
                 {
-                    removeFirstMethodWrapCallCount("parmLeaveLocation");
+                    clz("parmLeaveLocation");
                 }
             }
         }
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             Stack<int> wrapCallCount = null;
             try
             {
-                wrapCallCount = getFirstMethodWrapCallCount("parmRelativeCode");
+                wrapCallCount = cly("parmRelativeCode");
                 wrapCallCount.Push(0);
                 return SDSLeaveReqeustDC.SDSLeaveReqeustDCCoCHelper.parmRelativeCode(this, _relativeId, _relativeIdIsDefault);
             }
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                 wrapCallCount.Pop();
                 if (wrapCallCount.Count <= 0)
                 {
-                    removeFirstMethodWrapCallCount("parmRelativeCode");
+                    clz("parmRelativeCode");
                 }
             }
         }
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
             Stack<int> wrapCallCount = null;
             try
             {
-                wrapCallCount = getFirstMethodWrapCallCount("parmWorkflowComment");
+                wrapCallCount = cly("parmWorkflowComment");
                 wrapCallCount.Push(0);
                 return SDSLeaveReqeustDC.SDSLeaveReqeustDCCoCHelper.parmWorkflowComment(this, _workflowComment, _workflowCommentIsDefault);
             }
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                 wrapCallCount.Pop();
                 if (wrapCallCount.Count <= 0)
                 {
-                    removeFirstMethodWrapCallCount("parmWorkflowComment");
+                    clz("parmWorkflowComment");
                 }
             }
         }
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
             Stack<int> wrapCallCount = null;
             try
             {
-                wrapCallCount = getFirstMethodWrapCallCount("parmShowReportPrint");
+                wrapCallCount = cly("parmShowReportPrint");
                 wrapCallCount.Push(0);
                 return SDSLeaveReqeustDC.SDSLeaveReqeustDCCoCHelper.parmShowReportPrint(this, _showReportPrint, _showReportPrintIsDefault);
             }
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
                 wrapCallCount.Pop();
                 if (wrapCallCount.Count <= 0)
                 {
-                    removeFirstMethodWrapCallCount("parmShowReportPrint");
+                    clz("parmShowReportPrint");
                 }
             }
         }

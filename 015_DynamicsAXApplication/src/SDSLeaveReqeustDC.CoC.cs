@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
                 // The per-instance stack for this method holds, on top, the index of the next
                 // handler to try. A null or empty stack means no chain is in progress, so the call
                 // falls through to the standard value.
-                Stack<int> coverage = instance.getChainIndexStack(@"parmNoOfAllowedTickets");
+                Stack<int> coverage = instance.cly(@"parmNoOfAllowedTickets");
                 Stack<int> indexStack = coverage;
 
                 if (coverage != null && parmNoOfAllowedTicketsList != null && indexStack.Count > 0)
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when there is no chain stack, when no handlers are left, or when no
                 // handler matches the instance type.
-                return instance.parmNoOfAllowedTicketsBase(arg0, e);
+                return instance.parmNoOfAllowedTicketsCore(arg0, e);
             }
 
             [DebuggerHidden]
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chain walk as callParmNoOfAllowedTickets, using the parmTicketBalance lists
                 // and stack.
-                Stack<int> coverage = instance.getChainIndexStack(@"parmTicketBalance");
+                Stack<int> coverage = instance.cly(@"parmTicketBalance");
                 Stack<int> indexStack = coverage;
 
                 if (coverage != null && parmTicketBalanceList != null && indexStack.Count > 0)
@@ -474,14 +474,14 @@ namespace Dynamics.AX.Application
                 }
 
                 // Standard ticket balance, used once no handler remains to take the call.
-                return instance.parmTicketBalanceBase(arg0, e);
+                return instance.parmTicketBalanceCore(arg0, e);
             }
 
             [DebuggerHidden]
             public static SDSWorkflowState callParmModifyRequestStatus(SDSLeaveReqeustDC instance, SDSWorkflowState arg0, bool e)
             {
                 // Same chain walk as above, keyed on parmModifyRequestStatus.
-                Stack<int> coverage = instance.getChainIndexStack(@"parmModifyRequestStatus");
+                Stack<int> coverage = instance.cly(@"parmModifyRequestStatus");
                 Stack<int> indexStack = coverage;
 
                 if (coverage != null && parmModifyRequestStatusList != null && indexStack.Count > 0)
@@ -522,14 +522,14 @@ namespace Dynamics.AX.Application
 
                 // The standard status is returned when the chain is absent, exhausted or has no
                 // matching handler.
-                return instance.parmModifyRequestStatusBase(arg0, e);
+                return instance.parmModifyRequestStatusCore(arg0, e);
             }
 
             [DebuggerHidden]
             public static SDSSourceRequest callParmSourceType(SDSLeaveReqeustDC instance, SDSSourceRequest arg0, bool e)
             {
                 // Same chain walk as above, keyed on parmSourceType.
-                Stack<int> coverage = instance.getChainIndexStack(@"parmSourceType");
+                Stack<int> coverage = instance.cly(@"parmSourceType");
                 Stack<int> indexStack = coverage;
 
                 if (coverage != null && parmSourceTypeList != null && indexStack.Count > 0)
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Standard source type, reached when no handler takes the call.
-                return instance.parmSourceTypeBase(arg0, e);
+                return instance.parmSourceTypeCore(arg0, e);
             }
         }
     }

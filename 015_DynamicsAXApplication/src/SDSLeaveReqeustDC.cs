@@ -191,11 +191,11 @@ namespace Dynamics.AX.Application
         {
             if (_useDefault)
             {
-                // Reads the Approved field; the value returned is whatever parmApprovedCore gives
+                // Reads the Approved field; the value returned is whatever the body cjj gives
                 // for it.
                 _approved = Approved;
             }
-            return this.parmApprovedCore(_approved, _useDefault);
+            return this.cjj(_approved, _useDefault);
         }
     }
 }

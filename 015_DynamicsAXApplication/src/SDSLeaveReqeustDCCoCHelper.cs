@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
                 // This is reached when there is no chain, when the list is null, when the cursor
                 // is past the end, or when no remaining entry matches. The flag e is passed
                 // through only here and never to an extension.
-                return instance.ckt(_p, e);
+                return instance._parmAssignedTo(_p, e);
             }
 
             /// <summary>
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.cku(_p, e);
+                return instance._parmLeaveDays(_p, e);
             }
 
             /// <summary>
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ckv(_p, e);
+                return instance._parmNoOfTicket(_p, e);
             }
 
             /// <summary>
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ckw(_p, e);
+                return instance._parmHasAttachment(_p, e);
             }
 
             /// <summary>
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ckx(_p, e);
+                return instance._parmLeaveBalance(_p, e);
             }
 
             /// <summary>
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.cky(_p, e);
+                return instance._parmUnPostedLeaveDays(_p, e);
             }
 
             /// <summary>
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ckz(_p, e);
+                return instance._parmNoOfLeaveDays(_p, e);
             }
 
             /// <summary>

@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                         // points past the end.
                         if (chain < getLeaveDaysCalculatedGroupList.Count)
                         {
-                            SDSLeaveRequestServices.acu chain_next = getLeaveDaysCalculatedGroupList[chain];
+                            SDSLeaveRequestServices.GetLeaveDaysCalculatedGroupDelegate chain_next = getLeaveDaysCalculatedGroupList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             long prm__fromTalentId = _fromTalentId;
                             string prm__leaveCode = _leaveCode;
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getleaveRequestTypeList.Count) && !_instance.GetType().Equals(getleaveRequestTypeList[chain]) && !_instance.GetType().IsSubclassOf(getleaveRequestTypeList[chain]); chain++) {}
                         if (chain < getleaveRequestList.Count)
                         {
-                            SDSLeaveRequestServices.acv chain_next = getleaveRequestList[chain];
+                            SDSLeaveRequestServices.GetLeaveRequestDelegate chain_next = getleaveRequestList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             string prm__websiteCode = _websiteCode;
                             string prm__webUserID = _webUserID;
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getLeaveTypeIdTypeList.Count) && !_instance.GetType().Equals(getLeaveTypeIdTypeList[chain]) && !_instance.GetType().IsSubclassOf(getLeaveTypeIdTypeList[chain]); chain++) {}
                         if (chain < getLeaveTypeIdList.Count)
                         {
-                            SDSLeaveRequestServices.acw chain_next = getLeaveTypeIdList[chain];
+                            SDSLeaveRequestServices.GetLeaveTypeIdDelegate chain_next = getLeaveTypeIdList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             string prm__websiteCode = _websiteCode;
                             string prm__empID = _empID;
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getLeaveTypeId_2TypeList.Count) && !_instance.GetType().Equals(getLeaveTypeId_2TypeList[chain]) && !_instance.GetType().IsSubclassOf(getLeaveTypeId_2TypeList[chain]); chain++) {}
                         if (chain < getLeaveTypeId_2List.Count)
                         {
-                            SDSLeaveRequestServices.acx chain_next = getLeaveTypeId_2List[chain];
+                            SDSLeaveRequestServices.GetLeaveTypeId2Delegate chain_next = getLeaveTypeId_2List[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             long prm__talentId = _talentId;
                             string prm__effectiveDate = _effectiveDate;
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getLeaveTypeIdForPlanningTypeList.Count) && !_instance.GetType().Equals(getLeaveTypeIdForPlanningTypeList[chain]) && !_instance.GetType().IsSubclassOf(getLeaveTypeIdForPlanningTypeList[chain]); chain++) {}
                         if (chain < getLeaveTypeIdForPlanningList.Count)
                         {
-                            SDSLeaveRequestServices.acy chain_next = getLeaveTypeIdForPlanningList[chain];
+                            SDSLeaveRequestServices.GetLeaveTypeIdForPlanningDelegate chain_next = getLeaveTypeIdForPlanningList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             long prm__talentId = _talentId;
                             string prm__effectiveDate = _effectiveDate;
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getPendingWorkflowByNatureListTypeList.Count) && !_instance.GetType().Equals(getPendingWorkflowByNatureListTypeList[chain]) && !_instance.GetType().IsSubclassOf(getPendingWorkflowByNatureListTypeList[chain]); chain++) {}
                         if (chain < getPendingWorkflowByNatureListList.Count)
                         {
-                            SDSLeaveRequestServices.acz chain_next = getPendingWorkflowByNatureListList[chain];
+                            SDSLeaveRequestServices.GetPendingWorkflowByNatureListDelegate chain_next = getPendingWorkflowByNatureListList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             long prm__employeeId = _employeeId;
                             int prm__listStatusType = _listStatusType;
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getPendingWorkflowListTypeList.Count) && !_instance.GetType().Equals(getPendingWorkflowListTypeList[chain]) && !_instance.GetType().IsSubclassOf(getPendingWorkflowListTypeList[chain]); chain++) {}
                         if (chain < getPendingWorkflowListList.Count)
                         {
-                            SDSLeaveRequestServices.ada chain_next = getPendingWorkflowListList[chain];
+                            SDSLeaveRequestServices.GetPendingWorkflowListDelegate chain_next = getPendingWorkflowListList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             long prm__employeeId = _employeeId;
                             string prm__effectiveDate = _effectiveDate;
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                         chain_state.Push(chain);
                     }
                 }
-                return _instance.ftv(_employeeId, _effectiveDate, callBase);
+                return _instance.getPendingWorkflowListNormal(_employeeId, _effectiveDate, callBase);
             }
             
             /// <summary>
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getPolicyDetailsTypeList.Count) && !_instance.GetType().Equals(getPolicyDetailsTypeList[chain]) && !_instance.GetType().IsSubclassOf(getPolicyDetailsTypeList[chain]); chain++) {}
                         if (chain < getPolicyDetailsList.Count)
                         {
-                            SDSLeaveRequestServices.adb chain_next = getPolicyDetailsList[chain];
+                            SDSLeaveRequestServices.GetPolicyDetailsDelegate chain_next = getPolicyDetailsList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             string prm__websiteCode = _websiteCode;
                             string prm__empID = _empID;
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
                         chain_state.Push(chain);
                     }
                 }
-                return _instance.ftw(_websiteCode, _empID, _leaveSetupCode, callBase);
+                return _instance.getPolicyDetailsNormal(_websiteCode, _empID, _leaveSetupCode, callBase);
             }
             
             /// <summary>
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getReasonCodesTypeList.Count) && !_instance.GetType().Equals(getReasonCodesTypeList[chain]) && !_instance.GetType().IsSubclassOf(getReasonCodesTypeList[chain]); chain++) {}
                         if (chain < getReasonCodesList.Count)
                         {
-                            SDSLeaveRequestServices.adc chain_next = getReasonCodesList[chain];
+                            SDSLeaveRequestServices.GetReasonCodesDelegate chain_next = getReasonCodesList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             string prm__websiteCode = _websiteCode;
                             string prm__empID = _empID;
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
                         chain_state.Push(chain);
                     }
                 }
-                return _instance.ftx(_websiteCode, _empID, callBase);
+                return _instance.getReasonCodesNormal(_websiteCode, _empID, callBase);
             }
             
             /// <summary>
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getTicketBalanceTypeList.Count) && !_instance.GetType().Equals(getTicketBalanceTypeList[chain]) && !_instance.GetType().IsSubclassOf(getTicketBalanceTypeList[chain]); chain++) {}
                         if (chain < getTicketBalanceList.Count)
                         {
-                            SDSLeaveRequestServices.ade chain_next = getTicketBalanceList[chain];
+                            SDSLeaveRequestServices.GetTicketBalanceDelegate chain_next = getTicketBalanceList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             long prm__talentId = _talentId;
                             int prm__year = _year;
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getWorkflowHistoryTypeList.Count) && !_instance.GetType().Equals(getWorkflowHistoryTypeList[chain]) && !_instance.GetType().IsSubclassOf(getWorkflowHistoryTypeList[chain]); chain++) {}
                         if (chain < getWorkflowHistoryList.Count)
                         {
-                            SDSLeaveRequestServices.adf chain_next = getWorkflowHistoryList[chain];
+                            SDSLeaveRequestServices.GetWorkflowHistoryDelegate chain_next = getWorkflowHistoryList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             string prm__websiteCode = _websiteCode;
                             string prm__empID = _empID;
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                         ; (chain < hasAccessToWorkItemTypeList.Count) && !_instance.GetType().Equals(hasAccessToWorkItemTypeList[chain]) && !_instance.GetType().IsSubclassOf(hasAccessToWorkItemTypeList[chain]); chain++) {}
                         if (chain < hasAccessToWorkItemList.Count)
                         {
-                            SDSLeaveRequestServices.adg chain_next = hasAccessToWorkItemList[chain];
+                            SDSLeaveRequestServices.HasAccessToWorkItemDelegate chain_next = hasAccessToWorkItemList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             System.Guid prm__workItemRefId = _workItemRefId;
                             Stack<int> stk_chain = chain_state;
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
                         ; (chain < isMandatoryAttachmentTypeList.Count) && !_instance.GetType().Equals(isMandatoryAttachmentTypeList[chain]) && !_instance.GetType().IsSubclassOf(isMandatoryAttachmentTypeList[chain]); chain++) {}
                         if (chain < isMandatoryAttachmentList.Count)
                         {
-                            SDSLeaveRequestServices.adh chain_next = isMandatoryAttachmentList[chain];
+                            SDSLeaveRequestServices.IsMandatoryAttachmentDelegate chain_next = isMandatoryAttachmentList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             string prm__websiteCode = _websiteCode;
                             string prm__webUserID = _webUserID;
@@ -540,7 +540,7 @@ namespace Dynamics.AX.Application
                         ; (chain < RejectTypeList.Count) && !_instance.GetType().Equals(RejectTypeList[chain]) && !_instance.GetType().IsSubclassOf(RejectTypeList[chain]); chain++) {}
                         if (chain < RejectList.Count)
                         {
-                            SDSLeaveRequestServices.adi chain_next = RejectList[chain];
+                            SDSLeaveRequestServices.RejectDelegate chain_next = RejectList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             System.Guid prm__workItemRefId = _workItemRefId;
                             long prm__employeeid = _employeeid;
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
                         ; (chain < ReturnLeaveRequestTypeList.Count) && !_instance.GetType().Equals(ReturnLeaveRequestTypeList[chain]) && !_instance.GetType().IsSubclassOf(ReturnLeaveRequestTypeList[chain]); chain++) {}
                         if (chain < ReturnLeaveRequestList.Count)
                         {
-                            SDSLeaveRequestServices.adj chain_next = ReturnLeaveRequestList[chain];
+                            SDSLeaveRequestServices.ReturnLeaveRequestDelegate chain_next = ReturnLeaveRequestList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             string prm__returnComment = _returnComment;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.Date prm__approvedEndDate = _approvedEndDate;
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
                         ; (chain < createModifyRequestTypeList.Count) && !_instance.GetType().Equals(createModifyRequestTypeList[chain]) && !_instance.GetType().IsSubclassOf(createModifyRequestTypeList[chain]); chain++) {}
                         if (chain < createModifyRequestList.Count)
                         {
-                            SDSLeaveRequestServices.adk chain_next = createModifyRequestList[chain];
+                            SDSLeaveRequestServices.CreateModifyRequestDelegate chain_next = createModifyRequestList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             string prm__empid = _empid;
                             string prm__action = _action;
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
                         chain_state.Push(chain);
                     }
                 }
-                return _instance.fue(_empid, _action, _refNumber, _actionReasonCode, _requestXML, callBase);
+                return _instance.createModifyRequest_original(_empid, _action, _refNumber, _actionReasonCode, _requestXML, callBase);
             }
             
             /// <summary>
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getModifyRequestReferenceTypeList.Count) && !_instance.GetType().Equals(getModifyRequestReferenceTypeList[chain]) && !_instance.GetType().IsSubclassOf(getModifyRequestReferenceTypeList[chain]); chain++) {}
                         if (chain < getModifyRequestReferenceList.Count)
                         {
-                            SDSLeaveRequestServices.adl chain_next = getModifyRequestReferenceList[chain];
+                            SDSLeaveRequestServices.GetModifyRequestReferenceDelegate chain_next = getModifyRequestReferenceList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             string prm__empid = _empid;
                             string prm__rejoinNo = _rejoinNo;
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
                         chain_state.Push(chain);
                     }
                 }
-                return _instance.fuf(_empid, _rejoinNo);
+                return _instance.getModifyRequestReference_original(_empid, _rejoinNo);
             }
             
             /// <summary>
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getAnnualLeaveTypeIdTypeList.Count) && !_instance.GetType().Equals(getAnnualLeaveTypeIdTypeList[chain]) && !_instance.GetType().IsSubclassOf(getAnnualLeaveTypeIdTypeList[chain]); chain++) {}
                         if (chain < getAnnualLeaveTypeIdList.Count)
                         {
-                            SDSLeaveRequestServices.adm chain_next = getAnnualLeaveTypeIdList[chain];
+                            SDSLeaveRequestServices.GetAnnualLeaveTypeIdDelegate chain_next = getAnnualLeaveTypeIdList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             long prm__talentId = _talentId;
                             string prm__effectiveDate = _effectiveDate;
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base path with both flags.
-                return _instance.fug(_talentId, _effectiveDate, _expiryDate, _currentNature, callBase, __callBase);
+                return _instance.getAnnualLeaveTypeId_original(_talentId, _effectiveDate, _expiryDate, _currentNature, callBase, __callBase);
             }
             
             /// <summary>
@@ -727,7 +727,7 @@ namespace Dynamics.AX.Application
                         ; (chain < getLeaveSetupListTypeList.Count) && !_instance.GetType().Equals(getLeaveSetupListTypeList[chain]) && !_instance.GetType().IsSubclassOf(getLeaveSetupListTypeList[chain]); chain++) {}
                         if (chain < getLeaveSetupListList.Count)
                         {
-                            SDSLeaveRequestServices.adn chain_next = getLeaveSetupListList[chain];
+                            SDSLeaveRequestServices.GetLeaveSetupListDelegate chain_next = getLeaveSetupListList[chain];
                             SDSLeaveRequestServices prm_instance = _instance;
                             long prm__fromTalentId = _fromTalentId;
                             string prm__effectiveDate = _effectiveDate;
@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when no extension applies, or when the chain has been walked to its end.
-                return _instance.fuh(_fromTalentId, _effectiveDate, _toLeaveDate, _currentNature, callBase, __callBase);
+                return _instance.getLeaveSetupList_original(_fromTalentId, _effectiveDate, _toLeaveDate, _currentNature, callBase, __callBase);
             }
         }
     }

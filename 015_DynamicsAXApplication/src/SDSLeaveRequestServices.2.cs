@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
                 ((Info)GetInfologVar()).clear();                
                 string strError = PredefinedFunctions.GetNullString();
                 int i = 0;
-                if (leaveRequest.validateWrite(true))                
+                if (leaveRequest.validateWriteImpl(true, false))                
                 {   
                     if (WorkflowTableSDS_Extension.findActiveDefaultTemplateByConfigId(leaveRequest.getWorkflowVersionTable().ConfigurationId).DefaultConfiguration == NoYes.Yes ||
                         WorkflowTableSDS_Extension.findActiveDefaultTemplateByConfigId(leaveRequest.getWorkflowVersionTable().ConfigurationId).DefaultConfiguration == NoYes.No)
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
 
         public virtual SDSCreateEditDC editLeaveRequest(SDSLeaveReqeustDC _contract, string _dataAreaid, string _LanguageId = "en-us")
         {
-            return fti(_contract, _dataAreaid, _LanguageId);
+            return editLeaveRequest__original4400169303(_contract, _dataAreaid, _LanguageId, false);
         }
     }
 }

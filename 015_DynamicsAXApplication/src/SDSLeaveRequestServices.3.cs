@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
         			// has unwound and the count reaches zero.
         			noCheckExtensionAttributesCountStack = this.fuj(@"getLeaveBalance");
         			noCheckExtensionAttributesCountStack.Push(0);
-        			return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.lxb(this, _workerRecid, _leaveTypeId, _fromDate, _toDate, _dataAreaid, _LanguageId, e);
+        			return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.getLeaveBalance(this, _workerRecid, _leaveTypeId, _fromDate, _toDate, _dataAreaid, _LanguageId, e);
         		}
         		finally
         		{
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
         			// the last nested call for this method leaves.
         			noCheckExtensionAttributesCountStack = this.fuj(@"getLeaveDaysCalculatedGroup");
         			noCheckExtensionAttributesCountStack.Push(0);
-        			return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.lxc(this, _workerRecid, _leaveTypeId, _fromDate, _toDate, _dataAreaid, _LanguageId, e);
+        			return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.xcGetLeaveDaysCalculatedGroup(this, _workerRecid, _leaveTypeId, _fromDate, _toDate, _dataAreaid, _LanguageId, e);
         		}
         		finally
         		{
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
         			// outermost call for this method ends.
         			noCheckExtensionAttributesCountStack = this.fuj(@"getleaveRequest");
         			noCheckExtensionAttributesCountStack.Push(0);
-        			return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.lxd(this, _leaveReqId, _dataAreaid, _LanguageId, e);
+        			return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.xdGetleaveRequest(this, _leaveReqId, _dataAreaid, _LanguageId, e);
         		}
         		finally
         		{

@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     loadingContextsStack.Push(0);
-                    return SDSLeaveRequestServicesCoCHelper.getPendingWorkflowListNormal(this, _workerRecid, _LanguageId, e);
+                    return SDSLeaveRequestServicesCoCHelper.xiGetPendingWorkflowList(this, _workerRecid, _LanguageId, e);
                 }
                 finally
                 {
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                 // call with one of them empty still goes to getUserId.
                 if (!(String.IsNullOrEmpty(_alternateLoginName)) || !(String.IsNullOrEmpty(_domain)))
                 {
-                    _userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(_alternateLoginName,_domain), "UserId");
+                    _userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(_alternateLoginName,_domain), "UserId");
                 }
                 
                 query = (Query)((XppObjectBase)new Query()).VerifyKernelClass();
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     loadingContextsStack.Push(0);
-                    return SDSLeaveRequestServicesCoCHelper.getPolicyDetailsNormal(this, _policyCode, _dataAreaid, _LanguageId, e);
+                    return SDSLeaveRequestServicesCoCHelper.xjGetPolicyDetails(this, _policyCode, _dataAreaid, _LanguageId, e);
                 }
                 finally
                 {
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     loadingContextsStack.Push(0);
-                    return SDSLeaveRequestServicesCoCHelper.getReasonCodesNormal(this, _dataAreaid, _LanguageId, e);
+                    return SDSLeaveRequestServicesCoCHelper.xkGetReasonCodes(this, _dataAreaid, _LanguageId, e);
                 }
                 finally
                 {
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
             {
                 _LanguageId = "en-us";
             }
-            // A ticket balance request is handed on to getTicketBalanceNormal unchanged, except
+            // A ticket balance request is handed on to the body fty unchanged, except
             // that the language is reset when e is set. It is routed through the chain-of-command
             // helper only when extensions are registered.
             if (SDSLeaveRequestServicesCoCHelper.getTicketBalanceList.Count > 0)
@@ -659,7 +659,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     loadingContextsStack.Push(0);
-                    return SDSLeaveRequestServicesCoCHelper.getTicketBalanceNormal(this, _workerRecid, _noOfTickets, _transDate, _leaveTypeId, _dataAreaid, _LanguageId, e);
+                    return SDSLeaveRequestServicesCoCHelper.xlGetTicketBalance(this, _workerRecid, _noOfTickets, _transDate, _leaveTypeId, _dataAreaid, _LanguageId, e);
                 }
                 finally
                 {
@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return getTicketBalanceNormal(_workerRecid, _noOfTickets, _transDate, _leaveTypeId, _dataAreaid, _LanguageId, e);
+                return fty(_workerRecid, _noOfTickets, _transDate, _leaveTypeId, _dataAreaid, _LanguageId, e);
             }
 
         }

@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                 // when the outermost call unwinds.
                 callDepth = fuj("getWorkflowHistory");
                 callDepth.Push(0);
-                return SDSLeaveRequestServicesCoCHelper.lxm(this, _requestId, _dataAreaid, _LanguageId, e);
+                return SDSLeaveRequestServicesCoCHelper.xmGetWorkflowHistory(this, _requestId, _dataAreaid, _LanguageId, e);
             }
             finally
             {

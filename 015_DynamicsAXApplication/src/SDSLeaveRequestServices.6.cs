@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
                 {
                     cOCStack = this.fuj("isMandatoryAttachment");
                     cOCStack.Push(0);
-                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.lxo(
+                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.xoIsMandatoryAttachment(
                         (SDSLeaveRequestServices)this, 
                         _leaveTypeId, 
                         _dataAreaId, 
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 {
                     cOCStack = this.fuj("Reject");
                     cOCStack.Push(0);
-                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.lxp(
+                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.xpReject(
                         (SDSLeaveRequestServices)this,
                         _workItem,
                         _workerRecid,
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                     throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS319560"), "ParameterValidationError"));
                 }
 
-                sdsUserIdString = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(sdsUserInfoAXUserInfo, sdsUserInfoAXUserInfoDomainName), "UserId");
+                sdsUserIdString = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(sdsUserInfoAXUserInfo, sdsUserInfoAXUserInfoDomainName), "UserId");
                 workflowWorkItemTable = WorkflowWorkItemTable.find(_workItem);
 
                 workflowTrackingWorkItem.Find(workflowTrackingWorkItem.__tablehandle());
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
                 {
                     cOCStack = this.fuj("ReturnLeaveRequest");
                     cOCStack.Push(0);
-                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.lxq(
+                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.xqReturnLeaveRequest(
                         (SDSLeaveRequestServices)this, 
                         _leaveReqId, 
                         _returnDate, 

@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application {
                 {
                     parmStackEnabled = fuj("createModifyRequest");
                     parmStackEnabled.Push(0);
-                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.lxr(this, _leaveReqId, _reasonCode, _comment, _dataAreaid, _LanguageId, _useDefaultValue);
+                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.xrCreateModifyRequest(this, _leaveReqId, _reasonCode, _comment, _dataAreaid, _LanguageId, _useDefaultValue);
                 }
                 finally
                 {
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application {
             }
             else
             {
-                return createModifyRequest_Original(_leaveReqId, _reasonCode, _comment, _dataAreaid, _LanguageId, _useDefaultValue);
+                return createModifyRequest_original(_leaveReqId, _reasonCode, _comment, _dataAreaid, _LanguageId, _useDefaultValue);
             }
         }
         

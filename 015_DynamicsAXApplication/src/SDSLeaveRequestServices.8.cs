@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 {
                     recursionStack = fuj("getModifyRequestReference");
                     recursionStack.Push(0);
-                    return SDSLeaveRequestServicesCoCHelper.invokeGetModifyRequestReference(this, _leaveReqid, _dataAreaId);
+                    return SDSLeaveRequestServicesCoCHelper.xsGetModifyRequestReference(this, _leaveReqid, _dataAreaId);
                 }
                 finally
                 {
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DRABETROModifyRequestHeaderDC header = DRABETROModifyRequestHeaderDC.construct();
-                SDSModifyRequest modifyRequest = new SDSModifyRequest();
+                DRABETROModifyRequest modifyRequest = new DRABETROModifyRequest();
                 SDSLeaveRequest leaveRequest = Dynamics.AX.Application.SDSLeaveRequest.find(_leaveReqid);
                 _leaveReqid = EdtHelper.GetEdtStringTruncated(_leaveReqid, "SDSLeaveReqId");
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -240,10 +240,10 @@ namespace Dynamics.AX.Application
                 {
                     modifyRequest.Find(modifyRequest.__tablehandle());
                     modifyRequest.FirstOnly();
-                    SDSModifyRequest refRecIdBuffer = modifyRequest;
-                    binNode refRecIdCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(refRecIdBuffer, SDSModifyRequest.__k_RefRecId_ID), new valueNode(leaveRequest.RecId), 18);
-                    SDSModifyRequest refTableIdBuffer = modifyRequest;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(refRecIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(refTableIdBuffer, SDSModifyRequest.__k_RefTableId_ID), new valueNode(SDSLeaveRequest.__k_SDSLeaveRequestId), 18), 13), modifyRequest);
+                    DRABETROModifyRequest refRecIdBuffer = modifyRequest;
+                    binNode refRecIdCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(refRecIdBuffer, DRABETROModifyRequest.__k_RefRecId_ID), new valueNode(leaveRequest.RecId), 18);
+                    DRABETROModifyRequest refTableIdBuffer = modifyRequest;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(refRecIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(refTableIdBuffer, DRABETROModifyRequest.__k_RefTableId_ID), new valueNode(SDSLeaveRequest.__k_SDSLeaveRequestId), 18), 13), modifyRequest);
                     modifyRequest.EndFind();
                     header.parmModifyRequestID(modifyRequest.ModifyReqId);
                     header.parmTransDate(modifyRequest.RequestDate);
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 {
                     recursionStack = fuj("getAnnualLeaveTypeId");
                     recursionStack.Push(0);
-                    return SDSLeaveRequestServicesCoCHelper.invokeGetAnnualLeaveTypeId(this, _workerRecid, _dataAreaId, _LanguageId, _nature, _useDefaultLanguageId, _useDefaultNature);
+                    return SDSLeaveRequestServicesCoCHelper.xtGetAnnualLeaveTypeId(this, _workerRecid, _dataAreaId, _LanguageId, _nature, _useDefaultLanguageId, _useDefaultNature);
                 }
                 finally
                 {
@@ -367,10 +367,10 @@ namespace Dynamics.AX.Application
                     {
                         showMrn = leaveSetup.LeaveCategory == SDSLeaveCategory.SickLeave;
                     }
-                    mrnContract.parmShowMRN(showMrn);
+                    mrnContract.parmShowMRN(showMrn ? NoYes.Yes : NoYes.No);
                     leaveSetupDC.parmRemoteWorkId(leaveRequest.getWorkerRemoteId(_workerRecid));
                     leaveSetupDC.parmRemoteWorkDescription(SDSLeaveSetup.find(leaveSetupDC.parmRemoteWorkId()).Description);
-                    leaveSetupDC.parmAllowTicketBalanceLeaveGrp(leaveSetup.showTicketBalanceControls());
+                    leaveSetupDC.parmAllowTicketBalanceLeaveGrp(leaveSetup.showTicketBalanceControls() ? NoYes.Yes : NoYes.No);
                     leaveSetupDC.parmShowLeaveLocation(parameters.EnableLeaveLocation);
                 }
                 finally
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                 {
                     recursionStack = fuj("getLeaveSetupList");
                     recursionStack.Push(0);
-                    return SDSLeaveRequestServicesCoCHelper.invokeGetLeaveSetupList(this, _workerRecid, _dataAreaid, _LanguageId, _nature, _useDefaultLanguageId, _useDefaultNature);
+                    return SDSLeaveRequestServicesCoCHelper.xuGetLeaveSetupList(this, _workerRecid, _dataAreaid, _LanguageId, _nature, _useDefaultLanguageId, _useDefaultNature);
                 }
                 finally
                 {

@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                 }
                 // Base cancel runs once the handler chain is exhausted or absent; only it receives
                 // both flags.
-                return instance.CancelCore(text1, recId, text2, text3, flag1, flag2);
+                return instance.CancelOriginal(text1, recId, text2, text3, flag1, flag2);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base creation runs when no further handler applies.
-                return instance.CreateLeaveRequestCore(leaveRequest, text1, text2, flag);
+                return instance.createLeaveRequestOriginal(leaveRequest, text1, text2, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.CreateLeaveRequestByNatureCore(leaveRequest, nature, text1, text2, flag);
+                return instance.createLeaveRequestByNature(leaveRequest, nature, text1, text2);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base delete is the last link; the flag is passed only here.
-                return instance.DeleteCore(text1, text2, text3, flag);
+                return instance.Delete(text1, text2, text3);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.EditLeaveRequestCore(leaveRequest, text1, text2, flag);
+                return instance.editLeaveRequest__original4400169303(leaveRequest, text1, text2, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.EditLeaveRequestWebCore(leaveRequest, text1, text2, flag);
+                return instance.editLeaveRequest_web__original4400169303(leaveRequest, text1, text2, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.GetAllLeaveRequestByNatureListCore(recId, nature, text1, text2, flag);
+                return instance.getAllleaveRequestByNatureList__original4400169303(recId, nature, text1, text2, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.GetAllLeaveRequestListCore(recId, text1, text2, flag);
+                return instance.ftl(recId, text1, text2, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.GetAllLeaveReturnRequestListCore(recId, text1, text2, flag);
+                return instance.ftm(recId, text1, text2, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.GetAlternateWorkerCore(recId, text1, text2, flag);
+                return instance.ftn(recId, text1, text2, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base balance calculation runs once no handler remains for this instance's type.
-                return instance.GetLeaveBalanceCore(recId, text1, firstDate, secondDate, text2, text3, flag);
+                return instance.fto(recId, text1, firstDate, secondDate, text2, text3, flag);
             }
         }
         #endregion

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                         {
                             // The handler list and the type list must stay the same length and
                             // order, or a handler would be matched against another handler's type.
-                            SDSLeaveRequestServices.ado nextHandler = getRelatives_lookupList[index];
+                            SDSLeaveRequestServices.GetRelativesLookupDelegate nextHandler = getRelatives_lookupList[index];
                             // Advance the stored position before invoking, so that when this
                             // handler calls next it reaches the following handler, not itself
                             // again.

@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
             // get valid data
             workflowTrackingStatus = new WorkflowTrackingStatusTable();
             Guid corelationGUID = Guid.Empty;
-            System.String _DataArea = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getActiveLegalEntity(sdsUserInfo.Worker), "DataAreaId");
+            System.String _DataArea = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getActiveLegalEntity(sdsUserInfo.Worker), "DataAreaId");
             _requestId = EdtHelper.GetEdtStringTruncated(_requestId, "SDSLeaveReqId");
             _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
             ((xInfo)XppObjectBase.GetInfologVar()).language(_LanguageId);// display labels in the requested language
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return createLeaveRequestByNatureOriginal(_contract, _leavenature, _dataAreaid, _LanguageId, _useDefaultLanguageId);
+                return createLeaveRequestByNature(_contract, _leavenature, _dataAreaid, _LanguageId);
             }
         }
 

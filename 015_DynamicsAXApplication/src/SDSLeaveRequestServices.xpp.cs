@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                                 {
                                     _oldStateValue = _oSDSLeaveRequest.WorkflowState;
 
-                                    SDSWorkflowService _oSDSWF = SDSWorkflowService.reSubmitWF(_oSDSLeaveRequest.RecId, SDSLeaveRequest.__k_SDSLeaveRequestId, _oSDSLeaveRequest.Comments, _oSDSLeaveRequest.Worker, _dataAreaid, _LanguageId, _oSDSLeaveRequest.LeaveReqId);
+                                    SDSServiceBooleanDC _oSDSWF = SDSWorkflowService.reSubmitWF(_oSDSLeaveRequest.RecId, SDSLeaveRequest.__k_SDSLeaveRequestId, _oSDSLeaveRequest.Comments, _oSDSLeaveRequest.Worker, _dataAreaid, _LanguageId, _oSDSLeaveRequest.LeaveReqId);
                                     if(_oSDSWF.parmStatus() == true)
                                     {
                                         _isCallWorkflow = true;
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
                 {
                     _methodCallCache = fuj("editLeaveRequest_web");
                     _methodCallCache.Push(0);
-                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.editLeaveRequest_web4400169303_101(this, _contract , _dataAreaid , _LanguageId , e);
+                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.editLeaveRequest_web(this, _contract , _dataAreaid , _LanguageId , e);
                 }
                 finally
                 {
@@ -341,14 +341,14 @@ namespace Dynamics.AX.Application
                             ((Info)XppObjectBase.GetInfologVar()).clear();
                             _message = PredefinedFunctions.GetNullString();
 
-                            if (_oSDSLeaveRequest.validateWrite(true))
+                            if (_oSDSLeaveRequest.validateWriteImpl(true, false))
                             {
                                 if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("SDSLeaveReqWF").DefaultConfiguration == NoYes.Yes)
                                 {
                                     _oldStateValue = _oSDSLeaveRequest.WorkflowState;
                                     if (_oSDSLeaveRequest.WorkflowState == SDSWorkflowState.Created || _oSDSLeaveRequest.WorkflowState == SDSWorkflowState.Return)
                                     {
-                                        if (SDSWorkflowService.submitWF(_oSDSLeaveRequest.getWorkflowVersionTable().ConfigurationId, _oSDSLeaveRequest.RecId, _oSDSLeaveRequest.Comments, NoYes.No, _oSDSLeaveRequest.Worker))
+                                        if (SDSWorkflowService.submitWFbyId(_oSDSLeaveRequest.getWorkflowVersionTable().ConfigurationId, _oSDSLeaveRequest.RecId, _oSDSLeaveRequest.Comments, NoYes.No, _oSDSLeaveRequest.Worker))
                                         {
                                             _isCallWorkflow = true;
                                             _oSDSLeaveRequest.WorkflowState = SDSWorkflowState.InReview;
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                                     }
                                     else
                                     {
-                                        SDSWorkflowService _oSDSWF = SDSWorkflowService.reSubmitWF(_oSDSLeaveRequest.RecId, SDSLeaveRequest.__k_SDSLeaveRequestId, _oSDSLeaveRequest.Comments, _oSDSLeaveRequest.Worker, _dataAreaid, _LanguageId, _oSDSLeaveRequest.LeaveReqId);
+                                        SDSServiceBooleanDC _oSDSWF = SDSWorkflowService.reSubmitWF(_oSDSLeaveRequest.RecId, SDSLeaveRequest.__k_SDSLeaveRequestId, _oSDSLeaveRequest.Comments, _oSDSLeaveRequest.Worker, _dataAreaid, _LanguageId, _oSDSLeaveRequest.LeaveReqId);
                                         if(_oSDSWF.parmStatus() == true)
                                         {
                                             _isCallWorkflow = true;
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
                 {
                     _methodCallCache = fuj("getAllleaveRequestByNatureList");
                     _methodCallCache.Push(0);
-                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.getAllleaveRequestByNatureList4400169303_102(this, _workerRecid , _leaveNature , _dataAreaid , _LanguageId , e);
+                    return SDSLeaveRequestServices.SDSLeaveRequestServicesCoCHelper.getAllleaveRequestByNatureList(this, _workerRecid , _leaveNature , _dataAreaid , _LanguageId , e);
                 }
                 finally
                 {

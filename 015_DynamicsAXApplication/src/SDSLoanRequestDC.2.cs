@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 // The stack is keyed by method name, and each nested entry pushes one marker. The
                 // method scope is exited only when the last marker is popped, so calls that
                 // re-enter through a wrapper chain share one scope.
-                System.Collections.Generic.Stack<int> stack = enterMethodScope("parmAttachmentWeb");
+                System.Collections.Generic.Stack<int> stack = __SuppressMapGet("parmAttachmentWeb");
                 stack.Push(0);
                 try
                 {
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        exitMethodScope("parmAttachmentWeb");
+                        __SuppressMapRemove("parmAttachmentWeb");
                     }
                 }
             }
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             }
             if (0 < SDSLoanRequestDCCoCHelper.parmCommentsList.Count)
             {
-                System.Collections.Generic.Stack<int> stack = enterMethodScope("parmComments");
+                System.Collections.Generic.Stack<int> stack = __SuppressMapGet("parmComments");
                 stack.Push(0);
                 try
                 {
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        exitMethodScope("parmComments");
+                        __SuppressMapRemove("parmComments");
                     }
                 }
             }
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
             }
             if (0 < SDSLoanRequestDCCoCHelper.parmDeductionStartDateList.Count)
             {
-                System.Collections.Generic.Stack<int> stack = enterMethodScope("parmDeductionStartDate");
+                System.Collections.Generic.Stack<int> stack = __SuppressMapGet("parmDeductionStartDate");
                 stack.Push(0);
                 try
                 {
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        exitMethodScope("parmDeductionStartDate");
+                        __SuppressMapRemove("parmDeductionStartDate");
                     }
                 }
             }
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
             }
             if (0 < SDSLoanRequestDCCoCHelper.parmLoantypeList.Count)
             {
-                System.Collections.Generic.Stack<int> stack = enterMethodScope("parmLoantype");
+                System.Collections.Generic.Stack<int> stack = __SuppressMapGet("parmLoantype");
                 stack.Push(0);
                 try
                 {
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        exitMethodScope("parmLoantype");
+                        __SuppressMapRemove("parmLoantype");
                     }
                 }
             }
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
             }
             if (0 < SDSLoanRequestDCCoCHelper.parmLoanValueList.Count)
             {
-                System.Collections.Generic.Stack<int> stack = enterMethodScope("parmLoanValue");
+                System.Collections.Generic.Stack<int> stack = __SuppressMapGet("parmLoanValue");
                 stack.Push(0);
                 try
                 {
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        exitMethodScope("parmLoanValue");
+                        __SuppressMapRemove("parmLoanValue");
                     }
                 }
             }
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
             }
             if (0 < SDSLoanRequestDCCoCHelper.parmMonthlyinstallmentList.Count)
             {
-                System.Collections.Generic.Stack<int> stack = enterMethodScope("parmMonthlyinstallment");
+                System.Collections.Generic.Stack<int> stack = __SuppressMapGet("parmMonthlyinstallment");
                 stack.Push(0);
                 try
                 {
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        exitMethodScope("parmMonthlyinstallment");
+                        __SuppressMapRemove("parmMonthlyinstallment");
                     }
                 }
             }
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
             }
             if (0 < SDSLoanRequestDCCoCHelper.parmNumOfInstallementsList.Count)
             {
-                System.Collections.Generic.Stack<int> stack = enterMethodScope("parmNumOfInstallements");
+                System.Collections.Generic.Stack<int> stack = __SuppressMapGet("parmNumOfInstallements");
                 stack.Push(0);
                 try
                 {
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        exitMethodScope("parmNumOfInstallements");
+                        __SuppressMapRemove("parmNumOfInstallements");
                     }
                 }
             }

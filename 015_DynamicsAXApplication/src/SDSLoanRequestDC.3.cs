@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
             // on the next access.
             if (SDSLoanRequestDCCoCHelper.parmPersonnelNumberIdList.Count > 0)
             {
-                var parmPersonnelNumberId_CoCState = MethodCallStateHelper(@"parmPersonnelNumberId");
+                var parmPersonnelNumberId_CoCState = __SuppressMapGet(@"parmPersonnelNumberId");
                 // Marks this method as in progress before the helper runs. Extensions that call
                 // back into the chain see a non-empty state for this method name.
                 parmPersonnelNumberId_CoCState.Push(0);
@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
                     // that pops back to a positive count keeps it alive.
                     if (parmPersonnelNumberId_CoCState.Count <= 0)
                     {
-                        EndMethodCallState(@"parmPersonnelNumberId");
+                        __SuppressMapRemove(@"parmPersonnelNumberId");
                     }
                 }
             }
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSLoanRequestDCCoCHelper.parmReasoncodeList.Count > 0)
             {
-                var parmReasoncode_CoCState = MethodCallStateHelper(@"parmReasoncode");
+                var parmReasoncode_CoCState = __SuppressMapGet(@"parmReasoncode");
                 parmReasoncode_CoCState.Push(0);
                 try
                 {
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                     parmReasoncode_CoCState.Pop();
                     if (parmReasoncode_CoCState.Count <= 0)
                     {
-                        EndMethodCallState(@"parmReasoncode");
+                        __SuppressMapRemove(@"parmReasoncode");
                     }
                 }
             }
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSLoanRequestDCCoCHelper.parmRecIdList.Count > 0)
             {
-                var parmRecId_CoCState = MethodCallStateHelper(@"parmRecId");
+                var parmRecId_CoCState = __SuppressMapGet(@"parmRecId");
                 parmRecId_CoCState.Push(0);
                 try
                 {
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                     parmRecId_CoCState.Pop();
                     if (parmRecId_CoCState.Count <= 0)
                     {
-                        EndMethodCallState(@"parmRecId");
+                        __SuppressMapRemove(@"parmRecId");
                     }
                 }
             }
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSLoanRequestDCCoCHelper.parmRequestdateList.Count > 0)
             {
-                var parmRequestdate_CoCState = MethodCallStateHelper(@"parmRequestdate");
+                var parmRequestdate_CoCState = __SuppressMapGet(@"parmRequestdate");
                 parmRequestdate_CoCState.Push(0);
                 try
                 {
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                     parmRequestdate_CoCState.Pop();
                     if (parmRequestdate_CoCState.Count <= 0)
                     {
-                        EndMethodCallState(@"parmRequestdate");
+                        __SuppressMapRemove(@"parmRequestdate");
                     }
                 }
             }
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSLoanRequestDCCoCHelper.parmRequestIdList.Count > 0)
             {
-                var parmRequestId_CoCState = MethodCallStateHelper(@"parmRequestId");
+                var parmRequestId_CoCState = __SuppressMapGet(@"parmRequestId");
                 parmRequestId_CoCState.Push(0);
                 try
                 {
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                     parmRequestId_CoCState.Pop();
                     if (parmRequestId_CoCState.Count <= 0)
                     {
-                        EndMethodCallState(@"parmRequestId");
+                        __SuppressMapRemove(@"parmRequestId");
                     }
                 }
             }
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSLoanRequestDCCoCHelper.parmTableIdList.Count > 0)
             {
-                var parmTableId_CoCState = MethodCallStateHelper(@"parmTableId");
+                var parmTableId_CoCState = __SuppressMapGet(@"parmTableId");
                 parmTableId_CoCState.Push(0);
                 try
                 {
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
                     parmTableId_CoCState.Pop();
                     if (parmTableId_CoCState.Count <= 0)
                     {
-                        EndMethodCallState(@"parmTableId");
+                        __SuppressMapRemove(@"parmTableId");
                     }
                 }
             }
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSLoanRequestDCCoCHelper.parmWorkerNameArList.Count > 0)
             {
-                var parmWorkerNameAr_CoCState = MethodCallStateHelper(@"parmWorkerNameAr");
+                var parmWorkerNameAr_CoCState = __SuppressMapGet(@"parmWorkerNameAr");
                 parmWorkerNameAr_CoCState.Push(0);
                 try
                 {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                     parmWorkerNameAr_CoCState.Pop();
                     if (parmWorkerNameAr_CoCState.Count <= 0)
                     {
-                        EndMethodCallState(@"parmWorkerNameAr");
+                        __SuppressMapRemove(@"parmWorkerNameAr");
                     }
                 }
             }
@@ -669,7 +669,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSLoanRequestDCCoCHelper.parmWorkerNameEnList.Count > 0)
             {
-                var parmWorkerNameEn_CoCState = MethodCallStateHelper(@"parmWorkerNameEn");
+                var parmWorkerNameEn_CoCState = __SuppressMapGet(@"parmWorkerNameEn");
                 parmWorkerNameEn_CoCState.Push(0);
                 try
                 {
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
                     parmWorkerNameEn_CoCState.Pop();
                     if (parmWorkerNameEn_CoCState.Count <= 0)
                     {
-                        EndMethodCallState(@"parmWorkerNameEn");
+                        __SuppressMapRemove(@"parmWorkerNameEn");
                     }
                 }
             }

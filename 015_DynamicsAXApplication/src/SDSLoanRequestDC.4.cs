@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
             Stack<int> preInvoking = null;
             try
             {
-                preInvoking = this.bxf("parmAllowCancel");
+                preInvoking = this.__SuppressMapGet("parmAllowCancel");
                 preInvoking.Push(0);
                 return SDSLoanRequestDC.SDSLoanRequestDCCoCHelper.kwl(this, _allowCancel, e);
             }
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
                 // bxg called for this method name. Nested or re-entrant calls leave it in place.
                 if (preInvoking.Count <= 0)
                 {
-                    this.bxg("parmAllowCancel");
+                    this.__SuppressMapRemove("parmAllowCancel");
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
             Stack<int> preInvoking = null;
             try
             {
-                preInvoking = this.bxf("parmConfirmation");
+                preInvoking = this.__SuppressMapGet("parmConfirmation");
                 preInvoking.Push(0);
                 return SDSLoanRequestDC.SDSLoanRequestDCCoCHelper.kwm(this, _confirmation, e);
             }
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
                 preInvoking.Pop();
                 if (preInvoking.Count <= 0)
                 {
-                    this.bxg("parmConfirmation");
+                    this.__SuppressMapRemove("parmConfirmation");
                 }
             }
         }
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             Stack<int> preInvoking = null;
             try
             {
-                preInvoking = this.bxf("parmConfirmationEnglish");
+                preInvoking = this.__SuppressMapGet("parmConfirmationEnglish");
                 preInvoking.Push(0);
                 return SDSLoanRequestDC.SDSLoanRequestDCCoCHelper.kwn(this, _confirmationEnglish, e);
             }
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                 preInvoking.Pop();
                 if (preInvoking.Count <= 0)
                 {
-                    this.bxg("parmConfirmationEnglish");
+                    this.__SuppressMapRemove("parmConfirmationEnglish");
                 }
             }
         }
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
             Stack<int> preInvoking = null;
             try
             {
-                preInvoking = this.bxf("parmConfirmationArabic");
+                preInvoking = this.__SuppressMapGet("parmConfirmationArabic");
                 preInvoking.Push(0);
                 return SDSLoanRequestDC.SDSLoanRequestDCCoCHelper.kwo(this, _confirmationArabic, e);
             }
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                 preInvoking.Pop();
                 if (preInvoking.Count <= 0)
                 {
-                    this.bxg("parmConfirmationArabic");
+                    this.__SuppressMapRemove("parmConfirmationArabic");
                 }
             }
         }
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
             Stack<int> preInvoking = null;
             try
             {
-                preInvoking = this.bxf("parmWorkflowComment");
+                preInvoking = this.__SuppressMapGet("parmWorkflowComment");
                 preInvoking.Push(0);
                 return SDSLoanRequestDC.SDSLoanRequestDCCoCHelper.kwp(this, _workflowComment, e);
             }
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
                 preInvoking.Pop();
                 if (preInvoking.Count <= 0)
                 {
-                    this.bxg("parmWorkflowComment");
+                    this.__SuppressMapRemove("parmWorkflowComment");
                 }
             }
         }
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
             Stack<int> preInvoking = null;
             try
             {
-                preInvoking = this.bxf("parmShowReportPrint");
+                preInvoking = this.__SuppressMapGet("parmShowReportPrint");
                 preInvoking.Push(0);
                 return SDSLoanRequestDC.SDSLoanRequestDCCoCHelper.kwq(this, _showReportPrint, e);
             }
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                 preInvoking.Pop();
                 if (preInvoking.Count <= 0)
                 {
-                    this.bxg("parmShowReportPrint");
+                    this.__SuppressMapRemove("parmShowReportPrint");
                 }
             }
         }

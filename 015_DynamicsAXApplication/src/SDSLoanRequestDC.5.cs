@@ -574,13 +574,13 @@ namespace Dynamics.AX.Application
                 // The table id is set from the compiled table constant, not from the record. It is
                 // therefore the same for every request, even when the buffer is empty.
                 sDSLoanRequestDC.parmTableId(SDSLoanRequest.__k_SDSLoanRequestId);
-                sDSLoanRequestDC.parmAllowEdit(_loanRequest.allowEdit());
-                sDSLoanRequestDC.parmAllowDelete(_loanRequest.allowDelete());
-                sDSLoanRequestDC.parmAllowCancel(_loanRequest.allowCancel());
+                sDSLoanRequestDC.parmAllowEdit(_loanRequest.allowEdit() ? NoYes.Yes : NoYes.No);
+                sDSLoanRequestDC.parmAllowDelete(_loanRequest.allowDelete() ? NoYes.Yes : NoYes.No);
+                sDSLoanRequestDC.parmAllowCancel(_loanRequest.allowCancel() ? NoYes.Yes : NoYes.No);
                 sDSLoanRequestDC.parmPersonnelNumberId(HcmWorker.find(_loanRequest.Worker).PersonnelNumber);
                 sDSLoanRequestDC.parmAttachmentWeb(_loanRequest.AttachmentWeb);
                 sDSLoanRequestDC.parmAttachmentfile(_loanRequest.AttachmentName);
-                sDSLoanRequestDC.parmHasAttachment(_loanRequest.hasAttachment());
+                sDSLoanRequestDC.parmHasAttachment(_loanRequest.hasAttachment() ? NoYes.Yes : NoYes.No);
                 // AssignedTo is filled only for pending requests. The pending assignee is looked
                 // up in the current company, so a request read from another company context may
                 // get no name.
@@ -637,15 +637,15 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> __SuppressMapGet(string _methodName)
         {
-            if (bvw == null)
+            if (chainCallStacks == null)
             {
-                bvw = new Dictionary<string, Stack<int>>();
+                chainCallStacks = new Dictionary<string, Stack<int>>();
             }
 
-            if (!bvw.TryGetValue(_methodName, out var value))
+            if (!chainCallStacks.TryGetValue(_methodName, out var value))
             {
                 value = new Stack<int>();
-                bvw.Add(_methodName, value);
+                chainCallStacks.Add(_methodName, value);
             }
 
             return value;
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private void __SuppressMapRemove(string _methodName)
         {
-            bvw.Remove(_methodName);
+            chainCallStacks.Remove(_methodName);
         }
 
         /// <summary>

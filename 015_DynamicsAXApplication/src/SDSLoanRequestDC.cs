@@ -317,7 +317,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 		Stack<int> stack = default(Stack<int>);
 		try
 		{
-			stack = GetChainCallStack("parmAllowDelete");
+			stack = __SuppressMapGet("parmAllowDelete");
 			stack.Push(0);
 			return SDSLoanRequestDCCoCHelper.parmAllowDeleteChain(this, _allowDelete, useCurrentValue);
 		}
@@ -326,7 +326,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 			stack.Pop();
 			if (stack.Count <= 0)
 			{
-				RemoveChainCallStack("parmAllowDelete");
+				__SuppressMapRemove("parmAllowDelete");
 			}
 		}
 	}
@@ -393,7 +393,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 		Stack<int> stack = default(Stack<int>);
 		try
 		{
-			stack = GetChainCallStack("parmSourceType");
+			stack = __SuppressMapGet("parmSourceType");
 			stack.Push(0);
 			return SDSLoanRequestDCCoCHelper.parmSourceTypeChain(this, _sourceType, useCurrentValue);
 		}
@@ -402,7 +402,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 			stack.Pop();
 			if (stack.Count <= 0)
 			{
-				RemoveChainCallStack("parmSourceType");
+				__SuppressMapRemove("parmSourceType");
 			}
 		}
 	}
@@ -469,7 +469,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 		Stack<int> stack = default(Stack<int>);
 		try
 		{
-			stack = GetChainCallStack("parmAllowEdit");
+			stack = __SuppressMapGet("parmAllowEdit");
 			stack.Push(0);
 			return SDSLoanRequestDCCoCHelper.parmAllowEditChain(this, _allowEdit, useCurrentValue);
 		}
@@ -478,7 +478,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 			stack.Pop();
 			if (stack.Count <= 0)
 			{
-				RemoveChainCallStack("parmAllowEdit");
+				__SuppressMapRemove("parmAllowEdit");
 			}
 		}
 	}
@@ -545,7 +545,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 		Stack<int> stack = default(Stack<int>);
 		try
 		{
-			stack = GetChainCallStack("parmAttachmentfile");
+			stack = __SuppressMapGet("parmAttachmentfile");
 			stack.Push(0);
 			return SDSLoanRequestDCCoCHelper.parmAttachmentfileChain(this, _attachmentfile, useCurrentValue);
 		}
@@ -554,7 +554,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 			stack.Pop();
 			if (stack.Count <= 0)
 			{
-				RemoveChainCallStack("parmAttachmentfile");
+				__SuppressMapRemove("parmAttachmentfile");
 			}
 		}
 	}
@@ -617,12 +617,12 @@ public partial class SDSLoanRequestDC : XppObjectBase
 		}
 		if (SDSLoanRequestDCCoCHelper.parmAttachmentPhotoList.Count <= 0)
 		{
-			return parmAttachmentPhotoBase(_attachmentPhoto, useCurrentValue);
+			return parmAttachmentPhotoCore(_attachmentPhoto, useCurrentValue);
 		}
 		Stack<int> stack = default(Stack<int>);
 		try
 		{
-			stack = GetChainCallStack("parmAttachmentPhoto");
+			stack = __SuppressMapGet("parmAttachmentPhoto");
 			stack.Push(0);
 			return SDSLoanRequestDCCoCHelper.parmAttachmentPhotoChain(this, _attachmentPhoto, useCurrentValue);
 		}
@@ -631,7 +631,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 			stack.Pop();
 			if (stack.Count <= 0)
 			{
-				RemoveChainCallStack("parmAttachmentPhoto");
+				__SuppressMapRemove("parmAttachmentPhoto");
 			}
 		}
 	}

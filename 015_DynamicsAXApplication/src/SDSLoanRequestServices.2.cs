@@ -213,16 +213,16 @@ namespace Dynamics.AX.Application
             Stack<int> coCIndexCallStack = null;
             try
             {
-                coCIndexCallStack = getCoCIndexCallStackForMethod("createLoanRequest_web");
+                coCIndexCallStack = __getCallStack("createLoanRequest_web");
                 coCIndexCallStack.Push(0);
-                return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.callnextCoCHandlerkuk(this, _contract, _dataAreaid, _LanguageId, e);
+                return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.createLoanRequest_web(this, _contract, _dataAreaid, _LanguageId, e);
             }
             finally
             {
                 coCIndexCallStack.Pop();
                 if (coCIndexCallStack.Count <= 0)   // If there are no CoC methods left, we remove the index stack for the method from the thread static container.
                 {
-                    removeCoCIndexCallStackForMethod("createLoanRequest_web");
+                    __removeCallStack("createLoanRequest_web");
                 }
             }
         }
@@ -460,16 +460,16 @@ namespace Dynamics.AX.Application
             Stack<int> coCIndexCallStack = null;
             try
             {
-                coCIndexCallStack = getCoCIndexCallStackForMethod("Delete");
+                coCIndexCallStack = __getCallStack("Delete");
                 coCIndexCallStack.Push(0);
-                return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.callnextCoCHandlerkul(this, _requestId, _dataAreaid, _LanguageId, e);
+                return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.delete(this, _requestId, _dataAreaid, _LanguageId, e);
             }
             finally
             {
                 coCIndexCallStack.Pop();
                 if (coCIndexCallStack.Count <= 0)   // If there are no CoC methods left, we remove the index stack for the method from the thread static container.
                 {
-                    removeCoCIndexCallStackForMethod("Delete");
+                    __removeCallStack("Delete");
                 }
             }
         }

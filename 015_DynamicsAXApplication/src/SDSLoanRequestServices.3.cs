@@ -25,16 +25,16 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					i = this.enter("EditLoanRequest");
+					i = this.__getCallStack("EditLoanRequest");
 					i.Push(0);
-					return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.EditLoanRequest(this, _contract, _dataAreaid, _LanguageId, e);
+					return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.editLoanRequest(this, _contract, _dataAreaid, _LanguageId, e);
 				}
 				finally
 				{
 					i.Pop();
 					if (i.Count <= 0)
 					{
-						XppObjectBase.exit("EditLoanRequest");
+						this.__removeCallStack("EditLoanRequest");
 					}
 				}
 			}
@@ -199,16 +199,16 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					i = this.enter("EditLoanRequest_web");
+					i = this.__getCallStack("EditLoanRequest_web");
 					i.Push(0);
-					return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.EditLoanRequest_web(this, _contract, _dataAreaid, _LanguageId, e);
+					return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.editLoanRequest_web(this, _contract, _dataAreaid, _LanguageId, e);
 				}
 				finally
 				{
 					i.Pop();
 					if (i.Count <= 0)
 					{
-						XppObjectBase.exit("EditLoanRequest_web");
+						this.__removeCallStack("EditLoanRequest_web");
 					}
 				}
 			}
@@ -394,16 +394,16 @@ namespace Dynamics.AX.Application
 			{
 				try
 				{
-					i = this.enter("getAllLoanReqeust");
+					i = this.__getCallStack("getAllLoanReqeust");
 					i.Push(0);
-					return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.getAllLoanReqeust(this, _workerRecid, _dataAreaid, _LanguageId, e);
+					return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.kuo(this, _workerRecid, _dataAreaid, _LanguageId, e);
 				}
 				finally
 				{
 					i.Pop();
 					if (i.Count <= 0)
 					{
-						XppObjectBase.exit("getAllLoanReqeust");
+						this.__removeCallStack("getAllLoanReqeust");
 					}
 				}
 			}

@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
             // empty, userId stays empty and the user range below is never added.
             if (!string.IsNullOrEmpty(AXUserId) || !string.IsNullOrEmpty(AXDomain))
             {
-                userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(AXUserId, AXDomain), "UserId");
+                userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(AXUserId, AXDomain), "UserId");
             }
 
             query = new Query();
@@ -271,10 +271,10 @@ namespace Dynamics.AX.Application
             )
         {
             SDSPolicyDC SDSPolicyDC;
-            SDSPolicySetup SDSPolicySetup;
+            DRABETROPolicies SDSPolicySetup;
 
-            SDSPolicyDC = new SDSPolicyDC();
-            SDSPolicySetup = new SDSPolicySetup();
+            SDSPolicyDC = SDSPolicyDC.construct();
+            SDSPolicySetup = new DRABETROPolicies();
 
             _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
             _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
                 SDSPolicySetup.FirstOnly();
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(SDSPolicySetup, SDSPolicySetup.__k_PolicyCode_ID),
+                        PredefinedFunctions.newFieldExpr(SDSPolicySetup, DRABETROPolicies.__k_PolicyCode_ID),
                         new valueNode(_policyCode),
                         OperatorEqual),
                     SDSPolicySetup);

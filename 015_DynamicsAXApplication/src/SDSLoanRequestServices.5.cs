@@ -24,15 +24,15 @@ namespace Dynamics.AX.Application
           {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSLoanRequestServices.xpp", @"Dynamics.AX.Application.SDSLoanRequestServices::getPolicyDetails", 912);
              pushedCallContext = ManagedSessionState.EnterPublisherScope( @"class:SDSLoanRequestServices.getPolicyDetails", 1, @"Brivanor" );
-             if ( (getPolicyDetailsPreHandler != null) || (getPolicyDetailsPostHandler != null) )
+             if ( (bqc != null) || (bqd != null) )
              {
                         XppPrePostArgs = new XppPrePostArgs(this);
-                        if (getPolicyDetailsPreHandler != null)
+                        if (bqc != null)
                         {
                             XppPrePostArgs.addArg("_policyCode", EdtHelper.GetEdtStringTruncated(_policyCode, "SDSPolicyCode") );
                             XppPrePostArgs.addArg("_dataAreaid", EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId") );
                             XppPrePostArgs.addArg("_LanguageId", EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId") );
-                            getPolicyDetailsPreHandler(XppPrePostArgs);
+                            bqc(XppPrePostArgs);
 
                             // A pre handler may replace the arguments; the values read back here
                             // are the ones used for the rest of the method.
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                     SDSPolicyDC1.parmPolicyTextAr(DRABETROPolicies.PolicyArText);
                 }
                 SDSPolicyDC = SDSPolicyDC1;
-             if (getPolicyDetailsPostHandler != null)
+             if (bqd != null)
              {
                     // The post handler sees the truncated arguments and may swap the return value,
                     // which is why SDSPolicyDC is read back from the args.
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                     XppPrePostArgs.setArg("_LanguageId", _LanguageId);
                     XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostArgs.setReturnValue(SDSPolicyDC);
-                    getPolicyDetailsPostHandler(XppPrePostArgs);
+                    bqd(XppPrePostArgs);
 
                     SDSPolicyDC = (SDSPolicyDC)XppPrePostArgs.getReturnValue();
              }
@@ -123,9 +123,9 @@ namespace Dynamics.AX.Application
                     // The loop level stack tracks nested calls of the same method so re-entry
                     // through the extension chain can be detected; it is removed only when the
                     // outermost call unwinds.
-                    loopLevel = getLoopLevel("getReasonCodes");
+                    loopLevel = __getCallStack("getReasonCodes");
                     loopLevel.Push(0);
-                    return SDSLoanRequestServicesCoCHelper.invokeGetReasonCodes(this, _dataAreaid, _LanguageId, _useDefaults);
+                    return SDSLoanRequestServicesCoCHelper.kut(this, _dataAreaid, _LanguageId, _useDefaults);
                 }
                 finally
                 {
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                     loopLevel.Pop();
                     if (loopLevel.Count <= 0)
                     {
-                        removeLoopLevel("getReasonCodes");
+                        __removeCallStack("getReasonCodes");
                     }
                 }
             }
@@ -154,14 +154,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSLoanRequestServices.xpp", @"Dynamics.AX.Application.SDSLoanRequestServices::getReasonCodes", 937);
                 pushedCallContext = ManagedSessionState.EnterPublisherScope(@"class:SDSLoanRequestServices.getReasonCodes", 1, @"Brivanor");
-                if ((getReasonCodesPreHandler != null) || (getReasonCodesPostHandler != null))
+                if ((bqe != null) || (bqf != null))
                 {
                     XppPrePostArgs = new XppPrePostArgs(this);
-                    if (getReasonCodesPreHandler != null)
+                    if (bqe != null)
                     {
                         XppPrePostArgs.addArg("_dataAreaid", EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
                         XppPrePostArgs.addArg("_LanguageId", EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
-                        getReasonCodesPreHandler(XppPrePostArgs);
+                        bqe(XppPrePostArgs);
 
                         _dataAreaid = CastHelper.ObjectToString(XppPrePostArgs.getArg("_dataAreaid"));
                         _LanguageId = CastHelper.ObjectToString(XppPrePostArgs.getArg("_LanguageId"));
@@ -201,13 +201,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DRABETROLoanRequestReasonCodeList = SDSLoanRequestReasonCodeList1;
-                if (getReasonCodesPostHandler != null)
+                if (bqf != null)
                 {
                     XppPrePostArgs.setArg("_dataAreaid", _dataAreaid);
                     XppPrePostArgs.setArg("_LanguageId", _LanguageId);
                     XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostArgs.setReturnValue(DRABETROLoanRequestReasonCodeList);
-                    getReasonCodesPostHandler(XppPrePostArgs);
+                    bqf(XppPrePostArgs);
 
                     // A post handler may replace the returned list.
                     DRABETROLoanRequestReasonCodeList = (DRABETROLoanRequestReasonCodeList)XppPrePostArgs.getReturnValue();
@@ -245,9 +245,9 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    loopLevel = getLoopLevel("getWorkflowHistory");
+                    loopLevel = __getCallStack("getWorkflowHistory");
                     loopLevel.Push(0);
-                    return SDSLoanRequestServicesCoCHelper.invokeGetWorkflowHistory(this, _requestId, _dataAreaid, _LanguageId, _useDefaults);
+                    return SDSLoanRequestServicesCoCHelper.kuu(this, _requestId, _dataAreaid, _LanguageId, _useDefaults);
                 }
                 finally
                 {
@@ -256,12 +256,12 @@ namespace Dynamics.AX.Application
                     loopLevel.Pop();
                     if (loopLevel.Count <= 0)
                     {
-                        removeLoopLevel("getWorkflowHistory");
+                        __removeCallStack("getWorkflowHistory");
                     }
                 }
             }
 
-            return getWorkflowHistoryInternal(_requestId, _dataAreaid, _LanguageId, _useDefaults);
+            return bre(_requestId, _dataAreaid, _LanguageId, _useDefaults);
         }
     }
 }

@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                 Stack<int> algoNameStack = null;
                 try
                 {
-                    algoNameStack = this.brj("hasAccessToWorkItem");
+                    algoNameStack = this.__getCallStack("hasAccessToWorkItem");
                     algoNameStack.Push(0);
                     return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.kuv(this, _correlationId);
                 }
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
                     algoNameStack.Pop();
                     if (algoNameStack.Count <= 0)
                     {
-                        this.brk("hasAccessToWorkItem");
+                        this.__removeCallStack("hasAccessToWorkItem");
                     }
                 }
             }

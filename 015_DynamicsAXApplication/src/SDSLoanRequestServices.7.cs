@@ -185,10 +185,10 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> @__currentInstrumentationStackLevel__ = null;
             try
             {
-                @__currentInstrumentationStackLevel__ = this.BeginAspect("isMandatoryAttachment");
+                @__currentInstrumentationStackLevel__ = this.__getCallStack("isMandatoryAttachment");
                 @__currentInstrumentationStackLevel__.Push(0);
 
-                return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.isMandatoryAttachment(
+                return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.kuw(
                     this,
                     _loanTypeId,
                     _dataAreaId,
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                 @__currentInstrumentationStackLevel__.Pop();
                 if (@__currentInstrumentationStackLevel__.Count <= 0)
                 {
-                    this.EndAspect("isMandatoryAttachment");
+                    this.__removeCallStack("isMandatoryAttachment");
                 }
             }
         }
@@ -342,10 +342,10 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> @__currentInstrumentationStackLevel__ = null;
             try
             {
-                @__currentInstrumentationStackLevel__ = this.BeginAspect("Reject");
+                @__currentInstrumentationStackLevel__ = this.__getCallStack("Reject");
                 @__currentInstrumentationStackLevel__.Push(0);
 
-                return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.Reject(
+                return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.kux(
                     this,
                     _workItem,
                     _workerRecid,
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
                 @__currentInstrumentationStackLevel__.Pop();
                 if (@__currentInstrumentationStackLevel__.Count <= 0)
                 {
-                    this.EndAspect("Reject");
+                    this.__removeCallStack("Reject");
                 }
             }
         }
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
                 }
                 
-                userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(userAlias, company), @"UserId");
+                userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(userAlias, company), @"UserId");
 
                 WorkflowWorkItemTable = WorkflowWorkItemTable.find(_workItem);
 

@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                 // an outer one.
                 callStack = __getCallStack("getLoanSetupInfoList");
                 callStack.Push(0);
-                return SDSLoanRequestServicesCoCHelper.getLoanSetupInfoList(this, _dataAreaid, _LanguageId, useDefaultLanguageId); 
+                return SDSLoanRequestServicesCoCHelper.kuy(this, _dataAreaid, _LanguageId, useDefaultLanguageId); 
             }
             finally
             {
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no extension is registered, when the stack is empty, or once every
                 // matching extension has run.
-                return instance.approveImpl(arg0, arg1, arg2, arg3, useDefaultValue1, useDefaultValue2);
+                return instance.bqr(arg0, arg1, arg2, arg3, useDefaultValue1, useDefaultValue2);
             }
 
             [DebuggerHidden]
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.cancelImpl(arg0, arg1, arg2, arg3, useDefaultValue1, useDefaultValue2);
+                return instance.bqs(arg0, arg1, arg2, arg3, useDefaultValue1, useDefaultValue2);
             }
 
             [DebuggerHidden]
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.createLoanRequestImpl(arg0, arg1, arg2, useDefaultValue);
+                return instance.createLoanRequest_BaseImpl(arg0, arg1, arg2, useDefaultValue);
             }
 
             [DebuggerHidden]
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.createLoanRequest_webImpl(arg0, arg1, arg2, useDefaultValue);
+                return instance.createLoanRequest_web_BaseImpl(arg0, arg1, arg2, useDefaultValue);
             }
 
             [DebuggerHidden]
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.deleteImpl(arg0, arg1, arg2, useDefaultValue);
+                return instance.Delete_BaseImpl(arg0, arg1, arg2, useDefaultValue);
             }
 
             [DebuggerHidden]
@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.editLoanRequestImpl(arg0, arg1, arg2, useDefaultValue);
+                return instance.EditLoanRequestCore(arg0, arg1, arg2, useDefaultValue);
             }
 
             [DebuggerHidden]
@@ -776,7 +776,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.editLoanRequest_webImpl(arg0, arg1, arg2, useDefaultValue);
+                return instance.EditLoanRequest_webCore(arg0, arg1, arg2, useDefaultValue);
             }
         }
     }

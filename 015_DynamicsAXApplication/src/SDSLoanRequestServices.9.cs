@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
                 // The stack for this method name holds, on top, the index of the next handler to
                 // try. A null or empty stack means no chained call is in progress, so control goes
                 // straight to the built-in logic.
-                Stack<int> stack = instance.brj("getAllLoanReqeust");
+                Stack<int> stack = instance.__getCallStack("getAllLoanReqeust");
                 if (stack != null && getAllLoanReqeustList != null && stack.Count != 0)
                 {
                     // The index is peeked, not popped, because the stack entry belongs to the
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // This is the end of the chain and the only path that forwards isDefault.
-                return instance.bqy(arg0, arg1, arg2, isDefault);
+                return instance.getAllLoanReqeustCore(arg0, arg1, arg2, isDefault);
             }
 
             /// <summary>
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static SDSLoanRequestDC kup(SDSLoanRequestServices instance, string arg0, string arg1, string arg2, bool isDefault)
             {
-                Stack<int> stack = instance.brj("getLoanReqeust");
+                Stack<int> stack = instance.__getCallStack("getLoanReqeust");
                 if (stack != null && getLoanReqeustList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 
                 // Built-in getLoanReqeust. It runs when no handler remains or none fits the
                 // instance type.
-                return instance.bqz(arg0, arg1, arg2, isDefault);
+                return instance.getLoanReqeust(arg0, arg1, arg2);
             }
 
             /// <summary>
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static SDSLoanRequestIdIList kuq(SDSLoanRequestServices instance, string arg0, string arg1, bool isDefault)
             {
-                Stack<int> stack = instance.brj("getLoanTypes");
+                Stack<int> stack = instance.__getCallStack("getLoanTypes");
                 if (stack != null && getLoanTypesList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in getLoanTypes, reached once the handler list is exhausted or none match.
-                return instance.bra(arg0, arg1, isDefault);
+                return instance.getLoanTypes(arg0, arg1);
             }
 
             /// <summary>
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static SDSLoanRequestListDC kur(SDSLoanRequestServices instance, long arg0, string arg1, bool isDefault)
             {
-                Stack<int> stack = instance.brj("getPendingWorkflowList");
+                Stack<int> stack = instance.__getCallStack("getPendingWorkflowList");
                 if (stack != null && getPendingWorkflowListList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in getPendingWorkflowList, run after all handlers or when none apply.
-                return instance.brb(arg0, arg1, isDefault);
+                return instance.getPendingWorkflowList(arg0, arg1);
             }
 
             /// <summary>
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static SDSPolicyDC kus(SDSLoanRequestServices instance, string arg0, string arg1, string arg2, bool isDefault)
             {
-                Stack<int> stack = instance.brj("getPolicyDetails");
+                Stack<int> stack = instance.__getCallStack("getPolicyDetails");
                 if (stack != null && getPolicyDetailsList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in getPolicyDetails, the fallback at the end of the chain.
-                return instance.brc(arg0, arg1, arg2, isDefault);
+                return instance.getPolicyDetailsInternal(arg0, arg1, arg2, isDefault);
             }
 
             /// <summary>
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROLoanRequestReasonCodeList kut(SDSLoanRequestServices instance, string arg0, string arg1, bool isDefault)
             {
-                Stack<int> stack = instance.brj("getReasonCodes");
+                Stack<int> stack = instance.__getCallStack("getReasonCodes");
                 if (stack != null && getReasonCodesList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in getReasonCodes, the fallback at the end of the chain.
-                return instance.brd(arg0, arg1, isDefault);
+                return instance.getReasonCodesInternal(arg0, arg1, isDefault);
             }
 
             /// <summary>
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROWorkflowApprovalWorkItemHistory kuu(SDSLoanRequestServices instance, string arg0, string arg1, string arg2, bool isDefault)
             {
-                Stack<int> stack = instance.brj("getWorkflowHistory");
+                Stack<int> stack = instance.__getCallStack("getWorkflowHistory");
                 if (stack != null && getWorkflowHistoryList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool kuv(SDSLoanRequestServices instance, System.Guid arg0)
             {
-                Stack<int> stack = instance.brj("hasAccessToWorkItem");
+                Stack<int> stack = instance.__getCallStack("hasAccessToWorkItem");
                 if (stack != null && hasAccessToWorkItemList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static SDSServiceStatusDC kuw(SDSLoanRequestServices instance, string arg0, string arg1, string arg2, bool isDefault)
             {
-                Stack<int> stack = instance.brj("isMandatoryAttachment");
+                Stack<int> stack = instance.__getCallStack("isMandatoryAttachment");
                 if (stack != null && isMandatoryAttachmentList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in isMandatoryAttachment, the fallback at the end of the chain.
-                return instance.brg(arg0, arg1, arg2, isDefault);
+                return instance.isMandatoryAttachment_innerCoC(arg0, arg1, arg2, isDefault);
             }
 
             /// <summary>
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static SDSServiceBooleanDC kux(SDSLoanRequestServices instance, System.Guid arg0, long arg1, string arg2, string arg3, bool isDefault, bool isDefault2)
             {
-                Stack<int> stack = instance.brj("Reject");
+                Stack<int> stack = instance.__getCallStack("Reject");
                 if (stack != null && RejectList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in Reject, the only path that receives isDefault and isDefault2.
-                return instance.brh(arg0, arg1, arg2, arg3, isDefault, isDefault2);
+                return instance.Reject_innerCoC(arg0, arg1, arg2, arg3, isDefault, isDefault2);
             }
 
             /// <summary>
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static DRABETROLoanSetupDCList kuy(SDSLoanRequestServices instance, string arg0, string arg1, bool isDefault)
             {
-                Stack<int> stack = instance.brj("getLoanSetupInfoList");
+                Stack<int> stack = instance.__getCallStack("getLoanSetupInfoList");
                 if (stack != null && getLoanSetupInfoListList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Built-in getLoanSetupInfoList, the fallback at the end of the chain.
-                return instance.bri(arg0, arg1, isDefault);
+                return instance.getLoanSetupInfoListImpl(arg0, arg1, isDefault);
             }
         }
 

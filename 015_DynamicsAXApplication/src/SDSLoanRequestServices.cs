@@ -102,16 +102,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> chainDepth = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    chainDepth = brj("Approve");
+                    chainDepth = __getCallStack("Approve");
                     chainDepth.Push(0);
-                    return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.kuh(this, _workItem, _workerRecid, _workflowComment, _LanguageId, defaultComment, defaultLanguage);
+                    return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.approve(this, _workItem, _workerRecid, _workflowComment, _LanguageId, defaultComment, defaultLanguage);
                 }
                 finally
                 {
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        brk("Approve");
+                        __removeCallStack("Approve");
                     }
                 }
             }
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
                 }
 
-                userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 workItemTable = WorkflowWorkItemTable.find(_workItem);
                 ((Common)trackingWorkItem).Find(trackingWorkItem.__tablehandle());
                 FieldList fieldList = new FieldList();
@@ -267,16 +267,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> chainDepth = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    chainDepth = brj("Cancel");
+                    chainDepth = __getCallStack("Cancel");
                     chainDepth.Push(0);
-                    return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.kui(this, _requestId, _workerRecid, _workflowComment, _LanguageId, defaultComment, defaultLanguage);
+                    return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.cancel(this, _requestId, _workerRecid, _workflowComment, _LanguageId, defaultComment, defaultLanguage);
                 }
                 finally
                 {
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        brk("Cancel");
+                        __removeCallStack("Cancel");
                     }
                 }
             }
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                 SDSLoanRequest loanRequest = new SDSLoanRequest();
                 trackingStatus = new WorkflowTrackingStatusTable();
                 System.Guid correlationId = System.Guid.Empty;
-                System.String legalEntity = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getActiveLegalEntity(userInfo.Worker), "DataAreaId");
+                System.String legalEntity = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getActiveLegalEntity(userInfo.Worker), "DataAreaId");
                 _requestId = EdtHelper.GetEdtStringTruncated(_requestId, "SDSLoanReqId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)XppObjectBase.GetInfologVar()).language(_LanguageId);
@@ -407,23 +407,23 @@ namespace Dynamics.AX.Application
 
             if (SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.createLoanRequestList.Count <= 0)
             {
-                return bqt(_contract, _dataAreaid, _LanguageId, defaultLanguage);
+                return createLoanRequest_BaseImpl(_contract, _dataAreaid, _LanguageId, defaultLanguage);
             }
             else
             {
                 System.Collections.Generic.Stack<int> chainDepth = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    chainDepth = brj("createLoanRequest");
+                    chainDepth = __getCallStack("createLoanRequest");
                     chainDepth.Push(0);
-                    return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.kuj(this, _contract, _dataAreaid, _LanguageId, defaultLanguage);
+                    return SDSLoanRequestServices.SDSLoanRequestServicesCoCHelper.createLoanRequest(this, _contract, _dataAreaid, _LanguageId, defaultLanguage);
                 }
                 finally
                 {
                     chainDepth.Pop();
                     if (chainDepth.Count <= 0)
                     {
-                        brk("createLoanRequest");
+                        __removeCallStack("createLoanRequest");
                     }
                 }
             }

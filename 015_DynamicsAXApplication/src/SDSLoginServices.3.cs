@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw(AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS317"), LabelHelper.GetLabel("SYS", "@SYS8500")));
                 }
                 worker = sDSUserInfo.Worker;
-                IDisposable exprSimpleStatement = PredefinedFunctions.changecompany(GlobalSDS_Extension.getActiveLegalEntity(worker));
+                IDisposable exprSimpleStatement = PredefinedFunctions.changecompany(GlobalDRABETRO_Extension.getActiveLegalEntity(worker));
                 try
                 {
                     parms = SDSParameters.find();

@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
                 // Periodic excuse is enabled only if the group flag is non-zero and the worker has
                 // at least one BusinessTraining excuse setup in this company. Because of &&
                 // short-circuiting, the excuse setups are not queried when the flag is zero.
-                context.contract.parmPeriodicExcuse((context.findGroupPermission(SDSUserGroupInfo.__k_PeriodicExcuse_ID,context._workerRecid).PeriodicExcuse != 0 && context.excuseService.getExcuseSetupListForWorker(context._workerRecid, Dynamics.AX.Application.SDSExcuseNature.BusinessTraining, context._dataArea).parmExcuseSetupList().elements() > 0));
+                context.contract.parmPeriodicExcuse((SDSPermission)((context.findGroupPermission(SDSUserGroupInfo.__k_PeriodicExcuse_ID,context._workerRecid).PeriodicExcuse != 0 && context.excuseService.getExcuseSetupListForWorker(context._workerRecid, Dynamics.AX.Application.SDSExcuseNature.BusinessTraining, context._dataArea).parmExcuseSetupList().elements() > 0) ? 1 : 0));
                 context.contract.parmTrainingPlanRequest(context.findGroupPermission(SDSUserGroupInfo.__k_TrainingPlanRequest_ID,context._workerRecid).TrainingPlanRequest);
                 context.contract.parmGeneral_LetterRequest(context.findGroupPermission(SDSUserGroupInfo.__k_General_LetterRequest_ID,context._workerRecid).General_LetterRequest);
                 context.contract.parmGeneralRequest(context.findGroupPermission(SDSUserGroupInfo.__k_GeneralRequest_ID,context._workerRecid).GeneralRequest);

@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application {
                     sd.AppToken = EdtHelper.GetEdtStringTruncated(_appToken, "SDSAppToken");
                 
                     if (_devicePlatform != SDSDevicePlatform.NA)
-                        sd.DevicePlatform = _devicePlatform;           
+                        sd.DevicePlatform = (DRABETRODevicePlatform)_devicePlatform;           
                     
                     if (!string.IsNullOrEmpty(_appToken))
                         sd.AppToken = EdtHelper.GetEdtStringTruncated(_appToken, "SDSAppToken");
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application {
                 {               
                     sd.Clear();
                     sd.Worker = _workerRecId;
-                    sd.DevicePlatform = _devicePlatform;           
+                    sd.DevicePlatform = (DRABETRODevicePlatform)_devicePlatform;           
                     sd.AppToken = EdtHelper.GetEdtStringTruncated(_appToken, "SDSAppToken");
                     sd.DeviceId = EdtHelper.GetEdtStringTruncated(_deviceId, "SDSDeviceId");
                     sd.ModelName = EdtHelper.GetEdtStringTruncated(_modelName, "String255");
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application {
                 {
                     userId = EdtHelper.GetEdtStringTruncated(userInfo.id, "UserId");
                         
-                    hcmWorker  = HcmWorker.findByPerson(DirPersonUserSDS_Extension.userIdSelect(userId).PersonParty);
+                    hcmWorker  = HcmWorker.findByPerson(DirPersonUserDRABETRO_Extension.userIdSelect(userId).PersonParty);
                     hcmWorkerRecId = hcmWorker.RecId;
         
                     DRABETROUserLog.logUserLogin("100", _userId);

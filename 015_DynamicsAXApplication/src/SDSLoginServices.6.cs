@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                         , _LanguageId));
                 }
 
-                strDataAreaID=EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getActiveLegalEntity(useriId.Worker), "DataAreaId");
+                strDataAreaID=EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getActiveLegalEntity(useriId.Worker), "DataAreaId");
                 useriId= SDSUserInfo.validateUser(_userId, _password);
                 if(EqualHelper.Equal(strDataAreaID, Global.strMin()))
                  {

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             {
                 throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SDS104", _LanguageId), SysLabel.labelId2String2("@SDS105", _LanguageId)));
             }
-            dataAreaId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getActiveLegalEntity(sdsUserInfo.Worker), "DataAreaId");
+            dataAreaId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getActiveLegalEntity(sdsUserInfo.Worker), "DataAreaId");
 
             using (PredefinedFunctions.changecompany(dataAreaId))
             {

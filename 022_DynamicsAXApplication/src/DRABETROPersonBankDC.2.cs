@@ -47,9 +47,9 @@ namespace Dynamics.AX.Application
                     // The per-method call-level stack is shared by nested extension calls. Each
                     // level pushes on entry and pops in finally, so the stack stays balanced even
                     // when an extension throws.
-                    _callLevel_ = __enter_layeredmethod("parmBankRegNum");
+                    _callLevel_ = fqx("parmBankRegNum");
                     _callLevel_.Push(0);
-                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.parmBankRegNum(this, _regNum, _regNum_);
+                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.naj(this, _regNum, _regNum_);
                 }
                 finally
                 {
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                     // early.
                     if (_callLevel_.Count <= 0)
                     {
-                        __exit_layeredmethod("parmBankRegNum");
+                        fqy("parmBankRegNum");
                     }
                 }
             }
@@ -185,16 +185,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callLevel_ = default;
                 try
                 {
-                    _callLevel_ = __enter_layeredmethod("parmLocationCode");
+                    _callLevel_ = fqx("parmLocationCode");
                     _callLevel_.Push(0);
-                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.parmLocationCode(this, _locationCode, _locationCode_);
+                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.nak(this, _locationCode, _locationCode_);
                 }
                 finally
                 {
                     _callLevel_.Pop();
                     if (_callLevel_.Count <= 0)
                     {
-                        __exit_layeredmethod("parmLocationCode");
+                        fqy("parmLocationCode");
                     }
                 }
             }
@@ -304,16 +304,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callLevel_ = default;
                 try
                 {
-                    _callLevel_ = __enter_layeredmethod("parmAttachmentfile");
+                    _callLevel_ = fqx("parmAttachmentfile");
                     _callLevel_.Push(0);
-                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.parmAttachmentfile(this, _attachmentfile, _attachmentfile_);
+                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.nal(this, _attachmentfile, _attachmentfile_);
                 }
                 finally
                 {
                     _callLevel_.Pop();
                     if (_callLevel_.Count <= 0)
                     {
-                        __exit_layeredmethod("parmAttachmentfile");
+                        fqy("parmAttachmentfile");
                     }
                 }
             }
@@ -421,16 +421,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callLevel_ = default;
                 try
                 {
-                    _callLevel_ = __enter_layeredmethod("parmAttachmentWeb");
+                    _callLevel_ = fqx("parmAttachmentWeb");
                     _callLevel_.Push(0);
-                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.parmAttachmentWeb(this, _attachmentWeb, _attachmentWeb_);
+                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.nam(this, _attachmentWeb, _attachmentWeb_);
                 }
                 finally
                 {
                     _callLevel_.Pop();
                     if (_callLevel_.Count <= 0)
                     {
-                        __exit_layeredmethod("parmAttachmentWeb");
+                        fqy("parmAttachmentWeb");
                     }
                 }
             }
@@ -538,16 +538,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callLevel_ = default;
                 try
                 {
-                    _callLevel_ = __enter_layeredmethod("parmHasAttachment");
+                    _callLevel_ = fqx("parmHasAttachment");
                     _callLevel_.Push(0);
-                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.parmHasAttachment(this, _hasAttachment, _hasAttachment_);
+                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.nan(this, _hasAttachment, _hasAttachment_);
                 }
                 finally
                 {
                     _callLevel_.Pop();
                     if (_callLevel_.Count <= 0)
                     {
-                        __exit_layeredmethod("parmHasAttachment");
+                        fqy("parmHasAttachment");
                     }
                 }
             }
@@ -655,16 +655,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callLevel_ = default;
                 try
                 {
-                    _callLevel_ = __enter_layeredmethod("parmNoOfAttachment");
+                    _callLevel_ = fqx("parmNoOfAttachment");
                     _callLevel_.Push(0);
-                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.parmNoOfAttachment(this, _noOfAttachment, _noOfAttachment_);
+                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.nao(this, _noOfAttachment, _noOfAttachment_);
                 }
                 finally
                 {
                     _callLevel_.Pop();
                     if (_callLevel_.Count <= 0)
                     {
-                        __exit_layeredmethod("parmNoOfAttachment");
+                        fqy("parmNoOfAttachment");
                     }
                 }
             }
@@ -770,16 +770,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _callLevel_ = default;
                 try
                 {
-                    _callLevel_ = __enter_layeredmethod("parmBankName");
+                    _callLevel_ = fqx("parmBankName");
                     _callLevel_.Push(0);
-                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.parmBankName(this, _bankName, _bankName_);
+                    return DRABETROPersonBankDC.DRABETROPersonBankDCCoCHelper.nap(this, _bankName, _bankName_);
                 }
                 finally
                 {
                     _callLevel_.Pop();
                     if (_callLevel_.Count <= 0)
                     {
-                        __exit_layeredmethod("parmBankName");
+                        fqy("parmBankName");
                     }
                 }
             }

@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
                         bestMatchingChainPos.Push(typeMatchPos);
                     }
                 }
-                string result = instance.fqf(_parmAccountHolder, _set);
+                string result = instance.parmAccountHolder_class(_parmAccountHolder, _set);
                 return result;
             }
             [DebuggerHidden]
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                         bestMatchingChainPos.Push(typeMatchPos);
                     }
                 }
-                string result = instance.fqg(_parmBankRegNum, _set);
+                string result = instance.parmBankRegNum_class(_parmBankRegNum, _set);
                 return result;
             }
             [DebuggerHidden]
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
                         bestMatchingChainPos.Push(typeMatchPos);
                     }
                 }
-                string result = instance.fqh(_parmLocationCode, _set);
+                string result = instance.parmLocationCode_class(_parmLocationCode, _set);
                 return result;
             }
             [DebuggerHidden]
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                         bestMatchingChainPos.Push(typeMatchPos);
                     }
                 }
-                string result = instance.fqi(_parmAttachmentfile, _set);
+                string result = instance.parmAttachmentfile_class(_parmAttachmentfile, _set);
                 return result;
             }
             [DebuggerHidden]
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                         bestMatchingChainPos.Push(typeMatchPos);
                     }
                 }
-                DRABETROAttachmentWeb result = instance.fqj(_parmAttachmentWeb, _set);
+                DRABETROAttachmentWeb result = instance.parmAttachmentWeb_class(_parmAttachmentWeb, _set);
                 return result;
             }
             [DebuggerHidden]
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                         bestMatchingChainPos.Push(typeMatchPos);
                     }
                 }
-                Microsoft.Dynamics.Ax.Xpp.NoYes result = instance.fqk(_parmHasAttachment, _set);
+                Microsoft.Dynamics.Ax.Xpp.NoYes result = instance.parmHasAttachment_class(_parmHasAttachment, _set);
                 return result;
             }
             [DebuggerHidden]
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
                         bestMatchingChainPos.Push(typeMatchPos);
                     }
                 }
-                int result = instance.fql(_parmNoOfAttachment, _set);
+                int result = instance.parmNoOfAttachment_class(_parmNoOfAttachment, _set);
                 return result;
             }
             [DebuggerHidden]
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
                         bestMatchingChainPos.Push(typeMatchPos);
                     }
                 }
-                string result = instance.fqm(_parmBankName, _set);
+                string result = instance.parmBankName_class(_parmBankName, _set);
                 return result;
             }
             [DebuggerHidden]

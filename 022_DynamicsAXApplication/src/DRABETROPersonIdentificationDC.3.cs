@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmAllowDelete", 136u);
 				// Remember whether the publisher scope was entered, so that the finally block
 				// leaves only a scope that was actually entered.
-				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmAllowDelete", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmAllowDelete", EventsSubscribersExecutionElement.Method, "Brivanor");
 				checked
 				{
 					// The argument bag is created only when at least one handler is attached. The
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
 				// unmatched leave call is made.
 				if (flag)
 				{
-					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmAllowDelete", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmAllowDelete", EventsSubscribersExecutionElement.Method, "Brivanor");
 				}
 			}
 			return result;
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmAllowEdit", 144u);
-				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmAllowEdit", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmAllowEdit", EventsSubscribersExecutionElement.Method, "Brivanor");
 				checked
 				{
 					if (elh != null || eli != null)
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmAllowEdit", 144u);
 				if (flag)
 				{
-					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmAllowEdit", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmAllowEdit", EventsSubscribersExecutionElement.Method, "Brivanor");
 				}
 			}
 			return result;
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmPerson", 151u);
-				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmPerson", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmPerson", EventsSubscribersExecutionElement.Method, "Brivanor");
 				checked
 				{
 					if (elj != null || elk != null)
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmPerson", 151u);
 				if (flag)
 				{
-					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmPerson", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmPerson", EventsSubscribersExecutionElement.Method, "Brivanor");
 				}
 			}
 			return result;
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmDescription", 158u);
-				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmDescription", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmDescription", EventsSubscribersExecutionElement.Method, "Brivanor");
 				checked
 				{
 					if (ell != null || elm != null)
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmDescription", 158u);
 				if (flag)
 				{
-					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmDescription", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmDescription", EventsSubscribersExecutionElement.Method, "Brivanor");
 				}
 			}
 			return result;
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmClassification", 165u);
-				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmClassification", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmClassification", EventsSubscribersExecutionElement.Method, "Brivanor");
 				checked
 				{
 					if (eln != null || elo != null)
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmClassification", 165u);
 				if (flag)
 				{
-					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmClassification", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmClassification", EventsSubscribersExecutionElement.Method, "Brivanor");
 				}
 			}
 			return result;
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmIdentificationNumberRecVersion", 172u);
-				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmIdentificationNumberRecVersion", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmIdentificationNumberRecVersion", EventsSubscribersExecutionElement.Method, "Brivanor");
 				checked
 				{
 					if (elp != null || elq != null)
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmIdentificationNumberRecVersion", 172u);
 				if (flag)
 				{
-					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmIdentificationNumberRecVersion", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmIdentificationNumberRecVersion", EventsSubscribersExecutionElement.Method, "Brivanor");
 				}
 			}
 			return result;
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmHijriIssueDate", 180u);
-				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmHijriIssueDate", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+				flag = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonIdentificationDC.parmHijriIssueDate", EventsSubscribersExecutionElement.Method, "Brivanor");
 				checked
 				{
 					if (elr != null || els != null)
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonIdentificationDC.xpp", "Dynamics.AX.Application.DRABETROPersonIdentificationDC::parmHijriIssueDate", 180u);
 				if (flag)
 				{
-					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmHijriIssueDate", OtherEventHandlerPurpose.CLASS_PARM_METHODS, "Brivanor");
+					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonIdentificationDC.parmHijriIssueDate", EventsSubscribersExecutionElement.Method, "Brivanor");
 				}
 			}
 			return result;

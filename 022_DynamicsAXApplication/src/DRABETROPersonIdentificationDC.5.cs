@@ -577,12 +577,12 @@ namespace Dynamics.AX.Application
                 personIdentification.parmRecId(_IdentificationNumber.RecId);
                 personIdentification.parmAttachmentfile((string)_IdentificationNumber.getFieldValue(@"AttachmentName"));
                 personIdentification.parmAttachmentWeb((DRABETROAttachmentWeb)_IdentificationNumber.getFieldValue(@"AttachmentWeb"));
-                personIdentification.parmHasAttachment(HcmPersonIdentificationNumberDRABETRO_Extension.hasAttachment(_IdentificationNumber));
+                personIdentification.parmHasAttachment(HcmPersonIdentificationNumberDRABETRO_Extension.hasAttachment(_IdentificationNumber) ? NoYes.Yes : NoYes.No);
                 personIdentification.parmNoOfAttachment(HcmPersonIdentificationNumberDRABETRO_Extension.noOfAttachments(_IdentificationNumber));
                 personIdentification.parmIsPrimary(_IdentificationNumber.IsPrimary);
                 // Editability is decided from the HR record's RecId and RecVersion, not from an
                 // approval status, because the approved record has no workflow state of its own.
-                personIdentification.parmAllowEdit(EssPersonIdentificationNumberHelper.isEditable(_IdentificationNumber.RecId, _IdentificationNumber.recVersion));
+                personIdentification.parmAllowEdit(EssPersonIdentificationNumberHelper.isEditable(_IdentificationNumber.RecId, _IdentificationNumber.recVersion) ? NoYes.Yes : NoYes.No);
                 // An approved HR record is always marked completed.
                 personIdentification.parmCompleted(NoYes.Yes);
                 // The pending value is whatever the aggregate query left in the RecId field,

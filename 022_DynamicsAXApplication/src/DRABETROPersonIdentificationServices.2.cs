@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                                     essIdentification.doInsert();
                                     PredefinedFunctions.ttscommit();
                                     success = true;
-                                    if (DRABETROWorkflowService.submitWF("EssPersonIdentificationNumber", essIdentification.RecId, "", NoYes.No, _contract.parmWorker()))
+                                    if (SDSWorkflowService.submitWF("EssPersonIdentificationNumber", essIdentification.RecId, "", NoYes.No, _contract.parmWorker()))
                                     {
                                         object[] formatArgs = new object[1];
                                         string labelText = SysLabel.labelId2String2("@DRABETRO4437", _LanguageId);
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                                 essIdentification.ApprovalStatus = HcmApprovalStatus.Submitted;
                                 essIdentification.update();
                                 success = true;
-                                if (DRABETROWorkflowService.reSubmitWF(essIdentification.RecId, EssPersonIdentificationNumber.__k_EssPersonIdentificationNumberId, "", worker.RecId, _dataAreaid, _LanguageId, essIdentification.IdentificationNumber).parmStatus())
+                                if (SDSWorkflowService.reSubmitWF(essIdentification.RecId, EssPersonIdentificationNumber.__k_EssPersonIdentificationNumberId, "", worker.RecId, _dataAreaid, _LanguageId, essIdentification.IdentificationNumber).parmStatus())
                                 {
                                     object[] formatArgs = new object[1];
                                     string labelText = SysLabel.labelId2String2("@DRABETRO4437", _LanguageId);
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = getChainStack("getEssWFPendingList");
                 callStack.Push(0);
-                return DRABETROPersonIdentificationServicesCoCHelper.mhk(this, _recid, _tableId, _dataAreaid, _LanguageId, _languageIdDefaulted);
+                return DRABETROPersonIdentificationServicesCoCHelper.getEssWFPendingList_old(this, _recid, _tableId, _dataAreaid, _LanguageId, _languageIdDefaulted);
             }
             finally
             {

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is looked up by method name. Each wrapper only sees positions kept
                 // under its own key.
-                Stack<int> executionPos = _this.getExecutionPosition("createIdentification_old");
+                Stack<int> executionPos = _this.getChainStack("createIdentification_old");
                 Stack<int> positions = executionPos;
                 // With no stack, or an empty one, the handler chain is skipped entirely and only
                 // the base method runs.
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             public static DRABETROCreateEditDC editIdentification_old(DRABETROPersonIdentificationServices _this, DRABETROPersonIdentificationDC personIdentificationDC, string _EffectiveDate, string _RequestId, bool _rethrowException)
             {
                 // Positions for this wrapper are kept under the key "editIdentification_old".
-                Stack<int> executionPos = _this.getExecutionPosition("editIdentification_old");
+                Stack<int> executionPos = _this.getChainStack("editIdentification_old");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (editIdentification_oldList != null)) && (positions.Count != 0))
                 {
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base edit runs only when the chain is exhausted or no stack exists.
-                return _this.editIdentification_old_Origin(personIdentificationDC, _EffectiveDate, _RequestId, _rethrowException);
+                return _this.editIdentification_oldImpl(personIdentificationDC, _EffectiveDate, _RequestId, _rethrowException);
             }
 
             /// <summary>
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack key here is "getIdentificationType_Lookup", the key the wrapper looks
                 // up. It is not the wrapper's own name.
-                Stack<int> executionPos = _this.getExecutionPosition("getIdentificationType_Lookup");
+                Stack<int> executionPos = _this.getChainStack("getIdentificationType_Lookup");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (getIdentificationType_LookupList != null)) && (positions.Count != 0))
                 {
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base lookup receives all three arguments.
-                return _this.getIdentificationType_Lookup_Origin(_identificationType, _country, _rethrowException);
+                return _this.getIdentificationType_LookupImpl(_identificationType, _country, _rethrowException);
             }
 
             /// <summary>
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROLookupListDC getIssuingAgency_Lookup_old(DRABETROPersonIdentificationServices _this, string _lookupText, string _country, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("getIssuingAgency_Lookup");
+                Stack<int> executionPos = _this.getChainStack("getIssuingAgency_Lookup");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (getIssuingAgency_LookupList != null)) && (positions.Count != 0))
                 {
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // No applicable handler is left, so the base lookup answers.
-                return _this.getIssuingAgency_Lookup_Origin(_lookupText, _country, _rethrowException);
+                return _this.getIssuingAgency_LookupImpl(_lookupText, _country, _rethrowException);
             }
 
             /// <summary>
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
             public static DRABETROServiceStatusDC hasPrimary_old(DRABETROPersonIdentificationServices _this, long _employeeId, string _effectiveDate, string _identificationType, bool _rethrowException)
             {
                 // Positions are read under the key "hasPrimary".
-                Stack<int> executionPos = _this.getExecutionPosition("hasPrimary");
+                Stack<int> executionPos = _this.getChainStack("hasPrimary");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (hasPrimaryList != null)) && (positions.Count != 0))
                 {
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base check also receives _rethrowException, which the handlers do not get.
-                return _this.hasPrimary_Origin(_employeeId, _effectiveDate, _identificationType, _rethrowException);
+                return _this.cyq(_employeeId, _effectiveDate, _identificationType, _rethrowException);
             }
 
             /// <summary>
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPersonIdentificationListDC getApprovedList_old(DRABETROPersonIdentificationServices _this, long _employeeId, string _effectiveDate, string _identificationType, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("getApprovedList");
+                Stack<int> executionPos = _this.getChainStack("getApprovedList");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (getApprovedListList != null)) && (positions.Count != 0))
                 {
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPersonIdentificationListDC getCompletedIdentificationList_old(DRABETROPersonIdentificationServices _this, long _employeeId, string _effectiveDate, string _identificationType, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("getCompletedIdentificationList");
+                Stack<int> executionPos = _this.getChainStack("getCompletedIdentificationList");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (getCompletedIdentificationListList != null)) && (positions.Count != 0))
                 {
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPersonIdentificationDC getDetails_old(DRABETROPersonIdentificationServices _this, long _recId, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("getDetails");
+                Stack<int> executionPos = _this.getChainStack("getDetails");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (getDetailsList != null)) && (positions.Count != 0))
                 {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPersonIdentificationListDC getPendingWorkflowList_old(DRABETROPersonIdentificationServices _this, long _employeeId, string _effectiveDate, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("getPendingWorkflowList");
+                Stack<int> executionPos = _this.getChainStack("getPendingWorkflowList");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (getPendingWorkflowListList != null)) && (positions.Count != 0))
                 {
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPersonIdentificationDC getPendingIdentificationDetails_old(DRABETROPersonIdentificationServices _this, long _wfWorkItem, string _employeeId, string _logSourceGuid, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("getPendingIdentificationDetails");
+                Stack<int> executionPos = _this.getChainStack("getPendingIdentificationDetails");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (getPendingIdentificationDetailsList != null)) && (positions.Count != 0))
                 {
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPersonIdentificationDC getApprovedIdentificationDetails_old(DRABETROPersonIdentificationServices _this, long _recId, string _employeeId, string _effectiveDate, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("getApprovedIdentificationDetails");
+                Stack<int> executionPos = _this.getChainStack("getApprovedIdentificationDetails");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (getApprovedIdentificationDetailsList != null)) && (positions.Count != 0))
                 {
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROServiceMessageDC cancel_old(DRABETROPersonIdentificationServices _this, long _PositionID, long _EmplID, string _EffectiveDate, string _RequestId, bool _rethrowException, bool _additionalFlag)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("cancel");
+                Stack<int> executionPos = _this.getChainStack("cancel");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (cancelList != null)) && (positions.Count != 0))
                 {
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROServiceMessageDC delete_old(DRABETROPersonIdentificationServices _this, long _PersonIdentificationRecId, string _EffectiveDate, string _RequestId, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("delete");
+                Stack<int> executionPos = _this.getChainStack("delete");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (deleteList != null)) && (positions.Count != 0))
                 {
@@ -665,7 +665,7 @@ namespace Dynamics.AX.Application
             {
                 // The key "createIdentification" keeps this chain's position separate from
                 // createIdentification_old.
-                Stack<int> executionPos = _this.getExecutionPosition("createIdentification");
+                Stack<int> executionPos = _this.getChainStack("createIdentification");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (createIdentificationList != null)) && (positions.Count != 0))
                 {
@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROCreateEditDC editIdentification(DRABETROPersonIdentificationServices _this, DRABETROPersonIdentificationDC personIdentificationDC, string _EffectiveDate, string _RequestId, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("editIdentification");
+                Stack<int> executionPos = _this.getChainStack("editIdentification");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (editIdentificationList != null)) && (positions.Count != 0))
                 {
@@ -739,7 +739,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The end of the edit chain.
-                return _this.editIdentification_Origin(personIdentificationDC, _EffectiveDate, _RequestId, _rethrowException);
+                return _this.editIdentificationInner(personIdentificationDC, _EffectiveDate, _RequestId, _rethrowException);
             }
 
             /// <summary>
@@ -754,7 +754,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPersonIdentificationListDC getEssWFPendingList_old(DRABETROPersonIdentificationServices _this, long _personnelNumber, int _workflowLevel, string _effectiveDate, string _identificationType, bool _rethrowException)
             {
-                Stack<int> executionPos = _this.getExecutionPosition("getEssWFPendingList");
+                Stack<int> executionPos = _this.getChainStack("getEssWFPendingList");
                 Stack<int> positions = executionPos;
                 if (((executionPos != null) && (getEssWFPendingListList != null)) && (positions.Count != 0))
                 {
@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base pending list runs when no handler applies.
-                return _this.getEssWFPendingList_Origin(_personnelNumber, _workflowLevel, _effectiveDate, _identificationType, _rethrowException);
+                return _this.getEssWFPendingListInner(_personnelNumber, _workflowLevel, _effectiveDate, _identificationType, _rethrowException);
             }
         }
 

@@ -156,10 +156,10 @@ namespace Dynamics.AX.Application
 							{
 								essIdNumber.ApprovalStatus = HcmApprovalStatus.Submit;
 								essIdNumber.insert();
-								if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate(@"EssPersonIdentificationNumber").DefaultConfiguration == NoYes.Yes)
+								if (WorkflowTableSDS_Extension.findActiveDefaultTemplate(@"EssPersonIdentificationNumber").DefaultConfiguration == NoYes.Yes)
 								{
 									isGuideWorkflow = true;
-									if (DRABETROWorkflowService.submitWF(@"EssPersonIdentificationNumber", essIdNumber.RecId, @"", NoYes.No, _contract.parmWorker()))
+									if (SDSWorkflowService.submitWF(@"EssPersonIdentificationNumber", essIdNumber.RecId, @"", NoYes.No, _contract.parmWorker()))
 									{
 										errorMessage = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO4437", _LanguageId), new object[] { essIdNumber.IdentificationNumber }), @"Description");
 									}
@@ -250,16 +250,16 @@ namespace Dynamics.AX.Application
                 Stack<int> args = null;
                 try
                 {
-                    args = czc("getIdentificationType_Lookup");
+                    args = getChainStack("getIdentificationType_Lookup");
                     args.Push(0);
-                    return DRABETROPersonIdentificationServicesCoCHelper.mgx(this, _dataAreaid, _LanguageId, a);
+                    return DRABETROPersonIdentificationServicesCoCHelper.getIdentificationType_Lookup_old(this, _dataAreaid, _LanguageId, a);
                 }
                 finally
                 {
                     args.Pop();
                     if (args.Count <= 0)
                     {
-                        czd("getIdentificationType_Lookup");
+                        removeChainStack("getIdentificationType_Lookup");
                     }
                 }
             }
@@ -372,16 +372,16 @@ namespace Dynamics.AX.Application
                 Stack<int> args = null;
                 try
                 {
-                    args = czc("getIssuingAgency_Lookup");
+                    args = getChainStack("getIssuingAgency_Lookup");
                     args.Push(0);
-                    return DRABETROPersonIdentificationServicesCoCHelper.mgy(this, _dataAreaid, _LanguageId, a);
+                    return DRABETROPersonIdentificationServicesCoCHelper.getIssuingAgency_Lookup_old(this, _dataAreaid, _LanguageId, a);
                 }
                 finally
                 {
                     args.Pop();
                     if (args.Count <= 0)
                     {
-                        czd("getIssuingAgency_Lookup");
+                        removeChainStack("getIssuingAgency_Lookup");
                     }
                 }
             }
@@ -495,16 +495,16 @@ namespace Dynamics.AX.Application
                 Stack<int> args = null;
                 try
                 {
-                    args = czc("hasPrimary");
+                    args = getChainStack("hasPrimary");
                     args.Push(0);
-                    return DRABETROPersonIdentificationServicesCoCHelper.mgz(this, _workerRecid, _dataAreaId, _LanguageId, a);
+                    return DRABETROPersonIdentificationServicesCoCHelper.hasPrimary_old(this, _workerRecid, _dataAreaId, _LanguageId, a);
                 }
                 finally
                 {
                     args.Pop();
                     if (args.Count <= 0)
                     {
-                        czd("hasPrimary");
+                        removeChainStack("hasPrimary");
                     }
                 }
             }

@@ -123,7 +123,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             {
                 // The same stack instance is returned for this method name on each nested call.
                 // The push below counts how deep the chain currently is.
-                s = this.nextCoCMethod(@"parmFileServerURL");
+                s = this.jvu(@"parmFileServerURL");
                 // Push before calling into the chain, so that a reentrant call through the helper
                 // sees a depth above zero.
                 s.Push(0);
@@ -139,7 +139,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 // and removes the entry.
                 if (s.Count <= 0)
                 {
-                    this.popNextCoCMethod(@"parmFileServerURL");
+                    this.jvv(@"parmFileServerURL");
                 }
             }
         }
@@ -249,7 +249,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             {
                 // The depth tracking for this method name works like the URL accessor. The push
                 // and the pop in the finally block must stay paired.
-                s = this.nextCoCMethod(@"parmFileServerAuthenticationKey");
+                s = this.jvu(@"parmFileServerAuthenticationKey");
                 s.Push(0);
                 return SDSPermissionDC.SDSPermissionDCCoCHelper.ofn(this, _fileServerAuthenticationKey, a);
             }
@@ -258,7 +258,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    this.popNextCoCMethod(@"parmFileServerAuthenticationKey");
+                    this.jvv(@"parmFileServerAuthenticationKey");
                 }
             }
         }
@@ -351,7 +351,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             System.Collections.Generic.Stack<int> s = default(System.Collections.Generic.Stack<int>);
             try
             {
-                s = this.nextCoCMethod(@"parmProf_WorkflowHistory");
+                s = this.jvu(@"parmProf_WorkflowHistory");
                 s.Push(0);
                 return SDSPermissionDC.SDSPermissionDCCoCHelper.ofo(this, _prof_WorkflowHistory, a);
             }
@@ -360,7 +360,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    this.popNextCoCMethod(@"parmProf_WorkflowHistory");
+                    this.jvv(@"parmProf_WorkflowHistory");
                 }
             }
         }
@@ -451,7 +451,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             System.Collections.Generic.Stack<int> s = default(System.Collections.Generic.Stack<int>);
             try
             {
-                s = this.nextCoCMethod(@"parmNotification");
+                s = this.jvu(@"parmNotification");
                 s.Push(0);
                 return SDSPermissionDC.SDSPermissionDCCoCHelper.ofp(this, _notification, a);
             }
@@ -462,7 +462,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 s.Pop();
                 if (s.Count <= 0)
                 {
-                    this.popNextCoCMethod(@"parmNotification");
+                    this.jvv(@"parmNotification");
                 }
             }
         }
@@ -550,7 +550,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             System.Collections.Generic.Stack<int> s = default(System.Collections.Generic.Stack<int>);
             try
             {
-                s = this.nextCoCMethod(@"parmRemoteWork");
+                s = this.jvu(@"parmRemoteWork");
                 s.Push(0);
                 return SDSPermissionDC.SDSPermissionDCCoCHelper.ofq(this, _remoteWork, a);
             }
@@ -561,7 +561,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 // returns.
                 if (s.Count <= 0)
                 {
-                    this.popNextCoCMethod(@"parmRemoteWork");
+                    this.jvv(@"parmRemoteWork");
                 }
             }
         }
@@ -643,7 +643,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             System.Collections.Generic.Stack<int> s = default(System.Collections.Generic.Stack<int>);
             try
             {
-                s = this.nextCoCMethod(@"parmTeamsAttendanceStatus");
+                s = this.jvu(@"parmTeamsAttendanceStatus");
                 s.Push(0);
                 return SDSPermissionDC.SDSPermissionDCCoCHelper.ofr(this, _teamsAttendanceStatus, a);
             }
@@ -653,7 +653,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 // The method entry is dropped only at depth 0, so nested calls still find it.
                 if (s.Count <= 0)
                 {
-                    this.popNextCoCMethod(@"parmTeamsAttendanceStatus");
+                    this.jvv(@"parmTeamsAttendanceStatus");
                 }
             }
         }
@@ -737,7 +737,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             System.Collections.Generic.Stack<int> s = default(System.Collections.Generic.Stack<int>);
             try
             {
-                s = this.nextCoCMethod(@"parmDiffLocCheckInAndCheckOut");
+                s = this.jvu(@"parmDiffLocCheckInAndCheckOut");
                 s.Push(0);
                 return SDSPermissionDC.SDSPermissionDCCoCHelper.ofs(this, _diffLocCheckInAndCheckOut, a);
             }
@@ -748,7 +748,7 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 // still in progress.
                 if (s.Count <= 0)
                 {
-                    this.popNextCoCMethod(@"parmDiffLocCheckInAndCheckOut");
+                    this.jvv(@"parmDiffLocCheckInAndCheckOut");
                 }
             }
         }

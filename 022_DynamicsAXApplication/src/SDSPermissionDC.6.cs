@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
                 {
                     // One stack per method name is shared by nested calls on this object. Each
                     // entry marks one active pass through the helper.
-                    _currentPosition = ReentrancyHandlerLocal("parmSMSFeature");
+                    _currentPosition = jvu("parmSMSFeature");
                     // Pushed before the helper call so a nested call of the same method sees a
                     // deeper stack.
                     _currentPosition.Push(0);
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                     // goes to 1 without clearing, then 1 goes to 0 and is cleared.
                     if (_currentPosition.Count <= 0)
                     {
-                        ClearReentrancyHandlerLocal("parmSMSFeature");
+                        jvv("parmSMSFeature");
                     }
                 }
             }
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _currentPosition = default;
                 try
                 {
-                    _currentPosition = ReentrancyHandlerLocal("parmEmailLanguage");
+                    _currentPosition = jvu("parmEmailLanguage");
                     _currentPosition.Push(0);
                     return SDSPermissionDCCoCHelper.parmEmailLanguage(this, _emailLanguage, useDefault);
                 }
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                     // Cleared only when the outermost call finishes and the stack is empty.
                     if (_currentPosition.Count <= 0)
                     {
-                        ClearReentrancyHandlerLocal("parmEmailLanguage");
+                        jvv("parmEmailLanguage");
                     }
                 }
             }
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _currentPosition = default;
                 try
                 {
-                    _currentPosition = ReentrancyHandlerLocal("parmSmsLanguage");
+                    _currentPosition = jvu("parmSmsLanguage");
                     _currentPosition.Push(0);
                     return SDSPermissionDCCoCHelper.parmSmsLanguage(this, _smsLanguage, useDefault);
                 }
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                     // zero.
                     if (_currentPosition.Count <= 0)
                     {
-                        ClearReentrancyHandlerLocal("parmSmsLanguage");
+                        jvv("parmSmsLanguage");
                     }
                 }
             }
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _currentPosition = default;
                 try
                 {
-                    _currentPosition = ReentrancyHandlerLocal("parmWorkitemAssingedTo");
+                    _currentPosition = jvu("parmWorkitemAssingedTo");
                     _currentPosition.Push(0);
                     return SDSPermissionDCCoCHelper.parmWorkitemAssingedTo(this, _home_WorkitemAssingedTo, useDefault);
                 }
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
                     // Clears the per-method stack only once no call on it remains active.
                     if (_currentPosition.Count <= 0)
                     {
-                        ClearReentrancyHandlerLocal("parmWorkitemAssingedTo");
+                        jvv("parmWorkitemAssingedTo");
                     }
                 }
             }
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _currentPosition = default;
                 try
                 {
-                    _currentPosition = ReentrancyHandlerLocal("parmAnnouncement");
+                    _currentPosition = jvu("parmAnnouncement");
                     _currentPosition.Push(0);
                     return SDSPermissionDCCoCHelper.parmAnnouncement(this, _home_Announcement, useDefault);
                 }
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
                     // stack.
                     if (_currentPosition.Count <= 0)
                     {
-                        ClearReentrancyHandlerLocal("parmAnnouncement");
+                        jvv("parmAnnouncement");
                     }
                 }
             }
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _currentPosition = default;
                 try
                 {
-                    _currentPosition = ReentrancyHandlerLocal("parmCompanyDocument");
+                    _currentPosition = jvu("parmCompanyDocument");
                     _currentPosition.Push(0);
                     return SDSPermissionDCCoCHelper.parmCompanyDocument(this, _home_CompanyDocument, useDefault);
                 }
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application
                     // The outermost call removes the stack when the count drops to zero.
                     if (_currentPosition.Count <= 0)
                     {
-                        ClearReentrancyHandlerLocal("parmCompanyDocument");
+                        jvv("parmCompanyDocument");
                     }
                 }
             }
@@ -800,7 +800,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _currentPosition = default;
                 try
                 {
-                    _currentPosition = ReentrancyHandlerLocal("parmAttendance");
+                    _currentPosition = jvu("parmAttendance");
                     _currentPosition.Push(0);
                     return SDSPermissionDCCoCHelper.parmAttendance(this, _home_Attendance, useDefault);
                 }
@@ -810,7 +810,7 @@ namespace Dynamics.AX.Application
                     // The stack is cleared only after the last active call on it finishes.
                     if (_currentPosition.Count <= 0)
                     {
-                        ClearReentrancyHandlerLocal("parmAttendance");
+                        jvv("parmAttendance");
                     }
                 }
             }

@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 // The stack is keyed by method name. It is pushed on entry and popped in finally,
                 // so nested or re-entrant calls keep their depth balanced even when an extension
                 // throws.
-                System.Collections.Generic.Stack<int> callStack = fqx("parmMPBankId");
+                System.Collections.Generic.Stack<int> callStack = getCallDepthStack("parmMPBankId");
                 try
                 {
                     callStack.Push(0);
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                     // depth is back to zero, and not on inner returns.
                     if (callStack.Count <= 0)
                     {
-                        fqy("parmMPBankId");
+                        removeCallDepthStack("parmMPBankId");
                     }
                 }
             }
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSPersonBankDCCoCHelper.parmWorkerList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> callStack = fqx("parmWorker");
+                System.Collections.Generic.Stack<int> callStack = getCallDepthStack("parmWorker");
                 try
                 {
                     callStack.Push(0);
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        fqy("parmWorker");
+                        removeCallDepthStack("parmWorker");
                     }
                 }
             }
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSPersonBankDCCoCHelper.parmTableIdList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> callStack = fqx("parmTableId");
+                System.Collections.Generic.Stack<int> callStack = getCallDepthStack("parmTableId");
                 try
                 {
                     callStack.Push(0);
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        fqy("parmTableId");
+                        removeCallDepthStack("parmTableId");
                     }
                 }
             }
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSPersonBankDCCoCHelper.parmRecIdList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> callStack = fqx("parmRecId");
+                System.Collections.Generic.Stack<int> callStack = getCallDepthStack("parmRecId");
                 try
                 {
                     callStack.Push(0);
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        fqy("parmRecId");
+                        removeCallDepthStack("parmRecId");
                     }
                 }
             }
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSPersonBankDCCoCHelper.parmWorkItemInstanceIdList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> callStack = fqx("parmWorkItemInstanceId");
+                System.Collections.Generic.Stack<int> callStack = getCallDepthStack("parmWorkItemInstanceId");
                 try
                 {
                     callStack.Push(0);
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        fqy("parmWorkItemInstanceId");
+                        removeCallDepthStack("parmWorkItemInstanceId");
                     }
                 }
             }
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSPersonBankDCCoCHelper.parmAllowDeleteList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> callStack = fqx("parmAllowDelete");
+                System.Collections.Generic.Stack<int> callStack = getCallDepthStack("parmAllowDelete");
                 try
                 {
                     callStack.Push(0);
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        fqy("parmAllowDelete");
+                        removeCallDepthStack("parmAllowDelete");
                     }
                 }
             }
@@ -605,7 +605,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSPersonBankDCCoCHelper.parmAllowEditList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> callStack = fqx("parmAllowEdit");
+                System.Collections.Generic.Stack<int> callStack = getCallDepthStack("parmAllowEdit");
                 try
                 {
                     callStack.Push(0);
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        fqy("parmAllowEdit");
+                        removeCallDepthStack("parmAllowEdit");
                     }
                 }
             }
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
             // value goes to fqf.
             if (SDSPersonBankDCCoCHelper.parmAccountHolderList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> callStack = fqx("parmAccountHolder");
+                System.Collections.Generic.Stack<int> callStack = getCallDepthStack("parmAccountHolder");
                 try
                 {
                     callStack.Push(0);
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        fqy("parmAccountHolder");
+                        removeCallDepthStack("parmAccountHolder");
                     }
                 }
             }

@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = getCallDepth("parmBankNameAr");
+                    callDepth = getCallDepthStack("parmBankNameAr");
                     callDepth.Push(0);
                     return SDSPersonBankDCCoCHelper.callParmBankNameArExtension(this, _bankNameAr, flag);
                 }
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
                     // it in place for the frames still running.
                     if (callDepth.Count <= 0)
                     {
-                        removeCallDepth("parmBankNameAr");
+                        removeCallDepthStack("parmBankNameAr");
                     }
                 }
             }
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = getCallDepth("parmSourceType");
+                    callDepth = getCallDepthStack("parmSourceType");
                     callDepth.Push(0);
                     return SDSPersonBankDCCoCHelper.callParmSourceTypeExtension(this, _sourceType, flag);
                 }
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        removeCallDepth("parmSourceType");
+                        removeCallDepthStack("parmSourceType");
                     }
                 }
             }
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = getCallDepth("parmAssignedTo");
+                    callDepth = getCallDepthStack("parmAssignedTo");
                     callDepth.Push(0);
                     return SDSPersonBankDCCoCHelper.callParmAssignedToExtension(this, _assignedTo, flag);
                 }
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        removeCallDepth("parmAssignedTo");
+                        removeCallDepthStack("parmAssignedTo");
                     }
                 }
             }
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = getCallDepth("parmCompleted");
+                    callDepth = getCallDepthStack("parmCompleted");
                     callDepth.Push(0);
                     return SDSPersonBankDCCoCHelper.callParmCompletedExtension(this, _completed, flag);
                 }
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        removeCallDepth("parmCompleted");
+                        removeCallDepthStack("parmCompleted");
                     }
                 }
             }
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = getCallDepth("parmBankLoan");
+                    callDepth = getCallDepthStack("parmBankLoan");
                     callDepth.Push(0);
                     return SDSPersonBankDCCoCHelper.callParmBankLoanExtension(this, _bankLoan, flag);
                 }
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        removeCallDepth("parmBankLoan");
+                        removeCallDepthStack("parmBankLoan");
                     }
                 }
             }
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = getCallDepth("parmBankClearance");
+                    callDepth = getCallDepthStack("parmBankClearance");
                     callDepth.Push(0);
                     return SDSPersonBankDCCoCHelper.callParmBankClearanceExtension(this, _bankClearance, flag);
                 }
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        removeCallDepth("parmBankClearance");
+                        removeCallDepthStack("parmBankClearance");
                     }
                 }
             }
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callDepth = default(Stack<int>);
                 try
                 {
-                    callDepth = getCallDepth("parmCountESSPending");
+                    callDepth = getCallDepthStack("parmCountESSPending");
                     callDepth.Push(0);
                     return SDSPersonBankDCCoCHelper.callParmCountESSPendingExtension(this, _countESSPending, flag);
                 }
@@ -715,7 +715,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        removeCallDepth("parmCountESSPending");
+                        removeCallDepthStack("parmCountESSPending");
                     }
                 }
             }

@@ -117,9 +117,9 @@ namespace Dynamics.AX.Application
                     personBankDC.parmWorker(
                         _BankAccount.Worker);
                     personBankDC.parmAllowEdit(
-                    MPWorkerBankAccountHelper.allowWorkflowEdit(_BankAccount.ApprovalStatus));
+                    MPWorkerBankAccountHelper.allowWorkflowEdit(_BankAccount.ApprovalStatus) ? NoYes.Yes : NoYes.No);
                     personBankDC.parmAllowDelete(
-                    MPWorkerBankAccountHelper.allowWorkflowDelete(_BankAccount.ApprovalStatus));
+                    MPWorkerBankAccountHelper.allowWorkflowDelete(_BankAccount.ApprovalStatus) ? NoYes.Yes : NoYes.No);
                     personBankDC.parmAttachmentfile(
                         _BankAccount.getFieldValue(
                             @"AttachmentName") as
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
                             @"AttachmentWeb"));
                     personBankDC.parmHasAttachment(
                         HcmWorkerBankAccountSDS_Extension.hasAttachment(
-                            _hcmWorkerBankAccount));
+                            _hcmWorkerBankAccount) ? NoYes.Yes : NoYes.No);
                     personBankDC.parmNoOfAttachment(
                         HcmWorkerBankAccountSDS_Extension.noOfAttachments(
                             _hcmWorkerBankAccount));
@@ -390,13 +390,13 @@ namespace Dynamics.AX.Application
                     personBankDC.parmAllowEdit(
                         MPWorkerBankAccountHelper.isEditable(
                             _hcmWorkerBankAccount.RecId,
-                            _hcmWorkerBankAccount.recVersion));
+                            _hcmWorkerBankAccount.recVersion) ? NoYes.Yes : NoYes.No);
                     personBankDC.parmBankLoan(
                         (NoYes)_hcmWorkerBankAccount.getFieldValue(
                             @"IsBankLoan"));
                     personBankDC.parmBankClearance(
                         MPGlobal.allowBankCleareance(
-                            _hcmWorkerBankAccount));
+                            _hcmWorkerBankAccount) ? NoYes.Yes : NoYes.No);
                     // Whatever the query above leaves in RecId is reported as the pending-request
                     // count. Global.int642int narrows it from 64 to 32 bits, so the value has to
                     // fit in an int.

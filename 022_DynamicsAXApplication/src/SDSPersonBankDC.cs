@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoC_MethodCallGuardStack = default(Stack<int>);
             try
             {
-                CoC_MethodCallGuardStack = this.cocMethodCallGuardStackStatic_SDSPersonBankDC("parmAccountId");
+                CoC_MethodCallGuardStack = this.getCallDepthStack("parmAccountId");
                 CoC_MethodCallGuardStack.Push(0);
                 return SDSPersonBankDC.SDSPersonBankDCCoCHelper.SDSPersonBankDC_parmAccountId(this, _accountId, _defaultValueUsed);
             }
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                 CoC_MethodCallGuardStack.Pop();
                 if (CoC_MethodCallGuardStack.Count <= 0)
                 {
-                    this.cocMethodCallGuardRemoveStackStatic_SDSPersonBankDC("parmAccountId");
+                    this.removeCallDepthStack("parmAccountId");
                 }
             }
         }
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoC_MethodCallGuardStack = default(Stack<int>);
             try
             {
-                CoC_MethodCallGuardStack = this.cocMethodCallGuardStackStatic_SDSPersonBankDC("parmAccountNum");
+                CoC_MethodCallGuardStack = this.getCallDepthStack("parmAccountNum");
                 CoC_MethodCallGuardStack.Push(0);
                 return SDSPersonBankDC.SDSPersonBankDCCoCHelper.SDSPersonBankDC_parmAccountNum(this, _accountNum, _defaultValueUsed);
             }
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
                 CoC_MethodCallGuardStack.Pop();
                 if (CoC_MethodCallGuardStack.Count <= 0)
                 {
-                    this.cocMethodCallGuardRemoveStackStatic_SDSPersonBankDC("parmAccountNum");
+                    this.removeCallDepthStack("parmAccountNum");
                 }
             }
         }
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoC_MethodCallGuardStack = default(Stack<int>);
             try
             {
-                CoC_MethodCallGuardStack = this.cocMethodCallGuardStackStatic_SDSPersonBankDC("parmAccountType");
+                CoC_MethodCallGuardStack = this.getCallDepthStack("parmAccountType");
                 CoC_MethodCallGuardStack.Push(0);
                 return SDSPersonBankDC.SDSPersonBankDCCoCHelper.SDSPersonBankDC_parmAccountType(this, _accountType, _defaultValueUsed);
             }
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
                 CoC_MethodCallGuardStack.Pop();
                 if (CoC_MethodCallGuardStack.Count <= 0)
                 {
-                    this.cocMethodCallGuardRemoveStackStatic_SDSPersonBankDC("parmAccountType");
+                    this.removeCallDepthStack("parmAccountType");
                 }
             }
         }
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoC_MethodCallGuardStack = default(Stack<int>);
             try
             {
-                CoC_MethodCallGuardStack = this.cocMethodCallGuardStackStatic_SDSPersonBankDC("parmBankCodeType");
+                CoC_MethodCallGuardStack = this.getCallDepthStack("parmBankCodeType");
                 CoC_MethodCallGuardStack.Push(0);
                 return SDSPersonBankDC.SDSPersonBankDCCoCHelper.SDSPersonBankDC_parmBankCodeType(this, _bankCode, _defaultValueUsed);
             }
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                 CoC_MethodCallGuardStack.Pop();
                 if (CoC_MethodCallGuardStack.Count <= 0)
                 {
-                    this.cocMethodCallGuardRemoveStackStatic_SDSPersonBankDC("parmBankCodeType");
+                    this.removeCallDepthStack("parmBankCodeType");
                 }
             }
         }
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
             Stack<int> CoC_MethodCallGuardStack = default(Stack<int>);
             try
             {
-                CoC_MethodCallGuardStack = this.cocMethodCallGuardStackStatic_SDSPersonBankDC("parmBankIBAN");
+                CoC_MethodCallGuardStack = this.getCallDepthStack("parmBankIBAN");
                 CoC_MethodCallGuardStack.Push(0);
                 return SDSPersonBankDC.SDSPersonBankDCCoCHelper.SDSPersonBankDC_parmBankIBAN(this, _IBAN, _defaultValueUsed);
             }
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
                 CoC_MethodCallGuardStack.Pop();
                 if (CoC_MethodCallGuardStack.Count <= 0)
                 {
-                    this.cocMethodCallGuardRemoveStackStatic_SDSPersonBankDC("parmBankIBAN");
+                    this.removeCallDepthStack("parmBankIBAN");
                 }
             }
         }

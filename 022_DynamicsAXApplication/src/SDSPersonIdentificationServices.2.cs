@@ -24,10 +24,10 @@ namespace Dynamics.AX.Application
                 // The argument bag is created only when a pre or post handler is registered. The
                 // post block below depends on it. If only the post handler exists, the bag is
                 // built but never filled with arguments before the post call.
-                if ((TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxv) == false) || (TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxw) == false))
+                if ((SDSPersonIdentificationServices.cxv != null) || (SDSPersonIdentificationServices.cxw != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxv) == false)
+                    if (SDSPersonIdentificationServices.cxv != null)
                     {
                         prePostArgs.addArg("_workerRecid", _workerRecid);
                         prePostArgs.addArg("_LanguageId", EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
@@ -73,11 +73,11 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560",_LanguageId), "ParameterValidationError"));
                 }
                 // The user id is resolved when either the alias or the domain is present, not only
-                // when both are. GlobalSDS_Extension.getUserId is therefore given a possibly blank
+                // when both are. GlobalDRABETRO_Extension.getUserId is therefore given a possibly blank
                 // part.
                 if ((string.IsNullOrEmpty(networkAlias) == false) || (string.IsNullOrEmpty(networkDomain) == false))
                 {
-                    userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                    userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 }
                 query = (Query)new Query().VerifyKernelClass();
                 // The query crosses companies, so pending items from every company the session can
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 result = identificationList;
                 // Post handlers see the final arguments and may replace the returned list.
                 // Whatever they set is what the caller gets.
-                if (TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxw) == false)
+                if (SDSPersonIdentificationServices.cxw != null)
                 {
                     prePostArgs.setArg("_workerRecid", _workerRecid);
                     prePostArgs.setArg("_LanguageId", _LanguageId);
@@ -288,10 +288,10 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonIdentificationServices.xpp", "Dynamics.AX.Application.SDSPersonIdentificationServices::getPendingIdentificationDetails", 560U);
                 publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SDSPersonIdentificationServices.getPendingIdentificationDetails", 1, "Brivanor") ;
-                if ((TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxx) == false) || (TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxy) == false))
+                if ((SDSPersonIdentificationServices.cxx != null) || (SDSPersonIdentificationServices.cxy != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxx) == false)
+                    if (SDSPersonIdentificationServices.cxx != null)
                     {
                         prePostArgs.addArg("_recid", _recid);
                         prePostArgs.addArg("_dataAreaid", EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                 }
 
                 result = identificationDC;
-                if (TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxy) == false)
+                if (SDSPersonIdentificationServices.cxy != null)
                 {
                     prePostArgs.setArg("_recid", _recid);
                     prePostArgs.setArg("_dataAreaid", _dataAreaid);
@@ -390,10 +390,10 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonIdentificationServices.xpp", "Dynamics.AX.Application.SDSPersonIdentificationServices::getApprovedIdentificationDetails", 576U);
                 publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SDSPersonIdentificationServices.getApprovedIdentificationDetails", 1, "Brivanor") ;
-                if ((TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxz) == false) || (TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cya) == false))
+                if ((SDSPersonIdentificationServices.cxz != null) || (SDSPersonIdentificationServices.cya != null))
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cxz) == false)
+                    if (SDSPersonIdentificationServices.cxz != null)
                     {
                         prePostArgs.addArg("_recid", _recid);
                         prePostArgs.addArg("_dataAreaid", EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                 }
 
                 result = identificationDC;
-                if (TypeHelper.AreEqual(null, SDSPersonIdentificationServices.cya) == false)
+                if (SDSPersonIdentificationServices.cya != null)
                 {
                     prePostArgs.setArg("_recid", _recid);
                     prePostArgs.setArg("_dataAreaid", _dataAreaid);

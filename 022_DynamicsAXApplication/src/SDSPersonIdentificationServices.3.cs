@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSPersonIdentificationServices.SDSPersonIdentificationServicesCoCHelper.createIdentificationList.Count <= 0)
             {
-                return cyz(_contract, _dataAreaid, _LanguageId, _languageIdDefaulted);
+                return createIdentificationBody(_contract, _dataAreaid, _LanguageId, _languageIdDefaulted);
             }
             Stack<int> callStack = default(Stack<int>);
             try

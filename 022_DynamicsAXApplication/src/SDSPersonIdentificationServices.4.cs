@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
 						essPersonIdentificationNumber.ExpirationDate = _contract.parmExpirationDate();
 						essPersonIdentificationNumber.IsPrimary = _contract.parmIsPrimary();
 						((Common)essPersonIdentificationNumber).setFieldValue("Source", _contract.parmSourceType());
-						if (_contract.parmAttachmentWeb() == SDSAttachmentWeb.Yes)
+						if (_contract.parmAttachmentWeb() == DRABETROAttachmentWeb.Yes)
 						{
 							((Common)essPersonIdentificationNumber).setFieldValue("AttachmentWeb", SDSAttachmentWeb.Yes);
 						}
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 							hcmPersonIdentificationNumber.Person = HcmWorker.find(_contract.parmWorker()).Person;
 						}
 						((Common)hcmPersonIdentificationNumber).Modifiedfield(HcmPersonIdentificationNumber.__k_Person_ID);
-						if (_contract.parmAttachmentWeb() == SDSAttachmentWeb.Yes)
+						if (_contract.parmAttachmentWeb() == DRABETROAttachmentWeb.Yes)
 						{
 							((Common)essPersonIdentificationNumber).setFieldValue("AttachmentWeb", SDSAttachmentWeb.Yes);
 						}
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
 			Stack<int> val = default(Stack<int>);
 			try
 			{
-				val = getChainStack("editIdentification");
+				val = czc("editIdentification");
 				// The pushed frame tracks nesting of this call; the stack is removed only once the
 				// outermost call unwinds, so recursive calls share it.
 				val.Push(0);
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
 				val.Pop();
 				if (val.Count <= 0)
 				{
-					removeChainStack("editIdentification");
+					czd("editIdentification");
 				}
 			}
 		}

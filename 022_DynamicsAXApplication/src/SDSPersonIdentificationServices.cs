@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                     id.ExpirationDate = _contract.parmExpirationDate();
                     id.IsPrimary = _contract.parmIsPrimary();
                     id.setFieldValue("Source", _contract.parmSourceType());
-                    if (_contract.parmAttachmentWeb() == SDSAttachmentWeb.Web)
+                    if (_contract.parmAttachmentWeb() == DRABETROAttachmentWeb.Web)
                     {
                         id.setFieldValue("AttachmentWeb", SDSAttachmentWeb.Web);
                     }

@@ -66,15 +66,15 @@ namespace Dynamics.AX.Application
             sdsPersonLoanDC.parmApprovalStatus(_essPersonLoan.ApprovalStatus);
             sdsPersonLoanDC.parmLoanItem(_essPersonLoan.Loan);
             sdsPersonLoanDC.parmStartDate(_essPersonLoan.StartDate);
-            sdsPersonLoanDC.parmHasAttachment(EssPersonLoan_GarbeRen_Extension.hasAttachment(_essPersonLoan));
+            sdsPersonLoanDC.parmHasAttachment(EssPersonLoan_GarbeRen_Extension.hasAttachment(_essPersonLoan) ? NoYes.Yes : NoYes.No);
             sdsPersonLoanDC.parmNoOfAttachment(EssPersonLoan_GarbeRen_Extension.noOfAttachments(_essPersonLoan));
             sdsPersonLoanDC.parmLoanItemId(HcmLoanItem.find(_essPersonLoan.Loan).LoanItemId);
             sdsPersonLoanDC.parmDescription(HcmLoanItem.find(_essPersonLoan.Loan).Description);
 
             // Edit, delete and cancel rights all follow from the request's approval status alone.
-            sdsPersonLoanDC.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonLoan.ApprovalStatus));
-            sdsPersonLoanDC.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonLoan.ApprovalStatus));
-            sdsPersonLoanDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonLoan.ApprovalStatus));
+            sdsPersonLoanDC.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonLoan.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+            sdsPersonLoanDC.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonLoan.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+            sdsPersonLoanDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonLoan.ApprovalStatus) ? NoYes.Yes : NoYes.No);
 
             // Names whoever the pending workflow step is assigned to. The setter truncates the
             // value to the Description255 length.
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                 sdsPersonLoanDC.parmCompleted(NoYes.Yes);
                 // On this path, editability depends on the person and loan item, not on an
                 // approval status.
-                sdsPersonLoanDC.parmAllowEdit(EssPersonLoanHelper.isEditable(_hcmPersonLoan.Person,_hcmPersonLoan.Loan));
+                sdsPersonLoanDC.parmAllowEdit(EssPersonLoanHelper.isEditable(_hcmPersonLoan.Person,_hcmPersonLoan.Loan) ? NoYes.Yes : NoYes.No);
                 // Reads the aggregate left in RecId by the query above and narrows it from 64-bit
                 // to int for the contract.
                 sdsPersonLoanDC.parmCountESSPending(Global.int642int(essPersonLoan.RecId));

@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
             }
             if (!System.String.IsNullOrEmpty(networkAlias) || !System.String.IsNullOrEmpty(networkDomain))
             {
-                loc_userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias,networkDomain), "UserId");
+                loc_userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias,networkDomain), "UserId");
             }
 
             query = new Query();
@@ -1244,7 +1244,7 @@ namespace Dynamics.AX.Application
                 throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
             }
 
-            loc_userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias,networkDomain), "UserId");
+            loc_userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias,networkDomain), "UserId");
             loc_WorkflowWorkItemTable = WorkflowWorkItemTable.find(_workItem);
 
             loc_WorkflowTrackingWorkItem.Find(loc_WorkflowTrackingWorkItem.__tablehandle());
@@ -1406,7 +1406,7 @@ namespace Dynamics.AX.Application
                 throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
             }
 
-            loc_userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias,networkDomain), "UserId");
+            loc_userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias,networkDomain), "UserId");
             loc_WorkflowWorkItemTable = WorkflowWorkItemTable.find(_workItem);
 
             loc_WorkflowTrackingWorkItem.Find(loc_WorkflowTrackingWorkItem.__tablehandle());

@@ -1,0 +1,465 @@
+// Record-to-contract body of SDSLeaveReqeustDC (newTableFromRecordCore) and the modify-request and leave-return permission checks it uses.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class SDSLeaveReqeustDC : XppObjectBase
+    {
+        /// <summary>
+        /// Data Contract Class for Leave Request Entity
+        /// </summary>
+        /// <param name="_leaveRequest">
+        /// SDSLeaveRequest Table Row
+        /// </param>
+        /// <returns>
+        /// DataContract for Leave Request Entity
+        /// </returns>
+        public static SDSLeaveReqeustDC newTableFromRecordCore(SDSLeaveRequest _leaveRequest)
+        {
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            SDSLeaveReqeustDC leaveRequestDC;
+            SDSModifyRequest modifyRequest = default(SDSModifyRequest);
+            SDSLeaveSetup leaveSetup;
+            HcmWorker hcmWorker;
+            BinData data;
+            bool publisherScopeEntered = false;
+
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSLeaveReqeustDC.xpp", "Dynamics.AX.Application.SDSLeaveReqeustDC::newTableFromRecord", (uint)778);
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSLeaveReqeustDC.newTableFromRecord", 1, @"Brivanor");
+                if (pre_newTableFromRecord != null || post_newTableFromRecord != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs((object)null);
+                    if (pre_newTableFromRecord != null)
+                    {
+                        xppPrePostArgs.addArg(@"_leaveRequest", _leaveRequest);
+                        pre_newTableFromRecord(xppPrePostArgs);
+                        Microsoft.Dynamics.Ax.Xpp.Common leaveRequestArg = CastHelper.ObjectToCommon(xppPrePostArgs.getArg(@"_leaveRequest")) as Microsoft.Dynamics.Ax.Xpp.Common;
+                        // If a pre-handler leaves the argument null or as a bare Common that is
+                        // not a typed table buffer, the request is replaced by an empty null
+                        // cursor. Every field copied below then carries its default value rather
+                        // than stale data.
+                        if (leaveRequestArg != null && leaveRequestArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                        {
+                            _leaveRequest = (SDSLeaveRequest)leaveRequestArg.GetMapTable();
+                        }
+                        else
+                        {
+                            _leaveRequest = new SDSLeaveRequest();
+                            _leaveRequest.SetNullCursor();
+                        }
+                    }
+                }
+
+                // An AlternativeWorker of 0 or an unknown worker yields an empty buffer. The
+                // contract then gets RecId 0 and an empty alternate worker name rather than an
+                // error.
+                hcmWorker = HcmWorker.find(_leaveRequest.AlternativeWorker);
+                leaveRequestDC    = construct();
+                leaveSetup        = SDSLeaveSetup.find(_leaveRequest.LeaveTypeId);
+                modifyRequest     = new SDSModifyRequest();
+
+                // Selects the first modify request that points back to this leave request by both
+                // RefRecId and RefTableId. With no ordering, which one is returned when several
+                // exist is not fixed. When none exists, the buffer stays empty and the
+                // ModifyRequest fields set further down receive defaults, such as a RecId of 0.
+                modifyRequest.Find(modifyRequest.__tablehandle());
+                modifyRequest.FirstOnly();
+                PredefinedFunctions.Where(
+                    PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modifyRequest, SDSModifyRequest.__k_RefRecId_ID), new valueNode(_leaveRequest.RecId), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(modifyRequest, SDSModifyRequest.__k_RefTableId_ID), new valueNode(SDSLeaveRequest.__k_SDSLeaveRequestId), 18),
+                        13),
+                    modifyRequest);
+                modifyRequest.EndFind();
+
+                leaveRequestDC.parmApproved(_leaveRequest.Approved);
+                leaveRequestDC.parmApprovedDate(_leaveRequest.ApprovedDate);
+                leaveRequestDC.parmComments(_leaveRequest.Comments);
+                leaveRequestDC.parmContactInfo(_leaveRequest.ContactInfo);
+                leaveRequestDC.parmConverted(_leaveRequest.Converted);
+                leaveRequestDC.parmConvertedDate(_leaveRequest.ConvertedDate);
+                leaveRequestDC.parmDestination(_leaveRequest.Destination);
+                leaveRequestDC.parmExceedLeaveBalance(_leaveRequest.ExceedLeaveBalance);
+                leaveRequestDC.parmExceedTicketBalance(_leaveRequest.ExceedTicketBalance);
+                leaveRequestDC.parmFromDate(_leaveRequest.FromDate);
+                leaveRequestDC.parmLeaveReqId(_leaveRequest.LeaveReqId);
+                leaveRequestDC.parmLeaveReqNature(_leaveRequest.LeaveReqNature);
+                leaveRequestDC.parmLeaveReqRefId(_leaveRequest.LeaveReqRefId);
+                leaveRequestDC.parmLeaveTypeId(_leaveRequest.LeaveTypeId);
+                leaveRequestDC.parmReasonCode(_leaveRequest.ReasonCode);
+                leaveRequestDC.parmRequestExitEntry(_leaveRequest.RequestExitEntry);
+                leaveRequestDC.parmRequestVisa(_leaveRequest.RequestVisa);
+                leaveRequestDC.parmReturnApprovalDate(_leaveRequest.ReturnApprovalDate);
+                leaveRequestDC.parmReturnApprovalUser(_leaveRequest.ReturnApprovalUser);
+                leaveRequestDC.parmReturnDate(_leaveRequest.ReturnDate);
+                leaveRequestDC.parmReturned(_leaveRequest.Returned);
+                leaveRequestDC.parmSalaryInAdvance(_leaveRequest.SalaryInAdvance);
+                leaveRequestDC.parmToDate(_leaveRequest.ToDate);
+                leaveRequestDC.parmTransDate(_leaveRequest.TransDate);
+                leaveRequestDC.parmWorker(_leaveRequest.Worker);
+                leaveRequestDC.parmWorkflowState(_leaveRequest.WorkflowState);
+                leaveRequestDC.parmWorkerNameEn(SDSGlobal.EnglishName(_leaveRequest.Worker));
+                leaveRequestDC.parmWorkerNameAr(SDSGlobal.ArabicName(_leaveRequest.Worker));
+
+                leaveRequestDC.parmAlternativeWorker(hcmWorker.RecId);
+                leaveRequestDC.parmContactInfo(_leaveRequest.ContactInfo);
+                leaveRequestDC.parmAlternateWorkerName(hcmWorker.name());
+                // LeaveDays comes from NoOfDaysLeaveEnc, not from NoOfLeaveDays, which is sent
+                // separately.
+                leaveRequestDC.parmLeaveDays(_leaveRequest.NoOfDaysLeaveEnc);
+                leaveRequestDC.parmNoOfTicket(_leaveRequest.NoOfTicket);
+                leaveRequestDC.parmLeaveLocation(_leaveRequest.SickLeaveLocationType);
+
+                // The photo is encoded only for a non-empty attachment container. Otherwise
+                // AttachmentPhoto stays at the contract's initial value.
+                if (TrueFalseHelper.TrueFalse(_leaveRequest.Attachment))
+                {
+                    data = new BinData();
+                    data.setData(_leaveRequest.Attachment);
+                    leaveRequestDC.parmAttachmentPhoto(data.base64Encode());
+                }
+
+                leaveRequestDC.parmRecId(_leaveRequest.RecId);
+                leaveRequestDC.parmTableId(SDSLeaveRequest.__k_SDSLeaveRequestId);
+                leaveRequestDC.parmAllowEdit(_leaveRequest.allowEdit() ? NoYes.Yes : NoYes.No);
+                leaveRequestDC.parmAllowDelete(_leaveRequest.allowDelete() ? NoYes.Yes : NoYes.No);
+                leaveRequestDC.parmAllowCancel(_leaveRequest.allowCancel() ? NoYes.Yes : NoYes.No);
+
+                // The personnel number is looked up from the requesting worker, not from the
+                // alternative worker found earlier.
+                leaveRequestDC.parmPersonnelNumberId(HcmWorker.find(_leaveRequest.Worker).PersonnelNumber);
+                leaveRequestDC.parmAttachmentWeb(_leaveRequest.AttachmentWeb);
+                leaveRequestDC.parmAttachmentfile(_leaveRequest.AttachmentName);
+                leaveRequestDC.parmHasAttachment(_leaveRequest.HasAttachment);
+                leaveRequestDC.parmModifyRequestStatus(_leaveRequest.ModifyReqWorkflowState);
+
+                leaveRequestDC.parmLeaveBalance(_leaveRequest.LeaveBalance);
+                leaveRequestDC.parmUnPostedLeaveDays(_leaveRequest.NoOfUnPostedLeaveDays);
+                leaveRequestDC.parmNoOfAllowedDays(_leaveRequest.NoOfAllowedDays);
+
+                leaveRequestDC.parmNoOfWorkingDays(_leaveRequest.NoOfWorkingDays);
+                leaveRequestDC.parmNoOfCalendarDays(_leaveRequest.NoOfCalendarDays);
+                leaveRequestDC.parmNoOfLeaveDays(_leaveRequest.NoOfLeaveDays);
+
+                // AssignedTo is filled only while the workflow is pending and is left unset in
+                // every other state.
+                if (_leaveRequest.WorkflowState == SDSWorkflowState.Pending)
+                    leaveRequestDC.parmAssignedTo(SDSGlobal.getWorkflowPendingName(_leaveRequest.RecId, SDSLeaveRequest.__k_SDSLeaveRequestId, PredefinedFunctions.curext()));
+                leaveRequestDC.parmNoOfAttachment(_leaveRequest.noOfAttachments());
+                // Modify is allowed only when the request itself permits it and the worker's user
+                // group grants it. If the request flag is No, the `||` short-circuits, so the
+                // permission lookup is never run.
+                leaveRequestDC.parmAllowModify(_leaveRequest.ModifyRequestAllowed == NoYes.No || !leaveRequestDC.showEnableModifyRequest(_leaveRequest.Worker) ? NoYes.No : NoYes.Yes);
+                // This follows the same rule as AllowModify, using the leave return flag and the
+                // group permission for leave return.
+                leaveRequestDC.parmAllowReturn(_leaveRequest.LeaveReturnAllowed == NoYes.No || !leaveRequestDC.showEnableLeaveReturn(_leaveRequest.Worker) ? NoYes.No : NoYes.Yes);
+                leaveRequestDC.parmModifyRequestId(modifyRequest.ModifyReqId);
+                leaveRequestDC.parmModifyRequestDate(modifyRequest.RequestDate);
+                leaveRequestDC.parmModifyWorkflowStatus(modifyRequest.WorkflowState);
+                leaveRequestDC.parmModifyReqType(SDSGlobal.getWorkflowPendingName(modifyRequest.RecId, SDSModifyRequest.__k_SDSModifyRequestId, PredefinedFunctions.curext()));
+
+                leaveRequestDC.parmBalanceRemaining(_leaveRequest.balanceRemaining());
+
+                leaveRequestDC.parmSourceType(SDSGlobal.getSourceRequestType(_leaveRequest.Source));
+                leaveRequestDC.parmNoOfUnpostedTickets(_leaveRequest.NoOfUnpostedTickets);
+                leaveRequestDC.parmConfirmation(_leaveRequest.Confirmation);
+                leaveRequestDC.parmConfirmationEnglish(_leaveRequest.ConfirmationEnglishText);
+                leaveRequestDC.parmConfirmationArabic(_leaveRequest.ConfirmationArabicText);
+
+                leaveRequestDC.parmTicketBalance(_leaveRequest.TicketBalance);
+                // The allowed ticket count comes from the real-valued field, matching the decimal
+                // type of the contract member.
+                leaveRequestDC.parmNoOfAllowedTickets(_leaveRequest.NoOfAllowedTicketsReal);
+
+                leaveRequestDC.parmRelativeCode(_leaveRequest.MPRelativeCode);
+                // Rejection comments are fetched only for rejected requests, so WorkflowComment
+                // stays unset in all other states.
+                if (_leaveRequest.WorkflowState == SDSWorkflowState.Rejected)
+                {
+                    leaveRequestDC.parmWorkflowComment(_leaveRequest.getRejectedWorkflowComments());
+                }
+
+                // Printing is offered only when the setup allows printing on mobile. In that case
+                // the third-party report flag decides. When printing on mobile is not allowed, the
+                // result is always No.
+                leaveRequestDC.parmShowReportPrint(leaveSetup.AllowPrintOnMobile == NoYes.No ? NoYes.No : leaveSetup.AllowThirdPartyReport);
+
+                // A post-handler may swap the returned contract, so the value read back from the
+                // args is the one the method returns. The args object exists here because it is
+                // created whenever either handler is attached.
+                if (post_newTableFromRecord != null)
+                {
+                    xppPrePostArgs.setArg(@"_leaveRequest", _leaveRequest);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(leaveRequestDC);
+                    post_newTableFromRecord(xppPrePostArgs);
+                    leaveRequestDC = (SDSLeaveReqeustDC)xppPrePostArgs.getReturnValue();
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_SDSLeaveReqeustDC.xpp", "Dynamics.AX.Application.SDSLeaveReqeustDC::newTableFromRecord", (uint)778);
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSLeaveReqeustDC.newTableFromRecord", 1, @"Brivanor");
+                }
+                // The modify request buffer is disposed even when an exception leaves the method
+                // early.
+                if (modifyRequest != null)
+                {
+                    modifyRequest.dispose();
+                }
+            }
+
+            return leaveRequestDC;
+        }
+
+        [DebuggerHidden]
+        public virtual bool showEnableModifyRequest(long _worker)
+        {
+            // When chain-of-command extensions are registered, the call goes through them with a
+            // per-method depth stack. Otherwise the core logic runs directly.
+            if ((SDSLeaveReqeustDC.SDSLeaveReqeustDCCoCHelper.showEnableModifyRequestList.Count) > (0))
+            {
+                Stack<int> __currentlyExecutingStack = cly(@"showEnableModifyRequest");
+                __currentlyExecutingStack.Push(0);
+                try
+                {
+                    return SDSLeaveReqeustDC.SDSLeaveReqeustDCCoCHelper.showEnableModifyRequest(this, _worker);
+                }
+                finally
+                {
+                    __currentlyExecutingStack.Pop();
+                    // The stack entry is removed only when the outermost call unwinds. This keeps
+                    // nested or recursive calls sharing one stack.
+                    if ((__currentlyExecutingStack.Count) <= (0))
+                    {
+                        clz(@"showEnableModifyRequest");
+                    }
+                }
+            }
+            else
+            {
+                return this.showEnableModifyRequestCore(_worker);
+            }
+        }
+
+        /// <summary>
+        /// Returns true only when ModifyRequest is enabled in the global configuration and at least
+        /// one user group holding the modify permission lists the worker's app user. A post-handler
+        /// may override the result.
+        /// </summary>
+        public bool showEnableModifyRequestCore(long _worker)
+        {
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            SDSConfigParameters config = default(SDSConfigParameters);
+            SDSUserInfo userInfo = default(SDSUserInfo);
+            SDSUserGroupInfo userGroupInfo = default(SDSUserGroupInfo);
+            DRABETROUserGroupList userGroupList = default(DRABETROUserGroupList);
+            bool ret = default(bool);
+            bool publisherScopeEntered = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSLeaveReqeustDC.xpp", "Dynamics.AX.Application.SDSLeaveReqeustDC::showEnableModifyRequest", (uint)804);
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSLeaveReqeustDC.showEnableModifyRequest", 1, @"Brivanor");
+                if (pre_showEnableModifyRequest != null || post_showEnableModifyRequest != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+                    if (pre_showEnableModifyRequest != null)
+                    {
+                        xppPrePostArgs.addArg(@"_worker", _worker);
+                        pre_showEnableModifyRequest(xppPrePostArgs);
+                        _worker = CastHelper.ObjectToInt64(xppPrePostArgs.getArg(@"_worker"));
+                    }
+                }
+
+                // This is the default answer when the configuration disables the feature or no
+                // matching group is found.
+                ret = false;
+                // check modify request is enabled or not
+                config = SDSConfigParameters.find();
+                // A worker with no user info gives an empty AppUserId. The join below then matches
+                // only groups listing an empty user id.
+                userInfo = SDSUserInfo.findByWorker(_worker);
+
+                // A null cursor keeps RecId at 0 when the configuration check skips the query. The
+                // test at the end then leaves the result false.
+                userGroupInfo = new SDSUserGroupInfo();
+                userGroupInfo.SetNullCursor();
+                userGroupList = new DRABETROUserGroupList();
+                if (config.ModifyRequest == SDSPermission.Enable)
+                {
+                    userGroupInfo.Find(userGroupInfo.__tablehandle());
+                    userGroupInfo.FirstOnly();
+                    // The query filters group info on its ModifyRequest flag and joins group lists
+                    // by group id and the worker's AppUserId. One hit is enough.
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_ModifyRequest_ID), new valueNode(1), 18), userGroupInfo);
+                    userGroupList.Join(2, userGroupInfo, userGroupList.__tablehandle());
+                    PredefinedFunctions.Where(
+                        PredefinedFunctions.newBinNode(
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(userInfo.AppUserId), 18),
+                            13),
+                        userGroupList);
+                    userGroupInfo.EndFind();
+
+                    // A non-zero RecId means a permitted group containing this user was found.
+                    if (TrueFalseHelper.TrueFalse(userGroupInfo.RecId))
+                    {
+                        ret = true;
+                    }
+                }
+
+                // A post-handler can replace the computed permission. Its return value is
+                // converted back to bool and becomes the result.
+                if (post_showEnableModifyRequest != null)
+                {
+                    xppPrePostArgs.setArg(@"_worker", _worker);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(ret);
+                    post_showEnableModifyRequest(xppPrePostArgs);
+                    ret = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_SDSLeaveReqeustDC.xpp", "Dynamics.AX.Application.SDSLeaveReqeustDC::showEnableModifyRequest", (uint)804);
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSLeaveReqeustDC.showEnableModifyRequest", 1, @"Brivanor");
+                }
+                if (userGroupList != null)
+                {
+                    userGroupList.dispose();
+                }
+            }
+
+            return ret;
+        }
+
+
+        [DebuggerHidden]
+        public virtual bool showEnableLeaveReturn(long _worker)
+        {
+            if ((SDSLeaveReqeustDC.SDSLeaveReqeustDCCoCHelper.showEnableLeaveReturnList.Count) > (0))
+            {
+                Stack<int> __currentlyExecutingStack = cly(@"showEnableLeaveReturn");
+                __currentlyExecutingStack.Push(0);
+                try
+                {
+                    return SDSLeaveReqeustDC.SDSLeaveReqeustDCCoCHelper.showEnableLeaveReturn(this, _worker);
+                }
+                finally
+                {
+                    __currentlyExecutingStack.Pop();
+                    if ((__currentlyExecutingStack.Count) <= (0))
+                    {
+                        clz(@"showEnableLeaveReturn");
+                    }
+                }
+            }
+            else
+            {
+                return this.showEnableLeaveReturnCore(_worker);
+            }
+        }
+
+        /// <summary>
+        /// This mirrors showEnableModifyRequestCore but uses the LeaveReturn configuration switch
+        /// and the group flag for leave return.
+        /// </summary>
+        public bool showEnableLeaveReturnCore(long _worker)
+        {
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            SDSConfigParameters config = default(SDSConfigParameters);
+            SDSUserInfo userInfo = default(SDSUserInfo);
+            SDSUserGroupInfo userGroupInfo = default(SDSUserGroupInfo);
+            DRABETROUserGroupList userGroupList = default(DRABETROUserGroupList);
+            bool ret = default(bool);
+            bool publisherScopeEntered = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSLeaveReqeustDC.xpp", "Dynamics.AX.Application.SDSLeaveReqeustDC::showEnableLeaveReturn", (uint)830);
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSLeaveReqeustDC.showEnableLeaveReturn", 1, @"Brivanor");
+                if (pre_showEnableLeaveReturn != null || post_showEnableLeaveReturn != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+                    if (pre_showEnableLeaveReturn != null)
+                    {
+                        xppPrePostArgs.addArg(@"_worker", _worker);
+                        pre_showEnableLeaveReturn(xppPrePostArgs);
+                        _worker = CastHelper.ObjectToInt64(xppPrePostArgs.getArg(@"_worker"));
+                    }
+                }
+
+                ret = false;
+                // check leave return is enabled or not
+                config = SDSConfigParameters.find();
+                userInfo = SDSUserInfo.findByWorker(_worker);
+
+                userGroupInfo = new SDSUserGroupInfo();
+                userGroupInfo.SetNullCursor();
+                userGroupList = new DRABETROUserGroupList();
+                // When leave return is disabled in the configuration, the group query is skipped
+                // and the result stays false.
+                if (config.LeaveReturn == SDSPermission.Enable)
+                {
+                    userGroupInfo.Find(userGroupInfo.__tablehandle());
+                    userGroupInfo.FirstOnly();
+                    // The query filters group info on its LeaveReturn flag and joins the worker's
+                    // group membership by group id and AppUserId.
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_LeaveReturn_ID), new valueNode(1), 18), userGroupInfo);
+                    userGroupList.Join(2, userGroupInfo, userGroupList.__tablehandle());
+                    PredefinedFunctions.Where(
+                        PredefinedFunctions.newBinNode(
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(userInfo.AppUserId), 18),
+                            13),
+                        userGroupList);
+                    userGroupInfo.EndFind();
+
+                    // Any matching group grants the permission.
+                    if (TrueFalseHelper.TrueFalse(userGroupInfo.RecId))
+                    {
+                        ret = true;
+                    }
+                }
+
+                if (post_showEnableLeaveReturn != null)
+                {
+                    xppPrePostArgs.setArg(@"_worker", _worker);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(ret);
+                    post_showEnableLeaveReturn(xppPrePostArgs);
+                    ret = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_SDSLeaveReqeustDC.xpp", "Dynamics.AX.Application.SDSLeaveReqeustDC::showEnableLeaveReturn", (uint)830);
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSLeaveReqeustDC.showEnableLeaveReturn", 1, @"Brivanor");
+                }
+                if (userGroupList != null)
+                {
+                    userGroupList.dispose();
+                }
+            }
+
+            return ret;
+        }
+
+        public static XppPrePostDelegate pre_newTableFromRecord;
+        public static XppPrePostDelegate post_newTableFromRecord;
+        public static XppPrePostDelegate pre_showEnableModifyRequest;
+        public static XppPrePostDelegate post_showEnableModifyRequest;
+        public static XppPrePostDelegate pre_showEnableLeaveReturn;
+        public static XppPrePostDelegate post_showEnableLeaveReturn;
+    }
+}
