@@ -131,5 +131,30 @@ namespace Dynamics.AX.Application
                 return result == null || (bool)result;
             }
         }
+    
+        // Fields the model's table extension adds and reads by name (getFieldValue); its enum field is held as the enum's value.
+        public string HijriIssueDate
+        {
+            get { return (string)this.getFieldValue("HijriIssueDate"); }
+            set { this.FieldSet(value, PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "HijriIssueDate")); }
+        }
+
+        public string HijriEndDate
+        {
+            get { return (string)this.getFieldValue("HijriEndDate"); }
+            set { this.FieldSet(value, PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "HijriEndDate")); }
+        }
+
+        public string AttachmentName
+        {
+            get { return (string)this.getFieldValue("AttachmentName"); }
+            set { this.FieldSet(value, PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "AttachmentName")); }
+        }
+
+        public int AttachmentWeb
+        {
+            get { return (int)this.getFieldValue("AttachmentWeb"); }
+            set { this.FieldSet(value, PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "AttachmentWeb")); }
+        }
     }
 }

@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Linq;
+using MPayrollHost;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Host.Tests
+{
+    // The ESS services as the app calls them through the host.
+    [Collection("host")]
+    public class EssServiceTests
+    {
+        private static RunningHost Start(params string[] tablesAndRows)
+        {
+            string data = Path.Combine(Path.GetTempPath(), "host-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            for (int i = 0; i < tablesAndRows.Length; i += 2)
+            {
+                File.WriteAllText(Path.Combine(data, tablesAndRows[i] + ".json"), tablesAndRows[i + 1]);
+            }
+            return MPayrollHost.Host.Start(new HostOptions { DataFolder = data, Port = 0 });
+        }
+
+        // J1: a permission is on when one of the app user's groups switches it on.
+        [Fact]
+        public void PermissionsFollowTheFlagsOfTheWorkersUserGroups()
+        {
+            using (RunningHost host = Start(
+                "SDSUserInfo", @"[{""Worker"": 7, ""AppUserId"": ""U7""}, {""Worker"": 8, ""AppUserId"": ""U8""}]",
+                "DRABETROUserGroupList", @"[{""UserGroupId"": ""G1"", ""AppUserId"": ""U7""}, {""UserGroupId"": ""G2"", ""AppUserId"": ""U8""}]",
+                "SDSUserGroupInfo", @"[{""UserGroupId"": ""G1"", ""LeaveRequest"": 1}, {""UserGroupId"": ""G2"", ""LeaveRequest"": 1, ""LoanRequest"": 1}]"))
+            {
+                Reply reply = host.CallService("SDSPermissionServices", "getPermission", new JObject { ["_workerRecid"] = 7 });
+
+                Assert.Equal(200, reply.Status);
+                Assert.Equal("Yes", (string)reply.Body["Request_LeaveRequest"]);
+                Assert.Equal("No", (string)reply.Body["Request_LoanRequest"]);
+            }
+        }
+
+        // J2: the worker's identifications, not another person's.
+        [Fact]
+        public void ApprovedIdentificationsAreTheWorkersOwn()
+        {
+            using (RunningHost host = Start(
+                "HcmWorker", @"[{""RecId"": 5637144576, ""Person"": 11}, {""RecId"": 5637144577, ""Person"": 12}]",
+                "HcmPersonIdentificationNumber", @"[{""Person"": 11, ""IdentificationNumber"": ""A-1""}, {""Person"": 12, ""IdentificationNumber"": ""B-2""}]"))
+            {
+                Reply reply = host.CallService("SDSPersonIdentificationServices", "getApprovedList",
+                    new JObject { ["_workerRecid"] = 5637144576, ["_dataAreaid"] = "dat", ["_LanguageId"] = "en-us" });
+
+                Assert.Equal(200, reply.Status);
+                string text = reply.Body.ToString();
+                Assert.Contains("A-1", text);
+                Assert.DoesNotContain("B-2", text);
+            }
+        }
+
+        // J7, J9: the request types the app offers are the active setups.
+        [Theory]
+        [InlineData("SDSLoanRequestServices", "getLoanTypes", "SDSLoanSetup", "LoanType")]
+        [InlineData("SDSEosRequestServices", "getEosTypes", "SDSEosSetup", "EosType")]
+        public void RequestTypesAreTheActiveSetups(string service, string operation, string setupTable, string typeField)
+        {
+            using (RunningHost host = Start(setupTable,
+                "[{\"" + typeField + "\": \"T1\", \"InActive\": 0}, {\"" + typeField + "\": \"T2\", \"InActive\": 1}, {\"" + typeField + "\": \"T3\", \"InActive\": 0}]"))
+            {
+                Reply reply = host.CallService(service, operation, new JObject { ["_dataAreaid"] = "dat", ["_LanguageId"] = "en-us" });
+
+                Assert.Equal(200, reply.Status);
+                string text = reply.Body.ToString();
+                Assert.Contains("T1", text);
+                Assert.Contains("T3", text);
+                Assert.DoesNotContain("T2", text);
+            }
+        }
+
+        // J5: the excuse services check the ESS configuration key first; the stand-in holds no such key.
+        [Fact]
+        public void ExcuseSetupsAreRefusedWithoutTheEssConfigurationKey()
+        {
+            using (RunningHost host = Start("DRABETROExcuseSetup", @"[{""ExcuseId"": ""E1"", ""ExcuseNature"": 0}]"))
+            {
+                Reply reply = host.CallService("SDSExcuseRequestServices", "getExcuseSetupList",
+                    new JObject { ["_nature"] = 0, ["_dataAreaid"] = "dat", ["_LanguageId"] = "en-us" });
+
+                Assert.Equal(500, reply.Status);
+                Assert.Contains("@SDS4865", reply.Body["infolog"].ToString());
+                Assert.DoesNotContain("E1", reply.Body.ToString());
+            }
+        }
+    }
+}
