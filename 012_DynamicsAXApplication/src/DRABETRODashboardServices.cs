@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
 			DirPartyLocation = new DirPartyLocation();
 			HcmWorker = HcmWorker.find(_workerRecid);
 			((Common)LogisticsElectronicAddress).Search(LogisticsElectronicAddress.__tablehandle());
-			((Common)DirPartyLocation).Join(__JoinFlag.requiredDataSource, LogisticsElectronicAddress, DirPartyLocation.__tablehandle());
+			((Common)DirPartyLocation).Join(0, LogisticsElectronicAddress, DirPartyLocation.__tablehandle());
 			DirPartyLocation DirPartyLocation1 = DirPartyLocation;
 			fieldExpr locationField = PredefinedFunctions.newFieldExpr(DirPartyLocation1, DirPartyLocation.__k_Location_ID);
 			LogisticsElectronicAddress LogisticsElectronicAddress1 = LogisticsElectronicAddress;

@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                 // This is the base implementation. It is reached when there is no active chain,
                 // when all delegates have been consumed, or when no remaining delegate matches the
                 // instance type.
-                return instance.createEosRequest_WebOriginal(eosRequestDC, userContext, partitionKey, useRuntime);
+                return instance.createEosRequest_WebImpl(eosRequestDC, userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.DeleteOriginal(batchNumber, userContext, partitionKey, useRuntime);
+                return instance.inl(batchNumber, userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.editEosRequestOriginal(eosRequestDC, userContext, partitionKey, useRuntime);
+                return instance.inm(eosRequestDC, userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.editEosRequest_webOriginal(eosRequestDC, userContext, partitionKey, useRuntime);
+                return instance.inn(eosRequestDC, userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.getAllEosReqeustOriginal(personnelNumber, userContext, partitionKey, useRuntime);
+                return instance.ino(personnelNumber, userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.getEosReqeustOriginal(batchNumber, userContext, partitionKey, useRuntime);
+                return instance.inp(batchNumber, userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.getEosTypesOriginal(userContext, partitionKey, useRuntime);
+                return instance.inq(userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.getPendingWorkflowListOriginal(personnelNumber, userContext, useRuntime);
+                return instance.inr(personnelNumber, userContext, useRuntime);
             }
 
             /// <summary>
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.getPolicyDetailsOriginal(onBehalfOf, userContext, partitionKey, useRuntime);
+                return instance.ins(onBehalfOf, userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.getReasonCodesOriginal(userContext, partitionKey, useRuntime);
+                return instance.inu(userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.getWorkflowHistoryOriginal(eosBatchNumber, userContext, partitionKey, useRuntime);
+                return instance.inv(eosBatchNumber, userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.hasAccessToWorkItemOriginal(actionId);
+                return instance.hasAccessToWorkItem(actionId);
             }
 
             /// <summary>
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.isMandatoryAttachmentOriginal(serviceCode, userContext, partitionKey, useRuntime);
+                return instance.isMandatoryAttachment_original_isMandatoryAttachmentD1747F54(serviceCode, userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.RejectOriginal(actionId, completedBy, comments, serviceCode, useRuntime, useSql);
+                return instance.Reject_original_Reject20FAEB66(actionId, completedBy, comments, serviceCode, useRuntime, useSql);
             }
 
             /// <summary>
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.getEosTypeInfoListOriginal(userContext, partitionKey, useRuntime);
+                return instance.inz(userContext, partitionKey, useRuntime);
             }
 
             /// <summary>
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
                         methodOverrideStack.Push(listIdx);
                     }
                 }
-                return instance.getLastWorkingDateOriginal(serviceCode, personnelNumber, userContext, partitionKey);
+                return instance.ioa(serviceCode, personnelNumber, userContext, partitionKey);
             }
         }
         /// <summary>

@@ -284,9 +284,9 @@ namespace Dynamics.AX.Application
                 // The stack counts nested entries into this method's chain. The name is released
                 // in finally only once the outermost call has popped, so reentrant calls share one
                 // chain state.
-                callStack = iob("getPolicyDetails");
+                callStack = getMethodOverrideStack("getPolicyDetails");
                 callStack.Push(0);
-                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.mzp(this, _policyCode, _dataAreaid, _LanguageId, e);
+                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.getPolicyDetails(this, _policyCode, _dataAreaid, _LanguageId, e);
             }
             finally
             {
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    ioc("getPolicyDetails");
+                    removeMethodOverrideStack("getPolicyDetails");
                 }
             }
         }
@@ -415,9 +415,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = iob("getReasonCodes");
+                callStack = getMethodOverrideStack("getReasonCodes");
                 callStack.Push(0);
-                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.mzq(this, _dataAreaid, _LanguageId, e);
+                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.getReasonCodes(this, _dataAreaid, _LanguageId, e);
             }
             finally
             {
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    ioc("getReasonCodes");
+                    removeMethodOverrideStack("getReasonCodes");
                 }
             }
         }
@@ -557,9 +557,9 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = iob("getWorkflowHistory");
+                callStack = getMethodOverrideStack("getWorkflowHistory");
                 callStack.Push(0);
-                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.mzr(this, _requestId, _dataAreaid, _LanguageId, e);
+                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.getWorkflowHistory(this, _requestId, _dataAreaid, _LanguageId, e);
             }
             finally
             {
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
 
                 if (callStack.Count <= 0)
                 {
-                    ioc("getWorkflowHistory");
+                    removeMethodOverrideStack("getWorkflowHistory");
                 }
             }
         }

@@ -127,16 +127,16 @@ namespace Dynamics.AX.Application
             Stack<int> nextLevel = null;
             try
             {
-                nextLevel = getCocReentryPreventionStack("isMandatoryAttachment");
+                nextLevel = getMethodOverrideStack("isMandatoryAttachment");
                 nextLevel.Push(0);
-                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.isMandatoryAttachment_chain_isMandatoryAttachmentD1747F54(this, _eosTypeId, _dataAreaId, _LanguageId, _useLanguageIdDefault);
+                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.isMandatoryAttachment(this, _eosTypeId, _dataAreaId, _LanguageId, _useLanguageIdDefault);
             }
             finally
             {
                 nextLevel.Pop();
                 if (nextLevel.Count <= 0)
                 {
-                    removeCocReentryPreventionStack("isMandatoryAttachment");
+                    removeMethodOverrideStack("isMandatoryAttachment");
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                 {
                     eosSetup = SDSEosSetup.find(_eosTypeId);
                     mandatoryAttachment = CastHelper.ToBoolean((int)eosSetup.MandatoryAttachment);
-                    statusContract = DRABETROServiceStatusDC.newTableFromRecord(mandatoryAttachment);
+                    statusContract = DRABETROServiceStatusDC.newTableFromRecord(mandatoryAttachment ? NoYes.Yes : NoYes.No);
                     result = statusContract;
                 }
                 finally
@@ -236,16 +236,16 @@ namespace Dynamics.AX.Application
             Stack<int> nextLevel = null;
             try
             {
-                nextLevel = getCocReentryPreventionStack("Reject");
+                nextLevel = getMethodOverrideStack("Reject");
                 nextLevel.Push(0);
-                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.Reject_chain_Reject20FAEB66(this, _workItem, _workerRecid, _workflowComment, _LanguageId, _useWorkflowCommentDefault, _useLanguageIdDefault);
+                return DRABETROEosRequestServices.DRABETROEosRequestServicesCoCHelper.Reject(this, _workItem, _workerRecid, _workflowComment, _LanguageId, _useWorkflowCommentDefault, _useLanguageIdDefault);
             }
             finally
             {
                 nextLevel.Pop();
                 if (nextLevel.Count <= 0)
                 {
-                    removeCocReentryPreventionStack("Reject");
+                    removeMethodOverrideStack("Reject");
                 }
             }
         }

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
             // Each method keeps its own stack of ints, looked up by the method name given here.
             // The top entry is the index of the next registered extension to try in the chain, so
             // nested calls of this method each resume from their own position.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getExcuseReqeust");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getExcuseReqeust");
 
             // If there is no stack, the stack is empty, or no extensions are registered for this
             // method, the call goes straight to the base implementation. This means an
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
         {
             // The dispatch follows the same order as getExcuseReqeust, with its own stack keyed by
             // "getExcuseTypeId".
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getExcuseTypeId");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getExcuseTypeId");
 
             if (skipList != null && getExcuseTypeIdList != null && skipList.Count != 0)
             {
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
         {
             // This method has its own stack, keyed by "getExcuseTypeIdByNature", and the same
             // parallel list rule: entry i of the list and of the type list belong together.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getExcuseTypeIdByNature");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getExcuseTypeIdByNature");
 
             if (skipList != null && getExcuseTypeIdByNatureList != null && skipList.Count != 0)
             {
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
         {
             // Stack keyed by "getPendingWorkflowList". The long and the string are forwarded to
             // extensions, and flag is not.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getPendingWorkflowList");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getPendingWorkflowList");
 
             if (skipList != null && getPendingWorkflowListList != null && skipList.Count != 0)
             {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
         {
             // Stack keyed by "getPendingWorkflowListByNature". The rules for empty or null stacks
             // and lists are the same as above.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getPendingWorkflowListByNature");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getPendingWorkflowListByNature");
 
             if (skipList != null && getPendingWorkflowListByNatureList != null && skipList.Count != 0)
             {
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
         {
             // Stack keyed by "getPolicyDetails"; entries of getPolicyDetailsList and
             // getPolicyDetailsTypeList are paired by index.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getPolicyDetails");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getPolicyDetails");
 
             if (skipList != null && getPolicyDetailsList != null && skipList.Count != 0)
             {
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
             public static SDSExcuseRequestReasonCodeList getReasonCodes(DRABETROExcuseRequestServices instance, string arg0, SDSExcuseNature arg1, string arg2, bool flag)
         {
             // Stack keyed by "getReasonCodes"; the same dispatch rules apply.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getReasonCodes");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getReasonCodes");
 
             if (skipList != null && getReasonCodesList != null && skipList.Count != 0)
             {
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
             public static DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(DRABETROExcuseRequestServices instance, string arg0, string arg1, bool flag)
         {
             // Stack keyed by "getWorkflowHistory"; extensions receive both strings but not flag.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getWorkflowHistory");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getWorkflowHistory");
 
             if (skipList != null && getWorkflowHistoryList != null && skipList.Count != 0)
             {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
         {
             // This method has no flag, so extensions and the base implementation receive the same
             // single Guid argument.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("hasAccessToWorkItem");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("hasAccessToWorkItem");
 
             if (skipList != null && hasAccessToWorkItemList != null && skipList.Count != 0)
             {
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
             public static DRABETROServiceStatusDC hasAttendanceLogLookup(DRABETROExcuseRequestServices instance, string arg0, string arg1, string arg2, bool flag)
         {
             // Stack keyed by "hasAttendanceLogLookup"; the same dispatch rules apply.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("hasAttendanceLogLookup");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("hasAttendanceLogLookup");
 
             if (skipList != null && hasAttendanceLogLookupList != null && skipList.Count != 0)
             {
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
             public static DRABETROServiceStatusDC isMandatoryAttachment(DRABETROExcuseRequestServices instance, string arg0, string arg1, string arg2, bool flag)
         {
             // Stack keyed by "isMandatoryAttachment"; the same dispatch rules apply.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("isMandatoryAttachment");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("isMandatoryAttachment");
 
             if (skipList != null && isMandatoryAttachmentList != null && skipList.Count != 0)
             {
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
         {
             // Stack keyed by "isDailyBasis_And_isCompensatory". Extensions receive the long and
             // three strings.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("isDailyBasis_And_isCompensatory");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("isDailyBasis_And_isCompensatory");
 
             if (skipList != null && isDailyBasis_And_isCompensatoryList != null && skipList.Count != 0)
             {
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
         {
             // Stack keyed by "getCompensatoryDetails". All six values, including the Date and
             // decimal, go to extensions in the same order.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getCompensatoryDetails");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getCompensatoryDetails");
 
             if (skipList != null && getCompensatoryDetailsList != null && skipList.Count != 0)
             {
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
         {
             // Stack keyed by "Reject". Two booleans are taken here, and extensions receive neither
             // of them.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("Reject");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("Reject");
 
             if (skipList != null && RejectList != null && skipList.Count != 0)
             {
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
         {
             // Stack keyed by "showFromLookup". There is no flag, so all callees get the same two
             // strings.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("showFromLookup");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("showFromLookup");
 
             if (skipList != null && showFromLookupList != null && skipList.Count != 0)
             {
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
         {
             // Stack keyed by "showToLookup". There is no flag, so all callees get the same two
             // strings.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("showToLookup");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("showToLookup");
 
             if (skipList != null && showToLookupList != null && skipList.Count != 0)
             {
@@ -717,7 +717,7 @@ namespace Dynamics.AX.Application
             public static DRABETROExcuseSetupDCList getExcuseSetupList(DRABETROExcuseRequestServices instance, SDSExcuseNature arg0, string arg1, string arg2, bool flag)
         {
             // Stack keyed by "getExcuseSetupList"; the same dispatch rules apply.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getExcuseSetupList");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getExcuseSetupList");
 
             if (skipList != null && getExcuseSetupListList != null && skipList.Count != 0)
             {
@@ -758,7 +758,7 @@ namespace Dynamics.AX.Application
             public static DRABETROExcuseSetupDCList getExcuseSetupListForWorker(DRABETROExcuseRequestServices instance, long arg0, SDSExcuseNature arg1, string arg2, string arg3, bool flag)
         {
             // Stack keyed by "getExcuseSetupListForWorker"; the same dispatch rules apply.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getExcuseSetupListForWorker");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("getExcuseSetupListForWorker");
 
             if (skipList != null && getExcuseSetupListForWorkerList != null && skipList.Count != 0)
             {
@@ -801,7 +801,7 @@ namespace Dynamics.AX.Application
         {
             // Stack keyed by "checkLatenessEarlyLeaveTimes". Extensions receive the six leading
             // values, not the two booleans.
-            System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("checkLatenessEarlyLeaveTimes");
+            System.Collections.Generic.Stack<int> skipList = instance.getChainOfCommandStack("checkLatenessEarlyLeaveTimes");
 
             if (skipList != null && checkLatenessEarlyLeaveTimesList != null && skipList.Count != 0)
             {

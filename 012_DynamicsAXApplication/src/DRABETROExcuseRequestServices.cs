@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
                 // The per-instance stack for "Approve" holds, on top, the index of the next
                 // handler to try. A null or empty stack means no chain is in progress, so control
                 // goes straight to the standard logic below.
-                var stack = instance.GetCoCStack("Approve");
+                var stack = instance.getChainOfCommandStack("Approve");
     
                 // Each of the three checks sends the call to the standard logic on its own: a
                 // missing stack, a missing list, or an empty stack.
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static DRABETROServiceMessageDC Cancel_Interceptor(DRABETROExcuseRequestServices instance,System.String _guids,System.Int64 _RecIdTransType,System.String _companyId,System.String _userId,bool _isJobProcessing,bool _isApproved)
             {
-                var stack = instance.GetCoCStack("Cancel");
+                var stack = instance.getChainOfCommandStack("Cancel");
     
                 if (stack != null && CancelList != null && stack.Count>0)
                 {
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static DRABETROCreateEditDC createExcuseRequest_Interceptor(DRABETROExcuseRequestServices instance,DRABETROExcuseRequestDC _dc,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("createExcuseRequest");
+                var stack = instance.getChainOfCommandStack("createExcuseRequest");
     
                 if (stack != null && createExcuseRequestList != null && stack.Count>0)
                 {
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static DRABETROCreateEditDC createExcuseRequestByNature_Interceptor(DRABETROExcuseRequestServices instance,DRABETROExcuseRequestDC _dc,SDSExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("createExcuseRequestByNature");
+                var stack = instance.getChainOfCommandStack("createExcuseRequestByNature");
     
                 if (stack != null && createExcuseRequestByNatureList != null && stack.Count>0)
                 {
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static DRABETROServiceBooleanDC Delete_Interceptor(DRABETROExcuseRequestServices instance,System.String _excuseRequestID,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("Delete");
+                var stack = instance.getChainOfCommandStack("Delete");
     
                 if (stack != null && DeleteList != null && stack.Count>0)
                 {
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static DRABETROCreateEditDC editExcuseRequest_Interceptor(DRABETROExcuseRequestServices instance,DRABETROExcuseRequestDC _dc,SDSExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("editExcuseRequest");
+                var stack = instance.getChainOfCommandStack("editExcuseRequest");
     
                 if (stack != null && editExcuseRequestList != null && stack.Count>0)
                 {
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static DRABETROCreateEditDC editExcuseRequest_web_Interceptor(DRABETROExcuseRequestServices instance,DRABETROExcuseRequestDC _dc,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("editExcuseRequest_web");
+                var stack = instance.getChainOfCommandStack("editExcuseRequest_web");
     
                 if (stack != null && editExcuseRequest_webList != null && stack.Count>0)
                 {
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static SDSExcuseRequestListDC getAllExcuseReqeust_Interceptor(DRABETROExcuseRequestServices instance,System.Int64 _workerId,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("getAllExcuseReqeust");
+                var stack = instance.getChainOfCommandStack("getAllExcuseReqeust");
     
                 if (stack != null && getAllExcuseReqeustList != null && stack.Count>0)
                 {
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static SDSExcuseRequestListDC getAllExcuseReqeustByNature_Interceptor(DRABETROExcuseRequestServices instance,System.Int64 _workerId,SDSExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("getAllExcuseReqeustByNature");
+                var stack = instance.getChainOfCommandStack("getAllExcuseReqeustByNature");
     
                 if (stack != null && getAllExcuseReqeustByNatureList != null && stack.Count>0)
                 {
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static DRABETROAttendanceLogLookUpList getAttendanceLogList_Interceptor(DRABETROExcuseRequestServices instance,System.String _guids,System.Int64 _recidtrans,Microsoft.Dynamics.Ax.Xpp.AxShared.Date date,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("getAttendanceLogList");
+                var stack = instance.getChainOfCommandStack("getAttendanceLogList");
     
                 if (stack != null && getAttendanceLogListList != null && stack.Count>0)
                 {
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static SDSExcuse_CourseLocationListDC getExcuseCourseLocation_Interceptor(DRABETROExcuseRequestServices instance,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("getExcuseCourseLocation");
+                var stack = instance.getChainOfCommandStack("getExcuseCourseLocation");
     
                 if (stack != null && getExcuseCourseLocationList != null && stack.Count>0)
                 {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static DRABETROExcuse_CourseTypeListDC getExcuseCourseTypeId_Interceptor(DRABETROExcuseRequestServices instance,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
-                var stack = instance.GetCoCStack("getExcuseCourseTypeId");
+                var stack = instance.getChainOfCommandStack("getExcuseCourseTypeId");
     
                 if (stack != null && getExcuseCourseTypeIdList != null && stack.Count>0)
                 {

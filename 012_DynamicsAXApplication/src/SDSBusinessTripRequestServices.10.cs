@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                 // block runs only when the outermost call unwinds and the stack is empty.
                 stack3 = fkf("getDestination_Lookup");// Chain of Command
                 stack3.Push(0);
-                return SDSBusinessTripRequestServicesCoCHelper.mci(this, _workerRecid, _destinationGrpId, _dataAreaid, isFromCounty, _LanguageId, e, _convert);
+                return SDSBusinessTripRequestServicesCoCHelper.getDestination_Lookup(this, _workerRecid, _destinationGrpId, _dataAreaid, isFromCounty, _LanguageId, e, _convert);
             }
             finally
             {
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
             {
                 stack3 = fkf("getDestinationGrpId_lookup");// Chain of Command
                 stack3.Push(0);
-                return SDSBusinessTripRequestServicesCoCHelper.mcj(this, _workerRecid, _dataAreaid, _LanguageId, e);
+                return SDSBusinessTripRequestServicesCoCHelper.getDestinationGrpId_lookup(this, _workerRecid, _dataAreaid, _LanguageId, e);
             }
             finally
             {
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
                 // runs only after the outermost call returns.
                 stack3 = fkf("getPendingWorkflowList");// Chain of Command
                 stack3.Push(0);
-                return SDSBusinessTripRequestServicesCoCHelper.mck(this, _workerRecid, _LanguageId, e);
+                return SDSBusinessTripRequestServicesCoCHelper.getPendingWorkflowList(this, _workerRecid, _LanguageId, e);
             }
             finally
             {

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
                 // are empty, s stays the null string and no user filter is applied.
                 if (!string.IsNullOrEmpty(_dstr) || !string.IsNullOrEmpty(_dstr2))
                 {
-                    s = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(_dstr, _dstr2), "UserId");
+                    s = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(_dstr, _dstr2), "UserId");
                 }
                 query = (Query) new Query().VerifyKernelClass();
                 // Work items are read across all companies, so the list is not limited to the
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                 // and Pop must stay paired.
                 handleIndexList = this.getHandleIndexList("getPendingWorkflowListByNatue");
                 handleIndexList.Push(0);
-                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.invokeGetPendingWorkflowListByNatue(this, _workerRecid, _nature, _trvExpType, _LanguageId, e);
+                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.getPendingWorkflowListByNatue(this, _workerRecid, _nature, _trvExpType, _LanguageId, e);
             }
             finally
             {
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                 // UserInfo join stays unfiltered.
                 if (!string.IsNullOrEmpty(_dstr) || !string.IsNullOrEmpty(_dstr2))
                 {
-                    s = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(_dstr, _dstr2), "UserId");
+                    s = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(_dstr, _dstr2), "UserId");
                 }
                 // This query is the same as in getPendingWorkflowListInternal. Only the per-row
                 // lookup adds the nature and expense type conditions.
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
             {
                 handleIndexList = this.getHandleIndexList("getPerdiemAmount");
                 handleIndexList.Push(0);
-                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.invokeGetPerdiemAmount(this, _workerRecid, _destinationGrpId, _fromDestination, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _LanguageId, e);
+                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.getPerdiemAmount(this, _workerRecid, _destinationGrpId, _fromDestination, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _LanguageId, e);
             }
             finally
             {

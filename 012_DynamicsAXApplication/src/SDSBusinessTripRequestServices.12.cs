@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                 // across nested or failing calls through mcn.
                 callStack = this.fkf("getPerdiemAmount_V2");
                 callStack.Push(0);
-                return SDSBusinessTripRequestServicesCoCHelper.mcn(this, _workerRecid, _fromDestination, _destinationGrpId, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _cycyleCategory, _perdieemCover, _fromDate, _toDate, _trainingCurrencyCode, _amtTrainingExpenses, _fromCity, _requestMileage, _amtDistance, _LanguageId, e, @as, by, @do, id, @if);
+                return SDSBusinessTripRequestServicesCoCHelper.getPerdiemAmount_V2(this, _workerRecid, _fromDestination, _destinationGrpId, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _cycyleCategory, _perdieemCover, _fromDate, _toDate, _trainingCurrencyCode, _amtTrainingExpenses, _fromCity, _requestMileage, _amtDistance, _LanguageId, e, @as, by, @do, id, @if);
             }
             finally
             {

@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                 {
                     callStackDepth = getCoCCallStack("getPlanningReferenceReq_Lookup");
                     callStackDepth.Push(0);
-                    return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.invokeGetPlanningReferenceReq_Lookup(this, _workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, _useDefaultLanguageId);
+                    return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.getPlanningReferenceReq_Lookup(this, _workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, _useDefaultLanguageId);
                 }
                 finally
                 {

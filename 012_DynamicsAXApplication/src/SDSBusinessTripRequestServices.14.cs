@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                     // scope.
                     ledger_CoC_Stack = fkf("getPolicyDetails");
                     ledger_CoC_Stack.Push(0);
-                    SDSPolicyDC _result = SDSBusinessTripRequestServicesCoCHelper.mcp(this, _policyCode, _dataAreaid, _LanguageId, e);
+                    SDSPolicyDC _result = SDSBusinessTripRequestServicesCoCHelper.getPolicyDetails(this, _policyCode, _dataAreaid, _LanguageId, e);
                     return _result;
                 }
                 finally
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                 {
                     ledger_CoC_Stack = fkf("getReasonCodes");
                     ledger_CoC_Stack.Push(0);
-                    DRABETROBusinessTripRequestReasonCodeList _result = SDSBusinessTripRequestServicesCoCHelper.mcq(this, _dataAreaid, _LanguageId, e);
+                    DRABETROBusinessTripRequestReasonCodeList _result = SDSBusinessTripRequestServicesCoCHelper.getReasonCodes(this, _dataAreaid, _LanguageId, e);
                     return _result;
                 }
                 finally
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                 {
                     ledger_CoC_Stack = fkf("getReasonCodes_Lookup");
                     ledger_CoC_Stack.Push(0);
-                    SDSLookupListDC _result = SDSBusinessTripRequestServicesCoCHelper.mcr(this, _dataAreaid, _LanguageId, e);
+                    SDSLookupListDC _result = SDSBusinessTripRequestServicesCoCHelper.getReasonCodes_Lookup(this, _dataAreaid, _LanguageId, e);
                     return _result;
                 }
                 finally

@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                 {
                     __cocFrameTracker = getCoCFrameTracker(@"getReferenceReq_Lookup");
                     __cocFrameTracker.Push(0);
-                    return Dynamics.AX.Application.SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.invokeGetReferenceReq_Lookup(this, _workerRecid, _nature, _dataAreaid, _LanguageId, e);
+                    return Dynamics.AX.Application.SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.getReferenceReq_Lookup(this, _workerRecid, _nature, _dataAreaid, _LanguageId, e);
                 }
                 finally
                 {
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                 {
                     __cocFrameTracker = getCoCFrameTracker(@"getWorkflowHistory");
                     __cocFrameTracker.Push(0);
-                    return Dynamics.AX.Application.SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.invokeGetWorkflowHistory(this, _requestId, _dataAreaid, _LanguageId, e);
+                    return Dynamics.AX.Application.SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.getWorkflowHistory(this, _requestId, _dataAreaid, _LanguageId, e);
                 }
                 finally
                 {

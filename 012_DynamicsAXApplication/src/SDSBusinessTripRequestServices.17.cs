@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 }
                 // The acting user is resolved from alias plus domain. Every localized fault text
                 // after this point is rendered for that user, not in _LanguageId.
-                userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(axuserid, networkDomain), "UserId");
+                userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(axuserid, networkDomain), "UserId");
                 itemTable = WorkflowWorkItemTable.find(_workItem);
                 // This is a first-only lookup that fetches just RecId from the tracking rows for
                 // this work item. A RecId of zero means no tracking row exists, and the call stops
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                     // only when the outermost call pops back to zero, so nested or re-entrant
                     // calls share one stack.
                     cocPublicCallStack.Push(0);
-                    return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.CoC_submitRequest_4854_Wrapper(this, _contract, _dataAreaid, _LanguageId, e);
+                    return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.mcy(this, _contract, _dataAreaid, _LanguageId, e);
                 }
                 finally
                 {
@@ -458,14 +458,14 @@ namespace Dynamics.AX.Application
             // The same chain-of-command dispatch is used here. The stack is pushed before calling
             // the wrapper and popped in the finally block, and it is released when the depth
             // reaches zero.
-            if ((SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.getDestinationTypeList.Count > 0))
+            if ((SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.mbh.Count > 0))
             {
                 Stack<int> cocPublicCallStack = null;
                 try
                 {
                     cocPublicCallStack = this.CoC_GetContinuationStack("getDestinationType");
                     cocPublicCallStack.Push(0);
-                    return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.CoC_getDestinationType_5023_Wrapper(this, _destinationGrpId, _dataAreaId, _LanguageId, e);
+                    return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.mcz(this, _destinationGrpId, _dataAreaId, _LanguageId, e);
                 }
                 finally
                 {
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.getDestinationTypeCore(_destinationGrpId, _dataAreaId, _LanguageId, e);
+                return this.fjp(_destinationGrpId, _dataAreaId, _LanguageId, e);
             }
         }
     }

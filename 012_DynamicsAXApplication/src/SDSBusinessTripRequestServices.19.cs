@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
                 {
                     getExpenseLineListList = getCoCStack("getExpenseLineList");
                     getExpenseLineListList.Push(0);
-                    return SDSBusinessTripRequestServicesCoCHelper.nextGetExpenseLineList(this, _businessTripRecid, _dataAreaid, _languageId, e);
+                    return SDSBusinessTripRequestServicesCoCHelper.mdd(this, _businessTripRecid, _dataAreaid, _languageId, e);
                 }
                 finally
                 {
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                 {
                     createExpenseLineList = getCoCStack("createExpenseLine");
                     createExpenseLineList.Push(0);
-                    return SDSBusinessTripRequestServicesCoCHelper.nextCreateExpenseLine(this, _expenseLineDC, _dataAreaId, _languageId, e);
+                    return SDSBusinessTripRequestServicesCoCHelper.mde(this, _expenseLineDC, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
                 {
                     editExpenseLineList = getCoCStack("editExpenseLine");
                     editExpenseLineList.Push(0);
-                    return SDSBusinessTripRequestServicesCoCHelper.nextEditExpenseLine(this, _expenseLineDC, _dataAreaId, _languageId, e);
+                    return SDSBusinessTripRequestServicesCoCHelper.mdf(this, _expenseLineDC, _dataAreaId, _languageId, e);
                 }
                 finally
                 {

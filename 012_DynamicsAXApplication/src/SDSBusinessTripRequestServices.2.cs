@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                 _correlationId = Guid.Empty;
                 _tripRequest = new SDSBusinessTripRequest();
                 _wfTable = new WorkflowTrackingStatusTable();
-                empdataAreaId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getActiveLegalEntity(sDSUserInfo.Worker), "DataAreaId");
+                empdataAreaId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getActiveLegalEntity(sDSUserInfo.Worker), "DataAreaId");
                 _requestId = EdtHelper.GetEdtStringTruncated(_requestId, "SDSBusinessReqid");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)Info.GetInfologVar()).language(_LanguageId);
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
             {
                 _callstack = fkf("createBusinessTripRequest");
                 _callstack.Push(0);
-                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.mbk(this, _contract, _dataAreaid, _LanguageId, e);
+                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.createBusinessTripRequest(this, _contract, _dataAreaid, _LanguageId, e);
             }
             finally
             {
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
             {
                 _callstack = fkf("createBusinessTripRequest_Web");
                 _callstack.Push(0);
-                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.mbl(this, _contract, _dataAreaid, _LanguageId, e);
+                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.createBusinessTripRequest_Web(this, _contract, _dataAreaid, _LanguageId, e);
             }
             finally
             {

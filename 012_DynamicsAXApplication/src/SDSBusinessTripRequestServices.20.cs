@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
 				// it fails, no record is read or written and the post-handler is not called.
 				if (!MPGlobal.checkESSConfigurationKey())
 				{
-					throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(global::AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4865"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4528")));
+					throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4865"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4528")));
 				}
 				// All reads and the insert run in the caller's company. The previous company is
 				// restored when the using block exits, including on an exception.
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
 					// re-entrant calls keep the chain active.
 					_coc_continueExecutionStack = ContinueCOC("deleteAllocateProj");
 					_coc_continueExecutionStack.Push(0);
-					return SDSBusinessTripRequestServicesCoCHelper.deleteAllocateProj(this, _businessTripProjectLineRecId, _ProjId, _dataAreaId, _languageId, _useDefaults);
+					return SDSBusinessTripRequestServicesCoCHelper.mdj(this, _businessTripProjectLineRecId, _ProjId, _dataAreaId, _languageId, _useDefaults);
 				}
 				finally
 				{
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
 				SDSServiceMessageDC _msg = null;
 				if (!MPGlobal.checkESSConfigurationKey())
 				{
-					throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(global::AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4865"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4528")));
+					throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4865"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4528")));
 				}
 				using (PredefinedFunctions.changecompany(_dataAreaId))
 				{
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
 				{
 					_coc_continueExecutionStack = ContinueCOC("getAllocatedProjList");
 					_coc_continueExecutionStack.Push(0);
-					return SDSBusinessTripRequestServicesCoCHelper.getAllocatedProjList(this, _businessHeaderRecId, _dataAreaid, _languageId, _useDefaults);
+					return SDSBusinessTripRequestServicesCoCHelper.mdk(this, _businessHeaderRecId, _dataAreaid, _languageId, _useDefaults);
 				}
 				finally
 				{
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
 				((Info)GetInfologVar()).language(_languageId);
 				if (!MPGlobal.checkESSConfigurationKey())
 				{
-					throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(global::AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4865"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4528")));
+					throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(AifFault.fault(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4865"), Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4528")));
 				}
 				using (PredefinedFunctions.changecompany(_dataAreaid))
 				{
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
 				{
 					_coc_continueExecutionStack = ContinueCOC("getCurrencyGroup_lookup");
 					_coc_continueExecutionStack.Push(0);
-					return SDSBusinessTripRequestServicesCoCHelper.getCurrencyGroup_lookup(this, _currencyGroupId, _dataAreaid, _LanguageId, _useDefaults);
+					return SDSBusinessTripRequestServicesCoCHelper.mdl(this, _currencyGroupId, _dataAreaid, _LanguageId, _useDefaults);
 				}
 				finally
 				{

@@ -239,103 +239,103 @@ namespace Dynamics.AX.Application
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getCity_LookupDelegate> getCity_LookupList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zm>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getCity_LookupDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getCity_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getCycleCategoryDelegate> getCycleCategoryList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zn>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getCycleCategoryDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getCycleCategoryTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getDefaultDestinationDelegate> getDefaultDestinationList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zo>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getDefaultDestinationDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getDefaultDestinationTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getDestinationDelegate> getDestinationList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zp>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getDestinationDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getDestinationTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getDestination_LookupDelegate> getDestination_LookupList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zq>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getDestination_LookupDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getDestination_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getDestinationGrpId_lookupDelegate> getDestinationGrpId_lookupList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zr>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getDestinationGrpId_lookupDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getDestinationGrpId_lookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPendingWorkflowListDelegate> getPendingWorkflowListList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zs>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getPendingWorkflowListDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getPendingWorkflowListTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPendingWorkflowListByNatueDelegate> getPendingWorkflowListByNatueList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zt>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getPendingWorkflowListByNatueDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getPendingWorkflowListByNatueTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPerdiemAmountDelegate> getPerdiemAmountList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zu>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getPerdiemAmountDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getPerdiemAmountTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPerdiemAmount_V2Delegate> getPerdiemAmount_V2List
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zv>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getPerdiemAmount_V2Delegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getPerdiemAmount_V2TypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPlanningReferenceReq_LookupDelegate> getPlanningReferenceReq_LookupList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zw>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getPlanningReferenceReq_LookupDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getPlanningReferenceReq_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPolicyDetailsDelegate> getPolicyDetailsList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zx>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getPolicyDetailsDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getPolicyDetailsTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getReasonCodesDelegate> getReasonCodesList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zy>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getReasonCodesDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getReasonCodesTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getReasonCodes_LookupDelegate> getReasonCodes_LookupList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zz>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getReasonCodes_LookupDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getReasonCodes_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getReferenceReq_LookupDelegate> getReferenceReq_LookupList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.aaa>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getReferenceReq_LookupDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getReferenceReq_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getWorkflowHistoryDelegate> getWorkflowHistoryList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.aab>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.getWorkflowHistoryDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> getWorkflowHistoryTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
             public static System.Collections.Generic.List<SDSBusinessTripRequestServices.hasAccessToWorkItemDelegate> hasAccessToWorkItemList
-                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.aac>(4);
+                = new System.Collections.Generic.List<SDSBusinessTripRequestServices.hasAccessToWorkItemDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> hasAccessToWorkItemTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
 
                 // Standard approval. This is reached when no chain is active or no matching
                 // handler remains, and it receives all six arguments.
-                return instance.ApproveOriginal(_workItemRecId, _workflowLogRecId, _workflowComments, _resourcePersonnelNumber, isTSS, isMobile);
+                return instance.fhy(_workItemRecId, _workflowLogRecId, _workflowComments, _resourcePersonnelNumber, isTSS, isMobile);
             }
 
             /// <summary>
@@ -605,7 +605,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Standard cancel logic, with the full set of arguments.
-                return instance.CancelOriginal(_comments, _workflowLogRecId, _resourcePersonnelNumber, _reason, isTSS, isMobile);
+                return instance.fhz(_comments, _workflowLogRecId, _resourcePersonnelNumber, _reason, isTSS, isMobile);
             }
 
             /// <summary>
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
 
                 // Standard creation, reached once no applicable handler remains or no chain is
                 // active.
-                return instance.createBusinessTripRequestOriginal(_businessTripReq, _resourcePersNum, _claimReference, isTSS);
+                return instance.fia(_businessTripReq, _resourcePersNum, _claimReference, isTSS);
             }
 
             /// <summary>
@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Standard web creation, using all arguments including isTSS.
-                return instance.createBusinessTripRequest_WebOriginal(_businessTripReq, _resourcePersNum, _claimReference, isTSS);
+                return instance.fib(_businessTripReq, _resourcePersNum, _claimReference, isTSS);
             }
         }
     }

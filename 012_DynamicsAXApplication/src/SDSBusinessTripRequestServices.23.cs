@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, _lookupGuid, filterFieldsJSON, usingGUID, criteriaJSON);
 					}
 				}
-				return instance.getDestination_Lookup_Parm(requestId, _lookupGuid, filterFieldsJSON, usingGUID, criteriaJSON, throwToStudio, getPagerMode);
+				return instance.fiy(requestId, _lookupGuid, filterFieldsJSON, usingGUID, criteriaJSON, throwToStudio, getPagerMode);
 			}
 			/// <summary>
 			/// Same dispatch pattern. Handlers receive requestId and the two JSON strings.
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, filterFieldsJSON, criteriaJSON);
 					}
 				}
-				return instance.getDestinationGrpId_lookup_Parm(requestId, filterFieldsJSON, criteriaJSON, throwToStudio);
+				return instance.fiz(requestId, filterFieldsJSON, criteriaJSON, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern for the pending workflow list of a request.
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, sdsCompanyId);
 					}
 				}
-				return instance.getPendingWorkflowList_Parm(requestId, sdsCompanyId, throwToStudio);
+				return instance.fja(requestId, sdsCompanyId, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern. The method name spelling is used verbatim as the PreInvoke
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, sdsBusinessNature, sdsTrvExpType, sdsCompanyId);
 					}
 				}
-				return instance.getPendingWorkflowListByNatue_Parm(requestId, sdsBusinessNature, sdsTrvExpType, sdsCompanyId, throwToStudio);
+				return instance.getPendingWorkflowListByNatueInternal(requestId, sdsBusinessNature, sdsTrvExpType, sdsCompanyId, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern. Handlers receive every argument except throwToStudio.
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, sdsJobTitleId, sdsCompanyId, sdsAllowanceGrpId, sdsStateId, findateId, isOvernight, isReduce, partialAttendanceTransport, fromDate, toDate);
 					}
 				}
-				return instance.getPerdiemAmount_Parm(requestId, sdsJobTitleId, sdsCompanyId, sdsAllowanceGrpId, sdsStateId, findateId, isOvernight, isReduce, partialAttendanceTransport, fromDate, toDate, throwToStudio);
+				return instance.getPerdiemAmountInternal(requestId, sdsJobTitleId, sdsCompanyId, sdsAllowanceGrpId, sdsStateId, findateId, isOvernight, isReduce, partialAttendanceTransport, fromDate, toDate, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern. Handlers receive the arguments up to name. The trailing flags
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, sdsJobTitleId, sdsCompanyId, sdsAllowanceGrpId, sdsStateId, findateId, isOvernight, isReduce, partialAttendanceTransport, fromDate, sdsBTCycleCategory, perdCover, fromTime, toTime, billMeal, meou, userCenterSubsistence, accountDeductions, mealcost, name);
 					}
 				}
-				return instance.getPerdiemAmount_V2_Parm(requestId, sdsJobTitleId, sdsCompanyId, sdsAllowanceGrpId, sdsStateId, findateId, isOvernight, isReduce, partialAttendanceTransport, fromDate, sdsBTCycleCategory, perdCover, fromTime, toTime, billMeal, meou, userCenterSubsistence, accountDeductions, mealcost, name, throwToStudio, getPrivilege, sequentialNumber, tmpFormName, refID, getPerdiemValues);
+				return instance.fjd(requestId, sdsJobTitleId, sdsCompanyId, sdsAllowanceGrpId, sdsStateId, findateId, isOvernight, isReduce, partialAttendanceTransport, fromDate, sdsBTCycleCategory, perdCover, fromTime, toTime, billMeal, meou, userCenterSubsistence, accountDeductions, mealcost, name, throwToStudio, getPrivilege, sequentialNumber, tmpFormName, refID, getPerdiemValues);
 			}
 			/// <summary>
 			/// Same dispatch pattern. Handlers receive everything except throwToStudio.
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, sdsBusinessNature, sdsTrvExpType, sdsCompanyId, _lookupGuid);
 					}
 				}
-				return instance.getPlanningReferenceReq_Lookup_Parm(requestId, sdsBusinessNature, sdsTrvExpType, sdsCompanyId, _lookupGuid, throwToStudio);
+				return instance.getPlanningReferenceReq_Lookup_Implementation(requestId, sdsBusinessNature, sdsTrvExpType, sdsCompanyId, _lookupGuid, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern for policy details over a date range. The dates are passed
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, sdsBusinessNature, _lookupGuid, filterFieldsJSON);
 					}
 				}
-				return instance.getReferenceReq_Lookup_Parm(requestId, sdsBusinessNature, _lookupGuid, filterFieldsJSON, throwToStudio);
+				return instance.getReferenceReq_LookupImpl(requestId, sdsBusinessNature, _lookupGuid, filterFieldsJSON, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern for workflow history by correlation id.

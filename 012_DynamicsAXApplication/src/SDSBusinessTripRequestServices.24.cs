@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fjo(_taxiRequest, ModuleID, MenuID, e);
+                return instance.submitRequestCore(_taxiRequest, ModuleID, MenuID, e);
             }
             /// <summary>
             /// Same handler dispatch for getDestinationType. The handler list is held in mbh, and
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fjt(ApprovalId, moduleId, companyId, e);
+                return instance.getExpenseLineListImpl(ApprovalId, moduleId, companyId, e);
             }
             /// <summary>
             /// Same handler dispatch for createExpenseLine.
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fju(lineInfo, moduleId, companyId, e);
+                return instance.createExpenseLineImpl(lineInfo, moduleId, companyId, e);
             }
             /// <summary>
             /// Same handler dispatch for editExpenseLine. It mirrors the create dispatcher but uses
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fjv(lineInfo, moduleId, companyId, e);
+                return instance.editExpenseLineImpl(lineInfo, moduleId, companyId, e);
             }
             /// <summary>
             /// Same handler dispatch for deleteExpenseLine.
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fjz(LineID, moduleId, companyId, projId, e);
+                return instance.deleteAllocateProjInner(LineID, moduleId, companyId, projId, e);
             }
             /// <summary>
             /// Same handler dispatch for getAllocatedProjList.
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fka(LineID, moduleId, companyId, e);
+                return instance.getAllocatedProjListInner(LineID, moduleId, companyId, e);
             }
             /// <summary>
             /// Same handler dispatch for getCurrencyGroup_lookup.
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fkb(moduleId, companyId, query, e);
+                return instance.getCurrencyGroup_lookupInner(moduleId, companyId, query, e);
             }
             /// <summary>
             /// Same handler dispatch for getExchangeRate. It takes no trailing flag.

@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
                 {
                     chainStack = Methodp1_Ctor_UsingParameter("getCity_Lookup");
                     chainStack.Push(0);
-                    return SDSBusinessTripRequestServicesCoCHelper.callGetCity_Lookup(this, _destinationGrpId, _destination, _dataAreaid, isFromCity, _LanguageId, e, useDefaultLanguage);
+                    return SDSBusinessTripRequestServicesCoCHelper.getCity_Lookup(this, _destinationGrpId, _destination, _dataAreaid, isFromCity, _LanguageId, e, useDefaultLanguage);
                 }
                 finally
                 {

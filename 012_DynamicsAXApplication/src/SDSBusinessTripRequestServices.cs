@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = fkf("Approve");
                 callDepth.Push(0);
-                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.mbi(this, _workItem, _workerRecid, _workflowComment, _LanguageId, e, @as);
+                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.Approve(this, _workItem, _workerRecid, _workflowComment, _LanguageId, e, @as);
             }
             finally
             {
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                 {
                     throw XppExceptions.Throw(AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
                 }
-                text2 = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(network_Alias, network_Domain), "UserId");
+                text2 = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(network_Alias, network_Domain), "UserId");
                 workflowWorkItemTable = WorkflowWorkItemTable.find(_workItem);
                 wkTrackingWorkItem.Find(wkTrackingWorkItem.__tablehandle());
                 FieldList fieldList = new FieldList();
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = fkf("Cancel");
                 callDepth.Push(0);
-                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.mbj(this, _requestId, _workerRecid, _workflowComment, _LanguageId, e, @as);
+                return SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.Cancel(this, _requestId, _workerRecid, _workflowComment, _LanguageId, e, @as);
             }
             finally
             {

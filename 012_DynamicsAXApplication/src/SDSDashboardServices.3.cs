@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
                 // getUserId is called only when at least one of alias or domain is non-empty.
                 if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
                 {
-                    userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                    userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 }
 
                 workItem.Find(workItem.__tablehandle());
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 }
                 if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
                 {
-                    userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                    userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 }
 
                 Query query = (Query)new Query().VerifyKernelClass();

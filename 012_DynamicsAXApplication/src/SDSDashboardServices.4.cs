@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
 				// filtered by user.
 				if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
 				{
-					userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+					userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
 				}
 				query = new Query();
 				// Cross-company is on because work items and requests can belong to any company;
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
 				}
 				if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
 				{
-					userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+					userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
 				}
 				query = new Query();
 				query.allowCrossCompany(true);

@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                 userGroupInfo = new SDSUserGroupInfo();
                 userGroupInfo.SetNullCursor();
                 userGroupList = new DRABETROUserGroupList();
-                if (config.ModifyRequest == DRABETROPermission.Enable)
+                if (config.ModifyRequest == SDSPermission.Enable)
                 {
                     userGroupInfo.Find(userGroupInfo.__tablehandle());
                     userGroupInfo.FirstOnly();
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                 userGroupList = new DRABETROUserGroupList();
                 // When leave return is disabled in the configuration, the group query is skipped
                 // and the result stays false.
-                if (config.LeaveReturn == DRABETROPermission.Enable)
+                if (config.LeaveReturn == SDSPermission.Enable)
                 {
                     userGroupInfo.Find(userGroupInfo.__tablehandle());
                     userGroupInfo.FirstOnly();

@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        SDSParameters   parameter  = SDSParameters.find();
+                        DRABETROParameters   parameter  = DRABETROParameters.find();
 
                         if (_resetType == SDSPasswordResetType.ByMobile)
                         {

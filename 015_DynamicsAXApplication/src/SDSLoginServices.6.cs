@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
                 long worker = 0;
                 SDSUserInfo useriId = SDSUserInfo.validateUser(_userId, _password);
                 SDSPermissionDC permission_nw = null;
-                SDSParameters parameter = new SDSParameters();
+                DRABETROParameters parameter = new DRABETROParameters();
                 string strDataAreaID = PredefinedFunctions.GetNullString();
                 _userId = EdtHelper.GetEdtStringTruncated(_userId, "SDSUserId");
                 _password = EdtHelper.GetEdtStringTruncated(_password, "SDSPassword");
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
                 {
                     using (IDisposable company = PredefinedFunctions.changecompany(strDataAreaID))
                     {
-                      parameter = SDSParameters.find();
+                      parameter = DRABETROParameters.find();
 
                     if( TrueFalseHelper.TrueFalse(useriId) && !String.IsNullOrEmpty(strDataAreaID))
                     {
@@ -540,7 +540,7 @@ namespace Dynamics.AX.Application
                 ((xInfo)GetInfologVar()).language(_LanguageId);
                 SDSServiceStatusDC permission = null;
                 bool status= false;
-                status=SDSSMSExecute.validateResetPasswordOTP(_userId, _resetType, _otpNumber, _LanguageId);                
+                status=SDSSMSExecute.validateResetPasswordOTP(_userId, SDSLoginServices.drabetroPasswordResetType(_resetType), _otpNumber, _LanguageId);                
                 _SDSServiceStatusDC=SDSServiceStatusDC.newTableFromRecord(status);
                 permission = _SDSServiceStatusDC;
                 if ((dyh != null))

@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = base.fcj("parmReasonCode");
+                callStack = this.fcj("parmReasonCode");
                 callStack.Push(0);
                 // The chain helper receives the already-resolved value, so with a true it passes
                 // the stored field, not the caller's argument.
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    base.fck("parmReasonCode");
+                    this.fck("parmReasonCode");
                 }
             }
         }
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = base.fcj("parmWorkflowState");
+                callStack = this.fcj("parmWorkflowState");
                 callStack.Push(0);
                 return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvm(this, _workflowState, a);
             }
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    base.fck("parmWorkflowState");
+                    this.fck("parmWorkflowState");
                 }
             }
         }
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = base.fcj("parmTotalLines");
+                callStack = this.fcj("parmTotalLines");
                 callStack.Push(0);
                 return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvn(this, _totalLines, a);
             }
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    base.fck("parmTotalLines");
+                    this.fck("parmTotalLines");
                 }
             }
         }
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = base.fcj("parmConverted");
+                callStack = this.fcj("parmConverted");
                 callStack.Push(0);
                 return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvo(this, _converted, a);
             }
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    base.fck("parmConverted");
+                    this.fck("parmConverted");
                 }
             }
         }
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = base.fcj("parmWorker");
+                callStack = this.fcj("parmWorker");
                 callStack.Push(0);
                 return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvp(this, _worker, a);
             }
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    base.fck("parmWorker");
+                    this.fck("parmWorker");
                 }
             }
         }
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = base.fcj("parmOnBehalfOf");
+                callStack = this.fcj("parmOnBehalfOf");
                 callStack.Push(0);
                 return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvq(this, _onBehalfOf, a);
             }
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    base.fck("parmOnBehalfOf");
+                    this.fck("parmOnBehalfOf");
                 }
             }
         }
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = base.fcj("parmAmountTotal");
+                callStack = this.fcj("parmAmountTotal");
                 callStack.Push(0);
                 return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvr(this, _amountTotal, a);
             }
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    base.fck("parmAmountTotal");
+                    this.fck("parmAmountTotal");
                 }
             }
         }

@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
             // it goes through the helper, using the same push and pop bookkeeping as the other
             // accessors.
             if (DRABETROPeriodicRequestDCCoCHelper.parmHasAttachmentList.Count == 0)
-                return parmHasAttachmentImplOptParam(_hasAttachment, useCurrentValue);
+                return parmHasAttachmentInternal(_hasAttachment, useCurrentValue);
             Stack<int> optionalParameterNeedWrappingDataStack = null;
             try
             {

@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
 
                 // The base implementation is reached either when no chain is active or when all
                 // matching wrappers are used up; the bool flag is passed through to it unchanged.
-                return (instance.fat(arg0, a));
+                return (instance.parmRequestId_OBBEVIA__Original(arg0, a));
             }
 
             [DebuggerHidden()]
@@ -608,7 +608,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return (instance.fau(arg0, a));
+                return (instance.parmComments_OBBEVIA__Original(arg0, a));
             }
 
             [DebuggerHidden()]
@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return (instance.fav(arg0, a));
+                return (instance.parmSourceType_OBBEVIA__Original(arg0, a));
             }
 
             [DebuggerHidden()]
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return (instance.faw(arg0, a));
+                return (instance.parmTransId_OBBEVIA__Original(arg0, a));
             }
         }
     }

@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                 {
                     _counterForTypes = this.__getTypeCounter(@"parmRequestId");
                     _counterForTypes.Push(0);
-                    return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.parmRequestId(this, _requestId, _requestIdParmExists);
+                    return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvg(this, _requestId, _requestIdParmExists);
                 }
                 finally
                 {
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                 {
                     _counterForTypes = this.__getTypeCounter(@"parmComments");
                     _counterForTypes.Push(0);
-                    return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.parmComments(this, _comments, _commentsParmExists);
+                    return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvh(this, _comments, _commentsParmExists);
                 }
                 finally
                 {
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
                 {
                     _counterForTypes = this.__getTypeCounter(@"parmSourceType");
                     _counterForTypes.Push(0);
-                    return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.parmSourceType(this, _sourceType, _sourceTypeParmExists);
+                    return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvi(this, _sourceType, _sourceTypeParmExists);
                 }
                 finally
                 {
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
                 {
                     _counterForTypes = this.__getTypeCounter(@"parmTransId");
                     _counterForTypes.Push(0);
-                    return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.parmTransId(this, _transId, _transIdParmExists);
+                    return DRABETROPeriodicRequestDC.DRABETROPeriodicRequestDCCoCHelper.mvj(this, _transId, _transIdParmExists);
                 }
                 finally
                 {
@@ -708,7 +708,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.parmRequestDate_OBBEVIA__Original(_requestDate, _requestDateParmExists);
+                return this.parmRequestDateImpl(_requestDate, _requestDateParmExists);
             }
         }
     }

@@ -173,9 +173,9 @@ namespace Dynamics.AX.Application
                 shiftRequestTableDC.parmRequestedWorker(_shiftRequestTable.RequestedWorker);
                 shiftRequestTableDC.parmWorkerNameEn(SDSGlobal.EnglishName(_shiftRequestTable.RequestedWorker));
                 shiftRequestTableDC.parmWorkerNameAr(SDSGlobal.ArabicName(_shiftRequestTable.RequestedWorker));
-                shiftRequestTableDC.parmAllowEdit(_shiftRequestTable.allowEdit());
-                shiftRequestTableDC.parmAllowDelete(_shiftRequestTable.allowDelete());
-                shiftRequestTableDC.parmAllowCancel(_shiftRequestTable.allowCancel());
+                shiftRequestTableDC.parmAllowEdit(_shiftRequestTable.allowEdit() ? NoYes.Yes : NoYes.No);
+                shiftRequestTableDC.parmAllowDelete(_shiftRequestTable.allowDelete() ? NoYes.Yes : NoYes.No);
+                shiftRequestTableDC.parmAllowCancel(_shiftRequestTable.allowCancel() ? NoYes.Yes : NoYes.No);
                 shiftRequestTableDC.parmRequestTypeId(_shiftRequestTable.ShiftRequestTypeId);
                 // The pending approver name is looked up only for requests in progress; for every
                 // other state AssignedTo keeps whatever value it already has.
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                     // so the same RecId under another company does not match.
                     shiftRequestTableDC.parmAssignedTo(SDSGlobal.getWorkflowPendingName(_shiftRequestTable.RecId, SDSShiftRequestTable.__k_SDSShiftRequestTableId, PredefinedFunctions.curext()));
                 }
-                shiftRequestTableDC.parmHasAttachment(_shiftRequestTable.hasAttachment());
+                shiftRequestTableDC.parmHasAttachment(_shiftRequestTable.hasAttachment() ? NoYes.Yes : NoYes.No);
                 shiftRequestTableDC.parmNoOfAttachment(_shiftRequestTable.noOfAttachments());
                 shiftRequestTableDC.parmRecid(_shiftRequestTable.RecId);
                 shiftRequestTableDC.parmTableId(SDSShiftRequestTable.__k_SDSShiftRequestTableId);
