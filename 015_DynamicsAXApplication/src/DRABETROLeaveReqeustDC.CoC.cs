@@ -360,7 +360,6 @@ namespace Dynamics.AX.Application
             /// Like construct, this list has no paired type list, so no type filtering applies to
             /// it.
             /// </summary>
-            public static List<newTableFromRecordDelegate> newTableFromRecordList = new List<newTableFromRecordDelegate>(4);
 
             public static List<showEnableModifyRequestDelegate> showEnableModifyRequestList = new List<showEnableModifyRequestDelegate>(4);
 

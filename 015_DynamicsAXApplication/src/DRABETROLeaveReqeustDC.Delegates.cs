@@ -35,7 +35,6 @@ namespace Dynamics.AX.Application
         public delegate string parmWorkflowCommentDelegate(DRABETROLeaveReqeustDC p0, string p1);
         public delegate NoYes parmShowReportPrintDelegate(DRABETROLeaveReqeustDC p0, NoYes p1);
         public delegate DRABETROLeaveReqeustDC constructDelegate();
-        public delegate DRABETROLeaveReqeustDC newTableFromRecordDelegate(DRABETROLeaveRequest p0);
         public delegate bool showEnableModifyRequestDelegate(DRABETROLeaveReqeustDC p0, long p1);
         public delegate bool showEnableLeaveReturnDelegate(DRABETROLeaveReqeustDC p0, long p1);
     }

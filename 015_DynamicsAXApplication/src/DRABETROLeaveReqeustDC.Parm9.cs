@@ -590,16 +590,5 @@ namespace Dynamics.AX.Application
        {
            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROLeaveReqeustDC).TypeHandle.Value, 901), _value);
        }
-        [System.Runtime.CompilerServices.SpecialName]
-        public static System.Collections.Generic.Stack<int> getNewTableFromRecordSubscriberCallCount()
-        {
-            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROLeaveReqeustDC).TypeHandle.Value, 902));
-        }
-
-        [System.Runtime.CompilerServices.SpecialName]
-        public static void setNewTableFromRecordSubscriberCallCount(System.Collections.Generic.Stack<int> _value)
-        {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROLeaveReqeustDC).TypeHandle.Value, 902), _value);
-        }
     }
 }

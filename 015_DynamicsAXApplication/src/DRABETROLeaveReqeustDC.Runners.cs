@@ -314,23 +314,6 @@ namespace Dynamics.AX.Application
                 }
                 return DRABETROLeaveReqeustDC.constructCore();
             }
-
-            [System.Diagnostics.DebuggerHidden()]
-            public static DRABETROLeaveReqeustDC newTableFromRecord(DRABETROLeaveReqeustDC instance, DRABETROLeaveRequest _leaveRequest)
-            {
-                System.Collections.Generic.Stack<int> iter = DRABETROLeaveReqeustDC.getNewTableFromRecordSubscriberCallCount();
-                if ((iter != null) && (newTableFromRecordList != null) && (iter.Count > 0))
-                {
-                    int i = iter.Peek();
-                    if (i < newTableFromRecordList.Count)
-                    {
-                        iter.Pop();
-                        iter.Push(i + 1);
-                        return newTableFromRecordList[i](_leaveRequest);
-                    }
-                }
-                return DRABETROLeaveReqeustDC.newTableFromRecordCore(_leaveRequest);
-            }
     }
 
     }

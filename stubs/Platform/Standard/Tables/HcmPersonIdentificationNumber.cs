@@ -18,6 +18,10 @@ namespace Dynamics.AX.Application
         public static readonly int __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "Description");
         public static readonly int __k_Classification_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "Classification");
         public static readonly int __k_ApprovalStatus_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "ApprovalStatus");
+        public static readonly int __k_HijriIssueDate_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "HijriIssueDate");
+        public static readonly int __k_HijriEndDate_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "HijriEndDate");
+        public static readonly int __k_AttachmentName_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "AttachmentName");
+        public static readonly int __k_AttachmentWeb_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "AttachmentWeb");
 
         public HcmPersonIdentificationNumber() : base(__k_HcmPersonIdentificationNumberId) { }
 
@@ -135,26 +139,26 @@ namespace Dynamics.AX.Application
         // Fields the model's table extension adds and reads by name (getFieldValue); its enum field is held as the enum's value.
         public string HijriIssueDate
         {
-            get { return (string)this.getFieldValue("HijriIssueDate"); }
-            set { this.FieldSet(value, PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "HijriIssueDate")); }
+            get { return (string)this.Field(__k_HijriIssueDate_ID); }
+            set { this.FieldSet(value, __k_HijriIssueDate_ID); }
         }
 
         public string HijriEndDate
         {
-            get { return (string)this.getFieldValue("HijriEndDate"); }
-            set { this.FieldSet(value, PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "HijriEndDate")); }
+            get { return (string)this.Field(__k_HijriEndDate_ID); }
+            set { this.FieldSet(value, __k_HijriEndDate_ID); }
         }
 
         public string AttachmentName
         {
-            get { return (string)this.getFieldValue("AttachmentName"); }
-            set { this.FieldSet(value, PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "AttachmentName")); }
+            get { return (string)this.Field(__k_AttachmentName_ID); }
+            set { this.FieldSet(value, __k_AttachmentName_ID); }
         }
 
         public int AttachmentWeb
         {
-            get { return (int)this.getFieldValue("AttachmentWeb"); }
-            set { this.FieldSet(value, PredefinedFunctions.Fieldname2id(__k_HcmPersonIdentificationNumberId, "AttachmentWeb")); }
+            get { return (int)this.Field(__k_AttachmentWeb_ID); }
+            set { this.FieldSet(value, __k_AttachmentWeb_ID); }
         }
     }
 }
