@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                 // item filter below compares UserId against that value.
                 if (string.IsNullOrEmpty(EdtString) ? !string.IsNullOrEmpty(_domainName) : true)
                 {
-                    _defaultUserId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(EdtString, _domainName), "UserId");
+                    _defaultUserId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(EdtString, _domainName), "UserId");
                     Global.info(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus("user id inside ", _defaultUserId));
                 }
 

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                 DRABETROBankInfoListDC bankInfoList = DRABETROBankInfoListDC.construct();
                 DRABETROBankInfoDC bankInfo = null;
                 MPESSWorkerBankAccount workerBankAccount = new MPESSWorkerBankAccount();
-                IDisposable companyScope = PredefinedFunctions.changecompany(GlobalSDS_Extension.getActiveLegalEntity(_workerRecid));
+                IDisposable companyScope = PredefinedFunctions.changecompany(GlobalDRABETRO_Extension.getActiveLegalEntity(_workerRecid));
                 try
                 {
                     ((Common)workerBankAccount).Search(workerBankAccount.__tablehandle());

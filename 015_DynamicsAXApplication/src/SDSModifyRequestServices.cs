@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
 
             if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
             {
-                user = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                user = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
             }
 
             query = new Query();

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                 {
                     throw XppExceptions.Throw((int)AifFault.fault(LabelHelper.GetLabel("SYS", "@SYS319560"), "ParameterValidationError"));
                 }
-                userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 workflowWorkItemTable = WorkflowWorkItemTable.find(_workItem);
                 workflowTrackingWorkItem.Find(workflowTrackingWorkItem.__tablehandle());
                 FieldList fieldList = new FieldList();

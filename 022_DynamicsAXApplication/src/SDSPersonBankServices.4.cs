@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
 
                 if ((string.IsNullOrEmpty(networkAlias) ? !string.IsNullOrEmpty(networkDomain) : true))
                 {
-                    userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                    userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 }
 
                 query = ((Query)(((XppObjectBase)new Query()).VerifyKernelClass()));

@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                 // A user id is looked up only when the worker has an alias or a domain; otherwise
                 // str1 keeps its null string and the result stays unfiltered by user.
                 if (!string.IsNullOrEmpty(str3) || !string.IsNullOrEmpty(str4))
-                    str1 = (string)EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(str3, str4), "UserId");
+                    str1 = (string)EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(str3, str4), "UserId");
                 query = (Query)new Query().VerifyKernelClass();
                 // Cross-company is enabled so that pending items from every company the caller can
                 // read are included, not only those from the current one.

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                {
                    throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
                }
-               userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(Network, Domain), "UserId");
+               userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(Network, Domain), "UserId");
                _workItemTable = WorkflowWorkItemTable.find(_workItem);
                workflowTrackingWorkItem.Find(workflowTrackingWorkItem.__tablehandle());
                FieldList fieldList = new FieldList();

@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                 {
                     throw XppExceptions.Throw(AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
                 }
-                userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(userAlias, userDomain), "UserId");
+                userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(userAlias, userDomain), "UserId");
                 workItemTable = WorkflowWorkItemTable.find(_workItem);
                 workflowTrackingWorkItem.Find(workflowTrackingWorkItem.__tablehandle());
                 Microsoft.Dynamics.Ax.Xpp.FieldList _flist = new Microsoft.Dynamics.Ax.Xpp.FieldList();

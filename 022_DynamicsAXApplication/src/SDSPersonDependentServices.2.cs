@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                 // userId stays the null string and the user filter below is skipped.
                 if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
                 {
-                    userId = EdtHelper.GetEdtStringTruncated(GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                    userId = EdtHelper.GetEdtStringTruncated(GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 }
                 query = (Query)new Query().VerifyKernelClass();
                 // Work items are read across all companies, so this list is not limited to one

@@ -991,7 +991,7 @@ namespace Dynamics.AX.Application
                 }
                 if(System.String.IsNullOrEmpty(networkAlias) ? !System.String.IsNullOrEmpty(networkDomain) : true)
                 {
-                    userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.GlobalSDS_Extension.getUserId(networkAlias, networkDomain), "UserId");
+                    userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain), "UserId");
                 }
                 query = (Query)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Query()).VerifyKernelClass();
                 query.allowCrossCompany(true);

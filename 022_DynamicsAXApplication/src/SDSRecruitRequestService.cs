@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application
 
             if (!string.IsNullOrEmpty(networkAlias) || !string.IsNullOrEmpty(networkDomain))
             {
-                userId = GlobalSDS_Extension.getUserId(networkAlias, networkDomain);
+                userId = GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain);
             }
 
             Query q = new Query();
@@ -822,7 +822,7 @@ namespace Dynamics.AX.Application
                 throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
             }
 
-            userId = GlobalSDS_Extension.getUserId(networkAlias, networkDomain);
+            userId = GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain);
 
             workflowWorkItemTable = WorkflowWorkItemTable.find(_workItem);
 
@@ -1057,7 +1057,7 @@ namespace Dynamics.AX.Application
                 throw XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SYS319560", _LanguageId), "ParameterValidationError"));
             }
 
-            userId = GlobalSDS_Extension.getUserId(networkAlias, networkDomain);
+            userId = GlobalDRABETRO_Extension.getUserId(networkAlias, networkDomain);
 
             workflowWorkItemTable = WorkflowWorkItemTable.find(_workItem);
 
