@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
                 {
                     isTeamLeader = true;
                 }
-                serviceStatus = DRABETROServiceStatusDC.newTableFromRecord(isTeamLeader);
+                serviceStatus = DRABETROServiceStatusDC.newTableFromRecord(isTeamLeader ? NoYes.Yes : NoYes.No);
                 result = serviceStatus;
                 if ((postShowTeamList != null))
                 {
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
                 {
                     showCard = false;
                 }
-                serviceStatus = DRABETROServiceStatusDC.newTableFromRecord(showCard);
+                serviceStatus = DRABETROServiceStatusDC.newTableFromRecord(showCard ? NoYes.Yes : NoYes.No);
                 result = serviceStatus;
                 if ((postShowAttendanceCard != null))
                 {
@@ -999,7 +999,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSAttendanceLocationDC attendanceLocation = null;
-                DRABETROAttendanceIntgServices intgServices = new DRABETROAttendanceIntgServices();
+                SDSAttendanceIntgServices intgServices = new SDSAttendanceIntgServices();
                 _dataAreaId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((Info)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_LanguageId);

@@ -39,24 +39,24 @@ namespace Dynamics.AX.Application
             {
                 return this.parmTravelExpenseTripCore(_travelExpenseTrip, _useDefault);
             }
-            // chain starts null; if enterChain throws, the finally's Pop throws a
+            // chain starts null; if cik throws, the finally's Pop throws a
             // NullReferenceException that replaces the first exception.
             Stack<int> chain = null;
             try
             {
-                chain = this.enterChain("parmTravelExpenseTrip");
+                chain = this.cik("parmTravelExpenseTrip");
                 // Each entry pushes one frame and the finally pops it, so nested calls to the same
                 // accessor leave the chain only when the outermost call unwinds and Count reaches
                 // zero.
                 chain.Push(0);
-                return DRABETRODashboard_EmployeeDCCoCHelper.invokeParmTravelExpenseTrip(this, _travelExpenseTrip, _useDefault);
+                return DRABETRODashboard_EmployeeDCCoCHelper.lgo(this, _travelExpenseTrip, _useDefault);
             }
             finally
             {
                 chain.Pop();
                 if (chain.Count <= 0)
                 {
-                    this.leaveChain("parmTravelExpenseTrip");
+                    this.cil("parmTravelExpenseTrip");
                 }
             }
         }
@@ -88,16 +88,16 @@ namespace Dynamics.AX.Application
             Stack<int> chain = null;
             try
             {
-                chain = this.enterChain("parmTravelExpenseClaim");
+                chain = this.cik("parmTravelExpenseClaim");
                 chain.Push(0);
-                return DRABETRODashboard_EmployeeDCCoCHelper.invokeParmTravelExpenseClaim(this, _travelExpenseClaim, _useDefault);
+                return DRABETRODashboard_EmployeeDCCoCHelper.lgp(this, _travelExpenseClaim, _useDefault);
             }
             finally
             {
                 chain.Pop();
                 if (chain.Count <= 0)
                 {
-                    this.leaveChain("parmTravelExpenseClaim");
+                    this.cil("parmTravelExpenseClaim");
                 }
             }
         }
@@ -124,16 +124,16 @@ namespace Dynamics.AX.Application
             Stack<int> chain = null;
             try
             {
-                chain = this.enterChain("parmTravelExpenseTraining");
+                chain = this.cik("parmTravelExpenseTraining");
                 chain.Push(0);
-                return DRABETRODashboard_EmployeeDCCoCHelper.invokeParmTravelExpenseTraining(this, _travelExpenseTraining, _useDefault);
+                return DRABETRODashboard_EmployeeDCCoCHelper.lgq(this, _travelExpenseTraining, _useDefault);
             }
             finally
             {
                 chain.Pop();
                 if (chain.Count <= 0)
                 {
-                    this.leaveChain("parmTravelExpenseTraining");
+                    this.cil("parmTravelExpenseTraining");
                 }
             }
         }
@@ -160,16 +160,16 @@ namespace Dynamics.AX.Application
             Stack<int> chain = null;
             try
             {
-                chain = this.enterChain("parmShiftRequest");
+                chain = this.cik("parmShiftRequest");
                 chain.Push(0);
-                return DRABETRODashboard_EmployeeDCCoCHelper.invokeParmShiftRequest(this, _shiftRequest, _useDefault);
+                return DRABETRODashboard_EmployeeDCCoCHelper.lgr(this, _shiftRequest, _useDefault);
             }
             finally
             {
                 chain.Pop();
                 if (chain.Count <= 0)
                 {
-                    this.leaveChain("parmShiftRequest");
+                    this.cil("parmShiftRequest");
                 }
             }
         }
@@ -197,16 +197,16 @@ namespace Dynamics.AX.Application
             Stack<int> chain = null;
             try
             {
-                chain = this.enterChain("parmRemoteRequest");
+                chain = this.cik("parmRemoteRequest");
                 chain.Push(0);
-                return DRABETRODashboard_EmployeeDCCoCHelper.invokeParmRemoteRequest(this, _remoteRequest, _useDefault);
+                return DRABETRODashboard_EmployeeDCCoCHelper.lgs(this, _remoteRequest, _useDefault);
             }
             finally
             {
                 chain.Pop();
                 if (chain.Count <= 0)
                 {
-                    this.leaveChain("parmRemoteRequest");
+                    this.cil("parmRemoteRequest");
                 }
             }
         }
@@ -233,16 +233,16 @@ namespace Dynamics.AX.Application
             Stack<int> chain = null;
             try
             {
-                chain = this.enterChain("parmVisaRequest");
+                chain = this.cik("parmVisaRequest");
                 chain.Push(0);
-                return DRABETRODashboard_EmployeeDCCoCHelper.invokeParmVisaRequest(this, _visaRequest, _useDefault);
+                return DRABETRODashboard_EmployeeDCCoCHelper.lgt(this, _visaRequest, _useDefault);
             }
             finally
             {
                 chain.Pop();
                 if (chain.Count <= 0)
                 {
-                    this.leaveChain("parmVisaRequest");
+                    this.cil("parmVisaRequest");
                 }
             }
         }
@@ -269,16 +269,16 @@ namespace Dynamics.AX.Application
             Stack<int> chain = null;
             try
             {
-                chain = this.enterChain("parmAnnouncementStories");
+                chain = this.cik("parmAnnouncementStories");
                 chain.Push(0);
-                return DRABETRODashboard_EmployeeDCCoCHelper.invokeParmAnnouncementStories(this, _announcementStories, _useDefault);
+                return DRABETRODashboard_EmployeeDCCoCHelper.lgu(this, _announcementStories, _useDefault);
             }
             finally
             {
                 chain.Pop();
                 if (chain.Count <= 0)
                 {
-                    this.leaveChain("parmAnnouncementStories");
+                    this.cil("parmAnnouncementStories");
                 }
             }
         }

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         {
             /// <summary>
             /// Passes a call for "parmannouncement" through each registered wrapper whose type fits
-            /// this instance, in list order, then falls back to cgn. The int on top of the state
+            /// this instance, in list order, then falls back to parmannouncement. The int on top of the state
             /// stack is the position of the next wrapper to try. It is rewritten before each
             /// wrapper runs, so a wrapper's own call back into this method resumes after it rather
             /// than re-entering itself.
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                             // an exact type as well as a derived one. Example: types [A, B, A],
                             // instance of A, position 0 calls wrapper 0. Its nested call starts at
                             // 1, skips B, and calls wrapper 2. The next nested call starts at 3
-                            // and reaches cgn.
+                            // and reaches parmannouncement.
                             for ( ; index < parmannouncementTypeList.Count && !(instance.GetType( ) == parmannouncementTypeList[index] || instance.GetType( ).IsSubclassOf( parmannouncementTypeList[index] ) ) ; ++index);
             
                             if ( index < parmannouncementList.Count )
@@ -69,11 +69,11 @@ namespace Dynamics.AX.Application
             
                 // Standard implementation, reached when there is no chain state or when every
                 // fitting wrapper has already run.
-                return instance.cgn( arg0, e);
+                return instance.parmannouncement( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk as lff, for "parmcompanyDocument", falling back to cgo.
+            /// Same chain walk as lff, for "parmcompanyDocument", falling back to parmcompanyDocument.
             /// </summary>
             [DebuggerHidden]
             public static int lfg(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -109,11 +109,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgo( arg0, e);
+                return instance.parmcompanyDocument( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk for "parmtrainingRequest_BT", falling back to cgp.
+            /// Same chain walk for "parmtrainingRequest_BT", falling back to parmtrainingRequest_BT.
             /// </summary>
             [DebuggerHidden]
             public static int lfh(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -146,11 +146,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgp( arg0, e);
+                return instance.parmtrainingRequest_BT( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk for "parmeducationRequest", falling back to cgq.
+            /// Same chain walk for "parmeducationRequest", falling back to parmeducationRequest.
             /// </summary>
             [DebuggerHidden]
             public static int lfi(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -182,11 +182,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgq( arg0, e);
+                return instance.parmeducationRequest( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk for "parmtransportationRequest", falling back to cgr.
+            /// Same chain walk for "parmtransportationRequest", falling back to parmtransportationRequest.
             /// </summary>
             [DebuggerHidden]
             public static int lfj(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -218,11 +218,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgr( arg0, e);
+                return instance.parmtransportationRequest( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk for "parmMedicalRequest", falling back to cgs.
+            /// Same chain walk for "parmMedicalRequest", falling back to parmMedicalRequest.
             /// </summary>
             [DebuggerHidden]
             public static int lfk(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -254,11 +254,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgs( arg0, e);
+                return instance.parmMedicalRequest( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk for "parmGrievanceRequest", falling back to cgt.
+            /// Same chain walk for "parmGrievanceRequest", falling back to parmGrievanceRequest.
             /// </summary>
             [DebuggerHidden]
             public static int lfl(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -290,11 +290,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgt( arg0, e);
+                return instance.parmGrievanceRequest( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk for "parmAbsenceRequest", falling back to cgu.
+            /// Same chain walk for "parmAbsenceRequest", falling back to parmAbsenceRequest.
             /// </summary>
             [DebuggerHidden]
             public static int lfm(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -326,11 +326,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgu( arg0, e);
+                return instance.parmAbsenceRequest( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk for "parmAddress", falling back to cgv.
+            /// Same chain walk for "parmAddress", falling back to parmAddress.
             /// </summary>
             [DebuggerHidden]
             public static int lfn(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -362,11 +362,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgv( arg0, e);
+                return instance.parmAddress( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk for "parmAttendance", falling back to cgw.
+            /// Same chain walk for "parmAttendance", falling back to parmAttendance.
             /// </summary>
             [DebuggerHidden]
             public static int lfo(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -398,11 +398,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgw( arg0, e);
+                return instance.parmAttendance( arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk for "parmBank", falling back to cgx.
+            /// Same chain walk for "parmBank", falling back to parmBank.
             /// </summary>
             [DebuggerHidden]
             public static int lfp(DRABETRODashboard_EmployeeDC instance, int arg0, bool e )
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             
-                return instance.cgx( arg0, e);
+                return instance.parmBank( arg0, e);
             }
 
             /// <summary>

@@ -328,11 +328,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.cho(arg0, e);
+                return instance.parmPayslipPrev(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmSkills chain. The fallback is chp.
+            /// This helper dispatches the parmSkills chain. The fallback is parmSkills.
             /// </summary>
             [DebuggerHidden]
             public static int lgh(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chp(arg0, e);
+                return instance.parmSkills(arg0, e);
             }
 
             /// <summary>
@@ -407,11 +407,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chq(arg0, e);
+                return instance.parmTicketEncashment(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmTicketRequest chain. The fallback is chr.
+            /// This helper dispatches the parmTicketRequest chain. The fallback is parmTicketRequest.
             /// </summary>
             [DebuggerHidden]
             public static int lgj(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chr(arg0, e);
+                return instance.parmTicketRequest(arg0, e);
             }
 
             /// <summary>
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chs(arg0, e);
+                return instance.parmTrainingRequest(arg0, e);
             }
 
             /// <summary>
@@ -524,11 +524,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.cht(arg0, e);
+                return instance.parmPeriodicRequest(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmPeriodicPaymentRequest chain. The fallback is chu.
+            /// This helper dispatches the parmPeriodicPaymentRequest chain. The fallback is parmPeriodicPaymentRequest.
             /// </summary>
             [DebuggerHidden]
             public static int lgm(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -563,11 +563,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chu(arg0, e);
+                return instance.parmPeriodicPaymentRequest(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmMyTasks chain. The fallback is chv.
+            /// This helper dispatches the parmMyTasks chain. The fallback is parmMyTasksCore.
             /// </summary>
             [DebuggerHidden]
             public static int lgn(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chv(arg0, e);
+                return instance.parmMyTasksCore(arg0, e);
             }
 
             /// <summary>
@@ -641,11 +641,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chw(arg0, e);
+                return instance.parmTravelExpenseTripCore(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmTravelExpenseClaim chain. The fallback is chx.
+            /// This helper dispatches the parmTravelExpenseClaim chain. The fallback is parmTravelExpenseClaimCore.
             /// </summary>
             [DebuggerHidden]
             public static int lgp(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -679,11 +679,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chx(arg0, e);
+                return instance.parmTravelExpenseClaimCore(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmTravelExpenseTraining chain. The fallback is chy.
+            /// This helper dispatches the parmTravelExpenseTraining chain. The fallback is parmTravelExpenseTrainingCore.
             /// </summary>
             [DebuggerHidden]
             public static int lgq(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -717,11 +717,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chy(arg0, e);
+                return instance.parmTravelExpenseTrainingCore(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmShiftRequest chain. The fallback is chz.
+            /// This helper dispatches the parmShiftRequest chain. The fallback is parmShiftRequestCore.
             /// </summary>
             [DebuggerHidden]
             public static int lgr(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -755,11 +755,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.chz(arg0, e);
+                return instance.parmShiftRequestCore(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmRemoteRequest chain. The fallback is cia.
+            /// This helper dispatches the parmRemoteRequest chain. The fallback is parmRemoteRequestCore.
             /// </summary>
             [DebuggerHidden]
             public static int lgs(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -794,11 +794,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.cia(arg0, e);
+                return instance.parmRemoteRequestCore(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmVisaRequest chain. The fallback is cib.
+            /// This helper dispatches the parmVisaRequest chain. The fallback is parmVisaRequestCore.
             /// </summary>
             [DebuggerHidden]
             public static int lgt(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -833,11 +833,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.cib(arg0, e);
+                return instance.parmVisaRequestCore(arg0, e);
             }
 
             /// <summary>
-            /// This helper dispatches the parmAnnouncementStories chain. The fallback is cic.
+            /// This helper dispatches the parmAnnouncementStories chain. The fallback is parmAnnouncementStoriesCore.
             /// </summary>
             [DebuggerHidden]
             public static int lgu(DRABETRODashboard_EmployeeDC instance, int arg0, bool e)
@@ -873,7 +873,7 @@ namespace Dynamics.AX.Application
                 }
                 // This fallback runs when no announcement wrapper applies or the chain is
                 // exhausted.
-                return instance.cic(arg0, e);
+                return instance.parmAnnouncementStoriesCore(arg0, e);
             }
         }
     }

@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
 							// workflow is never stored with any other state. The
 							// mandatory-attachment branch then sets it back to Draft in a separate
 							// update.
-							RecSDSEosRequest.WorkflowState = SDSWorkflowState.InWorkflow;
+							RecSDSEosRequest.WorkflowState = (DRABETROWorkflowState)SDSWorkflowState.InWorkflow;
 							// Insert the record
 							RecSDSEosRequest.insert();
 							
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
                             if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("SDSEOSReqWF").DefaultConfiguration != NoYes.No)
                             {
                                 workflowState = sDSEosRequest.WorkflowState;
-                                if (sDSEosRequest.WorkflowState == SDSWorkflowState.Recalled || sDSEosRequest.WorkflowState == DRABETROWorkflowState.Draft)
+                                if (sDSEosRequest.WorkflowState == (DRABETROWorkflowState)SDSWorkflowState.Recalled || sDSEosRequest.WorkflowState == DRABETROWorkflowState.Draft)
                                 {
                                     if (SDSWorkflowService.submitWF("SDSEOSReqWF", sDSEosRequest.RecId, sDSEosRequest.Comments, NoYes.No, sDSEosRequest.Worker))
                                     {

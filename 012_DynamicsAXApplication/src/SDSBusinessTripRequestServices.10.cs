@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
             // When no Chain of Command extensions are registered, the body is called directly.
             if (0 >= SDSBusinessTripRequestServicesCoCHelper.getPendingWorkflowListList.Count)
             {
-                return fja(_workerRecid, _LanguageId, e);
+                return getPendingWorkflowListInternal(_workerRecid, _LanguageId, e);
             }
                 // Chain of Command 
                 System.Collections.Generic.Stack<int> stack3 = default(System.Collections.Generic.Stack<int>);

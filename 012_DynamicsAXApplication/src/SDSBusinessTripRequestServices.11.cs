@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
             switch (SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.getPerdiemAmountList.Count)
             {
                 case 0:
-                    return this.getPerdiemAmountInternal(_workerRecid, _destinationGrpId, _fromDestination, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _LanguageId, e);
+                    return this.fjc(_workerRecid, _destinationGrpId, _fromDestination, _destination, _city, _noOfDays, _isAccomodation, _isMeals, _isTransport, _dataAreaid, _LanguageId, e);
             }
             Stack<int> handleIndexList = null;
             try

@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                 }
             }
             else
-                return getPlanningReferenceReq_Lookup_Implementation(_workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, _useDefaultLanguageId);
+                return getPlanningReferenceReq_LookupInner(_workerRecid, _nature, _trvExpType, _dataAreaid, _LanguageId, _useDefaultLanguageId);
         }
     }
 }

@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
             else
             {
                 // Without chain-of-command extensions, this goes straight to fjh.
-                SDSLookupListDC _result = fjh(_dataAreaid, _LanguageId, e);
+                SDSLookupListDC _result = getReasonCodes_LookupImpl(_dataAreaid, _LanguageId, e);
                 return _result;
             }
         }

@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 // Sets the infolog language so that labels, including the fault text, come back in
                 // the caller's language.
-                Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar().language(_LanguageId);
+                ((xInfo)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_LanguageId);
                 // Stops before any data access when the configuration key check fails. The caller
                 // gets a fault with the labelled message instead of a result.
                 if (!MPGlobal.checkESSConfigurationKey())
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
                 _buisnessTripTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_buisnessTripTypeId, "SDSBusinessTripTypeId");
                 _dataAreaId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
-                Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar().language(_LanguageId);
+                ((xInfo)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_LanguageId);
                 System.IDisposable disposable = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaId);
                 try
                 {

@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return fjs(_businessTripRecid, _dataAreaid, _trvExpType, _languageId, e);
+                return getExpenseId_LookupImpl(_businessTripRecid, _dataAreaid, _trvExpType, _languageId, e);
             }
         }
     }

@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
                 MPParameters mPParameters = new MPParameters();
                 // The infolog language is set before the configuration check so the fault text
                 // below is in the caller's language.
-                XppObjectBase.GetInfologVar().language(_languageId);
+                ((xInfo)XppObjectBase.GetInfologVar()).language(_languageId);
                 if (!MPGlobal.checkESSConfigurationKey())
                 {
                     throw XppExceptions.Throw(AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528")));
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
                         queryBuildRange2 = queryBuildDataSource2.addRange(MPExpensesGroupLines.__k_Claim_ID);
                         queryBuildRange2.value(SysQuery.value(NoYes.Yes));
                     }
-                    queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj((object)"", (object)new Args((XppObjectBase)null, query));
+                    queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", (object)new Args((XppObjectBase)null, query));
                     // Every matching line becomes one lookup entry; an empty group or no matches
                     // give an empty list, not a fault.
                     while (queryRun.next())
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                 sDSBusinessTripRequest = new SDSBusinessTripRequest();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, (string)"DataAreaId");
                 _languageId = EdtHelper.GetEdtStringTruncated(_languageId, (string)"LanguageId");
-                XppObjectBase.GetInfologVar().language(_languageId);
+                ((xInfo)XppObjectBase.GetInfologVar()).language(_languageId);
                 if (!MPGlobal.checkESSConfigurationKey())
                 {
                     throw XppExceptions.Throw(AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528")));
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                 int num = 0;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, (string)"DataAreaId");
                 _languageId = EdtHelper.GetEdtStringTruncated(_languageId, (string)"LanguageId");
-                XppObjectBase.GetInfologVar().language(_languageId);
+                ((xInfo)XppObjectBase.GetInfologVar()).language(_languageId);
                 if (!MPGlobal.checkESSConfigurationKey())
                 {
                     throw XppExceptions.Throw(AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528")));
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
                     sDSBusinessTripReqExpenseLines.ExpenseGroup = EdtHelper.GetEdtStringTruncated(sDSBusinessTripRequest.ExpenseGroup, (string)"MPExpenseGroup");
                     sDSBusinessTripReqExpenseLines.ClaimDate = _expenseLineDC.parmClaimDate();
                     // Attachment flag is only ever switched on here, never cleared.
-                    if (_expenseLineDC.parmAttachmentWeb() == SDSAttachmentWeb.Set)
+                    if ((SDSAttachmentWeb)_expenseLineDC.parmAttachmentWeb() == SDSAttachmentWeb.Set)
                     {
                         sDSBusinessTripReqExpenseLines.AttachmentWeb = SDSAttachmentWeb.Set;
                     }
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                     }
                     // The infolog is cleared before validation so the message built below holds
                     // only this record's validation output.
-                    XppObjectBase.GetInfologVar().clear();
+                    ((xInfo)XppObjectBase.GetInfologVar()).clear();
                     // Validation failure does not throw; the messages are returned to the caller
                     // with a false flag instead.
                     if (sDSBusinessTripReqExpenseLines.validateWrite())
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                         // Description length.
                         while (num <= Global.infologLine())
                         {
-                            text2 = PlusHelper.Plus(text2, XppObjectBase.GetInfologVar().text(num));
+                            text2 = PlusHelper.Plus(text2, ((xInfo)XppObjectBase.GetInfologVar()).text(num));
                             if (num != Global.infologLine())
                             {
                                 text2 = PlusHelper.Plus(text2, "\n");

@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 
-			return getCurrencyGroup_lookupInner(_currencyGroupId, _dataAreaid, _LanguageId, _useDefaults);
+			return getCurrencyGroup_lookup(_currencyGroupId, _dataAreaid, _LanguageId);
 		}
 	}
 }

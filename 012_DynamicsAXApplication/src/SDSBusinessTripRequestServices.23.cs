@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
 				// This is the standard implementation. It runs when no chain is active, when all
 				// handlers have been used, or when none matches the instance's type. It is the
 				// only call that receives throwToStudio and getPagerMode.
-				return instance.getCity_Lookup_Parm(_controlGUID, _lookupGuid, filterFieldsJSON, usingGUID, criteriaJSON, throwToStudio, getPagerMode);
+				return instance.getCity_Lookup(_controlGUID, _lookupGuid, filterFieldsJSON, usingGUID, criteriaJSON);
 			}
 			/// <summary>
 			/// Same dispatch as getCity_Lookup. throwToStudio is kept for the standard method only.
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
 						return next(instance, cycle, sdsCompanyId, area);
 					}
 				}
-				return instance.getCycleCategory_Parm(cycle, sdsCompanyId, area, throwToStudio);
+				return instance.getCycleCategory(cycle, sdsCompanyId, area);
 			}
 			/// <summary>
 			/// Same dispatch pattern. Handlers get the destination group and company only.
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
 						return next(instance, sdsDestinationGrpId, sdsCompanyId);
 					}
 				}
-				return instance.getDefaultDestination_Parm(sdsDestinationGrpId, sdsCompanyId, throwToStudio);
+				return instance.getDefaultDestination(sdsDestinationGrpId, sdsCompanyId);
 			}
 			/// <summary>
 			/// Same dispatch pattern as getDefaultDestination, with the same arguments.
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 						return next(instance, sdsDestinationGrpId, sdsCompanyId);
 					}
 				}
-				return instance.getDestination_Parm(sdsDestinationGrpId, sdsCompanyId, throwToStudio);
+				return instance.fix(sdsDestinationGrpId, sdsCompanyId, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern, keyed by requestId instead of a control GUID. throwToStudio
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, sdsCompanyId);
 					}
 				}
-				return instance.fja(requestId, sdsCompanyId, throwToStudio);
+				return instance.getPendingWorkflowListInternal(requestId, sdsCompanyId, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern. The method name spelling is used verbatim as the PreInvoke
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, sdsJobTitleId, sdsCompanyId, sdsAllowanceGrpId, sdsStateId, findateId, isOvernight, isReduce, partialAttendanceTransport, fromDate, toDate);
 					}
 				}
-				return instance.getPerdiemAmountInternal(requestId, sdsJobTitleId, sdsCompanyId, sdsAllowanceGrpId, sdsStateId, findateId, isOvernight, isReduce, partialAttendanceTransport, fromDate, toDate, throwToStudio);
+				return instance.fjc(requestId, sdsJobTitleId, sdsCompanyId, sdsAllowanceGrpId, sdsStateId, findateId, isOvernight, isReduce, partialAttendanceTransport, fromDate, toDate, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern. Handlers receive the arguments up to name. The trailing flags
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
 						return next(instance, requestId, sdsBusinessNature, sdsTrvExpType, sdsCompanyId, _lookupGuid);
 					}
 				}
-				return instance.getPlanningReferenceReq_Lookup_Implementation(requestId, sdsBusinessNature, sdsTrvExpType, sdsCompanyId, _lookupGuid, throwToStudio);
+				return instance.getPlanningReferenceReq_LookupInner(requestId, sdsBusinessNature, sdsTrvExpType, sdsCompanyId, _lookupGuid, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern for policy details over a date range. The dates are passed
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
 						return next(instance, fromDate, toDate, sdsCompanyId);
 					}
 				}
-				return instance.getPolicyDetails_Parm(fromDate, toDate, sdsCompanyId, throwToStudio);
+				return instance.getPolicyDetailsInner(fromDate, toDate, sdsCompanyId, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern for reason codes within a company.
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
 						return next(instance, reasonCode, sdsCompanyId);
 					}
 				}
-				return instance.getReasonCodes_Parm(reasonCode, sdsCompanyId, throwToStudio);
+				return instance.getReasonCodesInner(reasonCode, sdsCompanyId, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern. Handlers receive only the two GUID strings.
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
 						return next(instance, _controlGUID, _lookupGuid);
 					}
 				}
-				return instance.getReasonCodes_Lookup_Parm(_controlGUID, _lookupGuid, throwToStudio);
+				return instance.getReasonCodes_LookupImpl(_controlGUID, _lookupGuid, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern. Handlers receive the request, the nature, the lookup GUID and
@@ -578,7 +578,7 @@ namespace Dynamics.AX.Application
 						return next(instance, correlationId, sdsCompanyId, usedWorkItemId);
 					}
 				}
-				return instance.getWorkflowHistory_Parm(correlationId, sdsCompanyId, usedWorkItemId, throwToStudio);
+				return instance.getWorkflowHistoryImpl(correlationId, sdsCompanyId, usedWorkItemId, throwToStudio);
 			}
 			/// <summary>
 			/// Same dispatch pattern, but there is no throwToStudio. Handlers and the standard
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached when no matching handler remains. The result of the standard access
 				// check is returned as is.
-				return instance.hasAccessToWorkItem_Parm(_workItemRecId);
+				return instance.hasAccessToWorkItemImpl(_workItemRecId);
 			}
 		}
 	}

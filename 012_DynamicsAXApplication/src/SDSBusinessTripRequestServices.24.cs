@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
                 }
                 // Standard implementation, reached when no handler list or stack exists, or when
                 // every applicable handler has been passed.
-                return instance.fjl(TrvId, ModuleID, MenuID, LocaleID, UserID, _asOfDate, _asAtDateTime, LanguageId, CompanyId, e);
+                return instance.calcNoOfDaysImpl(TrvId, ModuleID, MenuID, LocaleID, UserID, _asOfDate, _asAtDateTime, LanguageId, CompanyId, e);
             }
             /// <summary>
             /// Same handler dispatch for isMandatoryAttachment. The top of its stack is the next
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fjm(ModuleID, MenuID, LocaleID, e);
+                return instance.isMandatoryAttachmentImpl(ModuleID, MenuID, LocaleID, e);
             }
             /// <summary>
             /// Same handler dispatch for Reject. The last flag is passed only to the standard call
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fjn(User, TrvId, ModuleID, MenuID, e, useCoC);
+                return instance.RejectImpl(User, TrvId, ModuleID, MenuID, e, useCoC);
             }
             /// <summary>
             /// Same handler dispatch for submitRequest. The request object is handed unchanged to
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fjs(TrvID, TripDivision, expenseType, query, e);
+                return instance.getExpenseId_LookupImpl(TrvID, TripDivision, expenseType, query, e);
             }
             /// <summary>
             /// Same handler dispatch for getExpenseLineList.
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fjy(LineID, moduleId, companyId, projId, e);
+                return instance.createAllocateProjInner(LineID, moduleId, companyId, projId, e);
             }
             /// <summary>
             /// Same handler dispatch for deleteAllocateProj.
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.getCurrencyGroup_lookupInner(moduleId, companyId, query, e);
+                return instance.getCurrencyGroup_lookup(moduleId, companyId, query);
             }
             /// <summary>
             /// Same handler dispatch for getExchangeRate. It takes no trailing flag.
@@ -643,7 +643,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fkc(fromCurrencyCode, moduleId);
+                return instance.getExchangeRate(fromCurrencyCode, moduleId);
             }
             /// <summary>
             /// Same handler dispatch for getTrainingCurrency_lookup.
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.fkd(moduleId, companyId, e);
+                return instance.getTrainingCurrency_lookup(moduleId, companyId);
             }
             /// <summary>
             /// Dispatch for getAppExtensionDetailsList, a static method. Its stack comes from a
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application
                         return getAppExtensionDetailsListList[i].Invoke(_request);
                     }
                 }
-                return Dynamics.AX.Application.SDSBusinessTripRequestServices.fke(_request);
+                return Dynamics.AX.Application.SDSBusinessTripRequestServices.getAppExtensionDetailsList(_request);
             }
         }
     }

@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSBusinessTripRequestServices.SDSBusinessTripRequestServicesCoCHelper.submitTravelExpenseRequestToWFList.Count <= 0)
             {
-                return submitTravelExpenseRequestToWFInternal(_recid, _workerRecId, _dataAreaid, _LanguageId, e);
+                return submitTravelExpenseRequestToWFImpl(_recid, _workerRecId, _dataAreaid, _LanguageId, e);
             }
             Stack<int> cochain = null;
             try

@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return editExpenseLineAmountImpl(_refRecid, _expenseGroup, _expenseId, _amount, _dataAreaId, _LanguageId, _bWithExtension);
+                return editExpenseLineAmountInternal(_refRecid, _expenseGroup, _expenseId, _amount, _dataAreaId, _LanguageId, _bWithExtension);
             }
         }
     }

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                     // This keeps only the alternate-worker rows whose Worker equals the requested
                     // worker RecId. When no row matches, the loop does not run and an empty list
                     // is returned rather than null.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_alternateWorker, DRABETROAlternateWorkers.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_workerRecid), 18), _alternateWorker);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_alternateWorker, DRABETROAlternateWorkers.WorkerFieldId), new Microsoft.Dynamics.Ax.Xpp.valueNode(_workerRecid), 18), _alternateWorker);
                     
                     while (_alternateWorker.NextRec())
                     {
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return getCity_LookupImpl(_destinationGrpId, _destination, _dataAreaid, isFromCity, _LanguageId, e, useDefaultLanguage);
+                return getCity_Lookup(_destinationGrpId, _destination, _dataAreaid, isFromCity, _LanguageId);
             }
         }
         #endregion

@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
                         return next(instance, _recid, _workerRecId, _dataAreaid, _LanguageId, e);
                     }
                 }
-                return instance.submitTravelExpenseRequestToWFInternal(_recid, _workerRecId, _dataAreaid, _LanguageId, e);
+                return instance.submitTravelExpenseRequestToWFImpl(_recid, _workerRecId, _dataAreaid, _LanguageId, e);
             }
 
             /// <summary>Runs the next registered createBusinessTripRequestV2_WebByNature extension for the instance's type, else the method's own body.</summary>
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                         return next(instance, _refRecid, _expenseGroup, _expenseId, _amount, _dataAreaId, _LanguageId, _bWithExtension);
                     }
                 }
-                return instance.editExpenseLineAmountImpl(_refRecid, _expenseGroup, _expenseId, _amount, _dataAreaId, _LanguageId, _bWithExtension);
+                return instance.editExpenseLineAmountInternal(_refRecid, _expenseGroup, _expenseId, _amount, _dataAreaId, _LanguageId, _bWithExtension);
             }
 
             /// <summary>Runs the next registered getAdvanceReferenceReq_Lookup extension for the instance's type, else the method's own body.</summary>

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 			// this method then sees a deeper stack than the outer call does.
 			try
 			{
-				callDepth = cik("parmPayslipPrev");
+				callDepth = Deserialize_Dependents("parmPayslipPrev");
 				callDepth.Push(0);
 				return SDSDashboard_EmployeeDCCoCHelper.lgg(this, _payslipPrev, e);
 			}
@@ -49,11 +49,11 @@ namespace Dynamics.AX.Application
 				// The pop sits in finally so the depth always unwinds, even when the extension
 				// chain throws.
 				callDepth.Pop();
-				// cil runs only after the outermost frame for this method has popped. Nested
+				// DisposeDeserialize_Dependents runs only after the outermost frame for this method has popped. Nested
 				// re-entries leave the stack non-empty and skip it.
 				if (callDepth.Count <= 0)
 				{
-					cil("parmPayslipPrev");
+					DisposeDeserialize_Dependents("parmPayslipPrev");
 				}
 			}
 		}
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callDepth = null;
 			try
 			{
-				callDepth = cik("parmSkills");
+				callDepth = Deserialize_Dependents("parmSkills");
 				callDepth.Push(0);
 				return SDSDashboard_EmployeeDCCoCHelper.lgh(this, _skills, e);
 			}
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					cil("parmSkills");
+					DisposeDeserialize_Dependents("parmSkills");
 				}
 			}
 		}
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callDepth = null;
 			try
 			{
-				callDepth = cik("parmTicketEncashment");
+				callDepth = Deserialize_Dependents("parmTicketEncashment");
 				callDepth.Push(0);
 				return SDSDashboard_EmployeeDCCoCHelper.lgi(this, _ticketEncashment, e);
 			}
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					cil("parmTicketEncashment");
+					DisposeDeserialize_Dependents("parmTicketEncashment");
 				}
 			}
 		}
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callDepth = null;
 			try
 			{
-				callDepth = cik("parmTicketRequest");
+				callDepth = Deserialize_Dependents("parmTicketRequest");
 				callDepth.Push(0);
 				return SDSDashboard_EmployeeDCCoCHelper.lgj(this, _ticketRequest, e);
 			}
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					cil("parmTicketRequest");
+					DisposeDeserialize_Dependents("parmTicketRequest");
 				}
 			}
 		}
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callDepth = null;
 			try
 			{
-				callDepth = cik("parmTrainingRequest");
+				callDepth = Deserialize_Dependents("parmTrainingRequest");
 				callDepth.Push(0);
 				return SDSDashboard_EmployeeDCCoCHelper.lgk(this, _trainingRequest, e);
 			}
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					cil("parmTrainingRequest");
+					DisposeDeserialize_Dependents("parmTrainingRequest");
 				}
 			}
 		}
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callDepth = null;
 			try
 			{
-				callDepth = cik("parmPeriodicRequest");
+				callDepth = Deserialize_Dependents("parmPeriodicRequest");
 				callDepth.Push(0);
 				return SDSDashboard_EmployeeDCCoCHelper.lgl(this, _periodicRequest, e);
 			}
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					cil("parmPeriodicRequest");
+					DisposeDeserialize_Dependents("parmPeriodicRequest");
 				}
 			}
 		}
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callDepth = null;
 			try
 			{
-				callDepth = cik("parmPeriodicPaymentRequest");
+				callDepth = Deserialize_Dependents("parmPeriodicPaymentRequest");
 				callDepth.Push(0);
 				return SDSDashboard_EmployeeDCCoCHelper.lgm(this, _periodicPaymentRequest, e);
 			}
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					cil("parmPeriodicPaymentRequest");
+					DisposeDeserialize_Dependents("parmPeriodicPaymentRequest");
 				}
 			}
 		}
@@ -638,7 +638,7 @@ namespace Dynamics.AX.Application
 			Stack<int> callDepth = null;
 			try
 			{
-				callDepth = cik("parmMyTasks");
+				callDepth = Deserialize_Dependents("parmMyTasks");
 				callDepth.Push(0);
 				return SDSDashboard_EmployeeDCCoCHelper.lgn(this, _myTasks, e);
 			}
@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					cil("parmMyTasks");
+					DisposeDeserialize_Dependents("parmMyTasks");
 				}
 			}
 		}

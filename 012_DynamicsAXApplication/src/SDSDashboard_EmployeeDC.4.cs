@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
 		        // The stack holds one resume index per active call chain for "parmnotification".
 		        // The key string must match the one the registering side uses, otherwise every
 		        // call skips straight to the final step.
-		        System.Collections.Generic.Stack<int> cch_k_parmnotificationIndexCopy = instance.cik("parmnotification");
+		        System.Collections.Generic.Stack<int> cch_k_parmnotificationIndexCopy = instance.Deserialize_Dependents("parmnotification");
 		        // Each part of this guard keeps Peek from running on a missing or empty stack,
 		        // which would throw InvalidOperationException.
 		        if (cch_k_parmnotificationIndexCopy != null && parmnotificationList != null && cch_k_parmnotificationIndexCopy.Count != 0)
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
 		        // This line is reached when there is no index stack, the stack is empty, the
 		        // stored index has passed every registered wrapper, or no remaining type matched.
 		        // The two arguments are passed through unchanged.
-		        return instance.cgm(arg0, e);
+		        return instance.parmnotification(arg0, e);
 		    }
 		}
 	}

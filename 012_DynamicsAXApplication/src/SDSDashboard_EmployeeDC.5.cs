@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool nextParmWorkerPresent(SDSDashboard_EmployeeDC instance, bool _parmWorkerPresent, bool _set)
             {
-                Stack<int> chain = instance.cik("parmWorkerPresent");
+                Stack<int> chain = instance.Deserialize_Dependents("parmWorkerPresent");
                 // An empty or missing chain means no wrapped call is in progress, so the base
                 // accessor is used directly.
                 if (chain != null && parmWorkerPresentList != null && chain.Count != 0)
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
 
                 // Runs once every matching extension has called next, or when none apply; _set is
                 // passed only here because the delegates take just the instance and value.
-                return instance.cid(_parmWorkerPresent, _set);
+                return instance.parmWorkerPresent(_parmWorkerPresent, _set);
             }
 
             /// <summary>
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int nextParmPendingRequest(SDSDashboard_EmployeeDC instance, int _parmPendingRequest, bool _set)
             {
-                Stack<int> chain = instance.cik("parmPendingRequest");
+                Stack<int> chain = instance.Deserialize_Dependents("parmPendingRequest");
                 if (chain != null && parmPendingRequestList != null && chain.Count != 0)
                 {
                     int index;
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cie(_parmPendingRequest, _set);
+                return instance.parmPendingRequest(_parmPendingRequest, _set);
             }
 
             /// <summary>
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int nextParmCompletedRequest(SDSDashboard_EmployeeDC instance, int _parmCompletedRequest, bool _set)
             {
-                Stack<int> chain = instance.cik("parmCompletedRequest");
+                Stack<int> chain = instance.Deserialize_Dependents("parmCompletedRequest");
                 if (chain != null && parmCompletedRequestList != null && chain.Count != 0)
                 {
                     int index;
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cif(_parmCompletedRequest, _set);
+                return instance.parmCompletedRequest(_parmCompletedRequest, _set);
             }
 
             /// <summary>
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int nextParmVisitorRequest(SDSDashboard_EmployeeDC instance, int _parmVisitorRequest, bool _set)
             {
-                Stack<int> chain = instance.cik("parmVisitorRequest");
+                Stack<int> chain = instance.Deserialize_Dependents("parmVisitorRequest");
                 if (chain != null && parmVisitorRequestList != null && chain.Count != 0)
                 {
                     int index;
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cig(_parmVisitorRequest, _set);
+                return instance.parmVisitorRequest(_parmVisitorRequest, _set);
             }
 
             /// <summary>
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int nextParmEventRequest(SDSDashboard_EmployeeDC instance, int _parmEventRequest, bool _set)
             {
-                Stack<int> chain = instance.cik("parmEventRequest");
+                Stack<int> chain = instance.Deserialize_Dependents("parmEventRequest");
                 if (chain != null && parmEventRequestList != null && chain.Count != 0)
                 {
                     int index;
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cih(_parmEventRequest, _set);
+                return instance.parmEventRequest(_parmEventRequest, _set);
             }
 
             /// <summary>
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSDashboard_EmployeeDC nextConstruct(SDSDashboard_EmployeeDC instance)
             {
-                Stack<int> chain = SDSDashboard_EmployeeDC.cim();
+                Stack<int> chain = SDSDashboard_EmployeeDC.getSessionStack1();
                 if (chain != null && constructList != null && chain.Count != 0)
                 {
                     int index;
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             {
                 // The chain for static methods is read through the class, not an instance, so
                 // nested static calls share it.
-                Stack<int> chain = SDSDashboard_EmployeeDC.cio();
+                Stack<int> chain = SDSDashboard_EmployeeDC.getSessionStack2();
                 if (chain != null && getEmployeeDashBoardList != null && chain.Count != 0)
                 {
                     int index;
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return SDSDashboard_EmployeeDC.cij(_PosCount, _LateArrivals, _EarlyDepart, _ClockPending, _AbsentCount, _OnLeavePresentCount, _entryDate, _EmplId, _EmplIndex, _Entry_Date, _emplRef, _leaveRef, _PresentCountMTD, _ArrivalLateCountMTD, _DepartEarlyCountMTD, _entryCount, _ClockPendingCount, _persentcount, _entryid, _postingid, _CloudZoneId, _CloudZone1CheckInCount, _CloudZone2CheckInCount, _CloudZone3CheckInCount, _Not3Remote, _NotAssigned, _NotEligible, _NotStarted, _pendingPersonnel, _PendingComplianceCount, _PendingFleet, _pendingITRequests, _pendingwelness, _pedingTripRequest, _pendingPersonnelPoolRequest, _presentCountEOM, _ArrivalLateCountEOM, _DepartEarlyCountEOM, _absentcountEOM, _leaveCountEOM, _completedFleetRequests, _completedComplCount, _completedmRequestsCompleted, _dateExists, _TrainingPending, _TrainingCompleted, _IdArrived, _IdDepart);
+                return SDSDashboard_EmployeeDC.getEmployeeDashBoard(_PosCount, _LateArrivals, _EarlyDepart, _ClockPending, _AbsentCount, _OnLeavePresentCount, _entryDate, _EmplId, _EmplIndex, _Entry_Date, _emplRef, _leaveRef, _PresentCountMTD, _ArrivalLateCountMTD, _DepartEarlyCountMTD, _entryCount, _ClockPendingCount, _persentcount, _entryid, _postingid, _CloudZoneId, _CloudZone1CheckInCount, _CloudZone2CheckInCount, _CloudZone3CheckInCount, _Not3Remote, _NotAssigned, _NotEligible, _NotStarted, _pendingPersonnel, _PendingComplianceCount, _PendingFleet, _pendingITRequests, _pendingwelness, _pedingTripRequest, _pendingPersonnelPoolRequest, _presentCountEOM, _ArrivalLateCountEOM, _DepartEarlyCountEOM, _absentcountEOM, _leaveCountEOM, _completedFleetRequests, _completedComplCount, _completedmRequestsCompleted, _dateExists, _TrainingPending, _TrainingCompleted, _IdArrived, _IdDepart);
             }
         }
 

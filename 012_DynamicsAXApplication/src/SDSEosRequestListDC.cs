@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
     [System.Runtime.Serialization.DataContractAttribute]
     [Dynamics.AX.Application.Attributes.DataContractAttribute]
-    public class SDSEosRequestListDC : XppObjectBase
+    public partial class SDSEosRequestListDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSEosRequestListDCId;

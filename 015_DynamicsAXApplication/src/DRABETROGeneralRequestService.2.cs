@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                 string assignedTo = "";
                 string action = "";
                 string label = "";
-                utcdatetime maxDate = DateTimeUtil.minValue();
+                Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime maxDate = DateTimeUtil.minValue();
                 SysDictType dictType = null;
 
                 // Truncate to the LanguageId field length before setting the infolog language. The
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
             DRABETROLookupListDC lookupList;
             DRABETROLookUpDC lookUpdc;
             SDSGeneralRequest drabeTroGeneralRequest = null;
-            MPReportTemplateSetup drabeTroReportTemplateSetup = null;
+            SDSReportTemplateSetup drabeTroReportTemplateSetup = null;
             SDSReportSendTo drabeTroReportSendTo = null;
             try
             {
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                 lookupList = new DRABETROLookupListDC();
                 lookUpdc = null;
                 drabeTroGeneralRequest = new SDSGeneralRequest();
-                drabeTroReportTemplateSetup = new MPReportTemplateSetup();
+                drabeTroReportTemplateSetup = new SDSReportTemplateSetup();
                 drabeTroReportSendTo = new SDSReportSendTo();
 
                 // Truncate again after the pre handler, since it may have returned values longer
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                     drabeTroGeneralRequest.Join(0, drabeTroReportTemplateSetup, drabeTroGeneralRequest.__tablehandle());
                     binNode reportMatch = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(drabeTroGeneralRequest, SDSGeneralRequest.__k_ReportID_ID),
-                        PredefinedFunctions.newFieldExpr(drabeTroReportTemplateSetup, MPReportTemplateSetup.__k_ReportID_ID),
+                        PredefinedFunctions.newFieldExpr(drabeTroReportTemplateSetup, SDSReportTemplateSetup.__k_ReportID_ID),
                         QueryOperatorEqual);
                     binNode requestMatch = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(drabeTroGeneralRequest, SDSGeneralRequest.__k_RequestId_ID),
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
                     {
                         // Bank reports list send-to rows of Type 2, Hospital reports list rows of
                         // Type 1, and every other report type uses the setup's own SendToType.
-                        if (drabeTroReportTemplateSetup.DRABETROReportTypes == ExtensibleEnumValues.DRABETROReportTypes_Values.Bank)
+                        if (drabeTroReportTemplateSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.Bank)
                         {
                             drabeTroReportSendTo.Search(drabeTroReportSendTo.__tablehandle());
                             PredefinedFunctions.Where(
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                                 lookupList.addToList(lookUpdc);
                             }
                         }
-                        else if (drabeTroReportTemplateSetup.DRABETROReportTypes == ExtensibleEnumValues.DRABETROReportTypes_Values.Hospital)
+                        else if (drabeTroReportTemplateSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.Hospital)
                         {
                             drabeTroReportSendTo.Search(drabeTroReportSendTo.__tablehandle());
                             PredefinedFunctions.Where(

@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                 {
                     drabetroGeneralRequest = SDSGeneralRequest.find(_requestTypeId);
                     isMandatoryAttachment = CastHelper.ToBoolean((int)drabetroGeneralRequest.MandatoryAttachment);
-                    serviceStatusDC = DRABETROServiceStatusDC.newTableFromRecord(isMandatoryAttachment);
+                    serviceStatusDC = DRABETROServiceStatusDC.newTableFromRecord(isMandatoryAttachment ? NoYes.Yes : NoYes.No);
                     ret = serviceStatusDC;
                 }
 

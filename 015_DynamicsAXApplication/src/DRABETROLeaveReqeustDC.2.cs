@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                 stk.Push(0);
                 try
                 {
-                    return DRABETROLeaveReqeustDCCoCHelper.parmModifyReqType(this, _modifyReqType, isDefault);
+                    return DRABETROLeaveReqeustDCCoCHelper.lal(this, _modifyReqType, isDefault);
                 }
                 finally
                 {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 stk.Push(0);
                 try
                 {
-                    return DRABETROLeaveReqeustDCCoCHelper.parmModifyRequestDate(this, _modifyRequestDate, isDefault);
+                    return DRABETROLeaveReqeustDCCoCHelper.lam(this, _modifyRequestDate, isDefault);
                 }
                 finally
                 {
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                 stk.Push(0);
                 try
                 {
-                    return DRABETROLeaveReqeustDCCoCHelper.parmAllowCancel(this, _allowCancel, isDefault);
+                    return DRABETROLeaveReqeustDCCoCHelper.lan(this, _allowCancel, isDefault);
                 }
                 finally
                 {
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
                 stk.Push(0);
                 try
                 {
-                    return DRABETROLeaveReqeustDCCoCHelper.parmBalanceRemaining(this, _balanceRemaining, isDefault);
+                    return DRABETROLeaveReqeustDCCoCHelper.lao(this, _balanceRemaining, isDefault);
                 }
                 finally
                 {
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
                 stk.Push(0);
                 try
                 {
-                    return DRABETROLeaveReqeustDCCoCHelper.parmNoOfUnpostedTickets(this, _noOfUnpostedTickets, isDefault);
+                    return DRABETROLeaveReqeustDCCoCHelper.lap(this, _noOfUnpostedTickets, isDefault);
                 }
                 finally
                 {
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
             // accessors do.
             if (DRABETROLeaveReqeustDCCoCHelper.parmConfirmationEnglishList.Count == 0)
             {
-                return this.__parmConfirmationEnglish(_confirmationEnglish, isDefault);
+                return this.parmConfirmationEnglishCore(_confirmationEnglish, isDefault);
             }
             else
             {

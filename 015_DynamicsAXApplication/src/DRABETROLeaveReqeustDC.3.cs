@@ -134,16 +134,16 @@ namespace Dynamics.AX.Application
 
                 leaveRequestDC.parmRecId(_leaveRequest.RecId);
                 leaveRequestDC.parmTableId(DRABETROLeaveRequest.__k_DRABETROLeaveRequestId);
-                leaveRequestDC.parmAllowEdit(_leaveRequest.allowEdit());
-                leaveRequestDC.parmAllowDelete(_leaveRequest.allowDelete());
-                leaveRequestDC.parmAllowCancel(_leaveRequest.allowCancel());
+                leaveRequestDC.parmAllowEdit(_leaveRequest.allowEdit() ? NoYes.Yes : NoYes.No);
+                leaveRequestDC.parmAllowDelete(_leaveRequest.allowDelete() ? NoYes.Yes : NoYes.No);
+                leaveRequestDC.parmAllowCancel(_leaveRequest.allowCancel() ? NoYes.Yes : NoYes.No);
 
                 // The personnel number is looked up from the requesting worker, not from the
                 // alternative worker found earlier.
                 leaveRequestDC.parmPersonnelNumberId(HcmWorker.find(_leaveRequest.Worker).PersonnelNumber);
                 leaveRequestDC.parmAttachmentWeb(_leaveRequest.AttachmentWeb);
                 leaveRequestDC.parmAttachmentfile(_leaveRequest.AttachmentName);
-                leaveRequestDC.parmHasAttachment(_leaveRequest.hasAttachment());
+                leaveRequestDC.parmHasAttachment(_leaveRequest.hasAttachment() ? NoYes.Yes : NoYes.No);
                 leaveRequestDC.parmModifyRequestStatus(_leaveRequest.ModifyReqWorkflowState);
 
                 leaveRequestDC.parmLeaveBalance(_leaveRequest.LeaveBalance);
@@ -157,19 +157,19 @@ namespace Dynamics.AX.Application
                 // AssignedTo is filled only while the workflow is pending and is left unset in
                 // every other state.
                 if (_leaveRequest.WorkflowState == DRABETROWorkflowState.Pending)
-                    leaveRequestDC.parmAssignedTo(DRABETROGlobal.getWorkflowPendingName(_leaveRequest.RecId, DRABETROLeaveRequest.__k_DRABETROLeaveRequestId, PredefinedFunctions.curext()));
+                    leaveRequestDC.parmAssignedTo(SDSGlobal.getWorkflowPendingName(_leaveRequest.RecId, DRABETROLeaveRequest.__k_DRABETROLeaveRequestId, PredefinedFunctions.curext()));
                 leaveRequestDC.parmNoOfAttachment(_leaveRequest.noOfAttachments());
                 // Modify is allowed only when the request itself permits it and the worker's user
                 // group grants it. If the request flag is No, the `||` short-circuits, so the
                 // permission lookup is never run.
-                leaveRequestDC.parmAllowModify(_leaveRequest.ModifyRequestAllowed == NoYes.No || !leaveRequestDC.showEnableModifyRequest(_leaveRequest.Worker) ? false : true);
+                leaveRequestDC.parmAllowModify(_leaveRequest.ModifyRequestAllowed == NoYes.No || !leaveRequestDC.showEnableModifyRequest(_leaveRequest.Worker) ? NoYes.No : NoYes.Yes);
                 // This follows the same rule as AllowModify, using the leave return flag and the
                 // group permission for leave return.
-                leaveRequestDC.parmAllowReturn(_leaveRequest.LeaveReturnAllowed == NoYes.No || !leaveRequestDC.showEnableLeaveReturn(_leaveRequest.Worker) ? false : true);
+                leaveRequestDC.parmAllowReturn(_leaveRequest.LeaveReturnAllowed == NoYes.No || !leaveRequestDC.showEnableLeaveReturn(_leaveRequest.Worker) ? NoYes.No : NoYes.Yes);
                 leaveRequestDC.parmModifyRequestId(modifyRequest.ModifyReqId);
                 leaveRequestDC.parmModifyRequestDate(modifyRequest.RequestDate);
                 leaveRequestDC.parmModifyWorkflowStatus(modifyRequest.WorkflowState);
-                leaveRequestDC.parmModifyReqType(DRABETROGlobal.getWorkflowPendingName(modifyRequest.RecId, DRABETROModifyRequest.__k_DRABETROModifyRequestId, PredefinedFunctions.curext()));
+                leaveRequestDC.parmModifyReqType(SDSGlobal.getWorkflowPendingName(modifyRequest.RecId, DRABETROModifyRequest.__k_DRABETROModifyRequestId, PredefinedFunctions.curext()));
 
                 leaveRequestDC.parmBalanceRemaining(_leaveRequest.balanceRemaining());
 

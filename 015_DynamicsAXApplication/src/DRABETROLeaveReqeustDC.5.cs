@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when there is no chain state, no extensions, all extensions are used, or
                 // none matches. The chain flag is passed on as given.
-                return instance.cjf(_p1, chain);
+                return instance.parmAllowDeleteCore(_p1, chain);
             }
             /// <summary>
             /// Same resume-index dispatch as parmAllowDelete, for parmAllowEdit, ending in
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                         _chainedMethodState.Push(_chainedIdx);
                     }
                 }
-                return instance.cjg(_p1, chain);
+                return instance.parmAllowEditCore(_p1, chain);
             }
             /// <summary>
             /// Same dispatch for parmAlternateWorkerName. The string value is passed to the
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                         _chainedMethodState.Push(_chainedIdx);
                     }
                 }
-                return instance.cjh(_p1, chain);
+                return instance.parmAlternateWorkerNameCore(_p1, chain);
             }
             /// <summary>
             /// Same dispatch for parmAlternativeWorker, carrying a long value and ending in
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                         _chainedMethodState.Push(_chainedIdx);
                     }
                 }
-                return instance.cji(_p1, chain);
+                return instance.parmAlternativeWorkerCore(_p1, chain);
             }
             /// <summary>
             /// Same dispatch for parmApproved, ending in instance.cjj.

@@ -351,7 +351,7 @@ if( inScope ) {ManagedSessionState.LeavePublisherScope  ( "class:DRABETROLeaveRe
             try {
             stack = this.cly("parmNoOfAllowedTickets");
             stack.Push (0);
-            return DRABETROLeaveReqeustDCCoCHelper.kye(this, _noOfAllowedTickets, e);
+            return DRABETROLeaveReqeustDCCoCHelper.callParmNoOfAllowedTickets(this, _noOfAllowedTickets, e);
             }finally {            stack.Pop();
             if (stack.Count <= 0) { this.clz("parmNoOfAllowedTickets"); } }}
 
@@ -406,13 +406,13 @@ if( inScope ) {ManagedSessionState.LeavePublisherScope  ( "class:DRABETROLeaveRe
             }
             if (DRABETROLeaveReqeustDCCoCHelper.parmTicketBalanceList.Count <= 0)
             {
-                return this.cjc(_ticketBalance, e);
+                return this.parmTicketBalanceCore(_ticketBalance, e);
             }
             Stack<int> stack = default(Stack<int>);
             try {
             stack = this.cly("parmTicketBalance");
             stack.Push (0);
-            return DRABETROLeaveReqeustDCCoCHelper.kyf(this, _ticketBalance, e);
+            return DRABETROLeaveReqeustDCCoCHelper.callParmTicketBalance(this, _ticketBalance, e);
             }finally {            stack.Pop();
             if (stack.Count <= 0) { this.clz("parmTicketBalance"); } } }
     }

@@ -19,12 +19,12 @@ namespace Dynamics.AX.Application
         /// returned list.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public SDSLeaveRequestListDC ftk([In] Int64 _workerRecid, [In] int _leaveNature, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+        public DRABETROLeaveRequestListDC ftk([In] Int64 _workerRecid, [In] int _leaveNature, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
         {
             // Records whether the publisher scope was entered, so that finally leaves it only in
             // that case, even when something throws before or inside the query.
             bool ret = false;
-            SDSLeaveRequestListDC slReqListDC;
+            DRABETROLeaveRequestListDC slReqListDC;
             XppPrePostArgs ppAr = null;
             try
             {
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(ppAr.getArg("_LanguageId"));
                     }
                 }
-                SDSLeaveRequestListDC leaveReqListDC = SDSLeaveRequestListDC.construct();
+                DRABETROLeaveRequestListDC leaveReqListDC = DRABETROLeaveRequestListDC.construct();
                 DRABETROLeaveReqeustDC leaveReqDC = null;
                 DRABETROLeaveRequest leaveReq = new DRABETROLeaveRequest();
                 // Truncated again because a pre-handler may have returned strings longer than the
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                     ppAr.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ppAr.setReturnValue(slReqListDC);
                     frf(ppAr);
-                    slReqListDC = (SDSLeaveRequestListDC)ppAr.getReturnValue();
+                    slReqListDC = (DRABETROLeaveRequestListDC)ppAr.getReturnValue();
                 }
             }
             finally
@@ -140,9 +140,9 @@ namespace Dynamics.AX.Application
         /// another language must pass e as false.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual SDSLeaveRequestListDC getAllleaveRequestList([In] Int64 _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+        public virtual DRABETROLeaveRequestListDC getAllleaveRequestList([In] Int64 _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
         {
-            SDSLeaveRequestListDC slReqListDC;
+            DRABETROLeaveRequestListDC slReqListDC;
             if (e)
             {
                 _LanguageId = @"en-us";
@@ -181,10 +181,10 @@ namespace Dynamics.AX.Application
         /// configuration-key and company steps as the nature-filtered listing.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public SDSLeaveRequestListDC ftl([In] Int64 _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+        public DRABETROLeaveRequestListDC ftl([In] Int64 _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
         {
             bool ret = false;
-            SDSLeaveRequestListDC slReqListDC;
+            DRABETROLeaveRequestListDC slReqListDC;
             XppPrePostArgs ppAr = null;
             try
             {
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(ppAr.getArg("_LanguageId"));
                     }
                 }
-                SDSLeaveRequestListDC leaveReqListDC = SDSLeaveRequestListDC.construct();
+                DRABETROLeaveRequestListDC leaveReqListDC = DRABETROLeaveRequestListDC.construct();
                 DRABETROLeaveReqeustDC leaveReqDC = null;
                 DRABETROLeaveRequest leaveReq = new DRABETROLeaveRequest();
                 // Truncated again after the pre-handler, as in the nature-filtered listing.
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                     ppAr.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ppAr.setReturnValue(slReqListDC);
                     frh(ppAr);
-                    slReqListDC = (SDSLeaveRequestListDC)ppAr.getReturnValue();
+                    slReqListDC = (DRABETROLeaveRequestListDC)ppAr.getReturnValue();
                 }
             }
             finally
@@ -262,9 +262,9 @@ namespace Dynamics.AX.Application
         /// entry points, e set to true forces en-us.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual SDSLeaveRequestListDC getAllleaveReturnRequestList([In] Int64 _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+        public virtual DRABETROLeaveRequestListDC getAllleaveReturnRequestList([In] Int64 _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
         {
-            SDSLeaveRequestListDC slReqListDC;
+            DRABETROLeaveRequestListDC slReqListDC;
             if (e)
             {
                 _LanguageId = @"en-us";
@@ -298,10 +298,10 @@ namespace Dynamics.AX.Application
         /// in the chosen company.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public SDSLeaveRequestListDC ftm([In] Int64 _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+        public DRABETROLeaveRequestListDC ftm([In] Int64 _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
         {
             bool ret = false;
-            SDSLeaveRequestListDC slReqListDC;
+            DRABETROLeaveRequestListDC slReqListDC;
             XppPrePostArgs ppAr = null;
             try
             {
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(ppAr.getArg("_LanguageId"));
                     }
                 }
-                SDSLeaveRequestListDC leaveReqListDC = SDSLeaveRequestListDC.construct();
+                DRABETROLeaveRequestListDC leaveReqListDC = DRABETROLeaveRequestListDC.construct();
                 DRABETROLeaveReqeustDC leaveReqDC = null;
                 DRABETROLeaveRequest leaveReq = new DRABETROLeaveRequest();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                     ppAr.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ppAr.setReturnValue(slReqListDC);
                     frj(ppAr);
-                    slReqListDC = (SDSLeaveRequestListDC)ppAr.getReturnValue();
+                    slReqListDC = (DRABETROLeaveRequestListDC)ppAr.getReturnValue();
                 }
             }
             finally

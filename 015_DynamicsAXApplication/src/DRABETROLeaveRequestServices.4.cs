@@ -189,13 +189,13 @@ namespace Dynamics.AX.Application
     /// <param name="_leaveNature">
     /// The nature of the leave requests to return</param>
     /// <returns>
-    /// SDSLeaveRequestListDC to return the pending WF by sending back the work item id and leave
+    /// DRABETROLeaveRequestListDC to return the pending WF by sending back the work item id and leave
     ///  request details
     /// </returns>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
-    public virtual SDSLeaveRequestListDC getPendingWorkflowByNatureList(
+    public virtual DRABETROLeaveRequestListDC getPendingWorkflowByNatureList(
       [In] long _workerRecid,
       [In] int _leaveNature,
       [In] string _LanguageId,
@@ -237,12 +237,12 @@ namespace Dynamics.AX.Application
     /// <param name="_leaveNature">
     /// The nature of the leave requests to return</param>
     /// <returns>
-    /// SDSLeaveRequestListDC to return the pending WF by sending back the work item id and leave
+    /// DRABETROLeaveRequestListDC to return the pending WF by sending back the work item id and leave
     ///  request details
     /// </returns>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public SDSLeaveRequestListDC getPendingWorkflowByNatureListInner(
+    public DRABETROLeaveRequestListDC getPendingWorkflowByNatureListInner(
       [In] long _workerRecid,
       [In] int _leaveNature,
       [In] string _LanguageId,
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
     {
       XppPrePostArgs _p = null;
       bool flag = false;
-      SDSLeaveRequestListDC leaveRequestListDc1;
+      DRABETROLeaveRequestListDC leaveRequestListDc1;
       try
       {
         flag = ManagedSessionState.EnterPublisherScope("class:DRABETROLeaveRequestServices.getPendingWorkflowByNatureList", 1, "Brivanor");
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
         {
           throw XppExceptions.Throw((int) AifFault.fault(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4865"), LabelHelper.GetLabel("DRABETRO", "@DRABETRO4528")));
         }
-        SDSLeaveRequestListDC leaveRequestListDc = SDSLeaveRequestListDC.construct();
+        DRABETROLeaveRequestListDC leaveRequestListDc = DRABETROLeaveRequestListDC.construct();
         DRABETROLeaveReqeustDC leaveReqeustDc = null;
         DRABETROLeaveRequest drabetroLeaveRequest = new DRABETROLeaveRequest();
         WorkflowWorkItemTable workflowWorkItemTable = new WorkflowWorkItemTable();
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
           _p.setCalledWhen((XppEventHandlerCalledWhen) 1);
           _p.setReturnValue((object) leaveRequestListDc1);
           DRABETROLeaveRequestServices.frz(_p);
-          leaveRequestListDc1 = (SDSLeaveRequestListDC) _p.getReturnValue();
+          leaveRequestListDc1 = (DRABETROLeaveRequestListDC) _p.getReturnValue();
         }
       }
       finally

@@ -163,9 +163,9 @@ namespace Dynamics.AX.Application
                         // The MRN flag is shown only when the company parameter enables it and the
                         // current setup is a sick-leave category. With the parameter off, it stays
                         // false for every category.
-                        leaveSetupDC.parmShowMRN(DRABETROParameters.EnableMRNSickLeave == Microsoft.Dynamics.Ax.Xpp.NoYes.No ? false : leaveSetup.LeaveCategory == DRABETROLeaveCategory.Sicked) ;
+                        leaveSetupDC.parmShowMRN(DRABETROParameters.EnableMRNSickLeave == Microsoft.Dynamics.Ax.Xpp.NoYes.No ? Microsoft.Dynamics.Ax.Xpp.NoYes.No : (leaveSetup.LeaveCategory == DRABETROLeaveCategory.Sicked ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No)) ;
                         leaveSetupDC.parmShowLeaveLocation(DRABETROParameters.EnableLeaveLocation);
-                        leaveSetupDC.parmAllowTicketBalanceLeaveGrp(leaveSetup.showTicketBalanceControls());
+                        leaveSetupDC.parmAllowTicketBalanceLeaveGrp(leaveSetup.showTicketBalanceControls() ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                         leaveSetupDCList.addLeaveSetupList(leaveSetupDC);
                     }               
                     // If an exception is thrown before this point, nothing is assigned to ret, and

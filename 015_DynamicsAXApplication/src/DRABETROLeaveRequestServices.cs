@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setArg(@"_workflowComment", _workflowComment);
                     xppPrePostArgs.setArg(@"_LanguageId", _LanguageId);
                     #endregion
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.eh_Post);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
                     fqr(xppPrePostArgs);
                     ret = (DRABETROServiceBooleanDC)xppPrePostArgs.getReturnValue();

@@ -1263,7 +1263,7 @@ namespace Dynamics.AX.Application
                 if (TrueFalseHelper.TrueFalse(drabetroModifyRequest.RecId))
                 {
                     drabetroModifyRequest.selectForUpdate(true);
-                    drabetroModifyRequest.ReadyForApproval = drabetroModifyRequest.readyToApprove();
+                    drabetroModifyRequest.ReadyForApproval = drabetroModifyRequest.readyToApprove() ? NoYes.Yes : NoYes.No;
                     drabetroModifyRequest.doUpdate();
                 }
 
@@ -1413,7 +1413,7 @@ namespace Dynamics.AX.Application
 
                 if (EqualHelper.Equal(transHeader.WorkerTransID, _transId) && transHeader.Worker == _workerRecId)
                 {
-                    if ((payCycle.Posted != NoYes.No || payCycle.fullyPaid())
+                    if ((payCycle.Posted != NoYes.No || payCycle.fullyPaid() != NoYes.No)
                         && TrueFalseHelper.TrueFalse(payCycleLine.RecId))
                     {
                         retValue = 2;

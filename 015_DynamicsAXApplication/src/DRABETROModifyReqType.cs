@@ -1,9 +1,9 @@
 namespace Dynamics.AX.Application
 {
-    // The model's enum DRABETROModifyReqType, with the values its code uses.
+    // The model's enum DRABETROModifyReqType, with the values its code uses, numbered as in its twin SDSModifyReqType.
     public enum DRABETROModifyReqType
     {
         Leave,
-        BusinessTrip,
+        BusinessTrip = (int)SDSModifyReqType.BusinessTrip,
     }
 }

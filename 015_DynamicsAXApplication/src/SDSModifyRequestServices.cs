@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     ///    <br />
     ///    It provides lookups for modify requests, lists pending workflow work items and creates or edits modify requests.
     /// </summary>
-    public class SDSModifyRequestServices : XppObjectBase
+    public partial class SDSModifyRequestServices : XppObjectBase
     {
         private const int OperatorAnd = 13;
         private const int OperatorEqual = 18;
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                 modifyRequestTable.EndFind();
                 if (modifyRequestTable.RecId != 0)
                 {
-                    modifyReqHeader = DRABETROModifyRequestHeaderDC.newTableFromRecord(modifyRequestTable);
+                    modifyReqHeader = SDSModifyRequestServices.newHeaderFromRecord(modifyRequestTable);
                     modifyReqHeader.parmWorkItemInstanceId(workflowWorkItemTable.Id);
                     modifyReqList.addModifyRequestToList(modifyReqHeader);
                 }
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                 modifyRequestTable.modifiedField(SDSModifyRequest.__k_OnBehalfOf_ID);
                 modifyRequestTable.Worker = _contract.parmWorker();
                 modifyRequestTable.modifiedField(SDSModifyRequest.__k_Worker_ID);
-                modifyRequestTable.ReqType = _contract.parmModifyReqType();
+                modifyRequestTable.ReqType = (SDSModifyReqType)_contract.parmModifyReqType();
                 modifyRequestTable.modifiedField(SDSModifyRequest.__k_ReqType_ID);
                 modifyRequestTable.Comments = EdtHelper.GetEdtStringTruncated(_contract.parmComments(), "Description255");
                 modifyRequestTable.modifiedField(SDSModifyRequest.__k_Comments_ID);
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
                 modifyRequestTable.modifiedField(SDSModifyRequest.__k_RefReqNature_ID);
                 modifyRequestTable.RefReqId = EdtHelper.GetEdtStringTruncated(_contract.parmRefReqId(), "SDSModifyReqId");
                 modifyRequestTable.modifiedField(SDSModifyRequest.__k_RefReqId_ID);
-                modifyRequestTable.Source = _contract.parmSourceType();
+                modifyRequestTable.Source = (SDSSourceRequest)_contract.parmSourceType();
                 modifyRequestTable.modifiedField(SDSModifyRequest.__k_Source_ID);
                 infolog.clear();
                 string strerr = string.Empty;
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                     modifyRequestTable.modifiedField(SDSModifyRequest.__k_RequestDate_ID);
                     modifyRequestTable.OnBehalfOf = _contract.parmOnBehalfOf();
                     modifyRequestTable.modifiedField(SDSModifyRequest.__k_OnBehalfOf_ID);
-                    modifyRequestTable.ReqType = _contract.parmModifyReqType();
+                    modifyRequestTable.ReqType = (SDSModifyReqType)_contract.parmModifyReqType();
                     modifyRequestTable.modifiedField(SDSModifyRequest.__k_ReqType_ID);
                     modifyRequestTable.Comments = EdtHelper.GetEdtStringTruncated(_contract.parmComments(), "Description255");
                     modifyRequestTable.modifiedField(SDSModifyRequest.__k_Comments_ID);
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
                     modifyRequestTable.modifiedField(SDSModifyRequest.__k_RefReqNature_ID);
                     modifyRequestTable.RefReqId = EdtHelper.GetEdtStringTruncated(_contract.parmRefReqId(), "SDSModifyReqId");
                     modifyRequestTable.modifiedField(SDSModifyRequest.__k_RefReqId_ID);
-                    modifyRequestTable.Source = _contract.parmSourceType();
+                    modifyRequestTable.Source = (SDSSourceRequest)_contract.parmSourceType();
                     modifyRequestTable.modifiedField(SDSModifyRequest.__k_Source_ID);
                     infolog.clear();
                     string strerr = string.Empty;
@@ -480,6 +480,7 @@ namespace Dynamics.AX.Application
             using (PredefinedFunctions.changecompany(dataAreaid))
             {
                 modifyRequestTable = SDSModifyRequest.find(_modifyReqId);
+                modifyRequestHeader = SDSModifyRequestServices.newHeaderFromRecord(modifyRequestTable);
             }
             return modifyRequestHeader;
         }

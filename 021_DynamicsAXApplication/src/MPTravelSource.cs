@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
 				}
 				if (_fieldId == __k_CityID_ID)
 				{
-					CityDescription = EdtHelper.GetEdtStringTruncated(LogisticsAddressCity.find(CityID).Name, @"Description");
+					CityDescription = EdtHelper.GetEdtStringTruncated(LogisticsAddressCity.findCityCountryRegion(CityID, CountryID).Name, @"Description");
 				}
 				if (modifiedFieldPostHandler != null)
 				{

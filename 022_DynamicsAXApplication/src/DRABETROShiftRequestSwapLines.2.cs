@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                 // The stack counts nested entries into this method for this record. The finally
                 // block pops one entry and releases the stack only when the count returns to zero,
                 // so recursive calls share one stack.
-                stack = kzs("checkOverLapOff");
+                stack = getDelMarkerStack("checkOverLapOff");
                 stack.Push(0);
                 return global::Dynamics.AX.Application.DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.onl(this);
             }
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    kzt("checkOverLapOff");
+                    removeDelMarkerStack("checkOverLapOff");
                 }
             }
         }

@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
 
             }
 
-            kzl(_assignmentId, _worker, _lnFromDate, _lnToDate, _currOffDay, _newOffDay, _oldOffDate, _newOffDate, _swapNature, _currShiftId, _newShiftId, _lineRecId, _DRABETROShiftTimingTmp, _newSwapDt, useDefaultCurrOffDay, useDefaultNewOffDay, useDefaultOldOffDate, useDefaultNewOffDate, useDefaultSwapNature, useDefaultCurrShiftId, useDefaultNewShiftId, useDefaultLineRecId, useDefaultShiftTimingTmp, useDefaultNewSwapDt);
+            insertSwapDtlsImpl(_assignmentId, _worker, _lnFromDate, _lnToDate, _currOffDay, _newOffDay, _oldOffDate, _newOffDate, _swapNature, _currShiftId, _newShiftId, _lineRecId, _DRABETROShiftTimingTmp, _newSwapDt, useDefaultCurrOffDay, useDefaultNewOffDay, useDefaultOldOffDate, useDefaultNewOffDate, useDefaultSwapNature, useDefaultCurrShiftId, useDefaultNewShiftId, useDefaultLineRecId, useDefaultShiftTimingTmp, useDefaultNewSwapDt);
             
         }
 

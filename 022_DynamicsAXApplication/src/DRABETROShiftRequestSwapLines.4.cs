@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
             {
                 // The per-method stack tracks nesting of extension calls; the tracking state is
                 // released only when the outermost call pops.
-                callStack = kzs("initValue");
+                callStack = getDelMarkerStack("initValue");
                 callStack.Push(0);
                 DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.ono(this);
             }
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    kzt("initValue");
+                    removeDelMarkerStack("initValue");
                 }
             }
         }
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                callStack = kzs("getCurShift");
+                callStack = getDelMarkerStack("getCurShift");
                 callStack.Push(0);
                 DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.onp(this);
             }
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    kzt("getCurShift");
+                    removeDelMarkerStack("getCurShift");
                 }
             }
         }
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                callStack = kzs("checkOffDateValidity");
+                callStack = getDelMarkerStack("checkOffDateValidity");
                 callStack.Push(0);
                 DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.onq(this, _offDate, _old, _oldIsDefault);
             }
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    kzt("checkOffDateValidity");
+                    removeDelMarkerStack("checkOffDateValidity");
                 }
             }
         }

@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
                         delMarkerStack.Push(i);
                     }
                 }
-                return instance.validateFieldCore(_fieldId);
+                return instance.kzd(_fieldId);
             }
 
             /// <summary>
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
                         delMarkerStack.Push(i);
                     }
                 }
-                return instance.getShiftSwapNatureCore();
+                return instance.kze();
             }
 
             /// <summary>
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
                         delMarkerStack.Push(i);
                     }
                 }
-                return instance.getShiftSwapFrequencyCore();
+                return instance.kzf();
             }
 
             /// <summary>
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
                         delMarkerStack.Push(i);
                     }
                 }
-                return instance.checkShiftValidityCore();
+                return instance.kzg();
             }
 
             /// <summary>
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
                         delMarkerStack.Push(i);
                     }
                 }
-                instance.checkOffValidityCore();
+                instance.kzh();
             }
         }
 

@@ -151,9 +151,9 @@ namespace Dynamics.AX.Application
             {
                 // The stack is keyed by method name. Pushing marks a call in progress, so an
                 // extension that calls next reaches the core implementation instead of looping.
-                reentrancy = kzs("getShiftSwapNature");
+                reentrancy = getDelMarkerStack("getShiftSwapNature");
                 reentrancy.Push(0);
-                return DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.ong(this);
+                return DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.getShiftSwapNature(this);
             }
             finally
             {
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
                 reentrancy.Pop();
                 if (reentrancy.Count <= 0)
                 {
-                    kzt("getShiftSwapNature");
+                    removeDelMarkerStack("getShiftSwapNature");
                 }
             }
         }
@@ -231,16 +231,16 @@ namespace Dynamics.AX.Application
             Stack<int> reentrancy = default(Stack<int>);
             try
             {
-                reentrancy = kzs("getShiftSwapFrequency");
+                reentrancy = getDelMarkerStack("getShiftSwapFrequency");
                 reentrancy.Push(0);
-                return DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.onh(this);
+                return DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.getShiftSwapFrequency(this);
             }
             finally
             {
                 reentrancy.Pop();
                 if (reentrancy.Count <= 0)
                 {
-                    kzt("getShiftSwapFrequency");
+                    removeDelMarkerStack("getShiftSwapFrequency");
                 }
             }
         }
@@ -304,16 +304,16 @@ namespace Dynamics.AX.Application
             Stack<int> reentrancy = default(Stack<int>);
             try
             {
-                reentrancy = kzs("checkShiftValidity");
+                reentrancy = getDelMarkerStack("checkShiftValidity");
                 reentrancy.Push(0);
-                return DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.oni(this);
+                return DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.checkShiftValidity(this);
             }
             finally
             {
                 reentrancy.Pop();
                 if (reentrancy.Count <= 0)
                 {
-                    kzt("checkShiftValidity");
+                    removeDelMarkerStack("checkShiftValidity");
                 }
             }
         }
@@ -399,16 +399,16 @@ namespace Dynamics.AX.Application
             Stack<int> reentrancy = default(Stack<int>);
             try
             {
-                reentrancy = kzs("checkOffValidity");
+                reentrancy = getDelMarkerStack("checkOffValidity");
                 reentrancy.Push(0);
-                DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.onj(this);
+                DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.checkOffValidity(this);
             }
             finally
             {
                 reentrancy.Pop();
                 if (reentrancy.Count <= 0)
                 {
-                    kzt("checkOffValidity");
+                    removeDelMarkerStack("checkOffValidity");
                 }
             }
         }
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
             Stack<int> reentrancy = default(Stack<int>);
             try
             {
-                reentrancy = kzs("checkOverLapShift");
+                reentrancy = getDelMarkerStack("checkOverLapShift");
                 reentrancy.Push(0);
                 return DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.onk(this);
             }
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
                 reentrancy.Pop();
                 if (reentrancy.Count <= 0)
                 {
-                    kzt("checkOverLapShift");
+                    removeDelMarkerStack("checkOverLapShift");
                 }
             }
         }

@@ -24,13 +24,13 @@ namespace Dynamics.AX.Application
 		public delegate Boolean boy(DRABETROShiftRequestTable current);
 		public delegate void boz(DRABETROShiftRequestTable current);
 		public delegate Boolean bpa(DRABETROShiftRequestTable current);
-		public delegate void bph(DRABETROShiftRequestTable _instance);
-		public delegate void bpi(DRABETROShiftRequestTable _instance);
-		public delegate void bpj(DRABETROShiftRequestTable _instance);
-		public delegate void bpm(DRABETROShiftRequestTable _instance);
-		public delegate void bpn(DRABETROShiftRequestTable _instance);
-		public delegate void bpo(DRABETROShiftRequestTable _instance);
-		public delegate void bpp(DRABETROShiftRequestTable _instance);
+		public delegate Boolean bph(DRABETROShiftRequestTable _instance);
+		public delegate WorkflowVersionTable bpi(DRABETROShiftRequestTable _instance);
+		public delegate System.String bpj(DRABETROShiftRequestTable _instance);
+		public delegate DRABETROShiftRequestTable bpm(DRABETROShiftNature _shiftNature, string _typeId, long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _reqDate, string _reasonCode, string _comments);
+		public delegate System.Int64 bpn(long _shiftHeaderRecid, long _workerRecId, object[] _Dtls);
+		public delegate System.Int64 bpo(long _shiftHeaderRecid, long _workerRecId, object[] _Dtls);
+		public delegate void bpp(long _recId);
 
 		public delegate void bos(string value);
 		public delegate Boolean bow(DRABETROShiftRequestTable current);
@@ -39,9 +39,9 @@ namespace Dynamics.AX.Application
 		public delegate Boolean bpd(DRABETROShiftRequestTable current);
 		public delegate void bpe(DRABETROShiftRequestTable current);
 		public delegate void bpf(DRABETROShiftRequestTable _instance);
-		public delegate void bpg(DRABETROShiftRequestTable _instance);
-		public delegate void bpk(DRABETROShiftRequestTable _instance);
-		public delegate void bpl(DRABETROShiftRequestTable _instance);
+		public delegate Microsoft.Dynamics.Ax.Xpp.List bpg(DRABETROShiftRequestTable _instance, long _hcmWorkerRecId);
+		public delegate void bpk(DRABETROShiftRequestTable _instance, int _fieldId);
+		public delegate Boolean bpl(DRABETROShiftRequestTable _instance, int _fieldIdToCheck);
 
 		public partial class DRABETROShiftRequestTableCoCHelper 
 		{
@@ -344,7 +344,7 @@ extValue.Push(i + 1);
 			// This is reached when the chain is inactive, already exhausted, or left with no
 			// extension matching the record's type. The comment argument and a are passed through
 			// unchanged.
-			return instance.lej(arg0, a);
+			return instance.canSubmitToWorkflow(arg0, a);
 			
 		}
 
@@ -391,7 +391,7 @@ extValue.Push(i + 1);
 			
 			
 			
-			return instance.lek();
+			return instance.allowEdit();
 			
 		}
 
@@ -438,7 +438,7 @@ extValue.Push(i + 1);
 			
 			
 			
-			return instance.lel();
+			return instance.checkMandatoryAttachment();
 			
 		}
 
@@ -485,7 +485,7 @@ extValue.Push(i + 1);
 			
 			
 			
-			return instance.lem();
+			return instance.validateWrite();
 			
 		}
 

@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                         // The per-instance stack tracks how deeply this accessor is nested in
                         // wrapper calls on this object, so a wrapper that calls next re-enters
                         // without starting a new relay.
-                        stack = instanceRelayCount("parmShiftRequestLinesList");
+                        stack = hel("parmShiftRequestLinesList");
                         stack.Push(0);
                         return DRABETROShiftRequestTableDCCoCHelper.nlc(this, _shiftRequestLinesList, a);
                     }
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                         {
                             // Only the outermost call, when the depth falls back to zero, releases
                             // the relay entry, so nested wrapper calls share one entry.
-                            instancePop("parmShiftRequestLinesList");
+                            hem("parmShiftRequestLinesList");
                         }
                     }
                 }
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                     Stack<int> stack = null;
                     try
                     {
-                        stack = instanceRelayCount("parmAllowDelete");
+                        stack = hel("parmAllowDelete");
                         stack.Push(0);
                         return DRABETROShiftRequestTableDCCoCHelper.nld(this, _allowDelete, a);
                     }
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();
                         if (stack.Count <= 0)
                         {
-                            instancePop("parmAllowDelete");
+                            hem("parmAllowDelete");
                         }
                     }
                 }
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                     Stack<int> stack = null;
                     try
                     {
-                        stack = instanceRelayCount("parmAllowEdit");
+                        stack = hel("parmAllowEdit");
                         stack.Push(0);
                         return DRABETROShiftRequestTableDCCoCHelper.nle(this, _allowEdit, a);
                     }
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();
                         if (stack.Count <= 0)
                         {
-                            instancePop("parmAllowEdit");
+                            hem("parmAllowEdit");
                         }
                     }
                 }
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                     Stack<int> stack = null;
                     try
                     {
-                        stack = instanceRelayCount("parmAllowCancel");
+                        stack = hel("parmAllowCancel");
                         stack.Push(0);
                         return DRABETROShiftRequestTableDCCoCHelper.nlf(this, _allowCancel, a);
                     }
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();
                         if (stack.Count <= 0)
                         {
-                            instancePop("parmAllowCancel");
+                            hem("parmAllowCancel");
                         }
                     }
                 }
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
                     Stack<int> stack = null;
                     try
                     {
-                        stack = instanceRelayCount("parmWorkerNameAr");
+                        stack = hel("parmWorkerNameAr");
                         stack.Push(0);
                         return DRABETROShiftRequestTableDCCoCHelper.nlg(this, _workerNameAr, a);
                     }
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();
                         if (stack.Count <= 0)
                         {
-                            instancePop("parmWorkerNameAr");
+                            hem("parmWorkerNameAr");
                         }
                     }
                 }
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
                     Stack<int> stack = null;
                     try
                     {
-                        stack = instanceRelayCount("parmWorkerNameEn");
+                        stack = hel("parmWorkerNameEn");
                         stack.Push(0);
                         return DRABETROShiftRequestTableDCCoCHelper.nlh(this, _workerNameEn, a);
                     }
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();
                         if (stack.Count <= 0)
                         {
-                            instancePop("parmWorkerNameEn");
+                            hem("parmWorkerNameEn");
                         }
                     }
                 }
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
                     Stack<int> stack = null;
                     try
                     {
-                        stack = instanceRelayCount("parmWorkflowComment");
+                        stack = hel("parmWorkflowComment");
                         stack.Push(0);
                         return DRABETROShiftRequestTableDCCoCHelper.nli(this, _workflowComment, a);
                     }
@@ -702,7 +702,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();
                         if (stack.Count <= 0)
                         {
-                            instancePop("parmWorkflowComment");
+                            hem("parmWorkflowComment");
                         }
                     }
                 }
@@ -802,7 +802,7 @@ namespace Dynamics.AX.Application
                     Stack<int> stack = null;
                     try
                     {
-                        stack = instanceRelayCount("parmShowReportPrint");
+                        stack = hel("parmShowReportPrint");
                         stack.Push(0);
                         return DRABETROShiftRequestTableDCCoCHelper.nlj(this, _showReportPrint, a);
                     }
@@ -811,7 +811,7 @@ namespace Dynamics.AX.Application
                         stack.Pop();
                         if (stack.Count <= 0)
                         {
-                            instancePop("parmShowReportPrint");
+                            hem("parmShowReportPrint");
                         }
                     }
                 }

@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
 						id.Pop();id.Push(i);
 					}
 				}
-				return instance.hdu(_AssignedTo, _func_L2);
+				return instance.parmAssignedToInner(_AssignedTo, _func_L2);
 			}
 			/// <summary>
 			/// Dispatches parmHasAttachment, and falls back to hdv when no override applies or all
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
 						id.Pop();id.Push(i);
 					}
 				}
-				return instance.hdv(_HasAttachment, _func_L2);
+				return instance.parmHasAttachmentInner(_HasAttachment, _func_L2);
 			}
 			/// <summary>
 			/// Each accessor has a pair of lists: the override delegates, and at the same index the

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
                 // This is reached when the stack is null or empty, when no handlers are
                 // registered, or when every remaining entry was consumed or rejected. The
                 // instance's own result for the value and flag is returned unchanged.
-                return instance.hdw(arg0, a);
+                return instance.parmNoOfAttachmentInner(arg0, a);
             }
 
             /// <summary>
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hdx(arg0, a);
+                return instance.parmTableIdInner(arg0, a);
             }
 
             /// <summary>
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hdy(arg0, a);
+                return instance.parmRecidInner(arg0, a);
             }
 
             /// <summary>
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hdz(arg0, a);
+                return instance.parmSourceTypeInner(arg0, a);
             }
 
             /// <summary>
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hea(arg0, a);
+                return instance.parmAttachmentfileInner(arg0, a);
             }
 
             /// <summary>
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.heb(arg0, a);
+                return instance.parmAttachmentWebInner(arg0, a);
             }
 
             /// <summary>

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 			{
 				// Each chained method has its own per-record stack of chain positions. A null or
 				// empty stack means no chain is in progress, so the base update runs directly.
-				Stack<int> _call_stack = instance.getChainCallStack("update");
+				Stack<int> _call_stack = instance.lfh("update");
 				if (_call_stack != null && updateList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static Microsoft.Dynamics.Ax.Xpp.List callInitWorkerLookupFromMobile(DRABETROShiftRequestTable instance, long workerId, bool useOriginalOne)
 			{
-				Stack<int> _call_stack = instance.getChainCallStack("initWorkerLookupFromMobile");
+				Stack<int> _call_stack = instance.lfh("initWorkerLookupFromMobile");
 				if (_call_stack != null && initWorkerLookupFromMobileList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool callAllowCancel(DRABETROShiftRequestTable instance)
 			{
-				Stack<int> _call_stack = instance.getChainCallStack("allowCancel");
+				Stack<int> _call_stack = instance.lfh("allowCancel");
 				if (_call_stack != null && allowCancelList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static WorkflowVersionTable callGetWorkflowVersionTable(DRABETROShiftRequestTable instance)
 			{
-				Stack<int> _call_stack = instance.getChainCallStack("getWorkflowVersionTable");
+				Stack<int> _call_stack = instance.lfh("getWorkflowVersionTable");
 				if (_call_stack != null && getWorkflowVersionTableList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static string callGetRejectedWorkflowComments(DRABETROShiftRequestTable instance)
 			{
-				Stack<int> _call_stack = instance.getChainCallStack("getRejectedWorkflowComments");
+				Stack<int> _call_stack = instance.lfh("getRejectedWorkflowComments");
 				if (_call_stack != null && getRejectedWorkflowCommentsList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void callModifiedField(DRABETROShiftRequestTable instance, int _id)
 			{
-				Stack<int> _call_stack = instance.getChainCallStack("modifiedField");
+				Stack<int> _call_stack = instance.lfh("modifiedField");
 				if (_call_stack != null && modifiedFieldList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static bool callValidateField(DRABETROShiftRequestTable instance, int _id)
 			{
-				Stack<int> _call_stack = instance.getChainCallStack("validateField");
+				Stack<int> _call_stack = instance.lfh("validateField");
 				if (_call_stack != null && validateFieldList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
 			{
 				// Static chain: there is no type filtering, every registered entry is taken in
 				// list order, and instance is not read.
-				Stack<int> _call_stack = DRABETROShiftRequestTable.createHeaderCallStack();
+				Stack<int> _call_stack = DRABETROShiftRequestTable.lft();
 				if (_call_stack != null && createHeaderList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
 			{
 				// Same static chain as createHeader: entries are taken in order with no type
 				// check, and all three arguments are passed through.
-				Stack<int> _call_stack = DRABETROShiftRequestTable.createShiftLinesCallStack();
+				Stack<int> _call_stack = DRABETROShiftRequestTable.lfv();
 				if (_call_stack != null && createShiftLinesList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static long callCreateShiftSwapLines(DRABETROShiftRequestTable instance, long _shiftRequestStageId, long _workerRotaShiftWeekLogId, object[] _workerShiftInfo)
 			{
-				Stack<int> _call_stack = DRABETROShiftRequestTable.createShiftSwapLinesCallStack();
+				Stack<int> _call_stack = DRABETROShiftRequestTable.lfx();
 				if (_call_stack != null && createShiftSwapLinesList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static void callActivateWFType(DRABETROShiftRequestTable instance, long _id)
 			{
-				Stack<int> _call_stack = DRABETROShiftRequestTable.activateWFTypeCallStack();
+				Stack<int> _call_stack = DRABETROShiftRequestTable.lfz();
 				if (_call_stack != null && activateWFTypeList != null && _call_stack.Count > 0)
 				{
 					int _index = _call_stack.Peek();

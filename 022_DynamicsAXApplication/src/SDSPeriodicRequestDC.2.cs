@@ -92,11 +92,11 @@ namespace Dynamics.AX.Application
             }
             sdsPeriodicRequestDc1.parmAttachmentWeb(_periodicRequestTrans.AttachmentWeb);
             sdsPeriodicRequestDc1.parmAttachmentfile(_periodicRequestTrans.AttachmentName);
-            sdsPeriodicRequestDc1.parmAllowEdit(_periodicRequestTrans.allowEdit());
-            sdsPeriodicRequestDc1.parmAllowDelete(_periodicRequestTrans.allowDelete());
-            sdsPeriodicRequestDc1.parmAllowCancel(_periodicRequestTrans.allowCancel());
+            sdsPeriodicRequestDc1.parmAllowEdit(_periodicRequestTrans.allowEdit() ? NoYes.Yes : NoYes.No);
+            sdsPeriodicRequestDc1.parmAllowDelete(_periodicRequestTrans.allowDelete() ? NoYes.Yes : NoYes.No);
+            sdsPeriodicRequestDc1.parmAllowCancel(_periodicRequestTrans.allowCancel() ? NoYes.Yes : NoYes.No);
             sdsPeriodicRequestDc1.parmNoOfAttachment(_periodicRequestTrans.noOfAttachments());
-            sdsPeriodicRequestDc1.parmHasAttachment(_periodicRequestTrans.hasAttachment());
+            sdsPeriodicRequestDc1.parmHasAttachment(_periodicRequestTrans.hasAttachment() ? NoYes.Yes : NoYes.No);
             // The approver name is filled only while the line is Pending. In any other state
             // AssignedTo stays unset.
             if (_periodicRequestTrans.WorkflowState == SDSWorkflowState.Pending)
@@ -269,11 +269,11 @@ namespace Dynamics.AX.Application
             }
             sdsPeriodicRequestDc1.parmAttachmentWeb(_periodicRequestTrans.AttachmentWeb);
             sdsPeriodicRequestDc1.parmAttachmentfile(_periodicRequestTrans.AttachmentName);
-            sdsPeriodicRequestDc1.parmAllowEdit(_periodicRequestTrans.allowEdit());
-            sdsPeriodicRequestDc1.parmAllowDelete(_periodicRequestTrans.allowDelete());
-            sdsPeriodicRequestDc1.parmAllowCancel(_periodicRequestTrans.allowCancel());
+            sdsPeriodicRequestDc1.parmAllowEdit(_periodicRequestTrans.allowEdit() ? NoYes.Yes : NoYes.No);
+            sdsPeriodicRequestDc1.parmAllowDelete(_periodicRequestTrans.allowDelete() ? NoYes.Yes : NoYes.No);
+            sdsPeriodicRequestDc1.parmAllowCancel(_periodicRequestTrans.allowCancel() ? NoYes.Yes : NoYes.No);
             sdsPeriodicRequestDc1.parmNoOfAttachment(_periodicRequestTrans.noOfAttachments());
-            sdsPeriodicRequestDc1.parmHasAttachment(_periodicRequestTrans.hasAttachment());
+            sdsPeriodicRequestDc1.parmHasAttachment(_periodicRequestTrans.hasAttachment() ? NoYes.Yes : NoYes.No);
             if (_periodicRequestTrans.WorkflowState == SDSWorkflowState.Pending)
               sdsPeriodicRequestDc1.parmAssignedTo(SDSGlobal.getWorkflowPendingName(_periodicRequestTrans.RecId, SDSPeriodicRequestTrans.__k_SDSPeriodicRequestTransId, PredefinedFunctions.curext()));
             sdsPeriodicRequestDc1.parmRecid(_periodicRequestTrans.RecId);

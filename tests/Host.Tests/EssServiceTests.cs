@@ -90,5 +90,21 @@ namespace Host.Tests
                 Assert.DoesNotContain("E1", reply.Body.ToString());
             }
         }
+
+        // J12: a modify request is read back by its id, with what the worker asked for.
+        [Fact]
+        public void ModifyRequestIsReadBackByItsId()
+        {
+            using (RunningHost host = Start("SDSModifyRequest",
+                @"[{""ModifyReqId"": ""MR-1"", ""Comments"": ""shorten the leave"", ""RefReqId"": ""LR-7""}, {""ModifyReqId"": ""MR-2"", ""Comments"": ""cancel the trip"", ""RefReqId"": ""BT-3""}]"))
+            {
+                Reply reply = host.CallService("SDSModifyRequestServices", "getModifyRequest",
+                    new JObject { ["_modifyReqId"] = "MR-1", ["dataAreaid"] = "dat", ["_LanguageId"] = "en-us" });
+
+                Assert.Equal(200, reply.Status);
+                Assert.Equal("shorten the leave", (string)reply.Body["Comments"]);
+                Assert.Equal("LR-7", (string)reply.Body["RefReqId"]);
+            }
+        }
     }
 }
