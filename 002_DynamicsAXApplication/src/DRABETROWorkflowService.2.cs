@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)workerCondition, (exprNode)PredefinedFunctions.newFieldExpr((Common)userInfo, DRABETROUserInfo.__k_Enable_ID), 13), (Common)userInfo);
                 ((Common)userInfo).EndFind();
 
-                workflowUser = EdtHelper.GetEdtStringTruncated(xUserIfoDRABETRO_Extension.findAlias(false, userInfo.AXUserId).id, "WorkflowUser");
+                workflowUser = EdtHelper.GetEdtStringTruncated(xUserIfoSDS_Extension.findAlias(false, userInfo.AXUserId).id, "WorkflowUser");
                 // The worker's alias is used only when it resolves to a non-empty id, the linked
                 // user is not the configured default domain user, and the caller has not forced
                 // the current user. If any of these fails, the session user submits instead.
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                 // Submission happens only when the active default template for this workflow type
                 // has DefaultConfiguration set. Otherwise the transaction commits with nothing
                 // submitted and the method returns false.
-                if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate(_workflowTypeName).DefaultConfiguration != NoYes.No)
+                if (WorkflowTableSDS_Extension.findActiveDefaultTemplate(_workflowTypeName).DefaultConfiguration != NoYes.No)
                 {
                     if (TrueFalseHelper.TrueFalse(Workflow.activateFromWorkflowType(_workflowTypeName, _recid, _comment, _fromWeb, workflowUser)))
                     {
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
 
                 // The submitting user is chosen exactly as in exr: the worker's alias, falling
                 // back to the current user.
-                workflowUser = EdtHelper.GetEdtStringTruncated(xUserIfoDRABETRO_Extension.findAlias(false, userInfo.AXUserId).id, "WorkflowUser");
+                workflowUser = EdtHelper.GetEdtStringTruncated(xUserIfoSDS_Extension.findAlias(false, userInfo.AXUserId).id, "WorkflowUser");
                 if (!TrueFalseHelper.TrueFalse(workflowUser)
                     || EqualHelper.Equal(userInfo.AXUserId, DRABETROParameters.find().DefaultDomainUser)
                     || _setCurUserId)

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> enterStack = default;
             try
             {
-                enterStack = getEnterStack(@"getLedgerDimension");
+                enterStack = eyg(@"getLedgerDimension");
                 enterStack.Push((int)0);
                 return DRABETROWorkflowService.DRABETROWorkflowServiceCoCHelper.callGetLedgerDimension( this,
                     _recid,
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
                 enterStack.Pop();
                 if (enterStack.Count <= (int) 0)
                 {
-                    releaseEnterStack(@"getLedgerDimension");
+                    eyh(@"getLedgerDimension");
                 }
             }
         }
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> enterStack = default;
             try
             {
-                enterStack = getEnterStack(@"manualGateway");
+                enterStack = eyg(@"manualGateway");
                 enterStack.Push((int)0);
                 return DRABETROWorkflowService.DRABETROWorkflowServiceCoCHelper.callManualGateway( this,
                     _outcomeName,
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                 enterStack.Pop();
                 if (enterStack.Count <= (int) 0)
                 {
-                    releaseEnterStack(@"manualGateway");
+                    eyh(@"manualGateway");
                 }
             }
         }
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                     description = EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2(@"@SYS319560", _languageId), @"Description");
                     isOutcomeValid = false;
                 }
-                aliasNetworkDomain = EdtHelper.GetEdtStringTruncated(xUserIfoDRABETRO_Extension.findAlias(false, DRABETROUserInfo.AXUserId).id, @"WorkflowUser");
+                aliasNetworkDomain = EdtHelper.GetEdtStringTruncated(xUserIfoSDS_Extension.findAlias(false, DRABETROUserInfo.AXUserId).id, @"WorkflowUser");
                 if (!TrueFalseHelper.TrueFalse(aliasNetworkDomain) || 
                     EqualHelper.Equal(DRABETROUserInfo.AXUserId, DRABETROParameters.find().DefaultDomainUser) ||
                     _setCurUserId)
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> enterStack = default;
             try
             {
-                enterStack = getEnterStack(@"accept");
+                enterStack = eyg(@"accept");
                 enterStack.Push((int)0);
                 return DRABETROWorkflowService.DRABETROWorkflowServiceCoCHelper.callAccept( this,
                     _workItem,
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
                 enterStack.Pop();
                 if (enterStack.Count <= (int) 0)
                 {
-                    releaseEnterStack(@"accept");
+                    eyh(@"accept");
                 }
             }
         }
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
         {
             if (DRABETROWorkflowService.DRABETROWorkflowServiceCoCHelper.getActionBarContentForWorkItemList.Count <= (int) 0)
             {
-                return getActionBarContentForWorkItemBody(
+                return eyd(
                     _workItemTable,
                     _userId);
             }

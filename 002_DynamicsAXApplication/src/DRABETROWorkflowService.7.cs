@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _p.exv(_NameCriteria, _AutoCompleteCulture, xForce);
+                return _p._getUserLookup(_NameCriteria, _AutoCompleteCulture, xForce);
             }
 
             /// <summary>
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _p.exw(_NameCriteria, _Culture, _autoCompleteCulture, xForce);
+                return _p._getUserSearch_Lookup(_NameCriteria, _Culture, _autoCompleteCulture, xForce);
             }
 
             /// <summary>
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _p.exx(_WorkflowId, _ResourceRecordId);
+                return _p._outcome(_WorkflowId, _ResourceRecordId);
             }
         }
 

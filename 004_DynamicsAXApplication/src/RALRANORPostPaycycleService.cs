@@ -6,7 +6,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using Date = Microsoft.Dynamics.Ax.Xpp.AxShared.Date;
-    using Global = Dynamics.AX.Application.Global;
     
     
     /// <summary>
@@ -89,7 +88,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _stack_postPaycycleOperation = null;
                 try
                 {
-                    _stack_postPaycycleOperation = this.__incrementMethodBody(@"postPaycycleOperation");
+                    _stack_postPaycycleOperation = this.dwd(@"postPaycycleOperation");
                     _stack_postPaycycleOperation.Push(0);
                     RALRANORPostPaycycleServiceCoCHelper.RALRANORPostPaycycleService_Class_Extended_Post_Paycycle_Operation(this, _contract);
                 }
@@ -98,7 +97,7 @@ namespace Dynamics.AX.Application
                     _stack_postPaycycleOperation.Pop();
                     if (_stack_postPaycycleOperation.Count <= 0)
                     {
-                        this.__resetBreakpoints(@"postPaycycleOperation");
+                        this.dwe(@"postPaycycleOperation");
                     }
                 }
             }
@@ -146,7 +145,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _stack_validate = null;
                 try
                 {
-                    _stack_validate = this.__incrementMethodBody(@"validate");
+                    _stack_validate = this.dwd(@"validate");
                     _stack_validate.Push(0);
                     return RALRANORPostPaycycleServiceCoCHelper.RALRANORPostPaycycleService_Class_Extended_validate(this);
                 }
@@ -155,7 +154,7 @@ namespace Dynamics.AX.Application
                     _stack_validate.Pop();
                     if (_stack_validate.Count <= 0)
                     {
-                        this.__resetBreakpoints(@"validate");
+                        this.dwe(@"validate");
                     }
                 }
             }

@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                     // The per-method stack counts nested calls of postSubLedger on this instance;
                     // the entry is pushed before the chain runs and popped in finally so a throw
                     // still unwinds it.
-                    callDepth = this.cio("postSubLedger");
+                    callDepth = this.getMethodStack("postSubLedger");
                     callDepth.Push(0);
                     MPRevPostPaycycleServiceCoCHelper.iog(this, amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, numofDays, isSettlement, paycycleDefaulted, numOfticketsDefaulted, numofDaysDefaulted, isSettlementDefaulted);
                 }
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                     // reentrant call does not clear it while an outer call is still in progress.
                     if (callDepth.Count == 0)
                     {
-                        this.cip("postSubLedger");
+                        this.removeMethodStack("postSubLedger");
                     }
                 }
             }

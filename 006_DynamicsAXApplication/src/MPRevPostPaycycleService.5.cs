@@ -173,8 +173,8 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __xpp_calledMethods = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    __xpp_calledMethods = this.cio("commitPostSubLedger");
-                    // The stack counts nested entries for this method. cip runs only when the
+                    __xpp_calledMethods = this.getMethodStack("commitPostSubLedger");
+                    // The stack counts nested entries for this method. removeMethodStack runs only when the
                     // outermost call unwinds, so a nested call through an extension does not end
                     // the chain early.
                     __xpp_calledMethods.Push(0);
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                     __xpp_calledMethods.Pop();
                     if (__xpp_calledMethods.Count <= 0)
                     {
-                        this.cip("commitPostSubLedger");
+                        this.removeMethodStack("commitPostSubLedger");
                     }
                 }
             }

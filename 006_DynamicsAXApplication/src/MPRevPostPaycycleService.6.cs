@@ -82,14 +82,14 @@ namespace Dynamics.AX.Application
         public void updateResheduledTransStatus()
         {
             // With registered chain handlers the call goes through the chain, and the depth stack
-            // is always popped in the finally block; cip runs only once the outermost call unwinds
+            // is always popped in the finally block; removeMethodStack runs only once the outermost call unwinds
             // and the count reaches zero. With no handlers the body in cin runs directly.
             if (MPRevPostPaycycleService.MPRevPostPaycycleServiceCoCHelper.updateResheduledTransStatusList.Count > 0)
             {
                 Stack<int> chainStack = null;
                 try
                 {
-                    chainStack = cio("updateResheduledTransStatus");
+                    chainStack = getMethodStack("updateResheduledTransStatus");
                     chainStack.Push(0);
                     MPRevPostPaycycleService.MPRevPostPaycycleServiceCoCHelper.ioi(this);
                 }
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                     chainStack.Pop();
                     if (chainStack.Count <= 0)
                     {
-                        cip("updateResheduledTransStatus");
+                        removeMethodStack("updateResheduledTransStatus");
                     }
                 }
             }

@@ -18,9 +18,9 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string iof(MPRevPostPaycycleService instance, string arg0, string arg1)
             {
-                Stack<int> repeatStack = instance.cio("addEmpNumber");
+                Stack<int> repeatStack = instance.getMethodStack("addEmpNumber");
 #pragma warning disable 162
-                // The stack from cio holds the position of the next registered extension for
+                // The stack from getMethodStack holds the position of the next registered extension for
                 // "addEmpNumber". If it is null or empty, or no list exists, the standard
                 // behaviour runs directly.
                 if (repeatStack != null && addEmpNumberList != null && repeatStack.Count > 0)
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                 }
 #pragma warning restore 162
                 // Standard behaviour, reached only when no extension was invoked in this call.
-                return instance.cik(arg0, arg1);
+                return instance.addEmpNumberCore(arg0, arg1);
             }
 
             /// <summary>
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 string arg9, string arg10, long arg11, string arg12, decimal arg13, decimal arg14, Microsoft.Dynamics.Ax.Xpp.NoYes arg15,
                 bool arg16, bool arg17, bool arg18, bool arg19)
             {
-                Stack<int> repeatStack = instance.cio("postSubLedger");
+                Stack<int> repeatStack = instance.getMethodStack("postSubLedger");
 #pragma warning disable 162
                 if (repeatStack != null && postSubLedgerList != null && repeatStack.Count > 0)
                 {
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
 #pragma warning restore 162
                 // Standard behaviour gets all twenty arguments, including the four flags not
                 // passed to extensions.
-                instance.cil(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, arg16, arg17, arg18, arg19);
+                instance.postSubLedgerCore(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, arg16, arg17, arg18, arg19);
             }
 
             /// <summary>
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void ioh(MPRevPostPaycycleService instance)
             {
-                Stack<int> repeatStack = instance.cio("commitPostSubLedger");
+                Stack<int> repeatStack = instance.getMethodStack("commitPostSubLedger");
 #pragma warning disable 162
                 if (repeatStack != null && commitPostSubLedgerList != null && repeatStack.Count > 0)
                 {
@@ -143,12 +143,12 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// Dispatches "updateResheduledTransStatus". The key string must match the spelling
-            /// used by cio, including "Resheduled".
+            /// used by getMethodStack, including "Resheduled".
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static void ioi(MPRevPostPaycycleService instance)
             {
-                Stack<int> repeatStack = instance.cio("updateResheduledTransStatus");
+                Stack<int> repeatStack = instance.getMethodStack("updateResheduledTransStatus");
 #pragma warning disable 162
                 if (repeatStack != null && updateResheduledTransStatusList != null && repeatStack.Count > 0)
                 {

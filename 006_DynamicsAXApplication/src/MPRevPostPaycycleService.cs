@@ -94,16 +94,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> prePostRecursion = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    prePostRecursion = this.cio("reversePostedPaycycleOperation");
+                    prePostRecursion = this.getMethodStack("reversePostedPaycycleOperation");
                     prePostRecursion.Push(0);
-                    Dynamics.AX.Application.MPRevPostPaycycleService.MPRevPostPaycycleServiceCoCHelper.iod(this, _contract);
+                    Dynamics.AX.Application.MPRevPostPaycycleService.MPRevPostPaycycleServiceCoCHelper.callNextReversePostedPaycycleOperation(this, _contract);
                 }
                 finally
                 {
                     prePostRecursion.Pop();
                     if ((prePostRecursion.Count <= 0))
                     {
-                        this.cip("reversePostedPaycycleOperation");
+                        this.removeMethodStack("reversePostedPaycycleOperation");
                     }
                 }
             }
@@ -143,16 +143,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> prePostRecursion = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    prePostRecursion = this.cio("validate");
+                    prePostRecursion = this.getMethodStack("validate");
                     prePostRecursion.Push(0);
-                    return Dynamics.AX.Application.MPRevPostPaycycleService.MPRevPostPaycycleServiceCoCHelper.ioe(this, _calledFrom, _showError);
+                    return Dynamics.AX.Application.MPRevPostPaycycleService.MPRevPostPaycycleServiceCoCHelper.callNextValidate(this, _calledFrom, _showError);
                 }
                 finally
                 {
                     prePostRecursion.Pop();
                     if ((prePostRecursion.Count <= 0))
                     {
-                        this.cip("validate");
+                        this.removeMethodStack("validate");
                     }
                 }
             }

@@ -3117,7 +3117,7 @@ namespace Dynamics.AX.Application
 				bankInfoDC.parmSwiftCode(_bankInfo.SwiftCode);
 				bankInfoDC.parmBankAccountNumber(_bankInfo.BankAccountNumber);
 				bankInfoDC.parmNoOfAttachment(_bankInfo.noOfAttachments());
-				bankInfoDC.parmHasAttachment(_bankInfo.hasAttachment());
+				bankInfoDC.parmHasAttachment(_bankInfo.hasAttachment() ? NoYes.Yes : NoYes.No);
 				bankInfoDC.parmTableId(DRABETROBankInfo.__k_DRABETROBankInfoId);
 				bankInfoDC.parmRecId(_bankInfo.RecId);
 				xppReturnValue = bankInfoDC;
@@ -3200,7 +3200,7 @@ namespace Dynamics.AX.Application
 				bankInfoDC.parmBankAccountNumber(_essWorkerBankAccount.AccountNum);
 				bankInfoDC.parmBankCode((string)PredefinedFunctions.Enum2Str(_essWorkerBankAccount.BankCodeType));
 				bankInfoDC.parmNoOfAttachment(_essWorkerBankAccount.noOfAttachments());
-				bankInfoDC.parmHasAttachment(_essWorkerBankAccount.hasAttachment());
+				bankInfoDC.parmHasAttachment(_essWorkerBankAccount.hasAttachment() ? NoYes.Yes : NoYes.No);
 				bankInfoDC.parmTableId(MPESSWorkerBankAccount.__k_MPESSWorkerBankAccountId);
 				bankInfoDC.parmRecId(((Common)_essWorkerBankAccount).RecId);
 				bankInfoDC.parmPaymentCard(_essWorkerBankAccount.isPaymentCard);
@@ -3214,12 +3214,12 @@ namespace Dynamics.AX.Application
 				bankInfoDC.parmBankNameAr(bank.BankNameAr);
 				bankInfoDC.parmAttachmentfile((string)((Common)_essWorkerBankAccount).getFieldValue("AttachmentName"));
 				bankInfoDC.parmAttachmentWeb((DRABETROAttachmentWeb)((Common)_essWorkerBankAccount).getFieldValue("AttachmentWeb"));
-				bankInfoDC.parmAllowEdit(EssCommonHelper_GarbeRen_Extension.allowEdit(_essWorkerBankAccount.ApprovalStatus));
-				bankInfoDC.parmAllowDelete(EssCommonHelper_GarbeRen_Extension.allowDelete(_essWorkerBankAccount.ApprovalStatus));
-				bankInfoDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essWorkerBankAccount.ApprovalStatus));
+				bankInfoDC.parmAllowEdit(EssCommonHelper_GarbeRen_Extension.allowEdit(_essWorkerBankAccount.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+				bankInfoDC.parmAllowDelete(EssCommonHelper_GarbeRen_Extension.allowDelete(_essWorkerBankAccount.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+				bankInfoDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essWorkerBankAccount.ApprovalStatus) ? NoYes.Yes : NoYes.No);
 				if (_essWorkerBankAccount.ApprovalStatus == HcmApprovalStatus.Pending)
 				{
-					bankInfoDC.parmAssingedTo(DRABETROGlobal.getWorkflowPendingName(((Common)_essWorkerBankAccount).RecId, MPESSWorkerBankAccount.__k_MPESSWorkerBankAccountId, PredefinedFunctions.curext()));
+					bankInfoDC.parmAssingedTo(SDSGlobal.getWorkflowPendingName(((Common)_essWorkerBankAccount).RecId, MPESSWorkerBankAccount.__k_MPESSWorkerBankAccountId, PredefinedFunctions.curext()));
 				}
 				bankInfoDC.parmApprovalStatus(_essWorkerBankAccount.ApprovalStatus);
 				bankInfoDC.parmWorker(_essWorkerBankAccount.Worker);

@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
           }
         }
         DRABETROLeaveSetupDCList leaveSetupDcList = DRABETROLeaveSetupDCList.construct();
-        SDSLeaveSetupDC setupDc = null;
+        DRABETROLeaveSetupDC setupDc = null;
         DRABETROLeaveSetup setup = new DRABETROLeaveSetup();
         SDSBenefitsInfo SDSBenefitsInfo = new SDSBenefitsInfo();
         index = new MPWorkerAllowedLeaves();
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
           // When no setup matches, an empty list is returned, not null.
           while (setup.NextRec())
           {
-            setupDc = SDSLeaveSetupDC.newTableFromRecord(setup);
+            setupDc = DRABETROLeaveSetupDC.newTableFromRecord(setup);
             leaveSetupDcList.addLeaveSetupList(setupDc);
           }
           leaveSetupDcList1 = leaveSetupDcList;

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DRABETROLeaveSetupDCList leaveSetupDCList = DRABETROLeaveSetupDCList.construct();
-                SDSLeaveSetupDC leaveSetupDC = null;
+                DRABETROLeaveSetupDC leaveSetupDC = null;
                 DRABETROLeaveSetup leaveSetup = new DRABETROLeaveSetup();
                 SDSBenefitsInfo benefitsInfo = new SDSBenefitsInfo();
                 MPWorkerAllowedLeaves allowedLeaves = new MPWorkerAllowedLeaves();
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                         // requested nature, not from leaveSetup. The join fills both buffers, so
                         // this reads the worker's allowance row that matched the current setup
                         // row.
-                        leaveSetupDC = SDSLeaveSetupDC.newTableFromPayrollRecord(allowedLeaves, _nature);
+                        leaveSetupDC = DRABETROLeaveSetupDC.newTableFromPayrollRecord(allowedLeaves, _nature);
                         // The MRN flag is shown only when the company parameter enables it and the
                         // current setup is a sick-leave category. With the parameter off, it stays
                         // false for every category.

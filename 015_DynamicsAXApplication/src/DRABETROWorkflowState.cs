@@ -39,5 +39,9 @@ namespace Dynamics.AX.Application
         Edit,
         Reject,
         Submit,
+        Unsubmitted,
+        Released,
+        Closed,
+        Recalled,
     }
 }

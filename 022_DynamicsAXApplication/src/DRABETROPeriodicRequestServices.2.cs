@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 using Dynamics.AX.Application;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
@@ -341,7 +342,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack counts nested entries for this method; the epilogue fires only when
                 // the outermost call unwinds, so re-entrant extension calls raise it once.
-                prevExecution = this.callPrologue("getReasonCode_Lookup");
+                prevExecution = this.getCocCaller("getReasonCode_Lookup");
                 prevExecution.Push(0);
                 return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.
                     getReasonCode_Lookup(this, _dataAreaId, _LanguageId, a0MethodCall);
@@ -351,7 +352,7 @@ namespace Dynamics.AX.Application
                 prevExecution.Pop();
                 if (prevExecution.Count <= 0)
                 {
-                    callEpilogue("getReasonCode_Lookup");
+                    cleanCocCaller("getReasonCode_Lookup");
                 }
             }
         }
@@ -468,7 +469,7 @@ namespace Dynamics.AX.Application
             if (DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.
                 getPeriodicRequestDetailsList.Count <= 0)
             {
-                return this.getPeriodicRequestDetailsInner(_recid, _dataAreaid, _LanguageId, a0MethodCall);
+                return this.getPeriodicRequestDetailsImpl(_recid, _dataAreaid, _LanguageId, a0MethodCall);
             }
 
             Stack<int> prevExecution = null;
@@ -476,7 +477,7 @@ namespace Dynamics.AX.Application
             try
             {
                 // The epilogue fires only when the outermost nested call returns.
-                prevExecution = this.callPrologue("getPeriodicRequestDetails");
+                prevExecution = this.getCocCaller("getPeriodicRequestDetails");
                 prevExecution.Push(0);
                 return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.
                     getPeriodicRequestDetails(this, _recid, _dataAreaid, _LanguageId, a0MethodCall);
@@ -486,7 +487,7 @@ namespace Dynamics.AX.Application
                 prevExecution.Pop();
                 if (prevExecution.Count <= 0)
                 {
-                    callEpilogue("getPeriodicRequestDetails");
+                    cleanCocCaller("getPeriodicRequestDetails");
                 }
             }
         }

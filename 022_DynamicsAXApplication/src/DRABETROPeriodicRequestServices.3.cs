@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = this.gjx("getAllPeriodicRequest");
+                    callStack = this.getCocCaller("getAllPeriodicRequest");
                     callStack.Push(0);
                     return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.net(this, _workerRecid, _dataAreaid, _LanguageId, a);
                 }
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                     // the stack, so recursive entries do not clear the state early.
                     if (callStack.Count <= 0)
                     {
-                        this.gjy("getAllPeriodicRequest");
+                        this.cleanCocCaller("getAllPeriodicRequest");
                     }
                 }
             }
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = this.gjx("getAllPeriodicRequestByNature");
+                    callStack = this.getCocCaller("getAllPeriodicRequestByNature");
                     callStack.Push(0);
                     return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.neu(this, _dataAreaid, _LanguageId, a);
                 }
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.gjy("getAllPeriodicRequestByNature");
+                        this.cleanCocCaller("getAllPeriodicRequestByNature");
                     }
                 }
             }
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = this.gjx("getDRABETROIncentiveRequestLineListDC");
+                    callStack = this.getCocCaller("getDRABETROIncentiveRequestLineListDC");
                     callStack.Push(0);
                     return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.nev(this, _recid, _dataAreaid);
                 }
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.gjy("getDRABETROIncentiveRequestLineListDC");
+                        this.cleanCocCaller("getDRABETROIncentiveRequestLineListDC");
                     }
                 }
             }
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(requestFieldWorkers, SDSPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(_recid), 18), drabeTroPeriodicRequestTransWorkers);
                     while (drabeTroPeriodicRequestTransWorkers.NextRec())
                     {
-                        drabeTroIncentiveRequestLineDC = new Dynamics.AX.Application.DRABETROIncentiveRequestLineDC();
+                        drabeTroIncentiveRequestLineDC = Dynamics.AX.Application.DRABETROIncentiveRequestLineDC.newFormTableRecord(drabeTroPeriodicRequestTransWorkers);
                         drabeTroIncentiveRequestLineDC.parmWorker(drabeTroPeriodicRequestTransWorkers.Worker);
                         // The worker is looked up twice per line, once for the number and once for
                         // the name. A change to one lookup should be made to the other as well.
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = default(Stack<int>);
                 try
                 {
-                    callStack = this.gjx("getDRABETROEducationRequestLineListDC");
+                    callStack = this.getCocCaller("getDRABETROEducationRequestLineListDC");
                     callStack.Push(0);
                     return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.nex(this, _recid, _dataAreaid);
                 }
@@ -460,12 +460,12 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.gjy("getDRABETROEducationRequestLineListDC");
+                        this.cleanCocCaller("getDRABETROEducationRequestLineListDC");
                     }
                 }
             }
             // Without chain handlers, the call goes straight to gja with the same arguments.
-            return this.gja(_recid, _dataAreaid);
+            return this.getDRABETROEducationRequestLineListDCImpl(_recid, _dataAreaid);
         }
     }
 }

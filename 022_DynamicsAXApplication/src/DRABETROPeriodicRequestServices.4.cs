@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
             {
                 // Entering the chain returns a per-method stack; pushing before the chain call and
                 // popping in finally keeps the count balanced even if the chain throws.
-                callStack = enterChainOfCommand("getPendingWorkflowList");
+                callStack = getCocCaller("getPendingWorkflowList");
                 callStack.Push(0);
                 return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.getPendingWorkflowListChain(this, _workerRecid, _LanguageId, _useDefaultLanguageId);
             }
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                 // re-entrant calls share one scope.
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommand("getPendingWorkflowList");
+                    cleanCocCaller("getPendingWorkflowList");
                 }
             }
         }
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
                 qbrnThisPl5.value(SysQuery.value(tableId));
                 qbdsThisPl2 = qbdsThis.addDataSource(WorkflowElementTable.__k_WorkflowElementTableId);
                 qbdsThisPl2.addLink(WorkflowWorkItemTable.__k_ElementId_ID, WorkflowElementTable.__k_ElementId_ID);
-                qbdsThisPl2.joinMode(SysDictBind_Kernel_Nodehelper.JoinMode.InnerJoin);
+                qbdsThisPl2.joinMode(JoinMode.InnerJoin);
                 qbdsThisPl2.fetchMode(QueryFetchMode.One2One);
                 qbrnThisPl2 = dsQuery.dataSourceTable(WorkflowElementTable.__k_WorkflowElementTableId).addRange(WorkflowElementTable.__k_ElementType_ID);
                 // The element join is inner, so work items without a task-type element are
@@ -245,17 +245,17 @@ namespace Dynamics.AX.Application
                 qbdsThisPl3 = qbdsThisPl2.addDataSource(WorkflowElementLinkTable.__k_WorkflowElementLinkTableId);
                 qbdsThisPl3.addLink(65534, WorkflowElementLinkTable.__k_SourceId_ID);
                 qbdsThisPl3.fetchMode(QueryFetchMode.One2One);
-                qbdsThisPl3.joinMode(SysDictBind_Kernel_Nodehelper.JoinMode.ExistsJoin);
+                qbdsThisPl3.joinMode(JoinMode.ExistsJoin);
                 qbdsThisPl4 = qbdsThisPl3.addDataSource(WorkflowVersionTable.__k_WorkflowVersionTableId);
                 qbdsThisPl4.relations(true);
                 qbdsThisPl4.fetchMode(QueryFetchMode.One2One);
                 // The version and workflow joins are not-exists joins, so the template-name range
                 // on WorkflowTable takes part in excluding rows rather than selecting columns.
-                qbdsThisPl4.joinMode(SysDictBind_Kernel_Nodehelper.JoinMode.NoExistsJoin);
+                qbdsThisPl4.joinMode(JoinMode.NoExistsJoin);
                 qbdsThisPl = qbdsThisPl4.addDataSource(WorkflowTable.__k_WorkflowTableId);
                 qbdsThisPl.relations(true);
                 qbdsThisPl.fetchMode(QueryFetchMode.One2One);
-                qbdsThisPl.joinMode(SysDictBind_Kernel_Nodehelper.JoinMode.NoExistsJoin);
+                qbdsThisPl.joinMode(JoinMode.NoExistsJoin);
                 qbrnThisPl3 = dsQuery.dataSourceTable(WorkflowTable.__k_WorkflowTableId).addRange(WorkflowTable.__k_TemplateName_ID);
                 qbrnThisPl3.value(SysQuery.value(tmplateName));
                 qbdsThisPl5 = qbdsThis.addDataSource(UserInfo.__k_UserInfoId);
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                 qbdsThisPl5.fetchMode(QueryFetchMode.One2Zero);
                 // The UserInfo join is outer, so a work item with no matching user row is still
                 // returned with an empty UserInfo buffer.
-                qbdsThisPl5.joinMode(SysDictBind_Kernel_Nodehelper.JoinMode.OuterJoin);
+                qbdsThisPl5.joinMode(JoinMode.OuterJoin);
                 // The user filter is added only when a user id was resolved; with an empty id,
                 // pending items are not restricted by user.
                 if (String.IsNullOrEmpty(userId) == false)
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             {
                 // The push here is matched by the pop in finally, so an exception from the chain
                 // still leaves the stack balanced.
-                callStack = enterChainOfCommand("editPeriodicRequest");
+                callStack = getCocCaller("editPeriodicRequest");
                 callStack.Push(0);
                 return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.editPeriodicRequestChain(this, _contract, _periodicRequestNature, _dataAreaid, _LanguageId, _useDefaultLanguageId);
             }
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommand("editPeriodicRequest");
+                    cleanCocCaller("editPeriodicRequest");
                 }
             }
         }

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPeriodicRequestServicesCoCHelper.ApproveList.Count > 0)
             {
-                Stack<int> ar = gjx("Approve");
+                Stack<int> ar = getCocCaller("Approve");
                 ar.Push(0);
                 try
                 {
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                     ar.Pop();
                     if (ar.Count <= 0)
                     {
-                        gjy("Approve");
+                        cleanCocCaller("Approve");
                     }
                 }
             }
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPeriodicRequestServicesCoCHelper.CancelList.Count > 0)
             {
-                Stack<int> ar = gjx("Cancel");
+                Stack<int> ar = getCocCaller("Cancel");
                 ar.Push(0);
                 try
                 {
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                     ar.Pop();
                     if (ar.Count <= 0)
                     {
-                        gjy("Cancel");
+                        cleanCocCaller("Cancel");
                     }
                 }
             }
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
             }
             if (DRABETROPeriodicRequestServicesCoCHelper.DeleteList.Count > 0)
             {
-                Stack<int> ar = gjx("Delete");
+                Stack<int> ar = getCocCaller("Delete");
                 ar.Push(0);
                 try
                 {
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
                     ar.Pop();
                     if (ar.Count <= 0)
                     {
-                        gjy("Delete");
+                        cleanCocCaller("Delete");
                     }
                 }
             }

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
             // chain instead of straight to the body; the per-method stack tracks nesting so the
             // state for this method is released only when the outermost call leaves.
             if (DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.createIncentiveLineList.Count > 0) {
-                System.Collections.Generic.Stack<int> recursion = this.gjx("createIncentiveLine");
+                System.Collections.Generic.Stack<int> recursion = this.getCocCaller("createIncentiveLine");
                 recursion.Push(0);
                 try {
                     return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.nfm(this, _recid, _incentiveLineDC, _dataAreaId, _LanguageId, _defaultLanguageId);
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
                     // Only the outermost frame clears the state; a nested call through the chain
                     // must leave it for the frames still running.
                     if (recursion.Count <= 0) {
-                        this.gjy("createIncentiveLine");
+                        this.cleanCocCaller("createIncentiveLine");
                     }
                 }
             }
@@ -116,14 +116,14 @@ namespace Dynamics.AX.Application
                     }
                     // Only the web value is copied; any other value leaves the field as it was.
                     if (_incentiveLineDC.parmAttachmentWeb() == DRABETROAttachmentWeb.web) {
-                        periodicRequestWorkers.AttachmentWeb = DRABETROAttachmentWeb.web;
+                        periodicRequestWorkers.AttachmentWeb = (SDSAttachmentWeb)(int)DRABETROAttachmentWeb.web;
                     }
 
                     // The upload type comes from the module parameters and is set only when a file
                     // name is supplied.
                     if (!string.IsNullOrEmpty(_incentiveLineDC.parmAttachmentfile())) {
                         periodicRequestWorkers.AttachmentName = EdtHelper.GetEdtStringTruncated(_incentiveLineDC.parmAttachmentfile(), "DRABETROAttachmentFile");
-                        periodicRequestWorkers.FileUploadType = DRABETROParameters.find().DRABETROFileUploadType;
+                        periodicRequestWorkers.FileUploadType = (SDSFileUploadType)(int)DRABETROParameters.find().DRABETROFileUploadType;
                     }
                     ((Info)(XppObjectBase.GetInfologVar())).clear();
 
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                 _LanguageId = "en-us";
             }
             if (DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.editIncentiveLineList.Count > 0) {
-                System.Collections.Generic.Stack<int> recursion = this.gjx("editIncentiveLine");
+                System.Collections.Generic.Stack<int> recursion = this.getCocCaller("editIncentiveLine");
                 recursion.Push(0);
                 try {
                     return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.nfn(this, _recid, _worker, _incentiveLineDC, _dataAreaId, _LanguageId, _defaultLanguageId);
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                 finally {
                     recursion.Pop();
                     if (recursion.Count <= 0) {
-                        this.gjy("editIncentiveLine");
+                        this.cleanCocCaller("editIncentiveLine");
                     }
                 }
             }
@@ -299,11 +299,11 @@ namespace Dynamics.AX.Application
                             periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Attachment_ID);
                         }
                         if (_incentiveLineDC.parmAttachmentWeb() == DRABETROAttachmentWeb.web) {
-                            periodicRequestWorkers.AttachmentWeb = DRABETROAttachmentWeb.web;
+                            periodicRequestWorkers.AttachmentWeb = (SDSAttachmentWeb)(int)DRABETROAttachmentWeb.web;
                         }
                         if (!string.IsNullOrEmpty(_incentiveLineDC.parmAttachmentfile())) {
                             periodicRequestWorkers.AttachmentName = EdtHelper.GetEdtStringTruncated(_incentiveLineDC.parmAttachmentfile(), "DRABETROAttachmentFile");
-                            periodicRequestWorkers.FileUploadType = DRABETROParameters.find().DRABETROFileUploadType;
+                            periodicRequestWorkers.FileUploadType = (SDSFileUploadType)(int)DRABETROParameters.find().DRABETROFileUploadType;
                         }
                         ((Info)(XppObjectBase.GetInfologVar())).clear();
 
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
                 _LanguageId = "en-us";
             }
             if (DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.deleteIncentiveLineList.Count > 0) {
-                System.Collections.Generic.Stack<int> recursion = this.gjx("deleteIncentiveLine");
+                System.Collections.Generic.Stack<int> recursion = this.getCocCaller("deleteIncentiveLine");
                 recursion.Push(0);
                 try {
                     return DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.nfo(this, _refRecid, _workerRecid, _dataAreaId, _LanguageId, _defaultLanguageId);
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                 finally {
                     recursion.Pop();
                     if (recursion.Count <= 0) {
-                        this.gjy("deleteIncentiveLine");
+                        this.cleanCocCaller("deleteIncentiveLine");
                     }
                 }
             }

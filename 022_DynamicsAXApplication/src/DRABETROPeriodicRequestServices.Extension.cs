@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPeriodicDependentTotalAmountDC nfd(DRABETROPeriodicRequestServices instance, long arg0, long arg1, decimal arg2, int arg3, string arg4, string arg5, bool a)
             {
-                var stack = instance.gjx("getTotalAmountLineForIncentiveWorker");
+                var stack = instance.getCocCaller("getTotalAmountLineForIncentiveWorker");
                 // The chain is used only when the stack exists, the extension list exists, the
                 // stack is not empty, and the top index has not run past the end of the list. A
                 // null or empty stack, or an exhausted one, goes straight to the base method on
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPeriodicRequestSetupListDC nfe(DRABETROPeriodicRequestServices instance, DRABETROPeriodicRequestNature arg0, string arg1, string arg2, bool a)
             {
-                var stack = instance.gjx("getPeriodicSetupList");
+                var stack = instance.getCocCaller("getPeriodicSetupList");
                 if (stack != null && getPeriodicSetupListList != null && stack.Count != 0 && stack.Peek() < getPeriodicSetupListList.Count)
                 {
                     var index = stack.Peek();
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSPeriodicRequestSetupListDC nff(DRABETROPeriodicRequestServices instance, string arg0, string arg1, bool a)
             {
-                var stack = instance.gjx("getPeriodicAndEducationSetupList");
+                var stack = instance.getCocCaller("getPeriodicAndEducationSetupList");
                 if (stack != null && getPeriodicAndEducationSetupListList != null && stack.Count != 0 && stack.Peek() < getPeriodicAndEducationSetupListList.Count)
                 {
                     var index = stack.Peek();
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROServiceBooleanDC nfg(DRABETROPeriodicRequestServices instance, Guid arg0, long arg1, string arg2, string arg3, bool a, bool i)
             {
-                var stack = instance.gjx("Approve");
+                var stack = instance.getCocCaller("Approve");
                 if (stack != null && ApproveList != null && stack.Count != 0 && stack.Peek() < ApproveList.Count)
                 {
                     var index = stack.Peek();
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is the base approval logic, reached once no matching approval extension
                 // remains. It is the only call given both flags, a and i.
-                return instance.gjj(arg0, arg1, arg2, arg3, a, i);
+                return instance.ApproveCore(arg0, arg1, arg2, arg3, a, i);
             }
 
             /// <summary>
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROServiceMessageDC nfh(DRABETROPeriodicRequestServices instance, long arg0, long arg1, string arg2, string arg3, bool a, bool i)
             {
-                var stack = instance.gjx("Cancel");
+                var stack = instance.getCocCaller("Cancel");
                 if (stack != null && CancelList != null && stack.Count != 0 && stack.Peek() < CancelList.Count)
                 {
                     var index = stack.Peek();
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is the base cancellation logic, reached when the cancellation chain is used
                 // up. It is the only call given both flags, a and i.
-                return instance.gjk(arg0, arg1, arg2, arg3, a, i);
+                return instance.CancelCore(arg0, arg1, arg2, arg3, a, i);
             }
 
             /// <summary>
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROServiceBooleanDC nfi(DRABETROPeriodicRequestServices instance, long arg0, string arg1, string arg2, bool a)
             {
-                var stack = instance.gjx("Delete");
+                var stack = instance.getCocCaller("Delete");
                 if (stack != null && DeleteList != null && stack.Count != 0 && stack.Peek() < DeleteList.Count)
                 {
                     var index = stack.Peek();
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return instance.gjl(arg0, arg1, arg2, a);
+                return instance.DeleteCore(arg0, arg1, arg2, a);
             }
 
             /// <summary>
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROServiceBooleanDC nfj(DRABETROPeriodicRequestServices instance, Guid arg0, long arg1, string arg2, string arg3, bool a, bool i)
             {
-                var stack = instance.gjx("Reject");
+                var stack = instance.getCocCaller("Reject");
                 if (stack != null && RejectList != null && stack.Count != 0 && stack.Peek() < RejectList.Count)
                 {
                     var index = stack.Peek();
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSMyTeamListDC nfk(DRABETROPeriodicRequestServices instance, long arg0, string arg1, string arg2, bool a)
             {
-                var stack = instance.gjx("getMyteam_Lookup");
+                var stack = instance.getCocCaller("getMyteam_Lookup");
                 if (stack != null && getMyteam_LookupList != null && stack.Count != 0 && stack.Peek() < getMyteam_LookupList.Count)
                 {
                     var index = stack.Peek();
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSDependentsLookupDCList nfl(DRABETROPeriodicRequestServices instance, long arg0, long arg1, string arg2, string arg3, bool a)
             {
-                var stack = instance.gjx("getDependents_lookup");
+                var stack = instance.getCocCaller("getDependents_lookup");
                 if (stack != null && getDependents_lookupList != null && stack.Count != 0 && stack.Peek() < getDependents_lookupList.Count)
                 {
                     var index = stack.Peek();
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROCreateEditDC nfm(DRABETROPeriodicRequestServices instance, long arg0, Dynamics.AX.Application.DRABETROIncentiveRequestLineDC arg1, string arg2, string arg3, bool a)
             {
-                var stack = instance.gjx("createIncentiveLine");
+                var stack = instance.getCocCaller("createIncentiveLine");
                 if (stack != null && createIncentiveLineList != null && stack.Count != 0 && stack.Peek() < createIncentiveLineList.Count)
                 {
                     var index = stack.Peek();
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROCreateEditDC nfn(DRABETROPeriodicRequestServices instance, long arg0, long arg1, Dynamics.AX.Application.DRABETROIncentiveRequestLineDC arg2, string arg3, string arg4, bool a)
             {
-                var stack = instance.gjx("editIncentiveLine");
+                var stack = instance.getCocCaller("editIncentiveLine");
                 if (stack != null && editIncentiveLineList != null && stack.Count != 0 && stack.Peek() < editIncentiveLineList.Count)
                 {
                     var index = stack.Peek();
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROServiceMessageDC nfo(DRABETROPeriodicRequestServices instance, long arg0, long arg1, string arg2, string arg3, bool a)
             {
-                var stack = instance.gjx("deleteIncentiveLine");
+                var stack = instance.getCocCaller("deleteIncentiveLine");
                 if (stack != null && deleteIncentiveLineList != null && stack.Count != 0 && stack.Peek() < deleteIncentiveLineList.Count)
                 {
                     var index = stack.Peek();
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROCreateEditDC nfp(DRABETROPeriodicRequestServices instance, long arg0, Dynamics.AX.Application.SDSEducationRequestLineDC arg1, string arg2, string arg3, bool a)
             {
-                var stack = instance.gjx("createEducationLine");
+                var stack = instance.getCocCaller("createEducationLine");
                 if (stack != null && createEducationLineList != null && stack.Count != 0 && stack.Peek() < createEducationLineList.Count)
                 {
                     var index = stack.Peek();
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROCreateEditDC nfq(DRABETROPeriodicRequestServices instance, long arg0, string arg1, Dynamics.AX.Application.SDSEducationRequestLineDC arg2, string arg3, string arg4, bool a)
             {
-                var stack = instance.gjx("editEducationLine");
+                var stack = instance.getCocCaller("editEducationLine");
                 if (stack != null && editEducationLineList != null && stack.Count != 0 && stack.Peek() < editEducationLineList.Count)
                 {
                     var index = stack.Peek();
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROServiceMessageDC nfr(DRABETROPeriodicRequestServices instance, long arg0, string arg1, string arg2, string arg3, bool a)
             {
-                var stack = instance.gjx("deleteEducationLine");
+                var stack = instance.getCocCaller("deleteEducationLine");
                 if (stack != null && deleteEducationLineList != null && stack.Count != 0 && stack.Peek() < deleteEducationLineList.Count)
                 {
                     var index = stack.Peek();
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return instance.gju(arg0, arg1, arg2, arg3, a);
+                return instance.deleteEducationLine_ExtensionInstrumentedMethod(arg0, arg1, arg2, arg3, a);
             }
 
             /// <summary>
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROLookupListDC nfs(DRABETROPeriodicRequestServices instance, string arg0, string arg1, bool a)
             {
-                var stack = instance.gjx("getEducationLevelLookup");
+                var stack = instance.getCocCaller("getEducationLevelLookup");
                 if (stack != null && getEducationLevelLookupList != null && stack.Count != 0 && stack.Peek() < getEducationLevelLookupList.Count)
                 {
                     var index = stack.Peek();
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return instance.gjv(arg0, arg1, a);
+                return instance.getEducationLevelLookup_ExtensionInstrumentedMethod(arg0, arg1, a);
             }
 
             /// <summary>
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SDSDependentEducationFullAmountDC nft(DRABETROPeriodicRequestServices instance, long arg0, string arg1, string arg2)
             {
-                var stack = instance.gjx("getFullAmountForDependentEducation");
+                var stack = instance.getCocCaller("getFullAmountForDependentEducation");
                 if (stack != null && getFullAmountForDependentEducationList != null && stack.Count != 0 && stack.Peek() < getFullAmountForDependentEducationList.Count)
                 {
                     var index = stack.Peek();
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
                     stack.Push(index);
                 }
                 // This base call has no flag argument, unlike the other fallbacks in this class.
-                return instance.gjw(arg0, arg1, arg2);
+                return instance.getFullAmountForDependentEducation_ExtensionInstrumentedMethod(arg0, arg1, arg2);
             }
         }
 

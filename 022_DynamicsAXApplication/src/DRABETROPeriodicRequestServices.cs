@@ -119,7 +119,7 @@ public partial class DRABETROPeriodicRequestServices : XppObjectBase
             Stack<int> callStack = default;
             try
             {
-                callStack = enterChainOfCommandCall("createPeriodicRequestByNature");
+                callStack = getCocCaller("createPeriodicRequestByNature");
                 callStack.Push(0);
                 result = DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.invokeCreatePeriodicRequestByNature(this, _contract, _dataAreaid, _LanguageId, useDefaultLanguageId);
             }
@@ -130,7 +130,7 @@ public partial class DRABETROPeriodicRequestServices : XppObjectBase
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommandCall("createPeriodicRequestByNature");
+                    cleanCocCaller("createPeriodicRequestByNature");
                 }
             }
         }
@@ -251,8 +251,8 @@ public partial class DRABETROPeriodicRequestServices : XppObjectBase
                     // DefaultConfiguration is Yes or No, which is the same template looked up
                     // twice. Only a value that is neither leads to the else-if branch and the
                     // "@DRABETRO255" message.
-                    bool flag3 = WorkflowTableDRABETRO_Extension.findActiveDefaultTemplateByConfigId(drabeTroPeriodicRequestTrans.getWorkflowVersionTable().ConfigurationId).DefaultConfiguration != NoYes.Yes
-                        ? WorkflowTableDRABETRO_Extension.findActiveDefaultTemplateByConfigId(drabeTroPeriodicRequestTrans.getWorkflowVersionTable().ConfigurationId).DefaultConfiguration == NoYes.No
+                    bool flag3 = WorkflowTableSDS_Extension.findActiveDefaultTemplateByConfigId(drabeTroPeriodicRequestTrans.getWorkflowVersionTable().ConfigurationId).DefaultConfiguration != NoYes.Yes
+                        ? WorkflowTableSDS_Extension.findActiveDefaultTemplateByConfigId(drabeTroPeriodicRequestTrans.getWorkflowVersionTable().ConfigurationId).DefaultConfiguration == NoYes.No
                         : true;
                     if (flag3)
                     {
@@ -397,7 +397,7 @@ public partial class DRABETROPeriodicRequestServices : XppObjectBase
             Stack<int> callStack = default;
             try
             {
-                callStack = enterChainOfCommandCall("submitNonPeriodicNatureRequestToWF");
+                callStack = getCocCaller("submitNonPeriodicNatureRequestToWF");
                 callStack.Push(0);
                 result = DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.invokeSubmitNonPeriodicNatureRequestToWF(this, _transRecId, _workerRecId, _dataAreaid, _LanguageId, useDefaultLanguageId);
             }
@@ -406,7 +406,7 @@ public partial class DRABETROPeriodicRequestServices : XppObjectBase
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    leaveChainOfCommandCall("submitNonPeriodicNatureRequestToWF");
+                    cleanCocCaller("submitNonPeriodicNatureRequestToWF");
                 }
             }
         }

@@ -79,7 +79,7 @@ public class DRABETROPersonBankServicesCoCHelper
         // End of chain: the instance's own wrapper method does the actual work. Every path that
         // does not return a handler's result ends here, including a null list, an empty stack and
         // an exhausted chain.
-        return  instance.getPendingBankDetailsPersonId_Wrapper(_personId, _token, _keyValidity, _callpostHandler);
+        return  instance.getPendingBankDetailsImpl(_personId, _token, _keyValidity, _callpostHandler);
     }
     /// <summary>
     /// Handler and type lists for getApprovedBankDetails. They must be kept parallel by index, as
@@ -120,7 +120,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.getApprovedBankDetailsPersonId_Wrapper(_personId, _token, _keyValidity, _callpostHandler);
+        return  instance.getApprovedBankDetailsImpl(_personId, _token, _keyValidity, _callpostHandler);
     }
     /// <summary>
     /// Chain for createBank_old. It is kept separate from createBank. The two have their own lists
@@ -164,7 +164,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.createBank_oldDataContract_token_keyValidity_Wrapper(_createBankDataContract, _token, _keyValidity, _callpostHandler);
+        return  instance.createBank_oldImpl(_createBankDataContract, _token, _keyValidity, _callpostHandler);
     }
     /// <summary>
     /// Chain for createBank. It has the same signature as createBank_old but separate lists.
@@ -204,7 +204,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.createBankDataContract_token_keyValidity_Wrapper(_createBankDataContract, _token, _keyValidity, _callpostHandler);
+        return  instance.dqc(_createBankDataContract, _token, _keyValidity, _callpostHandler);
     }
     /// <summary>
     /// Chain for EditBank. The field names here start with a capital letter, like the method.
@@ -247,7 +247,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.EditBankDataContract_token_keyValidity_Wrapper(_editBankDataContract, _token, _keyValidity, _callpostHandler);
+        return  instance.EditBankImpl(_editBankDataContract, _token, _keyValidity, _callpostHandler);
     }
     /// <summary>
     /// Chain for EditBank_old, kept apart from EditBank with its own lists and key.
@@ -286,7 +286,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.EditBank_oldDataContract_token_keyValidity_Wrapper(_editBankDataContract, _token, _keyValidity, _callpostHandler);
+        return  instance.EditBank_oldImpl(_editBankDataContract, _token, _keyValidity, _callpostHandler);
     }
     /// <summary>
     /// Chain for the bank lookup. This one takes only a search string and a token, with no key
@@ -328,7 +328,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.getBank_lookupSearchString_token_Wrapper(_searchString, _token, _callpostHandler);
+        return  instance.getBank_lookupImpl(_searchString, _token, _callpostHandler);
     }
     /// <summary>
     /// Chain for the payroll-account check. It returns a status contract, not a bank contract.
@@ -368,7 +368,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.isPayrollAcctPersonId_token_keyValidity_Wrapper(_personId, _token, _keyValidity, _callpostHandler);
+        return  instance.isPayrollAcctImpl(_personId, _token, _keyValidity, _callpostHandler);
     }
     /// <summary>
     /// Chain for the approved list. The person parameter is named _shouldBeLeftPersonId and is
@@ -409,7 +409,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.getApprovedListSkblPersonId_token_keyValidity_Wrapper(_shouldBeLeftPersonId, _token, _keyValidity, _callpostHandler);
+        return  instance.getApprovedListImpl(_shouldBeLeftPersonId, _token, _keyValidity, _callpostHandler);
     }
     /// <summary>
     /// Chain for the completed bank list.
@@ -449,7 +449,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.getCompletedBankListPersonId_token_keyValidity_Wrapper(_personId, _token, _keyValidity, _callpostHandler);
+        return  instance.getCompletedBankListImpl(_personId, _token, _keyValidity, _callpostHandler);
     }
     /// <summary>
     /// Chain for getDetails. Unlike the others, its wrapper has no _callpostHandler flag, and the
@@ -489,7 +489,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.getDetailsPersonId_deletedBanks_Wrapper(_personId, _deletedBanks);
+        return  instance.getDetailsImpl(_personId, _deletedBanks);
     }
     /// <summary>
     /// Chain for the pending workflow list. It takes a person id and a token only.
@@ -529,7 +529,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.getPendingWorkflowListPersonId_token_Wrapper(_personId, _token, _callpostHandler);
+        return  instance.getPendingWorkflowListImpl(_personId, _token, _callpostHandler);
     }
     /// <summary>
     /// Chain for cancel. The delegate name keeps the lowercase "cancel" spelling, and it must be
@@ -574,7 +574,7 @@ public class DRABETROPersonBankServicesCoCHelper
             }
         }
         // Both flags are passed on only here.
-        return  instance.cancelPersonId_workFlowRecordId_token_keyValidity_Wrapper(_personITd, _workFlowRecordId, _token, _keyValidity, _callpostHandler, _secondFlag);
+        return  instance.cancelImpl(_personITd, _workFlowRecordId, _token, _keyValidity, _callpostHandler, _secondFlag);
     }
     /// <summary>
     /// Chain for Delete. The fields and key use lowercase "delete", while the wrapper method name
@@ -618,7 +618,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.DeletePersonId_bankRRI_token_Wrapper(_personId, _bankRRI, _token, _callpostHandler);
+        return  instance.deleteImpl(_personId, _bankRRI, _token, _callpostHandler);
     }
     /// <summary>
     /// Chain for bankClearance, which carries the approval or rejection decision. It has the
@@ -664,7 +664,7 @@ public class DRABETROPersonBankServicesCoCHelper
             }
         }
         // End of chain: both flags are forwarded here.
-        return  instance.bankClearancePersonId_regardingRRI_workFlowRRI_comment_approval_Wrapper(_personId, _regardingRRI, _workFlowRRI, _comment, _approval, _callpostHandler, _secondFlag);
+        return  instance.bankClearanceImpl(_personId, _regardingRRI, _workFlowRRI, _comment, _approval, _callpostHandler, _secondFlag);
     }
     /// <summary>
     /// Chain for the paged ESS workflow pending list. The page number, search string and sort order
@@ -708,7 +708,7 @@ public class DRABETROPersonBankServicesCoCHelper
                 }
             }
         }
-        return  instance.getEssWFPendingListPersonId_pageNumber_searchString_ordrBy_Wrapper(_personId, _pageNumber, _searchString, _ordrBy, _callpostHandler);
+        return  instance.getEssWFPendingListImpl(_personId, _pageNumber, _searchString, _ordrBy, _callpostHandler);
     }
 }
     /// <summary>

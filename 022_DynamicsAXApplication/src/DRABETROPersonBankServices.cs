@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                 {
                     XppExecuteStack_ = dqp("getPendingBankDetails");
                     XppExecuteStack_.Push(0);
-                    return DRABETROPersonBankServicesCoCHelper.mlm(this, _recid, _dataAreaid, _LanguageId, _LanguageId_Check);
+                    return DRABETROPersonBankServicesCoCHelper.getPendingBankDetailsPersonId_Wrapper(this, _recid, _dataAreaid, _LanguageId, _LanguageId_Check);
                 }
                 finally
                 {
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
                 {
                     XppExecuteStack_ = dqp("getApprovedBankDetails");
                     XppExecuteStack_.Push(0);
-                    return DRABETROPersonBankServicesCoCHelper.mln(this, _recid, _dataAreaid, _LanguageId, _LanguageId_Check);
+                    return DRABETROPersonBankServicesCoCHelper.getApprovedBankDetailsPersonId_Wrapper(this, _recid, _dataAreaid, _LanguageId, _LanguageId_Check);
                 }
                 finally
                 {
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
                 {
                     XppExecuteStack_ = dqp("createBank_old");
                     XppExecuteStack_.Push(0);
-                    return DRABETROPersonBankServicesCoCHelper.mlo(this, _contract, _dataAreaid, _LanguageId, _LanguageId_Check);
+                    return DRABETROPersonBankServicesCoCHelper.createBank_oldDataContract_token_keyValidity_Wrapper(this, _contract, _dataAreaid, _LanguageId, _LanguageId_Check);
                 }
                 finally
                 {
@@ -447,10 +447,10 @@ namespace Dynamics.AX.Application
                         workerBankAccount.ApprovalStatus = HcmApprovalStatus.Submitted;
                         workerBankAccount.insert();
 
-                        if ((WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("MPESSWorkerBankAccount")).DefaultConfiguration != NoYes.No)
+                        if ((WorkflowTableSDS_Extension.findActiveDefaultTemplate("MPESSWorkerBankAccount")).DefaultConfiguration != NoYes.No)
                         {
                             isWorkflowSubmitted = true;
-                            if (DRABETROWorkflowService.submitWF("MPESSWorkerBankAccount", workerBankAccount.RecId, @"", NoYes.No, workerBankAccount.Worker))
+                            if (SDSWorkflowService.submitWF("MPESSWorkerBankAccount", workerBankAccount.RecId, @"", NoYes.No, workerBankAccount.Worker))
                                 message = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO4401", _LanguageId), new object[] { workerBankAccount.AccountNum }), "Description");
                             else
                                 message = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO256", _LanguageId), new object[0]), "Description");
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
                 {
                     XppExecuteStack_ = dqp("createBank");
                     XppExecuteStack_.Push(0);
-                    return DRABETROPersonBankServicesCoCHelper.mlp(this, _contract, _dataAreaid, _LanguageId, _LanguageId_Check);
+                    return DRABETROPersonBankServicesCoCHelper.createBankDataContract_token_keyValidity_Wrapper(this, _contract, _dataAreaid, _LanguageId, _LanguageId_Check);
                 }
                 finally
                 {

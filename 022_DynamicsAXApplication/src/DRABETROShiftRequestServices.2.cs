@@ -26,15 +26,15 @@ namespace Dynamics.AX.Application
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROShiftRequestServices.xpp", "Dynamics.AX.Application.DRABETROShiftRequestServices::submitShiftRequestToWF", 312u);
         flag = ManagedSessionState.EnterPublisherScope("class:DRABETROShiftRequestServices.submitShiftRequestToWF", 1, "Brivanor");
-        if (DRABETROShiftRequestServices.gks != null || DRABETROShiftRequestServices.gkt != null)
+        if (DRABETROShiftRequestServices.onSubmitShiftRequestToWFPreHandler != null || DRABETROShiftRequestServices.onSubmitShiftRequestToWFPostHandler != null)
         {
           prePostEventArgs = new XppPrePostArgs((object) this);
-          if (DRABETROShiftRequestServices.gks != null)
+          if (DRABETROShiftRequestServices.onSubmitShiftRequestToWFPreHandler != null)
           {
             prePostEventArgs.addArg("_shiftRecId", (object) _shiftRecId);
             prePostEventArgs.addArg("_dataAreaid", (object) EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
             prePostEventArgs.addArg("_LanguageId", (object) EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
-            DRABETROShiftRequestServices.gks(prePostEventArgs);
+            DRABETROShiftRequestServices.onSubmitShiftRequestToWFPreHandler(prePostEventArgs);
             _shiftRecId = CastHelper.ObjectToInt64(prePostEventArgs.getArg("_shiftRecId"));
             _dataAreaid = CastHelper.ObjectToString(prePostEventArgs.getArg("_dataAreaid"));
             _LanguageId = CastHelper.ObjectToString(prePostEventArgs.getArg("_LanguageId"));
@@ -64,9 +64,9 @@ namespace Dynamics.AX.Application
             Description1 = EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@MPL3001", _LanguageId), "Description");
           else if (shiftRequestTable.WorkflowStatus == DRABETROWorkflowState.NotSubmitted || shiftRequestTable.WorkflowStatus == DRABETROWorkflowState.Cancelled)
           {
-            if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplateByConfigId(shiftRequestTable.getWorkflowVersionTable().ConfigurationId).DefaultConfiguration != NoYes.No)
+            if (WorkflowTableSDS_Extension.findActiveDefaultTemplateByConfigId(shiftRequestTable.getWorkflowVersionTable().ConfigurationId).DefaultConfiguration != NoYes.No)
             {
-              if (DRABETROWorkflowService.submitWFbyId(shiftRequestTable.getWorkflowVersionTable().ConfigurationId, shiftRequestTable.RecId, shiftRequestTable.Comments, NoYes.No, shiftRequestTable.RequestedWorker))
+              if (SDSWorkflowService.submitWFbyId(shiftRequestTable.getWorkflowVersionTable().ConfigurationId, shiftRequestTable.RecId, shiftRequestTable.Comments, NoYes.No, shiftRequestTable.RequestedWorker))
               {
                 flag1 = true;
                 objArray = new object[1];
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
           }
           else if (shiftRequestTable.WorkflowStatus == DRABETROWorkflowState.Returned || shiftRequestTable.WorkflowStatus == DRABETROWorkflowState.ChangeRequest)
           {
-            var workflowServiceResp = DRABETROWorkflowService.reSubmitWF(shiftRequestTable.RecId, DRABETROShiftRequestTable.__k_DRABETROShiftRequestTableId, shiftRequestTable.Comments, shiftRequestTable.RequestedWorker, _dataAreaid, _LanguageId, shiftRequestTable.RequestId);
+            var workflowServiceResp = SDSWorkflowService.reSubmitWF(shiftRequestTable.RecId, DRABETROShiftRequestTable.__k_DRABETROShiftRequestTableId, shiftRequestTable.Comments, shiftRequestTable.RequestedWorker, _dataAreaid, _LanguageId, shiftRequestTable.RequestId);
             if (workflowServiceResp.parmStatus())
             {
               _Status = true;
@@ -128,14 +128,14 @@ namespace Dynamics.AX.Application
           PredefinedFunctions.ttscommit();
           sysCreateEditDc = DRABETROCreateEditDC.newTableFromRecord(DRABETROShiftRequestTable.__k_DRABETROShiftRequestTableId, shiftRequestTable.RecId, Description1, flag1 || _Status);
         }
-        if (DRABETROShiftRequestServices.gkt != null)
+        if (DRABETROShiftRequestServices.onSubmitShiftRequestToWFPostHandler != null)
         {
           prePostEventArgs.setArg("_shiftRecId", (object) _shiftRecId);
           prePostEventArgs.setArg("_dataAreaid", (object) _dataAreaid);
           prePostEventArgs.setArg("_LanguageId", (object) _LanguageId);
           prePostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
           prePostEventArgs.setReturnValue((object) sysCreateEditDc);
-          DRABETROShiftRequestServices.gkt(prePostEventArgs);
+          DRABETROShiftRequestServices.onSubmitShiftRequestToWFPostHandler(prePostEventArgs);
           sysCreateEditDc = (DRABETROCreateEditDC) prePostEventArgs.getReturnValue();
         }
       }
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
       {
         baseStackEntity = this.gns("approve");
         baseStackEntity.Push(0);
-        return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.nga((object) this, _workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
+        return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.approve(this, _workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
       }
       finally
       {
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
       {
         baseStackEntity = this.gns("cancel");
         baseStackEntity.Push(0);
-        return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.ngb((object) this, _shiftRequestId, _workerRecid, _workflowComment, _LanguageId, a, i);
+        return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.cancel(this, _shiftRequestId, _workerRecid, _workflowComment, _LanguageId, a, i);
       }
       finally
       {

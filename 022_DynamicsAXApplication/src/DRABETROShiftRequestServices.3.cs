@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
 						// a space, then the caller's comment, truncated to the comment field
 						// length.
 						comment = EdtHelper.GetEdtStringTruncated(PlusHelper.Plus(PlusHelper.Plus(PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO279", _LanguageId), HcmWorker.find(_workerRecid).name()), " "), _workflowComment), "WorkflowComment");
-						Dynamics.AX.Application.DRABETROWorkflowService.cancelWorkflow(correlationId, _workerRecid, comment);
+						Dynamics.AX.Application.SDSWorkflowService.cancelWorkflow(correlationId, _workerRecid, comment);
 						shiftRequestTable.WorkflowStatus = DRABETROWorkflowState.Canceled;
 						shiftRequestTable.update();
 						PredefinedFunctions.ttscommit();
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
 				{
 					stack = gns("changeRequest");
 					stack.Push(0);
-					return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.ngc(this, _workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
+					return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.changeRequest(this, _workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
 				}
 				finally
 				{
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
 				{
 					stack = gns("delete");
 					stack.Push(0);
-					return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.ngd(this, _shiftRequestId, _dataAreaid, _LanguageId, a);
+					return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.delete(this, _shiftRequestId, _dataAreaid, _LanguageId, a);
 				}
 				finally
 				{
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
 				{
 					stack = gns("reject");
 					stack.Push(0);
-					return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.nge(this, _workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
+					return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.reject(this, _workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
 				}
 				finally
 				{

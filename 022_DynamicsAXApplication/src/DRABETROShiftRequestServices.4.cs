@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.gns("getPendingWorkflowListByNature");
                 stack.Push(0);
-                return DRABETROShiftRequestServicesCoCHelper.ngf(this, _workerRecid, _shiftNature, _LanguageId, a);
+                return DRABETROShiftRequestServicesCoCHelper.getPendingWorkflowListByNature(this, _workerRecid, _shiftNature, _LanguageId, a);
             }
             finally
             {
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.gns("getReasonCode_Lookup");
                 stack.Push(0);
-                return DRABETROShiftRequestServicesCoCHelper.ngg(this, _dataAreaId, _LanguageId, a);
+                return DRABETROShiftRequestServicesCoCHelper.getReasonCode_Lookup(this, _dataAreaId, _LanguageId, a);
             }
             finally
             {

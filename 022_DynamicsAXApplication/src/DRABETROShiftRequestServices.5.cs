@@ -28,18 +28,18 @@ namespace Dynamics.AX.Application
             // calls share one scope.
             if (DRABETROShiftRequestServicesCoCHelper.getShiftRequestId_LookupList.Count > 0)
             {
-                Stack<int> stack = enterDelegateDiagnosticScope("getShiftRequestId_Lookup");
+                Stack<int> stack = gns("getShiftRequestId_Lookup");
                 try
                 {
                     stack.Push(0x0);
-                    return DRABETROShiftRequestServicesCoCHelper.ngh(this, _shiftNature, _dataAreaId, _LanguageId, useDefaultLanguageId);
+                    return DRABETROShiftRequestServicesCoCHelper.getShiftRequestId_Lookup(this, _shiftNature, _dataAreaId, _LanguageId, useDefaultLanguageId);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        leaveDelegateDiagnosticScope("getShiftRequestId_Lookup");
+                        gnt("getShiftRequestId_Lookup");
                     }
                 }
             }
@@ -101,7 +101,15 @@ namespace Dynamics.AX.Application
                         // A row that is not a DRABETROShiftRequestType is replaced with a
                         // null-cursor record, so the loop never throws on the cast. Such a row is
                         // still added to the list, with empty values.
-                        drabeTroShiftRequestType = ((common2 is DRABETROShiftRequestType) ? ((DRABETROShiftRequestType)common2.GetMapTable()) : ((DRABETROShiftRequestType)new DRABETROShiftRequestType().SetNullCursor()));
+                        if (common2 is DRABETROShiftRequestType)
+                        {
+                            drabeTroShiftRequestType = (DRABETROShiftRequestType)common2.GetMapTable();
+                        }
+                        else
+                        {
+                            drabeTroShiftRequestType = new DRABETROShiftRequestType();
+                            drabeTroShiftRequestType.SetNullCursor();
+                        }
                         // The third column holds the shift nature's enum label as text, not its
                         // integer value.
                         drabeTroLookUpDC = DRABETROLookUpDC.newFromTableRecord(drabeTroShiftRequestType.Id, drabeTroShiftRequestType.Description, PredefinedFunctions.Enum2Str(drabeTroShiftRequestType.ShiftNature));
@@ -151,18 +159,18 @@ namespace Dynamics.AX.Application
             // Extension routing works the same way as in getShiftRequestId_Lookup, through ngi.
             if (DRABETROShiftRequestServicesCoCHelper.getShiftReqeustbyList.Count > 0)
             {
-                Stack<int> stack = enterDelegateDiagnosticScope("getShiftReqeustby");
+                Stack<int> stack = gns("getShiftReqeustby");
                 try
                 {
                     stack.Push(0x0);
-                    return DRABETROShiftRequestServicesCoCHelper.ngi(this, _shiftHeaderRecid, _dataAreaid, _LanguageId, useDefaultLanguageId);
+                    return DRABETROShiftRequestServicesCoCHelper.getShiftReqeustby(this, _shiftHeaderRecid, _dataAreaid, _LanguageId, useDefaultLanguageId);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        leaveDelegateDiagnosticScope("getShiftReqeustby");
+                        gnt("getShiftReqeustby");
                     }
                 }
             }
@@ -244,18 +252,18 @@ namespace Dynamics.AX.Application
             // Extension routing works the same way as in getShiftRequestId_Lookup, through ngj.
             if (DRABETROShiftRequestServicesCoCHelper.getShiftRequestTypeListList.Count > 0)
             {
-                Stack<int> stack = enterDelegateDiagnosticScope("getShiftRequestTypeList");
+                Stack<int> stack = gns("getShiftRequestTypeList");
                 try
                 {
                     stack.Push(0x0);
-                    return DRABETROShiftRequestServicesCoCHelper.ngj(this, _shiftNature, _dataAreaid, _LanguageId, useDefaultLanguageId);
+                    return DRABETROShiftRequestServicesCoCHelper.getShiftRequestTypeList(this, _shiftNature, _dataAreaid, _LanguageId, useDefaultLanguageId);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        leaveDelegateDiagnosticScope("getShiftRequestTypeList");
+                        gnt("getShiftRequestTypeList");
                     }
                 }
             }
@@ -373,18 +381,18 @@ namespace Dynamics.AX.Application
             // through ngk. Otherwise the server implementation decides.
             if (DRABETROShiftRequestServicesCoCHelper.hasAccessToWorkItemList.Count > 0)
             {
-                Stack<int> stack = enterDelegateDiagnosticScope("hasAccessToWorkItem");
+                Stack<int> stack = gns("hasAccessToWorkItem");
                 try
                 {
                     stack.Push(0x0);
-                    return DRABETROShiftRequestServicesCoCHelper.ngk(this, _correlationId);
+                    return DRABETROShiftRequestServicesCoCHelper.hasAccessToWorkItem(this, _correlationId);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        leaveDelegateDiagnosticScope("hasAccessToWorkItem");
+                        gnt("hasAccessToWorkItem");
                     }
                 }
             }

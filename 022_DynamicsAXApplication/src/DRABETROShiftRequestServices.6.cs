@@ -63,9 +63,9 @@ namespace Dynamics.AX.Application
 					// assigned to the current user. Only RecId is fetched, and a nonzero RecId
 					// means a row matched.
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workItemTable, WorkflowWorkItemTable.__k_CorrelationId_ID), new valueNode(_correlationId), BinaryOperationKind.Equal),
-						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workItemTable, WorkflowWorkItemTable.__k_UserId_ID), new valueNode(PredefinedFunctions.curusrid()), BinaryOperationKind.Equal),
-						BinaryOperationKind.And), workItemTable);
+						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workItemTable, WorkflowWorkItemTable.__k_CorrelationId_ID), new valueNode(_correlationId), BinaryOp.Equal),
+						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workItemTable, WorkflowWorkItemTable.__k_UserId_ID), new valueNode(PredefinedFunctions.curusrid()), BinaryOp.Equal),
+						BinaryOp.And), workItemTable);
 					workItemTable.EndFind();
 				}
 
@@ -86,12 +86,12 @@ namespace Dynamics.AX.Application
 						fieldList.Add(_tagFieldId, FieldListAttributes.Set);
 						workflowTrackingStatus.AggregationList(fieldList);
 						workflowTrackingStatus.FirstOnly();
-						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workflowTrackingStatus, WorkflowTrackingStatusTable.__k_CorrelationId_ID), new valueNode(_correlationId), BinaryOperationKind.Equal), workflowTrackingStatus);
+						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workflowTrackingStatus, WorkflowTrackingStatusTable.__k_CorrelationId_ID), new valueNode(_correlationId), BinaryOp.Equal), workflowTrackingStatus);
 						trackingTable.Join(JoinType.ExistsJoin, workflowTrackingStatus, trackingTable.__tablehandle());
 						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(trackingTable, WorkflowTrackingTable.__k_WorkflowTrackingStatusTable_ID), PredefinedFunctions.newFieldExpr(workflowTrackingStatus, PredefinedFunctions.Fieldname2id(workflowTrackingStatus.__tablehandle(), "RecId")), BinaryOperationKind.Equal),
-							PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(trackingTable, WorkflowTrackingTable.__k_User_ID), new valueNode(PredefinedFunctions.curusrid()), BinaryOperationKind.Equal),
-							BinaryOperationKind.And), trackingTable);
+							PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(trackingTable, WorkflowTrackingTable.__k_WorkflowTrackingStatusTable_ID), PredefinedFunctions.newFieldExpr(workflowTrackingStatus, PredefinedFunctions.Fieldname2id(workflowTrackingStatus.__tablehandle(), "RecId")), BinaryOp.Equal),
+							PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(trackingTable, WorkflowTrackingTable.__k_User_ID), new valueNode(PredefinedFunctions.curusrid()), BinaryOp.Equal),
+							BinaryOp.And), trackingTable);
 						workflowTrackingStatus.EndFind();
 					}
 
@@ -184,10 +184,10 @@ namespace Dynamics.AX.Application
 			// Arguments are read in Sequence order for this comment only, so a later row
 			// overwrites an earlier one. The last date or text argument becomes the label, and the
 			// last user-typed argument becomes the submitter.
-			PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workflowTrackingArgumentTable, WorkflowTrackingArgumentTable.__k_WorkflowTrackingCommentTable_ID), new valueNode(_trackingComment.RecId), BinaryOperationKind.Equal), workflowTrackingArgumentTable);
+			PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workflowTrackingArgumentTable, WorkflowTrackingArgumentTable.__k_WorkflowTrackingCommentTable_ID), new valueNode(_trackingComment.RecId), BinaryOp.Equal), workflowTrackingArgumentTable);
 			FieldList fieldList2 = new FieldList();
-			fieldList2.Add(WorkflowTrackingArgumentTable.__k_WorkflowTrackingCommentTable_ID, SortAttributes.Asc);
-			fieldList2.Add(WorkflowTrackingArgumentTable.__k_Sequence_ID, SortAttributes.Asc);
+			fieldList2.Add(WorkflowTrackingArgumentTable.__k_WorkflowTrackingCommentTable_ID, SortOrder.Ascending);
+			fieldList2.Add(WorkflowTrackingArgumentTable.__k_Sequence_ID, SortOrder.Ascending);
 			workflowTrackingArgumentTable.Order(fieldList2);
 			while (workflowTrackingArgumentTable.NextRec())
 			{
@@ -269,20 +269,20 @@ namespace Dynamics.AX.Application
 			// throws.
 			if (DRABETROShiftRequestServicesCoCHelper.getWorkflowHistoryList.Count > 0)
 			{
-				Stack<int> callDepthStack = startCocChain("getWorkflowHistory");
+				Stack<int> callDepthStack = gns("getWorkflowHistory");
  				try
  				{
 					// The language id has already been replaced with the default by this point, so
 					// extensions receive the replaced value together with the flag.
 					callDepthStack.Push(0);                    		
-					return DRABETROShiftRequestServicesCoCHelper.runGetWorkflowHistoryChain(this, _shiftRequestId, _LanguageId, _defaultLanguage);                    
+					return DRABETROShiftRequestServicesCoCHelper.getWorkflowHistory(this, _shiftRequestId, _LanguageId, _defaultLanguage);                    
 				}
 				finally
 				{
 					callDepthStack.Pop();
 					if (callDepthStack.Count <= 0)
 					{
-						cleanupCocChain("getWorkflowHistory");
+						gnt("getWorkflowHistory");
 					}
 				}
 			}

@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                 // count stays balanced even when the call throws.
                 callStack = gns("getAllShiftRequestList");
                 callStack.Push(0);
-                return DRABETROShiftRequestServicesCoCHelper.ngn(this, _workerRecid, _dataAreaid, _languageId, a);
+                return DRABETROShiftRequestServicesCoCHelper.getAllShiftRequestList(this, _workerRecid, _dataAreaid, _languageId, a);
             }
             finally
             {
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = gns("getAttendanceShift_Lookup");
                 callStack.Push(0);
-                return DRABETROShiftRequestServicesCoCHelper.ngo(this, _workerRecId, _dataAreaId, _languageId, a);
+                return DRABETROShiftRequestServicesCoCHelper.getAttendanceShift_Lookup(this, _workerRecId, _dataAreaId, _languageId, a);
             }
             finally
             {
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = gns("getShiftRequesterWorkerList");
                 callStack.Push(0);
-                return DRABETROShiftRequestServicesCoCHelper.ngp(this, _dataAreaid, _LanguageId, a);
+                return DRABETROShiftRequestServicesCoCHelper.getShiftRequesterWorkerList(this, _dataAreaid, _LanguageId, a);
             }
             finally
             {
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                         // Building the worker list is left to the global helper, which is passed 0
                         // as its first argument together with the truncated company and language.
                         // The call runs inside the switched company.
-                        _workerList = Dynamics.AX.Application.DRABETROGlobal.getShiftRequesterWorkerLookupForService(0, _dataAreaid, _LanguageId);
+                        _workerList = Dynamics.AX.Application.SDSGlobal.getShiftRequesterWorkerLookupForService(0, _dataAreaid, _LanguageId);
                         retExp = _workerList;
                     }
                 }
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = gns("getShiftRequesterLineWorkerList");
                 callStack.Push(0);
-                return DRABETROShiftRequestServicesCoCHelper.ngq(this, _requesterHeaderWorker, _dataAreaid, _LanguageId, a);
+                return DRABETROShiftRequestServicesCoCHelper.getShiftRequesterLineWorkerList(this, _requesterHeaderWorker, _dataAreaid, _LanguageId, a);
             }
             finally
             {

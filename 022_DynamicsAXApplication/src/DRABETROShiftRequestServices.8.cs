@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                 global::Dynamics.AX.Application.DRABETROServiceMessageDC result2 = null;
                 _dataAreaId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
-                global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar().language(_LanguageId);
+                ((Info)global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_LanguageId);
                 global::System.IDisposable disposable = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaId);
                 try
                 {
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             {
                 coCEnabled = gns("getShiftTimingList");
                 coCEnabled.Push(0);
-                return global::Dynamics.AX.Application.DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.ngw(this, _timeShiftId, _dataAreaId, _languageId, a);
+                return global::Dynamics.AX.Application.DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.getShiftTimingList(this, _timeShiftId, _dataAreaId, _languageId, a);
             }
             finally
             {
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                 _timeShiftId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_timeShiftId, "MPAttendanceShiftId");
                 _dataAreaId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _languageId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
-                global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar().language(_languageId);
+                ((Info)global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_languageId);
                 global::System.IDisposable disposable = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaId);
                 try
                 {
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
             {
                 coCEnabled = gns("createShiftSwapLines_Web");
                 coCEnabled.Push(0);
-                return global::Dynamics.AX.Application.DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.ngx(this, _shiftHeaderRecid, _worker, _shiftId, _fromDate, _toDate, _dataAreaid, _shiftFreq, _oldOffDay, _newOffDay, _languageId, a);
+                return global::Dynamics.AX.Application.DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.createShiftSwapLines_Web(this, _shiftHeaderRecid, _worker, _shiftId, _fromDate, _toDate, _dataAreaid, _shiftFreq, _oldOffDay, _newOffDay, _languageId, a);
             }
             finally
             {
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                 _shiftId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_shiftId, "MPAttendanceShiftId");
                 _dataAreaid = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _languageId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
-                global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar().language(_languageId);
+                ((Info)global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_languageId);
                 global::System.IDisposable disposable = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaid);
                 try
                 {
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                     {
                         for (var num = 1; num <= Global.infologLine(); num++)
                         {
-                            text2 = global::Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(text2, global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar().text(num));
+                            text2 = global::Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(text2, ((Info)global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).text(num));
                             if (num != Global.infologLine())
                             {
                                 text2 = global::Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(text2, "\n");
@@ -348,22 +348,22 @@ namespace Dynamics.AX.Application
         }
         private global::System.Collections.Generic.Stack<int> gns(string a)
         {
-            if (null == gmq)
+            if (null == coCStacks)
             {
-                gmq = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                coCStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             global::System.Collections.Generic.Stack<int> result;
-            if (gmq.TryGetValue(a, out result))
+            if (coCStacks.TryGetValue(a, out result))
             {
                 return result;
             }
             result = new global::System.Collections.Generic.Stack<int>();
-            gmq.Add(a, result);
+            coCStacks.Add(a, result);
             return result;
         }
         private void gnt(string a)
         {
-            gmq.Remove(a);
+            coCStacks.Remove(a);
         }
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
         public delegate DRABETROServiceMessageDC changeRequestDelegate(DRABETROShiftRequestServices theInstance, System.Guid arg0, System.Int64 arg1, System.String arg2, System.String arg3);
         public delegate void createShiftRequestLines_WebDelegate(DRABETROShiftRequestServices _instance);
         public delegate DRABETROCreateEditDC createShiftRequest_WebDelegate(DRABETROShiftRequestServices theInstance, DRABETROShiftRequestTableDC arg0, System.String arg1, System.String arg2);
-        public delegate void createShiftSwapLines_WebDelegate(DRABETROShiftRequestServices _instance);
+        public delegate DRABETROCreateEditDC createShiftSwapLines_WebDelegate(DRABETROShiftRequestServices _instance, long _shiftHeaderRecid, long _worker, string _shiftId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, string _dataAreaid, DRABETROShiftSwapFrequency _shiftFreq, WeekDays _oldOffDay, WeekDays _newOffDay, string _languageId);
         public delegate void deleteShiftRequestLines_WebDelegate(DRABETROShiftRequestServices _instance);
         public delegate void deleteShiftRequestSwapLines_WebDelegate(DRABETROShiftRequestServices _instance);
         public delegate void editShiftRequestLines_WebDelegate(DRABETROShiftRequestServices _instance);
@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
         public delegate SDSShiftRequestTypeDCList getShiftRequestTypeListDelegate(DRABETROShiftRequestServices theInstance, Dynamics.AX.Application.DRABETROShiftNature arg0, System.String arg1, System.String arg2);
         public delegate DRABETROShiftRequestWorkerList getShiftRequesterLineWorkerListDelegate(DRABETROShiftRequestServices _instance, long _requesterHeaderWorker, string _dataAreaid, string _LanguageId);
         public delegate DRABETROShiftRequestWorkerList getShiftRequesterWorkerListDelegate(DRABETROShiftRequestServices _instance, string _dataAreaid, string _LanguageId);
-        public delegate void getShiftTimingListDelegate(DRABETROShiftRequestServices _instance);
+        public delegate SDSShiftTimingDCList getShiftTimingListDelegate(DRABETROShiftRequestServices _instance, string _timeShiftId, string _dataAreaId, string _languageId);
         public delegate DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistoryDelegate(DRABETROShiftRequestServices _instance, string _shiftRequestId, string _LanguageId);
         public delegate bool hasAccessToWorkItemDelegate(DRABETROShiftRequestServices theInstance, System.Guid arg0);
         public delegate DRABETROCreateEditDC submitShiftRequestToWFDelegate(DRABETROShiftRequestServices theInstance, System.Int64 arg0, System.String arg1, System.String arg2);
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
             /// This method runs the registered extensions for createShiftRequest_Web one at a time,
             /// in registration order, and then runs the standard operation. Each extension is
             /// expected to call back into this method to continue the chain. The per-instance stack
-            /// from getCoCInfo records how far along the chain the current call has got.
+            /// from gns records how far along the chain the current call has got.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROCreateEditDC createShiftRequest_Web(DRABETROShiftRequestServices instance, DRABETROShiftRequestTableDC _shiftRequest, System.String _language, System.String personnelNumber, bool flag)
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                 // The top of this stack is the position in the lists where the search for the next
                 // extension starts. The stack belongs to the instance and is looked up by method
                 // name, so every operation keeps its own position.
-                Stack<int> _indices = instance.getCoCInfo("createShiftRequest_Web");
+                Stack<int> _indices = instance.gns("createShiftRequest_Web");
                 // A null stack, a null list or an empty stack skips all extensions and goes
                 // straight to the standard operation. Peek on an empty stack would throw, so the
                 // Count test must stay ahead of it.
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                 }
                 // This line is reached when no extension is left to run, or when there is no chain
                 // state at all. It is the only path that passes flag.
-                return instance.createShiftRequest_Web(_shiftRequest, _language, personnelNumber, flag);
+                return instance.createShiftRequest_Web_Original(_shiftRequest, _language, personnelNumber, flag);
             }
 
 
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROCreateEditDC editShiftRequest_Web(DRABETROShiftRequestServices instance, DRABETROShiftRequestTableDC _shiftRequest, System.String _language, System.String personnelNumber, bool flag)
             {
-                Stack<int> _indices = instance.getCoCInfo("editShiftRequest_Web");
+                Stack<int> _indices = instance.gns("editShiftRequest_Web");
                 if (_indices != null && editShiftRequest_WebList != null && _indices.Count > 0)
                 {
                     int i;
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1, arg2);
                     }
                 }
-                return instance.editShiftRequest_Web(_shiftRequest, _language, personnelNumber, flag);
+                return instance.editShiftRequest_Web_Original(_shiftRequest, _language, personnelNumber, flag);
             }
 
 
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROCreateEditDC submitShiftRequestToWF(DRABETROShiftRequestServices instance, System.Int64 _requestId, System.String _language, System.String personnelNumber, bool flag)
             {
-                Stack<int> _indices = instance.getCoCInfo("submitShiftRequestToWF");
+                Stack<int> _indices = instance.gns("submitShiftRequestToWF");
                 if (_indices != null && submitShiftRequestToWFList != null && _indices.Count > 0)
                 {
                     int i;
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                 }
                 // flag is passed only here. Extensions receive just the request id, the language
                 // and the personnel number.
-                return instance.submitShiftRequestToWF(_requestId, _language, personnelNumber, flag);
+                return instance.gmt(_requestId, _language, personnelNumber, flag);
             }
 
 
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceBooleanDC approve(DRABETROShiftRequestServices instance, System.Guid _approvalWorkItem, System.Int64 _shiftRequestId, System.String _comment, System.String _language, bool flag, bool secondFlag)
             {
-                Stack<int> _indices = instance.getCoCInfo("approve");
+                Stack<int> _indices = instance.gns("approve");
                 if (_indices != null && approveList != null && _indices.Count > 0)
                 {
                     int l;
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Both flags reach only the standard approve.
-                return instance.approve(_approvalWorkItem, _shiftRequestId, _comment, _language, flag, secondFlag);
+                return instance.gmu(_approvalWorkItem, _shiftRequestId, _comment, _language, flag, secondFlag);
             }
 
 
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceMessageDC cancel(DRABETROShiftRequestServices instance, System.String _cancelWorkerPersonnelNumber, System.Int64 _shiftRequestId, System.String _comment, System.String _language, bool flag, bool secondFlag)
             {
-                Stack<int> _indices = instance.getCoCInfo("cancel");
+                Stack<int> _indices = instance.gns("cancel");
                 if (_indices != null && cancelList != null && _indices.Count > 0)
                 {
                     int l;
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1, arg2, arg3);
                     }
                 }
-                return instance.cancel(_cancelWorkerPersonnelNumber, _shiftRequestId, _comment, _language, flag, secondFlag);
+                return instance.gmv(_cancelWorkerPersonnelNumber, _shiftRequestId, _comment, _language, flag, secondFlag);
             }
 
 
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceMessageDC changeRequest(DRABETROShiftRequestServices instance, System.Guid _approvalWorkItem, System.Int64 _shiftRequestId, System.String _comment, System.String _language, bool flag, bool secondFlag)
             {
-                Stack<int> _indices = instance.getCoCInfo("changeRequest");
+                Stack<int> _indices = instance.gns("changeRequest");
                 if (_indices != null && changeRequestList != null && _indices.Count > 0)
                 {
                     int l;
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1, arg2, arg3);
                     }
                 }
-                return instance.changeRequest(_approvalWorkItem, _shiftRequestId, _comment, _language, flag, secondFlag);
+                return instance.gmw(_approvalWorkItem, _shiftRequestId, _comment, _language, flag, secondFlag);
             }
 
 
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceBooleanDC delete(DRABETROShiftRequestServices instance, System.String _cancelWorkerPersonnelNumber, System.String _comment, System.String _language, bool flag)
             {
-                Stack<int> _indices = instance.getCoCInfo("delete");
+                Stack<int> _indices = instance.gns("delete");
                 if (_indices != null && deleteList != null && _indices.Count > 0)
                 {
                     int i;
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1, arg2);
                     }
                 }
-                return instance.delete(_cancelWorkerPersonnelNumber, _comment, _language, flag);
+                return instance.gmx(_cancelWorkerPersonnelNumber, _comment, _language, flag);
             }
 
 
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceBooleanDC reject(DRABETROShiftRequestServices instance, System.Guid _approvalWorkItem, System.Int64 _shiftRequestId, System.String _comment, System.String _language, bool flag, bool secondFlag)
             {
-                Stack<int> _indices = instance.getCoCInfo("reject");
+                Stack<int> _indices = instance.gns("reject");
                 if (_indices != null && rejectList != null && _indices.Count > 0)
                 {
                     int l;
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1, arg2, arg3);
                     }
                 }
-                return instance.reject(_approvalWorkItem, _shiftRequestId, _comment, _language, flag, secondFlag);
+                return instance.gmy(_approvalWorkItem, _shiftRequestId, _comment, _language, flag, secondFlag);
             }
 
 
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROShiftRequestTableDCList getPendingWorkflowListByNature(DRABETROShiftRequestServices instance, System.Int64 _requestId, Dynamics.AX.Application.DRABETROShiftNature _shiftNature, System.String _language, bool flag)
             {
-                Stack<int> _indices = instance.getCoCInfo("getPendingWorkflowListByNature");
+                Stack<int> _indices = instance.gns("getPendingWorkflowListByNature");
                 if (_indices != null && getPendingWorkflowListByNatureList != null && _indices.Count > 0)
                 {
                     int i;
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1, arg2);
                     }
                 }
-                return instance.getPendingWorkflowListByNature(_requestId, _shiftNature, _language, flag);
+                return instance.gmz(_requestId, _shiftNature, _language, flag);
             }
 
 
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROLookupListDC getReasonCode_Lookup(DRABETROShiftRequestServices instance, System.String _filterText, System.String _language, bool flag)
             {
-                Stack<int> _indices = instance.getCoCInfo("getReasonCode_Lookup");
+                Stack<int> _indices = instance.gns("getReasonCode_Lookup");
                 if (_indices != null && getReasonCode_LookupList != null && _indices.Count > 0)
                 {
                     int i;
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1);
                     }
                 }
-                return instance.getReasonCode_Lookup(_filterText, _language, flag);
+                return instance.gna(_filterText, _language, flag);
             }
 
 
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROLookupListDC getShiftRequestId_Lookup(DRABETROShiftRequestServices instance, Dynamics.AX.Application.DRABETROShiftNature _shiftNature, System.String _filterText, System.String _language, bool flag)
             {
-                Stack<int> _indices = instance.getCoCInfo("getShiftRequestId_Lookup");
+                Stack<int> _indices = instance.gns("getShiftRequestId_Lookup");
                 if (_indices != null && getShiftRequestId_LookupList != null && _indices.Count > 0)
                 {
                     int i;
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1, arg2);
                     }
                 }
-                return instance.getShiftRequestId_Lookup(_shiftNature, _filterText, _language, flag);
+                return instance.getShiftRequestId_Lookup_Server(_shiftNature, _filterText, _language, flag);
             }
 
 
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROShiftRequestTableDC getShiftReqeustby(DRABETROShiftRequestServices instance, System.Int64 _requestId, System.String _language, System.String _personnelNumber, bool flag)
             {
-                Stack<int> _indices = instance.getCoCInfo("getShiftReqeustby");
+                Stack<int> _indices = instance.gns("getShiftReqeustby");
                 if (_indices != null && getShiftReqeustbyList != null && _indices.Count > 0)
                 {
                     int i;
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1, arg2);
                     }
                 }
-                return instance.getShiftReqeustby(_requestId, _language, _personnelNumber, flag);
+                return instance.getShiftReqeustby_Server(_requestId, _language, _personnelNumber, flag);
             }
 
 
@@ -678,7 +678,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static SDSShiftRequestTypeDCList getShiftRequestTypeList(DRABETROShiftRequestServices instance, Dynamics.AX.Application.DRABETROShiftNature _shiftNature, System.String _filterText, System.String _language, bool flag)
             {
-                Stack<int> _indices = instance.getCoCInfo("getShiftRequestTypeList");
+                Stack<int> _indices = instance.gns("getShiftRequestTypeList");
                 if (_indices != null && getShiftRequestTypeListList != null && _indices.Count > 0)
                 {
                     int i;
@@ -710,7 +710,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0, arg1, arg2);
                     }
                 }
-                return instance.getShiftRequestTypeList(_shiftNature, _filterText, _language, flag);
+                return instance.getShiftRequestTypeList_Server(_shiftNature, _filterText, _language, flag);
             }
 
 
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static bool hasAccessToWorkItem(DRABETROShiftRequestServices instance, System.Guid _workItem)
             {
-                Stack<int> _indices = instance.getCoCInfo("hasAccessToWorkItem");
+                Stack<int> _indices = instance.gns("hasAccessToWorkItem");
                 if (_indices != null && hasAccessToWorkItemList != null && _indices.Count > 0)
                 {
                     int i;
@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application
                         return method(theInstance, arg0);
                     }
                 }
-                return instance.hasAccessToWorkItem(_workItem);
+                return instance.hasAccessToWorkItem_Server(_workItem);
             }
         }
     }

@@ -62,9 +62,9 @@ public partial class DRABETROShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.Xp
 
         try
         {
-            coCStack = getOrCreateCoCStack(@"createShiftRequest_Web");
+            coCStack = gns(@"createShiftRequest_Web");
             coCStack.Push(0);
-            return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.createShiftRequest_Web_CoC(this, _contract, _dataAreaid, _LanguageId, _logError);
+            return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.createShiftRequest_Web(this, _contract, _dataAreaid, _LanguageId, _logError);
         }
         finally
         {
@@ -72,7 +72,7 @@ public partial class DRABETROShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.Xp
 
             if (coCStack.Count <= 0)
             {
-                freeCoCStack(@"createShiftRequest_Web");
+                gnt(@"createShiftRequest_Web");
             }
         }
     }
@@ -223,9 +223,9 @@ public partial class DRABETROShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.Xp
 
         try
         {
-            coCStack = getOrCreateCoCStack(@"editShiftRequest_Web");
+            coCStack = gns(@"editShiftRequest_Web");
             coCStack.Push(0);
-            return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.editShiftRequest_Web_CoC(this, _contract, _dataAreaid, _LanguageId, _logError);
+            return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.editShiftRequest_Web(this, _contract, _dataAreaid, _LanguageId, _logError);
         }
         finally
         {
@@ -233,7 +233,7 @@ public partial class DRABETROShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.Xp
 
             if (coCStack.Count <= 0)
             {
-                freeCoCStack(@"editShiftRequest_Web");
+                gnt(@"editShiftRequest_Web");
             }
         }
     }
@@ -315,12 +315,12 @@ public partial class DRABETROShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.Xp
 
                     if (sdsshiftRequestTable.validateWrite())
                     {
-                        if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate(@"DRABETROShiftRequestTableType").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                        if (WorkflowTableSDS_Extension.findActiveDefaultTemplate(@"DRABETROShiftRequestTableType").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                         {
                             workflowStatus = sdsshiftRequestTable.WorkflowStatus;
                             if (sdsshiftRequestTable.WorkflowStatus == Dynamics.AX.Application.DRABETROWorkflowState.Saved || sdsshiftRequestTable.WorkflowStatus == Dynamics.AX.Application.DRABETROWorkflowState.Rejected)
                             {
-                                if (Dynamics.AX.Application.DRABETROWorkflowService.submitWF(@"DRABETROShiftRequestTableType", sdsshiftRequestTable.RecId, sdsshiftRequestTable.Comments, Microsoft.Dynamics.Ax.Xpp.NoYes.No, sdsshiftRequestTable.RequestedWorker))
+                                if (Dynamics.AX.Application.SDSWorkflowService.submitWF(@"DRABETROShiftRequestTableType", sdsshiftRequestTable.RecId, sdsshiftRequestTable.Comments, Microsoft.Dynamics.Ax.Xpp.NoYes.No, sdsshiftRequestTable.RequestedWorker))
                                 {
                                     createStatus = true;
                                     sdsshiftRequestTable.WorkflowStatus = Dynamics.AX.Application.DRABETROWorkflowState.Submitted;
@@ -336,7 +336,7 @@ public partial class DRABETROShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.Xp
                                     messageVar = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO256", _LanguageId), formatParameters), @"Description");
                                 }
                             }
-                            else if (Dynamics.AX.Application.DRABETROWorkflowService.reSubmitWF(sdsshiftRequestTable.RecId, DRABETROShiftRequestTable.__k_DRABETROShiftRequestTableId, sdsshiftRequestTable.Comments, sdsshiftRequestTable.RequestedWorker, _dataAreaid, _LanguageId, sdsshiftRequestTable.RequestId).parmStatus())
+                            else if (Dynamics.AX.Application.SDSWorkflowService.reSubmitWF(sdsshiftRequestTable.RecId, DRABETROShiftRequestTable.__k_DRABETROShiftRequestTableId, sdsshiftRequestTable.Comments, sdsshiftRequestTable.RequestedWorker, _dataAreaid, _LanguageId, sdsshiftRequestTable.RequestId).parmStatus())
                             {
                                 createStatus = true;
                                 sdsshiftRequestTable.WorkflowStatus = Dynamics.AX.Application.DRABETROWorkflowState.Submitted;
@@ -416,16 +416,16 @@ public partial class DRABETROShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.Xp
 
         if (DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.submitShiftRequestToWFList.Count <= 0)
         {
-            return submitShiftRequestToWF_Original(_shiftRecId, _dataAreaid, _LanguageId, _logError);
+            return gmt(_shiftRecId, _dataAreaid, _LanguageId, _logError);
         }
 
         System.Collections.Generic.Stack<int> coCStack = default(System.Collections.Generic.Stack<int>);
 
         try
         {
-            coCStack = getOrCreateCoCStack(@"submitShiftRequestToWF");
+            coCStack = gns(@"submitShiftRequestToWF");
             coCStack.Push(0);
-            return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.submitShiftRequestToWF_CoC(this, _shiftRecId, _dataAreaid, _LanguageId, _logError);
+            return DRABETROShiftRequestServices.DRABETROShiftRequestServicesCoCHelper.submitShiftRequestToWF(this, _shiftRecId, _dataAreaid, _LanguageId, _logError);
         }
         finally
         {
@@ -433,7 +433,7 @@ public partial class DRABETROShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.Xp
 
             if (coCStack.Count <= 0)
             {
-                freeCoCStack(@"submitShiftRequestToWF");
+                gnt(@"submitShiftRequestToWF");
             }
         }
     }

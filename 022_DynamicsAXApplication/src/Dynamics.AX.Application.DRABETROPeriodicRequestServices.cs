@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
                     MPGradeBenefits grade = new MPGradeBenefits();
                     decimal balanceAmount = new decimal(0);
 
-                    if (request.PeriodicNature == DRABETROPeriodicRequestNature.Education)
+                    if (request.PeriodicNature == SDSPeriodicRequestNature.Education)
                     {
                         // The commitment is taken as of the request date, used as both the start
                         // and end of the range, so the grade in force on that day sets the benefit
@@ -443,16 +443,16 @@ namespace Dynamics.AX.Application
                         if (grade.ApplyForFullAmountInAYear != NoYes.No)
                         {
                             balanceAmount = getBalanceAmount(trans, _dependentId);
-                            result = SDSDependentEducationFullAmountDC.newFromTableRecord(false, DRABETROPeriodicEducationContractType.Recur, balanceAmount);
+                            result = SDSDependentEducationFullAmountDC.newFromTableRecord(false, (SDSPeriodicEducationContractType)(int)DRABETROPeriodicEducationContractType.Recur, balanceAmount);
                         }
                         else
                         {
-                            result = SDSDependentEducationFullAmountDC.newFromTableRecord(true, DRABETROPeriodicEducationContractType.None, noAmount);
+                            result = SDSDependentEducationFullAmountDC.newFromTableRecord(true, (SDSPeriodicEducationContractType)(int)DRABETROPeriodicEducationContractType.None, noAmount);
                         }
                     }
                     else
                     {
-                        result = SDSDependentEducationFullAmountDC.newFromTableRecord(true, DRABETROPeriodicEducationContractType.None, noAmount);
+                        result = SDSDependentEducationFullAmountDC.newFromTableRecord(true, (SDSPeriodicEducationContractType)(int)DRABETROPeriodicEducationContractType.None, noAmount);
                     }
 
                     fullAmount = result;
@@ -535,17 +535,17 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getCocCaller(string methodName)
         {
-            if (gir == null)
+            if (cocCallStacks == null)
             {
-                gir = new Dictionary<string, Stack<int>>();
+                cocCallStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> callerStack;
-            if (gir.TryGetValue(methodName, out callerStack))
+            if (cocCallStacks.TryGetValue(methodName, out callerStack))
             {
                 return callerStack;
             }
             callerStack = new Stack<int>();
-            gir.Add(methodName, callerStack);
+            cocCallStacks.Add(methodName, callerStack);
             return callerStack;
         }
 
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private void cleanCocCaller(string methodName)
         {
-            gir.Remove(methodName);
+            cocCallStacks.Remove(methodName);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
                 {
                     // The stack tracks how deep the chain-of-command call goes for EditBank. Index
                     // 0 starts the handler chain at its first entry.
-                    cocIndexStack = this.CoCStackBegin("EditBank");
+                    cocIndexStack = this.dqp("EditBank");
                     cocIndexStack.Push(0);
                     return SDSPersonBankServicesCoCHelper.EditBank(this, _contract, _dataAreaid, _LanguageId, a);
                 }
@@ -277,11 +277,11 @@ namespace Dynamics.AX.Application
                     cocIndexStack.Pop();
                     if (cocIndexStack.Count <= 0)
                     {
-                        this.CoCStackEnd("EditBank");
+                        this.dqq("EditBank");
                     }
                 }
             }
-            return this.MPESSPersonBankServices_EditBank(_contract, _dataAreaid, _LanguageId, a);
+            return this.EditBankImplementation(_contract, _dataAreaid, _LanguageId, a);
         }
     }
 }

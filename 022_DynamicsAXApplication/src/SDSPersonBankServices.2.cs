@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
             }
             if (SDSPersonBankServices.SDSPersonBankServicesCoCHelper.isPayrollAcctList.Count <= 0)
             {
-                return this.dqg(_workerRecid, _dataAreaId, _LanguageId, a);
+                return this.isPayrollAcctImpl(_workerRecid, _dataAreaId, _LanguageId, a);
             }
             Stack<int> callDepth = default(Stack<int>);
             try

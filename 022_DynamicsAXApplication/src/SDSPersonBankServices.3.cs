@@ -60,12 +60,12 @@ namespace Dynamics.AX.Application
                     ((Common)essBankAccount).Find(essBankAccount.__tablehandle());
                     ((Common)essBankAccount).FirstOnly();
                     MPESSWorkerBankAccount workerTable = essBankAccount;
-                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTable, MPESSWorkerBankAccount.__k_Worker_ID), new valueNode(_workerRecid), Op.ee);
+                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTable, MPESSWorkerBankAccount.__k_Worker_ID), new valueNode(_workerRecid), Op.Equal);
                     MPESSWorkerBankAccount payrollTable = essBankAccount;
                     // Both conditions must hold: the row belongs to _workerRecid, and
                     // isPayrollAcct equals 1. Rows for other workers, or this worker's non-payroll
                     // rows, do not count.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(payrollTable, MPESSWorkerBankAccount.__k_isPayrollAcct_ID), new valueNode(1), Op.ee), EvalOp.and), essBankAccount);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(payrollTable, MPESSWorkerBankAccount.__k_isPayrollAcct_ID), new valueNode(1), Op.Equal), Op.And), essBankAccount);
                     ((Common)essBankAccount).EndFind();
                     // After a FirstOnly select, the buffer tests true only if a row was found.
                     // With no match, isPayroll stays false and the status still carries a value
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
             Stack<int> st = default(Stack<int>);
             try
             {
-                st = PushChainStack("getApprovedList");
+                st = dqp("getApprovedList");
                 // Each entry into the chain pushes one marker and the finally block pops it. The
                 // named stack is released only when the count drops to zero, so nested calls to
                 // the same method share one stack.
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                 st.Pop();
                 if (st.Count <= 0)
                 {
-                    PopChainStack("getApprovedList");
+                    dqq("getApprovedList");
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
             DRABETROPersonBankListDC retval;
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             DRABETROPersonBankListDC bankList = default(DRABETROPersonBankListDC);
-            SDSPersonBankDC bankDC = default(SDSPersonBankDC);
+            DRABETROPersonBankDC bankDC = default(DRABETROPersonBankDC);
             HcmWorkerBankAccount bankAccount = default(HcmWorkerBankAccount);
             HcmWorker worker = default(HcmWorker);
             try
@@ -192,13 +192,13 @@ namespace Dynamics.AX.Application
                     HcmWorker workerTable = worker;
                     fieldExpr workerRecIdField = PredefinedFunctions.newFieldExpr(workerTable, PredefinedFunctions.Fieldname2id(workerTable.__tablehandle(), "RecId"));
                     HcmWorkerBankAccount bankAccountTable = bankAccount;
-                    binNode joinCondition = PredefinedFunctions.newBinNode(workerRecIdField, PredefinedFunctions.newFieldExpr(bankAccountTable, HcmWorkerBankAccount.__k_Worker_ID), Op.ee);
-                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTable, PredefinedFunctions.Fieldname2id(workerTable.__tablehandle(), "RecId")), new valueNode(_workerRecid), Op.ee);
+                    binNode joinCondition = PredefinedFunctions.newBinNode(workerRecIdField, PredefinedFunctions.newFieldExpr(bankAccountTable, HcmWorkerBankAccount.__k_Worker_ID), Op.Equal);
+                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTable, PredefinedFunctions.Fieldname2id(workerTable.__tablehandle(), "RecId")), new valueNode(_workerRecid), Op.Equal);
                     // The where clause is attached to the worker buffer. The join condition links
                     // the worker's RecId to the bank account's Worker field, and the second
                     // condition limits the result to _workerRecid. Both are required; without the
                     // first, every bank account would pair with the worker.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(joinCondition, workerCondition, EvalOp.and), worker);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(joinCondition, workerCondition, Op.And), worker);
                     while (true)
                     {
                         if (!((Common)bankAccount).NextRec())
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                         }
                         // One data contract is added per bank account row, in the order the query
                         // returns them.
-                        bankDC = SDSPersonBankDC.newFromTableRecord(bankAccount);
+                        bankDC = DRABETROPersonBankDC.newFromTableRecord(bankAccount);
                         bankList.addPersonBankList(bankDC);
                     }
                 }
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             Stack<int> st = default(Stack<int>);
             try
             {
-                st = PushChainStack("getCompletedBankList");
+                st = dqp("getCompletedBankList");
                 st.Push(0);
                 return SDSPersonBankServices.SDSPersonBankServicesCoCHelper.getCompletedBankListChain(this, _workerRecid, _dataAreaid, _LanguageId, a);
             }
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                 st.Pop();
                 if (st.Count <= 0)
                 {
-                    PopChainStack("getCompletedBankList");
+                    dqq("getCompletedBankList");
                 }
             }
         }
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
                 // The list and buffers are created outside the company scope, but both queries
                 // below run inside it, against company _dataAreaid.
                 DRABETROPersonBankListDC bankList = DRABETROPersonBankListDC.construct();
-                SDSPersonBankDC bankDC = null;
+                DRABETROPersonBankDC bankDC = null;
                 HcmWorkerBankAccount bankAccount = new HcmWorkerBankAccount();
                 MPESSWorkerBankAccount essBankAccount = new MPESSWorkerBankAccount();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -311,28 +311,28 @@ namespace Dynamics.AX.Application
                     HcmWorkerBankAccount bankAccountTable = bankAccount;
                     // This condition filters only by worker, so every HcmWorkerBankAccount row of
                     // the worker is included.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bankAccountTable, HcmWorkerBankAccount.__k_Worker_ID), new valueNode(_workerRecid), Op.ee), bankAccount);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(bankAccountTable, HcmWorkerBankAccount.__k_Worker_ID), new valueNode(_workerRecid), Op.Equal), bankAccount);
                     while (true)
                     {
                         if (!((Common)bankAccount).NextRec())
                         {
                             break;
                         }
-                        bankDC = SDSPersonBankDC.newFromTableRecord(bankAccount);
+                        bankDC = DRABETROPersonBankDC.newFromTableRecord(bankAccount);
                         bankList.addPersonBankList(bankDC);
                     }
                     ((Common)essBankAccount).Search(essBankAccount.__tablehandle());
                     MPESSWorkerBankAccount workerTable = essBankAccount;
-                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTable, MPESSWorkerBankAccount.__k_Worker_ID), new valueNode(_workerRecid), Op.ee);
+                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTable, MPESSWorkerBankAccount.__k_Worker_ID), new valueNode(_workerRecid), Op.Equal);
                     MPESSWorkerBankAccount statusTable = essBankAccount;
                     // Only rows whose ApprovalStatus equals Approved are taken. Rows in any other
                     // approval state are left out of this list.
-                    binNode statusCondition = PredefinedFunctions.newBinNode(workerCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(statusTable, MPESSWorkerBankAccount.__k_ApprovalStatus_ID), new valueNode(ApprovalStatusEss.Approved), Op.eq), EvalOp.and);
+                    binNode statusCondition = PredefinedFunctions.newBinNode(workerCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(statusTable, MPESSWorkerBankAccount.__k_ApprovalStatus_ID), new valueNode(HcmApprovalStatus.Approved), Op.Equal), Op.And);
                     MPESSWorkerBankAccount linkTable = essBankAccount;
                     // Requiring a link RecId of 0 excludes self-service rows already tied to an
                     // HcmWorkerBankAccount record. A linked row is therefore not listed a second
                     // time, since the first loop already returned its HCM record.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(statusCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(linkTable, MPESSWorkerBankAccount.__k_HCMWorkerBankAccountRecid_ID), new valueNode(0), Op.ee), EvalOp.and), essBankAccount);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(statusCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(linkTable, MPESSWorkerBankAccount.__k_HCMWorkerBankAccountRecid_ID), new valueNode(0), Op.Equal), Op.And), essBankAccount);
                     while (true)
                     {
                         if (!((Common)essBankAccount).NextRec())
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                         // Self-service rows are converted with newFromTableEssRecord. HCM rows use
                         // newFromTableRecord, so each contract is built from the table it came
                         // from.
-                        bankDC = SDSPersonBankDC.newFromTableEssRecord(essBankAccount);
+                        bankDC = DRABETROPersonBankDC.newFromTableEssRecord(essBankAccount);
                         bankList.addPersonBankList(bankDC);
                     }
                 }
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
             Stack<int> st = default(Stack<int>);
             try
             {
-                st = PushChainStack("getDetails");
+                st = dqp("getDetails");
                 st.Push(0);
                 return SDSPersonBankServices.SDSPersonBankServicesCoCHelper.getDetailsChain(this, _recid, _completed);
             }
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                 st.Pop();
                 if (st.Count <= 0)
                 {
-                    PopChainStack("getDetails");
+                    dqq("getDetails");
                 }
             }
         }
@@ -488,12 +488,12 @@ namespace Dynamics.AX.Application
             // With no extensions registered, the call goes directly to getPendingWorkflowListImpl.
             if (SDSPersonBankServices.SDSPersonBankServicesCoCHelper.getPendingWorkflowListList.Count <= 0)
             {
-                return getPendingWorkflowListImpl(_workerRecid, _LanguageId, a);
+                return dqk(_workerRecid, _LanguageId, a);
             }
             Stack<int> st = default(Stack<int>);
             try
             {
-                st = PushChainStack("getPendingWorkflowList");
+                st = dqp("getPendingWorkflowList");
                 st.Push(0);
                 return SDSPersonBankServices.SDSPersonBankServicesCoCHelper.getPendingWorkflowListChain(this, _workerRecid, _LanguageId, a);
             }
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
                 st.Pop();
                 if (st.Count <= 0)
                 {
-                    PopChainStack("getPendingWorkflowList");
+                    dqq("getPendingWorkflowList");
                 }
             }
         }

@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_LanguageId);
                 DRABETROPersonBankListDC personBankList = DRABETROPersonBankListDC.construct();
-                SDSPersonBankDC personBankDC = null;
+                DRABETROPersonBankDC personBankDC = null;
                 MPESSWorkerBankAccount essBankAccount = new MPESSWorkerBankAccount();
                 WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
 
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
 
                     if (TrueFalseHelper.TrueFalse(essBankAccount))
                     {
-                        personBankDC = SDSPersonBankDC.newFromTableEssRecord(essBankAccount);
+                        personBankDC = DRABETROPersonBankDC.newFromTableEssRecord(essBankAccount);
                         personBankDC.parmWorkItemInstanceId(workItem.Id);
 
                         personBankList.addPersonBankList(personBankDC);

@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DRABETROPersonBankListDC bankList = DRABETROPersonBankListDC.construct();
-                SDSPersonBankDC bankDC = null;
+                DRABETROPersonBankDC bankDC = null;
                 MPESSWorkerBankAccount essBankAccount = new MPESSWorkerBankAccount();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                     // An account with no matching requests yields an empty list, not null.
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)essBankAccount).NextRec())
                     {
-                        bankDC = SDSPersonBankDC.newFromTableEssRecord(essBankAccount);
+                        bankDC = DRABETROPersonBankDC.newFromTableEssRecord(essBankAccount);
                         bankList.addPersonBankList(bankDC);
                     }
                     result = bankList;

@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
                         // untouched and a pending request row is inserted instead.
                         if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("MPESSWorkerBankAccount").DefaultConfiguration != NoYes.No)
                         {
-                            hcmBankAccount = HcmWorkerBankAccountMP_Extension.findRecid(_contract.parmRecId(), true);
+                            hcmBankAccount = HcmWorkerBankAccount.find(_contract.parmRecId(), true);
                             if (TrueFalseHelper.TrueFalse(hcmBankAccount))
                             {
                                 // A zero RecId counts as not editable. The master record's RecId
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
             // If no chain-of-command extensions are registered, the implementation is called
             // directly with no call-depth tracking.
             if (SDSPersonBankServices.SDSPersonBankServicesCoCHelper.EditBank_oldList.Count <= 0)
-                return this.EditBank_oldImplementation(_contract, _dataAreaid, _LanguageId, a);
+                return this.dqe(_contract, _dataAreaid, _LanguageId, a);
 
 
             Stack<int> callDepth = null;
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
                 // The per-method depth stack is pushed before the extension chain runs and popped
                 // in finally. The entry is removed only when the outermost call unwinds, so nested
                 // calls share one stack.
-                callDepth = this.GetCallDepth("EditBank_old");
+                callDepth = this.dqp("EditBank_old");
                 callDepth.Push(0);
                 return SDSPersonBankServices.SDSPersonBankServicesCoCHelper.InvokeEditBank_old(this, _contract, _dataAreaid, _LanguageId, a);
             }
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
-                    this.RemoveCallDepth("EditBank_old");
+                    this.dqq("EditBank_old");
             }
         }
     }

@@ -451,9 +451,9 @@ namespace Dynamics.AX.Application
                 // Edit, delete and cancel rights all come from the request's approval status, so
                 // they change as the workflow moves and are not stored on this object
                 // independently.
-                lastDietPersonSkill.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonSkill.ApprovalStatus));
-                lastDietPersonSkill.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonSkill.ApprovalStatus));
-                lastDietPersonSkill.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonSkill.ApprovalStatus));
+                lastDietPersonSkill.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonSkill.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+                lastDietPersonSkill.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonSkill.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+                lastDietPersonSkill.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonSkill.ApprovalStatus) ? NoYes.Yes : NoYes.No);
                 // The source is read by field name, so the value comes from the record at run
                 // time; renaming that field breaks this lookup without a compile error.
                 lastDietPersonSkill.parmSourceType(SDSGlobal.getSourceRequestType((SDSSourceRequest)_essPersonSkill.getFieldValue("Source")));
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
                 {
                     throw new System.NullReferenceException();
                 }
-                sDSPersonSkillDC.parmHasAttachment(HcmPersonSkillSDS_Extension.hasAttachment(essPersonSkill));
+                sDSPersonSkillDC.parmHasAttachment(HcmPersonSkillSDS_Extension.hasAttachment(essPersonSkill) ? NoYes.Yes : NoYes.No);
                 SDSPersonSkillDC sDSPersonSkillDC2 = lastDietPersonSkill;
                 EssPersonSkill essPersonSkill2 = _essPersonSkill;
                 if (essPersonSkill2 == null)

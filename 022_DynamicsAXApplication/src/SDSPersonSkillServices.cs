@@ -1042,7 +1042,7 @@ namespace Dynamics.AX.Application
                     WorkflowWorkItemTable workItemBuffer;
                     if(workItemCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        workItemBuffer = (Dynamics.AX.Application.WorkflowWorkItemTable)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)workItemCommon.GetMapTable());
+                        workItemBuffer = (Dynamics.AX.Application.WorkflowWorkItemTable)((Microsoft.Dynamics.Ax.Xpp.Common)workItemCommon.GetMapTable());
                     }
                     else
                     {
@@ -1060,7 +1060,7 @@ namespace Dynamics.AX.Application
                     UserInfo userInfoBuffer;
                     if(userInfoCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        userInfoBuffer = (Dynamics.AX.Application.UserInfo)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)userInfoCommon.GetMapTable());
+                        userInfoBuffer = (Dynamics.AX.Application.UserInfo)((Microsoft.Dynamics.Ax.Xpp.Common)userInfoCommon.GetMapTable());
                     }
                     else
                     {

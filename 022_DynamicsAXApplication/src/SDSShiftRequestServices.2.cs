@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                         shiftRequestSwapLine.ShiftSwapFrequency = _shiftFreq;
                         shiftRequestSwapLine.CurrentOffDay = _oldOffDay;
                         shiftRequestSwapLine.NewOffDay = _newOffDay;
-                        if (DRABETROShiftRequestType.find(shiftHeaderTable.ShiftRequestTypeId).ShiftSwapNature == SDSShiftSwapNature.Floating)
+                        if (DRABETROShiftRequestType.find(shiftHeaderTable.ShiftRequestTypeId).ShiftSwapNature == DRABETROShiftSwapNature.PeriodSwap)
                         {
                             shiftRequestSwapLine.OldOffDate = Global.dateNull();
                             shiftRequestSwapLine.NewOffDate = Global.dateNull();
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
                 using (System.IDisposable tmpChangeCompany580 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaId))
                 {
                     shiftHeaderTable = SDSShiftRequestTable.findRecId(_shiftHeaderRecid);
-                    if (DRABETROShiftRequestType.find(shiftHeaderTable.ShiftRequestTypeId).ShiftNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSShiftNature_Values.Swap)
+                    if (DRABETROShiftRequestType.find(shiftHeaderTable.ShiftRequestTypeId).ShiftNature == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROShiftNature_Values.Swap)
                     {
                         isSwapRequest = true;
                         returnValue = new SDSShiftRequestServices().deleteShiftRequestSwapLines_Web(_shiftLineRecid, _requesterWorker, _dataAreaId, _LanguageId);

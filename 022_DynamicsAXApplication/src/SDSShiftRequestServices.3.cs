@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
                 // A null trace, an empty trace or a null handler list all lead straight to the
                 // original implementation. So the handler chain is only walked while a trace frame
                 // for this method name has been pushed.
-                var invocationTrace = instance.getInvocationTrace("getWorkflowHistory");
+                var invocationTrace = instance.gns("getWorkflowHistory");
                 if (invocationTrace != null && getWorkflowHistoryList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 
                 // The original runs when the trace is absent or empty, when there are no handlers,
                 // or when every remaining handler is for a non-matching type.
-                return instance.getWorkflowHistoryOrig(workflowName,
+                return instance.gnf(workflowName,
                     toState,
                     isExplicitCall);
             }
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("getAllShiftRequestListByNature");
+                var invocationTrace = instance.gns("getAllShiftRequestListByNature");
                 // Without an active trace frame, any registered handlers are bypassed and only
                 // getAllShiftRequestListByNatureOrig runs.
                 if (invocationTrace != null && getAllShiftRequestListByNatureList != null && invocationTrace.Count != 0)
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getAllShiftRequestListByNatureOrig(userId,
+                return instance.gng(userId,
                     shiftRequestNature,
                     companyPreference,
                     locale,
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("getAllShiftRequestList");
+                var invocationTrace = instance.gns("getAllShiftRequestList");
                 if (invocationTrace != null && getAllShiftRequestListList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getAllShiftRequestListOrig(userId,
+                return instance.gnh(userId,
                     companyPreference,
                     locale,
                     isExplicitCall);
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("getAttendanceShift_Lookup");
+                var invocationTrace = instance.gns("getAttendanceShift_Lookup");
                 if (invocationTrace != null && getAttendanceShift_LookupList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getAttendanceShift_LookupOrig(userId,
+                return instance.gni(userId,
                     companyPreference,
                     locale,
                     isExplicitCall);
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("getShiftRequesterWorkerList");
+                var invocationTrace = instance.gns("getShiftRequesterWorkerList");
                 if (invocationTrace != null && getShiftRequesterWorkerListList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getShiftRequesterWorkerListOrig(companyPreference,
+                return instance.gnj(companyPreference,
                     locale,
                     isExplicitCall);
             }
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("getShiftRequesterLineWorkerList");
+                var invocationTrace = instance.gns("getShiftRequesterLineWorkerList");
                 if (invocationTrace != null && getShiftRequesterLineWorkerListList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getShiftRequesterLineWorkerListOrig(shiftRequestTableId,
+                return instance.gnk(shiftRequestTableId,
                     companyPreference,
                     locale,
                     isExplicitCall);
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             {
                 // Handlers are consulted only while a trace frame for this method name exists and
                 // is non-empty.
-                var invocationTrace = instance.getInvocationTrace("createShiftRequestLines_Web");
+                var invocationTrace = instance.gns("createShiftRequestLines_Web");
                 if (invocationTrace != null && createShiftRequestLines_WebList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.createShiftRequestLines_WebOrig(shiftRequestTableId,
+                return instance.gnl(shiftRequestTableId,
                     shiftRequestEntryId,
                     description,
                     shiftStartDate,
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("editShiftRequestLines_Web");
+                var invocationTrace = instance.gns("editShiftRequestLines_Web");
                 if (invocationTrace != null && editShiftRequestLines_WebList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.editShiftRequestLines_WebOrig(shiftRequestTableId,
+                return instance.gnm(shiftRequestTableId,
                     shiftRequestEntryId,
                     description,
                     shiftStartDate,
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("editShiftRequestSwapLines_Web");
+                var invocationTrace = instance.gns("editShiftRequestSwapLines_Web");
                 if (invocationTrace != null && editShiftRequestSwapLines_WebList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.editShiftRequestSwapLines_WebOrig(shiftRequestTableId,
+                return instance.gnn(shiftRequestTableId,
                     shiftRequestEntryId,
                     description,
                     shiftStartDate,
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("deleteShiftRequestLines_Web");
+                var invocationTrace = instance.gns("deleteShiftRequestLines_Web");
                 if (invocationTrace != null && deleteShiftRequestLines_WebList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.deleteShiftRequestLines_WebOrig(shiftRequestTableId,
+                return instance.gno(shiftRequestTableId,
                     lineTableId,
                     shiftRequestEntryId,
                     companyPreference,
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("deleteShiftRequestSwapLines_Web");
+                var invocationTrace = instance.gns("deleteShiftRequestSwapLines_Web");
                 if (invocationTrace != null && deleteShiftRequestSwapLines_WebList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.deleteShiftRequestSwapLines_WebOrig(shiftRequestTableId,
+                return instance.gnp(shiftRequestTableId,
                     lineTableId,
                     companyPreference,
                     locale,
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application
                 string locale,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("getShiftTimingList");
+                var invocationTrace = instance.gns("getShiftTimingList");
                 if (invocationTrace != null && getShiftTimingListList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getShiftTimingListOrig(criteria,
+                return instance.gnq(criteria,
                     companyPreference,
                     locale,
                     isExplicitCall);
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application
                 string companyPreference,
                 bool isExplicitCall)
             {
-                var invocationTrace = instance.getInvocationTrace("createShiftSwapLines_Web");
+                var invocationTrace = instance.gns("createShiftSwapLines_Web");
                 if (invocationTrace != null && createShiftSwapLines_WebList != null && invocationTrace.Count != 0)
                 {
                     int index = 0;
@@ -800,7 +800,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.createShiftSwapLines_WebOrig(shiftRequestTableId,
+                return instance.gnr(shiftRequestTableId,
                     shiftRequestEntryId,
                     description,
                     shiftStartDate,

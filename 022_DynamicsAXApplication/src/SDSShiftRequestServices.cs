@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                         // entirely by the swap routine, and no plain line is inserted. A header
                         // RecId that finds nothing gives an empty type, which falls through to the
                         // plain path.
-                        if (DRABETROShiftRequestType.find(_SDSShiftRequestTable.ShiftRequestTypeId).ShiftNature == SDSShiftNature_Values.Swap)
+                        if (DRABETROShiftRequestType.find(_SDSShiftRequestTable.ShiftRequestTypeId).ShiftNature == DRABETROShiftNature_Values.Swap)
                         {
                             edc = new SDSShiftRequestServices().createShiftSwapLines_Web(_shiftHeaderRecid, _requesterHeaderWorker, _shiftId, _fromDate, _toDate, _dataAreaid, _shiftFreq, _oldOffDay, _newOffDay, _languageId);
                         }
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                         _SDSShiftRequestTable = SDSShiftRequestTable.findRecId(_shiftHeaderRecid);
                         // Swap types are handed off before the transaction is opened, so the swap
                         // routine manages its own writes.
-                        if (DRABETROShiftRequestType.find(_SDSShiftRequestTable.ShiftRequestTypeId).ShiftNature == SDSShiftNature_Values.Swap)
+                        if (DRABETROShiftRequestType.find(_SDSShiftRequestTable.ShiftRequestTypeId).ShiftNature == DRABETROShiftNature_Values.Swap)
                         {
                             edc = new SDSShiftRequestServices().editShiftRequestSwapLines_Web(_shiftHeaderRecid, _requesterHeaderWorker, _shiftId, _fromDate, _toDate, _shiftLineRecid, _shiftFreq, _oldOffDay, _newOffDay, _dataAreaid, _languageId);
                         }

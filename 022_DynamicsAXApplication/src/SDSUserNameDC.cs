@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.SDSUserNameDC dstUserName = Dynamics.AX.Application.SDSUserNameDC.construct();
                 dstUserName.parmUserId(_userInfo.Id, false);
                 dstUserName.parmUserName(DirPersonUser.userId2Name(_userInfo.Id), false);
-                dstUserName.parmUserNameAr(DirPersonUserSDS_Extension.userId2NameAr(_userInfo.Id), false);
+                dstUserName.parmUserNameAr(DirPersonUserDRABETRO_Extension.userId2NameAr(_userInfo.Id), false);
                 returnValue = dstUserName;
                 if (SDSUserNameDC.newTableFromRecordPostHandler != null)
                 {

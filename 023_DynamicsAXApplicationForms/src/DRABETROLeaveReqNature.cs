@@ -62,5 +62,6 @@ namespace Dynamics.AX.Application
         ProlongNature,
         Resume,
         Cancel,
+        Submission,
     }
 }

@@ -106,5 +106,22 @@ namespace Host.Tests
                 Assert.Equal("LR-7", (string)reply.Body["RefReqId"]);
             }
         }
+
+        // J11: the app lists the worker's own shift requests.
+        [Fact]
+        public void ShiftRequestsAreTheWorkersOwn()
+        {
+            using (RunningHost host = Start("DRABETROShiftRequestTable",
+                @"[{""RequestId"": ""SR-1"", ""RequestedWorker"": 5637144576}, {""RequestId"": ""SR-2"", ""RequestedWorker"": 5637144577}]"))
+            {
+                Reply reply = host.CallService("DRABETROShiftRequestServices", "getAllShiftRequestList",
+                    new JObject { ["_workerRecid"] = 5637144576, ["_dataAreaid"] = "dat", ["_languageId"] = "en-us" });
+
+                Assert.Equal(200, reply.Status);
+                string text = reply.Body.ToString();
+                Assert.Contains("SR-1", text);
+                Assert.DoesNotContain("SR-2", text);
+            }
+        }
     }
 }

@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
         Tasks,
         EOS,
         Loan,
+        Attendance,
     }
 }
 
@@ -34,5 +35,10 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         public const HrmReasonCodeType Tasks = HrmReasonCodeType.Tasks;
         public const HrmReasonCodeType EOS = HrmReasonCodeType.EOS;
         public const HrmReasonCodeType Loan = HrmReasonCodeType.Loan;
+    }
+
+    public static partial class HrmReasonCodeType_MPayroll_Values
+    {
+        public const HrmReasonCodeType Attendance = HrmReasonCodeType.Attendance;
     }
 }
