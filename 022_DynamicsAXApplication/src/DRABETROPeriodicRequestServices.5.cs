@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                     {
                         PredefinedFunctions.ttsbegin();
                         workflowComment = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO279", _LanguageId), new object[] { HcmWorker.find(_workerRecid).name() }), "WorkflowComment");
-                        DRABETROWorkflowService.cancelWorkflow(correlationId, _workerRecid, workflowComment);
+                        SDSWorkflowService.cancelWorkflow(correlationId, _workerRecid, workflowComment);
                         drabeTroPeriodicRequestTrans.WorkflowState = DRABETROWorkflowState.Canceled;
                         drabeTroPeriodicRequestTrans.update();
                         PredefinedFunctions.ttscommit();

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
             // configuration. Without one, the @DRABETRO255 message is used.
             if (WorkflowTableSDS_Extension.findActiveDefaultTemplateByConfigId(periodicRequestTrans.getWorkflowVersionTable().ConfigurationId).DefaultConfiguration != NoYes.No)
             {
-              if (DRABETROWorkflowService.submitWFbyId(periodicRequestTrans.getWorkflowVersionTable().ConfigurationId, periodicRequestTrans.RecId, periodicRequestTrans.Comments, NoYes.No, periodicRequestTrans.Worker))
+              if (SDSWorkflowService.submitWFbyId(periodicRequestTrans.getWorkflowVersionTable().ConfigurationId, periodicRequestTrans.RecId, periodicRequestTrans.Comments, NoYes.No, periodicRequestTrans.Worker))
               {
                 submitted = true;
                 object[] formatArgs = new object[1]
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
           {
             // Resubmission passes the table id and request id so that the workflow service can
             // find the existing workflow instance.
-            if (DRABETROWorkflowService.reSubmitWF(periodicRequestTrans.RecId, DRABETROPeriodicRequestTrans.__k_DRABETROPeriodicRequestTransId, periodicRequestTrans.Comments, periodicRequestTrans.Worker, _dataAreaid, _LanguageId, periodicRequestTrans.RequestId).parmStatus())
+            if (SDSWorkflowService.reSubmitWF(periodicRequestTrans.RecId, DRABETROPeriodicRequestTrans.__k_DRABETROPeriodicRequestTransId, periodicRequestTrans.Comments, periodicRequestTrans.Worker, _dataAreaid, _LanguageId, periodicRequestTrans.RequestId).parmStatus())
             {
               resubmitted = true;
               periodicRequestTrans.WorkflowState = DRABETROWorkflowState.Pending;
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                                         // workflow service accepts the submission. When it
                                         // refuses, nothing is saved and message @DRABETRO256 is
                                         // returned.
-                                        if (Dynamics.AX.Application.DRABETROWorkflowService.submitWFbyId(DRABETROPeriodicRequestTrans.getWorkflowVersionTable().ConfigurationId, DRABETROPeriodicRequestTrans.RecId, DRABETROPeriodicRequestTrans.Comments, NoYes.No, DRABETROPeriodicRequestTrans.Worker))
+                                        if (Dynamics.AX.Application.SDSWorkflowService.submitWFbyId(DRABETROPeriodicRequestTrans.getWorkflowVersionTable().ConfigurationId, DRABETROPeriodicRequestTrans.RecId, DRABETROPeriodicRequestTrans.Comments, NoYes.No, DRABETROPeriodicRequestTrans.Worker))
                                         {
                                             retVal = true;
                                             DRABETROPeriodicRequestTrans.WorkflowState = DRABETROWorkflowState.Submitted;
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                                             returnLogBox = EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@DRABETRO256", _LanguageId), "Description");
                                         }
                                     }
-                                    else if (Dynamics.AX.Application.DRABETROWorkflowService.reSubmitWF(DRABETROPeriodicRequestTrans.RecId, DRABETROPeriodicRequestTrans.__k_DRABETROPeriodicRequestTransId, DRABETROPeriodicRequestTrans.Comments, DRABETROPeriodicRequestTrans.Worker, _dataAreaid, _LanguageId, DRABETROPeriodicRequestTrans.RequestId).parmStatus())
+                                    else if (Dynamics.AX.Application.SDSWorkflowService.reSubmitWF(DRABETROPeriodicRequestTrans.RecId, DRABETROPeriodicRequestTrans.__k_DRABETROPeriodicRequestTransId, DRABETROPeriodicRequestTrans.Comments, DRABETROPeriodicRequestTrans.Worker, _dataAreaid, _LanguageId, DRABETROPeriodicRequestTrans.RequestId).parmStatus())
                                     {
                                         retVal = true;
                                         DRABETROPeriodicRequestTrans.WorkflowState = DRABETROWorkflowState.Submitted;

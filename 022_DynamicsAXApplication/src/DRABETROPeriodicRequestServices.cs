@@ -277,7 +277,7 @@ public partial class DRABETROPeriodicRequestServices : XppObjectBase
                                 array[0] = drabeTroPeriodicRequestTrans.RequestId;
                                 text = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt(text3, array), "Description");
                             }
-                            else if (DRABETROWorkflowService.submitWFbyId(drabeTroPeriodicRequestTrans.getWorkflowVersionTable().ConfigurationId, drabeTroPeriodicRequestTrans.RecId, drabeTroPeriodicRequestTrans.Comments, NoYes.No, drabeTroPeriodicRequestTrans.Worker))
+                            else if (SDSWorkflowService.submitWFbyId(drabeTroPeriodicRequestTrans.getWorkflowVersionTable().ConfigurationId, drabeTroPeriodicRequestTrans.RecId, drabeTroPeriodicRequestTrans.Comments, NoYes.No, drabeTroPeriodicRequestTrans.Worker))
                             {
                                 success = true;
                                 object[] array2 = new object[1];
