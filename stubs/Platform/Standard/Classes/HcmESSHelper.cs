@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
         // The workflow type has an enabled configuration.
         public static bool isWorkflowConfigured(string _workflowTypeName)
         {
-            return Workflow.findWorkflowConfigToActivateForType(_workflowTypeName, 0L, 0).RecId != 0L;
+            return EssCommonHelper.isWorkflowConfigured(_workflowTypeName);
         }
     }
 }
