@@ -107,12 +107,12 @@ namespace Dynamics.AX.Application
                 Stack<int> instances = null;
                 try
                 {
-                    instances = this.getEventHandlerInstanceStack("parmCreditsNeeded");
+                    instances = this.getChainStack("parmCreditsNeeded");
                     instances.Push(0);
                     // When any chain-of-command wrapper is registered, control goes through the
                     // helper, which is expected to call back into the Inner method; the pushed
                     // marker records that this instance is inside that chain.
-                    return RALRANORApplicantEducationDCCoCHelper.parmCreditsNeededStaticWrapperLogic(this, _creditsNeeded, isDefaulted);
+                    return RALRANORApplicantEducationDCCoCHelper.parmCreditsNeeded_Wrapper(this, _creditsNeeded, isDefaulted);
                 }
                 finally
                 {
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
                     // re-entrant calls on the same member share one stack.
                     if (instances.Count <= 0)
                     {
-                        this.resetEventHandlerInstanceStack("parmCreditsNeeded");
+                        this.removeChainStack("parmCreditsNeeded");
                     }
                 }
             }
@@ -211,16 +211,16 @@ namespace Dynamics.AX.Application
                 {
                     // Each member keeps its own instance stack, keyed by the member name, so
                     // chains on different members do not interfere.
-                    instances = this.getEventHandlerInstanceStack("parmDescription");
+                    instances = this.getChainStack("parmDescription");
                     instances.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmDescriptionStaticWrapperLogic(this, _description, isDefaulted);
+                    return RALRANORApplicantEducationDCCoCHelper.parmDescription_Wrapper(this, _description, isDefaulted);
                 }
                 finally
                 {
                     instances.Pop();
                     if (instances.Count <= 0)
                     {
-                        this.resetEventHandlerInstanceStack("parmDescription");
+                        this.removeChainStack("parmDescription");
                     }
                 }
             }
@@ -308,18 +308,18 @@ namespace Dynamics.AX.Application
                 Stack<int> instances = null;
                 try
                 {
-                    instances = this.getEventHandlerInstanceStack("parmHRMDuration");
+                    instances = this.getChainStack("parmHRMDuration");
                     instances.Push(0);
                     // The duration is a plain decimal with no range check here; zero or negative
                     // values are stored as given.
-                    return RALRANORApplicantEducationDCCoCHelper.parmHRMDurationStaticWrapperLogic(this, _duration, isDefaulted);
+                    return RALRANORApplicantEducationDCCoCHelper.parmHRMDuration_Wrapper(this, _duration, isDefaulted);
                 }
                 finally
                 {
                     instances.Pop();
                     if (instances.Count <= 0)
                     {
-                        this.resetEventHandlerInstanceStack("parmHRMDuration");
+                        this.removeChainStack("parmHRMDuration");
                     }
                 }
             }
@@ -400,18 +400,18 @@ namespace Dynamics.AX.Application
                 Stack<int> instances = null;
                 try
                 {
-                    instances = this.getEventHandlerInstanceStack("parmWorker");
+                    instances = this.getChainStack("parmWorker");
                     instances.Push(0);
                     // With registered extensions the worker value goes through the helper, which
                     // is expected to reach the Inner method.
-                    return RALRANORApplicantEducationDCCoCHelper.parmWorkerStaticWrapperLogic(this, _workerRecid, isDefaulted);
+                    return RALRANORApplicantEducationDCCoCHelper.parmWorker_Wrapper(this, _workerRecid, isDefaulted);
                 }
                 finally
                 {
                     instances.Pop();
                     if (instances.Count <= 0)
                     {
-                        this.resetEventHandlerInstanceStack("parmWorker");
+                        this.removeChainStack("parmWorker");
                     }
                 }
             }
@@ -496,16 +496,16 @@ namespace Dynamics.AX.Application
                 Stack<int> instances = null;
                 try
                 {
-                    instances = this.getEventHandlerInstanceStack("parmEducationDiscipline");
+                    instances = this.getChainStack("parmEducationDiscipline");
                     instances.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmEducationDisciplineStaticWrapperLogic(this, _educationDiscipline, isDefaulted);
+                    return RALRANORApplicantEducationDCCoCHelper.parmEducationDiscipline_Wrapper(this, _educationDiscipline, isDefaulted);
                 }
                 finally
                 {
                     instances.Pop();
                     if (instances.Count <= 0)
                     {
-                        this.resetEventHandlerInstanceStack("parmEducationDiscipline");
+                        this.removeChainStack("parmEducationDiscipline");
                     }
                 }
             }
@@ -590,16 +590,16 @@ namespace Dynamics.AX.Application
                 Stack<int> instances = null;
                 try
                 {
-                    instances = this.getEventHandlerInstanceStack("parmPeriodUnit");
+                    instances = this.getChainStack("parmPeriodUnit");
                     instances.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmPeriodUnitStaticWrapperLogic(this, _durationUnit, isDefaulted);
+                    return RALRANORApplicantEducationDCCoCHelper.parmPeriodUnit_Wrapper(this, _durationUnit, isDefaulted);
                 }
                 finally
                 {
                     instances.Pop();
                     if (instances.Count <= 0)
                     {
-                        this.resetEventHandlerInstanceStack("parmPeriodUnit");
+                        this.removeChainStack("parmPeriodUnit");
                     }
                 }
             }
@@ -683,18 +683,18 @@ namespace Dynamics.AX.Application
                 Stack<int> instances = null;
                 try
                 {
-                    instances = this.getEventHandlerInstanceStack("parmEducationInstitution");
+                    instances = this.getChainStack("parmEducationInstitution");
                     instances.Push(0);
                     // With registered extensions the institution value goes through the helper,
                     // which is expected to call back into the Inner method.
-                    return RALRANORApplicantEducationDCCoCHelper.parmEducationInstitutionStaticWrapperLogic(this, _educationInstitution, isDefaulted);
+                    return RALRANORApplicantEducationDCCoCHelper.parmEducationInstitution_Wrapper(this, _educationInstitution, isDefaulted);
                 }
                 finally
                 {
                     instances.Pop();
                     if (instances.Count <= 0)
                     {
-                        this.resetEventHandlerInstanceStack("parmEducationInstitution");
+                        this.removeChainStack("parmEducationInstitution");
                     }
                 }
             }

@@ -49,11 +49,11 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = ClassTraceHelper("parmEducationLevel");
+                    stack = getChainStack("parmEducationLevel");
                     // This is pushed before the chain is invoked, so the pop in finally always has
                     // a matching entry, even if the chain throws.
                     stack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmEducationLevelCoC(this, _educationLevel, e);
+                    return RALRANORApplicantEducationDCCoCHelper.parmEducationLevel_Wrapper(this, _educationLevel, e);
                 }
                 finally
                 {
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                     // trace state of the outer call is not torn down early.
                     if (stack.Count <= 0)
                     {
-                        ClassTraceHelperCleanup("parmEducationLevel");
+                        removeChainStack("parmEducationLevel");
                     }
                 }
             }
@@ -158,17 +158,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = ClassTraceHelper("parmEndDate");
+                    stack = getChainStack("parmEndDate");
                     // The push and pop here mirror the education level accessor.
                     stack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmEndDateCoC(this, _endDate, e);
+                    return RALRANORApplicantEducationDCCoCHelper.parmEndDate_Wrapper(this, _endDate, e);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        ClassTraceHelperCleanup("parmEndDate");
+                        removeChainStack("parmEndDate");
                     }
                 }
             }
@@ -250,16 +250,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = ClassTraceHelper("parmStartDate");
+                    stack = getChainStack("parmStartDate");
                     stack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmStartDateCoC(this, _startDate, e);
+                    return RALRANORApplicantEducationDCCoCHelper.parmStartDate_Wrapper(this, _startDate, e);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        ClassTraceHelperCleanup("parmStartDate");
+                        removeChainStack("parmStartDate");
                     }
                 }
             }
@@ -337,16 +337,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = ClassTraceHelper("parmEducationAverage");
+                    stack = getChainStack("parmEducationAverage");
                     stack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmEducationAverageCoC(this, _gradePointAverage, e);
+                    return RALRANORApplicantEducationDCCoCHelper.parmEducationAverage(this, _gradePointAverage, e);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        ClassTraceHelperCleanup("parmEducationAverage");
+                        removeChainStack("parmEducationAverage");
                     }
                 }
             }
@@ -426,16 +426,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = ClassTraceHelper("parmHRMEducationScale");
+                    stack = getChainStack("parmHRMEducationScale");
                     stack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmHRMEducationScaleCoC(this, _educationScale, e);
+                    return RALRANORApplicantEducationDCCoCHelper.parmHRMEducationScale(this, _educationScale, e);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        ClassTraceHelperCleanup("parmHRMEducationScale");
+                        removeChainStack("parmHRMEducationScale");
                     }
                 }
             }
@@ -514,16 +514,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = ClassTraceHelper("parmEducationNotes");
+                    stack = getChainStack("parmEducationNotes");
                     stack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmEducationNotesCoC(this, _notes, e);
+                    return RALRANORApplicantEducationDCCoCHelper.parmEducationNotes(this, _notes, e);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        ClassTraceHelperCleanup("parmEducationNotes");
+                        removeChainStack("parmEducationNotes");
                     }
                 }
             }
@@ -604,16 +604,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = ClassTraceHelper("parmHcmPersonRecId");
+                    stack = getChainStack("parmHcmPersonRecId");
                     stack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmHcmPersonRecIdCoC(this, _person, e);
+                    return RALRANORApplicantEducationDCCoCHelper.parmHcmPersonRecId(this, _person, e);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        ClassTraceHelperCleanup("parmHcmPersonRecId");
+                        removeChainStack("parmHcmPersonRecId");
                     }
                 }
             }
@@ -693,22 +693,22 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = ClassTraceHelper("parmEducationSecondaryEmphasis");
+                    stack = getChainStack("parmEducationSecondaryEmphasis");
                     stack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.parmEducationSecondaryEmphasisCoC(this, _secondaryEmphasis, e);
+                    return RALRANORApplicantEducationDCCoCHelper.parmEducationSecondaryEmphasis(this, _secondaryEmphasis, e);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        ClassTraceHelperCleanup("parmEducationSecondaryEmphasis");
+                        removeChainStack("parmEducationSecondaryEmphasis");
                     }
                 }
             }
             // The Base method for secondary emphasis is expected to follow the same pattern as the
             // other accessors: pre handler, store, then post handler.
-            return parmEducationSecondaryEmphasisBase(_secondaryEmphasis, e);
+            return parmEducationSecondaryEmphasisImpl(_secondaryEmphasis, e);
         }
 
 

@@ -127,9 +127,9 @@ namespace Dynamics.AX.Application
             {
                 // A per-method call stack is kept while extensions run. One entry is pushed per
                 // call, so nested or re-entrant calls of parmRecId share the stack.
-                stackToPeek = getCoCCallStack(@"parmRecId");
+                stackToPeek = getChainStack(@"parmRecId");
                 stackToPeek.Push(0);
-                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.invokeParmRecId(this, _recId, _parmChoice);
+                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.parmRecId(this, _recId, _parmChoice);
             }
             finally
             {
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                 stackToPeek.Pop();
                 if (stackToPeek.Count <= 0)
                 {
-                    clearCoCCallStack(@"parmRecId");
+                    removeChainStack(@"parmRecId");
                 }
             }
         }
@@ -239,16 +239,16 @@ namespace Dynamics.AX.Application
             {
                 // The push and pop are paired through the finally block. The stack is cleared only
                 // when its count drops to zero, meaning the outermost call has finished.
-                stackToPeek = getCoCCallStack(@"parmTableId");
+                stackToPeek = getChainStack(@"parmTableId");
                 stackToPeek.Push(0);
-                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.invokeParmTableId(this, _tableId, _parmChoice);
+                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.parmTableId(this, _tableId, _parmChoice);
             }
             finally
             {
                 stackToPeek.Pop();
                 if (stackToPeek.Count <= 0)
                 {
-                    clearCoCCallStack(@"parmTableId");
+                    removeChainStack(@"parmTableId");
                 }
             }
         }
@@ -345,16 +345,16 @@ namespace Dynamics.AX.Application
             try
             {
                 // The stack for parmYear is cleared only once the last pushed entry is popped.
-                stackToPeek = getCoCCallStack(@"parmYear");
+                stackToPeek = getChainStack(@"parmYear");
                 stackToPeek.Push(0);
-                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.invokeParmYear(this, _year, _parmChoice);
+                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.parmYear(this, _year, _parmChoice);
             }
             finally
             {
                 stackToPeek.Pop();
                 if (stackToPeek.Count <= 0)
                 {
-                    clearCoCCallStack(@"parmYear");
+                    removeChainStack(@"parmYear");
                 }
             }
         }
@@ -452,16 +452,16 @@ namespace Dynamics.AX.Application
             {
                 // Pushing before invoking and popping in finally keeps the stack depth right even
                 // when an extension throws.
-                stackToPeek = getCoCCallStack(@"parmLocation");
+                stackToPeek = getChainStack(@"parmLocation");
                 stackToPeek.Push(0);
-                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.invokeParmLocation(this, _location, _parmChoice);
+                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.parmLocation(this, _location, _parmChoice);
             }
             finally
             {
                 stackToPeek.Pop();
                 if (stackToPeek.Count <= 0)
                 {
-                    clearCoCCallStack(@"parmLocation");
+                    removeChainStack(@"parmLocation");
                 }
             }
         }
@@ -556,16 +556,16 @@ namespace Dynamics.AX.Application
             {
                 // The per-method stack is shared by nested calls and cleared when the outermost
                 // one ends.
-                stackToPeek = getCoCCallStack(@"parmEducationDescriptionAr");
+                stackToPeek = getChainStack(@"parmEducationDescriptionAr");
                 stackToPeek.Push(0);
-                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.invokeParmEducationDescriptionAr(this, _educationDescriptionAr, _parmChoice);
+                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.parmEducationDescriptionAr(this, _educationDescriptionAr, _parmChoice);
             }
             finally
             {
                 stackToPeek.Pop();
                 if (stackToPeek.Count <= 0)
                 {
-                    clearCoCCallStack(@"parmEducationDescriptionAr");
+                    removeChainStack(@"parmEducationDescriptionAr");
                 }
             }
         }
@@ -660,16 +660,16 @@ namespace Dynamics.AX.Application
             {
                 // The push is balanced by the pop in finally. An empty stack is cleared so the
                 // next call starts fresh.
-                stackToPeek = getCoCCallStack(@"parmDisciplineArabic");
+                stackToPeek = getChainStack(@"parmDisciplineArabic");
                 stackToPeek.Push(0);
-                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.invokeParmDisciplineArabic(this, _disciplineArabic, _parmChoice);
+                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.parmDisciplineArabic(this, _disciplineArabic, _parmChoice);
             }
             finally
             {
                 stackToPeek.Pop();
                 if (stackToPeek.Count <= 0)
                 {
-                    clearCoCCallStack(@"parmDisciplineArabic");
+                    removeChainStack(@"parmDisciplineArabic");
                 }
             }
         }
@@ -763,16 +763,16 @@ namespace Dynamics.AX.Application
             {
                 // The stack is pushed and popped around the extension call and cleared after the
                 // outermost call.
-                stackToPeek = getCoCCallStack(@"parmInstitutionArabic");
+                stackToPeek = getChainStack(@"parmInstitutionArabic");
                 stackToPeek.Push(0);
-                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.invokeParmInstitutionArabic(this, _InstitutionArabic, _parmChoice);
+                return RALRANORApplicantEducationDC.RALRANORApplicantEducationDCCoCHelper.parmInstitutionArabic(this, _InstitutionArabic, _parmChoice);
             }
             finally
             {
                 stackToPeek.Pop();
                 if (stackToPeek.Count <= 0)
                 {
-                    clearCoCCallStack(@"parmInstitutionArabic");
+                    removeChainStack(@"parmInstitutionArabic");
                 }
             }
         }

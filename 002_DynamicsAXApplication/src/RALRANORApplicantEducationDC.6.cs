@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Routes each member through its chain-of-command hooks. Every method runs the next
             /// registered hook whose type fits the instance, and falls back to the member's
-            /// CoC-suffixed original body when none is left. DebuggerHidden keeps the debugger from
+            /// original body (its Base or Impl method) when none is left. DebuggerHidden keeps the debugger from
             /// stopping inside this routing.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmEducationAverage");
+                recursionFlags = _instance.getChainStack(@"parmEducationAverage");
                 // If the flag stack is missing or empty, or this member has no hook list, the
                 // original body runs directly with no hook.
                 if (recursionFlags != null && parmEducationAverageList != null && recursionFlags.Count != 0)
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmEducationAverageCoC(_parmEducationAverage, _isSet);
+                return _instance.parmEducationAverageBase(_parmEducationAverage, _isSet);
             }
 
             /// <summary>
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmHRMEducationScale");
+                recursionFlags = _instance.getChainStack(@"parmHRMEducationScale");
                 if (recursionFlags != null && parmHRMEducationScaleList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmHRMEducationScaleCoC(_parmHRMEducationScale, _isSet);
+                return _instance.parmHRMEducationScaleBase(_parmHRMEducationScale, _isSet);
             }
 
             /// <summary>
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmEducationNotes");
+                recursionFlags = _instance.getChainStack(@"parmEducationNotes");
                 if (recursionFlags != null && parmEducationNotesList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmEducationNotesCoC(_parmEducationNotes, _isSet);
+                return _instance.parmEducationNotesBase(_parmEducationNotes, _isSet);
             }
 
             /// <summary>
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmHcmPersonRecId");
+                recursionFlags = _instance.getChainStack(@"parmHcmPersonRecId");
                 if (recursionFlags != null && parmHcmPersonRecIdList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmHcmPersonRecIdCoC(_parmHcmPersonRecId, _isSet);
+                return _instance.parmHcmPersonRecIdBase(_parmHcmPersonRecId, _isSet);
             }
 
             /// <summary>
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmEducationSecondaryEmphasis");
+                recursionFlags = _instance.getChainStack(@"parmEducationSecondaryEmphasis");
                 if (recursionFlags != null && parmEducationSecondaryEmphasisList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmEducationSecondaryEmphasisCoC(_parmEducationSecondaryEmphasis, _isSet);
+                return _instance.parmEducationSecondaryEmphasisImpl(_parmEducationSecondaryEmphasis, _isSet);
             }
 
             /// <summary>
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmRecId");
+                recursionFlags = _instance.getChainStack(@"parmRecId");
                 if (recursionFlags != null && parmRecIdList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmRecIdCoC(_parmRecId, _isSet);
+                return _instance.parmRecIdImpl(_parmRecId, _isSet);
             }
 
             /// <summary>
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmTableId");
+                recursionFlags = _instance.getChainStack(@"parmTableId");
                 if (recursionFlags != null && parmTableIdList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmTableIdCoC(_parmTableId, _isSet);
+                return _instance.parmTableIdImpl(_parmTableId, _isSet);
             }
 
             /// <summary>
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmYear");
+                recursionFlags = _instance.getChainStack(@"parmYear");
                 if (recursionFlags != null && parmYearList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmYearCoC(_parmYear, _isSet);
+                return _instance.parmYearImpl(_parmYear, _isSet);
             }
 
             /// <summary>
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmLocation");
+                recursionFlags = _instance.getChainStack(@"parmLocation");
                 if (recursionFlags != null && parmLocationList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmLocationCoC(_parmLocation, _isSet);
+                return _instance.parmLocationImpl(_parmLocation, _isSet);
             }
 
             /// <summary>
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmEducationDescriptionAr");
+                recursionFlags = _instance.getChainStack(@"parmEducationDescriptionAr");
                 if (recursionFlags != null && parmEducationDescriptionArList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmEducationDescriptionArCoC(_parmEducationDescriptionAr, _isSet);
+                return _instance.parmEducationDescriptionArImpl(_parmEducationDescriptionAr, _isSet);
             }
 
             /// <summary>
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmDisciplineArabic");
+                recursionFlags = _instance.getChainStack(@"parmDisciplineArabic");
                 if (recursionFlags != null && parmDisciplineArabicList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmDisciplineArabicCoC(_parmDisciplineArabic, _isSet);
+                return _instance.parmDisciplineArabicImpl(_parmDisciplineArabic, _isSet);
             }
 
             /// <summary>
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmInstitutionArabic");
+                recursionFlags = _instance.getChainStack(@"parmInstitutionArabic");
                 if (recursionFlags != null && parmInstitutionArabicList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmInstitutionArabicCoC(_parmInstitutionArabic, _isSet);
+                return _instance.parmInstitutionArabicImpl(_parmInstitutionArabic, _isSet);
             }
 
             /// <summary>
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
             {
                 // Handle CoC
                 System.Collections.Generic.Stack<int> recursionFlags;
-                recursionFlags = _instance.recursionFlagsCoC(@"parmEducationLevelArabic");
+                recursionFlags = _instance.getChainStack(@"parmEducationLevelArabic");
                 if (recursionFlags != null && parmEducationLevelArabicList != null && recursionFlags.Count != 0)
                 {
                     int recursionCount;
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return _instance.parmEducationLevelArabicCoC(_parmEducationLevelArabic, _isSet);
+                return _instance.parmEducationLevelArabic(_isSet ? null : _parmEducationLevelArabic);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                     recursionCount = recursionFlags.Peek();
                     // There is no type filter for the factory: every registered hook is eligible,
                     // in list order. The index is still advanced before the call, so a re-entry
-                    // moves to the next hook. Reaching the count falls through to constructCoC.
+                    // moves to the next hook. Reaching the count falls through to construct.
                     if (recursionCount < constructList.Count)
                     {
                         // Call currently implemented CoC delegate
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original method body
-                return RALRANORApplicantEducationDC.constructCoC();
+                return RALRANORApplicantEducationDC.construct();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -544,12 +544,12 @@ namespace Dynamics.AX.Application
                         recursionFlags.Pop();
                         recursionFlags.Push(recursionCount + 1);
                         // Hooks receive only the record, and the index has already moved on. Once
-                        // all hooks have been used, newFromTableRecordCoC builds the result.
+                        // all hooks have been used, newFromTableRecord builds the result.
                         return _fp_ret(_personEducation);
                     }
                 }
                 // Original method body
-                return RALRANORApplicantEducationDC.newFromTableRecordCoC(_personEducation);
+                return RALRANORApplicantEducationDC.newFromTableRecord(_personEducation);
             }
         }
 

@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached only when the chain is absent or used up. This is the one place where
                 // this wrapper calls the class's own accessor.
-                return _this.parmFileName(_parmValue, chain);
+                return _this.parmFileNameInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmAttachmentWeb(_parmValue, chain);
+                return _this.parmAttachmentWebInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmCreditBasis(_parmValue, chain);
+                return _this.parmCreditBasisInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmCreditsCompleted(_parmValue, chain);
+                return _this.parmCreditsCompletedInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmCreditsEarned(_parmValue, chain);
+                return _this.parmCreditsEarnedInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmCreditsNeeded(_parmValue, chain);
+                return _this.parmCreditsNeededInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmDescription(_parmValue, chain);
+                return _this.parmDescriptionInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmHRMDuration(_parmValue, chain);
+                return _this.parmHRMDurationInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmWorker(_parmValue, chain);
+                return _this.parmWorkerInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmEducationDiscipline(_parmValue, chain);
+                return _this.parmEducationDisciplineInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmPeriodUnit(_parmValue, chain);
+                return _this.parmPeriodUnitInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -635,7 +635,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmEducationInstitution(_parmValue, chain);
+                return _this.parmEducationInstitutionInner(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -675,7 +675,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmEducationLevel(_parmValue, chain);
+                return _this.parmEducationLevelBase(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -715,7 +715,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.parmEndDate(_parmValue, chain);
+                return _this.parmEndDateBase(_parmValue, chain);
             }
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached only when no handler is left for this object's type.
-                return _this.parmStartDate(_parmValue, chain);
+                return _this.parmStartDateBase(_parmValue, chain);
             }
         }
     }

@@ -209,16 +209,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = chainOfCommandHelper("parmFileName");
+                    callStack = getChainStack("parmFileName");
                     callStack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.jah(this, _attachmentFileName, setValue);
+                    return RALRANORApplicantEducationDCCoCHelper.parmFileName_Wrapper(this, _attachmentFileName, setValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        emptyChainOfCommandStackEntry("parmFileName");
+                        removeChainStack("parmFileName");
                     }
                 }
             }
@@ -300,16 +300,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = chainOfCommandHelper("parmAttachmentWeb");
+                    callStack = getChainStack("parmAttachmentWeb");
                     callStack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.jai(this, _attachmentWeb, setValue);
+                    return RALRANORApplicantEducationDCCoCHelper.parmAttachmentWeb_Wrapper(this, _attachmentWeb, setValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        emptyChainOfCommandStackEntry("parmAttachmentWeb");
+                        removeChainStack("parmAttachmentWeb");
                     }
                 }
             }
@@ -390,16 +390,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = chainOfCommandHelper("parmCreditBasis");
+                    callStack = getChainStack("parmCreditBasis");
                     callStack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.jaj(this, _creditBasis, setValue);
+                    return RALRANORApplicantEducationDCCoCHelper.parmCreditBasis_Wrapper(this, _creditBasis, setValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        emptyChainOfCommandStackEntry("parmCreditBasis");
+                        removeChainStack("parmCreditBasis");
                     }
                 }
             }
@@ -480,16 +480,16 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = chainOfCommandHelper("parmCreditsCompleted");
+                    callStack = getChainStack("parmCreditsCompleted");
                     callStack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.jak(this, _creditsCompleted, setValue);
+                    return RALRANORApplicantEducationDCCoCHelper.parmCreditsCompleted_Wrapper(this, _creditsCompleted, setValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        emptyChainOfCommandStackEntry("parmCreditsCompleted");
+                        removeChainStack("parmCreditsCompleted");
                     }
                 }
             }
@@ -570,21 +570,21 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = chainOfCommandHelper("parmCreditsEarned");
+                    callStack = getChainStack("parmCreditsEarned");
                     callStack.Push(0);
-                    return RALRANORApplicantEducationDCCoCHelper.jal(this, _creditsEarned, setValue);
+                    return RALRANORApplicantEducationDCCoCHelper.parmCreditsEarned_Wrapper(this, _creditsEarned, setValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        emptyChainOfCommandStackEntry("parmCreditsEarned");
+                        removeChainStack("parmCreditsEarned");
                     }
                 }
             }
 
-            return ckt(_creditsEarned, setValue);
+            return parmCreditsEarnedInner(_creditsEarned, setValue);
         }
     }
 }

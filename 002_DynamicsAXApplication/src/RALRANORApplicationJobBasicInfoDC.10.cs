@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
                 // Each chained accessor keeps a per-instance stack of ints under its own method
                 // name. The top entry is the position in the extension list where the next lookup
                 // starts, so nested calls through the chain each resume one step further along.
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmLocation");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmLocation");
                 // All three checks must pass before any extension is tried. A null stack, a null
                 // extension list or an empty stack each send the call straight to the base
                 // accessor at the bottom.
@@ -67,14 +67,14 @@ namespace Dynamics.AX.Application
                 }
                 // This is the end of the chain. The base accessor receives both the value and
                 // argumentGiven, which tells a getter call apart from a setter call.
-                return instance.parmLocationOriginal(value, argumentGiven);
+                return instance.dkq(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static string callParmRecruitingProject(RALRANORApplicationJobBasicInfoDC instance, string value, bool argumentGiven)
             {
                 // Same chain dispatch as callParmLocation, keyed on "parmRecruitingProject".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmRecruitingProject");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmRecruitingProject");
                 if (stack != null && parmRecruitingProjectList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmRecruitingProjectOriginal(value, argumentGiven);
+                return instance.parmRecruitingProjectCore(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chain dispatch, keyed on "parmOfferValidity". An int value, including zero,
                 // is passed through without being interpreted here.
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmOfferValidity");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmOfferValidity");
                 if (stack != null && parmOfferValidityList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmOfferValidityOriginal(value, argumentGiven);
+                return instance.parmOfferValidityCore(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                 // Same chain dispatch for "parmGrossSalary". The decimal is passed unchanged to
                 // the extension or to the base accessor, and no rounding or range checks happen at
                 // this level.
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmGrossSalary");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmGrossSalary");
                 if (stack != null && parmGrossSalaryList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmGrossSalaryOriginal(value, argumentGiven);
+                return instance.parmGrossSalaryCore(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chain dispatch for "parmNetSalary". Any relation to the gross salary or the
                 // deductions is not enforced here.
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmNetSalary");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmNetSalary");
                 if (stack != null && parmNetSalaryList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -187,14 +187,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmNetSalaryOriginal(value, argumentGiven);
+                return instance.parmNetSalaryCore(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static decimal callParmDeductions(RALRANORApplicationJobBasicInfoDC instance, decimal value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmDeductions".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmDeductions");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmDeductions");
                 if (stack != null && parmDeductionsList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -216,14 +216,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmDeductionsOriginal(value, argumentGiven);
+                return instance.parmDeductionsCore(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static decimal callParmExpectedSalary(RALRANORApplicationJobBasicInfoDC instance, decimal value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmExpectedSalary".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmExpectedSalary");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmExpectedSalary");
                 if (stack != null && parmExpectedSalaryList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -245,14 +245,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmExpectedSalaryOriginal(value, argumentGiven);
+                return instance.parmExpectedSalaryCore(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static decimal callParmCurrentSalary(RALRANORApplicationJobBasicInfoDC instance, decimal value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmCurrentSalary".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmCurrentSalary");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmCurrentSalary");
                 if (stack != null && parmCurrentSalaryList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -274,14 +274,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmCurrentSalaryOriginal(value, argumentGiven);
+                return instance.parmCurrentSalaryCore(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static decimal callParmProposedSalary(RALRANORApplicationJobBasicInfoDC instance, decimal value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmProposedSalary".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmProposedSalary");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmProposedSalary");
                 if (stack != null && parmProposedSalaryList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmProposedSalaryOriginal(value, argumentGiven);
+                return instance.parmProposedSalaryCore(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chain dispatch for "parmMaximumOfferSalary". No comparison against the
                 // proposed salary is made in this helper.
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmMaximumOfferSalary");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmMaximumOfferSalary");
                 if (stack != null && parmMaximumOfferSalaryList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -333,14 +333,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmMaximumOfferSalaryOriginal(value, argumentGiven);
+                return instance.parmMaximumOfferSalary_Origin(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static string callParmReferrer(RALRANORApplicationJobBasicInfoDC instance, string value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmReferrer".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmReferrer");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmReferrer");
                 if (stack != null && parmReferrerList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -362,14 +362,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmReferrerOriginal(value, argumentGiven);
+                return instance.parmReferrer_Origin(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static string callParmDepartmentHead(RALRANORApplicationJobBasicInfoDC instance, string value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmDepartmentHead".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmDepartmentHead");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmDepartmentHead");
                 if (stack != null && parmDepartmentHeadList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmDepartmentHeadOriginal(value, argumentGiven);
+                return instance.parmDepartmentHead_Origin(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chain dispatch for "parmWorkflowState". The enum value is passed through
                 // without validation.
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmWorkflowState");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmWorkflowState");
                 if (stack != null && parmWorkflowStateList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -421,14 +421,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmWorkflowStateOriginal(value, argumentGiven);
+                return instance.parmWorkflowState_Origin(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static string callParmCalendarId(RALRANORApplicationJobBasicInfoDC instance, string value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmCalendarId".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmCalendarId");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmCalendarId");
                 if (stack != null && parmCalendarIdList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -450,14 +450,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmCalendarIdOriginal(value, argumentGiven);
+                return instance.parmCalendarId_Origin(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static string callParmCurrencyCode(RALRANORApplicationJobBasicInfoDC instance, string value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmCurrencyCode".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmCurrencyCode");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmCurrencyCode");
                 if (stack != null && parmCurrencyCodeList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -479,14 +479,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmCurrencyCodeOriginal(value, argumentGiven);
+                return instance.parmCurrencyCode_Origin(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static string callParmGradeId(RALRANORApplicationJobBasicInfoDC instance, string value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmGradeId".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmGradeId");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmGradeId");
                 if (stack != null && parmGradeIdList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -508,14 +508,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmGradeIdOriginal(value, argumentGiven);
+                return instance.parmGradeId_Origin(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static string callParmPayGroup(RALRANORApplicationJobBasicInfoDC instance, string value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmPayGroup".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmPayGroup");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmPayGroup");
                 if (stack != null && parmPayGroupList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmPayGroupOriginal(value, argumentGiven);
+                return instance.parmPayGroupInner(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chain dispatch for "parmPaymentMethod". The enum value is passed through
                 // without validation.
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmPaymentMethod");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmPaymentMethod");
                 if (stack != null && parmPaymentMethodList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -567,14 +567,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmPaymentMethodOriginal(value, argumentGiven);
+                return instance.parmPaymentMethodInner(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static int callParmNumOfMonths(RALRANORApplicationJobBasicInfoDC instance, int value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmNumOfMonths".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmNumOfMonths");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmNumOfMonths");
                 if (stack != null && parmNumOfMonthsList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -596,14 +596,14 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmNumOfMonthsOriginal(value, argumentGiven);
+                return instance.parmNumOfMonthsInner(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static int callParmNoOfTickets(RALRANORApplicationJobBasicInfoDC instance, int value, bool argumentGiven)
             {
                 // Same chain dispatch for "parmNoOfTickets".
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmNoOfTickets");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmNoOfTickets");
                 if (stack != null && parmNoOfTicketsList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmNoOfTicketsOriginal(value, argumentGiven);
+                return instance.parmNoOfTicketsInner(value, argumentGiven);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
                 // Same chain dispatch for "parmAirport". The string key must match the accessor
                 // name exactly, or this accessor would share or miss another accessor's chain
                 // position.
-                System.Collections.Generic.Stack<int> stack = instance.chainStack("parmAirport");
+                System.Collections.Generic.Stack<int> stack = instance.getCocStack("parmAirport");
                 if (stack != null && parmAirportList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -656,7 +656,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmAirportOriginal(value, argumentGiven);
+                return instance.parmAirportInner(value, argumentGiven);
             }
         }
     }

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
                 // Handler dispatch runs only when a position stack exists for "parmTicketClass",
                 // the static handler list is set, and the stack is not empty. In every other case
                 // the call goes straight to the base logic.
-                if ((stack = instance.dls("parmTicketClass")) != null && parmTicketClassList != null && stack.Count > 0)
+                if ((stack = instance.getCocStack("parmTicketClass")) != null && parmTicketClassList != null && stack.Count > 0)
                 {
                     int index;
                     // The top of the stack is the next handler index still to try. If it is at or
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
 
                 // Fallback to the base logic. It is also reached after the last handler in the
                 // chain passes the call on.
-                return instance.dll(arg0, e);
+                return instance.parmTicketClassInner(arg0, e);
             }
 
             /// <summary>
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
             public static string jif(RALRANORApplicationJobBasicInfoDC instance, string arg0, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.dls("parmCandicateNameAr")) != null && parmCandicateNameArList != null && stack.Count > 0)
+                if ((stack = instance.getCocStack("parmCandicateNameAr")) != null && parmCandicateNameArList != null && stack.Count > 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmCandicateNameArList.Count)
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dlm(arg0, e);
+                return instance.parmCandicateNameArInner(arg0, e);
             }
 
             /// <summary>
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
             public static string jig(RALRANORApplicationJobBasicInfoDC instance, string arg0, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.dls("parmDepartmentAr")) != null && parmDepartmentArList != null && stack.Count > 0)
+                if ((stack = instance.getCocStack("parmDepartmentAr")) != null && parmDepartmentArList != null && stack.Count > 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmDepartmentArList.Count)
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dln(arg0, e);
+                return instance.parmDepartmentArCore(arg0, e);
             }
 
             /// <summary>
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
             public static string jih(RALRANORApplicationJobBasicInfoDC instance, string arg0, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.dls("parmNationalityAr")) != null && parmNationalityArList != null && stack.Count > 0)
+                if ((stack = instance.getCocStack("parmNationalityAr")) != null && parmNationalityArList != null && stack.Count > 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmNationalityArList.Count)
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dlo(arg0, e);
+                return instance.parmNationalityArCore(arg0, e);
             }
 
             /// <summary>
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
             public static string jii(RALRANORApplicationJobBasicInfoDC instance, string arg0, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.dls("parmDescriptionAr")) != null && parmDescriptionArList != null && stack.Count > 0)
+                if ((stack = instance.getCocStack("parmDescriptionAr")) != null && parmDescriptionArList != null && stack.Count > 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmDescriptionArList.Count)
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dlp(arg0, e);
+                return instance.parmDescriptionArCore(arg0, e);
             }
 
             /// <summary>
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
             public static string jij(RALRANORApplicationJobBasicInfoDC instance, string arg0, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.dls("parmPositionDescriptionEn")) != null && parmPositionDescriptionEnList != null && stack.Count > 0)
+                if ((stack = instance.getCocStack("parmPositionDescriptionEn")) != null && parmPositionDescriptionEnList != null && stack.Count > 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmPositionDescriptionEnList.Count)
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dlq(arg0, e);
+                return instance.parmPositionDescriptionEnCore(arg0, e);
             }
 
             /// <summary>
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
             public static string jik(RALRANORApplicationJobBasicInfoDC instance, string arg0, bool e)
             {
                 Stack<int> stack;
-                if ((stack = instance.dls("parmPositionDescriptionAR")) != null && parmPositionDescriptionARList != null && stack.Count > 0)
+                if ((stack = instance.getCocStack("parmPositionDescriptionAR")) != null && parmPositionDescriptionARList != null && stack.Count > 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmPositionDescriptionARList.Count)
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dlr(arg0, e);
+                return instance.parmPositionDescriptionARCore(arg0, e);
             }
         }
 

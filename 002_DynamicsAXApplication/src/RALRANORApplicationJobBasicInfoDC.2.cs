@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                 // The stack is pushed before entering the extension chain and popped in finally.
                 // The entry is cleared only when the outermost call unwinds, so nested or
                 // re-entrant calls share one entry.
-                stack = dls("parmTransDate");
+                stack = getCocStack("parmTransDate");
                 stack.Push(0);
                 return RALRANORApplicationJobBasicInfoDCCoCHelper.jgq(this, _transDate, e);
             }
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    dlt("parmTransDate");
+                    releaseCocStack("parmTransDate");
                 }
             }
         }
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             {
                 // Shares the per-method stack scheme: pushed before the chain runs, and removed
                 // when the outermost call unwinds.
-                stack = dls("parmOfferId");
+                stack = getCocStack("parmOfferId");
                 stack.Push(0);
                 return RALRANORApplicationJobBasicInfoDCCoCHelper.jgt(this, _offerId, e);
             }
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    dlt("parmOfferId");
+                    releaseCocStack("parmOfferId");
                 }
             }
         }
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = dls("parmApplicationId");
+                stack = getCocStack("parmApplicationId");
                 stack.Push(0);
                 return RALRANORApplicationJobBasicInfoDCCoCHelper.jgu(this, _applicationId, e);
             }
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    dlt("parmApplicationId");
+                    releaseCocStack("parmApplicationId");
                 }
             }
         }
@@ -639,7 +639,7 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = dls("parmApplicant");
+                stack = getCocStack("parmApplicant");
                 stack.Push(0);
                 return RALRANORApplicationJobBasicInfoDCCoCHelper.jgv(this, _applicant, e);
             }
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    dlt("parmApplicant");
+                    releaseCocStack("parmApplicant");
                 }
             }
         }
@@ -734,14 +734,14 @@ namespace Dynamics.AX.Application
             }
             if (RALRANORApplicationJobBasicInfoDCCoCHelper.parmApplicantNameList.Count <= 0)
             {
-                return this.dkd(_applicantName, e);
+                return this.parmApplicantNameImpl(_applicantName, e);
             }
             Stack<int> stack = null;
             try
             {
                 // Same nesting scheme as the other parm methods: pushed here, popped in finally,
                 // and the entry is cleared only at the outermost call.
-                stack = dls("parmApplicantName");
+                stack = getCocStack("parmApplicantName");
                 stack.Push(0);
                 return RALRANORApplicationJobBasicInfoDCCoCHelper.jgw(this, _applicantName, e);
             }
@@ -750,7 +750,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    dlt("parmApplicantName");
+                    releaseCocStack("parmApplicantName");
                 }
             }
         }

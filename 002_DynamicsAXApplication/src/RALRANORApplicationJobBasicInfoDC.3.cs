@@ -118,13 +118,13 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
 
         // When the helper's list has entries, the call goes through jgx instead of straight to the
         // Impl method. The stack keeps count of nested entries into this member, and the name is
-        // passed to dlt only when the outermost call unwinds.
+        // passed to releaseCocStack only when the outermost call unwinds.
         if (RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.parmApplicationNameArList.Count > 0)
         {
             System.Collections.Generic.Stack<int> __xppcontinuationscopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                __xppcontinuationscopes = dls("parmApplicationNameAr");
+                __xppcontinuationscopes = getCocStack("parmApplicationNameAr");
                 __xppcontinuationscopes.Push(0);
                 return RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jgx(this, _applicationNameAr, _useDefault);
             }
@@ -133,13 +133,13 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
             {
                 // This Pop runs in finally so the nesting count stays balanced even when the
                 // wrapped call throws. Otherwise a later call would see a stale depth and skip the
-                // dlt cleanup.
+                // releaseCocStack cleanup.
                 __xppcontinuationscopes.Pop();
                 // The count falls to zero only for the outermost call. Inner re-entries must leave
                 // the scope registered for the frames still running.
                 if (__xppcontinuationscopes.Count <= 0)
                 {
-                    dlt("parmApplicationNameAr");
+                    releaseCocStack("parmApplicationNameAr");
                 }
             }
 
@@ -251,7 +251,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
             System.Collections.Generic.Stack<int> __xppcontinuationscopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                __xppcontinuationscopes = dls("parmDescription");
+                __xppcontinuationscopes = getCocStack("parmDescription");
                 __xppcontinuationscopes.Push(0);
                 return RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jgy(this, _description, _useDefault);
             }
@@ -261,7 +261,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
                 __xppcontinuationscopes.Pop();
                 if (__xppcontinuationscopes.Count <= 0)
                 {
-                    dlt("parmDescription");
+                    releaseCocStack("parmDescription");
                 }
             }
 
@@ -363,14 +363,14 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
             _currentJobTitle = this.currentJobTitle;
         }
 
-        // When wrappers are registered, jgz handles the call. The depth stack and the dlt cleanup
+        // When wrappers are registered, jgz handles the call. The depth stack and the releaseCocStack cleanup
         // follow the same rules as the other members.
         if (RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.parmCurrentJobTitleList.Count > 0)
         {
             System.Collections.Generic.Stack<int> __xppcontinuationscopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                __xppcontinuationscopes = dls("parmCurrentJobTitle");
+                __xppcontinuationscopes = getCocStack("parmCurrentJobTitle");
                 __xppcontinuationscopes.Push(0);
                 return RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jgz(this, _currentJobTitle, _useDefault);
             }
@@ -380,7 +380,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
                 __xppcontinuationscopes.Pop();
                 if (__xppcontinuationscopes.Count <= 0)
                 {
-                    dlt("parmCurrentJobTitle");
+                    releaseCocStack("parmCurrentJobTitle");
                 }
             }
 
@@ -488,7 +488,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
             System.Collections.Generic.Stack<int> __xppcontinuationscopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                __xppcontinuationscopes = dls("parmProbationPeriod");
+                __xppcontinuationscopes = getCocStack("parmProbationPeriod");
                 __xppcontinuationscopes.Push(0);
                 return RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jha(this, _probationPeriod, _useDefault);
             }
@@ -498,7 +498,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
                 __xppcontinuationscopes.Pop();
                 if (__xppcontinuationscopes.Count <= 0)
                 {
-                    dlt("parmProbationPeriod");
+                    releaseCocStack("parmProbationPeriod");
                 }
             }
 
@@ -610,7 +610,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
             System.Collections.Generic.Stack<int> __xppcontinuationscopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                __xppcontinuationscopes = dls("parmMedicalInsuranceID");
+                __xppcontinuationscopes = getCocStack("parmMedicalInsuranceID");
                 __xppcontinuationscopes.Push(0);
                 return RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhb(this, _medicalInsuranceID, _useDefault);
             }
@@ -620,7 +620,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
                 __xppcontinuationscopes.Pop();
                 if (__xppcontinuationscopes.Count <= 0)
                 {
-                    dlt("parmMedicalInsuranceID");
+                    releaseCocStack("parmMedicalInsuranceID");
                 }
             }
 
@@ -732,7 +732,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
             System.Collections.Generic.Stack<int> __xppcontinuationscopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                __xppcontinuationscopes = dls("parmContractPeriod");
+                __xppcontinuationscopes = getCocStack("parmContractPeriod");
                 __xppcontinuationscopes.Push(0);
                 return RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhc(this, _contractPeriod, _useDefault);
             }
@@ -742,7 +742,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
                 __xppcontinuationscopes.Pop();
                 if (__xppcontinuationscopes.Count <= 0)
                 {
-                    dlt("parmContractPeriod");
+                    releaseCocStack("parmContractPeriod");
                 }
             }
 
@@ -855,7 +855,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
             System.Collections.Generic.Stack<int> __xppcontinuationscopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                __xppcontinuationscopes = dls("parmVactionDays");
+                __xppcontinuationscopes = getCocStack("parmVactionDays");
                 __xppcontinuationscopes.Push(0);
                 return RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhd(this, _vactionDays, _useDefault);
             }
@@ -865,7 +865,7 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
                 __xppcontinuationscopes.Pop();
                 if (__xppcontinuationscopes.Count <= 0)
                 {
-                    dlt("parmVactionDays");
+                    releaseCocStack("parmVactionDays");
                 }
             }
 

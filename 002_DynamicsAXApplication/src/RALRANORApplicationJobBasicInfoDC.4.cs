@@ -110,18 +110,18 @@ namespace Dynamics.AX.Application
             {
                 // The stack is shared per method name. Pushing here and popping in finally keeps
                 // nested or reentrant calls balanced.
-                doNextChain = Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dls(@"parmValidFrom");
+                doNextChain = this.getCocStack(@"parmValidFrom");
                 doNextChain.Push(0);
                 return Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhe(this, _validFrom, e);
             }
             finally
             {
-                // The entry is released through dlt only when the last frame for this method pops,
+                // The entry is released through releaseCocStack only when the last frame for this method pops,
                 // so an outer call still in progress keeps its stack.
                 doNextChain.Pop();
                 if (doNextChain.Count <= 0)
                 {
-                    Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dlt(@"parmValidFrom");
+                    this.releaseCocStack(@"parmValidFrom");
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
             Stack<int> doNextChain = default(Stack<int>);
             try
             {
-                doNextChain = Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dls(@"parmValidTo");
+                doNextChain = this.getCocStack(@"parmValidTo");
                 doNextChain.Push(0);
                 return Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhf(this, _validTo, e);
             }
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 doNextChain.Pop();
                 if (doNextChain.Count <= 0)
                 {
-                    Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dlt(@"parmValidTo");
+                    this.releaseCocStack(@"parmValidTo");
                 }
             }
         }
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
             Stack<int> doNextChain = default(Stack<int>);
             try
             {
-                doNextChain = Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dls(@"parmApplicantEmail");
+                doNextChain = this.getCocStack(@"parmApplicantEmail");
                 doNextChain.Push(0);
                 return Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhg(this, _applicantEmail, e);
             }
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                 doNextChain.Pop();
                 if (doNextChain.Count <= 0)
                 {
-                    Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dlt(@"parmApplicantEmail");
+                    this.releaseCocStack(@"parmApplicantEmail");
                 }
             }
         }
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
             Stack<int> doNextChain = default(Stack<int>);
             try
             {
-                doNextChain = Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dls(@"parmApplicantPhone");
+                doNextChain = this.getCocStack(@"parmApplicantPhone");
                 doNextChain.Push(0);
                 return Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhh(this, _applicantPhone, e);
             }
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                 doNextChain.Pop();
                 if (doNextChain.Count <= 0)
                 {
-                    Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dlt(@"parmApplicantPhone");
+                    this.releaseCocStack(@"parmApplicantPhone");
                 }
             }
         }
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
             Stack<int> doNextChain = default(Stack<int>);
             try
             {
-                doNextChain = Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dls(@"parmApplicantCategory");
+                doNextChain = this.getCocStack(@"parmApplicantCategory");
                 doNextChain.Push(0);
                 return Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhi(this, _applicantCategory, e);
             }
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
                 doNextChain.Pop();
                 if (doNextChain.Count <= 0)
                 {
-                    Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dlt(@"parmApplicantCategory");
+                    this.releaseCocStack(@"parmApplicantCategory");
                 }
             }
         }
@@ -594,16 +594,16 @@ namespace Dynamics.AX.Application
             Stack<int> doNextChain = default(Stack<int>);
             try
             {
-                doNextChain = Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dls(@"parmLocation");
+                doNextChain = this.getCocStack(@"parmLocation");
                 doNextChain.Push(0);
-                return Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhj(this, _location, e);
+                return Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.callParmLocation(this, _location, e);
             }
             finally
             {
                 doNextChain.Pop();
                 if (doNextChain.Count <= 0)
                 {
-                    Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dlt(@"parmLocation");
+                    this.releaseCocStack(@"parmLocation");
                 }
             }
         }
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
         
         /// <summary>
         /// Serialized as "recruitingProject". When e is true, the argument is replaced by the
-        /// current field before the extension chain or dkr runs.
+        /// current field before the extension chain or parmRecruitingProjectCore runs.
         /// </summary>
         [DataMemberAttribute(@"recruitingProject")]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -686,24 +686,24 @@ namespace Dynamics.AX.Application
             {
                 _recruitingProject = this.recruitingProject;
             }
-            // Without registered extensions, the call goes straight to dkr.
+            // Without registered extensions, the call goes straight to parmRecruitingProjectCore.
             if (RALRANORApplicationJobBasicInfoDCCoCHelper.parmRecruitingProjectList.Count <= 0)
             {
-                return this.dkr(_recruitingProject, e);
+                return this.parmRecruitingProjectCore(_recruitingProject, e);
             }
             Stack<int> doNextChain = default(Stack<int>);
             try
             {
-                doNextChain = Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dls(@"parmRecruitingProject");
+                doNextChain = this.getCocStack(@"parmRecruitingProject");
                 doNextChain.Push(0);
-                return Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.jhk(this, _recruitingProject, e);
+                return Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.RALRANORApplicationJobBasicInfoDCCoCHelper.callParmRecruitingProject(this, _recruitingProject, e);
             }
             finally
             {
                 doNextChain.Pop();
                 if (doNextChain.Count <= 0)
                 {
-                    Dynamics.AX.Application.RALRANORApplicationJobBasicInfoDC.dlt(@"parmRecruitingProject");
+                    this.releaseCocStack(@"parmRecruitingProject");
                 }
             }
         }

@@ -110,9 +110,9 @@ namespace Dynamics.AX.Application
             {
                 // The stack is per method name and counts nested extension calls. It is pushed
                 // before the chain runs and popped in finally.
-                stack = this.dls(nameof(parmOfferValidity));
+                stack = this.getCocStack(nameof(parmOfferValidity));
                 stack.Push(0);
-                return RALRANORApplicationJobBasicInfoDCCoCHelper.jhl(this, _offerValidity, e);
+                return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmOfferValidity(this, _offerValidity, e);
             }
             finally
             {
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                 // unwound and the stack is empty.
                 stack.Pop();
                 if (stack.Count <= 0)
-                    this.dlt(nameof(parmOfferValidity));
+                    this.releaseCocStack(nameof(parmOfferValidity));
             }
         }
 
@@ -206,9 +206,9 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default;
             try
             {
-                stack = this.dls(nameof(parmGrossSalary));
+                stack = this.getCocStack(nameof(parmGrossSalary));
                 stack.Push(0);
-                return RALRANORApplicationJobBasicInfoDCCoCHelper.jhm(this, _grossSalary, e);
+                return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmGrossSalary(this, _grossSalary, e);
             }
             finally
             {
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 // for this method is active.
                 stack.Pop();
                 if (stack.Count <= 0)
-                    this.dlt(nameof(parmGrossSalary));
+                    this.releaseCocStack(nameof(parmGrossSalary));
             }
         }
 
@@ -295,15 +295,15 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default;
             try
             {
-                stack = this.dls(nameof(parmNetSalary));
+                stack = this.getCocStack(nameof(parmNetSalary));
                 stack.Push(0);
-                return RALRANORApplicationJobBasicInfoDCCoCHelper.jhn(this, _netSalary, e);
+                return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmNetSalary(this, _netSalary, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
-                    this.dlt(nameof(parmNetSalary));
+                    this.releaseCocStack(nameof(parmNetSalary));
             }
         }
 
@@ -379,15 +379,15 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default;
             try
             {
-                stack = this.dls(nameof(parmDeductions));
+                stack = this.getCocStack(nameof(parmDeductions));
                 stack.Push(0);
-                return RALRANORApplicationJobBasicInfoDCCoCHelper.jho(this, _deductions, e);
+                return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmDeductions(this, _deductions, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
-                    this.dlt(nameof(parmDeductions));
+                    this.releaseCocStack(nameof(parmDeductions));
             }
         }
 
@@ -463,15 +463,15 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default;
             try
             {
-                stack = this.dls(nameof(parmExpectedSalary));
+                stack = this.getCocStack(nameof(parmExpectedSalary));
                 stack.Push(0);
-                return RALRANORApplicationJobBasicInfoDCCoCHelper.jhp(this, _expectedSalary, e);
+                return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmExpectedSalary(this, _expectedSalary, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
-                    this.dlt(nameof(parmExpectedSalary));
+                    this.releaseCocStack(nameof(parmExpectedSalary));
             }
         }
 
@@ -546,15 +546,15 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default;
             try
             {
-                stack = this.dls(nameof(parmCurrentSalary));
+                stack = this.getCocStack(nameof(parmCurrentSalary));
                 stack.Push(0);
-                return RALRANORApplicationJobBasicInfoDCCoCHelper.jhq(this, _currentSalary, e);
+                return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmCurrentSalary(this, _currentSalary, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
-                    this.dlt(nameof(parmCurrentSalary));
+                    this.releaseCocStack(nameof(parmCurrentSalary));
             }
         }
 
@@ -629,15 +629,15 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default;
             try
             {
-                stack = this.dls(nameof(parmProposedSalary));
+                stack = this.getCocStack(nameof(parmProposedSalary));
                 stack.Push(0);
-                return RALRANORApplicationJobBasicInfoDCCoCHelper.jhr(this, _proposedSalary, e);
+                return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmProposedSalary(this, _proposedSalary, e);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
-                    this.dlt(nameof(parmProposedSalary));
+                    this.releaseCocStack(nameof(parmProposedSalary));
             }
         }
 

@@ -49,21 +49,21 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = dls("parmMaximumOfferSalary");
+				chainStack = getCocStack("parmMaximumOfferSalary");
 				chainStack.Push(0);
 				// The flag is forwarded unchanged, but the value passed on has already been
 				// replaced by the field when the flag was true.
-				return RALRANORApplicationJobBasicInfoDCCoCHelper.jhs(this, _maximumOfferSalary, _useDefault);
+				return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmMaximumOfferSalary(this, _maximumOfferSalary, _useDefault);
 			}
 			finally
 			{
 				// The Pop runs on normal return and on exception alike. Only when the stack for
-				// this method name is empty again is dlt called, so a nested or re-entrant call of
+				// this method name is empty again is releaseCocStack called, so a nested or re-entrant call of
 				// the same method leaves the outer entry in place.
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					dlt("parmMaximumOfferSalary");
+					releaseCocStack("parmMaximumOfferSalary");
 				}
 			}
 		}
@@ -159,16 +159,16 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = dls("parmReferrer");
+				chainStack = getCocStack("parmReferrer");
 				chainStack.Push(0);
-				return RALRANORApplicationJobBasicInfoDCCoCHelper.jht(this, _referrer, _useDefault);
+				return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmReferrer(this, _referrer, _useDefault);
 			}
 			finally
 			{
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					dlt("parmReferrer");
+					releaseCocStack("parmReferrer");
 				}
 			}
 		}
@@ -255,16 +255,16 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = dls("parmDepartmentHead");
+				chainStack = getCocStack("parmDepartmentHead");
 				chainStack.Push(0);
-				return RALRANORApplicationJobBasicInfoDCCoCHelper.jhu(this, _departmentHead, _useDefault);
+				return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmDepartmentHead(this, _departmentHead, _useDefault);
 			}
 			finally
 			{
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					dlt("parmDepartmentHead");
+					releaseCocStack("parmDepartmentHead");
 				}
 			}
 		}
@@ -348,16 +348,16 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = dls("parmWorkflowState");
+				chainStack = getCocStack("parmWorkflowState");
 				chainStack.Push(0);
-				return RALRANORApplicationJobBasicInfoDCCoCHelper.jhv(this, _workflowState, _useDefault);
+				return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmWorkflowState(this, _workflowState, _useDefault);
 			}
 			finally
 			{
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					dlt("parmWorkflowState");
+					releaseCocStack("parmWorkflowState");
 				}
 			}
 		}
@@ -441,16 +441,16 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = dls("parmCalendarId");
+				chainStack = getCocStack("parmCalendarId");
 				chainStack.Push(0);
-				return RALRANORApplicationJobBasicInfoDCCoCHelper.jhw(this, _calendarId, _useDefault);
+				return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmCalendarId(this, _calendarId, _useDefault);
 			}
 			finally
 			{
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					dlt("parmCalendarId");
+					releaseCocStack("parmCalendarId");
 				}
 			}
 		}
@@ -532,16 +532,16 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = dls("parmCurrencyCode");
+				chainStack = getCocStack("parmCurrencyCode");
 				chainStack.Push(0);
-				return RALRANORApplicationJobBasicInfoDCCoCHelper.jhx(this, _currencyCode, _useDefault);
+				return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmCurrencyCode(this, _currencyCode, _useDefault);
 			}
 			finally
 			{
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					dlt("parmCurrencyCode");
+					releaseCocStack("parmCurrencyCode");
 				}
 			}
 		}
@@ -624,16 +624,16 @@ namespace Dynamics.AX.Application
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = dls("parmGradeId");
+				chainStack = getCocStack("parmGradeId");
 				chainStack.Push(0);
-				return RALRANORApplicationJobBasicInfoDCCoCHelper.jhy(this, _gradeId, _useDefault);
+				return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmGradeId(this, _gradeId, _useDefault);
 			}
 			finally
 			{
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					dlt("parmGradeId");
+					releaseCocStack("parmGradeId");
 				}
 			}
 		}
@@ -710,18 +710,18 @@ namespace Dynamics.AX.Application
 			}
 			if (RALRANORApplicationJobBasicInfoDCCoCHelper.parmPayGroupList.Count <= 0)
 			{
-				// Unlike the other accessors, this path calls dlg rather than an _Origin method.
+				// Unlike the other accessors, this path calls parmPayGroupInner rather than an _Origin method.
 				// The value and the flag are passed as already adjusted above.
-				return dlg(_payGroup, _useDefault);
+				return parmPayGroupInner(_payGroup, _useDefault);
 			}
 			Stack<int> chainStack = null;
 			try
 			{
-				chainStack = dls("parmPayGroup");
+				chainStack = getCocStack("parmPayGroup");
 				chainStack.Push(0);
 				// Only the chained path goes through the helper. The stack bookkeeping around it
 				// is the same as in the other accessors.
-				return RALRANORApplicationJobBasicInfoDCCoCHelper.jhz(this, _payGroup, _useDefault);
+				return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmPayGroup(this, _payGroup, _useDefault);
 			}
 			finally
 			{
@@ -730,7 +730,7 @@ namespace Dynamics.AX.Application
 				chainStack.Pop();
 				if (chainStack.Count <= 0)
 				{
-					dlt("parmPayGroup");
+					releaseCocStack("parmPayGroup");
 				}
 			}
 		}

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCNested = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCNested = this.populateCoCNested("parmPaymentMethod");
+                    coCNested = this.getCocStack("parmPaymentMethod");
                     // Each entry into the chain pushes one level, and the matching pop below runs
                     // in finally. Nested calls on the same member therefore share one stack and
                     // keep it balanced even on exceptions.
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                     // it earlier would lose the state of calls still running further up.
                     if (coCNested.Count <= 0)
                     {
-                        this.clearCoCNested("parmPaymentMethod");
+                        this.releaseCocStack("parmPaymentMethod");
                     }
                 }
             }
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCNested = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCNested = this.populateCoCNested("parmNumOfMonths");
+                    coCNested = this.getCocStack("parmNumOfMonths");
                     coCNested.Push(0);
                     return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmNumOfMonths(this, _numOfMonths, e);
                 }
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                     coCNested.Pop();
                     if (coCNested.Count <= 0)
                     {
-                        this.clearCoCNested("parmNumOfMonths");
+                        this.releaseCocStack("parmNumOfMonths");
                     }
                 }
             }
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCNested = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCNested = this.populateCoCNested("parmNoOfTickets");
+                    coCNested = this.getCocStack("parmNoOfTickets");
                     coCNested.Push(0);
                     return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmNoOfTickets(this, _noOfTickets, e);
                 }
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
                     coCNested.Pop();
                     if (coCNested.Count <= 0)
                     {
-                        this.clearCoCNested("parmNoOfTickets");
+                        this.releaseCocStack("parmNoOfTickets");
                     }
                 }
             }
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCNested = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCNested = this.populateCoCNested("parmAirport");
+                    coCNested = this.getCocStack("parmAirport");
                     coCNested.Push(0);
                     return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmAirport(this, _airport, e);
                 }
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                     coCNested.Pop();
                     if (coCNested.Count <= 0)
                     {
-                        this.clearCoCNested("parmAirport");
+                        this.releaseCocStack("parmAirport");
                     }
                 }
             }
@@ -411,16 +411,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCNested = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCNested = this.populateCoCNested("parmTicketClass");
+                    coCNested = this.getCocStack("parmTicketClass");
                     coCNested.Push(0);
-                    return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmTicketClass(this, _ticketClass, e);
+                    return RALRANORApplicationJobBasicInfoDCCoCHelper.jie(this, _ticketClass, e);
                 }
                 finally
                 {
                     coCNested.Pop();
                     if (coCNested.Count <= 0)
                     {
-                        this.clearCoCNested("parmTicketClass");
+                        this.releaseCocStack("parmTicketClass");
                     }
                 }
             }
@@ -488,16 +488,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCNested = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCNested = this.populateCoCNested("parmCandicateNameAr");
+                    coCNested = this.getCocStack("parmCandicateNameAr");
                     coCNested.Push(0);
-                    return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmCandicateNameAr(this, _candicateNameAr, e);
+                    return RALRANORApplicationJobBasicInfoDCCoCHelper.jif(this, _candicateNameAr, e);
                 }
                 finally
                 {
                     coCNested.Pop();
                     if (coCNested.Count <= 0)
                     {
-                        this.clearCoCNested("parmCandicateNameAr");
+                        this.releaseCocStack("parmCandicateNameAr");
                     }
                 }
             }
@@ -568,9 +568,9 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> coCNested = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    coCNested = this.populateCoCNested("parmDepartmentAr");
+                    coCNested = this.getCocStack("parmDepartmentAr");
                     coCNested.Push(0);
-                    return RALRANORApplicationJobBasicInfoDCCoCHelper.callParmDepartmentAr(this, _departmentAr, e);
+                    return RALRANORApplicationJobBasicInfoDCCoCHelper.jig(this, _departmentAr, e);
                 }
                 finally
                 {
@@ -579,13 +579,13 @@ namespace Dynamics.AX.Application
                     {
                         // The nesting record is cleared only once the outermost call for this
                         // member has unwound.
-                        this.clearCoCNested("parmDepartmentAr");
+                        this.releaseCocStack("parmDepartmentAr");
                     }
                 }
             }
             else
             {
-                return this.parmDepartmentArInner(_departmentAr, e);
+                return this.parmDepartmentArCore(_departmentAr, e);
             }
         }
 

@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
                 // handlers were registered under. Its top holds the position in the handler list
                 // where this call starts looking. A null or empty stack skips every handler and
                 // goes straight to the base call below.
-                Stack<int> chain = instance.dls("parmCandicateName");
+                Stack<int> chain = instance.getCocStack("parmCandicateName");
                 // The null check on the static list guards the read of its Count. Without a stack
                 // there is no position to resume from, so no handler can be picked.
                 if (chain != null && parmCandicateNameList != null && chain.Count > 0)
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when there is no stack, the stack is empty, the chain is exhausted, or
                 // no handler matches the instance's type. Only here is "e" passed on.
-                return instance.djt(arg0, e);
+                return instance.parmCandicateName(arg0, e);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_RALRANORConvertRequestToTransaction.xpp", "Dynamics.AX.Application.RALRANORConvertRequestToTransaction::overTime", 153);
-                Dynamics.AX.Application.SDSStagingIntegration.convertOverTimeReqToTrans();
+                Dynamics.AX.Application.DRABETROStagingIntegration.convertOverTimeReqToTrans();
                 // This runs only if the first conversion did not throw.
                 Dynamics.AX.Application.SDSStagingIntegration.convertOverTimeExcuseReqToCompensatory();
             }

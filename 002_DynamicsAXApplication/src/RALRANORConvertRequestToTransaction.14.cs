@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_RALRANORConvertRequestToTransaction.xpp", "Dynamics.AX.Application.RALRANORConvertRequestToTransaction::periodicRequest", 163);
                 // Exceptions propagate through convert() and run() to the batch framework.
-                Dynamics.AX.Application.SDSStagingIntegration.convertPeriodicRequestToTrans();
+                Dynamics.AX.Application.DRABETROStagingIntegration.convertPeriodicRequestToTrans();
             }
             finally
             {

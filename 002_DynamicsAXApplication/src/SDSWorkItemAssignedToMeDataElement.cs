@@ -9,7 +9,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
     [Serializable, CompilerType(CompilerElementType.Table), DebuggerTypeProxy(typeof(SDSWorkItemAssignedToMeDataElement.SDSWorkItemAssignedToMeDataElementDebuggerProxy))]
-    public class SDSWorkItemAssignedToMeDataElement : Common
+    public partial class SDSWorkItemAssignedToMeDataElement : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSWorkItemAssignedToMeDataElementId;

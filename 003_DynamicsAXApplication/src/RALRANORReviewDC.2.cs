@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                 // closed.
                 coCReentrancyGuards = this.ckn("parmManagerScoreDesc");
                 coCReentrancyGuards.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.fkv(this, _managerScoreDesc, e);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.managerScoreDesc(this, _managerScoreDesc, e);
             }
             finally
             {
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
             {
                 coCReentrancyGuards = this.ckn("parmTotalScore");
                 coCReentrancyGuards.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.fkw(this, _totalScore, e);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.totalScore(this, _totalScore, e);
             }
             finally
             {
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
             {
                 coCReentrancyGuards = this.ckn("parmTotalScoreDesc");
                 coCReentrancyGuards.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.fkx(this, _totalScoreDesc, e);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.totalScoreDesc(this, _totalScoreDesc, e);
             }
             finally
             {

@@ -708,7 +708,7 @@ namespace Dynamics.AX.Application
             }
             if (RALRANORReviewDC.RALRANORReviewDCCoCHelper.parmDiscussionIdList.Count <= 0)
             {
-                return this.cjv(_hcmDiscussionId, e);
+                return this.parmDiscussionIdCore(_hcmDiscussionId, e);
             }
             Stack<int> stack = null;
             try

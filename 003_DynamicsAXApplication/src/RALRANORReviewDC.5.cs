@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                 chainStack.Push(0);
                 // The helper runs the registered extensions for this member and is expected to
                 // reach the body method in the end.
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.callParmRecid(this, _recid, _recidNotSet);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.flr(this, _recid, _recidNotSet);
             }
             finally
             {
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = GetChainStack("parmRatingModelId");
                 chainStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.callParmRatingModelId(this, _ratingModelId, _ratingModelIdNotSet);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.fls(this, _ratingModelId, _ratingModelIdNotSet);
             }
             finally
             {
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = GetChainStack("parmPositionType");
                 chainStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.callParmPositionType(this, _positionType, _positionTypeNotSet);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.flt(this, _positionType, _positionTypeNotSet);
             }
             finally
             {
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = GetChainStack("parmPositionTitle");
                 chainStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.callParmPositionTitle(this, _positionTitle, _positionTitleNotSet);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.flu(this, _positionTitle, _positionTitleNotSet);
             }
             finally
             {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = GetChainStack("parmjobTitle");
                 chainStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.callParmjobTitle(this, _jobTitle, _jobTitleNotSet);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.flv(this, _jobTitle, _jobTitleNotSet);
             }
             finally
             {
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = GetChainStack("parmWorkflowStatus");
                 chainStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.callParmWorkflowStatus(this, _discussionApprovalStatus, _discussionApprovalStatusNotSet);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.flw(this, _discussionApprovalStatus, _discussionApprovalStatusNotSet);
             }
             finally
             {
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = GetChainStack("parmWorkflowFlowEnabled");
                 chainStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.callParmWorkflowFlowEnabled(this, _workflowFlowEnabled, _workflowFlowEnabledNotSet);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.flx(this, _workflowFlowEnabled, _workflowFlowEnabledNotSet);
             }
             finally
             {
@@ -748,14 +748,14 @@ namespace Dynamics.AX.Application
             // extensions on one member do not affect the others.
             if (RALRANORReviewDC.RALRANORReviewDCCoCHelper.parmRatingDistributionGeneralCommentsListList.Count <= 0)
             {
-                return this.RALRANORReviewDC___Body_parmRatingDistributionGeneralCommentsList(_generalCommentsList, _generalCommentsListNotSet);
+                return this.parmRatingDistributionGeneralCommentsListOrig(_generalCommentsList, _generalCommentsListNotSet);
             }
             Stack<int> chainStack = null;
             try
             {
                 chainStack = GetChainStack("parmRatingDistributionGeneralCommentsList");
                 chainStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.callParmRatingDistributionGeneralCommentsList(this, _generalCommentsList, _generalCommentsListNotSet);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.fly(this, _generalCommentsList, _generalCommentsListNotSet);
             }
             finally
             {

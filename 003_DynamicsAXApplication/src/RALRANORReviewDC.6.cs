@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
 				reviewDC.parmWorkflowFlowEnabled(_hcmDiscussion.WorkflowEnabled);
 				// The begin-review button shows only while approval status is exactly NotStarted;
 				// any later status hides it.
-				reviewDC.parmShowBeginReviewButtion(_hcmDiscussion.DiscussionApprovalStatus == ExtensibleEnumValues.HcmDiscussionApproveStatus_Values.NotStarted);
+				reviewDC.parmShowBeginReviewButtion((_hcmDiscussion.DiscussionApprovalStatus == ExtensibleEnumValues.HcmDiscussionApproveStatus_Values.NotStarted) ? NoYes.Yes : NoYes.No);
 				reviewDC.parmOverview(_hcmDiscussion.Overview);
 				// Scores are read by field name and cast straight to decimal; the field must exist
 				// on the table and hold a decimal, or the cast throws.
@@ -354,19 +354,19 @@ namespace Dynamics.AX.Application
 						// For a manager the button shows only when the discussion type says the
 						// review workflow is initiated by the manager; an empty type record yields
 						// whatever its field default reads as.
-						reviewDC.parmShowWorkflowButtion((MELRATORReviewWorkflowInitiatedBy)((Common)find).getFieldValue("MELRATORReviewWorkflowInitiatedBy") == ExtensibleEnumValues.MELRATORReviewWorkflowInitiatedBy_Values.Manager);
+						reviewDC.parmShowWorkflowButtion(((MELRATORReviewWorkflowInitiatedBy)((Common)find).getFieldValue("MELRATORReviewWorkflowInitiatedBy") == ExtensibleEnumValues.MELRATORReviewWorkflowInitiatedBy_Values.Manager) ? NoYes.Yes : NoYes.No);
 					}
 					else if (_accessView == RALRANORReviewAccessView.Worker)
 					{
 						// For the employee the button shows only when the discussion type names
 						// the worker as initiator, so at most one of the two viewers sees it for a
 						// given type.
-						reviewDC.parmShowWorkflowButtion((MELRATORReviewWorkflowInitiatedBy)((Common)find).getFieldValue("MELRATORReviewWorkflowInitiatedBy") == ExtensibleEnumValues.MELRATORReviewWorkflowInitiatedBy_Values.Worker);
+						reviewDC.parmShowWorkflowButtion(((MELRATORReviewWorkflowInitiatedBy)((Common)find).getFieldValue("MELRATORReviewWorkflowInitiatedBy") == ExtensibleEnumValues.MELRATORReviewWorkflowInitiatedBy_Values.Worker) ? NoYes.Yes : NoYes.No);
 					}
 				}
 				else
 				{
-					reviewDC.parmShowWorkflowButtion(!(_hcmDiscussion.DiscussionApprovalStatus == ExtensibleEnumValues.HcmDiscussionApproveStatus_Values.NotStarted));
+					reviewDC.parmShowWorkflowButtion((!(_hcmDiscussion.DiscussionApprovalStatus == ExtensibleEnumValues.HcmDiscussionApproveStatus_Values.NotStarted)) ? NoYes.Yes : NoYes.No);
 				}
 				// The access view is stored last so serialized output records which viewer the
 				// button flags were computed for.

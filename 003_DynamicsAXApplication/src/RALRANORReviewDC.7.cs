@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
 
                 // The class's own implementation is the end of every chain and receives both the
                 // value and the set flag.
-                return instance.overview(_description, _setDescription);
+                return instance.parmOverviewImpl(_description, _setDescription);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.workerPersonnelNumberId(_personnelNumber, _setPersonnelNumber);
+                return instance.parmWorkerPersonnelNumberIdImpl(_personnelNumber, _setPersonnelNumber);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
 
                 // The base method gets the value and the flag. Whether it stores the value depends
                 // on _setScore.
-                return instance.employeeScore(_Score, _setScore);
+                return instance.parmEmployeeScoreImpl(_Score, _setScore);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.employeeScoreDesc(_Score, _setScore);
+                return instance.parmEmployeeScoreDescImpl(_Score, _setScore);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -824,7 +824,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.managerScore(_Score, _setScore);
+                return instance.parmManagerScoreInner(_Score, _setScore);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -861,7 +861,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.managerScoreDesc(_Score, _setScore);
+                return instance.parmManagerScoreDescInner(_Score, _setScore);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -901,7 +901,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.totalScore(_Score, _setScore);
+                return instance.parmTotalScoreInner(_Score, _setScore);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -938,7 +938,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // End of the chain: the base method receives the value and the set flag.
-                return instance.totalScoreDesc(_Score, _setScore);
+                return instance.parmTotalScoreDescInner(_Score, _setScore);
             }
         }
     }

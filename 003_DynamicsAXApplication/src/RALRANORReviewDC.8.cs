@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
                 }
                 // This line is reached when no extensions exist, when all are used up, or when
                 // none fit the runtime type. The _wrapped flag is passed through unchanged.
-                return instance.parmFinalScore_RALRANORReviewDC(_finalScore, _wrapped);
+                return instance.parmFinalScoreInner(_finalScore, _wrapped);
             }
 
             [DebuggerHidden]
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmFinalScoreDesc_RALRANORReviewDC(_finalScoreDesc, _wrapped);
+                return instance.parmFinalScoreDescInner(_finalScoreDesc, _wrapped);
             }
 
             [DebuggerHidden]
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmWorkItem_RALRANORReviewDC(_workItem, _wrapped);
+                return instance.parmWorkItemInner(_workItem, _wrapped);
             }
 
             [DebuggerHidden]
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                 }
                 // This runs the original initialisation when there are no extensions, when they
                 // are all used up, or when none fit this type.
-                instance.initRatingDistributionGeneralCommentsDCList_RALRANORReviewDC();
+                instance.initRatingDistributionGeneralCommentsDCListInner();
             }
 
             [DebuggerHidden]
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmShowBeginReviewButtion_RALRANORReviewDC(_showBeginReviewButtion, _wrapped);
+                return instance.cjo(_showBeginReviewButtion, _wrapped);
             }
 
             [DebuggerHidden]
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmShowWorkflowButtion_RALRANORReviewDC(_showWorkflowButtion, _wrapped);
+                return instance.cjp(_showWorkflowButtion, _wrapped);
             }
 
             [DebuggerHidden]
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmRatingDistributionId_RALRANORReviewDC(_ratingDistributionId, _wrapped);
+                return instance.cjq(_ratingDistributionId, _wrapped);
             }
 
             [DebuggerHidden]
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmratingStatusCompleted_RALRANORReviewDC(_ratingStatusCompleted, _wrapped);
+                return instance.cjr(_ratingStatusCompleted, _wrapped);
             }
 
             [DebuggerHidden]
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmPerfPeriodId_RALRANORReviewDC(_perfPeriodId, _wrapped);
+                return instance.cjs(_perfPeriodId, _wrapped);
             }
 
             [DebuggerHidden]
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmDiscussionTemplateTitle_RALRANORReviewDC(_discussionTemplateTitle, _wrapped);
+                return instance.cjt(_discussionTemplateTitle, _wrapped);
             }
 
             [DebuggerHidden]
@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmDescription_RALRANORReviewDC(_description, _wrapped);
+                return instance.cju(_description, _wrapped);
             }
 
             [DebuggerHidden]
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmDiscussionId_RALRANORReviewDC(_discussionId, _wrapped);
+                return instance.parmDiscussionIdCore(_discussionId, _wrapped);
             }
 
             [DebuggerHidden]
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmGoalId_RALRANORReviewDC(_goalId, _wrapped);
+                return instance.parmGoalIdCore(_goalId, _wrapped);
             }
 
             [DebuggerHidden]
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmWorkerRecid_RALRANORReviewDC(_workerRecid, _wrapped);
+                return instance.parmWorkerRecidCore(_workerRecid, _wrapped);
             }
 
             [DebuggerHidden]
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmStartDate_RALRANORReviewDC(_startDate, _wrapped);
+                return instance.parmStartDateCore(_startDate, _wrapped);
             }
 
             [DebuggerHidden]
@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmEndDate_RALRANORReviewDC(_endDate, _wrapped);
+                return instance.parmEndDateCore(_endDate, _wrapped);
             }
 
             [DebuggerHidden]
@@ -726,7 +726,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmWorkerNameAr_RALRANORReviewDC(_workerNameAr, _wrapped);
+                return instance.parmWorkerNameArCore(_workerNameAr, _wrapped);
             }
 
             [DebuggerHidden]
@@ -765,7 +765,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmWorkerNameEn_RALRANORReviewDC(_workerNameEn, _wrapped);
+                return instance.parmWorkerNameEnCore(_workerNameEn, _wrapped);
             }
 
             [DebuggerHidden]
@@ -803,7 +803,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmTableId_RALRANORReviewDC(_tableId, _wrapped);
+                return instance.parmTableIdCore(_tableId, _wrapped);
             }
 
             [DebuggerHidden]
@@ -842,7 +842,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmRecid_RALRANORReviewDC(_recid, _wrapped);
+                return instance.RALRANORReviewDC___Body_parmRecid(_recid, _wrapped);
             }
 
             [DebuggerHidden]
@@ -881,7 +881,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.parmRatingModelId_RALRANORReviewDC(_ratingModelId, _wrapped);
+                return instance.RALRANORReviewDC___Body_parmRatingModelId(_ratingModelId, _wrapped);
             }
         }
     }

@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                 // Reached when no context exists, no extensions are registered, the stack is
                 // empty, or every remaining extension was skipped. The _evb flag goes only to the
                 // base method; extensions never receive it.
-                return instance.flt_Base(_arg0, _evb);
+                return instance.RALRANORReviewDC___Body_parmPositionType(_arg0, _evb);
             }
             [DebuggerHidden]
             public static string flu(RALRANORReviewDC instance, string _arg0, bool _evb)
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                 }
 
 
-                return instance.flu_Base(_arg0, _evb);
+                return instance.RALRANORReviewDC___Body_parmPositionTitle(_arg0, _evb);
             }
             [DebuggerHidden]
             public static string flv(RALRANORReviewDC instance, string _arg0, bool _evb)
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
                 }
 
 
-                return instance.flv_Base(_arg0, _evb);
+                return instance.RALRANORReviewDC___Body_parmjobTitle(_arg0, _evb);
             }
             [DebuggerHidden]
             public static HcmDiscussionApproveStatus flw(RALRANORReviewDC instance, HcmDiscussionApproveStatus _arg0, bool _evb)
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                 }
 
 
-                return instance.flw_Base(_arg0, _evb);
+                return instance.RALRANORReviewDC___Body_parmWorkflowStatus(_arg0, _evb);
             }
             [DebuggerHidden]
             public static NoYes flx(RALRANORReviewDC instance, NoYes _arg0, bool _evb)
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                 }
 
 
-                return instance.flx_Base(_arg0, _evb);
+                return instance.RALRANORReviewDC___Body_parmWorkflowFlowEnabled(_arg0, _evb);
             }
             [DebuggerHidden]
             public static RALRANORRatingDistributionGeneralCommentsDCList fly(RALRANORReviewDC instance, RALRANORRatingDistributionGeneralCommentsDCList _arg0, bool _evb)
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                 }
 
 
-                return instance.fly_Base(_arg0, _evb);
+                return instance.parmRatingDistributionGeneralCommentsListOrig(_arg0, _evb);
             }
             [DebuggerHidden]
             public static RALRANORReviewAccessView flz(RALRANORReviewDC instance, RALRANORReviewAccessView _arg0, bool _evb)
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                 }
 
 
-                return instance.flz_Base(_arg0, _evb);
+                return instance.parmReviewAccessViewOrig(_arg0, _evb);
             }
             [DebuggerHidden]
             public static RALRANORReviewDC fma(RALRANORReviewDC instance, HcmDiscussion _arg0, string _arg1, RALRANORReviewAccessView _arg2, bool _evb, bool _eks)
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
                 }
 
 
-                return RALRANORReviewDC.newTableFromRecord_Base_s(_arg0, _arg1, _arg2, _evb, _eks);
+                return RALRANORReviewDC.newTableFromRecordOrig(_arg0, _arg1, _arg2, _evb, _eks);
             }
         }
     }

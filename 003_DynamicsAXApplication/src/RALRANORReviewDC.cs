@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
             {
                 intStack = this.getCallDepthStack(nameof (parmOverview));
                 intStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.nextParmOverview(this, _hcmOverview, useDefault);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.overview(this, _hcmOverview, useDefault);
             }
             finally
             {
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             {
                 intStack = this.getCallDepthStack(nameof (parmWorkerPersonnelNumberId));
                 intStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.nextParmWorkerPersonnelNumberId(this, _workerPersonnelNumberId, useDefault);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.workerPersonnelNumberId(this, _workerPersonnelNumberId, useDefault);
             }
             finally
             {
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
             {
                 intStack = this.getCallDepthStack(nameof (parmEmployeeScore));
                 intStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.nextParmEmployeeScore(this, _employeeScore, useDefault);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.employeeScore(this, _employeeScore, useDefault);
             }
             finally
             {
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
             {
                 intStack = this.getCallDepthStack(nameof (parmEmployeeScoreDesc));
                 intStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.nextParmEmployeeScoreDesc(this, _employeeScoreDesc, useDefault);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.employeeScoreDesc(this, _employeeScoreDesc, useDefault);
             }
             finally
             {
@@ -542,13 +542,13 @@ namespace Dynamics.AX.Application
             if (useDefault)
                 _managerScore = this.managerScore;
             if (RALRANORReviewDC.RALRANORReviewDCCoCHelper.parmManagerScoreList.Count <= 0)
-                return this.parmManagerScoreImpl(_managerScore, useDefault);
+                return this.parmManagerScoreInner(_managerScore, useDefault);
             Stack<int> intStack = default (Stack<int>);
             try
             {
                 intStack = this.getCallDepthStack(nameof (parmManagerScore));
                 intStack.Push(0);
-                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.nextParmManagerScore(this, _managerScore, useDefault);
+                return RALRANORReviewDC.RALRANORReviewDCCoCHelper.managerScore(this, _managerScore, useDefault);
             }
             finally
             {

@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public RALRANORReviewRatingDC getReviewRatingInternal([In] long _discussionRecid, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
+        public RALRANORReviewDC getReviewRatingInternal([In] long _discussionRecid, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args=default(XppPrePostArgs);
             bool flag = false;
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(args.getArg("_languageId"));
                     }
                 }
-                RALRANORReviewRatingDC methodReturnValue = null;
+                RALRANORReviewDC methodReturnValue = null;
                 HcmDiscussion LocalHcmDiscussion = new HcmDiscussion();
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _languageId = EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                 using (IDisposable LocalDataSource = PredefinedFunctions.changecompany(_dataAreaId))
                 {
                     LocalHcmDiscussion = HcmDiscussion.find(_discussionRecid);
-                    methodReturnValue = RALRANORReviewRatingDC.newTableFromRecord(LocalHcmDiscussion);
+                    methodReturnValue = RALRANORReviewDC.newTableFromRecord(LocalHcmDiscussion);
                 }
                 if (auz != null)
                 {
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(methodReturnValue);
                     auz(args);
-                    methodReturnValue = (RALRANORReviewRatingDC)args.getReturnValue();
+                    methodReturnValue = (RALRANORReviewDC)args.getReturnValue();
                 }
                 return methodReturnValue;
             }
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual RALRANORReviewRatingDC getReviewRating([In] long _discussionRecid, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
+        public virtual RALRANORReviewDC getReviewRating([In] long _discussionRecid, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
         {
             if (e)
             {

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
 
         public delegate RALRANORReviewDC dp(RALRANORReviewServices _instance, long _reviewRef, string _username, string _token, RALRANORReviewAccessView _accessView);
 
-        public delegate RALRANORReviewRatingDC ea(RALRANORReviewServices _instance, long _employeeId, string _username, string _token);
+        public delegate RALRANORReviewDC ea(RALRANORReviewServices _instance, long _employeeId, string _username, string _token);
 
         public delegate RALRANORLookupListDC dq(RALRANORReviewServices _instance, string _lookupString, string _lookupType);
 
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
             /// Chain dispatch for reading an employee's review rating.
             /// </summary>
             [DebuggerHidden]
-            public static RALRANORReviewRatingDC fca(RALRANORReviewServices _instance, long _employeeId, string _username,
+            public static RALRANORReviewDC fca(RALRANORReviewServices _instance, long _employeeId, string _username,
                 string _token, bool _wrappedInvokation)
             {
                 Stack<int> callStack = _instance.__cArgStack("getReviewRating");

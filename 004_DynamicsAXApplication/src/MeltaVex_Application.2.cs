@@ -296,16 +296,16 @@ namespace Dynamics.AX.Application
             {
                 // The per-method stack counts nested extension calls. It is removed only when the
                 // outermost call unwinds, so re-entrant calls share it.
-                callStack = getCoCCallStack("getCountryRegion_Lookup");
+                callStack = getCallStack("getCountryRegion_Lookup");
                 callStack.Push(0);
-                return MeltaVex_ApplicationCoCHelper.invokeGetCountryRegion_Lookup(this, _dataAreaid, _LanguageId, useDefaults);
+                return MeltaVex_ApplicationCoCHelper.hkj(this, _dataAreaid, _LanguageId, useDefaults);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("getCountryRegion_Lookup");
+                    removeCallStack("getCountryRegion_Lookup");
                 }
             }
         }
@@ -419,16 +419,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("getRecruitment_Lookup");
+                callStack = getCallStack("getRecruitment_Lookup");
                 callStack.Push(0);
-                return MeltaVex_ApplicationCoCHelper.invokeGetRecruitment_Lookup(this, _dataAreaId, _languageId, useDefaults);
+                return MeltaVex_ApplicationCoCHelper.hkk(this, _dataAreaId, _languageId, useDefaults);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("getRecruitment_Lookup");
+                    removeCallStack("getRecruitment_Lookup");
                 }
             }
         }
@@ -541,21 +541,21 @@ namespace Dynamics.AX.Application
             // With no extensions registered, the implementation is called directly.
             if (MeltaVex_ApplicationCoCHelper.getDepartment_LookupList.Count <= 0)
             {
-                return getDepartment_LookupImpl(_dataAreaId, _languageId, useDefaults);
+                return cuk(_dataAreaId, _languageId, useDefaults);
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("getDepartment_Lookup");
+                callStack = getCallStack("getDepartment_Lookup");
                 callStack.Push(0);
-                return MeltaVex_ApplicationCoCHelper.invokeGetDepartment_Lookup(this, _dataAreaId, _languageId, useDefaults);
+                return MeltaVex_ApplicationCoCHelper.hkl(this, _dataAreaId, _languageId, useDefaults);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("getDepartment_Lookup");
+                    removeCallStack("getDepartment_Lookup");
                 }
             }
         }

@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainDepth = null;
             try
             {
-                chainDepth = this.cvd("getMedia_Lookup");
+                chainDepth = this.getCallStack("getMedia_Lookup");
                 // The entry is pushed before the chain runs so that nested or re-entrant calls
                 // share one stack. The finally block pops it even when the chain throws.
                 chainDepth.Push(0);
@@ -147,11 +147,11 @@ namespace Dynamics.AX.Application
             finally
             {
                 chainDepth.Pop();
-                // The per-method state from cvd is released only when the outermost call in this
+                // The per-method state from getCallStack is released only when the outermost call in this
                 // object unwinds. Inner calls leave it in place for their callers.
                 if (chainDepth.Count <= 0)
                 {
-                    this.cve("getMedia_Lookup");
+                    this.removeCallStack("getMedia_Lookup");
                 }
             }
         }
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainDepth = null;
             try
             {
-                chainDepth = this.cvd("getJob_Lookup");
+                chainDepth = this.getCallStack("getJob_Lookup");
                 chainDepth.Push(0);
                 return MeltaVex_ApplicationCoCHelper.hkn(this, _departmentRecid, _dataAreaId, _languageId, useDefaultLanguageId);
             }
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    this.cve("getJob_Lookup");
+                    this.removeCallStack("getJob_Lookup");
                 }
             }
         }
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainDepth = null;
             try
             {
-                chainDepth = this.cvd("getReasonCode_Lookup");
+                chainDepth = this.getCallStack("getReasonCode_Lookup");
                 chainDepth.Push(0);
                 return MeltaVex_ApplicationCoCHelper.hko(this, _dataAreaId, _LanguageId, useDefaultLanguageId);
             }
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    this.cve("getReasonCode_Lookup");
+                    this.removeCallStack("getReasonCode_Lookup");
                 }
             }
         }
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> chainDepth = null;
             try
             {
-                chainDepth = this.cvd("getMyApplicationList");
+                chainDepth = this.getCallStack("getMyApplicationList");
                 chainDepth.Push(0);
                 return MeltaVex_ApplicationCoCHelper.hkp(this, _dataAreaId, _languageId, useDefaultLanguageId);
             }
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    this.cve("getMyApplicationList");
+                    this.removeCallStack("getMyApplicationList");
                 }
             }
         }

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
             {
                 // Push and Pop must stay paired, so that nested calls to the same method keep one
                 // shared stack. The name is released only when the outermost call leaves.
-                depth_check_ = cvd( "MyApplicationJobList" );
+                depth_check_ = getCallStack( "MyApplicationJobList" );
                 depth_check_.Push( 0 );
                 return MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hkq( this, _applicantId, _dataAreaId, _languageId, e );
             }
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                 depth_check_.Pop();
                 if ( depth_check_.Count <= 0 )
                 {
-                    cve( "MyApplicationJobList" );
+                    removeCallStack( "MyApplicationJobList" );
                 }
             }
         }
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
             {
                 // Tracks nesting depth for this method name, in the same way as
                 // MyApplicationJobList.
-                depth_check_ = cvd( "getApplicationOnBoardingList" );
+                depth_check_ = getCallStack( "getApplicationOnBoardingList" );
                 depth_check_.Push( 0 );
                 return MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hkr( this, _applicantId, _applicationId, _personRecid, _dataAreaId, _languageId, e );
             }
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                 depth_check_.Pop();
                 if ( depth_check_.Count <= 0 )
                 {
-                    cve( "getApplicationOnBoardingList" );
+                    removeCallStack( "getApplicationOnBoardingList" );
                 }
             }
         }
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
             // Base implementation is used when no wrapper is registered for this method.
             if ( MeltaVex_Application.MeltaVex_ApplicationCoCHelper.get_ApplicationOnBoardingListList.Count <= 0 )
             {
-                return cus( _applicantRecid, _dataAreaId, _languageId, e );
+                return ApplicationOnBoardingList( _applicantRecid, _dataAreaId, _languageId, e );
             }
 
             Stack<int> depth_check_ = null;
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
             {
                 // The depth stack is keyed by method name, so the counts for different methods do
                 // not interfere.
-                depth_check_ = cvd( "get_ApplicationOnBoardingList" );
+                depth_check_ = getCallStack( "get_ApplicationOnBoardingList" );
                 depth_check_.Push( 0 );
                 return MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hks( this, _applicantRecid, _dataAreaId, _languageId, e );
             }
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                 depth_check_.Pop();
                 if ( depth_check_.Count <= 0 )
                 {
-                    cve( "get_ApplicationOnBoardingList" );
+                    removeCallStack( "get_ApplicationOnBoardingList" );
                 }
             }
         }

@@ -159,10 +159,10 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    noYieldStack = coNoYieldStackPush("getApplicationInterviewerList");
+                    noYieldStack = getCallStack("getApplicationInterviewerList");
                     noYieldStack.Push(0);
 
-                    return MeltaVex_ApplicationCoCHelper.getApplicationInterviewerList(this, _applicationId, _dataAreaId, _languageId, _languageFallBack);
+                    return MeltaVex_ApplicationCoCHelper.hkt(this, _applicationId, _dataAreaId, _languageId, _languageFallBack);
                 }
                 finally
                 {
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 
                     if (noYieldStack.Count <= 0)
                     {
-                        coNoYieldStackRemove("getApplicationInterviewerList");
+                        removeCallStack("getApplicationInterviewerList");
                     }
                 }
             }
@@ -299,10 +299,10 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    noYieldStack = coNoYieldStackPush("getHospitalOnBoardingList");
+                    noYieldStack = getCallStack("getHospitalOnBoardingList");
                     noYieldStack.Push(0);
 
-                    return MeltaVex_ApplicationCoCHelper.getHospitalOnBoardingList(this, _personRecid, _dataAreaId, _languageId, _languageFallBack);
+                    return MeltaVex_ApplicationCoCHelper.hku(this, _personRecid, _dataAreaId, _languageId, _languageFallBack);
                 }
                 finally
                 {
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
 
                     if (noYieldStack.Count <= 0)
                     {
-                        coNoYieldStackRemove("getHospitalOnBoardingList");
+                        removeCallStack("getHospitalOnBoardingList");
                     }
                 }
             }
@@ -442,10 +442,10 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    noYieldStack = coNoYieldStackPush("getApplicationDetails");
+                    noYieldStack = getCallStack("getApplicationDetails");
                     noYieldStack.Push(0);
 
-                    return MeltaVex_ApplicationCoCHelper.getApplicationDetails(this, _applicationId, _dataAreaId, _languageId, _languageFallBack);
+                    return MeltaVex_ApplicationCoCHelper.hkv(this, _applicationId, _dataAreaId, _languageId, _languageFallBack);
                 }
                 finally
                 {
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
 
                     if (noYieldStack.Count <= 0)
                     {
-                        coNoYieldStackRemove("getApplicationDetails");
+                        removeCallStack("getApplicationDetails");
                     }
                 }
             }

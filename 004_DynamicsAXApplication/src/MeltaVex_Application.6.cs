@@ -38,13 +38,13 @@ namespace Dynamics.AX.Application
             // last, so the body runs only once.
             if (global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.getStartedRecruitingListList.Count > 0)
             {
-                var __callStack = this.getCallStackForCoc("getStartedRecruitingList");
+                var __callStack = this.getCallStack("getStartedRecruitingList");
                 try
                 {
                     // The push marks this method as active on the per-object chain-of-command
                     // stack, so nested or recursive calls through the extension chain are tracked.
                     __callStack.Push(0);
-                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.nextGetStartedRecruitingList(this, _dataAreaId, _languageId, e);
+                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hkw(this, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                     __callStack.Pop();
                     if (__callStack.Count <= 0)
                     {
-                        this.removeActiveCoCCallStackForMethod("getStartedRecruitingList");
+                        this.removeCallStack("getStartedRecruitingList");
                     }
                 }
             }
@@ -181,18 +181,18 @@ namespace Dynamics.AX.Application
             // the Impl method.
             if (global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.getApplicantion_LookupList.Count > 0)
             {
-                var __callStack = this.getCallStackForCoc("getApplicantion_Lookup");
+                var __callStack = this.getCallStack("getApplicantion_Lookup");
                 try
                 {
                     __callStack.Push(0);
-                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.nextGetApplicantion_Lookup(this, _dataAreaId, _languageId, e);
+                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hkx(this, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
                     __callStack.Pop();
                     if (__callStack.Count <= 0)
                     {
-                        this.removeActiveCoCCallStackForMethod("getApplicantion_Lookup");
+                        this.removeCallStack("getApplicantion_Lookup");
                     }
                 }
             }
@@ -288,18 +288,18 @@ namespace Dynamics.AX.Application
             }
             if (global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.getContractWorker_LookupList.Count > 0)
             {
-                var __callStack = this.getCallStackForCoc("getContractWorker_Lookup");
+                var __callStack = this.getCallStack("getContractWorker_Lookup");
                 try
                 {
                     __callStack.Push(0);
-                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.nextGetContractWorker_Lookup(this, _dataAreaId, _languageId, e);
+                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hky(this, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
                     __callStack.Pop();
                     if (__callStack.Count <= 0)
                     {
-                        this.removeActiveCoCCallStackForMethod("getContractWorker_Lookup");
+                        this.removeCallStack("getContractWorker_Lookup");
                     }
                 }
             }
@@ -388,18 +388,18 @@ namespace Dynamics.AX.Application
             }
             if (global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.jobOfferDetailsList.Count > 0)
             {
-                var __callStack = this.getCallStackForCoc("jobOfferDetails");
+                var __callStack = this.getCallStack("jobOfferDetails");
                 try
                 {
                     __callStack.Push(0);
-                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.nextJobOfferDetails(this, _applicantionId, _dataAreaId, _languageId, e);
+                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hkz(this, _applicantionId, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
                     __callStack.Pop();
                     if (__callStack.Count <= 0)
                     {
-                        this.removeActiveCoCCallStackForMethod("jobOfferDetails");
+                        this.removeCallStack("jobOfferDetails");
                     }
                 }
             }
@@ -499,18 +499,18 @@ namespace Dynamics.AX.Application
             }
             if (global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.getAcceptAndRejectJobOfferList.Count > 0)
             {
-                var __callStack = this.getCallStackForCoc("getAcceptAndRejectJobOffer");
+                var __callStack = this.getCallStack("getAcceptAndRejectJobOffer");
                 try
                 {
                     __callStack.Push(0);
-                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.nextGetAcceptAndRejectJobOffer(this, _applicantId, _applicationId, _offerId, _offerStatus, _dataAreaId, _languageId, e);
+                    return global::Dynamics.AX.Application.MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hla(this, _applicantId, _applicationId, _offerId, _offerStatus, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
                     __callStack.Pop();
                     if (__callStack.Count <= 0)
                     {
-                        this.removeActiveCoCCallStackForMethod("getAcceptAndRejectJobOffer");
+                        this.removeCallStack("getAcceptAndRejectJobOffer");
                     }
                 }
             }

@@ -229,11 +229,11 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> _ccm_stack = null;
                 try
                 {
-                    _ccm_stack = _ccm_push("getConfirmInterviewer");
+                    _ccm_stack = getCallStack("getConfirmInterviewer");
                     // Marks one nested entry so re-entrant calls to the same method share the
                     // stack.
                     _ccm_stack.Push(0);
-                    return MeltaVex_ApplicationCoCHelper.invoke_getConfirmInterviewer(this, _applicationId, _interviewerRecid, _dataAreaId, _languageId, defaultUndefinedParameters);
+                    return MeltaVex_ApplicationCoCHelper.hlb(this, _applicationId, _interviewerRecid, _dataAreaId, _languageId, defaultUndefinedParameters);
                 }
                 finally
                 {
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                     if (_ccm_stack.Count <= 0)
                     {
                         // The method entry is removed only once all nested calls have unwound.
-                        _ccm_pop("getConfirmInterviewer");
+                        removeCallStack("getConfirmInterviewer");
                     }
 
                 }

@@ -43,22 +43,22 @@ namespace Dynamics.AX.Application
             public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationDCList>> getMyApplicationListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationDCList>>(4);
 
             public static List<Type> getMyApplicationListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationJobDCList>> MyApplicationJobListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationJobDCList>>(4);
+            public static List<Func<MeltaVex_Application, string, string, string, MeltaVex_ApplicationJobDCList>> MyApplicationJobListList = new List<Func<MeltaVex_Application, string, string, string, MeltaVex_ApplicationJobDCList>>(4);
 
             public static List<Type> MyApplicationJobListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationOnBoardingDetailsDC>> getApplicationOnBoardingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationOnBoardingDetailsDC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, long, string, string, MeltaVex_ApplicationOnBoardingDetailsDC>> getApplicationOnBoardingListList = new List<Func<MeltaVex_Application, string, string, long, string, string, MeltaVex_ApplicationOnBoardingDetailsDC>>(4);
 
             public static List<Type> getApplicationOnBoardingListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationOnBoardingDCList>> get_ApplicationOnBoardingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationOnBoardingDCList>>(4);
+            public static List<Func<MeltaVex_Application, long, string, string, MeltaVex_ApplicationOnBoardingDCList>> get_ApplicationOnBoardingListList = new List<Func<MeltaVex_Application, long, string, string, MeltaVex_ApplicationOnBoardingDCList>>(4);
 
             public static List<Type> get_ApplicationOnBoardingListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, RALRANORApplicantInterviewDCList>> getApplicationInterviewerListList = new List<Func<MeltaVex_Application, string, string, RALRANORApplicantInterviewDCList>>(4);
+            public static List<Func<MeltaVex_Application, string, string, string, RALRANORApplicantInterviewDCList>> getApplicationInterviewerListList = new List<Func<MeltaVex_Application, string, string, string, RALRANORApplicantInterviewDCList>>(4);
 
             public static List<Type> getApplicationInterviewerListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, RALRANORApplicant_HospitalOnBoardingDCList>> getHospitalOnBoardingListList = new List<Func<MeltaVex_Application, string, string, RALRANORApplicant_HospitalOnBoardingDCList>>(4);
+            public static List<Func<MeltaVex_Application, long, string, string, RALRANORApplicant_HospitalOnBoardingDCList>> getHospitalOnBoardingListList = new List<Func<MeltaVex_Application, long, string, string, RALRANORApplicant_HospitalOnBoardingDCList>>(4);
 
             public static List<Type> getHospitalOnBoardingListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationJobDC>> getApplicationDetailsList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationJobDC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, string, MeltaVex_ApplicationJobDC>> getApplicationDetailsList = new List<Func<MeltaVex_Application, string, string, string, MeltaVex_ApplicationJobDC>>(4);
 
             public static List<Type> getApplicationDetailsTypeList = new List<Type>(4);
             public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationDCList>> getStartedRecruitingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationDCList>>(4);
@@ -70,13 +70,13 @@ namespace Dynamics.AX.Application
             public static List<Func<MeltaVex_Application, string, string, RALRANORLookupListDC>> getContractWorker_LookupList = new List<Func<MeltaVex_Application, string, string, RALRANORLookupListDC>>(4);
 
             public static List<Type> getContractWorker_LookupTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, RALRANORLookupListDC>> jobOfferDetailsList = new List<Func<MeltaVex_Application, string, string, RALRANORLookupListDC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, string, RALRANORApplicantionJobOfferDC>> jobOfferDetailsList = new List<Func<MeltaVex_Application, string, string, string, RALRANORApplicantionJobOfferDC>>(4);
 
             public static List<Type> jobOfferDetailsTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, RALRANORAcceptRejectOfferDOC>> getAcceptAndRejectJobOfferList = new List<Func<MeltaVex_Application, string, string, RALRANORAcceptRejectOfferDOC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, string, MPWorkerJobOfferStatus, string, string, RALRANORServiceMessageDC>> getAcceptAndRejectJobOfferList = new List<Func<MeltaVex_Application, string, string, string, MPWorkerJobOfferStatus, string, string, RALRANORServiceMessageDC>>(4);
 
             public static List<Type> getAcceptAndRejectJobOfferTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, RALRANORComboBoxDataSource>> getConfirmInterviewerList = new List<Func<MeltaVex_Application, string, string, RALRANORComboBoxDataSource>>(4);
+            public static List<Func<MeltaVex_Application, string, long, string, string, RALRANORServiceMessageDC>> getConfirmInterviewerList = new List<Func<MeltaVex_Application, string, long, string, string, RALRANORServiceMessageDC>>(4);
 
             public static List<Type> getConfirmInterviewerTypeList = new List<Type>(4);
             public static List<Func<MeltaVex_Application, string, string, string, string, RALRANORServiceMessageDC>> applicantActionList = new List<Func<MeltaVex_Application, string, string, string, string, RALRANORServiceMessageDC>>(4);
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cuh(arg0, arg1, arg2, e);
+                return instance.createApplicationImpl(arg0, arg1, arg2, e);
             }
 
             [DebuggerHidden]
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cui(arg0, arg1, e);
+                return instance.getCountryRegion_LookupImpl(arg0, arg1, e);
             }
 
             [DebuggerHidden]
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cuj(arg0, arg1, e);
+                return instance.getRecruitment_LookupImpl(arg0, arg1, e);
             }
 
             [DebuggerHidden]

@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 				// The stack top is the index of the next registered extension to try for this
 				// method; a null or empty stack skips all extensions and runs the standard
 				// behaviour.
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getMyApplicationList");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getMyApplicationList");
 				if ((_tmpLoopCOCCount != null) && (getMyApplicationListList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static MeltaVex_ApplicationJobDCList hkq(MeltaVex_Application _topinstance, string _userId, string _clientCode, string _language, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("MyApplicationJobList");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("MyApplicationJobList");
 				if ((_tmpLoopCOCCount != null) && (MyApplicationJobListList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static MeltaVex_ApplicationOnBoardingDetailsDC hkr(MeltaVex_Application _topinstance, string _userId, string _clientCode, long _applicationOnBoardPartID, string _language, string _onBoardingERecID, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getApplicationOnBoardingList");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getApplicationOnBoardingList");
 				if ((_tmpLoopCOCCount != null) && (getApplicationOnBoardingListList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden]
 			public static MeltaVex_ApplicationOnBoardingDCList hks(MeltaVex_Application _topinstance, long _tempApplicationOnBoardPartID, string _language, string _onBoardingERecID, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("get_ApplicationOnBoardingList");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("get_ApplicationOnBoardingList");
 				if ((_tmpLoopCOCCount != null) && (get_ApplicationOnBoardingListList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -182,13 +182,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cus(_tempApplicationOnBoardPartID, _language, _onBoardingERecID, chain);
+				return _topinstance.ApplicationOnBoardingList(_tempApplicationOnBoardPartID, _language, _onBoardingERecID, chain);
 			}
 			
 			[DebuggerHidden]
 			public static RALRANORApplicantInterviewDCList hkt(MeltaVex_Application _topinstance, string _userId, string _clientCode, string _applicationJobId, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getApplicationInterviewerList");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getApplicationInterviewerList");
 				if ((_tmpLoopCOCCount != null) && (getApplicationInterviewerListList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -208,13 +208,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cut(_userId, _clientCode, _applicationJobId, chain);
+				return _topinstance.ApplicationInterviewerList(_userId, _clientCode, _applicationJobId, chain);
 			}
 			
 			[DebuggerHidden]
 			public static RALRANORApplicant_HospitalOnBoardingDCList hku(MeltaVex_Application _topinstance, long _hospitalOnBoardingPartID, string _language, string _onBoardingERecID, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getHospitalOnBoardingList");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getHospitalOnBoardingList");
 				if ((_tmpLoopCOCCount != null) && (getHospitalOnBoardingListList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -234,13 +234,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cuu(_hospitalOnBoardingPartID, _language, _onBoardingERecID, chain);
+				return _topinstance.HospitalOnBoardingList(_hospitalOnBoardingPartID, _language, _onBoardingERecID, chain);
 			}
 			
 			[DebuggerHidden]
 			public static MeltaVex_ApplicationJobDC hkv(MeltaVex_Application _topinstance, string _userId, string _clientCode, string _applicationJobId, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getApplicationDetails");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getApplicationDetails");
 				if ((_tmpLoopCOCCount != null) && (getApplicationDetailsList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -260,13 +260,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cuv(_userId, _clientCode, _applicationJobId, chain);
+				return _topinstance.ApplicationDetails(_userId, _clientCode, _applicationJobId, chain);
 			}
 			
 			[DebuggerHidden]
 			public static MeltaVex_ApplicationDCList hkw(MeltaVex_Application _topinstance, string _userId, string _clientCode, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getStartedRecruitingList");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getStartedRecruitingList");
 				if ((_tmpLoopCOCCount != null) && (getStartedRecruitingListList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -286,13 +286,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cuw(_userId, _clientCode, chain);
+				return _topinstance.getStartedRecruitingListImpl(_userId, _clientCode, chain);
 			}
 			
 			[DebuggerHidden]
 			public static RALRANORLookupListDC hkx(MeltaVex_Application _topinstance, string _userId, string _clientCode, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getApplicantion_Lookup");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getApplicantion_Lookup");
 				if ((_tmpLoopCOCCount != null) && (getApplicantion_LookupList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -312,13 +312,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cux(_userId, _clientCode, chain);
+				return _topinstance.getApplicantion_LookupImpl(_userId, _clientCode, chain);
 			}
 			
 			[DebuggerHidden]
 			public static RALRANORLookupListDC hky(MeltaVex_Application _topinstance, string _userId, string _clientCode, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getContractWorker_Lookup");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getContractWorker_Lookup");
 				if ((_tmpLoopCOCCount != null) && (getContractWorker_LookupList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -338,13 +338,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cuy(_userId, _clientCode, chain);
+				return _topinstance.getContractWorker_LookupImpl(_userId, _clientCode, chain);
 			}
 			
 			[DebuggerHidden]
 			public static RALRANORApplicantionJobOfferDC hkz(MeltaVex_Application _topinstance, string _userId, string _clientCode, string _jobId, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("jobOfferDetails");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("jobOfferDetails");
 				if ((_tmpLoopCOCCount != null) && (jobOfferDetailsList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -364,13 +364,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cuz(_userId, _clientCode, _jobId, chain);
+				return _topinstance.jobOfferDetailsImpl(_userId, _clientCode, _jobId, chain);
 			}
 			
 			[DebuggerHidden]
 			public static RALRANORServiceMessageDC hla(MeltaVex_Application _topinstance, string _userId, string _clientCode, string _language, MPWorkerJobOfferStatus _applicationStatus, string _applicationJobId, string _rejectOfferReason, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getAcceptAndRejectJobOffer");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getAcceptAndRejectJobOffer");
 				if ((_tmpLoopCOCCount != null) && (getAcceptAndRejectJobOfferList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -392,13 +392,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cva(_userId, _clientCode, _language, _applicationStatus, _applicationJobId, _rejectOfferReason, chain);
+				return _topinstance.getAcceptAndRejectJobOfferImpl(_userId, _clientCode, _language, _applicationStatus, _applicationJobId, _rejectOfferReason, chain);
 			}
 			
 			[DebuggerHidden]
 			public static RALRANORServiceMessageDC hlb(MeltaVex_Application _topinstance, string _userId, long _applicationInterviewID, string _interviewStatus, string _interviewNote, bool chain)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("getConfirmInterviewer");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("getConfirmInterviewer");
 				if ((_tmpLoopCOCCount != null) && (getConfirmInterviewerList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -418,13 +418,13 @@ namespace Dynamics.AX.Application
 						_tmpLoopCOCCount.Push(_tmpLoopCount);
 					}
 				}
-				return _topinstance.cvb(_userId, _applicationInterviewID, _interviewStatus, _interviewNote, chain);
+				return _topinstance.getConfirmInterviewerImpl(_userId, _applicationInterviewID, _interviewStatus, _interviewNote, chain);
 			}
 			
 			[DebuggerHidden]
 			public static RALRANORServiceMessageDC hlc(MeltaVex_Application _topinstance, string _userId, string _clientCode, string _language, string _applicationId)
 			{
-				Stack<int> _tmpLoopCOCCount = _topinstance.cvd("applicantAction");
+				Stack<int> _tmpLoopCOCCount = _topinstance.getCallStack("applicantAction");
 				if ((_tmpLoopCOCCount != null) && (applicantActionList != null) && (_tmpLoopCOCCount.Count != 0))
 				{
 					int _tmpLoopCount;
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
 				}
 				// The standard behaviour gets exactly the call's arguments, with no chain flag,
 				// matching the helper's own signature.
-				return _topinstance.cvc(_userId, _clientCode, _language, _applicationId);
+				return _topinstance.applicantActionCore(_userId, _clientCode, _language, _applicationId);
 			}
 		}
 		

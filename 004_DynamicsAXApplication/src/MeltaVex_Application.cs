@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = this.cvd("createApplicationBasket");
+                    callStack = this.getCallStack("createApplicationBasket");
                     callStack.Push(0);
                     return MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hkh(this, _contract, _dataAreaId, _languageId, e);
                 }
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if ((callStack.Count <= 0))
                     {
-                        this.cve("createApplicationBasket");
+                        this.removeCallStack("createApplicationBasket");
                     }
                 }
             }
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = this.cvd("createApplication");
+                    callStack = this.getCallStack("createApplication");
                     callStack.Push(0);
                     return MeltaVex_Application.MeltaVex_ApplicationCoCHelper.hki(this, _contract, _dataAreaId, _languageId, e);
                 }
@@ -298,13 +298,13 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if ((callStack.Count <= 0))
                     {
-                        this.cve("createApplication");
+                        this.removeCallStack("createApplication");
                     }
                 }
             }
             else
             {
-                return this.cuh(_contract, _dataAreaId, _languageId, e);
+                return this.createApplicationImpl(_contract, _dataAreaId, _languageId, e);
             }
         }
     }

@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                 #line 366
                 // The flag set by the reflection call is stored here. Because it was set to false
                 // first, it stays false unless that call returns true.
-                MeltaVex_ProjectsDC.parmMicrosoftDefenderAzureBlob(isDefenderAzureBlob);
+                MeltaVex_ProjectsDC.parmMicrosoftDefenderAzureBlob(isDefenderAzureBlob ? NoYes.Yes : NoYes.No);
                 #line 367
                 // Whether a CV is mandatory is a company-wide shared parameter, not a per-project
                 // setting. The field is read by name and cast to NoYes.
@@ -239,19 +239,19 @@ namespace Dynamics.AX.Application
         {
             // The dictionary is created lazily, so instances that never enter a scope do not
             // allocate it.
-            if (bmv == null)
+            if (chainCallStacks == null)
             {
-                bmv = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                chainCallStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> stack;
-            if (bmv.TryGetValue(id, out stack))
+            if (chainCallStacks.TryGetValue(id, out stack))
             {
                 return stack;
             }
             else
             {
                 stack = new System.Collections.Generic.Stack<int>();
-                bmv.Add(id, stack);
+                chainCallStacks.Add(id, stack);
                 return stack;
             }
         }
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private void __publisherScopeDictionary_ClearScope(string id)
         {
-            bmv.Remove(id);
+            chainCallStacks.Remove(id);
         }
 
         // The names under which the other pieces' wrappers and chain proxies reach the per-method stacks above.

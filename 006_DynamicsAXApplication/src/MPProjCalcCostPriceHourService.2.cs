@@ -52,20 +52,20 @@ namespace Dynamics.AX.Application
             // in cci is called directly.
             if (MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.getInDirectTransactionsAmountList.Count > 0)
             {
-                Stack<int> chainOfCommandMethodStack = this.getChainOfCommandMethodStack("getInDirectTransactionsAmount");
+                Stack<int> chainOfCommandMethodStack = this.getChainStack("getInDirectTransactionsAmount");
                 // The stack tracks nested wrapper calls. Only the outermost exit, when the count
                 // returns to zero, ends the chain for this method name.
                 chainOfCommandMethodStack.Push(0);
                 try
                 {
-                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.imr(this, _worker, _source, _transType, _paycode, _fromDate, _toDate, _directPayment, _payWithAccrual);
+                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.getInDirectTransactionsAmount(this, _worker, _source, _transType, _paycode, _fromDate, _toDate, _directPayment, _payWithAccrual);
                 }
                 finally
                 {
                     chainOfCommandMethodStack.Pop();
                     if (chainOfCommandMethodStack.Count <= 0)
                     {
-                        this.endChainOfCommandMethodStack("getInDirectTransactionsAmount");
+                        this.removeChainStack("getInDirectTransactionsAmount");
                     }
                 }
             }

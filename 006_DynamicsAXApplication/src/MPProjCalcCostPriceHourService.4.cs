@@ -279,11 +279,11 @@ namespace Dynamics.AX.Application
             // implementation is called directly.
             if (MPProjCalcCostPriceHourServiceCoCHelper.insertCostPricePerHourDataList.Count > 0)
             {
-                Stack<int> stack = this.enterChainOfCommand("insertCostPricePerHourData");
+                Stack<int> stack = this.getChainStack("insertCostPricePerHourData");
                 try
                 {
                     stack.Push(0);
-                    MPProjCalcCostPriceHourServiceCoCHelper.invokeInsertCostPricePerHourData(this, _worker, _fromDate, _toDate, _effectiveDay, _costPrice, _DaysInMonth, _hours);
+                    MPProjCalcCostPriceHourServiceCoCHelper.insertCostPricePerHourData(this, _worker, _fromDate, _toDate, _effectiveDay, _costPrice, _DaysInMonth, _hours);
                     return;
                 }
                 finally
@@ -294,11 +294,11 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.leaveChainOfCommand("insertCostPricePerHourData");
+                        this.removeChainStack("insertCostPricePerHourData");
                     }
                 }
             }
-            this.insertCostPricePerHourDataImpl(_worker, _fromDate, _toDate, _effectiveDay, _costPrice, _DaysInMonth, _hours);
+            this.ccj(_worker, _fromDate, _toDate, _effectiveDay, _costPrice, _DaysInMonth, _hours);
             return;
         }
     }

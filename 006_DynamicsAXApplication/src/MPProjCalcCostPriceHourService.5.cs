@@ -217,17 +217,17 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden]
         public virtual decimal getBenefitsMonthlyValue(MPProjCalcSource _source, long _workerRecId, string _payCode, Date _fromDate, Date _toDate, NoYes _directPayment, NoYes _payWithAccrual, MPExpenseType _expenseType) {
             if (MPProjCalcCostPriceHourServiceCoCHelper.getBenefitsMonthlyValueList.Count > 0) {
-                    Stack<int> postReturnState = this.ccm("getBenefitsMonthlyValue");
+                    Stack<int> postReturnState = this.getChainStack("getBenefitsMonthlyValue");
                     try {
                         // Tracks nesting depth so the chain state is cleared by ccn only when the
                         // outermost call returns, keeping recursive calls from resetting it early.
                         postReturnState.Push(0);
-                return MPProjCalcCostPriceHourServiceCoCHelper.imt(this, _source, _workerRecId, _payCode, _fromDate, _toDate, _directPayment, _payWithAccrual, _expenseType);
+                return MPProjCalcCostPriceHourServiceCoCHelper.getBenefitsMonthlyValue(this, _source, _workerRecId, _payCode, _fromDate, _toDate, _directPayment, _payWithAccrual, _expenseType);
                 }
                     finally {
                         postReturnState.Pop();
                         if(postReturnState.Count <= 0) {
-                            this.ccn("getBenefitsMonthlyValue");
+                            this.removeChainStack("getBenefitsMonthlyValue");
                         }
                 }
             }
@@ -237,17 +237,17 @@ namespace Dynamics.AX.Application {
         [DebuggerHidden]
         public virtual decimal getAccrualsValue(MPProjCalcSource _source, long _workerRecId, string _payCode, Date _fromDate, Date _toDate, MPLegalCommitment legalCommitment, NoYes _directPayment, NoYes _payWithAccrual, MPExpenseType _expenseType) {
             if (MPProjCalcCostPriceHourServiceCoCHelper.getAccrualsValueList.Count > 0) {
-                    Stack<int> postReturnState = this.ccm("getAccrualsValue");
+                    Stack<int> postReturnState = this.getChainStack("getAccrualsValue");
                     try {
                         postReturnState.Push(0);
-                return MPProjCalcCostPriceHourServiceCoCHelper.imu(this, _source, _workerRecId, _payCode, _fromDate, _toDate, legalCommitment, _directPayment, _payWithAccrual, _expenseType);
+                return MPProjCalcCostPriceHourServiceCoCHelper.getAccrualsValue(this, _source, _workerRecId, _payCode, _fromDate, _toDate, legalCommitment, _directPayment, _payWithAccrual, _expenseType);
                 }
                     finally {
                         // Pop before the count check so the outermost call sees zero and clears
                         // the chain state.
                         postReturnState.Pop();
                         if(postReturnState.Count <= 0) {
-                            this.ccn("getAccrualsValue");
+                            this.removeChainStack("getAccrualsValue");
                         }
                 }
             }

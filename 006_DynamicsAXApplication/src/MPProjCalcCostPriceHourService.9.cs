@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
 						return fun.Invoke();
 					}
 				}
-				return MPProjCalcCostPriceHourService.ccd();
+				return MPProjCalcCostPriceHourService.constructImpl();
 			}
 
 			[DebuggerHidden]
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
 				// The base step is reached when the stack is null or empty, or when every handler
 				// has been used or skipped. Handlers are called without parm_work; only the base
 				// step receives it.
-				return instance.cce(hr, parm_work);
+				return instance.parmLeaveDaysImpl(hr, parm_work);
 			}
 
 			[DebuggerHidden]
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
 						index2.Push(num);
 					}
 				}
-				return instance.ccf(days, parm_work);
+				return instance.parmAbsenceDaysImpl(days, parm_work);
 			}
 
 			[DebuggerHidden]
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
 						index2.Push(num);
 					}
 				}
-				return instance.ccg(days, parm_work);
+				return instance.parmPayableDaysImpl(days, parm_work);
 			}
 
 			[DebuggerHidden]
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
 						index2.Push(num);
 					}
 				}
-				instance.cch(contract);
+				instance.calculateProjCostPriceHourImpl(contract);
 			}
 
 			[DebuggerHidden]

@@ -92,19 +92,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((getConstructCallStack() == null))
+                    if ((getConstructChainStack() == null))
                     {
-                        setConstructCallStack(new System.Collections.Generic.Stack<int>());
+                        setConstructChainStack(new System.Collections.Generic.Stack<int>());
                     }
-                    getConstructCallStack().Push(0);
-                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.invokeConstruct(null);
+                    getConstructChainStack().Push(0);
+                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.construct(null);
                 }
                 finally
                 {
-                    getConstructCallStack().Pop();
-                    if ((getConstructCallStack().Count <= 0))
+                    getConstructChainStack().Pop();
+                    if ((getConstructChainStack().Count <= 0))
                     {
-                        setConstructCallStack(null);
+                        setConstructChainStack(null);
                     }
                 }
             }
@@ -172,16 +172,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = getCallStack("parmLeaveDays");
+                    callStack = getChainStack("parmLeaveDays");
                     callStack.Push(0);
-                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.invokeParmLeaveDays(this, _leaveDays, _useCurrentValue);
+                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.parmLeaveDays(this, _leaveDays, _useCurrentValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if ((callStack.Count <= 0))
                     {
-                        removeCallStack("parmLeaveDays");
+                        removeChainStack("parmLeaveDays");
                     }
                 }
             }
@@ -255,16 +255,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = getCallStack("parmAbsenceDays");
+                    callStack = getChainStack("parmAbsenceDays");
                     callStack.Push(0);
-                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.invokeParmAbsenceDays(this, _absenceDays, _useCurrentValue);
+                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.parmAbsenceDays(this, _absenceDays, _useCurrentValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if ((callStack.Count <= 0))
                     {
-                        removeCallStack("parmAbsenceDays");
+                        removeChainStack("parmAbsenceDays");
                     }
                 }
             }
@@ -338,16 +338,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = getCallStack("parmPayableDays");
+                    callStack = getChainStack("parmPayableDays");
                     callStack.Push(0);
-                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.invokeParmPayableDays(this, _payableDays, _useCurrentValue);
+                    return MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.parmPayableDays(this, _payableDays, _useCurrentValue);
                 }
                 finally
                 {
                     callStack.Pop();
                     if ((callStack.Count <= 0))
                     {
-                        removeCallStack("parmPayableDays");
+                        removeChainStack("parmPayableDays");
                     }
                 }
             }
@@ -406,9 +406,9 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = getCallStack("calculateProjCostPriceHour");
+                    callStack = getChainStack("calculateProjCostPriceHour");
                     callStack.Push(0);
-                    MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.invokeCalculateProjCostPriceHour(this, _contract);
+                    MPProjCalcCostPriceHourService.MPProjCalcCostPriceHourServiceCoCHelper.calculateProjCostPriceHour(this, _contract);
                     return;
                 }
                 finally
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if ((callStack.Count <= 0))
                     {
-                        removeCallStack("calculateProjCostPriceHour");
+                        removeChainStack("calculateProjCostPriceHour");
                     }
                 }
             }

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
 
     [Serializable, CompilerType(CompilerElementType.Table), DebuggerTypeProxy(typeof(MPPromotionCriteriaDebuggerProxy))]
-    public class MPPromotionCriteria : Common
+    public partial class MPPromotionCriteria : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_MPPromotionCriteriaId;

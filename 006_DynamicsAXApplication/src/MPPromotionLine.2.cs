@@ -812,14 +812,14 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
                     // A per-method stack tracks nesting depth. It is pushed before the chain runs
                     // and popped in finally, so an exception in an extension still unwinds it; the
                     // stack is cleared once the depth returns to zero.
-                    CoC_Stack = GetStackForCoC("isWorkerPhD");
+                    CoC_Stack = getCallStack("isWorkerPhD");
                     CoC_Stack.Push(0);
                     return MPPromotionLineCoCHelper.isWorkerPhD(this, _criteria);
                 }
                 finally
                 {
                     CoC_Stack.Pop();
-                    if (CoC_Stack.Count <= 0) ClearStackForCoC("isWorkerPhD");
+                    if (CoC_Stack.Count <= 0) removeCallStack("isWorkerPhD");
                 }
             }
             else
@@ -852,14 +852,14 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
             isInEventContext = ManagedSessionState.EnterPublisherScope(@"table:MPPromotionLine.isWorkerPhD", 1, @"Brivanor");
             // xppPrePostArgs is built whenever either handler node exists, because the post
             // handler below reads it even when no pre handler ran.
-            if (XppPrePostHandlerNode != null || XppPrePostWrapperHandlerNode != null)
+            if (isWorkerPhDPreHandler != null || isWorkerPhDPostHandler != null)
             {
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (XppPrePostHandlerNode != null)
+                    if (isWorkerPhDPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_criteria",_criteria);
-                        XppPrePostHandlerNode.Invoke(xppPrePostArgs);
+                        isWorkerPhDPreHandler.Invoke(xppPrePostArgs);
                         // A pre handler may replace _criteria. If the replacement is missing or
                         // only a plain Common, _criteria becomes an empty null-cursor buffer, so
                         // the queries below run against RecId of an empty record.
@@ -935,12 +935,12 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
             // The post handler sees the final _criteria and the computed result, and whatever it
             // sets as the return value replaces ours. This relies on xppPrePostArgs having been
             // created above, which happens whenever either handler node is set.
-            if (XppPrePostWrapperHandlerNode != null)
+            if (isWorkerPhDPostHandler != null)
             {
                 xppPrePostArgs.setArg("_criteria",_criteria);
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 xppPrePostArgs.setReturnValue(returnValue);
-                XppPrePostWrapperHandlerNode.Invoke(xppPrePostArgs);
+                isWorkerPhDPostHandler.Invoke(xppPrePostArgs);
                 // The handler's return value is converted through an int back to NoYes, so the
                 // handler should return a NoYes-compatible value.
                 returnValue = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue())));
@@ -1001,14 +1001,14 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
                 Stack<int> CoC_Stack = default;
                 try
                 {
-                    CoC_Stack = GetStackForCoC("initFromWorker");
+                    CoC_Stack = getCallStack("initFromWorker");
                     CoC_Stack.Push(0);
                     MPPromotionLineCoCHelper.initFromWorker(this, _promotedFlag, _promotedFlag_OptCtrl);
                 }
                 finally
                 {
                     CoC_Stack.Pop();
-                    if (CoC_Stack.Count <= 0) ClearStackForCoC("initFromWorker");
+                    if (CoC_Stack.Count <= 0) removeCallStack("initFromWorker");
                 }
             }
             else

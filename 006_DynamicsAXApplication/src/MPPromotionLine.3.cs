@@ -137,8 +137,8 @@ namespace Dynamics.AX.Application
                                 // start are taken separately. A negative day count borrows one
                                 // month as 30 days, so every month counts as 30 days in the
                                 // joining percent below.
-                                yearsToMonth = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.intvno(ralranorPromotionHeader.TransDate, this.EmploymentStartDate, DateTimeResolution.Month);
-                                remMonth = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.intvno(ralranorPromotionHeader.TransDate, this.EmploymentStartDate, DateTimeResolution.Day);
+                                yearsToMonth = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.intvno(ralranorPromotionHeader.TransDate, this.EmploymentStartDate, MonthInterval);
+                                remMonth = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.intvno(ralranorPromotionHeader.TransDate, this.EmploymentStartDate, DayInterval);
                                 if ((remMonth < 0))
                                 {
                                     remMonth = (remMonth + 30);
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                                     // Qualification compares the sum of the five weighted parts
                                     // against the criteria minimum, inclusive of the minimum
                                     // itself.
-                                    this.IsQualified = (this.TotalWeighted >= ralranorPromotionCriteria.MinWeightQualification);
+                                    this.IsQualified = (this.TotalWeighted >= ralranorPromotionCriteria.MinWeightQualification) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No;
                                     basic = Dynamics.AX.Application.MPWorker_Extension.BasicServer(this.Worker, ralranorPromotionHeader.TransDate);
                                     // getGradeImpact returns a container of (grade level, minimum
                                     // basic, maximum basic) for the given grade and basic pay.

@@ -276,16 +276,16 @@ namespace Dynamics.AX.Application
             {
                 // The stack counts nested entries into this wrapped method. The per-method state
                 // is cleared only once the outermost call has popped.
-                _wrapping_chain = this.gnw("showDocHandIcon");
+                _wrapping_chain = this.getCallStack("showDocHandIcon");
                 _wrapping_chain.Push(0);
-                return MPPromotionLine.MPPromotionLineCoCHelper.jql(this);
+                return MPPromotionLine.MPPromotionLineCoCHelper.showDocHandIcon(this);
             }
             finally
             {
                 _wrapping_chain.Pop();
                 if (_wrapping_chain.Count <= 0)
                 {
-                    this.gnx("showDocHandIcon");
+                    this.removeCallStack("showDocHandIcon");
                 }
             }
         }
@@ -362,16 +362,16 @@ namespace Dynamics.AX.Application
             Stack<int> _wrapping_chain = null;
             try
             {
-                _wrapping_chain = this.gnw("modifiedField");
+                _wrapping_chain = this.getCallStack("modifiedField");
                 _wrapping_chain.Push(0);
-                MPPromotionLine.MPPromotionLineCoCHelper.jqm(this, _fieldId);
+                MPPromotionLine.MPPromotionLineCoCHelper.modifiedField(this, _fieldId);
             }
             finally
             {
                 _wrapping_chain.Pop();
                 if (_wrapping_chain.Count <= 0)
                 {
-                    this.gnx("modifiedField");
+                    this.removeCallStack("modifiedField");
                 }
             }
         }
@@ -443,16 +443,16 @@ namespace Dynamics.AX.Application
             Stack<int> _wrapping_chain = null;
             try
             {
-                _wrapping_chain = this.gnw("delete");
+                _wrapping_chain = this.getCallStack("delete");
                 _wrapping_chain.Push(0);
-                MPPromotionLine.MPPromotionLineCoCHelper.jqn(this);
+                MPPromotionLine.MPPromotionLineCoCHelper.delete(this);
             }
             finally
             {
                 _wrapping_chain.Pop();
                 if (_wrapping_chain.Count <= 0)
                 {
-                    this.gnx("delete");
+                    this.removeCallStack("delete");
                 }
             }
         }
@@ -583,16 +583,16 @@ namespace Dynamics.AX.Application
             Stack<int> _wrapping_chain = null;
             try
             {
-                _wrapping_chain = this.gnw("updateLastChangeHistory");
+                _wrapping_chain = this.getCallStack("updateLastChangeHistory");
                 _wrapping_chain.Push(0);
-                MPPromotionLine.MPPromotionLineCoCHelper.jqo(this);
+                MPPromotionLine.MPPromotionLineCoCHelper.updateLastChangeHistory(this);
             }
             finally
             {
                 _wrapping_chain.Pop();
                 if (_wrapping_chain.Count <= 0)
                 {
-                    this.gnx("updateLastChangeHistory");
+                    this.removeCallStack("updateLastChangeHistory");
                 }
             }
         }

@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                 // The per-method stack tracks nesting depth, so re-entrant calls share one entry.
                 callStack = getCallStack(@"validateField");
                 callStack.Push(0);
-                return MPPromotionLine.MPPromotionLineCoCHelper.jqp(this,_fieldIdToCheck);
+                return MPPromotionLine.MPPromotionLineCoCHelper.validateField(this,_fieldIdToCheck);
             }
             finally
             {

@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD(MPPromotionLine _instance, Dynamics.AX.Application.MPPromotionCriteria arg0)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("isWorkerPhD");
+                Stack<int> executionStack = _instance.getCallStack("isWorkerPhD");
                 // An empty or missing stack means no chain is in progress for this call, so the
                 // extensions are bypassed and only the base method runs.
                 if (executionStack != null && isWorkerPhDList != null && executionStack.Count != 0)
@@ -348,14 +348,14 @@ namespace Dynamics.AX.Application
                 // Reached when the stack is null or empty, or when every registered extension has
                 // already run or been skipped. The unextended isWorkerPhD logic runs last in the
                 // chain.
-                return _instance.isWorkerPhD_Extension(arg0);
+                return _instance.__isWorkerPhD(arg0);
             }
             [System.Diagnostics.DebuggerHidden]
             public static void initFromWorker(MPPromotionLine _instance, bool _forUpdate, bool _isorigRecIdEmpty)
             {
                 // This follows the same chain walk as isWorkerPhD. The top of the stack is the
                 // next extension index for initFromWorker.
-                Stack<int> executionStack = _instance.getExecutionStack("initFromWorker");
+                Stack<int> executionStack = _instance.getCallStack("initFromWorker");
                 if (executionStack != null && initFromWorkerList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base initFromWorker runs once no further matching extension remains.
-                _instance.initFromWorker_Extension(_forUpdate, _isorigRecIdEmpty);
+                _instance.__initFromWorker(_forUpdate, _isorigRecIdEmpty);
             }
             /// <summary>
             /// This hook returns the decimal total experience for the criteria, the employment and
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static decimal getTotalExperience(MPPromotionLine _instance, Dynamics.AX.Application.MPPromotionCriteria arg0, Dynamics.AX.Application.HcmEmployment arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("getTotalExperience");
+                Stack<int> executionStack = _instance.getCallStack("getTotalExperience");
                 if (executionStack != null && getTotalExperienceList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base computation receives the original arguments, whatever index the chain
                 // had reached.
-                return _instance.getTotalExperience_Extension(arg0, arg1, arg2);
+                return _instance.getTotalExperience(arg0, arg1, arg2);
             }
             /// <summary>
             /// This hook returns the time since the last promotion, measured up to the given date.
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static decimal timeSinceLastPromotion(MPPromotionLine _instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("timeSinceLastPromotion");
+                Stack<int> executionStack = _instance.getCallStack("timeSinceLastPromotion");
                 if (executionStack != null && timeSinceLastPromotionList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.timeSinceLastPromotion_Extension(arg0);
+                return _instance.timeSinceLastPromotion(arg0);
             }
             /// <summary>
             /// This hook returns the default questions score for the criteria. Each extension can
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static decimal getDefaultQsScore(MPPromotionLine _instance, Dynamics.AX.Application.MPPromotionCriteria arg0)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("getDefaultQsScore");
+                Stack<int> executionStack = _instance.getCallStack("getDefaultQsScore");
                 if (executionStack != null && getDefaultQsScoreList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.getDefaultQsScore_Extension(arg0);
+                return _instance.getDefaultQsScore(arg0);
             }
             /// <summary>
             /// This hook returns an object array, so callers and extensions must agree on the
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static object[] getRating(MPPromotionLine _instance, Dynamics.AX.Application.MPPromotionCriteria arg0, long arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("getRating");
+                Stack<int> executionStack = _instance.getCallStack("getRating");
                 if (executionStack != null && getRatingList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base getRating is reached only after the chain has been exhausted or when no
                 // chain is active.
-                return _instance.getRating_Extension(arg0, arg1, arg2, arg3);
+                return _instance.gnq(arg0, arg1, arg2, arg3);
             }
             /// <summary>
             /// This hook takes no arguments and returns an object array. Extensions must keep the
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static object[] showDocHandIcon(MPPromotionLine _instance)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("showDocHandIcon");
+                Stack<int> executionStack = _instance.getCallStack("showDocHandIcon");
                 if (executionStack != null && showDocHandIconList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _instance.showDocHandIcon_Extension();
+                return _instance.gnr();
             }
             /// <summary>
             /// The argument is the id of the field that was changed. Each extension decides from
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void modifiedField(MPPromotionLine _instance, int arg0)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("modifiedField");
+                Stack<int> executionStack = _instance.getCallStack("modifiedField");
                 if (executionStack != null && modifiedFieldList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -661,7 +661,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base modifiedField runs after every matching extension has passed control
                 // down the chain.
-                _instance.modifiedField_Extension(arg0);
+                _instance.gns(arg0);
             }
             /// <summary>
             /// This is the deletion hook. An extension that does not call next stops the base
@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void delete(MPPromotionLine _instance)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("delete");
+                Stack<int> executionStack = _instance.getCallStack("delete");
                 if (executionStack != null && deleteList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base delete runs last in the chain.
-                _instance.delete_Extension();
+                _instance.gnt();
             }
             /// <summary>
             /// This hook updates the change history. The dispatch is the same, and it has no
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void updateLastChangeHistory(MPPromotionLine _instance)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("updateLastChangeHistory");
+                Stack<int> executionStack = _instance.getCallStack("updateLastChangeHistory");
                 if (executionStack != null && updateLastChangeHistoryList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -745,7 +745,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base updateLastChangeHistory runs once no matching extension remains.
-                _instance.updateLastChangeHistory_Extension();
+                _instance.gnu();
             }
             /// <summary>
             /// This hook validates a single field by its id. The bool each extension returns is the
@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool validateField(MPPromotionLine _instance, int arg0)
             {
-                Stack<int> executionStack = _instance.getExecutionStack("validateField");
+                Stack<int> executionStack = _instance.getCallStack("validateField");
                 if (executionStack != null && validateFieldList != null && executionStack.Count != 0)
                 {
                     int invocationCount = executionStack.Peek();
@@ -791,7 +791,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base validation runs only when it is reached through the chain or when no
                 // chain is active.
-                return _instance.validateField_Extension(arg0);
+                return _instance.validateFieldCore(arg0);
             }
         }
 

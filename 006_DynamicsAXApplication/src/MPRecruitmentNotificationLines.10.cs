@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
                 {
                     if (getPlaceHolderListDelegateStack == null) getPlaceHolderListDelegateStack = new System.Collections.Generic.Stack<int>();
                     getPlaceHolderListDelegateStack.Push(0);
-                    return MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getPlaceHolderList(null,_step);
+                    return MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getPlaceHolderListNext(null,_step);
                 }
                 finally
                 {

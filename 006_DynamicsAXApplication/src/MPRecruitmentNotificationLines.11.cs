@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
                 // Pushed before the handler call and popped in finally, so depth stays balanced
                 // even if a handler throws; the stack is dropped once the outermost call returns.
                 beginInvokeStack.Push(0);
-                return MPRecruitmentNotificationLinesCoCHelper.getPlaceHolder(null, _refFiledId);
+                return MPRecruitmentNotificationLinesCoCHelper.getPlaceHolderNext(null, _refFiledId);
             }
             finally 
             {

@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					return MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.nextGetEmailList(null, _notificationLine, _line, _application, _assignee);
+					return MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getEmailListNext(null, _notificationLine, _line, _application, _assignee);
 				}
 				finally
 				{
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					return MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.nextGetEmail(null, _line, _application, _assignee);
+					return MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getEmailNext(null, _line, _application, _assignee);
 				}
 				finally
 				{
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
 
 				try
 				{
-					return MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.nextGetDepartment(null, _department);
+					return MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getDepartmentNext(null, _department);
 				}
 				finally
 				{

@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
                     // empties, it is cleared so the next outer call starts fresh.
                     hlu().Push(0);
 
-                    application = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.jwc(null, _applicant);
+                    application = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getApplicationForApplicantNext(null, _applicant);
                     return application;
                 }
                 finally
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                     }
                     hlw().Push(0);
 
-                    recruitingTable = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.jwd(null, _applicant);
+                    recruitingTable = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getRecruitingTableForApplicantNext(null, _applicant);
                     return recruitingTable;
                 }
                 finally

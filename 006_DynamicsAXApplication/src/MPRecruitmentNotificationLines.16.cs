@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
             {
                 // Static hooks use one position stack per session, so nested calls of the same
                 // method in one session share it.
-                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.hkq();
+                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.findNotificationLineForPersonCallStack();
                 // All three checks must hold before any handler runs: a stack exists for this
                 // session, the handler list exists, and the stack is not empty. If any fails, or
                 // every handler has already run, control falls through to the standard logic, so
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                return MPRecruitmentNotificationLines.hjn(arg0, arg1, arg2, skipNext);
+                return MPRecruitmentNotificationLines.InnerFindNotificationLineForPerson(arg0, arg1, arg2, skipNext);
             }
 
             [DebuggerHidden]
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
             {
                 // Same dispatch as findNotificationLineForPerson: advance the position, then call
                 // the handler, else run the standard logic.
-                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.hks();
+                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.findAllNotificationLineForPersonCallStack();
                 if (preHandlerIndexStack != null && MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findAllNotificationLineForPersonList != null && preHandlerIndexStack.Count > 0)
                 {
                     int num;
@@ -403,14 +403,14 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                return instance.hjr(arg0, arg1, otherWorkers, skipNext);
+                return instance.base_getWorkersForApplication(arg0, arg1, otherWorkers, skipNext);
             }
 
             [DebuggerHidden]
             public static void jvn(MPRecruitmentNotificationLines instance, long arg0, long arg1, long arg2)
             {
                 // The three record ids are handed to the handler in their original order.
-                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.hkw();
+                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines._lbrExtapAspectInterceptionsStack__attachEmailDocuments;
                 if (preHandlerIndexStack != null && MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachEmailDocumentsList != null && preHandlerIndexStack.Count > 0)
                 {
                     int num;
@@ -431,14 +431,14 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                MPRecruitmentNotificationLines.hjs(arg0, arg1, arg2);
+                MPRecruitmentNotificationLines._attachEmailDocuments_original_Dynamics_AX_Application_MPRecruitmentNotificationLines(arg0, arg1, arg2);
             }
 
             [DebuggerHidden]
             public static void jvo(MPRecruitmentNotificationLines instance, long arg0, MPRecruitmentNotificationLinesAttachments arg1)
             {
                 // Position stack for attachStaticEmailDocuments, read from the session.
-                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.hky();
+                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines._lbrExtapAspectInterceptionsStack__attachStaticEmailDocuments;
                 if (preHandlerIndexStack != null && MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachStaticEmailDocumentsList != null && preHandlerIndexStack.Count > 0)
                 {
                     int num;
@@ -458,14 +458,14 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                MPRecruitmentNotificationLines.hjt(arg0, arg1);
+                MPRecruitmentNotificationLines._attachStaticEmailDocuments_original_Dynamics_AX_Application_MPRecruitmentNotificationLines(arg0, arg1);
             }
 
             [DebuggerHidden]
             public static void jvp(MPRecruitmentNotificationLines instance, long arg0, MPRecruitmentNotificationLinesAttachments arg1, long arg2)
             {
                 // Position stack for attachDynamicEmailDocuments, read from the session.
-                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.hla();
+                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines._lbrExtapAspectInterceptionsStack__attachDynamicEmailDocuments;
                 if (preHandlerIndexStack != null && MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachDynamicEmailDocumentsList != null && preHandlerIndexStack.Count > 0)
                 {
                     int num;
@@ -486,14 +486,14 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                MPRecruitmentNotificationLines.hju(arg0, arg1, arg2);
+                MPRecruitmentNotificationLines._attachDynamicEmailDocuments_original_Dynamics_AX_Application_MPRecruitmentNotificationLines(arg0, arg1, arg2);
             }
 
             [DebuggerHidden]
             public static MPWorkerTmp jvq(MPRecruitmentNotificationLines instance, MPWorkerTmp arg0, HcmDiscussionTemplate arg1, bool arg2, string arg3, Date arg4, Date arg5, bool skipNext, bool getWorkers, bool otherWorkers, bool nextStage)
             {
                 // Position stack for populateTempTable, read from the session.
-                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.hlc();
+                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines._lbrExtapAspectInterceptionsStack__populateTempTable;
                 if (preHandlerIndexStack != null && MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.populateTempTableList != null && preHandlerIndexStack.Count > 0)
                 {
                     int num;
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                return MPRecruitmentNotificationLines.hjv(arg0, arg1, arg2, arg3, arg4, arg5, skipNext, getWorkers, otherWorkers, nextStage);
+                return MPRecruitmentNotificationLines._populateTempTable_original_Dynamics_AX_Application_MPRecruitmentNotificationLines(arg0, arg1, arg2, arg3, arg4, arg5, skipNext, getWorkers, otherWorkers, nextStage);
             }
 
             [DebuggerHidden]
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                return instance.hjw(arg0, arg1);
+                return instance.original_isDateValidForStage(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                return instance.hjx(arg0);
+                return instance.original_getCompletedGoalPercent(arg0);
             }
 
             [DebuggerHidden]
@@ -629,14 +629,14 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                return instance.hjy(arg0, arg1);
+                return instance.original_isRatingStageInValidForNotification(arg0, arg1);
             }
 
             [DebuggerHidden]
             public static MPRecruitmentNotificationLines jvu(MPRecruitmentNotificationLines instance, long arg0)
             {
                 // Position stack for findByRecId, shared across the session.
-                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.hle();
+                Stack<int> preHandlerIndexStack = MPRecruitmentNotificationLines.getFindByRecIdCallStack();
                 if (preHandlerIndexStack != null && MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findByRecIdList != null && preHandlerIndexStack.Count > 0)
                 {
                     int num;
@@ -656,7 +656,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Call original method
-                return MPRecruitmentNotificationLines.hjz(arg0);
+                return MPRecruitmentNotificationLines.original_findByRecId(arg0);
             }
         }
     }

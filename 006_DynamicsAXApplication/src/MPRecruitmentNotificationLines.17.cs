@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                 // through the instance, so the chain position does not depend on which record this
                 // call is for. Its top element is the index of the next extension delegate to run
                 // in generateRecordUrlList.
-                Stack<int> invocationStack = MPRecruitmentNotificationLines.generateRecordUrlInvocationStack();
+                Stack<int> invocationStack = MPRecruitmentNotificationLines.getGenerateRecordUrlCallStack();
                 Stack<int> currenttargetStack = invocationStack;
                 // The chain is followed only when a stack exists, the delegate list exists and the
                 // stack has a position on it. In every other case control drops to the base
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is reached when no stack is active, the list is null or empty, or the chain
                 // is exhausted. All eight arguments are forwarded unchanged.
-                return MPRecruitmentNotificationLines.generateRecordUrlBase(_recordUrl, _menuItemType, _recordId, _paramList, _menuItemName, _disableValidation, _addCallerParam, _isFinanceDocEntryFormParmNeeded);
+                return MPRecruitmentNotificationLines.original_generateRecordUrl(_recordUrl, _menuItemType, _recordId, _paramList, _menuItemName, _disableValidation, _addCallerParam, _isFinanceDocEntryFormParmNeeded);
             }
 
             /// <summary>
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
             {
                 // The pattern is the same as generateRecordUrlNext. The top of the static stack is
                 // the index into resolvePlaceHolderValueList of the next extension to call.
-                Stack<int> invocationStack = MPRecruitmentNotificationLines.resolvePlaceHolderValueInvocationStack();
+                Stack<int> invocationStack = MPRecruitmentNotificationLines.getResolvePlaceHolderValueCallStack();
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && resolvePlaceHolderValueList != null && currenttargetStack.Count > 0)
                 {
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base resolution runs once every delegate has been consumed, or when no chain
                 // is active.
-                return MPRecruitmentNotificationLines.resolvePlaceHolderValueBase(_resolvedValue, _application, _customResendCounter, _customRecord);
+                return MPRecruitmentNotificationLines.original_resolvePlaceHolderValue(_resolvedValue, _application, _customResendCounter, _customRecord);
             }
 
             /// <summary>
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
                 // The top of this stack indexes getPlaceHolderListList. That is the delegate list
                 // for getPlaceHolderList, distinct from getPlaceHolderList itself, which holds the
                 // delegates for getPlaceHolder.
-                Stack<int> invocationStack = MPRecruitmentNotificationLines.getPlaceHolderListInvocationStack();
+                Stack<int> invocationStack = MPRecruitmentNotificationLines.getPlaceHolderListDelegateStack;
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && getPlaceHolderListList != null && currenttargetStack.Count > 0)
                 {
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
                         return nextMethodDelegate(_thisArgument);
                     }
                 }
-                return MPRecruitmentNotificationLines.getPlaceHolderListBase(_recruitmentStep);
+                return MPRecruitmentNotificationLines.getPlaceHolderListOriginal(_recruitmentStep);
             }
 
             /// <summary>
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
                 // The list checked here, getPlaceHolderList, holds the delegates for
                 // getPlaceHolder. Despite the similar name, it is not the method
                 // getPlaceHolderList.
-                Stack<int> invocationStack = MPRecruitmentNotificationLines.getPlaceHolderInvocationStack();
+                Stack<int> invocationStack = MPRecruitmentNotificationLines.beginInvokeStack;
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && getPlaceHolderList != null && currenttargetStack.Count > 0)
                 {
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
             {
                 // The top of the static stack gives the position in getDepartmentList of the next
                 // department lookup extension.
-                Stack<int> invocationStack = MPRecruitmentNotificationLines.getDepartmentInvocationStack();
+                Stack<int> invocationStack = MPRecruitmentNotificationLines.getDepartmentStack();
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && getDepartmentList != null && currenttargetStack.Count > 0)
                 {
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
             {
                 // The top of this stack indexes getEmailListList, the delegates chained onto
                 // getEmailList. getEmailList, checked in getEmailNext, is a different list.
-                Stack<int> invocationStack = MPRecruitmentNotificationLines.getEmailListInvocationStack();
+                Stack<int> invocationStack = MPRecruitmentNotificationLines.getEmailListStack();
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && getEmailListList != null && currenttargetStack.Count > 0)
                 {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
             {
                 // The list named getEmailList holds the getEmail delegates. The top of the static
                 // stack is the index into it.
-                Stack<int> invocationStack = MPRecruitmentNotificationLines.getEmailInvocationStack();
+                Stack<int> invocationStack = MPRecruitmentNotificationLines.getEmailStack();
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && getEmailList != null && currenttargetStack.Count > 0)
                 {
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
             {
                 // The top of the static stack is the index of the next getApplicationForApplicant
                 // extension.
-                Stack<int> invocationStack = MPRecruitmentNotificationLines.getApplicationForApplicantInvocationStack();
+                Stack<int> invocationStack = MPRecruitmentNotificationLines.hlu();
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && getApplicationForApplicantList != null && currenttargetStack.Count > 0)
                 {
@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application
                         return nextMethodDelegate(_thisArgument);
                     }
                 }
-                return MPRecruitmentNotificationLines.getApplicationForApplicantBase(_applicant);
+                return MPRecruitmentNotificationLines.getApplicationForApplicant_Original(_applicant);
             }
 
             /// <summary>
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
             {
                 // The top of the static stack is the index of the next
                 // getRecruitingTableForApplicant extension.
-                Stack<int> invocationStack = MPRecruitmentNotificationLines.getRecruitingTableForApplicantInvocationStack();
+                Stack<int> invocationStack = MPRecruitmentNotificationLines.hlw();
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && getRecruitingTableForApplicantList != null && currenttargetStack.Count > 0)
                 {
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
                         return nextMethodDelegate(_thisArgument);
                     }
                 }
-                return MPRecruitmentNotificationLines.getRecruitingTableForApplicantBase(_applicant);
+                return MPRecruitmentNotificationLines.getRecruitingTableForApplicant_Original(_applicant);
             }
 
             /// <summary>
@@ -726,7 +726,7 @@ namespace Dynamics.AX.Application
                         return nextMethodDelegate(_thisArgument, _thisArgument1, _thisArgument2);
                     }
                 }
-                return MPRecruitmentNotificationLines.getEmailPersonxBase(_recipientPlaceholder, _applicant, _emailPersonx);
+                return MPRecruitmentNotificationLines.getEmailPersonx(_recipientPlaceholder, _applicant, _emailPersonx);
             }
 
             /// <summary>
@@ -738,7 +738,7 @@ namespace Dynamics.AX.Application
             {
                 // Unlike the static helpers above, initValue keeps its stack per instance, looked
                 // up by method name. Each record therefore tracks its own place in the chain.
-                Stack<int> invocationStack = _instance.invocationStackFor("initValue");
+                Stack<int> invocationStack = _instance.hko("initValue");
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && initValueList != null && currenttargetStack.Count > 0)
                 {
@@ -779,7 +779,7 @@ namespace Dynamics.AX.Application
                 }
                 // The default field initialisation runs when no chain is active, or when no
                 // applicable extension is left.
-                _instance.initValueBase();
+                _instance.initValue();
             }
 
             /// <summary>
@@ -812,7 +812,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base label is returned once the chain is exhausted or inactive.
-                return MPRecruitmentNotificationLines.getLocalLabelBase();
+                return MPRecruitmentNotificationLines.getLocalLabel();
             }
 
             /// <summary>
@@ -845,7 +845,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The base label is returned once the chain is exhausted or inactive.
-                return MPRecruitmentNotificationLines.getExpatLabelBase();
+                return MPRecruitmentNotificationLines.getExpatLabel();
             }
 
             /// <summary>
@@ -860,7 +860,7 @@ namespace Dynamics.AX.Application
             {
                 // Like initValue, modifiedField keeps its stack per instance, so edits on
                 // different records do not share a chain position.
-                Stack<int> invocationStack = _instance.invocationStackFor("modifiedField");
+                Stack<int> invocationStack = _instance.hko("modifiedField");
                 Stack<int> currenttargetStack = invocationStack;
                 if (invocationStack != null && modifiedFieldList != null && currenttargetStack.Count > 0)
                 {
@@ -898,7 +898,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // When no chain applies, the base reaction to the changed field id runs.
-                _instance.modifiedFieldBase(_fieldIdToCheckForUpd);
+                _instance.modifiedField(_fieldIdToCheckForUpd);
             }
         }
 

@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
                 {
                     // The depth stack for getWorkers is fetched by name; when its count falls to
                     // zero it is released in finally.
-                    array = MPRecruitmentNotificationLines.hko("getWorkers");
+                    array = this.hko("getWorkers");
                     array.Push(0);
                     return MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.jvl(this, _refDate, _refPerson, _noRefDate, _forAllWorkers);
                 }
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
 
                     if (array.Count <= 0)
                     {
-                        MPRecruitmentNotificationLines.hkp("getWorkers");
+                        this.hkp("getWorkers");
                     }
                 }
             }

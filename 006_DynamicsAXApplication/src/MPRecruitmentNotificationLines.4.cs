@@ -35,9 +35,9 @@ namespace Dynamics.AX.Application
 				Stack<int> stack = default(Stack<int>);
 				try
 				{
-					stack = getChainOfCommandStack("getWorkersForApplication");
+					stack = hko("getWorkersForApplication");
 					stack.Push(0);
-					return MPRecruitmentNotificationLinesCoCHelper.invokeGetWorkersForApplication(this, _refDate, _hrmApplication, e, @as);
+					return MPRecruitmentNotificationLinesCoCHelper.jvm(this, _refDate, _hrmApplication, e, @as);
 				}
 				finally
 				{
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						endChainOfCommand("getWorkersForApplication");
+						hkp("getWorkersForApplication");
 					}
 				}
 			}

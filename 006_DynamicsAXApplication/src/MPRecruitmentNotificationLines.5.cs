@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                             // by getLocalLabel(). Every other value, including an empty one, falls
                             // through to the second nationality branch.
                             if (EqualHelper.Equal(this.@WorkerAssignmentValue,
-                                                  this.@getLocalLabel()))
+                                                  MPRecruitmentNotificationLines.getLocalLabel()))
                             {
                                 mpWorkerTmp.InsertPrepare();
                                 FieldList _fieldList1;

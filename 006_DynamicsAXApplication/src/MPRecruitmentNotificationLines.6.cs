@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                     // the finally block.
                     _lbrExtapAspectInterceptionsStack__attachEmailDocuments.Push(0);
 
-                    MPRecruitmentNotificationLinesCoCHelper.attachEmailDocumentsOriginalHelper(null, _notificationLine, _emailItemId, _applicationRecId);
+                    MPRecruitmentNotificationLinesCoCHelper.jvn(null, _notificationLine, _emailItemId, _applicationRecId);
                     return;
                 }
                 finally
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                     }
                     _lbrExtapAspectInterceptionsStack__attachStaticEmailDocuments.Push(0);
 
-                    MPRecruitmentNotificationLinesCoCHelper.attachStaticEmailDocumentsOriginalHelper(null, _emailItemId, _attachment);
+                    MPRecruitmentNotificationLinesCoCHelper.jvo(null, _emailItemId, _attachment);
                     return;
                 }
                 finally
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
                     }
                     _lbrExtapAspectInterceptionsStack__attachDynamicEmailDocuments.Push(0);
 
-                    MPRecruitmentNotificationLinesCoCHelper.attachDynamicEmailDocumentsOriginalHelper(null, _emailItemId, _attachment, _application);
+                    MPRecruitmentNotificationLinesCoCHelper.jvp(null, _emailItemId, _attachment, _application);
                     return;
                 }
                 finally
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
                     _lbrExtapAspectInterceptionsStack__populateTempTable.Push(0);
 
                     // The flags are passed on unchanged together with the resolved values.
-                    return MPRecruitmentNotificationLinesCoCHelper.populateTempTableOriginalHelper(null, tmpTable, _template, _filterForCurrentCompany, _dataArea, _fromDate, _toDate, _useDefaultFilterForCurrentCompany, _useDefaultDataArea, _useDefaultFromDate, _useDefaultToDate);
+                    return MPRecruitmentNotificationLinesCoCHelper.jvq(null, tmpTable, _template, _filterForCurrentCompany, _dataArea, _fromDate, _toDate, _useDefaultFilterForCurrentCompany, _useDefaultDataArea, _useDefaultFromDate, _useDefaultToDate);
                 }
                 finally
                 {

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> callStack = null;
 			try
 			{
-				callStack = getCoCCallStack("isDateValidForStage");
+				callStack = hko("isDateValidForStage");
 				callStack.Push(0);
 				return Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.jvr(this, _refDate, _isReminder);
 			}
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					removeCoCCallStack("isDateValidForStage");
+					hkp("isDateValidForStage");
 				}
 			}
 		}
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> callStack = null;
 			try
 			{
-				callStack = getCoCCallStack("getCompletedGoalPercent");
+				callStack = hko("getCompletedGoalPercent");
 				callStack.Push(0);
 				return Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.jvs(this, _review);
 			}
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					removeCoCCallStack("getCompletedGoalPercent");
+					hkp("getCompletedGoalPercent");
 				}
 			}
 		}
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> callStack = null;
 			try
 			{
-				callStack = getCoCCallStack("isRatingStageInValidForNotification");
+				callStack = hko("isRatingStageInValidForNotification");
 				callStack.Push(0);
 				return Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.jvt(this, _worker, _review);
 			}
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
 				callStack.Pop();
 				if (callStack.Count <= 0)
 				{
-					removeCoCCallStack("isRatingStageInValidForNotification");
+					hkp("isRatingStageInValidForNotification");
 				}
 			}
 		}
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
 					setGenerateRecordUrlCallStack(new System.Collections.Generic.Stack<int>());
 				}
 				getGenerateRecordUrlCallStack().Push(0);
-				return Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.jvv(null, _menuItemName, _menuItemType, _dataSourceName, _fieldNameValueMap, _dataAreaId, DataSourceNameArgIsMissingIndicator_, FieldNameValueMapArgIsMissingIndicator_, DataAreaIdArgIsMissingIndicator_);
+				return Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.generateRecordUrlNext(null, _menuItemName, _menuItemType, _dataSourceName, _fieldNameValueMap, _dataAreaId, DataSourceNameArgIsMissingIndicator_, FieldNameValueMapArgIsMissingIndicator_, DataAreaIdArgIsMissingIndicator_);
 			}
 			finally
 			{
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
 					setResolvePlaceHolderValueCallStack(new System.Collections.Generic.Stack<int>());
 				}
 				getResolvePlaceHolderValueCallStack().Push(0);
-				return Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.jvw(null, _placeHolder, _application, _refTableId, _record);
+				return Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.resolvePlaceHolderValueNext(null, _placeHolder, _application, _refTableId, _record);
 			}
 			finally
 			{

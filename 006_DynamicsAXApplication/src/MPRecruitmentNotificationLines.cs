@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
                     MPRecruitmentNotificationLines.setFindNotificationLineForPersonCallStack(new Stack<int>());
                 }
                 MPRecruitmentNotificationLines.findNotificationLineForPersonCallStack().Push(0);
-                return MPRecruitmentNotificationLinesCoCHelper.nextFindNotificationLineForPerson(null, _person, _step, _refDate, _1_OptionalPlaceholder);
+                return MPRecruitmentNotificationLinesCoCHelper.jvi(null, _person, _step, _refDate, _1_OptionalPlaceholder);
             }
             finally
             {
@@ -573,7 +573,7 @@ namespace Dynamics.AX.Application
             }
             if (MPRecruitmentNotificationLinesCoCHelper.findAllNotificationLineForPersonList.Count <= 0)
             {
-                return MPRecruitmentNotificationLines.InnerFindAllNotificationLineForPerson(_person, _step, _refDate, _1_OptionalPlaceholder);
+                return MPRecruitmentNotificationLines.hjo(_person, _step, _refDate, _1_OptionalPlaceholder);
             }
             try
             {
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
                     MPRecruitmentNotificationLines.setFindAllNotificationLineForPersonCallStack(new Stack<int>());
                 }
                 MPRecruitmentNotificationLines.findAllNotificationLineForPersonCallStack().Push(0);
-                return MPRecruitmentNotificationLinesCoCHelper.nextFindAllNotificationLineForPerson(null, _person, _step, _refDate, _1_OptionalPlaceholder);
+                return MPRecruitmentNotificationLinesCoCHelper.jvj(null, _person, _step, _refDate, _1_OptionalPlaceholder);
             }
             finally
             {

@@ -354,18 +354,18 @@ namespace Dynamics.AX.Application
 			Stack<int> _eventQueue = null;
 			try
 			{
-				_eventQueue = this.getEventQueue("updateHeaderInRange");
+				_eventQueue = this.bxj("updateHeaderInRange");
 				// Each push marks one nested call. The queue is handed back only when the
 				// outermost call pops its entry.
 				_eventQueue.Push(0);
-				MPCalculateOvertimePeriodCoCHelper.updateHeaderInRange(this, _fromDate, _toDate);
+				MPCalculateOvertimePeriodCoCHelper.updateHeaderInRangeWrapperHead(this, _fromDate, _toDate);
 			}
 			finally
 			{
 				_eventQueue.Pop();
 				if (_eventQueue.Count <= 0)
 				{
-					this.returnEventQueue("updateHeaderInRange");
+					this.bxk("updateHeaderInRange");
 				}
 			}
 		}

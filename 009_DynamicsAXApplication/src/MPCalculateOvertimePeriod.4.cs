@@ -140,16 +140,16 @@ namespace Dynamics.AX.Application
                 Stack<int> dc = null;
                 try
                 {
-                    dc = getInvokingMethodStack("runsImpersonated");
+                    dc = bxj("runsImpersonated");
                     dc.Push(0);
-                    return MPCalculateOvertimePeriodCoCHelper.CoC_runsImpersonated(this);
+                    return MPCalculateOvertimePeriodCoCHelper.runsImpersonatedWrapperHead(this);
                 }
                 finally
                 {
                     dc.Pop();
                     if (dc.Count <= 0)
                     {
-                        releaseInvokingMethodStack("runsImpersonated");
+                        bxk("runsImpersonated");
                     }
                 }
             }
@@ -236,16 +236,16 @@ namespace Dynamics.AX.Application
                 Stack<int> dc = null;
                 try
                 {
-                    dc = getInvokingMethodStack("validate");
+                    dc = bxj("validate");
                     dc.Push(0);
-                    return MPCalculateOvertimePeriodCoCHelper.CoC_validate(this, _calledFrom, _calledFromIsDefault);
+                    return MPCalculateOvertimePeriodCoCHelper.validateWrapperHead(this, _calledFrom, _calledFromIsDefault);
                 }
                 finally
                 {
                     dc.Pop();
                     if (dc.Count <= 0)
                     {
-                        releaseInvokingMethodStack("validate");
+                        bxk("validate");
                     }
                 }
             }
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                     }
 
                     getConstructInvokingStack().Push(0);
-                    return MPCalculateOvertimePeriodCoCHelper.CoC_construct(null);
+                    return MPCalculateOvertimePeriodCoCHelper.constructWrapper(null);
                 }
                 finally
                 {
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
                     }
 
                     getDescriptionInvokingStack().Push(0);
-                    return MPCalculateOvertimePeriodCoCHelper.CoC_description(null);
+                    return MPCalculateOvertimePeriodCoCHelper.descriptionWrapper(null);
                 }
                 finally
                 {
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
                     }
 
                     getMainInvokingStack().Push(0);
-                    MPCalculateOvertimePeriodCoCHelper.CoC_main(null, args);
+                    MPCalculateOvertimePeriodCoCHelper.mainWrapper(null, args);
                 }
                 finally
                 {
@@ -619,16 +619,16 @@ namespace Dynamics.AX.Application
                 Stack<int> dc = null;
                 try
                 {
-                    dc = getInvokingMethodStack("canRunInNewSession");
+                    dc = bxj("canRunInNewSession");
                     dc.Push(0);
-                    return MPCalculateOvertimePeriodCoCHelper.CoC_canRunInNewSession(this);
+                    return MPCalculateOvertimePeriodCoCHelper.canRunInNewSessionWrapperHead(this);
                 }
                 finally
                 {
                     dc.Pop();
                     if (dc.Count <= 0)
                     {
-                        releaseInvokingMethodStack("canRunInNewSession");
+                        bxk("canRunInNewSession");
                     }
                 }
             }

@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base implementation, reached when the chain is empty or used up.
-                return instance.bwi();
+                return instance.canGoBatchJournal();
             }
             [DebuggerHidden]
             public static XppObjectBase hdu(MPCalculateOvertimePeriod instance)
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.bwj();
+                return instance.dialog();
             }
             [DebuggerHidden]
             public static NoYes hdv(MPCalculateOvertimePeriod instance, NoYes _useDateCode, bool _set)
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.bwk(_useDateCode, _set);
+                return instance.parmUseDateCode(_useDateCode, _set);
             }
             [DebuggerHidden]
             public static Date hdw(MPCalculateOvertimePeriod instance, Date _FilterFromDate, bool _set)
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.bwl(_FilterFromDate, _set);
+                return instance.parmFilterFromDate(_FilterFromDate, _set);
             }
             [DebuggerHidden]
             public static Date hdx(MPCalculateOvertimePeriod instance, Date _FilterToDate, bool _set)
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.bwm(_FilterToDate, _set);
+                return instance.parmFilterToDate(_FilterToDate, _set);
             }
             [DebuggerHidden]
             public static long hdy(MPCalculateOvertimePeriod instance, long _Worker, bool _set)
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.bwn(_Worker, _set);
+                return instance.parmWorker(_Worker, _set);
             }
             [DebuggerHidden]
             public static bool hdz(MPCalculateOvertimePeriod instance, FormCheckBoxControl _box)
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.bwo(_box);
+                return instance.updateDateCtrls(_box);
             }
             [DebuggerHidden]
             public static bool hea(MPCalculateOvertimePeriod instance, FormStringControl _fsc)
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.bwp(_fsc);
+                return instance.updateFromToDateCtrls(_fsc);
             }
             [DebuggerHidden]
             public static void heb(MPCalculateOvertimePeriod instance, DialogRunbase _dialog)
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                instance.bwq(_dialog);
+                instance.dialogPostRun(_dialog);
             }
             [DebuggerHidden]
             public static bool hec(MPCalculateOvertimePeriod instance)
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.bwr();
+                return instance.getFromDialog();
             }
             [DebuggerHidden]
             public static bool hed(MPCalculateOvertimePeriod instance)
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.bws();
+                return instance.init();
             }
 
         }
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                     // Start the cursor at the first registered wrapper. A nested call to the same
                     // method pushes its own cursor on top of this one.
                     callStack.Push(0);
-                    MPCalculateOvertimePeriodCoCHelper.het(this);
+                    MPCalculateOvertimePeriodCoCHelper.initParmDefaultWrapperHead(this);
                 }
                 finally
                 {

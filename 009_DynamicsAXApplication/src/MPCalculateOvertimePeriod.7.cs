@@ -69,7 +69,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Each wrapped method has its own stack, keyed by method name on the instance, so
             // chains for different steps do not interfere.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("run");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("run");
             // A missing stack, no registered handlers or an empty stack means no chain is active,
             // so the base behaviour runs directly.
             if (indexStack != null && runList != null && indexStack.Count != 0)
@@ -111,7 +111,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
             }
             // Base behaviour runs only after every matching handler has been passed over, or when
             // no chain is active.
-            instance.runWrapper();
+            instance.run();
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -119,7 +119,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Same dispatch as run: the next handler whose type fits the instance runs, otherwise
             // the base summary runs.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("SummarizeOvertime");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("SummarizeOvertime");
             if (indexStack != null && SummarizeOvertimeList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -140,7 +140,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            instance.SummarizeOvertimeWrapper();
+            instance.SummarizeOvertime();
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -148,7 +148,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Same dispatch as run. The worker, overtime group and date range are passed unchanged
             // to whichever handler or base method runs.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("calculaterOvertimeForWorker");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("calculaterOvertimeForWorker");
             if (indexStack != null && calculaterOvertimeForWorkerList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -169,14 +169,14 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            instance.calculaterOvertimeForWorkerWrapper(_workerRecId, _overtimeGroupConfig, _startDate, _endDate);
+            instance.calculaterOvertimeForWorker(_workerRecId, _overtimeGroupConfig, _startDate, _endDate);
         }
 
         [System.Diagnostics.DebuggerHidden]
         public static void updateHeaderInRangeWrapperHead(MPCalculateOvertimePeriod instance, util.Date _startDate, util.Date _endDate)
         {
             // Same dispatch as run. The start and end dates are passed through unchanged.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("updateHeaderInRange");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("updateHeaderInRange");
             if (indexStack != null && updateHeaderInRangeList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -197,14 +197,14 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            instance.updateHeaderInRangeWrapper(_startDate, _endDate);
+            instance.updateHeaderInRangeBeforeCoC(_startDate, _endDate);
         }
 
         [System.Diagnostics.DebuggerHidden]
         public static bool runsImpersonatedWrapperHead(MPCalculateOvertimePeriod instance)
         {
             // Same dispatch as run. The handler's result, or the base result, is returned as is.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("runsImpersonated");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("runsImpersonated");
             if (indexStack != null && runsImpersonatedList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -224,14 +224,14 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            return instance.runsImpersonatedWrapper();
+            return instance.runsImpersonated_Origin();
         }
 
         [System.Diagnostics.DebuggerHidden]
         public static bool validateWrapperHead(MPCalculateOvertimePeriod instance, XppObjectBase _calledFrom, bool _callNext)
         {
             // Same dispatch as run.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("validate");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("validate");
             if (indexStack != null && validateList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -253,7 +253,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            return instance.validateWrapper(_calledFrom, _callNext);
+            return instance.validate_Origin(_calledFrom, _callNext);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -261,7 +261,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Static step: the stack belongs to the class, not an instance, so there is no type to
             // filter by. Every registered handler runs in order.
-            System.Collections.Generic.Stack<int> indexStack = MPCalculateOvertimePeriod.__getConstructIndexStackForWrapper();
+            System.Collections.Generic.Stack<int> indexStack = MPCalculateOvertimePeriod.getConstructInvokingStack();
             if (indexStack != null && constructList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -276,7 +276,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
             }
             // The base construct runs once every registered handler position has been used, or
             // when no chain is active.
-            return MPCalculateOvertimePeriod.constructWrapper();
+            return MPCalculateOvertimePeriod.construct_Origin();
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -284,7 +284,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Static step, with the same dispatch as construct: handlers run in list order with no
             // type filter.
-            System.Collections.Generic.Stack<int> indexStack = MPCalculateOvertimePeriod.__getDescriptionIndexStackForWrapper();
+            System.Collections.Generic.Stack<int> indexStack = MPCalculateOvertimePeriod.getDescriptionInvokingStack();
             if (indexStack != null && descriptionList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -295,7 +295,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     return descriptionList[index]();
                 }
             }
-            return MPCalculateOvertimePeriod.descriptionWrapper();
+            return MPCalculateOvertimePeriod.description_Origin();
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -303,7 +303,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Static step, with the same dispatch as construct. _args is passed unchanged to the
             // handler or to the base main.
-            System.Collections.Generic.Stack<int> indexStack = MPCalculateOvertimePeriod.__getMainIndexStackForWrapper();
+            System.Collections.Generic.Stack<int> indexStack = MPCalculateOvertimePeriod.getMainInvokingStack();
             if (indexStack != null && mainList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -315,14 +315,14 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     return;
                 }
             }
-            MPCalculateOvertimePeriod.mainWrapper(_args);
+            MPCalculateOvertimePeriod.main_Origin(_args);
         }
 
         [System.Diagnostics.DebuggerHidden]
         public static bool canRunInNewSessionWrapperHead(MPCalculateOvertimePeriod instance)
         {
             // Same dispatch as run. The handler's result, or the base result, is returned as is.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("canRunInNewSession");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("canRunInNewSession");
             if (indexStack != null && canRunInNewSessionList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -342,7 +342,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            return instance.canRunInNewSessionWrapper();
+            return instance.canRunInNewSession_Origin();
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -350,7 +350,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Same dispatch as run. The QueryRun returned by the handler or by the base is passed
             // back unchanged.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("queryRun");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("queryRun");
             if (indexStack != null && queryRunList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -370,7 +370,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            return instance.queryRunWrapper();
+            return instance.queryRun();
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -378,7 +378,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Same dispatch as run. The packed container from the handler or the base is returned
             // unchanged, so pack and unpack handlers need to agree on its layout.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("pack");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("pack");
             if (indexStack != null && packList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -398,7 +398,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            return instance.packWrapper();
+            return instance.pack();
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -406,7 +406,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Same dispatch as run. The packed container is passed through to the handler or the
             // base unchanged.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("unpack");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("unpack");
             if (indexStack != null && unpackList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -426,14 +426,14 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            return instance.unpackWrapper(_packedClass);
+            return instance.unpack(_packedClass);
         }
 
         [System.Diagnostics.DebuggerHidden]
         public static bool showQueryValuesWrapperHead(MPCalculateOvertimePeriod instance)
         {
             // Same dispatch as run.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("showQueryValues");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("showQueryValues");
             if (indexStack != null && showQueryValuesList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -453,7 +453,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            return instance.showQueryValuesWrapper();
+            return instance.showQueryValues();
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -461,7 +461,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Static step, so every handler runs in list order with no type filter. The instance
             // argument is not used for dispatch.
-            System.Collections.Generic.Stack<int> indexStack = MPCalculateOvertimePeriod.__getDateStatusIndexStackForWrapper();
+            System.Collections.Generic.Stack<int> indexStack = MPCalculateOvertimePeriod.bxr();
             if (indexStack != null && dateStatusList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -474,7 +474,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     return dateStatusList[index](_date, _calendarRecId, _isSchedule);
                 }
             }
-            return MPCalculateOvertimePeriod.dateStatusWrapper(_date, _calendarRecId, _isSchedule, _callNext);
+            return MPCalculateOvertimePeriod.bxh(_date, _calendarRecId, _isSchedule, _callNext);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -482,7 +482,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
         {
             // Same dispatch as run: the next handler whose type fits the instance runs, otherwise
             // the base defaults are set.
-            System.Collections.Generic.Stack<int> indexStack = instance.__getIndexStackForWrapper("initParmDefault");
+            System.Collections.Generic.Stack<int> indexStack = instance.bxj("initParmDefault");
             if (indexStack != null && initParmDefaultList != null && indexStack.Count != 0)
             {
                 int index = indexStack.Peek();
@@ -503,7 +503,7 @@ public partial class MPCalculateOvertimePeriod : RunBaseBatch
                     indexStack.Push(index);
                 }
             }
-            instance.initParmDefaultWrapper();
+            instance.bxi();
         }
     }
 }

@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
                 // parmWorkerInternal decides the stored value.
                 _worker = hcmWorkerRecId;
             }
-            return parmWorkerInternal(_worker, _isDefault);
+            return this.parmWorker(_worker);
         }
     }
 }

@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                 // This is reached when there is no stack, no delegate list, an empty stack, or no
                 // delegate left that matches the instance's type. The original _isNew is passed
                 // through unchanged.
-                return instance.parmBusinessNature(_businessNature, _isNew);
+                return instance.parmBusinessNatureCore(_businessNature, _isNew);
             }
 
             /// <summary>
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
                         return parmBusinessTripTypeIdList[index](instance, _businessTripTypeId);
                     }
                 }
-                return instance.parmBusinessTripTypeId(_businessTripTypeId, _isNew);
+                return instance.parmBusinessTripTypeIdCore(_businessTripTypeId, _isNew);
             }
 
             /// <summary>
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
                         return parmCityList[index](instance, _city);
                     }
                 }
-                return instance.parmCity(_city, _isNew);
+                return instance.parmCityCore(_city, _isNew);
             }
 
             /// <summary>
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
                         return parmClosedList[index](instance, _closed);
                     }
                 }
-                return instance.parmClosed(_closed, _isNew);
+                return instance.parmClosedCore(_closed, _isNew);
             }
 
             /// <summary>
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                         return parmCommentsList[index](instance, _comments);
                     }
                 }
-                return instance.parmComments(_comments, _isNew);
+                return instance.parmCommentsCore(_comments, _isNew);
             }
 
             /// <summary>
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                         return parmCourseLocationIdList[index](instance, _courseLocationId);
                     }
                 }
-                return instance.parmCourseLocationId(_courseLocationId, _isNew);
+                return instance.parmCourseLocationIdCore(_courseLocationId, _isNew);
             }
 
             /// <summary>
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                         return parmCourseNameList[index](instance, _courseName);
                     }
                 }
-                return instance.parmCourseName(_courseName, _isNew);
+                return instance.parmCourseNameCore(_courseName, _isNew);
             }
 
             /// <summary>
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                         return parmCourseTypeIdList[index](instance, _courseTypeId);
                     }
                 }
-                return instance.parmCourseTypeId(_courseTypeId, _isNew);
+                return instance.parmCourseTypeIdCore(_courseTypeId, _isNew);
             }
 
             /// <summary>
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
                         return parmCycleCategoryList[index](instance, _cycleCategory);
                     }
                 }
-                return instance.parmCycleCategory(_cycleCategory, _isNew);
+                return instance.parmCycleCategoryCore(_cycleCategory, _isNew);
             }
 
             /// <summary>
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                         return parmDestinationList[index](instance, _destination);
                     }
                 }
-                return instance.parmDestination(_destination, _isNew);
+                return instance.parmDestinationCore(_destination, _isNew);
             }
 
             /// <summary>
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
                         return parmDestinationTypeMethodList[index](instance, _destinationType);
                     }
                 }
-                return instance.parmDestinationType(_destinationType, _isNew);
+                return instance.parmDestinationTypeCore(_destinationType, _isNew);
             }
 
             /// <summary>
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
                         return parmExpenseGroupList[index](instance, _expenseGroup);
                     }
                 }
-                return instance.parmExpenseGroup(_expenseGroup, _isNew);
+                return instance.parmExpenseGroupCore(_expenseGroup, _isNew);
             }
 
             /// <summary>
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
                         return parmExpenseListDCList[index](instance, _expenseListDC);
                     }
                 }
-                return instance.parmExpenseListDC(_expenseListDC, _isNew);
+                return instance.parmExpenseListDCCore(_expenseListDC, _isNew);
             }
 
             /// <summary>
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
                         return parmFromCityList[index](instance, _fromCity);
                     }
                 }
-                return instance.parmFromCity(_fromCity, _isNew);
+                return instance.parmFromCityCore(_fromCity, _isNew);
             }
 
             /// <summary>
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
                         return parmFromDateList[index](instance, _fromDate);
                     }
                 }
-                return instance.parmFromDate(_fromDate, _isNew);
+                return instance.parmFromDateCore(_fromDate, _isNew);
             }
 
             /// <summary>
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
                         return parmFromDestinationList[index](instance, _fromDestination);
                     }
                 }
-                return instance.parmFromDestination(_fromDestination, _isNew);
+                return instance.parmFromDestinationCore(_fromDestination, _isNew);
             }
 
             /// <summary>

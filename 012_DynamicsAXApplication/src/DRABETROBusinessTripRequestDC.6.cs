@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
                 // directly. The checks are a null stack, no handler list for this method, or an
                 // empty stack.
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmPlanningRefRequestList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmPlanningRefRequestList != null &&
                     __handler_indices.Count != 0)
                 {
                     // Peek reads the next handler position but leaves it on the stack. The top is
@@ -35,23 +35,23 @@ namespace Dynamics.AX.Application
                     int __handler_index = __handler_indices.Peek();
                     // A position at or past the end of the handler list means every handler has
                     // already run for this call. Control drops straight to the standard accessor.
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmPlanningRefRequestList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmPlanningRefRequestList.Count)
                     {
                         // The scan is bounded by the type list while the later checks use the
                         // handler list. Entry i of the type list is the type that handler i
                         // applies to, so the two lists are read in step.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmPlanningRefRequestTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmPlanningRefRequestTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmPlanningRefRequestTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmPlanningRefRequestTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmPlanningRefRequestTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmPlanningRefRequestTypeList[__handler_index]))
                         {
                             // A handler matches when the instance is exactly its type or a
                             // subclass of it. Equals is needed because IsSubclassOf returns false
                             // for the type itself. Handlers for unrelated types are skipped.
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmPlanningRefRequestList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmPlanningRefRequestList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmPlanningRefRequestList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmPlanningRefRequestList[__handler_index];
                             // Pop and Push move the stored position one past the handler about to
                             // run. If that handler calls the next step in the chain, re-entering
                             // this method resumes the scan after it. Example: handlers 0 and 2
@@ -85,23 +85,23 @@ namespace Dynamics.AX.Application
                 // This key must be "parmReasoncode" to share the stack that its handlers advance.
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmReasoncode");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmReasoncodeList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmReasoncodeList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmReasoncodeList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmReasoncodeList.Count)
                     {
                         // Handler i applies to type i. The instance must equal that type or derive
                         // from it.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmReasoncodeTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmReasoncodeTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmReasoncodeTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmReasoncodeTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmReasoncodeTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmReasoncodeTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmReasoncodeList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmReasoncodeList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmReasoncodeList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmReasoncodeList[__handler_index];
                             // Storing index + 1 lets a nested call continue with the next handler
                             // instead of rerunning this one.
                             __handler_indices.Pop();
@@ -125,23 +125,23 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmRecId");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmRecIdList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmRecIdList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmRecIdList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRecIdList.Count)
                     {
                         // The scan stops at the first handler whose type is the instance type or a
                         // base of it.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmRecIdTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmRecIdTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmRecIdTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRecIdTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmRecIdTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmRecIdTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmRecIdList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRecIdList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmRecIdList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmRecIdList[__handler_index];
                             // The top is advanced before the call, so the handler's own
                             // continuation sees the new position.
                             __handler_indices.Pop();
@@ -165,22 +165,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmRequestdate");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmRequestdateList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmRequestdateList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmRequestdateList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestdateList.Count)
                     {
                         // The type list and handler list are read in parallel by index.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmRequestdateTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmRequestdateTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmRequestdateTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestdateTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmRequestdateTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmRequestdateTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmRequestdateList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestdateList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmRequestdateList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmRequestdateList[__handler_index];
                             // Pop then Push replaces the top position without changing the stack
                             // depth.
                             __handler_indices.Pop();
@@ -202,22 +202,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmRequestexitentry");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmRequestexitentryList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmRequestexitentryList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmRequestexitentryList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestexitentryList.Count)
                     {
                         // A handler registered for a base type also applies to derived instances.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmRequestexitentryTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmRequestexitentryTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmRequestexitentryTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestexitentryTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmRequestexitentryTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmRequestexitentryTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmRequestexitentryList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestexitentryList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmRequestexitentryList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmRequestexitentryList[__handler_index];
                             // Advancing before the call keeps a re-entrant call from running the
                             // same handler twice.
                             __handler_indices.Pop();
@@ -239,22 +239,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmRequestId");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmRequestIdList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmRequestIdList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmRequestIdList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestIdList.Count)
                     {
                         // Unmatched handlers are passed over, not removed.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmRequestIdTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmRequestIdTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmRequestIdTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestIdTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmRequestIdTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmRequestIdTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmRequestIdList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestIdList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmRequestIdList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmRequestIdList[__handler_index];
                             // The next call through this stack starts at the following handler.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -275,22 +275,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmRequestVisa");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmRequestVisaList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmRequestVisaList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmRequestVisaList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestVisaList.Count)
                     {
                         // A match requires the exact type or a subclass.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmRequestVisaTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmRequestVisaTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmRequestVisaTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestVisaTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmRequestVisaTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmRequestVisaTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmRequestVisaList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmRequestVisaList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmRequestVisaList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmRequestVisaList[__handler_index];
                             // The recorded position moves past the handler that is about to run.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -311,22 +311,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmReturnDate");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmReturnDateList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmReturnDateList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmReturnDateList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmReturnDateList.Count)
                     {
                         // The loop ends at a match or at the end of the type list.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmReturnDateTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmReturnDateTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmReturnDateTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmReturnDateTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmReturnDateTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmReturnDateTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmReturnDateList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmReturnDateList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmReturnDateList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmReturnDateList[__handler_index];
                             // The top is replaced so the continuation resumes after this handler.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -347,22 +347,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmReturnPercent");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmReturnPercentList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmReturnPercentList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmReturnPercentList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmReturnPercentList.Count)
                     {
                         // Handlers whose type the instance does not share are skipped.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmReturnPercentTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmReturnPercentTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmReturnPercentTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmReturnPercentTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmReturnPercentTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmReturnPercentTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmReturnPercentList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmReturnPercentList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmReturnPercentList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmReturnPercentList[__handler_index];
                             // Replacing the top lets each matching handler run at most once per
                             // chain pass.
                             __handler_indices.Pop();
@@ -384,22 +384,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmTableId");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmTableIdList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmTableIdList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmTableIdList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTableIdList.Count)
                     {
                         // Handler i is tested against type i.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmTableIdTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmTableIdTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmTableIdTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTableIdTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmTableIdTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmTableIdTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmTableIdList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTableIdList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmTableIdList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmTableIdList[__handler_index];
                             // The position is advanced before dispatch.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -420,22 +420,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmTicketAmount");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmTicketAmountList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmTicketAmountList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmTicketAmountList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTicketAmountList.Count)
                     {
                         // The first compatible handler from the stored position is chosen.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmTicketAmountTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmTicketAmountTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmTicketAmountTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTicketAmountTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmTicketAmountTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmTicketAmountTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmTicketAmountList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTicketAmountList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmTicketAmountList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmTicketAmountList[__handler_index];
                             // The new top marks where a nested continuation should look next.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -457,22 +457,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmTicketType");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmTicketTypeList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmTicketTypeList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmTicketTypeList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTicketTypeList.Count)
                     {
                         // The type list read here is parmTicketTypeTypeList, not the handler list.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmTicketTypeTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmTicketTypeTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmTicketTypeTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTicketTypeTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmTicketTypeTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmTicketTypeTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmTicketTypeList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTicketTypeList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmTicketTypeList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmTicketTypeList[__handler_index];
                             // Storing index + 1 moves the chain forward.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -493,22 +493,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmToDate");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmToDateList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmToDateList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmToDateList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmToDateList.Count)
                     {
                         // An exact type or subclass match is required.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmToDateTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmToDateTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmToDateTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmToDateTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmToDateTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmToDateTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmToDateList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmToDateList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmToDateList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmToDateList[__handler_index];
                             // The position is advanced so re-entry continues past this handler.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -529,22 +529,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmTotalAmount");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmTotalAmountList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmTotalAmountList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmTotalAmountList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTotalAmountList.Count)
                     {
                         // The scan skips handlers for unrelated types.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmTotalAmountTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmTotalAmountTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmTotalAmountTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTotalAmountTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmTotalAmountTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmTotalAmountTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmTotalAmountList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTotalAmountList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmTotalAmountList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmTotalAmountList[__handler_index];
                             // The top is replaced before the handler runs.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -565,22 +565,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmTrainingDeadLine");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmTrainingDeadLineList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmTrainingDeadLineList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmTrainingDeadLineList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTrainingDeadLineList.Count)
                     {
                         // Handler i is tested against type i.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmTrainingDeadLineTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmTrainingDeadLineTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmTrainingDeadLineTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTrainingDeadLineTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmTrainingDeadLineTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmTrainingDeadLineTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmTrainingDeadLineList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTrainingDeadLineList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmTrainingDeadLineList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmTrainingDeadLineList[__handler_index];
                             // The next re-entry starts after this handler.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -601,22 +601,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmTrainingExpense");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmTrainingExpenseList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmTrainingExpenseList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmTrainingExpenseList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTrainingExpenseList.Count)
                     {
                         // The first matching handler at or after the stored position is used.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmTrainingExpenseTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmTrainingExpenseTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmTrainingExpenseTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTrainingExpenseTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmTrainingExpenseTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmTrainingExpenseTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmTrainingExpenseList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTrainingExpenseList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmTrainingExpenseList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmTrainingExpenseList[__handler_index];
                             // The position advances before dispatch.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -637,22 +637,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmTransportationprovided");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmTransportationprovidedList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmTransportationprovidedList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmTransportationprovidedList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTransportationprovidedList.Count)
                     {
                         // The instance must equal or derive from the handler's type.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmTransportationprovidedTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmTransportationprovidedTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmTransportationprovidedTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTransportationprovidedTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmTransportationprovidedTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmTransportationprovidedTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmTransportationprovidedList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmTransportationprovidedList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmTransportationprovidedList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmTransportationprovidedList[__handler_index];
                             // The top is replaced so the chain moves on.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -673,22 +673,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmVisaExpense");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmVisaExpenseList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmVisaExpenseList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmVisaExpenseList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmVisaExpenseList.Count)
                     {
                         // Unmatched handlers are passed over.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmVisaExpenseTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmVisaExpenseTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmVisaExpenseTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmVisaExpenseTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmVisaExpenseTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmVisaExpenseTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmVisaExpenseList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmVisaExpenseList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmVisaExpenseList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmVisaExpenseList[__handler_index];
                             // The recorded position moves past this handler.
                             __handler_indices.Pop();
                             __handler_indices.Push(__handler_index + 1);
@@ -709,22 +709,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmWorker");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmWorkerList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmWorkerList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmWorkerList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmWorkerList.Count)
                     {
                         // An exact type or subclass match is required.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmWorkerTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmWorkerTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmWorkerTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmWorkerTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmWorkerTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmWorkerTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmWorkerList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmWorkerList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmWorkerList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmWorkerList[__handler_index];
                             // Advancing the position prevents the same handler from running again
                             // on re-entry.
                             __handler_indices.Pop();
@@ -746,22 +746,22 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> __handler_indices = instance.getCoCHandlerIndices("parmWorkerNameAr");
                 if (__handler_indices != null &&
-                    DRABETROBusinessTripRequestDC.parmWorkerNameArList != null &&
+                    DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameArList != null &&
                     __handler_indices.Count != 0)
                 {
                     int __handler_index = __handler_indices.Peek();
-                    if (__handler_index < DRABETROBusinessTripRequestDC.parmWorkerNameArList.Count)
+                    if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameArList.Count)
                     {
                         // Handler i is tested against type i.
-                        while (__handler_index < DRABETROBusinessTripRequestDC.parmWorkerNameArTypeList.Count
-                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDC.parmWorkerNameArTypeList[__handler_index])
-                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDC.parmWorkerNameArTypeList[__handler_index]))
+                        while (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameArTypeList.Count
+                            && !instance.GetType().Equals(DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameArTypeList[__handler_index])
+                            && !instance.GetType().IsSubclassOf(DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameArTypeList[__handler_index]))
                         {
                             __handler_index++;
                         }
-                        if (__handler_index < DRABETROBusinessTripRequestDC.parmWorkerNameArList.Count)
+                        if (__handler_index < DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameArList.Count)
                         {
-                            var next = DRABETROBusinessTripRequestDC.parmWorkerNameArList[__handler_index];
+                            var next = DRABETROBusinessTripRequestDCCoCHelper.parmWorkerNameArList[__handler_index];
                             // The top is replaced before dispatch so nested calls continue down
                             // the chain.
                             __handler_indices.Pop();

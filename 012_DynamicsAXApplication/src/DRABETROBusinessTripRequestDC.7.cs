@@ -90,7 +90,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
 
             // This is the end of the chain. The base accessor is reached when no wrapper applies
             // or every wrapper has been consumed.
-            return instance.parmPickUpFromAirport(_parmPickUpFromAirport, _setValue);
+            return instance.parmPickUpFromAirportCore(_parmPickUpFromAirport, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -136,7 +136,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmPickUpToAirport(_parmPickUpToAirport, _setValue);
+            return instance.parmPickUpToAirportCore(_parmPickUpToAirport, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -181,7 +181,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmBusinessTripShowTravelDates(_parmBusinessTripShowTravelDates, _setValue);
+            return instance.parmBusinessTripShowTravelDatesCore(_parmBusinessTripShowTravelDates, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -224,7 +224,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmBusinessTripMandatoryTravelDates(_parmBusinessTripMandatoryTravelDates, _setValue);
+            return instance.parmBusinessTripMandatoryTravelDatesCore(_parmBusinessTripMandatoryTravelDates, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -267,7 +267,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmWorkflowComment(_parmWorkflowComment, _setValue);
+            return instance.parmWorkflowCommentCore(_parmWorkflowComment, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -309,7 +309,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmNoOfAttachment(_parmNoOfAttachment, _setValue);
+            return instance.parmNoOfAttachmentCore(_parmNoOfAttachment, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -349,7 +349,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmTrainingPaidByCompany(_parmTrainingPaidByCompany, _setValue);
+            return instance.parmTrainingPaidByCompanyCore(_parmTrainingPaidByCompany, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -390,7 +390,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmTrainingCurrencyCode(_parmTrainingCurrencyCode, _setValue);
+            return instance.parmTrainingCurrencyCodeCore(_parmTrainingCurrencyCode, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -430,7 +430,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmTrainingCurrencyName(_parmTrainingCurrencyName, _setValue);
+            return instance.parmTrainingCurrencyNameCore(_parmTrainingCurrencyName, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -471,7 +471,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmTrainingCurrencyNameAr(_parmTrainingCurrencyNameAr, _setValue);
+            return instance.parmTrainingCurrencyNameArCore(_parmTrainingCurrencyNameAr, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -511,7 +511,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmShowReportPrint(_parmShowReportPrint, _setValue);
+            return instance.parmShowReportPrintCore(_parmShowReportPrint, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -552,7 +552,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmShowReportPrintSecondary(_parmShowReportPrintSecondary, _setValue);
+            return instance.parmShowReportPrintSecondaryCore(_parmShowReportPrintSecondary, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -593,7 +593,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmAppExtensionFIeldsListDC(_parmAppExtensionFIeldsListDC, _setValue);
+            return instance.parmAppExtensionFIeldsListDCCore(_parmAppExtensionFIeldsListDC, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -633,7 +633,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmMileage(_parmMileage, _setValue);
+            return instance.parmMileageCore(_parmMileage, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -674,7 +674,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmAmountMileage(_parmAmountMileage, _setValue);
+            return instance.parmAmountMileageCore(_parmAmountMileage, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -714,7 +714,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmDistance(_parmDistance, _setValue);
+            return instance.parmDistanceCore(_parmDistance, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -754,7 +754,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmConvertedAmount(_parmConvertedAmount, _setValue);
+            return instance.parmConvertedAmountCore(_parmConvertedAmount, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -794,7 +794,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
                 }
             }
 
-            return instance.parmTotalPerDiemAmount(_parmTotalPerDiemAmount, _setValue);
+            return instance.parmTotalPerDiemAmountCore(_parmTotalPerDiemAmount, _setValue);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -826,7 +826,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
 
             // The base factory runs once no wrappers remain. Any instance passed into this helper
             // is ignored on this path.
-            return DRABETROBusinessTripRequestDC.newTableFromRecord(_tableBuffer);
+            return DRABETROBusinessTripRequestDC.newTableFromRecordCore(_tableBuffer);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -853,7 +853,7 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
             }
 
             // The base V2 factory builds the contract from the record once the chain is exhausted.
-            return DRABETROBusinessTripRequestDC.newTableFromRecordV2(_tableBuffer);
+            return DRABETROBusinessTripRequestDC.newTableFromRecordV2Core(_tableBuffer);
         }
 
     }

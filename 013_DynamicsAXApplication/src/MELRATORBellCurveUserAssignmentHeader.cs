@@ -914,7 +914,7 @@ namespace Dynamics.AX.Application
 					{
 						break;
 					}
-					Debug.assert(!GreaterThanHelper.GreaterThan(_fromDateTime, hcmPositionLineHierarchyView_.ValidTo) ? (!GreaterThanHelper.GreaterThan(hcmPositionLineHierarchyView_.ValidFrom, _toDateTime)) : false);
+					System.Diagnostics.Debug.Assert(!GreaterThanHelper.GreaterThan(_fromDateTime, hcmPositionLineHierarchyView_.ValidTo) ? (!GreaterThanHelper.GreaterThan(hcmPositionLineHierarchyView_.ValidFrom, _toDateTime)) : false);
 					utcdatetime val3 = CastHelper.ObjectToDateTime(PredefinedFunctions.Max(new object[2] { (object)_fromDateTime, (object)hcmPositionLineHierarchyView_.ValidFrom }));
 					utcdatetime utcdatetime_2 = CastHelper.ObjectToDateTime(PredefinedFunctions.Min(new object[2] { (object)_toDateTime, (object)hcmPositionLineHierarchyView_.ValidTo }));
 					_reportToPositions.@add((object)hcmPositionLineHierarchyView_.ParentPosition);

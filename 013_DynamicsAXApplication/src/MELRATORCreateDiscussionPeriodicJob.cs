@@ -934,11 +934,11 @@ namespace Dynamics.AX.Application
                             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime contractEnd = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDateTime();
                             if (employmentDetail.WorkerUnitOfNotice == Dynamics.AX.Application.ExtensibleEnumValues.HcmUnitOfNotice_Values.Month)
                             {
-                                contractEnd = Dynamics.AX.Application.DateTimeUtil.addMonths(employmentDetail.WorkerStartDate, employmentDetail.WorkerNoticeAmount);
+                                contractEnd = Dynamics.AX.Application.DateTimeUtil.addMonths(employmentDetail.WorkerStartDate, (long)employmentDetail.WorkerNoticeAmount);
                             }
                             else if (employmentDetail.WorkerUnitOfNotice == Dynamics.AX.Application.ExtensibleEnumValues.HcmUnitOfNotice_Values.Week)
                             {
-                                contractEnd = Dynamics.AX.Application.DateTimeUtil.addDays(employmentDetail.WorkerStartDate, employmentDetail.WorkerNoticeAmount * 7);
+                                contractEnd = Dynamics.AX.Application.DateTimeUtil.addDays(employmentDetail.WorkerStartDate, (long)(employmentDetail.WorkerNoticeAmount * 7));
                             }
                             if (!Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(contractEnd, Dynamics.AX.Application.DateTimeUtil.getSystemDateTime()))
                             {

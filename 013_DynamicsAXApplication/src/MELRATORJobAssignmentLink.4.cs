@@ -83,13 +83,13 @@ namespace Dynamics.AX.Application
                     // Job links match on JobId, RefTableId and RefRecId together with the
                     // assignment type, so one job may carry several links that differ only by the
                     // referenced record.
-                    binNode jobCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink, __k_JobId_ID), new valueNode(_jobId), BinExpr.Kind.Eql);
+                    binNode jobCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink, __k_JobId_ID), new valueNode(_jobId), BinExprOp.EQ);
                     MELRATORJobAssignmentLink T__jobAssignmentLink_1 = jobAssignmentLink;
-                    binNode jobRefCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(jobCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_1, __k_RefTableId_ID), new valueNode(_tableId), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd()), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_1, __k_RefRecId_ID), new valueNode(_refRecId), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd());
+                    binNode jobRefCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(jobCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_1, __k_RefTableId_ID), new valueNode(_tableId), BinExprOp.EQ), PredefinedFunctions.OpAnd()), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_1, __k_RefRecId_ID), new valueNode(_refRecId), BinExprOp.EQ), PredefinedFunctions.OpAnd());
                     MELRATORJobAssignmentLink T__jobAssignmentLink_2 = jobAssignmentLink;
                     // The assignment type is part of every where clause, so a row with the same
                     // ids but a different type is never removed by a call for another type.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(jobRefCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_2, __k_AssignmentType_ID), new valueNode((int)_type), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd()), jobAssignmentLink);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(jobRefCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_2, __k_AssignmentType_ID), new valueNode((int)_type), BinExprOp.EQ), PredefinedFunctions.OpAnd()), jobAssignmentLink);
                     jobAssignmentLink.EndFind();
                 }
                 else
@@ -102,11 +102,11 @@ namespace Dynamics.AX.Application
                         // For Position links the _jobId argument holds a job family id and is
                         // compared with JobFamilyId, not JobId; callers pass the family id in the
                         // same parameter.
-                        binNode familyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_3, __k_JobFamilyId_ID), new valueNode(_jobId), BinExpr.Kind.Eql);
+                        binNode familyCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_3, __k_JobFamilyId_ID), new valueNode(_jobId), BinExprOp.EQ);
                         MELRATORJobAssignmentLink T__jobAssignmentLink_4 = jobAssignmentLink;
-                        binNode familyRefCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(familyCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_4, __k_RefTableId_ID), new valueNode(_tableId), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd()), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_4, __k_RefRecId_ID), new valueNode(_refRecId), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd());
+                        binNode familyRefCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(familyCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_4, __k_RefTableId_ID), new valueNode(_tableId), BinExprOp.EQ), PredefinedFunctions.OpAnd()), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_4, __k_RefRecId_ID), new valueNode(_refRecId), BinExprOp.EQ), PredefinedFunctions.OpAnd());
                         MELRATORJobAssignmentLink T__jobAssignmentLink_5 = jobAssignmentLink;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(familyRefCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_5, __k_AssignmentType_ID), new valueNode((int)_type), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd()), jobAssignmentLink);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(familyRefCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_5, __k_AssignmentType_ID), new valueNode((int)_type), BinExprOp.EQ), PredefinedFunctions.OpAnd()), jobAssignmentLink);
                         jobAssignmentLink.EndFind();
                     }
                     else
@@ -120,13 +120,13 @@ namespace Dynamics.AX.Application
                             // GradeGroupId, and the match is further narrowed by DepartmentRecId;
                             // only this branch uses _deptRecId, so the same grade group can be
                             // linked separately per department.
-                            binNode gradeCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_6, __k_GradeGroupId_ID), new valueNode(_jobId), BinExpr.Kind.Eql);
+                            binNode gradeCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_6, __k_GradeGroupId_ID), new valueNode(_jobId), BinExprOp.EQ);
                             MELRATORJobAssignmentLink T__jobAssignmentLink_7 = jobAssignmentLink;
-                            binNode gradeDeptCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(gradeCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_7, __k_DepartmentRecId_ID), new valueNode(_deptRecId), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd()), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_7, __k_RefTableId_ID), new valueNode(_tableId), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd());
+                            binNode gradeDeptCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(gradeCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_7, __k_DepartmentRecId_ID), new valueNode(_deptRecId), BinExprOp.EQ), PredefinedFunctions.OpAnd()), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_7, __k_RefTableId_ID), new valueNode(_tableId), BinExprOp.EQ), PredefinedFunctions.OpAnd());
                             MELRATORJobAssignmentLink T__jobAssignmentLink_8 = jobAssignmentLink;
-                            binNode gradeRefCondition = PredefinedFunctions.newBinNode(gradeDeptCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_8, __k_RefRecId_ID), new valueNode(_refRecId), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd());
+                            binNode gradeRefCondition = PredefinedFunctions.newBinNode(gradeDeptCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_8, __k_RefRecId_ID), new valueNode(_refRecId), BinExprOp.EQ), PredefinedFunctions.OpAnd());
                             MELRATORJobAssignmentLink T__jobAssignmentLink_9 = jobAssignmentLink;
-                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(gradeRefCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_9, __k_AssignmentType_ID), new valueNode((int)_type), BinExpr.Kind.Eql), PredefinedFunctions.OpAnd()), jobAssignmentLink);
+                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(gradeRefCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__jobAssignmentLink_9, __k_AssignmentType_ID), new valueNode((int)_type), BinExprOp.EQ), PredefinedFunctions.OpAnd()), jobAssignmentLink);
                             jobAssignmentLink.EndFind();
                         }
                     }
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                     // exit is signalled only when the outermost call unwinds and the stack is
                     // empty again.
                     executionContext.Push(0);
-                    return MELRATORJobAssignmentLink.MELRATORJobAssignmentLinkCoCHelper.gyh(this);
+                    return MELRATORJobAssignmentLink.MELRATORJobAssignmentLinkCoCHelper.callDispJobType(this);
                 }
                 finally
                 {
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                     // exist for the job only the first combination is used.
                     job.FirstOnly();
                     HcmJob T__job = job;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__job, HcmJob.__k_JobId_ID), new valueNode(JobId), BinExpr.Kind.Eql), job);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(T__job, HcmJob.__k_JobId_ID), new valueNode(JobId), BinExprOp.EQ), job);
                     // HcmJobDetail is joined on its Job field to the job's RecId, and HcmJobType
                     // on its RecId to the detail's JobType, so a job with no detail or no type
                     // yields an empty result.
@@ -251,12 +251,12 @@ namespace Dynamics.AX.Application
                     HcmJobDetail T__jobDetail = jobDetail;
                     fieldExpr jobDetailJobField = PredefinedFunctions.newFieldExpr(T__jobDetail, HcmJobDetail.__k_Job_ID);
                     HcmJob T__job_1 = job;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(jobDetailJobField, PredefinedFunctions.newFieldExpr(T__job_1, PredefinedFunctions.Fieldname2id(T__job_1.__tablehandle(), "RecId")), BinExpr.Kind.Eql), jobDetail);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(jobDetailJobField, PredefinedFunctions.newFieldExpr(T__job_1, PredefinedFunctions.Fieldname2id(T__job_1.__tablehandle(), "RecId")), BinExprOp.EQ), jobDetail);
                     jobType.Join(0, jobDetail, jobType.__tablehandle());
                     HcmJobType T__jobType = jobType;
                     fieldExpr jobTypeRecIdField = PredefinedFunctions.newFieldExpr(T__jobType, PredefinedFunctions.Fieldname2id(T__jobType.__tablehandle(), "RecId"));
                     HcmJobDetail T__jobDetail_1 = jobDetail;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(jobTypeRecIdField, PredefinedFunctions.newFieldExpr(T__jobDetail_1, HcmJobDetail.__k_JobType_ID), BinExpr.Kind.Eql), jobType);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(jobTypeRecIdField, PredefinedFunctions.newFieldExpr(T__jobDetail_1, HcmJobDetail.__k_JobType_ID), BinExprOp.EQ), jobType);
                     job.EndFind();
                 }
 
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                 {
                     executionContext = xppVirtualCallEntry("dispIncludedPositions");
                     executionContext.Push(0);
-                    return MELRATORJobAssignmentLink.MELRATORJobAssignmentLinkCoCHelper.gyi(this);
+                    return MELRATORJobAssignmentLink.MELRATORJobAssignmentLinkCoCHelper.callDispIncludedPositions(this);
                 }
                 finally
                 {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return dispIncludedPositionsImpl();
+                return arj();
             }
         }
         

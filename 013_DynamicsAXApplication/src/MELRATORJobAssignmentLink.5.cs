@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                 // The stack tracks how deeply the chain is nested; its state is released only when
                 // the outermost call has unwound.
                 CoCStack.Push(0);
-                return MELRATORJobAssignmentLinkCoCHelper.gyj(this);
+                return MELRATORJobAssignmentLinkCoCHelper.callDispExcludedPositions(this);
             }
             finally
             {

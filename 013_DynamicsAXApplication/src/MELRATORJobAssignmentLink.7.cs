@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
         /// This class holds the static wrapper lists for each extensible method, together with the
         /// dispatch code that walks them in registration order.
         /// </summary>
-        public class MELRATORJobAssignmentLinkCoCHelper
+        public partial class MELRATORJobAssignmentLinkCoCHelper
         {
             [DebuggerHidden]
             public static bool callExists(MELRATORJobAssignmentLink _instance, string _LineId, int _LineType, long _DimensionAttribute, MELRATORDiscusionTemplateAssignmentType _AssignmentType, long _RefRecId, bool calledFrom, bool alwaysResume)

@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
                     arr(new Stack<int>());
                 }
                 arq().Push(0);
-                return MELRATORJobAssignmentLink.MELRATORJobAssignmentLinkCoCHelper.gyc(null, _refRecId);
+                return MELRATORJobAssignmentLink.MELRATORJobAssignmentLinkCoCHelper.callFindByRecId(null, _refRecId);
             }
             finally
             {

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
                 // The stack is keyed by method name, so every method below keeps its own position
                 // in its own chain. A null result means no chain is in progress for this call, and
                 // the base runs directly.
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("ForgetPassword_del");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("ForgetPassword_del");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 // All three guards must hold before the chain is touched. With no stack, no
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROConfigurationDC getCofiguration(DRABETROLoginServices instance, string languageId, string clientId, bool logMyBookingTime)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("getCofiguration");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("getCofiguration");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 // An empty or missing chain sends the call straight to the base implementation.
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static SDSCompanyPhotoData getCompanyLogo(DRABETROLoginServices instance)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("getCompanyLogo");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("getCompanyLogo");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && getCompanyLogoList != null && stack.Count != 0)
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceStatusDC UpdateUserToken(DRABETROLoginServices instance, long _userid, string _accessToken, string _clientId, DRABETRODevicePlatform _devicePlatform, string _deviceUDID, string _iosDeviceToken, string _deviceOSVersion, string _deviceModel, string _deviceManufacturer, string _operatingSystem, string _timeOffSet, bool _isTeamsnapOrASEnabled, bool _isTimeSheetEnabled, bool _isPayrollJournalEnabled, bool _isExpenseAllocationEnabled, bool _isFormLetterEntryEnabled, bool _isTravelRequestEnabled, bool _isVendor, bool _isCustomer, bool _isTrainingRequestEnabled)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("UpdateUserToken");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("UpdateUserToken");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && UpdateUserTokenList != null && stack.Count != 0)
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static long validateUser(DRABETROLoginServices instance, string _username, string _password)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("validateUser");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("validateUser");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && validateUserList != null && stack.Count != 0)
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static Dynamics.AX.Application.DRABETROPermissionDC validateUserAndGetPermission(DRABETROLoginServices instance, string _username, string _password)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("validateUserAndGetPermission");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("validateUserAndGetPermission");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && validateUserAndGetPermissionList != null && stack.Count != 0)
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceStatusDC hasSMSFeature(DRABETROLoginServices instance)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("hasSMSFeature");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("hasSMSFeature");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && hasSMSFeatureList != null && stack.Count != 0)
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceStatusDC isSingleSignOn(DRABETROLoginServices instance)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("isSingleSignOn");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("isSingleSignOn");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && isSingleSignOnList != null && stack.Count != 0)
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static Dynamics.AX.Application.DRABETROPermissionDC ValidateUserEncrypted(DRABETROLoginServices instance, string _username, string _password, string _accessKey, bool _encrypt)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("ValidateUserEncrypted");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("ValidateUserEncrypted");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && ValidateUserEncryptedList != null && stack.Count != 0)
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceMessageDC changeLanguageSetup(DRABETROLoginServices instance, long _accountnum, bool _enableShiftPush, bool _enablePush, DRABETROLanguage _languageNum, string _clientId, bool _pushTitleLanguage)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("changeLanguageSetup");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("changeLanguageSetup");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && changeLanguageSetupList != null && stack.Count != 0)
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceStatusDC ValidateLoginOTP(DRABETROLoginServices instance, long userGuid, int _OTP, string _clientId, bool _encrypt)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("ValidateLoginOTP");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("ValidateLoginOTP");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && ValidateLoginOTPList != null && stack.Count != 0)
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceStatusDC ValidateResetOTP(DRABETROLoginServices instance, string _email, Dynamics.AX.Application.DRABETROPasswordResetType resetType, int OTP, string _clientId, bool _encrypt)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("ValidateResetOTP");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("ValidateResetOTP");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && ValidateResetOTPList != null && stack.Count != 0)
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static Dynamics.AX.Application.DRABETROPermissionDC validateSingleSignOn(DRABETROLoginServices instance, string _username, string _clientId, bool _RegisterUser)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("validateSingleSignOn");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("validateSingleSignOn");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && validateSingleSignOnList != null && stack.Count != 0)
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static long validateUserDRABETRODirectory(DRABETROLoginServices instance, string _aadObjectId, string _email, DRABETROPermissionLevel _permissionLevel)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("validateUserDRABETRODirectory");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("validateUserDRABETRODirectory");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && validateUserDRABETRODirectoryList != null && stack.Count != 0)
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROServiceBooleanDC getUpdateTermsAndCondition(DRABETROLoginServices instance, long _userguid, utcdatetime _allowLoginFromDateTime, string _clientId)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("getUpdateTermsAndCondition");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("getUpdateTermsAndCondition");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && getUpdateTermsAndConditionList != null && stack.Count != 0)
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static Dynamics.AX.Application.DRABETROUserTermsConditionsDC getTermsAndConditionsUser(DRABETROLoginServices instance, long _accountNum, string _clientId)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("getTermsAndConditionsUser");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("getTermsAndConditionsUser");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && getTermsAndConditionsUserList != null && stack.Count != 0)
@@ -766,7 +766,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static Dynamics.AX.Application.DRABETROServiceMessageDC getMobileEmailDetails(DRABETROLoginServices instance, string _email, Dynamics.AX.Application.DRABETROPasswordResetType resetType)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("getMobileEmailDetails");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("getMobileEmailDetails");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && getMobileEmailDetailsList != null && stack.Count != 0)
@@ -808,7 +808,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static Dynamics.AX.Application.DRABETROServiceStatusDC validateMobileEmailDetails(DRABETROLoginServices instance, string _email, string _clientId, Dynamics.AX.Application.DRABETROPasswordResetType resetType)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("validateMobileEmailDetails");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("validateMobileEmailDetails");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && validateMobileEmailDetailsList != null && stack.Count != 0)
@@ -851,7 +851,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DRABETROPermissionDC getPermission_Full(DRABETROLoginServices instance, long accountNum, string deviceUDID, string clientId, bool getPermission, bool getRoles)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("getPermission_Full");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("getPermission_Full");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && getPermission_FullList != null && stack.Count != 0)
@@ -897,7 +897,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static Dynamics.AX.Application.SDSUIPermissionListDC getUIPermission(DRABETROLoginServices instance, Dynamics.AX.Application.DRABETRORequestTableType requestTableType, int moduleID, string clientId)
             {
-                System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("getUIPermission");
+                System.Collections.Generic.Stack<int> currentChain = instance.eay("getUIPermission");
                 System.Collections.Generic.Stack<int> stack = currentChain;
 
                 if (currentChain != null && getUIPermissionList != null && stack.Count != 0)

@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.eas(_appUserId, _dataAreaId, _accessToken, _flag);
+                return instance.deleteUserDeviceore(_appUserId, _dataAreaId, _accessToken, _flag);
             }
             /// <summary>
             /// Same priority dispatch for deleteDeviceId, falling back to eat.
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.eat(_deviceId);
+                return instance.deleteDeviceIdore(_deviceId);
             }
             /// <summary>
             /// Same priority dispatch for loginType, which takes no arguments, falling back to eau.
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.eau();
+                return instance.loginTypeore();
             }
             /// <summary>
             /// Same priority dispatch for registerDevice, falling back to eav.
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.eav(_appUserId, _deviceId);
+                return instance.registerDeviceore(_appUserId, _deviceId);
             }
             /// <summary>
             /// Same priority dispatch for createAppLog. Handlers receive all seven arguments

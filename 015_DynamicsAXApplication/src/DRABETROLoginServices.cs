@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                 {
                     stack_instrumentation = this.eay("deleteUserDevice");
                     stack_instrumentation.Push(0);
-                    return DRABETROLoginServices.DRABETROLoginServicesCoCHelper.lmn(this, _recId, _dataAreaid, _LanguageId, __PRIVATE_ARG_INDICATOR__);
+                    return DRABETROLoginServices.DRABETROLoginServicesCoCHelper.invokeDeleteUserDevice(this, _recId, _dataAreaid, _LanguageId, __PRIVATE_ARG_INDICATOR__);
                 }
                 finally
                 {
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                 {
                     stack_instrumentation = this.eay("deleteDeviceId");
                     stack_instrumentation.Push(0);
-                    return DRABETROLoginServices.DRABETROLoginServicesCoCHelper.lmo(this, _deviceId);
+                    return DRABETROLoginServices.DRABETROLoginServicesCoCHelper.invokeDeleteDeviceId(this, _deviceId);
                 }
                 finally
                 {
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                 {
                     stack_instrumentation = this.eay("loginType");
                     stack_instrumentation.Push(0);
-                    return DRABETROLoginServices.DRABETROLoginServicesCoCHelper.lmp(this);
+                    return DRABETROLoginServices.DRABETROLoginServicesCoCHelper.invokeLoginType(this);
                 }
                 finally
                 {
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                 {
                     stack_instrumentation = this.eay("registerDevice");
                     stack_instrumentation.Push(0);
-                    return DRABETROLoginServices.DRABETROLoginServicesCoCHelper.lmq(this, _workerRecid, _deviceId);
+                    return DRABETROLoginServices.DRABETROLoginServicesCoCHelper.invokeRegisterDevice(this, _workerRecid, _deviceId);
                 }
                 finally
                 {

@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
             {
                 // The tracker belongs to this instance and this method name. Its top value is the
                 // index in parmDentalLimitList where the search for the next handler starts.
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmDentalLimit");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmDentalLimit");
                 // With no tracker, or an empty one, there is no chain position to resume from, so
                 // the built-in accessor runs directly with both arguments.
                 if (tracker != null && parmDentalLimitList != null && tracker.Count != 0)
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                 }
                 // Built-in value, reached when there is no tracker, the tracker is empty, or no
                 // handler is left.
-                return instance.parmDentalLimit(parmDentalLimit, _setting);
+                return instance.fye(parmDentalLimit, _setting);
             }
 
             /// <summary>
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chain walk as parmDentalLimit, keyed on the name "parmDependent". The top
                 // of the stack is the next handler index to try.
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmDependent");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmDependent");
                 if (tracker != null && parmDependentList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmDependent(parmDependent, _setting);
+                return instance.fyf(parmDependent, _setting);
             }
 
             /// <summary>
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
             {
                 // Chain state is per instance and per method name. Calls to other accessors do not
                 // move this position.
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmDependentNameAr");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmDependentNameAr");
                 if (tracker != null && parmDependentNameArList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmDependentNameAr(parmDependentNameAr, _setting);
+                return instance.fyg(parmDependentNameAr, _setting);
             }
 
             /// <summary>
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
             {
                 // Same lookup as the other accessors, keyed on "parmDependentNameEn". The string
                 // must match the one the tracker was set up with, or no tracker is found.
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmDependentNameEn");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmDependentNameEn");
                 if (tracker != null && parmDependentNameEnList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmDependentNameEn(parmDependentNameEn, _setting);
+                return instance.fyh(parmDependentNameEn, _setting);
             }
 
             /// <summary>
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
             public static decimal parmEndurance(DRABETROMedicalInsuranceDC instance, decimal parmEndurance, bool _setting)
             {
                 // An empty or null tracker sends the call straight to the built-in accessor below.
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmEndurance");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmEndurance");
                 if (tracker != null && parmEnduranceList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmEndurance(parmEndurance, _setting);
+                return instance.fyi(parmEndurance, _setting);
             }
 
             /// <summary>
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chain walk, keyed on "parmFromDateTime". The utcdatetime value passes
                 // through unchanged to the handler or the built-in accessor.
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmFromDateTime");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmFromDateTime");
                 if (tracker != null && parmFromDateTimeList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmFromDateTime(parmFromDateTime, _setting);
+                return instance.fyj(parmFromDateTime, _setting);
             }
 
             /// <summary>
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
             public static string parmLevel(DRABETROMedicalInsuranceDC instance, string parmLevel, bool _setting)
             {
                 // Same chain walk, keyed on "parmLevel".
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmLevel");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmLevel");
                 if (tracker != null && parmLevelList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmLevel(parmLevel, _setting);
+                return instance.fyk(parmLevel, _setting);
             }
 
             /// <summary>
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             public static string parmMembershipId(DRABETROMedicalInsuranceDC instance, string parmMembershipId, bool _setting)
             {
                 // Same chain walk, keyed on "parmMembershipId".
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmMembershipId");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmMembershipId");
                 if (tracker != null && parmMembershipIdList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmMembershipId(parmMembershipId, _setting);
+                return instance.fyl(parmMembershipId, _setting);
             }
 
             /// <summary>
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
             public static decimal parmOcularLimit(DRABETROMedicalInsuranceDC instance, decimal parmOcularLimit, bool _setting)
             {
                 // Same chain walk, keyed on "parmOcularLimit".
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmOcularLimit");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmOcularLimit");
                 if (tracker != null && parmOcularLimitList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmOcularLimit(parmOcularLimit, _setting);
+                return instance.fym(parmOcularLimit, _setting);
             }
 
             /// <summary>
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
             public static string parmPolicyFor(DRABETROMedicalInsuranceDC instance, string parmPolicyFor, bool _setting)
             {
                 // Same chain walk, keyed on "parmPolicyFor".
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmPolicyFor");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmPolicyFor");
                 if (tracker != null && parmPolicyForList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmPolicyFor(parmPolicyFor, _setting);
+                return instance.fyn(parmPolicyFor, _setting);
             }
 
             /// <summary>
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
             public static string parmPolicyNumber(DRABETROMedicalInsuranceDC instance, string parmPolicyNumber, bool _setting)
             {
                 // Same chain walk, keyed on "parmPolicyNumber".
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmPolicyNumber");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmPolicyNumber");
                 if (tracker != null && parmPolicyNumberList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmPolicyNumber(parmPolicyNumber, _setting);
+                return instance.fyo(parmPolicyNumber, _setting);
             }
 
             /// <summary>
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
             {
                 // Same chain walk, keyed on "parmPregnancyCovered". The NoYes value passes through
                 // unchanged.
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmPregnancyCovered");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmPregnancyCovered");
                 if (tracker != null && parmPregnancyCoveredList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmPregnancyCovered(parmPregnancyCovered, _setting);
+                return instance.fyp(parmPregnancyCovered, _setting);
             }
 
             /// <summary>
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
             public static string parmRoom(DRABETROMedicalInsuranceDC instance, string parmRoom, bool _setting)
             {
                 // Same chain walk, keyed on "parmRoom".
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmRoom");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmRoom");
                 if (tracker != null && parmRoomList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmRoom(parmRoom, _setting);
+                return instance.parmRoomImpl(parmRoom, _setting);
             }
 
             /// <summary>
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmToDateTime(DRABETROMedicalInsuranceDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmToDateTime, bool _setting)
             {
                 // Same chain walk, keyed on "parmToDateTime".
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmToDateTime");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmToDateTime");
                 if (tracker != null && parmToDateTimeList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmToDateTime(parmToDateTime, _setting);
+                return instance.parmToDateTimeImpl(parmToDateTime, _setting);
             }
 
             /// <summary>
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application
             public static decimal parmTotalLimit(DRABETROMedicalInsuranceDC instance, decimal parmTotalLimit, bool _setting)
             {
                 // Same chain walk, keyed on "parmTotalLimit".
-                System.Collections.Generic.Stack<int> tracker = instance.GetCallTracker("parmTotalLimit");
+                System.Collections.Generic.Stack<int> tracker = instance.fzh("parmTotalLimit");
                 if (tracker != null && parmTotalLimitList != null && tracker.Count != 0)
                 {
                     int cocId = tracker.Peek();
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
                         tracker.Push(cocId);
                     }
                 }
-                return instance.parmTotalLimit(parmTotalLimit, _setting);
+                return instance.parmTotalLimitImpl(parmTotalLimit, _setting);
             }
 
             /// <summary>

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
             public static string lyu(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, string _workerName, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aen cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmWorkerName cocHandler;
                 int i;
 
                 // The stack is looked up by the accessor's name, so this string must match the
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
 
                 // This is reached once the chain is empty or used up, and the base accessor gets
                 // the original _set flag.
-                return instance.fyt(_workerName, _set);
+                return instance.parmWorkerNameImpl(_workerName, _set);
             }
 
             /// <summary>
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
             public static long lyv(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, long _workerRecid, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aeo cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmWorkerRecid cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmWorkerRecid");
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                     methodCocHandlerStack.Push(i);
                 }
 
-                return instance.fyu(_workerRecid, _set);
+                return instance.parmWorkerRecidImpl(_workerRecid, _set);
             }
 
             /// <summary>
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.MPSelfDep lyw(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, Dynamics.AX.Application.MPSelfDep _cardHolder, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aep cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmCardHolder cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmCardHolder");
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
                     methodCocHandlerStack.Push(i);
                 }
 
-                return instance.fyv(_cardHolder, _set);
+                return instance.parmCardHolderImpl(_cardHolder, _set);
             }
 
             /// <summary>
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date lyx(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aeq cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmFromDate cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmFromDate");
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                     methodCocHandlerStack.Push(i);
                 }
 
-                return instance.fyw(_fromDate, _set);
+                return instance.parmFromDateImpl(_fromDate, _set);
             }
 
             /// <summary>
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date lyy(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aer cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmToDate cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmToDate");
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                     methodCocHandlerStack.Push(i);
                 }
 
-                return instance.fyx(_toDate, _set);
+                return instance.parmToDateImpl(_toDate, _set);
             }
 
             /// <summary>
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             public static string lyz(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, string _dependentId, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aes cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmDependentId cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmDependentId");
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.MPDependentRelationShip lza(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, Dynamics.AX.Application.MPDependentRelationShip _relationShip, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aet cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmRelationShip cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmRelationShip");
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
             public static string lzb(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, string _insuranceCardNum, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aeu cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmInsuranceCardNum cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmInsuranceCardNum");
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.NoYes lzc(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aev cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmHasAttachment cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmHasAttachment");
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
             public static int lzd(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, int _noOfAttachment, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aew cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmNoOfAttachment cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmNoOfAttachment");
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
             public static int lze(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, int _refTableId, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aex cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmRefTableId cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmRefTableId");
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
             public static long lzf(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, long _recId, bool _set)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aey cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateParmRecId cocHandler;
                 int i;
 
                 methodCocHandlerStack = instance.fzh(@"parmRecId");
@@ -495,12 +495,12 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.DRABETROMedicalInsuranceDC lzg(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, Dynamics.AX.Application.SDSMedicalInsurance _insuranceRecord)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aez cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateNewFromTableRecord cocHandler;
                 int i;
 
                 // The stack comes from a parameterless static call rather than a lookup by method
                 // name.
-                methodCocHandlerStack = Dynamics.AX.Application.DRABETROMedicalInsuranceDC.fzj();
+                methodCocHandlerStack = Dynamics.AX.Application.DRABETROMedicalInsuranceDC.getNewFromTableRecordStack();
 
                 if ((methodCocHandlerStack != null) && (newFromTableRecordList != null) && methodCocHandlerStack.Count > 0)
                 {
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is reached when there is no stack, no handler list, an empty stack, or an
                 // exhausted chain.
-                return Dynamics.AX.Application.DRABETROMedicalInsuranceDC.fzf(_insuranceRecord);
+                return Dynamics.AX.Application.DRABETROMedicalInsuranceDC.newFromTableRecordInner(_insuranceRecord);
             }
 
             /// <summary>
@@ -534,12 +534,12 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.DRABETROMedicalInsuranceDC lzh(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, Dynamics.AX.Application.MPInsuranceCards _card)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
-                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.afa cocHandler;
+                Dynamics.AX.Application.DRABETROMedicalInsuranceDC.DelegateNewFromTablePayroll cocHandler;
                 int i;
 
                 // As with the insurance record constructor, this stack is not looked up by a
                 // method name.
-                methodCocHandlerStack = Dynamics.AX.Application.DRABETROMedicalInsuranceDC.fzl();
+                methodCocHandlerStack = Dynamics.AX.Application.DRABETROMedicalInsuranceDC.getNewFromTablePayrollStack();
 
                 if ((methodCocHandlerStack != null) && (newFromTablePayrollList != null) && methodCocHandlerStack.Count > 0)
                 {
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // This is reached when no handler is left to run for the card.
-                return Dynamics.AX.Application.DRABETROMedicalInsuranceDC.fzg(_card);
+                return Dynamics.AX.Application.DRABETROMedicalInsuranceDC.newFromTablePayrollInner(_card);
             }
         }
         /// <summary>

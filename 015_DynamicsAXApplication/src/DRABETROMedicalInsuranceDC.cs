@@ -746,15 +746,15 @@ namespace Dynamics.AX.Application
             // Without registered extensions, the unwrapped static body runs directly.
             if (DRABETROMedicalInsuranceDCCoCHelper.newFromTableRecordList.Count <= 0)
             {
-                return fzf(_medicalInsurance);
+                return newFromTableRecordInner(_medicalInsurance);
             }
             // A static method has no instance to key its chain state on, so the stack is fetched
             // and created through separate accessors and stored on first use.
-            Stack<int> stack = fzj();
+            Stack<int> stack = getNewFromTableRecordStack();
             if (stack == null)
             {
                 stack = new Stack<int>();
-                fzk(stack);
+                setNewFromTableRecordStack(stack);
             }
             stack.Push(0);
             try
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application
                 // the next top-level call starts with a new one.
                 if (stack.Count <= 0)
                 {
-                    fzk(null);
+                    setNewFromTableRecordStack(null);
                 }
             }
         }

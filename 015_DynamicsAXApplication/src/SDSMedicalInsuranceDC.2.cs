@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                     // helper instead of the inline body. The depth pushed here is what the finally
                     // block pops, so each nested or re-entrant call on the same method name adds
                     // exactly one level.
-                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyk(this, _fromDateTime, _setValue);
+                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmFromDateTime(this, _fromDateTime, _setValue);
                 }
                 finally
                 {
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = fzh(@"parmLevel");
                     callStack.Push(0);
-                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyl(this, _level, _setValue);
+                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmLevel(this, _level, _setValue);
                 }
                 finally
                 {
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = fzh(@"parmMembershipId");
                     callStack.Push(0);
-                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lym(this, _membershipId, _setValue);
+                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmMembershipId(this, _membershipId, _setValue);
                 }
                 finally
                 {
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = fzh(@"parmOcularLimit");
                     callStack.Push(0);
-                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyn(this, _ocularLimit, _setValue);
+                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmOcularLimit(this, _ocularLimit, _setValue);
                 }
                 finally
                 {
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = fzh(@"parmPolicyFor");
                     callStack.Push(0);
-                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyo(this, _policyFor, _setValue);
+                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmPolicyFor(this, _policyFor, _setValue);
                 }
                 finally
                 {
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = fzh(@"parmPolicyNumber");
                     callStack.Push(0);
-                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyp(this, _policyNumber, _setValue);
+                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmPolicyNumber(this, _policyNumber, _setValue);
                 }
                 finally
                 {
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = fzh(@"parmPregnancyCovered");
                     callStack.Push(0);
-                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyq(this, _pregnancyCovered, _setValue);
+                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmPregnancyCovered(this, _pregnancyCovered, _setValue);
                 }
                 finally
                 {
@@ -781,7 +781,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = fzh(@"parmRoom");
                     callStack.Push(0);
-                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyr(this, _room, _setValue);
+                    return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmRoom(this, _room, _setValue);
                 }
                 finally
                 {
@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.fyq(_room, _setValue);
+                return this.parmRoomImpl(_room, _setValue);
             }
         }
 

@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                 // Each nested call for this method name pushes one entry. The matching Pop in
                 // finally keeps the depth in step even when the chain throws.
                 stack.Push(0);
-                return SDSMedicalInsuranceDCCoCHelper.lys(this, _toDateTime, e);
+                return SDSMedicalInsuranceDCCoCHelper.parmToDateTime(this, _toDateTime, e);
             }
             finally
             {
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
             {
                 stack = fzh(@"parmTotalLimit");
                 stack.Push(0);
-                return SDSMedicalInsuranceDCCoCHelper.lyt(this, _totalLimit, e);
+                return SDSMedicalInsuranceDCCoCHelper.parmTotalLimit(this, _totalLimit, e);
             }
             finally
             {

@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
         medicalInsuranceDc.parmWorkerRecid(_medicalInsurance.Worker);
         medicalInsuranceDc.parmRelationShip(_medicalInsurance.dependentRelation());
         medicalInsuranceDc.parmInsuranceCardNum(_medicalInsurance.MPInsuranceCardNum);
-        medicalInsuranceDc.parmHasAttachment(_medicalInsurance.hasAttachment());
+        medicalInsuranceDc.parmHasAttachment(_medicalInsurance.hasAttachment() ? NoYes.Yes : NoYes.No);
         medicalInsuranceDc.parmNoOfAttachment(_medicalInsurance.noOfAttachments());
         medicalInsuranceDc.parmRecId(((Common) _medicalInsurance).RecId);
         // The table id is always MPInsuranceCards, whatever record a pre handler returned. It
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
     /// Gives one stack per method name per instance, creating the dictionary and the entry on first
     /// use. A repeated name returns the same stack.
     /// </summary>
-    private Stack<int> getCallStack(string methodName)
+    private Stack<int> fzh(string methodName)
     {
       if (this.fyd == null)
         this.fyd = new Dictionary<string, Stack<int>>();
@@ -225,9 +225,9 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>
-    /// Assumes getCallStack has already created the dictionary; otherwise this call throws.
+    /// Assumes fzh has already created the dictionary; otherwise this call throws.
     /// </summary>
-    private void removeCallStack(string methodName)
+    private void fzi(string methodName)
     {
       this.fyd.Remove(methodName);
     }

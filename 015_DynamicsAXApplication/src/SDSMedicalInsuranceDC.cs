@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
             {
                 num = this.fzh("parmDentalLimit");
                 num.Push(0);
-                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyf(this, _dentalLimit, _dentalLimit_IsEmpty);
+                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmDentalLimit(this, _dentalLimit, _dentalLimit_IsEmpty);
             }
             finally
             {
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
             {
                 num = this.fzh("parmDependent");
                 num.Push(0);
-                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyg(this, _dependent, _dependent_IsEmpty);
+                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmDependent(this, _dependent, _dependent_IsEmpty);
             }
             finally
             {
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
             {
                 num = this.fzh("parmDependentNameAr");
                 num.Push(0);
-                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyh(this, _dependentNameAr, _dependentNameAr_IsEmpty);
+                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmDependentNameAr(this, _dependentNameAr, _dependentNameAr_IsEmpty);
             }
             finally
             {
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
             {
                 num = this.fzh("parmDependentNameEn");
                 num.Push(0);
-                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyi(this, _dependentNameEn, _dependentNameEn_IsEmpty);
+                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmDependentNameEn(this, _dependentNameEn, _dependentNameEn_IsEmpty);
             }
             finally
             {
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
             {
                 num = this.fzh("parmEndurance");
                 num.Push(0);
-                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.lyj(this, _endurance, _endurance_IsEmpty);
+                return SDSMedicalInsuranceDC.SDSMedicalInsuranceDCCoCHelper.parmEndurance(this, _endurance, _endurance_IsEmpty);
             }
             finally
             {

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
             public static void attachDoc(RALRANORGenerateWPSFile _this, int _fileId, long _caseId, string _description, string _fileMemo, string _fileExtension, string _fileType)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> attachDocCIStack = _this.instanceCounts("attachDoc");
+                Stack<int> attachDocCIStack = _this.GetChainOfCommandStack("attachDoc");
                 // A null stack, a null handler list or an empty stack all go straight to
                 // attachDocPost with no handler called. An empty stack cannot be peeked, so the
                 // Count check must stay after the null check.
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                _this.attachDocPost(_fileId, _caseId, _description, _fileMemo, _fileExtension, _fileType);
+                _this.attachDocBody(_fileId, _caseId, _description, _fileMemo, _fileExtension, _fileType);
             }
 
             /// <summary>
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                RALRANORGenerateWPSFile.attachDocFromMemoryStreamPost(_fileId, _caseId, _description, _fileMemo, _fileExtension, _myMemoryStream);
+                RALRANORGenerateWPSFile.attachDocFromMemoryStreamBody(_fileId, _caseId, _description, _fileMemo, _fileExtension, _myMemoryStream);
             }
 
             /// <summary>
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
             public static bool canGoBatchJournal(RALRANORGenerateWPSFile _this)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> canGoBatchJournalCIStack = _this.instanceCounts("canGoBatchJournal");
+                Stack<int> canGoBatchJournalCIStack = _this.GetChainOfCommandStack("canGoBatchJournal");
                 // With no stack, no handler list or an empty stack, the result comes only from
                 // canGoBatchJournalPost.
                 if (canGoBatchJournalCIStack != null && canGoBatchJournalList != null && canGoBatchJournalCIStack.Count != 0)
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.canGoBatchJournalPost();
+                return _this.canGoBatchJournalBody();
             }
 
             /// <summary>
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
             public static string getFileExtension(RALRANORGenerateWPSFile _this)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> getFileExtensionCIStack = _this.instanceCounts("getFileExtension");
+                Stack<int> getFileExtensionCIStack = _this.GetChainOfCommandStack("getFileExtension");
                 if (getFileExtensionCIStack != null && getFileExtensionList != null && getFileExtensionCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.getFileExtensionPost();
+                return _this.getFileExtension_Original();
             }
 
             /// <summary>
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.XppObjectBase dialog(RALRANORGenerateWPSFile _this)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> dialogCIStack = _this.instanceCounts("dialog");
+                Stack<int> dialogCIStack = _this.GetChainOfCommandStack("dialog");
                 if (dialogCIStack != null && dialogList != null && dialogCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.dialogPost();
+                return _this.dialog_Original();
             }
 
             /// <summary>
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
             public static void dialogPostRun(RALRANORGenerateWPSFile _this, DialogRunbase _dialog)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> dialogPostRunCIStack = _this.instanceCounts("dialogPostRun");
+                Stack<int> dialogPostRunCIStack = _this.GetChainOfCommandStack("dialogPostRun");
                 if (dialogPostRunCIStack != null && dialogPostRunList != null && dialogPostRunCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                _this.dialogPostRunPost(_dialog);
+                _this.gbj(_dialog);
             }
 
             /// <summary>
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
             public static void filldata(RALRANORGenerateWPSFile _this, string _myColumn, MPWPSFiles _mpWPSFiles, bool _isSLSFull, bool _myColumnSupplied, bool _mpWPSFilesSupplied, bool _isSLSFullSupplied)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> filldataCIStack = _this.instanceCounts("filldata");
+                Stack<int> filldataCIStack = _this.GetChainOfCommandStack("filldata");
                 if (filldataCIStack != null && filldataList != null && filldataCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                _this.filldataPost(_myColumn, _mpWPSFiles, _isSLSFull, _myColumnSupplied, _mpWPSFilesSupplied, _isSLSFullSupplied);
+                _this.gbk(_myColumn, _mpWPSFiles, _isSLSFull, _myColumnSupplied, _mpWPSFilesSupplied, _isSLSFullSupplied);
             }
 
             /// <summary>
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
             public static string GenerateText(RALRANORGenerateWPSFile _this, string _headerText, string _footerText, MPWPSFiles _mpWPSFiles, bool _footerTextSupplied, bool _mpWPSFilesSupplied)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> GenerateTextCIStack = _this.instanceCounts("GenerateText");
+                Stack<int> GenerateTextCIStack = _this.GetChainOfCommandStack("GenerateText");
                 if (GenerateTextCIStack != null && GenerateTextList != null && GenerateTextCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.GenerateTextPost(_headerText, _footerText, _mpWPSFiles, _footerTextSupplied, _mpWPSFilesSupplied);
+                return _this.GenerateTextStandard(_headerText, _footerText, _mpWPSFiles, _footerTextSupplied, _mpWPSFilesSupplied);
             }
 
             /// <summary>
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
             public static string GenerateFixedLengthText(RALRANORGenerateWPSFile _this, string _headerText, string _footerText, MPWPSFiles _mpWPSFiles, bool _footerTextSupplied, bool _mpWPSFilesSupplied)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> GenerateFixedLengthTextCIStack = _this.instanceCounts("GenerateFixedLengthText");
+                Stack<int> GenerateFixedLengthTextCIStack = _this.GetChainOfCommandStack("GenerateFixedLengthText");
                 if (GenerateFixedLengthTextCIStack != null && GenerateFixedLengthTextList != null && GenerateFixedLengthTextCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.GenerateFixedLengthTextPost(_headerText, _footerText, _mpWPSFiles, _footerTextSupplied, _mpWPSFilesSupplied);
+                return _this.__GenerateFixedLengthText(_headerText, _footerText, _mpWPSFiles, _footerTextSupplied, _mpWPSFilesSupplied);
             }
 
             /// <summary>
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
             public static bool getFromDialog(RALRANORGenerateWPSFile _this)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> getFromDialogCIStack = _this.instanceCounts("getFromDialog");
+                Stack<int> getFromDialogCIStack = _this.GetChainOfCommandStack("getFromDialog");
                 if (getFromDialogCIStack != null && getFromDialogList != null && getFromDialogCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.getFromDialogPost();
+                return _this.__getFromDialog();
             }
 
             /// <summary>
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
             public static bool init(RALRANORGenerateWPSFile _this)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> initCIStack = _this.instanceCounts("init");
+                Stack<int> initCIStack = _this.GetChainOfCommandStack("init");
                 if (initCIStack != null && initList != null && initCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.initPost();
+                return _this.__init();
             }
 
             /// <summary>
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
             public static object[] pack(RALRANORGenerateWPSFile _this)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> packCIStack = _this.instanceCounts("pack");
+                Stack<int> packCIStack = _this.GetChainOfCommandStack("pack");
                 if (packCIStack != null && packList != null && packCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.packPost();
+                return _this.__pack();
             }
 
             /// <summary>
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
             public static MPAccrPaymHeader parmMPAccrPaymHeader(RALRANORGenerateWPSFile _this, MPAccrPaymHeader _mpAccrPaymHeader, bool _update)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> parmMPAccrPaymHeaderCIStack = _this.instanceCounts("parmMPAccrPaymHeader");
+                Stack<int> parmMPAccrPaymHeaderCIStack = _this.GetChainOfCommandStack("parmMPAccrPaymHeader");
                 if (parmMPAccrPaymHeaderCIStack != null && parmMPAccrPaymHeaderList != null && parmMPAccrPaymHeaderCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.parmMPAccrPaymHeaderPost(_mpAccrPaymHeader, _update);
+                return _this.__parmMPAccrPaymHeader(_mpAccrPaymHeader, _update);
             }
 
             /// <summary>
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
             public static Microsoft.Dynamics.Ax.Xpp.NoYes parmRecordCallerExist(RALRANORGenerateWPSFile _this, Microsoft.Dynamics.Ax.Xpp.NoYes _recordCallerExist, bool _update)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> parmRecordCallerExistCIStack = _this.instanceCounts("parmRecordCallerExist");
+                Stack<int> parmRecordCallerExistCIStack = _this.GetChainOfCommandStack("parmRecordCallerExist");
                 if (parmRecordCallerExistCIStack != null && parmRecordCallerExistList != null && parmRecordCallerExistCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.parmRecordCallerExistPost(_recordCallerExist, _update);
+                return _this.__parmRecordCallerExist(_recordCallerExist, _update);
             }
 
             /// <summary>
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
             public static void run(RALRANORGenerateWPSFile _this)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> runCIStack = _this.instanceCounts("run");
+                Stack<int> runCIStack = _this.GetChainOfCommandStack("run");
                 if (runCIStack != null && runList != null && runCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                _this.runPost();
+                _this.__run();
             }
 
             /// <summary>
@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application
             public static bool runsImpersonated(RALRANORGenerateWPSFile _this)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> runsImpersonatedCIStack = _this.instanceCounts("runsImpersonated");
+                Stack<int> runsImpersonatedCIStack = _this.GetChainOfCommandStack("runsImpersonated");
                 if (runsImpersonatedCIStack != null && runsImpersonatedList != null && runsImpersonatedCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -750,7 +750,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.runsImpersonatedPost();
+                return _this.__runsImpersonated();
             }
 
             /// <summary>
@@ -761,7 +761,7 @@ namespace Dynamics.AX.Application
             public static string textToAdd(RALRANORGenerateWPSFile _this, string _myColumn, MPWPSColumns _mpWPSColumns)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> textToAddCIStack = _this.instanceCounts("textToAdd");
+                Stack<int> textToAddCIStack = _this.GetChainOfCommandStack("textToAdd");
                 if (textToAddCIStack != null && textToAddList != null && textToAddCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.textToAddPost(_myColumn, _mpWPSColumns);
+                return _this.__textToAdd(_myColumn, _mpWPSColumns);
             }
 
             /// <summary>
@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
             public static string textToFixedLenghtAdd(RALRANORGenerateWPSFile _this, string _myColumn, MPWPSColumns _mpWPSColumns)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> textToFixedLenghtAddCIStack = _this.instanceCounts("textToFixedLenghtAdd");
+                Stack<int> textToFixedLenghtAddCIStack = _this.GetChainOfCommandStack("textToFixedLenghtAdd");
                 if (textToFixedLenghtAddCIStack != null && textToFixedLenghtAddList != null && textToFixedLenghtAddCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -838,7 +838,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.textToFixedLenghtAddPost(_myColumn, _mpWPSColumns);
+                return _this.textToFixedLenghtAdd(_myColumn, _mpWPSColumns);
             }
 
             /// <summary>
@@ -849,7 +849,7 @@ namespace Dynamics.AX.Application
             public static bool unpack(RALRANORGenerateWPSFile _this, object[] _packedClass)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> unpackCIStack = _this.instanceCounts("unpack");
+                Stack<int> unpackCIStack = _this.GetChainOfCommandStack("unpack");
                 if (unpackCIStack != null && unpackList != null && unpackCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -883,7 +883,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.unpackPost(_packedClass);
+                return _this.unpack(_packedClass);
             }
 
             /// <summary>
@@ -894,7 +894,7 @@ namespace Dynamics.AX.Application
             public static bool validate(RALRANORGenerateWPSFile _this, Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom, bool _optimised)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> validateCIStack = _this.instanceCounts("validate");
+                Stack<int> validateCIStack = _this.GetChainOfCommandStack("validate");
                 if (validateCIStack != null && validateList != null && validateCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -928,7 +928,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.validatePost(_calledFrom, _optimised);
+                return _this.validate(_calledFrom);
             }
 
             /// <summary>
@@ -939,7 +939,7 @@ namespace Dynamics.AX.Application
             public static bool validateAll(RALRANORGenerateWPSFile _this)
             {
                 // avoids repeatitive subscriber calls, manages interlacing between methods
-                Stack<int> validateAllCIStack = _this.instanceCounts("validateAll");
+                Stack<int> validateAllCIStack = _this.GetChainOfCommandStack("validateAll");
                 if (validateAllCIStack != null && validateAllList != null && validateAllCIStack.Count != 0)
                 {
                     // peek at next method implementation
@@ -972,7 +972,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return _this.validateAllPost();
+                return _this.validateAll();
             }
 
             /// <summary>
@@ -1003,7 +1003,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return RALRANORGenerateWPSFile.constructPost();
+                return RALRANORGenerateWPSFile.construct();
             }
 
             /// <summary>
@@ -1033,7 +1033,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // post-event
-                return RALRANORGenerateWPSFile.descriptionPost();
+                return RALRANORGenerateWPSFile.description();
             }
         }
     }

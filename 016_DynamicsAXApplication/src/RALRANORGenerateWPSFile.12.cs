@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application {
                     // With two registered delegates the peeked index runs 0, 1 and then 2, where 2
                     // is past the end and reaches the base method.
                     if ((i__ = stack__.Peek()) < GenerateExcelList.Count) {
-                        delegate_GenerateExcel current__ = GenerateExcelList[i__];
+                        GenerateExcelPre_Delegate current__ = GenerateExcelList[i__];
                         var p0 = arg0;
                         var p1 = arg1;
                         var p2 = arg2;
@@ -46,12 +46,12 @@ namespace Dynamics.AX.Application {
                 
                 // All seven arguments are forwarded here, including the two flags that the
                 // delegates never receive.
-                return invoke_GenerateExcel_Original(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+                return RALRANORGenerateWPSFile.gcb(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
             }
 
             [DebuggerHidden]
             public static List invoke_getWPSAmountOrderList(RALRANORGenerateWPSFile instance) {
-                System.Collections.Generic.Stack<int> counters__ = RALRANORGenerateWPSFile.getWPSAmountOrderListCounter;
+                System.Collections.Generic.Stack<int> counters__ = RALRANORGenerateWPSFile.gcq();
                 System.Collections.Generic.Stack<int> stack__ = counters__;
 
                 if (counters__ != null && getWPSAmountOrderListList != null && stack__.Count > 0) {
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application {
                     // every registered delegate runs no matter what the runtime type of the
                     // instance is.
                     if ((i__ = stack__.Peek()) < getWPSAmountOrderListList.Count) {
-                        delegate_getWPSAmountOrderList current__ = getWPSAmountOrderListList[i__];
+                        getWPSAmountOrderListPre_Delegate current__ = getWPSAmountOrderListList[i__];
                         var counter__ = stack__;
                         counter__.Pop();
                         counter__.Push(i__ + 1);
@@ -71,12 +71,12 @@ namespace Dynamics.AX.Application {
                     }
                 }
                 
-                return invoke_getWPSAmountOrderList_Original();
+                return RALRANORGenerateWPSFile.getWPSAmountOrderList_Orig();
             }
 
             [DebuggerHidden]
             public static MPWPSData invoke_adjustWPSData(RALRANORGenerateWPSFile instance, MPWPSData arg0, int arg1, List arg2) {
-                System.Collections.Generic.Stack<int> counters__ = RALRANORGenerateWPSFile.adjustWPSDataCounter;
+                System.Collections.Generic.Stack<int> counters__ = RALRANORGenerateWPSFile.gcs();
                 System.Collections.Generic.Stack<int> stack__ = counters__;
 
                 if (counters__ != null && adjustWPSDataList != null && stack__.Count > 0) {
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application {
                     // The index is advanced before the call so that nested next calls move forward
                     // through the list.
                     if ((i__ = stack__.Peek()) < adjustWPSDataList.Count) {
-                        delegate_adjustWPSData current__ = adjustWPSDataList[i__];
+                        adjustWPSDataPre_Delegate current__ = adjustWPSDataList[i__];
                         var p0 = arg0;
                         var p1 = arg1;
                         var p2 = arg2;
@@ -96,19 +96,19 @@ namespace Dynamics.AX.Application {
                     }
                 }
                 
-                return invoke_adjustWPSData_Original(arg0, arg1, arg2);
+                return RALRANORGenerateWPSFile.adjustWPSData_Orig(arg0, arg1, arg2);
             }
 
             [DebuggerHidden]
             public static void invoke_main(RALRANORGenerateWPSFile instance, Args arg0) {
-                System.Collections.Generic.Stack<int> counters__ = RALRANORGenerateWPSFile.mainCounter;
+                System.Collections.Generic.Stack<int> counters__ = RALRANORGenerateWPSFile.gcu();
                 System.Collections.Generic.Stack<int> stack__ = counters__;
 
                 if (counters__ != null && mainList != null && stack__.Count > 0) {
                     int i__;
 
                     if ((i__ = stack__.Peek()) < mainList.Count) {
-                        delegate_main current__ = mainList[i__];
+                        mainPre_Delegate current__ = mainList[i__];
                         var p0 = arg0;
                         var counter__ = stack__;
                         counter__.Pop();
@@ -122,20 +122,20 @@ namespace Dynamics.AX.Application {
                     }
                 }
                 
-                invoke_main_Original(arg0);
+                RALRANORGenerateWPSFile.main_Orig(arg0);
                 return;
             }
 
             [DebuggerHidden]
             public static void invoke_setExcelFields(RALRANORGenerateWPSFile instance, ExcelWorksheets arg0, MPWPSSetup arg1) {
-                System.Collections.Generic.Stack<int> counters__ = RALRANORGenerateWPSFile.setExcelFieldsCounter;
+                System.Collections.Generic.Stack<int> counters__ = RALRANORGenerateWPSFile.gcw();
                 System.Collections.Generic.Stack<int> stack__ = counters__;
 
                 if (counters__ != null && setExcelFieldsList != null && stack__.Count > 0) {
                     int i__;
 
                     if ((i__ = stack__.Peek()) < setExcelFieldsList.Count) {
-                        delegate_setExcelFields current__ = setExcelFieldsList[i__];
+                        setExcelFieldsPre_Delegate current__ = setExcelFieldsList[i__];
                         var p0 = arg0;
                         var p1 = arg1;
                         var counter__ = stack__;
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application {
                     }
                 }
                 
-                invoke_setExcelFields_Original(arg0, arg1);
+                RALRANORGenerateWPSFile.gcf(arg0, arg1);
                 return;
             }
         }

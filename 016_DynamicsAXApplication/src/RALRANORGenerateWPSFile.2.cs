@@ -670,13 +670,13 @@ namespace Dynamics.AX.Application
             if (RALRANORGenerateWPSFileCoCHelper.dialogList.Count > 0){ 
                 System.Collections.Generic.Stack<int> _areturn = default(System.Collections.Generic.Stack<int>);
                 try { 
-                    _areturn = pushIndex("dialog");
+                    _areturn = GetChainOfCommandStack("dialog");
                     _areturn.Push(0);
-                    return RALRANORGenerateWPSFileCoCHelper.dialogChain(this);
+                    return RALRANORGenerateWPSFileCoCHelper.dialog(this);
                 }
                 finally { 
                     _areturn.Pop();
-                    if (_areturn.Count <= 0) { popIndex("dialog"); }
+                    if (_areturn.Count <= 0) { RemoveChainOfCommandStack("dialog"); }
                 }
             }
             else {
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.binNode _6 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_3, _5, Microsoft.Dynamics.Ax.Xpp.BinaryNodeOperation.Equal);
                 MPWPSSetup _7 = wpsSetup;
                 Microsoft.Dynamics.Ax.Xpp.fieldExpr _8 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_7, MPWPSSetup.__k_WPSSetupApplicableForEnum_ID);
-                Dynamics.AX.Application.ExtensibleEnumValues.MPWPSSetupApplicableForEnum_Values _9 = Dynamics.AX.Application.ExtensibleEnumValues.MPWPSSetupApplicableForEnum_Values.Accrual;
+                Dynamics.AX.Application.MPWPSSetupApplicableForEnum _9 = Dynamics.AX.Application.ExtensibleEnumValues.MPWPSSetupApplicableForEnum_Values.Accrual;
                 Microsoft.Dynamics.Ax.Xpp.valueNode _10 = new Microsoft.Dynamics.Ax.Xpp.valueNode((int)_9);
                 Microsoft.Dynamics.Ax.Xpp.binNode _11 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_8, _10, Microsoft.Dynamics.Ax.Xpp.BinaryNodeOperation.Equal);
                 Microsoft.Dynamics.Ax.Xpp.binNode _12 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_6, _11, Microsoft.Dynamics.Ax.Xpp.BinaryNodeOperation.LogicalAnd);

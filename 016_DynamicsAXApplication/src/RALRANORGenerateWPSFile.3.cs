@@ -40,16 +40,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> calls = default;
                 try
                 {
-                    calls = this.gcg("dialogPostRun");
+                    calls = this.GetChainOfCommandStack("dialogPostRun");
                     calls.Push(0);
-                    RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.jcl(this, dialog);
+                    RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.dialogPostRun(this, dialog);
                 }
                 finally
                 {
                     calls.Pop();
                     if (calls.Count <= 0)
                     {
-                        this.gch("dialogPostRun");
+                        this.RemoveChainOfCommandStack("dialogPostRun");
                     }
                 }
             }
@@ -137,16 +137,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> calls = default;
                 try
                 {
-                    calls = this.gcg("filldata");
+                    calls = this.GetChainOfCommandStack("filldata");
                     calls.Push(0);
-                    RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.jcm(this, sponsorId, @file, _generatePerSponsor, useDefaultSponsorId, useDefaultFile, useDefaultGeneratePerSponsor);
+                    RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.filldata(this, sponsorId, @file, _generatePerSponsor, useDefaultSponsorId, useDefaultFile, useDefaultGeneratePerSponsor);
                 }
                 finally
                 {
                     calls.Pop();
                     if (calls.Count <= 0)
                     {
-                        this.gch("filldata");
+                        this.RemoveChainOfCommandStack("filldata");
                     }
                 }
             }

@@ -43,9 +43,9 @@ public partial class RALRANORGenerateWPSFile : RunBaseBatch
         {
             // The stack is keyed by method name and counts nested calls, so a handler that calls
             // back into GenerateText pushes onto the same stack instead of starting a new one.
-            callStack = GetCallStack("GenerateText");
+            callStack = GetChainOfCommandStack("GenerateText");
             callStack.Push(0);
-            return RALRANORGenerateWPSFileCoCHelper.RunGenerateText(this, fn, sponsorId, file, forNonMpPayment, skipMpWPSFile);
+            return RALRANORGenerateWPSFileCoCHelper.GenerateText(this, fn, sponsorId, file, forNonMpPayment, skipMpWPSFile);
         }
         finally
         {
@@ -56,7 +56,7 @@ public partial class RALRANORGenerateWPSFile : RunBaseBatch
             {
                 // The stack is released only when the outermost call unwinds, so nested calls keep
                 // sharing it.
-                ReleaseCallStack("GenerateText");
+                RemoveChainOfCommandStack("GenerateText");
             }
         }
     }

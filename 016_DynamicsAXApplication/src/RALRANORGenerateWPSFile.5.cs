@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 				// amounts are always formatted with at least one explicit precision; this changes
 				// only the in-memory record.
 				mPParameters.WPSNoOfDecimals = !TrueFalseHelper.TrueFalse(mPParameters.WPSNoOfDecimals) ? 2 : mPParameters.WPSNoOfDecimals;
-				List wPSAmountOrderList = this.getWPSAmountOrderList();
+				List wPSAmountOrderList = RALRANORGenerateWPSFile.getWPSAmountOrderList();
 				data.Search(data.__tablehandle());
 				// Only data lines linked to the given file record are written.
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(data, MPWPSData.__k_RefWPSFile_ID), new valueNode(file.RecId), 18), data);
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 					if (wpsSetup.ShowZero == NoYes.No ? TrueFalseHelper.TrueFalse(data.MPNetSalaryCur) : true)
 					{
 						if (mPParameters.AdjustWPSAmountsForRounding != NoYes.No)
-							data = this.adjustWPSData(data, mPParameters.WPSNoOfDecimals, wPSAmountOrderList);
+							data = RALRANORGenerateWPSFile.adjustWPSData(data, mPParameters.WPSNoOfDecimals, wPSAmountOrderList);
 						++cnt;
 						// Resetting the marker makes each row start without a leading delimiter;
 						// the header's last column and the first row column therefore meet with no

@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
 				{
 					cocStack = GetChainOfCommandStack("GenerateFixedLengthText");
 					cocStack.Push(0);
-					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.CallGenerateFixedLengthText(this,fileName,sponsorId,file,useDefaultSponsorId,useDefaultFile);
+					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.GenerateFixedLengthText(this,fileName,sponsorId,file,useDefaultSponsorId,useDefaultFile);
 				}
 				finally
 				{
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
 				{
 					cocStack = GetChainOfCommandStack("getFromDialog");
 					cocStack.Push(0);
-					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.CallGetFromDialog(this);
+					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.getFromDialog(this);
 				}
 				finally
 				{
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
 				{
 					cocStack = GetChainOfCommandStack("init");
 					cocStack.Push(0);
-					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.CallInit(this);
+					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.init(this);
 				}
 				finally
 				{
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
 				{
 					cocStack = GetChainOfCommandStack("pack");
 					cocStack.Push(0);
-					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.CallPack(this);
+					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.pack(this);
 				}
 				finally
 				{
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
 				{
 					cocStack = GetChainOfCommandStack("parmMPAccrPaymHeader");
 					cocStack.Push(0);
-					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.CallParmMPAccrPaymHeader(this,_AccrPaym,useDefault);
+					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.parmMPAccrPaymHeader(this,_AccrPaym,useDefault);
 				}
 				finally
 				{
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
 				{
 					cocStack = GetChainOfCommandStack("parmRecordCallerExist");
 					cocStack.Push(0);
-					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.CallParmRecordCallerExist(this,callerExist,useDefault);
+					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.parmRecordCallerExist(this,callerExist,useDefault);
 				}
 				finally
 				{
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
 				{
 					cocStack = GetChainOfCommandStack("run");
 					cocStack.Push(0);
-					RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.CallRun(this);
+					RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.run(this);
 				}
 				finally
 				{
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
 				{
 					cocStack = GetChainOfCommandStack("runsImpersonated");
 					cocStack.Push(0);
-					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.CallRunsImpersonated(this);
+					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.runsImpersonated(this);
 				}
 				finally
 				{
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
 				{
 					cocStack = GetChainOfCommandStack("textToAdd");
 					cocStack.Push(0);
-					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.CallTextToAdd(this,text,wpsColumns);
+					return RALRANORGenerateWPSFile.RALRANORGenerateWPSFileCoCHelper.textToAdd(this,text,wpsColumns);
 				}
 				finally
 				{

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
                 gcq().Push(0);
                 try
                 {
-                    return RALRANORGenerateWPSFileCoCHelper.jde(null);
+                    return RALRANORGenerateWPSFileCoCHelper.invoke_getWPSAmountOrderList(null);
                 }
                 finally
                 {
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                 gcs().Push(0);
                 try
                 {
-                    return RALRANORGenerateWPSFileCoCHelper.jdf(null, _toInsert, _decimalNos, wpsAmountOrderList);
+                    return RALRANORGenerateWPSFileCoCHelper.invoke_adjustWPSData(null, _toInsert, _decimalNos, wpsAmountOrderList);
                 }
                 finally
                 {
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                 gcu().Push(0);
                 try
                 {
-                    RALRANORGenerateWPSFileCoCHelper.jdg(null, args);
+                    RALRANORGenerateWPSFileCoCHelper.invoke_main(null, args);
                     return;
                 }
                 finally
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                 gcw().Push(0);
                 try
                 {
-                    RALRANORGenerateWPSFileCoCHelper.jdh(null, worksheetHelper, _wpsSetup);
+                    RALRANORGenerateWPSFileCoCHelper.invoke_setExcelFields(null, worksheetHelper, _wpsSetup);
                     return;
                 }
                 finally

@@ -120,9 +120,9 @@ namespace Dynamics.AX.Application
                 Stack<System.Int32> __callStack = default(Stack<System.Int32>);
                 try
                 {
-                    __callStack = __getCallStack("attachDoc");
+                    __callStack = GetChainOfCommandStack("attachDoc");
                     __callStack.Push(0);
-                    RALRANORGenerateWPSFileCoCHelper.jcg(this, _refTableId, _refRecId, _refCompanyId, _name, discr, fileURL);
+                    RALRANORGenerateWPSFileCoCHelper.attachDoc(this, _refTableId, _refRecId, _refCompanyId, _name, discr, fileURL);
                     return;
                 }
                 finally
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                     __callStack.Pop();
                     if (__callStack.Count <= 0)
                     {
-                        __removeCallStack("attachDoc");
+                        RemoveChainOfCommandStack("attachDoc");
                     }
                 }
             }
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                     if (___CallStackAttachDocFromMemoryStream == null)
                         ___CallStackAttachDocFromMemoryStream = new Stack<int>();
                     ___CallStackAttachDocFromMemoryStream.Push(0);
-                    RALRANORGenerateWPSFileCoCHelper.jch(null, _refTableId, _refRecId, _refCompanyId, _name, discr, _stream);
+                    RALRANORGenerateWPSFileCoCHelper.attachDocFromMemoryStream(null, _refTableId, _refRecId, _refCompanyId, _name, discr, _stream);
                     return;
                 }
                 finally
@@ -301,16 +301,16 @@ namespace Dynamics.AX.Application
                 Stack<System.Int32> __callStack = default(Stack<System.Int32>);
                 try
                 {
-                    __callStack = __getCallStack("canGoBatchJournal");
+                    __callStack = GetChainOfCommandStack("canGoBatchJournal");
                     __callStack.Push(0);
-                    return RALRANORGenerateWPSFileCoCHelper.jci(this);
+                    return RALRANORGenerateWPSFileCoCHelper.canGoBatchJournal(this);
                 }
                 finally
                 {
                     __callStack.Pop();
                     if (__callStack.Count <= 0)
                     {
-                        __removeCallStack("canGoBatchJournal");
+                        RemoveChainOfCommandStack("canGoBatchJournal");
                     }
                 }
             }
@@ -539,21 +539,21 @@ namespace Dynamics.AX.Application
                 Stack<System.Int32> __callStack = default(Stack<System.Int32>);
                 try
                 {
-                    __callStack = __getCallStack("getFileExtension");
+                    __callStack = GetChainOfCommandStack("getFileExtension");
                     __callStack.Push(0);
-                    return RALRANORGenerateWPSFileCoCHelper.jcj(this);
+                    return RALRANORGenerateWPSFileCoCHelper.getFileExtension(this);
                 }
                 finally
                 {
                     __callStack.Pop();
                     if (__callStack.Count <= 0)
                     {
-                        __removeCallStack("getFileExtension");
+                        RemoveChainOfCommandStack("getFileExtension");
                     }
                 }
             }
             // Without extensions the extension comes straight from gbh.
-            return this.gbh();
+            return this.getFileExtension_Original();
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     public partial class RALRANORGenerateWPSFileGrpTrans : RunBaseBatch
     {
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public string GenerateFixedLengthText([System.Runtime.InteropServices.In] string fn, [System.Runtime.InteropServices.In] string sponsorId, [System.Runtime.InteropServices.In] MPWPSFiles file, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool optionalArg1, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool optionalArg2)
+        public string GenerateFixedLengthTextInner([System.Runtime.InteropServices.In] string fn, [System.Runtime.InteropServices.In] string sponsorId, [System.Runtime.InteropServices.In] MPWPSFiles file, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool optionalArg1, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool optionalArg2)
         {
             XppPrePostArgs prePostArgs = null;
             
@@ -40,15 +40,15 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:RALRANORGenerateWPSFileGrpTrans.GenerateFixedLengthText", 1, "Brivanor");
                 // The argument bag is built only when a handler is attached; a pre handler can
                 // replace the file name, sponsor and file record before any work starts.
-                if (this.onPreGenerateFixedLengthText != null || this.onPostGenerateFixedLengthText != null)
+                if (onPreGenerateFixedLengthText != null || onPostGenerateFixedLengthText != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (this.onPreGenerateFixedLengthText != null)
+                    if (onPreGenerateFixedLengthText != null)
                     {
                         prePostArgs.addArg("fn", EdtHelper.GetEdtStringTruncated(fn, "Filename"));
                         prePostArgs.addArg("sponsorId", EdtHelper.GetEdtStringTruncated(sponsorId, "RALRANORSponsorId"));
                         prePostArgs.addArg("file", file);
-                        this.onPreGenerateFixedLengthText(prePostArgs);
+                        onPreGenerateFixedLengthText(prePostArgs);
                         fn = CastHelper.ObjectToString(prePostArgs.getArg("fn"));
                         sponsorId = CastHelper.ObjectToString(prePostArgs.getArg("sponsorId"));
                         Common fileCommon = CastHelper.ObjectToCommon(prePostArgs.getArg("file")) as Common;
@@ -428,14 +428,14 @@ namespace Dynamics.AX.Application
                 
                 // A post handler sees the final arguments and can replace the whole text that is
                 // returned.
-                if (this.onPostGenerateFixedLengthText != null)
+                if (onPostGenerateFixedLengthText != null)
                 {
                     prePostArgs.setArg("fn", fn);
                     prePostArgs.setArg("sponsorId", sponsorId);
                     prePostArgs.setArg("file", file);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(ret);
-                    this.onPostGenerateFixedLengthText(prePostArgs);
+                    onPostGenerateFixedLengthText(prePostArgs);
                     ret = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }

@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return unpack_Original(packedClass);
+                return unpack_x1_x32(packedClass);
             }
         }
 

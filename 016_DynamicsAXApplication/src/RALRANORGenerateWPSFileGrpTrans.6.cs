@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = bat("validate");
+                callStack = __ModifiableMethodStacks__("validate");
                 callStack.Push(0);
                 return RALRANORGenerateWPSFileGrpTransCoCHelper.hsm(this, _calledFrom, _useDefault);
             }
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    bau("validate");
+                    __RestoreMethodStacks__("validate");
                 }
             }
         }
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = bat("validateAll");
+                callStack = __ModifiableMethodStacks__("validateAll");
                 callStack.Push(0);
                 return RALRANORGenerateWPSFileGrpTransCoCHelper.hsn(this);
             }
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    bau("validateAll");
+                    __RestoreMethodStacks__("validateAll");
                 }
             }
         }

@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
         /// request; later calls with the same key get the same instance until it is removed by the
         /// cleanup method.
         /// </summary>
-        private Stack<int> __getEventQueue(string _key)
+        private Stack<int> __ModifiableMethodStacks__(string _key)
         {
             if (this.azu == null)
             {
@@ -376,9 +376,9 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Removing a key that is not present has no effect, but this assumes the dictionary was
-        /// already created by __getEventQueue.
+        /// already created by __ModifiableMethodStacks__.
         /// </summary>
-        private void __cleanupEventQueue(string _key)
+        private void __RestoreMethodStacks__(string _key)
         {
             this.azu.Remove(_key);
         }

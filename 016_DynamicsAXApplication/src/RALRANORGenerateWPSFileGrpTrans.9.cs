@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void hss(RALRANORGenerateWPSFileGrpTrans instance, ExcelWorksheets arg0, MPWPSSetup arg1)
             {
-                var stack = getCoCStack();
+                var stack = setExcelFieldsCallStack();
                 var stackCopy = stack;
                 // Without a chain stack, an extension list or a pending index, the base layout is
                 // used directly.
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is the end of the chain, reached when no extension remains to run or none
                 // are registered.
-                RALRANORGenerateWPSFileGrpTrans.setExcelFStructure(arg0, arg1);
+                RALRANORGenerateWPSFileGrpTrans.setExcelFieldsImpl(arg0, arg1);
             }
         }
     }

@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                 {
                     nesting = bdr("GenerateText");
                     nesting.Push(0);
-                    return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.hsy(this, fn, sponsorId, file, e, _default);
+                    return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.GenerateText(this, fn, sponsorId, file, e, _default);
                 }
                 finally
                 {
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                 {
                     nesting = bdr("dialog");
                     nesting.Push(0);
-                    return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.hsw(this);
+                    return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.dialog(this);
                 }
                 finally
                 {
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                 {
                     nesting = bdr("dialogPostRun");
                     nesting.Push(0);
-                    RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.hsx(this, dialog);
+                    RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.dialogPostRun(this, dialog);
                 }
                 finally
                 {

@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
         {
             if (RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.getFromDialogList.Count <= (int)0)
             {
-                return bdc();
+                return getFromDialogBody();
             }
             System.Collections.Generic.Stack<int> callDepth = default(System.Collections.Generic.Stack<int>);
             try
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                 callDepth = bdr("getFromDialog");
                 // The push comes after bdr, so the pop in finally always has a matching entry.
                 callDepth.Push(0);
-                return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.hsz(this);
+                return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.getFromDialog(this);
             }
             finally
             {

@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = bdr("init");
                 callStack.Push(0);
-                return RALRANORGenerateWPSFileICCoCHelper.hta(this);
+                return RALRANORGenerateWPSFileICCoCHelper.init(this);
             }
             finally
             {
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = bdr("pack");
                 callStack.Push(0);
-                return RALRANORGenerateWPSFileICCoCHelper.htb(this);
+                return RALRANORGenerateWPSFileICCoCHelper.pack(this);
             }
             finally
             {
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = bdr("parmRecordCallerExist");
                 callStack.Push(0);
-                return RALRANORGenerateWPSFileICCoCHelper.htc(this, callerExist, callerExistOmitted);
+                return RALRANORGenerateWPSFileICCoCHelper.parmRecordCallerExist(this, callerExist, callerExistOmitted);
             }
             finally
             {

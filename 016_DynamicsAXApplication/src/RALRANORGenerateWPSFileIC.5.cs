@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                     // finishes.
                     callStack = this.bdr("run");
                     callStack.Push(0);
-                    RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.htd(this);
+                    RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.run(this);
                 }
                 finally
                 {

@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
             // goes through the same depth-tracked chain as the other static methods.
             if (RALRANORGenerateWPSFileICCoCHelper.mainList.Count <= 0)
             {
-                bdp(args);
+                mainCore(args);
                 return;
             }
             try

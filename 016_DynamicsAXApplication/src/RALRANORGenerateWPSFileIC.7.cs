@@ -144,7 +144,7 @@ if (publisherScope)
 		/// Call stacks are kept per instance and per method name, so nested or recursive calls on
 		/// different instances do not share chain positions.
 		/// </summary>
-		private Stack<int> getInstanceCallStack(string name)
+		private Stack<int> bdr(string name)
 		{
 			if (bcv == null)
 			{
@@ -172,7 +172,7 @@ if (publisherScope)
 		/// Removing a name that was never added does nothing. bcv must already exist, or this
 		/// throws.
 		/// </summary>
-		private void removeInstanceCallStack(string name)
+		private void bds(string name)
 		{
 			bcv.Remove(name);
 		}
@@ -295,7 +295,7 @@ if (publisherScope)
 				// getInstanceCallStack never returns null, so the stack != null test always
 				// passes. An empty stack means no chain is in progress, and the call goes to the
 				// standard routine.
-				Stack<int> stack = instance.getInstanceCallStack("attachDoc");
+				Stack<int> stack = instance.bdr("attachDoc");
 				if (stack != null && attachDocList != null && stack.Count != 0)
 				{
 					// The top of the stack is the index of the next wrapper to try in this chain.
@@ -333,7 +333,7 @@ if (publisherScope)
 			[DebuggerHidden]
 			public static bool canGoBatchJournal(RALRANORGenerateWPSFileIC instance)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("canGoBatchJournal");
+				Stack<int> stack = instance.bdr("canGoBatchJournal");
 				if (stack != null && canGoBatchJournalList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -361,7 +361,7 @@ if (publisherScope)
 			[DebuggerHidden]
 			public static string getFileExtension(RALRANORGenerateWPSFileIC instance)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("getFileExtension");
+				Stack<int> stack = instance.bdr("getFileExtension");
 				if (stack != null && getFileExtensionList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -387,7 +387,7 @@ if (publisherScope)
 			[DebuggerHidden]
 			public static XppObjectBase dialog(RALRANORGenerateWPSFileIC instance)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("dialog");
+				Stack<int> stack = instance.bdr("dialog");
 				if (stack != null && dialogList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -413,7 +413,7 @@ if (publisherScope)
 			[DebuggerHidden]
 			public static void dialogPostRun(RALRANORGenerateWPSFileIC instance, DialogRunbase _dialog)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("dialogPostRun");
+				Stack<int> stack = instance.bdr("dialogPostRun");
 				if (stack != null && dialogPostRunList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -440,7 +440,7 @@ if (publisherScope)
 			[DebuggerHidden]
 			public static string GenerateText(RALRANORGenerateWPSFileIC instance, string _nextFileName, string _nextFileNameOnly, MPWPSFiles _wpsFiles, bool dateStapm, bool _seqCumulative)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("GenerateText");
+				Stack<int> stack = instance.bdr("GenerateText");
 				if (stack != null && GenerateTextList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -469,7 +469,7 @@ if (publisherScope)
 			[DebuggerHidden]
 			public static bool getFromDialog(RALRANORGenerateWPSFileIC instance)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("getFromDialog");
+				Stack<int> stack = instance.bdr("getFromDialog");
 				if (stack != null && getFromDialogList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -489,13 +489,13 @@ if (publisherScope)
 						stack.Push(index);
 					}
 				}
-				return instance.bdc();
+				return instance.getFromDialogBody();
 			}
 
 			[DebuggerHidden]
 			public static bool init(RALRANORGenerateWPSFileIC instance)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("init");
+				Stack<int> stack = instance.bdr("init");
 				if (stack != null && initList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -515,13 +515,13 @@ if (publisherScope)
 						stack.Push(index);
 					}
 				}
-				return instance.bdd();
+				return instance.initBody();
 			}
 
 			[DebuggerHidden]
 			public static object[] pack(RALRANORGenerateWPSFileIC instance)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("pack");
+				Stack<int> stack = instance.bdr("pack");
 				if (stack != null && packList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -541,13 +541,13 @@ if (publisherScope)
 						stack.Push(index);
 					}
 				}
-				return instance.bde();
+				return instance.packBody();
 			}
 
 			[DebuggerHidden]
 			public static Microsoft.Dynamics.Ax.Xpp.NoYes parmRecordCallerExist(RALRANORGenerateWPSFileIC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _parmRecordCallerExist, bool number)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("parmRecordCallerExist");
+				Stack<int> stack = instance.bdr("parmRecordCallerExist");
 				if (stack != null && parmRecordCallerExistList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
@@ -569,13 +569,13 @@ if (publisherScope)
 						stack.Push(index);
 					}
 				}
-				return instance.bdf(_parmRecordCallerExist, number);
+				return instance.parmRecordCallerExistBody(_parmRecordCallerExist, number);
 			}
 
 			[DebuggerHidden]
 			public static void run(RALRANORGenerateWPSFileIC instance)
 			{
-				Stack<int> stack = instance.getInstanceCallStack("run");
+				Stack<int> stack = instance.bdr("run");
 				if (stack != null && runList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();

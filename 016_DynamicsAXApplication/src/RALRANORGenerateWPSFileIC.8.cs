@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORGenerateWPSFileIC.bdp(arg0);
+                RALRANORGenerateWPSFileIC.mainCore(arg0);
                 return;
             }
 
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static void htn(RALRANORGenerateWPSFileIC instance, MPWPSSetup arg0)
             {
-                var __callStack = RALRANORGenerateWPSFileIC.beb();
+                var __callStack = RALRANORGenerateWPSFileIC.getSetExcelFieldsCallStack();
                 if (__callStack != null && setExcelFieldsList != null && __callStack.Count != 0)
                 {
                     int __current;
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                RALRANORGenerateWPSFileIC.bdq(arg0);
+                RALRANORGenerateWPSFileIC.setExcelFieldsCore(arg0);
                 return;
             }
         }

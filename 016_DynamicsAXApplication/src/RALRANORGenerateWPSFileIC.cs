@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                 {
                     e = this.bdr("attachDoc");
                     e.Push(0);
-                    RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.hst(this, _refTableId, _refRecId, _refCompanyId, _name, discr);
+                    RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.attachDoc(this, _refTableId, _refRecId, _refCompanyId, _name, discr);
                 }
                 finally
                 {
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                 {
                     e = this.bdr("canGoBatchJournal");
                     e.Push(0);
-                    return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.hsu(this);
+                    return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.canGoBatchJournal(this);
                 }
                 finally
                 {
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                 {
                     e = this.bdr("getFileExtension");
                     e.Push(0);
-                    return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.hsv(this);
+                    return RALRANORGenerateWPSFileIC.RALRANORGenerateWPSFileICCoCHelper.getFileExtension(this);
                 }
                 finally
                 {

@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
         {
             // With no extension registered, the base handler runs directly. Otherwise the chain
             // runs inside a named scope.
-            if (RALRANORImportDataCoCHelper.generateTemplate_clickedList.Count <= 0) {eil(_fromButtonControl);return;}
+            if (RALRANORImportDataCoCHelper.generateTemplate_clickedList.Count <= 0) {generateTemplateClickedBody(_fromButtonControl);return;}
             System.Collections.Generic.Stack<System.Int32> scope = default;
             try 
             {

@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> frame = default(System.Collections.Generic.Stack<int>);
             try
             {
-                frame = this.enterExecutionFrame("downloadTemplate_clicked");
+                frame = this.eir("downloadTemplate_clicked");
                 // Each entry pushes one marker onto the frame stack. A nested call through the
                 // chain adds to the same stack, not a new one.
                 frame.Push(0);
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 // first keep the frame open for the outer call.
                 if (frame.Count <= 0)
                 {
-                    this.leaveExecutionFrame("downloadTemplate_clicked");
+                    this.eis("downloadTemplate_clicked");
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
             {
                 // The upload control is found by its name on the dialog form, so renaming the
                 // control breaks this lookup.
-                Dynamics.AX.Application.FileUpload fileUpload = (Dynamics.AX.Application.FileUpload)(object)((Dynamics.AX.Application.xFormRun)egk.formRun()).control(((Dynamics.AX.Application.xFormRun)egk.formRun()).controlId("Upload"));
+                Dynamics.AX.Application.FileUpload fileUpload = (Dynamics.AX.Application.FileUpload)(object)((Microsoft.Dynamics.Ax.Xpp.xFormRun)egk.formRun()).control(((Microsoft.Dynamics.Ax.Xpp.xFormRun)egk.formRun()).controlId("Upload"));
                 Dynamics.AX.Application.FileUploadTemporaryStorageResult fileUploadResult = (Dynamics.AX.Application.FileUploadTemporaryStorageResult)(object)fileUpload.getFileUploadResult();
                 // A missing result or a failed upload stops the whole import with a single error.
                 // No rows are read.

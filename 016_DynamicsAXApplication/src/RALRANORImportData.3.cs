@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                 int only;
                 HcmPosition posTable;
                 HcmPositionDetail posD;
-                HcmPositionId positionId;
+                string positionId;
                 OfficeOpenXml.ExcelRange rw;
                 OfficeOpenXml.ExcelRange rd;
                 IntPtr prefixHandle;

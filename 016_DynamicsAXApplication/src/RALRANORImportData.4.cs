@@ -86,9 +86,9 @@ namespace Dynamics.AX.Application
 				// sheet row index for the whole loop.
 				i = 2;
 
-				if (uploadDialog.run() ? uploadDialog.closedOk() : false)
+				if (egk.run() ? egk.closedOk() : false)
 				{
-					FileUpload file = (FileUpload) ((xFormRun) uploadDialog.formRun()).control(((xFormRun) uploadDialog.formRun()).controlId("Upload"));
+					FileUpload file = (FileUpload) ((xFormRun) egk.formRun()).control(((xFormRun) egk.formRun()).controlId("Upload"));
 
 					FileUploadTemporaryStorageResult fileUploadRes = (FileUploadTemporaryStorageResult) file.getFileUploadResult();
 

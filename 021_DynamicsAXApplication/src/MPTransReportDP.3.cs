@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
             stack.Push(0);
             try
             {
-                MPTransReportDP.MPTransReportDPCoCHelper.gcj(this, _transHeader);
+                MPTransReportDP.MPTransReportDPCoCHelper.insertEosLinesTmp(this, _transHeader);
             }
             finally
             {
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
             stack.Push(0);
             try
             {
-                MPTransReportDP.MPTransReportDPCoCHelper.gck(this, _transHeader);
+                MPTransReportDP.MPTransReportDPCoCHelper.insertEosLinesTmpV2(this, _transHeader);
             }
             finally
             {
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
             stack.Push(0);
             try
             {
-                MPTransReportDP.MPTransReportDPCoCHelper.gcl(this, _Header);
+                MPTransReportDP.MPTransReportDPCoCHelper.insertEOSAccrualAdjustmentLines(this, _Header);
             }
             finally
             {
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             stack.Push(0);
             try
             {
-                MPTransReportDP.MPTransReportDPCoCHelper.gcm(this, _Header);
+                MPTransReportDP.MPTransReportDPCoCHelper.insertEosWorkerBenefits(this, _Header);
             }
             finally
             {
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
             stack.Push(0);
             try
             {
-                MPTransReportDP.MPTransReportDPCoCHelper.gcn(this, _line);
+                MPTransReportDP.MPTransReportDPCoCHelper.insertLeaveLinesTmp(this, _line);
             }
             finally
             {
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
             stack.Push(0);
             try
             {
-                MPTransReportDP.MPTransReportDPCoCHelper.gco(this, _mainHeader);
+                MPTransReportDP.MPTransReportDPCoCHelper.insertLeaveLoanLinesTmp(this, _mainHeader);
             }
             finally
             {

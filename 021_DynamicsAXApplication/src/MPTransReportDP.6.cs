@@ -106,9 +106,9 @@ namespace Dynamics.AX.Application
                 Stack<int> frameStack = null;
                 try
                 {
-                    frameStack = PushMethodCallStackFrame("getAllowances");
+                    frameStack = arc("getAllowances");
                     frameStack.Push(0);
-                    return MPTransReportDPCoCHelper.callgetAllowancesChain(this, _workerRecid, _allowanceType, _transDate, __useDefault);
+                    return MPTransReportDPCoCHelper.getAllowances(this, _workerRecid, _allowanceType, _transDate, __useDefault);
                 }
                 finally
                 {
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                     frameStack.Pop();
                     if (frameStack.Count <= 0)
                     {
-                        PopMethodCallStackFrame("getAllowances");
+                        ard("getAllowances");
                     }
                 }
             }
@@ -216,16 +216,16 @@ namespace Dynamics.AX.Application
                 Stack<int> frameStack = null;
                 try
                 {
-                    frameStack = PushMethodCallStackFrame("insertMPTransLeavePaymLinesTmp");
+                    frameStack = arc("insertMPTransLeavePaymLinesTmp");
                     frameStack.Push(0);
-                    MPTransReportDPCoCHelper.callinsertMPTransLeavePaymLinesTmpChain(this, _leavePayline);
+                    MPTransReportDPCoCHelper.insertMPTransLeavePaymLinesTmp(this, _leavePayline);
                 }
                 finally
                 {
                     frameStack.Pop();
                     if (frameStack.Count <= 0)
                     {
-                        PopMethodCallStackFrame("insertMPTransLeavePaymLinesTmp");
+                        ard("insertMPTransLeavePaymLinesTmp");
                     }
                 }
             }
@@ -309,16 +309,16 @@ namespace Dynamics.AX.Application
                 Stack<int> frameStack = null;
                 try
                 {
-                    frameStack = PushMethodCallStackFrame("processReport");
+                    frameStack = arc("processReport");
                     frameStack.Push(0);
-                    MPTransReportDPCoCHelper.callprocessReportChain(this);
+                    MPTransReportDPCoCHelper.processReport(this);
                 }
                 finally
                 {
                     frameStack.Pop();
                     if (frameStack.Count <= 0)
                     {
-                        PopMethodCallStackFrame("processReport");
+                        ard("processReport");
                     }
                 }
             }
@@ -458,16 +458,16 @@ namespace Dynamics.AX.Application
                 Stack<int> frameStack = null;
                 try
                 {
-                    frameStack = PushMethodCallStackFrame("signChange");
+                    frameStack = arc("signChange");
                     frameStack.Push(0);
-                    return MPTransReportDPCoCHelper.callsignChangeChain(this, _transType);
+                    return MPTransReportDPCoCHelper.signChange(this, _transType);
                 }
                 finally
                 {
                     frameStack.Pop();
                     if (frameStack.Count <= 0)
                     {
-                        PopMethodCallStackFrame("signChange");
+                        ard("signChange");
                     }
                 }
             }

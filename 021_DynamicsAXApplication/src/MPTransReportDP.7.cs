@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = arc("WFStatus");
                     callStack.Push(0);
-                    MPTransReportDP.MPTransReportDPCoCHelper.gcv(this, _refRecid);
+                    MPTransReportDP.MPTransReportDPCoCHelper.WFStatus(this, _refRecid);
                 }
                 finally
                 {

@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when no handler applies or the chain is exhausted, so the standard
                 // dimension lookup always runs last.
-                __result = instance.aqe(_dim, _departmentRecId);
+                __result = instance.Base_Gen_DimensionVlaue(_dim, _departmentRecId);
                 return __result;
             }
 
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
 
                 // Standard benefit salary lookup, used when no handler remains for this instance's
                 // type.
-                __result = instance.aqf(_MPWorkerTransRecId, _transDate, _isPlusAllowanceExist);
+                __result = instance.Base_Gen_getBenefitSalary(_MPWorkerTransRecId, _transDate, _isPlusAllowanceExist);
                 return __result;
             }
 
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                __result = instance.aqg(_date, _MPEosGroupsRecId);
+                __result = instance.Base_Gen_getGrossSalary(_date, _MPEosGroupsRecId);
                 return __result;
             }
 
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                __result = instance.aqh(_date, _MPEosGroupsRecId);
+                __result = instance.Base_Gen_getGrossSalaryCompleteMonth(_date, _MPEosGroupsRecId);
                 return __result;
             }
 
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                __result = instance.aqi();
+                __result = instance.getMPTransHeaderTmp();
                 return __result;
             }
 
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                __result = instance.aqj();
+                __result = instance.getMPTransLeavePaymLinesTmp();
                 return __result;
             }
 
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                __result = instance.aqk();
+                __result = instance.getMPTransLinesTmp();
                 return __result;
             }
 
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                __result = instance.aql();
+                __result = instance.getMPEosAdjustmentLinesTmp();
                 return __result;
             }
 
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                __result = instance.aqm();
+                __result = instance.getMPTransWFStatusTmp();
                 return __result;
             }
 
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                __result = instance.aqn();
+                __result = instance.getMPWorkerEosBenefitsTmp();
                 return __result;
             }
 

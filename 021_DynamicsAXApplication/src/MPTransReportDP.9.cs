@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
                 // the key used wherever that stack is set up. The casing here differs from the
                 // method name, so renaming either side on its own would break the link, and every
                 // call would go straight to the original method.
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("InsertEosLinesTmp");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("InsertEosLinesTmp");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && InsertEosLinesTmpList != null && enumerator.Count > 0)
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalInsertEosLinesTmp(_wTransHeaders);
+                instance.aqp(_wTransHeaders);
             }
 
             /// <summary>
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> enumerator;
                 // This key is distinct from "InsertEosLinesTmp", so the two versions keep
                 // independent positions on their own stacks.
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("InsertEosLinesTmpV2");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("InsertEosLinesTmpV2");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && InsertEosLinesTmpV2List != null && enumerator.Count > 0)
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalInsertEosLinesTmpV2(_wTransHeaders);
+                instance.aqq(_wTransHeaders);
             }
 
             /// <summary>
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("insertEOSAccrualAdjustmentLines");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("insertEOSAccrualAdjustmentLines");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && insertEOSAccrualAdjustmentLinesList != null && enumerator.Count > 0)
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalInsertEOSAccrualAdjustmentLines(_wTransHeaders);
+                instance.aqr(_wTransHeaders);
             }
 
             /// <summary>
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("insertEosWorkerBenefits");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("insertEosWorkerBenefits");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && insertEosWorkerBenefitsList != null && enumerator.Count > 0)
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalInsertEosWorkerBenefits(_wTransHeaders);
+                instance.aqs(_wTransHeaders);
             }
 
             /// <summary>
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("InsertLeaveLinesTmp");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("InsertLeaveLinesTmp");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && InsertLeaveLinesTmpList != null && enumerator.Count > 0)
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalInsertLeaveLinesTmp(_Lines);
+                instance.aqt(_Lines);
             }
 
             /// <summary>
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("InsertLeaveLoanLinesTmp");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("InsertLeaveLoanLinesTmp");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && InsertLeaveLoanLinesTmpList != null && enumerator.Count > 0)
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalInsertLeaveLoanLinesTmp(_wTransHeaders);
+                instance.aqu(_wTransHeaders);
             }
 
             /// <summary>
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("insertLoanLineTmp");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("insertLoanLineTmp");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && insertLoanLineTmpList != null && enumerator.Count > 0)
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalInsertLoanLineTmp(_Lines);
+                instance.insertLoanLineTmp(_Lines);
             }
 
             /// <summary>
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("InsertMPTransHeaderTmp");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("InsertMPTransHeaderTmp");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && InsertMPTransHeaderTmpList != null && enumerator.Count > 0)
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalInsertMPTransHeaderTmp(_wTransHeaders);
+                instance.InsertMPTransHeaderTmp(_wTransHeaders);
             }
 
             /// <summary>
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("getAllowances");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("getAllowances");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && getAllowancesList != null && enumerator.Count > 0)
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                return instance.originalGetAllowances(_workerRecId, _allowance, _lastCompDate, _flag);
+                return instance.getAllowancesCore(_workerRecId, _allowance, _lastCompDate, _flag);
             }
 
             /// <summary>
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("insertMPTransLeavePaymLinesTmp");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("insertMPTransLeavePaymLinesTmp");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && insertMPTransLeavePaymLinesTmpList != null && enumerator.Count > 0)
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalInsertMPTransLeavePaymLinesTmp(_leavePaymLines);
+                instance.insertMPTransLeavePaymLinesTmpCore(_leavePaymLines);
             }
 
             /// <summary>
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("processReport");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("processReport");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && processReportList != null && enumerator.Count > 0)
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalProcessReport();
+                instance.processReportCore();
             }
 
             /// <summary>
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("signChange");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("signChange");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && signChangeList != null && enumerator.Count > 0)
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                return instance.originalSignChange(_type);
+                return instance.signChangeCore(_type);
             }
 
             /// <summary>
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
             {
                 //Retrieving the current call stack
                 System.Collections.Generic.Stack<int> enumerator;
-                System.Collections.Generic.Stack<int> callstack = instance.enumeratorStack("WFStatus");
+                System.Collections.Generic.Stack<int> callstack = instance.arc("WFStatus");
                 enumerator = callstack;
                 //If the call stack is empty or the last one had called the original method or the extension list is empty it is obvious that we are at the point to call the original method!
                 if (callstack != null && WFStatusList != null && enumerator.Count > 0)
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // We have not returned so far, so we are the ones who shall call the original method
-                instance.originalWFStatus(_wFStatus);
+                instance.arb(_wFStatus);
             }
         }
         #endregion

@@ -86,16 +86,16 @@ namespace Dynamics.AX.Application
                 Stack<int> __XppReflectionInnerCallCounter = null;
                 try
                 {
-                    __XppReflectionInnerCallCounter = EnterInternalMethodCall("DimensionVlaue");
+                    __XppReflectionInnerCallCounter = arc("DimensionVlaue");
                     __XppReflectionInnerCallCounter.Push(0);
-                    return MPTransReportDP.MPTransReportDPCoCHelper.InvokeExtension_DimensionVlaue(this, _value, _dimensionDefault);
+                    return MPTransReportDP.MPTransReportDPCoCHelper.gby(this, _value, _dimensionDefault);
                 }
                 finally
                 {
                     __XppReflectionInnerCallCounter.Pop();
                     if (__XppReflectionInnerCallCounter.Count <= 0)
                     {
-                        ExitInternalMethodCall("DimensionVlaue");
+                        ard("DimensionVlaue");
                     }
                 }
             }
@@ -176,16 +176,16 @@ namespace Dynamics.AX.Application
                 Stack<int> __XppReflectionInnerCallCounter = null;
                 try
                 {
-                    __XppReflectionInnerCallCounter = EnterInternalMethodCall("getBenefitSalary");
+                    __XppReflectionInnerCallCounter = arc("getBenefitSalary");
                     __XppReflectionInnerCallCounter.Push(0);
-                    return MPTransReportDP.MPTransReportDPCoCHelper.InvokeExtension_getBenefitSalary(this, _workerRecid, _transDate, _transDateMissing);
+                    return MPTransReportDP.MPTransReportDPCoCHelper.gbz(this, _workerRecid, _transDate, _transDateMissing);
                 }
                 finally
                 {
                     __XppReflectionInnerCallCounter.Pop();
                     if (__XppReflectionInnerCallCounter.Count <= 0)
                     {
-                        ExitInternalMethodCall("getBenefitSalary");
+                        ard("getBenefitSalary");
                     }
                 }
             }
@@ -251,16 +251,16 @@ namespace Dynamics.AX.Application
                 Stack<int> __XppReflectionInnerCallCounter = null;
                 try
                 {
-                    __XppReflectionInnerCallCounter = EnterInternalMethodCall("getGrossSalary");
+                    __XppReflectionInnerCallCounter = arc("getGrossSalary");
                     __XppReflectionInnerCallCounter.Push(0);
-                    return MPTransReportDP.MPTransReportDPCoCHelper.InvokeExtension_getGrossSalary(this, _lastWorkingDay, _workerRecid);
+                    return MPTransReportDP.MPTransReportDPCoCHelper.gca(this, _lastWorkingDay, _workerRecid);
                 }
                 finally
                 {
                     __XppReflectionInnerCallCounter.Pop();
                     if (__XppReflectionInnerCallCounter.Count <= 0)
                     {
-                        ExitInternalMethodCall("getGrossSalary");
+                        ard("getGrossSalary");
                     }
                 }
             }
@@ -313,16 +313,16 @@ namespace Dynamics.AX.Application
                 Stack<int> __XppReflectionInnerCallCounter = null;
                 try
                 {
-                    __XppReflectionInnerCallCounter = EnterInternalMethodCall("getGrossSalaryCompleteMonth");
+                    __XppReflectionInnerCallCounter = arc("getGrossSalaryCompleteMonth");
                     __XppReflectionInnerCallCounter.Push(0);
-                    return MPTransReportDP.MPTransReportDPCoCHelper.InvokeExtension_getGrossSalaryCompleteMonth(this, _lastWorkingDay, _workerRecid);
+                    return MPTransReportDP.MPTransReportDPCoCHelper.gcb(this, _lastWorkingDay, _workerRecid);
                 }
                 finally
                 {
                     __XppReflectionInnerCallCounter.Pop();
                     if (__XppReflectionInnerCallCounter.Count <= 0)
                     {
-                        ExitInternalMethodCall("getGrossSalaryCompleteMonth");
+                        ard("getGrossSalaryCompleteMonth");
                     }
                 }
             }

@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                         __coc_newMethodCallCounter = new Stack<int>();
                     }
                     __coc_newMethodCallCounter.Push(0);
-                    MPWorkerOffer.MPWorkerOfferCoCHelper.sendEmailForRecruitingStep(null, _application, _step, _sourceTableId, _source, _assignWorker, _useDefaultAssignWorker);
+                    MPWorkerOffer.MPWorkerOfferCoCHelper.gyr(null, _application, _step, _sourceTableId, _source, _assignWorker, _useDefaultAssignWorker);
                 }
                 finally
                 {

@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                 // The stack counts nested calls into the extension chain. It is dropped only when
                 // the outermost call unwinds, even if the chain throws.
                 insertEmailQuee_CoC_extensions.Push(0);
-                return MPWorkerOfferCoCHelper.MPWorkerOffer__insertEmailQuee_CoC(null, _emailId, _language, _emailAddr, _mappings, _emailStatus, _applicationId, __optionalParmPresent);
+                return MPWorkerOfferCoCHelper.gys(null, _emailId, _language, _emailAddr, _mappings, _emailStatus, _applicationId, __optionalParmPresent);
             }
             finally
             {

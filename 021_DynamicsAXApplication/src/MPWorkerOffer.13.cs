@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
 			var cocStackTrace = default(Stack<int>);
 			try
 			{
-				cocStackTrace = eig(@"updateEmailWithBenefits");
+				cocStackTrace = getMethodCallStack(@"updateEmailWithBenefits");
 				// The push here is paired with the pop in the finally block, so the depth stays
 				// balanced even when an extension throws. The closing step runs only after the
 				// outermost call has finished.
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
 				cocStackTrace.Pop();
 				if (cocStackTrace.Count <= 0)
 				{
-					eih(@"updateEmailWithBenefits");
+					removeMethodCallStack(@"updateEmailWithBenefits");
 				}
 			}
 		}
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
 			var cocStackTrace = default(Stack<int>);
 			try
 			{
-				cocStackTrace = eig(@"getElectronicAddress");
+				cocStackTrace = getMethodCallStack(@"getElectronicAddress");
 				// The depth is tracked the same way as for the other wrapped methods, so nested
 				// calls only close once.
 				cocStackTrace.Push(0);
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
 				cocStackTrace.Pop();
 				if (cocStackTrace.Count <= 0)
 				{
-					eih(@"getElectronicAddress");
+					removeMethodCallStack(@"getElectronicAddress");
 				}
 			}
 		}
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
 			var cocStackTrace = default(Stack<int>);
 			try
 			{
-				cocStackTrace = eig(@"getEmailPlaceHolderValues");
+				cocStackTrace = getMethodCallStack(@"getEmailPlaceHolderValues");
 				// The push is paired with the pop below, so the extension chain depth stays
 				// balanced on every exit.
 				cocStackTrace.Push(0);
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
 				cocStackTrace.Pop();
 				if (cocStackTrace.Count <= 0)
 				{
-					eih(@"getEmailPlaceHolderValues");
+					removeMethodCallStack(@"getEmailPlaceHolderValues");
 				}
 			}
 		}

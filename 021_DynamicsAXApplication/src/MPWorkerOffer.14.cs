@@ -312,9 +312,9 @@ namespace Dynamics.AX.Application
             Stack<int> stack = null;
             try
             {
-                stack = this.initCoCStackFrame("getNoOfBalanceDays");
+                stack = this.getMethodCallStack("getNoOfBalanceDays");
                 stack.Push(0);
-                return MPWorkerOfferCoCHelper.getNoOfBalanceDays_1(this);
+                return MPWorkerOfferCoCHelper.gyw(this);
             }
             finally
             {
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                 // the outermost call pops the last entry.
                 if (stack.Count <= 0)
                 {
-                    this.disposeCoCStackFrame("getNoOfBalanceDays");
+                    this.removeMethodCallStack("getNoOfBalanceDays");
                 }
             }
             #endregion

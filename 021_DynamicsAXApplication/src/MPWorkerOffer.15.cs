@@ -102,9 +102,9 @@ namespace Dynamics.AX.Application
             Stack<int> requestedCoCList = null;
             try
             {
-                requestedCoCList = enterCoCFunction("isApplicantLocal");
+                requestedCoCList = getMethodCallStack("isApplicantLocal");
                 requestedCoCList.Push(0);
-                RetVal = MPWorkerOfferCoCHelper.isApplicantLocal(this);
+                RetVal = MPWorkerOfferCoCHelper.gyx(this);
                 return RetVal;
             }
             finally
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                 requestedCoCList.Pop();
                 if (requestedCoCList.Count == 0)
                 {
-                    exitCoCFunction("isApplicantLocal");
+                    removeMethodCallStack("isApplicantLocal");
                 }
             }
         }
@@ -204,9 +204,9 @@ namespace Dynamics.AX.Application
             Stack<int> requestedCoCList = null;
             try
             {
-                requestedCoCList = enterCoCFunction("validateField");
+                requestedCoCList = getMethodCallStack("validateField");
                 requestedCoCList.Push(0);
-                RetVal = MPWorkerOfferCoCHelper.validateField(this, _fieldIdToCheck);
+                RetVal = MPWorkerOfferCoCHelper.gyy(this, _fieldIdToCheck);
                 return RetVal;
             }
             finally
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
                 requestedCoCList.Pop();
                 if (requestedCoCList.Count == 0)
                 {
-                    exitCoCFunction("validateField");
+                    removeMethodCallStack("validateField");
                 }
             }
         }
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
 
                 switch (_fieldIdToCheck)
                 {
-                case RALRANORWorkerOffer.__k_ContractPeriod_ID:
+                case int _ when _fieldIdToCheck == RALRANORWorkerOffer.__k_ContractPeriod_ID:
                     // ContractPeriod is compared with the MaxContractPeriod parameter; a value
                     // equal to the limit passes. Example: a limit of 24 rejects 25 and accepts 24.
                     maxPeriod = MPParameters.find().MaxContractPeriod;
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                         isValid = isValid ? Global.checkFailed(PredefinedFunctions.strfmt("Max %1 contract period only allowed", new object[] { maxPeriod })) : false;
                     }
                     break;
-                case RALRANORWorkerOffer.__k_ProposedSalary_ID:
+                case int _ when _fieldIdToCheck == RALRANORWorkerOffer.__k_ProposedSalary_ID:
                     // A MaximumOfferSalary of zero or less means no salary cap, so the proposed
                     // salary is not checked at all.
                     if (GreaterThanHelper.GreaterThan(MaximumOfferSalary, 0))
@@ -307,9 +307,9 @@ namespace Dynamics.AX.Application
             Stack<int> requestedCoCList = null;
             try
             {
-                requestedCoCList = enterCoCFunction("getPendingOnBoardingTask");
+                requestedCoCList = getMethodCallStack("getPendingOnBoardingTask");
                 requestedCoCList.Push(0);
-                RecId = MPWorkerOfferCoCHelper.getPendingOnBoardingTask(this);
+                RecId = MPWorkerOfferCoCHelper.gyz(this);
                 return RecId;
             }
             finally
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                 requestedCoCList.Pop();
                 if (requestedCoCList.Count == 0)
                 {
-                    exitCoCFunction("getPendingOnBoardingTask");
+                    removeMethodCallStack("getPendingOnBoardingTask");
                 }
             }
         }
@@ -415,9 +415,9 @@ namespace Dynamics.AX.Application
             Stack<int> requestedCoCList = null;
             try
             {
-                requestedCoCList = enterCoCFunction("dispPositionDesc");
+                requestedCoCList = getMethodCallStack("dispPositionDesc");
                 requestedCoCList.Push(0);
-                RetVal = MPWorkerOfferCoCHelper.dispPositionDesc(this);
+                RetVal = MPWorkerOfferCoCHelper.gza(this);
                 return RetVal;
             }
             finally
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                 requestedCoCList.Pop();
                 if (requestedCoCList.Count == 0)
                 {
-                    exitCoCFunction("dispPositionDesc");
+                    removeMethodCallStack("dispPositionDesc");
                 }
             }
         }
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
             Stack<int> requestedCoCList = null;
             try
             {
-                requestedCoCList = enterCoCFunction("dispPositionDescAr");
+                requestedCoCList = getMethodCallStack("dispPositionDescAr");
                 requestedCoCList.Push(0);
                 RetVal = MPWorkerOfferCoCHelper.dispPositionDescAr(this);
                 return RetVal;
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                 requestedCoCList.Pop();
                 if (requestedCoCList.Count == 0)
                 {
-                    exitCoCFunction("dispPositionDescAr");
+                    removeMethodCallStack("dispPositionDescAr");
                 }
             }
         }
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
             Stack<int> requestedCoCList = null;
             try
             {
-                requestedCoCList = enterCoCFunction("dispPositionDepartment");
+                requestedCoCList = getMethodCallStack("dispPositionDepartment");
                 requestedCoCList.Push(0);
                 RetVal = MPWorkerOfferCoCHelper.dispPositionDepartment(this);
                 return RetVal;
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
                 requestedCoCList.Pop();
                 if (requestedCoCList.Count == 0)
                 {
-                    exitCoCFunction("dispPositionDepartment");
+                    removeMethodCallStack("dispPositionDepartment");
                 }
             }
         }

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
                     // The stack returned for this method name tracks nesting depth. It is pushed
                     // before the chained call and popped in finally, so the depth stays balanced
                     // even if the chain throws.
-                    getTranslatedTextDepth = this.eig("getTranslatedText");
+                    getTranslatedTextDepth = this.getMethodCallStack("getTranslatedText");
                     getTranslatedTextDepth.Push(0);
                     return MPWorkerOffer.MPWorkerOfferCoCHelper.gzd(this);
                 }
@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                     // has dropped back to zero.
                     if ((getTranslatedTextDepth.Count <= 0))
                     {
-                        this.eih("getTranslatedText");
+                        this.removeMethodCallStack("getTranslatedText");
                     }
                 }
             }
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> getFirstOfferDateDepth = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    getFirstOfferDateDepth = this.eig("getFirstOfferDate");
+                    getFirstOfferDateDepth = this.getMethodCallStack("getFirstOfferDate");
                     getFirstOfferDateDepth.Push(0);
                     return MPWorkerOffer.MPWorkerOfferCoCHelper.gze(this);
                 }
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                     getFirstOfferDateDepth.Pop();
                     if ((getFirstOfferDateDepth.Count <= 0))
                     {
-                        this.eih("getFirstOfferDate");
+                        this.removeMethodCallStack("getFirstOfferDate");
                     }
                 }
             }
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> getLastOfferDateDepth = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    getLastOfferDateDepth = this.eig("getLastOfferDate");
+                    getLastOfferDateDepth = this.getMethodCallStack("getLastOfferDate");
                     getLastOfferDateDepth.Push(0);
                     return MPWorkerOffer.MPWorkerOfferCoCHelper.gzf(this);
                 }
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                     getLastOfferDateDepth.Pop();
                     if ((getLastOfferDateDepth.Count <= 0))
                     {
-                        this.eih("getLastOfferDate");
+                        this.removeMethodCallStack("getLastOfferDate");
                     }
                 }
             }
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> validateWriteDepth = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    validateWriteDepth = this.eig("validateWrite");
+                    validateWriteDepth = this.getMethodCallStack("validateWrite");
                     validateWriteDepth.Push(0);
                     return MPWorkerOffer.MPWorkerOfferCoCHelper.gzg(this);
                 }
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                     validateWriteDepth.Pop();
                     if ((validateWriteDepth.Count <= 0))
                     {
-                        this.eih("validateWrite");
+                        this.removeMethodCallStack("validateWrite");
                     }
                 }
             }
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> caneditDepth = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    caneditDepth = this.eig("canedit");
+                    caneditDepth = this.getMethodCallStack("canedit");
                     caneditDepth.Push(0);
                     return MPWorkerOffer.MPWorkerOfferCoCHelper.gzh(this);
                 }
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                     caneditDepth.Pop();
                     if ((caneditDepth.Count <= 0))
                     {
-                        this.eih("canedit");
+                        this.removeMethodCallStack("canedit");
                     }
                 }
             }
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> getCurrentWorkflowStepNameDepth = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    getCurrentWorkflowStepNameDepth = this.eig("getCurrentWorkflowStepName");
+                    getCurrentWorkflowStepNameDepth = this.getMethodCallStack("getCurrentWorkflowStepName");
                     getCurrentWorkflowStepNameDepth.Push(0);
                     return MPWorkerOffer.MPWorkerOfferCoCHelper.gzi(this);
                 }
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
                     getCurrentWorkflowStepNameDepth.Pop();
                     if ((getCurrentWorkflowStepNameDepth.Count <= 0))
                     {
-                        this.eih("getCurrentWorkflowStepName");
+                        this.removeMethodCallStack("getCurrentWorkflowStepName");
                     }
                 }
             }

@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                 Stack<int> cocStack = null;
                 try
                 {
-                    cocStack = this.cocMarkCoCEntry("getCurrentWorkflowManualDescisionName");
+                    cocStack = this.getMethodCallStack("getCurrentWorkflowManualDescisionName");
                     cocStack.Push(0);
                     return MPWorkerOfferCoCHelper.invokeGetCurrentWorkflowManualDescisionName(this);
                 }
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                     cocStack.Pop();
                     if (cocStack.Count <= 0)
                     {
-                        this.cocUnmarkCoCEntry("getCurrentWorkflowManualDescisionName");
+                        this.removeMethodCallStack("getCurrentWorkflowManualDescisionName");
                     }
                 }
             }
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
                 Stack<int> cocStack = null;
                 try
                 {
-                    cocStack = this.cocMarkCoCEntry("isWorkflowItemAssignedToCurrentUser");
+                    cocStack = this.getMethodCallStack("isWorkflowItemAssignedToCurrentUser");
                     cocStack.Push(0);
                     return MPWorkerOfferCoCHelper.invokeIsWorkflowItemAssignedToCurrentUser(this);
                 }
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                     cocStack.Pop();
                     if (cocStack.Count <= 0)
                     {
-                        this.cocUnmarkCoCEntry("isWorkflowItemAssignedToCurrentUser");
+                        this.removeMethodCallStack("isWorkflowItemAssignedToCurrentUser");
                     }
                 }
             }

@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
             {
                 // The value on top of the stack that eig returns for "AllowEdit" is the index of
                 // the next handler to consider, not the index of one that has already run.
-                System.Collections.Generic.Stack<int> stack = instance.eig("AllowEdit");
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack("AllowEdit");
 
                 // A null stack, an empty stack or a null handler list skips the handlers and runs
                 // the base logic directly. The handler lists are public, non-readonly static
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
                 // Base logic. It is reached when there is no stack, the stack is empty, the
                 // handler list is null, or no remaining handler is registered for the instance's
                 // runtime type.
-                return instance.efo();
+                return instance.AllowEditFunction();
             }
 
             /// <summary>
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
             {
                 // The "AnnualLeave" position on the stack decides which handler runs.
                 // AnnualLeaveList and AnnualLeaveTypeList must stay aligned by index.
-                System.Collections.Generic.Stack<int> stack = instance.eig("AnnualLeave");
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack("AnnualLeave");
 
                 if (stack != null && AnnualLeaveList != null && stack.Count != 0)
                 {
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no handler of a matching type remains. The string from efp is
                 // returned unchanged.
-                return instance.efp();
+                return instance.AnnualLeaveFunction();
             }
 
             /// <summary>
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
                 // The "basicPerc" chain follows the same rules: basicPercList and
                 // basicPercTypeList must stay aligned by index, and the lowest matching index runs
                 // first.
-                System.Collections.Generic.Stack<int> stack = instance.eig("basicPerc");
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack("basicPerc");
 
                 if (stack != null && basicPercList != null && stack.Count != 0)
                 {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                 }
                 // The decimal result comes from efq only when the handler chain is exhausted or
                 // absent; a handler's result is never combined with it.
-                return instance.efq();
+                return instance.basicPercFunction();
             }
 
             /// <summary>
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
             {
                 // The position read here belongs to the "canConvertOffer" chain. A handler
                 // registered for a base type of the instance also matches.
-                System.Collections.Generic.Stack<int> stack = instance.eig("canConvertOffer");
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack("canConvertOffer");
 
                 if (stack != null && canConvertOfferList != null && stack.Count != 0)
                 {
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base answer from efr is used only when no handler of a matching type is
                 // left.
-                return instance.efr();
+                return instance.canConvertOfferFunction();
             }
 
             /// <summary>
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
             {
                 // The "canPrintOffer" chain; canPrintOfferList and canPrintOfferTypeList must stay
                 // aligned by index.
-                System.Collections.Generic.Stack<int> stack = instance.eig("canPrintOffer");
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack("canPrintOffer");
 
                 if (stack != null && canPrintOfferList != null && stack.Count != 0)
                 {
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached without any handler running, so efs alone decides the result.
-                return instance.efs();
+                return instance.canPrintOfferFunction();
             }
 
             /// <summary>
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
             public static bool gxa(MPWorkerOffer instance)
             {
                 // The "canSubmit" chain position; a null or empty stack skips straight to eft.
-                System.Collections.Generic.Stack<int> stack = instance.eig("canSubmit");
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack("canSubmit");
 
                 if (stack != null && canSubmitList != null && stack.Count != 0)
                 {
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.eft();
+                return instance.canSubmitFunction();
             }
 
             /// <summary>
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
             {
                 // The "canSubmitToWorkflow" chain, read the same way as the others; arg0 is
                 // forwarded to whichever runs.
-                System.Collections.Generic.Stack<int> stack = instance.eig("canSubmitToWorkflow");
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack("canSubmitToWorkflow");
 
                 if (stack != null && canSubmitToWorkflowList != null && stack.Count != 0)
                 {
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.efu(arg0, e);
+                return instance.canSubmitToWorkflowFunction(arg0, e);
             }
 
             /// <summary>
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
             {
                 // The "updateOfferAmounts" chain; there is no result, so the only effect of the
                 // dispatch is which code runs.
-                System.Collections.Generic.Stack<int> stack = instance.eig("updateOfferAmounts");
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack("updateOfferAmounts");
 
                 if (stack != null && updateOfferAmountsList != null && stack.Count != 0)
                 {
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
             {
                 // The "updateWorkflowState" chain; arg0 is passed unchanged to the chosen handler
                 // or to efw.
-                System.Collections.Generic.Stack<int> stack = instance.eig("updateWorkflowState");
+                System.Collections.Generic.Stack<int> stack = instance.getMethodCallStack("updateWorkflowState");
 
                 if (stack != null && updateWorkflowStateList != null && stack.Count != 0)
                 {

@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
             // It is freed only when the outermost call pops its entry, so nested calls share it.
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.AllowEditList.Count > 0))
             {
-                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.GetHandlerStackForMethod("AllowEdit")));
+                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.getMethodCallStack("AllowEdit")));
                 try
                 {
                     handlerStack.Push(0);
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if ((handlerStack.Count <= 0))
                     {
-                        this.FreeHandlerStackForMethod("AllowEdit");
+                        this.removeMethodCallStack("AllowEdit");
                     }
                 }
             }
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
             // Same routing as AllowEdit, keyed on AnnualLeaveList.
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.AnnualLeaveList.Count > 0))
             {
-                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.GetHandlerStackForMethod("AnnualLeave")));
+                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.getMethodCallStack("AnnualLeave")));
                 try
                 {
                     handlerStack.Push(0);
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if ((handlerStack.Count <= 0))
                     {
-                        this.FreeHandlerStackForMethod("AnnualLeave");
+                        this.removeMethodCallStack("AnnualLeave");
                     }
                 }
             }
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
         {
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.basicPercList.Count > 0))
             {
-                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.GetHandlerStackForMethod("basicPerc")));
+                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.getMethodCallStack("basicPerc")));
                 try
                 {
                     handlerStack.Push(0);
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if ((handlerStack.Count <= 0))
                     {
-                        this.FreeHandlerStackForMethod("basicPerc");
+                        this.removeMethodCallStack("basicPerc");
                     }
                 }
             }
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
         {
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.canConvertOfferList.Count > 0))
             {
-                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.GetHandlerStackForMethod("canConvertOffer")));
+                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.getMethodCallStack("canConvertOffer")));
                 try
                 {
                     handlerStack.Push(0);
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if ((handlerStack.Count <= 0))
                     {
-                        this.FreeHandlerStackForMethod("canConvertOffer");
+                        this.removeMethodCallStack("canConvertOffer");
                     }
                 }
             }
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
         {
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.canPrintOfferList.Count > 0))
             {
-                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.GetHandlerStackForMethod("canPrintOffer")));
+                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.getMethodCallStack("canPrintOffer")));
                 try
                 {
                     handlerStack.Push(0);
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if ((handlerStack.Count <= 0))
                     {
-                        this.FreeHandlerStackForMethod("canPrintOffer");
+                        this.removeMethodCallStack("canPrintOffer");
                     }
                 }
             }
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
         {
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.canSubmitList.Count > 0))
             {
-                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.GetHandlerStackForMethod("canSubmit")));
+                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.getMethodCallStack("canSubmit")));
                 try
                 {
                     handlerStack.Push(0);
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if ((handlerStack.Count <= 0))
                     {
-                        this.FreeHandlerStackForMethod("canSubmit");
+                        this.removeMethodCallStack("canSubmit");
                     }
                 }
             }
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
             }
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.canSubmitToWorkflowList.Count > 0))
             {
-                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.GetHandlerStackForMethod("canSubmitToWorkflow")));
+                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.getMethodCallStack("canSubmitToWorkflow")));
                 try
                 {
                     handlerStack.Push(0);
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if ((handlerStack.Count <= 0))
                     {
-                        this.FreeHandlerStackForMethod("canSubmitToWorkflow");
+                        this.removeMethodCallStack("canSubmitToWorkflow");
                     }
                 }
             }
@@ -828,7 +828,7 @@ namespace Dynamics.AX.Application
             // Same routing as AllowEdit, keyed on updateOfferAmountsList; nothing is returned.
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.updateOfferAmountsList.Count > 0))
             {
-                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.GetHandlerStackForMethod("updateOfferAmounts")));
+                System.Collections.Generic.Stack<int> handlerStack = ((System.Collections.Generic.Stack<int>)(this.getMethodCallStack("updateOfferAmounts")));
                 try
                 {
                     handlerStack.Push(0);
@@ -839,13 +839,13 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if ((handlerStack.Count <= 0))
                     {
-                        this.FreeHandlerStackForMethod("updateOfferAmounts");
+                        this.removeMethodCallStack("updateOfferAmounts");
                     }
                 }
             }
             else
             {
-                this.updateOfferAmountsFunction();
+                this.efv();
             }
         }
     }

@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = eig("updateWorkflowState");
+                    stack = getMethodCallStack("updateWorkflowState");
                     stack.Push(0);
                     MPWorkerOffer.MPWorkerOfferCoCHelper.gxd(this, _workflowState);
                 }
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        eih("updateWorkflowState");
+                        removeMethodCallStack("updateWorkflowState");
                     }
                 }
             }
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = eig("validateDelete");
+                    stack = getMethodCallStack("validateDelete");
                     stack.Push(0);
                     return MPWorkerOffer.MPWorkerOfferCoCHelper.gxe(this);
                 }
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        eih("validateDelete");
+                        removeMethodCallStack("validateDelete");
                     }
                 }
             }
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = eig("WFModified");
+                    stack = getMethodCallStack("WFModified");
                     stack.Push(0);
                     MPWorkerOffer.MPWorkerOfferCoCHelper.gxf(this);
                 }
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        eih("WFModified");
+                        removeMethodCallStack("WFModified");
                     }
                 }
             }
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = eig("workingCalendarDesc");
+                    stack = getMethodCallStack("workingCalendarDesc");
                     stack.Push(0);
                     return MPWorkerOffer.MPWorkerOfferCoCHelper.gxg(this);
                 }
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        eih("workingCalendarDesc");
+                        removeMethodCallStack("workingCalendarDesc");
                     }
                 }
             }
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = eig("write");
+                    stack = getMethodCallStack("write");
                     stack.Push(0);
                     MPWorkerOffer.MPWorkerOfferCoCHelper.gxh(this);
                 }
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        eih("write");
+                        removeMethodCallStack("write");
                     }
                 }
             }
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
             }
             if (MPWorkerOffer.MPWorkerOfferCoCHelper.ConvertOfferToCommitmentList.Count <= 0)
             {
-                egc(ReqRecId, _pNo, usePNoDefault);
+                RALRANORWorkerOffer.ConvertOfferToCommitment_Original(ReqRecId, _pNo, usePNoDefault);
             }
             else
             {

@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
             }
             if (MPWorkerOfferCoCHelper.findRecList.Count <= 0)
             {
-                return egf(recId, _forupdate, e);
+                return RALRANORWorkerOffer.findRecInternal(recId, _forupdate, e);
             }
             try
             {

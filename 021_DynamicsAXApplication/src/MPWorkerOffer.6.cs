@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
                 {
                     // The per-method call stack tracks nested entries into the chain. It is
                     // released when the count drops to zero on exit.
-                    callStack = eig("allowDelete");
+                    callStack = getMethodCallStack("allowDelete");
                     callStack.Push(0);
                     return MPWorkerOfferCoCHelper.gxp(this);
                 }
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        eih("allowDelete");
+                        removeMethodCallStack("allowDelete");
                     }
                 }
             }
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = eig("getDepartmentManager");
+                    callStack = getMethodCallStack("getDepartmentManager");
                     callStack.Push(0);
                     return MPWorkerOfferCoCHelper.gxq(this);
                 }
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        eih("getDepartmentManager");
+                        removeMethodCallStack("getDepartmentManager");
                     }
                 }
             }
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = eig("getDepartmentVP");
+                    callStack = getMethodCallStack("getDepartmentVP");
                     callStack.Push(0);
                     return MPWorkerOfferCoCHelper.gxr(this);
                 }
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        eih("getDepartmentVP");
+                        removeMethodCallStack("getDepartmentVP");
                     }
                 }
             }

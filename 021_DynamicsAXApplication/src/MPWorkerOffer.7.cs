@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = eig("modifiedField");
+                callStack = getMethodCallStack("modifiedField");
                 // The stack counts nested entries into this method, so state is released only when
                 // the outermost call unwinds.
                 callStack.Push(0);
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    eih("modifiedField");
+                    removeMethodCallStack("modifiedField");
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = eig("splitGrossSalary");
+                callStack = getMethodCallStack("splitGrossSalary");
                 callStack.Push(0);
                 MPWorkerOfferCoCHelper.gxt(this);
             }
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    eih("splitGrossSalary");
+                    removeMethodCallStack("splitGrossSalary");
                 }
             }
         }
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> callStack = null;
             try
             {
-                callStack = eig("updateOfferFromApplication");
+                callStack = getMethodCallStack("updateOfferFromApplication");
                 callStack.Push(0);
                 MPWorkerOfferCoCHelper.gxu(this);
             }
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    eih("updateOfferFromApplication");
+                    removeMethodCallStack("updateOfferFromApplication");
                 }
             }
         }

@@ -24,11 +24,11 @@ namespace Dynamics.AX.Application
 
             // The argument object is only created when a handler is attached; the Post branch
             // below uses it, and it is created whenever a Post handler exists.
-            if (this.updateOfferFromApplicationPre != null || this.updateOfferFromApplicationPost != null)
+            if (MPWorkerOffer.updateOfferFromApplicationPre != null || MPWorkerOffer.updateOfferFromApplicationPost != null)
             {
                 postArgs = new XppPrePostArgs(this);
 
-                if (this.updateOfferFromApplicationPre != null)
+                if (MPWorkerOffer.updateOfferFromApplicationPre != null)
                 {
                     updateOfferFromApplicationPre(postArgs);
                 }
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                 Docu.clone(HRMApplication.find(this.HRMApplicationId), this);
             }
 
-            if (this.updateOfferFromApplicationPost != null)
+            if (MPWorkerOffer.updateOfferFromApplicationPost != null)
             {
                 postArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 updateOfferFromApplicationPost(postArgs);
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
             // outermost call returns.
             if (MPWorkerOfferCoCHelper.nameList.Count > 0)
             {
-                Stack<int> stack = this.CoC_getCallStack("name");
+                Stack<int> stack = this.getMethodCallStack("name");
                 try
                 {
                     stack.Push(0);
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.CoC_removeCallStackEntry("name");
+                        this.removeMethodCallStack("name");
                     }
                 }
             }
@@ -147,11 +147,11 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs postArgs = default(XppPrePostArgs);
 
-            if (this.nameStaticPre != null || this.nameStaticPost != null)
+            if (MPWorkerOffer.nameStaticPre != null || MPWorkerOffer.nameStaticPost != null)
             {
                 postArgs = new XppPrePostArgs(this);
 
-                if (this.nameStaticPre != null)
+                if (MPWorkerOffer.nameStaticPre != null)
                 {
                     nameStaticPre(postArgs);
                 }
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
 
             string result = HcmApplicant.find(this.Worker).name();
 
-            if (this.nameStaticPost != null)
+            if (MPWorkerOffer.nameStaticPost != null)
             {
                 postArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 postArgs.setReturnValue(result);
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerOfferCoCHelper.nameArList.Count > 0)
             {
-                Stack<int> stack = this.CoC_getCallStack("nameAr");
+                Stack<int> stack = this.getMethodCallStack("nameAr");
                 try
                 {
                     stack.Push(0);
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.CoC_removeCallStackEntry("nameAr");
+                        this.removeMethodCallStack("nameAr");
                     }
                 }
             }
@@ -198,11 +198,11 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs postArgs = default(XppPrePostArgs);
 
-            if (this.nameArStaticPre != null || this.nameArStaticPost != null)
+            if (MPWorkerOffer.nameArStaticPre != null || MPWorkerOffer.nameArStaticPost != null)
             {
                 postArgs = new XppPrePostArgs(this);
 
-                if (this.nameArStaticPre != null)
+                if (MPWorkerOffer.nameArStaticPre != null)
                 {
                     nameArStaticPre(postArgs);
                 }
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
             }
             string result = MPApplicant_Extension.nameAr(applicant);
 
-            if (this.nameArStaticPost != null)
+            if (MPWorkerOffer.nameArStaticPost != null)
             {
                 postArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 postArgs.setReturnValue(result);
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerOfferCoCHelper.offerDescriptionList.Count > 0)
             {
-                Stack<int> stack = this.CoC_getCallStack("offerDescription");
+                Stack<int> stack = this.getMethodCallStack("offerDescription");
                 try
                 {
                     stack.Push(0);
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.CoC_removeCallStackEntry("offerDescription");
+                        this.removeMethodCallStack("offerDescription");
                     }
                 }
             }
@@ -259,11 +259,11 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs postArgs = default(XppPrePostArgs);
 
-            if (this.offerDescriptionStaticPre != null || this.offerDescriptionStaticPost != null)
+            if (MPWorkerOffer.offerDescriptionStaticPre != null || MPWorkerOffer.offerDescriptionStaticPost != null)
             {
                 postArgs = new XppPrePostArgs(this);
 
-                if (this.offerDescriptionStaticPre != null)
+                if (MPWorkerOffer.offerDescriptionStaticPre != null)
                 {
                     offerDescriptionStaticPre(postArgs);
                 }
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
             // extensions to it apply as well.
             string result = PredefinedFunctions.strfmt(@"%1:%2", this.Description, this.name());
 
-            if (this.offerDescriptionStaticPost != null)
+            if (MPWorkerOffer.offerDescriptionStaticPost != null)
             {
                 postArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 postArgs.setReturnValue(result);
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerOfferCoCHelper.parmbasicPercList.Count > 0)
             {
-                Stack<int> stack = this.CoC_getCallStack("parmbasicPerc");
+                Stack<int> stack = this.getMethodCallStack("parmbasicPerc");
                 try
                 {
                     stack.Push(0);
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.CoC_removeCallStackEntry("parmbasicPerc");
+                        this.removeMethodCallStack("parmbasicPerc");
                     }
                 }
             }
@@ -313,11 +313,11 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs postArgs = default(XppPrePostArgs);
 
-            if (this.parmbasicPercStaticPre != null || this.parmbasicPercStaticPost != null)
+            if (MPWorkerOffer.parmbasicPercStaticPre != null || MPWorkerOffer.parmbasicPercStaticPost != null)
             {
                 postArgs = new XppPrePostArgs(this);
 
-                if (this.parmbasicPercStaticPre != null)
+                if (MPWorkerOffer.parmbasicPercStaticPre != null)
                 {
                     // Pre handlers may replace the arguments, so they are read back after the
                     // handler runs, and the Post handler sees the values that were actually used.
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
             // affect the result.
             decimal result = RALRANORWorkerOffer.findRec(_recId).basicPerc();
 
-            if (this.parmbasicPercStaticPost != null)
+            if (MPWorkerOffer.parmbasicPercStaticPost != null)
             {
                 postArgs.setArg("_tableId", _tableId);
                 postArgs.setArg("_recId", _recId);
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerOfferCoCHelper.passportList.Count > 0)
             {
-                Stack<int> stack = this.CoC_getCallStack("passport");
+                Stack<int> stack = this.getMethodCallStack("passport");
                 try
                 {
                     stack.Push(0);
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.CoC_removeCallStackEntry("passport");
+                        this.removeMethodCallStack("passport");
                     }
                 }
             }
@@ -375,11 +375,11 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs postArgs = default(XppPrePostArgs);
 
-            if (this.passportStaticPre != null || this.passportStaticPost != null)
+            if (MPWorkerOffer.passportStaticPre != null || MPWorkerOffer.passportStaticPost != null)
             {
                 postArgs = new XppPrePostArgs(this);
 
-                if (this.passportStaticPre != null)
+                if (MPWorkerOffer.passportStaticPre != null)
                 {
                     passportStaticPre(postArgs);
                 }
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
 
             string result = (string)HcmApplicant.find(this.Worker).getFieldValue("PassportNum");
 
-            if (this.passportStaticPost != null)
+            if (MPWorkerOffer.passportStaticPost != null)
             {
                 postArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 postArgs.setReturnValue(result);
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerOfferCoCHelper.showDocHandIconList.Count > 0)
             {
-                Stack<int> stack = this.CoC_getCallStack("showDocHandIcon");
+                Stack<int> stack = this.getMethodCallStack("showDocHandIcon");
                 try
                 {
                     stack.Push(0);
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.CoC_removeCallStackEntry("showDocHandIcon");
+                        this.removeMethodCallStack("showDocHandIcon");
                     }
                 }
             }
@@ -427,11 +427,11 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs postArgs = default(XppPrePostArgs);
 
-            if (this.showDocHandIconStaticPre != null || this.showDocHandIconStaticPost != null)
+            if (MPWorkerOffer.showDocHandIconStaticPre != null || MPWorkerOffer.showDocHandIconStaticPost != null)
             {
                 postArgs = new XppPrePostArgs(this);
 
-                if (this.showDocHandIconStaticPre != null)
+                if (MPWorkerOffer.showDocHandIconStaticPre != null)
                 {
                     showDocHandIconStaticPre(postArgs);
                 }
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 
             object[] result = point;
 
-            if (this.showDocHandIconStaticPost != null)
+            if (MPWorkerOffer.showDocHandIconStaticPost != null)
             {
                 postArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 postArgs.setReturnValue(result);
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
         {
             if (MPWorkerOfferCoCHelper.getOfferAmountsList.Count > 0)
             {
-                Stack<int> stack = this.CoC_getCallStack("getOfferAmounts");
+                Stack<int> stack = this.getMethodCallStack("getOfferAmounts");
                 try
                 {
                     stack.Push(0);
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.CoC_removeCallStackEntry("getOfferAmounts");
+                        this.removeMethodCallStack("getOfferAmounts");
                     }
                 }
             }
@@ -499,11 +499,11 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs postArgs = default(XppPrePostArgs);
 
-            if (this.getOfferAmountsStaticPre != null || this.getOfferAmountsStaticPost != null)
+            if (MPWorkerOffer.getOfferAmountsStaticPre != null || MPWorkerOffer.getOfferAmountsStaticPost != null)
             {
                 postArgs = new XppPrePostArgs(this);
 
-                if (this.getOfferAmountsStaticPre != null)
+                if (MPWorkerOffer.getOfferAmountsStaticPre != null)
                 {
                     getOfferAmountsStaticPre(postArgs);
                 }
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.AddToContainer(deduct1, 1, result);
             PredefinedFunctions.AddToContainer(paid1, 0, result);
 
-            if (this.getOfferAmountsStaticPost != null)
+            if (MPWorkerOffer.getOfferAmountsStaticPost != null)
             {
                 postArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 postArgs.setReturnValue(result);

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
 		            
 		            try
 		            {
-		                list = this.__getCoCExecutionList("checkBudget");
+		                list = this.getMethodCallStack("checkBudget");
 		                // The stack tracks nested calls of this method; the finally pops it and
 		                // drops the list only when the outermost call ends, so a throw inside an
 		                // extension still unwinds it.
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
 		            {
 		                list.Pop();
 		                if (list.Count <= 0)
-		                    this.__forgetCoCExecutionList("checkBudget");
+		                    this.removeMethodCallStack("checkBudget");
 		            }
 
 		        }
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
 		            
 		            try
 		            {
-		                list = this.__getCoCExecutionList("citizenship");
+		                list = this.getMethodCallStack("citizenship");
 		                list.Push(0);
 		                
 		                return MPWorkerOffer.MPWorkerOfferCoCHelper.citizenship(this);
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
 		            {
 		                list.Pop();
 		                if (list.Count <= 0)
-		                    this.__forgetCoCExecutionList("citizenship");
+		                    this.removeMethodCallStack("citizenship");
 		            }
 
 		        }
@@ -257,16 +257,16 @@ namespace Dynamics.AX.Application
 		            
 		            try
 		            {
-		                list = this.__getCoCExecutionList("GetCreatedWorker");
+		                list = this.getMethodCallStack("GetCreatedWorker");
 		                list.Push(0);
 		                
-		                return MPWorkerOffer.MPWorkerOfferCoCHelper.GetCreatedWorker(this);
+		                return MPWorkerOffer.MPWorkerOfferCoCHelper.gye(this);
 		            }
 		            finally
 		            {
 		                list.Pop();
 		                if (list.Count <= 0)
-		                    this.__forgetCoCExecutionList("GetCreatedWorker");
+		                    this.removeMethodCallStack("GetCreatedWorker");
 		            }
 
 		        }
@@ -345,16 +345,16 @@ namespace Dynamics.AX.Application
 		            
 		            try
 		            {
-		                list = this.__getCoCExecutionList("getWorker");
+		                list = this.getMethodCallStack("getWorker");
 		                list.Push(0);
 		                
-		                return MPWorkerOffer.MPWorkerOfferCoCHelper.getWorker(this, _recId);
+		                return MPWorkerOffer.MPWorkerOfferCoCHelper.gyf(this, _recId);
 		            }
 		            finally
 		            {
 		                list.Pop();
 		                if (list.Count <= 0)
-		                    this.__forgetCoCExecutionList("getWorker");
+		                    this.removeMethodCallStack("getWorker");
 		            }
 
 		        }
@@ -434,16 +434,16 @@ namespace Dynamics.AX.Application
 		            
 		            try
 		            {
-		                list = this.__getCoCExecutionList("getWorkflowWorkItemForCurrentUser");
+		                list = this.getMethodCallStack("getWorkflowWorkItemForCurrentUser");
 		                list.Push(0);
 		                
-		                return MPWorkerOffer.MPWorkerOfferCoCHelper.getWorkflowWorkItemForCurrentUser(this);
+		                return MPWorkerOffer.MPWorkerOfferCoCHelper.gyg(this);
 		            }
 		            finally
 		            {
 		                list.Pop();
 		                if (list.Count <= 0)
-		                    this.__forgetCoCExecutionList("getWorkflowWorkItemForCurrentUser");
+		                    this.removeMethodCallStack("getWorkflowWorkItemForCurrentUser");
 		            }
 
 		        }
@@ -527,16 +527,16 @@ namespace Dynamics.AX.Application
 		            
 		            try
 		            {
-		                list = this.__getCoCExecutionList("grossSal");
+		                list = this.getMethodCallStack("grossSal");
 		                list.Push(0);
 		                
-		                return MPWorkerOffer.MPWorkerOfferCoCHelper.grossSal(this);
+		                return MPWorkerOffer.MPWorkerOfferCoCHelper.gyh(this);
 		            }
 		            finally
 		            {
 		                list.Pop();
 		                if (list.Count <= 0)
-		                    this.__forgetCoCExecutionList("grossSal");
+		                    this.removeMethodCallStack("grossSal");
 		            }
 
 		        }
@@ -625,16 +625,16 @@ namespace Dynamics.AX.Application
 		            
 		            try
 		            {
-		                list = this.__getCoCExecutionList("initValue");
+		                list = this.getMethodCallStack("initValue");
 		                list.Push(0);
 		                
-		                MPWorkerOffer.MPWorkerOfferCoCHelper.initValue(this);
+		                MPWorkerOffer.MPWorkerOfferCoCHelper.gyi(this);
 		            }
 		            finally
 		            {
 		                list.Pop();
 		                if (list.Count <= 0)
-		                    this.__forgetCoCExecutionList("initValue");
+		                    this.removeMethodCallStack("initValue");
 		            }
 
 		        }
@@ -707,10 +707,10 @@ namespace Dynamics.AX.Application
 		            
 		            try
 		            {
-		                list = this.__getCoCExecutionList("insert");
+		                list = this.getMethodCallStack("insert");
 		                list.Push(0);
 		                
-		                MPWorkerOffer.MPWorkerOfferCoCHelper.insert(this);
+		                MPWorkerOffer.MPWorkerOfferCoCHelper.gyj(this);
 		            }
 		            finally
 		            {
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
 		                // extension's insert throws.
 		                list.Pop();
 		                if (list.Count <= 0)
-		                    this.__forgetCoCExecutionList("insert");
+		                    this.removeMethodCallStack("insert");
 		            }
 
 		        }

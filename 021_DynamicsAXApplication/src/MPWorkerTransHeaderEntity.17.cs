@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                 // The stack holds this instance's position in the insert extension chain. Its top
                 // value is the index of the next handler to try, so nested or repeated calls each
                 // keep their own place.
-                Stack<int> callStack = instance.parmLastExecutionInfo("insert");
+                Stack<int> callStack = instance.__getAndInitializeExtensionStack("insert");
 
                 // With no stack, no handler list or an empty stack, nothing in the chain can run.
                 // Control then goes straight to the base insert below.
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
 
                 // The base insert runs when the chain is empty, finished, or not set up for this
                 // instance. It is reached at most once per pass through the chain.
-                instance.insert_PostChainDelegate();
+                instance.insert_UNEXTENDED();
             }
         }
 

@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
                     // The stack counts nested insert calls on this record, so re-entry from inside
                     // an extension is tracked separately from the outer call.
                     __hldExtensionStack.Push(0);
-                    MPWorkerTransHeaderEntityCoCHelper.hld(this);
+                    MPWorkerTransHeaderEntityCoCHelper.insert(this);
                 }
                 finally
                 {

@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is the fallback: the record's own accessor, given the original value and
                 // the flag a.
-                return instance.jpi(arg0, a);
+                return instance.parmConnectionStringImpl(arg0, a);
             }
 
             /// <summary>
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.jpj(arg0, a);
+                return instance.parmStorageAccountImpl(arg0, a);
             }
 
             /// <summary>
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.jpk(arg0, a);
+                return instance.parmStorageContainerImpl(arg0, a);
             }
 
             /// <summary>
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.jpl(arg0, a);
+                return instance.parmAttachmentPathforBlobImpl(arg0, a);
             }
 
             /// <summary>
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.jpm(arg0, a);
+                return instance.parmletterPathforBlobImpl(arg0, a);
             }
 
             /// <summary>
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.jpn(arg0, a);
+                return instance.parmpayslipPathforBlobImpl(arg0, a);
             }
 
             /// <summary>

@@ -21,7 +21,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         {
             // The frame is keyed by the property name as a string, so this literal must match the
             // name the frame was registered under. A mismatch means extensions are never found.
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmInq_EmployeeBalances");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmInq_EmployeeBalances");
             // A null frame means no chain call is in progress for this property, so the base
             // implementation runs directly.
             if (_runtimeSubsetStack != null)
@@ -68,7 +68,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             {
                                 // This is the first applicable delegate at or after the resume
                                 // index.
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmInq_EmployeeBalancesDelegate CoCpDel2 = parmInq_EmployeeBalancesList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bbs CoCpDel2 = parmInq_EmployeeBalancesList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmInq_EmployeeBalances = _parmInq_EmployeeBalances;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -90,7 +90,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
             // This is reached when there is no frame, no list, or no remaining applicable
             // delegate. The set flag decides whether the base call stores the value or only
             // returns the current one.
-            return _instance.ADImpl_parmInq_EmployeeBalances(_parmInq_EmployeeBalances,_set);
+            return _instance.jqy(_parmInq_EmployeeBalances,_set);
         }
         /// <summary>
         /// Same chain dispatch as the employee-balances property, keyed by "parmInq_excuseChart".
@@ -99,7 +99,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         public static DRABETROPermission wrapparmInq_excuseChart(DRABETROPermissionDC _instance,DRABETROPermission _parmInq_excuseChart,bool _set)
         {
             // The name must match the registered frame name exactly, including case.
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmInq_excuseChart");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmInq_excuseChart");
             if (_runtimeSubsetStack != null)
             {
                 if (parmInq_excuseChartList != null)
@@ -123,7 +123,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmInq_excuseChartDelegate CoCpDel2 = parmInq_excuseChartList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bbt CoCpDel2 = parmInq_excuseChartList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmInq_excuseChart = _parmInq_excuseChart;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -139,7 +139,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
             }
             // Base getter/setter. It runs only after every applicable extension has deferred to
             // it, or when none exists.
-            return _instance.ADImpl_parmInq_excuseChart(_parmInq_excuseChart,_set);
+            return _instance.jqz(_parmInq_excuseChart,_set);
         }
         /// <summary>
         /// Chain dispatch for "parmInq_LeaveChart", identical in steps to the other wrappers.
@@ -147,7 +147,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmInq_LeaveChart(DRABETROPermissionDC _instance,DRABETROPermission _parmInq_LeaveChart,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmInq_LeaveChart");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmInq_LeaveChart");
             if (_runtimeSubsetStack != null)
             {
                 if (parmInq_LeaveChartList != null)
@@ -171,7 +171,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmInq_LeaveChartDelegate CoCpDel2 = parmInq_LeaveChartList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bbu CoCpDel2 = parmInq_LeaveChartList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmInq_LeaveChart = _parmInq_LeaveChart;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -186,7 +186,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                 }
             }
             // Base value for the leave chart access, read or written depending on the set flag.
-            return _instance.ADImpl_parmInq_LeaveChart(_parmInq_LeaveChart,_set);
+            return _instance.jra(_parmInq_LeaveChart,_set);
         }
         /// <summary>
         /// Chain dispatch for "parmInq_LoanedItems".
@@ -194,7 +194,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmInq_LoanedItems(DRABETROPermissionDC _instance,DRABETROPermission _parmInq_LoanedItems,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmInq_LoanedItems");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmInq_LoanedItems");
             if (_runtimeSubsetStack != null)
             {
                 if (parmInq_LoanedItemsList != null)
@@ -218,7 +218,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmInq_LoanedItemsDelegate CoCpDel2 = parmInq_LoanedItemsList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bbv CoCpDel2 = parmInq_LoanedItemsList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmInq_LoanedItems = _parmInq_LoanedItems;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -233,7 +233,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                 }
             }
             // Base implementation for loaned-items access.
-            return _instance.ADImpl_parmInq_LoanedItems(_parmInq_LoanedItems,_set);
+            return _instance.jrb(_parmInq_LoanedItems,_set);
         }
         /// <summary>
         /// Chain dispatch for "parmInq_MedicalInsurance".
@@ -241,7 +241,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmInq_MedicalInsurance(DRABETROPermissionDC _instance,DRABETROPermission _parmInq_MedicalInsurance,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmInq_MedicalInsurance");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmInq_MedicalInsurance");
             if (_runtimeSubsetStack != null)
             {
                 if (parmInq_MedicalInsuranceList != null)
@@ -265,7 +265,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmInq_MedicalInsuranceDelegate CoCpDel2 = parmInq_MedicalInsuranceList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bbw CoCpDel2 = parmInq_MedicalInsuranceList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmInq_MedicalInsurance = _parmInq_MedicalInsurance;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -279,7 +279,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                 }
             }
             // Base implementation for medical-insurance access.
-            return _instance.ADImpl_parmInq_MedicalInsurance(_parmInq_MedicalInsurance,_set);
+            return _instance.jrc(_parmInq_MedicalInsurance,_set);
         }
         /// <summary>
         /// Chain dispatch for "parmInq_PostedTransaction".
@@ -287,7 +287,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmInq_PostedTransaction(DRABETROPermissionDC _instance,DRABETROPermission _parmInq_PostedTransaction,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmInq_PostedTransaction");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmInq_PostedTransaction");
             if (_runtimeSubsetStack != null)
             {
                 if (parmInq_PostedTransactionList != null)
@@ -311,7 +311,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmInq_PostedTransactionDelegate CoCpDel2 = parmInq_PostedTransactionList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bbx CoCpDel2 = parmInq_PostedTransactionList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmInq_PostedTransaction = _parmInq_PostedTransaction;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -325,7 +325,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                 }
             }
             // Base implementation for posted-transaction access.
-            return _instance.ADImpl_parmInq_PostedTransaction(_parmInq_PostedTransaction,_set);
+            return _instance.jrd(_parmInq_PostedTransaction,_set);
         }
         /// <summary>
         /// Chain dispatch for "parmInq_TeamList".
@@ -333,7 +333,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmInq_TeamList(DRABETROPermissionDC _instance,DRABETROPermission _parmInq_TeamList,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmInq_TeamList");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmInq_TeamList");
             if (_runtimeSubsetStack != null)
             {
                 if (parmInq_TeamListList != null)
@@ -356,7 +356,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmInq_TeamListDelegate CoCpDel2 = parmInq_TeamListList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bby CoCpDel2 = parmInq_TeamListList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmInq_TeamList = _parmInq_TeamList;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -370,7 +370,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                 }
             }
             // Base implementation for team-list access.
-            return _instance.ADImpl_parmInq_TeamList(_parmInq_TeamList,_set);
+            return _instance.jre(_parmInq_TeamList,_set);
         }
         /// <summary>
         /// Chain dispatch for "parmLeaveEncashment".
@@ -378,7 +378,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmLeaveEncashment(DRABETROPermissionDC _instance,DRABETROPermission _parmLeaveEncashment,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmLeaveEncashment");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmLeaveEncashment");
             if (_runtimeSubsetStack != null)
             {
                 if (parmLeaveEncashmentList != null)
@@ -402,7 +402,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmLeaveEncashmentDelegate CoCpDel2 = parmLeaveEncashmentList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bbz CoCpDel2 = parmLeaveEncashmentList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmLeaveEncashment = _parmLeaveEncashment;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -416,7 +416,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                 }
             }
             // Base implementation for leave-encashment access.
-            return _instance.ADImpl_parmLeaveEncashment(_parmLeaveEncashment,_set);
+            return _instance.jrf(_parmLeaveEncashment,_set);
         }
         /// <summary>
         /// Chain dispatch for "parmLeavePlanRequest".
@@ -424,7 +424,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmLeavePlanRequest(DRABETROPermissionDC _instance,DRABETROPermission _parmLeavePlanRequest,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmLeavePlanRequest");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmLeavePlanRequest");
             if (_runtimeSubsetStack != null)
             {
                 if (parmLeavePlanRequestList != null)
@@ -447,7 +447,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmLeavePlanRequestDelegate CoCpDel2 = parmLeavePlanRequestList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bca CoCpDel2 = parmLeavePlanRequestList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmLeavePlanRequest = _parmLeavePlanRequest;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -461,7 +461,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                 }
             }
             // Base implementation for leave-plan-request access.
-            return _instance.ADImpl_parmLeavePlanRequest(_parmLeavePlanRequest,_set);
+            return _instance.jrg(_parmLeavePlanRequest,_set);
         }
         /// <summary>
         /// Chain dispatch for "parmLeaveRequest".
@@ -469,7 +469,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmLeaveRequest(DRABETROPermissionDC _instance,DRABETROPermission _parmLeaveRequest,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmLeaveRequest");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmLeaveRequest");
             if (_runtimeSubsetStack != null)
             {
                 if (parmLeaveRequestList != null)
@@ -492,7 +492,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmLeaveRequestDelegate CoCpDel2 = parmLeaveRequestList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bcb CoCpDel2 = parmLeaveRequestList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmLeaveRequest = _parmLeaveRequest;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -506,7 +506,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                 }
             }
             // Base implementation for leave-request access.
-            return _instance.ADImpl_parmLeaveRequest(_parmLeaveRequest,_set);
+            return _instance.jrh(_parmLeaveRequest,_set);
         }
         /// <summary>
         /// Chain dispatch for "parmLeaveReturn".
@@ -514,7 +514,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmLeaveReturn(DRABETROPermissionDC _instance,DRABETROPermission _parmLeaveReturn,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmLeaveReturn");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmLeaveReturn");
             if (_runtimeSubsetStack != null)
             {
                 if (parmLeaveReturnList != null)
@@ -537,7 +537,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmLeaveReturnDelegate CoCpDel2 = parmLeaveReturnList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bcc CoCpDel2 = parmLeaveReturnList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmLeaveReturn = _parmLeaveReturn;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -559,7 +559,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmLoanRequest(DRABETROPermissionDC _instance,DRABETROPermission _parmLoanRequest,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmLoanRequest");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmLoanRequest");
             if (_runtimeSubsetStack != null)
             {
                 if (parmLoanRequestList != null)
@@ -582,7 +582,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmLoanRequestDelegate CoCpDel2 = parmLoanRequestList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bcd CoCpDel2 = parmLoanRequestList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmLoanRequest = _parmLoanRequest;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -604,7 +604,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmOTRequest(DRABETROPermissionDC _instance,DRABETROPermission _parmOTRequest,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmOTRequest");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmOTRequest");
             if (_runtimeSubsetStack != null)
             {
                 if (parmOTRequestList != null)
@@ -627,7 +627,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmOTRequestDelegate CoCpDel2 = parmOTRequestList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bce CoCpDel2 = parmOTRequestList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmOTRequest = _parmOTRequest;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -649,7 +649,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmPayslip(DRABETROPermissionDC _instance,DRABETROPermission _parmPayslip,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmPayslip");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmPayslip");
             if (_runtimeSubsetStack != null)
             {
                 if (parmPayslipList != null)
@@ -672,7 +672,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmPayslipDelegate CoCpDel2 = parmPayslipList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bcf CoCpDel2 = parmPayslipList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmPayslip = _parmPayslip;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -694,7 +694,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmPeriodicExcuse(DRABETROPermissionDC _instance,DRABETROPermission _parmPeriodicExcuse,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmPeriodicExcuse");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmPeriodicExcuse");
             if (_runtimeSubsetStack != null)
             {
                 if (parmPeriodicExcuseList != null)
@@ -717,7 +717,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmPeriodicExcuseDelegate CoCpDel2 = parmPeriodicExcuseList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bcg CoCpDel2 = parmPeriodicExcuseList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmPeriodicExcuse = _parmPeriodicExcuse;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -741,7 +741,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermissionLevel wrapparmPermissionLevel(DRABETROPermissionDC _instance,DRABETROPermissionLevel _parmPermissionLevel,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmPermissionLevel");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmPermissionLevel");
             if (_runtimeSubsetStack != null)
             {
                 if (parmPermissionLevelList != null)
@@ -764,7 +764,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmPermissionLevelDelegate CoCpDel2 = parmPermissionLevelList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bch CoCpDel2 = parmPermissionLevelList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermissionLevel CoCp_parmPermissionLevel = _parmPermissionLevel;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -786,7 +786,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmPersonalInfo(DRABETROPermissionDC _instance,DRABETROPermission _parmPersonalInfo,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmPersonalInfo");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmPersonalInfo");
             if (_runtimeSubsetStack != null)
             {
                 if (parmPersonalInfoList != null)
@@ -809,7 +809,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmPersonalInfoDelegate CoCpDel2 = parmPersonalInfoList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bci CoCpDel2 = parmPersonalInfoList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmPersonalInfo = _parmPersonalInfo;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -831,7 +831,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmPosition(DRABETROPermissionDC _instance,DRABETROPermission _parmPosition,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmPosition");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmPosition");
             if (_runtimeSubsetStack != null)
             {
                 if (parmPositionList != null)
@@ -854,7 +854,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmPositionDelegate CoCpDel2 = parmPositionList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bcj CoCpDel2 = parmPositionList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmPosition = _parmPosition;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -876,7 +876,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmProf_Addresses(DRABETROPermissionDC _instance,DRABETROPermission _parmProf_Addresses,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmProf_Addresses");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmProf_Addresses");
             if (_runtimeSubsetStack != null)
             {
                 if (parmProf_AddressesList != null)
@@ -899,7 +899,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmProf_AddressesDelegate CoCpDel2 = parmProf_AddressesList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bck CoCpDel2 = parmProf_AddressesList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmProf_Addresses = _parmProf_Addresses;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -921,7 +921,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmProf_AreaOfResponsibilities(DRABETROPermissionDC _instance,DRABETROPermission _parmProf_AreaOfResponsibilities,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmProf_AreaOfResponsibilities");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmProf_AreaOfResponsibilities");
             if (_runtimeSubsetStack != null)
             {
                 if (parmProf_AreaOfResponsibilitiesList != null)
@@ -944,7 +944,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmProf_AreaOfResponsibilitiesDelegate CoCpDel2 = parmProf_AreaOfResponsibilitiesList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bcl CoCpDel2 = parmProf_AreaOfResponsibilitiesList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmProf_AreaOfResponsibilities = _parmProf_AreaOfResponsibilities;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;
@@ -966,7 +966,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
         [DebuggerHidden()]
         public static DRABETROPermission wrapparmProf_Certificates(DRABETROPermissionDC _instance,DRABETROPermission _parmProf_Certificates,bool _set)
         {
-            Stack<int> _runtimeSubsetStack = _instance.createCoCNextCallFrame("parmProf_Certificates");
+            Stack<int> _runtimeSubsetStack = _instance.jvu("parmProf_Certificates");
             if (_runtimeSubsetStack != null)
             {
                 if (parmProf_CertificatesList != null)
@@ -989,7 +989,7 @@ public partial class DRABETROPermissionDC : XppObjectBase
                             }
                             else
                             {
-                                Dynamics.AX.Application.DRABETROPermissionDC.parmProf_CertificatesDelegate CoCpDel2 = parmProf_CertificatesList[callIndex];
+                                Dynamics.AX.Application.DRABETROPermissionDC.bcm CoCpDel2 = parmProf_CertificatesList[callIndex];
                                 DRABETROPermissionDC CoCpInstance = _instance;
                                 DRABETROPermission CoCp_parmProf_Certificates = _parmProf_Certificates;
                                 Stack<int> CoCp_runtimeSubsetStack = _runtimeSubsetStack;

@@ -31,11 +31,11 @@ namespace Dynamics.AX.Application
                 // The stack is looked up by method name, so the string must match the name the
                 // extension lists are registered under. A mismatch means every call goes straight
                 // to the original.
-                stack_parmJobConfirmation = instance._GetMethodInvocationIndexes("parmJobConfirmation");
+                stack_parmJobConfirmation = instance.jvu("parmJobConfirmation");
                 // A null stack, a null delegate list or an empty stack all skip the chain and run
                 // the original body directly. The stack must be non-empty before Peek and Pop
                 // below are reached.
-                if (stack_parmJobConfirmation != null && DRABETROPermissionDC.parmJobConfirmationList != null && stack_parmJobConfirmation.Count != 0)
+                if (stack_parmJobConfirmation != null && parmJobConfirmationList != null && stack_parmJobConfirmation.Count != 0)
                 {
                     // Peek, not Pop. The current position stays on the stack until it is replaced
                     // below, so nested calls from inside an extension read the updated position.
@@ -43,16 +43,16 @@ namespace Dynamics.AX.Application
                     // An index at or past the end of the delegate list means every extension has
                     // already run for this invocation, so control drops to the original at the
                     // bottom.
-                    if (index_parmJobConfirmation < DRABETROPermissionDC.parmJobConfirmationList.Count)
+                    if (index_parmJobConfirmation < parmJobConfirmationList.Count)
                     {
                         // Scan forward for the first delegate whose registered type is the
                         // instance's type or a base of it. Delegates registered for unrelated
                         // types are skipped, not run. The scan is bounded by the type list, so
                         // that list has to be kept index-aligned with the delegate list.
-                        while (index_parmJobConfirmation < DRABETROPermissionDC.parmJobConfirmationTypeList.Count)
+                        while (index_parmJobConfirmation < parmJobConfirmationTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmJobConfirmationTypeList[index_parmJobConfirmation]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmJobConfirmationTypeList[index_parmJobConfirmation]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmJobConfirmationTypeList[index_parmJobConfirmation]) == true || 
+                                instance.GetType().IsSubclassOf(parmJobConfirmationTypeList[index_parmJobConfirmation]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                         // No applicable delegate remained. The past-the-end index is stored so any
                         // further call in the same invocation also reaches the original instead of
                         // rescanning.
-                        if (index_parmJobConfirmation >= DRABETROPermissionDC.parmJobConfirmationList.Count)
+                        if (index_parmJobConfirmation >= parmJobConfirmationList.Count)
                         { 
                             // Replace the top rather than push on top of it, so the stack depth
                             // does not grow with each hop along the chain.
@@ -73,8 +73,8 @@ namespace Dynamics.AX.Application
                             return instance.parmJobConfirmation_Original(   _jobConfirmation,   _interceptorParm); 
                         }
 
-                        parmJobConfirmationDelegate extension_parmJobConfirmation;
-                        extension_parmJobConfirmation = DRABETROPermissionDC.parmJobConfirmationList[index_parmJobConfirmation];
+                        DRABETROPermissionDC.bfr extension_parmJobConfirmation;
+                        extension_parmJobConfirmation = parmJobConfirmationList[index_parmJobConfirmation];
 
                         // Advance the position before invoking the delegate, not after. When the
                         // delegate calls next, it must find index + 1 on top; otherwise it would
@@ -105,19 +105,19 @@ namespace Dynamics.AX.Application
                 int index_parmJoiningConfirmation;
                 // The key string must equal the method name used when the delegates were
                 // registered.
-                stack_parmJoiningConfirmation = instance._GetMethodInvocationIndexes("parmJoiningConfirmation");
-                if (stack_parmJoiningConfirmation != null && DRABETROPermissionDC.parmJoiningConfirmationList != null && stack_parmJoiningConfirmation.Count != 0)
+                stack_parmJoiningConfirmation = instance.jvu("parmJoiningConfirmation");
+                if (stack_parmJoiningConfirmation != null && parmJoiningConfirmationList != null && stack_parmJoiningConfirmation.Count != 0)
                 {
                     // The top is read in place. It is rewritten before either exit path below.
                     index_parmJoiningConfirmation = stack_parmJoiningConfirmation.Peek();
-                    if (index_parmJoiningConfirmation < DRABETROPermissionDC.parmJoiningConfirmationList.Count)
+                    if (index_parmJoiningConfirmation < parmJoiningConfirmationList.Count)
                     {
                         // Delegates registered for a type the instance neither is nor derives from
                         // are stepped over.
-                        while (index_parmJoiningConfirmation < DRABETROPermissionDC.parmJoiningConfirmationTypeList.Count)
+                        while (index_parmJoiningConfirmation < parmJoiningConfirmationTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmJoiningConfirmationTypeList[index_parmJoiningConfirmation]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmJoiningConfirmationTypeList[index_parmJoiningConfirmation]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmJoiningConfirmationTypeList[index_parmJoiningConfirmation]) == true || 
+                                instance.GetType().IsSubclassOf(parmJoiningConfirmationTypeList[index_parmJoiningConfirmation]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -126,15 +126,15 @@ namespace Dynamics.AX.Application
 
                         // Storing the past-the-end index sends later calls in this invocation
                         // straight to the original.
-                        if (index_parmJoiningConfirmation >= DRABETROPermissionDC.parmJoiningConfirmationList.Count)
+                        if (index_parmJoiningConfirmation >= parmJoiningConfirmationList.Count)
                         { 
                             stack_parmJoiningConfirmation.Pop(); 
                             stack_parmJoiningConfirmation.Push(index_parmJoiningConfirmation); 
                             return instance.parmJoiningConfirmation_Original(   _joiningConfirmation,   _interceptorParm); 
                         }
 
-                        parmJoiningConfirmationDelegate extension_parmJoiningConfirmation;
-                        extension_parmJoiningConfirmation = DRABETROPermissionDC.parmJoiningConfirmationList[index_parmJoiningConfirmation];
+                        DRABETROPermissionDC.bfs extension_parmJoiningConfirmation;
+                        extension_parmJoiningConfirmation = parmJoiningConfirmationList[index_parmJoiningConfirmation];
 
                         // The index after the chosen delegate is stored before the invoke, so its
                         // call to next continues the chain instead of repeating itself.
@@ -161,20 +161,20 @@ namespace Dynamics.AX.Application
                 int index_parmShiftRequest;
                 // Lookup is by name string, so renaming the method without updating this key
                 // disconnects its extensions.
-                stack_parmShiftRequest = instance._GetMethodInvocationIndexes("parmShiftRequest");
+                stack_parmShiftRequest = instance.jvu("parmShiftRequest");
                 // All three conditions are required before Peek. An empty stack would otherwise
                 // throw.
-                if (stack_parmShiftRequest != null && DRABETROPermissionDC.parmShiftRequestList != null && stack_parmShiftRequest.Count != 0)
+                if (stack_parmShiftRequest != null && parmShiftRequestList != null && stack_parmShiftRequest.Count != 0)
                 {
                     index_parmShiftRequest = stack_parmShiftRequest.Peek();
-                    if (index_parmShiftRequest < DRABETROPermissionDC.parmShiftRequestList.Count)
+                    if (index_parmShiftRequest < parmShiftRequestList.Count)
                     {
                         // The type filter uses exact type or subclass, so an extension on a base
                         // class also applies to derived instances.
-                        while (index_parmShiftRequest < DRABETROPermissionDC.parmShiftRequestTypeList.Count)
+                        while (index_parmShiftRequest < parmShiftRequestTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmShiftRequestTypeList[index_parmShiftRequest]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmShiftRequestTypeList[index_parmShiftRequest]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmShiftRequestTypeList[index_parmShiftRequest]) == true || 
+                                instance.GetType().IsSubclassOf(parmShiftRequestTypeList[index_parmShiftRequest]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -182,15 +182,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // The exhausted chain is recorded before delegating to the original body.
-                        if (index_parmShiftRequest >= DRABETROPermissionDC.parmShiftRequestList.Count)
+                        if (index_parmShiftRequest >= parmShiftRequestList.Count)
                         { 
                             stack_parmShiftRequest.Pop(); 
                             stack_parmShiftRequest.Push(index_parmShiftRequest); 
                             return instance.parmShiftRequest_Original(   _shiftRequest,   _interceptorParm); 
                         }
 
-                        parmShiftRequestDelegate extension_parmShiftRequest;
-                        extension_parmShiftRequest = DRABETROPermissionDC.parmShiftRequestList[index_parmShiftRequest];
+                        DRABETROPermissionDC.bft extension_parmShiftRequest;
+                        extension_parmShiftRequest = parmShiftRequestList[index_parmShiftRequest];
 
                         // Position advanced first, so a nested next call resumes at the following
                         // delegate.
@@ -260,18 +260,18 @@ namespace Dynamics.AX.Application
                 int index_parmActiveUser;
                 // The stack is keyed per instance and per method name, so chains for different
                 // parm methods do not share positions.
-                stack_parmActiveUser = instance._GetMethodInvocationIndexes("parmActiveUser");
-                if (stack_parmActiveUser != null && DRABETROPermissionDC.parmActiveUserList != null && stack_parmActiveUser.Count != 0)
+                stack_parmActiveUser = instance.jvu("parmActiveUser");
+                if (stack_parmActiveUser != null && parmActiveUserList != null && stack_parmActiveUser.Count != 0)
                 {
                     index_parmActiveUser = stack_parmActiveUser.Peek();
-                    if (index_parmActiveUser < DRABETROPermissionDC.parmActiveUserList.Count)
+                    if (index_parmActiveUser < parmActiveUserList.Count)
                     {
                         // The scan continues past delegates for unrelated types until it finds one
                         // the instance matches or runs out.
-                        while (index_parmActiveUser < DRABETROPermissionDC.parmActiveUserTypeList.Count)
+                        while (index_parmActiveUser < parmActiveUserTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmActiveUserTypeList[index_parmActiveUser]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmActiveUserTypeList[index_parmActiveUser]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmActiveUserTypeList[index_parmActiveUser]) == true || 
+                                instance.GetType().IsSubclassOf(parmActiveUserTypeList[index_parmActiveUser]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -279,15 +279,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // Nothing applicable is left, so the original body is the last link.
-                        if (index_parmActiveUser >= DRABETROPermissionDC.parmActiveUserList.Count)
+                        if (index_parmActiveUser >= parmActiveUserList.Count)
                         { 
                             stack_parmActiveUser.Pop(); 
                             stack_parmActiveUser.Push(index_parmActiveUser); 
                             return instance.parmActiveUser_Original(   _activeUser,   _interceptorParm); 
                         }
 
-                        parmActiveUserDelegate extension_parmActiveUser;
-                        extension_parmActiveUser = DRABETROPermissionDC.parmActiveUserList[index_parmActiveUser];
+                        DRABETROPermissionDC.bfv extension_parmActiveUser;
+                        extension_parmActiveUser = parmActiveUserList[index_parmActiveUser];
 
                         // The top is set to one past the chosen delegate before it runs, so its
                         // next call does not re-enter the same delegate.
@@ -312,18 +312,18 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmFileUploadType;
                 int index_parmFileUploadType;
                 // The name key must match the registration name exactly.
-                stack_parmFileUploadType = instance._GetMethodInvocationIndexes("parmFileUploadType");
-                if (stack_parmFileUploadType != null && DRABETROPermissionDC.parmFileUploadTypeList != null && stack_parmFileUploadType.Count != 0)
+                stack_parmFileUploadType = instance.jvu("parmFileUploadType");
+                if (stack_parmFileUploadType != null && parmFileUploadTypeList != null && stack_parmFileUploadType.Count != 0)
                 {
                     index_parmFileUploadType = stack_parmFileUploadType.Peek();
-                    if (index_parmFileUploadType < DRABETROPermissionDC.parmFileUploadTypeList.Count)
+                    if (index_parmFileUploadType < parmFileUploadTypeList.Count)
                     {
                         // The type list is indexed in step with the delegate list, so entry i in
                         // each describes the same extension.
-                        while (index_parmFileUploadType < DRABETROPermissionDC.parmFileUploadTypeTypeList.Count)
+                        while (index_parmFileUploadType < parmFileUploadTypeTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmFileUploadTypeTypeList[index_parmFileUploadType]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmFileUploadTypeTypeList[index_parmFileUploadType]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmFileUploadTypeTypeList[index_parmFileUploadType]) == true || 
+                                instance.GetType().IsSubclassOf(parmFileUploadTypeTypeList[index_parmFileUploadType]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -332,15 +332,15 @@ namespace Dynamics.AX.Application
 
                         // After an unsuccessful scan, the stored position becomes the past-the-end
                         // index.
-                        if (index_parmFileUploadType >= DRABETROPermissionDC.parmFileUploadTypeList.Count)
+                        if (index_parmFileUploadType >= parmFileUploadTypeList.Count)
                         { 
                             stack_parmFileUploadType.Pop(); 
                             stack_parmFileUploadType.Push(index_parmFileUploadType); 
                             return instance.parmFileUploadType_Original(   _fileUploadType,   _interceptorParm); 
                         }
 
-                        parmFileUploadTypeDelegate extension_parmFileUploadType;
-                        extension_parmFileUploadType = DRABETROPermissionDC.parmFileUploadTypeList[index_parmFileUploadType];
+                        DRABETROPermissionDC.bfw extension_parmFileUploadType;
+                        extension_parmFileUploadType = parmFileUploadTypeList[index_parmFileUploadType];
 
                         // Advance, then invoke. Reversing the order would make the delegate's next
                         // call run it again.
@@ -365,19 +365,19 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmFileServerURL;
                 int index_parmFileServerURL;
                 // The stack is looked up by the exact method name.
-                stack_parmFileServerURL = instance._GetMethodInvocationIndexes("parmFileServerURL");
+                stack_parmFileServerURL = instance.jvu("parmFileServerURL");
                 // A missing list or empty stack skips the extensions entirely.
-                if (stack_parmFileServerURL != null && DRABETROPermissionDC.parmFileServerURLList != null && stack_parmFileServerURL.Count != 0)
+                if (stack_parmFileServerURL != null && parmFileServerURLList != null && stack_parmFileServerURL.Count != 0)
                 {
                     index_parmFileServerURL = stack_parmFileServerURL.Peek();
-                    if (index_parmFileServerURL < DRABETROPermissionDC.parmFileServerURLList.Count)
+                    if (index_parmFileServerURL < parmFileServerURLList.Count)
                     {
                         // Only extensions registered for this instance's type or one of its base
                         // types are eligible.
-                        while (index_parmFileServerURL < DRABETROPermissionDC.parmFileServerURLTypeList.Count)
+                        while (index_parmFileServerURL < parmFileServerURLTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmFileServerURLTypeList[index_parmFileServerURL]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmFileServerURLTypeList[index_parmFileServerURL]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmFileServerURLTypeList[index_parmFileServerURL]) == true || 
+                                instance.GetType().IsSubclassOf(parmFileServerURLTypeList[index_parmFileServerURL]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -386,15 +386,15 @@ namespace Dynamics.AX.Application
 
                         // No eligible extension is left, so the position is recorded as exhausted
                         // and the original is called.
-                        if (index_parmFileServerURL >= DRABETROPermissionDC.parmFileServerURLList.Count)
+                        if (index_parmFileServerURL >= parmFileServerURLList.Count)
                         { 
                             stack_parmFileServerURL.Pop(); 
                             stack_parmFileServerURL.Push(index_parmFileServerURL); 
                             return instance.parmFileServerURL_Original(   _fileServerURL,   _interceptorParm); 
                         }
 
-                        parmFileServerURLDelegate extension_parmFileServerURL;
-                        extension_parmFileServerURL = DRABETROPermissionDC.parmFileServerURLList[index_parmFileServerURL];
+                        DRABETROPermissionDC.bfx extension_parmFileServerURL;
+                        extension_parmFileServerURL = parmFileServerURLList[index_parmFileServerURL];
 
                         // The following position is stored ahead of the invoke, so the chain
                         // advances by one delegate per next call.
@@ -419,17 +419,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmFileServerAuthenticationKey;
                 int index_parmFileServerAuthenticationKey;
                 // The key string has to match the registered method name.
-                stack_parmFileServerAuthenticationKey = instance._GetMethodInvocationIndexes("parmFileServerAuthenticationKey");
-                if (stack_parmFileServerAuthenticationKey != null && DRABETROPermissionDC.parmFileServerAuthenticationKeyList != null && stack_parmFileServerAuthenticationKey.Count != 0)
+                stack_parmFileServerAuthenticationKey = instance.jvu("parmFileServerAuthenticationKey");
+                if (stack_parmFileServerAuthenticationKey != null && parmFileServerAuthenticationKeyList != null && stack_parmFileServerAuthenticationKey.Count != 0)
                 {
                     index_parmFileServerAuthenticationKey = stack_parmFileServerAuthenticationKey.Peek();
-                    if (index_parmFileServerAuthenticationKey < DRABETROPermissionDC.parmFileServerAuthenticationKeyList.Count)
+                    if (index_parmFileServerAuthenticationKey < parmFileServerAuthenticationKeyList.Count)
                     {
                         // Delegates for unrelated types are skipped without running.
-                        while (index_parmFileServerAuthenticationKey < DRABETROPermissionDC.parmFileServerAuthenticationKeyTypeList.Count)
+                        while (index_parmFileServerAuthenticationKey < parmFileServerAuthenticationKeyTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmFileServerAuthenticationKeyTypeList[index_parmFileServerAuthenticationKey]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmFileServerAuthenticationKeyTypeList[index_parmFileServerAuthenticationKey]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmFileServerAuthenticationKeyTypeList[index_parmFileServerAuthenticationKey]) == true || 
+                                instance.GetType().IsSubclassOf(parmFileServerAuthenticationKeyTypeList[index_parmFileServerAuthenticationKey]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -437,15 +437,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // Exhausted chain: record the position, then run the original accessor.
-                        if (index_parmFileServerAuthenticationKey >= DRABETROPermissionDC.parmFileServerAuthenticationKeyList.Count)
+                        if (index_parmFileServerAuthenticationKey >= parmFileServerAuthenticationKeyList.Count)
                         { 
                             stack_parmFileServerAuthenticationKey.Pop(); 
                             stack_parmFileServerAuthenticationKey.Push(index_parmFileServerAuthenticationKey); 
                             return instance.parmFileServerAuthenticationKey_Original(   _fileServerAuthenticationKey,   _interceptorParm); 
                         }
 
-                        parmFileServerAuthenticationKeyDelegate extension_parmFileServerAuthenticationKey;
-                        extension_parmFileServerAuthenticationKey = DRABETROPermissionDC.parmFileServerAuthenticationKeyList[index_parmFileServerAuthenticationKey];
+                        DRABETROPermissionDC.bfy extension_parmFileServerAuthenticationKey;
+                        extension_parmFileServerAuthenticationKey = parmFileServerAuthenticationKeyList[index_parmFileServerAuthenticationKey];
 
                         // Position moved past the chosen delegate before it runs.
                         System.Collections.Generic.Stack<int> stack = stack_parmFileServerAuthenticationKey;
@@ -469,18 +469,18 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmProf_WorkflowHistory;
                 int index_parmProf_WorkflowHistory;
                 // The per-instance stack is found by this exact name string.
-                stack_parmProf_WorkflowHistory = instance._GetMethodInvocationIndexes("parmProf_WorkflowHistory");
-                if (stack_parmProf_WorkflowHistory != null && DRABETROPermissionDC.parmProf_WorkflowHistoryList != null && stack_parmProf_WorkflowHistory.Count != 0)
+                stack_parmProf_WorkflowHistory = instance.jvu("parmProf_WorkflowHistory");
+                if (stack_parmProf_WorkflowHistory != null && parmProf_WorkflowHistoryList != null && stack_parmProf_WorkflowHistory.Count != 0)
                 {
                     index_parmProf_WorkflowHistory = stack_parmProf_WorkflowHistory.Peek();
-                    if (index_parmProf_WorkflowHistory < DRABETROPermissionDC.parmProf_WorkflowHistoryList.Count)
+                    if (index_parmProf_WorkflowHistory < parmProf_WorkflowHistoryList.Count)
                     {
                         // The scan advances the local index only. The stack is rewritten
                         // afterwards on both exit paths.
-                        while (index_parmProf_WorkflowHistory < DRABETROPermissionDC.parmProf_WorkflowHistoryTypeList.Count)
+                        while (index_parmProf_WorkflowHistory < parmProf_WorkflowHistoryTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmProf_WorkflowHistoryTypeList[index_parmProf_WorkflowHistory]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmProf_WorkflowHistoryTypeList[index_parmProf_WorkflowHistory]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmProf_WorkflowHistoryTypeList[index_parmProf_WorkflowHistory]) == true || 
+                                instance.GetType().IsSubclassOf(parmProf_WorkflowHistoryTypeList[index_parmProf_WorkflowHistory]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -488,15 +488,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // The original runs once every applicable delegate has had its turn.
-                        if (index_parmProf_WorkflowHistory >= DRABETROPermissionDC.parmProf_WorkflowHistoryList.Count)
+                        if (index_parmProf_WorkflowHistory >= parmProf_WorkflowHistoryList.Count)
                         { 
                             stack_parmProf_WorkflowHistory.Pop(); 
                             stack_parmProf_WorkflowHistory.Push(index_parmProf_WorkflowHistory); 
                             return instance.parmProf_WorkflowHistory_Original(   _prof_WorkflowHistory,   _interceptorParm); 
                         }
 
-                        parmProf_WorkflowHistoryDelegate extension_parmProf_WorkflowHistory;
-                        extension_parmProf_WorkflowHistory = DRABETROPermissionDC.parmProf_WorkflowHistoryList[index_parmProf_WorkflowHistory];
+                        DRABETROPermissionDC.bfz extension_parmProf_WorkflowHistory;
+                        extension_parmProf_WorkflowHistory = parmProf_WorkflowHistoryList[index_parmProf_WorkflowHistory];
 
                         // Index + 1 is stored first, so a next call from the delegate resumes
                         // after it.
@@ -520,17 +520,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmNotification;
                 int index_parmNotification;
                 // The stack is keyed by method name on this instance.
-                stack_parmNotification = instance._GetMethodInvocationIndexes("parmNotification");
-                if (stack_parmNotification != null && DRABETROPermissionDC.parmNotificationList != null && stack_parmNotification.Count != 0)
+                stack_parmNotification = instance.jvu("parmNotification");
+                if (stack_parmNotification != null && parmNotificationList != null && stack_parmNotification.Count != 0)
                 {
                     index_parmNotification = stack_parmNotification.Peek();
-                    if (index_parmNotification < DRABETROPermissionDC.parmNotificationList.Count)
+                    if (index_parmNotification < parmNotificationList.Count)
                     {
                         // The match accepts the registered type itself or any subclass of it.
-                        while (index_parmNotification < DRABETROPermissionDC.parmNotificationTypeList.Count)
+                        while (index_parmNotification < parmNotificationTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmNotificationTypeList[index_parmNotification]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmNotificationTypeList[index_parmNotification]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmNotificationTypeList[index_parmNotification]) == true || 
+                                instance.GetType().IsSubclassOf(parmNotificationTypeList[index_parmNotification]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -538,15 +538,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // The past-the-end marker keeps later next calls from rescanning.
-                        if (index_parmNotification >= DRABETROPermissionDC.parmNotificationList.Count)
+                        if (index_parmNotification >= parmNotificationList.Count)
                         { 
                             stack_parmNotification.Pop(); 
                             stack_parmNotification.Push(index_parmNotification); 
                             return instance.parmNotification_Original(   _notification,   _interceptorParm); 
                         }
 
-                        parmNotificationDelegate extension_parmNotification;
-                        extension_parmNotification = DRABETROPermissionDC.parmNotificationList[index_parmNotification];
+                        DRABETROPermissionDC.bga extension_parmNotification;
+                        extension_parmNotification = parmNotificationList[index_parmNotification];
 
                         // Advance before invoke to prevent the delegate from recursing into
                         // itself.
@@ -571,17 +571,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmRemoteWork;
                 int index_parmRemoteWork;
                 // The name lookup must match the registration key.
-                stack_parmRemoteWork = instance._GetMethodInvocationIndexes("parmRemoteWork");
-                if (stack_parmRemoteWork != null && DRABETROPermissionDC.parmRemoteWorkList != null && stack_parmRemoteWork.Count != 0)
+                stack_parmRemoteWork = instance.jvu("parmRemoteWork");
+                if (stack_parmRemoteWork != null && parmRemoteWorkList != null && stack_parmRemoteWork.Count != 0)
                 {
                     index_parmRemoteWork = stack_parmRemoteWork.Peek();
-                    if (index_parmRemoteWork < DRABETROPermissionDC.parmRemoteWorkList.Count)
+                    if (index_parmRemoteWork < parmRemoteWorkList.Count)
                     {
                         // Entries registered for other types are stepped over.
-                        while (index_parmRemoteWork < DRABETROPermissionDC.parmRemoteWorkTypeList.Count)
+                        while (index_parmRemoteWork < parmRemoteWorkTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmRemoteWorkTypeList[index_parmRemoteWork]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmRemoteWorkTypeList[index_parmRemoteWork]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmRemoteWorkTypeList[index_parmRemoteWork]) == true || 
+                                instance.GetType().IsSubclassOf(parmRemoteWorkTypeList[index_parmRemoteWork]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -589,15 +589,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // No delegate is left, so the original body runs.
-                        if (index_parmRemoteWork >= DRABETROPermissionDC.parmRemoteWorkList.Count)
+                        if (index_parmRemoteWork >= parmRemoteWorkList.Count)
                         { 
                             stack_parmRemoteWork.Pop(); 
                             stack_parmRemoteWork.Push(index_parmRemoteWork); 
                             return instance.parmRemoteWork_Original(   _remoteWork,   _interceptorParm); 
                         }
 
-                        parmRemoteWorkDelegate extension_parmRemoteWork;
-                        extension_parmRemoteWork = DRABETROPermissionDC.parmRemoteWorkList[index_parmRemoteWork];
+                        DRABETROPermissionDC.bgb extension_parmRemoteWork;
+                        extension_parmRemoteWork = parmRemoteWorkList[index_parmRemoteWork];
 
                         // The following index is stored before the delegate executes.
                         System.Collections.Generic.Stack<int> stack = stack_parmRemoteWork;
@@ -620,17 +620,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmTeamsAttendanceStatus;
                 int index_parmTeamsAttendanceStatus;
                 // The stack is keyed per method name and per instance.
-                stack_parmTeamsAttendanceStatus = instance._GetMethodInvocationIndexes("parmTeamsAttendanceStatus");
-                if (stack_parmTeamsAttendanceStatus != null && DRABETROPermissionDC.parmTeamsAttendanceStatusList != null && stack_parmTeamsAttendanceStatus.Count != 0)
+                stack_parmTeamsAttendanceStatus = instance.jvu("parmTeamsAttendanceStatus");
+                if (stack_parmTeamsAttendanceStatus != null && parmTeamsAttendanceStatusList != null && stack_parmTeamsAttendanceStatus.Count != 0)
                 {
                     index_parmTeamsAttendanceStatus = stack_parmTeamsAttendanceStatus.Peek();
-                    if (index_parmTeamsAttendanceStatus < DRABETROPermissionDC.parmTeamsAttendanceStatusList.Count)
+                    if (index_parmTeamsAttendanceStatus < parmTeamsAttendanceStatusList.Count)
                     {
                         // The scan is bounded by the type list's count.
-                        while (index_parmTeamsAttendanceStatus < DRABETROPermissionDC.parmTeamsAttendanceStatusTypeList.Count)
+                        while (index_parmTeamsAttendanceStatus < parmTeamsAttendanceStatusTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmTeamsAttendanceStatusTypeList[index_parmTeamsAttendanceStatus]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmTeamsAttendanceStatusTypeList[index_parmTeamsAttendanceStatus]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmTeamsAttendanceStatusTypeList[index_parmTeamsAttendanceStatus]) == true || 
+                                instance.GetType().IsSubclassOf(parmTeamsAttendanceStatusTypeList[index_parmTeamsAttendanceStatus]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -639,15 +639,15 @@ namespace Dynamics.AX.Application
 
                         // The chain is exhausted; the position is stored and the original is
                         // called.
-                        if (index_parmTeamsAttendanceStatus >= DRABETROPermissionDC.parmTeamsAttendanceStatusList.Count)
+                        if (index_parmTeamsAttendanceStatus >= parmTeamsAttendanceStatusList.Count)
                         { 
                             stack_parmTeamsAttendanceStatus.Pop(); 
                             stack_parmTeamsAttendanceStatus.Push(index_parmTeamsAttendanceStatus); 
                             return instance.parmTeamsAttendanceStatus_Original(   _teamsAttendanceStatus,   _interceptorParm); 
                         }
 
-                        parmTeamsAttendanceStatusDelegate extension_parmTeamsAttendanceStatus;
-                        extension_parmTeamsAttendanceStatus = DRABETROPermissionDC.parmTeamsAttendanceStatusList[index_parmTeamsAttendanceStatus];
+                        DRABETROPermissionDC.bgc extension_parmTeamsAttendanceStatus;
+                        extension_parmTeamsAttendanceStatus = parmTeamsAttendanceStatusList[index_parmTeamsAttendanceStatus];
 
                         // Advancing first ensures each delegate runs at most once per step of the
                         // chain.
@@ -672,17 +672,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmDiffLocCheckInAndCheckOut;
                 int index_parmDiffLocCheckInAndCheckOut;
                 // The name key must equal the method name.
-                stack_parmDiffLocCheckInAndCheckOut = instance._GetMethodInvocationIndexes("parmDiffLocCheckInAndCheckOut");
-                if (stack_parmDiffLocCheckInAndCheckOut != null && DRABETROPermissionDC.parmDiffLocCheckInAndCheckOutList != null && stack_parmDiffLocCheckInAndCheckOut.Count != 0)
+                stack_parmDiffLocCheckInAndCheckOut = instance.jvu("parmDiffLocCheckInAndCheckOut");
+                if (stack_parmDiffLocCheckInAndCheckOut != null && parmDiffLocCheckInAndCheckOutList != null && stack_parmDiffLocCheckInAndCheckOut.Count != 0)
                 {
                     index_parmDiffLocCheckInAndCheckOut = stack_parmDiffLocCheckInAndCheckOut.Peek();
-                    if (index_parmDiffLocCheckInAndCheckOut < DRABETROPermissionDC.parmDiffLocCheckInAndCheckOutList.Count)
+                    if (index_parmDiffLocCheckInAndCheckOut < parmDiffLocCheckInAndCheckOutList.Count)
                     {
                         // Only delegates for this instance's type or a base type qualify.
-                        while (index_parmDiffLocCheckInAndCheckOut < DRABETROPermissionDC.parmDiffLocCheckInAndCheckOutTypeList.Count)
+                        while (index_parmDiffLocCheckInAndCheckOut < parmDiffLocCheckInAndCheckOutTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmDiffLocCheckInAndCheckOutTypeList[index_parmDiffLocCheckInAndCheckOut]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmDiffLocCheckInAndCheckOutTypeList[index_parmDiffLocCheckInAndCheckOut]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmDiffLocCheckInAndCheckOutTypeList[index_parmDiffLocCheckInAndCheckOut]) == true || 
+                                instance.GetType().IsSubclassOf(parmDiffLocCheckInAndCheckOutTypeList[index_parmDiffLocCheckInAndCheckOut]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -690,15 +690,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // With nothing applicable left, control goes to the original.
-                        if (index_parmDiffLocCheckInAndCheckOut >= DRABETROPermissionDC.parmDiffLocCheckInAndCheckOutList.Count)
+                        if (index_parmDiffLocCheckInAndCheckOut >= parmDiffLocCheckInAndCheckOutList.Count)
                         { 
                             stack_parmDiffLocCheckInAndCheckOut.Pop(); 
                             stack_parmDiffLocCheckInAndCheckOut.Push(index_parmDiffLocCheckInAndCheckOut); 
                             return instance.parmDiffLocCheckInAndCheckOut_Original(   _diffLocCheckInAndCheckOut,   _interceptorParm); 
                         }
 
-                        parmDiffLocCheckInAndCheckOutDelegate extension_parmDiffLocCheckInAndCheckOut;
-                        extension_parmDiffLocCheckInAndCheckOut = DRABETROPermissionDC.parmDiffLocCheckInAndCheckOutList[index_parmDiffLocCheckInAndCheckOut];
+                        DRABETROPermissionDC.bgd extension_parmDiffLocCheckInAndCheckOut;
+                        extension_parmDiffLocCheckInAndCheckOut = parmDiffLocCheckInAndCheckOutList[index_parmDiffLocCheckInAndCheckOut];
 
                         // Position set to the next delegate before invoking.
                         System.Collections.Generic.Stack<int> stack = stack_parmDiffLocCheckInAndCheckOut;
@@ -721,17 +721,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmVisaRequest;
                 int index_parmVisaRequest;
                 // Looked up by exact method name.
-                stack_parmVisaRequest = instance._GetMethodInvocationIndexes("parmVisaRequest");
-                if (stack_parmVisaRequest != null && DRABETROPermissionDC.parmVisaRequestList != null && stack_parmVisaRequest.Count != 0)
+                stack_parmVisaRequest = instance.jvu("parmVisaRequest");
+                if (stack_parmVisaRequest != null && parmVisaRequestList != null && stack_parmVisaRequest.Count != 0)
                 {
                     index_parmVisaRequest = stack_parmVisaRequest.Peek();
-                    if (index_parmVisaRequest < DRABETROPermissionDC.parmVisaRequestList.Count)
+                    if (index_parmVisaRequest < parmVisaRequestList.Count)
                     {
                         // Unrelated-type delegates are skipped.
-                        while (index_parmVisaRequest < DRABETROPermissionDC.parmVisaRequestTypeList.Count)
+                        while (index_parmVisaRequest < parmVisaRequestTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmVisaRequestTypeList[index_parmVisaRequest]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmVisaRequestTypeList[index_parmVisaRequest]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmVisaRequestTypeList[index_parmVisaRequest]) == true || 
+                                instance.GetType().IsSubclassOf(parmVisaRequestTypeList[index_parmVisaRequest]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -739,15 +739,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // Exhausted chain leads to the original body.
-                        if (index_parmVisaRequest >= DRABETROPermissionDC.parmVisaRequestList.Count)
+                        if (index_parmVisaRequest >= parmVisaRequestList.Count)
                         { 
                             stack_parmVisaRequest.Pop(); 
                             stack_parmVisaRequest.Push(index_parmVisaRequest); 
-                            return instance.parmVisaRequest_Original(   _visaRequest,   _interceptorParm); 
+                            return instance.parmVisaRequestCore(   _visaRequest,   _interceptorParm); 
                         }
 
-                        parmVisaRequestDelegate extension_parmVisaRequest;
-                        extension_parmVisaRequest = DRABETROPermissionDC.parmVisaRequestList[index_parmVisaRequest];
+                        DRABETROPermissionDC.bge extension_parmVisaRequest;
+                        extension_parmVisaRequest = parmVisaRequestList[index_parmVisaRequest];
 
                         // Advance first so the delegate's next continues forward.
                         System.Collections.Generic.Stack<int> stack = stack_parmVisaRequest;
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original accessor when no chain applies.
-                return instance.parmVisaRequest_Original(   _visaRequest,   _interceptorParm); 
+                return instance.parmVisaRequestCore(   _visaRequest,   _interceptorParm); 
             }
             /// <summary>
             /// Dispatcher for parmShowOpenJobs, a NoYes value routed through the chain.
@@ -770,17 +770,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmShowOpenJobs;
                 int index_parmShowOpenJobs;
                 // The stack key is the method name.
-                stack_parmShowOpenJobs = instance._GetMethodInvocationIndexes("parmShowOpenJobs");
-                if (stack_parmShowOpenJobs != null && DRABETROPermissionDC.parmShowOpenJobsList != null && stack_parmShowOpenJobs.Count != 0)
+                stack_parmShowOpenJobs = instance.jvu("parmShowOpenJobs");
+                if (stack_parmShowOpenJobs != null && parmShowOpenJobsList != null && stack_parmShowOpenJobs.Count != 0)
                 {
                     index_parmShowOpenJobs = stack_parmShowOpenJobs.Peek();
-                    if (index_parmShowOpenJobs < DRABETROPermissionDC.parmShowOpenJobsList.Count)
+                    if (index_parmShowOpenJobs < parmShowOpenJobsList.Count)
                     {
                         // Matches the exact type or a subclass.
-                        while (index_parmShowOpenJobs < DRABETROPermissionDC.parmShowOpenJobsTypeList.Count)
+                        while (index_parmShowOpenJobs < parmShowOpenJobsTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmShowOpenJobsTypeList[index_parmShowOpenJobs]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmShowOpenJobsTypeList[index_parmShowOpenJobs]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmShowOpenJobsTypeList[index_parmShowOpenJobs]) == true || 
+                                instance.GetType().IsSubclassOf(parmShowOpenJobsTypeList[index_parmShowOpenJobs]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -788,15 +788,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // Past the last applicable delegate, the original runs.
-                        if (index_parmShowOpenJobs >= DRABETROPermissionDC.parmShowOpenJobsList.Count)
+                        if (index_parmShowOpenJobs >= parmShowOpenJobsList.Count)
                         { 
                             stack_parmShowOpenJobs.Pop(); 
                             stack_parmShowOpenJobs.Push(index_parmShowOpenJobs); 
-                            return instance.parmShowOpenJobs_Original(   _showOpenJobs,   _interceptorParm); 
+                            return instance.parmShowOpenJobsCore(   _showOpenJobs,   _interceptorParm); 
                         }
 
-                        parmShowOpenJobsDelegate extension_parmShowOpenJobs;
-                        extension_parmShowOpenJobs = DRABETROPermissionDC.parmShowOpenJobsList[index_parmShowOpenJobs];
+                        DRABETROPermissionDC.bgf extension_parmShowOpenJobs;
+                        extension_parmShowOpenJobs = parmShowOpenJobsList[index_parmShowOpenJobs];
 
                         // Store index + 1 before invoking.
                         System.Collections.Generic.Stack<int> stack = stack_parmShowOpenJobs;
@@ -808,7 +808,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Fall-through to the original.
-                return instance.parmShowOpenJobs_Original(   _showOpenJobs,   _interceptorParm); 
+                return instance.parmShowOpenJobsCore(   _showOpenJobs,   _interceptorParm); 
             }
             /// <summary>
             /// Dispatcher for parmShowGrossSalary. Extensions decide the returned permission; the
@@ -820,17 +820,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmShowGrossSalary;
                 int index_parmShowGrossSalary;
                 // Name key lookup on this instance.
-                stack_parmShowGrossSalary = instance._GetMethodInvocationIndexes("parmShowGrossSalary");
-                if (stack_parmShowGrossSalary != null && DRABETROPermissionDC.parmShowGrossSalaryList != null && stack_parmShowGrossSalary.Count != 0)
+                stack_parmShowGrossSalary = instance.jvu("parmShowGrossSalary");
+                if (stack_parmShowGrossSalary != null && parmShowGrossSalaryList != null && stack_parmShowGrossSalary.Count != 0)
                 {
                     index_parmShowGrossSalary = stack_parmShowGrossSalary.Peek();
-                    if (index_parmShowGrossSalary < DRABETROPermissionDC.parmShowGrossSalaryList.Count)
+                    if (index_parmShowGrossSalary < parmShowGrossSalaryList.Count)
                     {
                         // Type filter skips delegates registered for other classes.
-                        while (index_parmShowGrossSalary < DRABETROPermissionDC.parmShowGrossSalaryTypeList.Count)
+                        while (index_parmShowGrossSalary < parmShowGrossSalaryTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmShowGrossSalaryTypeList[index_parmShowGrossSalary]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmShowGrossSalaryTypeList[index_parmShowGrossSalary]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmShowGrossSalaryTypeList[index_parmShowGrossSalary]) == true || 
+                                instance.GetType().IsSubclassOf(parmShowGrossSalaryTypeList[index_parmShowGrossSalary]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -838,15 +838,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // No eligible delegate remains, so the original body runs.
-                        if (index_parmShowGrossSalary >= DRABETROPermissionDC.parmShowGrossSalaryList.Count)
+                        if (index_parmShowGrossSalary >= parmShowGrossSalaryList.Count)
                         { 
                             stack_parmShowGrossSalary.Pop(); 
                             stack_parmShowGrossSalary.Push(index_parmShowGrossSalary); 
-                            return instance.parmShowGrossSalary_Original(   _showGrossSalary,   _interceptorParm); 
+                            return instance.parmShowGrossSalaryCore(   _showGrossSalary,   _interceptorParm); 
                         }
 
-                        parmShowGrossSalaryDelegate extension_parmShowGrossSalary;
-                        extension_parmShowGrossSalary = DRABETROPermissionDC.parmShowGrossSalaryList[index_parmShowGrossSalary];
+                        DRABETROPermissionDC.bgg extension_parmShowGrossSalary;
+                        extension_parmShowGrossSalary = parmShowGrossSalaryList[index_parmShowGrossSalary];
 
                         // Advance before invoking.
                         System.Collections.Generic.Stack<int> stack = stack_parmShowGrossSalary;
@@ -858,7 +858,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original used without chain state.
-                return instance.parmShowGrossSalary_Original(   _showGrossSalary,   _interceptorParm); 
+                return instance.parmShowGrossSalaryCore(   _showGrossSalary,   _interceptorParm); 
             }
             /// <summary>
             /// Dispatcher for parmShowEmergencyContact, using the same chain as the other
@@ -870,17 +870,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmShowEmergencyContact;
                 int index_parmShowEmergencyContact;
                 // Keyed by method name.
-                stack_parmShowEmergencyContact = instance._GetMethodInvocationIndexes("parmShowEmergencyContact");
-                if (stack_parmShowEmergencyContact != null && DRABETROPermissionDC.parmShowEmergencyContactList != null && stack_parmShowEmergencyContact.Count != 0)
+                stack_parmShowEmergencyContact = instance.jvu("parmShowEmergencyContact");
+                if (stack_parmShowEmergencyContact != null && parmShowEmergencyContactList != null && stack_parmShowEmergencyContact.Count != 0)
                 {
                     index_parmShowEmergencyContact = stack_parmShowEmergencyContact.Peek();
-                    if (index_parmShowEmergencyContact < DRABETROPermissionDC.parmShowEmergencyContactList.Count)
+                    if (index_parmShowEmergencyContact < parmShowEmergencyContactList.Count)
                     {
                         // Skips non-matching extension types.
-                        while (index_parmShowEmergencyContact < DRABETROPermissionDC.parmShowEmergencyContactTypeList.Count)
+                        while (index_parmShowEmergencyContact < parmShowEmergencyContactTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmShowEmergencyContactTypeList[index_parmShowEmergencyContact]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmShowEmergencyContactTypeList[index_parmShowEmergencyContact]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmShowEmergencyContactTypeList[index_parmShowEmergencyContact]) == true || 
+                                instance.GetType().IsSubclassOf(parmShowEmergencyContactTypeList[index_parmShowEmergencyContact]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -888,15 +888,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // Exhausted chain leads to the original.
-                        if (index_parmShowEmergencyContact >= DRABETROPermissionDC.parmShowEmergencyContactList.Count)
+                        if (index_parmShowEmergencyContact >= parmShowEmergencyContactList.Count)
                         { 
                             stack_parmShowEmergencyContact.Pop(); 
                             stack_parmShowEmergencyContact.Push(index_parmShowEmergencyContact); 
-                            return instance.parmShowEmergencyContact_Original(   _showEmergencyContact,   _interceptorParm); 
+                            return instance.parmShowEmergencyContactCore(   _showEmergencyContact,   _interceptorParm); 
                         }
 
-                        parmShowEmergencyContactDelegate extension_parmShowEmergencyContact;
-                        extension_parmShowEmergencyContact = DRABETROPermissionDC.parmShowEmergencyContactList[index_parmShowEmergencyContact];
+                        DRABETROPermissionDC.bgh extension_parmShowEmergencyContact;
+                        extension_parmShowEmergencyContact = parmShowEmergencyContactList[index_parmShowEmergencyContact];
 
                         // Next position stored first.
                         System.Collections.Generic.Stack<int> stack = stack_parmShowEmergencyContact;
@@ -908,7 +908,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Fall-through to the original.
-                return instance.parmShowEmergencyContact_Original(   _showEmergencyContact,   _interceptorParm); 
+                return instance.parmShowEmergencyContactCore(   _showEmergencyContact,   _interceptorParm); 
             }
             /// <summary>
             /// Dispatcher for parmInactiveReason, a string value routed through the chain.
@@ -919,17 +919,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmInactiveReason;
                 int index_parmInactiveReason;
                 // Name key must match the registration.
-                stack_parmInactiveReason = instance._GetMethodInvocationIndexes("parmInactiveReason");
-                if (stack_parmInactiveReason != null && DRABETROPermissionDC.parmInactiveReasonList != null && stack_parmInactiveReason.Count != 0)
+                stack_parmInactiveReason = instance.jvu("parmInactiveReason");
+                if (stack_parmInactiveReason != null && parmInactiveReasonList != null && stack_parmInactiveReason.Count != 0)
                 {
                     index_parmInactiveReason = stack_parmInactiveReason.Peek();
-                    if (index_parmInactiveReason < DRABETROPermissionDC.parmInactiveReasonList.Count)
+                    if (index_parmInactiveReason < parmInactiveReasonList.Count)
                     {
                         // Only matching-type delegates are chosen.
-                        while (index_parmInactiveReason < DRABETROPermissionDC.parmInactiveReasonTypeList.Count)
+                        while (index_parmInactiveReason < parmInactiveReasonTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmInactiveReasonTypeList[index_parmInactiveReason]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmInactiveReasonTypeList[index_parmInactiveReason]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmInactiveReasonTypeList[index_parmInactiveReason]) == true || 
+                                instance.GetType().IsSubclassOf(parmInactiveReasonTypeList[index_parmInactiveReason]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -937,15 +937,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // Chain exhausted, so the original is called.
-                        if (index_parmInactiveReason >= DRABETROPermissionDC.parmInactiveReasonList.Count)
+                        if (index_parmInactiveReason >= parmInactiveReasonList.Count)
                         { 
                             stack_parmInactiveReason.Pop(); 
                             stack_parmInactiveReason.Push(index_parmInactiveReason); 
-                            return instance.parmInactiveReason_Original(   _inactiveReason,   _interceptorParm); 
+                            return instance.parmInactiveReasonCore(   _inactiveReason,   _interceptorParm); 
                         }
 
-                        parmInactiveReasonDelegate extension_parmInactiveReason;
-                        extension_parmInactiveReason = DRABETROPermissionDC.parmInactiveReasonList[index_parmInactiveReason];
+                        DRABETROPermissionDC.bgi extension_parmInactiveReason;
+                        extension_parmInactiveReason = parmInactiveReasonList[index_parmInactiveReason];
 
                         // Advance before invoking.
                         System.Collections.Generic.Stack<int> stack = stack_parmInactiveReason;
@@ -957,7 +957,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original when no chain exists.
-                return instance.parmInactiveReason_Original(   _inactiveReason,   _interceptorParm); 
+                return instance.parmInactiveReasonCore(   _inactiveReason,   _interceptorParm); 
             }
             /// <summary>
             /// Dispatcher for parmVisitorRequest. Same chain behaviour.
@@ -968,17 +968,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmVisitorRequest;
                 int index_parmVisitorRequest;
                 // Keyed by method name.
-                stack_parmVisitorRequest = instance._GetMethodInvocationIndexes("parmVisitorRequest");
-                if (stack_parmVisitorRequest != null && DRABETROPermissionDC.parmVisitorRequestList != null && stack_parmVisitorRequest.Count != 0)
+                stack_parmVisitorRequest = instance.jvu("parmVisitorRequest");
+                if (stack_parmVisitorRequest != null && parmVisitorRequestList != null && stack_parmVisitorRequest.Count != 0)
                 {
                     index_parmVisitorRequest = stack_parmVisitorRequest.Peek();
-                    if (index_parmVisitorRequest < DRABETROPermissionDC.parmVisitorRequestList.Count)
+                    if (index_parmVisitorRequest < parmVisitorRequestList.Count)
                     {
                         // Type-filtered scan.
-                        while (index_parmVisitorRequest < DRABETROPermissionDC.parmVisitorRequestTypeList.Count)
+                        while (index_parmVisitorRequest < parmVisitorRequestTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmVisitorRequestTypeList[index_parmVisitorRequest]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmVisitorRequestTypeList[index_parmVisitorRequest]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmVisitorRequestTypeList[index_parmVisitorRequest]) == true || 
+                                instance.GetType().IsSubclassOf(parmVisitorRequestTypeList[index_parmVisitorRequest]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -986,15 +986,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // Exhausted chain leads to the original.
-                        if (index_parmVisitorRequest >= DRABETROPermissionDC.parmVisitorRequestList.Count)
+                        if (index_parmVisitorRequest >= parmVisitorRequestList.Count)
                         { 
                             stack_parmVisitorRequest.Pop(); 
                             stack_parmVisitorRequest.Push(index_parmVisitorRequest); 
-                            return instance.parmVisitorRequest_Original(   _visitorRequest,   _interceptorParm); 
+                            return instance.parmVisitorRequestCore(   _visitorRequest,   _interceptorParm); 
                         }
 
-                        parmVisitorRequestDelegate extension_parmVisitorRequest;
-                        extension_parmVisitorRequest = DRABETROPermissionDC.parmVisitorRequestList[index_parmVisitorRequest];
+                        DRABETROPermissionDC.bgj extension_parmVisitorRequest;
+                        extension_parmVisitorRequest = parmVisitorRequestList[index_parmVisitorRequest];
 
                         // Index + 1 stored first.
                         System.Collections.Generic.Stack<int> stack = stack_parmVisitorRequest;
@@ -1006,7 +1006,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Fall-through.
-                return instance.parmVisitorRequest_Original(   _visitorRequest,   _interceptorParm); 
+                return instance.parmVisitorRequestCore(   _visitorRequest,   _interceptorParm); 
             }
             /// <summary>
             /// Dispatcher for parmEventRequest. Same chain behaviour.
@@ -1017,17 +1017,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmEventRequest;
                 int index_parmEventRequest;
                 // Keyed by method name.
-                stack_parmEventRequest = instance._GetMethodInvocationIndexes("parmEventRequest");
-                if (stack_parmEventRequest != null && DRABETROPermissionDC.parmEventRequestList != null && stack_parmEventRequest.Count != 0)
+                stack_parmEventRequest = instance.jvu("parmEventRequest");
+                if (stack_parmEventRequest != null && parmEventRequestList != null && stack_parmEventRequest.Count != 0)
                 {
                     index_parmEventRequest = stack_parmEventRequest.Peek();
-                    if (index_parmEventRequest < DRABETROPermissionDC.parmEventRequestList.Count)
+                    if (index_parmEventRequest < parmEventRequestList.Count)
                     {
                         // Type-filtered scan.
-                        while (index_parmEventRequest < DRABETROPermissionDC.parmEventRequestTypeList.Count)
+                        while (index_parmEventRequest < parmEventRequestTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmEventRequestTypeList[index_parmEventRequest]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmEventRequestTypeList[index_parmEventRequest]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmEventRequestTypeList[index_parmEventRequest]) == true || 
+                                instance.GetType().IsSubclassOf(parmEventRequestTypeList[index_parmEventRequest]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -1035,15 +1035,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // Exhausted chain leads to the original.
-                        if (index_parmEventRequest >= DRABETROPermissionDC.parmEventRequestList.Count)
+                        if (index_parmEventRequest >= parmEventRequestList.Count)
                         { 
                             stack_parmEventRequest.Pop(); 
                             stack_parmEventRequest.Push(index_parmEventRequest); 
-                            return instance.parmEventRequest_Original(   _eventRequest,   _interceptorParm); 
+                            return instance.parmEventRequestCore(   _eventRequest,   _interceptorParm); 
                         }
 
-                        parmEventRequestDelegate extension_parmEventRequest;
-                        extension_parmEventRequest = DRABETROPermissionDC.parmEventRequestList[index_parmEventRequest];
+                        DRABETROPermissionDC.bgk extension_parmEventRequest;
+                        extension_parmEventRequest = parmEventRequestList[index_parmEventRequest];
 
                         // Advance before invoking.
                         System.Collections.Generic.Stack<int> stack = stack_parmEventRequest;
@@ -1055,7 +1055,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Fall-through.
-                return instance.parmEventRequest_Original(   _eventRequest,   _interceptorParm); 
+                return instance.parmEventRequestCore(   _eventRequest,   _interceptorParm); 
             }
             /// <summary>
             /// Dispatcher for parmQRcodeParking. Same chain behaviour.
@@ -1066,17 +1066,17 @@ namespace Dynamics.AX.Application
                 Stack<int> stack_parmQRcodeParking;
                 int index_parmQRcodeParking;
                 // The key string keeps this exact casing of the method name.
-                stack_parmQRcodeParking = instance._GetMethodInvocationIndexes("parmQRcodeParking");
-                if (stack_parmQRcodeParking != null && DRABETROPermissionDC.parmQRcodeParkingList != null && stack_parmQRcodeParking.Count != 0)
+                stack_parmQRcodeParking = instance.jvu("parmQRcodeParking");
+                if (stack_parmQRcodeParking != null && parmQRcodeParkingList != null && stack_parmQRcodeParking.Count != 0)
                 {
                     index_parmQRcodeParking = stack_parmQRcodeParking.Peek();
-                    if (index_parmQRcodeParking < DRABETROPermissionDC.parmQRcodeParkingList.Count)
+                    if (index_parmQRcodeParking < parmQRcodeParkingList.Count)
                     {
                         // Type-filtered scan.
-                        while (index_parmQRcodeParking < DRABETROPermissionDC.parmQRcodeParkingTypeList.Count)
+                        while (index_parmQRcodeParking < parmQRcodeParkingTypeList.Count)
                         {
-                            if (instance.GetType().Equals(DRABETROPermissionDC.parmQRcodeParkingTypeList[index_parmQRcodeParking]) == true || 
-                                instance.GetType().IsSubclassOf(DRABETROPermissionDC.parmQRcodeParkingTypeList[index_parmQRcodeParking]) == true) //If instance is of the extension type or derived from it
+                            if (instance.GetType().Equals(parmQRcodeParkingTypeList[index_parmQRcodeParking]) == true || 
+                                instance.GetType().IsSubclassOf(parmQRcodeParkingTypeList[index_parmQRcodeParking]) == true) //If instance is of the extension type or derived from it
                             {
                                 break;
                             }
@@ -1084,15 +1084,15 @@ namespace Dynamics.AX.Application
                         }
 
                         // Exhausted chain leads to the original.
-                        if (index_parmQRcodeParking >= DRABETROPermissionDC.parmQRcodeParkingList.Count)
+                        if (index_parmQRcodeParking >= parmQRcodeParkingList.Count)
                         { 
                             stack_parmQRcodeParking.Pop(); 
                             stack_parmQRcodeParking.Push(index_parmQRcodeParking); 
-                            return instance.parmQRcodeParking_Original(   _qRcodeParking,   _interceptorParm); 
+                            return instance.parmQRcodeParkingCore(   _qRcodeParking,   _interceptorParm); 
                         }
 
-                        parmQRcodeParkingDelegate extension_parmQRcodeParking;
-                        extension_parmQRcodeParking = DRABETROPermissionDC.parmQRcodeParkingList[index_parmQRcodeParking];
+                        DRABETROPermissionDC.bgl extension_parmQRcodeParking;
+                        extension_parmQRcodeParking = parmQRcodeParkingList[index_parmQRcodeParking];
 
                         // Advance before invoking.
                         System.Collections.Generic.Stack<int> stack = stack_parmQRcodeParking;
@@ -1104,7 +1104,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Fall-through to the original.
-                return instance.parmQRcodeParking_Original(   _qRcodeParking,   _interceptorParm); 
+                return instance.parmQRcodeParkingCore(   _qRcodeParking,   _interceptorParm); 
             }
             #endregion
         }

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
             }
             // This counter is kept per method name. Pushing on entry and popping in the finally
             // block keeps it balanced even when an extension throws.
-            Stack<Int32> stackPrefixCall = DRABETROPermissionDC.jvu(@"parmAPR_Leave");
+            Stack<Int32> stackPrefixCall = this.jvu(@"parmAPR_Leave");
             stackPrefixCall.Push(0);
             try
             {
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
                 // Nested or re-entrant calls of the same method leave it alone.
                 if (stackPrefixCall.Count<=0)
                 {
-                    DRABETROPermissionDC.jvv(@"parmAPR_Leave");
+                    this.jvv(@"parmAPR_Leave");
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
             // falls through to the base body at the end of the method.
             if (DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAPR_BusinessTripList.@Count > 0)
             {
-                Stack<Int32> stackPrefixCall = DRABETROPermissionDC.jvu(@"parmAPR_BusinessTrip");
+                Stack<Int32> stackPrefixCall = this.jvu(@"parmAPR_BusinessTrip");
                 stackPrefixCall.Push(0);
                 try
                 {
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                     // The closing step runs only when the outermost call for this method unwinds.
                     if (stackPrefixCall.Count <= 0)
                     {
-                        DRABETROPermissionDC.jvv(@"parmAPR_BusinessTrip");
+                        this.jvv(@"parmAPR_BusinessTrip");
                     }
                 }
             }
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
             // With no registered extensions, the base body runs directly without depth tracking.
             if (DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAPR_EndOfServiceList.@Count > 0)
             {
-                Stack<Int32> stackPrefixCall = DRABETROPermissionDC.jvu(@"parmAPR_EndOfService");
+                Stack<Int32> stackPrefixCall = this.jvu(@"parmAPR_EndOfService");
                 stackPrefixCall.Push(0);
                 try
                 {
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                     // step runs once.
                     if (stackPrefixCall.Count <= 0)
                     {
-                        DRABETROPermissionDC.jvv(@"parmAPR_EndOfService");
+                        this.jvv(@"parmAPR_EndOfService");
                     }
                 }
             }
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
             // Extensions run only when registered. Otherwise the base body handles the call.
             if (DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAPR_ExcuseList.@Count > 0)
             {
-                Stack<Int32> stackPrefixCall = DRABETROPermissionDC.jvu(@"parmAPR_Excuse");
+                Stack<Int32> stackPrefixCall = this.jvu(@"parmAPR_Excuse");
                 stackPrefixCall.Push(0);
                 try
                 {
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
                     // Only the outermost call for this method runs the closing step.
                     if (stackPrefixCall.Count <= 0)
                     {
-                        DRABETROPermissionDC.jvv(@"parmAPR_Excuse");
+                        this.jvv(@"parmAPR_Excuse");
                     }
                 }
             }
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             // With no chain extensions, the call skips depth tracking and goes to the base body.
             if (DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAPR_GeneralList.@Count > 0)
             {
-                Stack<Int32> stackPrefixCall = DRABETROPermissionDC.jvu(@"parmAPR_General");
+                Stack<Int32> stackPrefixCall = this.jvu(@"parmAPR_General");
                 stackPrefixCall.Push(0);
                 try
                 {
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
                     // The closing step runs once, when the outermost call unwinds.
                     if (stackPrefixCall.Count <= 0)
                     {
-                        DRABETROPermissionDC.jvv(@"parmAPR_General");
+                        this.jvv(@"parmAPR_General");
                     }
                 }
             }
@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application
             // Extensions run only when at least one is registered.
             if (DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAPR_LoanList.@Count > 0)
             {
-                Stack<Int32> stackPrefixCall = DRABETROPermissionDC.jvu(@"parmAPR_Loan");
+                Stack<Int32> stackPrefixCall = this.jvu(@"parmAPR_Loan");
                 stackPrefixCall.Push(0);
                 try
                 {
@@ -711,7 +711,7 @@ namespace Dynamics.AX.Application
                     // Only the outermost call for this method runs the closing step.
                     if (stackPrefixCall.Count <= 0)
                     {
-                        DRABETROPermissionDC.jvv(@"parmAPR_Loan");
+                        this.jvv(@"parmAPR_Loan");
                     }
                 }
             }
@@ -811,7 +811,7 @@ namespace Dynamics.AX.Application
             // With no registered extensions, the base body runs directly.
             if (DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmAttachmentPathList.@Count > 0)
             {
-                Stack<Int32> stackPrefixCall = DRABETROPermissionDC.jvu(@"parmAttachmentPath");
+                Stack<Int32> stackPrefixCall = this.jvu(@"parmAttachmentPath");
                 stackPrefixCall.Push(0);
                 try
                 {
@@ -825,7 +825,7 @@ namespace Dynamics.AX.Application
                     // The closing step runs once, when the outermost call unwinds.
                     if (stackPrefixCall.Count <= 0)
                     {
-                        DRABETROPermissionDC.jvv(@"parmAttachmentPath");
+                        this.jvv(@"parmAttachmentPath");
                     }
                 }
             }

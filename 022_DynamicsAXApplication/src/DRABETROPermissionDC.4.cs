@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
                 {
                     __xpp_variable_system_callStack = this.jvu("parmInq_EmployeeBalances");
                     __xpp_variable_system_callStack.Push(0);
-                    return Dynamics.AX.Application.DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.obh(this, _inq_EmployeeBalances,a);
+                    return Dynamics.AX.Application.DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.wrapparmInq_EmployeeBalances(this, _inq_EmployeeBalances,a);
                 }
                 finally
                 {
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
                 {
                     __xpp_variable_system_callStack = this.jvu("parmInq_excuseChart");
                     __xpp_variable_system_callStack.Push(0);
-                    return Dynamics.AX.Application.DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.obi(this, _inq_excuseChart,a);
+                    return Dynamics.AX.Application.DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.wrapparmInq_excuseChart(this, _inq_excuseChart,a);
                 }
                 finally
                 {
@@ -773,7 +773,7 @@ namespace Dynamics.AX.Application
                     // The pushed entry is removed in finally. jvv runs when no nested call for
                     // this name remains.
                     __xpp_variable_system_callStack.Push(0);
-                    return Dynamics.AX.Application.DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.obj(this, _inq_LeaveChart,a);
+                    return Dynamics.AX.Application.DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.wrapparmInq_LeaveChart(this, _inq_LeaveChart,a);
                 }
                 finally
                 {

@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                 callStack.Push(0);
                 // Extensions are dispatched through the helper with the same value and flag. What
                 // it returns is returned unchanged.
-                return DRABETROPermissionDCCoCHelper.obk(this, _inq_LoanedItems, a);
+                return DRABETROPermissionDCCoCHelper.wrapparmInq_LoanedItems(this, _inq_LoanedItems, a);
             }
             finally
             {
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                 callStack = jvu(@"parmInq_MedicalInsurance");
                 // The push is matched by the pop in finally, whatever the helper does.
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.obl(this, _inq_MedicalInsurance, a);
+                return DRABETROPermissionDCCoCHelper.wrapparmInq_MedicalInsurance(this, _inq_MedicalInsurance, a);
             }
             finally
             {
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jvu(@"parmInq_PostedTransaction");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.obm(this, _inq_PostedTransaction, a);
+                return DRABETROPermissionDCCoCHelper.wrapparmInq_PostedTransaction(this, _inq_PostedTransaction, a);
             }
             finally
             {
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jvu(@"parmInq_TeamList");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.obn(this, _inq_TeamList, a);
+                return DRABETROPermissionDCCoCHelper.wrapparmInq_TeamList(this, _inq_TeamList, a);
             }
             finally
             {
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jvu(@"parmLeaveEncashment");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.obo(this, _leaveEncashment, a);
+                return DRABETROPermissionDCCoCHelper.wrapparmLeaveEncashment(this, _leaveEncashment, a);
             }
             finally
             {
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jvu(@"parmLeavePlanRequest");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.obp(this, _leavePlanRequest, a);
+                return DRABETROPermissionDCCoCHelper.wrapparmLeavePlanRequest(this, _leavePlanRequest, a);
             }
             finally
             {
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jvu(@"parmLeaveRequest");
                 callStack.Push(0);
-                return DRABETROPermissionDCCoCHelper.obq(this, _leaveRequest, a);
+                return DRABETROPermissionDCCoCHelper.wrapparmLeaveRequest(this, _leaveRequest, a);
             }
             finally
             {

@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                     // The stack is looked up by method name. A wrapper that calls back into
                     // parmSessionTimeOut on the same object pushes onto the same stack, so its
                     // depth counts the nesting for this method on this instance.
-                    drabetroCocStack = this.drabetroCocGetStack("parmSessionTimeOut");
+                    drabetroCocStack = this.jvu("parmSessionTimeOut");
                     // The pushed value is only a depth marker. Each call pushes exactly one entry,
                     // and the finally block pops exactly one, so the counts stay balanced even
                     // when the helper throws.
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
                     // deletes it.
                     if (drabetroCocStack.Count <= 0)
                     {
-                        this.drabetroCocDeleteStackVariable("parmSessionTimeOut");
+                        this.jvv("parmSessionTimeOut");
                     }
                 }
             }
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                 {
                     // The stack key is the method name, shared by nested calls to
                     // parmTicketEncashment on this object.
-                    drabetroCocStack = this.drabetroCocGetStack("parmTicketEncashment");
+                    drabetroCocStack = this.jvu("parmTicketEncashment");
                     drabetroCocStack.Push(0);
                     return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmTicketEncashmentCoC(
                         this
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
                     // count reaches zero.
                     if (drabetroCocStack.Count <= 0)
                     {
-                        this.drabetroCocDeleteStackVariable("parmTicketEncashment");
+                        this.jvv("parmTicketEncashment");
                     }
                 }
             }
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
                 {
                     // Nested calls to parmTicketRequest on the same object share this stack, so
                     // its depth equals the nesting level.
-                    drabetroCocStack = this.drabetroCocGetStack("parmTicketRequest");
+                    drabetroCocStack = this.jvu("parmTicketRequest");
                     drabetroCocStack.Push(0);
                     return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmTicketRequestCoC(
                         this
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                     // The stack is deleted only after the outermost call, when no entries remain.
                     if (drabetroCocStack.Count <= 0)
                     {
-                        this.drabetroCocDeleteStackVariable("parmTicketRequest");
+                        this.jvv("parmTicketRequest");
                     }
                 }
             }
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is keyed by method name, so nested calls on this instance share
                     // one depth counter.
-                    drabetroCocStack = this.drabetroCocGetStack("parmTrainingPlanRequest");
+                    drabetroCocStack = this.jvu("parmTrainingPlanRequest");
                     drabetroCocStack.Push(0);
                     return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmTrainingPlanRequestCoC(
                         this
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
                     // The per-method stack is cleared once the outermost call finishes.
                     if (drabetroCocStack.Count <= 0)
                     {
-                        this.drabetroCocDeleteStackVariable("parmTrainingPlanRequest");
+                        this.jvv("parmTrainingPlanRequest");
                     }
                 }
             }
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                 {
                     // Nested calls to parmTrainingRequest on this instance push onto this same
                     // stack.
-                    drabetroCocStack = this.drabetroCocGetStack("parmTrainingRequest");
+                    drabetroCocStack = this.jvu("parmTrainingRequest");
                     drabetroCocStack.Push(0);
                     return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmTrainingRequestCoC(
                         this
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
                     // The stack is removed when the outermost call leaves it empty.
                     if (drabetroCocStack.Count <= 0)
                     {
-                        this.drabetroCocDeleteStackVariable("parmTrainingRequest");
+                        this.jvv("parmTrainingRequest");
                     }
                 }
             }
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is keyed by method name, and its depth counts nested calls on this
                     // object.
-                    drabetroCocStack = this.drabetroCocGetStack("parmTrainingReturnRequest");
+                    drabetroCocStack = this.jvu("parmTrainingReturnRequest");
                     drabetroCocStack.Push(0);
                     return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmTrainingReturnRequestCoC(
                         this
@@ -707,7 +707,7 @@ namespace Dynamics.AX.Application
                     // The stack is deleted only once the outermost call has unwound.
                     if (drabetroCocStack.Count <= 0)
                     {
-                        this.drabetroCocDeleteStackVariable("parmTrainingReturnRequest");
+                        this.jvv("parmTrainingReturnRequest");
                     }
                 }
             }
@@ -810,7 +810,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // Nested calls to parmWorkerRecId on this object share this depth stack.
-                    drabetroCocStack = this.drabetroCocGetStack("parmWorkerRecId");
+                    drabetroCocStack = this.jvu("parmWorkerRecId");
                     drabetroCocStack.Push(0);
                     return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmWorkerRecIdCoC(
                         this
@@ -825,7 +825,7 @@ namespace Dynamics.AX.Application
                     // The stack is removed once the outermost call returns.
                     if (drabetroCocStack.Count <= 0)
                     {
-                        this.drabetroCocDeleteStackVariable("parmWorkerRecId");
+                        this.jvv("parmWorkerRecId");
                     }
                 }
             }
@@ -933,7 +933,7 @@ namespace Dynamics.AX.Application
                 {
                     // Nested calls to parmOtpAuthentication on the same object push onto this one
                     // stack.
-                    drabetroCocStack = this.drabetroCocGetStack("parmOtpAuthentication");
+                    drabetroCocStack = this.jvu("parmOtpAuthentication");
                     drabetroCocStack.Push(0);
                     return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmOtpAuthenticationCoC(
                         this
@@ -948,7 +948,7 @@ namespace Dynamics.AX.Application
                     // The stack for this method is deleted when the outermost call finishes.
                     if (drabetroCocStack.Count <= 0)
                     {
-                        this.drabetroCocDeleteStackVariable("parmOtpAuthentication");
+                        this.jvv("parmOtpAuthentication");
                     }
                 }
             }

@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                 callStack.Push(0);
                 // The helper receives the value already resolved by the _useCurrentValue check
                 // above, not the raw argument.
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.oft(this, _visaRequest, _useCurrentValue);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmVisaRequest(this, _visaRequest, _useCurrentValue);
             }
             finally
             {
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.jvu(@"parmShowOpenJobs");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.ofu(this, _openJobs, _useCurrentValue);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmShowOpenJobs(this, _openJobs, _useCurrentValue);
             }
             finally
             {
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.jvu(@"parmShowGrossSalary");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.ofv(this, _grossSalary, _useCurrentValue);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmShowGrossSalary(this, _grossSalary, _useCurrentValue);
             }
             finally
             {
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.jvu(@"parmShowEmergencyContact");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.ofw(this, _emergencyContact, _useCurrentValue);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmShowEmergencyContact(this, _emergencyContact, _useCurrentValue);
             }
             finally
             {
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.jvu(@"parmInactiveReason");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.ofx(this, _inactiveReason, _useCurrentValue);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmInactiveReason(this, _inactiveReason, _useCurrentValue);
             }
             finally
             {
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.jvu(@"parmVisitorRequest");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.ofy(this, _visitorRequest, _useCurrentValue);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmVisitorRequest(this, _visitorRequest, _useCurrentValue);
             }
             finally
             {
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.jvu(@"parmEventRequest");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.ofz(this, _eventRequest, _useCurrentValue);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmEventRequest(this, _eventRequest, _useCurrentValue);
             }
             finally
             {
@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.jvu(@"parmQRcodeParking");
                 callStack.Push(0);
-                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.oga(this, _qrCodeParking, _useCurrentValue);
+                return DRABETROPermissionDC.DRABETROPermissionDCCoCHelper.parmQRcodeParking(this, _qrCodeParking, _useCurrentValue);
             }
             finally
             {

@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callDepth = null;
                 try
                 {
-                    callDepth = this.__XppCallGenerated_getmethodCallDepthsEntry("parmDependentId");
+                    callDepth = this.cjx("parmDependentId");
                     callDepth.Push(0);
                     return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmDependentId(this, _dependentId, _useFieldValue);
                 }
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        this.__XppCallGenerated_deletemethodCallDepthsEntry("parmDependentId");
+                        this.cjy("parmDependentId");
                     }
                 }
             }
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callDepth = null;
                 try
                 {
-                    callDepth = this.__XppCallGenerated_getmethodCallDepthsEntry("parmSourceType");
+                    callDepth = this.cjx("parmSourceType");
                     callDepth.Push(0);
                     return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmSourceType(this, _sourceType, _useFieldValue);
                 }
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        this.__XppCallGenerated_deletemethodCallDepthsEntry("parmSourceType");
+                        this.cjy("parmSourceType");
                     }
                 }
             }
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callDepth = null;
                 try
                 {
-                    callDepth = this.__XppCallGenerated_getmethodCallDepthsEntry("parmDependentNumber");
+                    callDepth = this.cjx("parmDependentNumber");
                     callDepth.Push(0);
                     return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmDependentNumber(this, _dependentNumber, _useFieldValue);
                 }
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        this.__XppCallGenerated_deletemethodCallDepthsEntry("parmDependentNumber");
+                        this.cjy("parmDependentNumber");
                     }
                 }
             }
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callDepth = null;
                 try
                 {
-                    callDepth = this.__XppCallGenerated_getmethodCallDepthsEntry("parmGender");
+                    callDepth = this.cjx("parmGender");
                     callDepth.Push(0);
                     return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmGender(this, _gender, _useFieldValue);
                 }
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        this.__XppCallGenerated_deletemethodCallDepthsEntry("parmGender");
+                        this.cjy("parmGender");
                     }
                 }
             }
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callDepth = null;
                 try
                 {
-                    callDepth = this.__XppCallGenerated_getmethodCallDepthsEntry("parmHijriBirthDate");
+                    callDepth = this.cjx("parmHijriBirthDate");
                     callDepth.Push(0);
                     return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmHijriBirthDate(this, _hijriBirthDate, _useFieldValue);
                 }
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                     callDepth.Pop();
                     if (callDepth.Count <= 0)
                     {
-                        this.__XppCallGenerated_deletemethodCallDepthsEntry("parmHijriBirthDate");
+                        this.cjy("parmHijriBirthDate");
                     }
                 }
             }

@@ -24,118 +24,118 @@ namespace Dynamics.AX.Application
             /// list is the class the handler at i applies to, so additions must go to both lists
             /// together and in the same order.
             /// </summary>
-            public static System.Collections.Generic.List<parmCreditBasisDelegate> parmCreditBasisList = new System.Collections.Generic.List<parmCreditBasisDelegate>(4);
+            public static System.Collections.Generic.List<nf> parmCreditBasisList = new System.Collections.Generic.List<nf>(4);
             public static System.Collections.Generic.List<Type> parmCreditBasisTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmSourceTypeDelegate> parmSourceTypeList = new System.Collections.Generic.List<parmSourceTypeDelegate>(4);
+            public static System.Collections.Generic.List<ng> parmSourceTypeList = new System.Collections.Generic.List<ng>(4);
             public static System.Collections.Generic.List<Type> parmSourceTypeTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmCreditsCompletedDelegate> parmCreditsCompletedList = new System.Collections.Generic.List<parmCreditsCompletedDelegate>(4);
+            public static System.Collections.Generic.List<nh> parmCreditsCompletedList = new System.Collections.Generic.List<nh>(4);
             public static System.Collections.Generic.List<Type> parmCreditsCompletedTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmCreditsEarnedDelegate> parmCreditsEarnedList = new System.Collections.Generic.List<parmCreditsEarnedDelegate>(4);
+            public static System.Collections.Generic.List<ni> parmCreditsEarnedList = new System.Collections.Generic.List<ni>(4);
             public static System.Collections.Generic.List<Type> parmCreditsEarnedTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmCreditsNeededDelegate> parmCreditsNeededList = new System.Collections.Generic.List<parmCreditsNeededDelegate>(4);
+            public static System.Collections.Generic.List<nj> parmCreditsNeededList = new System.Collections.Generic.List<nj>(4);
             public static System.Collections.Generic.List<Type> parmCreditsNeededTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmDescriptionDelegate> parmDescriptionList = new System.Collections.Generic.List<parmDescriptionDelegate>(4);
+            public static System.Collections.Generic.List<nk> parmDescriptionList = new System.Collections.Generic.List<nk>(4);
             public static System.Collections.Generic.List<Type> parmDescriptionTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmHRMDurationDelegate> parmHRMDurationList = new System.Collections.Generic.List<parmHRMDurationDelegate>(4);
+            public static System.Collections.Generic.List<nl> parmHRMDurationList = new System.Collections.Generic.List<nl>(4);
             public static System.Collections.Generic.List<Type> parmHRMDurationTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmWorkerDelegate> parmWorkerList = new System.Collections.Generic.List<parmWorkerDelegate>(4);
+            public static System.Collections.Generic.List<nm> parmWorkerList = new System.Collections.Generic.List<nm>(4);
             public static System.Collections.Generic.List<Type> parmWorkerTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationDisciplineDelegate> parmEducationDisciplineList = new System.Collections.Generic.List<parmEducationDisciplineDelegate>(4);
+            public static System.Collections.Generic.List<nn> parmEducationDisciplineList = new System.Collections.Generic.List<nn>(4);
             public static System.Collections.Generic.List<Type> parmEducationDisciplineTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmPeriodUnitDelegate> parmPeriodUnitList = new System.Collections.Generic.List<parmPeriodUnitDelegate>(4);
+            public static System.Collections.Generic.List<no> parmPeriodUnitList = new System.Collections.Generic.List<no>(4);
             public static System.Collections.Generic.List<Type> parmPeriodUnitTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationInstitutionDelegate> parmEducationInstitutionList = new System.Collections.Generic.List<parmEducationInstitutionDelegate>(4);
+            public static System.Collections.Generic.List<np> parmEducationInstitutionList = new System.Collections.Generic.List<np>(4);
             public static System.Collections.Generic.List<Type> parmEducationInstitutionTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationLevelDelegate> parmEducationLevelList = new System.Collections.Generic.List<parmEducationLevelDelegate>(4);
+            public static System.Collections.Generic.List<nq> parmEducationLevelList = new System.Collections.Generic.List<nq>(4);
             public static System.Collections.Generic.List<Type> parmEducationLevelTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmEndDateDelegate> parmEndDateList = new System.Collections.Generic.List<parmEndDateDelegate>(4);
+            public static System.Collections.Generic.List<nr> parmEndDateList = new System.Collections.Generic.List<nr>(4);
             public static System.Collections.Generic.List<Type> parmEndDateTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmStartDateDelegate> parmStartDateList = new System.Collections.Generic.List<parmStartDateDelegate>(4);
+            public static System.Collections.Generic.List<ns> parmStartDateList = new System.Collections.Generic.List<ns>(4);
             public static System.Collections.Generic.List<Type> parmStartDateTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationAverageDelegate> parmEducationAverageList = new System.Collections.Generic.List<parmEducationAverageDelegate>(4);
+            public static System.Collections.Generic.List<nt> parmEducationAverageList = new System.Collections.Generic.List<nt>(4);
             public static System.Collections.Generic.List<Type> parmEducationAverageTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmHRMEducationScaleDelegate> parmHRMEducationScaleList = new System.Collections.Generic.List<parmHRMEducationScaleDelegate>(4);
+            public static System.Collections.Generic.List<nu> parmHRMEducationScaleList = new System.Collections.Generic.List<nu>(4);
             public static System.Collections.Generic.List<Type> parmHRMEducationScaleTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationNotesDelegate> parmEducationNotesList = new System.Collections.Generic.List<parmEducationNotesDelegate>(4);
+            public static System.Collections.Generic.List<nv> parmEducationNotesList = new System.Collections.Generic.List<nv>(4);
             public static System.Collections.Generic.List<Type> parmEducationNotesTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmHcmPersonRecIdDelegate> parmHcmPersonRecIdList = new System.Collections.Generic.List<parmHcmPersonRecIdDelegate>(4);
+            public static System.Collections.Generic.List<nw> parmHcmPersonRecIdList = new System.Collections.Generic.List<nw>(4);
             public static System.Collections.Generic.List<Type> parmHcmPersonRecIdTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationSecondaryEmphasisDelegate> parmEducationSecondaryEmphasisList = new System.Collections.Generic.List<parmEducationSecondaryEmphasisDelegate>(4);
+            public static System.Collections.Generic.List<nx> parmEducationSecondaryEmphasisList = new System.Collections.Generic.List<nx>(4);
             public static System.Collections.Generic.List<Type> parmEducationSecondaryEmphasisTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmRecIdDelegate> parmRecIdList = new System.Collections.Generic.List<parmRecIdDelegate>(4);
+            public static System.Collections.Generic.List<ny> parmRecIdList = new System.Collections.Generic.List<ny>(4);
             public static System.Collections.Generic.List<Type> parmRecIdTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmTableIdDelegate> parmTableIdList = new System.Collections.Generic.List<parmTableIdDelegate>(4);
+            public static System.Collections.Generic.List<nz> parmTableIdList = new System.Collections.Generic.List<nz>(4);
             public static System.Collections.Generic.List<Type> parmTableIdTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmWorkItemInstanceIdDelegate> parmWorkItemInstanceIdList = new System.Collections.Generic.List<parmWorkItemInstanceIdDelegate>(4);
+            public static System.Collections.Generic.List<oa> parmWorkItemInstanceIdList = new System.Collections.Generic.List<oa>(4);
             public static System.Collections.Generic.List<Type> parmWorkItemInstanceIdTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmApprovalStatusDelegate> parmApprovalStatusList = new System.Collections.Generic.List<parmApprovalStatusDelegate>(4);
+            public static System.Collections.Generic.List<ob> parmApprovalStatusList = new System.Collections.Generic.List<ob>(4);
             public static System.Collections.Generic.List<Type> parmApprovalStatusTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmAttachmentfileDelegate> parmAttachmentfileList = new System.Collections.Generic.List<parmAttachmentfileDelegate>(4);
+            public static System.Collections.Generic.List<oc> parmAttachmentfileList = new System.Collections.Generic.List<oc>(4);
             public static System.Collections.Generic.List<Type> parmAttachmentfileTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmAttachmentWebDelegate> parmAttachmentWebList = new System.Collections.Generic.List<parmAttachmentWebDelegate>(4);
+            public static System.Collections.Generic.List<od> parmAttachmentWebList = new System.Collections.Generic.List<od>(4);
             public static System.Collections.Generic.List<Type> parmAttachmentWebTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmHasAttachmentDelegate> parmHasAttachmentList = new System.Collections.Generic.List<parmHasAttachmentDelegate>(4);
+            public static System.Collections.Generic.List<oe> parmHasAttachmentList = new System.Collections.Generic.List<oe>(4);
             public static System.Collections.Generic.List<Type> parmHasAttachmentTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmNoOfAttachmentDelegate> parmNoOfAttachmentList = new System.Collections.Generic.List<parmNoOfAttachmentDelegate>(4);
+            public static System.Collections.Generic.List<of> parmNoOfAttachmentList = new System.Collections.Generic.List<of>(4);
             public static System.Collections.Generic.List<Type> parmNoOfAttachmentTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmAllowCancelDelegate> parmAllowCancelList = new System.Collections.Generic.List<parmAllowCancelDelegate>(4);
+            public static System.Collections.Generic.List<og> parmAllowCancelList = new System.Collections.Generic.List<og>(4);
             public static System.Collections.Generic.List<Type> parmAllowCancelTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmAllowDeleteDelegate> parmAllowDeleteList = new System.Collections.Generic.List<parmAllowDeleteDelegate>(4);
+            public static System.Collections.Generic.List<oh> parmAllowDeleteList = new System.Collections.Generic.List<oh>(4);
             public static System.Collections.Generic.List<Type> parmAllowDeleteTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmAllowEditDelegate> parmAllowEditList = new System.Collections.Generic.List<parmAllowEditDelegate>(4);
+            public static System.Collections.Generic.List<oi> parmAllowEditList = new System.Collections.Generic.List<oi>(4);
             public static System.Collections.Generic.List<Type> parmAllowEditTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmYearDelegate> parmYearList = new System.Collections.Generic.List<parmYearDelegate>(4);
+            public static System.Collections.Generic.List<oj> parmYearList = new System.Collections.Generic.List<oj>(4);
             public static System.Collections.Generic.List<Type> parmYearTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmLocationDelegate> parmLocationList = new System.Collections.Generic.List<parmLocationDelegate>(4);
+            public static System.Collections.Generic.List<ok> parmLocationList = new System.Collections.Generic.List<ok>(4);
             public static System.Collections.Generic.List<Type> parmLocationTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmAssignedToDelegate> parmAssignedToList = new System.Collections.Generic.List<parmAssignedToDelegate>(4);
+            public static System.Collections.Generic.List<ol> parmAssignedToList = new System.Collections.Generic.List<ol>(4);
             public static System.Collections.Generic.List<Type> parmAssignedToTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmCompletedDelegate> parmCompletedList = new System.Collections.Generic.List<parmCompletedDelegate>(4);
+            public static System.Collections.Generic.List<om> parmCompletedList = new System.Collections.Generic.List<om>(4);
             public static System.Collections.Generic.List<Type> parmCompletedTypeList = new System.Collections.Generic.List<Type>(4);
             
-            public static System.Collections.Generic.List<parmCountESSPendingDelegate> parmCountESSPendingList = new System.Collections.Generic.List<parmCountESSPendingDelegate>(4);
+            public static System.Collections.Generic.List<oo> parmCountESSPendingList = new System.Collections.Generic.List<oo>(4);
             public static System.Collections.Generic.List<Type> parmCountESSPendingTypeList = new System.Collections.Generic.List<Type>(4);
             
             /// <summary>
             /// These three lists have no paired type list, so the type-matching scan used by the
             /// invoke methods does not apply to them.
             /// </summary>
-            public static System.Collections.Generic.List<constructDelegate> constructList = new System.Collections.Generic.List<constructDelegate>(4);
-            public static System.Collections.Generic.List<newFromTableRecordDelegate> newFromTableRecordList = new System.Collections.Generic.List<newFromTableRecordDelegate>(4);
-            public static System.Collections.Generic.List<newFromTableEssRecordDelegate> newFromTableEssRecordList = new System.Collections.Generic.List<newFromTableEssRecordDelegate>(4);
+            public static System.Collections.Generic.List<op> constructList = new System.Collections.Generic.List<op>(4);
+            public static System.Collections.Generic.List<oq> newFromTableRecordList = new System.Collections.Generic.List<oq>(4);
+            public static System.Collections.Generic.List<os> newFromTableEssRecordList = new System.Collections.Generic.List<os>(4);
             
             #endregion
 

@@ -197,8 +197,8 @@ namespace Dynamics.AX.Application
                 contract.parmWorker(_DependentsEss.Worker);
                 // For a request, edit and delete rights both follow the request's approval status
                 // through the workflow helper.
-                contract.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_DependentsEss.ApprovalStatus));
-                contract.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_DependentsEss.ApprovalStatus));
+                contract.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_DependentsEss.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+                contract.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_DependentsEss.ApprovalStatus) ? NoYes.Yes : NoYes.No);
                 // Attachment name, attachment web and source are read by field name through
                 // getFieldValue, so renaming those fields breaks these lines at run time rather
                 // than at compile time.
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
                 contract.parmWorker(_Dependent.Worker);
                 contract.parmAttachmentfile((string)(_Dependent.getFieldValue(@"AttachmentName")));
                 contract.parmAttachmentWeb(((SDSAttachmentWeb)_Dependent.getFieldValue(@"AttachmentWeb")));
-                contract.parmHasAttachment(_Dependent.hasAttachment());
+                contract.parmHasAttachment(_Dependent.hasAttachment() ? NoYes.Yes : NoYes.No);
                 contract.parmNoOfAttachment(_Dependent.noOfAttachments());
                 contract.parmTicketCover(_Dependent.TicketsCover);
                 contract.parmCountryRegionShortName(country.ShortName);
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
                 contract.parmCompleted(NoYes.Yes);
                 // Edit rights for an approved record come from MPDependentsESSHelper using the
                 // record version, not from a workflow approval status as in the request path.
-                contract.parmAllowEdit(MPDependentsESSHelper.isEditable(_Dependent.RecId, _Dependent.recVersion));
+                contract.parmAllowEdit(MPDependentsESSHelper.isEditable(_Dependent.RecId, _Dependent.recVersion) ? NoYes.Yes : NoYes.No);
                 contract.parmSpecialNeedsd(_Dependent.SpecialNeed);
                 // RecId here is read after the aggregation set on the field list, so it holds the
                 // aggregate result rather than a row's id; when no request row matches it stays at
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        private Stack<int> getCallStack(string _key)
+        private Stack<int> cjx(string _key)
         {
             // The per-instance dictionary is created on first use, and a missing key gets an empty
             // stack, so callers never receive null.
@@ -364,9 +364,9 @@ namespace Dynamics.AX.Application
             return stack;
         }
         
-        private void removeCallStack(string _key)
+        private void cjy(string _key)
         {
-            // Remove assumes getCallStack already ran for this instance; before that the
+            // Remove assumes cjx already ran for this instance; before that the
             // dictionary is null.
             cir.Remove(_key);
         }

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack belongs to this instance and this method name, so nested or repeated
                 // calls on the same object share one cursor.
-                Stack<int> _parmAbsenceRequestStack = instance.methodsToInvoke("parmAbsenceRequest");
+                Stack<int> _parmAbsenceRequestStack = instance.jvu("parmAbsenceRequest");
                 // A null stack, no handler list, or an empty stack leaves nothing to dispatch, so
                 // control drops to the standard accessor at the end.
                 if (_parmAbsenceRequestStack != null && parmAbsenceRequestList != null && _parmAbsenceRequestStack.Count != 0)
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oan(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmAPR_BusinessTripStack = instance.methodsToInvoke("parmAPR_BusinessTrip");
+                Stack<int> _parmAPR_BusinessTripStack = instance.jvu("parmAPR_BusinessTrip");
                 if (_parmAPR_BusinessTripStack != null && parmAPR_BusinessTripList != null && _parmAPR_BusinessTripStack.Count != 0)
                 {
                     int _parmAPR_BusinessTripI;
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmAPR_BusinessTripStack.Pop();
                             _parmAPR_BusinessTripStack.Push(_parmAPR_BusinessTripI);
-                            return instance.parmAPR_BusinessTrip_Base(arg0, a);
+                            return instance.jqe(arg0, a);
                         }
                         // The cursor moves past the chosen handler before it runs, so a nested
                         // call continues with the following handler.
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                         return parmAPR_BusinessTripList[_parmAPR_BusinessTripI](instance, arg0);
                     }
                 }
-                return instance.parmAPR_BusinessTrip_Base(arg0, a);
+                return instance.jqe(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmAPR_EndOfService, following the same cursor rules as the other
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oao(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmAPR_EndOfServiceStack = instance.methodsToInvoke("parmAPR_EndOfService");
+                Stack<int> _parmAPR_EndOfServiceStack = instance.jvu("parmAPR_EndOfService");
                 if (_parmAPR_EndOfServiceStack != null && parmAPR_EndOfServiceList != null && _parmAPR_EndOfServiceStack.Count != 0)
                 {
                     int _parmAPR_EndOfServiceI;
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmAPR_EndOfServiceStack.Pop();
                             _parmAPR_EndOfServiceStack.Push(_parmAPR_EndOfServiceI);
-                            return instance.parmAPR_EndOfService_Base(arg0, a);
+                            return instance.jqf(arg0, a);
                         }
                         // The cursor advances before the handler is invoked. Reversing these steps
                         // would make a nested call pick the same handler again.
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                         return parmAPR_EndOfServiceList[_parmAPR_EndOfServiceI](instance, arg0);
                     }
                 }
-                return instance.parmAPR_EndOfService_Base(arg0, a);
+                return instance.jqf(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmAPR_Excuse: matching handlers first, then the standard accessor.
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oap(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmAPR_ExcuseStack = instance.methodsToInvoke("parmAPR_Excuse");
+                Stack<int> _parmAPR_ExcuseStack = instance.jvu("parmAPR_Excuse");
                 if (_parmAPR_ExcuseStack != null && parmAPR_ExcuseList != null && _parmAPR_ExcuseStack.Count != 0)
                 {
                     int _parmAPR_ExcuseI;
@@ -153,14 +153,14 @@ namespace Dynamics.AX.Application
                         {
                             _parmAPR_ExcuseStack.Pop();
                             _parmAPR_ExcuseStack.Push(_parmAPR_ExcuseI);
-                            return instance.parmAPR_Excuse_Base(arg0, a);
+                            return instance.jqg(arg0, a);
                         }
                         _parmAPR_ExcuseStack.Pop();
                         _parmAPR_ExcuseStack.Push(_parmAPR_ExcuseI + 1);
                         return parmAPR_ExcuseList[_parmAPR_ExcuseI](instance, arg0);
                     }
                 }
-                return instance.parmAPR_Excuse_Base(arg0, a);
+                return instance.jqg(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmAPR_General, with the same ordering and type matching as
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oaq(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmAPR_GeneralStack = instance.methodsToInvoke("parmAPR_General");
+                Stack<int> _parmAPR_GeneralStack = instance.jvu("parmAPR_General");
                 if (_parmAPR_GeneralStack != null && parmAPR_GeneralList != null && _parmAPR_GeneralStack.Count != 0)
                 {
                     int _parmAPR_GeneralI;
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmAPR_GeneralStack.Pop();
                             _parmAPR_GeneralStack.Push(_parmAPR_GeneralI);
-                            return instance.parmAPR_General_Base(arg0, a);
+                            return instance.jqh(arg0, a);
                         }
                         // The top is replaced with the next index so that a handler calling onward
                         // does not re-enter itself.
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
                         return parmAPR_GeneralList[_parmAPR_GeneralI](instance, arg0);
                     }
                 }
-                return instance.parmAPR_General_Base(arg0, a);
+                return instance.jqh(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmAPR_Leave.
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oar(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmAPR_LeaveStack = instance.methodsToInvoke("parmAPR_Leave");
+                Stack<int> _parmAPR_LeaveStack = instance.jvu("parmAPR_Leave");
                 if (_parmAPR_LeaveStack != null && parmAPR_LeaveList != null && _parmAPR_LeaveStack.Count != 0)
                 {
                     int _parmAPR_LeaveI;
@@ -214,14 +214,14 @@ namespace Dynamics.AX.Application
                         {
                             _parmAPR_LeaveStack.Pop();
                             _parmAPR_LeaveStack.Push(_parmAPR_LeaveI);
-                            return instance.parmAPR_Leave_Base(arg0, a);
+                            return instance.jqi(arg0, a);
                         }
                         _parmAPR_LeaveStack.Pop();
                         _parmAPR_LeaveStack.Push(_parmAPR_LeaveI + 1);
                         return parmAPR_LeaveList[_parmAPR_LeaveI](instance, arg0);
                     }
                 }
-                return instance.parmAPR_Leave_Base(arg0, a);
+                return instance.jqi(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmAPR_Loan.
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oas(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmAPR_LoanStack = instance.methodsToInvoke("parmAPR_Loan");
+                Stack<int> _parmAPR_LoanStack = instance.jvu("parmAPR_Loan");
                 if (_parmAPR_LoanStack != null && parmAPR_LoanList != null && _parmAPR_LoanStack.Count != 0)
                 {
                     int _parmAPR_LoanI;
@@ -244,14 +244,14 @@ namespace Dynamics.AX.Application
                         {
                             _parmAPR_LoanStack.Pop();
                             _parmAPR_LoanStack.Push(_parmAPR_LoanI);
-                            return instance.parmAPR_Loan_Base(arg0, a);
+                            return instance.jqj(arg0, a);
                         }
                         _parmAPR_LoanStack.Pop();
                         _parmAPR_LoanStack.Push(_parmAPR_LoanI + 1);
                         return parmAPR_LoanList[_parmAPR_LoanI](instance, arg0);
                     }
                 }
-                return instance.parmAPR_Loan_Base(arg0, a);
+                return instance.jqj(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmAttachmentPath. This one carries a string value instead of a
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string oat(DRABETROPermissionDC instance, string arg0, Boolean a)
             {
-                Stack<int> _parmAttachmentPathStack = instance.methodsToInvoke("parmAttachmentPath");
+                Stack<int> _parmAttachmentPathStack = instance.jvu("parmAttachmentPath");
                 if (_parmAttachmentPathStack != null && parmAttachmentPathList != null && _parmAttachmentPathStack.Count != 0)
                 {
                     int _parmAttachmentPathI;
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                             _parmAttachmentPathStack.Pop();
                             _parmAttachmentPathStack.Push(_parmAttachmentPathI);
                             // The standard accessor receives the string and the Boolean unchanged.
-                            return instance.parmAttachmentPath_Base(arg0, a);
+                            return instance.jqk(arg0, a);
                         }
                         _parmAttachmentPathStack.Pop();
                         _parmAttachmentPathStack.Push(_parmAttachmentPathI + 1);
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                         return parmAttachmentPathList[_parmAttachmentPathI](instance, arg0);
                     }
                 }
-                return instance.parmAttachmentPath_Base(arg0, a);
+                return instance.jqk(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmBank.
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oau(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmBankStack = instance.methodsToInvoke("parmBank");
+                Stack<int> _parmBankStack = instance.jvu("parmBank");
                 if (_parmBankStack != null && parmBankList != null && _parmBankStack.Count != 0)
                 {
                     int _parmBankI;
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmBankStack.Pop();
                             _parmBankStack.Push(_parmBankI);
-                            return instance.parmBank_Base(arg0, a);
+                            return instance.parmBankImpl(arg0, a);
                         }
                         // The cursor advances before the call, so nested calls resume at the next
                         // handler.
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                         return parmBankList[_parmBankI](instance, arg0);
                     }
                 }
-                return instance.parmBank_Base(arg0, a);
+                return instance.parmBankImpl(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmBenefits.
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oav(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmBenefitsStack = instance.methodsToInvoke("parmBenefits");
+                Stack<int> _parmBenefitsStack = instance.jvu("parmBenefits");
                 if (_parmBenefitsStack != null && parmBenefitsList != null && _parmBenefitsStack.Count != 0)
                 {
                     int _parmBenefitsI;
@@ -335,14 +335,14 @@ namespace Dynamics.AX.Application
                         {
                             _parmBenefitsStack.Pop();
                             _parmBenefitsStack.Push(_parmBenefitsI);
-                            return instance.parmBenefits_Base(arg0, a);
+                            return instance.parmBenefitsImpl(arg0, a);
                         }
                         _parmBenefitsStack.Pop();
                         _parmBenefitsStack.Push(_parmBenefitsI + 1);
                         return parmBenefitsList[_parmBenefitsI](instance, arg0);
                     }
                 }
-                return instance.parmBenefits_Base(arg0, a);
+                return instance.parmBenefitsImpl(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmBTRequest.
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oaw(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmBTRequestStack = instance.methodsToInvoke("parmBTRequest");
+                Stack<int> _parmBTRequestStack = instance.jvu("parmBTRequest");
                 if (_parmBTRequestStack != null && parmBTRequestList != null && _parmBTRequestStack.Count != 0)
                 {
                     int _parmBTRequestI;
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmBTRequestStack.Pop();
                             _parmBTRequestStack.Push(_parmBTRequestI);
-                            return instance.parmBTRequest_Base(arg0, a);
+                            return instance.parmBTRequestImpl(arg0, a);
                         }
                         // The top entry is swapped for the next index, and outer entries stay
                         // untouched.
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                         return parmBTRequestList[_parmBTRequestI](instance, arg0);
                     }
                 }
-                return instance.parmBTRequest_Base(arg0, a);
+                return instance.parmBTRequestImpl(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmBTReturnRequest.
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oax(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmBTReturnRequestStack = instance.methodsToInvoke("parmBTReturnRequest");
+                Stack<int> _parmBTReturnRequestStack = instance.jvu("parmBTReturnRequest");
                 if (_parmBTReturnRequestStack != null && parmBTReturnRequestList != null && _parmBTReturnRequestStack.Count != 0)
                 {
                     int _parmBTReturnRequestI;
@@ -394,14 +394,14 @@ namespace Dynamics.AX.Application
                         {
                             _parmBTReturnRequestStack.Pop();
                             _parmBTReturnRequestStack.Push(_parmBTReturnRequestI);
-                            return instance.parmBTReturnRequest_Base(arg0, a);
+                            return instance.parmBTReturnRequestImpl(arg0, a);
                         }
                         _parmBTReturnRequestStack.Pop();
                         _parmBTReturnRequestStack.Push(_parmBTReturnRequestI + 1);
                         return parmBTReturnRequestList[_parmBTReturnRequestI](instance, arg0);
                     }
                 }
-                return instance.parmBTReturnRequest_Base(arg0, a);
+                return instance.parmBTReturnRequestImpl(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmConfigurationDC. The value is a configuration data contract rather
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROConfigurationDC oay(DRABETROPermissionDC instance, DRABETROConfigurationDC arg0, Boolean a)
             {
-                Stack<int> _parmConfigurationDCStack = instance.methodsToInvoke("parmConfigurationDC");
+                Stack<int> _parmConfigurationDCStack = instance.jvu("parmConfigurationDC");
                 if (_parmConfigurationDCStack != null && parmConfigurationDCList != null && _parmConfigurationDCStack.Count != 0)
                 {
                     int _parmConfigurationDCI;
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmConfigurationDCStack.Pop();
                             _parmConfigurationDCStack.Push(_parmConfigurationDCI);
-                            return instance.parmConfigurationDC_Base(arg0, a);
+                            return instance.parmConfigurationDCImpl(arg0, a);
                         }
                         _parmConfigurationDCStack.Pop();
                         _parmConfigurationDCStack.Push(_parmConfigurationDCI + 1);
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                         return parmConfigurationDCList[_parmConfigurationDCI](instance, arg0);
                     }
                 }
-                return instance.parmConfigurationDC_Base(arg0, a);
+                return instance.parmConfigurationDCImpl(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmDataAreaId, which carries a string value.
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string oaz(DRABETROPermissionDC instance, string arg0, Boolean a)
             {
-                Stack<int> _parmDataAreaIdStack = instance.methodsToInvoke("parmDataAreaId");
+                Stack<int> _parmDataAreaIdStack = instance.jvu("parmDataAreaId");
                 if (_parmDataAreaIdStack != null && parmDataAreaIdList != null && _parmDataAreaIdStack.Count != 0)
                 {
                     int _parmDataAreaIdI;
@@ -457,14 +457,14 @@ namespace Dynamics.AX.Application
                         {
                             _parmDataAreaIdStack.Pop();
                             _parmDataAreaIdStack.Push(_parmDataAreaIdI);
-                            return instance.parmDataAreaId_Base(arg0, a);
+                            return instance.parmDataAreaIdImpl(arg0, a);
                         }
                         _parmDataAreaIdStack.Pop();
                         _parmDataAreaIdStack.Push(_parmDataAreaIdI + 1);
                         return parmDataAreaIdList[_parmDataAreaIdI](instance, arg0);
                     }
                 }
-                return instance.parmDataAreaId_Base(arg0, a);
+                return instance.parmDataAreaIdImpl(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmDependent.
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission oba(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmDependentStack = instance.methodsToInvoke("parmDependent");
+                Stack<int> _parmDependentStack = instance.jvu("parmDependent");
                 if (_parmDependentStack != null && parmDependentList != null && _parmDependentStack.Count != 0)
                 {
                     int _parmDependentI;
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmDependentStack.Pop();
                             _parmDependentStack.Push(_parmDependentI);
-                            return instance.parmDependent_Base(arg0, a);
+                            return instance.parmDependentImpl(arg0, a);
                         }
                         // The cursor moves one past the chosen handler before it is invoked.
                         _parmDependentStack.Pop();
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                         return parmDependentList[_parmDependentI](instance, arg0);
                     }
                 }
-                return instance.parmDependent_Base(arg0, a);
+                return instance.parmDependentImpl(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmEOSRequest.
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission obb(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmEOSRequestStack = instance.methodsToInvoke("parmEOSRequest");
+                Stack<int> _parmEOSRequestStack = instance.jvu("parmEOSRequest");
                 if (_parmEOSRequestStack != null && parmEOSRequestList != null && _parmEOSRequestStack.Count != 0)
                 {
                     int _parmEOSRequestI;
@@ -516,14 +516,14 @@ namespace Dynamics.AX.Application
                         {
                             _parmEOSRequestStack.Pop();
                             _parmEOSRequestStack.Push(_parmEOSRequestI);
-                            return instance.parmEOSRequest_Base(arg0, a);
+                            return instance.parmEOSRequestImpl(arg0, a);
                         }
                         _parmEOSRequestStack.Pop();
                         _parmEOSRequestStack.Push(_parmEOSRequestI + 1);
                         return parmEOSRequestList[_parmEOSRequestI](instance, arg0);
                     }
                 }
-                return instance.parmEOSRequest_Base(arg0, a);
+                return instance.parmEOSRequestImpl(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmExcuseRequest.
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission obc(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmExcuseRequestStack = instance.methodsToInvoke("parmExcuseRequest");
+                Stack<int> _parmExcuseRequestStack = instance.jvu("parmExcuseRequest");
                 if (_parmExcuseRequestStack != null && parmExcuseRequestList != null && _parmExcuseRequestStack.Count != 0)
                 {
                     int _parmExcuseRequestI;
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmExcuseRequestStack.Pop();
                             _parmExcuseRequestStack.Push(_parmExcuseRequestI);
-                            return instance.parmExcuseRequest_Base(arg0, a);
+                            return instance.jqt(arg0, a);
                         }
                         // The cursor advances first so that a nested call continues with the
                         // following handler.
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
                         return parmExcuseRequestList[_parmExcuseRequestI](instance, arg0);
                     }
                 }
-                return instance.parmExcuseRequest_Base(arg0, a);
+                return instance.jqt(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmGeneral_LetterRequest.
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission obd(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmGeneral_LetterRequestStack = instance.methodsToInvoke("parmGeneral_LetterRequest");
+                Stack<int> _parmGeneral_LetterRequestStack = instance.jvu("parmGeneral_LetterRequest");
                 if (_parmGeneral_LetterRequestStack != null && parmGeneral_LetterRequestList != null && _parmGeneral_LetterRequestStack.Count != 0)
                 {
                     int _parmGeneral_LetterRequestI;
@@ -575,14 +575,14 @@ namespace Dynamics.AX.Application
                         {
                             _parmGeneral_LetterRequestStack.Pop();
                             _parmGeneral_LetterRequestStack.Push(_parmGeneral_LetterRequestI);
-                            return instance.parmGeneral_LetterRequest_Base(arg0, a);
+                            return instance.jqu(arg0, a);
                         }
                         _parmGeneral_LetterRequestStack.Pop();
                         _parmGeneral_LetterRequestStack.Push(_parmGeneral_LetterRequestI + 1);
                         return parmGeneral_LetterRequestList[_parmGeneral_LetterRequestI](instance, arg0);
                     }
                 }
-                return instance.parmGeneral_LetterRequest_Base(arg0, a);
+                return instance.jqu(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmGeneralRequest.
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission obe(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmGeneralRequestStack = instance.methodsToInvoke("parmGeneralRequest");
+                Stack<int> _parmGeneralRequestStack = instance.jvu("parmGeneralRequest");
                 if (_parmGeneralRequestStack != null && parmGeneralRequestList != null && _parmGeneralRequestStack.Count != 0)
                 {
                     int _parmGeneralRequestI;
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmGeneralRequestStack.Pop();
                             _parmGeneralRequestStack.Push(_parmGeneralRequestI);
-                            return instance.parmGeneralRequest_Base(arg0, a);
+                            return instance.jqv(arg0, a);
                         }
                         // The top is replaced with the next index before the handler runs.
                         _parmGeneralRequestStack.Pop();
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
                         return parmGeneralRequestList[_parmGeneralRequestI](instance, arg0);
                     }
                 }
-                return instance.parmGeneralRequest_Base(arg0, a);
+                return instance.jqv(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmIdentification.
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission obf(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmIdentificationStack = instance.methodsToInvoke("parmIdentification");
+                Stack<int> _parmIdentificationStack = instance.jvu("parmIdentification");
                 if (_parmIdentificationStack != null && parmIdentificationList != null && _parmIdentificationStack.Count != 0)
                 {
                     int _parmIdentificationI;
@@ -633,14 +633,14 @@ namespace Dynamics.AX.Application
                         {
                             _parmIdentificationStack.Pop();
                             _parmIdentificationStack.Push(_parmIdentificationI);
-                            return instance.parmIdentification_Base(arg0, a);
+                            return instance.jqw(arg0, a);
                         }
                         _parmIdentificationStack.Pop();
                         _parmIdentificationStack.Push(_parmIdentificationI + 1);
                         return parmIdentificationList[_parmIdentificationI](instance, arg0);
                     }
                 }
-                return instance.parmIdentification_Base(arg0, a);
+                return instance.jqw(arg0, a);
             }
             /// <summary>
             /// Dispatch for parmInq_AttendanceLog, using the same order: handlers that match the
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DRABETROPermission obg(DRABETROPermissionDC instance, DRABETROPermission arg0, Boolean a)
             {
-                Stack<int> _parmInq_AttendanceLogStack = instance.methodsToInvoke("parmInq_AttendanceLog");
+                Stack<int> _parmInq_AttendanceLogStack = instance.jvu("parmInq_AttendanceLog");
                 if (_parmInq_AttendanceLogStack != null && parmInq_AttendanceLogList != null && _parmInq_AttendanceLogStack.Count != 0)
                 {
                     int _parmInq_AttendanceLogI;
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
                         {
                             _parmInq_AttendanceLogStack.Pop();
                             _parmInq_AttendanceLogStack.Push(_parmInq_AttendanceLogI);
-                            return instance.parmInq_AttendanceLog_Base(arg0, a);
+                            return instance.jqx(arg0, a);
                         }
                         // The cursor moves past the chosen handler so that a nested call reaches
                         // the next one or the standard accessor.
@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application
                         return parmInq_AttendanceLogList[_parmInq_AttendanceLogI](instance, arg0);
                     }
                 }
-                return instance.parmInq_AttendanceLog_Base(arg0, a);
+                return instance.jqx(arg0, a);
             }
         }
     }

@@ -29,9 +29,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Description_ID); }
         }
 
-        public long Location
+        public string Location
         {
-            get { return (long)this.Field(__k_Location_ID); }
+            get { return (string)this.Field(__k_Location_ID); }
             set { this.FieldSet(value, __k_Location_ID); }
         }
 

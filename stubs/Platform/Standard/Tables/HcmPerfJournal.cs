@@ -70,9 +70,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Keywords_ID); }
         }
 
-        public int SourceType
+        public long SourceType
         {
-            get { return (int)this.Field(__k_SourceType_ID); }
+            get { return (long)this.Field(__k_SourceType_ID); }
             set { this.FieldSet(value, __k_SourceType_ID); }
         }
 
@@ -88,9 +88,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_StartedDate_ID); }
         }
 
-        public long Owner
+        public HcmPerfManagerEmployee Owner
         {
-            get { return (long)this.Field(__k_Owner_ID); }
+            get { return (HcmPerfManagerEmployee)this.Field(__k_Owner_ID); }
             set { this.FieldSet(value, __k_Owner_ID); }
         }
 

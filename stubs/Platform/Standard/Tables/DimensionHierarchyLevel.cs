@@ -1,0 +1,37 @@
+// Stand-in for the host platform: the standard table DimensionHierarchyLevel, the levels of an account structure (DimensionHierarchy), each naming one dimension attribute.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class DimensionHierarchyLevel : Common
+    {
+        public static readonly int __k_DimensionHierarchyLevelId = PredefinedFunctions.Tablename2id("DimensionHierarchyLevel");
+        public static readonly int __k_DimensionHierarchy_ID = PredefinedFunctions.Fieldname2id(__k_DimensionHierarchyLevelId, "DimensionHierarchy");
+        public static readonly int __k_DimensionAttribute_ID = PredefinedFunctions.Fieldname2id(__k_DimensionHierarchyLevelId, "DimensionAttribute");
+        public static readonly int __k_Level_ID = PredefinedFunctions.Fieldname2id(__k_DimensionHierarchyLevelId, "Level");
+
+        public DimensionHierarchyLevel() : base(__k_DimensionHierarchyLevelId) { }
+
+        public override Common makeRecord() { return new DimensionHierarchyLevel(); }
+
+        public override int __tablehandle() { return __k_DimensionHierarchyLevelId; }
+
+        public long DimensionHierarchy
+        {
+            get { return System.Convert.ToInt64(this.Field(__k_DimensionHierarchy_ID) ?? 0L); }
+            set { this.FieldSet(value, __k_DimensionHierarchy_ID); }
+        }
+
+        public long DimensionAttribute
+        {
+            get { return System.Convert.ToInt64(this.Field(__k_DimensionAttribute_ID) ?? 0L); }
+            set { this.FieldSet(value, __k_DimensionAttribute_ID); }
+        }
+
+        public int Level
+        {
+            get { return System.Convert.ToInt32(this.Field(__k_Level_ID) ?? 0); }
+            set { this.FieldSet(value, __k_Level_ID); }
+        }
+    }
+}
