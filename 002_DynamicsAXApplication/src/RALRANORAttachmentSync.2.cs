@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                             // The row is marked Attached only when attachFile returns true. On
                             // false no error is logged and the row stays Pending, so it is retried
                             // next run without any message in the log.
-                            if (Dynamics.AX.Application.DRABETROGlobal.attachFile(Dynamics.AX.Application.DRABETROEosRequest.__k_DRABETROEosRequestId, vdseosrqst3.RecId, vsfl_nm_1, vsusrnm_1))
+                            if (Dynamics.AX.Application.SDSGlobal.attachFile(Dynamics.AX.Application.DRABETROEosRequest.__k_DRABETROEosRequestId, vdseosrqst3.RecId, vsfl_nm_1, vsusrnm_1))
                             {
                                 vdseosrqst3.AttachmentWeb = Dynamics.AX.Application.DRABETROAttachmentWeb.Attached;
                                 vdseosrqst3.doUpdate();
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                             sfl_nm_1 = PredefinedFunctions.strfmt("%1", sdsxsrqst3.AttachmentName);
                             susrnm_1 = PredefinedFunctions.strfmt("%1%2", sdsdsp.AttachmentPath, sfl_nm_1);
                             PredefinedFunctions.ttsbegin();
-                            if (Dynamics.AX.Application.DRABETROGlobal.attachFile(Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId, sdsxsrqst3.RecId, sfl_nm_1, susrnm_1))
+                            if (Dynamics.AX.Application.SDSGlobal.attachFile(Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId, sdsxsrqst3.RecId, sfl_nm_1, susrnm_1))
                             {
                                 sdsxsrqst3.AttachmentWeb = Dynamics.AX.Application.DRABETROAttachmentWeb.Attached;
                                 sdsxsrqst3.doUpdate();
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                             sfl_nm_1 = PredefinedFunctions.strfmt("%1", sdsgrqstt3.AttachmentName);
                             susrnm_1 = PredefinedFunctions.strfmt("%1%2", sdsdsp.AttachmentPath, sfl_nm_1);
                             PredefinedFunctions.ttsbegin();
-                            if (Dynamics.AX.Application.DRABETROGlobal.attachFile(Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId, sdsgrqstt3.RecId, sfl_nm_1, susrnm_1))
+                            if (Dynamics.AX.Application.SDSGlobal.attachFile(Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId, sdsgrqstt3.RecId, sfl_nm_1, susrnm_1))
                             {
                                 sdsgrqstt3.AttachmentWeb = Dynamics.AX.Application.DRABETROAttachmentWeb.Attached;
                                 sdsgrqstt3.doUpdate();
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                             sfl_nm_1 = PredefinedFunctions.strfmt("%1", (string)essprsnidntfctnnmbr3.getFieldValue("AttachmentName"));
                             susrnm_1 = PredefinedFunctions.strfmt("%1%2", sdsdsp.AttachmentPath, sfl_nm_1);
                             PredefinedFunctions.ttsbegin();
-                            if (Dynamics.AX.Application.DRABETROGlobal.attachFile(Dynamics.AX.Application.EssPersonIdentificationNumber.__k_EssPersonIdentificationNumberId, essprsnidntfctnnmbr3.RecId, sfl_nm_1, susrnm_1))
+                            if (Dynamics.AX.Application.SDSGlobal.attachFile(Dynamics.AX.Application.EssPersonIdentificationNumber.__k_EssPersonIdentificationNumberId, essprsnidntfctnnmbr3.RecId, sfl_nm_1, susrnm_1))
                             {
                                 // The status is written by field name here, unlike the other three
                                 // methods, which set the typed AttachmentWeb property.

@@ -82,7 +82,7 @@ public partial class RALRANORAttachmentSync : RunBaseBatch
                         // attachment stays tied to this record. It is marked Synced only when
                         // attachFile returns true. A false return commits an empty transaction and
                         // leaves the row Pending, so the next run picks it up again.
-                        if (DRABETROGlobal.attachFile(HcmPersonIdentificationNumber.__k_HcmPersonIdentificationNumberId, record.RecId, fileName, destination))
+                        if (SDSGlobal.attachFile(HcmPersonIdentificationNumber.__k_HcmPersonIdentificationNumberId, record.RecId, fileName, destination))
                         {
                             record.setFieldValue("AttachmentWeb", DRABETROAttachmentWeb.Synced);
                             record.doUpdate();
@@ -200,7 +200,7 @@ public partial class RALRANORAttachmentSync : RunBaseBatch
 
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
                         // Attachment is keyed by this table's id and the row's RecId.
-                        if (DRABETROGlobal.attachFile(EssPersonEducation.__k_EssPersonEducationId, record.RecId, fileName, destination))
+                        if (SDSGlobal.attachFile(EssPersonEducation.__k_EssPersonEducationId, record.RecId, fileName, destination))
                         {
                             record.setFieldValue("AttachmentWeb", DRABETROAttachmentWeb.Synced);
                             record.doUpdate();
@@ -305,7 +305,7 @@ public partial class RALRANORAttachmentSync : RunBaseBatch
 
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
                         // Attachment is keyed by this table's id and the row's RecId.
-                        if (DRABETROGlobal.attachFile(EssPersonSkill.__k_EssPersonSkillId, record.RecId, fileName, destination))
+                        if (SDSGlobal.attachFile(EssPersonSkill.__k_EssPersonSkillId, record.RecId, fileName, destination))
                         {
                             record.setFieldValue("AttachmentWeb", DRABETROAttachmentWeb.Synced);
                             record.doUpdate();
@@ -411,7 +411,7 @@ public partial class RALRANORAttachmentSync : RunBaseBatch
 
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
                         // Attachment is keyed by this table's id and the row's RecId.
-                        if (DRABETROGlobal.attachFile(HcmPersonSkill.__k_HcmPersonSkillId, record.RecId, fileName, destination))
+                        if (SDSGlobal.attachFile(HcmPersonSkill.__k_HcmPersonSkillId, record.RecId, fileName, destination))
                         {
                             record.setFieldValue("AttachmentWeb", DRABETROAttachmentWeb.Synced);
                             record.doUpdate();

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
 
                         // When attachFile returns false without throwing, the record keeps ToSP
                         // and is picked up again on the next run, with nothing logged.
-                        if (DRABETROGlobal.attachFile(MPDependentsEss.__k_MPDependentsEssId, dependentsEssTbl.RecId,
+                        if (SDSGlobal.attachFile(MPDependentsEss.__k_MPDependentsEssId, dependentsEssTbl.RecId,
                                                         attachmentName, pathName))
                         {
                             // Moving the flag off ToSP removes the record from this query's
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
 
                         PredefinedFunctions.ttsbegin();
 
-                        if (DRABETROGlobal.attachFile(MPDependents.__k_MPDependentsId, dependentsTbl.RecId,
+                        if (SDSGlobal.attachFile(MPDependents.__k_MPDependentsId, dependentsTbl.RecId,
                                                         attachmentName, pathName))
                         {
                             dependentsTbl.setFieldValue("AttachmentWeb", DRABETROAttachmentWeb.ToAX);
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
 
                         PredefinedFunctions.ttsbegin();
 
-                        if (DRABETROGlobal.attachFile(DRABETROShiftRequestTable.__k_DRABETROShiftRequestTableId, requestTable.RecId,
+                        if (SDSGlobal.attachFile(DRABETROShiftRequestTable.__k_DRABETROShiftRequestTableId, requestTable.RecId,
                                                         attachmentName, pathName))
                         {
                             // Setting ToAX removes the request from the ToSP filter on later runs.

@@ -83,14 +83,14 @@ namespace Dynamics.AX.Application
 
                         if (_expenseLineDC.parmAttachmentWeb() == DRABETROAttachmentWeb.Web) 
                         {
-                            expLines.AttachmentWeb =  DRABETROAttachmentWeb.Web;
+                            expLines.AttachmentWeb =  SDSAttachmentWeb.Web;
                         }
 
                         if ((!string.IsNullOrEmpty(_expenseLineDC.parmAttachmentfile())))
                         { 
                             expLines.AttachmentName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_expenseLineDC.parmAttachmentfile(), "DRABETROAttachmentFile");
 
-                            expLines.FileUploadType = DRABETROParameters.find().DRABETROFileUploadType;
+                            expLines.FileUploadType = (SDSFileUploadType)(int)DRABETROParameters.find().DRABETROFileUploadType;
                         }
 
                         ((Info)(Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar())).clear();

@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                 // the configuration parameters. This only resolves when both tables share that
                 // field name.
                 string fieldName = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Fieldid2name(SDSUserGroupInfo.__k_SDSUserGroupInfoId, _fieldId, 0), "FieldName");
-                int parameterFieldId = PredefinedFunctions.Fieldname2id(SDSConfigParameters.__k_SDSConfigParametersId, fieldName);
+                int parameterFieldId = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("SDSConfigParameters"), fieldName);
                 // Home check-in always requires the group's own field to be Allow, whatever the
                 // global parameter says.
                 if (EqualHelper.Equal(fieldName, "HomeCheckInGroup"))

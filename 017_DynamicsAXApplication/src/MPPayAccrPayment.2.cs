@@ -43,9 +43,9 @@ namespace Dynamics.AX.Application
 				Stack<int> recursionStackDepth = null;
 				try
 				{
-					recursionStackDepth = this.dsl("parmCallerHeader");
+					recursionStackDepth = this.getCallStack("parmCallerHeader");
 					recursionStackDepth.Push(0);
-					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.icq(this, _callerHeader, _parmOmitted);
+					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.parmCallerHeaderInvoker(this, _callerHeader, _parmOmitted);
 				}
 				finally
 				{
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
 					// the caller.
 					if (recursionStackDepth.Count <= 0)
 					{
-						this.dsm("parmCallerHeader");
+						this.removeCallStack("parmCallerHeader");
 					}
 				}
 			}
@@ -181,16 +181,16 @@ namespace Dynamics.AX.Application
 				Stack<int> recursionStackDepth = null;
 				try
 				{
-					recursionStackDepth = this.dsl("parmPayingCompany");
+					recursionStackDepth = this.getCallStack("parmPayingCompany");
 					recursionStackDepth.Push(0);
-					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.icr(this, _payingCompany, _parmOmitted);
+					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.parmPayingCompanyInvoker(this, _payingCompany, _parmOmitted);
 				}
 				finally
 				{
 					recursionStackDepth.Pop();
 					if (recursionStackDepth.Count <= 0)
 					{
-						this.dsm("parmPayingCompany");
+						this.removeCallStack("parmPayingCompany");
 					}
 				}
 			}
@@ -278,16 +278,16 @@ namespace Dynamics.AX.Application
 				Stack<int> recursionStackDepth = null;
 				try
 				{
-					recursionStackDepth = this.dsl("parmOneJour");
+					recursionStackDepth = this.getCallStack("parmOneJour");
 					recursionStackDepth.Push(0);
-					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.ics(this, _OneJournalForAll, _parmOmitted);
+					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.parmOneJourInvoker(this, _OneJournalForAll, _parmOmitted);
 				}
 				finally
 				{
 					recursionStackDepth.Pop();
 					if (recursionStackDepth.Count <= 0)
 					{
-						this.dsm("parmOneJour");
+						this.removeCallStack("parmOneJour");
 					}
 				}
 			}
@@ -372,16 +372,16 @@ namespace Dynamics.AX.Application
 				Stack<int> recursionStackDepth = null;
 				try
 				{
-					recursionStackDepth = this.dsl("parmSingleLineJour");
+					recursionStackDepth = this.getCallStack("parmSingleLineJour");
 					recursionStackDepth.Push(0);
-					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.ict(this, _singleLineJournal, _parmOmitted);
+					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.parmSingleLineJourInvoker(this, _singleLineJournal, _parmOmitted);
 				}
 				finally
 				{
 					recursionStackDepth.Pop();
 					if (recursionStackDepth.Count <= 0)
 					{
-						this.dsm("parmSingleLineJour");
+						this.removeCallStack("parmSingleLineJour");
 					}
 				}
 			}
@@ -462,16 +462,16 @@ namespace Dynamics.AX.Application
 				Stack<int> recursionStackDepth = null;
 				try
 				{
-					recursionStackDepth = this.dsl("parmSummarizeWorkers");
+					recursionStackDepth = this.getCallStack("parmSummarizeWorkers");
 					recursionStackDepth.Push(0);
-					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.icu(this, _SummarizeWorkers, _parmOmitted);
+					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.parmSummarizeWorkersInvoker(this, _SummarizeWorkers, _parmOmitted);
 				}
 				finally
 				{
 					recursionStackDepth.Pop();
 					if (recursionStackDepth.Count <= 0)
 					{
-						this.dsm("parmSummarizeWorkers");
+						this.removeCallStack("parmSummarizeWorkers");
 					}
 				}
 			}
@@ -552,16 +552,16 @@ namespace Dynamics.AX.Application
 				Stack<int> recursionStackDepth = null;
 				try
 				{
-					recursionStackDepth = this.dsl("parmSummarizeOffset");
+					recursionStackDepth = this.getCallStack("parmSummarizeOffset");
 					recursionStackDepth.Push(0);
-					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.icv(this, _SummarizeOffset, _parmOmitted);
+					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.parmSummarizeOffsetInvoker(this, _SummarizeOffset, _parmOmitted);
 				}
 				finally
 				{
 					recursionStackDepth.Pop();
 					if (recursionStackDepth.Count <= 0)
 					{
-						this.dsm("parmSummarizeOffset");
+						this.removeCallStack("parmSummarizeOffset");
 					}
 				}
 			}
@@ -643,16 +643,16 @@ namespace Dynamics.AX.Application
 				Stack<int> recursionStackDepth = null;
 				try
 				{
-					recursionStackDepth = this.dsl("parmPaymentAccount");
+					recursionStackDepth = this.getCallStack("parmPaymentAccount");
 					recursionStackDepth.Push(0);
-					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.icw(this, _LedgerAccount, _parmOmitted);
+					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.parmPaymentAccountInvoker(this, _LedgerAccount, _parmOmitted);
 				}
 				finally
 				{
 					recursionStackDepth.Pop();
 					if (recursionStackDepth.Count <= 0)
 					{
-						this.dsm("parmPaymentAccount");
+						this.removeCallStack("parmPaymentAccount");
 					}
 				}
 			}
@@ -739,18 +739,18 @@ namespace Dynamics.AX.Application
 				Stack<int> recursionStackDepth = null;
 				try
 				{
-					recursionStackDepth = this.dsl("parmPaymentMethod");
+					recursionStackDepth = this.getCallStack("parmPaymentMethod");
 					recursionStackDepth.Push(0);
 					// With extensions registered, the payment method goes through the helper under
 					// the same depth tracking as the other parameters.
-					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.icx(this, _paymMethod, _parmOmitted);
+					xppReturn = MPPayAccrPayment.MPPayAccrPaymentCoCHelper.parmPaymentMethodInvoker(this, _paymMethod, _parmOmitted);
 				}
 				finally
 				{
 					recursionStackDepth.Pop();
 					if (recursionStackDepth.Count <= 0)
 					{
-						this.dsm("parmPaymentMethod");
+						this.removeCallStack("parmPaymentMethod");
 					}
 				}
 			}

@@ -40,9 +40,9 @@ namespace Dynamics.AX.Application
                     // The per-method scope stack counts nested entries into the chain. The scope
                     // is ended only when the outermost call leaves, and Pop in finally keeps the
                     // count right when an extension throws.
-                    scopes = this.dsl("postSubLedger");
+                    scopes = this.getCallStack("postSubLedger");
                     scopes.Push(0);
-                    MPPayAccrPaymentCoCHelper.icy(this, amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, e);
+                    MPPayAccrPaymentCoCHelper.postSubLedgerInvoker(this, amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, e);
                 }
                 finally
                 {
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                     scopes.Pop();
                     if (scopes.Count <= 0)
                     {
-                        this.dsm("postSubLedger");
+                        this.removeCallStack("postSubLedger");
                     }
                 }
             }
@@ -174,16 +174,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> scopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                scopes = this.dsl("queryrun");
+                scopes = this.getCallStack("queryrun");
                 scopes.Push(0);
-                return MPPayAccrPaymentCoCHelper.icz(this);
+                return MPPayAccrPaymentCoCHelper.queryrunInvoker(this);
             }
             finally
             {
                 scopes.Pop();
                 if (scopes.Count <= 0)
                 {
-                    this.dsm("queryrun");
+                    this.removeCallStack("queryrun");
                 }
             }
         }
@@ -205,9 +205,9 @@ namespace Dynamics.AX.Application
                         dqt(by);
                     }
                 }
-                // Returns the query held in dpm. It is restored by unpack or by initQuery, and a
+                // Returns the query held in queryRun. It is restored by unpack or by initQuery, and a
                 // post handler may swap it.
-                run = this.dpm;
+                run = this.queryRun;
                 if (dqu != null)
                 {
                     by.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> scopes = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    scopes = this.dsl("run");
+                    scopes = this.getCallStack("run");
                     scopes.Push(0);
                     MPPayAccrPaymentCoCHelper.ida(this);
                 }
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                     scopes.Pop();
                     if (scopes.Count <= 0)
                     {
-                        this.dsm("run");
+                        this.removeCallStack("run");
                     }
                 }
             }
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> scopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                scopes = this.dsl("runsImpersonated");
+                scopes = this.getCallStack("runsImpersonated");
                 scopes.Push(0);
                 return MPPayAccrPaymentCoCHelper.idb(this);
             }
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                 scopes.Pop();
                 if (scopes.Count <= 0)
                 {
-                    this.dsm("runsImpersonated");
+                    this.removeCallStack("runsImpersonated");
                 }
             }
         }
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> scopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                scopes = this.dsl("showQuerySelectButton");
+                scopes = this.getCallStack("showQuerySelectButton");
                 scopes.Push(0);
                 return MPPayAccrPaymentCoCHelper.idc(this);
             }
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                 scopes.Pop();
                 if (scopes.Count <= 0)
                 {
-                    this.dsm("showQuerySelectButton");
+                    this.removeCallStack("showQuerySelectButton");
                 }
             }
         }
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> scopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                scopes = this.dsl("showQueryValues");
+                scopes = this.getCallStack("showQueryValues");
                 scopes.Push(0);
                 return MPPayAccrPaymentCoCHelper.idd(this);
             }
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                 scopes.Pop();
                 if (scopes.Count <= 0)
                 {
-                    this.dsm("showQueryValues");
+                    this.removeCallStack("showQueryValues");
                 }
             }
         }
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> scopes = default(System.Collections.Generic.Stack<int>);
             try
             {
-                scopes = this.dsl("unpack");
+                scopes = this.getCallStack("unpack");
                 scopes.Push(0);
                 return MPPayAccrPaymentCoCHelper.ide(this, packedClass);
             }
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
                 scopes.Pop();
                 if (scopes.Count <= 0)
                 {
-                    this.dsm("unpack");
+                    this.removeCallStack("unpack");
                 }
             }
         }
@@ -524,9 +524,9 @@ namespace Dynamics.AX.Application
                     // usable query.
                     if (SysQuery.isPackedOk(charValueList))
                     {
-                        // The rebuilt query replaces dpm, which queryrun returns, so the saved
+                        // The rebuilt query replaces queryRun, which queryrun returns, so the saved
                         // selection is what the batch uses.
-                        this.dpm = (QueryRun) new QueryRun(charValueList).VerifyKernelClass();
+                        this.queryRun = (QueryRun) new QueryRun(charValueList).VerifyKernelClass();
                     }
                     else
                     {

@@ -394,13 +394,13 @@ namespace Dynamics.AX.Application
         private Stack<int> getCallStack(string methodName)
         {
             // The dictionary is created lazily. Each method name maps to its own depth stack.
-            if (this.drl == null)
-                this.drl = new Dictionary<string, Stack<int>>();
+            if (this.cocStacks == null)
+                this.cocStacks = new Dictionary<string, Stack<int>>();
             Stack<int> stack;
-            if (this.drl.TryGetValue(methodName, out stack))
+            if (this.cocStacks.TryGetValue(methodName, out stack))
                 return stack;
             stack = new Stack<int>();
-            this.drl.Add(methodName, stack);
+            this.cocStacks.Add(methodName, stack);
             return stack;
         }
 
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
         {
             // This is called only after the stack for methodName has emptied, so the next call
             // starts a new stack.
-            this.drl.Remove(methodName);
+            this.cocStacks.Remove(methodName);
         }
 
         public static Stack<int> getConstructStack()

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // A null runList means no extension was ever registered, so the original step runs
                 // directly.
-                if (((stackList = instance.dsl("run")) == null) || (runList == null) || ((stack = stackList).Count == 0))
+                if (((stackList = instance.getCallStack("run")) == null) || (runList == null) || ((stack = stackList).Count == 0))
                 instance.dsd();
                 else
                 {
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            tb func = runList[index];
+                            RunDelegate func = runList[index];
                             MPPayAccrPayment p0 = instance;
                             Stack<int> s = stack;
                             // The top is advanced before the extension is invoked. When the
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // Same dispatch as ida for runsImpersonated. The returned bool comes from the
                 // first matching extension, or else from dse.
-                if (((stackList = instance.dsl("runsImpersonated")) == null) || (runsImpersonatedList == null) || ((stack = stackList).Count == 0))
+                if (((stackList = instance.getCallStack("runsImpersonated")) == null) || (runsImpersonatedList == null) || ((stack = stackList).Count == 0))
                 return instance.dse();
                 else
                 {
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            tc func = runsImpersonatedList[index];
+                            RunsImpersonatedDelegate func = runsImpersonatedList[index];
                             MPPayAccrPayment p0 = instance;
                             Stack<int> s = stack;
                             s.Pop();
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stackList;
                 Stack<int> stack;
                 // Same dispatch for showQuerySelectButton, with dsf as the original step.
-                if (((stackList = instance.dsl("showQuerySelectButton")) == null) || (showQuerySelectButtonList == null) || ((stack = stackList).Count == 0))
+                if (((stackList = instance.getCallStack("showQuerySelectButton")) == null) || (showQuerySelectButtonList == null) || ((stack = stackList).Count == 0))
                 return instance.dsf();
                 else
                 {
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            td func = showQuerySelectButtonList[index];
+                            ShowQuerySelectButtonDelegate func = showQuerySelectButtonList[index];
                             MPPayAccrPayment p0 = instance;
                             Stack<int> s = stack;
                             s.Pop();
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stackList;
                 Stack<int> stack;
                 // Same dispatch for showQueryValues, with dsg as the original step.
-                if (((stackList = instance.dsl("showQueryValues")) == null) || (showQueryValuesList == null) || ((stack = stackList).Count == 0))
+                if (((stackList = instance.getCallStack("showQueryValues")) == null) || (showQueryValuesList == null) || ((stack = stackList).Count == 0))
                 return instance.dsg();
                 else
                 {
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            te func = showQueryValuesList[index];
+                            ShowQueryValuesDelegate func = showQueryValuesList[index];
                             MPPayAccrPayment p0 = instance;
                             Stack<int> s = stack;
                             s.Pop();
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // Same dispatch for unpack. arg0 is passed to the extension or to dsh as the same
                 // array reference, so any change to its elements is seen further down the chain.
-                if (((stackList = instance.dsl("unpack")) == null) || (unpackList == null) || ((stack = stackList).Count == 0))
+                if (((stackList = instance.getCallStack("unpack")) == null) || (unpackList == null) || ((stack = stackList).Count == 0))
                 return instance.dsh(arg0);
                 else
                 {
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            tf func = unpackList[index];
+                            UnpackDelegate func = unpackList[index];
                             MPPayAccrPayment p0 = instance;
                             object[] p1 = arg0;
                             Stack<int> s = stack;
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stackList;
                 Stack<int> stack;
                 // Same dispatch for ValidateHeader, with dsi as the original step.
-                if (((stackList = instance.dsl("ValidateHeader")) == null) || (ValidateHeaderList == null) || ((stack = stackList).Count == 0))
+                if (((stackList = instance.getCallStack("ValidateHeader")) == null) || (ValidateHeaderList == null) || ((stack = stackList).Count == 0))
                 return instance.dsi();
                 else
                 {
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            tg func = ValidateHeaderList[index];
+                            ValidateHeaderDelegate func = ValidateHeaderList[index];
                             MPPayAccrPayment p0 = instance;
                             Stack<int> s = stack;
                             s.Pop();
@@ -258,18 +258,18 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // Construct is static. Its index stack comes from dsn() instead of a per-instance
                 // lookup, and the instance parameter is never read.
-                if (((stackList = dsn()) == null) || (constructList == null) || ((stack = stackList).Count == 0))
-                return dsj(arg0);
+                if (((stackList = getConstructStack()) == null) || (constructList == null) || ((stack = stackList).Count == 0))
+                return constructCore(arg0);
                 else
                 {
                     int index;
                     if ((index = stack.Peek()) >= constructList.Count)
-                        return dsj(arg0);
+                        return constructCore(arg0);
                     else
                     {
                         // There is no type filter here. Every entry in constructList takes part,
                         // in list order.
-                        th func = constructList[index];
+                        ConstructDelegate func = constructList[index];
                         Args p0 = arg0;
                         Stack<int> s = stack;
                         s.Pop();
@@ -288,18 +288,18 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The entry point uses the static stack from dsp(). Like construct, it has no type
                 // filter, and the original step is dsk.
-                if (((stackList = dsp()) == null) || (mainList == null) || ((stack = stackList).Count == 0))
-                dsk(arg0);
+                if (((stackList = getMainStack()) == null) || (mainList == null) || ((stack = stackList).Count == 0))
+                mainCore(arg0);
                 else
                 {
                     int index;
                     if ((index = stack.Peek()) >= mainList.Count)
-                        dsk(arg0);
+                        mainCore(arg0);
                     else
                     {
                         // Every entry in mainList is called in order. The index is advanced first,
                         // so each extension's next call moves on to the following one.
-                        ti func = mainList[index];
+                        MainDelegate func = mainList[index];
                         Args p0 = arg0;
                         Stack<int> s = stack;
                         s.Pop();

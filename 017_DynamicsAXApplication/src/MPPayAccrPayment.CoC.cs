@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
 
                 // Each invoker passes its own method name as the key, so each wrapped method has
                 // its own position.
-                var mutateStackHelper = instance.getChainOfCommandStack("canGoBatch");
+                var mutateStackHelper = instance.getCallStack("canGoBatch");
                 var stack = mutateStackHelper;
                 // mutateStackHelper and stack are the same reference, so one null test covers
                 // both. Peek on an empty Stack throws InvalidOperationException, which is why
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                             // no wrapper and skips the scan.
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.canGoBatchOriginal();
+                            return instance.canGoBatchImpl();
                         }
 
                         // The wrapper receives a continuation, not the next wrapper. Calling the
@@ -237,12 +237,12 @@ namespace Dynamics.AX.Application
                             // canGoBatchOriginal resumes at the next wrapper instead of rerunning
                             // this one.
                             stack.Push(currentChain + 1);
-                            return instance.canGoBatchOriginal();
+                            return instance.canGoBatchImpl();
                         }
                         );
                     }
                 }
-                return instance.canGoBatchOriginal();
+                return instance.canGoBatchImpl();
             }
 
             /// <summary>
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
                 // gets the string returned by the wrapper or by captionOriginal.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("caption");
+                var mutateStackHelper = instance.getCallStack("caption");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && captionList != null && stack.Count != 0)
                 {
@@ -275,19 +275,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.captionOriginal();
+                            return instance.captionImpl();
                         }
 
                         return captionList[currentChain](instance, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.captionOriginal();
+                            return instance.captionImpl();
                         }
                         );
                     }
                 }
-                return instance.captionOriginal();
+                return instance.captionImpl();
             }
 
             /// <summary>
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                 // wrapper returns replaces the one from dialogOriginal.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("dialog");
+                var mutateStackHelper = instance.getCallStack("dialog");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && dialogList != null && stack.Count != 0)
                 {
@@ -320,19 +320,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.dialogOriginal();
+                            return instance.dialogImpl();
                         }
 
                         return dialogList[currentChain](instance, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.dialogOriginal();
+                            return instance.dialogImpl();
                         }
                         );
                     }
                 }
-                return instance.dialogOriginal();
+                return instance.dialogImpl();
             }
 
             /// <summary>
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                 // continuation was called.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("getFromDialog");
+                var mutateStackHelper = instance.getCallStack("getFromDialog");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && getFromDialogList != null && stack.Count != 0)
                 {
@@ -366,19 +366,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.getFromDialogOriginal();
+                            return instance.getFromDialogImpl();
                         }
 
                         return getFromDialogList[currentChain](instance, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.getFromDialogOriginal();
+                            return instance.getFromDialogImpl();
                         }
                         );
                     }
                 }
-                return instance.getFromDialogOriginal();
+                return instance.getFromDialogImpl();
             }
 
             /// <summary>
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                 // effect on the instance.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("initParmDefault");
+                var mutateStackHelper = instance.getCallStack("initParmDefault");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && initParmDefaultList != null && stack.Count != 0)
                 {
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            instance.initParmDefaultOriginal();
+                            instance.initParmDefaultImpl();
                             return;
                         }
 
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            instance.initParmDefaultOriginal();
+                            instance.initParmDefaultImpl();
                         }
                         );
                         // This return keeps initParmDefaultOriginal from running a second time at
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                instance.initParmDefaultOriginal();
+                instance.initParmDefaultImpl();
             }
 
             /// <summary>
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
                 // no return value.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("initQuery");
+                var mutateStackHelper = instance.getCallStack("initQuery");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && initQueryList != null && stack.Count != 0)
                 {
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            instance.initQueryOriginal();
+                            instance.initQueryImpl();
                             return;
                         }
 
@@ -473,14 +473,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            instance.initQueryOriginal();
+                            instance.initQueryImpl();
                         }
                         );
                         // This return keeps initQueryOriginal from running again below.
                         return;
                     }
                 }
-                instance.initQueryOriginal();
+                instance.initQueryImpl();
             }
 
             /// <summary>
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                 // receives whatever array the wrapper returns.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("pack");
+                var mutateStackHelper = instance.getCallStack("pack");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && packList != null && stack.Count != 0)
                 {
@@ -513,19 +513,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.packOriginal();
+                            return instance.packImpl();
                         }
 
                         return packList[currentChain](instance, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.packOriginal();
+                            return instance.packImpl();
                         }
                         );
                     }
                 }
-                return instance.packOriginal();
+                return instance.packImpl();
             }
 
             /// <summary>
@@ -540,7 +540,7 @@ namespace Dynamics.AX.Application
                 // with its copy.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("parmCallerHeader");
+                var mutateStackHelper = instance.getCallStack("parmCallerHeader");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && parmCallerHeaderList != null && stack.Count != 0)
                 {
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.parmCallerHeaderOriginal(_paym, _set);
+                            return instance._parmCallerHeader_2(_paym, _set);
                         }
 
                         // A wrapper can change the returned header, but it cannot change the value
@@ -569,12 +569,12 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.parmCallerHeaderOriginal(_paym, _set);
+                            return instance._parmCallerHeader_2(_paym, _set);
                         }
                         );
                     }
                 }
-                return instance.parmCallerHeaderOriginal(_paym, _set);
+                return instance._parmCallerHeader_2(_paym, _set);
             }
 
             /// <summary>
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
                 // parmPayingCompanyOriginal always receives the _company and _set given here.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("parmPayingCompany");
+                var mutateStackHelper = instance.getCallStack("parmPayingCompany");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && parmPayingCompanyList != null && stack.Count != 0)
                 {
@@ -607,19 +607,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.parmPayingCompanyOriginal(_company, _set);
+                            return instance._parmPayingCompany_3(_company, _set);
                         }
 
                         return parmPayingCompanyList[currentChain](instance, _company, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.parmPayingCompanyOriginal(_company, _set);
+                            return instance._parmPayingCompany_3(_company, _set);
                         }
                         );
                     }
                 }
-                return instance.parmPayingCompanyOriginal(_company, _set);
+                return instance._parmPayingCompany_3(_company, _set);
             }
 
             /// <summary>
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
                 // Same walk and argument rule as parmCallerHeaderInvoker, for the _oneJour flag.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("parmOneJour");
+                var mutateStackHelper = instance.getCallStack("parmOneJour");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && parmOneJourList != null && stack.Count != 0)
                 {
@@ -651,19 +651,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.parmOneJourOriginal(_oneJour, _set);
+                            return instance._parmOneJour_4(_oneJour, _set);
                         }
 
                         return parmOneJourList[currentChain](instance, _oneJour, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.parmOneJourOriginal(_oneJour, _set);
+                            return instance._parmOneJour_4(_oneJour, _set);
                         }
                         );
                     }
                 }
-                return instance.parmOneJourOriginal(_oneJour, _set);
+                return instance._parmOneJour_4(_oneJour, _set);
             }
 
             /// <summary>
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
                 // flag.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("parmSingleLineJour");
+                var mutateStackHelper = instance.getCallStack("parmSingleLineJour");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && parmSingleLineJourList != null && stack.Count != 0)
                 {
@@ -696,19 +696,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.parmSingleLineJourOriginal(_singleLine, _set);
+                            return instance._parmSingleLineJour_5(_singleLine, _set);
                         }
 
                         return parmSingleLineJourList[currentChain](instance, _singleLine, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.parmSingleLineJourOriginal(_singleLine, _set);
+                            return instance._parmSingleLineJour_5(_singleLine, _set);
                         }
                         );
                     }
                 }
-                return instance.parmSingleLineJourOriginal(_singleLine, _set);
+                return instance._parmSingleLineJour_5(_singleLine, _set);
             }
 
             /// <summary>
@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application
                 // _summarizeWorkers flag.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("parmSummarizeWorkers");
+                var mutateStackHelper = instance.getCallStack("parmSummarizeWorkers");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && parmSummarizeWorkersList != null && stack.Count != 0)
                 {
@@ -741,19 +741,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.parmSummarizeWorkersOriginal(_summarizeWorkers, _set);
+                            return instance._parmSummarizeWorkers_6(_summarizeWorkers, _set);
                         }
 
                         return parmSummarizeWorkersList[currentChain](instance, _summarizeWorkers, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.parmSummarizeWorkersOriginal(_summarizeWorkers, _set);
+                            return instance._parmSummarizeWorkers_6(_summarizeWorkers, _set);
                         }
                         );
                     }
                 }
-                return instance.parmSummarizeWorkersOriginal(_summarizeWorkers, _set);
+                return instance._parmSummarizeWorkers_6(_summarizeWorkers, _set);
             }
 
             /// <summary>
@@ -766,7 +766,7 @@ namespace Dynamics.AX.Application
                 // flag.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("parmSummarizeOffset");
+                var mutateStackHelper = instance.getCallStack("parmSummarizeOffset");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && parmSummarizeOffsetList != null && stack.Count != 0)
                 {
@@ -786,19 +786,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.parmSummarizeOffsetOriginal(_summarizeOffset, _set);
+                            return instance._parmSummarizeOffset_7(_summarizeOffset, _set);
                         }
 
                         return parmSummarizeOffsetList[currentChain](instance, _summarizeOffset, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.parmSummarizeOffsetOriginal(_summarizeOffset, _set);
+                            return instance._parmSummarizeOffset_7(_summarizeOffset, _set);
                         }
                         );
                     }
                 }
-                return instance.parmSummarizeOffsetOriginal(_summarizeOffset, _set);
+                return instance._parmSummarizeOffset_7(_summarizeOffset, _set);
             }
 
             /// <summary>
@@ -811,7 +811,7 @@ namespace Dynamics.AX.Application
                 // parmPaymentAccountOriginal always receives the _paymAccount and _set given here.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("parmPaymentAccount");
+                var mutateStackHelper = instance.getCallStack("parmPaymentAccount");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && parmPaymentAccountList != null && stack.Count != 0)
                 {
@@ -831,19 +831,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.parmPaymentAccountOriginal(_paymAccount, _set);
+                            return instance._parmPaymentAccount_8(_paymAccount, _set);
                         }
 
                         return parmPaymentAccountList[currentChain](instance, _paymAccount, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.parmPaymentAccountOriginal(_paymAccount, _set);
+                            return instance._parmPaymentAccount_8(_paymAccount, _set);
                         }
                         );
                     }
                 }
-                return instance.parmPaymentAccountOriginal(_paymAccount, _set);
+                return instance._parmPaymentAccount_8(_paymAccount, _set);
             }
 
             /// <summary>
@@ -855,7 +855,7 @@ namespace Dynamics.AX.Application
                 // Same walk and argument rule as parmCallerHeaderInvoker, for _paymMethod.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("parmPaymentMethod");
+                var mutateStackHelper = instance.getCallStack("parmPaymentMethod");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && parmPaymentMethodList != null && stack.Count != 0)
                 {
@@ -875,19 +875,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.parmPaymentMethodOriginal(_paymMethod, _set);
+                            return instance.dsa(_paymMethod, _set);
                         }
 
                         return parmPaymentMethodList[currentChain](instance, _paymMethod, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.parmPaymentMethodOriginal(_paymMethod, _set);
+                            return instance.dsa(_paymMethod, _set);
                         }
                         );
                     }
                 }
-                return instance.parmPaymentMethodOriginal(_paymMethod, _set);
+                return instance.dsa(_paymMethod, _set);
             }
 
             /// <summary>
@@ -902,7 +902,7 @@ namespace Dynamics.AX.Application
                 // credit, debit, account, date and text values this invoker was given.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("postSubLedger");
+                var mutateStackHelper = instance.getCallStack("postSubLedger");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && postSubLedgerList != null && stack.Count != 0)
                 {
@@ -922,7 +922,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            instance.postSubLedgerOriginal(_totalCredit, _totalDebit, _accountNum, _accountRecId, _transType, _transTypeAll, _currencyCode, _dimensionRecId, _transDate, _emplTrans, _txt, _journalTransRecId, _netWorker, _set);
+                            instance.dsb(_totalCredit, _totalDebit, _accountNum, _accountRecId, _transType, _transTypeAll, _currencyCode, _dimensionRecId, _transDate, _emplTrans, _txt, _journalTransRecId, _netWorker, _set);
                             return;
                         }
 
@@ -932,7 +932,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            instance.postSubLedgerOriginal(_totalCredit, _totalDebit, _accountNum, _accountRecId, _transType, _transTypeAll, _currencyCode, _dimensionRecId, _transDate, _emplTrans, _txt, _journalTransRecId, _netWorker, _set);
+                            instance.dsb(_totalCredit, _totalDebit, _accountNum, _accountRecId, _transType, _transTypeAll, _currencyCode, _dimensionRecId, _transDate, _emplTrans, _txt, _journalTransRecId, _netWorker, _set);
                         }
                         );
                         // This return keeps postSubLedgerOriginal from running a second time
@@ -940,7 +940,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                instance.postSubLedgerOriginal(_totalCredit, _totalDebit, _accountNum, _accountRecId, _transType, _transTypeAll, _currencyCode, _dimensionRecId, _transDate, _emplTrans, _txt, _journalTransRecId, _netWorker, _set);
+                instance.dsb(_totalCredit, _totalDebit, _accountNum, _accountRecId, _transType, _transTypeAll, _currencyCode, _dimensionRecId, _transDate, _emplTrans, _txt, _journalTransRecId, _netWorker, _set);
             }
 
             /// <summary>
@@ -953,7 +953,7 @@ namespace Dynamics.AX.Application
                 // QueryRun a wrapper returns is the one the caller gets.
                 int currentChain;
 
-                var mutateStackHelper = instance.getChainOfCommandStack("queryrun");
+                var mutateStackHelper = instance.getCallStack("queryrun");
                 var stack = mutateStackHelper;
                 if (mutateStackHelper != null && queryrunList != null && stack.Count != 0)
                 {
@@ -973,19 +973,19 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(currentChain);
-                            return instance.queryrunOriginal();
+                            return instance.dsc();
                         }
 
                         return queryrunList[currentChain](instance, ()=>
                         {
                             stack.Pop();
                             stack.Push(currentChain + 1);
-                            return instance.queryrunOriginal();
+                            return instance.dsc();
                         }
                         );
                     }
                 }
-                return instance.queryrunOriginal();
+                return instance.dsc();
             }
         }
     }

@@ -136,16 +136,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                stack = this.__CoCStack("canGoBatch");
+                stack = this.getCallStack("canGoBatch");
                 stack.Push(0);
-                return MPPayAccrPaymentCoCHelper.canGoBatchNext(this);
+                return MPPayAccrPaymentCoCHelper.canGoBatchInvoker(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.__RemoveStack("canGoBatch");
+                    this.removeCallStack("canGoBatch");
                 }
             }
         }
@@ -200,16 +200,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                stack = this.__CoCStack("caption");
+                stack = this.getCallStack("caption");
                 stack.Push(0);
-                return MPPayAccrPaymentCoCHelper.captionNext(this);
+                return MPPayAccrPaymentCoCHelper.captionInvoker(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.__RemoveStack("caption");
+                    this.removeCallStack("caption");
                 }
             }
         }
@@ -299,16 +299,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                stack = this.__CoCStack("dialog");
+                stack = this.getCallStack("dialog");
                 stack.Push(0);
-                return MPPayAccrPaymentCoCHelper.dialogNext(this);
+                return MPPayAccrPaymentCoCHelper.dialogInvoker(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.__RemoveStack("dialog");
+                    this.removeCallStack("dialog");
                 }
             }
         }
@@ -365,16 +365,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                stack = this.__CoCStack("getFromDialog");
+                stack = this.getCallStack("getFromDialog");
                 stack.Push(0);
-                return MPPayAccrPaymentCoCHelper.getFromDialogNext(this);
+                return MPPayAccrPaymentCoCHelper.getFromDialogInvoker(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.__RemoveStack("getFromDialog");
+                    this.removeCallStack("getFromDialog");
                 }
             }
         }
@@ -431,16 +431,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                stack = this.__CoCStack("initParmDefault");
+                stack = this.getCallStack("initParmDefault");
                 stack.Push(0);
-                MPPayAccrPaymentCoCHelper.initParmDefaultNext(this);
+                MPPayAccrPaymentCoCHelper.initParmDefaultInvoker(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.__RemoveStack("initParmDefault");
+                    this.removeCallStack("initParmDefault");
                 }
             }
         }
@@ -494,16 +494,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                stack = this.__CoCStack("initQuery");
+                stack = this.getCallStack("initQuery");
                 stack.Push(0);
-                MPPayAccrPaymentCoCHelper.initQueryNext(this);
+                MPPayAccrPaymentCoCHelper.initQueryInvoker(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.__RemoveStack("initQuery");
+                    this.removeCallStack("initQuery");
                 }
             }
         }
@@ -607,16 +607,16 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                stack = this.__CoCStack("pack");
+                stack = this.getCallStack("pack");
                 stack.Push(0);
-                return MPPayAccrPaymentCoCHelper.packNext(this);
+                return MPPayAccrPaymentCoCHelper.packInvoker(this);
             }
             finally
             {
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.__RemoveStack("pack");
+                    this.removeCallStack("pack");
                 }
             }
         }

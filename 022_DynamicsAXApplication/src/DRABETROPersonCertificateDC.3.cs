@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                 // Push before entering the chain and pop in finally, so the depth stays balanced
                 // even when an extension throws.
                 stack.Push(0);
-                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.parmPersonCertificateRecIdChain(this, _personCertificateRecId, isDefaulted);
+                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.maf(this, _personCertificateRecId, isDefaulted);
             }
             finally
             {
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
             try
             {
                 stack.Push(0);
-                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.parmPersonCertificateRecVersionChain(this, _personCertificateRecVersion, isDefaulted);
+                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.mag(this, _personCertificateRecVersion, isDefaulted);
             }
             finally
             {
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
             try
             {
                 stack.Push(0);
-                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.parmHasAttachmentChain(this, _hasAttachment, isDefaulted);
+                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.mah(this, _hasAttachment, isDefaulted);
             }
             finally
             {
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
             try
             {
                 stack.Push(0);
-                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.parmNoOfAttachmentChain(this, _noOfAttachment, isDefaulted);
+                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.mai(this, _noOfAttachment, isDefaulted);
             }
             finally
             {
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
             try
             {
                 stack.Push(0);
-                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.parmAssignedToChain(this, _assignedTo, isDefaulted);
+                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.maj(this, _assignedTo, isDefaulted);
             }
             finally
             {
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
             try
             {
                 stack.Push(0);
-                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.parmCompletedChain(this, _completed, isDefaulted);
+                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.mak(this, _completed, isDefaulted);
             }
             finally
             {
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
                 }
                 getConstructStack().Push(0);
                 // The chain is entered with a null target because there is no instance yet.
-                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.constructChain(null);
+                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.mal(null);
             }
             finally
             {
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application
             // newTableFromRecord_Impl.
             if ((DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.newTableFromRecordList.Count == 0))
             {
-                return newTableFromRecord_Impl(_hcmPersonCertificate);
+                return cas(_hcmPersonCertificate);
             }
             try
             {
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
                 getNewTableFromRecordStack().Push(0);
                 // As with construct, the chain starts with a null target, because this static
                 // method builds the instance from the passed HcmPersonCertificate record.
-                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.newTableFromRecordChain(null, _hcmPersonCertificate);
+                return DRABETROPersonCertificateDC.DRABETROPersonCertificateDCCoCHelper.mam(null, _hcmPersonCertificate);
             }
             finally
             {

@@ -90,15 +90,15 @@ namespace Dynamics.AX.Application
                 // handler returns nothing), is never editable. In that case the helper is not
                 // called at all.
                 bool allowEdit = (_hcmPersonCertificate.RecId != 0L) ? EssPersonCertificateHelper.isEditable(_hcmPersonCertificate.Person, _hcmPersonCertificate.CertificateType, _hcmPersonCertificate.IssueDate) : false;
-                drabeTroPersonCertificateDC.parmAllowEdit(allowEdit);
+                drabeTroPersonCertificateDC.parmAllowEdit(allowEdit ? NoYes.Yes : NoYes.No);
                 // Delete rights always match edit rights for a stored certificate; no separate
                 // rule is checked.
-                drabeTroPersonCertificateDC.parmAllowDelete(allowEdit);
+                drabeTroPersonCertificateDC.parmAllowDelete(allowEdit ? NoYes.Yes : NoYes.No);
                 // The attachment fields are read by name through getFieldValue, so a rename of
                 // these table fields breaks this only when the code runs, not when it is built.
                 drabeTroPersonCertificateDC.parmAttachmentfile((string)_hcmPersonCertificate.getFieldValue("attachmentName"));
                 drabeTroPersonCertificateDC.parmAttachmentWeb((DRABETROAttachmentWeb)_hcmPersonCertificate.getFieldValue("attachmentWeb"));
-                drabeTroPersonCertificateDC.parmHasAttachment(HcmPersonCertificateDRABETRO_Extension.hasAttachment(_hcmPersonCertificate));
+                drabeTroPersonCertificateDC.parmHasAttachment(HcmPersonCertificateDRABETRO_Extension.hasAttachment(_hcmPersonCertificate) ? NoYes.Yes : NoYes.No);
                 drabeTroPersonCertificateDC.parmNoOfAttachment(HcmPersonCertificateDRABETRO_Extension.noOfAttachments(_hcmPersonCertificate));
                 drabeTroPersonCertificateDC.parmCompleted(NoYes.Yes);
                 // The aggregated RecId is a 64-bit value and is narrowed to int with
@@ -226,9 +226,9 @@ namespace Dynamics.AX.Application
                 drabeTroPersonCertificateDC.parmTableId(EssPersonCertificate.__k_EssPersonCertificateId);
                 // Edit, delete and cancel each depend on ApprovalStatus alone, so a request in the
                 // same status always gets the same rights whoever owns it.
-                drabeTroPersonCertificateDC.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonCertificate.ApprovalStatus));
-                drabeTroPersonCertificateDC.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonCertificate.ApprovalStatus));
-                drabeTroPersonCertificateDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonCertificate.ApprovalStatus));
+                drabeTroPersonCertificateDC.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonCertificate.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+                drabeTroPersonCertificateDC.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonCertificate.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+                drabeTroPersonCertificateDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonCertificate.ApprovalStatus) ? NoYes.Yes : NoYes.No);
                 drabeTroPersonCertificateDC.parmAttachmentfile((string)_essPersonCertificate.getFieldValue("attachmentName"));
                 drabeTroPersonCertificateDC.parmAttachmentWeb((DRABETROAttachmentWeb)_essPersonCertificate.getFieldValue("attachmentWeb"));
                 // The Source field is read by name and cast before it is mapped to a source type,

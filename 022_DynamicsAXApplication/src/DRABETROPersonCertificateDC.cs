@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
             {
                 __stackdw = __InitializeStack("parmComments");
                 __stackdw.Push(0);
-                return DRABETROPersonCertificateDCCoCHelper.invokeParmComments(this, _comments, flag);
+                return DRABETROPersonCertificateDCCoCHelper.lzs(this, _comments, flag);
             }
             finally
             {
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
             {
                 __stackdw = __InitializeStack("parmWorker");
                 __stackdw.Push(0);
-                return DRABETROPersonCertificateDCCoCHelper.invokeParmWorker(this, _workerRecid, flag);
+                return DRABETROPersonCertificateDCCoCHelper.lzt(this, _workerRecid, flag);
             }
             finally
             {
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
             {
                 __stackdw = __InitializeStack("parmSourceType");
                 __stackdw.Push(0);
-                return DRABETROPersonCertificateDCCoCHelper.invokeParmSourceType(this, _sourceType, flag);
+                return DRABETROPersonCertificateDCCoCHelper.lzu(this, _sourceType, flag);
             }
             finally
             {
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
             {
                 __stackdw = __InitializeStack("parmCertificateTypeId");
                 __stackdw.Push(0);
-                return DRABETROPersonCertificateDCCoCHelper.invokeParmCertificateTypeId(this, _certificateTypeId, flag);
+                return DRABETROPersonCertificateDCCoCHelper.lzv(this, _certificateTypeId, flag);
             }
             finally
             {
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
             {
                 __stackdw = __InitializeStack("parmExpirateDate");
                 __stackdw.Push(0);
-                return DRABETROPersonCertificateDCCoCHelper.invokeParmExpirateDate(this, _expirationDate, flag);
+                return DRABETROPersonCertificateDCCoCHelper.lzw(this, _expirationDate, flag);
             }
             finally
             {

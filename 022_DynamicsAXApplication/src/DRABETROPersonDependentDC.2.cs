@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
                 {
                     callDepth = cjx(@"parmTableId");
                     callDepth.Push(0);
-                    return DRABETROPersonDependentDCCoCHelper.mcn(this, _tableId, a);
+                    return DRABETROPersonDependentDCCoCHelper.nextParmTableId(this, _tableId, a);
                 }
                 finally
                 {

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                     parmAllowDeleteList.Push(0);
                     // The helper receives the already-resolved value and the same a flag. Its
                     // result is returned as is, and cjg is not called on this path from here.
-                    return DRABETROPersonDependentDCCoCHelper.mcp(this, _allowDelete, a);
+                    return DRABETROPersonDependentDCCoCHelper.nextParmAllowDelete(this, _allowDelete, a);
                 }
                 finally
                 {
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                     // The push is paired with the Pop in finally, keeping the depth count correct
                     // if mcq throws or calls back into this property.
                     parmAllowEditList.Push(0);
-                    return DRABETROPersonDependentDCCoCHelper.mcq(this, _allowEdit, a);
+                    return DRABETROPersonDependentDCCoCHelper.nextParmAllowEdit(this, _allowEdit, a);
                 }
                 finally
                 {
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                     // Balanced push and pop keep the re-entry depth accurate for the attachment
                     // file path.
                     parmAttachmentfileList.Push(0);
-                    return DRABETROPersonDependentDCCoCHelper.mct(this, _attachmentfile, a);
+                    return DRABETROPersonDependentDCCoCHelper.nextParmAttachmentfile(this, _attachmentfile, a);
                 }
                 finally
                 {
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                 {
                     // The push is paired with the Pop in finally, whatever mcu does.
                     parmAttachmentWebList.Push(0);
-                    return DRABETROPersonDependentDCCoCHelper.mcu(this, _attachmentWeb, a);
+                    return DRABETROPersonDependentDCCoCHelper.nextParmAttachmentWeb(this, _attachmentWeb, a);
                 }
                 finally
                 {
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                     // The depth count rises for the call to mco and falls in finally, so cjy fires
                     // once, at the outer exit.
                     parmRecIdList.Push(0);
-                    return DRABETROPersonDependentDCCoCHelper.mco(this, _recId, a);
+                    return DRABETROPersonDependentDCCoCHelper.nextParmRecId(this, _recId, a);
                 }
                 finally
                 {
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                     // The push and the matching Pop keep nesting for this property counted
                     // correctly even on exceptions.
                     parmMedInsuranceCoverList.Push(0);
-                    return DRABETROPersonDependentDCCoCHelper.mcs(this, _medInsuranceCover, a);
+                    return DRABETROPersonDependentDCCoCHelper.nextParmMedInsuranceCover(this, _medInsuranceCover, a);
                 }
                 finally
                 {
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                     // The depth is counted around mcr so that cjy runs only after the outermost
                     // call returns.
                     parmWorkerList.Push(0);
-                    return DRABETROPersonDependentDCCoCHelper.mcr(this, _worker, a);
+                    return DRABETROPersonDependentDCCoCHelper.nextParmWorker(this, _worker, a);
                 }
                 finally
                 {

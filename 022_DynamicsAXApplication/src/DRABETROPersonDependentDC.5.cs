@@ -372,14 +372,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num);
-                            return instance.cjm(_p0, calledFromChain);
+                            return instance.parmHasAttachment(_p0, calledFromChain);
                         }
                         stack.Pop();
                         stack.Push(num + 1);
                         return parmHasAttachmentList[num](instance, _p0);
                     }
                 }
-                return instance.cjm(_p0, calledFromChain);
+                return instance.parmHasAttachment(_p0, calledFromChain);
             }
 
             /// <summary>
@@ -406,14 +406,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num);
-                            return instance.cjn(_p0, calledFromChain);
+                            return instance.parmNoOfAttachment(_p0, calledFromChain);
                         }
                         stack.Pop();
                         stack.Push(num + 1);
                         return parmNoOfAttachmentList[num](instance, _p0);
                     }
                 }
-                return instance.cjn(_p0, calledFromChain);
+                return instance.parmNoOfAttachment(_p0, calledFromChain);
             }
 
             /// <summary>
@@ -440,14 +440,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num);
-                            return instance.cjo(_p0, calledFromChain);
+                            return instance.parmTicketCover(_p0, calledFromChain);
                         }
                         stack.Pop();
                         stack.Push(num + 1);
                         return parmTicketCoverList[num](instance, _p0);
                     }
                 }
-                return instance.cjo(_p0, calledFromChain);
+                return instance.parmTicketCover(_p0, calledFromChain);
             }
 
             /// <summary>
@@ -474,14 +474,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num);
-                            return instance.cjp(_p0, calledFromChain);
+                            return instance.parmCountryRegionShortName(_p0, calledFromChain);
                         }
                         stack.Pop();
                         stack.Push(num + 1);
                         return parmCountryRegionShortNameList[num](instance, _p0);
                     }
                 }
-                return instance.cjp(_p0, calledFromChain);
+                return instance.parmCountryRegionShortName(_p0, calledFromChain);
             }
 
             /// <summary>
@@ -508,14 +508,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num);
-                            return instance.cjq(_p0, calledFromChain);
+                            return instance.parmAssignedTo(_p0, calledFromChain);
                         }
                         stack.Pop();
                         stack.Push(num + 1);
                         return parmAssignedToList[num](instance, _p0);
                     }
                 }
-                return instance.cjq(_p0, calledFromChain);
+                return instance.parmAssignedTo(_p0, calledFromChain);
             }
 
             /// <summary>
@@ -542,14 +542,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num);
-                            return instance.cjr(_p0, calledFromChain);
+                            return instance.parmCompleted(_p0, calledFromChain);
                         }
                         stack.Pop();
                         stack.Push(num + 1);
                         return parmCompletedList[num](instance, _p0);
                     }
                 }
-                return instance.cjr(_p0, calledFromChain);
+                return instance.parmCompleted(_p0, calledFromChain);
             }
 
             /// <summary>
@@ -576,14 +576,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num);
-                            return instance.cjs(_p0, calledFromChain);
+                            return instance.parmSpecialNeedsd(_p0, calledFromChain);
                         }
                         stack.Pop();
                         stack.Push(num + 1);
                         return parmSpecialNeedsdList[num](instance, _p0);
                     }
                 }
-                return instance.cjs(_p0, calledFromChain);
+                return instance.parmSpecialNeedsd(_p0, calledFromChain);
             }
 
             /// <summary>
@@ -610,14 +610,14 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num);
-                            return instance.cjt(_p0, calledFromChain);
+                            return instance.parmCountESSPending(_p0, calledFromChain);
                         }
                         stack.Pop();
                         stack.Push(num + 1);
                         return parmCountESSPendingList[num](instance, _p0);
                     }
                 }
-                return instance.cjt(_p0, calledFromChain);
+                return instance.parmCountESSPending(_p0, calledFromChain);
             }
 
             /// <summary>
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The stack for a static chain comes from a static call rather than the instance,
                 // because no object exists yet.
-                if ((((stack = Dynamics.AX.Application.DRABETROPersonDependentDC.cjz()) != null) && (constructList != null)) && (stack.Count != 0))
+                if ((((stack = Dynamics.AX.Application.DRABETROPersonDependentDC.getConstructStack()) != null) && (constructList != null)) && (stack.Count != 0))
                 {
                     int num;
                     // There is no type filter here, since no instance type exists to match
@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no chain is active, nothing is registered, or every factory
                 // extension has already run.
-                return Dynamics.AX.Application.DRABETROPersonDependentDC.cju();
+                return Dynamics.AX.Application.DRABETROPersonDependentDC.constructInner();
             }
 
             /// <summary>
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.DRABETROPersonDependentDC nextNewFromTableEssRecord(Dynamics.AX.Application.DRABETROPersonDependentDC instance, MPDependentsEss _p0)
             {
                 Stack<int> stack;
-                if ((((stack = Dynamics.AX.Application.DRABETROPersonDependentDC.ckb()) != null) && (newFromTableEssRecordList != null)) && (stack.Count != 0))
+                if ((((stack = Dynamics.AX.Application.DRABETROPersonDependentDC.getNewFromTableEssRecordStack()) != null) && (newFromTableEssRecordList != null)) && (stack.Count != 0))
                 {
                     int num;
                     if ((num = stack.Peek()) < newFromTableEssRecordList.Count)
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base factory path, taken when the chain is inactive or exhausted.
-                return Dynamics.AX.Application.DRABETROPersonDependentDC.cjv(_p0);
+                return Dynamics.AX.Application.DRABETROPersonDependentDC.newFromTableEssRecordInner(_p0);
             }
 
             /// <summary>
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.DRABETROPersonDependentDC nextNewFromTableRecord(Dynamics.AX.Application.DRABETROPersonDependentDC instance, MPDependents _p0)
             {
                 Stack<int> stack;
-                if ((((stack = Dynamics.AX.Application.DRABETROPersonDependentDC.ckd()) != null) && (newFromTableRecordList != null)) && (stack.Count != 0))
+                if ((((stack = Dynamics.AX.Application.DRABETROPersonDependentDC.getNewFromTableRecordStack()) != null) && (newFromTableRecordList != null)) && (stack.Count != 0))
                 {
                     int num;
                     if ((num = stack.Peek()) < newFromTableRecordList.Count)
@@ -695,7 +695,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Base factory path, taken when the chain is inactive or exhausted.
-                return Dynamics.AX.Application.DRABETROPersonDependentDC.cjw(_p0);
+                return Dynamics.AX.Application.DRABETROPersonDependentDC.newFromTableRecordInner(_p0);
             }
         }
     }

@@ -342,7 +342,7 @@ stackidx.Push(index);
                 
                 // The fallback passes the original argument and flag through unchanged, so a call
                 // with no matching wrapper behaves as if no extension were registered.
-                return instance.cis(arg0, a);
+                return instance.__XppCallGenerated_parmDependentId(arg0, a);
             }
             [DebuggerHidden]
             public static DRABETROSourceRequest mcc(DRABETROPersonDependentDC instance, DRABETROSourceRequest arg0, bool a)
@@ -375,7 +375,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cit(arg0, a);
+                return instance.__XppCallGenerated_parmSourceType(arg0, a);
             }
             [DebuggerHidden]
             public static string mcd(DRABETROPersonDependentDC instance, string arg0, bool a)
@@ -407,7 +407,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.ciu(arg0, a);
+                return instance.__XppCallGenerated_parmDependentNumber(arg0, a);
             }
             [DebuggerHidden]
             public static string mce(DRABETROPersonDependentDC instance, string arg0, bool a)
@@ -439,7 +439,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.civ(arg0, a);
+                return instance.__XppCallGenerated_parmGender(arg0, a);
             }
             [DebuggerHidden]
             public static string mcf(DRABETROPersonDependentDC instance, string arg0, bool a)
@@ -471,7 +471,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.ciw(arg0, a);
+                return instance.__XppCallGenerated_parmHijriBirthDate(arg0, a);
             }
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date mcg(DRABETROPersonDependentDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool a)
@@ -503,7 +503,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cix(arg0, a);
+                return instance.parmBirthDateInternal(arg0, a);
             }
             [DebuggerHidden]
             public static string mch(DRABETROPersonDependentDC instance, string arg0, bool a)
@@ -535,7 +535,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.ciy(arg0, a);
+                return instance.parmNameArInternal(arg0, a);
             }
             [DebuggerHidden]
             public static string mci(DRABETROPersonDependentDC instance, string arg0, bool a)
@@ -567,7 +567,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.ciz(arg0, a);
+                return instance.parmNameEnInternal(arg0, a);
             }
             [DebuggerHidden]
             public static MPDependentRelationShip mcj(DRABETROPersonDependentDC instance, MPDependentRelationShip arg0, bool a)
@@ -599,7 +599,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cja(arg0, a);
+                return instance.parmRelationShipInternal(arg0, a);
             }
             [DebuggerHidden]
             public static HcmApprovalStatus mck(DRABETROPersonDependentDC instance, HcmApprovalStatus arg0, bool a)
@@ -631,7 +631,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cjb(arg0, a);
+                return instance.parmApprovalStatusInternal(arg0, a);
             }
             [DebuggerHidden]
             public static string mcl(DRABETROPersonDependentDC instance, string arg0, bool a)
@@ -663,7 +663,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cjc(arg0, a);
+                return instance.parmCountryRegionIdInternal(arg0, a);
             }
             [DebuggerHidden]
             public static System.Guid mcm(DRABETROPersonDependentDC instance, System.Guid arg0, bool a)
@@ -695,7 +695,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cjd(arg0, a);
+                return instance.parmWorkItemInstanceIdInternal(arg0, a);
             }
         }
     }

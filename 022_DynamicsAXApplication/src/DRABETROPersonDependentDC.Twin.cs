@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
             {
                 if (getConstructStack() == null) setConstructStack(new Stack<int>());
                 getConstructStack().Push(0);
-                return DRABETROPersonDependentDCCoCHelper.mdd(null);
+                return DRABETROPersonDependentDCCoCHelper.nextConstruct(null);
             }
             finally
             {
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             {
                 if (getNewFromTableEssRecordStack() == null) setNewFromTableEssRecordStack(new Stack<int>());
                 getNewFromTableEssRecordStack().Push(0);
-                return DRABETROPersonDependentDCCoCHelper.mde(null, _DependentsEss);
+                return DRABETROPersonDependentDCCoCHelper.nextNewFromTableEssRecord(null, _DependentsEss);
             }
             finally
             {
@@ -206,10 +206,10 @@ namespace Dynamics.AX.Application
                 // getFieldValue, so renaming those fields breaks these lines at run time rather
                 // than at compile time.
                 contract.parmAttachmentfile((string)(_DependentsEss.getFieldValue(@"AttachmentName")));
-                contract.parmAttachmentWeb(((SDSAttachmentWeb)_DependentsEss.getFieldValue(@"AttachmentWeb")));
+                contract.parmAttachmentWeb(((DRABETROAttachmentWeb)_DependentsEss.getFieldValue(@"AttachmentWeb")));
                 contract.parmTicketCover(_DependentsEss.TicketsCover);
                 contract.parmAssignedTo(MPDependentsEssSDS_Extension.getWorkflowPendingName(_DependentsEss));
-                contract.parmSourceType(SDSGlobal.getSourceRequestType(((SDSSourceRequest)_DependentsEss.getFieldValue(@"Source"))));
+                contract.parmSourceType(DRABETROGlobal.getSourceRequestType(((DRABETROSourceRequest)_DependentsEss.getFieldValue(@"Source"))));
                 contract.parmCompleted(NoYes.No);
                 
                 // A post-handler may return a different contract object, and that object is what
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
             {
                 if (getNewFromTableRecordStack() == null) setNewFromTableRecordStack(new Stack<int>());
                 getNewFromTableRecordStack().Push(0);
-                return DRABETROPersonDependentDCCoCHelper.mdf(null, _Dependent);
+                return DRABETROPersonDependentDCCoCHelper.nextNewFromTableRecord(null, _Dependent);
             }
             finally
             {
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                 contract.parmRecId(_Dependent.RecId);
                 contract.parmWorker(_Dependent.Worker);
                 contract.parmAttachmentfile((string)(_Dependent.getFieldValue(@"AttachmentName")));
-                contract.parmAttachmentWeb(((SDSAttachmentWeb)_Dependent.getFieldValue(@"AttachmentWeb")));
+                contract.parmAttachmentWeb(((DRABETROAttachmentWeb)_Dependent.getFieldValue(@"AttachmentWeb")));
                 contract.parmHasAttachment(_Dependent.hasAttachment() ? NoYes.Yes : NoYes.No);
                 contract.parmNoOfAttachment(_Dependent.noOfAttachments());
                 contract.parmTicketCover(_Dependent.TicketsCover);

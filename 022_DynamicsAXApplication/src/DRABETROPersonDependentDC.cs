@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 {
                     callDepth = this.cjx("parmDependentId");
                     callDepth.Push(0);
-                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmDependentId(this, _dependentId, _useFieldValue);
+                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.mcb(this, _dependentId, _useFieldValue);
                 }
                 finally
                 {
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
                 {
                     callDepth = this.cjx("parmSourceType");
                     callDepth.Push(0);
-                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmSourceType(this, _sourceType, _useFieldValue);
+                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.mcc(this, _sourceType, _useFieldValue);
                 }
                 finally
                 {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                 {
                     callDepth = this.cjx("parmDependentNumber");
                     callDepth.Push(0);
-                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmDependentNumber(this, _dependentNumber, _useFieldValue);
+                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.mcd(this, _dependentNumber, _useFieldValue);
                 }
                 finally
                 {
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
                 {
                     callDepth = this.cjx("parmGender");
                     callDepth.Push(0);
-                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmGender(this, _gender, _useFieldValue);
+                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.mce(this, _gender, _useFieldValue);
                 }
                 finally
                 {
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
                 {
                     callDepth = this.cjx("parmHijriBirthDate");
                     callDepth.Push(0);
-                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.nextParmHijriBirthDate(this, _hijriBirthDate, _useFieldValue);
+                    return DRABETROPersonDependentDC.DRABETROPersonDependentDCCoCHelper.mcf(this, _hijriBirthDate, _useFieldValue);
                 }
                 finally
                 {

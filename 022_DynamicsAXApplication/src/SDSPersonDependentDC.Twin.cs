@@ -921,19 +921,19 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public DRABETROAttachmentWeb parmAttachmentWeb()
+        public SDSAttachmentWeb parmAttachmentWeb()
         {
-            return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+            return parmAttachmentWeb(default(SDSAttachmentWeb), true);
         }
 
         [DebuggerHidden]
-        public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+        public SDSAttachmentWeb parmAttachmentWeb(SDSAttachmentWeb _attachmentWeb)
         {
             return parmAttachmentWeb(_attachmentWeb, false);
         }
 
         [DataMember("Attachment for Web"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual DRABETROAttachmentWeb parmAttachmentWeb([In] DRABETROAttachmentWeb _attachmentWeb, [DefaultParameterValue(true), In] bool a)
+        public virtual SDSAttachmentWeb parmAttachmentWeb([In] SDSAttachmentWeb _attachmentWeb, [DefaultParameterValue(true), In] bool a)
         {
             // The default a makes this a read of attachmentWeb. Pass false to store a new value.
             if (a)
@@ -1476,15 +1476,15 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public DRABETROAttachmentWeb cjl(DRABETROAttachmentWeb _attachmentWeb)
+        public SDSAttachmentWeb cjl(SDSAttachmentWeb _attachmentWeb)
         {
             return cjl(_attachmentWeb, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROAttachmentWeb cjl([In] DRABETROAttachmentWeb _attachmentWeb, [DefaultParameterValue(true), In] bool a)
+        public SDSAttachmentWeb cjl([In] SDSAttachmentWeb _attachmentWeb, [DefaultParameterValue(true), In] bool a)
         {
-            DRABETROAttachmentWeb web = 0;
+            SDSAttachmentWeb web = 0;
             XppPrePostArgs _event = null;
             bool num = false;
             try
@@ -1498,8 +1498,8 @@ namespace Dynamics.AX.Application
                     {
                         _event.addArg("_attachmentWeb", _attachmentWeb);
                         cht(_event);
-                        // DRABETROAttachmentWeb is carried as an object and read back through int.
-                        _attachmentWeb = (DRABETROAttachmentWeb) CastHelper.ObjectToInt(_event.getArg("_attachmentWeb"));
+                        // SDSAttachmentWeb is carried as an object and read back through int.
+                        _attachmentWeb = (SDSAttachmentWeb) CastHelper.ObjectToInt(_event.getArg("_attachmentWeb"));
                     }
                 }
                 // attachmentWeb gets the value after cht, so a pre-handler decides what is stored.
@@ -1512,7 +1512,7 @@ namespace Dynamics.AX.Application
                     _event.setReturnValue(web);
                     chu(_event);
                     // chu can change the returned enum while attachmentWeb keeps the stored value.
-                    web = (DRABETROAttachmentWeb) CastHelper.ObjectToInt(_event.getReturnValue());
+                    web = (SDSAttachmentWeb) CastHelper.ObjectToInt(_event.getReturnValue());
                 }
             }
             finally
@@ -1593,7 +1593,7 @@ namespace Dynamics.AX.Application
 
         public Microsoft.Dynamics.Ax.Xpp.NoYes medInsuranceCover;
 
-        public DRABETROAttachmentWeb attachmentWeb;
+        public SDSAttachmentWeb attachmentWeb;
 
         public string attachmentFile;
 
@@ -1730,12 +1730,12 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
-        public DRABETROSourceRequest parmSourceType()
+        public SDSSourceRequest parmSourceType()
         {
-            return parmSourceType(default(DRABETROSourceRequest), true);
+            return parmSourceType(default(SDSSourceRequest), true);
         }
 
-        public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+        public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType)
         {
             return parmSourceType(_sourceType, false);
         }
@@ -1744,7 +1744,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.DataMember(@"SourceType")]
-        public virtual DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType, bool _useFieldValue = true)
+        public virtual SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType, bool _useFieldValue = true)
         {
             if (_useFieldValue)
             {
@@ -1776,11 +1776,11 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROSourceRequest __XppCallGenerated_parmSourceType(DRABETROSourceRequest _sourceType, bool _useFieldValue = true)
+        public SDSSourceRequest __XppCallGenerated_parmSourceType(SDSSourceRequest _sourceType, bool _useFieldValue = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             bool inPublisherScope = false;
-            DRABETROSourceRequest returnValue;
+            SDSSourceRequest returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonDependentDC.xpp", "Dynamics.AX.Application.SDSPersonDependentDC::parmSourceType", 57u);
@@ -1792,7 +1792,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_sourceType", _sourceType);
                         __XppCallGenerated_parmSourceType_Pre_Handlers(xppPrePostArgs);
-                        _sourceType = (DRABETROSourceRequest)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getArg("_sourceType"));
+                        _sourceType = (SDSSourceRequest)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getArg("_sourceType"));
                     }
                 }
                 this.sourceType = _sourceType;
@@ -1803,7 +1803,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
                     __XppCallGenerated_parmSourceType_Post_Handlers(xppPrePostArgs);
-                    returnValue = (DRABETROSourceRequest)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
+                    returnValue = (SDSSourceRequest)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
             finally
@@ -2097,7 +2097,7 @@ namespace Dynamics.AX.Application
 
         public string countryRegionShortName;
 
-        public DRABETROSourceRequest sourceType;
+        public SDSSourceRequest sourceType;
 
         public string assignedTo;
 
@@ -2316,10 +2316,10 @@ namespace Dynamics.AX.Application
             {
                 _countESSPending = countESSPending;
             }
-            // Unlike the other accessors, storing is left to parmCountESSPendingCore; when
+            // Unlike the other accessors, storing is left to parmCountESSPendingOptional; when
             // _useCurrentValue is true the argument has already been replaced by the current field
             // value before the call.
-            return parmCountESSPendingCore(_countESSPending, _useCurrentValue);
+            return parmCountESSPendingOptional(_countESSPending, _useCurrentValue);
         }
 
     }
@@ -2359,13 +2359,13 @@ namespace Dynamics.AX.Application
 
         public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowEditDelegate(Dynamics.AX.Application.SDSPersonDependentDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _p0);
 
-        public delegate DRABETROAttachmentWeb parmAttachmentWebDelegate(Dynamics.AX.Application.SDSPersonDependentDC instance, DRABETROAttachmentWeb _p0);
+        public delegate SDSAttachmentWeb parmAttachmentWebDelegate(Dynamics.AX.Application.SDSPersonDependentDC instance, SDSAttachmentWeb _p0);
 
         public delegate string parmAttachmentfileDelegate(Dynamics.AX.Application.SDSPersonDependentDC instance, string _p0);
 
         public delegate long parmRecIdDelegate(Dynamics.AX.Application.SDSPersonDependentDC instance, long _p0);
 
-        public delegate DRABETROSourceRequest parmSourceTypeDelegate(SDSPersonDependentDC instance, DRABETROSourceRequest arg0);
+        public delegate SDSSourceRequest parmSourceTypeDelegate(SDSPersonDependentDC instance, SDSSourceRequest arg0);
 
         public delegate int parmTableIdDelegate(Dynamics.AX.Application.SDSPersonDependentDC instance, int _p0);
 
@@ -2482,7 +2482,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cix(arg0, a);
+                return instance.parmBirthDateInternal(arg0, a);
             }
 
             [DebuggerHidden]
@@ -2515,7 +2515,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.ciy(arg0, a);
+                return instance.parmNameArInternal(arg0, a);
             }
 
             [DebuggerHidden]
@@ -2548,7 +2548,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.ciz(arg0, a);
+                return instance.parmNameEnInternal(arg0, a);
             }
 
             [DebuggerHidden]
@@ -2581,7 +2581,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cja(arg0, a);
+                return instance.parmRelationShipInternal(arg0, a);
             }
 
             [DebuggerHidden]
@@ -2614,7 +2614,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cjb(arg0, a);
+                return instance.parmApprovalStatusInternal(arg0, a);
             }
 
             [DebuggerHidden]
@@ -2647,7 +2647,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cjc(arg0, a);
+                return instance.parmCountryRegionIdInternal(arg0, a);
             }
 
             [DebuggerHidden]
@@ -2680,7 +2680,7 @@ stackidx.Push(index);
                     
                 }
                 
-                return instance.cjd(arg0, a);
+                return instance.parmWorkItemInstanceIdInternal(arg0, a);
             }
 
             public static List<Type> parmBirthDateTypeList = new List<Type>(4);

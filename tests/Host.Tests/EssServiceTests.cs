@@ -123,5 +123,26 @@ namespace Host.Tests
                 Assert.DoesNotContain("SR-2", text);
             }
         }
+
+        // J15: the manager's inbox holds the open work items of the worker's own user.
+        [Fact]
+        public void InboxHoldsTheOpenWorkItemsOfTheWorkersUser()
+        {
+            using (RunningHost host = Start(
+                "SDSUserInfo", @"[{""Worker"": 7, ""AXUserId"": ""jdoe""}]",
+                "UserInfo", @"[{""id"": ""U1"", ""networkAlias"": ""jdoe"", ""networkDomain"": ""corp"", ""enable"": 1}, {""id"": ""U2"", ""networkAlias"": ""asmith"", ""networkDomain"": ""corp"", ""enable"": 1}]",
+                "WorkflowWorkItemTable", @"[{""UserId"": ""U1"", ""Status"": 0, ""CorrelationId"": ""00000000-0000-0000-0000-000000000001"", ""Subject"": ""S-MINE""}, {""UserId"": ""U2"", ""Status"": 0, ""CorrelationId"": ""00000000-0000-0000-0000-000000000002"", ""Subject"": ""S-OTHER""}, {""UserId"": ""U1"", ""Status"": 2, ""CorrelationId"": ""00000000-0000-0000-0000-000000000003"", ""Subject"": ""S-DONE""}]",
+                "WorkflowTrackingStatusTable", @"[{""CorrelationId"": ""00000000-0000-0000-0000-000000000001""}, {""CorrelationId"": ""00000000-0000-0000-0000-000000000002""}, {""CorrelationId"": ""00000000-0000-0000-0000-000000000003""}]"))
+            {
+                Reply reply = host.CallService("DRABETROWorkflowService", "getWorkItemAssignedToMeList",
+                    new JObject { ["_workerRecid"] = 7, ["_dataAreaId"] = "dat", ["_LanguageId"] = "en-us", ["_showAll"] = true });
+
+                Assert.Equal(200, reply.Status);
+                string text = reply.Body.ToString();
+                Assert.Contains("S-MINE", text);
+                Assert.DoesNotContain("S-OTHER", text);
+                Assert.DoesNotContain("S-DONE", text);
+            }
+        }
     }
 }

@@ -21,9 +21,9 @@ namespace Dynamics.AX.Application
 
         public override int __tablehandle() { return __k_HcmDiscussionTemplateId; }
 
-        public string TemplateId
+        public int TemplateId
         {
-            get { return (string)this.Field(__k_TemplateId_ID); }
+            get { return (int)this.Field(__k_TemplateId_ID); }
             set { this.FieldSet(value, __k_TemplateId_ID); }
         }
 

@@ -58,9 +58,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_EthnicOrigin_ID); }
         }
 
-        public string NativeLanguage
+        public long NativeLanguage
         {
-            get { return (string)this.Field(__k_NativeLanguage_ID); }
+            get { return (long)this.Field(__k_NativeLanguage_ID); }
             set { this.FieldSet(value, __k_NativeLanguage_ID); }
         }
 
