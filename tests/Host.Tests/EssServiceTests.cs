@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
 using MPayrollHost;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -142,6 +143,22 @@ namespace Host.Tests
                 Assert.Contains("S-MINE", text);
                 Assert.DoesNotContain("S-OTHER", text);
                 Assert.DoesNotContain("S-DONE", text);
+            }
+        }
+
+        // J1: registering a device makes the worker's own device the attendance device.
+        [Fact]
+        public void RegisteredDeviceBecomesTheWorkersAttendanceDevice()
+        {
+            using (RunningHost host = Start("DRABETROUserDevice",
+                @"[{""DeviceId"": ""D1"", ""Worker"": 7, ""IsAttendanceDevice"": 0}, {""DeviceId"": ""D2"", ""Worker"": 8, ""IsAttendanceDevice"": 0}]"))
+            {
+                Reply reply = host.CallService("DRABETROLoginServices", "registerDevice", new JObject { ["_workerRecid"] = 7, ["_deviceId"] = "D1" });
+
+                Assert.Equal(200, reply.Status);
+                var rows = host.Invoke(() => MemoryDatabase.Rows("DRABETROUserDevice"));
+                Assert.Equal(1, Convert.ToInt32(rows.Single(r => r["DeviceId"].ToString() == "D1")["IsAttendanceDevice"]));
+                Assert.Equal(0, Convert.ToInt32(rows.Single(r => r["DeviceId"].ToString() == "D2")["IsAttendanceDevice"]));
             }
         }
     }
