@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return awf(_hcmTopicRating, _dataAreaId, _languageId, e);
+            return getTopicRatingCommentsInternal(_hcmTopicRating, _dataAreaId, _languageId, e);
         }
     }
 }

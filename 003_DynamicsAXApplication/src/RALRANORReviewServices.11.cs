@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                 {
                     LocalStack = this.chainOfCommand("getPerformanceReviewDetails");
                     LocalStack.Push(0);
-                    return RALRANORReviewServicesCoCHelper.nextGetPerformanceReviewDetails(this, _workerRecid, _discussionRecid, _dataAreaId, _languageId, e);
+                    return RALRANORReviewServicesCoCHelper.fbz(this, _workerRecid, _discussionRecid, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                 {
                     LocalStack = this.chainOfCommand("getReviewRating");
                     LocalStack.Push(0);
-                    return RALRANORReviewServicesCoCHelper.nextGetReviewRating(this, _discussionRecid, _dataAreaId, _languageId, e);
+                    return RALRANORReviewServicesCoCHelper.fca(this, _discussionRecid, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                 {
                     LocalStack = this.chainOfCommand("getMyPendingPerformanceReviewList");
                     LocalStack.Push(0);
-                    return RALRANORReviewServicesCoCHelper.nextGetMyPendingPerformanceReviewList(this, _workerRecid, _dataAreaId, _languageId, e);
+                    return RALRANORReviewServicesCoCHelper.fcb(this, _workerRecid, _dataAreaId, _languageId, e);
                 }
                 finally
                 {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                 {
                     LocalStack = this.chainOfCommand("getMyTeamPendingPerformanceReviewList");
                     LocalStack.Push(0);
-                    return RALRANORReviewServicesCoCHelper.nextGetMyTeamPendingPerformanceReviewList(this, _workerRecid, _dataAreaId, _languageId, e);
+                    return RALRANORReviewServicesCoCHelper.fcc(this, _workerRecid, _dataAreaId, _languageId, e);
                 }
                 finally
                 {

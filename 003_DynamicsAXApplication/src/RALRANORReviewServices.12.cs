@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// and post handlers may rewrite the arguments and the result.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public RALRANORReviewDCList awj(
+        public RALRANORReviewDCList getMyTeamPendingPerformanceReviewListInternal(
                                 [In] long _workerRecid,
                                 [In] string _dataAreaId,
                                 [In] string _languageId,

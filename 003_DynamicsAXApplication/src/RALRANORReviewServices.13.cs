@@ -7,9 +7,9 @@ namespace Dynamics.AX.Application
 
     public partial class RALRANORReviewServices : XppObjectBase
     {
-        public delegate DRABETROCreateEditDC du(RALRANORReviewServices _instance, long _reviewRef, long dataareaId, long _departmentID, RALRANORReviewAccessView _accessView, string _comment, string _username, string _token);
+        public delegate SDSCreateEditDC du(RALRANORReviewServices _instance, long _reviewRef, long dataareaId, long _departmentID, RALRANORReviewAccessView _accessView, string _comment, string _username, string _token);
 
-        public delegate DRABETROCreateEditDC dw(RALRANORReviewServices _instance, long _reviewRef, long dataareaId, long _departmentID, RALRANORReviewAccessView _accessView, string _comment, string _username, string _token);
+        public delegate SDSCreateEditDC dw(RALRANORReviewServices _instance, long _reviewRef, long dataareaId, long _departmentID, RALRANORReviewAccessView _accessView, string _comment, string _username, string _token);
 
         public delegate RALRANORCreateEditDC cx(RALRANORReviewServices _instance, long airDepartementId, string _username, string _token);
 
@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
 
         public delegate RALRANORCreateEditDC db(RALRANORReviewServices _instance, List _deptBatch);
 
-        public delegate DRABETROCreateEditDC dv(RALRANORReviewServices _instance, long _reviewRef, long dataareaId, string _overallComment, string _username, string _token);
+        public delegate SDSCreateEditDC dv(RALRANORReviewServices _instance, long _reviewRef, long dataareaId, string _overallComment, string _username, string _token);
 
         public delegate RALRANOREditReviewRatingDC dx(RALRANORReviewServices _instance, long _reviewRef, long dataareaId, long _departmentID, RALRANORReviewAccessView _accessView, string _topicComment, string _rating);
 
@@ -66,6 +66,8 @@ namespace Dynamics.AX.Application
         public delegate RALRANORWorkflowApprovalWorkItemHistory cy(RALRANORReviewServices _instance, string _recId, string _reviewRef, string _departement);
 
         public delegate bool cz(RALRANORReviewServices _instance, Guid _workItemId);
+
+        public delegate RALRANORPerformanceReviewDC dz(RALRANORReviewServices _instance, long _workerRecid, long _discussionRecid, string _dataAreaId, string _languageId);
 
         public partial class RALRANORReviewServicesCoCHelper
         {
@@ -143,7 +145,7 @@ namespace Dynamics.AX.Application
             /// past the chosen handler, and fall back to the base implementation.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROCreateEditDC fbu(RALRANORReviewServices _instance, long _reviewRef, long dataareaId,
+            public static SDSCreateEditDC fbu(RALRANORReviewServices _instance, long _reviewRef, long dataareaId,
                 long _departmentID, RALRANORReviewAccessView _accessView, string _comment, string _username, string _token, bool _wrappedInvokation)
             {
                 // This operation name must match the one used by handlers registered for this
@@ -189,7 +191,7 @@ namespace Dynamics.AX.Application
             /// position-on-stack scheme as the helpers above.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROCreateEditDC fbv(RALRANORReviewServices _instance, long _reviewRef, long dataareaId,
+            public static SDSCreateEditDC fbv(RALRANORReviewServices _instance, long _reviewRef, long dataareaId,
                 string _overallComment, string _username, string _token, bool _wrappedInvokation)
             {
                 Stack<int> callStack = _instance.__cArgStack("editReviewComments");
@@ -231,7 +233,7 @@ namespace Dynamics.AX.Application
             /// lists.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROCreateEditDC fbw(RALRANORReviewServices _instance, long _reviewRef, long dataareaId,
+            public static SDSCreateEditDC fbw(RALRANORReviewServices _instance, long _reviewRef, long dataareaId,
                 long _departmentID, RALRANORReviewAccessView _accessView, string _comment, string _username,
                 string _token, bool _wrappedInvokation)
             {
@@ -264,7 +266,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.addReviewTopicRatingCommentsCore(_reviewRef, dataareaId, _departmentID, _accessView, _comment, _username, _token, _wrappedInvokation);
+                return _instance.addReviewTopicRatingCommentsImpl(_reviewRef, dataareaId, _departmentID, _accessView, _comment, _username, _token, _wrappedInvokation);
             }
 
             /// <summary>
@@ -305,7 +307,7 @@ namespace Dynamics.AX.Application
 
                 // The base implementation receives the same values plus the wrapped-invocation
                 // flag.
-                return _instance.editReviewTopicRatingCore(_reviewRef, dataareaId, _departmentID, _accessView, _topicComment, _rating, _wrappedInvokation);
+                return _instance.editReviewTopicRatingImpl(_reviewRef, dataareaId, _departmentID, _accessView, _topicComment, _rating, _wrappedInvokation);
             }
 
             /// <summary>
@@ -344,7 +346,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.getTopicRatingCommentsCore(_topicRatingId, _username, _token, _wrappedInvokation);
+                return _instance.getTopicRatingCommentsInternal(_topicRatingId, _username, _token, _wrappedInvokation);
             }
 
             /// <summary>
@@ -381,7 +383,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.getPerformanceReviewDetailsCore(_reviewRef, dataareaId, _username, _token, _wrappedInvokation);
+                return _instance.getPerformanceReviewDetailsInternal(_reviewRef, dataareaId, _username, _token, _wrappedInvokation);
             }
 
             /// <summary>
@@ -418,7 +420,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.getReviewRatingCore(_employeeId, _username, _token, _wrappedInvokation);
+                return _instance.getReviewRatingInternal(_employeeId, _username, _token, _wrappedInvokation);
             }
 
             /// <summary>
@@ -456,7 +458,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return _instance.getMyPendingPerformanceReviewListCore(userEmpId, _username, _token, _wrappedInvokation);
+                return _instance.getMyPendingPerformanceReviewListInternal(userEmpId, _username, _token, _wrappedInvokation);
             }
 
             /// <summary>
@@ -498,7 +500,7 @@ namespace Dynamics.AX.Application
 
                 // The base implementation runs when no handler applies or every applicable handler
                 // has already run.
-                return _instance.getMyTeamPendingPerformanceReviewListCore(userEmpId, _username, _token, _wrappedInvokation);
+                return _instance.getMyTeamPendingPerformanceReviewListInternal(userEmpId, _username, _token, _wrappedInvokation);
             }
         }
     }

@@ -68,6 +68,7 @@ namespace Dynamics.AX.Application
             public static List<Type>             editReviewTopicRatingTypeList = new List<Type>(4);
             public static List<RALRANORReviewServices.dy> getTopicRatingCommentsList = new List<RALRANORReviewServices.dy>(4);
             public static List<Type>             getTopicRatingCommentsTypeList = new List<Type>(4);
+            public static List<RALRANORReviewServices.dz> getPerformanceReviewDetailsList;
             public static List<Type>             getPerformanceReviewDetailsTypeList = new List<Type>(4);
             public static List<RALRANORReviewServices.ea> getReviewRatingList = new List<RALRANORReviewServices.ea>(4);
             public static List<Type>             getReviewRatingTypeList = new List<Type>(4);

@@ -359,6 +359,7 @@ namespace Dynamics.AX.Application
                     if (localDiscussion.validateWrite())
                     {
                         localDiscussion.insert();
+                        isReviewLocked = true;
                         object[] parms = new object[1];
                         string occurrence = "Review created %1";
                         parms[0] = localDiscussion.DiscussionId;
@@ -426,7 +427,7 @@ namespace Dynamics.AX.Application
         {
             if (RALRANORReviewServices.RALRANORReviewServicesCoCHelper.createReviewTemplateList.Count <= 0)
             {
-                return avj(_reviewTemplateList);
+                return createReviewTemplateImpl(_reviewTemplateList);
             }
             Stack<int> recursion = default;
             try

@@ -74,6 +74,7 @@ namespace Dynamics.AX.Application
                         if (_HcmDiscussion.validateWrite())
                         {
                             _HcmDiscussion.insert();
+                            flag1 = true;
                             object[] objArray1 = new object[1];
                             string str5 = "Review template created %1";
                             objArray1[0] = _HcmDiscussion.DiscussionId;
@@ -91,16 +92,13 @@ namespace Dynamics.AX.Application
                             // here. For example, three lines "a", "b", "c" give "a\nb\nc".
                             while (i <= Global.infologLine())
                             {
-                                str4 = PlusHelper.Plus(str4, XppObjectBase.GetInfologVar().text(i));
+                                str4 = PlusHelper.Plus(str4, ((xInfo)XppObjectBase.GetInfologVar()).text(i));
                                 if (i != Global.infologLine())
                                 {
                                     str4 = PlusHelper.Plus(str4, "\n");
                                 }
                                 i++;
                             }
-                            // The status flag is set to false here and never set to true anywhere
-                            // in the loop. So even when inserts succeed, the result always reports
-                            // false.
                             flag1 = false;
                             str2 = EdtHelper.GetEdtStringTruncated(str4, "Description");
                         }
@@ -214,7 +212,7 @@ namespace Dynamics.AX.Application
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 // The infolog language is set before the company switch. It stays changed for the
                 // session after this method returns, because nothing restores it.
-                XppObjectBase.GetInfologVar().language(_LanguageId);
+                ((xInfo)XppObjectBase.GetInfologVar()).language(_LanguageId);
                 // All reads inside this block run in the requested company. Dispose in finally
                 // restores the previous company even when the query throws.
                 IDisposable disposable = PredefinedFunctions.changecompany(_dataAreaId);
@@ -356,7 +354,7 @@ namespace Dynamics.AX.Application
                 QueryRun _QueryRun = null;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
-                XppObjectBase.GetInfologVar().language(_LanguageId);
+                ((xInfo)XppObjectBase.GetInfologVar()).language(_LanguageId);
                 IDisposable disposable = PredefinedFunctions.changecompany(_dataAreaId);
                 try
                 {
@@ -482,7 +480,7 @@ namespace Dynamics.AX.Application
                 QueryRun _QueryRun = null;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
-                XppObjectBase.GetInfologVar().language(_LanguageId);
+                ((xInfo)XppObjectBase.GetInfologVar()).language(_LanguageId);
                 IDisposable disposable = PredefinedFunctions.changecompany(_dataAreaId);
                 try
                 {
@@ -579,7 +577,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.getRatingDistribution_LookupImpl(_dataAreaId, _LanguageId, _Default);
+                return this.getRatingDistribution_Lookup_Base(_dataAreaId, _LanguageId, _Default);
             }
         }
     }

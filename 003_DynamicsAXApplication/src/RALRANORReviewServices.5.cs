@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
             // directly and no chain scope is entered.
             if (RALRANORReviewServicesCoCHelper.getPerformanceReviewListList.Count <= 0)
             {
-                return getPerformanceReviewListBase(_workerRecid, _dataAreaId, _languageId, useDefaults);
+                return getPerformanceReviewListInternal(_workerRecid, _dataAreaId, _languageId, useDefaults);
             }
 
             Stack<int> chainStack = null;

@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return avu(_workerRecid, _dataAreaId, _languageId, _useDefaultLanguage);
+                return getMyCompletedPerformanceReviewListImpl(_workerRecid, _dataAreaId, _languageId, _useDefaultLanguage);
             }
         }
     }

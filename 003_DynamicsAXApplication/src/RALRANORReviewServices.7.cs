@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
             }
             if (RALRANORReviewServicesCoCHelper.getObjectivesListList.Count <= 0)
             {
-                return avy(_workerRecId, _discussion, _dataAreaId, _languageId, languageIdDefaulted);
+                return getObjectivesListBody(_workerRecId, _discussion, _dataAreaId, _languageId, languageIdDefaulted);
             }
 
             Stack<int> callDepth = null;

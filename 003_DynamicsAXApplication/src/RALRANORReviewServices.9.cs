@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
                 {
                     nestingStack = this.getCoCNestingStack("addReviewDistrubutionComments");
                     nestingStack.Push(0);
-                    return RALRANORReviewServices.RALRANORReviewServicesCoCHelper.addReviewDistrubutionComments(this,
+                    return RALRANORReviewServices.RALRANORReviewServicesCoCHelper.fbu(this,
                                     _worker,
                                     _discussionRecId,
                                     _commentRecId,
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                 {
                     nestingStack = this.getCoCNestingStack("editReviewComments");
                     nestingStack.Push(0);
-                    return RALRANORReviewServices.RALRANORReviewServicesCoCHelper.editReviewComments(this,
+                    return RALRANORReviewServices.RALRANORReviewServicesCoCHelper.fbv(this,
                                     _commentRecId,
                                     _worker,
                                     _comments,
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                 {
                     nestingStack = this.getCoCNestingStack("addReviewTopicRatingComments");
                     nestingStack.Push(0);
-                    return RALRANORReviewServices.RALRANORReviewServicesCoCHelper.addReviewTopicRatingComments(this,
+                    return RALRANORReviewServices.RALRANORReviewServicesCoCHelper.fbw(this,
                                     _worker,
                                     _discussionRecId,
                                     _topicRatingRecId,
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return this.addReviewTopicRatingCommentsCore(_worker,
+            return this.addReviewTopicRatingCommentsImpl(_worker,
                                 _discussionRecId,
                                 _topicRatingRecId,
                                 _accessView,

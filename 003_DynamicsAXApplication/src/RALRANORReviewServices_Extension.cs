@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
             // touching the call stack.
             if (RALRANORReviewServicesCoCHelper.getDepartmentListList.Count <= 0)
             {
-                return avz(_workerRecId, _discussion, _dataAreaId, _languageId, e);
+                return getDepartmentListCore(_workerRecId, _discussion, _dataAreaId, _languageId, e);
             }
 
             Stack<int> callStack = null;

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
                             { 
             System.Collections.Generic.Stack<int> @__loopCounters = autoStubWriteCountersCheckSet("editCertificate");
             @__loopCounters.Push(0); 
-            try { return (RALRANORCreateEditDC)MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.editCertificate(this, _contract, _dataAreaid, _languageId, e); } finally { @__loopCounters.Pop(); if (@__loopCounters.Count <= 0) { autoStubWriteCountersCheckClear("editCertificate"); } }  
+            try { return (RALRANORCreateEditDC)MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hxu(this, _contract, _dataAreaid, _languageId, e); } finally { @__loopCounters.Pop(); if (@__loopCounters.Count <= 0) { autoStubWriteCountersCheckClear("editCertificate"); } }  
                             } 
             return this.editCertificate_Impl(_contract,_dataAreaid,_languageId,e);
         }
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                             { 
             System.Collections.Generic.Stack<int> @__loopCounters = autoStubWriteCountersCheckSet("createCourse");
             @__loopCounters.Push(0); 
-            try { return (RALRANORCreateEditDC)MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.createCourse(this, _contract, _dataAreaid, _languageId, e); } finally { @__loopCounters.Pop(); if (@__loopCounters.Count <= 0) { autoStubWriteCountersCheckClear("createCourse"); } }  
+            try { return (RALRANORCreateEditDC)MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hxv(this, _contract, _dataAreaid, _languageId, e); } finally { @__loopCounters.Pop(); if (@__loopCounters.Count <= 0) { autoStubWriteCountersCheckClear("createCourse"); } }  
                             } 
             return this.createCourse_Impl(_contract,_dataAreaid,_languageId,e);
         }
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                             { 
             System.Collections.Generic.Stack<int> @__loopCounters = autoStubWriteCountersCheckSet("editCourse");
             @__loopCounters.Push(0); 
-            try { return (RALRANORCreateEditDC)MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.editCourse(this, _contract, _dataAreaid, _languageId, e); } finally { @__loopCounters.Pop(); if (@__loopCounters.Count <= 0) { autoStubWriteCountersCheckClear("editCourse"); } }  
+            try { return (RALRANORCreateEditDC)MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hxw(this, _contract, _dataAreaid, _languageId, e); } finally { @__loopCounters.Pop(); if (@__loopCounters.Count <= 0) { autoStubWriteCountersCheckClear("editCourse"); } }  
                             } 
             return this.editCourse_Impl(_contract,_dataAreaid,_languageId,e);
         }

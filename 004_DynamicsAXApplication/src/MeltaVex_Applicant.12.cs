@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
             {
                 stack = ewa("deleteCertificate");
                 stack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hyc(this, _refRecid, _applicantPersonRecid, _dataAreaId, _LanguageId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.deleteCertificate(this, _refRecid, _applicantPersonRecid, _dataAreaId, _LanguageId, e);
             }
             finally
             {
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
             {
                 stack = ewa("professionalDelete");
                 stack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hyd(this, _refRecid, _applicantPersonRecid, _dataAreaId, _LanguageId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.professionalDelete(this, _refRecid, _applicantPersonRecid, _dataAreaId, _LanguageId, e);
             }
             finally
             {

@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                 // Pushed before entering the chain so the finally block's Pop is always balanced,
                 // also when an extension throws.
                 chainOfCommandStack.Push(0);
-                return MeltaVex_ApplicantCoCHelper.hye(this, _refRecid, _applicantPersonRecid, _dataAreaId, _LanguageId, e);
+                return MeltaVex_ApplicantCoCHelper.courseDelete(this, _refRecid, _applicantPersonRecid, _dataAreaId, _LanguageId, e);
             }
             finally
             {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
             {
                 chainOfCommandStack = ewa(@"getSkillsList");
                 chainOfCommandStack.Push(0);
-                return MeltaVex_ApplicantCoCHelper.hyf(this, _personRecid, _dataAreaid, _LanguageId, e);
+                return MeltaVex_ApplicantCoCHelper.getSkillsList(this, _personRecid, _dataAreaid, _LanguageId, e);
             }
             finally
             {
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
             {
                 chainOfCommandStack = ewa(@"getProfessionalList");
                 chainOfCommandStack.Push(0);
-                return MeltaVex_ApplicantCoCHelper.hyg(this, _personRecid, _dataAreaid, _LanguageId, e);
+                return MeltaVex_ApplicantCoCHelper.getProfessionalList(this, _personRecid, _dataAreaid, _LanguageId, e);
             }
             finally
             {

@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
 		{
 			if (MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.verifyApplicantList.Count == 0) 
             { 
-          	    return verifyApplicantImpl(_applicantId, _email);
+          	    return verifyApplicantCore(_applicantId, _email);
             } 
             System.Collections.Generic.Stack<int> stack__ = default(System.Collections.Generic.Stack<int>);
             try 

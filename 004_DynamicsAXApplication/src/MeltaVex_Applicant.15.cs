@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             stack.Push(0);
             try
             {
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.loginApplicantChain(this, _email, _loginType, _password, _dataAreaId, _languageId, _contextOverride);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.loginApplicant(this, _email, _loginType, _password, _dataAreaId, _languageId, _contextOverride);
             }
             finally
             {
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             stack.Push(0);
             try
             {
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.createApplicantFromSocialMediaChain(this, _contract, _dataAreaId, _languageId, _contextOverride);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.createApplicantFromSocialMedia(this, _contract, _dataAreaId, _languageId, _contextOverride);
             }
             finally
             {
@@ -352,13 +352,13 @@ namespace Dynamics.AX.Application
             }
             if (MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.loginApplicant_newList.Count <= 0)
             {
-                return this.loginApplicant_newCore(_email, _loginType, _password, _dataAreaId, _languageId, _contextOverride);
+                return this.loginApplicant_newImpl(_email, _loginType, _password, _dataAreaId, _languageId, _contextOverride);
             }
             Stack<int> stack = this.getChainStack("loginApplicant_new");
             stack.Push(0);
             try
             {
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.loginApplicant_newChain(this, _email, _loginType, _password, _dataAreaId, _languageId, _contextOverride);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.loginApplicant_new(this, _email, _loginType, _password, _dataAreaId, _languageId, _contextOverride);
             }
             finally
             {

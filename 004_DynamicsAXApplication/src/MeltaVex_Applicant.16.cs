@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
 			{
 				chainDepth = getChainDepth("loginApplicant_vs");
 				chainDepth.Push(0);
-				return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.loginApplicant_vsNext(this, _email, _loginType, _password, _dataAreaId, _languageId, useDefaultLanguage);
+				return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.loginApplicant_vs(this, _email, _loginType, _password, _dataAreaId, _languageId, useDefaultLanguage);
 			}
 			finally
 			{
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
 			{
 				chainDepth = getChainDepth("verifyOTP");
 				chainDepth.Push(0);
-				return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.verifyOTPNext(this, _otpNumber, _dataAreaId, _languageId, useDefaultLanguage);
+				return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.verifyOTP(this, _otpNumber, _dataAreaId, _languageId, useDefaultLanguage);
 			}
 			finally
 			{
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
 			{
 				chainDepth = getChainDepth("resendOTP");
 				chainDepth.Push(0);
-				return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.resendOTPNext(this, _email, _dataAreaId, _languageId, useDefaultLanguage);
+				return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.resendOTP(this, _email, _dataAreaId, _languageId, useDefaultLanguage);
 			}
 			finally
 			{

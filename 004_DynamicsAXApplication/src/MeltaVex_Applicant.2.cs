@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                 // re-entrant calls for the same name trigger it once, on the outermost exit.
                 stack = ewa("getPersonalSuffix_Lookup");
                 stack.Push(0);
-                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hwn(this, _dataAreaId, _languageId, e);
+                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.getPersonalSuffix_Lookup(this, _dataAreaId, _languageId, e);
             }
             finally
             {
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                 // earlier value even if hwo throws.
                 stack = ewa("getHighestDegree_Lookup");
                 stack.Push(0);
-                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hwo(this, _dataAreaId, _languageId, e);
+                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.getHighestDegree_Lookup(this, _dataAreaId, _languageId, e);
             }
             finally
             {
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
             {
                 stack = ewa("getReasonCode_Lookup");
                 stack.Push(0);
-                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hwp(this, _dataAreaId, _LanguageId, e);
+                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.getReasonCode_Lookup(this, _dataAreaId, _LanguageId, e);
             }
             finally
             {
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
             {
                 stack = ewa("getEthnicOrigin_Lookup");
                 stack.Push(0);
-                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hwq(this, _dataAreaId, _LanguageId, e);
+                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.getEthnicOrigin_Lookup(this, _dataAreaId, _LanguageId, e);
             }
             finally
             {
@@ -652,7 +652,7 @@ namespace Dynamics.AX.Application
                 // only after the final pop empties the stack.
                 stack = ewa("getListOfCompany_Lookup");
                 stack.Push(0);
-                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hwr(this, _LanguageId, e);
+                result = MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.getListOfCompany_Lookup(this, _LanguageId, e);
             }
             finally
             {

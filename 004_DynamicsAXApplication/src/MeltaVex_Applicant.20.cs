@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                 // chains share a single stack entry.
                 callDepth = this.ewa("delete_Identification");
                 callDepth.Push(0);
-                return MeltaVex_ApplicantCoCHelper.hyz(this, _recid, _applicantPersonRecid, _dataAreaId, _languageId, e);
+                return MeltaVex_ApplicantCoCHelper.delete_Identification(this, _recid, _applicantPersonRecid, _dataAreaId, _languageId, e);
             }
             finally
             {
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = this.ewa("getApplicantProfile");
                 callDepth.Push(0);
-                return MeltaVex_ApplicantCoCHelper.hza(this, _applicantId);
+                return MeltaVex_ApplicantCoCHelper.getApplicantProfile(this, _applicantId);
             }
             finally
             {

@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("updateApplicantProfile_Identification");
                 callStack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzb(this, _contract, _dataAreaid, _languageId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.updateApplicantProfile_Identification(this, _contract, _dataAreaid, _languageId, e);
             }
             finally
             {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("uploadApplicantImage");
                 callStack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzc(this, _applicantId, _imageBase64, _dataAreaId, _languageId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.uploadApplicantImage(this, _applicantId, _imageBase64, _dataAreaId, _languageId, e);
             }
             finally
             {
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("uploadCvAttachment");
                 callStack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzd(this, _applicantId, _imageBase64, _dataAreaId, _languageId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.uploadCvAttachment(this, _applicantId, _imageBase64, _dataAreaId, _languageId, e);
             }
             finally
             {

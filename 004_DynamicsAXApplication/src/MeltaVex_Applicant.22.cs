@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = ewa("uploadMedicalAttachment");
 				callStack.Push(0);
-				return MeltaVex_ApplicantCoCHelper.hze(this, _applicantId, _imageBase64, _dataAreaId, _languageId, e);
+				return MeltaVex_ApplicantCoCHelper.uploadMedicalAttachment(this, _applicantId, _imageBase64, _dataAreaId, _languageId, e);
 			}
 			finally
 			{
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = ewa("getUpdateAboutme");
 				callStack.Push(0);
-				return MeltaVex_ApplicantCoCHelper.hzf(this, _applicantId, _applicantPersonRecid, _aboutMe, _dataAreaId, _languageId, e);
+				return MeltaVex_ApplicantCoCHelper.getUpdateAboutme(this, _applicantId, _applicantPersonRecid, _aboutMe, _dataAreaId, _languageId, e);
 			}
 			finally
 			{
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = ewa("deleteApplicantImage");
 				callStack.Push(0);
-				return MeltaVex_ApplicantCoCHelper.hzg(this, _applicantId, _imageBase64, _dataAreaId, _languageId, e);
+				return MeltaVex_ApplicantCoCHelper.deleteApplicantImage(this, _applicantId, _imageBase64, _dataAreaId, _languageId, e);
 			}
 			finally
 			{

@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("createScreening");
                 callStack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzh(this, _contract, _dataAreaId, _languageId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.createScreening(this, _contract, _dataAreaId, _languageId, e);
             }
             finally
             {
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("getScreening_Lookup");
                 callStack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzi(this, _dataAreaId, _languageId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.getScreening_Lookup(this, _dataAreaId, _languageId, e);
             }
             finally
             {
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("changePassword");
                 callStack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzj(this, _email, _password, _confirmPassword, _code);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.changePassword(this, _email, _password, _confirmPassword, _code);
             }
             finally
             {
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("quickRegister");
                 callStack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzk(this, _contract, _dataAreaId, _languageId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.quickRegister(this, _contract, _dataAreaId, _languageId, e);
             }
             finally
             {

@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
             extModifiers = ewa("createApplicantReference");
             extModifiers.Push(0);
 
-            return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzl(this, _contract, _dataAreaid, _languageId, e);
+            return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.createApplicantReference(this, _contract, _dataAreaid, _languageId, e);
             }
             finally
             {

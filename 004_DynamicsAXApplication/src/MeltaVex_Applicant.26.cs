@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("loginFromSocialMedia");
                 callStack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzq(this, _loginType, _email, _userName, _dataAreaId, _languageId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.loginFromSocialMedia(this, _loginType, _email, _userName, _dataAreaId, _languageId, e);
             }
             finally
             {
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("uploadAzureAccountSaSUrl");
                 callStack.Push(0);
-                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hzr(this, _dataAreaId, e);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.uploadAzureAccountSaSUrl(this, _dataAreaId, e);
             }
             finally
             {

@@ -194,6 +194,37 @@ namespace Dynamics.AX.Application
             // this throws.
             ess.Remove(_counter);
         }
+
+        // The names the wrappers and the helper pieces use for the counter pair above.
+        private Stack<int> ewa(string _counter) { return this.__GetCounter(_counter); }
+        private void ewb(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> getCoCCallStack(string _counter) { return this.__GetCounter(_counter); }
+        private Stack<int> getCallChainStack(string _counter) { return this.__GetCounter(_counter); }
+        private Stack<int> Recursions(string _counter) { return this.__GetCounter(_counter); }
+        private Stack<int> getCallStack(string _counter) { return this.__GetCounter(_counter); }
+        private void removeCallStack(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> enterChainOfCommandContext(string _counter) { return this.__GetCounter(_counter); }
+        private void exitChainOfCommandContext(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> __getXppCallStack(string _counter) { return this.__GetCounter(_counter); }
+        private void __removeXppCallStack(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> setupRecursionCheck(string _counter) { return this.__GetCounter(_counter); }
+        private void cleanupRecursionCheck(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> __invocationCount(string _counter) { return this.__GetCounter(_counter); }
+        private void __invocationCountReset(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> getChainStack(string _counter) { return this.__GetCounter(_counter); }
+        private void releaseChainStack(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> getJumpStack(string _counter) { return this.__GetCounter(_counter); }
+        private Stack<int> getChainDepth(string _counter) { return this.__GetCounter(_counter); }
+        private void clearChainDepth(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> autoStubWriteCountersCheckSet(string _counter) { return this.__GetCounter(_counter); }
+        private void autoStubWriteCountersCheckClear(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> __enterDoingBeforeAfter(string _counter) { return this.__GetCounter(_counter); }
+        private void __exitDoingBeforeAfter(string _counter) { this.__deleteCounter(_counter); }
+        private Stack<int> recursionDepthCounter(string _counter) { return this.__GetCounter(_counter); }
+        private void recursionDepthClear(string _counter) { this.__deleteCounter(_counter); }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> ess;
         
         #endregion
         #region __Extensions property
@@ -205,6 +236,42 @@ namespace Dynamics.AX.Application
         }
         #endregion
 
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eme;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emf;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eri;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erj;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erk;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erl;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erm;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ern;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eru;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erv;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erw;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erx;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ery;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erz;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esa;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esb;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esc;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esd;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esg;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esh;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esi;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esj;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esk;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esl;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eso;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esp;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getListOfCompany_LookupPre;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getListOfCompany_LookupPost;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getCountryRegion_LookupPre;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getCountryRegion_LookupPost;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getCity_LookupPre;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getCity_LookupPost;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getNativeLanguageCode_LookupPre;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getNativeLanguageCode_LookupPost;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getVeteran_LookupPre;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate getVeteran_LookupPost;
 	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esq;
 	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esr;
 	}

@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
 
                 // This is the end of the chain: the actual implementation runs with all four
                 // arguments.
-                return _instance.updateApplicantProfile_General_Origin(_myApplicant, _bearerToken, _logonUser, _deferrred);
+                return _instance.est(_myApplicant, _bearerToken, _logonUser, _deferrred);
             }
             
             /// <summary>
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // The chain is exhausted or absent, so the lookup's original implementation runs.
-                return _instance.getPersonalTitle_Lookup_Origin(_bearerToken, _logonUser, _deferrred);
+                return _instance.esu(_bearerToken, _logonUser, _deferrred);
             }
             
             /// <summary>
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // This is the end of the chain, so the original suffix lookup runs.
-                return _instance.getPersonalSuffix_Lookup_Origin(_bearerToken, _logonUser, _deferrred);
+                return _instance.esv(_bearerToken, _logonUser, _deferrred);
             }
         
             #endregion

@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when no chain is active, the chain is exhausted, or nothing matched. All
                 // arguments, including _next, go to the instance method.
-                return instance.getHighestDegree_Lookup(_keyword, _accessKey, _next);
+                return instance.esw(_keyword, _accessKey, _next);
             }
             /// <summary>
             /// Chains getReasonCode_Lookup extensions for the caller's type, then runs the base
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Base path, reached with no active chain or with no matching extension left.
-                return instance.getReasonCode_Lookup(_keyword, _accessKey, _next);
+                return instance.esx(_keyword, _accessKey, _next);
             }
             /// <summary>
             /// Chains getEthnicOrigin_Lookup extensions for the caller's type, then runs the base
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getEthnicOrigin_Lookup(_keyword, _accessKey, _next);
+                return instance.esy(_keyword, _accessKey, _next);
             }
             /// <summary>
             /// Unlike most lookups, this one takes no keyword. The delegate receives only the
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getCountryRegion_Lookup(_keyword, _accessKey, _next);
+                return instance.getCountryRegion_LookupCore(_keyword, _accessKey, _next);
             }
             /// <summary>
             /// Argument order to extensions is country, keyword, access key, the same order as in
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Base path, with the country filter passed first.
-                return instance.getCity_Lookup(_country, _keyword, _accessKey, _next);
+                return instance.getCity_LookupCore(_country, _keyword, _accessKey, _next);
             }
             /// <summary>
             /// The country code takes the first argument slot that the keyword fills in other
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getNativeLanguageCode_Lookup(_countryCode, _accessKey, _next);
+                return instance.getNativeLanguageCode_LookupCore(_countryCode, _accessKey, _next);
             }
             /// <summary>
             /// Chains getVeteran_Lookup extensions for the caller's type, then runs the base
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getVeteran_Lookup(_keyword, _accessKey, _next);
+                return instance.getVeteran_LookupCore(_keyword, _accessKey, _next);
             }
             /// <summary>
             /// Chains getScreeningType_Lookup extensions, then runs the base method.
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getIssuingAgency_Lookup(_countryCode, _accessKey, _next);
+                return instance.getIssuingAgency_LookupImpl(_countryCode, _accessKey, _next);
             }
             /// <summary>
             /// Chains getIdentificationType_Lookup extensions, then runs the base method.
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getIdentificationType_Lookup(_keyword, _accessKey, _next);
+                return instance.getIdentificationType_LookupImpl(_keyword, _accessKey, _next);
             }
             /// <summary>
             /// Chains getZipCode_Lookup extensions, then runs the base method.
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getZipCode_Lookup(_keyword, _accessKey, _next);
+                return instance.getZipCode_LookupImpl(_keyword, _accessKey, _next);
             }
             /// <summary>
             /// Argument order to extensions is _empId, keyword, access key. _next is not passed on.
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getApplicantSavedJobsList(_empId, _keyword, _accessKey, _next);
+                return instance.etm(_empId, _keyword, _accessKey, _next);
             }
             /// <summary>
             /// Chains getMyApplicantList extensions, then runs the base method.
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getApplicantAzureBlob(_params);
+                return instance.etk(_params);
             }
             /// <summary>
             /// Argument order is keyword, rating type, access key. Swapping these changes what
@@ -708,7 +708,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getRatingLevel_Lookup(_keyword, _ratingType, _accessKey, _next);
+                return instance.etp(_keyword, _ratingType, _accessKey, _next);
             }
             /// <summary>
             /// Extensions receive _params, _OnLogin and the access key in that order. _next goes
@@ -750,7 +750,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getUserDetails(_params, _OnLogin, _accessKey, _next);
+                return instance.etj(_params, _OnLogin, _accessKey, _next);
             }
             /// <summary>
             /// Takes only _params, so extensions and the base method see the same input.
@@ -789,7 +789,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.resetPassword(_params);
+                return instance.etn(_params);
             }
             /// <summary>
             /// Takes only _params, like resetPassword.
@@ -828,7 +828,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.loginOTP(_params);
+                return instance.eto(_params);
             }
             /// <summary>
             /// Extensions receive the first five values only. _next and _useDefaults reach only the
@@ -874,7 +874,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Base path, with all seven arguments including _next and _useDefaults.
-                return instance.savedApplicantJobs(_empId, _positionId, _reqName, _save, _recId, _next, _useDefaults);
+                return instance.etl(_empId, _positionId, _reqName, _save, _recId, _next, _useDefaults);
             }
         }
     }

@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.getScreeningType_LookupCore(_dataAreaId, _LanguageId, _Optional);
+                return this.getScreeningType_LookupImpl(_dataAreaId, _LanguageId, _Optional);
             }
         }
     }

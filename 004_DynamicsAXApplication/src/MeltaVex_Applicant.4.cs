@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 			else
-				return getUserDetailsImpl( _applicantId, _dataAreaId, _languageId, e);
+				return etj( _applicantId, _dataAreaId, _languageId, e);
 		}
 
 		#endregion

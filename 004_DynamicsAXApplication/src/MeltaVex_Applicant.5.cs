@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
 					// The stack depth tracks nested calls, so the name is released only when the
 					// outermost call unwinds.
 					stack.Push(0);
-					return MeltaVex_ApplicantCoCHelper.hxc(this, _dataAreaId);
+					return MeltaVex_ApplicantCoCHelper.getApplicantAzureBlob(this, _dataAreaId);
 				}
 				finally
 				{
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 				{
 					stack = ewa("savedApplicantJobs");
 					stack.Push(0);
-					return MeltaVex_ApplicantCoCHelper.hxd(this, _applicantId, _jobId, _dataAreaId, _checkSavedJob, _languageId, _isCheckSavedJobDefault, _isLanguageIdDefault);
+					return MeltaVex_ApplicantCoCHelper.savedApplicantJobs(this, _applicantId, _jobId, _dataAreaId, _checkSavedJob, _languageId, _isCheckSavedJobDefault, _isLanguageIdDefault);
 				}
 				finally
 				{
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
 				{
 					stack = ewa("getApplicantSavedJobsList");
 					stack.Push(0);
-					return MeltaVex_ApplicantCoCHelper.hxe(this, _applicantId, _dataAreaId, _languageId, _isLanguageIdDefault);
+					return MeltaVex_ApplicantCoCHelper.getApplicantSavedJobsList(this, _applicantId, _dataAreaId, _languageId, _isLanguageIdDefault);
 				}
 				finally
 				{

@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                 {
                     func_cmd = ewa("resetPassword");
                     func_cmd.Push(0);
-                    return Dynamics.AX.Application.MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hxf(this, _email);
+                    return Dynamics.AX.Application.MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.resetPassword(this, _email);
                 }
                 finally
                 {
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                 {
                     func_cmd = ewa("loginOTP");
                     func_cmd.Push(0);
-                    return Dynamics.AX.Application.MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.hxg(this, _email);
+                    return Dynamics.AX.Application.MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.loginOTP(this, _email);
                 }
                 finally
                 {

@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                 {
                     recursionDepth = recursionDepthCounter("editEducation");
                     recursionDepth.Push(0);
-                    return MeltaVex_ApplicantCoCHelper.MeltaVex_Applicant__editEducation(this, _contract, _dataAreaid, _LanguageId, e);
+                    return MeltaVex_ApplicantCoCHelper.hxs(this, _contract, _dataAreaid, _LanguageId, e);
                 }
                 finally
                 {
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                 {
                     recursionDepth = recursionDepthCounter("createCertificate");
                     recursionDepth.Push(0);
-                    return MeltaVex_ApplicantCoCHelper.MeltaVex_Applicant__createCertificate(this, _contract, _dataAreaid, _languageId, e);
+                    return MeltaVex_ApplicantCoCHelper.hxt(this, _contract, _dataAreaid, _languageId, e);
                 }
                 finally
                 {

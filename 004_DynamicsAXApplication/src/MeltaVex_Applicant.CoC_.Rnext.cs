@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.eua(_applicantEducationDC, _requestType, _applicationId, isMock);
+                return instance.editEducation1(_applicantEducationDC, _requestType, _applicationId, isMock);
             }
 
             /// <summary>
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.eub(_applicantCertificateDC, _requestType, _applicationId, isMock);
+                return instance.createCertificate1(_applicantCertificateDC, _requestType, _applicationId, isMock);
             }
 
             /// <summary>
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.euc(_applicantCertificateDC, _requestType, _applicationId, isMock);
+                return instance.editCertificate_Impl(_applicantCertificateDC, _requestType, _applicationId, isMock);
             }
 
             /// <summary>
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.eud(_applicantCourseDC, _requestType, _applicationId, isMock);
+                return instance.createCourse_Impl(_applicantCourseDC, _requestType, _applicationId, isMock);
             }
 
             /// <summary>
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.eue(_applicantCourseDC, _requestType, _applicationId, isMock);
+                return instance.editCourse_Impl(_applicantCourseDC, _requestType, _applicationId, isMock);
             }
 
             /// <summary>
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.euf(_applicantTrustedPositionDC, _requestType, _applicationId, isMock);
+                return instance.createTrustedPositionCore(_applicantTrustedPositionDC, _requestType, _applicationId, isMock);
             }
 
             /// <summary>
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.eug(_applicantTrustedPositionDC, _requestType, _applicationId, isMock);
+                return instance.editTrustedPositionCore(_applicantTrustedPositionDC, _requestType, _applicationId, isMock);
             }
 
             /// <summary>
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.euh(_moduleRefRecId, _applicantRefRecId, _requestType, _applicationId, isMock);
+                return instance.deleteTrustedPositionCore(_moduleRefRecId, _applicantRefRecId, _requestType, _applicationId, isMock);
             }
 
             /// <summary>

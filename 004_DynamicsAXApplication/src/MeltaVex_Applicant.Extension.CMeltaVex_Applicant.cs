@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = ewa("getRatingLevel_Lookup");
                 callStack.Push(0);
-                return MeltaVex_ApplicantCoCHelper.hxh(this, _skillId, _dataAreaid, _languageId, useDefaultLanguageId);
+                return MeltaVex_ApplicantCoCHelper.getRatingLevel_Lookup(this, _skillId, _dataAreaid, _languageId, useDefaultLanguageId);
             }
             finally
             {

@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
                 }
                 // This runs when the chain is exhausted or nothing is registered, and it is the
                 // only path that passes e on.
-                return instance.deleteCertificateOriginal(arg0, arg1, arg2, arg3, e);
+                return instance.euk(arg0, arg1, arg2, arg3, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Original logic, with e, runs once every extension has been used or none applies.
-                return instance.professionalDeleteOriginal(arg0, arg1, arg2, arg3, e);
+                return instance.eul(arg0, arg1, arg2, arg3, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.courseDeleteOriginal(arg0, arg1, arg2, arg3, e);
+                return instance.eum(arg0, arg1, arg2, arg3, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.getSkillsListOriginal(arg0, arg1, arg2, e);
+                return instance.eun(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.getProfessionalListOriginal(arg0, arg1, arg2, e);
+                return instance.euo(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.getCourseListOriginal(arg0, arg1, arg2, e);
+                return instance.getCourseListImpl(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.getEducationListOriginal(arg0, arg1, arg2, e);
+                return instance.getEducationListImpl(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.getCertificateListOriginal(arg0, arg1, arg2, e);
+                return instance.getCertificateListImpl(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.getTrustedPositionListOriginal(arg0, arg1, arg2, e);
+                return instance.getTrustedPositionListImpl(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.verifyApplicantOriginal(arg0, arg1);
+                return instance.verifyApplicantCore(arg0, arg1);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.loginApplicantOriginal(arg0, arg1, arg2, arg3, arg4, e);
+                return instance.loginApplicantCore(arg0, arg1, arg2, arg3, arg4, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.createApplicantFromSocialMediaOriginal(arg0, arg1, arg2, e);
+                return instance.createApplicantFromSocialMediaCore(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.loginApplicant_newOriginal(arg0, arg1, arg2, arg3, arg4, e);
+                return instance.loginApplicant_newImpl(arg0, arg1, arg2, arg3, arg4, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.loginApplicant_vsOriginal(arg0, arg1, arg2, arg3, arg4, e);
+                return instance.loginApplicant_vsImpl(arg0, arg1, arg2, arg3, arg4, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.verifyOTPOriginal(arg0, arg1, arg2, e);
+                return instance.verifyOTPImpl(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head

@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                 // and ewb runs only once the outermost call unwinds to zero.
                 cocStack = this.ewa("getPersonalTitle_Lookup");
 				cocStack.Push(0);
-				return MeltaVex_ApplicantCoCHelper.hwm(this, _dataAreaId, _languageId, e);
+				return MeltaVex_ApplicantCoCHelper.getPersonalTitle_Lookup(this, _dataAreaId, _languageId, e);
             }
             finally
             {

@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached when the chain is empty or exhausted. This call runs the class's own
 				// implementation.
-				return instance.aug(_Email, isPrePost);
+				return instance.parmEmailCore(_Email, isPrePost);
 			}
 
 			/// <summary>
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.auh(_Password, isPrePost);
+				return instance.parmPasswordCore(_Password, isPrePost);
 			}
 
 			/// <summary>
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.aui(_Recid, isPrePost);
+				return instance.parmRecidCore(_Recid, isPrePost);
 			}
 
 			/// <summary>
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.auj(_AboutMe, isPrePost);
+				return instance._parmAboutMe(_AboutMe, isPrePost);
 			}
 
 			/// <summary>
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.auk(_IdentificationNumber, isPrePost);
+				return instance._parmIdentificationNumber(_IdentificationNumber, isPrePost);
 			}
 
 			/// <summary>
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.aul(_IpAddress, isPrePost);
+				return instance._parmIpAddress(_IpAddress, isPrePost);
 			}
 
 			/// <summary>
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.aum(_ApplicantImage, isPrePost);
+				return instance._parmApplicantImage(_ApplicantImage, isPrePost);
 			}
 
 			/// <summary>
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.aun(_Attachmentfile, isPrePost);
+				return instance._parmAttachmentfile(_Attachmentfile, isPrePost);
 			}
 
 			/// <summary>
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.auo(_AttachmentWeb, isPrePost);
+				return instance._parmAttachmentWeb(_AttachmentWeb, isPrePost);
 			}
 
 			/// <summary>
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.aup(_ReasonCode, isPrePost);
+				return instance._parmReasonCode(_ReasonCode, isPrePost);
 			}
 
 			/// <summary>
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.auq(_CurrentSalary, isPrePost);
+				return instance.parmCurrentSalary_MeltaVex_ApplicantDC(_CurrentSalary, isPrePost);
 			}
 
 			/// <summary>
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.aur(_LoginType, isPrePost);
+				return instance.parmLoginType_MeltaVex_ApplicantDC(_LoginType, isPrePost);
 			}
 
 			/// <summary>
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.aus(_IdentificationTypeId, isPrePost);
+				return instance.parmIdentificationTypeId_MeltaVex_ApplicantDC(_IdentificationTypeId, isPrePost);
 			}
 
 			/// <summary>
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.aut(_EnableSASTokenUrl, isPrePost);
+				return instance.parmEnableSASTokenUrl_MeltaVex_ApplicantDC(_EnableSASTokenUrl, isPrePost);
 			}
 		}
 

@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
 			{
 				cocDepth = this.auu("parmFirstName");
 				cocDepth.Push(0);
-				return MeltaVex_ApplicantDC.MeltaVex_ApplicantDCCoCHelper.gwi(this, _firstName, e);
+				return MeltaVex_ApplicantDC.MeltaVex_ApplicantDCCoCHelper.wrapped_parmFirstName(this, _firstName, e);
 			}
 			finally
 			{
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
 			{
 				cocDepth = this.auu("parmLastName");
 				cocDepth.Push(0);
-				return MeltaVex_ApplicantDC.MeltaVex_ApplicantDCCoCHelper.gwj(this, _lastName, e);
+				return MeltaVex_ApplicantDC.MeltaVex_ApplicantDCCoCHelper.wrapped_parmLastName(this, _lastName, e);
 			}
 			finally
 			{
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application
 			{
 				cocDepth = this.auu("parmMiddleName");
 				cocDepth.Push(0);
-				return MeltaVex_ApplicantDC.MeltaVex_ApplicantDCCoCHelper.gwk(this, _middleName, e);
+				return MeltaVex_ApplicantDC.MeltaVex_ApplicantDCCoCHelper.wrapped_parmMiddleName(this, _middleName, e);
 			}
 			finally
 			{

@@ -10,12 +10,18 @@ namespace Dynamics.AX.Application
 {
 	public partial class MeltaVex_ApplicantDC : XppObjectBase
 	{
+		public NoYes parmIqamaTransfer() { return this.parmIqamaTransfer(default(NoYes), true); }
+		public NoYes parmIqamaTransfer(NoYes _iqamaTransfer) { return this.parmIqamaTransfer(_iqamaTransfer, false); }
 		/// <exclude />
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[Dynamics.AX.Application.Attributes.DataMember(@"IqamaTransfer")]
 		public NoYes @parmIqamaTransfer([In] NoYes _iqamaTransfer, [In] [DefaultParameterValue(true)] bool _assignValue)
 		{
+			if (_assignValue)
+			{
+				_iqamaTransfer = iqamaTransfer;
+			}
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool publisherScopeEntered = false;
 			NoYes result;
@@ -98,7 +104,7 @@ namespace Dynamics.AX.Application
 				// Each pass through the wrapper chain pushes one entry, so nested or re-entrant
 				// calls can tell they are inside a running chain.
 				newTableFromRecordIsWrappablePreEventCalled().Push(0);
-				return MeltaVex_ApplicantDCCoCHelper.newTableFromRecordRunChain(null, _applicant);
+				return MeltaVex_ApplicantDCCoCHelper.wrapped_newTableFromRecord(null, _applicant);
 			}
 			finally
 			{
@@ -234,7 +240,7 @@ namespace Dynamics.AX.Application
 				// Records which table the object was built from, so consumers can tell an
 				// HcmApplicant source from a login source.
 				applicantDC.parmTableId(HcmApplicant.__k_HcmApplicantId);
-				applicantDC.parmMicrosoftDefenderAzureBlob(isDefenderAzureBlob);
+				applicantDC.parmMicrosoftDefenderAzureBlob(isDefenderAzureBlob ? NoYes.Yes : NoYes.No);
 				applicantDC.parmAttachmentfile((string)_applicant.getFieldValue("AttachmentName"));
 				applicantDC.parmAttachmentWeb((MPAttachmentWeb)_applicant.getFieldValue("AttachmentWeb"));
 				// The identification number buffer is read after the shared select has filled it.
@@ -291,7 +297,7 @@ namespace Dynamics.AX.Application
 					setNewTableFromLoginIsWrappablePreEventCalled(new Stack<int>());
 				}
 				newTableFromLoginIsWrappablePreEventCalled().Push(0);
-				return MeltaVex_ApplicantDCCoCHelper.newTableFromLoginRunChain(null, _applicant);
+				return MeltaVex_ApplicantDCCoCHelper.wrapped_newTableFromLogin(null, _applicant);
 			}
 			finally
 			{
@@ -396,7 +402,7 @@ namespace Dynamics.AX.Application
 				applicantDC.parmIpAddress(_applicant.MPIPAddress);
 				// Marks the object as coming from the login table.
 				applicantDC.parmTableId(RALRANORApplicantLogin.__k_RALRANORApplicantLoginId);
-				applicantDC.parmMicrosoftDefenderAzureBlob(isDefenderAzureBlob);
+				applicantDC.parmMicrosoftDefenderAzureBlob(isDefenderAzureBlob ? NoYes.Yes : NoYes.No);
 				applicantDC.parmEnableSASTokenUrl((NoYes)hcmSharedParameters.getFieldValue("EnableSaSTokenURL"));
 				result = applicantDC;
 				if (are != null)
@@ -441,7 +447,7 @@ namespace Dynamics.AX.Application
 					setNewTableFromRecordV2IsWrappablePreEventCalled(new Stack<int>());
 				}
 				newTableFromRecordV2IsWrappablePreEventCalled().Push(0);
-				return MeltaVex_ApplicantDCCoCHelper.newTableFromRecordV2RunChain(null, _applicant);
+				return MeltaVex_ApplicantDCCoCHelper.wrapped_newTableFromRecordV2(null, _applicant);
 			}
 			finally
 			{

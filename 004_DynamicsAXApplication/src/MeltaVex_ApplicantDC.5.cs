@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
                 instance.parmAttachmentfile((string)_applicant.getFieldValue("MPAttachmentName"));
                 instance.parmAttachmentWeb((MPAttachmentWeb)_applicant.getFieldValue("MPAttachmentWeb"));
                 // This value comes from the reflection call above, not from the applicant row.
-                instance.parmMicrosoftDefenderAzureBlob(defenderBlob);
+                instance.parmMicrosoftDefenderAzureBlob(defenderBlob ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                 // This reads the shared parameters through a fresh find rather than the _shared
                 // buffer loaded above.
                 instance.parmIsCVRequired((Microsoft.Dynamics.Ax.Xpp.NoYes)HcmSharedParameters.find().getFieldValue("MPMandatoryCVApplicantRegistration"));
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                     stack = this.getPreInvocationCount(@"parmEducationLevelId");
                     stack.Push(0);
 
-                    return MeltaVex_ApplicantDCCoCHelper.parmEducationLevelId(this, _educationLevelId, _p2);
+                    return MeltaVex_ApplicantDCCoCHelper.wrapped_parmEducationLevelId(this, _educationLevelId, _p2);
                 }
                 finally
                 {
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                     stack = this.getPreInvocationCount(@"parmMiddleNameAr");
                     stack.Push(0);
 
-                    return MeltaVex_ApplicantDCCoCHelper.parmMiddleNameAr(this, _middleNameAr, _p2);
+                    return MeltaVex_ApplicantDCCoCHelper.wrapped_parmMiddleNameAr(this, _middleNameAr, _p2);
                 }
                 finally
                 {
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                     stack = this.getPreInvocationCount(@"parmFirstNameAr");
                     stack.Push(0);
 
-                    return MeltaVex_ApplicantDCCoCHelper.parmFirstNameAr(this, _firstNameAr, _p2);
+                    return MeltaVex_ApplicantDCCoCHelper.wrapped_parmFirstNameAr(this, _firstNameAr, _p2);
                 }
                 finally
                 {
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
                     stack = this.getPreInvocationCount(@"parmLastNameAr");
                     stack.Push(0);
 
-                    return MeltaVex_ApplicantDCCoCHelper.parmLastNameAr(this, _lastNameAr, _p2);
+                    return MeltaVex_ApplicantDCCoCHelper.wrapped_parmLastNameAr(this, _lastNameAr, _p2);
                 }
                 finally
                 {
@@ -661,7 +661,7 @@ namespace Dynamics.AX.Application
                     stack = this.getPreInvocationCount(@"parmPersonRecid");
                     stack.Push(0);
 
-                    return MeltaVex_ApplicantDCCoCHelper.parmPersonRecid(this, _personRecid, _p2);
+                    return MeltaVex_ApplicantDCCoCHelper.wrapped_parmPersonRecid(this, _personRecid, _p2);
                 }
                 finally
                 {
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return parmPersonRecid_Origin(_personRecid, _p2);
+            return parmPersonRecidCore(_personRecid, _p2);
         }
 
 

@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                 // again, so depth is counted per method.
                 stack = auu("parmGender");
                 stack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.gxa(this, _gender, e);
+                return MeltaVex_ApplicantDCCoCHelper.wrapped_parmGender(this, _gender, e);
             }
             finally
             {
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             {
                 stack = auu("parmNationality");
                 stack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.gxb(this, _nationality, e);
+                return MeltaVex_ApplicantDCCoCHelper.wrapped_parmNationality(this, _nationality, e);
             }
             finally
             {
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
             {
                 stack = auu("parmNativeLanguageId");
                 stack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.gxc(this, _nativeLanguageId, e);
+                return MeltaVex_ApplicantDCCoCHelper.wrapped_parmNativeLanguageId(this, _nativeLanguageId, e);
             }
             finally
             {
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             {
                 stack = auu("parmEthnicOriginId");
                 stack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.gxd(this, _ethnicOriginId, e);
+                return MeltaVex_ApplicantDCCoCHelper.wrapped_parmEthnicOriginId(this, _ethnicOriginId, e);
             }
             finally
             {

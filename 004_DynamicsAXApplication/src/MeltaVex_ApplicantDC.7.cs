@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
                 callStack.Push(0);
                 // The helper runs the registered wrappers, which are expected to end up in
                 // _parmAboutMe. The value passed here is already the stored field when e is true.
-                return MeltaVex_ApplicantDCCoCHelper.invokeParmAboutMe(this, _aboutMe, e);
+                return MeltaVex_ApplicantDCCoCHelper.gxh(this, _aboutMe, e);
             }
 
             finally
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCallDepthStack("parmIdentificationNumber");
                 callStack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.invokeParmIdentificationNumber(this, _identificationNumber, e);
+                return MeltaVex_ApplicantDCCoCHelper.gxi(this, _identificationNumber, e);
             }
 
             finally
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
                 callStack.Push(0);
                 // This path is taken only when parmIpAddressList has entries. The depth stack
                 // brackets the wrapper chain.
-                return MeltaVex_ApplicantDCCoCHelper.invokeParmIpAddress(this, _ipAddress, e);
+                return MeltaVex_ApplicantDCCoCHelper.gxj(this, _ipAddress, e);
             }
 
             finally
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCallDepthStack("parmApplicantImage");
                 callStack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.invokeParmApplicantImage(this, _applicantImage, e);
+                return MeltaVex_ApplicantDCCoCHelper.gxk(this, _applicantImage, e);
             }
 
             finally
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCallDepthStack("parmAttachmentfile");
                 callStack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.invokeParmAttachmentfile(this, _attachmentfile, e);
+                return MeltaVex_ApplicantDCCoCHelper.gxl(this, _attachmentfile, e);
             }
 
             finally
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCallDepthStack("parmAttachmentWeb");
                 callStack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.invokeParmAttachmentWeb(this, _attachmentWeb, e);
+                return MeltaVex_ApplicantDCCoCHelper.gxm(this, _attachmentWeb, e);
             }
 
             finally
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = this.getCallDepthStack("parmReasonCode");
                 callStack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.invokeParmReasonCode(this, _reasonCode, e);
+                return MeltaVex_ApplicantDCCoCHelper.gxn(this, _reasonCode, e);
             }
 
             finally
@@ -705,17 +705,17 @@ namespace Dynamics.AX.Application
                 _currentSalary = this.currentSalary;
             }
             // With no wrappers registered in parmCurrentSalaryList, this goes straight to
-            // _parmCurrentSalary and skips the depth tracking.
+            // parmCurrentSalary_MeltaVex_ApplicantDC and skips the depth tracking.
             if (MeltaVex_ApplicantDCCoCHelper.parmCurrentSalaryList.Count <= 0)
             {
-                return this._parmCurrentSalary(_currentSalary, e);
+                return this.parmCurrentSalary_MeltaVex_ApplicantDC(_currentSalary, e);
             }
             Stack<int> callStack = default(Stack<int>);
             try
             {
                 callStack = this.getCallDepthStack("parmCurrentSalary");
                 callStack.Push(0);
-                return MeltaVex_ApplicantDCCoCHelper.invokeParmCurrentSalary(this, _currentSalary, e);
+                return MeltaVex_ApplicantDCCoCHelper.gxo(this, _currentSalary, e);
             }
 
             finally

@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 					// A depth marker is pushed for each call that is in flight, so nested or
 					// re-entrant calls to the same method share one stack for this instance.
 					methodStack.Push(0);
-					return (MPLoginType)MeltaVex_ApplicantDCCoCHelper.parmLoginType(this,_loginType,e);
+					return (MPLoginType)MeltaVex_ApplicantDCCoCHelper.gxp(this,_loginType,e);
 				}
                 finally
                 {
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
 				{
 					methodStack = getCOCMethodStack("parmIdentificationTypeId");
 					methodStack.Push(0);
-					return (string)MeltaVex_ApplicantDCCoCHelper.parmIdentificationTypeId(this,_identificationTypeId,e);
+					return (string)MeltaVex_ApplicantDCCoCHelper.gxq(this,_identificationTypeId,e);
 				}
                 finally
                 {
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
 				{
 					methodStack = getCOCMethodStack("parmEnableSASTokenUrl");
 					methodStack.Push(0);
-					return (NoYes)MeltaVex_ApplicantDCCoCHelper.parmEnableSASTokenUrl(this,_enableSASTokenUrl,e);
+					return (NoYes)MeltaVex_ApplicantDCCoCHelper.gxr(this,_enableSASTokenUrl,e);
 				}
                 finally
                 {

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is the end of the chain. The standard implementation gets the original
                 // value and the get/set flag unchanged.
-                return instance.parmFirstName(_firstName, _set);
+                return instance.atk(_firstName, _set);
             }
 
             [DebuggerHidden()]
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmLastName(_lastName, _set);
+                return instance.atl(_lastName, _set);
             }
 
             [DebuggerHidden()]
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmMiddleName(_middleName, _set);
+                return instance.atm(_middleName, _set);
             }
 
             [DebuggerHidden()]
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
                 }
                 // No handler is left or none is registered, so the record is built from the
                 // applicant by the standard factory.
-                return MeltaVex_ApplicantDC.newTableFromRecord(_applicant);
+                return MeltaVex_ApplicantDC.newTableFromRecord_Original(_applicant);
             }
 
             [DebuggerHidden()]
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Fallback when no handler applies. The login is passed through unchanged.
-                return MeltaVex_ApplicantDC.newTableFromLogin(_applicantLogin);
+                return MeltaVex_ApplicantDC.newTableFromLogin_Original(_applicantLogin);
             }
 
             [DebuggerHidden()]
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Fallback when no handler applies. The application is passed through unchanged.
-                return MeltaVex_ApplicantDC.newTableFromRecordV2(_application);
+                return MeltaVex_ApplicantDC.newTableFromRecordV2_Original(_application);
             }
 
             [DebuggerHidden()]
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmEducationLevelId(_educationLevelId, _set);
+                return instance.parmEducationLevelId_Origin(_educationLevelId, _set);
             }
 
             [DebuggerHidden()]
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmMiddleNameAr(_middleNameAr, _set);
+                return instance.parmMiddleNameAr_Origin(_middleNameAr, _set);
             }
 
             [DebuggerHidden()]
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmFirstNameAr(_firstNameAr, _set);
+                return instance.parmFirstNameAr_Origin(_firstNameAr, _set);
             }
 
             [DebuggerHidden()]
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmLastNameAr(_lastNameAr, _set);
+                return instance.parmLastNameAr_Origin(_lastNameAr, _set);
             }
 
             [DebuggerHidden()]
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmPersonRecid(_personRecid, _set);
+                return instance.parmPersonRecidCore(_personRecid, _set);
             }
 
             [DebuggerHidden()]
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmGender(_gender, _set);
+                return instance.parmGenderCore(_gender, _set);
             }
 
             [DebuggerHidden()]
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmNationality(_nationality, _set);
+                return instance.parmNationalityCore(_nationality, _set);
             }
 
             [DebuggerHidden()]
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmNativeLanguageId(_nativeLanguageId, _set);
+                return instance.parmNativeLanguageIdCore(_nativeLanguageId, _set);
             }
 
             [DebuggerHidden()]
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmEthnicOriginId(_ethnicOriginId, _set);
+                return instance.parmEthnicOriginIdCore(_ethnicOriginId, _set);
             }
         }
     }

@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.editUpdateApplicantProfile_Address(_applicantProfile_AddressReq, _dataareaid, _AccountNum, ___callBase);
+                return instance.editUpdateApplicantProfile_AddressImpl(_applicantProfile_AddressReq, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.delete_Contact(_recId, _type, _dataareaid, _AccountNum, ___callBase);
+                return instance.delete_ContactImpl(_recId, _type, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.delete_Identification(_recId, _ContactPersonId, _dataareaid, _AccountNum, ___callBase);
+                return instance.evh(_recId, _ContactPersonId, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.updateApplicantProfile_Identification(_applicantProfile_IdentificationReq, _dataareaid, _AccountNum, ___callBase);
+                return instance.updateApplicantProfile_IdentificationInner(_applicantProfile_IdentificationReq, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.uploadApplicantImage(_recId, _valueStr, _dataareaid, _AccountNum, ___callBase);
+                return instance.uploadApplicantImageInner(_recId, _valueStr, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.uploadCvAttachment(_recId, _valueStr, _dataareaid, _AccountNum, ___callBase);
+                return instance.evl(_recId, _valueStr, _dataareaid, _AccountNum, ___callBase);
             }
 
             [DebuggerHidden]
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.uploadMedicalAttachment(_recId, _valueStr, _dataareaid, _AccountNum, ___callBase);
+                return instance.evm(_recId, _valueStr, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getUpdateAboutme(_methodename, _recId, _column, _valueStr, _AccountNum, ___callBase);
+                return instance.evn(_methodename, _recId, _column, _valueStr, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.deleteApplicantImage(_recId, _dataareaid, _AccountNum, _DocumentStatusOfProfile, ___callBase);
+                return instance.evo(_recId, _dataareaid, _AccountNum, _DocumentStatusOfProfile, ___callBase);
             }
 
             /// <summary>
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.createScreening(_MPApplicantScreeningReq, _dataareaid, _AccountNum, ___callBase);
+                return instance.evp(_MPApplicantScreeningReq, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getScreening_Lookup(_type, _AccountNum, ___callBase);
+                return instance.evq(_type, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.changePassword(_email, _oldPassword, _newPassword, _confirmPassword);
+                return instance.evr(_email, _oldPassword, _newPassword, _confirmPassword);
             }
 
             /// <summary>
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.quickRegister(_applicantReq, _dataareaid, _AccountNum, ___callBase);
+                return instance.evs(_applicantReq, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.createApplicantReference(_applicantReferenceReq, _dataareaid, _AccountNum, ___callBase);
+                return instance.evt(_applicantReferenceReq, _dataareaid, _AccountNum, ___callBase);
             }
 
             [DebuggerHidden]
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.editApplicantReference(_applicantReferenceReq, _dataareaid, _AccountNum, ___callBase);
+                return instance.editApplicantReferenceInternal(_applicantReferenceReq, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.deleteApplicantReference(_recId, _ReferenceId, _dataareaid, _AccountNum, ___callBase);
+                return instance.deleteApplicantReferenceInternal(_recId, _ReferenceId, _dataareaid, _AccountNum, ___callBase);
             }
         }
     }

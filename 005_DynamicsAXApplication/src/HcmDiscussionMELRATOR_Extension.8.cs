@@ -194,6 +194,80 @@ namespace Dynamics.AX.Application
 		}
 
 		/// <summary>
+		/// Shows one general-comment text box per rating-distribution comment definition of the
+		/// current stage, labelled with the definition's name and mandatory when the definition
+		/// asks it of this side (employee or manager), and hides the boxes past the last one. The
+		/// boxes pair with the definitions by position and query, as commitGeneralComments reads
+		/// them back; with the MELRATOR configuration key off or at the competency review step
+		/// every box is hidden.
+		/// </summary>
+		public static void showHideGeneralCommentsCtrls(HcmDiscussion _this, FormRun _formRun, bool _forEmployee, bool e)
+		{
+			XppPrePostArgs eventArgs = null;
+			MELRATORRatingDistributionGeneralComments distributionComments = null;
+			if (e)
+			{
+				_forEmployee = false;
+			}
+			try
+			{
+				if ((HcmDiscussionMELRATOR_Extension.sx != null || HcmDiscussionMELRATOR_Extension.sy != null))
+				{
+					eventArgs = new XppPrePostArgs(_this);
+					if ((HcmDiscussionMELRATOR_Extension.sx != null))
+					{
+						eventArgs.addArg("_formRun", _formRun);
+						eventArgs.addArg("_forEmployee", _forEmployee);
+						HcmDiscussionMELRATOR_Extension.sx(eventArgs);
+						_formRun = (FormRun) (eventArgs.getArg("_formRun"));
+						_forEmployee = CastHelper.ToBoolean(eventArgs.getArg("_forEmployee"));
+					}
+				}
+				int controlIndex = 1;
+				FormStringControl commentControl = null;
+				if (Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("MELRATOR")) && !isCompetencyReviewWorkflowStep(_this))
+				{
+					distributionComments = new MELRATORRatingDistributionGeneralComments();
+					distributionComments.Search(distributionComments.__tablehandle());
+					fieldExpr distributionIdField = PredefinedFunctions.newFieldExpr(distributionComments, MELRATORRatingDistributionGeneralComments.__k_RatingDistributionId_ID);
+					binNode distributionNode = PredefinedFunctions.newBinNode(distributionIdField, PredefinedFunctions.newFieldExpr(_this, PredefinedFunctions.Fieldname2id(_this.__tablehandle(), "MELRATORRatingDistributionId")), 18);
+					binNode stageNode = PredefinedFunctions.newBinNode(distributionNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(distributionComments, MELRATORRatingDistributionGeneralComments.__k_RatingStage_ID), new valueNode((int)getReviewRatingStage(_this)), 18), 13);
+					PredefinedFunctions.Where((exprNode) (PredefinedFunctions.newBinNode(stageNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(distributionComments, MELRATORRatingDistributionGeneralComments.__k_RatingStage_ID), new valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.MELRATORRatingStage_Values.ValueCompetency), 19), 13)), distributionComments);
+					while (distributionComments.NextRec())
+					{
+						commentControl = ((_formRun).design()).controlName(PredefinedFunctions.strfmt("HcmDiscussion_GeneralComments%1", controlIndex)) as FormStringControl;
+						if (commentControl != null)
+						{
+							commentControl.visible(true);
+							commentControl.label(distributionComments.CommentName);
+							commentControl.mandatory(distributionComments.IsMandatory == Dynamics.AX.Application.ExtensibleEnumValues.MELRATOREmployeeManager360Enum_Values.EmployeeAndManager
+								|| distributionComments.IsMandatory == (_forEmployee ? Dynamics.AX.Application.ExtensibleEnumValues.MELRATOREmployeeManager360Enum_Values.Employee : Dynamics.AX.Application.ExtensibleEnumValues.MELRATOREmployeeManager360Enum_Values.Manager));
+						}
+						controlIndex++;
+					}
+				}
+				commentControl = ((_formRun).design()).controlName(PredefinedFunctions.strfmt("HcmDiscussion_GeneralComments%1", controlIndex)) as FormStringControl;
+				while (commentControl != null)
+				{
+					commentControl.visible(false);
+					controlIndex++;
+					commentControl = ((_formRun).design()).controlName(PredefinedFunctions.strfmt("HcmDiscussion_GeneralComments%1", controlIndex)) as FormStringControl;
+				}
+				if ((HcmDiscussionMELRATOR_Extension.sy != null))
+				{
+					eventArgs.setArg("_formRun", _formRun);
+					eventArgs.setArg("_forEmployee", _forEmployee);
+					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					HcmDiscussionMELRATOR_Extension.sy(eventArgs);
+				}
+			}
+			finally
+			{
+				distributionComments?.dispose();
+			}
+		}
+
+		/// <summary>
 		/// Saves each general-comment text box on the form as a review comment record, one record
 		/// per rating-distribution comment definition for the current stage. Nothing is written
 		/// when the MELRATOR configuration key is off or the discussion is at the competency review
@@ -370,6 +444,8 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate su;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sv;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sy;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tb;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tc;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate td;

@@ -46,6 +46,10 @@ namespace Dynamics.AX.Application.Forms
 
         public FormFunctionButtonControl CaseButton;
 
+        public FormDataSource MPAccrPaymHeader_1_ds;
+
+        private PostingStatus postingStatus;
+
         public Form form;
 
         public MPAccrPaymList element;

@@ -38,6 +38,9 @@ namespace Dynamics.AX.Application.Forms
         public FormCheckBoxControl OneJournalForAllCtrl;
         public FormCheckBoxControl SummarizeWorkersCtrl;
         public FormCheckBoxControl SummarizeOffsetAccountsCtrl;
+        private PayingCompany ahh;
+        private PaymentMethodControl ahi;
+        private PaymentAccountControl ahj;
         public Form form;
 
         public MPPayAccrPaym element;

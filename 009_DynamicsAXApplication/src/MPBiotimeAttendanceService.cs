@@ -1547,7 +1547,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return evl(_request);
+            return getOAuthResponseImpl(_request);
         }
         public System.Net.HttpWebResponse getHTTPResponse(MPBiotimeAttendanceTokenContract _request, string _token)
         {
@@ -1584,7 +1584,80 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return evm(_request, _token, _useDefaultToken);
+            return getHTTPResponseImpl(_request, _token, _useDefaultToken);
+        }
+
+        public string getOAuthResponseImpl(
+            [System.Runtime.InteropServices.In] MPBiotimeAttendanceTokenContract _request
+        )
+        {
+            string result = "";
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPBiotimeAttendanceService.xpp", "Dynamics.AX.Application.MPBiotimeAttendanceService::getOAuthResponse", 817);
+
+                System.Net.HttpWebResponse response = getHTTPResponseImpl(_request, "", true);
+                StreamReader reader = new StreamReader(response.GetResponseStream());
+                string responseText = reader.ReadToEnd();
+                reader.Close();
+                response.Close();
+
+                // The token service answers {"token": "..."}.
+                JavaScriptSerializer serializerObject = new JavaScriptSerializer();
+                System.Collections.Generic.Dictionary<string, object> responseData = serializerObject.Deserialize<System.Collections.Generic.Dictionary<string, object>>(responseText);
+                object tokenValue;
+                if (responseData != null && responseData.TryGetValue("token", out tokenValue) && tokenValue != null)
+                {
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(tokenValue);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPBiotimeAttendanceService.xpp", "Dynamics.AX.Application.MPBiotimeAttendanceService::getOAuthResponse", 817);
+            }
+
+            return result;
+        }
+
+        public System.Net.HttpWebResponse getHTTPResponseImpl(
+            [System.Runtime.InteropServices.In] MPBiotimeAttendanceTokenContract _request,
+            [System.Runtime.InteropServices.In] string _token,
+            [System.Runtime.InteropServices.In] System.Boolean _useDefaultToken
+        )
+        {
+            System.Net.HttpWebResponse result = null;
+
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPBiotimeAttendanceService.xpp", "Dynamics.AX.Application.MPBiotimeAttendanceService::getHTTPResponse", 843);
+
+                if (_useDefaultToken)
+                    _token = "";
+
+                System.Net.HttpWebRequest webRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(_request.parmUrl());
+                webRequest.Method = _request.parmMethod(default(string), true);
+                webRequest.ContentType = _request.parmContentType(default(string), true);
+                webRequest.Accept = _request.parmAccept(default(string), true);
+                if (!System.String.IsNullOrEmpty(_token))
+                {
+                    webRequest.Headers.Add("Authorization", Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus("Token ", _token));
+                }
+
+                Microsoft.Dynamics.Ax.Xpp.Binary content = _request.parmContent(null, true);
+                if (content != null)
+                {
+                    writeRequestData(webRequest, content.Getmemorystream().ToArray());
+                }
+
+                result = (System.Net.HttpWebResponse)webRequest.GetResponse();
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPBiotimeAttendanceService.xpp", "Dynamics.AX.Application.MPBiotimeAttendanceService::getHTTPResponse", 843);
+            }
+
+            return result;
         }
 
         private bool isBiotimeHostUrl(string _url)
@@ -2450,7 +2523,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.evl(arg0);
+                return instance.getOAuthResponseImpl(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -2490,7 +2563,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.evm(arg0, arg1, arg2);
+                return instance.getHTTPResponseImpl(arg0, arg1, arg2);
             }
 
             [System.Diagnostics.DebuggerHidden]

@@ -13,6 +13,20 @@ namespace Dynamics.AX.Application
     {
         public static XppPrePostDelegate parmNickNamePreHandler;
         public static XppPrePostDelegate parmNickNamePostHandler;
+        public static XppPrePostDelegate parmDevicePasswordPreHandler;
+        public static XppPrePostDelegate parmDevicePasswordPostHandler;
+        public static XppPrePostDelegate parmCardNoPreHandler;
+        public static XppPrePostDelegate parmCardNoPostHandler;
+        public static XppPrePostDelegate parmEmployeeDeptListPreHandler;
+        public static XppPrePostDelegate parmEmployeeDeptListPostHandler;
+        public static XppPrePostDelegate parmEmployeePosListPreHandler;
+        public static XppPrePostDelegate parmEmployeePosListPostHandler;
+        public static XppPrePostDelegate parmHireDatePreHandler;
+        public static XppPrePostDelegate parmHireDatePostHandler;
+        public static XppPrePostDelegate parmGenderPreHandler;
+        public static XppPrePostDelegate parmGenderPostHandler;
+        public static XppPrePostDelegate parmBirthdayPreHandler;
+        public static XppPrePostDelegate parmBirthdayPostHandler;
 
         /// <summary>
         /// Core body of the nickname member. It stores the value, then runs the optional pre and
@@ -129,9 +143,9 @@ namespace Dynamics.AX.Application
                     // The counter stack is keyed by method name. Each wrapped call pushes one
                     // entry, so nested or re-entrant calls on the same member share one stack and
                     // see its depth.
-                    wrapCounter = getWrapCounter(@"parmDevicePassword");
+                    wrapCounter = dsm(@"parmDevicePassword");
                     wrapCounter.Push(0);
-                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.invokeParmDevicePassword(this, _devicePassword, useCurrentValue);
+                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.hqm(this, _devicePassword, useCurrentValue);
                 }
                 finally
                 {
@@ -141,7 +155,7 @@ namespace Dynamics.AX.Application
                     wrapCounter.Pop();
                     if (wrapCounter.Count <= 0)
                     {
-                        releaseWrapCounter(@"parmDevicePassword");
+                        dsn(@"parmDevicePassword");
                     }
                 }
             }
@@ -250,9 +264,9 @@ namespace Dynamics.AX.Application
                 Stack<int> wrapCounter = null;
                 try
                 {
-                    wrapCounter = getWrapCounter(@"parmCardNo");
+                    wrapCounter = dsm(@"parmCardNo");
                     wrapCounter.Push(0);
-                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.invokeParmCardNo(this, _cardNo, useCurrentValue);
+                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.hqn(this, _cardNo, useCurrentValue);
                 }
                 finally
                 {
@@ -261,7 +275,7 @@ namespace Dynamics.AX.Application
                     wrapCounter.Pop();
                     if (wrapCounter.Count <= 0)
                     {
-                        releaseWrapCounter(@"parmCardNo");
+                        dsn(@"parmCardNo");
                     }
                 }
             }
@@ -366,9 +380,9 @@ namespace Dynamics.AX.Application
                 Stack<int> wrapCounter = null;
                 try
                 {
-                    wrapCounter = getWrapCounter(@"parmEmployeeDeptList");
+                    wrapCounter = dsm(@"parmEmployeeDeptList");
                     wrapCounter.Push(0);
-                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.invokeParmEmployeeDeptList(this, _employeeDeptList, useCurrentValue);
+                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.hqo(this, _employeeDeptList, useCurrentValue);
                 }
                 finally
                 {
@@ -377,7 +391,7 @@ namespace Dynamics.AX.Application
                     wrapCounter.Pop();
                     if (wrapCounter.Count <= 0)
                     {
-                        releaseWrapCounter(@"parmEmployeeDeptList");
+                        dsn(@"parmEmployeeDeptList");
                     }
                 }
             }
@@ -487,16 +501,16 @@ namespace Dynamics.AX.Application
                 Stack<int> wrapCounter = null;
                 try
                 {
-                    wrapCounter = getWrapCounter(@"parmEmployeePosList");
+                    wrapCounter = dsm(@"parmEmployeePosList");
                     wrapCounter.Push(0);
-                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.invokeParmEmployeePosList(this, _employeePosList, useCurrentValue);
+                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.hqp(this, _employeePosList, useCurrentValue);
                 }
                 finally
                 {
                     wrapCounter.Pop();
                     if (wrapCounter.Count <= 0)
                     {
-                        releaseWrapCounter(@"parmEmployeePosList");
+                        dsn(@"parmEmployeePosList");
                     }
                 }
             }
@@ -604,18 +618,18 @@ namespace Dynamics.AX.Application
                 Stack<int> wrapCounter = null;
                 try
                 {
-                    wrapCounter = getWrapCounter(@"parmHireDate");
+                    wrapCounter = dsm(@"parmHireDate");
                     wrapCounter.Push(0);
                     // Wrappers receive the already-resolved date and the original flag. If they
                     // call next, the Core method stores that date.
-                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.invokeParmHireDate(this, _hireDate, useCurrentValue);
+                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.hqq(this, _hireDate, useCurrentValue);
                 }
                 finally
                 {
                     wrapCounter.Pop();
                     if (wrapCounter.Count <= 0)
                     {
-                        releaseWrapCounter(@"parmHireDate");
+                        dsn(@"parmHireDate");
                     }
                 }
             }
@@ -720,18 +734,18 @@ namespace Dynamics.AX.Application
                 Stack<int> wrapCounter = null;
                 try
                 {
-                    wrapCounter = getWrapCounter(@"parmGender");
+                    wrapCounter = dsm(@"parmGender");
                     wrapCounter.Push(0);
                     // The registered wrappers decide the result. Core runs only if a wrapper
                     // chains to it.
-                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.invokeParmGender(this, _gender, useCurrentValue);
+                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.hqr(this, _gender, useCurrentValue);
                 }
                 finally
                 {
                     wrapCounter.Pop();
                     if (wrapCounter.Count <= 0)
                     {
-                        releaseWrapCounter(@"parmGender");
+                        dsn(@"parmGender");
                     }
                 }
             }
@@ -834,16 +848,16 @@ namespace Dynamics.AX.Application
                 Stack<int> wrapCounter = null;
                 try
                 {
-                    wrapCounter = getWrapCounter(@"parmBirthday");
+                    wrapCounter = dsm(@"parmBirthday");
                     wrapCounter.Push(0);
-                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.invokeParmBirthday(this, _birthday, useCurrentValue);
+                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.parmBirthday(this, _birthday, useCurrentValue);
                 }
                 finally
                 {
                     wrapCounter.Pop();
                     if (wrapCounter.Count <= 0)
                     {
-                        releaseWrapCounter(@"parmBirthday");
+                        dsn(@"parmBirthday");
                     }
                 }
             }
@@ -948,11 +962,11 @@ namespace Dynamics.AX.Application
                 Stack<int> wrapCounter = null;
                 try
                 {
-                    wrapCounter = getWrapCounter(@"parmVerifyMode");
+                    wrapCounter = dsm(@"parmVerifyMode");
                     wrapCounter.Push(0);
                     // Wrappers get the integer after useCurrentValue has been applied, so with the
                     // default true they see the stored mode rather than the caller's.
-                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.invokeParmVerifyMode(this, _verifyMode, useCurrentValue);
+                    return MPBiotimeEmployeeDataDC.MPBiotimeEmployeeDataDCCoCHelper.parmVerifyMode(this, _verifyMode, useCurrentValue);
                 }
                 finally
                 {
@@ -961,7 +975,7 @@ namespace Dynamics.AX.Application
                     wrapCounter.Pop();
                     if (wrapCounter.Count <= 0)
                     {
-                        releaseWrapCounter(@"parmVerifyMode");
+                        dsn(@"parmVerifyMode");
                     }
                 }
             }

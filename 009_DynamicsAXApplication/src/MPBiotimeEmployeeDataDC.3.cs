@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                 // re-entrant calls on parmEmpType be counted.
                 chainDepth = dsm("parmEmpType");
                 chainDepth.Push(0);
-                return MPBiotimeEmployeeDataDCCoCHelper.hqu(this, _empType, isDefaultValue);
+                return MPBiotimeEmployeeDataDCCoCHelper.parmEmpType(this, _empType, isDefaultValue);
             }
             finally
             {
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = dsm("parmContactTel");
                 chainDepth.Push(0);
-                return MPBiotimeEmployeeDataDCCoCHelper.hqv(this, _contactTel, isDefaultValue);
+                return MPBiotimeEmployeeDataDCCoCHelper.parmContactTel(this, _contactTel, isDefaultValue);
             }
             finally
             {
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = dsm("parmOfficeTel");
                 chainDepth.Push(0);
-                return MPBiotimeEmployeeDataDCCoCHelper.hqw(this, _officeTel, isDefaultValue);
+                return MPBiotimeEmployeeDataDCCoCHelper.parmOfficeTel(this, _officeTel, isDefaultValue);
             }
             finally
             {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = dsm("parmMobile");
                 chainDepth.Push(0);
-                return MPBiotimeEmployeeDataDCCoCHelper.hqx(this, _mobile, isDefaultValue);
+                return MPBiotimeEmployeeDataDCCoCHelper.parmMobile(this, _mobile, isDefaultValue);
             }
             finally
             {
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = dsm("parmNational");
                 chainDepth.Push(0);
-                return MPBiotimeEmployeeDataDCCoCHelper.hqy(this, _national, isDefaultValue);
+                return MPBiotimeEmployeeDataDCCoCHelper.parmNational(this, _national, isDefaultValue);
             }
             finally
             {
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = dsm("parmCity");
                 chainDepth.Push(0);
-                return MPBiotimeEmployeeDataDCCoCHelper.hqz(this, _city, isDefaultValue);
+                return MPBiotimeEmployeeDataDCCoCHelper.parmCity(this, _city, isDefaultValue);
             }
             finally
             {
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = dsm("parmAddress");
                 chainDepth.Push(0);
-                return MPBiotimeEmployeeDataDCCoCHelper.hra(this, _address, isDefaultValue);
+                return MPBiotimeEmployeeDataDCCoCHelper.parmAddress(this, _address, isDefaultValue);
             }
             finally
             {
@@ -745,7 +745,7 @@ namespace Dynamics.AX.Application
                 // Goes through the extension chain with a value that may already have been
                 // replaced by the stored field. The chain decides whether the core assignment
                 // runs.
-                return MPBiotimeEmployeeDataDCCoCHelper.hrb(this, _postcode, isDefaultValue);
+                return MPBiotimeEmployeeDataDCCoCHelper.parmPostcode(this, _postcode, isDefaultValue);
             }
             finally
             {

@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                 internalCallStack__.Push(0);
                 try
                 {
-                    return MPBiotimeEmployeeDataDCCoCHelper.hrc(this, _email, useDefault);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmEmail(this, _email, useDefault);
                 }
                 finally
                 {
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                 internalCallStack__.Push(0);
                 try
                 {
-                    return MPBiotimeEmployeeDataDCCoCHelper.hrd(this, _enrollSN, useDefault);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmEnrollSN(this, _enrollSN, useDefault);
                 }
                 finally
                 {
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 internalCallStack__.Push(0);
                 try
                 {
-                    return MPBiotimeEmployeeDataDCCoCHelper.hre(this, _ssn, useDefault);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmSSN(this, _ssn, useDefault);
                 }
                 finally
                 {
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                 internalCallStack__.Push(0);
                 try
                 {
-                    return MPBiotimeEmployeeDataDCCoCHelper.hrf(this, _religion, useDefault);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmReligion(this, _religion, useDefault);
                 }
                 finally
                 {
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                 internalCallStack__.Push(0);
                 try
                 {
-                    return MPBiotimeEmployeeDataDCCoCHelper.hrg(this, _enableAtt, useDefault);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmEnableAtt(this, _enableAtt, useDefault);
                 }
                 finally
                 {
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                 internalCallStack__.Push(0);
                 try
                 {
-                    return MPBiotimeEmployeeDataDCCoCHelper.hrh(this, _enableOvertime, useDefault);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmEnableOvertime(this, _enableOvertime, useDefault);
                 }
                 finally
                 {
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
                 internalCallStack__.Push(0);
                 try
                 {
-                    return MPBiotimeEmployeeDataDCCoCHelper.hri(this, _enableHoliday, useDefault);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmEnableHoliday(this, _enableHoliday, useDefault);
                 }
                 finally
                 {
@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application
             {
                 _devPrivilege = devPrivilege;
             }
-            // An empty extension list sends the call straight to dsa. Otherwise the helper's hrj
+            // An empty extension list sends the call straight to dsa. Otherwise the helper's parmDevPrivilege
             // handles it inside the depth-tracking block.
             if (MPBiotimeEmployeeDataDCCoCHelper.parmDevPrivilegeList.Count > 0)
             {
@@ -729,7 +729,7 @@ namespace Dynamics.AX.Application
                 internalCallStack__.Push(0);
                 try
                 {
-                    return MPBiotimeEmployeeDataDCCoCHelper.hrj(this, _devPrivilege, useDefault);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmDevPrivilege(this, _devPrivilege, useDefault);
                 }
                 finally
                 {

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                     stack.Push(0);
                     // The helper is expected to reach the body eventually. Its result is returned
                     // as is, and the direct call below is skipped.
-                    return MPBiotimeEmployeeDataDCCoCHelper.hrk(this, _selfPassword, e);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmSelfPassword(this, _selfPassword, e);
                 }
                 finally
                 {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.dsm("parmEmployeeFlowRoleList");
                     stack.Push(0);
-                    return MPBiotimeEmployeeDataDCCoCHelper.hrl(this, _employeeFlowRoleList, e);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmEmployeeFlowRoleList(this, _employeeFlowRoleList, e);
                 }
                 finally
                 {
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.dsm("parmEmployeeAreaList");
                     stack.Push(0);
-                    return MPBiotimeEmployeeDataDCCoCHelper.hrm(this, _employeeAreaList, e);
+                    return MPBiotimeEmployeeDataDCCoCHelper.parmEmployeeAreaList(this, _employeeAreaList, e);
                 }
                 finally
                 {

@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                         return handler(instance, arg0);
                     }
                 }
-                return instance.drd(arg0, e);
+                return instance.parmDevicePasswordCore(arg0, e);
             }
             [DebuggerHidden]
             static public String hqn(MPBiotimeEmployeeDataDC instance, String arg0, bool e)
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                         return handler(instance, arg0);
                     }
                 }
-                return instance.dre(arg0, e);
+                return instance.parmCardNoCore(arg0, e);
             }
             [DebuggerHidden]
             static public List hqo(MPBiotimeEmployeeDataDC instance, List arg0, bool e)
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                         return handler(instance, arg0);
                     }
                 }
-                return instance.drf(arg0, e);
+                return instance.parmEmployeeDeptListCore(arg0, e);
             }
             [DebuggerHidden]
             static public List hqp(MPBiotimeEmployeeDataDC instance, List arg0, bool e)
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
                         return handler(instance, arg0);
                     }
                 }
-                return instance.drg(arg0, e);
+                return instance.parmEmployeePosListCore(arg0, e);
             }
             [DebuggerHidden]
             static public Date hqq(MPBiotimeEmployeeDataDC instance, Date arg0, bool e)
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
                         return handler(instance, arg0);
                     }
                 }
-                return instance.drh(arg0, e);
+                return instance.parmHireDateCore(arg0, e);
             }
             [DebuggerHidden]
             static public String hqr(MPBiotimeEmployeeDataDC instance, String arg0, bool e)
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
                         return handler(instance, arg0);
                     }
                 }
-                return instance.dri(arg0, e);
+                return instance.parmGenderCore(arg0, e);
             }
         }
     }

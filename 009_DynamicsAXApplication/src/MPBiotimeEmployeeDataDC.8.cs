@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
                 // handler to try in the current call chain. If the stack is null, there is no
                 // handler list, or the stack is empty, no chain is active, so control goes
                 // straight to the original accessor.
-                if ((stack = instance.getCoCStack("parmBirthday")) != null && parmBirthdayList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmBirthday")) != null && parmBirthdayList != null && stack.Count != 0)
                 {
                     int index;
                     // A stored position at or past the end of the list means every handler has
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is the end of every chain. It runs when no handler is registered, none
                 // remains, or none matches the runtime type.
-                return instance.parmBirthday_ES(value, chained);
+                return instance.parmBirthdayCore(value, chained);
             }
 
 
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The same dispatch as parmBirthday, using the "parmVerifyMode" stack, the
                 // parmVerifyModeList handlers and their parmVerifyModeTypeList entries.
-                if ((stack = instance.getCoCStack("parmVerifyMode")) != null && parmVerifyModeList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmVerifyMode")) != null && parmVerifyModeList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmVerifyModeList.Count)
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmVerifyMode_ES(value, chained);
+                return instance.parmVerifyModeCore(value, chained);
             }
 
 
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The same dispatch for parmEmpType. Handlers run in list order, and only those
                 // registered for this type or one of its base types are used.
-                if ((stack = instance.getCoCStack("parmEmpType")) != null && parmEmpTypeList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmEmpType")) != null && parmEmpTypeList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmEmpTypeList.Count)
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmEmpType_ES(value, chained);
+                return instance.parmEmpTypeCore(value, chained);
             }
 
 
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmContactTel, driven by the "parmContactTel" stack.
-                if ((stack = instance.getCoCStack("parmContactTel")) != null && parmContactTelList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmContactTel")) != null && parmContactTelList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmContactTelList.Count)
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmContactTel_ES(value, chained);
+                return instance.parmContactTelCore(value, chained);
             }
 
 
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The same dispatch for parmOfficeTel. An empty or missing stack means the
                 // original accessor runs directly.
-                if ((stack = instance.getCoCStack("parmOfficeTel")) != null && parmOfficeTelList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmOfficeTel")) != null && parmOfficeTelList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmOfficeTelList.Count)
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmOfficeTel_ES(value, chained);
+                return instance.parmOfficeTelCore(value, chained);
             }
 
 
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmMobile.
-                if ((stack = instance.getCoCStack("parmMobile")) != null && parmMobileList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmMobile")) != null && parmMobileList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmMobileList.Count)
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmMobile_ES(value, chained);
+                return instance.parmMobileCore(value, chained);
             }
 
 
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmNational.
-                if ((stack = instance.getCoCStack("parmNational")) != null && parmNationalList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmNational")) != null && parmNationalList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmNationalList.Count)
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmNational_ES(value, chained);
+                return instance.parmNationalCore(value, chained);
             }
 
 
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmCity.
-                if ((stack = instance.getCoCStack("parmCity")) != null && parmCityList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmCity")) != null && parmCityList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmCityList.Count)
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmCity_ES(value, chained);
+                return instance.parmCityCore(value, chained);
             }
 
 
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmAddress.
-                if ((stack = instance.getCoCStack("parmAddress")) != null && parmAddressList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmAddress")) != null && parmAddressList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmAddressList.Count)
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmAddress_ES(value, chained);
+                return instance.parmAddressCore(value, chained);
             }
 
 
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmPostcode.
-                if ((stack = instance.getCoCStack("parmPostcode")) != null && parmPostcodeList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmPostcode")) != null && parmPostcodeList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmPostcodeList.Count)
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmPostcode_ES(value, chained);
+                return instance.drs(value, chained);
             }
 
 
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmEmail.
-                if ((stack = instance.getCoCStack("parmEmail")) != null && parmEmailList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmEmail")) != null && parmEmailList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmEmailList.Count)
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmEmail_ES(value, chained);
+                return instance.drt(value, chained);
             }
 
 
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmEnrollSN.
-                if ((stack = instance.getCoCStack("parmEnrollSN")) != null && parmEnrollSNList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmEnrollSN")) != null && parmEnrollSNList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmEnrollSNList.Count)
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmEnrollSN_ES(value, chained);
+                return instance.dru(value, chained);
             }
 
 
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmSSN.
-                if ((stack = instance.getCoCStack("parmSSN")) != null && parmSSNList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmSSN")) != null && parmSSNList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmSSNList.Count)
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmSSN_ES(value, chained);
+                return instance.drv(value, chained);
             }
 
 
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmReligion.
-                if ((stack = instance.getCoCStack("parmReligion")) != null && parmReligionList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmReligion")) != null && parmReligionList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmReligionList.Count)
@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmReligion_ES(value, chained);
+                return instance.drw(value, chained);
             }
 
 
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The same dispatch for the boolean parmEnableAtt. The value is passed through
                 // unchanged to the handler or the original accessor.
-                if ((stack = instance.getCoCStack("parmEnableAtt")) != null && parmEnableAttList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmEnableAtt")) != null && parmEnableAttList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmEnableAttList.Count)
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmEnableAtt_ES(value, chained);
+                return instance.drx(value, chained);
             }
 
 
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmEnableOvertime.
-                if ((stack = instance.getCoCStack("parmEnableOvertime")) != null && parmEnableOvertimeList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmEnableOvertime")) != null && parmEnableOvertimeList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmEnableOvertimeList.Count)
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmEnableOvertime_ES(value, chained);
+                return instance.dry(value, chained);
             }
 
 
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmEnableHoliday.
-                if ((stack = instance.getCoCStack("parmEnableHoliday")) != null && parmEnableHolidayList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmEnableHoliday")) != null && parmEnableHolidayList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmEnableHolidayList.Count)
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmEnableHoliday_ES(value, chained);
+                return instance.drz(value, chained);
             }
 
 
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for the integer parmDevPrivilege.
-                if ((stack = instance.getCoCStack("parmDevPrivilege")) != null && parmDevPrivilegeList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmDevPrivilege")) != null && parmDevPrivilegeList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmDevPrivilegeList.Count)
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmDevPrivilege_ES(value, chained);
+                return instance.dsa(value, chained);
             }
 
 
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
             {
                 Stack<int> stack;
                 // The same dispatch for parmSelfPassword.
-                if ((stack = instance.getCoCStack("parmSelfPassword")) != null && parmSelfPasswordList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmSelfPassword")) != null && parmSelfPasswordList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmSelfPasswordList.Count)
@@ -656,7 +656,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmSelfPassword_ES(value, chained);
+                return instance.dsb(value, chained);
             }
 
 
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The same dispatch for parmEmployeeFlowRoleList. Its handler list is named
                 // parmEmployeeFlowRoleListList because the accessor name already ends in List.
-                if ((stack = instance.getCoCStack("parmEmployeeFlowRoleList")) != null && parmEmployeeFlowRoleListList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmEmployeeFlowRoleList")) != null && parmEmployeeFlowRoleListList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmEmployeeFlowRoleListList.Count)
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The List value is passed to the original accessor as given.
-                return instance.parmEmployeeFlowRoleList_ES(value, chained);
+                return instance.dsc(value, chained);
             }
 
 
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // The same dispatch for parmEmployeeAreaList, with handlers in
                 // parmEmployeeAreaListList.
-                if ((stack = instance.getCoCStack("parmEmployeeAreaList")) != null && parmEmployeeAreaListList != null && stack.Count != 0)
+                if ((stack = instance.dsm("parmEmployeeAreaList")) != null && parmEmployeeAreaListList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < parmEmployeeAreaListList.Count)
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.parmEmployeeAreaList_ES(value, chained);
+                return instance.dsd(value, chained);
             }
         }
     }

@@ -91,11 +91,11 @@ namespace Dynamics.AX.Application
 				// The stack is shared by every nested or re-entrant call of parmCardNo on this
 				// object. The push here and the pop in the finally block must stay paired, or the
 				// depth count drifts and tracking is removed at the wrong time.
-				CoCElements = __getCoCStack("parmCardNo");
+				CoCElements = getCallStack("parmCardNo");
 				CoCElements.Push(0);
 				// The helper runs the registered extensions in priority order. Its return value is
 				// returned unchanged, so an extension can alter what callers see.
-				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.PriorityHelper_parmCardNo(this, _cardNo, flag___);
+				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvf(this, _cardNo, flag___);
 			}
 			finally
 			{
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 				// in place for the calls still on the stack.
 				if(CoCElements.Count <= 0)
 				{
-					__removeTracking("parmCardNo");
+					clearCallStack("parmCardNo");
 				}
 			}
 		}
@@ -202,16 +202,16 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> CoCElements = null;
 			try
 			{
-				CoCElements = __getCoCStack("parmDepartment");
+				CoCElements = getCallStack("parmDepartment");
 				CoCElements.Push(0);
-				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.PriorityHelper_parmDepartment(this, _department, flag___);
+				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvg(this, _department, flag___);
 			}
 			finally
 			{
 				CoCElements.Pop();
 				if(CoCElements.Count <= 0)
 				{
-					__removeTracking("parmDepartment");
+					clearCallStack("parmDepartment");
 				}
 			}
 		}
@@ -292,16 +292,16 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> CoCElements = null;
 			try
 			{
-				CoCElements = __getCoCStack("parmPosition");
+				CoCElements = getCallStack("parmPosition");
 				CoCElements.Push(0);
-				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.PriorityHelper_parmPosition(this, _position, flag___);
+				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvh(this, _position, flag___);
 			}
 			finally
 			{
 				CoCElements.Pop();
 				if(CoCElements.Count <= 0)
 				{
-					__removeTracking("parmPosition");
+					clearCallStack("parmPosition");
 				}
 			}
 		}
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> CoCElements = null;
 			try
 			{
-				CoCElements = __getCoCStack("parmHireDate");
+				CoCElements = getCallStack("parmHireDate");
 				CoCElements.Push(0);
 				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.PriorityHelper_parmHireDate(this, _hireDate, flag___);
 			}
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
 				CoCElements.Pop();
 				if(CoCElements.Count <= 0)
 				{
-					__removeTracking("parmHireDate");
+					clearCallStack("parmHireDate");
 				}
 			}
 		}
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> CoCElements = null;
 			try
 			{
-				CoCElements = __getCoCStack("parmGender");
+				CoCElements = getCallStack("parmGender");
 				CoCElements.Push(0);
 				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.PriorityHelper_parmGender(this, _gender, flag___);
 			}
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
 				CoCElements.Pop();
 				if(CoCElements.Count <= 0)
 				{
-					__removeTracking("parmGender");
+					clearCallStack("parmGender");
 				}
 			}
 		}
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> CoCElements = null;
 			try
 			{
-				CoCElements = __getCoCStack("parmBirthday");
+				CoCElements = getCallStack("parmBirthday");
 				CoCElements.Push(0);
 				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.PriorityHelper_parmBirthday(this, _birthday, flag___);
 			}
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
 				CoCElements.Pop();
 				if(CoCElements.Count <= 0)
 				{
-					__removeTracking("parmBirthday");
+					clearCallStack("parmBirthday");
 				}
 			}
 		}
@@ -643,7 +643,7 @@ namespace Dynamics.AX.Application
 			System.Collections.Generic.Stack<int> CoCElements = null;
 			try
 			{
-				CoCElements = __getCoCStack("parmVerifyMode");
+				CoCElements = getCallStack("parmVerifyMode");
 				CoCElements.Push(0);
 				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.PriorityHelper_parmVerifyMode(this, _verifyMode, flag___);
 			}
@@ -652,7 +652,7 @@ namespace Dynamics.AX.Application
 				CoCElements.Pop();
 				if(CoCElements.Count <= 0)
 				{
-					__removeTracking("parmVerifyMode");
+					clearCallStack("parmVerifyMode");
 				}
 			}
 		}
@@ -727,7 +727,7 @@ namespace Dynamics.AX.Application
 			// or tracking state is touched.
 			if(MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.parmEmpTypeList.Count <= 0)
 			{
-				return parmEmpTypeInner(_empType, flag___);
+				return parmEmpTypeImpl(_empType, flag___);
 			}
 
 			System.Collections.Generic.Stack<int> CoCElements = null;
@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
 			{
 				// Same per-method stack discipline as the other wrappers: push before the
 				// extension chain, pop in finally, and clear tracking at depth zero.
-				CoCElements = __getCoCStack("parmEmpType");
+				CoCElements = getCallStack("parmEmpType");
 				CoCElements.Push(0);
 				return MPBiotimeEmployeeDeactivateResponseDC.MPBiotimeEmployeeDeactivateResponseDCCoCHelper.PriorityHelper_parmEmpType(this, _empType, flag___);
 			}
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
 				CoCElements.Pop();
 				if(CoCElements.Count <= 0)
 				{
-					__removeTracking("parmEmpType");
+					clearCallStack("parmEmpType");
 				}
 			}
 		}

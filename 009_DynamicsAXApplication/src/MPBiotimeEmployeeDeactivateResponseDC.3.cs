@@ -106,27 +106,27 @@ namespace Dynamics.AX.Application
                 return this.parmContactTelImpl(_contactTel, _contactTel_initialized);
             }
             // Kept null until assigned inside the try; the finally block assumes the assignment
-            // succeeded, so if the call to eih throws, the Pop in finally will itself fail.
+            // succeeded, so if the call to getCallStack throws, the Pop in finally will itself fail.
             Stack<int> callDepth = null;
             try
             {
                 // Each call pushes one entry and the finally block pops it, so nested or
                 // re-entrant calls through the extension chain share one per-method stack and are
                 // released only when the outermost call leaves.
-                callDepth = this.eih("parmContactTel");
+                callDepth = this.getCallStack("parmContactTel");
                 callDepth.Push(0);
                 return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvn(this, _contactTel, _contactTel_initialized);
             }
             finally
             {
                 // Pop must run even when an extension throws; otherwise the stack would stay
-                // non-empty and eii would never be called for this method name.
+                // non-empty and clearCallStack would never be called for this method name.
                 callDepth.Pop();
-                // Only the outermost call sees an empty stack, so eii runs once per top-level
+                // Only the outermost call sees an empty stack, so clearCallStack runs once per top-level
                 // entry, not once per nested call.
                 if (callDepth.Count <= 0)
                 {
-                    this.eii("parmContactTel");
+                    this.clearCallStack("parmContactTel");
                 }
             }
         }
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.eih("parmOfficeTel");
+                callDepth = this.getCallStack("parmOfficeTel");
                 callDepth.Push(0);
                 // All chain-of-command calls go through the helper with the current instance and
                 // both arguments unchanged, so the extensions see the same omitted-argument flag
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.eii("parmOfficeTel");
+                    this.clearCallStack("parmOfficeTel");
                 }
             }
         }
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.eih("parmMobile");
+                callDepth = this.getCallStack("parmMobile");
                 callDepth.Push(0);
                 return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvp(this, _mobile, _mobile_initialized);
             }
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.eii("parmMobile");
+                    this.clearCallStack("parmMobile");
                 }
             }
         }
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.eih("parmNational");
+                callDepth = this.getCallStack("parmNational");
                 callDepth.Push(0);
                 return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvq(this, _national, _national_initialized);
             }
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.eii("parmNational");
+                    this.clearCallStack("parmNational");
                 }
             }
         }
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.eih("parmCity");
+                callDepth = this.getCallStack("parmCity");
                 callDepth.Push(0);
                 return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvr(this, _city, _city_initialized);
             }
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.eii("parmCity");
+                    this.clearCallStack("parmCity");
                 }
             }
         }
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.eih("parmAddress");
+                callDepth = this.getCallStack("parmAddress");
                 callDepth.Push(0);
                 return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvs(this, _address, _address_initialized);
             }
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.eii("parmAddress");
+                    this.clearCallStack("parmAddress");
                 }
             }
         }
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.eih("parmPostcode");
+                callDepth = this.getCallStack("parmPostcode");
                 callDepth.Push(0);
                 return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvt(this, _postcode, _postcode_initialized);
             }
@@ -638,7 +638,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.eii("parmPostcode");
+                    this.clearCallStack("parmPostcode");
                 }
             }
         }
@@ -704,18 +704,18 @@ namespace Dynamics.AX.Application
             {
                 _email = this.email;
             }
-            // E-mail follows the same dispatch, but the direct path calls eht rather than an
-            // accessor named after the field, so a change there goes through eht.
+            // E-mail follows the same dispatch, but the direct path calls parmEmailImpl rather than an
+            // accessor named after the field, so a change there goes through parmEmailImpl.
             if (MPBiotimeEmployeeDeactivateResponseDCCoCHelper.parmEmailList.Count <= 0)
             {
-                return this.eht(_email, _email_initialized);
+                return this.parmEmailImpl(_email, _email_initialized);
             }
             Stack<int> callDepth = null;
             try
             {
-                // The stack key must match the string passed to eii below; a mismatch would leave
+                // The stack key must match the string passed to clearCallStack below; a mismatch would leave
                 // the depth entry for this method unreleased.
-                callDepth = this.eih("parmEmail");
+                callDepth = this.getCallStack("parmEmail");
                 callDepth.Push(0);
                 return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvu(this, _email, _email_initialized);
             }
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.eii("parmEmail");
+                    this.clearCallStack("parmEmail");
                 }
             }
         }

@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
 				{
 					// Calls for the same method name share this stack across nesting. A push and
 					// its pop bracket each entry.
-					executionStackList = this.eih(@"parmEnrollSN");
+					executionStackList = this.getCallStack(@"parmEnrollSN");
 					executionStackList.Push(0);
 					// The helper receives the already-defaulted value, so extensions see the field
 					// value when _useDefault is true.
@@ -128,10 +128,10 @@ namespace Dynamics.AX.Application
 					// throws.
 					executionStackList.Pop();
 					// Only the outermost call for this method name, where the depth drops back to
-					// zero, calls eii. Inner re-entrant calls skip it.
+					// zero, calls clearCallStack. Inner re-entrant calls skip it.
 					if (executionStackList.Count <= 0)
 					{
-						this.eii(@"parmEnrollSN");
+						this.clearCallStack(@"parmEnrollSN");
 					}
 				}
 			}
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
 				{
 					// This uses the same depth-tracking pattern as parmEnrollSN, keyed by
 					// "parmSSN".
-					executionStackList = this.eih(@"parmSSN");
+					executionStackList = this.getCallStack(@"parmSSN");
 					executionStackList.Push(0);
 					return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvw(this, _ssn, _useDefault);
 				}
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
 					executionStackList.Pop();
 					if (executionStackList.Count <= 0)
 					{
-						this.eii(@"parmSSN");
+						this.clearCallStack(@"parmSSN");
 					}
 				}
 			}
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
 				Stack<int> executionStackList = null;
 				try
 				{
-					executionStackList = this.eih(@"parmReligion");
+					executionStackList = this.getCallStack(@"parmReligion");
 					executionStackList.Push(0);
 					return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvx(this, _religion, _useDefault);
 				}
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
 					executionStackList.Pop();
 					if (executionStackList.Count <= 0)
 					{
-						this.eii(@"parmReligion");
+						this.clearCallStack(@"parmReligion");
 					}
 				}
 			}
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
 				Stack<int> executionStackList = null;
 				try
 				{
-					executionStackList = this.eih(@"parmEnableAtt");
+					executionStackList = this.getCallStack(@"parmEnableAtt");
 					executionStackList.Push(0);
 					return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvy(this, _enableAtt, _useDefault);
 				}
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
 					executionStackList.Pop();
 					if (executionStackList.Count <= 0)
 					{
-						this.eii(@"parmEnableAtt");
+						this.clearCallStack(@"parmEnableAtt");
 					}
 				}
 			}
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
 				Stack<int> executionStackList = null;
 				try
 				{
-					executionStackList = this.eih(@"parmEnableOvertime");
+					executionStackList = this.getCallStack(@"parmEnableOvertime");
 					executionStackList.Push(0);
 					return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hvz(this, _enableOvertime, _useDefault);
 				}
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
 					executionStackList.Pop();
 					if (executionStackList.Count <= 0)
 					{
-						this.eii(@"parmEnableOvertime");
+						this.clearCallStack(@"parmEnableOvertime");
 					}
 				}
 			}
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
 				Stack<int> executionStackList = null;
 				try
 				{
-					executionStackList = this.eih(@"parmEnableHoliday");
+					executionStackList = this.getCallStack(@"parmEnableHoliday");
 					executionStackList.Push(0);
 					return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hwa(this, _enableHoliday, _useDefault);
 				}
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
 					executionStackList.Pop();
 					if (executionStackList.Count <= 0)
 					{
-						this.eii(@"parmEnableHoliday");
+						this.clearCallStack(@"parmEnableHoliday");
 					}
 				}
 			}
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
 				Stack<int> executionStackList = null;
 				try
 				{
-					executionStackList = this.eih(@"parmDevPrivilege");
+					executionStackList = this.getCallStack(@"parmDevPrivilege");
 					executionStackList.Push(0);
 					return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hwb(this, _devPrivilege, _useDefault);
 				}
@@ -715,7 +715,7 @@ namespace Dynamics.AX.Application
 					executionStackList.Pop();
 					if (executionStackList.Count <= 0)
 					{
-						this.eii(@"parmDevPrivilege");
+						this.clearCallStack(@"parmDevPrivilege");
 					}
 				}
 			}

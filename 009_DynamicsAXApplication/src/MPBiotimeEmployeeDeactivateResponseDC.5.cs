@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                 
                 try
                 {
-                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hwd(this, _employeeFlowRoleList, e);
+                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.parmEmployeeFlowRoleListChain(this, _employeeFlowRoleList, e);
                 }
                 finally
                 {
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                 
                 try
                 {
-                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hwe(this, _employeeAreaList, e);
+                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.parmEmployeeAreaListChain(this, _employeeAreaList, e);
                 }
                 finally
                 {
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
                 
                 try
                 {
-                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hwf(this, _appStatus, e);
+                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.parmAppStatusChain(this, _appStatus, e);
                 }
                 finally
                 {
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                 
                 try
                 {
-                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hwg(this, _appRole, e);
+                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.parmAppRoleChain(this, _appRole, e);
                 }
                 finally
                 {
@@ -586,12 +586,12 @@ namespace Dynamics.AX.Application
                     }
                     getConstructCallStack().Push(0);
                     
-                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.hwh(null);
+                    return MPBiotimeEmployeeDeactivateResponseDCCoCHelper.constructChain(null);
                 }
                 finally
                 {
                     // Runs in finally so a failing wrapper still pops; this relies on the stack
-                    // having been set above before hwh was called.
+                    // having been set above before constructChain was called.
                     getConstructCallStack().Pop();
                     if (getConstructCallStack().Count <= 0)
                     {
@@ -922,5 +922,21 @@ namespace Dynamics.AX.Application
                 this.parmOfficeTel(value);
             }
         }
+
+        public static XppPrePostDelegate egm;
+        public static XppPrePostDelegate egn;
+        public static XppPrePostDelegate ego;
+        public static XppPrePostDelegate egp;
+        public static XppPrePostDelegate egq;
+        public static XppPrePostDelegate egr;
+        public static XppPrePostDelegate egs;
+        public static XppPrePostDelegate egt;
+        public static XppPrePostDelegate egu;
+        public static XppPrePostDelegate egv;
+        public static XppPrePostDelegate egw;
+        public static XppPrePostDelegate egx;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<String, Stack<int>> egy;
     }
 }

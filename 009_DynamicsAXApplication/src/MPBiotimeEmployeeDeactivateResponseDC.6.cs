@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                 // The top of this stack is the index of the next handler to try for this instance
                 // and member. A null or empty stack skips every handler and goes straight to the
                 // fallback.
-                System.Collections.Generic.Stack<int> positions = instance.eih("parmEmpCode");
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmEmpCode");
                 if (positions != null && parmEmpCodeList != null && positions.Count != 0)
                 {
                     // Peek, not Pop, so the stack is left unchanged if the index is already past
@@ -134,18 +134,18 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no stack exists, no handlers are registered, or all of them were
                 // used or skipped. The bool e is passed only to this fallback.
-                return instance.egz(arg0, e);
+                return instance.parmEmpCode(arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk as hva, for parmFirstName. Its fallback is eha.
+            /// Same chain walk as hva, for parmFirstName. Its fallback is parmFirstName.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static string hvb(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
             {
                 // The key must match the member name used when handlers are registered, or this
                 // chain never finds its stack.
-                System.Collections.Generic.Stack<int> positions = instance.eih("parmFirstName");
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmFirstName");
                 if (positions != null && parmFirstNameList != null && positions.Count != 0)
                 {
                     int index = positions.Peek();
@@ -172,16 +172,16 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when no handler applies.
-                return instance.eha(arg0, e);
+                return instance.parmFirstName(arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk as hva, for parmLastName. Its fallback is ehb.
+            /// Same chain walk as hva, for parmLastName. Its fallback is parmLastName.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static string hvc(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = instance.eih("parmLastName");
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmLastName");
                 if (positions != null && parmLastNameList != null && positions.Count != 0)
                 {
                     int index = positions.Peek();
@@ -205,16 +205,16 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when no handler applies.
-                return instance.ehb(arg0, e);
+                return instance.parmLastName(arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk as hva, for parmNickName. Its fallback is ehc.
+            /// Same chain walk as hva, for parmNickName. Its fallback is parmNickName.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static string hvd(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = instance.eih("parmNickName");
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmNickName");
                 if (positions != null && parmNickNameList != null && positions.Count != 0)
                 {
                     int index = positions.Peek();
@@ -237,16 +237,16 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when no handler applies.
-                return instance.ehc(arg0, e);
+                return instance.parmNickName(arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk as hva, for parmDevicePassword. Its fallback is ehd.
+            /// Same chain walk as hva, for parmDevicePassword. Its fallback is parmDevicePasswordInner.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static string hve(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = instance.eih("parmDevicePassword");
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmDevicePassword");
                 if (positions != null && parmDevicePasswordList != null && positions.Count != 0)
                 {
                     int index = positions.Peek();
@@ -270,16 +270,16 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when no handler applies.
-                return instance.ehd(arg0, e);
+                return instance.parmDevicePasswordInner(arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk as hva, for parmCardNo. Its fallback is ehe.
+            /// Same chain walk as hva, for parmCardNo. Its fallback is parmCardNoInner.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static string hvf(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = instance.eih("parmCardNo");
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmCardNo");
                 if (positions != null && parmCardNoList != null && positions.Count != 0)
                 {
                     int index = positions.Peek();
@@ -302,17 +302,17 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when no handler applies.
-                return instance.ehe(arg0, e);
+                return instance.parmCardNoInner(arg0, e);
             }
 
             /// <summary>
             /// Same chain walk as hva, but over an int value for parmDepartment. Its fallback is
-            /// ehf.
+            /// parmDepartmentInner.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static int hvg(MPBiotimeEmployeeDeactivateResponseDC instance, int arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = instance.eih("parmDepartment");
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmDepartment");
                 if (positions != null && parmDepartmentList != null && positions.Count != 0)
                 {
                     int index = positions.Peek();
@@ -337,16 +337,16 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when no handler applies.
-                return instance.ehf(arg0, e);
+                return instance.parmDepartmentInner(arg0, e);
             }
 
             /// <summary>
-            /// Same chain walk as hva, over an int value, for parmPosition. Its fallback is ehg.
+            /// Same chain walk as hva, over an int value, for parmPosition. Its fallback is parmPositionInner.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
             public static int hvh(MPBiotimeEmployeeDeactivateResponseDC instance, int arg0, bool e)
             {
-                System.Collections.Generic.Stack<int> positions = instance.eih("parmPosition");
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmPosition");
                 if (positions != null && parmPositionList != null && positions.Count != 0)
                 {
                     int index = positions.Peek();
@@ -369,7 +369,658 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when no handler applies.
-                return instance.ehg(arg0, e);
+                return instance.parmPositionInner(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmHireDate. Its fallback is parmHireDateInner.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string PriorityHelper_parmHireDate(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmHireDate");
+                if (positions != null && parmHireDateList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmHireDateList.Count)
+                    {
+                        while (index < parmHireDateTypeList.Count
+                            && !instance.GetType().Equals(parmHireDateTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmHireDateTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmHireDateList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yb handler = parmHireDateList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmHireDateInner(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmGender. Its fallback is parmGenderInner.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string PriorityHelper_parmGender(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmGender");
+                if (positions != null && parmGenderList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmGenderList.Count)
+                    {
+                        while (index < parmGenderTypeList.Count
+                            && !instance.GetType().Equals(parmGenderTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmGenderTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmGenderList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yc handler = parmGenderList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmGenderInner(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmBirthday. Its fallback is parmBirthdayInner.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string PriorityHelper_parmBirthday(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmBirthday");
+                if (positions != null && parmBirthdayList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmBirthdayList.Count)
+                    {
+                        while (index < parmBirthdayTypeList.Count
+                            && !instance.GetType().Equals(parmBirthdayTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmBirthdayTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmBirthdayList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yd handler = parmBirthdayList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmBirthdayInner(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmVerifyMode. Its fallback is parmVerifyModeInner.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static int PriorityHelper_parmVerifyMode(MPBiotimeEmployeeDeactivateResponseDC instance, int arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmVerifyMode");
+                if (positions != null && parmVerifyModeList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmVerifyModeList.Count)
+                    {
+                        while (index < parmVerifyModeTypeList.Count
+                            && !instance.GetType().Equals(parmVerifyModeTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmVerifyModeTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmVerifyModeList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.ye handler = parmVerifyModeList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmVerifyModeInner(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmEmpType. Its fallback is parmEmpTypeImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static int PriorityHelper_parmEmpType(MPBiotimeEmployeeDeactivateResponseDC instance, int arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmEmpType");
+                if (positions != null && parmEmpTypeList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmEmpTypeList.Count)
+                    {
+                        while (index < parmEmpTypeTypeList.Count
+                            && !instance.GetType().Equals(parmEmpTypeTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmEmpTypeTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmEmpTypeList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yf handler = parmEmpTypeList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmEmpTypeImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmContactTel. Its fallback is parmContactTelImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvn(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmContactTel");
+                if (positions != null && parmContactTelList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmContactTelList.Count)
+                    {
+                        while (index < parmContactTelTypeList.Count
+                            && !instance.GetType().Equals(parmContactTelTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmContactTelTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmContactTelList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yg handler = parmContactTelList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmContactTelImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmOfficeTel. Its fallback is parmOfficeTelImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvo(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmOfficeTel");
+                if (positions != null && parmOfficeTelList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmOfficeTelList.Count)
+                    {
+                        while (index < parmOfficeTelTypeList.Count
+                            && !instance.GetType().Equals(parmOfficeTelTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmOfficeTelTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmOfficeTelList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yh handler = parmOfficeTelList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmOfficeTelImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmMobile. Its fallback is parmMobileImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvp(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmMobile");
+                if (positions != null && parmMobileList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmMobileList.Count)
+                    {
+                        while (index < parmMobileTypeList.Count
+                            && !instance.GetType().Equals(parmMobileTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmMobileTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmMobileList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yi handler = parmMobileList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmMobileImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmNational. Its fallback is parmNationalImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvq(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmNational");
+                if (positions != null && parmNationalList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmNationalList.Count)
+                    {
+                        while (index < parmNationalTypeList.Count
+                            && !instance.GetType().Equals(parmNationalTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmNationalTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmNationalList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yj handler = parmNationalList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmNationalImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmCity. Its fallback is parmCityImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvr(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmCity");
+                if (positions != null && parmCityList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmCityList.Count)
+                    {
+                        while (index < parmCityTypeList.Count
+                            && !instance.GetType().Equals(parmCityTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmCityTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmCityList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yk handler = parmCityList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmCityImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmAddress. Its fallback is parmAddressImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvs(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmAddress");
+                if (positions != null && parmAddressList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmAddressList.Count)
+                    {
+                        while (index < parmAddressTypeList.Count
+                            && !instance.GetType().Equals(parmAddressTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmAddressTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmAddressList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yl handler = parmAddressList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmAddressImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmPostcode. Its fallback is parmPostcodeImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvt(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmPostcode");
+                if (positions != null && parmPostcodeList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmPostcodeList.Count)
+                    {
+                        while (index < parmPostcodeTypeList.Count
+                            && !instance.GetType().Equals(parmPostcodeTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmPostcodeTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmPostcodeList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.ym handler = parmPostcodeList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmPostcodeImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmEmail. Its fallback is parmEmailImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvu(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmEmail");
+                if (positions != null && parmEmailList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmEmailList.Count)
+                    {
+                        while (index < parmEmailTypeList.Count
+                            && !instance.GetType().Equals(parmEmailTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmEmailTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmEmailList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yn handler = parmEmailList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmEmailImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmEnrollSN. Its fallback is parmEnrollSNImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvv(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmEnrollSN");
+                if (positions != null && parmEnrollSNList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmEnrollSNList.Count)
+                    {
+                        while (index < parmEnrollSNTypeList.Count
+                            && !instance.GetType().Equals(parmEnrollSNTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmEnrollSNTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmEnrollSNList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yo handler = parmEnrollSNList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmEnrollSNImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmSSN. Its fallback is parmSSNImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvw(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmSSN");
+                if (positions != null && parmSSNList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmSSNList.Count)
+                    {
+                        while (index < parmSSNTypeList.Count
+                            && !instance.GetType().Equals(parmSSNTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmSSNTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmSSNList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yp handler = parmSSNList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmSSNImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmReligion. Its fallback is parmReligionImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hvx(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmReligion");
+                if (positions != null && parmReligionList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmReligionList.Count)
+                    {
+                        while (index < parmReligionTypeList.Count
+                            && !instance.GetType().Equals(parmReligionTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmReligionTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmReligionList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yq handler = parmReligionList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmReligionImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmEnableAtt. Its fallback is parmEnableAttImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static bool hvy(MPBiotimeEmployeeDeactivateResponseDC instance, bool arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmEnableAtt");
+                if (positions != null && parmEnableAttList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmEnableAttList.Count)
+                    {
+                        while (index < parmEnableAttTypeList.Count
+                            && !instance.GetType().Equals(parmEnableAttTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmEnableAttTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmEnableAttList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yr handler = parmEnableAttList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmEnableAttImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmEnableOvertime. Its fallback is parmEnableOvertimeImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static bool hvz(MPBiotimeEmployeeDeactivateResponseDC instance, bool arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmEnableOvertime");
+                if (positions != null && parmEnableOvertimeList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmEnableOvertimeList.Count)
+                    {
+                        while (index < parmEnableOvertimeTypeList.Count
+                            && !instance.GetType().Equals(parmEnableOvertimeTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmEnableOvertimeTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmEnableOvertimeList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.ys handler = parmEnableOvertimeList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmEnableOvertimeImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmEnableHoliday. Its fallback is parmEnableHolidayImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static bool hwa(MPBiotimeEmployeeDeactivateResponseDC instance, bool arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmEnableHoliday");
+                if (positions != null && parmEnableHolidayList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmEnableHolidayList.Count)
+                    {
+                        while (index < parmEnableHolidayTypeList.Count
+                            && !instance.GetType().Equals(parmEnableHolidayTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmEnableHolidayTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmEnableHolidayList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yt handler = parmEnableHolidayList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmEnableHolidayImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmDevPrivilege. Its fallback is parmDevPrivilegeImpl.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static int hwb(MPBiotimeEmployeeDeactivateResponseDC instance, int arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmDevPrivilege");
+                if (positions != null && parmDevPrivilegeList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmDevPrivilegeList.Count)
+                    {
+                        while (index < parmDevPrivilegeTypeList.Count
+                            && !instance.GetType().Equals(parmDevPrivilegeTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmDevPrivilegeTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmDevPrivilegeList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yu handler = parmDevPrivilegeList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.parmDevPrivilegeImpl(arg0, e);
+            }
+
+            /// <summary>
+            /// Same chain walk as hva, for parmSelfPassword. Its fallback is doParmSelfPassword.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static string hwc(MPBiotimeEmployeeDeactivateResponseDC instance, string arg0, bool e)
+            {
+                System.Collections.Generic.Stack<int> positions = instance.getCallStack("parmSelfPassword");
+                if (positions != null && parmSelfPasswordList != null && positions.Count != 0)
+                {
+                    int index = positions.Peek();
+                    if (index < parmSelfPasswordList.Count)
+                    {
+                        while (index < parmSelfPasswordTypeList.Count
+                            && !instance.GetType().Equals(parmSelfPasswordTypeList[index])
+                            && !instance.GetType().IsSubclassOf(parmSelfPasswordTypeList[index]))
+                        {
+                            index++;
+                        }
+                        positions.Pop();
+                        if (index < parmSelfPasswordList.Count)
+                        {
+                            MPBiotimeEmployeeDeactivateResponseDC.yv handler = parmSelfPasswordList[index];
+                            positions.Push(index + 1);
+                            return handler(instance, arg0);
+                        }
+                        positions.Push(index);
+                    }
+                }
+                return instance.doParmSelfPassword(arg0, e);
             }
         }
 

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.List parmEmployeeFlowRoleListChain(MPBiotimeEmployeeDeactivateResponseDC instance, Microsoft.Dynamics.Ax.Xpp.List _value, bool _valueGiven)
             {
-                Stack<int> stack = instance.getMethodCallStack("parmEmployeeFlowRoleList");
+                Stack<int> stack = instance.getCallStack("parmEmployeeFlowRoleList");
 
                 // With no stack, no registered extensions, or an empty stack (called outside the
                 // wrapping entry point), the base implementation runs directly.
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached once every applicable extension has called next, or when none apply.
-                return instance.parmEmployeeFlowRoleListImplementation(_value, _valueGiven);
+                return instance.doParmEmployeeFlowRoleList(_value, _valueGiven);
             }
 
             /// <summary>
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.List parmEmployeeAreaListChain(MPBiotimeEmployeeDeactivateResponseDC instance, Microsoft.Dynamics.Ax.Xpp.List _value, bool _valueGiven)
             {
-                Stack<int> stack = instance.getMethodCallStack("parmEmployeeAreaList");
+                Stack<int> stack = instance.getCallStack("parmEmployeeAreaList");
 
                 if (stack != null && parmEmployeeAreaListList != null && stack.Count != 0)
                 {
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.parmEmployeeAreaListImplementation(_value, _valueGiven);
+                return instance.doParmEmployeeAreaList(_value, _valueGiven);
             }
 
             /// <summary>
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int parmAppStatusChain(MPBiotimeEmployeeDeactivateResponseDC instance, int _value, bool _valueGiven)
             {
-                Stack<int> stack = instance.getMethodCallStack("parmAppStatus");
+                Stack<int> stack = instance.getCallStack("parmAppStatus");
 
                 if (stack != null && parmAppStatusList != null && stack.Count != 0)
                 {
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.parmAppStatusImplementation(_value, _valueGiven);
+                return instance.doParmAppStatus(_value, _valueGiven);
             }
 
             /// <summary>
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int parmAppRoleChain(MPBiotimeEmployeeDeactivateResponseDC instance, int _value, bool _valueGiven)
             {
-                Stack<int> stack = instance.getMethodCallStack("parmAppRole");
+                Stack<int> stack = instance.getCallStack("parmAppRole");
 
                 if (stack != null && parmAppRoleList != null && stack.Count != 0)
                 {
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.parmAppRoleImplementation(_value, _valueGiven);
+                return instance.doParmAppRole(_value, _valueGiven);
             }
 
             /// <summary>
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return MPBiotimeEmployeeDeactivateResponseDC.constructImplementation();
+                return MPBiotimeEmployeeDeactivateResponseDC.doConstruct();
             }
         }
 

@@ -46,6 +46,26 @@ namespace Dynamics.AX.Application
         public List employeeFlowRoleList;
         public List employeeAreaList;
 
+        public static readonly int __k_MPBiotimeEmployeeDeactivateResponseDCId;
+
+        static MPBiotimeEmployeeDeactivateResponseDC()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType("MPBiotimeEmployeeDeactivateResponseDC");
+                __k_MPBiotimeEmployeeDeactivateResponseDCId = PredefinedFunctions.ClassName2Id("MPBiotimeEmployeeDeactivateResponseDC");
+            }
+            catch (Exception exception)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
+            }
+        }
+
+        public override int handle()
+        {
+            return __k_MPBiotimeEmployeeDeactivateResponseDCId;
+        }
+
         protected MPBiotimeEmployeeDeactivateResponseDC()
         {
             @new();

@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
                         bTRequest.modifiedField(DRABETROBusinessTripRequest.__k_TransportationProvided_ID);
                         bTRequest.RequestVisa = _contract.parmRequestVisa();
                         bTRequest.modifiedField(DRABETROBusinessTripRequest.__k_RequestVisa_ID);
-                        bTRequest.Source = _contract.parmSourceType();
+                        bTRequest.Source = (DRABETROSourceRequest)_contract.parmSourceType();
                         bTRequest.modifiedField(DRABETROBusinessTripRequest.__k_Source_ID);
                         bTRequest.RequestExitEntry = _contract.parmRequestexitentry();
                         bTRequest.modifiedField(DRABETROBusinessTripRequest.__k_RequestExitEntry_ID);
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
                     _table.modifiedField(DRABETROBusinessTripRequest.__k_Comments_ID);
                     _table.ProjId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_contract.parmProjId(), @"DimensionValue");
                     _table.modifiedField(DRABETROBusinessTripRequest.__k_ProjId_ID);
-                    _table.Source = _contract.parmSourceType();
+                    _table.Source = (DRABETROSourceRequest)_contract.parmSourceType();
                     _table.modifiedField(DRABETROBusinessTripRequest.__k_Source_ID);
                     if (_table.CycleCategory != SDSBTCycleCategory.SDS_Monthly)
                     {
@@ -1026,8 +1026,8 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSBusinessTripRequestListDC sDSBusinessTripRequestListDC = SDSBusinessTripRequestListDC.construct();
-                DRABETROBusinessTripRequestDC sDSBusinessTripRequestDC = null;
-                DRABETROBusinessTripRequest sDSBusinessTripRequest = new DRABETROBusinessTripRequest();
+                SDSBusinessTripRequestDC sDSBusinessTripRequestDC = null;
+                SDSBusinessTripRequest sDSBusinessTripRequest = new SDSBusinessTripRequest();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)GetInfologVar()).language(_LanguageId);
@@ -1038,14 +1038,14 @@ namespace Dynamics.AX.Application
                 using (PredefinedFunctions.changecompany(_dataAreaid))
                 {
                     sDSBusinessTripRequest.Search(sDSBusinessTripRequest.__tablehandle());
-                    DRABETROBusinessTripRequest sDSBusinessTripRequest2 = sDSBusinessTripRequest;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSBusinessTripRequest2, DRABETROBusinessTripRequest.__k_Worker_ID), new valueNode(_workerRecid), 18), sDSBusinessTripRequest);
+                    SDSBusinessTripRequest sDSBusinessTripRequest2 = sDSBusinessTripRequest;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSBusinessTripRequest2, SDSBusinessTripRequest.__k_Worker_ID), new valueNode(_workerRecid), 18), sDSBusinessTripRequest);
                     FieldList fieldList = new FieldList();
                     fieldList.Add(PredefinedFunctions.Fieldname2id(sDSBusinessTripRequest.__tablehandle(), "CreatedDateTime"), 0u);
                     sDSBusinessTripRequest.Order(fieldList);
                     while (sDSBusinessTripRequest.NextRec())
                     {
-                        sDSBusinessTripRequestDC = DRABETROBusinessTripRequestDC.newTableFromRecord(sDSBusinessTripRequest);
+                        sDSBusinessTripRequestDC = SDSBusinessTripRequestDC.newTableFromRecord(sDSBusinessTripRequest);
                         sDSBusinessTripRequestListDC.addBusinessTripRequestToList(sDSBusinessTripRequestDC);
                     }
                     result = sDSBusinessTripRequestListDC;
@@ -1109,8 +1109,8 @@ namespace Dynamics.AX.Application
                 }
 
                 SDSBusinessTripRequestListDC businessTripRequestListDC = SDSBusinessTripRequestListDC.construct();
-                DRABETROBusinessTripRequestDC businessTripRequestDC = null;
-                DRABETROBusinessTripRequest sDSBusinessTripRequest = new DRABETROBusinessTripRequest();
+                SDSBusinessTripRequestDC businessTripRequestDC = null;
+                SDSBusinessTripRequest sDSBusinessTripRequest = new SDSBusinessTripRequest();
                 // The strings are truncated again after the pre handler, as in getAllBusinessTripType.
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -1123,11 +1123,11 @@ namespace Dynamics.AX.Application
                 using (PredefinedFunctions.changecompany(_dataAreaid))
                 {
                     sDSBusinessTripRequest.Search(sDSBusinessTripRequest.__tablehandle());
-                    DRABETROBusinessTripRequest sDSBusinessTripRequest2 = sDSBusinessTripRequest;
-                    DRABETROBusinessTripRequest sDSBusinessTripRequest3 = sDSBusinessTripRequest;
+                    SDSBusinessTripRequest sDSBusinessTripRequest2 = sDSBusinessTripRequest;
+                    SDSBusinessTripRequest sDSBusinessTripRequest3 = sDSBusinessTripRequest;
                     // The rows returned are those of this worker with this business nature. A
                     // worker with no matching requests gives an empty list, not an error.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSBusinessTripRequest2, DRABETROBusinessTripRequest.__k_Worker_ID), new valueNode(_workerRecid), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSBusinessTripRequest3, DRABETROBusinessTripRequest.__k_BusinessNature_ID), new valueNode((int)_nature), 18), 13), sDSBusinessTripRequest);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSBusinessTripRequest2, SDSBusinessTripRequest.__k_Worker_ID), new valueNode(_workerRecid), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSBusinessTripRequest3, SDSBusinessTripRequest.__k_BusinessNature_ID), new valueNode((int)_nature), 18), 13), sDSBusinessTripRequest);
 
                     FieldList fieldList = new FieldList();
                     // Ordering on CreatedDateTime makes the list come out oldest request first.
@@ -1139,9 +1139,9 @@ namespace Dynamics.AX.Application
                         // For Training, only requests whose TrvExpType matches the argument are
                         // added. The two conditions exclude each other, so each row is added at
                         // most once.
-                        if (_nature == DRABETROBusinessNature.Training && sDSBusinessTripRequest.TrvExpType == _trvExpType)
+                        if (_nature == DRABETROBusinessNature.Training && sDSBusinessTripRequest.TrvExpType == (SDSTrvExpType)_trvExpType)
                         {
-                            businessTripRequestDC = DRABETROBusinessTripRequestDC.newTableFromRecordV2(sDSBusinessTripRequest);
+                            businessTripRequestDC = SDSBusinessTripRequestDC.newTableFromRecordV2(sDSBusinessTripRequest);
                             businessTripRequestListDC.addBusinessTripRequestToList(businessTripRequestDC);
                         }
 
@@ -1149,7 +1149,7 @@ namespace Dynamics.AX.Application
                         // plays no part.
                         if (_nature != DRABETROBusinessNature.Training)
                         {
-                            businessTripRequestDC = DRABETROBusinessTripRequestDC.newTableFromRecordV2(sDSBusinessTripRequest);
+                            businessTripRequestDC = SDSBusinessTripRequestDC.newTableFromRecordV2(sDSBusinessTripRequest);
                             businessTripRequestListDC.addBusinessTripRequestToList(businessTripRequestDC);
                         }
                     }
@@ -1267,7 +1267,7 @@ namespace Dynamics.AX.Application
                         // For Training, _trvExpType is an extra filter applied in memory. Training
                         // rows of a different expense type are skipped. For other natures
                         // _trvExpType is ignored.
-                        if (sDSBTCategory == SDSBTCategory.Training && _trvExpType == businessTripType.TrvExpType)
+                        if (sDSBTCategory == SDSBTCategory.Training && _trvExpType == (DRABETROTrvExpType)businessTripType.TrvExpType)
                         {
                             businessTripTypeDC = SDSBusinessTripTypeDC.newTableFromRecord(businessTripType);
                             businessTripTypeListDC.addBusinessTripTypeToList(businessTripTypeDC);
@@ -1538,7 +1538,7 @@ namespace Dynamics.AX.Application
                         // For Travel, a type is listed only when its TrvExpType equals the
                         // requested one. The two if blocks exclude each other, so each row is
                         // added at most once.
-                        if((_nature == DRABETROBusinessNature.Travel) && (_businessTripType.TrvExpType == _trvExpType))
+                        if((_nature == DRABETROBusinessNature.Travel) && ((DRABETROTrvExpType)_businessTripType.TrvExpType == _trvExpType))
                         {
                         
                             // The translated text is shown when present, and the plain Description
@@ -1582,6 +1582,21 @@ namespace Dynamics.AX.Application
             { 
             ManagedSessionState.LeavePublisherScope("class:DRABETROBusinessTripRequestServices.getBusinessTypeId_Lookup", 1, "Brivanor"); 
              } }
+        }
+
+        // getExpensesLines: own body, from the twin getExpensesLines. The expense lines of one
+        // business trip request by its record id, in the caller's current company.
+        private DRABETROBusinessTripExpensesListDC getExpensesLines([In] long _refRecId)
+        {
+            SDSBusinessTripExpenses businessTripExpenses = new SDSBusinessTripExpenses();
+            DRABETROBusinessTripExpensesListDC bustripExpensesList = DRABETROBusinessTripExpensesListDC.construct();
+            businessTripExpenses.Search(businessTripExpenses.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(businessTripExpenses, SDSBusinessTripExpenses.__k_BusinessTripRequestReference_ID), new valueNode(_refRecId), 18), businessTripExpenses);
+            while (businessTripExpenses.NextRec())
+            {
+                bustripExpensesList.addExpenseToList(SDSBusinessTripExpensesDC.newTableFromRecord(businessTripExpenses));
+            }
+            return bustripExpensesList;
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
         }
         [System.Diagnostics.DebuggerHiddenAttribute]
         [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute("SDSBusinessTripRequest", FormEventType.Initialized)]
-        public static void SDSBusinessTripRequest_OnInitialized([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.xFormRun	sender, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.FormEventArgs	e)
+        public static void SDSBusinessTripRequest_OnInitialized([System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.xFormRun	sender, [System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.FormEventArgs	e)
         {
             if (SDSBusinessTripRequestForm_MP_EventHandler.SDSBusinessTripRequestForm_MP_EventHandlerCoCHelper.SDSBusinessTripRequest_OnInitializedList.Count <= 0)
             {
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
                 }
             }
         }
-        public static void runOnInitialized([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.xFormRun	sender, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.FormEventArgs	e)
+        public static void runOnInitialized([System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.xFormRun	sender, [System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.FormEventArgs	e)
         {
             bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default (Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -79,14 +79,14 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg("sender", sender);
                         prePostArgs.addArg("e", e);
                         preEventHandler(prePostArgs);
-                        sender = (Dynamics.AX.Application.xFormRun)prePostArgs.getArg("sender");
-                        e = (Dynamics.AX.Application.FormEventArgs)prePostArgs.getArg("e");
+                        sender = (Microsoft.Dynamics.Ax.Xpp.xFormRun)prePostArgs.getArg("sender");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormEventArgs)prePostArgs.getArg("e");
                     }
                 }
-                Dynamics.AX.Application.FormStringControl businessTripCtrlField = null;
+                Microsoft.Dynamics.Ax.Xpp.FormStringControl businessTripCtrlField = null;
                 SDSBusinessTripRequestForm_MP_EventHandler SDSBusinessTripRequestForm_MP_EventHandler1_this = new SDSBusinessTripRequestForm_MP_EventHandler();
                 {
-                    businessTripCtrlField = (Dynamics.AX.Application.FormStringControl)sender.design().controlName("Group1_ThirdPartyTransId");
+                    businessTripCtrlField = (Microsoft.Dynamics.Ax.Xpp.FormStringControl)sender.design().controlName("Group1_ThirdPartyTransId");
                     businessTripCtrlField.registerOverrideMethod("jumpRef", "jumpRefbusinessCtrl", SDSBusinessTripRequestForm_MP_EventHandler1_this);
                     if (!System.Object.ReferenceEquals(postEventHandler, null))
                     {
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
                 }
             }
         }
-        private void jumpRefbusinessCtrl([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.FormStringControl _formControl)
+        private void jumpRefbusinessCtrl([System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.FormStringControl _formControl)
         {
             try
             {
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.MenuFunction _menuItem = null;
                 Dynamics.AX.Application.MPWorkerTransHeader _requisition = new Dynamics.AX.Application.MPWorkerTransHeader();
                 Dynamics.AX.Application.Args _args = null;
-                Microsoft.Dynamics.Ax.Xpp.Common _muCommon = ((Dynamics.AX.Application.FormControl)_formControl).dataSourceObject().cursor();
+                Microsoft.Dynamics.Ax.Xpp.Common _muCommon = ((Microsoft.Dynamics.Ax.Xpp.FormControl)_formControl).dataSourceObject().cursor();
                 Dynamics.AX.Application.SDSBusinessTripRequest _business;
                 if (_muCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                     {
                         _args = (Dynamics.AX.Application.Args)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.Args()).VerifyKernelClass();
                         _args.@record(_requisition);
-                        Microsoft.Dynamics.Ax.Xpp.Common _commonRecord = ((Dynamics.AX.Application.xArgs)_args).lookupRecord(_requisition);
+                        Microsoft.Dynamics.Ax.Xpp.Common _commonRecord = ((Microsoft.Dynamics.Ax.Xpp.xArgs)_args).lookupRecord(_requisition);
                         if (_commonRecord == null)
                         {
                             _commonRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
         {
             public static System.Collections.Generic.List<SDSBusinessTripRequestForm_MP_EventHandler.OnInitializedHandler> SDSBusinessTripRequest_OnInitializedList = new System.Collections.Generic.List<SDSBusinessTripRequestForm_MP_EventHandler.OnInitializedHandler>(4);
             [System.Diagnostics.DebuggerHiddenAttribute]
-            public static void callNext(Dynamics.AX.Application.SDSBusinessTripRequestForm_MP_EventHandler instance, Dynamics.AX.Application.xFormRun	arg0, Dynamics.AX.Application.FormEventArgs	arg1)
+            public static void callNext(Dynamics.AX.Application.SDSBusinessTripRequestForm_MP_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.xFormRun	arg0, Microsoft.Dynamics.Ax.Xpp.FormEventArgs	arg1)
             {
                 System.Collections.Generic.Stack<int> callPositions = SDSBusinessTripRequestForm_MP_EventHandler.getCallPositions();
                 System.Collections.Generic.Stack<int> currentPosition = callPositions;
@@ -198,8 +198,8 @@ namespace Dynamics.AX.Application
                     if ((seqPos = currentPosition.Peek()) < SDSBusinessTripRequest_OnInitializedList.Count)
                     {
                         SDSBusinessTripRequestForm_MP_EventHandler.OnInitializedHandler handler = SDSBusinessTripRequest_OnInitializedList[seqPos];
-                        Dynamics.AX.Application.xFormRun	tmpPassedArg0 = arg0;
-                        Dynamics.AX.Application.FormEventArgs	tmpPassedArg1 = arg1;
+                        Microsoft.Dynamics.Ax.Xpp.xFormRun	tmpPassedArg0 = arg0;
+                        Microsoft.Dynamics.Ax.Xpp.FormEventArgs	tmpPassedArg1 = arg1;
                         int tmpPassedArg2 = seqPos + 1;
                         System.Collections.Generic.Stack<int> tmpStack = currentPosition;
                         tmpStack.Pop();

@@ -4,10 +4,224 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application
 {
-	public sealed partial class DRABETROAttachmentSync_EventHandler : XppObjectBase
+	public sealed partial class SDSAttachmentSync_EventHandler : XppObjectBase
 	{
-		public partial class DRABETROAttachmentSync_EventHandlerCoCHelper
+		public partial class SDSAttachmentSync_EventHandlerCoCHelper
 		{
+			/// <summary>
+			/// The registered extensions of each event handler, run in order by its dispatch method.
+			/// </summary>
+			public static List<bm> HcmPersonIdentificationAttachmentSync_OnClickedList = new List<bm>(4);
+			public static List<bn> HcmPersonIdentificationNumber_OnActivatedList = new List<bn>(4);
+			public static List<bo> HcmPersonEducation_OnActivatedList = new List<bo>(4);
+			public static List<bp> hcmEducationAttachmentSync_OnClickedList = new List<bp>(4);
+			public static List<bq> CourseAttachmentSync_OnClickedList = new List<bq>(4);
+			public static List<br> HcmPersonCourse_OnActivatedList = new List<br>(4);
+			public static List<bs> HcmBankAttachmentSync_OnClickedList = new List<bs>(4);
+			public static List<bt> HcmWorkerBankAccount_OnActivatedList = new List<bt>(4);
+			public static List<bu> DependentsAttachmentSync_OnClickedList = new List<bu>(4);
+			public static List<bv> MPDependents_OnActivatedList = new List<bv>(4);
+			public static List<bw> CertificateAttachmentSync_OnClickedList = new List<bw>(4);
+			public static List<bx> HcmPersonCertificate_OnActivatedList = new List<bx>(4);
+			public static List<bz> SkillAttachmentSync_OnClickedList = new List<bz>(4);
+			public static List<ca> HcmPersonSkill_OnActivatedList = new List<ca>(4);
+			public static List<cb> HcmLoanAttachmentSync_OnClickedList = new List<cb>(4);
+			public static List<cc> HcmPersonLoan_OnActivatedList = new List<cc>(4);
+			public static List<cd> HcmGoalAttachmentSync_OnClickedList = new List<cd>(4);
+			public static List<ce> HcmGoal_OnActivatedList = new List<ce>(4);
+			public static List<cf> EssidentificationAttachmentSync_OnClickedList = new List<cf>(4);
+			public static List<cg> EssPersonIdentificationNumber_OnActivatedList = new List<cg>(4);
+			public static List<ch> ESSEducationAttachmentSync_OnClickedList = new List<ch>(4);
+			public static List<ci> EssPersonEducation_OnActivatedList = new List<ci>(4);
+			public static List<cj> ESSCourseAttachmentSync_OnClickedList = new List<cj>(4);
+			public static List<ck> EssPersonCourse_OnActivatedList = new List<ck>(4);
+			public static List<cl> ESSBankAccountAttachmentSync_OnClickedList = new List<cl>(4);
+			public static List<cm> MPESSWorkerBankAccount_OnActivatedList = new List<cm>(4);
+			public static List<cn> EssDependentAttachmentSync_OnClickedList = new List<cn>(4);
+			public static List<co> MPDependentsEss_OnActivatedList = new List<co>(4);
+			public static List<cp> EssCertificateAttachmentSync_OnClickedList = new List<cp>(4);
+			public static List<cq> EssPersonCertificate_OnActivatedList = new List<cq>(4);
+			public static List<cr> EssSkillAttachmentSync_OnClickedList = new List<cr>(4);
+			public static List<cs> EssPersonSkill_OnActivatedList = new List<cs>(4);
+			public static List<ct> EssLoanAttachmentSync_OnClickedList = new List<ct>(4);
+			public static List<cu> EssPersonLoan_OnActivatedList = new List<cu>(4);
+
+			/// <summary>
+			/// Dispatches HcmPersonIdentificationAttachmentSync_OnClicked through its extension chain; same rule as haj.
+			/// </summary>
+			[DebuggerHidden]
+			public static void HcmPersonIdentificationAttachmentSync_OnClicked(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			{
+				Stack<int> stack = SDSAttachmentSync_EventHandler.GetHcmPersonIdentificationAttachmentSync_OnClickedCallDepth();
+				if (stack != null && HcmPersonIdentificationAttachmentSync_OnClickedList != null && stack.Count != 0)
+				{
+					int num;
+					if ((num = stack.Peek()) < HcmPersonIdentificationAttachmentSync_OnClickedList.Count)
+					{
+						bm next = HcmPersonIdentificationAttachmentSync_OnClickedList[num];
+						stack.Pop();
+						stack.Push(num + 1);
+						next(arg0, arg1);
+						return;
+					}
+				}
+				SDSAttachmentSync_EventHandler.HcmPersonIdentificationAttachmentSync_OnClickedBody(arg0, arg1);
+			}
+
+			/// <summary>
+			/// Dispatches HcmPersonIdentificationNumber_OnActivated through its extension chain; same rule as haj.
+			/// </summary>
+			[DebuggerHidden]
+			public static void HcmPersonIdentificationNumber_OnActivated(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			{
+				Stack<int> stack = SDSAttachmentSync_EventHandler.GetHcmPersonIdentificationNumber_OnActivatedCallDepth();
+				if (stack != null && HcmPersonIdentificationNumber_OnActivatedList != null && stack.Count != 0)
+				{
+					int num;
+					if ((num = stack.Peek()) < HcmPersonIdentificationNumber_OnActivatedList.Count)
+					{
+						bn next = HcmPersonIdentificationNumber_OnActivatedList[num];
+						stack.Pop();
+						stack.Push(num + 1);
+						next(arg0, arg1);
+						return;
+					}
+				}
+				SDSAttachmentSync_EventHandler.HcmPersonIdentificationNumber_OnActivatedBody(arg0, arg1);
+			}
+
+			/// <summary>
+			/// Dispatches HcmPersonEducation_OnActivated through its extension chain; same rule as haj.
+			/// </summary>
+			[DebuggerHidden]
+			public static void HcmPersonEducation_OnActivated(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			{
+				Stack<int> stack = SDSAttachmentSync_EventHandler.GetHcmPersonEducation_OnActivatedCallDepth();
+				if (stack != null && HcmPersonEducation_OnActivatedList != null && stack.Count != 0)
+				{
+					int num;
+					if ((num = stack.Peek()) < HcmPersonEducation_OnActivatedList.Count)
+					{
+						bo next = HcmPersonEducation_OnActivatedList[num];
+						stack.Pop();
+						stack.Push(num + 1);
+						next(arg0, arg1);
+						return;
+					}
+				}
+				SDSAttachmentSync_EventHandler.HcmPersonEducation_OnActivatedBody(arg0, arg1);
+			}
+
+			/// <summary>
+			/// Dispatches hcmEducationAttachmentSync_OnClicked through its extension chain; same rule as haj.
+			/// </summary>
+			[DebuggerHidden]
+			public static void hcmEducationAttachmentSync_OnClicked(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			{
+				Stack<int> stack = SDSAttachmentSync_EventHandler.GethcmEducationAttachmentSync_OnClickedCallDepth();
+				if (stack != null && hcmEducationAttachmentSync_OnClickedList != null && stack.Count != 0)
+				{
+					int num;
+					if ((num = stack.Peek()) < hcmEducationAttachmentSync_OnClickedList.Count)
+					{
+						bp next = hcmEducationAttachmentSync_OnClickedList[num];
+						stack.Pop();
+						stack.Push(num + 1);
+						next(arg0, arg1);
+						return;
+					}
+				}
+				SDSAttachmentSync_EventHandler.hcmEducationAttachmentSync_OnClickedBody(arg0, arg1);
+			}
+
+			/// <summary>
+			/// Dispatches CourseAttachmentSync_OnClicked through its extension chain; same rule as haj.
+			/// </summary>
+			[DebuggerHidden]
+			public static void CourseAttachmentSync_OnClicked(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			{
+				Stack<int> stack = SDSAttachmentSync_EventHandler.GetCourseAttachmentSync_OnClickedCallDepth();
+				if (stack != null && CourseAttachmentSync_OnClickedList != null && stack.Count != 0)
+				{
+					int num;
+					if ((num = stack.Peek()) < CourseAttachmentSync_OnClickedList.Count)
+					{
+						bq next = CourseAttachmentSync_OnClickedList[num];
+						stack.Pop();
+						stack.Push(num + 1);
+						next(arg0, arg1);
+						return;
+					}
+				}
+				SDSAttachmentSync_EventHandler.CourseAttachmentSync_OnClickedBody(arg0, arg1);
+			}
+
+			/// <summary>
+			/// Dispatches HcmPersonCourse_OnActivated through its extension chain; same rule as haj.
+			/// </summary>
+			[DebuggerHidden]
+			public static void hag(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			{
+				Stack<int> stack = SDSAttachmentSync_EventHandler.bcy();
+				if (stack != null && HcmPersonCourse_OnActivatedList != null && stack.Count != 0)
+				{
+					int num;
+					if ((num = stack.Peek()) < HcmPersonCourse_OnActivatedList.Count)
+					{
+						br next = HcmPersonCourse_OnActivatedList[num];
+						stack.Pop();
+						stack.Push(num + 1);
+						next(arg0, arg1);
+						return;
+					}
+				}
+				SDSAttachmentSync_EventHandler.bbj(arg0, arg1);
+			}
+
+			/// <summary>
+			/// Dispatches HcmBankAttachmentSync_OnClicked through its extension chain; same rule as haj.
+			/// </summary>
+			[DebuggerHidden]
+			public static void hah(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			{
+				Stack<int> stack = SDSAttachmentSync_EventHandler.bda();
+				if (stack != null && HcmBankAttachmentSync_OnClickedList != null && stack.Count != 0)
+				{
+					int num;
+					if ((num = stack.Peek()) < HcmBankAttachmentSync_OnClickedList.Count)
+					{
+						bs next = HcmBankAttachmentSync_OnClickedList[num];
+						stack.Pop();
+						stack.Push(num + 1);
+						next(arg0, arg1);
+						return;
+					}
+				}
+				SDSAttachmentSync_EventHandler.bbk(arg0, arg1);
+			}
+
+			/// <summary>
+			/// Dispatches HcmWorkerBankAccount_OnActivated through its extension chain; same rule as haj.
+			/// </summary>
+			[DebuggerHidden]
+			public static void hai(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			{
+				Stack<int> stack = SDSAttachmentSync_EventHandler.bdc();
+				if (stack != null && HcmWorkerBankAccount_OnActivatedList != null && stack.Count != 0)
+				{
+					int num;
+					if ((num = stack.Peek()) < HcmWorkerBankAccount_OnActivatedList.Count)
+					{
+						bt next = HcmWorkerBankAccount_OnActivatedList[num];
+						stack.Pop();
+						stack.Push(num + 1);
+						next(arg0, arg1);
+						return;
+					}
+				}
+				SDSAttachmentSync_EventHandler.bbl(arg0, arg1);
+			}
+
 			/// <summary>
 			/// Entry point for the dependents attachment-sync button click. Each dispatch method in
 			/// this helper follows the same chain-of-command pattern. The top of the stack holds
@@ -17,11 +231,11 @@ namespace Dynamics.AX.Application
 			/// base handler runs once, after the last extension.
 			/// </summary>
 			[DebuggerHidden]
-			public static void haj(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void haj(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
 				// The stack is fetched fresh on every call, not cached. A re-entrant call from an
 				// extension must see the index that the previous step advanced.
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bde();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bde();
 				Stack<int> stack = localHandlerDispatchDepths;
 				// A missing stack, a missing extension list or an empty stack all skip the chain
 				// and go straight to the base handler. The Count check matters because Peek on an
@@ -57,7 +271,7 @@ namespace Dynamics.AX.Application
 				}
 				// This is the fallback when no extension remains or no chain is set up. It
 				// receives the original sender and event arguments unchanged.
-				DRABETROAttachmentSync_EventHandler.bbm(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bbm(arg0, arg1);
 			}
 
 			/// <summary>
@@ -65,9 +279,9 @@ namespace Dynamics.AX.Application
 			/// index-advance-then-invoke rule as the click dispatch above.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hak(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void hak(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bdg();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bdg();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && MPDependents_OnActivatedList != null && stack.Count != 0)
 				{
@@ -87,16 +301,16 @@ namespace Dynamics.AX.Application
 					}
 				}
 				// This is reached with an empty list as well as with an exhausted one.
-				DRABETROAttachmentSync_EventHandler.bbn(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bbn(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the certificate attachment-sync click through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hal(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void hal(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bdi();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bdi();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && CertificateAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -113,16 +327,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbo(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bbo(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the person certificate record activation through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void ham(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void ham(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bdk();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bdk();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && HcmPersonCertificate_OnActivatedList != null && stack.Count != 0)
 				{
@@ -139,16 +353,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbp(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bbp(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the skill attachment-sync click through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void han(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void han(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bdm();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bdm();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && SkillAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -165,16 +379,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbq(arg0, arg1);
+				SDSAttachmentSync_EventHandler.SkillAttachmentSync_OnClickedImpl(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the person skill record activation through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hao(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void hao(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bdo();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bdo();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && HcmPersonSkill_OnActivatedList != null && stack.Count != 0)
 				{
@@ -191,16 +405,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbr(arg0, arg1);
+				SDSAttachmentSync_EventHandler.HcmPersonSkill_OnActivatedImpl(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the loan attachment-sync click through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hap(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void hap(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bdq();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bdq();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && HcmLoanAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -217,16 +431,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbs(arg0, arg1);
+				SDSAttachmentSync_EventHandler.HcmLoanAttachmentSync_OnClickedImpl(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the person loan record activation through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void haq(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void haq(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bds();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bds();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && HcmPersonLoan_OnActivatedList != null && stack.Count != 0)
 				{
@@ -243,16 +457,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbt(arg0, arg1);
+				SDSAttachmentSync_EventHandler.HcmPersonLoan_OnActivatedImpl(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the goal attachment-sync click through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void har(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void har(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bdu();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bdu();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && HcmGoalAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -269,16 +483,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbu(arg0, arg1);
+				SDSAttachmentSync_EventHandler.HcmGoalAttachmentSync_OnClickedImpl(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the goal record activation through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void has(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void has(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bdw();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bdw();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && HcmGoal_OnActivatedList != null && stack.Count != 0)
 				{
@@ -295,7 +509,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbv(arg0, arg1);
+				SDSAttachmentSync_EventHandler.HcmGoal_OnActivatedImpl(arg0, arg1);
 			}
 
 			/// <summary>
@@ -303,9 +517,9 @@ namespace Dynamics.AX.Application
 			/// extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hat(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void hat(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bdy();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bdy();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssidentificationAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -322,7 +536,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbw(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bbw(arg0, arg1);
 			}
 
 			/// <summary>
@@ -330,9 +544,9 @@ namespace Dynamics.AX.Application
 			/// extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hau(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void hau(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bea();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bea();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssPersonIdentificationNumber_OnActivatedList != null && stack.Count != 0)
 				{
@@ -349,7 +563,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbx(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bbx(arg0, arg1);
 			}
 
 			/// <summary>
@@ -357,9 +571,9 @@ namespace Dynamics.AX.Application
 			/// chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hav(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void hav(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bec();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bec();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && ESSEducationAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -376,7 +590,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bby(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bby(arg0, arg1);
 			}
 
 			/// <summary>
@@ -384,9 +598,9 @@ namespace Dynamics.AX.Application
 			/// chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void haw(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void haw(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bee();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bee();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssPersonEducation_OnActivatedList != null && stack.Count != 0)
 				{
@@ -403,7 +617,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bbz(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bbz(arg0, arg1);
 			}
 
 			/// <summary>
@@ -411,9 +625,9 @@ namespace Dynamics.AX.Application
 			/// chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hax(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void hax(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.beg();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.beg();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && ESSCourseAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -430,7 +644,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bca(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bca(arg0, arg1);
 			}
 
 			/// <summary>
@@ -438,9 +652,9 @@ namespace Dynamics.AX.Application
 			/// chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hay(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void hay(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bei();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bei();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssPersonCourse_OnActivatedList != null && stack.Count != 0)
 				{
@@ -457,7 +671,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bcb(arg0, arg1);
+				SDSAttachmentSync_EventHandler.bcb(arg0, arg1);
 			}
 
 			/// <summary>
@@ -465,9 +679,9 @@ namespace Dynamics.AX.Application
 			/// chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void haz(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void haz(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bek();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bek();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && ESSBankAccountAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -484,16 +698,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bcc(arg0, arg1);
+				SDSAttachmentSync_EventHandler.SDSAttachmentSync_EventHandler_ESSBankAccountAttachmentSync_OnClicked(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the worker bank account record activation through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hba(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void hba(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bem();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bem();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && MPESSWorkerBankAccount_OnActivatedList != null && stack.Count != 0)
 				{
@@ -510,7 +724,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bcd(arg0, arg1);
+				SDSAttachmentSync_EventHandler.SDSAttachmentSync_EventHandler_MPESSWorkerBankAccount_OnActivated_6ed5714eb2d5456e967cb623dc70dd84(arg0, arg1);
 			}
 
 			/// <summary>
@@ -519,9 +733,9 @@ namespace Dynamics.AX.Application
 			/// click, so the two chains never share an index.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hbb(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void hbb(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.beo();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.beo();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssDependentAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -538,7 +752,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bce(arg0, arg1);
+				SDSAttachmentSync_EventHandler.SDSAttachmentSync_EventHandler_EssDependentAttachmentSync_OnClicked(arg0, arg1);
 			}
 
 			/// <summary>
@@ -546,9 +760,9 @@ namespace Dynamics.AX.Application
 			/// chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hbc(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void hbc(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.beq();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.beq();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && MPDependentsEss_OnActivatedList != null && stack.Count != 0)
 				{
@@ -565,7 +779,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bcf(arg0, arg1);
+				SDSAttachmentSync_EventHandler.SDSAttachmentSync_EventHandler_MPDependentsEss_OnActivated_97907a9c0d8940f0a7ef6cb82a045616(arg0, arg1);
 			}
 
 			/// <summary>
@@ -573,9 +787,9 @@ namespace Dynamics.AX.Application
 			/// chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hbd(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void hbd(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bes();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bes();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssCertificateAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -592,7 +806,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bcg(arg0, arg1);
+				SDSAttachmentSync_EventHandler.SDSAttachmentSync_EventHandler_EssCertificateAttachmentSync_OnClicked(arg0, arg1);
 			}
 
 			/// <summary>
@@ -600,9 +814,9 @@ namespace Dynamics.AX.Application
 			/// extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hbe(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void hbe(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.beu();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.beu();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssPersonCertificate_OnActivatedList != null && stack.Count != 0)
 				{
@@ -619,16 +833,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bch(arg0, arg1);
+				SDSAttachmentSync_EventHandler.SDSAttachmentSync_EventHandler_EssPersonCertificate_OnActivated_40beb1869630480db519a638dde7ec74(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the self-service skill attachment-sync click through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hbf(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void hbf(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bew();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bew();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssSkillAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -645,7 +859,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bci(arg0, arg1);
+				SDSAttachmentSync_EventHandler.SDSAttachmentSync_EventHandler_EssSkillAttachmentSync_OnClicked(arg0, arg1);
 			}
 
 			/// <summary>
@@ -653,9 +867,9 @@ namespace Dynamics.AX.Application
 			/// chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hbg(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void hbg(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bey();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bey();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssPersonSkill_OnActivatedList != null && stack.Count != 0)
 				{
@@ -672,16 +886,16 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bcj(arg0, arg1);
+				SDSAttachmentSync_EventHandler.EssPersonSkill_OnActivated_Wrapper(arg0, arg1);
 			}
 
 			/// <summary>
 			/// Dispatches the self-service loan attachment-sync click through its extension chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hbh(DRABETROAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
+			public static void hbh(SDSAttachmentSync_EventHandler instance, FormControl arg0, FormControlEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bfa();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bfa();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssLoanAttachmentSync_OnClickedList != null && stack.Count != 0)
 				{
@@ -698,7 +912,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bck(arg0, arg1);
+				SDSAttachmentSync_EventHandler.EssLoanAttachmentSync_OnClicked_Wrapper(arg0, arg1);
 			}
 
 			/// <summary>
@@ -706,9 +920,9 @@ namespace Dynamics.AX.Application
 			/// chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static void hbi(DRABETROAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
+			public static void hbi(SDSAttachmentSync_EventHandler instance, FormDataSource arg0, FormDataSourceEventArgs arg1)
 			{
-				Stack<int> localHandlerDispatchDepths = DRABETROAttachmentSync_EventHandler.bfc();
+				Stack<int> localHandlerDispatchDepths = SDSAttachmentSync_EventHandler.bfc();
 				Stack<int> stack = localHandlerDispatchDepths;
 				if (localHandlerDispatchDepths != null && EssPersonLoan_OnActivatedList != null && stack.Count != 0)
 				{
@@ -728,7 +942,7 @@ namespace Dynamics.AX.Application
 						return;
 					}
 				}
-				DRABETROAttachmentSync_EventHandler.bcl(arg0, arg1);
+				SDSAttachmentSync_EventHandler.EssPersonLoan_OnActivated_Wrapper(arg0, arg1);
 			}
 		}
 

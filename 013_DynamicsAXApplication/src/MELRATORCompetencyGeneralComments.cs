@@ -8,7 +8,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.DataReflection;
     using Microsoft.Dynamics.Ax.Xpp.Ssrs;
-    using Microsoft.Dynamics.Ax.Xpp.FormRun;
     using Microsoft.Dynamics.Ax.Xpp.Report;
     using Microsoft.Dynamics.Ax.Xpp.Dp;
     using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;

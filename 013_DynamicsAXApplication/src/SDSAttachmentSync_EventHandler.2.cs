@@ -684,5 +684,110 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public static XppPrePostDelegate ayx;
+		public static XppPrePostDelegate ayy;
+
+		public static XppPrePostDelegate ayz;
+		public static XppPrePostDelegate aza;
+
+		public static XppPrePostDelegate azb;
+		public static XppPrePostDelegate azc;
+
+		public static XppPrePostDelegate azd;
+		public static XppPrePostDelegate aze;
+
+		public static XppPrePostDelegate azf;
+		public static XppPrePostDelegate azg;
+
+		public static XppPrePostDelegate azh;
+		public static XppPrePostDelegate azi;
+
+		public static XppPrePostDelegate azj;
+		public static XppPrePostDelegate azk;
+
+		[SpecialName]
+		public static Stack<int> bcy()
+		{
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 928));
+		}
+
+		[SpecialName]
+		public static void bcz(Stack<int> _value)
+		{
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 928), _value);
+		}
+
+		[SpecialName]
+		public static Stack<int> bda()
+		{
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 929));
+		}
+
+		[SpecialName]
+		public static void bdb(Stack<int> _value)
+		{
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 929), _value);
+		}
+
+		[SpecialName]
+		public static Stack<int> bdc()
+		{
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 930));
+		}
+
+		[SpecialName]
+		public static void bdd(Stack<int> _value)
+		{
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 930), _value);
+		}
+
+		[SpecialName]
+		public static Stack<int> bde()
+		{
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 931));
+		}
+
+		[SpecialName]
+		public static void bdf(Stack<int> _value)
+		{
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 931), _value);
+		}
+
+		[SpecialName]
+		public static Stack<int> bdg()
+		{
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 932));
+		}
+
+		[SpecialName]
+		public static void bdh(Stack<int> _value)
+		{
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 932), _value);
+		}
+
+		[SpecialName]
+		public static Stack<int> bdi()
+		{
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 933));
+		}
+
+		[SpecialName]
+		public static void bdj(Stack<int> _value)
+		{
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 933), _value);
+		}
+
+		[SpecialName]
+		public static Stack<int> bdk()
+		{
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 934));
+		}
+
+		[SpecialName]
+		public static void bdl(Stack<int> _value)
+		{
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSAttachmentSync_EventHandler).TypeHandle.Value, 934), _value);
+		}
 	}
 }

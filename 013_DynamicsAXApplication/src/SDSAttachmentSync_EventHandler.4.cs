@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
         public static void ESSBankAccountAttachmentSync_OnClicked(FormControl sender, FormControlEventArgs e)
         {
             // The bank account click follows the same dispatch pattern. Registered extensions go
-            // through the helper; otherwise bcc is called.
+            // through the helper; otherwise the body is called.
             if (SDSAttachmentSync_EventHandlerCoCHelper.ESSBankAccountAttachmentSync_OnClickedList.Count > 0)
             {
                 try
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                bcc(sender, e);
+                SDSAttachmentSync_EventHandler_ESSBankAccountAttachmentSync_OnClicked(sender, e);
             }
         }
 

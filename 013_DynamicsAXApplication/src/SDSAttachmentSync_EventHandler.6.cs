@@ -368,6 +368,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        private Dictionary<string, Stack<int>> bbd;
+
         /// <summary>
         /// Returns the id stack kept for the given key, creating the dictionary and the stack on
         /// first use. Repeated calls with one key always return the same stack instance.

@@ -575,6 +575,21 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        /// <summary>
+        /// Body of checkMandatoryComment: a request type that demands a comment fails the check
+        /// when the line has none.
+        /// </summary>
+        public bool checkMandatoryCommentImpl()
+        {
+            bool ret = true;
+            SDSGeneralRequest generalRequest = SDSGeneralRequest.find(this.RequestId);
+            if (generalRequest.MandatoryComment != NoYes.No && !TrueFalseHelper.TrueFalse(this.Comments))
+            {
+                ret = Global.checkFailed(LabelHelper.GetLabel("SDS", "@SDS4339"));
+            }
+            return ret;
+        }
+
         [DebuggerHidden]
         public bool checkMandatoryComment()
         {

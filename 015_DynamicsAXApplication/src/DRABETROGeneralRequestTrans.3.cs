@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
 
                 // This reads the action stored on the parent request, not on this line. Compare
                 // jmb, which returns this line's own TransferWorkerAction field.
-                result = SDSGeneralRequest.find(this.RequestId).TransferWorkerAction;
+                result = (DRABETROGeneralTransferWorkerAction)SDSGeneralRequest.find(this.RequestId).TransferWorkerAction;
 
                 if ((object) jiz != null)
                 {
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                 // with a blank key.
                 if (!global::System.String.IsNullOrEmpty(this.RequestId))
                 {
-                    result = SDSGeneralRequest.find(this.RequestId).MedicalCoveringType;
+                    result = (DRABETROGeneralReqMedicalCoveringType)SDSGeneralRequest.find(this.RequestId).MedicalCoveringType;
                 }
                 else
                 {
@@ -744,6 +744,56 @@ namespace Dynamics.AX.Application
 
 
 
+
+        /// <summary>
+        /// Body of update: writes the record.
+        /// </summary>
+        public void jlz()
+        {
+            base.update();
+        }
+
+        /// <summary>
+        /// Body of validateField: the table's standard field validation.
+        /// </summary>
+        public bool jmg(int _fieldIdToCheck)
+        {
+            return base.validateField(_fieldIdToCheck);
+        }
+
+        /// <summary>
+        /// Body of doConvertDisciplinary: converts the disciplinary request line into a
+        /// disciplinary transaction, once.
+        /// </summary>
+        public void jmh()
+        {
+            if (this.Converted == NoYes.No)
+            {
+                MPWorkerDisciplinaryTransaction disciplinaryTransaction = new MPWorkerDisciplinaryTransaction();
+                PredefinedFunctions.ttsbegin();
+                NumberSeq numSeq = NumberSeq.newGetNum(MPParameters.numRefMPWorkerDisciplinaryTransactionNumber());
+                disciplinaryTransaction.DisciplinaryTransactionNo = EdtHelper.GetEdtStringTruncated(numSeq.num(), "MPWorkerDisciplinaryTransactionNumber");
+                disciplinaryTransaction.DisciplinaryWorker = this.DisciplinaryWorker;
+                disciplinaryTransaction.Worker = this.Worker;
+                disciplinaryTransaction.RefRecDisciplineCode = this.RefRecDisciplineCode;
+                disciplinaryTransaction.TransDate = this.TransDate;
+                disciplinaryTransaction.ReferenceTransaction = this.TransactionId;
+                disciplinaryTransaction.Comments = EdtHelper.GetEdtStringTruncated(this.Comments, "Description255");
+                disciplinaryTransaction.Insert();
+                numSeq.used();
+                PredefinedFunctions.ttscommit();
+                this.Converted = NoYes.Yes;
+                this.ThirdPartyTransId = disciplinaryTransaction.DisciplinaryTransactionNo;
+            }
+        }
+
+        /// <summary>
+        /// The workflow version of the workflow the line's request goes through.
+        /// </summary>
+        public WorkflowVersionTable getWorkflowVersionTable()
+        {
+            return WorkflowVersionTable.findSequenceNumber(SDSGeneralRequest.find(this.RequestId).TransWF);
+        }
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jis;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jit;

@@ -938,5 +938,113 @@ namespace Dynamics.AX.Application
                 this.FieldSet(value, __k_Converted_ID);
             }
         }
+        
+        /// <summary>
+        /// Wrapper to access field ApprovedDate of table DRABETROGeneralRequestTrans
+        /// </summary>
+        /// <value>
+        ///  Access to the field's value
+        /// </value>
+        public Date ApprovedDate
+        {
+            get
+            {
+                return (Date)this.Field(__k_ApprovedDate_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_ApprovedDate_ID);
+            }
+        }
+        
+        /// <summary>
+        /// Wrapper to access field LetterValidTo of table DRABETROGeneralRequestTrans
+        /// </summary>
+        /// <value>
+        ///  Access to the field's value
+        /// </value>
+        public Date LetterValidTo
+        {
+            get
+            {
+                return (Date)this.Field(__k_LetterValidTo_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_LetterValidTo_ID);
+            }
+        }
+        
+        /// <summary>
+        /// Wrapper to access field VisaBookingID of table DRABETROGeneralRequestTrans
+        /// </summary>
+        /// <value>
+        ///  Access to the field's value
+        /// </value>
+        public string VisaBookingID
+        {
+            get
+            {
+                return (string)this.Field(__k_VisaBookingID_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_VisaBookingID_ID);
+            }
+        }
+        
+        /// <summary>
+        /// Wrapper to access field RequestedVisa of table DRABETROGeneralRequestTrans
+        /// </summary>
+        /// <value>
+        ///  Access to the field's value
+        /// </value>
+        public decimal RequestedVisa
+        {
+            get
+            {
+                return (decimal)this.Field(__k_RequestedVisa_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_RequestedVisa_ID);
+            }
+        }
+        
+        /// <summary>
+        /// Wrapper to access field NoOfVisa of table DRABETROGeneralRequestTrans
+        /// </summary>
+        /// <value>
+        ///  Access to the field's value
+        /// </value>
+        public decimal NoOfVisa
+        {
+            get
+            {
+                return (decimal)this.Field(__k_NoOfVisa_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_NoOfVisa_ID);
+            }
+        }
+        
+        /// <summary>
+        /// Wrapper to access field ThirdPartyTransId of table DRABETROGeneralRequestTrans
+        /// </summary>
+        /// <value>
+        ///  Access to the field's value
+        /// </value>
+        public string ThirdPartyTransId
+        {
+            get
+            {
+                return (string)this.Field(__k_ThirdPartyTransId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_ThirdPartyTransId_ID);
+            }
+        }
     }
 }

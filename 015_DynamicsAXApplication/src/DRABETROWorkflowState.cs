@@ -43,5 +43,8 @@ namespace Dynamics.AX.Application
         Released,
         Closed,
         Recalled,
+        NotYetSubmitted,
+        Retrieved,
+        Error,
     }
 }

@@ -22,6 +22,9 @@ namespace Dynamics.AX.Application
         public readonly static int __k_SDSGeneralRequestTrans_ID;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+        public readonly static int __k_DRABETROGeneralRequestTrans_ID;
+
+        [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public readonly static int __k_MPDependents_ID;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -65,6 +68,7 @@ namespace Dynamics.AX.Application
                 // ids are looked up by name.
                 ReflectionCallHelper.InitializeXppType("SDSGeneralRequestMedicalDependent");
                 __k_SDSGeneralRequestTrans_ID = PredefinedFunctions.Fieldname2id(__k_SDSGeneralRequestMedicalDependentId, "SDSGeneralRequestTrans");
+                __k_DRABETROGeneralRequestTrans_ID = PredefinedFunctions.Fieldname2id(__k_SDSGeneralRequestMedicalDependentId, "DRABETROGeneralRequestTrans");
                 __k_MPDependents_ID = PredefinedFunctions.Fieldname2id(__k_SDSGeneralRequestMedicalDependentId, "MPDependents");
                 __k_EnrolmentDate_ID = PredefinedFunctions.Fieldname2id(__k_SDSGeneralRequestMedicalDependentId, "EnrolmentDate");
                 __k_SysRowVersionNumber_ID = PredefinedFunctions.Fieldname2id(__k_SDSGeneralRequestMedicalDependentId, "SysRowVersionNumber");

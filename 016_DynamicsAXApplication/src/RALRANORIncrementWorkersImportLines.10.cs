@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
             {
                 // Each top-level call is expected to push a frame holding the index of the next
                 // chain entry. An empty or missing stack means no chain is in progress.
-                Stack<int> stack = instance.dly("pack");
+                Stack<int> stack = instance.coc_calldepth("pack");
                 if ((stack != null) && (packList != null) && (stack.Count > 0))
                 {
                     int num = stack.Peek();
@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < packList.Count)
                         {
-                            PackDelegate next = packList[num];
+                            packDelegate next = packList[num];
                             // The top is replaced rather than left as is, so when the next handler
                             // calls back into this helper it resumes after the entry it is
                             // running. Leaving it unchanged would run the same handler again
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void callRun(RALRANORIncrementWorkersImportLines instance)
             {
-                Stack<int> stack = instance.dly("run");
+                Stack<int> stack = instance.coc_calldepth("run");
                 if ((stack != null) && (runList != null) && (stack.Count > 0))
                 {
                     int num = stack.Peek();
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < runList.Count)
                         {
-                            RunDelegate next = runList[num];
+                            runDelegate next = runList[num];
                             stack.Pop();
                             stack.Push(num + 1);
                             // Returns right after the handler, so the base run is reached only if
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool callRunsImpersonated(RALRANORIncrementWorkersImportLines instance)
             {
-                Stack<int> stack = instance.dly("runsImpersonated");
+                Stack<int> stack = instance.coc_calldepth("runsImpersonated");
                 if ((stack != null) && (runsImpersonatedList != null) && (stack.Count > 0))
                 {
                     int num = stack.Peek();
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < runsImpersonatedList.Count)
                         {
-                            RunsImpersonatedDelegate next = runsImpersonatedList[num];
+                            runsImpersonatedDelegate next = runsImpersonatedList[num];
                             stack.Pop();
                             stack.Push(num + 1);
                             return next(instance);
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool callUnpack(RALRANORIncrementWorkersImportLines instance, object[] packedClass)
             {
-                Stack<int> stack = instance.dly("unpack");
+                Stack<int> stack = instance.coc_calldepth("unpack");
                 if ((stack != null) && (unpackList != null) && (stack.Count > 0))
                 {
                     int num = stack.Peek();
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < unpackList.Count)
                         {
-                            UnpackDelegate next = unpackList[num];
+                            unpackDelegate next = unpackList[num];
                             stack.Pop();
                             stack.Push(num + 1);
                             return next(instance, packedClass);
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool callValidate(RALRANORIncrementWorkersImportLines instance, XppObjectBase validateObject, bool option)
             {
-                Stack<int> stack = instance.dly("validate");
+                Stack<int> stack = instance.coc_calldepth("validate");
                 if ((stack != null) && (validateList != null) && (stack.Count > 0))
                 {
                     int num = stack.Peek();
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < validateList.Count)
                         {
-                            ValidateDelegate next = validateList[num];
+                            validateDelegate next = validateList[num];
                             stack.Pop();
                             stack.Push(num + 1);
                             // The chain delegate receives only validateObject. The option flag
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                     int num = stack.Peek();
                     if (num < constructList.Count)
                     {
-                        ConstructDelegate next = constructList[num];
+                        constructDelegate next = constructList[num];
                         stack.Pop();
                         stack.Push(num + 1);
                         // The handler builds and returns the instance itself. The instance
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                     int num = stack.Peek();
                     if (num < descriptionList.Count)
                     {
-                        DescriptionDelegate next = descriptionList[num];
+                        descriptionDelegate next = descriptionList[num];
                         stack.Pop();
                         stack.Push(num + 1);
                         return next();
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                     int num = stack.Peek();
                     if (num < mainList.Count)
                     {
-                        MainDelegate next = mainList[num];
+                        mainDelegate next = mainList[num];
                         stack.Pop();
                         stack.Push(num + 1);
                         // Only _args is forwarded, because static handlers have no receiver.
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack key is the member name as registered in the chain, including its
                 // underscore. It must match the key used by the code that pushed the frame.
-                Stack<int> stack = instance.dly("generateTemplate_clicked");
+                Stack<int> stack = instance.coc_calldepth("generateTemplate_clicked");
                 if ((stack != null) && (generateTemplate_clickedList != null) && (stack.Count > 0))
                 {
                     int num = stack.Peek();
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                         }
                         if (num < generateTemplate_clickedList.Count)
                         {
-                            GenerateTemplateClickedDelegate next = generateTemplate_clickedList[num];
+                            generateTemplate_clickedDelegate next = generateTemplate_clickedList[num];
                             stack.Pop();
                             stack.Push(num + 1);
                             next(instance, _buttonControl);
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // The default handling for the button click on this instance.
-                instance.dlx(_buttonControl);
+                instance.generateTemplate_clicked(_buttonControl);
             }
         }
 

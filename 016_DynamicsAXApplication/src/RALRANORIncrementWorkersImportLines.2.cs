@@ -27,10 +27,10 @@ namespace Dynamics.AX.Application
 
             try
             {
-                _xppCallHierarchyGuardStack = this.dly("pack");
+                _xppCallHierarchyGuardStack = this.coc_calldepth("pack");
                 _xppCallHierarchyGuardStack.Push(0);
 
-                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.ijm(this);
+                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.callPack(this);
             }
             finally
             {
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                 _xppCallHierarchyGuardStack.Pop();
                 if (_xppCallHierarchyGuardStack.Count <= 0)
                 {
-                    this.dlz("pack");
+                    this.coc_calldepth_cleanup("pack");
                 }
             }
         }
@@ -118,17 +118,109 @@ namespace Dynamics.AX.Application
 
             try
             {
-                _xppCallHierarchyGuardStack = this.dly("run");
+                _xppCallHierarchyGuardStack = this.coc_calldepth("run");
                 _xppCallHierarchyGuardStack.Push(0);
 
-                RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.ijn(this);
+                RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.callRun(this);
             }
             finally
             {
                 _xppCallHierarchyGuardStack.Pop();
                 if (_xppCallHierarchyGuardStack.Count <= 0)
                 {
-                    this.dlz("run");
+                    this.coc_calldepth_cleanup("run");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Imports the uploaded lines for the increment type and effect chosen in the dialog, each
+        /// type through the import that reads the workbook its template (generateTemplate_clicked)
+        /// lays out.
+        /// </summary>
+        public void dlq()
+        {
+            XppPrePostArgs xppPrePostArgs = default;
+            bool existingScope = false;
+
+            try
+            {
+                existingScope = ManagedSessionState.EnterPublisherScope("class:RALRANORIncrementWorkersImportLines.run", 1, "Brivanor");
+
+                if (RALRANORIncrementWorkersImportLines.dkr != null || RALRANORIncrementWorkersImportLines.dks != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+
+                    if (RALRANORIncrementWorkersImportLines.dkr != null)
+                    {
+                        RALRANORIncrementWorkersImportLines.dkr(xppPrePostArgs);
+                    }
+                }
+
+                if ((incrementType == ExtensibleEnumValues.MPIncrementType_Values.AllBenefit) && (incrementEffect == ExtensibleEnumValues.MPIncrementHeaderIncrementEffect_Values.PerHeader))
+                {
+                    this.importAllBenefitWithPerHeader();
+                }
+                else if ((incrementType == ExtensibleEnumValues.MPIncrementType_Values.Benefit) && (incrementEffect == ExtensibleEnumValues.MPIncrementHeaderIncrementEffect_Values.PerHeader))
+                {
+                    this.importBenefitWithPerHeader();
+                }
+                else if ((incrementType == ExtensibleEnumValues.MPIncrementType_Values.AllBenefit) && (incrementEffect == ExtensibleEnumValues.MPIncrementHeaderIncrementEffect_Values.BenefitPerLine))
+                {
+                    this.importAllBenefitWithPerBenefitLines_v2();
+                }
+                else if (incrementType == ExtensibleEnumValues.MPIncrementType_Values.AllBenefit)
+                {
+                    this.importAllBenefit();
+                }
+                else if (incrementType == ExtensibleEnumValues.MPIncrementType_Values.Benefit)
+                {
+                    this.importBenefit();
+                }
+                else if ((incrementType == ExtensibleEnumValues.MPIncrementType_Values.NewBenefit) || ((incrementType == ExtensibleEnumValues.MPIncrementType_Values.NewContractAndBenefit) && EqualHelper.Equal(this.parmMenuItemName(), "RALRANORImportBenefitsForNewContractnBenefit")))
+                {
+                    this.importNewBenefit();
+                }
+                else if (incrementType == ExtensibleEnumValues.MPIncrementType_Values.ChangeGrade)
+                {
+                    this.importNewGrade();
+                }
+                else if (incrementType == ExtensibleEnumValues.MPIncrementType_Values.RenewContract)
+                {
+                    this.importRenewContract();
+                }
+                else if (incrementType == ExtensibleEnumValues.MPIncrementType_Values.DeactivateAllBenefit)
+                {
+                    this.importDeactivateAllBenefit();
+                }
+                else if (incrementType == ExtensibleEnumValues.MPIncrementType_Values.DeactivateBenefit)
+                {
+                    this.importDeactivateBenefit();
+                }
+                else if (incrementType == ExtensibleEnumValues.MPIncrementType_Values.DeactivateContract)
+                {
+                    this.importDeactivateContract();
+                }
+                else if (incrementType == ExtensibleEnumValues.MPIncrementType_Values.DeactivateContractAndBenefits)
+                {
+                    this.importDeactivateBenefitAndContract();
+                }
+                else if (incrementType == ExtensibleEnumValues.MPIncrementType_Values.NewContractAndBenefit)
+                {
+                    this.importNewContract();
+                }
+
+                if (RALRANORIncrementWorkersImportLines.dks != null)
+                {
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    RALRANORIncrementWorkersImportLines.dks(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                if (existingScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:RALRANORIncrementWorkersImportLines.run", 1, "Brivanor");
                 }
             }
         }
@@ -145,17 +237,17 @@ namespace Dynamics.AX.Application
 
             try
             {
-                _xppCallHierarchyGuardStack = this.dly("runsImpersonated");
+                _xppCallHierarchyGuardStack = this.coc_calldepth("runsImpersonated");
                 _xppCallHierarchyGuardStack.Push(0);
 
-                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.ijo(this);
+                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.callRunsImpersonated(this);
             }
             finally
             {
                 _xppCallHierarchyGuardStack.Pop();
                 if (_xppCallHierarchyGuardStack.Count <= 0)
                 {
-                    this.dlz("runsImpersonated");
+                    this.coc_calldepth_cleanup("runsImpersonated");
                 }
             }
         }
@@ -219,17 +311,17 @@ namespace Dynamics.AX.Application
 
             try
             {
-                _xppCallHierarchyGuardStack = this.dly("unpack");
+                _xppCallHierarchyGuardStack = this.coc_calldepth("unpack");
                 _xppCallHierarchyGuardStack.Push(0);
 
-                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.ijp(this, packedClass);
+                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.callUnpack(this, packedClass);
             }
             finally
             {
                 _xppCallHierarchyGuardStack.Pop();
                 if (_xppCallHierarchyGuardStack.Count <= 0)
                 {
-                    this.dlz("unpack");
+                    this.coc_calldepth_cleanup("unpack");
                 }
             }
         }
@@ -333,17 +425,17 @@ namespace Dynamics.AX.Application
 
             try
             {
-                _xppCallHierarchyGuardStack = this.dly("validate");
+                _xppCallHierarchyGuardStack = this.coc_calldepth("validate");
                 _xppCallHierarchyGuardStack.Push(0);
 
-                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.ijq(this, _calledFrom, e);
+                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.callValidate(this, _calledFrom, e);
             }
             finally
             {
                 _xppCallHierarchyGuardStack.Pop();
                 if (_xppCallHierarchyGuardStack.Count <= 0)
                 {
-                    this.dlz("validate");
+                    this.coc_calldepth_cleanup("validate");
                 }
             }
         }
@@ -424,7 +516,7 @@ namespace Dynamics.AX.Application
                 }
 
                 RALRANORIncrementWorkersImportLines.dma().Push(0);
-                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.ijr(null);
+                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.callConstruct(null);
             }
             finally
             {
@@ -497,7 +589,7 @@ namespace Dynamics.AX.Application
                 }
 
                 RALRANORIncrementWorkersImportLines.dmc().Push(0);
-                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.ijs(null);
+                return RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.callDescription(null);
             }
             finally
             {
@@ -571,7 +663,7 @@ namespace Dynamics.AX.Application
                 }
 
                 RALRANORIncrementWorkersImportLines.dme().Push(0);
-                RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.ijt(null, args);
+                RALRANORIncrementWorkersImportLines.RALRANORIncrementWorkersImportLinesCoCHelper.callMain(null, args);
             }
             finally
             {
@@ -689,9 +781,9 @@ namespace Dynamics.AX.Application
                 // indexes are 1-based.
                 incWorkerCount = 2;
 
-                if (this.dka.run() && this.dka.closedOk())
+                if (this.importDialog.run() && this.importDialog.closedOk())
                 {
-                    fileUpload = (FileUpload)this.dka.formRun().control(this.dka.formRun().controlId("Upload"));
+                    fileUpload = (FileUpload)this.importDialog.formRun().control(this.importDialog.formRun().controlId("Upload"));
                     fileUploadTemporaryStorageResult = (FileUploadTemporaryStorageResult)fileUpload.getFileUploadResult();
 
                     if (fileUploadTemporaryStorageResult != null &&

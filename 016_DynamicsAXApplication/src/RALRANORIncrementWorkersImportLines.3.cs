@@ -31,9 +31,9 @@ namespace Dynamics.AX.Application
             i = 2;
             // The import only runs if the dialog is closed with OK. Otherwise no row is read and
             // the final message reports 0/0.
-            if (dka.run() && dka.closedOk())
+            if (importDialog.run() && importDialog.closedOk())
             {
-                fileUpload = (FileUpload)((xFormRun)dka.formRun()).control(((xFormRun)dka.formRun()).controlId("Upload"));
+                fileUpload = (FileUpload)((xFormRun)importDialog.formRun()).control(((xFormRun)importDialog.formRun()).controlId("Upload"));
                 fileUploadResult = (FileUploadTemporaryStorageResult)fileUpload.getFileUploadResult();
                 if (fileUploadResult != null && fileUploadResult.getUploadStatus())
                 {
@@ -231,9 +231,9 @@ namespace Dynamics.AX.Application
             rowCount = 0;
             incrementWorkers = new MPIncrementWorkers();
             i = 2;
-            if (dka.run() && dka.closedOk())
+            if (importDialog.run() && importDialog.closedOk())
             {
-                fileUpload = (FileUpload)((xFormRun)dka.formRun()).control(((xFormRun)dka.formRun()).controlId("Upload"));
+                fileUpload = (FileUpload)((xFormRun)importDialog.formRun()).control(((xFormRun)importDialog.formRun()).controlId("Upload"));
                 fileUploadResult = (FileUploadTemporaryStorageResult)fileUpload.getFileUploadResult();
                 if (fileUploadResult != null && fileUploadResult.getUploadStatus())
                 {

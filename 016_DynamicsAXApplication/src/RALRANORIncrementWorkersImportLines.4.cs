@@ -48,9 +48,9 @@ namespace Dynamics.AX.Application
                 IntPtr tryHandle = IntPtr.Zero;
                 int tryBlockLevel = 0;
                 // Nothing is read unless the dialog ran and was closed with OK.
-                if (dka.run() ? dka.closedOk() : false)
+                if (importDialog.run() ? importDialog.closedOk() : false)
                 {
-                    xFormRun dialogFormRun = (xFormRun)dka.formRun();
+                    xFormRun dialogFormRun = (xFormRun)importDialog.formRun();
                     fileUpload = (FileUpload)dialogFormRun.control(dialogFormRun.controlId("Upload"));
                     fileUploadResult = (FileUploadTemporaryStorageResult)fileUpload.getFileUploadResult();
                     // Reading starts only when there is an upload result and its status reports

@@ -22,9 +22,9 @@ namespace Dynamics.AX.Application
             ExcelRange columns;
             columns = null;
             i = 2;
-            if(this.dka.run() && this.dka.closedOk())
+            if(this.importDialog.run() && this.importDialog.closedOk())
             {
-                oFileUpload = (FileUpload)((xFormRun)this.dka.formRun()).control(((xFormRun)this.dka.formRun()).controlId("Upload"));
+                oFileUpload = (FileUpload)((xFormRun)this.importDialog.formRun()).control(((xFormRun)this.importDialog.formRun()).controlId("Upload"));
                 fileUploadTemporStorageResult = (FileUploadTemporaryStorageResult)oFileUpload.getFileUploadResult();
                 if(fileUploadTemporStorageResult != null && fileUploadTemporStorageResult.getUploadStatus())
                 {
@@ -197,9 +197,9 @@ namespace Dynamics.AX.Application
             ExcelRange columns;
             columns = null;
             i = 2;
-            if(this.dka.run() && this.dka.closedOk())
+            if(this.importDialog.run() && this.importDialog.closedOk())
             {
-                oFileUpload = (FileUpload)((xFormRun)this.dka.formRun()).control(((xFormRun)this.dka.formRun()).controlId("Upload"));
+                oFileUpload = (FileUpload)((xFormRun)this.importDialog.formRun()).control(((xFormRun)this.importDialog.formRun()).controlId("Upload"));
                 fileUploadTemporStorageResult = (FileUploadTemporaryStorageResult)oFileUpload.getFileUploadResult();
                 if(fileUploadTemporStorageResult != null && fileUploadTemporStorageResult.getUploadStatus())
                 {

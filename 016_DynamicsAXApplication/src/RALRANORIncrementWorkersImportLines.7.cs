@@ -25,9 +25,9 @@ namespace Dynamics.AX.Application
             // 2 to get the number of rows read. For example, data on rows 2 to 11 stops at
             // RowCount 12, which reports 10 rows.
             RowCount = 2;
-            if (dka.run() && dka.closedOk())
+            if (importDialog.run() && importDialog.closedOk())
             {
-                xFormRun formRun = dka.formRun() as xFormRun;
+                xFormRun formRun = importDialog.formRun() as xFormRun;
                 fileUpload = formRun.control(formRun.controlId("Upload")) as FileUpload;
                 fileUploadResult = fileUpload.getFileUploadResult() as FileUploadTemporaryStorageResult;
                 if (fileUploadResult != null && fileUploadResult.getUploadStatus())
@@ -174,9 +174,9 @@ namespace Dynamics.AX.Application
             ExcelPackage package = null;
 
             RowCount = 2;
-            if (dka.run() && dka.closedOk())
+            if (importDialog.run() && importDialog.closedOk())
             {
-                xFormRun formRun = dka.formRun() as xFormRun;
+                xFormRun formRun = importDialog.formRun() as xFormRun;
                 fileUpload = formRun.control(formRun.controlId("Upload")) as FileUpload;
                 fileUploadResult = fileUpload.getFileUploadResult() as FileUploadTemporaryStorageResult;
                 if (fileUploadResult != null && fileUploadResult.getUploadStatus())
@@ -308,9 +308,9 @@ namespace Dynamics.AX.Application
             ExcelPackage package = null;
 
             RowCount = 2;
-            if (dka.run() && dka.closedOk())
+            if (importDialog.run() && importDialog.closedOk())
             {
-                xFormRun formRun = dka.formRun() as xFormRun;
+                xFormRun formRun = importDialog.formRun() as xFormRun;
                 fileUpload = formRun.control(formRun.controlId("Upload")) as FileUpload;
                 fileUploadResult = fileUpload.getFileUploadResult() as FileUploadTemporaryStorageResult;
                 if (fileUploadResult != null && fileUploadResult.getUploadStatus())
@@ -392,9 +392,9 @@ namespace Dynamics.AX.Application
             ExcelPackage package = null;
 
             RowCount = 2;
-            if (dka.run() && dka.closedOk())
+            if (importDialog.run() && importDialog.closedOk())
             {
-                xFormRun formRun = dka.formRun() as xFormRun;
+                xFormRun formRun = importDialog.formRun() as xFormRun;
                 fileUpload = formRun.control(formRun.controlId("Upload")) as FileUpload;
                 fileUploadResult = fileUpload.getFileUploadResult() as FileUploadTemporaryStorageResult;
                 if (fileUploadResult != null && fileUploadResult.getUploadStatus())

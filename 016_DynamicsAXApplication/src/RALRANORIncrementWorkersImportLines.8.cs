@@ -30,9 +30,9 @@ namespace Dynamics.AX.Application
             i = 2;
             // If the dialog is cancelled or the upload fails, nothing is imported and the summary
             // still prints with i at 2, which reads 0/0.
-            if (this.dka.run() && this.dka.closedOk())
+            if (this.importDialog.run() && this.importDialog.closedOk())
             {
-                FileUpload dialogUpload = (FileUpload)((xFormRun)this.dka.formRun()).control(((xFormRun)this.dka.formRun()).controlId("Upload"));
+                FileUpload dialogUpload = (FileUpload)((xFormRun)this.importDialog.formRun()).control(((xFormRun)this.importDialog.formRun()).controlId("Upload"));
                 FileUploadTemporaryStorageResult fileUploadResult = (FileUploadTemporaryStorageResult)dialogUpload.getFileUploadResult();
 
                 if (fileUploadResult != null && fileUploadResult.getUploadStatus())
@@ -259,9 +259,9 @@ namespace Dynamics.AX.Application
             int transactionLevel;
 
             i = 2;
-            if (this.dka.run() && this.dka.closedOk())
+            if (this.importDialog.run() && this.importDialog.closedOk())
             {
-                FileUpload dialogUpload = (FileUpload)((xFormRun)this.dka.formRun()).control(((xFormRun)this.dka.formRun()).controlId("Upload"));
+                FileUpload dialogUpload = (FileUpload)((xFormRun)this.importDialog.formRun()).control(((xFormRun)this.importDialog.formRun()).controlId("Upload"));
                 FileUploadTemporaryStorageResult fileUploadResult = (FileUploadTemporaryStorageResult)dialogUpload.getFileUploadResult();
 
                 if (fileUploadResult != null && fileUploadResult.getUploadStatus())
@@ -393,9 +393,9 @@ namespace Dynamics.AX.Application
             int transactionLevel;
 
             i = 2;
-            if (this.dka.run() && this.dka.closedOk())
+            if (this.importDialog.run() && this.importDialog.closedOk())
             {
-                FileUpload dialogUpload = (FileUpload)((xFormRun)this.dka.formRun()).control(((xFormRun)this.dka.formRun()).controlId("Upload"));
+                FileUpload dialogUpload = (FileUpload)((xFormRun)this.importDialog.formRun()).control(((xFormRun)this.importDialog.formRun()).controlId("Upload"));
                 FileUploadTemporaryStorageResult fileUploadResult = (FileUploadTemporaryStorageResult)dialogUpload.getFileUploadResult();
 
                 if (fileUploadResult != null && fileUploadResult.getUploadStatus())

@@ -170,15 +170,15 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> coc_calldepth(string name)
         {
-            if (dlh == null)
+            if (__callFlowState == null)
             {
-                dlh = new Dictionary<string, Stack<int>>();
+                __callFlowState = new Dictionary<string, Stack<int>>();
             }
     
             Stack<int> elementStack;
             // Repeated calls with the same name share one stack, so the position in the chain
             // carries across nested calls on the same instance.
-            if (dlh.TryGetValue(name, out elementStack))
+            if (__callFlowState.TryGetValue(name, out elementStack))
             {
                 return elementStack;
             }
@@ -186,14 +186,14 @@ namespace Dynamics.AX.Application
             // The first call for a name creates an empty stack. The wrappers below treat an empty
             // stack as meaning no chain is in progress and go straight to the core method.
             elementStack = new Stack<int>();
-            this.dlh.Add(name, elementStack);
+            this.__callFlowState.Add(name, elementStack);
             return elementStack;
         }
         private void coc_calldepth_cleanup(string name)
         {
             // Dropping the entry resets the chain position for that method. The next call then
             // starts with a fresh, empty stack.
-            this.dlh.Remove(name);
+            this.__callFlowState.Remove(name);
         }
         #endregion
         #region Session Variable Accessors
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                 }
                 // The core method is always the last link, reached once every matching extension
                 // has been passed.
-                return instance.canGoBatchCore();
+                return instance.canGoBatch_Module();
             }
             [System.Diagnostics.DebuggerHidden]
             public static MPIncrementHeader parmIncrementHeader(RALRANORIncrementWorkersImportLines instance, MPIncrementHeader _incrementHeader, bool set)
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                 }
                 // The set flag reaches only the core method; the extension delegates are called
                 // with the header alone.
-                return instance.parmIncrementHeaderCore(_incrementHeader, set);
+                return instance.parmIncrementHeader_Module(_incrementHeader, set);
             }
             [System.Diagnostics.DebuggerHidden]
             public static string parmMenuItemName(RALRANORIncrementWorkersImportLines instance, string _menuItemName, bool set)
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                         calldepth.Push(i);
                     }
                 }
-                return instance.parmMenuItemNameCore(_menuItemName, set);
+                return instance.parmMenuItemName_Module(_menuItemName, set);
             }
             [System.Diagnostics.DebuggerHidden]
             public static bool canGoBatchJournal(RALRANORIncrementWorkersImportLines instance)
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
                         calldepth.Push(i);
                     }
                 }
-                return instance.canGoBatchJournalCore();
+                return instance.canGoBatchJournal_Module();
             }
             [System.Diagnostics.DebuggerHidden]
             public static XppObjectBase dialog(RALRANORIncrementWorkersImportLines instance)
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
                         calldepth.Push(i);
                     }
                 }
-                return instance.dialogCore();
+                return instance.dialog_Module();
             }
             [System.Diagnostics.DebuggerHidden]
             public static bool getFromDialog(RALRANORIncrementWorkersImportLines instance)
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
                         calldepth.Push(i);
                     }
                 }
-                return instance.getFromDialogCore();
+                return instance.getFromDialog_Module();
             }
             [System.Diagnostics.DebuggerHidden]
             public static bool init(RALRANORIncrementWorkersImportLines instance)
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
                         calldepth.Push(i);
                     }
                 }
-                return instance.initCore();
+                return instance.init_Module();
             }
             #endregion
         }

@@ -36,22 +36,22 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate postHandlerGetFromDialog;
         public static XppPrePostDelegate preHandlerInit;
         public static XppPrePostDelegate postHandlerInit;
-        public static XppPrePostDelegate preHandlerMethod8;
-        public static XppPrePostDelegate postHandlerMethod8;
-        public static XppPrePostDelegate preHandlerMethod9;
-        public static XppPrePostDelegate postHandlerMethod9;
-        public static XppPrePostDelegate preHandlerMethod10;
-        public static XppPrePostDelegate postHandlerMethod10;
-        public static XppPrePostDelegate preHandlerMethod11;
-        public static XppPrePostDelegate postHandlerMethod11;
-        public static XppPrePostDelegate preHandlerMethod12;
-        public static XppPrePostDelegate postHandlerMethod12;
-        public static XppPrePostDelegate preHandlerMethod13;
-        public static XppPrePostDelegate postHandlerMethod13;
-        public static XppPrePostDelegate preHandlerMethod14;
-        public static XppPrePostDelegate postHandlerMethod14;
-        public static XppPrePostDelegate preHandlerMethod15;
-        public static XppPrePostDelegate postHandlerMethod15;
+        public static XppPrePostDelegate dkp;
+        public static XppPrePostDelegate dkq;
+        public static XppPrePostDelegate dkr;
+        public static XppPrePostDelegate dks;
+        public static XppPrePostDelegate dkt;
+        public static XppPrePostDelegate dku;
+        public static XppPrePostDelegate dkv;
+        public static XppPrePostDelegate dkw;
+        public static XppPrePostDelegate dkx;
+        public static XppPrePostDelegate dky;
+        public static XppPrePostDelegate dkz;
+        public static XppPrePostDelegate dla;
+        public static XppPrePostDelegate dlb;
+        public static XppPrePostDelegate dlc;
+        public static XppPrePostDelegate dld;
+        public static XppPrePostDelegate dle;
         public static XppPrePostDelegate preHandlerMethod16;
         public static XppPrePostDelegate postHandlerMethod16;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -109,9 +109,9 @@ namespace Dynamics.AX.Application
             Stack<int> flowState = null;
             try
             {
-                flowState = this.GetOrCreateCallFlowState("canGoBatch");
+                flowState = this.coc_calldepth("canGoBatch");
                 flowState.Push(0);
-                return RALRANORIncrementWorkersImportLinesCoCHelper.CallCanGoBatchMethod(this);
+                return RALRANORIncrementWorkersImportLinesCoCHelper.canGoBatch(this);
             }
             finally
             {
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
 
                 if (flowState.Count <= 0)
                 {
-                    this.ClearCallFlowState("canGoBatch");
+                    this.coc_calldepth_cleanup("canGoBatch");
                 }
             }
         }
@@ -174,9 +174,9 @@ namespace Dynamics.AX.Application
             Stack<int> flowState = null;
             try
             {
-                flowState = this.GetOrCreateCallFlowState("parmIncrementHeader");
+                flowState = this.coc_calldepth("parmIncrementHeader");
                 flowState.Push(0);
-                return RALRANORIncrementWorkersImportLinesCoCHelper.CallParmIncrementHeaderMethod(this, _incrementHeader, incrementHeader_p);
+                return RALRANORIncrementWorkersImportLinesCoCHelper.parmIncrementHeader(this, _incrementHeader, incrementHeader_p);
             }
             finally
             {
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
 
                 if (flowState.Count <= 0)
                 {
-                    this.ClearCallFlowState("parmIncrementHeader");
+                    this.coc_calldepth_cleanup("parmIncrementHeader");
                 }
             }
         }
@@ -265,9 +265,9 @@ namespace Dynamics.AX.Application
             Stack<int> flowState = null;
             try
             {
-                flowState = this.GetOrCreateCallFlowState("parmMenuItemName");
+                flowState = this.coc_calldepth("parmMenuItemName");
                 flowState.Push(0);
-                return RALRANORIncrementWorkersImportLinesCoCHelper.CallParmMenuItemNameMethod(this, _menuItemName, menuItemName_p);
+                return RALRANORIncrementWorkersImportLinesCoCHelper.parmMenuItemName(this, _menuItemName, menuItemName_p);
             }
             finally
             {
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
 
                 if (flowState.Count <= 0)
                 {
-                    this.ClearCallFlowState("parmMenuItemName");
+                    this.coc_calldepth_cleanup("parmMenuItemName");
                 }
             }
         }
@@ -335,9 +335,9 @@ namespace Dynamics.AX.Application
             Stack<int> flowState = null;
             try
             {
-                flowState = this.GetOrCreateCallFlowState("canGoBatchJournal");
+                flowState = this.coc_calldepth("canGoBatchJournal");
                 flowState.Push(0);
-                return RALRANORIncrementWorkersImportLinesCoCHelper.CallCanGoBatchJournalMethod(this);
+                return RALRANORIncrementWorkersImportLinesCoCHelper.canGoBatchJournal(this);
             }
             finally
             {
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
 
                 if (flowState.Count <= 0)
                 {
-                    this.ClearCallFlowState("canGoBatchJournal");
+                    this.coc_calldepth_cleanup("canGoBatchJournal");
                 }
             }
         }
@@ -396,9 +396,9 @@ namespace Dynamics.AX.Application
             Stack<int> flowState = null;
             try
             {
-                flowState = this.GetOrCreateCallFlowState("dialog");
+                flowState = this.coc_calldepth("dialog");
                 flowState.Push(0);
-                return RALRANORIncrementWorkersImportLinesCoCHelper.CallDialogMethod(this);
+                return RALRANORIncrementWorkersImportLinesCoCHelper.dialog(this);
             }
             finally
             {
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
 
                 if (flowState.Count <= 0)
                 {
-                    this.ClearCallFlowState("dialog");
+                    this.coc_calldepth_cleanup("dialog");
                 }
             }
         }
@@ -476,9 +476,9 @@ namespace Dynamics.AX.Application
             Stack<int> flowState = null;
             try
             {
-                flowState = this.GetOrCreateCallFlowState("getFromDialog");
+                flowState = this.coc_calldepth("getFromDialog");
                 flowState.Push(0);
-                return RALRANORIncrementWorkersImportLinesCoCHelper.CallGetFromDialogMethod(this);
+                return RALRANORIncrementWorkersImportLinesCoCHelper.getFromDialog(this);
             }
             finally
             {
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
 
                 if (flowState.Count <= 0)
                 {
-                    this.ClearCallFlowState("getFromDialog");
+                    this.coc_calldepth_cleanup("getFromDialog");
                 }
             }
         }
@@ -539,9 +539,9 @@ namespace Dynamics.AX.Application
             Stack<int> flowState = null;
             try
             {
-                flowState = this.GetOrCreateCallFlowState("init");
+                flowState = this.coc_calldepth("init");
                 flowState.Push(0);
-                return RALRANORIncrementWorkersImportLinesCoCHelper.CallInitMethod(this);
+                return RALRANORIncrementWorkersImportLinesCoCHelper.init(this);
             }
             finally
             {
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
 
                 if (flowState.Count <= 0)
                 {
-                    this.ClearCallFlowState("init");
+                    this.coc_calldepth_cleanup("init");
                 }
             }
         }

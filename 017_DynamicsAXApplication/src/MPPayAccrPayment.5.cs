@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                     // added to sumPayment, which is posted as a single line after all passes. Both
                     // settings must hold; summarizing has no effect when each group gets its own
                     // journal.
-                    if ((OneJournalForAll != NoYes.No) && (SummarizeOffset != MPSummarizeOffset.NoSummarized))
+                    if ((OneJournalForAll != NoYes.No) && ((int)SummarizeOffset != (int)MPSummarizeOffset.NoSummarized))
                     {
                         // amountCur2MST converts from the group currency. For example, two groups
                         // of 100 in different currencies add their converted values, and the
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                 {
                     // When summarizing, this amount goes into sumRescheduled, not sumPayment, so
                     // rescheduled amounts and cash/bank amounts are offset separately.
-                    if ((OneJournalForAll != NoYes.No) && (SummarizeOffset != MPSummarizeOffset.NoSummarized))
+                    if ((OneJournalForAll != NoYes.No) && ((int)SummarizeOffset != (int)MPSummarizeOffset.NoSummarized))
                     {
                         sumRescheduled += CurrencyExchangeHelper.amountCur2MST(accrPaymentTransTmp.Salary, accrPaymentTransTmp.CurrencyCode);
                     }
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                 }
                 using (IDisposable disposable6 = PredefinedFunctions.changecompany(payingCompany))
                 {
-                    if ((OneJournalForAll != NoYes.No) && (SummarizeOffset != MPSummarizeOffset.NoSummarized))
+                    if ((OneJournalForAll != NoYes.No) && ((int)SummarizeOffset != (int)MPSummarizeOffset.NoSummarized))
                     {
                         sumPayment += CurrencyExchangeHelper.amountCur2MST(accrPaymentTransTmp.LeaveSalary, accrPaymentTransTmp.CurrencyCode);
                     }
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                 }
                 using (IDisposable disposable8 = PredefinedFunctions.changecompany(payingCompany))
                 {
-                    if ((OneJournalForAll != NoYes.No) && (SummarizeOffset != MPSummarizeOffset.NoSummarized))
+                    if ((OneJournalForAll != NoYes.No) && ((int)SummarizeOffset != (int)MPSummarizeOffset.NoSummarized))
                     {
                         sumRescheduled += CurrencyExchangeHelper.amountCur2MST(accrPaymentTransTmp.LeaveSalary, accrPaymentTransTmp.CurrencyCode);
                     }
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
                 }
                 using (IDisposable disposable10 = PredefinedFunctions.changecompany(payingCompany))
                 {
-                    if ((OneJournalForAll != NoYes.No) && (SummarizeOffset != MPSummarizeOffset.NoSummarized))
+                    if ((OneJournalForAll != NoYes.No) && ((int)SummarizeOffset != (int)MPSummarizeOffset.NoSummarized))
                     {
                         sumPayment += CurrencyExchangeHelper.amountCur2MST(accrPaymentTransTmp.TicketSalary, accrPaymentTransTmp.CurrencyCode);
                     }
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
                 }
                 using (IDisposable disposable12 = PredefinedFunctions.changecompany(payingCompany))
                 {
-                    if ((OneJournalForAll != NoYes.No) && (SummarizeOffset != MPSummarizeOffset.NoSummarized))
+                    if ((OneJournalForAll != NoYes.No) && ((int)SummarizeOffset != (int)MPSummarizeOffset.NoSummarized))
                     {
                         sumRescheduled += CurrencyExchangeHelper.amountCur2MST(accrPaymentTransTmp.TicketSalary, accrPaymentTransTmp.CurrencyCode);
                     }
@@ -675,7 +675,7 @@ namespace Dynamics.AX.Application
             // A single summarized rescheduled offset line, written only when its sum is non-zero.
             // It goes into the journal current at this point, the only one when OneJournalForAll
             // is set.
-            if (((OneJournalForAll != NoYes.No) && (SummarizeOffset != MPSummarizeOffset.NoSummarized)) && TrueFalseHelper.TrueFalse(sumRescheduled))
+            if (((OneJournalForAll != NoYes.No) && ((int)SummarizeOffset != (int)MPSummarizeOffset.NoSummarized)) && TrueFalseHelper.TrueFalse(sumRescheduled))
             {
                 using (IDisposable disposable13 = PredefinedFunctions.changecompany(payingCompany))
                 {
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
             }
             // A single summarized cash or bank offset line for passes 1, 3 and 5, written only
             // when its sum is non-zero.
-            if (((OneJournalForAll != NoYes.No) && (SummarizeOffset != MPSummarizeOffset.NoSummarized)) && TrueFalseHelper.TrueFalse(sumPayment))
+            if (((OneJournalForAll != NoYes.No) && ((int)SummarizeOffset != (int)MPSummarizeOffset.NoSummarized)) && TrueFalseHelper.TrueFalse(sumPayment))
             {
                 using (IDisposable disposable14 = PredefinedFunctions.changecompany(payingCompany))
                 {

@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                this.parmSummarizeWorkers((MPParameters.find().PostingType == DetailSummary.Summary));
+                this.parmSummarizeWorkers((MPParameters.find().PostingType == DetailSummary.Summary) ? NoYes.Yes : NoYes.No);
                 DialogRunbase dialogRunbase = (DialogRunbase)Dialog.newFormnameRunbase("MPPayAccrPaym", this);
                 result = dialogRunbase;
                 if (null != MPPayAccrPayment.dialogPostHandler)
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
                 this.parmPaymentAccount(this.callerHeader.LedgerAccount);
                 this.parmPaymentMethod(this.callerHeader.PaymentMethod);
                 this.parmPayingCompany(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.curext());
-                this.parmSummarizeWorkers((mpparameters.PostingType == DetailSummary.Summary));
+                this.parmSummarizeWorkers((mpparameters.PostingType == DetailSummary.Summary) ? NoYes.Yes : NoYes.No);
                 this.parmSummarizeOffset(mpparameters.AccrualPostingSummarizeOffsetAccount);
                 this.parmOneJour(mpparameters.AccrualPostingOneJournalForAll);
                 this.parmSingleLineJour(mpparameters.SingleLineJournal);

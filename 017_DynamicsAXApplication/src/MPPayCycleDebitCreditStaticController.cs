@@ -372,6 +372,17 @@ namespace Dynamics.AX.Application
             }
         }
 
+        // Body of preRunModifyContract: a run without a report setup (no dialog, or none chosen)
+        // takes the salary sheet's report setup from the parameters.
+        protected void cfv()
+        {
+            MPPayCycleDebitCreditStaticContract contract = this.parmReportContract().parmRdpContract() as MPPayCycleDebitCreditStaticContract;
+            if (string.IsNullOrEmpty(contract.parmreportSetup()))
+            {
+                contract.parmreportSetup(MPParameters.find().SalarySheetReportSetup);
+            }
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         public static void main([System.Runtime.InteropServices.In] Args args)
         {

@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
             // included in the inserted row.
             if (EqualHelper.Equal(xInfo.licenseName(), "licensee-tenant.example"))
             {
-                insertGALMETOEosReportData(_header, parameters);
+                insertSMOEosReportData(_header, parameters);
             }
             // Every field must be set before this point. The post handler runs after the row is
             // written and cannot change what was inserted through this buffer.

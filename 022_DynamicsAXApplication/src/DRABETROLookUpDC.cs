@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
         public string otherLine = "";
         public string otherLineV1 = "";
         public NoYes mandatoryAttachment;
+        public SDSTrvExpType trvExpType;
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Id")]
         public virtual string parmId(string _id, bool _useDefault)
@@ -132,6 +133,26 @@ namespace Dynamics.AX.Application
         public NoYes parmMandatoryAttachment()
         {
             return this.mandatoryAttachment;
+        }
+
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute("TravelExpType")]
+        public virtual SDSTrvExpType parmTrvExpType(SDSTrvExpType _trvExpType, bool _useDefault)
+        {
+            if (!_useDefault)
+            {
+                this.trvExpType = _trvExpType;
+            }
+            return this.trvExpType;
+        }
+
+        public SDSTrvExpType parmTrvExpType(SDSTrvExpType _trvExpType)
+        {
+            return this.parmTrvExpType(_trvExpType, false);
+        }
+
+        public SDSTrvExpType parmTrvExpType()
+        {
+            return this.trvExpType;
         }
 
         public static DRABETROLookUpDC construct()

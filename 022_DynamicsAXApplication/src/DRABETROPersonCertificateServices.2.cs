@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
                     {
                         essPersonCertificate.ApprovalStatus = HcmApprovalStatus.Draft;
                         essPersonCertificate.insert();
-                        if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonCertificate").DefaultConfiguration != NoYes.No)
+                        if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonCertificate").DefaultConfiguration != NoYes.No)
                         {
                             _isAutoSubmission = true;
                             _description = !DRABETROWorkflowService.submitWF("EssPersonCertificate", essPersonCertificate.PersonCertificateRecId, "", NoYes.No, _contract.parmWorker()) ? EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO256", _LanguageId), new object[0]), "Description") : EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO4412", _LanguageId), new object[1]

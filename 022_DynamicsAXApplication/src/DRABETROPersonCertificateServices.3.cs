@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
 					{
 						personCertificate = HcmPersonCertificate.find(_contract.parmRecId(), false);
 						hrmcertificatetype_certificatetype = HcmCertificateType.findByCertificateType(_contract.parmCertificateTypeId());
-						if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonCertificate").DefaultConfiguration != NoYes.No)
+						if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonCertificate").DefaultConfiguration != NoYes.No)
 						{
 							bool editable = TrueFalseHelper.TrueFalse(personCertificate.RecId) ? EssPersonCertificateHelper.isEditable(personCertificate.Person, personCertificate.CertificateType, personCertificate.IssueDate) : false;
 							if (!editable)

@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.callParmLastNamePrefix(this, _lastNamePrefix, __bset);
+					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmLastNamePrefix(this, _lastNamePrefix, __bset);
 				}
 				finally
 				{
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.callParmCountryRegionId(this, _countryRegionId, __bset);
+					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmCountryRegionId(this, _countryRegionId, __bset);
 				}
 				finally
 				{
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.callParmZipCodeId(this, _zipCodeId, __bset);
+					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmZipCodeId(this, _zipCodeId, __bset);
 				}
 				finally
 				{
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.callParmStreetNumber(this, _streetNumber, __bset);
+					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmStreetNumber(this, _streetNumber, __bset);
 				}
 				finally
 				{
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.callParmBuildingCompliment(this, _buildingCompliment, __bset);
+					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmBuildingCompliment(this, _buildingCompliment, __bset);
 				}
 				finally
 				{
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.callParmAddressPostBox(this, _addressPostBox, __bset);
+					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmAddressPostBox(this, _addressPostBox, __bset);
 				}
 				finally
 				{
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.callParmDistrictName(this, _districtName, __bset);
+					result = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmDistrictName(this, _districtName, __bset);
 				}
 				finally
 				{
@@ -702,7 +702,7 @@ namespace Dynamics.AX.Application
 				return result;
 			}
 			// Without extensions, this passes straight to parmDistrictNameBase.
-			return this.parmDistrictNameBase(_districtName, __bset);
+			return this.parmDistrictNameBody(_districtName, __bset);
 		}
 	}
 }

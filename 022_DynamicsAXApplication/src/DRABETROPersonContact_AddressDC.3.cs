@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
 			{
 				_type = this.type;
 			}
-			System.Collections.Generic.Stack<int> chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmTypeList;
+			var chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmTypeList;
 			// With no entries in this class-wide stack, the call goes straight to hso and skips
 			// the per-instance stack bookkeeping below.
 			if (chainList.Count <= 0)
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 				// stack depth matches the number of calls in progress for this member, even when
 				// npa throws.
 				callStack.Push(0);
-				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.npa(this, _type, a);
+				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmType(this, _type, a);
 			}
 			finally
 			{
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
 			}
 			// The chain stack is shared by the whole class, and its count alone decides whether
 			// npb or hsp runs.
-			System.Collections.Generic.Stack<int> chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmLocatorList;
+			var chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmLocatorList;
 			if (chainList.Count <= 0)
 			{
 				return this.hsp(_locator, a);
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmLocator");
 				callStack.Push(0);
-				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.npb(this, _locator, a);
+				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmLocator(this, _locator, a);
 			}
 			finally
 			{
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
 			{
 				_locatorExtension = this.locatorExtension;
 			}
-			System.Collections.Generic.Stack<int> chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmLocatorExtensionList;
+			var chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmLocatorExtensionList;
 			if (chainList.Count <= 0)
 			{
 				return this.hsq(_locatorExtension, a);
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmLocatorExtension");
 				callStack.Push(0);
-				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.npc(this, _locatorExtension, a);
+				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmLocatorExtension(this, _locatorExtension, a);
 			}
 			finally
 			{
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
 			{
 				_isParimary = this.isParimary;
 			}
-			System.Collections.Generic.Stack<int> chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmIsParimaryList;
+			var chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmIsParimaryList;
 			if (chainList.Count <= 0)
 			{
 				return this.hsr(_isParimary, a);
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmIsParimary");
 				callStack.Push(0);
-				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.npd(this, _isParimary, a);
+				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmIsParimary(this, _isParimary, a);
 			}
 			finally
 			{
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
 			{
 				_isPrivate = this.isPrivate;
 			}
-			System.Collections.Generic.Stack<int> chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmIsPrivateList;
+			var chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmIsPrivateList;
 			if (chainList.Count <= 0)
 			{
 				return this.hss(_isPrivate, a);
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmIsPrivate");
 				callStack.Push(0);
-				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.npe(this, _isPrivate, a);
+				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmIsPrivate(this, _isPrivate, a);
 			}
 			finally
 			{
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
 			{
 				_instantMessage = this.instantMessage;
 			}
-			System.Collections.Generic.Stack<int> chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmInstantMessageList;
+			var chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmInstantMessageList;
 			if (chainList.Count <= 0)
 			{
 				return this.hst(_instantMessage, a);
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmInstantMessage");
 				callStack.Push(0);
-				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.npf(this, _instantMessage, a);
+				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmInstantMessage(this, _instantMessage, a);
 			}
 			finally
 			{
@@ -671,17 +671,17 @@ namespace Dynamics.AX.Application
 			}
 			// The class-wide chain stack for this member decides between calling hsu directly and
 			// calling npg inside the per-instance stack bookkeeping.
-			System.Collections.Generic.Stack<int> chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmIsMobilePhoneList;
+			var chainList = DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmIsMobilePhoneList;
 			if (chainList.Count <= 0)
 			{
-				return this.hsu(_isMobilePhone, a);
+				return this.parmIsMobilePhone_body(_isMobilePhone, a);
 			}
 			System.Collections.Generic.Stack<int> callStack = null;
 			try
 			{
 				callStack = this.htl("parmIsMobilePhone");
 				callStack.Push(0);
-				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.npg(this, _isMobilePhone, a);
+				return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmIsMobilePhone(this, _isMobilePhone, a);
 			}
 			finally
 			{

@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                 executedExtentions.Push(0);
                 // The helper runs the registered extensions in turn. The body is reached through
                 // the extension chain, not called from here.
-                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmRelationshipTypeId_buffer(this, _relationshipTypeId, set);
+                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmRelationshipTypeId(this, _relationshipTypeId, set);
             }
             finally
             {
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                 // marker stack is empty.
                 executedExtentions = BeginXppCocFunctionScope("parmSelfParty");
                 executedExtentions.Push(0);
-                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmSelfParty_buffer(this, _selfParty, set);
+                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmSelfParty(this, _selfParty, set);
             }
             finally
             {
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmElectronicAddressRecId");
                 executedExtentions.Push(0);
-                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmElectronicAddressRecId_buffer(this, _electronicAddressRecId, set);
+                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmElectronicAddressRecId(this, _electronicAddressRecId, set);
             }
             finally
             {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmWorkItemInstanceId");
                 executedExtentions.Push(0);
-                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmWorkItemInstanceId_buffer(this, _workItemInstanceId, set);
+                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmWorkItemInstanceId(this, _workItemInstanceId, set);
             }
             finally
             {
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmTableId");
                 executedExtentions.Push(0);
-                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmTableId_buffer(this, _tableId, set);
+                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmTableId(this, _tableId, set);
             }
             finally
             {
@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmRecid");
                 executedExtentions.Push(0);
-                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmRecid_buffer(this, _recid, set);
+                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmRecid(this, _recid, set);
             }
             finally
             {
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmPurpose");
                 executedExtentions.Push(0);
-                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmPurpose_buffer(this, _purpose, set);
+                return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmPurpose(this, _purpose, set);
             }
             finally
             {

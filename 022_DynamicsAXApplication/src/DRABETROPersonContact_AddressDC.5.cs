@@ -108,9 +108,9 @@ namespace Dynamics.AX.Application
                 newFromTableEssRecord_.parmTableId(global::Dynamics.AX.Application.MPPersonalInfoEss.__k_MPPersonalInfoEssId);
                 // The edit, delete and cancel flags are all derived from the same approval status,
                 // so they always agree with the ApprovalStatus copied above.
-                newFromTableEssRecord_.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_personalInfoEss.ApprovalStatus));
-                newFromTableEssRecord_.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_personalInfoEss.ApprovalStatus));
-                newFromTableEssRecord_.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_personalInfoEss.ApprovalStatus));
+                newFromTableEssRecord_.parmAllowEdit((EssCommonHelper.allowWorkflowEdit(_personalInfoEss.ApprovalStatus) ? NoYes.Yes : NoYes.No));
+                newFromTableEssRecord_.parmAllowDelete((EssCommonHelper.allowWorkflowDelete(_personalInfoEss.ApprovalStatus) ? NoYes.Yes : NoYes.No));
+                newFromTableEssRecord_.parmAllowCancel((EssCommonHelper_GarbeRen_Extension.allowCancel(_personalInfoEss.ApprovalStatus) ? NoYes.Yes : NoYes.No));
                 newFromTableEssRecord_.parmAssingedTo(_personalInfoEss.getWorkflowPendingName());
                 // Source is read by field name rather than through a typed field, and cast to the
                 // request enum; if that field is missing on the table, this line fails at runtime.

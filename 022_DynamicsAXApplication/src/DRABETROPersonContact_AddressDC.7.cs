@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no extension is registered, none applies to this instance, or all
                 // have already run in this chain.
-                return instance.originalParmLastNameAr(arg0, arg1);
+                return instance.hrv(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                         return parmFirstNameArList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmFirstNameAr(arg0, arg1);
+                return instance.hrw(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
                         return parmLastNameList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmLastName(arg0, arg1);
+                return instance.hrx(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                         return parmMiddleNameList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmMiddleName(arg0, arg1);
+                return instance.hry(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                         return parmFirstNameList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmFirstName(arg0, arg1);
+                return instance.parmFirstNameBase(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                         return parmLastNamePrefixList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmLastNamePrefix(arg0, arg1);
+                return instance.parmLastNamePrefixBase(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                         return parmCountryRegionIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmCountryRegionId(arg0, arg1);
+                return instance.parmCountryRegionIdBase(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                         return parmZipCodeIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmZipCodeId(arg0, arg1);
+                return instance.parmZipCodeIdBase(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                         return parmStreetNumberList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmStreetNumber(arg0, arg1);
+                return instance.parmStreetNumberBase(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                         return parmBuildingComplimentList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmBuildingCompliment(arg0, arg1);
+                return instance.parmBuildingComplimentBase(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                         return parmAddressPostBoxList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmAddressPostBox(arg0, arg1);
+                return instance.parmAddressPostBoxBase(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                         return parmDistrictNameList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmDistrictName(arg0, arg1);
+                return instance.parmDistrictNameBody(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
                         return parmLocationIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmLocationId(arg0, arg1);
+                return instance._parmLocationId_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                         return parmStreetList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmStreet(arg0, arg1);
+                return instance._parmStreet_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                         return parmStateIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmStateId(arg0, arg1);
+                return instance._parmStateId_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                         return parmPersonalRecordTypeList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmPersonalRecordType(arg0, arg1);
+                return instance._parmPersonalRecordType_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                         return parmLocationRecIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmLocationRecId(arg0, arg1);
+                return instance._parmLocationRecId_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                         return parmCountryRegionCodeList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmCountryRegionCode(arg0, arg1);
+                return instance._parmCountryRegionCode_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
                         return parmDescriptionList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmDescription(arg0, arg1);
+                return instance.hsn(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                         return parmTypeList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmType(arg0, arg1);
+                return instance.hso(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                         return parmLocatorList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmLocator(arg0, arg1);
+                return instance.hsp(arg0, arg1);
             }
         }
     }

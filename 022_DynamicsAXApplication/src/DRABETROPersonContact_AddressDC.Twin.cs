@@ -715,7 +715,7 @@ namespace Dynamics.AX.Application
     }
     else
     {
-        return _parmDescription_coc(_description, _useFieldValue);
+        return hsn(_description, _useFieldValue);
     }
                 }
 
@@ -789,7 +789,7 @@ namespace Dynamics.AX.Application
                 callStack.Push(0);
                 // The extension chain receives the already-resolved value, so when _useDefault is
                 // true it sees the stored field rather than the caller's argument.
-                return DRABETROPersonContact_AddressDCCoCHelper.npo(this, _allowDelete, _useDefault);
+                return DRABETROPersonContact_AddressDCCoCHelper.parmAllowDelete(this, _allowDelete, _useDefault);
             }
             finally
             {
@@ -849,7 +849,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmAllowEdit");
                 callStack.Push(0);
-                return DRABETROPersonContact_AddressDCCoCHelper.npp(this, _allowEdit, _useDefault);
+                return DRABETROPersonContact_AddressDCCoCHelper.parmAllowEdit(this, _allowEdit, _useDefault);
             }
             finally
             {
@@ -909,7 +909,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmAllowCancel");
                 callStack.Push(0);
-                return DRABETROPersonContact_AddressDCCoCHelper.npq(this, _allowCancel, _useDefault);
+                return DRABETROPersonContact_AddressDCCoCHelper.parmAllowCancel(this, _allowCancel, _useDefault);
             }
             finally
             {
@@ -967,7 +967,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmAssingedTo");
                 callStack.Push(0);
-                return DRABETROPersonContact_AddressDCCoCHelper.npr(this, _assingedTo, _useDefault);
+                return DRABETROPersonContact_AddressDCCoCHelper.parmAssingedTo(this, _assingedTo, _useDefault);
             }
             finally
             {
@@ -980,13 +980,13 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public SDSSourceRequest parmSourceType()
+        public DRABETROSourceRequest parmSourceType()
         {
-            return parmSourceType(default(SDSSourceRequest), true);
+            return parmSourceType(default(DRABETROSourceRequest), true);
         }
 
         [DebuggerHidden]
-        public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType)
+        public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
         {
             return parmSourceType(_sourceType, false);
         }
@@ -1007,7 +1007,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [DataMember("SourceType")]
-        public virtual SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType, bool _useDefault = true)
+        public virtual DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType, bool _useDefault = true)
         {
             // With _useDefault true, the stored sourceType replaces the argument before any
             // extension or handler sees it.
@@ -1024,7 +1024,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmSourceType");
                 callStack.Push(0);
-                return DRABETROPersonContact_AddressDCCoCHelper.nps(this, _sourceType, _useDefault);
+                return DRABETROPersonContact_AddressDCCoCHelper.parmSourceType(this, _sourceType, _useDefault);
             }
             finally
             {
@@ -1078,7 +1078,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmWorker");
                 callStack.Push(0);
-                return DRABETROPersonContact_AddressDCCoCHelper.npt(this, _workerRecid, _useDefault);
+                return DRABETROPersonContact_AddressDCCoCHelper.parmWorker(this, _workerRecid, _useDefault);
             }
             finally
             {
@@ -1333,7 +1333,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public SDSSourceRequest htg(SDSSourceRequest _sourceType)
+        public DRABETROSourceRequest htg(DRABETROSourceRequest _sourceType)
         {
             return htg(_sourceType, false);
         }
@@ -1341,11 +1341,11 @@ namespace Dynamics.AX.Application
         // Implementation of parmSourceType
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSSourceRequest htg(SDSSourceRequest _sourceType, bool _useDefault = true)
+        public DRABETROSourceRequest htg(DRABETROSourceRequest _sourceType, bool _useDefault = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
-            SDSSourceRequest returnValue;
+            DRABETROSourceRequest returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSource, "Dynamics.AX.Application.DRABETROPersonContact_AddressDC::parmSourceType", 412u);
@@ -1359,7 +1359,7 @@ namespace Dynamics.AX.Application
                         hre.Invoke(args);
                         // A pre handler may replace the source type. The value is converted back
                         // from its integer form.
-                        _sourceType = (SDSSourceRequest)CastHelper.ObjectToInt(args.getArg("_sourceType"));
+                        _sourceType = (DRABETROSourceRequest)CastHelper.ObjectToInt(args.getArg("_sourceType"));
                     }
                 }
                 sourceType = _sourceType;
@@ -1372,7 +1372,7 @@ namespace Dynamics.AX.Application
                     hrf.Invoke(args);
                     // The caller receives the post handler's value, while sourceType keeps the
                     // value stored above.
-                    returnValue = (SDSSourceRequest)CastHelper.ObjectToInt(args.getReturnValue());
+                    returnValue = (DRABETROSourceRequest)CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
             finally
@@ -1461,7 +1461,7 @@ namespace Dynamics.AX.Application
             // tracking happens.
             if (DRABETROPersonContact_AddressDCCoCHelper.newFromTableEssRecordList.Count <= 0)
             {
-                return hti(_personalInfoEss);
+                return newFromTableEssRecord_Origin(_personalInfoEss);
             }
             try
             {
@@ -1474,7 +1474,7 @@ namespace Dynamics.AX.Application
                 htn().Push(0);
                 // A null instance is passed because the method is static. The extension chain
                 // works only from _personalInfoEss.
-                return DRABETROPersonContact_AddressDCCoCHelper.npu(null, _personalInfoEss);
+                return DRABETROPersonContact_AddressDCCoCHelper.newFromTableEssRecord(null, _personalInfoEss);
             }
             finally
             {
@@ -1568,7 +1568,7 @@ namespace Dynamics.AX.Application
 
         public string assingedTo;
 
-        public SDSSourceRequest sourceType;
+        public DRABETROSourceRequest sourceType;
 
         public long workerRecid;
 
@@ -1747,7 +1747,7 @@ namespace Dynamics.AX.Application
 
         public override int handle()
         {
-            return __k_SDSPersonContact_AddressDCId;
+            return __k_DRABETROPersonContact_AddressDCId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -2058,7 +2058,21 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int __k_SDSPersonContact_AddressDCId;
+        public static readonly int __k_DRABETROPersonContact_AddressDCId;
+
+        [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+        static DRABETROPersonContact_AddressDC()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType("DRABETROPersonContact_AddressDC");
+                __k_DRABETROPersonContact_AddressDCId = PredefinedFunctions.ClassName2Id("DRABETROPersonContact_AddressDC");
+            }
+            catch (System.Exception exception)
+            {
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
+            }
+        }
 
         public HcmApprovalStatus approvalStatus;
 
@@ -2140,7 +2154,7 @@ namespace Dynamics.AX.Application
                 }
                 // Base accessor; the _isSet flag is passed only here and not to handlers, which
                 // receive just the instance and the value.
-                return _instance.parmLocatorExtensionBase(_LocatorExtension, _isSet);
+                return _instance.hsq(_LocatorExtension, _isSet);
             }
 
             [DebuggerHidden]
@@ -2166,7 +2180,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmIsParimaryBase(_IsParimary, _isSet);
+                return _instance.hsr(_IsParimary, _isSet);
             }
 
             [DebuggerHidden]
@@ -2192,7 +2206,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmIsPrivateBase(_IsPrivate, _isSet);
+                return _instance.hss(_IsPrivate, _isSet);
             }
 
             [DebuggerHidden]
@@ -2218,7 +2232,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmInstantMessageBase(_InstantMessage, _isSet);
+                return _instance.hst(_InstantMessage, _isSet);
             }
 
             [DebuggerHidden]
@@ -2244,7 +2258,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmIsMobilePhoneBase(_IsMobilePhone, _isSet);
+                return _instance.parmIsMobilePhone_body(_IsMobilePhone, _isSet);
             }
 
             [DebuggerHidden]
@@ -2270,7 +2284,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmRelationshipTypeIdBase(_RelationshipTypeId, _isSet);
+                return _instance.parmRelationshipTypeId_body(_RelationshipTypeId, _isSet);
             }
 
             [DebuggerHidden]
@@ -2295,7 +2309,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmSelfPartyBase(_SelfParty, _isSet);
+                return _instance.parmSelfParty_body(_SelfParty, _isSet);
             }
 
             [DebuggerHidden]
@@ -2321,7 +2335,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmElectronicAddressRecIdBase(_ElectronicAddressRecId, _isSet);
+                return _instance.parmElectronicAddressRecId_body(_ElectronicAddressRecId, _isSet);
             }
 
             [DebuggerHidden]
@@ -2347,7 +2361,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmWorkItemInstanceIdBase(_WorkItemInstanceId, _isSet);
+                return _instance.parmWorkItemInstanceId_body(_WorkItemInstanceId, _isSet);
             }
 
             [DebuggerHidden]
@@ -2372,7 +2386,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmTableIdBase(_TableId, _isSet);
+                return _instance.parmTableId_body(_TableId, _isSet);
             }
 
             [DebuggerHidden]
@@ -2397,7 +2411,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmRecidBase(_Recid, _isSet);
+                return _instance.parmRecid_body(_Recid, _isSet);
             }
 
             [DebuggerHidden]
@@ -2422,7 +2436,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmPurposeBase(_Purpose, _isSet);
+                return _instance.parmPurpose_body(_Purpose, _isSet);
             }
 
             [DebuggerHidden]
@@ -2448,7 +2462,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmAllowDeleteBase(_AllowDelete, _isSet);
+                return _instance.htc(_AllowDelete, _isSet);
             }
 
             [DebuggerHidden]
@@ -2474,7 +2488,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmAllowEditBase(_AllowEdit, _isSet);
+                return _instance.htd(_AllowEdit, _isSet);
             }
 
             [DebuggerHidden]
@@ -2500,7 +2514,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmAllowCancelBase(_AllowCancel, _isSet);
+                return _instance.hte(_AllowCancel, _isSet);
             }
 
             [DebuggerHidden]
@@ -2526,12 +2540,12 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmAssingedToBase(_AssingedTo, _isSet);
+                return _instance.htf(_AssingedTo, _isSet);
             }
 
             [DebuggerHidden]
-            public static SDSSourceRequest parmSourceType(DRABETROPersonContact_AddressDC _instance,
-                SDSSourceRequest _SourceType, bool _isSet)
+            public static DRABETROSourceRequest parmSourceType(DRABETROPersonContact_AddressDC _instance,
+                DRABETROSourceRequest _SourceType, bool _isSet)
             {
                 // Same chain walk as parmLocatorExtension, keyed on "parmSourceType".
                 Stack<int> stack = _instance.getChainStack("parmSourceType");
@@ -2552,7 +2566,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmSourceTypeBase(_SourceType, _isSet);
+                return _instance.htg(_SourceType, _isSet);
             }
 
             [DebuggerHidden]
@@ -2577,7 +2591,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmWorkerBase(_Worker, _isSet);
+                return _instance.hth(_Worker, _isSet);
             }
 
             [DebuggerHidden]
@@ -2605,7 +2619,7 @@ namespace Dynamics.AX.Application
                         return newFromTableEssRecordList[index].Invoke(_mPPersonalInfoEss);
                     }
                 }
-                return DRABETROPersonContact_AddressDC.newFromTableEssRecordBase(_mPPersonalInfoEss);
+                return DRABETROPersonContact_AddressDC.newFromTableEssRecord_Origin(_mPPersonalInfoEss);
             }
 
             [DebuggerHidden]
@@ -2625,7 +2639,7 @@ namespace Dynamics.AX.Application
                         return newFromTableRecordContactList[index].Invoke(_logisticsElectronicAddress);
                     }
                 }
-                return DRABETROPersonContact_AddressDC.newFromTableRecordContactBase(_logisticsElectronicAddress);
+                return DRABETROPersonContact_AddressDC.newFromTableRecordContact_Origin(_logisticsElectronicAddress);
             }
 
             [DebuggerHidden]
@@ -2645,7 +2659,7 @@ namespace Dynamics.AX.Application
                         return newFromTableRecordAddressList[index].Invoke(_dirPartyPostalAddressView);
                     }
                 }
-                return DRABETROPersonContact_AddressDC.newFromTableRecordAddressBase(_dirPartyPostalAddressView);
+                return DRABETROPersonContact_AddressDC.newFromTableRecordAddress_Origin(_dirPartyPostalAddressView);
             }
 
             /// <summary>

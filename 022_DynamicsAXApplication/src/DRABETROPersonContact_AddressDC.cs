@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     invocationStack.Push(0);
-                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.nog(this, _lastNameAr, useDefault);
+                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmLastNameAr(this, _lastNameAr, useDefault);
                 }
                 finally
                 {
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     invocationStack.Push(0);
-                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.noh(this, _firstNameAr, useDefault);
+                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmFirstNameAr(this, _firstNameAr, useDefault);
                 }
                 finally
                 {
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     invocationStack.Push(0);
-                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.noi(this, _lastName, useDefault);
+                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmLastName(this, _lastName, useDefault);
                 }
                 finally
                 {
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     invocationStack.Push(0);
-                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.noj(this, _middleName, useDefault);
+                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmMiddleName(this, _middleName, useDefault);
                 }
                 finally
                 {
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     invocationStack.Push(0);
-                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.nok(this, _firstName, useDefault);
+                    return DRABETROPersonContact_AddressDC.DRABETROPersonContact_AddressDCCoCHelper.parmFirstName(this, _firstName, useDefault);
                 }
                 finally
                 {
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return hrz(_firstName, useDefault);
+                return parmFirstNameBase(_firstName, useDefault);
             }
         }
 

@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
                 // Every Push must keep its Pop.
                 callDepth = egw("getPendingWorkflowList");
                 callDepth.Push(0);
-                return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.mqd(this, _workerRecid, _languageId, useDefaultLanguageId);
+                return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCgetPendingWorkflowList(this, _workerRecid, _languageId, useDefaultLanguageId);
             }
             finally
             {
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = egw("approve");
                 callDepth.Push(0);
-                return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.mqe(this, _workItem, _workerRecid, _workflowComment, _LanguageId, useDefaultWorkflowComment, useDefaultLanguageId);
+                return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCapprove(this, _workItem, _workerRecid, _workflowComment, _LanguageId, useDefaultWorkflowComment, useDefaultLanguageId);
             }
             finally
             {

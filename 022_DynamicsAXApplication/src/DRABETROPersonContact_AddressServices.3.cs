@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                 {
                     stackmq = egw("reject");
                     stackmq.Push(0);
-                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.mqh(this, _workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
+                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCreject(this, _workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
                 }
                 finally
                 {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 {
                     stackmi = egw("getCity_Lookup");
                     stackmi.Push(0);
-                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.mqk(this, _countryRegionId, _dataAreaid, _LanguageId, a);
+                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCgetCity_Lookup(this, _countryRegionId, _dataAreaid, _LanguageId, a);
                 }
                 finally
                 {
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return egr(_countryRegionId, _dataAreaid, _LanguageId, a);
+                return getCity_LookupImpl(_countryRegionId, _dataAreaid, _LanguageId, a);
             }
         }
 
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
                 {
                     stackmp = egw("getCountryRegion_Lookup");
                     stackmp.Push(0);
-                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.mqi(this, _dataAreaid, _LanguageId, a);
+                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCgetCountryRegion_Lookup(this, _dataAreaid, _LanguageId, a);
                 }
                 finally
                 {
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                 {
                     stackmq = egw("getZipCode_Lookup");
                     stackmq.Push(0);
-                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.mqj(this, _dataAreaid, _LanguageId, a);
+                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCgetZipCode_Lookup(this, _dataAreaid, _LanguageId, a);
                 }
                 finally
                 {

@@ -110,7 +110,7 @@ using (var changeCompanyContext = PredefinedFunctions.changecompany(_dataAreaid)
                 PredefinedFunctions.newFieldExpr(localDirRelationshipType,
                     DirRelationshipTypeTable.__k_ChildPartyType_ID),
         new valueNode((int)DirPartyType_Values.Person),
-        exprOps.EqualTo),
+        18),
     localDirRelationshipType);
 
     while (DirRelationshipType.NextRec())
@@ -297,7 +297,7 @@ hitStatus.Push(i);
 }
 }
 // This is reached when no frame exists or no wrapper is left, and it runs the method's own body.
-return instance.createPersonContact_Address(_dataContract,_recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
+return instance.createPersonContact_Address_Original(_dataContract,_recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROCreateEditDC COCeditPersonContact_Address(DRABETROPersonContact_AddressServices instance, DRABETROPersonContact_AddressDC _dataContract, MPPersonalInfoEssRecordType _recordToAdd, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
@@ -333,7 +333,7 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.editPersonContact_Address(_dataContract,_recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
+return instance.editPersonContact_Address_Original(_dataContract,_recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROPersonContact_AddressListDC COCgetEssPendingList(DRABETROPersonContact_AddressServices instance, long _personId, MPPersonalInfoEssRecordType recordToAdd, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
@@ -369,7 +369,7 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.getEssPendingList(_personId,recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
+return instance.getEssPendingListCore(_personId,recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROPersonContact_AddressListDC COCgetPersonContact_AddressList(DRABETROPersonContact_AddressServices instance, long _personId, MPPersonalInfoEssRecordType _recordToAdd, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
@@ -404,7 +404,7 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.getPersonContact_AddressList(_personId,_recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
+return instance.getPersonContact_AddressListImpl(_personId,_recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROPersonContact_AddressListDC COCgetPendingWorkflowList(DRABETROPersonContact_AddressServices instance, long personId, string _LanguageId,bool __wrapInfologErrors)
@@ -438,7 +438,7 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.getPendingWorkflowList(personId,_LanguageId,__wrapInfologErrors);
+return instance.getPendingWorkflowListImpl(personId,_LanguageId,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROServiceBooleanDC COCapprove(DRABETROPersonContact_AddressServices instance, Guid WorkflowId, long personId, string _xrmCallerId, string _LanguageId, bool _stopFirstError, bool __wrapInfologErrors)
@@ -475,7 +475,7 @@ hitStatus.Push(i);
 }
 }
 // _stopFirstError reaches the method only on this path, when no wrapper intercepted the call.
-return instance.approve(WorkflowId,personId,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
+return instance.egl(WorkflowId,personId,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROServiceMessageDC COCcancel(DRABETROPersonContact_AddressServices instance, MPPersonalInfoEssRecordType recordToRemove, long Id, long personId, string _xrmCallerId, string _LanguageId, bool _stopFirstError, bool __wrapInfologErrors)
@@ -512,13 +512,12 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.cancel(recordToRemove,Id,personId,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
+return instance.egm(recordToRemove,Id,personId,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
 }
     [DebuggerHidden]
-    public static DRABETROServiceMessageDC COCdelete(DRABETROPersonContact_AddressServices instance, long Id, string _xrmCallerId, string _LanguageId, bool _stopFirstError, bool __wrapInfologErrors)
+    public static DRABETROServiceMessageDC COCdelete(DRABETROPersonContact_AddressServices instance, long Id, string _xrmCallerId, string _LanguageId, bool __wrapInfologErrors)
     {
-// This uses the same wrapper dispatch, keyed by "delete". _stopFirstError is not forwarded to
-// wrappers.
+// This uses the same wrapper dispatch, keyed by "delete".
 Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("delete");
 int i;
 if(hitStatus != null && deleteList != null && hitStatus.Count != 0)
@@ -547,7 +546,7 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.delete(Id,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
+return instance.egn(Id,_xrmCallerId,_LanguageId,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROServiceBooleanDC COCreject(DRABETROPersonContact_AddressServices instance, Guid WorkflowId, long personId, string _xrmCallerId, string _LanguageId, bool _stopFirstError, bool __wrapInfologErrors)
@@ -583,7 +582,7 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.reject(WorkflowId,personId,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
+return instance.ego(WorkflowId,personId,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROLookupListDC COCgetCountryRegion_Lookup(DRABETROPersonContact_AddressServices instance, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
@@ -616,7 +615,7 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.getCountryRegion_Lookup(_dataAreaid,_LanguageId,__wrapInfologErrors);
+return instance.egp(_dataAreaid,_LanguageId,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROLookupListDC COCgetZipCode_Lookup(DRABETROPersonContact_AddressServices instance, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
@@ -649,7 +648,7 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.getZipCode_Lookup(_dataAreaid,_LanguageId,__wrapInfologErrors);
+return instance.egq(_dataAreaid,_LanguageId,__wrapInfologErrors);
 }
     [DebuggerHidden]
     public static DRABETROLookupListDC COCgetCity_Lookup(DRABETROPersonContact_AddressServices instance, string _dataAreaid, string _state, string _LanguageId,bool __wrapInfologErrors)
@@ -684,11 +683,203 @@ hitStatus.Pop();
 hitStatus.Push(i);
 }
 }
-return instance.getCity_Lookup(_dataAreaid,_state,_LanguageId,__wrapInfologErrors);
+return instance.getCity_LookupImpl(_dataAreaid,_state,_LanguageId,__wrapInfologErrors);
 }
 }
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egd;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ege;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eff;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efq;
+
+    private Dictionary<string, Stack<int>> egf;
+
+    // The per-method call stacks under the names the wrappers use; all share _highFrequencyCoCHitStatus.
+    internal Stack<int> egw(string functionName)
+    {
+        return this._highFrequencyCoCHitStatus(functionName);
+    }
+
+    internal void egx(string functionName)
+    {
+        this.removeHitStatus(functionName);
+    }
+
+    internal Stack<int> getChainOfCommandStack(string functionName)
+    {
+        return this._highFrequencyCoCHitStatus(functionName);
+    }
+
+    internal void removeChainOfCommandStack(string functionName)
+    {
+        this.removeHitStatus(functionName);
+    }
+
+    internal Stack<int> __callStackDepth(string functionName)
+    {
+        return this._highFrequencyCoCHitStatus(functionName);
+    }
+
+    internal void removeFunctionStr(string functionName)
+    {
+        this.removeHitStatus(functionName);
+    }
+
+    /// <summary>
+    /// The body of editPersonContact_Address: writes the contract's values onto the worker's pending self-service
+    /// record of the given type and reports the outcome.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [OptionalParameterGeneratedMethod]
+    public DRABETROCreateEditDC editPersonContact_Address_Original([In] DRABETROPersonContact_AddressDC _contract, [In] MPPersonalInfoEssRecordType _personalInfoRecordType, [In] string _dataAreaid, [In] string _languageId, [In] [DefaultParameterValue(true)] bool _blnThrowAifFaultException)
+    {
+        XppPrePostArgs eventArgs = default(XppPrePostArgs);
+        bool publisherOpenResult0 = false;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonContact_AddressServices.xpp", "Dynamics.AX.Application.DRABETROPersonContact_AddressServices::editPersonContact_Address", 234U);
+            publisherOpenResult0 = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonContact_AddressServices.editPersonContact_Address", 1, "Brivanor");
+            if (editPersonContact_Address_pre != null || editPersonContact_Address_post != null)
+            {
+                eventArgs = new XppPrePostArgs(this);
+                if (editPersonContact_Address_pre != null)
+                {
+                    eventArgs.addArg("_contract", _contract);
+                    eventArgs.addArg("_personalInfoRecordType", _personalInfoRecordType);
+                    eventArgs.addArg("_dataAreaid", EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
+                    eventArgs.addArg("_languageId", EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId"));
+                    editPersonContact_Address_pre(eventArgs);
+                    _contract = (DRABETROPersonContact_AddressDC)eventArgs.getArg("_contract");
+                    _personalInfoRecordType = (MPPersonalInfoEssRecordType)CastHelper.ObjectToInt(eventArgs.getArg("_personalInfoRecordType"));
+                    _dataAreaid = CastHelper.ObjectToString(eventArgs.getArg("_dataAreaid"));
+                    _languageId = CastHelper.ObjectToString(eventArgs.getArg("_languageId"));
+                }
+            }
+
+            string errorMessage = PredefinedFunctions.GetNullString();
+            DRABETROCreateEditDC result = null;
+            MPPersonalInfoEss personalInfoEss = new MPPersonalInfoEss();
+            bool success = false;
+
+            _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
+            _languageId = EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
+
+            if (!MPGlobal.checkESSConfigurationKey())
+            {
+                throw XppExceptions.Throw((int)AifFault.fault(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4865"), LabelHelper.GetLabel("DRABETRO", "@DRABETRO4528")));
+            }
+
+            using (PredefinedFunctions.changecompany(_dataAreaid))
+            {
+                personalInfoEss = MPPersonalInfoEss.find(_contract.parmRecid(), true);
+
+                PredefinedFunctions.ttsbegin();
+                if (TrueFalseHelper.TrueFalse(personalInfoEss.RecId))
+                {
+                    if (_personalInfoRecordType == MPPersonalInfoEssRecordType.Address)
+                    {
+                        string country = LogisticsAddressCountryRegion.find(_contract.parmCountryRegionId()).displayName();
+
+                        personalInfoEss.City = EdtHelper.GetEdtStringTruncated(_contract.parmCity(), "LogisticsAddressCityName");
+                        personalInfoEss.CountryRegionId = EdtHelper.GetEdtStringTruncated(_contract.parmCountryRegionId(), "LogisticsAddressCountryRegionId");
+                        personalInfoEss.County = EdtHelper.GetEdtStringTruncated(country, "LogisticsAddressCountyId");
+                        personalInfoEss.LocationId = EdtHelper.GetEdtStringTruncated(_contract.parmLocationId(), "LogisticsLocationId");
+                        personalInfoEss.Location = _contract.parmLocationRecId();
+                        personalInfoEss.Locator = EdtHelper.GetEdtStringTruncated(_contract.parmLocator(), "LogisticsElectronicAddressLocator");
+                        personalInfoEss.LocatorExtension = EdtHelper.GetEdtStringTruncated(_contract.parmLocatorExtension(), "PhoneLocal");
+                        personalInfoEss.State = EdtHelper.GetEdtStringTruncated(_contract.parmStateId(), "LogisticsAddressStateId");
+                        personalInfoEss.Street = EdtHelper.GetEdtStringTruncated(_contract.parmStreet(), "LogisticsAddressStreet");
+                        personalInfoEss.StreetNumber = EdtHelper.GetEdtStringTruncated(_contract.parmStreetNumber(), "LogisticsAddressStreetNumber");
+                        personalInfoEss.DistrictName = EdtHelper.GetEdtStringTruncated(_contract.parmDistrictName(), "LogisticsAddressDistrictName");
+                        personalInfoEss.Description = EdtHelper.GetEdtStringTruncated(_contract.parmDescription(), "Description");
+                        personalInfoEss.PersonalInfoEssRecordType = MPPersonalInfoEssRecordType.Address;
+                        personalInfoEss.PartyRoleIds = _contract.parmPurpose();
+                        personalInfoEss.IsPrimary = _contract.parmIsParimary();
+                        personalInfoEss.IsPrivate = _contract.parmIsPrivate();
+                        personalInfoEss.PostBox = EdtHelper.GetEdtStringTruncated(_contract.parmAddressPostBox(), "LogisticsAddressPostBox");
+                        personalInfoEss.Address = EdtHelper.GetEdtStringTruncated(country + "" + _contract.parmCity() + "" + _contract.parmCountryRegionId(), "LogisticsAddressing");
+                    }
+
+                    if (_personalInfoRecordType == MPPersonalInfoEssRecordType.Contact)
+                    {
+                        if (_contract.parmType() == LogisticsElectronicAddressMethodType_Values.Phone)
+                        {
+                            personalInfoEss.Locator = EdtHelper.GetEdtStringTruncated(_contract.parmLocator(), "LogisticsElectronicAddressLocator");
+                            personalInfoEss.LocatorExtension = EdtHelper.GetEdtStringTruncated(_contract.parmLocatorExtension(), "PhoneLocal");
+                        }
+                        personalInfoEss.Type = _contract.parmType();
+                        personalInfoEss.IsInstantMessage = _contract.parmInstantMessage();
+                        personalInfoEss.IsMobilePhone = _contract.parmIsMobilePhone();
+                        personalInfoEss.IsPrimary = _contract.parmIsParimary();
+                        personalInfoEss.Description = EdtHelper.GetEdtStringTruncated(_contract.parmDescription(), "Description");
+                        personalInfoEss.IsPrivate = _contract.parmIsPrivate();
+                        personalInfoEss.PersonalInfoEssRecordType = MPPersonalInfoEssRecordType.Contact;
+                    }
+
+                    if (TrueFalseHelper.TrueFalse(_contract.parmWorker()))
+                    {
+                        personalInfoEss.Party = HcmWorker.find(_contract.parmWorker()).Person;
+                    }
+
+                    ((Info)XppObjectBase.GetInfologVar()).clear();
+                    string infoLog = PredefinedFunctions.GetNullString();
+                    int count = 0;
+
+                    if (personalInfoEss.Validatewrite())
+                    {
+                        personalInfoEss.Update();
+                        success = true;
+                        errorMessage = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO8019", _languageId), personalInfoEss.PersonalInfoEssRecordType), "Description");
+                    }
+                    else
+                    {
+                        count = 1;
+                        while (count <= Global.infologLine())
+                        {
+                            infoLog += ((xInfo)XppObjectBase.GetInfologVar()).text(count);
+                            if (count != Global.infologLine())
+                            {
+                                infoLog += "\n";
+                            }
+                            ++count;
+                        }
+                        success = false;
+                        errorMessage = EdtHelper.GetEdtStringTruncated(infoLog, "Description");
+                    }
+                }
+                PredefinedFunctions.ttscommit();
+            }
+
+            result = DRABETROCreateEditDC.newTableFromRecord(MPPersonalInfoEss.__k_MPPersonalInfoEssId, personalInfoEss.RecId, errorMessage, success);
+
+            if (editPersonContact_Address_post != null)
+            {
+                eventArgs.setArg("_contract", _contract);
+                eventArgs.setArg("_personalInfoRecordType", _personalInfoRecordType);
+                eventArgs.setArg("_dataAreaid", _dataAreaid);
+                eventArgs.setArg("_languageId", _languageId);
+                eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                eventArgs.setReturnValue(result);
+                editPersonContact_Address_post(eventArgs);
+                result = (DRABETROCreateEditDC)eventArgs.getReturnValue();
+            }
+
+            return result;
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonContact_AddressServices.xpp", "Dynamics.AX.Application.DRABETROPersonContact_AddressServices::editPersonContact_Address", 234U);
+            if (publisherOpenResult0)
+            {
+                ManagedSessionState.LeavePublisherScope("class:DRABETROPersonContact_AddressServices.editPersonContact_Address", 1, "Brivanor");
+            }
+        }
+    }
 }
 }

@@ -13,17 +13,17 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSLookupListDC getCity_LookupImpl(
+        public DRABETROLookupListDC getCity_LookupImpl(
             [In] string _countryRegionId,
             [In] string _dataAreaid,
             [In] string _LanguageId,
             [In][DefaultParameterValue(true)] bool a)
         {
             bool publisherScopeEntered = false;
-            SDSLookupListDC result;
+            DRABETROLookupListDC result;
             XppPrePostArgs XppPrePostArgsLocal1 = null;
-            SDSLookupListDC SDSLookupListInstance;
-            SDSLookUpDC SDSLookUpInstance;
+            DRABETROLookupListDC SDSLookupListInstance;
+            DRABETROLookUpDC SDSLookUpInstance;
             LogisticsAddressCity logisticsAddressCity = null;
             try
             {
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                 }
                 // The list is created before the company switch, so a company with no matching
                 // rows returns an empty list, never null.
-                SDSLookupListInstance = new SDSLookupListDC();
+                SDSLookupListInstance = new DRABETROLookupListDC();
                 SDSLookUpInstance = null;
                 logisticsAddressCity = new LogisticsAddressCity();
                 _countryRegionId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_countryRegionId, "LogisticsAddressCountryRegionId");
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                     {
                         // Each entry carries the city Name as its value and the Description as its
                         // text, in the order the rows are fetched.
-                        SDSLookUpInstance = SDSLookUpDC.newFromTableRecord(logisticsAddressCity.Name,
+                        SDSLookUpInstance = DRABETROLookUpDC.newFromTableRecord(logisticsAddressCity.Name,
                             logisticsAddressCity.Description); SDSLookupListInstance.addToList(SDSLookUpInstance);
                     }
                     result = SDSLookupListInstance;
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                     efw(XppPrePostArgsLocal1);
                     // The post handler may replace the list, and its return value is cast back. A
                     // handler that returns another type fails here.
-                    result = (SDSLookupListDC)XppPrePostArgsLocal1.getReturnValue();
+                    result = (DRABETROLookupListDC)XppPrePostArgsLocal1.getReturnValue();
                 }
             }
             finally
@@ -132,12 +132,12 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public SDSServiceBooleanDC egl([In()] System.Guid _workItem, [In()] long _workerRecid, [In()] string _workflowComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a, [In()] [DefaultParameterValue(true)] bool i)
+        public DRABETROServiceBooleanDC egl([In()] System.Guid _workItem, [In()] long _workerRecid, [In()] string _workflowComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a, [In()] [DefaultParameterValue(true)] bool i)
         {
             XppPrePostArgs args = default;
             WorkflowTrackingWorkItem workflowTrackingWorkItem = default;
             bool publisherScopeEntered = false;
-            SDSServiceBooleanDC returnValue;
+            DRABETROServiceBooleanDC returnValue;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPersonContact_AddressServices.xpp", "Dynamics.AX.Application.DRABETROPersonContact_AddressServices::approve", 542u);
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                 {
                     throw XppExceptions.Throw(AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528")));
                 }
-                SDSServiceBooleanDC ret = default;
+                DRABETROServiceBooleanDC ret = default;
                 bool success = false;
                 string successMessage = EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@SYS10158", _LanguageId), "Description");
                 string tempapprove = EdtHelper.GetEdtStringTruncated("Approve", "WorkflowOutcomeName");
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                 }
                 WorkflowWorkItem.takeAction(_workItem, tempapprove, _workflowComment, userId);
                 success = true;
-                ret = SDSServiceBooleanDC.newTableFromRecord(success, successMessage);
+                ret = DRABETROServiceBooleanDC.newTableFromRecord(success, successMessage);
                 returnValue = ret;
                 if (efk != null)
                 {
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     efk(args);
-                    returnValue = (SDSServiceBooleanDC)args.getReturnValue();
+                    returnValue = (DRABETROServiceBooleanDC)args.getReturnValue();
                 }
             }
             finally
@@ -248,13 +248,13 @@ namespace Dynamics.AX.Application
 
         
         [DebuggerHidden]
-        public SDSServiceMessageDC cancel(MPPersonalInfoEssRecordType _recordType, long _recid, long _workerRecid, string _workflowComment)
+        public DRABETROServiceMessageDC cancel(MPPersonalInfoEssRecordType _recordType, long _recid, long _workerRecid, string _workflowComment)
         {
             return cancel(_recordType, _recid, _workerRecid, _workflowComment, default(string), false, true);
         }
 
         [DebuggerHidden]
-        public SDSServiceMessageDC cancel(MPPersonalInfoEssRecordType _recordType, long _recid, long _workerRecid, string _workflowComment, string _LanguageId)
+        public DRABETROServiceMessageDC cancel(MPPersonalInfoEssRecordType _recordType, long _recid, long _workerRecid, string _workflowComment, string _LanguageId)
         {
             return cancel(_recordType, _recid, _workerRecid, _workflowComment, _LanguageId, false, false);
         }
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
-        public virtual SDSServiceMessageDC cancel([In()] MPPersonalInfoEssRecordType _recordType, [In()] long _recid, [In()] long _workerRecid, [In()] string _workflowComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a, [In()] [DefaultParameterValue(true)] bool i)
+        public virtual DRABETROServiceMessageDC cancel([In()] MPPersonalInfoEssRecordType _recordType, [In()] long _recid, [In()] long _workerRecid, [In()] string _workflowComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a, [In()] [DefaultParameterValue(true)] bool i)
         {
             if (a)
             {
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                 {
                     cocCurrentStack = egw("cancel");
                     cocCurrentStack.Push(0);
-                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.mqf(this, _recordType, _recid, _workerRecid, _workflowComment, _LanguageId, a, i);
+                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCcancel(this, _recordType, _recid, _workerRecid, _workflowComment, _LanguageId, a, i);
                 }
                 finally
                 {
@@ -299,13 +299,13 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public SDSServiceMessageDC egm([In()] MPPersonalInfoEssRecordType _recordType, [In()] long _recid, [In()] long _workerRecid, [In()] string _workflowComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a, [In()] [DefaultParameterValue(true)] bool i)
+        public DRABETROServiceMessageDC egm([In()] MPPersonalInfoEssRecordType _recordType, [In()] long _recid, [In()] long _workerRecid, [In()] string _workflowComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a, [In()] [DefaultParameterValue(true)] bool i)
         {
             XppPrePostArgs args = default;
             WorkflowWorkItemTable workflowWorkItemTable = default;
             WorkflowTrackingStatusTable workflowTrackingStatusTable = default;
             bool publisherScopeEntered = false;
-            SDSServiceMessageDC returnValue;
+            DRABETROServiceMessageDC returnValue;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPersonContact_AddressServices.xpp", "Dynamics.AX.Application.DRABETROPersonContact_AddressServices::cancel", 595u);
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(args.getArg("_LanguageId"));
                     }
                 }
-                SDSServiceMessageDC ret = default;
+                DRABETROServiceMessageDC ret = default;
                 workflowWorkItemTable = new WorkflowWorkItemTable();
                 SDSUserInfo userinfo = SDSUserInfo.findByWorker(_workerRecid, false);
                 string userAlias = EdtHelper.GetEdtStringTruncated(userinfo.AXUserId, "NetworkAlias");
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
                     successMessage = EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@SDS267", _LanguageId), "Description");
                 }
-                ret = SDSServiceMessageDC.newTableFromRecord(successMessage);
+                ret = DRABETROServiceMessageDC.newTableFromRecord(successMessage);
                 returnValue = ret;
                 if (efm != null)
                 {
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     efm(args);
-                    returnValue = (SDSServiceMessageDC)args.getReturnValue();
+                    returnValue = (DRABETROServiceMessageDC)args.getReturnValue();
                 }
             }
             finally
@@ -407,13 +407,13 @@ namespace Dynamics.AX.Application
 
         
         [DebuggerHidden]
-        public SDSServiceMessageDC delete(long _recId, string _dataAreaid)
+        public DRABETROServiceMessageDC delete(long _recId, string _dataAreaid)
         {
             return delete(_recId, _dataAreaid, default(string), true);
         }
 
         [DebuggerHidden]
-        public SDSServiceMessageDC delete(long _recId, string _dataAreaid, string _LanguageId)
+        public DRABETROServiceMessageDC delete(long _recId, string _dataAreaid, string _LanguageId)
         {
             return delete(_recId, _dataAreaid, _LanguageId, false);
         }
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
-        public virtual SDSServiceMessageDC delete([In()] long _recId, [In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a)
+        public virtual DRABETROServiceMessageDC delete([In()] long _recId, [In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a)
         {
             if (a)
             {
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                 {
                     cocCurrentStack = egw("delete");
                     cocCurrentStack.Push(0);
-                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.mqg(this, _recId, _dataAreaid, _LanguageId, a);
+                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCdelete(this, _recId, _dataAreaid, _LanguageId, a);
                 }
                 finally
                 {
@@ -454,10 +454,10 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public SDSServiceMessageDC egn([In()] long _recId, [In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a)
+        public DRABETROServiceMessageDC egn([In()] long _recId, [In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool a)
         {
             bool publisherScopeEntered = false;
-            SDSServiceMessageDC ret;
+            DRABETROServiceMessageDC ret;
             XppPrePostArgs args = default;
             try
             {
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
                 }
                 MPPersonalInfoEss dissTable = new MPPersonalInfoEss();
                 string message = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
-                SDSServiceMessageDC messageEntity = null;
+                DRABETROServiceMessageDC messageEntity = null;
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)(Info)GetInfologVar()).language(_LanguageId);
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
                             message = EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@SDS4408", _LanguageId), "Description");
                         }
                     }
-                    messageEntity = SDSServiceMessageDC.newTableFromRecord(message);
+                    messageEntity = DRABETROServiceMessageDC.newTableFromRecord(message);
                     ret = messageEntity;
                 }
                 finally
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     efo(args);
-                    ret = (SDSServiceMessageDC)args.getReturnValue();
+                    ret = (DRABETROServiceMessageDC)args.getReturnValue();
                 }
             }
             finally
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.getChainOfCommandStack("getEssPendingList");
                     stack.Push(0);
-                    return global::Dynamics.AX.Application.DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.getEssPendingListChain(this, _workerRecid, _recordType, _dataAreaid, _languageId, a);
+                    return global::Dynamics.AX.Application.DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCgetEssPendingList(this, _workerRecid, _recordType, _dataAreaid, _languageId, a);
                 }
                 finally
                 {
@@ -656,7 +656,7 @@ namespace Dynamics.AX.Application
                 const int excludedApprovalStatus = 9;
 
                 DRABETROPersonContact_AddressListDC ContactList = DRABETROPersonContact_AddressListDC.construct();
-                SDSPersonContact_AddressDC addressDC = null;
+                DRABETROPersonContact_AddressDC addressDC = null;
                 HcmWorker hcmWorker = new HcmWorker();
                 MPPersonalInfoEss personalInfo = new MPPersonalInfoEss();
 
@@ -698,7 +698,7 @@ namespace Dynamics.AX.Application
 
                     while (personalInfo.NextRec())
                     {
-                        addressDC = SDSPersonContact_AddressDC.newFromTableEssRecord(personalInfo);
+                        addressDC = DRABETROPersonContact_AddressDC.newFromTableEssRecord(personalInfo);
                         ContactList.addPersonContactAddressList(addressDC);
                     }
                 }
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.getChainOfCommandStack("getPersonContact_AddressList");
                     stack.Push(0);
-                    return global::Dynamics.AX.Application.DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.getPersonContact_AddressListChain(this, _workerRecid, _recordType, _dataAreaid, _languageId, a);
+                    return global::Dynamics.AX.Application.DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCgetPersonContact_AddressList(this, _workerRecid, _recordType, _dataAreaid, _languageId, a);
                 }
                 finally
                 {
@@ -772,7 +772,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.getPersonContact_AddressListCore(_workerRecid, _recordType, _dataAreaid, _languageId, a);
+                return this.getPersonContact_AddressListImpl(_workerRecid, _recordType, _dataAreaid, _languageId, a);
             }
         }
 

@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                     __callStack_Depth_ = this.__callStackDepth("createPersonContact_Address");
                     __callStack_Depth_.Push(0);
 
-                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.createPersonContact_Address(this, _contract, _personalInfoRecordType, _dataAreaid, _languageId, _blnThrowAifFaultException);
+                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCcreatePersonContact_Address(this, _contract, _personalInfoRecordType, _dataAreaid, _languageId, _blnThrowAifFaultException);
                 }
                 finally
                 {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                     {
                         MPPersonalInfoEss_Local.ApprovalStatus = HcmApprovalStatus.InReview;
                         ((Microsoft.Dynamics.Ax.Xpp.Common)MPPersonalInfoEss_Local).doInsert();
-                        if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("MPPersonalInfoEss").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                        if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("MPPersonalInfoEss").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                         {
                             isWorkflowRequired = true;
                             
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                     __callStack_Depth_ = this.__callStackDepth("editPersonContact_Address");
                     __callStack_Depth_.Push(0);
 
-                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.editPersonContact_Address(this, _contract, _personalInfoRecordType, _dataAreaid, _languageId, _blnThrowAifFaultException);
+                    return DRABETROPersonContact_AddressServices.DRABETROPersonContact_AddressServicesCoCHelper.COCeditPersonContact_Address(this, _contract, _personalInfoRecordType, _dataAreaid, _languageId, _blnThrowAifFaultException);
                 }
                 finally
                 {

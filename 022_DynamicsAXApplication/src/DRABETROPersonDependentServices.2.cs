@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                     if (_contract.parmTableId() == MPDependents.__k_MPDependentsId)
                     {
                         dependent = MPDependents.findRecId(_contract.parmRecId(), true);
-                        if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)dependent) : false)
+                        if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)dependent) : false)
                         {
                             bool isEditable = Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(dependent.RecId) ? MPDependentsESSHelper.isEditable(dependent.RecId, dependent.recVersion) : false;
 
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                                     dependentEss.ApprovalStatus = HcmApprovalStatus.Waiting;
                                     dependentEss.doInsert();
                                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
-                                    if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                                    if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                                     {
                                         isSuccess = true;
                                         savedRecord = dependentEss;

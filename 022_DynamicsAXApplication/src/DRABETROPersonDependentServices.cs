@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                         dependentEss.ApprovalStatus = Dynamics.AX.Application.HcmApprovalStatus.Submitted;
                         dependentEss.insert();
 
-                        if (Dynamics.AX.Application.WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate(@"MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                        if (Dynamics.AX.Application.WorkflowTableSDS_Extension.findActiveDefaultTemplate(@"MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                         {
                             msWfSubmitted = true;
 

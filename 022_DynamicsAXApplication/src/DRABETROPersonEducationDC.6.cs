@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
                         // and in the same order. Example: with three delegates typed [A, B, A] and
                         // an instance of type A (not derived from B), a call starting at index 1
                         // skips to 2.
-                        while (parmEducationDisciplineCurrentIndex < parmEducationDisciplineTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmEducationDisciplineTypeList[parmEducationDisciplineCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmEducationDisciplineTypeList[parmEducationDisciplineCurrentIndex])))
+                        while (parmEducationDisciplineCurrentIndex < parmEducationDisciplineTypeList.Count && !(instance.GetType().Equals(parmEducationDisciplineTypeList[parmEducationDisciplineCurrentIndex]) || instance.GetType().IsSubclassOf(parmEducationDisciplineTypeList[parmEducationDisciplineCurrentIndex])))
                         {
                             parmEducationDisciplineCurrentIndex++;
                         }
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                     {
                         // The type list and the extension list must stay in the same order,
                         // because an index in one is used to look up the other.
-                        while (parmPeriodUnitCurrentIndex < parmPeriodUnitTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmPeriodUnitTypeList[parmPeriodUnitCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmPeriodUnitTypeList[parmPeriodUnitCurrentIndex])))
+                        while (parmPeriodUnitCurrentIndex < parmPeriodUnitTypeList.Count && !(instance.GetType().Equals(parmPeriodUnitTypeList[parmPeriodUnitCurrentIndex]) || instance.GetType().IsSubclassOf(parmPeriodUnitTypeList[parmPeriodUnitCurrentIndex])))
                         {
                             parmPeriodUnitCurrentIndex++;
                         }
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                     {
                         // An entry applies when the instance type equals the registered type or
                         // derives from it. Otherwise the entry is skipped.
-                        while (parmEducationInstitutionCurrentIndex < parmEducationInstitutionTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmEducationInstitutionTypeList[parmEducationInstitutionCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmEducationInstitutionTypeList[parmEducationInstitutionCurrentIndex])))
+                        while (parmEducationInstitutionCurrentIndex < parmEducationInstitutionTypeList.Count && !(instance.GetType().Equals(parmEducationInstitutionTypeList[parmEducationInstitutionCurrentIndex]) || instance.GetType().IsSubclassOf(parmEducationInstitutionTypeList[parmEducationInstitutionCurrentIndex])))
                         {
                             parmEducationInstitutionCurrentIndex++;
                         }
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                     // depend on this stack entry.
                     if ((parmEducationLevelCurrentIndex = parmEducationLevelCurrentNextCoCMethodIndex.Peek()) < parmEducationLevelList.Count)
                     {
-                        while (parmEducationLevelCurrentIndex < parmEducationLevelTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmEducationLevelTypeList[parmEducationLevelCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmEducationLevelTypeList[parmEducationLevelCurrentIndex])))
+                        while (parmEducationLevelCurrentIndex < parmEducationLevelTypeList.Count && !(instance.GetType().Equals(parmEducationLevelTypeList[parmEducationLevelCurrentIndex]) || instance.GetType().IsSubclassOf(parmEducationLevelTypeList[parmEducationLevelCurrentIndex])))
                         {
                             parmEducationLevelCurrentIndex++;
                         }
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                     // stack stays untouched.
                     if ((parmEndDateCurrentIndex = parmEndDateCurrentNextCoCMethodIndex.Peek()) < parmEndDateList.Count)
                     {
-                        while (parmEndDateCurrentIndex < parmEndDateTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmEndDateTypeList[parmEndDateCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmEndDateTypeList[parmEndDateCurrentIndex])))
+                        while (parmEndDateCurrentIndex < parmEndDateTypeList.Count && !(instance.GetType().Equals(parmEndDateTypeList[parmEndDateCurrentIndex]) || instance.GetType().IsSubclassOf(parmEndDateTypeList[parmEndDateCurrentIndex])))
                         {
                             parmEndDateCurrentIndex++;
                         }
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
                     {
                         // Entries whose registered type does not apply to this instance are
                         // skipped.
-                        while (parmStartDateCurrentIndex < parmStartDateTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmStartDateTypeList[parmStartDateCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmStartDateTypeList[parmStartDateCurrentIndex])))
+                        while (parmStartDateCurrentIndex < parmStartDateTypeList.Count && !(instance.GetType().Equals(parmStartDateTypeList[parmStartDateCurrentIndex]) || instance.GetType().IsSubclassOf(parmStartDateTypeList[parmStartDateCurrentIndex])))
                         {
                             parmStartDateCurrentIndex++;
                         }
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                     // accessor.
                     if ((parmEducationAverageCurrentIndex = parmEducationAverageCurrentNextCoCMethodIndex.Peek()) < parmEducationAverageList.Count)
                     {
-                        while (parmEducationAverageCurrentIndex < parmEducationAverageTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmEducationAverageTypeList[parmEducationAverageCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmEducationAverageTypeList[parmEducationAverageCurrentIndex])))
+                        while (parmEducationAverageCurrentIndex < parmEducationAverageTypeList.Count && !(instance.GetType().Equals(parmEducationAverageTypeList[parmEducationAverageCurrentIndex]) || instance.GetType().IsSubclassOf(parmEducationAverageTypeList[parmEducationAverageCurrentIndex])))
                         {
                             parmEducationAverageCurrentIndex++;
                         }
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                     {
                         // Type entries are matched by equality or by subclassing, and each pairs
                         // by index with a delegate.
-                        while (parmHRMEducationScaleCurrentIndex < parmHRMEducationScaleTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmHRMEducationScaleTypeList[parmHRMEducationScaleCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmHRMEducationScaleTypeList[parmHRMEducationScaleCurrentIndex])))
+                        while (parmHRMEducationScaleCurrentIndex < parmHRMEducationScaleTypeList.Count && !(instance.GetType().Equals(parmHRMEducationScaleTypeList[parmHRMEducationScaleCurrentIndex]) || instance.GetType().IsSubclassOf(parmHRMEducationScaleTypeList[parmHRMEducationScaleCurrentIndex])))
                         {
                             parmHRMEducationScaleCurrentIndex++;
                         }
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                     int parmEducationNotesCurrentIndex;
                     if ((parmEducationNotesCurrentIndex = parmEducationNotesCurrentNextCoCMethodIndex.Peek()) < parmEducationNotesList.Count)
                     {
-                        while (parmEducationNotesCurrentIndex < parmEducationNotesTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmEducationNotesTypeList[parmEducationNotesCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmEducationNotesTypeList[parmEducationNotesCurrentIndex])))
+                        while (parmEducationNotesCurrentIndex < parmEducationNotesTypeList.Count && !(instance.GetType().Equals(parmEducationNotesTypeList[parmEducationNotesCurrentIndex]) || instance.GetType().IsSubclassOf(parmEducationNotesTypeList[parmEducationNotesCurrentIndex])))
                         {
                             parmEducationNotesCurrentIndex++;
                         }
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
                     if ((parmHcmPersonRecIdCurrentIndex = parmHcmPersonRecIdCurrentNextCoCMethodIndex.Peek()) < parmHcmPersonRecIdList.Count)
                     {
                         // Entries for unrelated types are skipped.
-                        while (parmHcmPersonRecIdCurrentIndex < parmHcmPersonRecIdTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmHcmPersonRecIdTypeList[parmHcmPersonRecIdCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmHcmPersonRecIdTypeList[parmHcmPersonRecIdCurrentIndex])))
+                        while (parmHcmPersonRecIdCurrentIndex < parmHcmPersonRecIdTypeList.Count && !(instance.GetType().Equals(parmHcmPersonRecIdTypeList[parmHcmPersonRecIdCurrentIndex]) || instance.GetType().IsSubclassOf(parmHcmPersonRecIdTypeList[parmHcmPersonRecIdCurrentIndex])))
                         {
                             parmHcmPersonRecIdCurrentIndex++;
                         }
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                     {
                         // The index keeps moving until an entry applies to this instance type or
                         // the type list ends.
-                        while (parmEducationSecondaryEmphasisCurrentIndex < parmEducationSecondaryEmphasisTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmEducationSecondaryEmphasisTypeList[parmEducationSecondaryEmphasisCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmEducationSecondaryEmphasisTypeList[parmEducationSecondaryEmphasisCurrentIndex])))
+                        while (parmEducationSecondaryEmphasisCurrentIndex < parmEducationSecondaryEmphasisTypeList.Count && !(instance.GetType().Equals(parmEducationSecondaryEmphasisTypeList[parmEducationSecondaryEmphasisCurrentIndex]) || instance.GetType().IsSubclassOf(parmEducationSecondaryEmphasisTypeList[parmEducationSecondaryEmphasisCurrentIndex])))
                         {
                             parmEducationSecondaryEmphasisCurrentIndex++;
                         }
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
                     if ((parmRecIdCurrentIndex = parmRecIdCurrentNextCoCMethodIndex.Peek()) < parmRecIdList.Count)
                     {
                         // Unrelated registered types are skipped.
-                        while (parmRecIdCurrentIndex < parmRecIdTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmRecIdTypeList[parmRecIdCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmRecIdTypeList[parmRecIdCurrentIndex])))
+                        while (parmRecIdCurrentIndex < parmRecIdTypeList.Count && !(instance.GetType().Equals(parmRecIdTypeList[parmRecIdCurrentIndex]) || instance.GetType().IsSubclassOf(parmRecIdTypeList[parmRecIdCurrentIndex])))
                         {
                             parmRecIdCurrentIndex++;
                         }
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
                     {
                         // Entries pair by index with the type list, and non-matching entries are
                         // skipped.
-                        while (parmTableIdCurrentIndex < parmTableIdTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmTableIdTypeList[parmTableIdCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmTableIdTypeList[parmTableIdCurrentIndex])))
+                        while (parmTableIdCurrentIndex < parmTableIdTypeList.Count && !(instance.GetType().Equals(parmTableIdTypeList[parmTableIdCurrentIndex]) || instance.GetType().IsSubclassOf(parmTableIdTypeList[parmTableIdCurrentIndex])))
                         {
                             parmTableIdCurrentIndex++;
                         }
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                     // A used-up chain leaves the stack untouched.
                     if ((parmWorkItemInstanceIdCurrentIndex = parmWorkItemInstanceIdCurrentNextCoCMethodIndex.Peek()) < parmWorkItemInstanceIdList.Count)
                     {
-                        while (parmWorkItemInstanceIdCurrentIndex < parmWorkItemInstanceIdTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmWorkItemInstanceIdTypeList[parmWorkItemInstanceIdCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmWorkItemInstanceIdTypeList[parmWorkItemInstanceIdCurrentIndex])))
+                        while (parmWorkItemInstanceIdCurrentIndex < parmWorkItemInstanceIdTypeList.Count && !(instance.GetType().Equals(parmWorkItemInstanceIdTypeList[parmWorkItemInstanceIdCurrentIndex]) || instance.GetType().IsSubclassOf(parmWorkItemInstanceIdTypeList[parmWorkItemInstanceIdCurrentIndex])))
                         {
                             parmWorkItemInstanceIdCurrentIndex++;
                         }
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                     if ((parmApprovalStatusCurrentIndex = parmApprovalStatusCurrentNextCoCMethodIndex.Peek()) < parmApprovalStatusList.Count)
                     {
                         // Entries registered for types this instance does not match are skipped.
-                        while (parmApprovalStatusCurrentIndex < parmApprovalStatusTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmApprovalStatusTypeList[parmApprovalStatusCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmApprovalStatusTypeList[parmApprovalStatusCurrentIndex])))
+                        while (parmApprovalStatusCurrentIndex < parmApprovalStatusTypeList.Count && !(instance.GetType().Equals(parmApprovalStatusTypeList[parmApprovalStatusCurrentIndex]) || instance.GetType().IsSubclassOf(parmApprovalStatusTypeList[parmApprovalStatusCurrentIndex])))
                         {
                             parmApprovalStatusCurrentIndex++;
                         }
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
                     if ((parmAttachmentfileCurrentIndex = parmAttachmentfileCurrentNextCoCMethodIndex.Peek()) < parmAttachmentfileList.Count)
                     {
                         // Non-applicable entries are skipped.
-                        while (parmAttachmentfileCurrentIndex < parmAttachmentfileTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmAttachmentfileTypeList[parmAttachmentfileCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmAttachmentfileTypeList[parmAttachmentfileCurrentIndex])))
+                        while (parmAttachmentfileCurrentIndex < parmAttachmentfileTypeList.Count && !(instance.GetType().Equals(parmAttachmentfileTypeList[parmAttachmentfileCurrentIndex]) || instance.GetType().IsSubclassOf(parmAttachmentfileTypeList[parmAttachmentfileCurrentIndex])))
                         {
                             parmAttachmentfileCurrentIndex++;
                         }
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
                     if ((parmAttachmentWebCurrentIndex = parmAttachmentWebCurrentNextCoCMethodIndex.Peek()) < parmAttachmentWebList.Count)
                     {
                         // Entries for unrelated types are skipped.
-                        while (parmAttachmentWebCurrentIndex < parmAttachmentWebTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmAttachmentWebTypeList[parmAttachmentWebCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmAttachmentWebTypeList[parmAttachmentWebCurrentIndex])))
+                        while (parmAttachmentWebCurrentIndex < parmAttachmentWebTypeList.Count && !(instance.GetType().Equals(parmAttachmentWebTypeList[parmAttachmentWebCurrentIndex]) || instance.GetType().IsSubclassOf(parmAttachmentWebTypeList[parmAttachmentWebCurrentIndex])))
                         {
                             parmAttachmentWebCurrentIndex++;
                         }
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application
                     if ((parmHasAttachmentCurrentIndex = parmHasAttachmentCurrentNextCoCMethodIndex.Peek()) < parmHasAttachmentList.Count)
                     {
                         // Entries pair with the type list by index.
-                        while (parmHasAttachmentCurrentIndex < parmHasAttachmentTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmHasAttachmentTypeList[parmHasAttachmentCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmHasAttachmentTypeList[parmHasAttachmentCurrentIndex])))
+                        while (parmHasAttachmentCurrentIndex < parmHasAttachmentTypeList.Count && !(instance.GetType().Equals(parmHasAttachmentTypeList[parmHasAttachmentCurrentIndex]) || instance.GetType().IsSubclassOf(parmHasAttachmentTypeList[parmHasAttachmentCurrentIndex])))
                         {
                             parmHasAttachmentCurrentIndex++;
                         }
@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application
                     if ((parmNoOfAttachmentCurrentIndex = parmNoOfAttachmentCurrentNextCoCMethodIndex.Peek()) < parmNoOfAttachmentList.Count)
                     {
                         // Non-matching entries are skipped.
-                        while (parmNoOfAttachmentCurrentIndex < parmNoOfAttachmentTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmNoOfAttachmentTypeList[parmNoOfAttachmentCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmNoOfAttachmentTypeList[parmNoOfAttachmentCurrentIndex])))
+                        while (parmNoOfAttachmentCurrentIndex < parmNoOfAttachmentTypeList.Count && !(instance.GetType().Equals(parmNoOfAttachmentTypeList[parmNoOfAttachmentCurrentIndex]) || instance.GetType().IsSubclassOf(parmNoOfAttachmentTypeList[parmNoOfAttachmentCurrentIndex])))
                         {
                             parmNoOfAttachmentCurrentIndex++;
                         }
@@ -772,7 +772,7 @@ namespace Dynamics.AX.Application
                     if ((parmAllowCancelCurrentIndex = parmAllowCancelCurrentNextCoCMethodIndex.Peek()) < parmAllowCancelList.Count)
                     {
                         // Non-matching entries are skipped.
-                        while (parmAllowCancelCurrentIndex < parmAllowCancelTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmAllowCancelTypeList[parmAllowCancelCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmAllowCancelTypeList[parmAllowCancelCurrentIndex])))
+                        while (parmAllowCancelCurrentIndex < parmAllowCancelTypeList.Count && !(instance.GetType().Equals(parmAllowCancelTypeList[parmAllowCancelCurrentIndex]) || instance.GetType().IsSubclassOf(parmAllowCancelTypeList[parmAllowCancelCurrentIndex])))
                         {
                             parmAllowCancelCurrentIndex++;
                         }
@@ -809,7 +809,7 @@ namespace Dynamics.AX.Application
                     if ((parmAllowDeleteCurrentIndex = parmAllowDeleteCurrentNextCoCMethodIndex.Peek()) < parmAllowDeleteList.Count)
                     {
                         // Non-matching entries are skipped.
-                        while (parmAllowDeleteCurrentIndex < parmAllowDeleteTypeList.Count && !(instance.GetType().Equals(DRABETROPersonEducationDC.parmAllowDeleteTypeList[parmAllowDeleteCurrentIndex]) || instance.GetType().IsSubclassOf(DRABETROPersonEducationDC.parmAllowDeleteTypeList[parmAllowDeleteCurrentIndex])))
+                        while (parmAllowDeleteCurrentIndex < parmAllowDeleteTypeList.Count && !(instance.GetType().Equals(parmAllowDeleteTypeList[parmAllowDeleteCurrentIndex]) || instance.GetType().IsSubclassOf(parmAllowDeleteTypeList[parmAllowDeleteCurrentIndex])))
                         {
                             parmAllowDeleteCurrentIndex++;
                         }

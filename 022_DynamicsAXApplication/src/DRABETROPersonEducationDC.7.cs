@@ -375,5 +375,260 @@ namespace Dynamics.AX.Application
         public delegate long nm(DRABETROPersonEducationDC p0, long p1);
     
         public delegate int oj(DRABETROPersonEducationDC p0, int p1);
+
+        // The bodies the other pieces call by these names (the chain-of-command runners end at the
+        // bodies), the stacks of the static factories and the pre/post handlers.
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDateOrigin(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _value, bool a)
+        {
+            return this.dxu(_value, a);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDateOrigin(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _value, bool a)
+        {
+            return this.dxv(_value, a);
+        }
+
+        public decimal parmEducationAverageOrigin(decimal _value, bool a)
+        {
+            return this.dxw(_value, a);
+        }
+
+        public string parmHRMEducationScaleOrigin(string _value, bool a)
+        {
+            return this.dxx(_value, a);
+        }
+
+        public string parmEducationNotesOrigin(string _value, bool a)
+        {
+            return this.dxy(_value, a);
+        }
+
+        public long parmHcmPersonRecIdOrigin(long _value, bool a)
+        {
+            return this.dxz(_value, a);
+        }
+
+        public string parmEducationSecondaryEmphasisOrigin(string _value, bool a)
+        {
+            return this.dya(_value, a);
+        }
+
+        public long dyb(long _value, bool a)
+        {
+            return this.parmRecIdImpl(_value, a);
+        }
+
+        public string parmEducationDisciplineOrigin(string _value, bool a)
+        {
+            return this.dxq(_value, a);
+        }
+
+        public string parmPeriodUnitOrigin(string _value, bool a)
+        {
+            return this.dxr(_value, a);
+        }
+
+        public string parmEducationInstitutionOrigin(string _value, bool a)
+        {
+            return this.dxs(_value, a);
+        }
+
+        public string parmEducationLevelOrigin(string _value, bool a)
+        {
+            return this.dxt(_value, a);
+        }
+
+        public long parmRecIdOrigin(long _value, bool a)
+        {
+            return this.parmRecIdImpl(_value, a);
+        }
+
+        public int parmTableIdOrigin(int _value, bool a)
+        {
+            return this.parmTableIdImpl(_value, a);
+        }
+
+        public System.Guid parmWorkItemInstanceIdOrigin(System.Guid _value, bool a)
+        {
+            return this.parmWorkItemInstanceIdImpl(_value, a);
+        }
+
+        public HcmApprovalStatus parmApprovalStatusOrigin(HcmApprovalStatus _value, bool a)
+        {
+            return this.parmApprovalStatusImpl(_value, a);
+        }
+
+        public string parmAttachmentfileOrigin(string _value, bool a)
+        {
+            return this.parmAttachmentfileImpl(_value, a);
+        }
+
+        public DRABETROAttachmentWeb parmAttachmentWebOrigin(DRABETROAttachmentWeb _value, bool a)
+        {
+            return this.parmAttachmentWebImpl(_value, a);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachmentOrigin(Microsoft.Dynamics.Ax.Xpp.NoYes _value, bool a)
+        {
+            return this.parmHasAttachmentImpl(_value, a);
+        }
+
+        public int parmNoOfAttachmentOrigin(int _value, bool a)
+        {
+            return this.parmNoOfAttachmentImpl(_value, a);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancelOrigin(Microsoft.Dynamics.Ax.Xpp.NoYes _value, bool a)
+        {
+            return this.parmAllowCancelCore(_value, a);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowDeleteOrigin(Microsoft.Dynamics.Ax.Xpp.NoYes _value, bool a)
+        {
+            return this.parmAllowDeleteCore(_value, a);
+        }
+
+        public HcmEducationCreditBasis parmCreditBasisBase(HcmEducationCreditBasis _value, bool a)
+        {
+            return this.parmCreditBasis(_value, a);
+        }
+
+        public DRABETROSourceRequest parmSourceTypeBase(DRABETROSourceRequest _value, bool a)
+        {
+            return this.parmSourceType(_value, a);
+        }
+
+        public decimal parmCreditsCompletedBase(decimal _value, bool a)
+        {
+            return this.parmCreditsCompleted(_value, a);
+        }
+
+        public decimal parmCreditsEarnedBase(decimal _value, bool a)
+        {
+            return this.parmCreditsEarned(_value, a);
+        }
+
+        public decimal parmCreditsNeededBase(decimal _value, bool a)
+        {
+            return this.dxm(_value, a);
+        }
+
+        public string parmDescriptionBase(string _value, bool a)
+        {
+            return this.dxn(_value, a);
+        }
+
+        public decimal parmHRMDurationBase(decimal _value, bool a)
+        {
+            return this.dxo(_value, a);
+        }
+
+        public long parmWorkerBase(long _value, bool a)
+        {
+            return this.dxp(_value, a);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes dyl(Microsoft.Dynamics.Ax.Xpp.NoYes _value, bool a)
+        {
+            return this.parmAllowEditCore(_value, a);
+        }
+
+        public int dym(int _value, bool a)
+        {
+            return this.parmYearCore(_value, a);
+        }
+
+        public string dyn(string _value, bool a)
+        {
+            return this.parmLocationCore(_value, a);
+        }
+
+        public string dyo(string _value, bool a)
+        {
+            return this.parmAssignedToCore(_value, a);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes dyp(Microsoft.Dynamics.Ax.Xpp.NoYes _value, bool a)
+        {
+            return this.parmCompletedCore(_value, a);
+        }
+
+        public int dyq(int _countESSPending, bool a)
+        {
+            if (!a)
+            {
+                this.countESSPending = _countESSPending;
+            }
+            return this.countESSPending;
+        }
+
+        public static Stack<int> dyw()
+        {
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DRABETROPersonEducationDC).TypeHandle.Value.ToInt64(), 1));
+        }
+
+        public static Stack<int> dyy()
+        {
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DRABETROPersonEducationDC).TypeHandle.Value.ToInt64(), 2));
+        }
+
+        public static Stack<int> dza()
+        {
+            return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DRABETROPersonEducationDC).TypeHandle.Value.ToInt64(), 3));
+        }
+
+        public static DRABETROPersonEducationDC dyr()
+        {
+            return construct();
+        }
+
+        public static DRABETROPersonEducationDC dys(HcmPersonEducation _record)
+        {
+            return newFromTableRecord(_record);
+        }
+
+        public static DRABETROPersonEducationDC dyt(EssPersonEducation _record)
+        {
+            return newFromTableEssRecord(_record);
+        }
+
+        public partial class DRABETROPersonEducationDCCoCHelper
+        {
+            [System.Diagnostics.DebuggerHidden()]
+            public static string mna(DRABETROPersonEducationDC instance, string _value, bool a)
+            {
+                return invokeParmDescription(instance, _value, a);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public static decimal mnb(DRABETROPersonEducationDC instance, decimal _value, bool a)
+            {
+                return invokeParmHRMDuration(instance, _value, a);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public static long mnc(DRABETROPersonEducationDC instance, long _value, bool a)
+            {
+                return invokeParmWorker(instance, _value, a);
+            }
+
+        }
+
+        public static XppPrePostDelegate dur;
+        public static XppPrePostDelegate dus;
+        public static XppPrePostDelegate dut;
+        public static XppPrePostDelegate duu;
+        public static XppPrePostDelegate duv;
+        public static XppPrePostDelegate duw;
+        public static XppPrePostDelegate dux;
+        public static XppPrePostDelegate duy;
+        public static XppPrePostDelegate duz;
+        public static XppPrePostDelegate dva;
+        public static XppPrePostDelegate dvb;
+        public static XppPrePostDelegate dvc;
+        public static XppPrePostDelegate dvd;
+        public static XppPrePostDelegate dve;
+        public static XppPrePostDelegate dvf;
+        public static XppPrePostDelegate dvg;
     }
 }

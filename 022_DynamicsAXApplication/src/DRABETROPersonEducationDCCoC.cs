@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                 18);
             binNode isPending = PredefinedFunctions.newBinNode(
                 PredefinedFunctions.newFieldExpr(essPersonEducation, EssPersonEducation.__k_ApprovalStatus_ID),
-                new valueNode((int)EssApprovalStatus.Pending),
+                new valueNode((int)HcmApprovalStatus.Pending),
                 19);
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(refRecIdMatches, isPending, 13), essPersonEducation);
             essPersonEducation.EndFind();
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
             personEducationDataContract.parmAttachmentfile((string)_education.getFieldValue("AttachmentName"));
             personEducationDataContract.parmAttachmentWeb((DRABETROAttachmentWeb)_education.getFieldValue("AttachmentWeb"));
 
-            personEducationDataContract.parmHasAttachment(HcmPersonEducationDRABETRO_Extension.hasAttachment(_education));
+            personEducationDataContract.parmHasAttachment(HcmPersonEducationDRABETRO_Extension.hasAttachment(_education) ? NoYes.Yes : NoYes.No);
             personEducationDataContract.parmNoOfAttachment(HcmPersonEducationDRABETRO_Extension.noOfAttachments(_education));
 
             personEducationDataContract.parmYear((int)_education.getFieldValue("Yr"));
@@ -153,19 +153,19 @@ namespace Dynamics.AX.Application
 
             // This value is always replaced by the isEditable call at the end of the method. The
             // workflow-status rule only takes effect through AllowDelete and AllowCancel.
-            personEducationDataContract.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_Education.ApprovalStatus));
-            personEducationDataContract.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_Education.ApprovalStatus));
-            personEducationDataContract.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_Education.ApprovalStatus));
+            personEducationDataContract.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_Education.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+            personEducationDataContract.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_Education.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+            personEducationDataContract.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_Education.ApprovalStatus) ? NoYes.Yes : NoYes.No);
 
             personEducationDataContract.parmSourceType((DRABETROSourceRequest)_Education.getFieldValue("Source"));
-            personEducationDataContract.parmAssignedTo(EssPersonEducationDRABETRO_Extension.getWorkflowPendingName(_Education));
+            personEducationDataContract.parmAssignedTo(EssPersonEducationSDS_Extension.getWorkflowPendingName(_Education));
 
             personEducationDataContract.parmCompleted(NoYes.No);
 
             // Set last on purpose: AllowEdit finally depends on the person and the discipline, not
             // on the approval status. Moving this line above the earlier parmAllowEdit call would
             // let the status rule win instead.
-            personEducationDataContract.parmAllowEdit(EssPersonEducationHelper.isEditable(_Education.Person, _Education.EducationDiscipline));
+            personEducationDataContract.parmAllowEdit(EssPersonEducationHelper.isEditable(_Education.Person, _Education.EducationDiscipline) ? NoYes.Yes : NoYes.No);
 
             return personEducationDataContract;
         }

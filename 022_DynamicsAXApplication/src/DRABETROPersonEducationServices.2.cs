@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                                         _hcmPersonEducation.modifiedField(HcmPersonEducation.__k_StartDate_ID);
                                         _hcmPersonEducation.Duration = _contract.parmHRMDuration();
                                         _hcmPersonEducation.modifiedField(HcmPersonEducation.__k_Duration_ID);
-                                        _hcmPersonEducation.DurationUnit = (PeriodUnit)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(_periodUnit, (object)_period));
+                                        _hcmPersonEducation.DurationUnit = (PeriodUnit)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(_periodUnit, _period));
                                         _hcmPersonEducation.modifiedField(HcmPersonEducation.__k_DurationUnit_ID);
                                         _hcmPersonEducation.GradeScale = EdtHelper.GetEdtStringTruncated(_contract.parmHRMEducationScale(), "HrmEducationScale");
                                         _hcmPersonEducation.modifiedField(HcmPersonEducation.__k_GradeScale_ID);
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                                         _essPersonEducation.EndDate = _contract.parmEndDate();
                                         _essPersonEducation.StartDate = _contract.parmStartDate();
                                         _essPersonEducation.Duration = _contract.parmHRMDuration();
-                                        _essPersonEducation.DurationUnit = (PeriodUnit)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(_periodUnit, (object)_period));
+                                        _essPersonEducation.DurationUnit = (PeriodUnit)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(_periodUnit, _period));
                                         _essPersonEducation.GradeScale = EdtHelper.GetEdtStringTruncated(_contract.parmHRMEducationScale(), "HrmEducationScale");
                                         #region upload
                                         if (_contract.parmAttachmentWeb() == DRABETROAttachmentWeb.Yes)
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                                             {
                                                 _essPersonEducation.ApprovalStatus = HcmApprovalStatus.Pending;
                                                 _essPersonEducation.insert();
-                                                if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonEducation").DefaultConfiguration == NoYes.Yes)
+                                                if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonEducation").DefaultConfiguration == NoYes.Yes)
                                                     {
                                                         _workflowBool = true;
                                                         if (DRABETROWorkflowService.submitWF("EssPersonEducation", _essPersonEducation.RecId, "", NoYes.No, _contract.parmWorker()))

@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
                         table.insert();
 
                         // Workflow Register
-                        var workflowTable = WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonEducation");
+                        var workflowTable = WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonEducation");
 
                         if ((workflowTable.DefaultConfiguration != NoYes.No))
                         {

@@ -71,9 +71,9 @@ namespace Dynamics.AX.Application
 				drabetroPersonProfessionalDC.parmPersonProfessionalExperienceRecVersion(_essPersonProfessionalExperience.@PersonProfessionalExperienceRecVersion);
 				// For a request, edit, delete and cancel rights all come from its approval status.
 				// The approved-record path computes only edit, and it computes it differently.
-				drabetroPersonProfessionalDC.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonProfessionalExperience.@ApprovalStatus));
-				drabetroPersonProfessionalDC.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonProfessionalExperience.@ApprovalStatus));
-				drabetroPersonProfessionalDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonProfessionalExperience.@ApprovalStatus));
+				drabetroPersonProfessionalDC.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonProfessionalExperience.@ApprovalStatus) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No);
+				drabetroPersonProfessionalDC.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonProfessionalExperience.@ApprovalStatus) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No);
+				drabetroPersonProfessionalDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonProfessionalExperience.@ApprovalStatus) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No);
 				drabetroPersonProfessionalDC.parmAssignedTo(EssPersonProfessionalExperience_GarbeRen_Extension.getWorkflowPendingName(_essPersonProfessionalExperience));
 				drabetroPersonProfessionalDC.parmNoOfAttachment(EssPersonProfessionalExperience_GarbeRen_Extension.noOfAttachments(_essPersonProfessionalExperience));
 				// A request is always reported as not completed, even when its approval status is
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
 				// For an approved record, the edit right depends on the person, through
 				// isRecordEditable, and not on a workflow status. This contract sets no delete or
 				// cancel right, so those keep their defaults.
-				drabetroPersonProfessionalDC.parmAllowEdit(EssPersonProfessionalExperienceHelper.isRecordEditable(_hcmPersonProfessionalExperience.@Person));
+				drabetroPersonProfessionalDC.parmAllowEdit(EssPersonProfessionalExperienceHelper.isRecordEditable(_hcmPersonProfessionalExperience.@Person) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No);
 				// The aggregate arrives as a 64-bit value and is narrowed to int for the contract.
 				// When no request matches, the pending count is zero.
 				drabetroPersonProfessionalDC.parmCountESSPending(Global.int642int(essPersonProfessionalExperience.RecId));

@@ -585,5 +585,555 @@ public partial class DRABETROPersonProfessionalDC : Microsoft.Dynamics.Ax.Xpp.Xp
 	public delegate string amh(DRABETROPersonProfessionalDC _instance, string _filename);
 	public delegate System.Guid ams(DRABETROPersonProfessionalDC _instance, System.Guid _workItemInstanceId);
 	public delegate long ame(DRABETROPersonProfessionalDC _instance, long _changedTransactionId);
+
+	// The chain-of-command lists of the accessors and factories above and in the other pieces, their
+	// dispatchers, and the accessors no other piece holds.
+	public partial class DRABETROPersonProfessionalDCCoCHelper
+	{
+		public static System.Collections.Generic.List<parmNotesDelegate> parmNotesList = new System.Collections.Generic.List<parmNotesDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmNotesTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmPersonRecidDelegate> parmPersonRecidList = new System.Collections.Generic.List<parmPersonRecidDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmPersonRecidTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmWorkerRecidDelegate> parmWorkerRecidList = new System.Collections.Generic.List<parmWorkerRecidDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmWorkerRecidTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmPhoneDelegate> parmPhoneList = new System.Collections.Generic.List<parmPhoneDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmPhoneTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmStartDateDelegate> parmStartDateList = new System.Collections.Generic.List<parmStartDateDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmStartDateTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmURLDelegate> parmURLList = new System.Collections.Generic.List<parmURLDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmURLTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmTableIdDelegate> parmTableIdList = new System.Collections.Generic.List<parmTableIdDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmTableIdTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmAllowEditDelegate> parmAllowEditList = new System.Collections.Generic.List<parmAllowEditDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmAllowEditTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmAllowContactEmployerDelegate> parmAllowContactEmployerList = new System.Collections.Generic.List<parmAllowContactEmployerDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmAllowContactEmployerTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmEmployerLocationDelegate> parmEmployerLocationList = new System.Collections.Generic.List<parmEmployerLocationDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmEmployerLocationTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmEmployerNameDelegate> parmEmployerNameList = new System.Collections.Generic.List<parmEmployerNameDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmEmployerNameTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmQualificationPositionDelegate> parmQualificationPositionList = new System.Collections.Generic.List<parmQualificationPositionDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmQualificationPositionTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<parmEndDateDelegate> parmEndDateList = new System.Collections.Generic.List<parmEndDateDelegate>();
+		public static System.Collections.Generic.List<System.Type> parmEndDateTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amr> parmAssignedToList = new System.Collections.Generic.List<amr>();
+		public static System.Collections.Generic.List<System.Type> parmAssignedToTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<ams> parmWorkItemInstanceIdList = new System.Collections.Generic.List<ams>();
+		public static System.Collections.Generic.List<System.Type> parmWorkItemInstanceIdTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amt> parmNoOfAttachmentList = new System.Collections.Generic.List<amt>();
+		public static System.Collections.Generic.List<System.Type> parmNoOfAttachmentTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amu> parmCompletedList = new System.Collections.Generic.List<amu>();
+		public static System.Collections.Generic.List<System.Type> parmCompletedTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amv> parmCountESSPendingList = new System.Collections.Generic.List<amv>();
+		public static System.Collections.Generic.List<System.Type> parmCountESSPendingTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amq> parmSourceTypeList = new System.Collections.Generic.List<amq>();
+		public static System.Collections.Generic.List<System.Type> parmSourceTypeTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amm> parmApprovalStatusList = new System.Collections.Generic.List<amm>();
+		public static System.Collections.Generic.List<System.Type> parmApprovalStatusTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amn> parmPersonProfessionalExperienceRecIdList = new System.Collections.Generic.List<amn>();
+		public static System.Collections.Generic.List<System.Type> parmPersonProfessionalExperienceRecIdTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amo> parmPersonProfessionalExperienceRecVersionList = new System.Collections.Generic.List<amo>();
+		public static System.Collections.Generic.List<System.Type> parmPersonProfessionalExperienceRecVersionTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amp> parmAllowCancelList = new System.Collections.Generic.List<amp>();
+		public static System.Collections.Generic.List<System.Type> parmAllowCancelTypeList = new System.Collections.Generic.List<System.Type>();
+		public static System.Collections.Generic.List<amw> constructList = new System.Collections.Generic.List<amw>();
+		public static System.Collections.Generic.List<amx> newFromTableEssRecordList = new System.Collections.Generic.List<amx>();
+		public static System.Collections.Generic.List<amy> newFromTableRecordList = new System.Collections.Generic.List<amy>();
+
+		// The index of the next extension registered for the instance's type (advancing the top of the
+		// stack past it), or -1 when none is left and the method's own body runs.
+		private static int nextInChain(DRABETROPersonProfessionalDC instance, System.Collections.Generic.Stack<int> stack, int count, System.Collections.Generic.List<System.Type> types)
+		{
+			if (stack == null || stack.Count == 0)
+			{
+				return -1;
+			}
+			int i = stack.Peek();
+			if (i >= count)
+			{
+				return -1;
+			}
+			while (i < types.Count && !instance.GetType().Equals(types[i]) && !instance.GetType().IsSubclassOf(types[i]))
+			{
+				i++;
+			}
+			stack.Pop();
+			if (i < count)
+			{
+				stack.Push(i + 1);
+				return i;
+			}
+			stack.Push(i);
+			return -1;
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static string nlq(DRABETROPersonProfessionalDC instance, string _notes, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.hhx("parmNotes"), parmNotesList.Count, parmNotesTypeList);
+			if (i >= 0)
+			{
+				return parmNotesList[i](instance, _notes);
+			}
+			return instance.hha(_notes, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static long nlr(DRABETROPersonProfessionalDC instance, long _personRecid, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.hhx("parmPersonRecid"), parmPersonRecidList.Count, parmPersonRecidTypeList);
+			if (i >= 0)
+			{
+				return parmPersonRecidList[i](instance, _personRecid);
+			}
+			return instance.hhb(_personRecid, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static long nls(DRABETROPersonProfessionalDC instance, long _workerRecid, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.hhx("parmWorkerRecid"), parmWorkerRecidList.Count, parmWorkerRecidTypeList);
+			if (i >= 0)
+			{
+				return parmWorkerRecidList[i](instance, _workerRecid);
+			}
+			return instance.hhc(_workerRecid, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static string nlt(DRABETROPersonProfessionalDC instance, string _phone, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.hhx("parmPhone"), parmPhoneList.Count, parmPhoneTypeList);
+			if (i >= 0)
+			{
+				return parmPhoneList[i](instance, _phone);
+			}
+			return instance.hhd(_phone, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date nlu(DRABETROPersonProfessionalDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.hhx("parmStartDate"), parmStartDateList.Count, parmStartDateTypeList);
+			if (i >= 0)
+			{
+				return parmStartDateList[i](instance, _startDate);
+			}
+			return instance.hhe(_startDate, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static string nlv(DRABETROPersonProfessionalDC instance, string _uRL, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.hhx("parmURL"), parmURLList.Count, parmURLTypeList);
+			if (i >= 0)
+			{
+				return parmURLList[i](instance, _uRL);
+			}
+			return instance.hhf(_uRL, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static int nlw(DRABETROPersonProfessionalDC instance, int _tableId, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.hhx("parmTableId"), parmTableIdList.Count, parmTableIdTypeList);
+			if (i >= 0)
+			{
+				return parmTableIdList[i](instance, _tableId);
+			}
+			return instance.hhg(_tableId, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static Microsoft.Dynamics.Ax.Xpp.NoYes nlx(DRABETROPersonProfessionalDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _allowEdit, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.hhx("parmAllowEdit"), parmAllowEditList.Count, parmAllowEditTypeList);
+			if (i >= 0)
+			{
+				return parmAllowEditList[i](instance, _allowEdit);
+			}
+			return instance.hhh(_allowEdit, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static HrmBlankYesNo invokeParmAllowContactEmployer(DRABETROPersonProfessionalDC instance, HrmBlankYesNo _allowContactEmployer, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.__getCoCChainCallStack("parmAllowContactEmployer"), parmAllowContactEmployerList.Count, parmAllowContactEmployerTypeList);
+			if (i >= 0)
+			{
+				return parmAllowContactEmployerList[i](instance, _allowContactEmployer);
+			}
+			return instance.parmAllowContactEmployer_Original(_allowContactEmployer, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static string invokeParmEmployerLocation(DRABETROPersonProfessionalDC instance, string _employerLocation, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.__getCoCChainCallStack("parmEmployerLocation"), parmEmployerLocationList.Count, parmEmployerLocationTypeList);
+			if (i >= 0)
+			{
+				return parmEmployerLocationList[i](instance, _employerLocation);
+			}
+			return instance.parmEmployerLocation_Original(_employerLocation, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static string invokeParmEmployerName(DRABETROPersonProfessionalDC instance, string _employerName, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.__getCoCChainCallStack("parmEmployerName"), parmEmployerNameList.Count, parmEmployerNameTypeList);
+			if (i >= 0)
+			{
+				return parmEmployerNameList[i](instance, _employerName);
+			}
+			return instance.parmEmployerName_Original(_employerName, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static string invokeParmQualificationPosition(DRABETROPersonProfessionalDC instance, string _qualificationPosition, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.__getCoCChainCallStack("parmQualificationPosition"), parmQualificationPositionList.Count, parmQualificationPositionTypeList);
+			if (i >= 0)
+			{
+				return parmQualificationPositionList[i](instance, _qualificationPosition);
+			}
+			return instance.parmQualificationPosition_Original(_qualificationPosition, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date invokeParmEndDate(DRABETROPersonProfessionalDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.__getCoCChainCallStack("parmEndDate"), parmEndDateList.Count, parmEndDateTypeList);
+			if (i >= 0)
+			{
+				return parmEndDateList[i](instance, _endDate);
+			}
+			return instance.parmEndDate_Original(_endDate, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static string parmAssignedToProxy(DRABETROPersonProfessionalDC instance, string _assignedTo, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.getCallStack("parmAssignedTo"), parmAssignedToList.Count, parmAssignedToTypeList);
+			if (i >= 0)
+			{
+				return parmAssignedToList[i](instance, _assignedTo);
+			}
+			return instance.parmAssignedToImpl(_assignedTo, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static System.Guid parmWorkItemInstanceIdProxy(DRABETROPersonProfessionalDC instance, System.Guid _workItemInstanceId, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.getCallStack("parmWorkItemInstanceId"), parmWorkItemInstanceIdList.Count, parmWorkItemInstanceIdTypeList);
+			if (i >= 0)
+			{
+				return parmWorkItemInstanceIdList[i](instance, _workItemInstanceId);
+			}
+			return instance.parmWorkItemInstanceIdImpl(_workItemInstanceId, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static int parmNoOfAttachmentProxy(DRABETROPersonProfessionalDC instance, int _noOfAttachment, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.getCallStack("parmNoOfAttachment"), parmNoOfAttachmentList.Count, parmNoOfAttachmentTypeList);
+			if (i >= 0)
+			{
+				return parmNoOfAttachmentList[i](instance, _noOfAttachment);
+			}
+			return instance.parmNoOfAttachmentImpl(_noOfAttachment, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static Microsoft.Dynamics.Ax.Xpp.NoYes parmCompletedProxy(DRABETROPersonProfessionalDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _completed, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.getCallStack("parmCompleted"), parmCompletedList.Count, parmCompletedTypeList);
+			if (i >= 0)
+			{
+				return parmCompletedList[i](instance, _completed);
+			}
+			return instance.parmCompletedImpl(_completed, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static int parmCountESSPendingProxy(DRABETROPersonProfessionalDC instance, int _countESSPending, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.getCallStack("parmCountESSPending"), parmCountESSPendingList.Count, parmCountESSPendingTypeList);
+			if (i >= 0)
+			{
+				return parmCountESSPendingList[i](instance, _countESSPending);
+			}
+			return instance.parmCountESSPendingImpl(_countESSPending, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static DRABETROSourceRequest parmSourceTypeProxy(DRABETROPersonProfessionalDC instance, DRABETROSourceRequest _sourceType, bool _useCurrent)
+		{
+			int i = nextInChain(instance, instance.getCallStack("parmSourceType"), parmSourceTypeList.Count, parmSourceTypeTypeList);
+			if (i >= 0)
+			{
+				return parmSourceTypeList[i](instance, _sourceType);
+			}
+			return instance.parmSourceTypeImpl(_sourceType, _useCurrent);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static DRABETROPersonProfessionalDC constructProxy(DRABETROPersonProfessionalDC instance)
+		{
+			return nmk(instance);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static DRABETROPersonProfessionalDC newFromTableEssRecordProxy(DRABETROPersonProfessionalDC instance, EssPersonProfessionalExperience _essPersonProfessionalExperience)
+		{
+			return nml(instance, _essPersonProfessionalExperience);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public static DRABETROPersonProfessionalDC dispatch_DRABETROPersonProfessionalDC_newFromTableRecord(DRABETROPersonProfessionalDC instance, HcmPersonProfessionalExperience _hcmPersonProfessionalExperience)
+		{
+			return nmm(instance, _hcmPersonProfessionalExperience);
+		}
+	}
+
+	public delegate string parmNotesDelegate(DRABETROPersonProfessionalDC _instance, string _notes);
+	public delegate long parmPersonRecidDelegate(DRABETROPersonProfessionalDC _instance, long _personRecid);
+	public delegate long parmWorkerRecidDelegate(DRABETROPersonProfessionalDC _instance, long _workerRecid);
+	public delegate string parmPhoneDelegate(DRABETROPersonProfessionalDC _instance, string _phone);
+	public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDateDelegate(DRABETROPersonProfessionalDC _instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate);
+	public delegate string parmURLDelegate(DRABETROPersonProfessionalDC _instance, string _uRL);
+	public delegate int parmTableIdDelegate(DRABETROPersonProfessionalDC _instance, int _tableId);
+	public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowEditDelegate(DRABETROPersonProfessionalDC _instance, Microsoft.Dynamics.Ax.Xpp.NoYes _allowEdit);
+	public delegate HrmBlankYesNo parmAllowContactEmployerDelegate(DRABETROPersonProfessionalDC _instance, HrmBlankYesNo _allowContactEmployer);
+	public delegate string parmEmployerLocationDelegate(DRABETROPersonProfessionalDC _instance, string _employerLocation);
+	public delegate string parmEmployerNameDelegate(DRABETROPersonProfessionalDC _instance, string _employerName);
+	public delegate string parmQualificationPositionDelegate(DRABETROPersonProfessionalDC _instance, string _qualificationPosition);
+	public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDateDelegate(DRABETROPersonProfessionalDC _instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate);
+
+	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> hgu;
+
+	public static System.Collections.Generic.Stack<int> construct_stack()
+	{
+		return getConstructCallStack();
+	}
+
+	public static DRABETROPersonProfessionalDC construct_original()
+	{
+		return constructImpl();
+	}
+
+	public static System.Collections.Generic.Stack<int> newFromTableEssRecord_stack()
+	{
+		return getNewFromTableEssRecordCallStack();
+	}
+
+	public static DRABETROPersonProfessionalDC newFromTableEssRecord_original(EssPersonProfessionalExperience _essPersonProfessionalExperience)
+	{
+		return newFromTableEssRecordImpl(_essPersonProfessionalExperience);
+	}
+
+	public static System.Collections.Generic.Stack<int> newFromTableRecord_stack()
+	{
+		return localCoCModStack;
+	}
+
+	public static DRABETROPersonProfessionalDC newFromTableRecord_original(HcmPersonProfessionalExperience _hcmPersonProfessionalExperience)
+	{
+		return newFromTableRecord_Base(_hcmPersonProfessionalExperience);
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+	public Microsoft.Dynamics.Ax.Xpp.NoYes hhh([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.NoYes _allowEdit, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
+	{
+		this.allowEdit = _allowEdit;
+		return this.allowEdit;
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public DRABETROSourceRequest parmSourceType()
+	{
+		return parmSourceType(default(DRABETROSourceRequest), true);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+	{
+		return parmSourceType(_sourceType, false);
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+	[DataMemberAttribute("SourceType")]
+	public virtual DRABETROSourceRequest parmSourceType([System.Runtime.InteropServices.In] DRABETROSourceRequest _sourceType, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _sourceTypeSpecified)
+	{
+		if (_sourceTypeSpecified)
+		{
+			_sourceType = this.sourceType;
+		}
+		if (DRABETROPersonProfessionalDCCoCHelper.parmSourceTypeList.Count > 0)
+		{
+			System.Collections.Generic.Stack<int> _g = null;
+			try
+			{
+				_g = getCallStack("parmSourceType");
+				_g.Push(0);
+				return DRABETROPersonProfessionalDCCoCHelper.parmSourceTypeProxy(this, _sourceType, _sourceTypeSpecified);
+			}
+			finally
+			{
+				_g.Pop();
+				if (_g.Count <= 0)
+				{
+					removeCallStack("parmSourceType");
+				}
+			}
+		}
+		return parmSourceTypeImpl(_sourceType, _sourceTypeSpecified);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowDelete()
+	{
+		return parmAllowDelete(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowDelete(Microsoft.Dynamics.Ax.Xpp.NoYes _allowDelete)
+	{
+		return parmAllowDelete(_allowDelete, false);
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+	[DataMemberAttribute("allowDelete")]
+	public virtual Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowDelete([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.NoYes _allowDelete, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrent)
+	{
+		if (!_useCurrent)
+		{
+			this.allowDelete = _allowDelete;
+		}
+		return this.allowDelete;
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public long parmRecid()
+	{
+		return parmRecid(default(long), true);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public long parmRecid(long _recid)
+	{
+		return parmRecid(_recid, false);
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+	[DataMemberAttribute("recid")]
+	public virtual long parmRecid([System.Runtime.InteropServices.In] long _recid, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrent)
+	{
+		if (!_useCurrent)
+		{
+			this.recid = _recid;
+		}
+		return this.recid;
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public HcmApprovalStatus parmApprovalStatus()
+	{
+		return parmApprovalStatus(default(HcmApprovalStatus), true);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+	{
+		return parmApprovalStatus(_approvalStatus, false);
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+	[DataMemberAttribute("approvalStatus")]
+	public virtual HcmApprovalStatus parmApprovalStatus([System.Runtime.InteropServices.In] HcmApprovalStatus _approvalStatus, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrent)
+	{
+		if (!_useCurrent)
+		{
+			this.approvalStatus = _approvalStatus;
+		}
+		return this.approvalStatus;
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public long parmPersonProfessionalExperienceRecId()
+	{
+		return parmPersonProfessionalExperienceRecId(default(long), true);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public long parmPersonProfessionalExperienceRecId(long _personProfessionalExperienceRecId)
+	{
+		return parmPersonProfessionalExperienceRecId(_personProfessionalExperienceRecId, false);
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+	[DataMemberAttribute("personProfessionalExperienceRecId")]
+	public virtual long parmPersonProfessionalExperienceRecId([System.Runtime.InteropServices.In] long _personProfessionalExperienceRecId, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrent)
+	{
+		if (!_useCurrent)
+		{
+			this.personProfessionalExperienceRecId = _personProfessionalExperienceRecId;
+		}
+		return this.personProfessionalExperienceRecId;
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public int parmPersonProfessionalExperienceRecVersion()
+	{
+		return parmPersonProfessionalExperienceRecVersion(default(int), true);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public int parmPersonProfessionalExperienceRecVersion(int _personProfessionalExperienceRecVersion)
+	{
+		return parmPersonProfessionalExperienceRecVersion(_personProfessionalExperienceRecVersion, false);
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+	[DataMemberAttribute("personProfessionalExperienceRecVersion")]
+	public virtual int parmPersonProfessionalExperienceRecVersion([System.Runtime.InteropServices.In] int _personProfessionalExperienceRecVersion, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrent)
+	{
+		if (!_useCurrent)
+		{
+			this.personProfessionalExperienceRecVersion = _personProfessionalExperienceRecVersion;
+		}
+		return this.personProfessionalExperienceRecVersion;
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancel()
+	{
+		return parmAllowCancel(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancel(Microsoft.Dynamics.Ax.Xpp.NoYes _allowCancel)
+	{
+		return parmAllowCancel(_allowCancel, false);
+	}
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
+	[DataMemberAttribute("AllowCancel")]
+	public virtual Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancel([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.NoYes _allowCancel, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useCurrent)
+	{
+		if (!_useCurrent)
+		{
+			this.allowCancel = _allowCancel;
+		}
+		return this.allowCancel;
+	}
 }
 }

@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                     {
                         personProfessionalExperience.ApprovalStatus           = HcmApprovalStatus.Pending;
                         personProfessionalExperience.insert();
-                        if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonProfExp").DefaultConfiguration != NoYes.No)
+                        if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonProfExp").DefaultConfiguration != NoYes.No)
                         {
                             isSuccess = true;
                             if (DRABETROWorkflowService.submitWF("EssPersonProfExp", personProfessionalExperience.RecId, "", NoYes.No, _contract.parmWorkerRecid()))

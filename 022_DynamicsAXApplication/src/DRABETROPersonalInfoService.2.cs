@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
 				// the outermost call pops its frame.
 				callStack = crg("getContact");
 				callStack.Push(0);
-				return DRABETROPersonalInfoServiceCoCHelper.med(this, _contact);
+				return DRABETROPersonalInfoServiceCoCHelper.Invoke_getContact(this, _contact);
 			}
 			finally
 			{
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = crg("getContactList");
 				callStack.Push(0);
-				return DRABETROPersonalInfoServiceCoCHelper.mee(this, _hcmWorker);
+				return DRABETROPersonalInfoServiceCoCHelper.Invoke_getContactList(this, _hcmWorker);
 			}
 			finally
 			{
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = crg("getJobdetails");
 				callStack.Push(0);
-				return DRABETROPersonalInfoServiceCoCHelper.mef(this, _workerRecid);
+				return DRABETROPersonalInfoServiceCoCHelper.Invoke_getJobdetails(this, _workerRecid);
 			}
 			finally
 			{

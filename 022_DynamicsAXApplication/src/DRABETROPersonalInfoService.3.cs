@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
                 callDepth = getCallDepth("getMedicalInsuranceList");
                 callDepth.Push(0);
 
-                return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.nextGetMedicalInsuranceList(this,_workerRecid,_dataAreaid,_languageId,_okToSkipCreatingSecondaryLanguageData);
+                return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.Invoke_getMedicalInsuranceList(this,_workerRecid,_dataAreaid,_languageId,_okToSkipCreatingSecondaryLanguageData);
             }
             finally
             {
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                 callDepth = getCallDepth("getManagersTeamList");
                 callDepth.Push(0);
 
-                return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.nextGetManagersTeamList(this,_workerRecid);
+                return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.Invoke_getManagersTeamList(this,_workerRecid);
             }
             finally
             {
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
         {
             if(DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.getMyTeamListList.Count <= 0)
             {
-                return getMyTeamListBase(_managerWorkerRecId);
+                return getMyTeamListImpl(_managerWorkerRecId);
             }
 
             Stack<int> callDepth = default;

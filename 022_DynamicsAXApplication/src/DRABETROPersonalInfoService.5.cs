@@ -22,12 +22,12 @@ namespace Dynamics.AX.Application
                 xppEventScopeOpened = ManagedSessionState.EnterPublisherScope(@"class:DRABETROPersonalInfoService.getMyTeamList_V2", 1, @"Brivanor");
                 if (DRABETROPersonalInfoService.cpj != null || DRABETROPersonalInfoService.cpk != null)
                 {
-                    xppPrePostArgs = new XppPrePostArgs(subject: this);
+                    xppPrePostArgs = new XppPrePostArgs(this);
                     if (DRABETROPersonalInfoService.cpj != null)
                     {
-                        xppPrePostArgs.addArg(argName: @"_managerWorkerRecId", argVal: _managerWorkerRecId);
+                        xppPrePostArgs.addArg(@"_managerWorkerRecId", _managerWorkerRecId);
                         DRABETROPersonalInfoService.cpj(xppPrePostArgs);
-                        _managerWorkerRecId = CastHelper.ObjectToInt64(_obj: xppPrePostArgs.getArg(argName: @"_managerWorkerRecId"));
+                        _managerWorkerRecId = CastHelper.ObjectToInt64(xppPrePostArgs.getArg(@"_managerWorkerRecId"));
                     }
                 }
                 DRABETROMyTeamListDCV2 lista = DRABETROMyTeamListDCV2.construct();
@@ -45,23 +45,23 @@ namespace Dynamics.AX.Application
                 {
                     if (!MPGlobal.checkESSConfigurationKey())
                     {
-                        throw XppExceptions.Throw((int)AifFault.fault(msg: LabelHelper.GetLabel(labelFile: "DRABETRO", labelId: "@DRABETRO4865"), code: LabelHelper.GetLabel(labelFile: "DRABETRO", labelId: "@DRABETRO4528")));
+                        throw XppExceptions.Throw((int)AifFault.fault(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4865"), LabelHelper.GetLabel("DRABETRO", "@DRABETRO4528")));
                     }
-                    if (DRABETROGlobal.isHRManager(_managerWorker: _managerWorkerRecId))
+                    if (DRABETROGlobal.isHRManager(_managerWorkerRecId))
                     {
                         Common.ValidTimeState(d1, d2, 2);
-                        hcmPositionWorkerAssignment1.Search(table: hcmPositionWorkerAssignment1.__tablehandle());
+                        hcmPositionWorkerAssignment1.Search(hcmPositionWorkerAssignment1.__tablehandle());
                         FieldList fieldList1 = new FieldList();
-                        int field = PredefinedFunctions.Fieldname2id(table: hcmPositionWorkerAssignment1.__tablehandle(), name: "RecId");
-                        fieldList1.Add(_fieldId: field, _direction: 0);
+                        int field = PredefinedFunctions.Fieldname2id(hcmPositionWorkerAssignment1.__tablehandle(), "RecId");
+                        fieldList1.Add(field, 0);
                         int field1 = HcmPositionWorkerAssignment.__k_Worker_ID;
-                        fieldList1.Add(_fieldId: field1, _direction: 0);
-                        hcmPositionWorkerAssignment1.AggregationList(_fieldList: fieldList1);
+                        fieldList1.Add(field1, 0);
+                        hcmPositionWorkerAssignment1.AggregationList(fieldList1);
 
                         while (hcmPositionWorkerAssignment1.NextRec())
                         {
-                            worker = HcmWorker.find(_p1: hcmPositionWorkerAssignment1.Worker);
-                            Hcmparams = HcmPosition.find(_PositionId: MPWorker_Extension.getPrimaryPosition(common: worker.RecId));
+                            worker = HcmWorker.find(hcmPositionWorkerAssignment1.Worker);
+                            Hcmparams = HcmPosition.find(MPWorker_Extension.getPrimaryPosition(worker.RecId));
                             string personnelNumber = worker.PersonnelNumber;
                             string name = worker.name();
                             string description = Hcmparams.description();
@@ -70,44 +70,44 @@ namespace Dynamics.AX.Application
                             {
                                 throw new NullReferenceException();
                             }
-                            myTeamListDC = SDSMyTeamDCV2.newFromRecordTable(_personnelNumber: personnelNumber, _workerName: name, _primaryPosition: description, _arabicPrimaryPosition: HcmPositionMP_Extension.descriptionAr(_position: (hcmPosition)), _workerRecId: worker.RecId);
-                            lista.addTeamToList(_teamMember: myTeamListDC);
+                            myTeamListDC = SDSMyTeamDCV2.newFromRecordTable(personnelNumber, name, description, HcmPositionMP_Extension.descriptionAr((hcmPosition)), worker.RecId);
+                            lista.addTeamToList(myTeamListDC);
                         }
                     }
                     else
                     {
-                        MssWorkerDirectReportsForEachTable.Search(table: MssWorkerDirectReportsForEachTable.__tablehandle());
+                        MssWorkerDirectReportsForEachTable.Search(MssWorkerDirectReportsForEachTable.__tablehandle());
                         MssWorkerDirectReports mdr = MssWorkerDirectReportsForEachTable;
-                        binNode b1 = PredefinedFunctions.newBinNode(L: PredefinedFunctions.newFieldExpr(table: mdr, _fieldId: MssWorkerDirectReports.__k_ManagerWorker_ID), R: new valueNode(_constant: _managerWorkerRecId), _op: 18);
+                        binNode b1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mdr, MssWorkerDirectReports.__k_ManagerWorker_ID), new valueNode(_managerWorkerRecId), 18);
                         MssWorkerDirectReports mdr2 = MssWorkerDirectReportsForEachTable;
-                        binNode b2 = PredefinedFunctions.newBinNode(L: b1, R: PredefinedFunctions.newBinNode(L: PredefinedFunctions.newFieldExpr(table: mdr2, _fieldId: MssWorkerDirectReports.__k_ReporteePositionAssignmentValidFrom_ID), R: new valueNode(_constant: d1), _op: 17), _op: 13);
+                        binNode b2 = PredefinedFunctions.newBinNode(b1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mdr2, MssWorkerDirectReports.__k_ReporteePositionAssignmentValidFrom_ID), new valueNode(d1), 17), 13);
                         MssWorkerDirectReports mdr3 = MssWorkerDirectReportsForEachTable;
-                        binNode b3 = PredefinedFunctions.newBinNode(L: b2, R: PredefinedFunctions.newBinNode(L: PredefinedFunctions.newFieldExpr(table: mdr3, _fieldId: MssWorkerDirectReports.__k_ReporteePositionAssignmentValidTo_ID), R: new valueNode(_constant: d1), _op: 21), _op: 13);
+                        binNode b3 = PredefinedFunctions.newBinNode(b2, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mdr3, MssWorkerDirectReports.__k_ReporteePositionAssignmentValidTo_ID), new valueNode(d1), 21), 13);
                         MssWorkerDirectReports mdr4 = MssWorkerDirectReportsForEachTable;
-                        binNode b4 = PredefinedFunctions.newBinNode(L: b3, R: PredefinedFunctions.newBinNode(L: PredefinedFunctions.newFieldExpr(table: mdr4, _fieldId: MssWorkerDirectReports.__k_ManagerPositionAssignmentValidFrom_ID), R: new valueNode(_constant: d1), _op: 17), _op: 13);
+                        binNode b4 = PredefinedFunctions.newBinNode(b3, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mdr4, MssWorkerDirectReports.__k_ManagerPositionAssignmentValidFrom_ID), new valueNode(d1), 17), 13);
                         MssWorkerDirectReports mdr5 = MssWorkerDirectReportsForEachTable;
-                        binNode b5 = PredefinedFunctions.newBinNode(L: b4, R: PredefinedFunctions.newBinNode(L: PredefinedFunctions.newFieldExpr(table: mdr5, _fieldId: MssWorkerDirectReports.__k_ManagerPositionAssignmentValidTo_ID), R: new valueNode(_constant: d1), _op: 21), _op: 13);
+                        binNode b5 = PredefinedFunctions.newBinNode(b4, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mdr5, MssWorkerDirectReports.__k_ManagerPositionAssignmentValidTo_ID), new valueNode(d1), 21), 13);
                         MssWorkerDirectReports mdr6 = MssWorkerDirectReportsForEachTable;
-                        binNode b6 = PredefinedFunctions.newBinNode(L: b5, R: PredefinedFunctions.newBinNode(L: PredefinedFunctions.newFieldExpr(table: mdr6, _fieldId: MssWorkerDirectReports.__k_HierarchyValidFrom_ID), R: new valueNode(_constant: d1), _op: 17), _op: 13);
+                        binNode b6 = PredefinedFunctions.newBinNode(b5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mdr6, MssWorkerDirectReports.__k_HierarchyValidFrom_ID), new valueNode(d1), 17), 13);
                         MssWorkerDirectReports mdr7 = MssWorkerDirectReportsForEachTable;
-                        PredefinedFunctions.Where(_LHS: PredefinedFunctions.newBinNode(L: b6, R: PredefinedFunctions.newBinNode(L: PredefinedFunctions.newFieldExpr(table: mdr7, _fieldId: MssWorkerDirectReports.__k_HierarchyValidTo_ID), R: new valueNode(_constant: d1), _op: 21), _op: 13), _RHS: MssWorkerDirectReportsForEachTable);
-                        HcmWorkerPrimaryPositionAssignmentViewForEachTable.Join(_type: 0, _RHS: MssWorkerDirectReportsForEachTable, _RHSTableInstance: HcmWorkerPrimaryPositionAssignmentViewForEachTable.__tablehandle());
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(b6, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mdr7, MssWorkerDirectReports.__k_HierarchyValidTo_ID), new valueNode(d1), 21), 13), MssWorkerDirectReportsForEachTable);
+                        HcmWorkerPrimaryPositionAssignmentViewForEachTable.Join(0, MssWorkerDirectReportsForEachTable, HcmWorkerPrimaryPositionAssignmentViewForEachTable.__tablehandle());
                         HcmWorkerPrimaryPositionAssignmentView WPPA = HcmWorkerPrimaryPositionAssignmentViewForEachTable;
-                        fieldExpr te1 = PredefinedFunctions.newFieldExpr(table: WPPA, _fieldId: HcmWorkerPrimaryPositionAssignmentView.__k_Worker_ID);
+                        fieldExpr te1 = PredefinedFunctions.newFieldExpr(WPPA, HcmWorkerPrimaryPositionAssignmentView.__k_Worker_ID);
                         MssWorkerDirectReports mdr9 = MssWorkerDirectReportsForEachTable;
-                        binNode be1 = PredefinedFunctions.newBinNode(L: te1, R: PredefinedFunctions.newFieldExpr(table: mdr9, _fieldId: MssWorkerDirectReports.__k_ReporteeWorker_ID), _op: 18);
+                        binNode be1 = PredefinedFunctions.newBinNode(te1, PredefinedFunctions.newFieldExpr(mdr9, MssWorkerDirectReports.__k_ReporteeWorker_ID), 18);
                         HcmWorkerPrimaryPositionAssignmentView WPPA2 = HcmWorkerPrimaryPositionAssignmentViewForEachTable;
-                        PredefinedFunctions.Where(_LHS: PredefinedFunctions.newBinNode(L: be1, R: PredefinedFunctions.newBinNode(L: PredefinedFunctions.newFieldExpr(table: WPPA2, _fieldId: HcmWorkerPrimaryPositionAssignmentView.__k_IsPrimaryPosition_ID), R: new valueNode(_constant: 1), _op: 18), _op: 13), _RHS: HcmWorkerPrimaryPositionAssignmentViewForEachTable);
-                        HcmPositionWorkerAssignmentForEachTable.Join(_type: 0, _RHS: HcmWorkerPrimaryPositionAssignmentViewForEachTable, _RHSTableInstance: HcmPositionWorkerAssignmentForEachTable.__tablehandle());
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(be1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(WPPA2, HcmWorkerPrimaryPositionAssignmentView.__k_IsPrimaryPosition_ID), new valueNode(1), 18), 13), HcmWorkerPrimaryPositionAssignmentViewForEachTable);
+                        HcmPositionWorkerAssignmentForEachTable.Join(0, HcmWorkerPrimaryPositionAssignmentViewForEachTable, HcmPositionWorkerAssignmentForEachTable.__tablehandle());
                         HcmWorkerPrimaryPositionAssignmentView WPPA3 = HcmWorkerPrimaryPositionAssignmentViewForEachTable;
-                        fieldExpr te2 = PredefinedFunctions.newFieldExpr(table: WPPA3, _fieldId: HcmWorkerPrimaryPositionAssignmentView.__k_Position_ID);
+                        fieldExpr te2 = PredefinedFunctions.newFieldExpr(WPPA3, HcmWorkerPrimaryPositionAssignmentView.__k_Position_ID);
                         HcmPositionWorkerAssignment hcmPositionWorkerAssignment2 = HcmPositionWorkerAssignmentForEachTable;
-                        PredefinedFunctions.Where(_LHS: PredefinedFunctions.newBinNode(L: te2, R: PredefinedFunctions.newFieldExpr(table: hcmPositionWorkerAssignment2, _fieldId: HcmPositionWorkerAssignment.__k_Position_ID), _op: 18), _RHS: HcmPositionWorkerAssignmentForEachTable);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(te2, PredefinedFunctions.newFieldExpr(hcmPositionWorkerAssignment2, HcmPositionWorkerAssignment.__k_Position_ID), 18), HcmPositionWorkerAssignmentForEachTable);
 
                         while (MssWorkerDirectReportsForEachTable.NextRec())
                         {
-                            worker = HcmWorker.find(_p1: HcmPositionWorkerAssignmentForEachTable.Worker);
-                            Hcmparams = HcmPosition.find(_PositionId: MPWorker_Extension.getPrimaryPosition(common: worker.RecId));
+                            worker = HcmWorker.find(HcmPositionWorkerAssignmentForEachTable.Worker);
+                            Hcmparams = HcmPosition.find(MPWorker_Extension.getPrimaryPosition(worker.RecId));
                             string personnelNumber = worker.PersonnelNumber;
                             string name = worker.name();
                             string description = Hcmparams.description();
@@ -116,16 +116,16 @@ namespace Dynamics.AX.Application
                             {
                                 throw new NullReferenceException();
                             }
-                            myTeamListDC = SDSMyTeamDCV2.newFromRecordTable(_personnelNumber: personnelNumber, _workerName: name, _primaryPosition: description, _arabicPrimaryPosition: HcmPositionMP_Extension.descriptionAr(_position: (hcmPosition)), _workerRecId: worker.RecId);
-                            lista.addTeamToList(_teamMember: myTeamListDC);
+                            myTeamListDC = SDSMyTeamDCV2.newFromRecordTable(personnelNumber, name, description, HcmPositionMP_Extension.descriptionAr((hcmPosition)), worker.RecId);
+                            lista.addTeamToList(myTeamListDC);
                         }
                     }
                     DRABETROMyTeamListDCV2 myTeamList = lista;
                     if (DRABETROPersonalInfoService.cpk != null)
                     {
-                        xppPrePostArgs.setArg(argName: @"_managerWorkerRecId", argVal: _managerWorkerRecId);
-                        xppPrePostArgs.setCalledWhen(calledWhen: XppEventHandlerCalledWhen.Post);
-                        xppPrePostArgs.setReturnValue(retVal: myTeamList);
+                        xppPrePostArgs.setArg(@"_managerWorkerRecId", _managerWorkerRecId);
+                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                        xppPrePostArgs.setReturnValue(myTeamList);
                         DRABETROPersonalInfoService.cpk(xppPrePostArgs);
                         myTeamList = (DRABETROMyTeamListDCV2)xppPrePostArgs.getReturnValue();
                     }

@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.getAddress_Origin(_addressView);
+				return instance.getAddressInternal(_addressView);
 			}
 
 			public static global::System.Collections.Generic.List<DRABETROPersonalInfoService.getAllAddressListInvoker> getAllAddressListList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getAllAddressListInvoker>(4);
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.getAllAddressList_Origin(_recipient);
+				return instance.getAllAddressListInternal(_recipient);
 			}
 
 			public static global::System.Collections.Generic.List<DRABETROPersonalInfoService.getAllLoanedEquipListInvoker> getAllLoanedEquipListList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getAllLoanedEquipListInvoker>(4);
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.getAllLoanedEquipList_Origin(_recipient, _isPersonal, _isGroup);
+				return instance.getAllLoanedEquipListInternal(_recipient, _isPersonal, _isGroup);
 			}
 
 			public static global::System.Collections.Generic.List<DRABETROPersonalInfoService.getCompetenciesInvoker> getCompetenciesList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getCompetenciesInvoker>(4);
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.getCompetencies_Origin(_recipient, _isMore);
+				return instance.getCompetenciesInternal(_recipient, _isMore);
 			}
 
 			public static global::System.Collections.Generic.List<DRABETROPersonalInfoService.getContactInvoker> getContactList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getContactInvoker>(4);
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.getContact_Origin(_logisticElecAddress);
+				return instance.cqd(_logisticElecAddress);
 			}
 
 			public static global::System.Collections.Generic.List<DRABETROPersonalInfoService.getContactListInvoker> getContactListList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getContactListInvoker>(4);
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.getContactList_Origin(_worker);
+				return instance.cqe(_worker);
 			}
 
 			public static global::System.Collections.Generic.List<DRABETROPersonalInfoService.getJobdetailsInvoker> getJobdetailsList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getJobdetailsInvoker>(4);
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.getJobdetails_Origin(_recipient);
+				return instance.cqf(_recipient);
 			}
 
 			public static global::System.Collections.Generic.List<DRABETROPersonalInfoService.getManagersTeamListInvoker> getManagersTeamListList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getManagersTeamListInvoker>(4);
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.getManagersTeamList_Origin(_recipient);
+				return instance.getManagersTeamListBase(_recipient);
 			}
 
 			public static global::System.Collections.Generic.List<DRABETROPersonalInfoService.getMedicalInsuranceListInvoker> getMedicalInsuranceListList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getMedicalInsuranceListInvoker>(4);
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.getMedicalInsuranceList_Origin(_recipient, _insuranceType, _language, _isPersonal);
+				return instance.getMedicalInsuranceListBase(_recipient, _insuranceType, _language, _isPersonal);
 			}
 
 			/// <summary>

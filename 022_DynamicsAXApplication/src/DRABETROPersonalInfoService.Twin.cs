@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
         {
           if (DRABETROPersonalInfoServiceCoCHelper.getAddressList.Count <= 0)
           {
-            return this.cpz(_dirPartyPostalAddressView);
+            return this.getAddressInternal(_dirPartyPostalAddressView);
           }
           Stack<int> stack = default(Stack<int>);
           try
@@ -355,6 +355,20 @@ namespace Dynamics.AX.Application
 			cpv.Remove(methodName);
 		}
 
+		// The names under which the pieces reach the per-method call stacks; all hand out the one
+		// stack per method that GetCallStackForMethod keeps, so the runners see the same depth.
+		private Stack<int> crg(string methodName) => GetCallStackForMethod(methodName);
+		private void crh(string methodName) => RemoveCallStackForMethod(methodName);
+		private Stack<int> getCallDepth(string methodName) => GetCallStackForMethod(methodName);
+		private void removeCallDepth(string methodName) => RemoveCallStackForMethod(methodName);
+		private Stack<int> getChainStack(string methodName) => GetCallStackForMethod(methodName);
+		private void releaseChainStack(string methodName) => RemoveCallStackForMethod(methodName);
+		private Stack<int> getRecursionStack(string methodName) => GetCallStackForMethod(methodName);
+		private void releaseRecursionStack(string methodName) => RemoveCallStackForMethod(methodName);
+		private Stack<int> calledFrom(string methodName) => GetCallStackForMethod(methodName);
+		private void clearExecutionStopState(string methodName) => RemoveCallStackForMethod(methodName);
+		internal Stack<int> GetChainOfCommandState(string methodName) => GetCallStackForMethod(methodName);
+
     }
 }
 
@@ -439,7 +453,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(i);
                 }
-                return instance.cpz(_dirPartyPostalAddressView);
+                return instance.getAddressInternal(_dirPartyPostalAddressView);
             }
 
         }

@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                     pushPopStack = calledFrom("getAllAddressList");
                     pushPopStack.Push(0);
 
-                    return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.getAllAddressList(this, _workerRecid);
+                    return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.Invoke_getAllAddressList(this, _workerRecid);
                 }
                 finally
                 {
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
                     pushPopStack = calledFrom("getAllLoanedEquipList");
                     pushPopStack.Push(0);
 
-                    return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.getAllLoanedEquipList(
+                    return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.Invoke_getAllLoanedEquipList(
                         this,
                         _workerRecid,
                         _showPendingList,
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
                     pushPopStack = calledFrom("getCompetencies");
                     pushPopStack.Push(0);
 
-                    return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.getCompetencies(this, _workerRecid, _dataAreaId);
+                    return DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.Invoke_getCompetencies(this, _workerRecid, _dataAreaId);
                 }
                 finally
                 {

@@ -416,6 +416,25 @@ namespace Dynamics.AX.Application
         }
 
 
+        public delegate SDSServiceBooleanDC approveDelegate(SDSPersonCertificateServices _this, Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId);
+        public delegate SDSServiceMessageDC cancelDelegate(SDSPersonCertificateServices _this, long _essCertificateRecId, long _workerRecid, string _workflowComment, string _LanguageId);
+        public delegate SDSCreateEditDC createPersonCertificate_oldDelegate(SDSPersonCertificateServices _this, SDSPersonCertificateDC _contract, string _dataAreaid, string _LanguageId);
+        public delegate SDSCreateEditDC createPersonCertificateDelegate(SDSPersonCertificateServices _this, SDSPersonCertificateDC _contract, string _dataAreaid, string _LanguageId);
+        public delegate SDSServiceMessageDC deleteDelegate(SDSPersonCertificateServices _this, long _recId, string _dataAreaid, string _LanguageId);
+        public delegate SDSCreateEditDC editPersonCertificate_oldDelegate(SDSPersonCertificateServices _this, SDSPersonCertificateDC _contract, string _dataAreaid, string _LanguageId);
+        public delegate SDSCreateEditDC editPersonCertificateDelegate(SDSPersonCertificateServices _this, SDSPersonCertificateDC _contract, string _dataAreaid, string _LanguageId);
+        public delegate SDSLookupListDC getCertificateType_LookupDelegate(SDSPersonCertificateServices _this, string _dataAreaid, string _LanguageId);
+        public delegate SDSPersonCertificateListDC getMyPersonCertificateUnderApprovalListDelegate(SDSPersonCertificateServices _this, long _workerRecid, string _dataAreaid, string _LanguageId);
+        public delegate SDSPersonCertificateListDC getMyPersonCertificateListDelegate(SDSPersonCertificateServices _this, long _workerRecid, string _dataAreaid, string _LanguageId);
+        public delegate SDSPersonCertificateListDC getCompletedCertificateListDelegate(SDSPersonCertificateServices _this, long _workerRecid, string _dataAreaid, string _LanguageId);
+        public delegate SDSPersonCertificateDC getDetailsDelegate(SDSPersonCertificateServices _this, long _recid, bool _completed);
+        public delegate SDSPersonCertificateListDC getPendingWorkflowListDelegate(SDSPersonCertificateServices _this, long _workerRecid, string _LanguageId);
+        public delegate DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistoryDelegate(SDSPersonCertificateServices _this, long _recId, string _dataAreaid, string _LanguageId);
+        public delegate bool hasAccessToWorkItemDelegate(SDSPersonCertificateServices _this, Guid _workItemId);
+        public delegate SDSServiceStatusDC isMandatoryAttachmentDelegate(SDSPersonCertificateServices _this, string _dataAreaId, string _LanguageId);
+        public delegate SDSServiceBooleanDC rejectDelegate(SDSPersonCertificateServices _this, Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId);
+        public delegate SDSPersonCertificateListDC getEssWFPendingListDelegate(SDSPersonCertificateServices _this, long _recid, int _tableId, string _dataAreaid, string _LanguageId);
+
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyo;
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyp;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyq;

@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                 callStack.Push(0);
                 // The extension chain receives the already-resolved value, so when _useDefault is
                 // true it sees the stored field rather than the caller's argument.
-                return SDSPersonContact_AddressDCCoCHelper.npo(this, _allowDelete, _useDefault);
+                return SDSPersonContact_AddressDCCoCHelper.parmAllowDelete(this, _allowDelete, _useDefault);
             }
             finally
             {
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmAllowEdit");
                 callStack.Push(0);
-                return SDSPersonContact_AddressDCCoCHelper.npp(this, _allowEdit, _useDefault);
+                return SDSPersonContact_AddressDCCoCHelper.parmAllowEdit(this, _allowEdit, _useDefault);
             }
             finally
             {
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmAllowCancel");
                 callStack.Push(0);
-                return SDSPersonContact_AddressDCCoCHelper.npq(this, _allowCancel, _useDefault);
+                return SDSPersonContact_AddressDCCoCHelper.parmAllowCancel(this, _allowCancel, _useDefault);
             }
             finally
             {
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmAssingedTo");
                 callStack.Push(0);
-                return SDSPersonContact_AddressDCCoCHelper.npr(this, _assingedTo, _useDefault);
+                return SDSPersonContact_AddressDCCoCHelper.parmAssingedTo(this, _assingedTo, _useDefault);
             }
             finally
             {
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmSourceType");
                 callStack.Push(0);
-                return SDSPersonContact_AddressDCCoCHelper.nps(this, _sourceType, _useDefault);
+                return SDSPersonContact_AddressDCCoCHelper.parmSourceType(this, _sourceType, _useDefault);
             }
             finally
             {
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = htl("parmWorker");
                 callStack.Push(0);
-                return SDSPersonContact_AddressDCCoCHelper.npt(this, _workerRecid, _useDefault);
+                return SDSPersonContact_AddressDCCoCHelper.parmWorker(this, _workerRecid, _useDefault);
             }
             finally
             {
@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application
                 htn().Push(0);
                 // A null instance is passed because the method is static. The extension chain
                 // works only from _personalInfoEss.
-                return SDSPersonContact_AddressDCCoCHelper.npu(null, _personalInfoEss);
+                return SDSPersonContact_AddressDCCoCHelper.newFromTableEssRecord(null, _personalInfoEss);
             }
             finally
             {

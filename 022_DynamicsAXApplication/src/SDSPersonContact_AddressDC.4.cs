@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                 }
                 // Base accessor; the _isSet flag is passed only here and not to handlers, which
                 // receive just the instance and the value.
-                return _instance.parmLocatorExtensionBase(_LocatorExtension, _isSet);
+                return _instance.hsq(_LocatorExtension, _isSet);
             }
 
             [DebuggerHidden]
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmIsParimaryBase(_IsParimary, _isSet);
+                return _instance.hsr(_IsParimary, _isSet);
             }
 
             [DebuggerHidden]
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmIsPrivateBase(_IsPrivate, _isSet);
+                return _instance.hss(_IsPrivate, _isSet);
             }
 
             [DebuggerHidden]
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmInstantMessageBase(_InstantMessage, _isSet);
+                return _instance.hst(_InstantMessage, _isSet);
             }
 
             [DebuggerHidden]
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmIsMobilePhoneBase(_IsMobilePhone, _isSet);
+                return _instance.hsu(_IsMobilePhone, _isSet);
             }
 
             [DebuggerHidden]
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmRelationshipTypeIdBase(_RelationshipTypeId, _isSet);
+                return _instance.parmRelationshipTypeId_body(_RelationshipTypeId, _isSet);
             }
 
             [DebuggerHidden]
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmSelfPartyBase(_SelfParty, _isSet);
+                return _instance.parmSelfParty_body(_SelfParty, _isSet);
             }
 
             [DebuggerHidden]
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmElectronicAddressRecIdBase(_ElectronicAddressRecId, _isSet);
+                return _instance.parmElectronicAddressRecId_body(_ElectronicAddressRecId, _isSet);
             }
 
             [DebuggerHidden]
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmWorkItemInstanceIdBase(_WorkItemInstanceId, _isSet);
+                return _instance.parmWorkItemInstanceId_body(_WorkItemInstanceId, _isSet);
             }
 
             [DebuggerHidden]
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmTableIdBase(_TableId, _isSet);
+                return _instance.parmTableId_body(_TableId, _isSet);
             }
 
             [DebuggerHidden]
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmRecidBase(_Recid, _isSet);
+                return _instance.parmRecid_body(_Recid, _isSet);
             }
 
             [DebuggerHidden]
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmPurposeBase(_Purpose, _isSet);
+                return _instance.parmPurpose_body(_Purpose, _isSet);
             }
 
             [DebuggerHidden]
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmAllowDeleteBase(_AllowDelete, _isSet);
+                return _instance.htc(_AllowDelete, _isSet);
             }
 
             [DebuggerHidden]
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmAllowEditBase(_AllowEdit, _isSet);
+                return _instance.htd(_AllowEdit, _isSet);
             }
 
             [DebuggerHidden]
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmAllowCancelBase(_AllowCancel, _isSet);
+                return _instance.hte(_AllowCancel, _isSet);
             }
 
             [DebuggerHidden]
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmAssingedToBase(_AssingedTo, _isSet);
+                return _instance.htf(_AssingedTo, _isSet);
             }
 
             [DebuggerHidden]
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmSourceTypeBase(_SourceType, _isSet);
+                return _instance.htg(_SourceType, _isSet);
             }
 
             [DebuggerHidden]
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return _instance.parmWorkerBase(_Worker, _isSet);
+                return _instance.hth(_Worker, _isSet);
             }
 
             [DebuggerHidden]
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
                         return newFromTableEssRecordList[index].Invoke(_mPPersonalInfoEss);
                     }
                 }
-                return SDSPersonContact_AddressDC.newFromTableEssRecordBase(_mPPersonalInfoEss);
+                return SDSPersonContact_AddressDC.hti(_mPPersonalInfoEss);
             }
 
             [DebuggerHidden]
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
                         return newFromTableRecordContactList[index].Invoke(_logisticsElectronicAddress);
                     }
                 }
-                return SDSPersonContact_AddressDC.newFromTableRecordContactBase(_logisticsElectronicAddress);
+                return SDSPersonContact_AddressDC.newFromTableRecordContact_Origin(_logisticsElectronicAddress);
             }
 
             [DebuggerHidden]
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
                         return newFromTableRecordAddressList[index].Invoke(_dirPartyPostalAddressView);
                     }
                 }
-                return SDSPersonContact_AddressDC.newFromTableRecordAddressBase(_dirPartyPostalAddressView);
+                return SDSPersonContact_AddressDC.newFromTableRecordAddress_Origin(_dirPartyPostalAddressView);
             }
         }
 

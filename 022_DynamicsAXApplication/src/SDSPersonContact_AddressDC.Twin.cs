@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
 			{
 				_type = this.type;
 			}
-			System.Collections.Generic.Stack<int> chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmTypeList;
+			var chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmTypeList;
 			// With no entries in this class-wide stack, the call goes straight to hso and skips
 			// the per-instance stack bookkeeping below.
 			if (chainList.Count <= 0)
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
 				// stack depth matches the number of calls in progress for this member, even when
 				// npa throws.
 				callStack.Push(0);
-				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.npa(this, _type, a);
+				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmType(this, _type, a);
 			}
 			finally
 			{
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 			}
 			// The chain stack is shared by the whole class, and its count alone decides whether
 			// npb or hsp runs.
-			System.Collections.Generic.Stack<int> chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmLocatorList;
+			var chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmLocatorList;
 			if (chainList.Count <= 0)
 			{
 				return this.hsp(_locator, a);
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmLocator");
 				callStack.Push(0);
-				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.npb(this, _locator, a);
+				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmLocator(this, _locator, a);
 			}
 			finally
 			{
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
 			{
 				_locatorExtension = this.locatorExtension;
 			}
-			System.Collections.Generic.Stack<int> chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmLocatorExtensionList;
+			var chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmLocatorExtensionList;
 			if (chainList.Count <= 0)
 			{
 				return this.hsq(_locatorExtension, a);
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmLocatorExtension");
 				callStack.Push(0);
-				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.npc(this, _locatorExtension, a);
+				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmLocatorExtension(this, _locatorExtension, a);
 			}
 			finally
 			{
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
 			{
 				_isParimary = this.isParimary;
 			}
-			System.Collections.Generic.Stack<int> chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmIsParimaryList;
+			var chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmIsParimaryList;
 			if (chainList.Count <= 0)
 			{
 				return this.hsr(_isParimary, a);
@@ -652,7 +652,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmIsParimary");
 				callStack.Push(0);
-				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.npd(this, _isParimary, a);
+				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmIsParimary(this, _isParimary, a);
 			}
 			finally
 			{
@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application
 			{
 				_isPrivate = this.isPrivate;
 			}
-			System.Collections.Generic.Stack<int> chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmIsPrivateList;
+			var chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmIsPrivateList;
 			if (chainList.Count <= 0)
 			{
 				return this.hss(_isPrivate, a);
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmIsPrivate");
 				callStack.Push(0);
-				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.npe(this, _isPrivate, a);
+				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmIsPrivate(this, _isPrivate, a);
 			}
 			finally
 			{
@@ -824,7 +824,7 @@ namespace Dynamics.AX.Application
 			{
 				_instantMessage = this.instantMessage;
 			}
-			System.Collections.Generic.Stack<int> chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmInstantMessageList;
+			var chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmInstantMessageList;
 			if (chainList.Count <= 0)
 			{
 				return this.hst(_instantMessage, a);
@@ -834,7 +834,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmInstantMessage");
 				callStack.Push(0);
-				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.npf(this, _instantMessage, a);
+				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmInstantMessage(this, _instantMessage, a);
 			}
 			finally
 			{
@@ -916,7 +916,7 @@ namespace Dynamics.AX.Application
 			}
 			// The class-wide chain stack for this member decides between calling hsu directly and
 			// calling npg inside the per-instance stack bookkeeping.
-			System.Collections.Generic.Stack<int> chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmIsMobilePhoneList;
+			var chainList = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmIsMobilePhoneList;
 			if (chainList.Count <= 0)
 			{
 				return this.hsu(_isMobilePhone, a);
@@ -926,7 +926,7 @@ namespace Dynamics.AX.Application
 			{
 				callStack = this.htl("parmIsMobilePhone");
 				callStack.Push(0);
-				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.npg(this, _isMobilePhone, a);
+				return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmIsMobilePhone(this, _isMobilePhone, a);
 			}
 			finally
 			{
@@ -995,7 +995,7 @@ namespace Dynamics.AX.Application
                 executedExtentions.Push(0);
                 // The helper runs the registered extensions in turn. The body is reached through
                 // the extension chain, not called from here.
-                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmRelationshipTypeId_buffer(this, _relationshipTypeId, set);
+                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmRelationshipTypeId(this, _relationshipTypeId, set);
             }
             finally
             {
@@ -1107,7 +1107,7 @@ namespace Dynamics.AX.Application
                 // marker stack is empty.
                 executedExtentions = BeginXppCocFunctionScope("parmSelfParty");
                 executedExtentions.Push(0);
-                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmSelfParty_buffer(this, _selfParty, set);
+                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmSelfParty(this, _selfParty, set);
             }
             finally
             {
@@ -1210,7 +1210,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmElectronicAddressRecId");
                 executedExtentions.Push(0);
-                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmElectronicAddressRecId_buffer(this, _electronicAddressRecId, set);
+                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmElectronicAddressRecId(this, _electronicAddressRecId, set);
             }
             finally
             {
@@ -1313,7 +1313,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmWorkItemInstanceId");
                 executedExtentions.Push(0);
-                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmWorkItemInstanceId_buffer(this, _workItemInstanceId, set);
+                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmWorkItemInstanceId(this, _workItemInstanceId, set);
             }
             finally
             {
@@ -1416,7 +1416,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmTableId");
                 executedExtentions.Push(0);
-                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmTableId_buffer(this, _tableId, set);
+                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmTableId(this, _tableId, set);
             }
             finally
             {
@@ -1519,7 +1519,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmRecid");
                 executedExtentions.Push(0);
-                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmRecid_buffer(this, _recid, set);
+                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmRecid(this, _recid, set);
             }
             finally
             {
@@ -1622,7 +1622,7 @@ namespace Dynamics.AX.Application
             {
                 executedExtentions = BeginXppCocFunctionScope("parmPurpose");
                 executedExtentions.Push(0);
-                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmPurpose_buffer(this, _purpose, set);
+                return SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmPurpose(this, _purpose, set);
             }
             finally
             {
@@ -1819,7 +1819,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.callParmCountryRegionId(this, _countryRegionId, __bset);
+					result = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmCountryRegionId(this, _countryRegionId, __bset);
 				}
 				finally
 				{
@@ -1914,7 +1914,7 @@ namespace Dynamics.AX.Application
 				string result;
 				try
 				{
-					result = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.callParmZipCodeId(this, _zipCodeId, __bset);
+					result = SDSPersonContact_AddressDC.SDSPersonContact_AddressDCCoCHelper.parmZipCodeId(this, _zipCodeId, __bset);
 				}
 				finally
 				{
@@ -2047,7 +2047,7 @@ namespace Dynamics.AX.Application
 
         public delegate string aqd(SDSPersonContact_AddressDC instance, string _assingedTo);
 
-        public delegate DRABETROSourceRequest aqe(SDSPersonContact_AddressDC instance, DRABETROSourceRequest _sourceType);
+        public delegate SDSSourceRequest aqe(SDSPersonContact_AddressDC instance, SDSSourceRequest _sourceType);
 
         public delegate long aqf(SDSPersonContact_AddressDC instance, long _worker);
 
@@ -2392,7 +2392,7 @@ namespace Dynamics.AX.Application
                         return parmCountryRegionIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmCountryRegionId(arg0, arg1);
+                return instance.parmCountryRegionIdBase(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2407,7 +2407,7 @@ namespace Dynamics.AX.Application
                         return parmZipCodeIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmZipCodeId(arg0, arg1);
+                return instance.parmZipCodeIdBase(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2422,7 +2422,7 @@ namespace Dynamics.AX.Application
                         return parmLocationIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmLocationId(arg0, arg1);
+                return instance._parmLocationId_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2437,7 +2437,7 @@ namespace Dynamics.AX.Application
                         return parmStreetList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmStreet(arg0, arg1);
+                return instance._parmStreet_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2452,7 +2452,7 @@ namespace Dynamics.AX.Application
                         return parmStateIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmStateId(arg0, arg1);
+                return instance._parmStateId_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2469,7 +2469,7 @@ namespace Dynamics.AX.Application
                         return parmPersonalRecordTypeList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmPersonalRecordType(arg0, arg1);
+                return instance._parmPersonalRecordType_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2488,7 +2488,7 @@ namespace Dynamics.AX.Application
                         return parmLocationRecIdList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmLocationRecId(arg0, arg1);
+                return instance._parmLocationRecId_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2503,7 +2503,7 @@ namespace Dynamics.AX.Application
                         return parmCountryRegionCodeList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmCountryRegionCode(arg0, arg1);
+                return instance._parmCountryRegionCode_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2518,7 +2518,7 @@ namespace Dynamics.AX.Application
                         return parmDescriptionList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmDescription(arg0, arg1);
+                return instance._parmDescription_coc(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2537,7 +2537,7 @@ namespace Dynamics.AX.Application
                         return parmTypeList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmType(arg0, arg1);
+                return instance.hso(arg0, arg1);
             }
 
             [DebuggerHidden]
@@ -2552,7 +2552,7 @@ namespace Dynamics.AX.Application
                         return parmLocatorList[index].Invoke(instance, arg0);
                     }
                 }
-                return instance.originalParmLocator(arg0, arg1);
+                return instance.hsp(arg0, arg1);
             }
 
             // Returns the index of the next extension that applies to the instance and advances the chain,

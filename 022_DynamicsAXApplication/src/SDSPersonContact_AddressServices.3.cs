@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
             // The stack counts nested entries. The method info is cleaned up only when the
             // outermost call pops, so recursive or re-entrant calls share it.
             try
-            { methodStack = InitStackWithMethodInfoVariableLocal(@"getState_Lookup"); methodStack.Push(0); return SDSPersonContact_AddressServicesCoCHelper.mql(this,
+            { methodStack = InitStackWithMethodInfoVariableLocal(@"getState_Lookup"); methodStack.Push(0); return SDSPersonContact_AddressServicesCoCHelper.getState_LookupChain(this,
                   _dataAreaid, _LanguageId, a); }
             finally { methodStack.Pop(); if (methodStack.Count <= 0) { CleanupMethodInfoVariableLocal(@"getState_Lookup"); } }
         }       [EditorBrowsable(EditorBrowsableState.Never)]
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> methodStack = default;
             try
             { methodStack = InitStackWithMethodInfoVariableLocal(@"getDistrict_Lookup"); methodStack.Push(0); return
-                  SDSPersonContact_AddressServicesCoCHelper.mqm(this, _dataAreaid, _LanguageId, a); }
+                  SDSPersonContact_AddressServicesCoCHelper.getDistrict_LookupChain(this, _dataAreaid, _LanguageId, a); }
             finally { methodStack.Pop(); if (methodStack.Count <= 0) { CleanupMethodInfoVariableLocal(@"getDistrict_Lookup"); } }
         }       [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> methodStack = default;
             try
             { methodStack = InitStackWithMethodInfoVariableLocal(@"getPurposeRole_Lookup"); methodStack.Push(0); return
-                  SDSPersonContact_AddressServicesCoCHelper.mqn(this, _dataAreaid, _LanguageId, a); }
+                  SDSPersonContact_AddressServicesCoCHelper.getPurposeRole_LookupChain(this, _dataAreaid, _LanguageId, a); }
             finally { methodStack.Pop(); if (methodStack.Count <= 0) { CleanupMethodInfoVariableLocal(@"getPurposeRole_Lookup"); } }
         }       [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> methodStack = default;
             try
             { methodStack = InitStackWithMethodInfoVariableLocal(@"getDirRelationshipType_Lookup"); methodStack.Push(0); return
-                  SDSPersonContact_AddressServicesCoCHelper.mqo(this, _dataAreaid, _LanguageId, a); }
+                  SDSPersonContact_AddressServicesCoCHelper.getDirRelationshipType_LookupChain(this, _dataAreaid, _LanguageId, a); }
             finally { methodStack.Pop(); if (methodStack.Count <= 0) { CleanupMethodInfoVariableLocal(@"getDirRelationshipType_Lookup"); } }
         }
         #endregion;

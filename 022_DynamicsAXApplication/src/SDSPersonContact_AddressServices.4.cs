@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached when the chain is exhausted or not active. The flag is passed through
 				// unchanged with both arguments.
-				return instance.egs(arg0, arg1, flag);
+				return instance.getState_LookupImpl(arg0, arg1, flag);
 			}
 
 			[DebuggerHidden]
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.egt(arg0, arg1, flag);
+				return instance.getDistrict_LookupImpl(arg0, arg1, flag);
 			}
 
 			[DebuggerHidden]
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.egu(arg0, arg1, flag);
+				return instance.getPurposeRole_LookupImpl(arg0, arg1, flag);
 			}
 
 			[DebuggerHidden]
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 						stack.Push(index);
 					}
 				}
-				return instance.egv(arg0, arg1, flag);
+				return instance.getDirRelationshipType_LookupImpl(arg0, arg1, flag);
 			}
 		}
 	}

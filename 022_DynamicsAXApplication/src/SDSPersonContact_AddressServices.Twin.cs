@@ -39,23 +39,23 @@ public delegate void Delegate_getState_Lookup_2(SDSPersonContact_AddressServices
 
     public static List<SDSPersonContact_AddressServices.Delegate_getPersonContact_AddressList_3> getPersonContact_AddressListList = new List<SDSPersonContact_AddressServices.Delegate_getPersonContact_AddressList_3>(4);
 
-    public static List<SDSPersonContact_AddressServices.Delegate_cancel_4> cancelList = new List<SDSPersonContact_AddressServices.Delegate_cancel_4>(4);
+    public static List<SDSPersonContact_AddressServices.ServiceMessageRecordTypeDelegate> cancelList = new List<SDSPersonContact_AddressServices.ServiceMessageRecordTypeDelegate>(4);
 
-    public static List<SDSPersonContact_AddressServices.Delegate_delete_2> deleteList = new List<SDSPersonContact_AddressServices.Delegate_delete_2>(4);
+    public static List<SDSPersonContact_AddressServices.ServiceMessageDelegate> deleteList = new List<SDSPersonContact_AddressServices.ServiceMessageDelegate>(4);
 
-    public static List<SDSPersonContact_AddressServices.Delegate_getState_Lookup_2> getState_LookupList = new List<SDSPersonContact_AddressServices.Delegate_getState_Lookup_2>(4);
+    public static List<SDSPersonContact_AddressServices.GetState_LookupDelegate> getState_LookupList = new List<SDSPersonContact_AddressServices.GetState_LookupDelegate>(4);
 
     public static List<Type> getState_LookupTypeList = new List<Type>(4);
 
-    public static List<SDSPersonContact_AddressServices.Delegate_getDistrict_Lookup_2> getDistrict_LookupList = new List<SDSPersonContact_AddressServices.Delegate_getDistrict_Lookup_2>(4);
+    public static List<SDSPersonContact_AddressServices.GetDistrict_LookupDelegate> getDistrict_LookupList = new List<SDSPersonContact_AddressServices.GetDistrict_LookupDelegate>(4);
 
     public static List<Type> getDistrict_LookupTypeList = new List<Type>(4);
 
-    public static List<SDSPersonContact_AddressServices.Delegate_getPurposeRole_Lookup_2> getPurposeRole_LookupList = new List<SDSPersonContact_AddressServices.Delegate_getPurposeRole_Lookup_2>(4);
+    public static List<SDSPersonContact_AddressServices.GetPurposeRole_LookupDelegate> getPurposeRole_LookupList = new List<SDSPersonContact_AddressServices.GetPurposeRole_LookupDelegate>(4);
 
     public static List<Type> getPurposeRole_LookupTypeList = new List<Type>(4);
 
-    public static List<SDSPersonContact_AddressServices.Delegate_getDirRelationshipType_Lookup_1> getDirRelationshipType_LookupList = new List<SDSPersonContact_AddressServices.Delegate_getDirRelationshipType_Lookup_1>(4);
+    public static List<SDSPersonContact_AddressServices.GetDirRelationshipType_LookupDelegate> getDirRelationshipType_LookupList = new List<SDSPersonContact_AddressServices.GetDirRelationshipType_LookupDelegate>(4);
 
     public static List<Type> getDirRelationshipType_LookupTypeList = new List<Type>(4);
 

@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                 const int excludedApprovalStatus = 9;
 
                 DRABETROPersonContact_AddressListDC ContactList = DRABETROPersonContact_AddressListDC.construct();
-                SDSPersonContact_AddressDC addressDC = null;
+                DRABETROPersonContact_AddressDC addressDC = null;
                 HcmWorker hcmWorker = new HcmWorker();
                 MPPersonalInfoEss personalInfo = new MPPersonalInfoEss();
 
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
 
                     while (personalInfo.NextRec())
                     {
-                        addressDC = SDSPersonContact_AddressDC.newFromTableEssRecord(personalInfo);
+                        addressDC = DRABETROPersonContact_AddressDC.newFromTableEssRecord(personalInfo);
                         ContactList.addPersonContactAddressList(addressDC);
                     }
                 }

@@ -9,12 +9,12 @@ namespace Dynamics.AX.Application
     public partial class SDSPersonDependentServices : XppObjectBase
     {
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROPersonDependentListDC getApprovedListCore([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public SDSPersonDependentListDC getApprovedListCore([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             bool flag = false;
-            DRABETROPersonDependentListDC result;
+            SDSPersonDependentListDC result;
             XppPrePostArgs e = default;
-            DRABETROPersonDependentListDC dependentList;
+            SDSPersonDependentListDC dependentList;
             SDSPersonDependentDC dependent;
             MPDependents dependents;
             HcmWorker worker = default;
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(e.getArg("_LanguageId"));
                     }
                 }
-                dependentList = DRABETROPersonDependentListDC.construct();
+                dependentList = SDSPersonDependentListDC.construct();
                 dependent = null;
                 dependents = new MPDependents();
                 worker = new HcmWorker();
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
                     // The handler's return value is cast back to the list type, so a handler that
                     // sets a different type makes this cast throw.
                     eae(e);
-                    var ret = (DRABETROPersonDependentListDC)e.getReturnValue();
+                    var ret = (SDSPersonDependentListDC)e.getReturnValue();
                     return ret;
                 }
             }
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual DRABETROPersonDependentListDC getCompletedDependentList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public virtual SDSPersonDependentListDC getCompletedDependentList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             // When a is true the caller's language is replaced by "en-us", so a supplied
             // _LanguageId only takes effect when a is false.
@@ -131,10 +131,10 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROPersonDependentListDC getCompletedDependentListCore([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public SDSPersonDependentListDC getCompletedDependentListCore([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             bool flag = false;
-            DRABETROPersonDependentListDC result;
+            SDSPersonDependentListDC result;
             XppPrePostArgs e = default;
             try
             {
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(e.getArg("_LanguageId"));
                     }
                 }
-                DRABETROPersonDependentListDC dependentList = DRABETROPersonDependentListDC.construct();
+                SDSPersonDependentListDC dependentList = SDSPersonDependentListDC.construct();
                 SDSPersonDependentDC dependent = null;
                 MPDependents dependents = new MPDependents();
                 MPDependentsEss dependentsEss = new MPDependentsEss();
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(result);
                     eag(e);
-                    var ret = (DRABETROPersonDependentListDC)e.getReturnValue();
+                    var ret = (SDSPersonDependentListDC)e.getReturnValue();
                     return ret;
                 }
             }
@@ -297,19 +297,19 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public DRABETROPersonDependentListDC getPendingWorkflowList(long _workerRecid)
+        public SDSPersonDependentListDC getPendingWorkflowList(long _workerRecid)
         {
             return getPendingWorkflowList(_workerRecid, default(string), true);
         }
 
         [DebuggerHidden]
-        public DRABETROPersonDependentListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        public SDSPersonDependentListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
         {
             return getPendingWorkflowList(_workerRecid, _LanguageId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual DRABETROPersonDependentListDC getPendingWorkflowList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public virtual SDSPersonDependentListDC getPendingWorkflowList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             // Same rule as the other list method: a set to true forces "en-us" regardless of
             // _LanguageId.
@@ -339,11 +339,11 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROPersonDependentListDC getPendingWorkflowListCore([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public SDSPersonDependentListDC getPendingWorkflowListCore([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             XppPrePostArgs e = default;
             bool flag = false;
-            DRABETROPersonDependentListDC result;
+            SDSPersonDependentListDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::getPendingWorkflowList", 883u);
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                 }
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((Info)GetInfologVar()).language(_LanguageId);
-                DRABETROPersonDependentListDC dependentList = DRABETROPersonDependentListDC.construct();
+                SDSPersonDependentListDC dependentList = SDSPersonDependentListDC.construct();
                 SDSPersonDependentDC dependent = null;
                 MPDependentsEss dependentsEss = new MPDependentsEss();
                 WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
@@ -409,30 +409,30 @@ namespace Dynamics.AX.Application
                 // the status range above keeps only pending ones.
                 refTableIdRange = workItemDataSource.addRange(WorkflowWorkItemTable.__k_RefTableId_ID);
                 refTableIdRange.value(SysQuery.value((object)refTableId));
-                elementDataSource = workItemDataSource.addDataSource((object)WorkflowElementTable.__k_WorkflowElementTableId);
+                elementDataSource = workItemDataSource.addDataSource(WorkflowElementTable.__k_WorkflowElementTableId);
                 elementDataSource.addLink(WorkflowWorkItemTable.__k_ElementId_ID, WorkflowElementTable.__k_ElementId_ID);
                 elementDataSource.joinMode(0);
                 elementDataSource.fetchMode(0);
                 elementTypeRange = query.dataSourceTable(WorkflowElementTable.__k_WorkflowElementTableId).addRange(WorkflowElementTable.__k_ElementType_ID);
                 elementTypeRange.value(SysQuery.value((object)(WorkflowElementType)0));
-                elementLinkDataSource = elementDataSource.addDataSource((object)WorkflowElementLinkTable.__k_WorkflowElementLinkTableId);
+                elementLinkDataSource = elementDataSource.addDataSource(WorkflowElementLinkTable.__k_WorkflowElementLinkTableId);
                 // Links the element link source to the element through field id 65534 on the
                 // parent data source.
                 elementLinkDataSource.addLink(65534, WorkflowElementLinkTable.__k_SourceId_ID);
                 elementLinkDataSource.fetchMode(0);
                 elementLinkDataSource.joinMode(0);
-                versionDataSource = elementLinkDataSource.addDataSource((object)WorkflowVersionTable.__k_WorkflowVersionTableId);
+                versionDataSource = elementLinkDataSource.addDataSource(WorkflowVersionTable.__k_WorkflowVersionTableId);
                 versionDataSource.relations(true);
                 versionDataSource.fetchMode(0);
                 versionDataSource.joinMode(0);
-                workflowDataSource = versionDataSource.addDataSource((object)WorkflowTable.__k_WorkflowTableId);
+                workflowDataSource = versionDataSource.addDataSource(WorkflowTable.__k_WorkflowTableId);
                 workflowDataSource.relations(true);
                 workflowDataSource.fetchMode(0);
                 workflowDataSource.joinMode(0);
                 // Only work items from workflows built on the MPDependentsESS template are kept.
                 templateNameRange = query.dataSourceTable(WorkflowTable.__k_WorkflowTableId).addRange(WorkflowTable.__k_TemplateName_ID);
                 templateNameRange.value(SysQuery.value((object)workflowTypeName));
-                userInfoDataSource = workItemDataSource.addDataSource((object)UserInfo.__k_UserInfoId);
+                userInfoDataSource = workItemDataSource.addDataSource(UserInfo.__k_UserInfoId);
                 userInfoDataSource.relations(true);
                 userInfoDataSource.fetchMode(0);
                 userInfoDataSource.joinMode(0);
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(result);
                     eak(e);
-                    var ret = (DRABETROPersonDependentListDC)e.getReturnValue();
+                    var ret = (SDSPersonDependentListDC)e.getReturnValue();
                     return ret;
                 }
             }

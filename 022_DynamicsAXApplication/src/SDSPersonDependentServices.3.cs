@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.initCoCPointerTo("getCountryRegion_Lookup");
                 stack.Push(0);
-                return SDSPersonDependentServicesCoCHelper.getCountryRegion_Lookup(this, _dataAreaid, _LanguageId, a);
+                return SDSPersonDependentServicesCoCHelper.mou(this, _dataAreaid, _LanguageId, a);
             }
             finally
             {
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
                 LogisticsAddressCountryRegionTranslation translation = new LogisticsAddressCountryRegionTranslation();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
-                GetInfologVar().language(_LanguageId);
+                ((Info)GetInfologVar()).language(_LanguageId);
                 System.IDisposable method = PredefinedFunctions.changecompany(_dataAreaid);
                 try
                 {
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.initCoCPointerTo("cancel");
                 stack.Push(0);
-                return SDSPersonDependentServicesCoCHelper.cancel(this, _recId, _workerRecid, _workflowComment, _LanguageId, a, i);
+                return SDSPersonDependentServicesCoCHelper.mov(this, _recId, _workerRecid, _workflowComment, _LanguageId, a, i);
             }
             finally
             {
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                 table2 = new WorkflowTrackingStatusTable();
                 Guid correlationId2 = System.Guid.Empty;
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
-                GetInfologVar().language(_LanguageId);
+                ((Info)GetInfologVar()).language(_LanguageId);
                 table2.Find(table2.__tablehandle());
                 FieldList list = new FieldList();
                 list.Add(PredefinedFunctions.Fieldname2id(table2.__tablehandle(), "RecId"), 0);
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.initCoCPointerTo("delete");
                 stack.Push(0);
-                return SDSPersonDependentServicesCoCHelper.delete(this, _recId, _dataAreaid, _LanguageId, a);
+                return SDSPersonDependentServicesCoCHelper.mow(this, _recId, _dataAreaid, _LanguageId, a);
             }
             finally
             {
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                 SDSServiceMessageDC dc2 = null;
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
-                GetInfologVar().language(_LanguageId);
+                ((Info)GetInfologVar()).language(_LanguageId);
                 System.IDisposable method = PredefinedFunctions.changecompany(_dataAreaid);
                 try
                 {
@@ -418,14 +418,14 @@ namespace Dynamics.AX.Application
             }
             if (SDSPersonDependentServicesCoCHelper.isMandatoryAttachmentList.Count <= 0)
             {
-                return this.isMandatoryAttachmentImpl(_dataAreaId, _LanguageId, a);
+                return this.ebk(_dataAreaId, _LanguageId, a);
             }
             Stack<int> stack = null;
             try
             {
                 stack = this.initCoCPointerTo("isMandatoryAttachment");
                 stack.Push(0);
-                return SDSPersonDependentServicesCoCHelper.isMandatoryAttachment(this, _dataAreaId, _LanguageId, a);
+                return SDSPersonDependentServicesCoCHelper.mox(this, _dataAreaId, _LanguageId, a);
             }
             finally
             {

@@ -112,7 +112,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
 
         return result;
     }
-    public DRABETROPersonDependentListDC getEssWFPendingList(long _recid, int _tableId, string _dataAreaid, string _LanguageId)
+    public SDSPersonDependentListDC getEssWFPendingList(long _recid, int _tableId, string _dataAreaid, string _LanguageId)
     {
         return getEssWFPendingList(_recid, _tableId, _dataAreaid, _LanguageId, false);
     }
@@ -124,7 +124,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
     [System.Diagnostics.DebuggerHidden]
-    public virtual DRABETROPersonDependentListDC getEssWFPendingList(
+    public virtual SDSPersonDependentListDC getEssWFPendingList(
         [In()] long _recid, 
         [In()] int _tableId, 
         [In()] string _dataAreaid, 
@@ -175,7 +175,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-    public DRABETROPersonDependentListDC ebl(
+    public SDSPersonDependentListDC ebl(
         [In()] long _recid, 
         [In()] int _tableId, 
         [In()] string _dataAreaid, 
@@ -183,10 +183,10 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
         [In()][DefaultParameterValue(true)] bool a)
     {
         bool enteredScope = false;
-        DRABETROPersonDependentListDC result;
+        SDSPersonDependentListDC result;
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
         System.IDisposable companyScope;
-        DRABETROPersonDependentListDC listDC;
+        SDSPersonDependentListDC listDC;
         SDSPersonDependentDC dependentDC;
         MPDependentsEss dependentEss;
         try
@@ -218,7 +218,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
 
             // The list object exists before the query runs. With no matching rows, an empty list
             // is returned, not null.
-            listDC = DRABETROPersonDependentListDC.construct();
+            listDC = SDSPersonDependentListDC.construct();
             dependentDC = null;
             dependentEss = new MPDependentsEss();
             // Truncated after the pre handler, so the values it returned are clamped to the field
@@ -269,7 +269,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
                 prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 prePostArgs.setReturnValue(result);
                 eau.Invoke(prePostArgs);
-                result = (DRABETROPersonDependentListDC)prePostArgs.getReturnValue();
+                result = (SDSPersonDependentListDC)prePostArgs.getReturnValue();
             }
         }
         finally
@@ -334,14 +334,14 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
     public delegate SDSCreateEditDC oz(SDSPersonDependentServices target, SDSPersonDependentDC argument0, string argument1, string argument2);
     public delegate SDSCreateEditDC pa(SDSPersonDependentServices target, SDSPersonDependentDC argument0, string argument1, string argument2);
     public delegate string pb(SDSPersonDependentServices target, Microsoft.Dynamics.Ax.Xpp.AxShared.Date argument0, string argument1, string argument2);
-    public delegate DRABETROPersonDependentListDC pc(SDSPersonDependentServices target, long argument0, string argument1, string argument2);
+    public delegate SDSPersonDependentListDC pc(SDSPersonDependentServices target, long argument0, string argument1, string argument2);
     public delegate SDSPersonDependentDC pe(SDSPersonDependentServices instance, long _dependentPartyNumber, bool f);
-    public delegate DRABETROPersonDependentListDC pf(SDSPersonDependentServices instance, long _partyNumber, string _editType);
+    public delegate SDSPersonDependentListDC pf(SDSPersonDependentServices instance, long _partyNumber, string _editType);
     public delegate SDSLookupListDC pg(SDSPersonDependentServices instance, string _callType, string _countryRegionID);
     public delegate SDSServiceMessageDC ph(SDSPersonDependentServices instance, long _workflowID, long _itemID, string _commentString, string _stateString);
     public delegate SDSServiceMessageDC pi(SDSPersonDependentServices instance, long _recordID, string _sourceCode, string _action);
     public delegate SDSServiceStatusDC pj(SDSPersonDependentServices instance, string _type, string _action);
-    public delegate DRABETROPersonDependentListDC pk(SDSPersonDependentServices instance, long _partyNumber, int _count, string _xmlPartyNumber, string _xmlWorkerList);
+    public delegate SDSPersonDependentListDC pk(SDSPersonDependentServices instance, long _partyNumber, int _count, string _xmlPartyNumber, string _xmlWorkerList);
 
     /// <summary>
     /// CoC class for SDSPersonDependentServices
@@ -736,7 +736,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
         }
         //Methods to handle getApprovedList methods
         [System.Diagnostics.DebuggerHidden]
-        public static DRABETROPersonDependentListDC moq(SDSPersonDependentServices instance, long arg0, string arg1, string arg2, bool a)
+        public static SDSPersonDependentListDC moq(SDSPersonDependentServices instance, long arg0, string arg1, string arg2, bool a)
         {
             // Same dispatch rules, applied to the getApprovedList lists.
             System.Collections.Generic.Stack<int> found = instance.ebm("getApprovedList");
@@ -777,7 +777,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
                 }
             }
 
-            return instance.ebd(arg0, arg1, arg2, a);
+            return instance.getApprovedListCore(arg0, arg1, arg2, a);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
             /// registration, before falling back to the base behaviour.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROPersonDependentListDC mor( SDSPersonDependentServices instance, long _partyNumber, string _employeeID, string _workerID, bool f)
+            public static SDSPersonDependentListDC mor( SDSPersonDependentServices instance, long _partyNumber, string _employeeID, string _workerID, bool f)
             {
                 // ebm returns the chain position for this method name; null means no chain is in
                 // progress for it, and the base behaviour runs directly.
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
 
                 // The flag f is passed to the base behaviour only; the extension delegates take no
                 // such flag.
-                return instance.ebe( _partyNumber,  _employeeID,  _workerID, f);
+                return instance.getCompletedDependentListCore( _partyNumber,  _employeeID,  _workerID, f);
             }
             /// <summary>
             /// Routes getDetails through the registered extensions in order, then falls back to the
@@ -122,14 +122,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebf( _dependentPartyNumber, f);
+                return instance.getDetailsCore( _dependentPartyNumber, f);
             }
             /// <summary>
             /// Routes getPendingWorkflowList through the registered extensions in order, then falls
             /// back to the base behaviour.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROPersonDependentListDC mot( SDSPersonDependentServices instance, long _partyNumber, string _editType, bool f)
+            public static SDSPersonDependentListDC mot( SDSPersonDependentServices instance, long _partyNumber, string _editType, bool f)
             {
                 System.Collections.Generic.Stack<int> state = instance.ebm("getPendingWorkflowList");
 
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebg( _partyNumber,  _editType, f);
+                return instance.getPendingWorkflowListCore( _partyNumber,  _editType, f);
             }
             /// <summary>
             /// Routes getCountryRegion_Lookup through the registered extensions in order, then
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebh( _callType,  _countryRegionID, f);
+                return instance.getCountryRegion_LookupImpl( _callType,  _countryRegionID, f);
             }
             /// <summary>
             /// Routes cancel through the registered extensions in order. The flags f and i reach
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebi( _workflowID,  _itemID,  _commentString,  _stateString, f, i);
+                return instance.cancelImpl( _workflowID,  _itemID,  _commentString,  _stateString, f, i);
             }
             /// <summary>
             /// Routes delete through the registered extensions in order, then falls back to the
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebj( _recordID,  _sourceCode,  _action, f);
+                return instance.deleteImpl( _recordID,  _sourceCode,  _action, f);
             }
             /// <summary>
             /// Routes isMandatoryAttachment through the registered extensions in order, then falls
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
             /// back to the base behaviour.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROPersonDependentListDC moy( SDSPersonDependentServices instance, long _partyNumber, int _count, string _xmlPartyNumber, string _xmlWorkerList, bool f)
+            public static SDSPersonDependentListDC moy( SDSPersonDependentServices instance, long _partyNumber, int _count, string _xmlPartyNumber, string _xmlWorkerList, bool f)
             {
                 System.Collections.Generic.Stack<int> state = instance.ebm("getEssWFPendingList");
 
@@ -407,18 +407,18 @@ namespace Dynamics.AX.Application
         public delegate Dynamics.AX.Application.SDSCreateEditDC editExistingDependentEmergencyDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, Dynamics.AX.Application.SDSPersonDependentDC _sDSPersonDependentDC, string _correlationId, string _leaveRequestCorrelationId);
         public delegate Dynamics.AX.Application.SDSCreateEditDC editExistingDependentDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, Dynamics.AX.Application.SDSPersonDependentDC _sDSPersonDependentDC, string _correlationId, string _leaveRequestCorrelationId);
         public delegate Dynamics.AX.Application.SDSPersonDependentDC generateDependentDataEmergencyDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _editType, string _objectStateString);
-        public delegate Dynamics.AX.Application.DRABETROPersonDependentListDC getCompletedDependentListEmergencyDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _employeeID, string _workerID);
-        public delegate Dynamics.AX.Application.DRABETROPersonDependentListDC pd( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _employeeID, string _workerID);
+        public delegate Dynamics.AX.Application.SDSPersonDependentListDC getCompletedDependentListEmergencyDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _employeeID, string _workerID);
+        public delegate Dynamics.AX.Application.SDSPersonDependentListDC pd( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _employeeID, string _workerID);
         public delegate Dynamics.AX.Application.SDSLookupListDC getCountryRegion_LookupDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, string _callType, string _countryRegionID);
         /// <summary>
         /// The second delegate argument here is a flag named _contactPersonId, carried through as
         /// given.
         /// </summary>
         public delegate Dynamics.AX.Application.SDSPersonDependentDC getDetailsDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _dependentPartyNumber, bool _contactPersonId);
-        public delegate Dynamics.AX.Application.DRABETROPersonDependentListDC getEssWFPendingListDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, int _count, string _xmlPartyNumber, string _xmlWorkerList);
+        public delegate Dynamics.AX.Application.SDSPersonDependentListDC getEssWFPendingListDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, int _count, string _xmlPartyNumber, string _xmlWorkerList);
         public delegate string getExistingEndDateDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate, string _employeeID, string _workerID);
         public delegate Dynamics.AX.Application.SDSPersonDependentDC getExistingEmergencyDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _employeeDependentID, string _employeeID, string _workerID);
-        public delegate Dynamics.AX.Application.DRABETROPersonDependentListDC getPendingWorkflowListDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _editType);
+        public delegate Dynamics.AX.Application.SDSPersonDependentListDC getPendingWorkflowListDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _editType);
         public delegate Dynamics.AX.Application.SDSServiceStatusDC isMandatoryAttachmentDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, string _type, string _action);
     }
 }

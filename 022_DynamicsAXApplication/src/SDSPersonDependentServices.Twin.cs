@@ -29,13 +29,13 @@ namespace Dynamics.AX.Application
 
         public override int handle()
         {
-            return __k_DRABETROPersonDependentServicesId;
+            return __k_SDSPersonDependentServicesId;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public virtual Dynamics.AX.Application.DRABETROPersonDependentDC  getPendingDependentDetails([System.Runtime.InteropServices.InAttribute] long _recid, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
+        public virtual Dynamics.AX.Application.SDSPersonDependentDC  getPendingDependentDetails([System.Runtime.InteropServices.InAttribute] long _recid, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
         {
             if (a)
             {
@@ -68,15 +68,15 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public Dynamics.AX.Application.DRABETROPersonDependentDC eaw([System.Runtime.InteropServices.InAttribute] long _recid, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
+        public Dynamics.AX.Application.SDSPersonDependentDC eaw([System.Runtime.InteropServices.InAttribute] long _recid, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            Dynamics.AX.Application.DRABETROPersonDependentDC result;
+            Dynamics.AX.Application.SDSPersonDependentDC result;
             bool publisherScopeEntered = false;
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::getPendingDependentDetails", 19);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::getPendingDependentDetails", 19);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSPersonDependentServices.getPendingDependentDetails", 1, @"Brivanor");
 
                 if (dzp != null || dzq != null)
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 }
 
                 Dynamics.AX.Application.MPDependentsEss dependentEss = new Dynamics.AX.Application.MPDependentsEss();
-                Dynamics.AX.Application.DRABETROPersonDependentDC dependentContract = null;
+                Dynamics.AX.Application.SDSPersonDependentDC dependentContract = null;
                 _dataAreaid = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaid, @"DataAreaId");
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, @"LanguageId");
 
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dependentEssAlias, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(dependentEssAlias.__tablehandle(), @"RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_recid), 18), dependentEss);
 
                     dependentEss.EndFind();
-                    dependentContract = DRABETROPersonDependentDC.newFromTableEssRecord(dependentEss);
+                    dependentContract = SDSPersonDependentDC.newFromTableEssRecord(dependentEss);
                 }
                 finally
                 {
@@ -130,12 +130,12 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     dzq(prePostArgs);
-                    result = ((Dynamics.AX.Application.DRABETROPersonDependentDC )(prePostArgs.getReturnValue()));
+                    result = ((Dynamics.AX.Application.SDSPersonDependentDC )(prePostArgs.getReturnValue()));
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::getPendingDependentDetails", 19);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::getPendingDependentDetails", 19);
 
                 if (publisherScopeEntered)
                 {
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public virtual Dynamics.AX.Application.DRABETROPersonDependentDC  getApprovedDependentDetails([System.Runtime.InteropServices.InAttribute] long _recid, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
+        public virtual Dynamics.AX.Application.SDSPersonDependentDC  getApprovedDependentDetails([System.Runtime.InteropServices.InAttribute] long _recid, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
         {
             if (a)
             {
@@ -180,22 +180,22 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public Dynamics.AX.Application.DRABETROPersonDependentDC eax(long _recid, string _dataAreaid)
+        public Dynamics.AX.Application.SDSPersonDependentDC eax(long _recid, string _dataAreaid)
         {
             return eax(_recid, _dataAreaid, default(string), true);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public Dynamics.AX.Application.DRABETROPersonDependentDC eax([System.Runtime.InteropServices.InAttribute] long _recid, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
+        public Dynamics.AX.Application.SDSPersonDependentDC eax([System.Runtime.InteropServices.InAttribute] long _recid, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            Dynamics.AX.Application.DRABETROPersonDependentDC result;
+            Dynamics.AX.Application.SDSPersonDependentDC result;
             bool publisherScopeEntered = false;
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::getApprovedDependentDetails", 35);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::getApprovedDependentDetails", 35);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSPersonDependentServices.getApprovedDependentDetails", 1, @"Brivanor");
 
                 if (dzr != null || dzs != null)
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 }
 
                 Dynamics.AX.Application.MPDependents dependent = new Dynamics.AX.Application.MPDependents();
-                Dynamics.AX.Application.DRABETROPersonDependentDC dependentContract = null;
+                Dynamics.AX.Application.SDSPersonDependentDC dependentContract = null;
                 _dataAreaid = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaid, @"DataAreaId");
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, @"LanguageId");
 
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dependentAlias, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(dependentAlias.__tablehandle(), @"RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_recid), 18), dependent);
 
                     dependent.EndFind();
-                    dependentContract = DRABETROPersonDependentDC.newFromTableRecord(dependent);
+                    dependentContract = SDSPersonDependentDC.newFromTableRecord(dependent);
                 }
                 finally
                 {
@@ -249,12 +249,12 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     dzs(prePostArgs);
-                    result = ((Dynamics.AX.Application.DRABETROPersonDependentDC )(prePostArgs.getReturnValue()));
+                    result = ((Dynamics.AX.Application.SDSPersonDependentDC )(prePostArgs.getReturnValue()));
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::getApprovedDependentDetails", 35);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::getApprovedDependentDetails", 35);
 
                 if (publisherScopeEntered)
                 {
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public virtual Dynamics.AX.Application.DRABETROCreateEditDC  createDependent_old([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.DRABETROPersonDependentDC _contract, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
+        public virtual Dynamics.AX.Application.SDSCreateEditDC  createDependent_old([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.SDSPersonDependentDC _contract, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
         {
             if (a)
             {
@@ -301,15 +301,15 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public Dynamics.AX.Application.DRABETROCreateEditDC eay([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.DRABETROPersonDependentDC _contract, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
+        public Dynamics.AX.Application.SDSCreateEditDC eay([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.SDSPersonDependentDC _contract, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            Dynamics.AX.Application.DRABETROCreateEditDC result;
+            Dynamics.AX.Application.SDSCreateEditDC result;
             bool publisherScopeEntered = false;
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::createDependent_old", 123);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::createDependent_old", 123);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSPersonDependentServices.createDependent_old", 1, @"Brivanor");
 
                 if (dzt != null || dzu != null)
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg(@"_LanguageId",  Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, @"LanguageId"));
                         dzt(prePostArgs);
 
-                        _contract = ((Dynamics.AX.Application.DRABETROPersonDependentDC )(prePostArgs.getArg(@"_contract")));
+                        _contract = ((Dynamics.AX.Application.SDSPersonDependentDC )(prePostArgs.getArg(@"_contract")));
                         _dataAreaid = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg(@"_dataAreaid"));
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg(@"_LanguageId"));
                     }
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.MPDependentsEss dependentEss = new Dynamics.AX.Application.MPDependentsEss();
                 Dynamics.AX.Application.HcmPersonGender _gender = HcmPersonGender.None;
                 string gender1 = _contract.parmGender();
-                Dynamics.AX.Application.DRABETROCreateEditDC createEditContract = null;
+                Dynamics.AX.Application.SDSCreateEditDC createEditContract = null;
                 bool msWfSubmitted = false;
                 _dataAreaid = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaid, @"DataAreaId");
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, @"LanguageId");
@@ -356,15 +356,15 @@ namespace Dynamics.AX.Application
                     dependentEss.Worker = _contract.parmWorker();
                     dependentEss.TicketsCover = _contract.parmTicketCover();
 
-                    if (_contract.parmAttachmentWeb() == Dynamics.AX.Application.DRABETROAttachmentWeb.Yes)
+                    if (_contract.parmAttachmentWeb() == Dynamics.AX.Application.SDSAttachmentWeb.Yes)
                     {
-                        dependentEss.setFieldValue(@"AttachmentWeb",  Dynamics.AX.Application.DRABETROAttachmentWeb.Yes);
+                        dependentEss.setFieldValue(@"AttachmentWeb",  Dynamics.AX.Application.SDSAttachmentWeb.Yes);
                     }
 
                     if (!((string.IsNullOrEmpty(_contract.parmAttachmentfile()))))
                     {
-                        dependentEss.setFieldValue(@"AttachmentName",  Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_contract.parmAttachmentfile(), @"DRABETROAttachmentFile"));
-                        dependentEss.setFieldValue(@"FileUploadType",  Dynamics.AX.Application.DRABETROParameters.find().DRABETROFileUploadType);
+                        dependentEss.setFieldValue(@"AttachmentName",  Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_contract.parmAttachmentfile(), @"SDSAttachmentFile"));
+                        dependentEss.setFieldValue(@"FileUploadType",  Dynamics.AX.Application.SDSParameters.find().SDSFileUploadType);
                     }
 
                     ((Info)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).clear();
@@ -376,19 +376,19 @@ namespace Dynamics.AX.Application
                         dependentEss.ApprovalStatus = Dynamics.AX.Application.HcmApprovalStatus.Submitted;
                         dependentEss.insert();
 
-                        if (Dynamics.AX.Application.WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate(@"MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                        if (Dynamics.AX.Application.WorkflowTableSDS_Extension.findActiveDefaultTemplate(@"MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                         {
                             msWfSubmitted = true;
 
-                            if (Dynamics.AX.Application.DRABETROWorkflowService.submitWF(@"MPDependentsESS", dependentEss.RecId, @"", Microsoft.Dynamics.Ax.Xpp.NoYes.No, _contract.parmWorker()))
+                            if (Dynamics.AX.Application.SDSWorkflowService.submitWF(@"MPDependentsESS", dependentEss.RecId, @"", Microsoft.Dynamics.Ax.Xpp.NoYes.No, _contract.parmWorker()))
                             {
                                 object[] args = new object[]{dependentEss.DependentId};
-                                _description = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2(@"@DRABETRO4478", _LanguageId), args), @"Description");
+                                _description = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2(@"@SDS4478", _LanguageId), args), @"Description");
                             }
                             else
                             {
                                 object[] args = new object[0]{};
-                                _description = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2(@"@DRABETRO256", _LanguageId), args), @"Description");
+                                _description = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2(@"@SDS256", _LanguageId), args), @"Description");
                             }
                         }
                         else
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
                             dependentEss.Delete();
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
-                            _description = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2(@"@DRABETRO255", _LanguageId), @"Description");
+                            _description = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2(@"@SDS255", _LanguageId), @"Description");
                         }
                     }
                     else
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
                     companyScope.Dispose();
                 }
 
-                createEditContract = Dynamics.AX.Application.DRABETROCreateEditDC.newTableFromRecord(Dynamics.AX.Application.MPDependentsEss.__k_MPDependentsEssId, dependentEss.RecId,  _description, msWfSubmitted);
+                createEditContract = Dynamics.AX.Application.SDSCreateEditDC.newTableFromRecord(Dynamics.AX.Application.MPDependentsEss.__k_MPDependentsEssId, dependentEss.RecId,  _description, msWfSubmitted);
 
                 result = createEditContract;
 
@@ -431,12 +431,12 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     dzu(prePostArgs);
-                    result = ((Dynamics.AX.Application.DRABETROCreateEditDC )(prePostArgs.getReturnValue()));
+                    result = ((Dynamics.AX.Application.SDSCreateEditDC )(prePostArgs.getReturnValue()));
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::createDependent_old", 123);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonDependentServices.xpp", @"Dynamics.AX.Application.SDSPersonDependentServices::createDependent_old", 123);
 
                 if (publisherScopeEntered)
                 {
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public virtual Dynamics.AX.Application.DRABETROCreateEditDC  createDependent([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.DRABETROPersonDependentDC _contract, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
+        public virtual Dynamics.AX.Application.SDSCreateEditDC  createDependent([System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.SDSPersonDependentDC _contract, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)
         {
             if (a)
             {
@@ -482,7 +482,21 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int __k_DRABETROPersonDependentServicesId;
+        public static readonly int __k_SDSPersonDependentServicesId;
+
+        [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+        static SDSPersonDependentServices()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType("SDSPersonDependentServices");
+                __k_SDSPersonDependentServicesId = PredefinedFunctions.ClassName2Id("SDSPersonDependentServices");
+            }
+            catch (System.Exception ex)
+            {
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
+            }
+        }
 
         public static XppPrePostDelegate dzp;
 
@@ -520,15 +534,15 @@ namespace Dynamics.AX.Application
     public partial class SDSPersonDependentServices
     {
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROCreateEditDC ebb([In] DRABETROPersonDependentDC _contract, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public SDSCreateEditDC ebb([In] SDSPersonDependentDC _contract, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
-            DRABETROCreateEditDC result;
+            SDSCreateEditDC result;
 
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::editDependent", 679U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::editDependent", 679U);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SDSPersonDependentServices.editDependent", 1, "Brivanor");
 
                 if (dzz != null || eaa != null)
@@ -540,13 +554,13 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg("_dataAreaid", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
                         prePostArgs.addArg("_LanguageId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
                         dzz(prePostArgs);
-                        _contract = (DRABETROPersonDependentDC)prePostArgs.getArg("_contract");
+                        _contract = (SDSPersonDependentDC)prePostArgs.getArg("_contract");
                         _dataAreaid = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_dataAreaid"));
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
 
-                DRABETROCreateEditDC createEditContract = null;
+                SDSCreateEditDC createEditContract = null;
                 string message = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                 MPDependents dependent = new MPDependents();
                 MPDependentsEss dependentEss = new MPDependentsEss();
@@ -565,13 +579,13 @@ namespace Dynamics.AX.Application
                     if (_contract.parmTableId() == MPDependents.__k_MPDependentsId)
                     {
                         dependent = MPDependents.findRecId(_contract.parmRecId(), true);
-                        if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)dependent) : false)
+                        if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)dependent) : false)
                         {
                             bool isEditable = Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(dependent.RecId) ? MPDependentsESSHelper.isEditable(dependent.RecId, dependent.recVersion) : false;
 
                             if (!isEditable)
                             {
-                                message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@DRABETRO4403", _LanguageId), "Description");
+                                message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@SDS4403", _LanguageId), "Description");
                                 isSuccess = false;
                             }
                             else
@@ -599,21 +613,21 @@ namespace Dynamics.AX.Application
                                     dependentEss.ApprovalStatus = HcmApprovalStatus.Waiting;
                                     dependentEss.doInsert();
                                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
-                                    if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                                    if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("MPDependentsESS").DefaultConfiguration != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                                     {
                                         isSuccess = true;
                                         savedRecord = dependentEss;
-                                        if (DRABETROWorkflowService.submitWF("MPDependentsESS", dependentEss.RecId, "", Microsoft.Dynamics.Ax.Xpp.NoYes.No, _contract.parmWorker()))
+                                        if (SDSWorkflowService.submitWF("MPDependentsESS", dependentEss.RecId, "", Microsoft.Dynamics.Ax.Xpp.NoYes.No, _contract.parmWorker()))
                                         {
                                             object[] messageArgs = new object[] { dependentEss.DependentId };
-                                            string labelText = SysLabel.labelId2String2("@DRABETRO4478", _LanguageId);
+                                            string labelText = SysLabel.labelId2String2("@SDS4478", _LanguageId);
                                             messageArgs[0] = dependentEss.DependentId;
                                             message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(labelText, messageArgs), "Description");
                                         }
                                         else
                                         {
                                             object[] submitFailArgs = new object[0];
-                                            message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO256", _LanguageId), submitFailArgs), "Description");
+                                            message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@SDS256", _LanguageId), submitFailArgs), "Description");
                                         }
                                     }
                                     else
@@ -621,7 +635,7 @@ namespace Dynamics.AX.Application
                                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
                                         dependent.Delete();
                                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
-                                        message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@DRABETRO558", _LanguageId), "Description");
+                                        message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@SDS558", _LanguageId), "Description");
                                     }
                                 }
                                 else
@@ -667,15 +681,15 @@ namespace Dynamics.AX.Application
                                 dependent.modifiedField(MPDependents.__k_Worker_ID);
                                 dependent.HijriBirthDate = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_contract.parmHijriBirthDate(), "MPHijriBirthDate");
                                 dependent.modifiedField(MPDependents.__k_HijriBirthDate_ID);
-                                if (_contract.parmAttachmentWeb() == DRABETROAttachmentWeb.Web)
+                                if (_contract.parmAttachmentWeb() == SDSAttachmentWeb.Web)
                                 {
-                                    dependent.setFieldValue("AttachmentWeb", DRABETROAttachmentWeb.Web);
+                                    dependent.setFieldValue("AttachmentWeb", SDSAttachmentWeb.Web);
                                 }
 
                                 if (!string.IsNullOrEmpty(_contract.parmAttachmentfile()))
                                 {
-                                    dependent.setFieldValue("AttachmentName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_contract.parmAttachmentfile(), "DRABETROAttachmentFile"));
-                                    dependent.setFieldValue("FileUploadType", DRABETROParameters.find().DRABETROFileUploadType);
+                                    dependent.setFieldValue("AttachmentName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_contract.parmAttachmentfile(), "SDSAttachmentFile"));
+                                    dependent.setFieldValue("FileUploadType", SDSParameters.find().SDSFileUploadType);
                                 }
 
                                 dependent.SpecialNeed = _contract.parmSpecialNeedsd();
@@ -687,7 +701,7 @@ namespace Dynamics.AX.Application
                                     dependent.Update();
                                     isSuccess = true;
                                     savedRecord = dependent;
-                                    message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@DRABETRO4404", _LanguageId), "Description");
+                                    message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@SDS4404", _LanguageId), "Description");
                                 }
                                 else
                                 {
@@ -709,7 +723,7 @@ namespace Dynamics.AX.Application
                             else
                             {
                                 object[] notFoundArgs = new object[0];
-                                message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO4674", _LanguageId), notFoundArgs), "Description");
+                                message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@SDS4674", _LanguageId), notFoundArgs), "Description");
                                 isSuccess = false;
                             }
 
@@ -752,15 +766,15 @@ namespace Dynamics.AX.Application
                                 isSuccess = true;
                                 savedRecord = dependentEss;
 
-                                if (DRABETROWorkflowService.reSubmitWF(dependentEss.RecId, MPDependentsEss.__k_MPDependentsEssId, "", dependentEss.Worker, _dataAreaid, _LanguageId, "").parmStatus())
+                                if (SDSWorkflowService.reSubmitWF(dependentEss.RecId, MPDependentsEss.__k_MPDependentsEssId, "", dependentEss.Worker, _dataAreaid, _LanguageId, "").parmStatus())
                                 {
                                     object[] resubmitArgs = new object[0];
-                                    message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO4480", _LanguageId), resubmitArgs), "Description");
+                                    message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@SDS4480", _LanguageId), resubmitArgs), "Description");
                                 }
                                 else
                                 {
                                     object[] resubmitFailArgs = new object[0];
-                                    message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO256", _LanguageId), resubmitFailArgs), "Description");
+                                    message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@SDS256", _LanguageId), resubmitFailArgs), "Description");
                                 }
                             }
                             else
@@ -784,7 +798,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             object[] essNotFoundArgs = new object[0];
-                            message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO4674", _LanguageId), essNotFoundArgs), "Description");
+                            message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@SDS4674", _LanguageId), essNotFoundArgs), "Description");
                             isSuccess = false;
                         }
 
@@ -792,7 +806,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@DRABETRO8029", _LanguageId), "Description");
+                        message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@SDS8029", _LanguageId), "Description");
                         isSuccess = false;
                     }
                 }
@@ -801,7 +815,7 @@ namespace Dynamics.AX.Application
                     companyScope.Dispose();
                 }
 
-                createEditContract = DRABETROCreateEditDC.newTableFromRecord(savedRecord.TableId, savedRecord.RecId, message, isSuccess);
+                createEditContract = SDSCreateEditDC.newTableFromRecord(savedRecord.TableId, savedRecord.RecId, message, isSuccess);
                 result = createEditContract;
 
                 if (eaa != null)
@@ -812,12 +826,12 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     eaa(prePostArgs);
-                    result = (DRABETROCreateEditDC)prePostArgs.getReturnValue();
+                    result = (SDSCreateEditDC)prePostArgs.getReturnValue();
                 }
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::editDependent", 679U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_SDSPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::editDependent", 679U);
                 if (inPublisherScope)
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SDSPersonDependentServices.editDependent", 1, "Brivanor");
             }
@@ -870,7 +884,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::getHijiriDate", 690U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::getHijiriDate", 690U);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SDSPersonDependentServices.getHijiriDate", 1, "Brivanor");
 
                 if (eab != null || eac != null)
@@ -919,7 +933,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::getHijiriDate", 690U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_SDSPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::getHijiriDate", 690U);
                 if (inPublisherScope)
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SDSPersonDependentServices.getHijiriDate", 1, "Brivanor");
             }
@@ -928,13 +942,13 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public DRABETROPersonDependentListDC getApprovedList(long _workerRecid, string _dataAreaid, string _LanguageId)
+        public SDSPersonDependentListDC getApprovedList(long _workerRecid, string _dataAreaid, string _LanguageId)
         {
             return getApprovedList(_workerRecid, _dataAreaid, _LanguageId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, OptionalParameterGeneratedMethod]
-        public virtual DRABETROPersonDependentListDC getApprovedList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public virtual SDSPersonDependentListDC getApprovedList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             if (a)
             {
@@ -943,7 +957,7 @@ namespace Dynamics.AX.Application
 
             if (SDSPersonDependentServices.SDSPersonDependentServicesCoCHelper.getApprovedListList.Count <= 0)
             {
-                return ebd(_workerRecid, _dataAreaid, _LanguageId, a);
+                return getApprovedListCore(_workerRecid, _dataAreaid, _LanguageId, a);
             }
 
             Stack<int> callStack = null;

@@ -16,9 +16,9 @@ namespace Dynamics.AX.Application
         
         
         /// <summary>
-        /// Class SDSPersonEducationDC
+        /// Class DRABETROPersonEducationDC
         /// </summary>
-        public partial class SDSPersonEducationDC : XppObjectBase
+        public partial class DRABETROPersonEducationDC : XppObjectBase
         {
             [DebuggerHidden]
             public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate()
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                 // Extension chains run only when at least one is registered for parmEndDate; with
                 // an empty list the call goes straight to the body in dxu, skipping the stack
                 // bookkeeping.
-                if (SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.parmEndDateList.Count > 0)
+                if (DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.parmEndDateList.Count > 0)
                 {
                     #region COC
                     System.Collections.Generic.Stack<int> _position_5468624 = default(System.Collections.Generic.Stack<int>);
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                         _position_5468624.Push(0);
                         // The chain helper receives the already resolved value, so extensions see
                         // the stored field when a is true.
-                        return global::Dynamics.AX.Application.SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.mnh(this, _endDate, a);
+                        return global::Dynamics.AX.Application.DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.mnh(this, _endDate, a);
                     }
                     finally
                     {
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
     
                 // Extensions for parmStartDate run only when registered; otherwise dxv runs
                 // directly.
-                if (SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.parmStartDateList.Count > 0)
+                if (DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.parmStartDateList.Count > 0)
                 {
                     #region COC
                     System.Collections.Generic.Stack<int> _position_5468624 = default(System.Collections.Generic.Stack<int>);
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                         // balanced.
                         _position_5468624 = dyu("parmStartDate");
                         _position_5468624.Push(0);
-                        return global::Dynamics.AX.Application.SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.mni(this, _startDate, a);
+                        return global::Dynamics.AX.Application.DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.mni(this, _startDate, a);
                     }
                     finally
                     {
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
     
                 // Extensions for parmEducationAverage run only when registered; otherwise dxw runs
                 // directly.
-                if (SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.parmEducationAverageList.Count > 0)
+                if (DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.parmEducationAverageList.Count > 0)
                 {
                     #region COC
                     System.Collections.Generic.Stack<int> _position_5468624 = default(System.Collections.Generic.Stack<int>);
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                     {
                         _position_5468624 = dyu("parmEducationAverage");
                         _position_5468624.Push(0);
-                        return global::Dynamics.AX.Application.SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.mnj(this, _gradePointAverage, a);
+                        return global::Dynamics.AX.Application.DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.mnj(this, _gradePointAverage, a);
                     }
                     finally
                     {
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
     
                 // Extensions for parmHRMEducationScale run only when registered; otherwise dxx
                 // runs directly.
-                if (SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.parmHRMEducationScaleList.Count > 0)
+                if (DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.parmHRMEducationScaleList.Count > 0)
                 {
                     #region COC
                     System.Collections.Generic.Stack<int> _position_5468624 = default(System.Collections.Generic.Stack<int>);
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                     {
                         _position_5468624 = dyu("parmHRMEducationScale");
                         _position_5468624.Push(0);
-                        return global::Dynamics.AX.Application.SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.mnk(this, _educationScale, a);
+                        return global::Dynamics.AX.Application.DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.mnk(this, _educationScale, a);
                     }
                     finally
                     {
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
     
                 // Extensions for parmEducationNotes run only when registered; otherwise dxy runs
                 // directly.
-                if (SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.parmEducationNotesList.Count > 0)
+                if (DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.parmEducationNotesList.Count > 0)
                 {
                     #region COC
                     System.Collections.Generic.Stack<int> _position_5468624 = default(System.Collections.Generic.Stack<int>);
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
                     {
                         _position_5468624 = dyu("parmEducationNotes");
                         _position_5468624.Push(0);
-                        return global::Dynamics.AX.Application.SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.mnl(this, _notes, a);
+                        return global::Dynamics.AX.Application.DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.mnl(this, _notes, a);
                     }
                     finally
                     {
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application
     
                 // Extensions for parmHcmPersonRecId run only when registered; otherwise dxz runs
                 // directly.
-                if (SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.parmHcmPersonRecIdList.Count > 0)
+                if (DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.parmHcmPersonRecIdList.Count > 0)
                 {
                     #region COC
                     System.Collections.Generic.Stack<int> _position_5468624 = default(System.Collections.Generic.Stack<int>);
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
                     {
                         _position_5468624 = dyu("parmHcmPersonRecId");
                         _position_5468624.Push(0);
-                        return global::Dynamics.AX.Application.SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.mnm(this, _person, a);
+                        return global::Dynamics.AX.Application.DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.mnm(this, _person, a);
                     }
                     finally
                     {
@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application
     
                 // Extensions for parmEducationSecondaryEmphasis run only when registered;
                 // otherwise dya runs directly.
-                if (SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.parmEducationSecondaryEmphasisList.Count > 0)
+                if (DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.parmEducationSecondaryEmphasisList.Count > 0)
                 {
                     #region COC
                     System.Collections.Generic.Stack<int> _position_5468624 = default(System.Collections.Generic.Stack<int>);
@@ -793,7 +793,7 @@ namespace Dynamics.AX.Application
                     {
                         _position_5468624 = dyu("parmEducationSecondaryEmphasis");
                         _position_5468624.Push(0);
-                        return global::Dynamics.AX.Application.SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.mnn(this, _secondaryEmphasis, a);
+                        return global::Dynamics.AX.Application.DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.mnn(this, _secondaryEmphasis, a);
                     }
                     finally
                     {
@@ -903,7 +903,7 @@ namespace Dynamics.AX.Application
     
                 // Extensions for parmRecId run only when registered; otherwise dyb handles the
                 // call.
-                if (SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.parmRecIdList.Count > 0)
+                if (DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.parmRecIdList.Count > 0)
                 {
                     #region COC
                     System.Collections.Generic.Stack<int> _position_5468624 = default(System.Collections.Generic.Stack<int>);
@@ -911,7 +911,7 @@ namespace Dynamics.AX.Application
                     {
                         _position_5468624 = dyu("parmRecId");
                         _position_5468624.Push(0);
-                        return global::Dynamics.AX.Application.SDSPersonEducationDC.SDSPersonEducationDCCoCHelper.mno(this, _recId, a);
+                        return global::Dynamics.AX.Application.DRABETROPersonEducationDC.DRABETROPersonEducationDCCoCHelper.mno(this, _recId, a);
                     }
                     finally
                     {

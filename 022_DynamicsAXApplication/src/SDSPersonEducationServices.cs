@@ -49,6 +49,8 @@ namespace Dynamics.AX.Application {
         public delegate SDSLookupListDC GetEducationInstitutionLookupDelegate(SDSPersonEducationServices _this, System.String _searchStr, System.String _dataAreaString);
         public delegate SDSLookupListDC GetEducationLevelLookupDelegate(SDSPersonEducationServices _this, System.String _searchStr, System.String _dataAreaString);
         public delegate DRABETROPersonEducationListDC GetEssWFPendingListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.Int32 _level, System.String _actionString, System.String _dataAreaString);
+        public delegate SDSPersonEducationDC anu(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
+        public delegate DRABETROPersonEducationListDC aob(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString);
         /// <summary>
         /// Holds every registered extension for each wrapped method and the walk that passes a call
         /// through them in order. Each method has two static lists that must stay index-aligned:

@@ -64,7 +64,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
 			// Every path that does not return a handler's result reaches the standard accessor
 			// with the original value and hasValue. hasValue tells it whether value is being set
 			// or only read.
-			return instance.hzh(value, hasValue);
+			return instance.parmArabic_NameImpl(value, hasValue);
 		}
 
 		[DebuggerHidden]
@@ -98,7 +98,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
 				}
 			}
 			// The fallback passes hasValue through unchanged, so a read stays a read.
-			return instance.hzi(value, hasValue);
+			return instance.parmBirth_dateImpl(value, hasValue);
 		}
 
 		[DebuggerHidden]
@@ -131,7 +131,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
 					positions.Push(index);
 				}
 			}
-			return instance.hzj(value, hasValue);
+			return instance.parmCompanyIdImpl(value, hasValue);
 		}
 
 		[DebuggerHidden]

@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iaf(arg0, a);
+                return instance.parmPosition_idImpl(arg0, a);
             }
 
             /// <summary>
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iag(arg0, a);
+                return instance.parmPosition_linemanagernameImpl(arg0, a);
             }
 
             /// <summary>
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iah(arg0, a);
+                return instance.parmPosition_linemanagerpositionImpl(arg0, a);
             }
 
             /// <summary>
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iai(arg0, a);
+                return instance.parmPosition_titleImpl(arg0, a);
             }
 
             /// <summary>
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iaj(arg0, a);
+                return instance.parmPosition_typeImpl(arg0, a);
             }
 
             /// <summary>
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
 
                 // The flag a is passed only here, to the standard accessor, and never to an
                 // extension.
-                return instance.iak(arg0, a);
+                return instance.parmProbation_End_DateImpl(arg0, a);
             }
 
             /// <summary>
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ial(arg0, a);
+                return instance.parmBloodTypeImpl(arg0, a);
             }
 
             /// <summary>
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ian(arg0, a);
+                return instance.parmLastNameImpl(arg0, a);
             }
 
             /// <summary>
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iao(arg0, a);
+                return instance.parmMiddleNameImpl(arg0, a);
             }
 
             /// <summary>
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iap(arg0, a);
+                return instance.parmFirstNameArImpl(arg0, a);
             }
 
             /// <summary>
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iaq(arg0, a);
+                return instance.parmMiddleNameArImpl(arg0, a);
             }
 
             /// <summary>
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iar(arg0, a);
+                return instance.parmLastNameArImpl(arg0, a);
             }
 
             /// <summary>
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ias(arg0, a);
+                return instance.parmNameAliasImpl(arg0, a);
             }
 
             /// <summary>
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iat(arg0, a);
+                return instance.parmPosition_linemanagernameArImpl(arg0, a);
             }
 
             /// <summary>
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iau(arg0, a);
+                return instance.assignWorkerManagerRecid(arg0, a);
             }
 
             /// <summary>
@@ -780,7 +780,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iav(arg0, a);
+                return instance.assignJobFunctionDescription(arg0, a);
             }
 
             /// <summary>
@@ -821,7 +821,7 @@ namespace Dynamics.AX.Application
 
                 // Fallback to the standard accessor once the chain is finished or no extension
                 // applies.
-                return instance.iaw(arg0, a);
+                return instance.assignJobTypeDescription(arg0, a);
             }
         }
     }

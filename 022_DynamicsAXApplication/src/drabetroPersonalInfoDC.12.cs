@@ -21,14 +21,14 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
 
         /// <summary>
         /// Dispatches parmWorkerNationality through the registered extension handlers and then the
-        /// built-in iax. The stack returned by ibr is keyed by member name, and its top is the
+        /// built-in assignWorkerNationality. The stack returned by ibr is keyed by member name, and its top is the
         /// index of the next handler to try for the current call chain.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nrt(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
         {
             // A null or empty stack means no chain is active for this member, so control falls
-            // through to iax at the end and no handler runs.
+            // through to assignWorkerNationality at the end and no handler runs.
             System.Collections.Generic.Stack<System.Int32> chainStack = instance.ibr(@"parmWorkerNationality");
             System.Collections.Generic.Stack<System.Int32> chain = chainStack;
             // All three checks must hold before Peek runs: Peek on an empty Stack throws
@@ -44,7 +44,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     // or a base of it. Non-matching entries are skipped. With types [A, B, A] and
                     // an instance of A starting at 0, handler 0 runs first. Its nested call starts
                     // at 1, skips B and runs handler 2. The call after that starts at 3 and
-                    // reaches iax.
+                    // reaches assignWorkerNationality.
                     while(index < parmWorkerNationalityTypeList.Count && 
                         !(instance.GetType().Equals(parmWorkerNationalityTypeList[index]) || instance.GetType().IsSubclassOf(parmWorkerNationalityTypeList[index]))) 
                         index++; 
@@ -57,7 +57,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                         chain.Push(index); 
                         // The flag a reaches only the built-in body. Handlers receive just the
                         // instance and the value.
-                        return instance.iax(arg0,a);  
+                        return instance.assignWorkerNationality(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -85,11 +85,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
             }
             // Reached when no chain is active or the chain is already exhausted. The built-in body
             // then runs exactly once.
-            return instance.iax(arg0,a); 
+            return instance.assignWorkerNationality(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmCountryName, ending in iay. Handler and type lists are
+        /// Same chain dispatch for parmCountryName, ending in assignCountryName. Handler and type lists are
         /// indexed in parallel.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
@@ -108,7 +108,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmCountryNameList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.iay(arg0,a);  
+                        return instance.assignCountryName(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -125,11 +125,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.iay(arg0,a); 
+            return instance.assignCountryName(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmCountryNameAr, ending in iaz.
+        /// Same chain dispatch for parmCountryNameAr, ending in assignCountryNameAr.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nrv(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
@@ -147,7 +147,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmCountryNameArList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.iaz(arg0,a);  
+                        return instance.assignCountryNameAr(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -164,11 +164,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.iaz(arg0,a); 
+            return instance.assignCountryNameAr(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmJobEnglishText, ending in iba.
+        /// Same chain dispatch for parmJobEnglishText, ending in parmJobEnglishTextImpl.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nrw(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
@@ -186,7 +186,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmJobEnglishTextList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.iba(arg0,a);  
+                        return instance.parmJobEnglishTextImpl(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -203,11 +203,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.iba(arg0,a); 
+            return instance.parmJobEnglishTextImpl(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmJobArabicText, ending in ibb.
+        /// Same chain dispatch for parmJobArabicText, ending in parmJobArabicTextImpl.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nrx(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
@@ -225,7 +225,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmJobArabicTextList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibb(arg0,a);  
+                        return instance.parmJobArabicTextImpl(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -242,11 +242,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibb(arg0,a); 
+            return instance.parmJobArabicTextImpl(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmJoiningConfrimationEnglishText, ending in ibc. The member
+        /// Same chain dispatch for parmJoiningConfrimationEnglishText, ending in parmJoiningConfrimationEnglishTextImpl. The member
         /// name string must match the spelling used when the chain is registered, including
         /// "Confrimation".
         /// </summary>
@@ -266,7 +266,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmJoiningConfrimationEnglishTextList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibc(arg0,a);  
+                        return instance.parmJoiningConfrimationEnglishTextImpl(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -283,11 +283,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibc(arg0,a); 
+            return instance.parmJoiningConfrimationEnglishTextImpl(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmJoiningConfrimationArabicText, ending in ibd. The key string
+        /// Same chain dispatch for parmJoiningConfrimationArabicText, ending in parmJoiningConfrimationArabicTextImpl. The key string
         /// keeps the same spelling as the English variant.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
@@ -306,7 +306,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmJoiningConfrimationArabicTextList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibd(arg0,a);  
+                        return instance.parmJoiningConfrimationArabicTextImpl(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -323,11 +323,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibd(arg0,a); 
+            return instance.parmJoiningConfrimationArabicTextImpl(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmDepartmentHeadRecid, but over Int64 values, ending in ibe.
+        /// Same chain dispatch for parmDepartmentHeadRecid, but over Int64 values, ending in parmDepartmentHeadRecidImpl.
         /// Handlers receive and return the record id unchanged in type.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
@@ -346,7 +346,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmDepartmentHeadRecidList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibe(arg0,a);  
+                        return instance.parmDepartmentHeadRecidImpl(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -363,11 +363,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibe(arg0,a); 
+            return instance.parmDepartmentHeadRecidImpl(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmPositionTypeAr, ending in ibf.
+        /// Same chain dispatch for parmPositionTypeAr, ending in parmPositionTypeArImpl.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nsb(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
@@ -385,7 +385,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmPositionTypeArList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibf(arg0,a);  
+                        return instance.parmPositionTypeArImpl(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -402,11 +402,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibf(arg0,a); 
+            return instance.parmPositionTypeArImpl(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmCompDescriptionAr, ending in ibg.
+        /// Same chain dispatch for parmCompDescriptionAr, ending in parmCompDescriptionArImpl.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nsc(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
@@ -424,7 +424,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmCompDescriptionArList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibg(arg0,a);  
+                        return instance.parmCompDescriptionArImpl(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -441,11 +441,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibg(arg0,a); 
+            return instance.parmCompDescriptionArImpl(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmPositiontitleAr, ending in ibh. The lowercase "title" in the
+        /// Same chain dispatch for parmPositiontitleAr, ending in parmPositiontitleArImpl. The lowercase "title" in the
         /// key must match the registered name exactly.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
@@ -464,7 +464,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmPositiontitleArList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibh(arg0,a);  
+                        return instance.parmPositiontitleArImpl(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -481,11 +481,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibh(arg0,a); 
+            return instance.parmPositiontitleArImpl(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmJobTypeAr, ending in ibi.
+        /// Same chain dispatch for parmJobTypeAr, ending in assignJobTypeAr.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nse(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
@@ -503,7 +503,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmJobTypeArList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibi(arg0,a);  
+                        return instance.assignJobTypeAr(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -520,11 +520,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibi(arg0,a); 
+            return instance.assignJobTypeAr(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmJobFunctionsAr, ending in ibj.
+        /// Same chain dispatch for parmJobFunctionsAr, ending in assignJobFunctionsAr.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nsf(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
@@ -542,7 +542,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmJobFunctionsArList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibj(arg0,a);  
+                        return instance.assignJobFunctionsAr(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -559,11 +559,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibj(arg0,a); 
+            return instance.assignJobFunctionsAr(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmDepartmentAr, ending in ibk.
+        /// Same chain dispatch for parmDepartmentAr, ending in assignDepartmentAr.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nsg(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
@@ -581,7 +581,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmDepartmentArList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibk(arg0,a);  
+                        return instance.assignDepartmentAr(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -598,11 +598,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibk(arg0,a); 
+            return instance.assignDepartmentAr(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmJobDescriptionAr, ending in ibl.
+        /// Same chain dispatch for parmJobDescriptionAr, ending in assignJobDescriptionAr.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static System.String nsh(drabetroPersonalInfoDC instance,System.String arg0,System.Boolean a)
@@ -620,7 +620,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmJobDescriptionArList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibl(arg0,a);  
+                        return instance.assignJobDescriptionAr(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -637,11 +637,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibl(arg0,a); 
+            return instance.assignJobDescriptionAr(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmShowJoiningConfirmation over NoYes values, ending in ibm.
+        /// Same chain dispatch for parmShowJoiningConfirmation over NoYes values, ending in assignShowJoiningConfirmation.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static Microsoft.Dynamics.Ax.Xpp.NoYes nsi(drabetroPersonalInfoDC instance,Microsoft.Dynamics.Ax.Xpp.NoYes arg0,System.Boolean a)
@@ -659,7 +659,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmShowJoiningConfirmationList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibm(arg0,a);  
+                        return instance.assignShowJoiningConfirmation(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -676,11 +676,11 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibm(arg0,a); 
+            return instance.assignShowJoiningConfirmation(arg0,a); 
         }
 
         /// <summary>
-        /// Same chain dispatch for parmShowJobConfirmation over NoYes values, ending in ibn.
+        /// Same chain dispatch for parmShowJobConfirmation over NoYes values, ending in assignShowJobConfirmation.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()] 
         public static Microsoft.Dynamics.Ax.Xpp.NoYes nsj(drabetroPersonalInfoDC instance,Microsoft.Dynamics.Ax.Xpp.NoYes arg0,System.Boolean a)
@@ -698,7 +698,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     if(index >= parmShowJobConfirmationList.Count) { 
                         chain.Pop(); 
                         chain.Push(index); 
-                        return instance.ibn(arg0,a);  
+                        return instance.assignShowJobConfirmation(arg0,a);  
                     }
 
                     drabetroPersonalInfoDC target;
@@ -715,7 +715,7 @@ public partial class drabetroPersonalInfoDC : Xpp.XppObjectBase {
                     return act(target,value); 
                 }
             }
-            return instance.ibn(arg0,a); 
+            return instance.assignShowJobConfirmation(arg0,a); 
         }
 
         /// <summary>

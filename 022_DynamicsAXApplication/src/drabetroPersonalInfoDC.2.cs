@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                     // The push comes before dispatching. The matching pop in the finally block
                     // then runs even if a wrapper throws, so the depth never drifts.
                     cocDepthCount.Push(0);
-                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqg(this, _companyName, _executeValueCoC);
+                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmCompanyNameNext(this, _companyName, _executeValueCoC);
                 }
                 finally
                 {
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     cocDepthCount.Push(0);
-                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqh(this, _contact_email, _executeValueCoC);
+                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmContact_emailNext(this, _contact_email, _executeValueCoC);
                 }
                 finally
                 {
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     cocDepthCount.Push(0);
-                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqi(this, _contact_mobile, _executeValueCoC);
+                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmContact_mobileNext(this, _contact_mobile, _executeValueCoC);
                 }
                 finally
                 {
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     cocDepthCount.Push(0);
-                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqj(this, _contactListDC, _executeValueCoC);
+                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmContactListDCNext(this, _contactListDC, _executeValueCoC);
                 }
                 finally
                 {
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     cocDepthCount.Push(0);
-                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqk(this, _english_Name, _executeValueCoC);
+                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmEnglish_NameNext(this, _english_Name, _executeValueCoC);
                 }
                 finally
                 {
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     cocDepthCount.Push(0);
-                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nql(this, _gender, _executeValueCoC);
+                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmGenderNext(this, _gender, _executeValueCoC);
                 }
                 finally
                 {
@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     cocDepthCount.Push(0);
-                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqm(this, _hcmCompLocationId, _executeValueCoC);
+                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmHcmCompLocationIdNext(this, _hcmCompLocationId, _executeValueCoC);
                 }
                 finally
                 {
@@ -826,7 +826,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     cocDepthCount.Push(0);
-                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqn(this, _image, _executeValueCoC);
+                    return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmImageNext(this, _image, _executeValueCoC);
                 }
                 finally
                 {

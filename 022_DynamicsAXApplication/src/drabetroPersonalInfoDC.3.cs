@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                 cocDirectiveInfo.Push(0);
                 // Extensions wrap the body. The body runs only if the chain reaches it, and the
                 // result is whatever the outermost extension returns.
-                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.invokeParmLastName(this, _lastName, _callBase);
+                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nrj(this, _lastName, _callBase);
             }
             finally
             {
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             {
                 cocDirectiveInfo = appendContext_drabetroPersonalInfoDC("parmMiddleName");
                 cocDirectiveInfo.Push(0);
-                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.invokeParmMiddleName(this, _middleNamee, _callBase);
+                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nrk(this, _middleNamee, _callBase);
             }
             finally
             {
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
             {
                 cocDirectiveInfo = appendContext_drabetroPersonalInfoDC("parmFirstNameAr");
                 cocDirectiveInfo.Push(0);
-                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.invokeParmFirstNameAr(this, _firstNameAr, _callBase);
+                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nrl(this, _firstNameAr, _callBase);
             }
             finally
             {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
             {
                 cocDirectiveInfo = appendContext_drabetroPersonalInfoDC("parmMiddleNameAr");
                 cocDirectiveInfo.Push(0);
-                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.invokeParmMiddleNameAr(this, _middleNameAr, _callBase);
+                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nrm(this, _middleNameAr, _callBase);
             }
             finally
             {
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
             {
                 cocDirectiveInfo = appendContext_drabetroPersonalInfoDC("parmLastNameAr");
                 cocDirectiveInfo.Push(0);
-                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.invokeParmLastNameAr(this, _lastNameAr, _callBase);
+                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nrn(this, _lastNameAr, _callBase);
             }
             finally
             {
@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application
             {
                 cocDirectiveInfo = appendContext_drabetroPersonalInfoDC("parmNameAlias");
                 cocDirectiveInfo.Push(0);
-                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.invokeParmNameAlias(this, _searchName, _callBase);
+                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nro(this, _searchName, _callBase);
             }
             finally
             {
@@ -740,7 +740,7 @@ namespace Dynamics.AX.Application
             {
                 cocDirectiveInfo = appendContext_drabetroPersonalInfoDC("parmPosition_linemanagernameAr");
                 cocDirectiveInfo.Push(0);
-                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.invokeParmPosition_linemanagernameAr(this, _position_linemanagernameAr, _callBase);
+                return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nrp(this, _position_linemanagernameAr, _callBase);
             }
             finally
             {

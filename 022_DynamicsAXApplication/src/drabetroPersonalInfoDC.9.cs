@@ -196,14 +196,14 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// Runs the next wrapper of parmAddress_Address that fits this instance, or the base
-            /// accessor hzb once none is left. The per-instance stack from ibr holds, on top, the
+            /// accessor parmAddress_AddressBody once none is left. The per-instance stack from ibr holds, on top, the
             /// index of the next wrapper to try for the current call.
             /// </summary>
             [DebuggerHidden]
             public static string npx(drabetroPersonalInfoDC instance, string arg0, bool a)
             {
                 // A null or empty stack means no chain is in progress for this accessor on this
-                // instance, so the call falls straight through to hzb.
+                // instance, so the call falls straight through to parmAddress_AddressBody.
                 Stack<int> callStack = instance.ibr("parmAddress_Address");
                 if (callStack != null && parmAddress_AddressList != null && callStack.Count != 0)
                 {
@@ -250,11 +250,11 @@ namespace Dynamics.AX.Application
                 }
                 // Base accessor, reached when there is no chain, the list is exhausted, or no
                 // wrapper matches. The bool is passed through only here.
-                return instance.hzb(arg0, a);
+                return instance.parmAddress_AddressBody(arg0, a);
             }
 
             /// <summary>
-            /// Same dispatch as for parmAddress_Address, over the City lists, ending in hzc.
+            /// Same dispatch as for parmAddress_Address, over the City lists, ending in parmAddress_CityImpl.
             /// </summary>
             [DebuggerHidden]
             public static string npy(drabetroPersonalInfoDC instance, string arg0, bool a)
@@ -292,11 +292,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // City base accessor.
-                return instance.hzc(arg0, a);
+                return instance.parmAddress_CityImpl(arg0, a);
             }
 
             /// <summary>
-            /// Same dispatch over the Country lists, ending in hzd.
+            /// Same dispatch over the Country lists, ending in parmAddress_CountryImpl.
             /// </summary>
             [DebuggerHidden]
             public static string npz(drabetroPersonalInfoDC instance, string arg0, bool a)
@@ -332,11 +332,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Country base accessor, reached once no wrapper is left.
-                return instance.hzd(arg0, a);
+                return instance.parmAddress_CountryImpl(arg0, a);
             }
 
             /// <summary>
-            /// Same dispatch over the Name lists, ending in hze.
+            /// Same dispatch over the Name lists, ending in parmAddress_NameImpl.
             /// </summary>
             [DebuggerHidden]
             public static string nqa(drabetroPersonalInfoDC instance, string arg0, bool a)
@@ -372,11 +372,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Name base accessor.
-                return instance.hze(arg0, a);
+                return instance.parmAddress_NameImpl(arg0, a);
             }
 
             /// <summary>
-            /// Same dispatch over the Purpose lists, ending in hzf.
+            /// Same dispatch over the Purpose lists, ending in parmAddress_PurposeImpl.
             /// </summary>
             [DebuggerHidden]
             public static string nqb(drabetroPersonalInfoDC instance, string arg0, bool a)
@@ -412,12 +412,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Purpose base accessor.
-                return instance.hzf(arg0, a);
+                return instance.parmAddress_PurposeImpl(arg0, a);
             }
 
             /// <summary>
             /// Same dispatch for the address-list accessor, which takes and returns a
-            /// SDSAddressListDC. It ends in hzg.
+            /// SDSAddressListDC. It ends in parmAddressListDCImpl.
             /// </summary>
             [DebuggerHidden]
             public static SDSAddressListDC nqc(drabetroPersonalInfoDC instance, SDSAddressListDC arg0, bool a)
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Address-list base accessor; the bool reaches only this call.
-                return instance.hzg(arg0, a);
+                return instance.parmAddressListDCImpl(arg0, a);
             }
         }
     }

@@ -4356,3 +4356,68 @@ namespace Dynamics.AX.Application
         }
     }
 }
+
+namespace Dynamics.AX.Application
+{
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    /// <summary>
+    /// The names under which the pieces of drabetroPersonalInfoDC reach the per-instance call stacks
+    /// of wrapped accessors. They all hand out the one stack per accessor that ibr keeps, so the
+    /// wrapper runners (which read it through ibr) see the depth the public accessor pushed.
+    /// </summary>
+    public partial class drabetroPersonalInfoDC
+    {
+        public static XppPrePostDelegate hum;
+        public static XppPrePostDelegate hun;
+        public static XppPrePostDelegate huo;
+        public static XppPrePostDelegate hup;
+        public static XppPrePostDelegate huq;
+        public static XppPrePostDelegate hur;
+        public static XppPrePostDelegate hus;
+        public static XppPrePostDelegate hut;
+        public static XppPrePostDelegate huu;
+        public static XppPrePostDelegate huv;
+        public static XppPrePostDelegate huw;
+        public static XppPrePostDelegate hux;
+        public static XppPrePostDelegate huy;
+        public static XppPrePostDelegate huz;
+
+        private Stack<int> CoCHelpersStack<T>(string methodName) => ibr(methodName);
+
+        private void RemoveCoCHelpersStack(string methodName) => ibs(methodName);
+
+        private Stack<int> CoCRecursionHelper(string methodName) => ibr(methodName);
+
+        private void RemoveCoCRecursionHelper(string methodName) => ibs(methodName);
+
+        private Stack<int> appendContext_drabetroPersonalInfoDC(string methodName) => ibr(methodName);
+
+        private void removeContext_drabetroPersonalInfoDC(string methodName) => ibs(methodName);
+
+        private Stack<int> _setParmethodtraceed(string methodName) => ibr(methodName);
+
+        private void _releaseMethodtraceresources(string methodName) => ibs(methodName);
+
+        /// <summary>
+        /// Body of parmPosition_linemanagernameAr, reached from its wrapper when no extension takes
+        /// over: stores the value cut to the Name length and returns it.
+        /// </summary>
+        public string parmPosition_linemanagernameArImpl([In] string _position_linemanagernameAr, [In] bool _callBase = true)
+        {
+            position_linemanagernameAr = EdtHelper.GetEdtStringTruncated(_position_linemanagernameAr, "Name");
+            return position_linemanagernameAr;
+        }
+
+        /// <summary>
+        /// Body of parmPositiontitleAr: stores the value cut to the Description length and returns it.
+        /// </summary>
+        public string parmPositiontitleArImpl([In] string _positiontitleAr, [In] bool _useCurrentValue = true)
+        {
+            positiontitleAr = EdtHelper.GetEdtStringTruncated(_positiontitleAr, "Description");
+            return positiontitleAr;
+        }
+    }
+}

@@ -408,7 +408,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
     public virtual string parmArabic_Name([In] string _arabic_Name, [In, DefaultParameterValue(true)] bool _useCurrent)
     {
         if (_useCurrent) _arabic_Name = this.arabic_Name;
-        if (drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmArabic_NameList.Count > 0) { Stack<int> recursionStack = CoCRecursionHelper("parmArabic_Name"); recursionStack.Push(0); try { return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqd(this, _arabic_Name, _useCurrent); } finally { recursionStack.Pop(); if (recursionStack.Count <= 0) { RemoveCoCRecursionHelper("parmArabic_Name"); } } }
+        if (drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmArabic_NameList.Count > 0) { Stack<int> recursionStack = CoCRecursionHelper("parmArabic_Name"); recursionStack.Push(0); try { return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmArabic_NameNext(this, _arabic_Name, _useCurrent); } finally { recursionStack.Pop(); if (recursionStack.Count <= 0) { RemoveCoCRecursionHelper("parmArabic_Name"); } } }
         return parmArabic_NameImpl(_arabic_Name, _useCurrent);
     }
 
@@ -483,7 +483,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
         if (_useCurrent) _birth_date = this.birth_date;
         // Extensions replace the Impl call when registered; the recursion stack is cleaned up
         // after the outermost call.
-        if (drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmBirth_dateList.Count > 0) { Stack<int> recursionStack = CoCRecursionHelper("parmBirth_date"); recursionStack.Push(0); try { return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqe(this, _birth_date, _useCurrent); } finally { recursionStack.Pop(); if (recursionStack.Count <= 0) { RemoveCoCRecursionHelper("parmBirth_date"); } } }
+        if (drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmBirth_dateList.Count > 0) { Stack<int> recursionStack = CoCRecursionHelper("parmBirth_date"); recursionStack.Push(0); try { return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmBirth_dateNext(this, _birth_date, _useCurrent); } finally { recursionStack.Pop(); if (recursionStack.Count <= 0) { RemoveCoCRecursionHelper("parmBirth_date"); } } }
         return parmBirth_dateImpl(_birth_date, _useCurrent);
     }
 
@@ -555,7 +555,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
     {
         if (_useCurrent) _companyId = this.companyId;
         // Registered extensions handle the call in place of the Impl body.
-        if (drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmCompanyIdList.Count > 0) { Stack<int> recursionStack = CoCRecursionHelper("parmCompanyId"); recursionStack.Push(0); try { return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.nqf(this, _companyId, _useCurrent); } finally { recursionStack.Pop(); if (recursionStack.Count <= 0) { RemoveCoCRecursionHelper("parmCompanyId"); } } }
+        if (drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmCompanyIdList.Count > 0) { Stack<int> recursionStack = CoCRecursionHelper("parmCompanyId"); recursionStack.Push(0); try { return drabetroPersonalInfoDC.drabetroPersonalInfoDCCoCHelper.parmCompanyIdNext(this, _companyId, _useCurrent); } finally { recursionStack.Pop(); if (recursionStack.Count <= 0) { RemoveCoCRecursionHelper("parmCompanyId"); } } }
         return parmCompanyIdImpl(_companyId, _useCurrent);
     }
 

@@ -21,5 +21,10 @@ namespace Dynamics.AX.Application
         Abroad,
         Work,
         Maintenance,
+        DownPayment_Web,
+        SDS_Attend_to_seminar,
+        Travelling,
+        Entertainment,
+        Leave,
     }
 }

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
 
 	public partial class DRABETROBusinessTripRequest : FormRun
 	{
-		private partial class q : FormDataSource
+		private partial class TripRequestDataSource : FormDataSource
 		{
 			public override int __nc17c2e91d92137fa308bd418()
 			{

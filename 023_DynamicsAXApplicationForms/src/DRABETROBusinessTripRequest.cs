@@ -34,6 +34,26 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> chainOfInvocations;
 
+        public System.Collections.Generic.Stack<int> GetChainOfInvocationsStack(string _methodName)
+        {
+            if (this.chainOfInvocations == null)
+            {
+                this.chainOfInvocations = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (!this.chainOfInvocations.TryGetValue(_methodName, out stack))
+            {
+                stack = new System.Collections.Generic.Stack<int>();
+                this.chainOfInvocations.Add(_methodName, stack);
+            }
+            return stack;
+        }
+
+        public void RemoveChainOfInvocationsStack(string _methodName)
+        {
+            this.chainOfInvocations.Remove(_methodName);
+        }
+
         public NumberSeqFormHandler numberSeqHandler;
 
         public string imageFilePathName;
@@ -723,6 +743,193 @@ namespace Dynamics.AX.Application.Forms
             else
             {
                 expenseLineDesign_orig();
+            }
+        }
+
+        private TripRequestDataSource DRABETROBusinessTripRequest_ds;
+
+        private FormDataSource DRABETROBusinessTripReqExpenseLines_ds;
+
+        public FormDateControl akf;
+
+        public FormDateControl akg;
+
+        private void __SetupArgs(xArgs a)
+        {
+            this.xArgs = a;
+            if (null == this.xArgs.@object())
+            {
+                this.xArgs.name("DRABETROBusinessTripRequest");
+            }
+            this.element = this;
+            this.@new(this.xArgs);
+            this.form = base.form();
+            this.RegisterXppILImplementation("Forms.DRABETROBusinessTripRequest");
+        }
+
+        public override void __InitMember()
+        {
+            DRABETROBusinessTripRequest_ds = base.dataSource("DRABETROBusinessTripRequest") as TripRequestDataSource;
+            DRABETROBusinessTripReqExpenseLines_ds = base.dataSource("DRABETROBusinessTripReqExpenseLines");
+            EditRecordButton = (FormCommandButtonControl)base.control(this.controlId("EditRecordButton"));
+            EditDetailsButton = (FormFunctionButtonControl)base.control(this.controlId("EditDetailsButton"));
+            ListGroup = (FormButtonGroupControl)base.control(this.controlId("ListGroup"));
+            DocuActionTemplateUndefined = (FormFunctionButtonControl)base.control(this.controlId("DocuActionTemplateUndefined"));
+            DRABETROModifyRequestCreateBusinessTrip = (FormFunctionButtonControl)base.control(this.controlId("DRABETROModifyRequestCreateBusinessTrip"));
+            KMQuestionnaireList = (FormFunctionButtonControl)base.control(this.controlId("KMQuestionnaireList"));
+            TabPageDetails = (FormTabPageControl)base.control(this.controlId("TabPageDetails"));
+            DRABETROBusinessTripRequest_BusinessTripTypeId = (FormStringControl)base.control(this.controlId("DRABETROBusinessTripRequest_BusinessTripTypeId"));
+            Bottom = (FormGroupControl)base.control(this.controlId("Bottom"));
+            DRABETROBusinessTripRequest_DestinationGrpId1 = (FormStringControl)base.control(this.controlId("DRABETROBusinessTripRequest_DestinationGrpId1"));
+            DRABETROBusinessTripRequest_DestinationGrpId1_Static = (FormStringControl)base.control(this.controlId("DRABETROBusinessTripRequest_DestinationGrpId1_Static"));
+            Bottom_YearBalance = (FormGroupControl)base.control(this.controlId("Bottom_YearBalance"));
+            RightTop = (FormGroupControl)base.control(this.controlId("RightTop"));
+            RightMiddle = (FormGroupControl)base.control(this.controlId("RightMiddle"));
+            ReturnNature = (FormGroupControl)base.control(this.controlId("ReturnNature"));
+            TravelDates = (FormGroupControl)base.control(this.controlId("TravelDates"));
+            ConfirmationGroup = (FormGroupControl)base.control(this.controlId("ConfirmationGroup"));
+            TrainingGroup = (FormGroupControl)base.control(this.controlId("TrainingGroup"));
+            ExpenseLine = (FormTabPageControl)base.control(this.controlId("ExpenseLine"));
+            ExpenseButtonGrp = (FormButtonGroupControl)base.control(this.controlId("ExpenseButtonGrp"));
+            ProjectAllocationBtn = (FormFunctionButtonControl)base.control(this.controlId("ProjectAllocationBtn"));
+            DRABETROBusinessTripReqExpenseLinesAttachmentDialog = (FormFunctionButtonControl)base.control(this.controlId("DRABETROBusinessTripReqExpenseLinesAttachmentDialog"));
+            WorkflowRejectComments = (FormStringControl)base.control(this.controlId("WorkflowRejectComments"));
+            RequestToTrans = (FormTabPageControl)base.control(this.controlId("RequestToTrans"));
+            AttachementBtnGrp = (FormButtonGroupControl)base.control(this.controlId("AttachementBtnGrp"));
+            Image = (FormWindowControl)base.control(this.controlId("Image"));
+            TabPageGrid = (FormTabPageControl)base.control(this.controlId("TabPageGrid"));
+            akf = (FormDateControl)base.control(this.controlId("akf"));
+            akg = (FormDateControl)base.control(this.controlId("akg"));
+        }
+
+        private Dynamics.AX.Application.DRABETROBusinessTripRequest fit
+        {
+            get
+            {
+                if (_DRABETROBusinessTripRequest == null)
+                {
+                    FormObjectSet dataSource = this.dataSource("DRABETROBusinessTripRequest");
+                    if (dataSource == null)
+                    {
+                        return new Dynamics.AX.Application.DRABETROBusinessTripRequest();
+                    }
+                    _DRABETROBusinessTripRequest = dataSource.cursor() as Dynamics.AX.Application.DRABETROBusinessTripRequest;
+                }
+                return _DRABETROBusinessTripRequest;
+            }
+        }
+
+        private SDSBusinessTripReqExpenseLines DRABETROBusinessTripReqExpenseLines
+        {
+            get
+            {
+                if (_DRABETROBusinessTripReqExpenseLines == null)
+                {
+                    FormObjectSet dataSource = this.dataSource("DRABETROBusinessTripReqExpenseLines");
+                    if (dataSource == null)
+                    {
+                        return new SDSBusinessTripReqExpenseLines();
+                    }
+                    _DRABETROBusinessTripReqExpenseLines = dataSource.cursor() as SDSBusinessTripReqExpenseLines;
+                }
+                return _DRABETROBusinessTripReqExpenseLines;
+            }
+        }
+
+        /// <summary>
+        /// Shows the fields and groups that fit the request's nature and cycle category, editable
+        /// only while the request may be edited.
+        /// </summary>
+        public void changeDesign_orig()
+        {
+            bool flag = false;
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            try
+            {
+                flag = ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripRequest.changeDesign", 1, "Brivanor");
+                if ((changeDesign_Pre_Logic != null) || (changeDesign_Post_Logic != null))
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+                    if (changeDesign_Pre_Logic != null)
+                    {
+                        changeDesign_Pre_Logic(xppPrePostArgs);
+                    }
+                }
+
+                DRABETROBusinessNature businessNature = this.fit.BusinessNature;
+                SDSBTCycleCategory cycleCategory = this.fit.CycleCategory;
+                DRABETROBusinessTripRequest_BusinessTripTypeId.visible(businessNature == DRABETROBusinessNature.Business || businessNature == DRABETROBusinessNature.Training);
+                TrainingGroup.visible(businessNature == DRABETROBusinessNature.Training);
+                TrainingGroup.allowEdit(businessNature == DRABETROBusinessNature.Training && allowEdit);
+                DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CourseName_ID).mandatory(businessNature == DRABETROBusinessNature.Training);
+                DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_AdvanceRefRequest_ID).visible(cycleCategory == SDSBTCycleCategory.Return);
+                DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_ReturnDate_ID).visible(cycleCategory == SDSBTCycleCategory.Return);
+                RightTop.allowEdit((cycleCategory == SDSBTCycleCategory.Advance || cycleCategory == SDSBTCycleCategory.Direct || cycleCategory == SDSBTCycleCategory.Planning) && allowEdit);
+                RightMiddle.allowEdit((cycleCategory == SDSBTCycleCategory.Advance || cycleCategory == SDSBTCycleCategory.Return || cycleCategory == SDSBTCycleCategory.Direct) && allowEdit);
+                Bottom.allowEdit((cycleCategory == SDSBTCycleCategory.Planning || cycleCategory == SDSBTCycleCategory.Advance || cycleCategory == SDSBTCycleCategory.Direct) && allowEdit);
+                ReturnNature.visible(cycleCategory == SDSBTCycleCategory.Return);
+                DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_PlanningRefRequest_ID).visible(cycleCategory == SDSBTCycleCategory.Advance || cycleCategory == SDSBTCycleCategory.Direct);
+                DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_AmtTrainingExpenses_ID).visible(businessNature == DRABETROBusinessNature.Training);
+                DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CourseTypeId_ID).mandatory(businessNature == DRABETROBusinessNature.Training);
+                DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_TrainingDeadline_ID).mandatory(businessNature == DRABETROBusinessNature.Training);
+                if (changeDesign_Post_Logic != null)
+                {
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    changeDesign_Post_Logic(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("form:DRABETROBusinessTripRequest.changeDesign", 1, "Brivanor");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Lets the expense lines be edited or deleted only when the request allows it and the line
+        /// is calculated by hand, and shows the allocation button in place of the project field
+        /// for trip types with multiple project allocation.
+        /// </summary>
+        public void expenseLineDesign_orig()
+        {
+            bool flag = false;
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            try
+            {
+                flag = ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripRequest.expenseLineDesign", 1, "Brivanor");
+                if ((expenseLineDesign_Pre_Logic != null) || (expenseLineDesign_Post_Logic != null))
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+                    if (expenseLineDesign_Pre_Logic != null)
+                    {
+                        expenseLineDesign_Pre_Logic(xppPrePostArgs);
+                    }
+                }
+
+                bool canEdit = this.fit.allowEdit();
+                bool canDelete = this.fit.allowDelete();
+                bool manualLine = DRABETROBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.SDSExpenseCalcType_Values.Manual;
+                DRABETROBusinessTripReqExpenseLines_ds.allowCreate(canEdit);
+                DRABETROBusinessTripReqExpenseLines_ds.allowEdit(canEdit && manualLine);
+                DRABETROBusinessTripReqExpenseLines_ds.allowDelete(canDelete && manualLine);
+                bool multi = SDSBusinessTripType.find(this.fit.BusinessTripTypeId).ProjAllocationType == Dynamics.AX.Application.ExtensibleEnumValues.SDSProjAllocationType_Values.Multi;
+                ProjectAllocationBtn.visible(multi);
+                ProjectAllocationBtn.enabled(canEdit);
+                DRABETROBusinessTripRequest_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_ProjId_ID).visible(!multi);
+                if (expenseLineDesign_Post_Logic != null)
+                {
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    expenseLineDesign_Post_Logic(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("form:DRABETROBusinessTripRequest.expenseLineDesign", 1, "Brivanor");
+                }
             }
         }
     }

@@ -7,11 +7,11 @@ namespace Dynamics.AX.Application.Forms
         public partial class DRABETROBusinessTripRequestCoCHelper
         {
             [System.Diagnostics.DebuggerHidden()]
-            public static void callChangeDesign(DRABETROBusinessTripRequest instance)
+            public static void changeDesign(DRABETROBusinessTripRequest instance)
             {
                 // Each extension point keeps its own stack, keyed by method name, so chains for
                 // different methods can be nested without disturbing each other's position.
-                var __callStack = instance.getChainCallStack("changeDesign");
+                var __callStack = instance.GetChainOfInvocationsStack("changeDesign");
                 var currentCallStack = __callStack;
                 if (__callStack != null && changeDesignList != null && currentCallStack.Count != 0)
                 {
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application.Forms
                             // reads the top of the stack; without the advance it would run the
                             // same extension again and recurse without end. For example, with
                             // three applicable extensions the stack top goes 0, 1, 2, 3, and the
-                            // call at 3 reaches changeDesignOriginal.
+                            // call at 3 reaches changeDesign_orig.
                             __stack.Pop();
                             __stack.Push(current + 1);
                             __tmp(__origInstance);
@@ -63,16 +63,16 @@ namespace Dynamics.AX.Application.Forms
                 // This is reached when there is no call stack, no registered extensions, or the
                 // chain has been used up, so the form's own logic always runs exactly once at the
                 // end of a full chain.
-                instance.changeDesignOriginal();
+                instance.changeDesign_orig();
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void callRun(DRABETROBusinessTripRequest instance)
+            public static void run(DRABETROBusinessTripRequest instance)
             {
                 // Same chain walk as callChangeDesign. The type filter and the advance before
                 // invoking keep each applicable extension to a single run, ending with
                 // runOriginal.
-                var __callStack = instance.getChainCallStack("run");
+                var __callStack = instance.GetChainOfInvocationsStack("run");
                 var currentCallStack = __callStack;
                 if (__callStack != null && runList != null && currentCallStack.Count != 0)
                 {
@@ -102,15 +102,15 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.runOriginal();
+                instance.run_orig();
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void callPerformCurrencyLookup(DRABETROBusinessTripRequest instance, FormControl arg0)
+            public static void performCurrencyLookup(DRABETROBusinessTripRequest instance, FormControl arg0)
             {
                 // Same chain walk, with the control argument passed unchanged to each extension
                 // and then to the form's own lookup.
-                var __callStack = instance.getChainCallStack("performCurrencyLookup");
+                var __callStack = instance.GetChainOfInvocationsStack("performCurrencyLookup");
                 var currentCallStack = __callStack;
                 if (__callStack != null && performCurrencyLookupList != null && currentCallStack.Count != 0)
                 {
@@ -143,15 +143,15 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.performCurrencyLookupOriginal(arg0);
+                instance.performCurrencyLookup_orig(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void callInit(DRABETROBusinessTripRequest instance)
+            public static void init(DRABETROBusinessTripRequest instance)
             {
                 // Same chain walk for init; the form's own initOriginal runs only once the last
                 // applicable extension calls next.
-                var __callStack = instance.getChainCallStack("init");
+                var __callStack = instance.GetChainOfInvocationsStack("init");
                 var currentCallStack = __callStack;
                 if (__callStack != null && initList != null && currentCallStack.Count != 0)
                 {
@@ -181,15 +181,15 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.initOriginal();
+                instance.init_orig();
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void callExpenseLineDesign(DRABETROBusinessTripRequest instance)
+            public static void expenseLineDesign(DRABETROBusinessTripRequest instance)
             {
                 // Same chain walk for the expense line layout; it ends with
                 // expenseLineDesignOriginal.
-                var __callStack = instance.getChainCallStack("expenseLineDesign");
+                var __callStack = instance.GetChainOfInvocationsStack("expenseLineDesign");
                 var currentCallStack = __callStack;
                 if (__callStack != null && expenseLineDesignList != null && currentCallStack.Count != 0)
                 {
@@ -219,8 +219,133 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.expenseLineDesignOriginal();
+                instance.expenseLineDesign_orig();
             }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public static bool canSubmitToWorkflow(DRABETROBusinessTripRequest instance)
+            {
+                var currentCallStack = instance.GetChainOfInvocationsStack("canSubmitToWorkflow");
+                if (currentCallStack != null && canSubmitToWorkflowList != null && currentCallStack.Count != 0)
+                {
+                    int current;
+                    if ((current = currentCallStack.Peek()) < canSubmitToWorkflowList.Count)
+                    {
+                        for (; current < canSubmitToWorkflowTypeList.Count; current++)
+                        {
+                            if (instance.GetType().Equals(canSubmitToWorkflowTypeList[current]) || instance.GetType().IsSubclassOf(canSubmitToWorkflowTypeList[current]))
+                                break;
+                        }
+                        currentCallStack.Pop();
+                        if (current < canSubmitToWorkflowList.Count)
+                        {
+                            currentCallStack.Push(current + 1);
+                            return canSubmitToWorkflowList[current](instance);
+                        }
+                        currentCallStack.Push(current);
+                    }
+                }
+                return instance.canSubmitToWorkflow_orig();
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public static void close(DRABETROBusinessTripRequest instance)
+            {
+                var currentCallStack = instance.GetChainOfInvocationsStack("close");
+                if (currentCallStack != null && closeList != null && currentCallStack.Count != 0)
+                {
+                    int current;
+                    if ((current = currentCallStack.Peek()) < closeList.Count)
+                    {
+                        for (; current < closeTypeList.Count; current++)
+                        {
+                            if (instance.GetType().Equals(closeTypeList[current]) || instance.GetType().IsSubclassOf(closeTypeList[current]))
+                                break;
+                        }
+                        currentCallStack.Pop();
+                        if (current < closeList.Count)
+                        {
+                            currentCallStack.Push(current + 1);
+                            closeList[current](instance);
+                            return;
+                        }
+                        currentCallStack.Push(current);
+                    }
+                }
+                instance.close_orig();
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public static NumberSeqFormHandler numberSeqFormHandler(DRABETROBusinessTripRequest instance)
+            {
+                var currentCallStack = instance.GetChainOfInvocationsStack("numberSeqFormHandler");
+                if (currentCallStack != null && numberSeqFormHandlerList != null && currentCallStack.Count != 0)
+                {
+                    int current;
+                    if ((current = currentCallStack.Peek()) < numberSeqFormHandlerList.Count)
+                    {
+                        for (; current < numberSeqFormHandlerTypeList.Count; current++)
+                        {
+                            if (instance.GetType().Equals(numberSeqFormHandlerTypeList[current]) || instance.GetType().IsSubclassOf(numberSeqFormHandlerTypeList[current]))
+                                break;
+                        }
+                        currentCallStack.Pop();
+                        if (current < numberSeqFormHandlerList.Count)
+                        {
+                            currentCallStack.Push(current + 1);
+                            return numberSeqFormHandlerList[current](instance);
+                        }
+                        currentCallStack.Push(current);
+                    }
+                }
+                return instance.numberSeqFormHandler_orig();
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
+            public static void showImage(DRABETROBusinessTripRequest instance)
+            {
+                var currentCallStack = instance.GetChainOfInvocationsStack("showImage");
+                if (currentCallStack != null && showImageList != null && currentCallStack.Count != 0)
+                {
+                    int current;
+                    if ((current = currentCallStack.Peek()) < showImageList.Count)
+                    {
+                        for (; current < showImageTypeList.Count; current++)
+                        {
+                            if (instance.GetType().Equals(showImageTypeList[current]) || instance.GetType().IsSubclassOf(showImageTypeList[current]))
+                                break;
+                        }
+                        currentCallStack.Pop();
+                        if (current < showImageList.Count)
+                        {
+                            currentCallStack.Push(current + 1);
+                            showImageList[current](instance);
+                            return;
+                        }
+                        currentCallStack.Push(current);
+                    }
+                }
+                instance.showImage_orig();
+            }
+
+            public static System.Collections.Generic.List<BooleanMethodDelegate> canSubmitToWorkflowList = new System.Collections.Generic.List<BooleanMethodDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> canSubmitToWorkflowTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<FirstVoidMethodDelegate> closeList = new System.Collections.Generic.List<FirstVoidMethodDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> closeTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<NumberSeqFormHandlerDelegate> numberSeqFormHandlerList = new System.Collections.Generic.List<NumberSeqFormHandlerDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> numberSeqFormHandlerTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<SecondVoidMethodDelegate> showImageList = new System.Collections.Generic.List<SecondVoidMethodDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> showImageTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<ChangeDesignDelegate> changeDesignList = new System.Collections.Generic.List<ChangeDesignDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> changeDesignTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<RunDelegate> runList = new System.Collections.Generic.List<RunDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> runTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<PerformCurrencyLookupDelegate> performCurrencyLookupList = new System.Collections.Generic.List<PerformCurrencyLookupDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> performCurrencyLookupTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<InitDelegate> initList = new System.Collections.Generic.List<InitDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> initTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<ExpenseLineDesignDelegate> expenseLineDesignList = new System.Collections.Generic.List<ExpenseLineDesignDelegate>(4);
+            public static System.Collections.Generic.List<System.Type> expenseLineDesignTypeList = new System.Collections.Generic.List<System.Type>(4);
         }
 
         public delegate bool BooleanMethodDelegate(DRABETROBusinessTripRequest _this);

@@ -641,6 +641,16 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
+		public delegate bool CanSubmitToWorkflowDelegate(SDSBusinessTripRequest p0);
+		public delegate void CloseDelegate(SDSBusinessTripRequest p0);
+		public delegate NumberSeqFormHandler NumberSeqFormHandlerDelegate(SDSBusinessTripRequest p0);
+		public delegate void ShowImageDelegate(SDSBusinessTripRequest p0);
+		public delegate void ChangeDesignDelegate(SDSBusinessTripRequest p0);
+		public delegate void RunDelegate(SDSBusinessTripRequest p0);
+		public delegate void PerformCurrencyLookupDelegate(SDSBusinessTripRequest p0, FormControl p1);
+		public delegate void InitDelegate(SDSBusinessTripRequest p0);
+		public delegate void ExpenseLineDesignDelegate(SDSBusinessTripRequest p0);
+
 		public partial class SDSBusinessTripRequestCoCHelper
 		{
 			/// <summary>

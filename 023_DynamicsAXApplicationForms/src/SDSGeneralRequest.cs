@@ -27,6 +27,7 @@ namespace Dynamics.AX.Application.Forms
         public SDSRequestGroup requestGroup;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.SDSGeneralRequest _SDSGeneralRequest;
+        private SDSGeneralRequest_DataSource SDSGeneralRequest_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _SDSGeneralRequest_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -737,6 +738,20 @@ namespace Dynamics.AX.Application.Forms
 
                 return __active();
             }
+
+            public void __init()
+            {
+                base.init();
+            }
+
+            public int __active()
+            {
+                int ret = base.active();
+                // The fields shown depend on the nature of the active request.
+                this.element.changeDesignPledge();
+                this.element.changeDesignVisitor();
+                return ret;
+            }
         }
 
         private class GeneralNature : FormDataObject
@@ -1044,14 +1059,14 @@ namespace Dynamics.AX.Application.Forms
                     Query _query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource queryBuildDataSource = null;
                     QueryBuildRange queryBuildRange = null;
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_TransTypeId_ID, true);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_Description_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_TransTypeWorker_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_Payment_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_Eligibility_ID);
-                    queryBuildDataSource = _query.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
-                    queryBuildRange = queryBuildDataSource.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID, true);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.MPTransactionsSetup.__k_Description_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.MPTransactionsSetup.__k_Payment_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.MPTransactionsSetup.__k_Eligibility_ID);
+                    queryBuildDataSource = _query.addDataSource(Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    queryBuildRange = queryBuildDataSource.addRange(Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
                     if (this.form.vclSDSGeneralRequest.TransReferenceType == Dynamics.AX.Application.ExtensibleEnumValues.SDSTransReferenceType_Values.Deduction)
                         queryBuildRange.value(Global.queryValue(MPTransactionTypeWorker.Deduction));
                     else if (this.form.vclSDSGeneralRequest.TransReferenceType == Dynamics.AX.Application.ExtensibleEnumValues.SDSTransReferenceType_Values.Addition)

@@ -161,5 +161,27 @@ namespace Host.Tests
                 Assert.Equal(0, Convert.ToInt32(rows.Single(r => r["DeviceId"].ToString() == "D2")["IsAttendanceDevice"]));
             }
         }
+
+        // J18: a manual review is created for the contract's worker in the named period and reported as created.
+        [Fact]
+        public void ManualReviewIsCreatedForTheWorkerInThePeriod()
+        {
+            using (RunningHost host = Start("HcmPerfPeriod", @"[{""RecId"": 5637145000, ""PerfPeriodId"": ""P1""}, {""RecId"": 5637145001, ""PerfPeriodId"": ""P2""}]"))
+            {
+                Reply reply = host.CallService("RALRANORReviewServices", "createManualReview", new JObject
+                {
+                    ["_contract"] = new JObject { ["WorkerRecId"] = 7, ["Performance period"] = "P2", ["Appraisal interview"] = "Mid-year" },
+                    ["_dataAreaId"] = "dat",
+                    ["_LanguageId"] = "en-us"
+                });
+
+                Assert.Equal(200, reply.Status);
+                Assert.True((bool)reply.Body["Status"]);
+                var review = Assert.Single(host.Invoke(() => MemoryDatabase.Rows("HcmDiscussion")));
+                Assert.Equal(7L, Convert.ToInt64(review["Worker"]));
+                Assert.Equal(5637145001L, Convert.ToInt64(review["PerfPeriod"]));
+                Assert.Equal("Mid-year", review["Description"].ToString());
+            }
+        }
     }
 }

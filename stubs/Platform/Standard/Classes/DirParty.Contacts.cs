@@ -1,4 +1,4 @@
-// Stand-in for the host platform: DirParty as the object of one party (constructFromPartyRecId), attaching a location to a party (addLocation) and writing a party's electronic address (createOrUpdateContactInfo).
+// Stand-in for the host platform: DirParty as the object of one party (constructFromPartyRecId), attaching a location to a party (addLocation, createOrUpdateLocation) and writing a party's electronic address (createOrUpdateContactInfo).
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
@@ -72,6 +72,71 @@ namespace Dynamics.AX.Application
             _contactInfoView.Party = partyRecId;
             _contactInfoView.Location = location;
             return _contactInfoView;
+        }
+
+        /// <summary>
+        /// Links the contract's location to its party, or sets the flags of the existing link, and
+        /// gives the link the contract's location roles; with replace roles set, the link's other
+        /// roles are removed. Returns the link.
+        /// </summary>
+        public static DirPartyLocation createOrUpdateLocation(DirPartyLocationContract _contract)
+        {
+            DirPartyLocation partyLocation = DirPartyLocation.create(_contract.parmParty(), _contract.parmLocation(), _contract.parmIsPostalAddress(), _contract.parmIsPrimary());
+            if (partyLocation.RecId == 0)
+            {
+                return partyLocation;
+            }
+            NoYes isPostalAddress = _contract.parmIsPostalAddress() ? NoYes.Yes : NoYes.No;
+            NoYes isPrimary = _contract.parmIsPrimary() ? NoYes.Yes : NoYes.No;
+            if (partyLocation.IsPostalAddress != isPostalAddress || partyLocation.IsPrimary != isPrimary)
+            {
+                partyLocation.IsPostalAddress = isPostalAddress;
+                partyLocation.IsPrimary = isPrimary;
+                partyLocation.update();
+            }
+
+            System.Collections.Generic.List<long> roles = new System.Collections.Generic.List<long>();
+            if (_contract.parmRoleIds() != null)
+            {
+                foreach (object role in _contract.parmRoleIds())
+                {
+                    long roleRecId = System.Convert.ToInt64(role);
+                    if (roleRecId != 0)
+                    {
+                        roles.Add(roleRecId);
+                    }
+                }
+            }
+            if (_contract.parmReplaceRoles())
+            {
+                DirPartyLocationRole partyLocationRole = new DirPartyLocationRole();
+                partyLocationRole.selectForUpdate(true);
+                partyLocationRole.Find(partyLocationRole.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(partyLocationRole, DirPartyLocationRole.__k_PartyLocation_ID), new valueNode(partyLocation.RecId), 18), partyLocationRole);
+                partyLocationRole.EndFind();
+                while (partyLocationRole.RecId != 0)
+                {
+                    if (!roles.Contains(partyLocationRole.LocationRole))
+                    {
+                        partyLocationRole.delete();
+                    }
+                    if (!partyLocationRole.Next())
+                    {
+                        break;
+                    }
+                }
+            }
+            foreach (long roleRecId in roles)
+            {
+                if (!DirParty.hasLocationRole(partyLocation.RecId, roleRecId))
+                {
+                    DirPartyLocationRole partyLocationRole = new DirPartyLocationRole();
+                    partyLocationRole.PartyLocation = partyLocation.RecId;
+                    partyLocationRole.LocationRole = roleRecId;
+                    partyLocationRole.insert();
+                }
+            }
+            return partyLocation;
         }
 
         private static bool hasLocationRole(long _partyLocationRecId, long _locationRoleRecId)

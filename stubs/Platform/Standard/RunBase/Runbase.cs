@@ -47,6 +47,12 @@ namespace Dynamics.AX.Application
             return true;
         }
 
+        // The dialog's OK: the values are taken from the dialog and validated; false keeps it open.
+        public virtual bool checkCloseDialog()
+        {
+            return this.getFromDialog() && this.validate(null, true);
+        }
+
         // Headless: the dialog is built and "closed with OK"; the values are those the fields hold.
         // Without a dialog there is nothing to ask. A false getFromDialog or validate answers false,
         // as a user would have to cancel.

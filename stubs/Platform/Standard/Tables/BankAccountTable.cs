@@ -55,5 +55,14 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        // The lookup of bank accounts (id and account number) on the control.
+        public static void lookupBankAccount(FormControl _formControl)
+        {
+            SysTableLookup sysTableLookup = SysTableLookup.newParameters(__k_BankAccountTableId, _formControl);
+            sysTableLookup.addLookupfield(__k_AccountID_ID, true);
+            sysTableLookup.addLookupfield(__k_AccountNum_ID);
+            sysTableLookup.performFormLookup();
+        }
     }
 }

@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DirRelationshipTypeTableId = PredefinedFunctions.Tablename2id("DirRelationshipTypeTable");
         public static readonly int __k_RelationshipTypeId_ID = PredefinedFunctions.Fieldname2id(__k_DirRelationshipTypeTableId, "RelationshipTypeId");
         public static readonly int __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_DirRelationshipTypeTableId, "Description");
+        public static readonly int __k_ChildPartyType_ID = PredefinedFunctions.Fieldname2id(__k_DirRelationshipTypeTableId, "ChildPartyType");
 
         public DirRelationshipTypeTable() : base(__k_DirRelationshipTypeTableId) { }
 
@@ -26,6 +27,12 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_Description_ID); }
             set { this.FieldSet(value, __k_Description_ID); }
+        }
+
+        public DirPartyType ChildPartyType
+        {
+            get { return (DirPartyType)CastHelper.ObjectToInt(this.Field(__k_ChildPartyType_ID)); }
+            set { this.FieldSet((int)value, __k_ChildPartyType_ID); }
         }
 
         public static DirRelationshipTypeTable find(string _relationshipTypeId, bool _forUpdate = false)

@@ -45,5 +45,6 @@ namespace Dynamics.AX.Application
         Waiting,
         Withdrawn,
         WorkflowInProgress,
+        En_Cours,
     }
 }

@@ -146,6 +146,12 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.ttscommit();
         }
 
+        // The discussion's life-cycle state machine over its approval status.
+        public HcmDiscussionLifecycle Lifecycle()
+        {
+            return new HcmDiscussionLifecycle(this);
+        }
+
         // No discussion workflow is configured in the stand-in.
         public static bool isWorkflowConfigured()
         {

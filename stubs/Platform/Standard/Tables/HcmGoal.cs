@@ -119,6 +119,12 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_UnitOfMeasure_ID); }
         }
 
+        // The buffer's name, as query range expressions name its fields: the table name.
+        public string name()
+        {
+            return PredefinedFunctions.Tableid2name(__k_HcmGoalId);
+        }
+
         public static HcmGoal find(long _recId, bool _forUpdate = false)
         {
             HcmGoal record = new HcmGoal();

@@ -1,0 +1,34 @@
+// Stand-in for the host platform: the standard class HcmPositionLookup, the lookup of positions on a form.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class HcmPositionLookup
+    {
+        // Headless no one picks from a lookup: nothing is selected.
+        public virtual Common lookupPosition(FormReferenceGroupControl _formControl, long _worker, long _option1, long _option2)
+        {
+            return null;
+        }
+
+        // A position is valid when it exists and, for a given worker, is assigned to that worker.
+        public virtual bool validatePosition(long _position, long _worker)
+        {
+            HcmPosition position = HcmPosition.find(_position);
+            if (position.RecId == 0)
+            {
+                return false;
+            }
+            if (_worker == 0)
+            {
+                return true;
+            }
+            HcmPositionWorkerAssignment assignment = new HcmPositionWorkerAssignment();
+            assignment.Find(assignment.__tablehandle());
+            assignment.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(assignment, HcmPositionWorkerAssignment.__k_Position_ID), new valueNode(_position), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(assignment, HcmPositionWorkerAssignment.__k_Worker_ID), new valueNode(_worker), 18), 13), assignment);
+            assignment.EndFind();
+            return assignment.RecId != 0;
+        }
+    }
+}
