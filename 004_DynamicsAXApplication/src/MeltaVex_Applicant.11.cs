@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
-			return this.deleteSkillCore(_refRecid, _applicantPersonRecid, _dataAreaId, _LanguageId, e);
+			return this.eui(_refRecid, _applicantPersonRecid, _dataAreaId, _LanguageId, e);
 		}
 
 

@@ -136,10 +136,11 @@ namespace Dynamics.AX.Application
         /// <param name="_dataAreaId">The data area ID.</param>
         /// <param name = "_languageId">Language Id</param>
         /// <returns>RALRANORPasswordDC</returns>
-        public RALRANORPasswordDC resendOTP(
+        public RALRANORPasswordDC resendOTPImpl(
             [In]String _email,
             [In]String _dataAreaId,
-            [In]String _languageId = "En-us")
+            [In]String _languageId,
+            [In]Boolean e = true)
         {
             HcmApplicant hcmApplicant = new HcmApplicant();
             String message = "Not found";

@@ -208,72 +208,26 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// The RALRANORServiceMessageDC class instance.
         /// </returns>
-        public virtual RALRANORServiceMessageDC getInsertApplicantProfile_Address(RALRANORApplicantProfile_AddressDC _contract, string _dataAreaId, string _languageId = "En-us")
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod()]
+        [System.Diagnostics.DebuggerHidden()]
+        public virtual RALRANORServiceMessageDC getInsertApplicantProfile_Address([System.Runtime.InteropServices.In] RALRANORApplicantProfile_AddressDC _contract, [System.Runtime.InteropServices.In] string _dataAreaId, [System.Runtime.InteropServices.In] string _languageId, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
         {
-            HcmApplicant      localApplicant = new HcmApplicant();
-            RALRANORServiceMessageDC             RALRANORServiceMessageDC = null;
-            string                          infoStr = PredefinedFunctions.GetNullString();
-            DirPartyPostalAddressView dirPartyPostalAddressView = new DirPartyPostalAddressView();
-            long                            logisticsLocationRecId = 0;
-            bool                            successFlag = false;
+            if (e) _languageId = "En-us";
+            if (MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.getInsertApplicantProfile_AddressList.Count <= 0) return getInsertApplicantProfile_AddressImpl(_contract, _dataAreaId, _languageId, e);
 
-            _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId , "DataAreaId") ;
-            _languageId = EdtHelper.GetEdtStringTruncated(_languageId , "LanguageId") ;
-            
-            //set the data area id to make sure we are updating the record in the correct company
-            using (PredefinedFunctions.changecompany(_dataAreaId))
+            System.Collections.Generic.Stack<int> __xppPrePostStack = null;
+            try
             {
-                localApplicant.Find(localApplicant.__tablehandle());
-                localApplicant.FirstOnly();
-                PredefinedFunctions.Where(
-                    PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localApplicant, PredefinedFunctions.Fieldname2id(localApplicant.__tablehandle(), "Person")),
-                            new valueNode(_contract.parmPerson()), 18),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localApplicant, PredefinedFunctions.Fieldname2id(localApplicant.__tablehandle(), "Status")),
-                            new valueNode((int)HcmApplicantStatus.Employed), 18),
-                        13),
-                    localApplicant);
-                localApplicant.EndFind();
-                
-                HRMApplicationBasket localHRMApplicationBasket = HRMApplicationBasket_OBBEVIA_Extension.findByPerson(_contract.parmPerson());
-
-                long parmPersonId = localApplicant.RecId != 0 ? localApplicant.Person : localHRMApplicationBasket.Person;
-                
-                DirParty returnDirParty;
-
-                string Description = EdtHelper.GetEdtStringTruncated(_contract.parmStreetName(),"AddressStreet");
-                string City = EdtHelper.GetEdtStringTruncated(_contract.parmCity(),"AddressCity");
-                string ZipCode = EdtHelper.GetEdtStringTruncated(_contract.parmZipCode(),"AddressZipCodeId");
-                string CountryRegionId = EdtHelper.GetEdtStringTruncated(_contract.parmCountryRegionId(),"AddressCountyId");
-        
-                returnDirParty = DirParty.constructFromPartyRecId(parmPersonId);
-                dirPartyPostalAddressView.Party = parmPersonId;
-                dirPartyPostalAddressView.IsPrimary = NoYes.Yes;
-                dirPartyPostalAddressView.LocationName = EdtHelper.GetEdtStringTruncated(_contract.parmDescription(),"LogisticsDescription");
-                dirPartyPostalAddressView.Street = EdtHelper.GetEdtStringTruncated(Description,"LogisticsAddressStreet");
-                dirPartyPostalAddressView.City = EdtHelper.GetEdtStringTruncated(City,"LogisticsAddressCityName");
-                dirPartyPostalAddressView.ZipCode = EdtHelper.GetEdtStringTruncated(ZipCode,"LogisticsAddressZipCodeId");
-                dirPartyPostalAddressView.State = EdtHelper.GetEdtStringTruncated("" ,"LogisticsAddressStateId");
-                dirPartyPostalAddressView.County = EdtHelper.GetEdtStringTruncated("" ,"LogisticsAddressCountyId");
-                dirPartyPostalAddressView.CountryRegionId = EdtHelper.GetEdtStringTruncated(CountryRegionId,"LogisticsAddressCountryRegionId");
-                dirPartyPostalAddressView.StreetNumber = EdtHelper.GetEdtStringTruncated("","LogisticsAddressStreetNumber");
-                dirPartyPostalAddressView.DistrictName = EdtHelper.GetEdtStringTruncated("","LogisticsAddressDistrictName");
-                dirPartyPostalAddressView.ValidFrom = DateTimeUtil.utcNow();
-                dirPartyPostalAddressView.ValidTo   = DateTimeUtil.maxValue();
-
-                object[] roles = new object[1];
-                PredefinedFunctions.AddToContainer(LogisticsLocationRole.findBytype(ExtensibleEnumValues.LogisticsLocationRoleType_Values.Recruit).RecId, 0, roles);
-
-                dirPartyPostalAddressView = returnDirParty.createOrUpdatePostalAddress(dirPartyPostalAddressView, roles);
-                        logisticsLocationRecId =  dirPartyPostalAddressView.RecId;
-
-                infoStr = EdtHelper.GetEdtStringTruncated("Applicant address inserted", "Description");
-                successFlag = true;
-
-                RALRANORServiceMessageDC = RALRANORServiceMessageDC.newTableFromRecord(infoStr,localHRMApplicationBasket.hrmApplicantId,
-                                                logisticsLocationRecId,successFlag);
+                __xppPrePostStack = __enterDoingBeforeAfter("getInsertApplicantProfile_Address");
+                __xppPrePostStack.Push(0);
+                return MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.getInsertApplicantProfile_Address(this, _contract, _dataAreaId, _languageId, e);
             }
-            return RALRANORServiceMessageDC;
+            finally
+            {
+                __xppPrePostStack.Pop();
+                if (__xppPrePostStack.Count <= 0) __exitDoingBeforeAfter("getInsertApplicantProfile_Address");
+            }
         }
     }
 }

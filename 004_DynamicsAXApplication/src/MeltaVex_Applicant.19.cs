@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
         public virtual RALRANORServiceMessageDC delete_Address([In] long _personRecid, [In] string _dataAreaId, [In] string _languageId, [In] [DefaultParameterValue(true)]bool e)
         {
             if (e) _languageId = "En-us";
-            if (MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.delete_AddressList.Count <= 0) return delete_AddressImpl(_personRecid, _dataAreaId, _languageId, e);
+            if (MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.delete_AddressList.Count <= 0) return evg(_personRecid, _dataAreaId, _languageId, e);
 
             Stack<int> __xppPrePostStack = null;
             try

@@ -638,11 +638,11 @@ namespace Dynamics.AX.Application
             {
                 _LanguageId = "en-us";
             }
-            // When getListOfCompany_LookupList is empty, the call goes directly to esz with the
+            // When getListOfCompany_LookupList is empty, the call goes directly to getListOfCompany_LookupCore with the
             // possibly replaced language.
             if (MeltaVex_Applicant.MeltaVex_ApplicantCoCHelper.getListOfCompany_LookupList.Count <= 0)
             {
-                return this.esz(_LanguageId, e);
+                return this.getListOfCompany_LookupCore(_LanguageId, e);
             }
             Stack<int> stack = null;
             RALRANORLookupListDC result;

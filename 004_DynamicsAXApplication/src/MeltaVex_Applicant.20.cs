@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
         {
             if (MeltaVex_ApplicantCoCHelper.getApplicantProfileList.Count <= 0)
             {
-                return this.evi(_applicantId);
+                return this.getApplicantProfileInner(_applicantId);
             }
             System.Collections.Generic.Stack<int> callDepth = null;
             try

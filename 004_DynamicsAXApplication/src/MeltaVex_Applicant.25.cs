@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
 				}
 				return result;
 			}
-			return this.resetAttachmentNameInternal(_attachmentWeb, _attachmentFileName, _tableId, _recid, _dataAreaId);
+			return this.evx(_attachmentWeb, _attachmentFileName, _tableId, _recid, _dataAreaId);
 		}
 	}
 }

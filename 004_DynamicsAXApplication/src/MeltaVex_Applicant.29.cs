@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Base path. _next is passed here but is never given to extensions.
-                return instance.getListOfCompany_Lookup(_accessKey, _next);
+                return instance.getListOfCompany_LookupCore(_accessKey, _next);
             }
             /// <summary>
             /// Chains getCountryRegion_Lookup extensions, then runs the base method.
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getScreeningType_Lookup(_keyword, _accessKey, _next);
+                return instance.getScreeningType_LookupImpl(_keyword, _accessKey, _next);
             }
             /// <summary>
             /// The country code fills the first argument, as in getNativeLanguageCode_Lookup.
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getMyApplicantList(_keyword, _accessKey, _next);
+                return instance.getMyApplicantListImpl(_keyword, _accessKey, _next);
             }
             /// <summary>
             /// Takes a single _params string with no access key or _next, so extensions and the

@@ -79,7 +79,7 @@ public partial class MeltaVex_Applicant : XppObjectBase
             // This point is reached when there is no stack, no handler list, the slot is already
             // past the end, or no remaining handler fits the type. useExtension reaches only the
             // base logic, because the handler signature has no such parameter.
-            return instance.evw(arg0, arg1, arg2, useExtension);
+            return instance.getApplicantReferenceListInternal(arg0, arg1, arg2, useExtension);
         }
 
         /// <summary>

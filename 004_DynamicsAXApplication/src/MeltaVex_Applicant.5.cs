@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 					// The attachment path has the form license/environment/AttachmentPath. For
 					// example, a license "Contoso", environment "Test" and path "cv" give
 					// "Contoso/Test/cv".
-					result = RALRANORApplicantAzureBlobDC.newTableFromRecord(_storageAccountKey, _storageAccountName, _storageAccountContainer, PredefinedFunctions.strfmt(@"%1/%2/%3", xInfo.licenseName(), PredefinedFunctions.Enum2Str((object)(MeltaVexEnvironment)(object)_hcmSharedParameters.getFieldValue(@"Environment")), (string)_hcmSharedParameters.getFieldValue(@"AttachmentPath")));
+					result = RALRANORApplicantAzureBlobDC.newTableFromRecord(_storageAccountKey, _storageAccountName, _storageAccountContainer, PredefinedFunctions.strfmt(@"%1/%2/%3", xInfo.licenseName(), PredefinedFunctions.Enum2Str((object)(SDSEnvironment)(object)_hcmSharedParameters.getFieldValue(@"Environment")), (string)_hcmSharedParameters.getFieldValue(@"AttachmentPath")));
 				}
 
 				if (enn != null)

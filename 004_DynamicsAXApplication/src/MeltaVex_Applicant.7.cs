@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MeltaVex_Applicant : XppObjectBase
     {
-        public virtual RALRANORLookupListDC getEducationLevel_Lookup(string _dataAreaid, string _LanguageId = "en-us")
+        public RALRANORLookupListDC ets(string _dataAreaid, string _LanguageId, bool e = true)
         {
             RALRANORLookupListDC    lstRalranorLookupDC;
             RALRANORLookUpDC        ralranorLookUpDC;

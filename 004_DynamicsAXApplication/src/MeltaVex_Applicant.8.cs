@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.etz(_contract, _dataAreaid, _LanguageId, e);
+                return this.createEducation1(_contract, _dataAreaid, _LanguageId, e);
             }
         }
 

@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Same chained dispatch, keyed by "getEducationInstitution_Lookup", with ett as the
+            /// Same chained dispatch, keyed by "getEducationInstitution_Lookup", with getEducationInstitution_Lookup as the
             /// fallback.
             /// </summary>
             [DebuggerHidden]
@@ -164,12 +164,12 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                // Only the fallback receives isEmptyTextSearchForAll.
-                return instance.ett(_searchText, _requestType, isEmptyTextSearchForAll);
+                // The plain lookup takes the company and language only.
+                return instance.getEducationInstitution_Lookup(_searchText, _requestType);
             }
 
             /// <summary>
-            /// Same chained dispatch, keyed by "getCertificateType_Lookup", with etu as the
+            /// Same chained dispatch, keyed by "getCertificateType_Lookup", with getCertificateType_Lookup as the
             /// fallback.
             /// </summary>
             [DebuggerHidden]
@@ -195,12 +195,12 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                // Only the fallback receives isEmptyTextSearchForAll.
-                return instance.etu(_searchText, _requestType, isEmptyTextSearchForAll);
+                // The plain lookup takes the company and language only.
+                return instance.getCertificateType_Lookup(_searchText, _requestType);
             }
 
             /// <summary>
-            /// Chained dispatch for "createSkill", with etv as the fallback. Extensions get the
+            /// Chained dispatch for "createSkill", with createSkill as the fallback. Extensions get the
             /// data contract, request type and application id, but not isMock.
             /// </summary>
             [DebuggerHidden]
@@ -226,8 +226,8 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                // isMock reaches only this fallback, so registered extensions cannot see it.
-                return instance.etv(_applicantSkillsDC, _requestType, _applicationId, isMock);
+                // The plain method takes the contract, company and language only.
+                return instance.createSkill(_applicantSkillsDC, _requestType, _applicationId);
             }
 
             /// <summary>
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
-            /// Chained dispatch for "createEducation", with etz as the fallback. isMock reaches
+            /// Chained dispatch for "createEducation", with createEducation1 as the fallback. isMock reaches
             /// only the fallback.
             /// </summary>
             [DebuggerHidden]
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.etz(_applicantEducationDC, _requestType, _applicationId, isMock);
+                return instance.createEducation1(_applicantEducationDC, _requestType, _applicationId, isMock);
             }
 
             /// <summary>

@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.resendOTPOriginal(arg0, arg1, arg2, e);
+                return instance.resendOTPImpl(arg0, arg1, arg2, e);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.validateEmailOriginal(arg0, arg1, arg2, e);
+                return instance.validateEmail(arg0, arg1, arg2);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -565,7 +565,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.getUpdateApplicantProfile_ContactOriginal(arg0, arg1, arg2, e);
+                return instance.getUpdateApplicantProfile_Contact(arg0, arg1, arg2);
             }
             /// <summary>
             /// Wrapper to construct chain of xClassDelegates and call head
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
                         index.Push(i);
                     }
                 }
-                return instance.getUpdateApplicantProfile_AddressOriginal(arg0, arg1, arg2, e);
+                return instance.getUpdateApplicantProfile_Address(arg0, arg1, arg2);
             }
         }
     }

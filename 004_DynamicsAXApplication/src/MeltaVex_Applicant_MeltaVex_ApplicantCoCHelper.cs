@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when no extension is left to run. The original operation runs with
                 // ___callBase passed through unchanged.
-                return instance.getInsertApplicantProfile_Address(_applicantProfile_AddressReq, _dataareaid, _AccountNum, ___callBase);
+                return instance.getInsertApplicantProfile_AddressImpl(_applicantProfile_AddressReq, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.delete_Address(_recId, _dataareaid, _AccountNum, ___callBase);
+                return instance.evg(_recId, _dataareaid, _AccountNum, ___callBase);
             }
 
             /// <summary>
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getApplicantProfile(_AccountNum);
+                return instance.getApplicantProfileInner(_AccountNum);
             }
 
             /// <summary>

@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                     {
                         #line 54
                         #line 54
-                        int currentEnumIndex = ((global::Dynamics.AX.Application.DictEnum)se).index2Value(i);
+                        int currentEnumIndex = ((global::Microsoft.Dynamics.Ax.Xpp.DictEnum)se).index2Value(i);
                         #line 56
                         // Only stored values 0, 1 and 2 are allowed. An index that has no value is
                         // dropped by this check.
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                         global::Dynamics.AX.Application.SysDictEnum se = (global::Dynamics.AX.Application.SysDictEnum)((global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new global::Dynamics.AX.Application.SysDictEnum(global::Dynamics.AX.Application.Global.enumName2Id("RALRANORCurrentLocation"))).VerifyKernelClass();
                         #line 108
                         #line 108
-                        currentValue = ((global::Dynamics.AX.Application.DictEnum)se).value2Name(i);
+                        currentValue = ((global::Microsoft.Dynamics.Ax.Xpp.DictEnum)se).value2Name(i);
                     }
 
                     #line 112

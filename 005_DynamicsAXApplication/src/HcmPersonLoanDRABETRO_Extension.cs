@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 
             // The standard form init runs first, so the hcmPersonLoan data source and its query
             // exist before a range is added to them.
-            Dynamics.AX.Application.Forms.HcmPersonLoan.HcmPersonLoanCoCHelper.nextInit(@this);
+            Dynamics.AX.Application.Forms.HcmPersonLoan.HcmPersonLoanCoCHelper.__nedf5550e2b3a412e32b4d4bc(@this);
 
             // The filter applies only when the form is opened from a leave request; otherwise all
             // loans stay visible.

@@ -459,10 +459,10 @@ namespace Dynamics.AX.Application.Forms{
                 decimal amountMSTDebit;
                 decimal amountMSTCredit;
                 MPTransactionTypeAll payCycleTransType;
-                HcmWorker hcmWorker;
+                Dynamics.AX.Application.HcmWorker hcmWorker;
 
                 payCycleTransType = accrualAdjHeader.GettransType();
-                hcmWorker = (HcmWorker.find(_adjLine.Worker));
+                hcmWorker = (Dynamics.AX.Application.HcmWorker.find(_adjLine.Worker));
                 amountMST = (_adjLine.NewAmt - _adjLine.OldAmt);
                 
                 if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Decround(amountMST, 1) != 0m)            
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application.Forms{
                     if (accrualAdjHeader.MPPosted == Microsoft.Dynamics.Ax.Xpp.NoYes.No || Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_adjLine.LedgerDimensionAccount, 0L))
                     {
                         // Debit line is to be generated
-                        debit = MPPosting.accountWorkerLedgerDimension(_adjLine.Worker, "", payCycleTransType, accrualAdjHeader.TransDate, "");
+                        debit = Dynamics.AX.Application.MPPosting.accountWorkerLedgerDimension(_adjLine.Worker, "", payCycleTransType, accrualAdjHeader.TransDate, "");
                         if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(debit, 0))
                         {
                             // error can't find ledger dimension
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application.Forms{
                     // CreditLine        
                     if (accrualAdjHeader.MPPosted == Microsoft.Dynamics.Ax.Xpp.NoYes.No || Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_adjLine.LedgerDimensionAccountOffset, 0L))
                     {
-                        credit = MPPosting.accountWorkerOffsetLedgerDimension(_adjLine.Worker, "", payCycleTransType, accrualAdjHeader.TransDate, "");
+                        credit = Dynamics.AX.Application.MPPosting.accountWorkerOffsetLedgerDimension(_adjLine.Worker, "", payCycleTransType, accrualAdjHeader.TransDate, "");
                         if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(credit, 0))
                         {
                             // error can't find ledger dimension
@@ -701,6 +701,8 @@ namespace Dynamics.AX.Application.Forms{
 
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _MPAccrualAdjDistribution_qr;
+
+        private MPAccrualAdjDistributionDataSource MPAccrualAdjDistribution_ds;
 
         public FormStaticTextControl ProcedureLine1;
 

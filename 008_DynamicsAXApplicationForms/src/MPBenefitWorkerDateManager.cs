@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application.Forms
                     }
 
                     Dynamics.AX.Application.MPBenefitWorkerAssignment benefitWorkerAssignment = new Dynamics.AX.Application.MPBenefitWorkerAssignment();
-                    HcmWorker worker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
                     base.init();
                     benefRange = SysQuery.findOrCreateRange(MPBenefitWorkerAssignment_ds.query().dataSourceTable(Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId), Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitId_ID);
                     workerRange = SysQuery.findOrCreateRange(MPBenefitWorkerAssignment_ds.query().dataSourceTable(Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId), Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_Worker_ID);
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
                             benefRange.value(Global.queryValue(benefitWorkerAssignment.MPBenefitId));
                             workerRange.value(Global.queryValue(benefitWorkerAssignment.Worker));
                         }
-                        else if (args().dataset() == HcmWorker.__k_HcmWorkerId)
+                        else if (args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                         {
                             Microsoft.Dynamics.Ax.Xpp.Common record = args().record();
                             if (record == null)
@@ -191,15 +191,15 @@ namespace Dynamics.AX.Application.Forms
                                 record.SetNullCursor();
                             }
 
-                            HcmWorker callerWorker = null;
+                            global::Dynamics.AX.Application.HcmWorker callerWorker = null;
                             if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                callerWorker = record.GetMapTable() as HcmWorker;
+                                callerWorker = record.GetMapTable() as global::Dynamics.AX.Application.HcmWorker;
                             }
 
                             if (callerWorker == null)
                             {
-                                callerWorker = new HcmWorker();
+                                callerWorker = new global::Dynamics.AX.Application.HcmWorker();
                                 callerWorker.SetNullCursor();
                             }
 

@@ -227,7 +227,7 @@ public class MPEssAttachmentDialog : FormRun
                 element.qrRecId = element.argRecord.RecId;
                 element.design().caption("Course - Attachment Dialog");
                 element.SecondaryInstruction.text(PredefinedFunctions.strfmt("%1-%2", new object[] {
-                    HRMCourseTable.find(personCourse.CourseId).description,
+                    global::Dynamics.AX.Application.HRMCourseTable.find(personCourse.CourseId).description,
                     LabelHelper.GetLabel("SYS", "@SYS22578") }));
                 element.uploadDocumentButton.enabled(false);
                 element.removeDocumentButton.enabled(false);
@@ -239,7 +239,7 @@ public class MPEssAttachmentDialog : FormRun
                 EssPersonCourse essPersonCourse = asTable<EssPersonCourse>(element.argRecord);
                 element.design().caption("Course - Attachment Dialog");
                 element.SecondaryInstruction.text(PredefinedFunctions.strfmt("%1-%2", new object[] {
-                    HRMCourseTable.find(essPersonCourse.CourseId).description,
+                    global::Dynamics.AX.Application.HRMCourseTable.find(essPersonCourse.CourseId).description,
                     LabelHelper.GetLabel("SYS", "@SYS22578") }));
                 element.uploadDocumentButton.enabled(EssCommonHelper.allowWorkflowEdit(essPersonCourse.ApprovalStatus));
                 element.removeDocumentButton.enabled(EssCommonHelper.allowWorkflowEdit(essPersonCourse.ApprovalStatus));

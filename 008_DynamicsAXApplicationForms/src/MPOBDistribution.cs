@@ -39,6 +39,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _MPOBDistribution_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _MPOBDistribution_qr;
+        private MPOBDistributionDataSource MPOBDistribution_ds;
         public FormStaticTextControl ProcedureLine1;
         public FormStaticTextControl ProcedureLine2;
         public FormStaticTextControl TaxProcedureLine;
@@ -423,11 +424,11 @@ namespace Dynamics.AX.Application.Forms
                 amountMST = CurrencyExchangeHelper.amountCur2MST(amountCur, obTrans.CurrencyCode);
                 if (obTrans.MPOBAccrType != MPOBAccrType.Reversal)
                 {
-                    workerAccount = MPPosting.accountWorkerOffsetLedgerDimension(obTrans.Worker, obTrans.MPTransTypeId, obTrans.GetPaycycleTrans(), obHeader.TransDate, "");
+                    workerAccount = Dynamics.AX.Application.MPPosting.accountWorkerOffsetLedgerDimension(obTrans.Worker, obTrans.MPTransTypeId, obTrans.GetPaycycleTrans(), obHeader.TransDate, "");
                 }
                 else
                 {
-                    workerAccount = MPPosting.accountWorkerLedgerDimension(obTrans.Worker, obTrans.MPTransTypeId, obTrans.GetPaycycleTrans(), obHeader.TransDate, "");
+                    workerAccount = Dynamics.AX.Application.MPPosting.accountWorkerLedgerDimension(obTrans.Worker, obTrans.MPTransTypeId, obTrans.GetPaycycleTrans(), obHeader.TransDate, "");
                     amountCur = -amountCur;
                     amountMST = -amountMST;
                 }

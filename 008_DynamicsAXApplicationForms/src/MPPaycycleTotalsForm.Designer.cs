@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
             callingTable = new global::Microsoft.Dynamics.Ax.Xpp.Common();
             payCycles = new global::Dynamics.AX.Application.MPPayCycles();
             payCycleWorkers = new global::Dynamics.AX.Application.MPPayCycleWorkers();
-            hcmWorker = new HcmWorker();
+            hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 
             #endregion
 
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
                         
                         payCycleTotals = new MPPayCycleTotalsForm(this, payCycleWorkers);
                         payCycles = global::Dynamics.AX.Application.MPPayCycles.find(payCycleWorkers.PayCycleID, false);
-                        hcmWorker = HcmWorker.find(payCycleWorkers.Worker);
+                        hcmWorker = global::Dynamics.AX.Application.HcmWorker.find(payCycleWorkers.Worker);
                         isLineTotal = true;
                     }
                     else
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application.Forms
             callingTable = new global::Microsoft.Dynamics.Ax.Xpp.Common();
             payCycles = new global::Dynamics.AX.Application.MPPayCycles();
             payCycleWorkers = new global::Dynamics.AX.Application.MPPayCycleWorkers();
-            hcmWorker = new HcmWorker();
+            hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 
             #endregion
 
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application.Forms
 
         public global::Dynamics.AX.Application.MPPayCycleWorkers payCycleWorkers;
 
-        public HcmWorker hcmWorker;
+        public global::Dynamics.AX.Application.HcmWorker hcmWorker;
 
         public bool isLineTotal;
 

@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application.Forms
                     bool ret = base.validate();
                     // The worker lookup runs only after the base check has passed. A nonzero RecId
                     // means some worker already has this number.
-                    if (((ret) ? (!(EqualHelper.Equal(HcmWorker.findByPersonnelNumber(text()).RecId, 0L))) : false))
+                    if (((ret) ? (!(EqualHelper.Equal(global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(text()).RecId, 0L))) : false))
                     {
                         ret = Global.checkFailed("Personnel no is already in use.");
                     }

@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application.Forms
             public override void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool etmVar4 = false;
-                HcmWorker hcmWorker = null;
+                global::Dynamics.AX.Application.HcmWorker hcmWorker = null;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerBankInquiryListPage.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerBankInquiryListPage+HcmWorkerBankAccount_1::init", 25U);
@@ -365,13 +365,13 @@ namespace Dynamics.AX.Application.Forms
                     {
                         QueryBuildDataSource qbdsForce1 = null;
                         QueryBuildDataSource qbdsForce2 = null;
-                        hcmWorker = new HcmWorker();
+                        hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                         qbdsForce1 = form.HcmWorkerBankAccount_1_ds.query().dataSourceName("HcmWorkerBankAccount_1");
                         qbdsForce2 = qbdsForce1.addDataSource("HcmWorker");
                         qbdsForce2.joinMode(0);
                         qbdsForce2.relations(false);
                         qbdsForce2.addLink(65534, HcmWorkerBankAccount.__k_Worker_ID);
-                        qbdsForce2.addSortField(HcmWorker.__k_PersonnelNumber_ID, Microsoft.Dynamics.Ax.Xpp.SortOrder.Ascending);
+                        qbdsForce2.addSortField(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, Microsoft.Dynamics.Ax.Xpp.SortOrder.Ascending);
                     }
                 }
 

@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
                     // The range is added after the sort field on the same query data source, so
                     // the single-worker view still sorts by personnel number.
                     queryBuildRange  = queryBuildDataSource.addRange(Dynamics.AX.Application.RALRANORWorkerServiceDurationTmp.__k_PersonnelNumber_ID);
-                    queryBuildRange.value(Global.queryValue(HcmWorker.find(HcmWorkerLookup.currentWorker()).PersonnelNumber));
+                    queryBuildRange.value(Global.queryValue(global::Dynamics.AX.Application.HcmWorker.find(HcmWorkerLookup.currentWorker()).PersonnelNumber));
                     // Locking the range keeps the user from clearing or changing the personnel
                     // number filter, so self-service stays limited to the current worker.
                     queryBuildRange.status(RangeStatus.Locked);
@@ -152,11 +152,11 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The worker is looked up before base.jumpRef, using the personnel number of the
                 // current row.
-                HcmWorker workerTable = HcmWorker.findByPersonnelNumber(form.RALRANORWorkerServiceDurationTmp.PersonnelNumber);
+                global::Dynamics.AX.Application.HcmWorker workerTable = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(form.RALRANORWorkerServiceDurationTmp.PersonnelNumber);
 
                 base.jumpRef();
 
-                HcmWorker.jumpRef(workerTable.RecId, element);
+                global::Dynamics.AX.Application.HcmWorker.jumpRef(workerTable.RecId, element);
             }
         }
 
@@ -173,11 +173,11 @@ namespace Dynamics.AX.Application.Forms
 
             public override void jumpRef()
             {
-                HcmWorker hcmWorker = HcmWorker.findByPersonnelNumber(form.RALRANORWorkerServiceDurationTmp.PersonnelNumber);
+                global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(form.RALRANORWorkerServiceDurationTmp.PersonnelNumber);
 
                 base.jumpRef();
 
-                HcmWorker.jumpRef(hcmWorker.RecId, element);
+                global::Dynamics.AX.Application.HcmWorker.jumpRef(hcmWorker.RecId, element);
             }
         }
 

@@ -5,7 +5,8 @@ namespace Dynamics.AX.Application
     /// </summary>
     public enum BusinessProcessType_OBBEVIA
     {
-        MPApplicantOnboarding = 0,
+        // An extension value of BusinessProcessType: it follows the standard values (0-2).
+        MPApplicantOnboarding = 3,
     }
 }
 
@@ -13,6 +14,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     public static class BusinessProcessType_OBBEVIA_Values
     {
-        public const BusinessProcessType_OBBEVIA MPApplicantOnboarding = BusinessProcessType_OBBEVIA.MPApplicantOnboarding;
+        public const BusinessProcessType MPApplicantOnboarding = (BusinessProcessType)BusinessProcessType_OBBEVIA.MPApplicantOnboarding;
     }
 }

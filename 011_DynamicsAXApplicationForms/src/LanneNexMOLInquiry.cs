@@ -457,10 +457,10 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_LanneNexMOLInquiry.xpp", "Dynamics.AX.Application.Forms.LanneNexMOLInquiry+Worker::lookup", 55u);
                     flag = ManagedSessionState.EnterPublisherScope("form:LanneNexMOLInquiry.lookup", 1, "Brivanor");
                     base.lookup();
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(HcmWorker.__k_HcmWorkerId, this);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId, this);
                     Query _query = (Query) new Query().VerifyKernelClass();
-                    _query.addDataSource(HcmWorker.__k_HcmWorkerId);
-                    sysTableLookup.addLookupfield(HcmWorker.__k_PersonnelNumber_ID);
+                    _query.addDataSource(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID);
                     sysTableLookup.addLookupMethod("name");
                     sysTableLookup.parmQuery(_query);
                     sysTableLookup.performFormLookup();
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application.Forms
                     MenuFunction _menuFunc = null;
                     if (!string.IsNullOrEmpty(this.form.workerControl.valueStr()))
                     {
-                        HcmWorker hcmWorker = HcmWorker.findByPersonnelNumber(this.form.workerControl.valueStr());
+                        global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(this.form.workerControl.valueStr());
                         _args.record(hcmWorker);
                         Microsoft.Dynamics.Ax.Xpp.Common _callerRecord = _args.lookupRecord(hcmWorker);
                         if (_callerRecord == null)
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource qBuildDataSource2 = null;
                     QueryBuildRange qBuildRange1 = null;
                     QueryBuildRange qBuildRange2 = null;
-                    HcmWorker worker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
                     Dynamics.AX.Application.LanneNexsParameters parameters = Dynamics.AX.Application.LanneNexsParameters.find();
                     qBuildDataSource1 = _query.addDataSource(HcmPersonIdentificationNumber.__k_HcmPersonIdentificationNumberId);
                     qBuildDataSource2 = qBuildDataSource1.addDataSource(HcmIdentificationType.__k_HcmIdentificationTypeId);
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application.Forms
                     qBuildRange1.value(Global.queryValue(parameters.IqamaIdentificationType));
                     if (!string.IsNullOrEmpty(this.form.workerControl.valueStr()))
                     {
-                        worker = HcmWorker.findByPersonnelNumber(this.form.workerControl.valueStr());
+                        worker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(this.form.workerControl.valueStr());
                         if (TrueFalseHelper.TrueFalse(worker.Person))
                         {
                             qBuildRange2 = qBuildDataSource1.addRange(HcmPersonIdentificationNumber.__k_Person_ID);

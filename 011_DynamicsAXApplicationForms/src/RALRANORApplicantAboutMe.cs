@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int bet;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmApplicant _HcmApplicant;
+        private global::Dynamics.AX.Application.HcmApplicant _HcmApplicant;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HcmApplicant_q;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmApplicant HcmApplicant
+        private global::Dynamics.AX.Application.HcmApplicant HcmApplicant
         {
             get
             {
@@ -35,11 +35,11 @@ namespace Dynamics.AX.Application.Forms
                 {
                     if (this.dataSource("HcmApplicant") == null)
                     {
-                        return new HcmApplicant();
+                        return new global::Dynamics.AX.Application.HcmApplicant();
                     }
                     // Once the data source exists, its cursor is cached and every later read
                     // returns that same buffer until the setter replaces it.
-                    this._HcmApplicant = this.dataSource("HcmApplicant").cursor() as HcmApplicant;
+                    this._HcmApplicant = this.dataSource("HcmApplicant").cursor() as global::Dynamics.AX.Application.HcmApplicant;
                 }
                 return this._HcmApplicant;
             }

@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setCallerWorkspace(BusinessProcessIRefreshableWorkspace _workspace)
+        public void setCallerWorkspace(BusinessProcessIRefreshableWorkspace _workspace)
         {
             if (RALRANORApplicantOnboardTasksFormPartCoCHelper.setCallerWorkspaceList.Count <= 0)
             {
@@ -1509,7 +1509,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource qbdsOnbApplicant = null;
                     if (EqualHelper.Equal(element.args().menuItemName(), "RALRANORApplicantOnboardTasksFormPartByStartingSoonWorker"))
                     {
-                        qbdsOnbApplicant = queryBuildDataSource().addDataSource(HcmApplicant.__k_HcmApplicantId);
+                        qbdsOnbApplicant = queryBuildDataSource().addDataSource(Dynamics.AX.Application.HcmApplicant.__k_HcmApplicantId);
                         qbdsOnbApplicant.addLink(Dynamics.AX.Application.RALRANORApplicantOnboardProcessHeader.__k_OnboardedApplicant_ID, RecIdFieldId);
                         qbdsOnbApplicant.joinMode((int)JoinMode.InnerJoin);
 
@@ -1524,7 +1524,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else if (EqualHelper.Equal(element.args().menuItemName(), "RALRANORApplicantOnboardTasksFormPartByRecentHires"))
                     {
-                        qbdsOnbApplicant = queryBuildDataSource().addDataSource(HcmApplicant.__k_HcmApplicantId);
+                        qbdsOnbApplicant = queryBuildDataSource().addDataSource(Dynamics.AX.Application.HcmApplicant.__k_HcmApplicantId);
                         qbdsOnbApplicant.addLink(Dynamics.AX.Application.RALRANORApplicantOnboardProcessHeader.__k_OnboardedApplicant_ID, RecIdFieldId);
                         qbdsOnbApplicant.joinMode((int)JoinMode.InnerJoin);
                         form.offerQbds = qbdsOnbApplicant.addDataSource(RALRANORWorkerOffer.__k_RALRANORWorkerOfferId);
@@ -1534,7 +1534,7 @@ namespace Dynamics.AX.Application.Forms
                         form.offerQbds.joinMode((int)JoinMode.InnerJoin);
 
                         form.ContractStartedAfterControl.visible(true);
-                        form.ContractStartedAfterControl.dateValue(DateTimeUtil.date(HRMParameters.calcRecentHiresDateRange()));
+                        form.ContractStartedAfterControl.dateValue(DateTimeUtil.date(Dynamics.AX.Application.HRMParameters.calcRecentHiresDateRange()));
                     }
                 }
                 finally

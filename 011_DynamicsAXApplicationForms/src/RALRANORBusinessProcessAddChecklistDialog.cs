@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callStacks;
         private HcmWorker currentWorkerx;
-        public HcmApplicant currentApplicant;
+        public Dynamics.AX.Application.HcmApplicant currentApplicant;
         public string currApplicationId;
         private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
     #pragma warning restore 1591
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             currentWorkerx = new HcmWorker();
-            currentApplicant = new HcmApplicant();
+            currentApplicant = new Dynamics.AX.Application.HcmApplicant();
             currApplicationId = PredefinedFunctions.GetNullString();
         }
 
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public HcmApplicant getApplicant()
+        public Dynamics.AX.Application.HcmApplicant getApplicant()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getApplicantList.Count <= 0 ) return getApplicantImpl();
             Stack<int> stack = null;
@@ -386,11 +386,11 @@ namespace Dynamics.AX.Application.Forms
             finally { stack.Pop(); if(stack.Count <= 0) removeCallStack(@"getApplicant"); }
         }
     
-        public HcmApplicant getApplicantImpl()
+        public Dynamics.AX.Application.HcmApplicant getApplicantImpl()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool doLeavePublisherScope = false;
-            HcmApplicant rtn;
+            Dynamics.AX.Application.HcmApplicant rtn;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORBusinessProcessAddChecklistDialog.xpp", "Dynamics.AX.Application.Forms.RALRANORBusinessProcessAddChecklistDialog::getApplicant", 33);
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application.Forms
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(rtn);
                     getApplicantPostHandler(xppPrePostArgs);
-                    rtn = (HcmApplicant)xppPrePostArgs.getReturnValue();
+                    rtn = (Dynamics.AX.Application.HcmApplicant)xppPrePostArgs.getReturnValue();
                 }
     
             }
@@ -817,7 +817,7 @@ namespace Dynamics.AX.Application.Forms
                     if (isMultipleListMode)
                     {
                         helpText = LabelHelper.GetLabel("HcmOnboard", "AddChecklistMultipleSecondaryText");
-                        currentApplicant = hrmApplicationsBDS.cursor() as HcmApplicant;
+                        currentApplicant = hrmApplicationsBDS.cursor() as Dynamics.AX.Application.HcmApplicant;
                     }
                     else
                     {
@@ -828,12 +828,12 @@ namespace Dynamics.AX.Application.Forms
                             if (TrueFalseHelper.TrueFalse(hrmApplication))
                             {
                                 currApplicationId = EdtHelper.GetEdtStringTruncated(hrmApplication.hrmApplicationId, "HrmApplicationId");
-                                currentApplicant = HcmApplicant.find(hrmApplication.Applicant);
+                                currentApplicant = Dynamics.AX.Application.HcmApplicant.find(hrmApplication.Applicant);
                             }
     
                             if (!TrueFalseHelper.TrueFalse(currentApplicant))
                             {
-                                currentApplicant = recordAs<HcmApplicant>(caller.args().@record());
+                                currentApplicant = recordAs<Dynamics.AX.Application.HcmApplicant>(caller.args().@record());
                             }
                         }
                         else
@@ -842,13 +842,13 @@ namespace Dynamics.AX.Application.Forms
                             if (TrueFalseHelper.TrueFalse(hrmApplication))
                             {
                                 currApplicationId = EdtHelper.GetEdtStringTruncated(hrmApplication.hrmApplicationId, "HrmApplicationId");
-                                currentApplicant = HcmApplicant.find(hrmApplication.Applicant);
+                                currentApplicant = Dynamics.AX.Application.HcmApplicant.find(hrmApplication.Applicant);
                             }
                         }
     
                         if (!TrueFalseHelper.TrueFalse(currentApplicant))
                         {
-                            currentApplicant = recordAs<HcmApplicant>(args().@record());
+                            currentApplicant = recordAs<Dynamics.AX.Application.HcmApplicant>(args().@record());
                         }
     
                         if (!TrueFalseHelper.TrueFalse(currentApplicant))
@@ -878,7 +878,7 @@ namespace Dynamics.AX.Application.Forms
                         HRMApplication currentHrmApplication = HRMApplication.find(currApplicationId);
                         MPJobAttribute jobAttribute = MPJobAttribute.findJobAttribute(ExtensibleEnumValues.MPJobAttributeType_Values.ApplicantOnBoardingChecklist, currentHrmApplication.Job);
     
-                        HRMRecruitingTable recruitingTable = HRMRecruitingTable.find(currentHrmApplication.hrmRecruitingId);
+                        Dynamics.AX.Application.HRMRecruitingTable recruitingTable = Dynamics.AX.Application.HRMRecruitingTable.find(currentHrmApplication.hrmRecruitingId);
                         if ( ! string.IsNullOrEmpty((string)recruitingTable.getFieldValue("MPApplicantOnBoardingChecklists")) && ( ! string.IsNullOrEmpty((string)recruitingTable.getFieldValue("CalendarId"))))
                         {
                             this.checklistTemplateSelectedInsertData("", (string)recruitingTable.getFieldValue("MPApplicantOnBoardingChecklists"));
@@ -1617,7 +1617,7 @@ namespace Dynamics.AX.Application.Forms
             
 
             [DebuggerHidden]
-            public static HcmApplicant callGetApplicant(RALRANORBusinessProcessAddChecklistDialog instance)
+            public static Dynamics.AX.Application.HcmApplicant callGetApplicant(RALRANORBusinessProcessAddChecklistDialog instance)
             {
                 var stack = instance.getCallStack(@"getApplicant");
 
@@ -1882,7 +1882,7 @@ namespace Dynamics.AX.Application.Forms
             #pragma warning restore 1591
         }
         public delegate FormButtonControl GetAddButtonDelegate(RALRANORBusinessProcessAddChecklistDialog p0);
-        public delegate HcmApplicant GetApplicantDelegate(RALRANORBusinessProcessAddChecklistDialog p0);
+        public delegate Dynamics.AX.Application.HcmApplicant GetApplicantDelegate(RALRANORBusinessProcessAddChecklistDialog p0);
         public delegate string GetApplicationIdDelegate(RALRANORBusinessProcessAddChecklistDialog p0);
         public delegate FormDataSource GetAvailableChecklistTemplateDataSourceDelegate(RALRANORBusinessProcessAddChecklistDialog p0);
         public delegate FormStringControl GetHrmApplicationIdCtrlDelegate(RALRANORBusinessProcessAddChecklistDialog p0);

@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application.Forms
                         __xppInstrumented = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:RALRANORJobInterviewTeam.dispPersonnelNumberId", 1, @"Brivanor");
                         // COC instrumentation code end
                         _assginment = new HcmPositionWorkerAssignment();
-                        _worker = new HcmWorker();
+                        _worker = new global::Dynamics.AX.Application.HcmWorker();
                         _assginment.Find(_assginment.__tablehandle());
                         // Selects the worker assignment for the member's position; with no
                         // position set, PositionRecId is 0 and normally nothing is found, leaving
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application.Forms
                         __xppInstrumented = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:RALRANORJobInterviewTeam.dispWorkerName", 1, @"Brivanor");
                         // COC instrumentation code end
                         _assginment = new HcmPositionWorkerAssignment();
-                        Dynamics.AX.Application.HcmWorker _worker = new HcmWorker();
+                        Dynamics.AX.Application.HcmWorker _worker = new global::Dynamics.AX.Application.HcmWorker();
                         _assginment.Find(_assginment.__tablehandle());
                         // Same lookup as the personnel number: the first worker assignment for the
                         // member's position, joined to its worker.

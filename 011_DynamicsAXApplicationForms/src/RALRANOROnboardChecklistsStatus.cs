@@ -23,6 +23,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _BusinessProcessHeader_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private HcmOnboardProcessHeader _HcmOnboardProcessHeader;
+        private BusinessProcessHeaderDataSource BusinessProcessHeader_ds;
         public FormDataSource HcmOnboardProcessHeader_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmOnboardProcessHeader_q;
@@ -35,7 +36,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _RALRANOROnboardProcssChecklistSummaryTmp_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private Dynamics.AX.Application.HcmWorker _HcmWorker;
+        private ChecklistSummaryDataSource RALRANOROnboardProcssChecklistSummaryTmp_ds;
         public FormDataSource HcmWorker_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
@@ -480,7 +482,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmWorker HcmWorker
+        private Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -489,10 +491,10 @@ namespace Dynamics.AX.Application.Forms
                     var ds = this.dataSource("HcmWorker");
                     if (ds == null)
                     {
-                        return new HcmWorker();
+                        return new Dynamics.AX.Application.HcmWorker();
                     }
 
-                    this._HcmWorker = ds.cursor() as HcmWorker;
+                    this._HcmWorker = ds.cursor() as Dynamics.AX.Application.HcmWorker;
                 }
 
                 return this._HcmWorker;

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _HcmPersonCourse_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application.Forms
         /// Same caching rule as the course record: a missing data source yields a fresh empty
         /// buffer that is not stored.
         /// </summary>
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -328,10 +328,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formDataSource = this.dataSource("HcmWorker");
                     if (formDataSource == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
 
-                    _HcmWorker = formDataSource.cursor() as HcmWorker;
+                    _HcmWorker = formDataSource.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
 
                 return _HcmWorker;

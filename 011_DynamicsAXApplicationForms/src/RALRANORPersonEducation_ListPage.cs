@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _HcmPersonEducation_qr;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -508,9 +508,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet _ds = base.dataSource(@"HcmWorker");
                     if (null == _ds)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    _HcmWorker = _ds.cursor() as HcmWorker;
+                    _HcmWorker = _ds.cursor() as global::Dynamics.AX.Application.HcmWorker;
                     return _HcmWorker;
                 }
             }

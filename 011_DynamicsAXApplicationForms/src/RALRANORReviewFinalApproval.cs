@@ -894,7 +894,7 @@ namespace Dynamics.AX.Application.Forms {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORReviewFinalApproval.xpp", @"Dynamics.AX.Application.Forms.RALRANORReviewFinalApproval+HcmDiscussion::displayImage", 186);
                     __activityVisibility = ManagedSessionState.EnterPublisherScope(@"form:RALRANORReviewFinalApproval.displayImage", 1, @"Brivanor");
                     object[] _image = ContainerHelper.connull;
-                    HcmPersonImage _personImage = HcmPersonImage.findByPerson(HcmWorker.find(_line.Worker).Person);
+                    HcmPersonImage _personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_line.Worker).Person);
                     if ((TrueFalseHelper.TrueFalse(_personImage) && TrueFalseHelper.TrueFalse(_personImage.Image))) {
                         _image = _personImage.Image;
                     }

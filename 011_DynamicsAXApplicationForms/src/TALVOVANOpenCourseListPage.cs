@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
         private long selectedPerson;
         private bool isEmployeeSelfService;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMCourseTable _HRMCourseTable;
+        private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
         public FormDataSource HRMCourseTable_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HRMCourseTable_q;
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application.Forms
                 addDisplayMethod("CourseTypeInPersonVirtual", 1, 16, PredefinedFunctions.Typename2id("String30"), 0, "HRMCourseTable", true);
                 addDisplayMethod("waitingListPaticipants", 1, 16, PredefinedFunctions.Typename2id("Num"), 0, "HRMCourseTable", true);
                 addDisplayMethod("approvalPendingParticipants", 1, 16, PredefinedFunctions.Typename2id("Num"), 0, "HRMCourseTable", true);
-                addDisplayMethod("HRMCourseTable_Extension::vendName", 3, 16, PredefinedFunctions.Typename2id("Name"), HRMCourseTable.__k_HRMCourseTableId, "HRMCourseTable", true);
+                addDisplayMethod("HRMCourseTable_Extension::vendName", 3, 16, PredefinedFunctions.Typename2id("Name"), global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId, "HRMCourseTable", true);
                 addDisplayMethod("HRMCourseTableMP_Extension.noOfTotalHr", 1, 17, PredefinedFunctions.Typename2id("MPNumberOfHours"), 0, "HRMCourseTable", true);
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "HRMCourseTable", true);
                 addDisplayMethod("nameOfDay", 1, 16, PredefinedFunctions.Typename2id("HRMCourseAgendaNameOfDay"), 0, "HRMCourseAgenda", true);
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application.Forms
         /// <remarks>
         /// If, for any reason, the datasource is not found the property will return an empty instance. 
         /// </remarks>
-        private HRMCourseTable HRMCourseTable
+        private global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable
         {
             get
             {
@@ -556,10 +556,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet _dataSource = this.dataSource("HRMCourseTable");
                     if (_dataSource == null)
                     {
-                        return new HRMCourseTable();
+                        return new global::Dynamics.AX.Application.HRMCourseTable();
                     }
                     // If we have a default buffer we can try to return an already cached cursor - no need to keep separate objects
-                    _HRMCourseTable = _dataSource.cursor() as HRMCourseTable;
+                    _HRMCourseTable = _dataSource.cursor() as global::Dynamics.AX.Application.HRMCourseTable;
                 }
                 return _HRMCourseTable;
             }

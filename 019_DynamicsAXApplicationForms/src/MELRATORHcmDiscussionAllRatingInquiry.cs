@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application.Forms
             XppPrePostArgs xargs = null;
             MELRATORTopicRatingTmp dimRatingTmp = null;
             HcmDiscussion hcmDiscussion = null;
-            HcmWorker hcmWorker = null;
+            global::Dynamics.AX.Application.HcmWorker hcmWorker = null;
             DefaultDimensionView defaultDimensionView = null;
             HcmEmployment hcmEmployment = null;
             Dynamics.AX.Application.MELRATORSchedule scheduleCount = null;
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application.Forms
                 dimRatingTmp.Find(dimRatingTmp.__tablehandle());
                 dimRatingTmp.DeleteAll();
                 hcmDiscussion = new HcmDiscussion();
-                hcmWorker = new HcmWorker();
+                hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                 FormRealControl control = null;
                 UserConnection connection = (UserConnection) (object) ((XppObjectBase) new UserConnection()).VerifyKernelClass();
                 string fieldName = PredefinedFunctions.GetNullString();
@@ -342,12 +342,12 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) dateRangeNode, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(hcmDiscussion, PredefinedFunctions.Fieldname2id(hcmDiscussion.__tablehandle(), "MELRATORDiscussionTemplate")), (exprNode) new valueNode(this.discussionTemplateFilterControl.value()), 18), (exprNode) PredefinedFunctions.newBinNode((exprNode) new valueNode(this.discussionTemplateFilterControl.value()), (exprNode) new valueNode(0), 18), 14), 13), hcmDiscussion);
                     hcmWorker.Join(0, hcmDiscussion, hcmWorker.__tablehandle());
                     FieldList workerFields = new FieldList();
-                    workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
-                    workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
+                    workerFields.Add(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
+                    workerFields.Add(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
                     hcmWorker.AggregationList(workerFields);
                     PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), (exprNode) PredefinedFunctions.newFieldExpr(hcmDiscussion, HcmDiscussion.__k_Worker_ID), 18), hcmWorker);
                     System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, FieldList> workerGroup = PredefinedFunctions.GetFieldQCollection();
-                    PredefinedFunctions.AddFieldQ(workerGroup, hcmWorker, hcmWorker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, 1, 0);
+                    PredefinedFunctions.AddFieldQ(workerGroup, hcmWorker, hcmWorker.__tablehandle(), global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 1, 0);
                     PredefinedFunctions.GroupQ(workerGroup);
                     System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, FieldList> discussionGroup = PredefinedFunctions.GetFieldQCollection();
                     PredefinedFunctions.AddFieldQ(discussionGroup, hcmDiscussion, hcmDiscussion.__tablehandle(), HcmDiscussion.__k_Worker_ID, 1, 0);
@@ -382,11 +382,11 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) dateRangeNode, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(hcmDiscussion, PredefinedFunctions.Fieldname2id(hcmDiscussion.__tablehandle(), "MELRATORDiscussionTemplate")), (exprNode) new valueNode(this.discussionTemplateFilterControl.value()), 18), (exprNode) PredefinedFunctions.newBinNode((exprNode) new valueNode(this.discussionTemplateFilterControl.value()), (exprNode) new valueNode(0), 18), 14), 13), hcmDiscussion);
                     hcmWorker.Join(0, hcmDiscussion, hcmWorker.__tablehandle());
                     FieldList workerFields = new FieldList();
-                    workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
+                    workerFields.Add(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
                     hcmWorker.AggregationList(workerFields);
                     PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), (exprNode) PredefinedFunctions.newFieldExpr(hcmDiscussion, HcmDiscussion.__k_Worker_ID), 18), hcmWorker);
                     System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, FieldList> workerGroup = PredefinedFunctions.GetFieldQCollection();
-                    PredefinedFunctions.AddFieldQ(workerGroup, hcmWorker, hcmWorker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, 1, 0);
+                    PredefinedFunctions.AddFieldQ(workerGroup, hcmWorker, hcmWorker.__tablehandle(), global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 1, 0);
                     PredefinedFunctions.GroupQ(workerGroup);
                     System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, FieldList> discussionGroup = PredefinedFunctions.GetFieldQCollection();
                     PredefinedFunctions.AddFieldQ(discussionGroup, hcmDiscussion, hcmDiscussion.__tablehandle(), HcmDiscussion.__k_Worker_ID, 1, 0);
@@ -1013,7 +1013,7 @@ namespace Dynamics.AX.Application.Forms
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORHcmDiscussionAllRatingInquiry.xpp", "Dynamics.AX.Application.Forms.MELRATORHcmDiscussionAllRatingInquiry+MELRATORTopicRatingTmp::displayImage", 0x1c9);
                     flag = ManagedSessionState.EnterPublisherScope("form:MELRATORHcmDiscussionAllRatingInquiry.displayImage", 1, "Brivanor");
                     object[] _c = ContainerHelper.connull;
-                    HcmPersonImage _image = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage _image = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
                     if (!EqualHelper.Equal(_rating.PersonnelNumber, "-Avg score-"))
                     {
                         if (TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common) _image) && TrueFalseHelper.TrueFalse((object[]) _image.Image))

@@ -166,10 +166,10 @@ namespace Dynamics.AX.Application.Forms
                     // Lower bound of the list. It is offset from today by the HR parameter
                     // ViewExpiredRecordsRange, in days. The extra false argument is the only
                     // difference from the upper-bound call below.
-                    Microsoft.Dynamics.Ax.Xpp.AxShared.Date expiredTime = HcmDateTimeUtil.calculateDateWithOffset(ExtensibleEnumValues.PeriodUnit_Values.Day, HRMParameters.find().ViewExpiredRecordsRange, false);
+                    Microsoft.Dynamics.Ax.Xpp.AxShared.Date expiredTime = HcmDateTimeUtil.calculateDateWithOffset(ExtensibleEnumValues.PeriodUnit_Values.Day, global::Dynamics.AX.Application.HRMParameters.find().ViewExpiredRecordsRange, false);
                     // Upper bound, offset by ViewExpiringRecordsRange days. Between them, the two
                     // parameters set how far back and how far ahead probation end dates are shown.
-                    Microsoft.Dynamics.Ax.Xpp.AxShared.Date expirDate = HcmDateTimeUtil.calculateDateWithOffset(ExtensibleEnumValues.PeriodUnit_Values.Day, HRMParameters.find().ViewExpiringRecordsRange);
+                    Microsoft.Dynamics.Ax.Xpp.AxShared.Date expirDate = HcmDateTimeUtil.calculateDateWithOffset(ExtensibleEnumValues.PeriodUnit_Values.Day, global::Dynamics.AX.Application.HRMParameters.find().ViewExpiringRecordsRange);
                     ExpiredDateFilterControl.dateValue(expiredTime);
                     ExpiringDateFilterControl.dateValue(expirDate);
                     // The post handler runs after the filter defaults are set, so it can override
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         private HcmWorkerDataSource HcmWorker_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application.Forms
         /// Caches the data source cursor on first access. If the data source is absent, a fresh
         /// empty buffer is returned and not cached, so a later access tries again.
         /// </summary>
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -296,9 +296,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("HcmWorker");
                     if ((object)formObjectSet == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    _HcmWorker = formObjectSet.cursor() as HcmWorker;
+                    _HcmWorker = formObjectSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return _HcmWorker;
             }
@@ -849,7 +849,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
             [DebuggerHidden]
-            public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime displayProbationPeriod([System.Runtime.InteropServices.In] HcmWorker _worker)
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime displayProbationPeriod([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker _worker)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayProbationPeriod", "HcmWorker", "MELRATORHcmWorkerExpiringProbation"))
                 {
@@ -866,7 +866,7 @@ namespace Dynamics.AX.Application.Forms
             /// employment in the current company, with the first match only. If no employment
             /// matches, the buffer stays empty and the field's default value is returned.
             /// </summary>
-            public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime __ncf14205486a8a7092040742c([System.Runtime.InteropServices.In] HcmWorker _worker)
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime __ncf14205486a8a7092040742c([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker _worker)
             {
                 HcmEmployment hcmEmployment = null;
                 HcmEmploymentEmployee hcmEmploymentEmployee = null;

@@ -39,6 +39,7 @@ namespace Dynamics.AX.Application.Forms
         private PostingOffsetAccount postingOffsetAccountControl;
         public Form form;
         public MPPosting element;
+        private PostingDataSource Posting_ds;
 
         public delegate void InitHandler(MPPosting instance);
 
@@ -309,7 +310,7 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup(FormControl _formControl, string _filterStr)
             {
                 bool publisherExists = false;
-                MPExpenses MPExpenses = null;
+                global::Dynamics.AX.Application.MPExpenses MPExpenses = null;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPPosting.xpp", "Dynamics.AX.Application.Forms.MPPosting+TravelExpenseCode::lookup", 189u);
@@ -318,13 +319,13 @@ namespace Dynamics.AX.Application.Forms
                     SysTableLookup sysTableLookup;
                     MPExpenseLookupTmp MPExpenseLookupTmp;
 
-                    MPExpenses = new MPExpenses();
+                    MPExpenses = new global::Dynamics.AX.Application.MPExpenses();
                     MPExpenseLookupTmp = new MPExpenseLookupTmp();
                     MPExpenseLookupTmp.SetNullCursor();
 
                     MPExpenses.Search(MPExpenses.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.FieldList expenseFields = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    expenseFields.Add(MPExpenses.__k_ExpenseId_ID, 0);
+                    expenseFields.Add(global::Dynamics.AX.Application.MPExpenses.__k_ExpenseId_ID, 0);
                     MPExpenses.AggregationList(expenseFields);
 
                     while (MPExpenses.NextRec())
@@ -1283,7 +1284,7 @@ namespace Dynamics.AX.Application.Forms
             return _formControl;
         }
 
-        internal static Form __InitializeExtDesign(Dynamics.AX.Application.FormRun formRun)
+        internal static Form __InitializeExtDesign(FormRun formRun)
         {
             bool publisherExists = false;
             try

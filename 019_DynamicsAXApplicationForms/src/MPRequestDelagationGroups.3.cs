@@ -117,7 +117,7 @@ return;
 
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs ______ExecutionContext_prePostEventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 
-            HcmWorker                       hcmWorker;
+            global::Dynamics.AX.Application.HcmWorker                       hcmWorker;
             MPRequestDelegationEmployees    delegationEmployees;
             SysOperationProgress            progress;
             Query                           query;
@@ -142,7 +142,7 @@ return;
 
         }
 
-        hcmWorker = new HcmWorker();
+        hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
         delegationEmployees = new MPRequestDelegationEmployees();
         progress = null;
 
@@ -175,9 +175,9 @@ return;
                                 // This acts only when the worker record differs from the previous
                                 // row, so a worker repeated across consecutive joined rows is
                                 // inserted once per run of rows.
-                                if (queryRun.changed(HcmWorker.__k_HcmWorkerId))
+                                if (queryRun.changed(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId))
                                 {
-                                    Microsoft.Dynamics.Ax.Xpp.Common record = queryRun.@get(HcmWorker.__k_HcmWorkerId);
+                                    Microsoft.Dynamics.Ax.Xpp.Common record = queryRun.@get(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                                     if (record == null)
                                     {
                                         // A missing data source is turned into an empty
@@ -189,11 +189,11 @@ return;
 
                                     if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                                     {
-                                        hcmWorker = (HcmWorker)record.GetMapTable();
+                                        hcmWorker = (global::Dynamics.AX.Application.HcmWorker)record.GetMapTable();
                                     }
                                     else
                                     {
-                                        hcmWorker = new HcmWorker();
+                                        hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                                         hcmWorker.SetNullCursor();
                                     }
 

@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                         if (TrueFalseHelper.TrueFalse(((MeltaVexCompanyLogo)((FormDataSource)((FormRun)_this).dataSource("MeltaVexCompanyLogo"))
                             .cursor()).CompanyLogo))
                         {
-                            ((BinData)imageTypeVar).setData(((MeltaVexCompanyLogo)((FormDataSource)((FormRun)_this).dataSource("MeltaVexCompanyLogo"))
+                            imageTypeVar.setData(((MeltaVexCompanyLogo)((FormDataSource)((FormRun)_this).dataSource("MeltaVexCompanyLogo"))
                                 .cursor()).CompanyLogo);
                         }
 

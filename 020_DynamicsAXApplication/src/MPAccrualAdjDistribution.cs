@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
         /// These are the operator codes that newBinNode expects for AND and equality in the delete
         /// filter.
         /// </summary>
-        private const int QueryOperatorAnd = 14;
+        private const int QueryOperatorAnd = 13;
         private const int QueryOperatorEqual = 18;
 
         /// <summary>

@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getChainStack("editPersonCertificate_old");
                 stack.Push(0);
-                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.editPersonCertificate_oldNext(this, _contract, _dataAreaid, _LanguageId, _defaultLanguage);
+                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.editPersonCertificate_old(this, _contract, _dataAreaid, _LanguageId, _defaultLanguage);
             }
             finally
             {
@@ -267,13 +267,13 @@ namespace Dynamics.AX.Application
             if (_defaultLanguage)
                 _LanguageId = "en-us";
             if (DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.editPersonCertificateList.Count <= 0)
-                return this.editPersonCertificateInternal(_contract, _dataAreaid, _LanguageId, _defaultLanguage);
+                return this.jyz(_contract, _dataAreaid, _LanguageId, _defaultLanguage);
             Stack<int> stack = (Stack<int>)null;
             try
             {
                 stack = this.getChainStack("editPersonCertificate");
                 stack.Push(0);
-                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.editPersonCertificateNext(this, _contract, _dataAreaid, _LanguageId, _defaultLanguage);
+                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.editPersonCertificate(this, _contract, _dataAreaid, _LanguageId, _defaultLanguage);
             }
             finally
             {

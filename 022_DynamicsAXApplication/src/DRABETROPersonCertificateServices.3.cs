@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
 			{
 				callCountStack = this.jzl("getCertificateType_Lookup");
 				callCountStack.Push(0);
-				return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.ogr(this,_dataAreaid, _LanguageId, a);
+				return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.getCertificateType_Lookup(this,_dataAreaid, _LanguageId, a);
 			}
 			finally
 			{
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
 			{
 				callCountStack = this.jzl("getMyPersonCertificateUnderApprovalList");
 				callCountStack.Push(0);
-				return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.ogs(this,_workerRecid, _dataAreaid, _LanguageId, a);
+				return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.getMyPersonCertificateUnderApprovalList(this,_workerRecid, _dataAreaid, _LanguageId, a);
 			}
 			finally
 			{

@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jzl("getMyPersonCertificateList");
                 callStack.Push(0);
-                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.ogt(this, _workerRecid, _dataAreaid, _LanguageId, _useDefaultLanguageId);
+                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.getMyPersonCertificateList(this, _workerRecid, _dataAreaid, _LanguageId, _useDefaultLanguageId);
             }
             finally
             {
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jzl("getCompletedCertificateList");
                 callStack.Push(0);
-                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.ogu(this, _workerRecid, _dataAreaid, _LanguageId, _useDefaultLanguageId);
+                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.getCompletedCertificateList(this, _workerRecid, _dataAreaid, _LanguageId, _useDefaultLanguageId);
             }
             finally
             {
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = jzl("getDetails");
                 callStack.Push(0);
-                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.ogv(this, _recid, _completed);
+                return DRABETROPersonCertificateServices.DRABETROPersonCertificateServicesCoCHelper.getDetails(this, _recid, _completed);
             }
             finally
             {

@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     // value means an attachment is mandatory.
                     attachmentMandatory = CastHelper.ToBoolean((int)MPParameters.find().AttachmentMandatoryForCertificate);
 
-                    rStatus = DRABETROServiceStatusDC.newTableFromRecord(attachmentMandatory);
+                    rStatus = DRABETROServiceStatusDC.newTableFromRecord(attachmentMandatory ? NoYes.Yes : NoYes.No);
                     ret = rStatus;
                 }
 

@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
                 }
                 // Base logic. This is reached when no extension applies from the cursor or when no
                 // chain context exists.
-                return instance.delete(pkCertificateRecId, langId, payloadContext, _isRpcCall);
+                return instance.deleteInternal(pkCertificateRecId, langId, payloadContext, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                         return editPersonCertificate_old(p, p2, p3, p4);
                     }
                 }
-                return instance.editPersonCertificate_old(createEditDataC, langId, payloadContext, _isRpcCall);
+                return instance.editPersonCertificate_oldInternal(createEditDataC, langId, payloadContext, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
                         return editPersonCertificate(p, p2, p3, p4);
                     }
                 }
-                return instance.editPersonCertificate(createEditDataC, langId, payloadContext, _isRpcCall);
+                return instance.jyz(createEditDataC, langId, payloadContext, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                         return getCertificateType_Lookup(p, p2, p3);
                     }
                 }
-                return instance.getCertificateType_Lookup(context, langId, _isRpcCall);
+                return instance.jza(context, langId, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
                         return getMyPersonCertificateUnderApprovalList(p, p2, p3, p4);
                     }
                 }
-                return instance.getMyPersonCertificateUnderApprovalList(pkCertificateRecId, langId, payloadContext, _isRpcCall);
+                return instance.jzb(pkCertificateRecId, langId, payloadContext, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                         return getMyPersonCertificateList(p, p2, p3, p4);
                     }
                 }
-                return instance.getMyPersonCertificateList(pkCertificateRecId, langId, payloadContext, _isRpcCall);
+                return instance.jzc(pkCertificateRecId, langId, payloadContext, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                         return getCompletedCertificateList(p, p2, p3, p4);
                     }
                 }
-                return instance.getCompletedCertificateList(pkCertificateRecId, langId, payloadContext, _isRpcCall);
+                return instance.jzd(pkCertificateRecId, langId, payloadContext, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                         return getDetails(p, p2, p3);
                     }
                 }
-                return instance.getDetails(pkCertificateRecId, _isRpcCall);
+                return instance.jze(pkCertificateRecId, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                         return getPendingWorkflowList(p, p2, p3);
                     }
                 }
-                return instance.getPendingWorkflowList(employeeRecId, langId, _isRpcCall);
+                return instance.getPendingWorkflowList_Class(employeeRecId, langId, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
                         return getWorkflowHistory(p, p2, p3, p4);
                     }
                 }
-                return instance.getWorkflowHistory(pkCertificateRecId, langId, payloadContext, _isRpcCall);
+                return instance.getWorkflowHistory_Class(pkCertificateRecId, langId, payloadContext, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                         return hasAccessToWorkItem(p, workItemId2);
                     }
                 }
-                return instance.hasAccessToWorkItem(workItemId);
+                return instance.hasAccessToWorkItem_Class(workItemId);
             }
 
             [DebuggerHidden]
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
                         return isMandatoryAttachment(p, p2, p3);
                     }
                 }
-                return instance.isMandatoryAttachment(payloadContext, langId, _isRpcCall);
+                return instance.isMandatoryAttachment_Class(payloadContext, langId, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
                         return reject(p, p2, p3, p4, p5);
                     }
                 }
-                return instance.reject(workItemId, pkCertificateRecId, comments, langId, _isSubmitted, _isRpcCall);
+                return instance.reject_Class(workItemId, pkCertificateRecId, comments, langId, _isSubmitted, _isRpcCall);
             }
 
             [DebuggerHidden]
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
                         return getEssWFPendingList(p, p2, p3, p4, p5);
                     }
                 }
-                return instance.getEssWFPendingList(employeeRecId, stepNumber, payloadContext, langId, _isRpcCall);
+                return instance.getEssWFPendingList_Class(employeeRecId, stepNumber, payloadContext, langId, _isRpcCall);
             }
         }
 

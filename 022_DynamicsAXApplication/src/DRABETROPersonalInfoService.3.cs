@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
             SDSMedicalInsuranceListDC ret;
             XppPrePostArgs args = null;
             SDSMedicalInsuranceListDC medicalInsuranceList;
-            DRABETROMedicalInsuranceDC medicalInsurance;
+            SDSMedicalInsuranceDC medicalInsurance;
             SDSMedicalInsurance drabetroMedicalInsurance = null;
             try
             {
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                     MPInsuranceCards_DS.Order(INF);
                     while ( MPInsuranceCards_DS.NextRec()  )
                     {
-                        medicalInsurance = DRABETROMedicalInsuranceDC.newFromTablePayroll(MPInsuranceCards_DS);
+                        medicalInsurance = SDSMedicalInsuranceDC.newFromTablePayroll(MPInsuranceCards_DS);
                         medicalInsuranceList.addMedicalInsuranceToList(medicalInsurance);
                     }
                 }

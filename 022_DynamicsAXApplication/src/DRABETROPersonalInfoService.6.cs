@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached when there is no active chain, when every extension has already run, or
 				// when no remaining entry matches this instance's type.
-				return instance.deleteAllNotification_Origin(_recipient, _date);
+				return instance.cpw(_recipient, _date);
 			}
 
 			public static global::System.Collections.Generic.List<DRABETROPersonalInfoService.deleteNotificationInvoker> deleteNotificationList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.deleteNotificationInvoker>(4);
@@ -709,8 +709,8 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			static DRABETROPersonalInfoServiceCoCHelper()
 			{
-				getQRVcard_EmploymentVerificationList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getQRVcard_EmploymentVerificationInvoker>(4);
-				getJobInfoDetailsList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.getJobInfoDetailsInvoker>(4);
+				getQRVcard_EmploymentVerificationList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.es>(4);
+				getJobInfoDetailsList = new global::System.Collections.Generic.List<DRABETROPersonalInfoService.ex>(4);
 			}
 		}
 	}

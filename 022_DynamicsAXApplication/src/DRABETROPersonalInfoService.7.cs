@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                         }
                         if (key < getEmergencyContactsList.Count)
                         {
-                            fi handler = getEmergencyContactsList[key];
+                            getEmergencyContactsInvoker handler = getEmergencyContactsList[key];
                             index.Pop();
                             // Advance the cursor before calling the handler, so that if the
                             // handler calls on to the next one, the scan resumes after this entry.
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                         }
                         if (key < getActiveEmployeeListList.Count)
                         {
-                            fj handler = getActiveEmployeeListList[key];
+                            getActiveEmployeeListInvoker handler = getActiveEmployeeListList[key];
                             index.Pop();
                             // Move the cursor past this handler before invoking it, so that a
                             // nested call continues with later entries.
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                         }
                         if (key < saveQRCodeParkingList.Count)
                         {
-                            fk handler = saveQRCodeParkingList[key];
+                            saveQRCodeParkingInvoker handler = saveQRCodeParkingList[key];
                             index.Pop();
                             // Advance the cursor before the handler runs, so that a handler
                             // calling on does not re-enter itself.
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                         }
                         if (key < validateQRCodeParkingList.Count)
                         {
-                            fl handler = validateQRCodeParkingList[key];
+                            validateQRCodeParkingInvoker handler = validateQRCodeParkingList[key];
                             index.Pop();
                             // Advance the cursor before the handler runs, so that a nested call
                             // continues with later entries.

@@ -108,6 +108,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        // The DRABETRO certificate services fill this list with their own certificate contracts.
+        public virtual void addCertificateToList(DRABETROPersonCertificateDC _certificateDC)
+        {
+            certificateList.addEnd(_certificateDC);
+        }
+
         public void Orig_addCertificateToList(SDSPersonCertificateDC _certificateDC)
         {
             bool sessionInitialized = false;

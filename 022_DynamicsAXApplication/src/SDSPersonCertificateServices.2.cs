@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_workerRecid", (object)_workerRecid);
                         xppPrePostArgs.addArg("_LanguageId", (object)EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
-                        SDSPersonCertificateServices.jyg((object)xppPrePostArgs);
+                        SDSPersonCertificateServices.jyg(xppPrePostArgs);
                         _workerRecid = CastHelper.ObjectToInt64(xppPrePostArgs.getArg("_workerRecid"));
                         _LanguageId = (string)CastHelper.ObjectToString(xppPrePostArgs.getArg("_LanguageId"));
                     }
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                 // Limits the work items to those that reference certificate records, so RefRecId
                 // below always refers to an EssPersonCertificate row.
                 queryBuildRange5.value(SysQuery.value((object)_workItemRefTableId));
-                buildDataSource2 = buildDataSource1.addDataSource((object)WorkflowElementTable.__k_WorkflowElementTableId);
+                buildDataSource2 = buildDataSource1.addDataSource(WorkflowElementTable.__k_WorkflowElementTableId);
                 buildDataSource2.addLink(WorkflowWorkItemTable.__k_ElementId_ID, WorkflowElementTable.__k_ElementId_ID);
                 buildDataSource2.joinMode(JoinMode.InnerJoin);
                 buildDataSource2.fetchMode(QueryFetchMode.One2One);
@@ -185,19 +185,19 @@ namespace Dynamics.AX.Application
                 // Only task elements are kept, so approval steps of other element types are not
                 // listed.
                 queryBuildRange2.value(SysQuery.value((object)WorkflowElementType.Task));
-                buildDataSource3 = buildDataSource2.addDataSource((object)WorkflowElementLinkTable.__k_WorkflowElementLinkTableId);
+                buildDataSource3 = buildDataSource2.addDataSource(WorkflowElementLinkTable.__k_WorkflowElementLinkTableId);
                 // Joins link rows whose SourceId equals the element's RecId; RecIdFieldId is the
                 // field id used here for RecId.
                 buildDataSource3.addLink(RecIdFieldId, WorkflowElementLinkTable.__k_SourceId_ID);
                 buildDataSource3.fetchMode(QueryFetchMode.One2One);
                 buildDataSource3.joinMode(JoinMode.InnerJoin);
-                buildDataSource4 = buildDataSource3.addDataSource((object)WorkflowVersionTable.__k_WorkflowVersionTableId);
+                buildDataSource4 = buildDataSource3.addDataSource(WorkflowVersionTable.__k_WorkflowVersionTableId);
                 // The version and workflow joins use the table relations defined between the
                 // tables instead of explicit links, so they depend on those relations existing.
                 buildDataSource4.relations(true);
                 buildDataSource4.fetchMode(QueryFetchMode.One2One);
                 buildDataSource4.joinMode(JoinMode.InnerJoin);
-                buildDataSource5 = buildDataSource4.addDataSource((object)WorkflowTable.__k_WorkflowTableId);
+                buildDataSource5 = buildDataSource4.addDataSource(WorkflowTable.__k_WorkflowTableId);
                 buildDataSource5.relations(true);
                 buildDataSource5.fetchMode(QueryFetchMode.One2One);
                 buildDataSource5.joinMode(JoinMode.InnerJoin);
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                 queryBuildRange3.value(SysQuery.value((object)str2));
                 // The UserInfo join is an inner join, so work items whose user has no UserInfo row
                 // are dropped even when no user range is set.
-                buildDataSource6 = buildDataSource1.addDataSource((object)UserInfo.__k_UserInfoId);
+                buildDataSource6 = buildDataSource1.addDataSource(UserInfo.__k_UserInfoId);
                 buildDataSource6.relations(true);
                 buildDataSource6.fetchMode(QueryFetchMode.One2One);
                 buildDataSource6.joinMode(JoinMode.InnerJoin);
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setArg("_LanguageId", (object)_LanguageId);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((object)personCertificateListDc3);
-                    SDSPersonCertificateServices.jyh((object)xppPrePostArgs);
+                    SDSPersonCertificateServices.jyh(xppPrePostArgs);
                     personCertificateListDc3 = (SDSPersonCertificateListDC)xppPrePostArgs.getReturnValue();
                 }
                 personCertificateListDc1 = personCertificateListDc3;

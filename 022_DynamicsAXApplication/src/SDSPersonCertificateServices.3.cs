@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
                         xppCallHelperStack.Push(index);
                     }
                 }
-                return instance.createPersonCertificate_oldImplementation(arg0, arg1, arg2, useDefaultArg2);
+                return instance.jyv(arg0, arg1, arg2, useDefaultArg2);
             }
             [DebuggerHidden]
             public static SDSCreateEditDC createPersonCertificate(SDSPersonCertificateServices instance, SDSPersonCertificateDC arg0, string arg1, string arg2, bool useDefaultArg2)
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                         xppCallHelperStack.Push(index);
                     }
                 }
-                return instance.createPersonCertificateImplementation(arg0, arg1, arg2, useDefaultArg2);
+                return instance.jyw(arg0, arg1, arg2, useDefaultArg2);
             }
         }
 

@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                 // empty again, so re-entrant calls keep the state until the outermost call ends.
                 oldStackCount = this.jzl("createPersonCertificate");
                 oldStackCount.Push(0);
-                return Dynamics.AX.Application.SDSPersonCertificateServices.SDSPersonCertificateServicesCoCHelper.ogn(this, _contract, _dataAreaid, _LanguageId, a);
+                return Dynamics.AX.Application.SDSPersonCertificateServices.SDSPersonCertificateServicesCoCHelper.createPersonCertificate(this, _contract, _dataAreaid, _LanguageId, a);
             }
             finally
             {

@@ -36,20 +36,20 @@ namespace Dynamics.AX.Application {
         /// _returnServiceMessage.
         /// </summary>
         public delegate SDSServiceMessageDC CancelDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.Int64 _recId, System.String _dataAreaString, System.String _actionString);
-        public delegate SDSCreateEditDC CreateEducationDelegate(SDSPersonEducationServices _this, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
-        public delegate SDSCreateEditDC CreateEducationOldDelegate(SDSPersonEducationServices _this, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
+        public delegate SDSCreateEditDC CreateEducationDelegate(SDSPersonEducationServices _this, DRABETROPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
+        public delegate SDSCreateEditDC CreateEducationOldDelegate(SDSPersonEducationServices _this, DRABETROPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
         public delegate SDSServiceMessageDC DeleteDelegate(SDSPersonEducationServices _this, System.Int64 _recId, System.String _dataAreaString, System.String _actionString);
-        public delegate SDSCreateEditDC EditEducationDelegate(SDSPersonEducationServices _this, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
-        public delegate SDSCreateEditDC EditEducationOldDelegate(SDSPersonEducationServices _this, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
-        public delegate SDSPersonEducationDC GetApprovedEducationDetailsDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
+        public delegate SDSCreateEditDC EditEducationDelegate(SDSPersonEducationServices _this, DRABETROPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
+        public delegate SDSCreateEditDC EditEducationOldDelegate(SDSPersonEducationServices _this, DRABETROPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
+        public delegate DRABETROPersonEducationDC GetApprovedEducationDetailsDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
         public delegate DRABETROPersonEducationListDC GetApprovedListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
         public delegate DRABETROPersonEducationListDC GetCompletedEducationListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
-        public delegate SDSPersonEducationDC GetDetailsDelegate(SDSPersonEducationServices _this, System.Int64 _recordId, System.Boolean _isPreData);
+        public delegate DRABETROPersonEducationDC GetDetailsDelegate(SDSPersonEducationServices _this, System.Int64 _recordId, System.Boolean _isPreData);
         public delegate SDSLookupListDC GetEducationDisciplineLookupDelegate(SDSPersonEducationServices _this, System.String _searchStr, System.String _dataAreaString);
         public delegate SDSLookupListDC GetEducationInstitutionLookupDelegate(SDSPersonEducationServices _this, System.String _searchStr, System.String _dataAreaString);
         public delegate SDSLookupListDC GetEducationLevelLookupDelegate(SDSPersonEducationServices _this, System.String _searchStr, System.String _dataAreaString);
         public delegate DRABETROPersonEducationListDC GetEssWFPendingListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.Int32 _level, System.String _actionString, System.String _dataAreaString);
-        public delegate SDSPersonEducationDC anu(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
+        public delegate DRABETROPersonEducationDC anu(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
         public delegate DRABETROPersonEducationListDC aob(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString);
         /// <summary>
         /// Holds every registered extension for each wrapped method and the walk that passes a call
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application {
             /// becomes 3, 3 is pushed back and the base runs.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSPersonEducationDC invokeGetPendingEducationDetails(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
+            public static DRABETROPersonEducationDC invokeGetPendingEducationDetails(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
             {
                 // The stack is per instance and per method name, so chains for different methods,
                 // and for different objects, advance independently.
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application {
             /// only the base call at the end receives it.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSPersonEducationDC invokeGetApprovedEducationDetails(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
+            public static DRABETROPersonEducationDC invokeGetApprovedEducationDetails(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"getApprovedEducationDetails");
                 if (stack != null && getApprovedEducationDetailsList != null && stack.Count != 0)
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application {
             /// and extensions registered on one never run for the other.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSCreateEditDC invokeCreateEducation_Old(SDSPersonEducationServices instance, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
+            public static SDSCreateEditDC invokeCreateEducation_Old(SDSPersonEducationServices instance, DRABETROPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"createEducation_Old");
                 if (stack != null && createEducation_OldList != null && stack.Count != 0)
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application {
                         {
                             CreateEducationOldDelegate chain = createEducation_OldList[i];
                             SDSPersonEducationServices _instance = instance;
-                            SDSPersonEducationDC _p_eduEntity = _eduEntity;
+                            DRABETROPersonEducationDC _p_eduEntity = _eduEntity;
                             System.String _pdataAreaString = _dataAreaString;
                             System.String _pactionString = _actionString;
                             Stack<int> obj_Stack = stack;
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application {
             /// lists and stack key.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSCreateEditDC invokeEditEducation_old(SDSPersonEducationServices instance, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
+            public static SDSCreateEditDC invokeEditEducation_old(SDSPersonEducationServices instance, DRABETROPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"editEducation_old");
                 if (stack != null && editEducation_oldList != null && stack.Count != 0)
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application {
                         {
                             EditEducationOldDelegate chain = editEducation_oldList[i];
                             SDSPersonEducationServices _instance = instance;
-                            SDSPersonEducationDC _p_eduEntity = _eduEntity;
+                            DRABETROPersonEducationDC _p_eduEntity = _eduEntity;
                             System.String _pdataAreaString = _dataAreaString;
                             System.String _pactionString = _actionString;
                             Stack<int> obj_Stack = stack;
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application {
             /// so an extension can see and change it before passing it on.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSPersonEducationDC invokeGetDetails(SDSPersonEducationServices instance, System.Int64 _recordId, System.Boolean _isPreData)
+            public static DRABETROPersonEducationDC invokeGetDetails(SDSPersonEducationServices instance, System.Int64 _recordId, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"getDetails");
                 if (stack != null && getDetailsList != null && stack.Count != 0)
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application {
                         stack.Push(i);
                     }
                 }
-                return instance.hmy(_searchStr, _dataAreaString, _isPreData);
+                return instance.getEducationLevel_LookupInternal(_searchStr, _dataAreaString, _isPreData);
             }
 
             /// <summary>
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application {
                         stack.Push(i);
                     }
                 }
-                return instance.hmz(_searchStr, _dataAreaString, _isPreData);
+                return instance.getEducationInstitution_LookupInternal(_searchStr, _dataAreaString, _isPreData);
             }
 
             /// <summary>
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application {
                         stack.Push(i);
                     }
                 }
-                return instance.hna(_personnelNumber, _recId, _dataAreaString, _actionString, _isPreData, _returnServiceMessage);
+                return instance.cancelInternal(_personnelNumber, _recId, _dataAreaString, _actionString, _isPreData, _returnServiceMessage);
             }
 
             /// <summary>
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application {
                         stack.Push(i);
                     }
                 }
-                return instance.hnb(_recId, _dataAreaString, _actionString, _isPreData);
+                return instance.deleteInternal(_recId, _dataAreaString, _actionString, _isPreData);
             }
 
             /// <summary>
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application {
             /// down.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSCreateEditDC invokeCreateEducation(SDSPersonEducationServices instance, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
+            public static SDSCreateEditDC invokeCreateEducation(SDSPersonEducationServices instance, DRABETROPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"createEducation");
                 if (stack != null && createEducationList != null && stack.Count != 0)
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application {
                         {
                             CreateEducationDelegate chain = createEducationList[i];
                             SDSPersonEducationServices _instance = instance;
-                            SDSPersonEducationDC _p_eduEntity = _eduEntity;
+                            DRABETROPersonEducationDC _p_eduEntity = _eduEntity;
                             System.String _pdataAreaString = _dataAreaString;
                             System.String _pactionString = _actionString;
                             Stack<int> obj_Stack = stack;
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application {
             /// createEducation.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSCreateEditDC invokeEditEducation(SDSPersonEducationServices instance, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
+            public static SDSCreateEditDC invokeEditEducation(SDSPersonEducationServices instance, DRABETROPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"editEducation");
                 if (stack != null && editEducationList != null && stack.Count != 0)
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application {
                         {
                             EditEducationDelegate chain = editEducationList[i];
                             SDSPersonEducationServices _instance = instance;
-                            SDSPersonEducationDC _p_eduEntity = _eduEntity;
+                            DRABETROPersonEducationDC _p_eduEntity = _eduEntity;
                             System.String _pdataAreaString = _dataAreaString;
                             System.String _pactionString = _actionString;
                             Stack<int> obj_Stack = stack;

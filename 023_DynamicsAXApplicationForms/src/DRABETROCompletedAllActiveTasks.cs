@@ -55,6 +55,8 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _BusinessProcessTask_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private BusinessProcessHeader _BusinessProcessHeader;
+        public FormDataSource BusinessProcessTaskView_ds;
+        public FormDataSource BusinessProcessTask_ds;
         public FormDataSource BusinessProcessHeader_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _BusinessProcessHeader_q;
@@ -335,7 +337,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setCallerWorkspace(BusinessProcessIRefreshableWorkspace _workspace)
+        public void setCallerWorkspace(BusinessProcessIRefreshableWorkspace _workspace)
         {
             if (DRABETROCompletedAllActiveTasksCoCHelper.setCallerWorkspaceList.Count <= 0)
             {

@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application.Forms {
 
         public int activeOriginal() {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            HcmWorker hcmWorker = default(HcmWorker);
+            global::Dynamics.AX.Application.HcmWorker hcmWorker = default(global::Dynamics.AX.Application.HcmWorker);
             int result;
             bool flag = default(bool);
             try {
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application.Forms {
                         activePreHandler(xppPrePostArgs);
                     }
                 }
-                hcmWorker = new HcmWorker();
+                hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                 ((Common)hcmWorker).Find(hcmWorker.__tablehandle());
                 FieldList fieldL = new FieldList();
                 int fieldId = PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId");

@@ -37,6 +37,7 @@ namespace Dynamics.AX.Application.Forms
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _AccountingDistribution_qr;
+        private AccountingDistributionDataSource AccountingDistribution_ds;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private MPPayCycleAcctDistTmp _AccountingDistributionTmp;
@@ -46,6 +47,7 @@ namespace Dynamics.AX.Application.Forms
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _AccountingDistributionTmp_qr;
+        private AccountingDistributionTmpDataSource AccountingDistributionTmp_ds;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private RALRANORAcctDistributionCommon _AccountingDistributionToLegalEntity;

@@ -21,7 +21,6 @@ namespace Dynamics.AX.Application.Attributes.FieldAttribute { internal static cl
 namespace Dynamics.AX.Application.BusinessHelpers { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.BusinessLogicExtensions { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.BusinessManagers { internal static class NamespaceAnchor { } }
-namespace Dynamics.AX.Application.BusinessProcessHeaderStatusFilterController { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Character { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Classes { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Controllers { internal static class NamespaceAnchor { } }

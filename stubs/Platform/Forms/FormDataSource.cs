@@ -28,12 +28,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private bool dsAllowEdit = true;
         private bool dsAllowCreate = true;
         private bool dsAllowDelete = true;
+        private bool dsAllowCheck = true;
         private bool dsInsertIfEmpty = true;
         private FormLinkType dsLinkType;
         private readonly Dictionary<int, FormDataObject> dataObjects = new Dictionary<int, FormDataObject>();
 
         /// <summary>Raised after the selection (the current or marked records) changes.</summary>
         public event FormDataSourceEventHandler OnSelectionChanged;
+
+        /// <summary>Raised before the query runs, so a subscriber can set its ranges.</summary>
+        public event FormDataSourceEventHandler OnQueryExecuting;
 
         public FormDataSource()
         {
@@ -174,6 +178,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
             FormDataSourceEventManager.Raise(this, FormName, dsName, type, args ?? new FormDataSourceEventArgs());
         }
 
+        private int dsClientPageSize;
+
+        /// <summary>The number of rows a client fetches at a time; headless every row is fetched, so it is only kept.</summary>
+        public virtual int clientPageSize(int _pageSize)
+        {
+            dsClientPageSize = _pageSize;
+            return dsClientPageSize;
+        }
+
         /// <summary>Marks a display method for caching; headless, display methods are read when asked, so nothing is kept.</summary>
         public virtual void cacheAddMethod(string _methodName, bool _updateOnWrite = true)
         {
@@ -220,6 +233,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private void ExecuteQueryCore()
         {
             Raise(FormDataSourceEventType.QueryExecuting);
+            FormDataSourceEventHandler queryExecuting = OnQueryExecuting;
+            if (queryExecuting != null)
+            {
+                queryExecuting(this, new FormDataSourceEventArgs());
+            }
             records.Clear();
             markedRecords.Clear();
             Query q = query();
@@ -797,6 +815,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual bool allowDelete()
         {
             return dsAllowDelete;
+        }
+
+        // Whether the data source's records are checked against the user's access rights (on by default).
+        public virtual bool allowCheck(bool _allowCheck)
+        {
+            dsAllowCheck = _allowCheck;
+            return dsAllowCheck;
+        }
+
+        public virtual bool allowCheck()
+        {
+            return dsAllowCheck;
         }
 
         public virtual bool insertIfEmpty(bool _insertIfEmpty)

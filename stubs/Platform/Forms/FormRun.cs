@@ -144,6 +144,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return formArgs == null ? null : formArgs.caller() as global::Dynamics.AX.Application.Runbase;
         }
 
+        // The helper that ends the form's life cycle (exitForm closes the form).
+        public virtual FormLifecycleHelper lifecycleHelper()
+        {
+            return new FormLifecycleHelper(this);
+        }
+
         public override void close()
         {
             if (FormRunCoCHelper.closeList.Count == 0)

@@ -10,11 +10,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         Map = 3,
         // A flag added to a mode: a null buffer casts to null.
         AllowNullCursor = 4,
+        // The plain cast some generated code names; cast as Implicit.
+        Normal = Implicit,
     }
 
     public enum CommonCastContext
     {
         None = 0,
         Normal = 1,
+        // The default context some generated code names; the same as None.
+        Default = None,
     }
 }

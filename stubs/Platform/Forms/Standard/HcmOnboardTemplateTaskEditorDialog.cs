@@ -5,6 +5,9 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class HcmOnboardTemplateTaskEditorDialog : StandardFormRun<HcmOnboardTemplateTaskEditorDialog>
     {
+        // The dialog's data source: the template task being edited (table BusinessProcessTemplateTask).
+        public FormDataSource BusinessProcessTemplateTask_ds;
+
         public HcmOnboardTemplateTaskEditorDialog()
         {
         }

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    public partial class BusinessProcessTaskDueDateCalculator
+    public partial class BusinessProcessTaskDueDateCalculator : BusinessProcessITaskDueDateCalculator
     {
         protected BusinessProcessTemplateHeader templateHeader;
         protected Date targetDate;

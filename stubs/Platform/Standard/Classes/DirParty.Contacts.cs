@@ -75,6 +75,66 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
+        /// Writes the postal address the view describes for this party: with no location on the
+        /// view a new postal location is created and linked to the party (primary as the view
+        /// says), then the address of that location is inserted or updated; the given location
+        /// roles are linked to the party location. Returns the view with its location and party
+        /// location set; its RecId is that of the party location.
+        /// </summary>
+        public DirPartyPostalAddressView createOrUpdatePostalAddress(DirPartyPostalAddressView _postalAddressView, object[] _roles = null)
+        {
+            long location = _postalAddressView.Location;
+            if (location == 0)
+            {
+                location = LogisticsLocation.create(_postalAddressView.LocationName, NoYes.Yes).RecId;
+            }
+            DirPartyLocation partyLocation = DirPartyLocation.create(partyRecId, location, true, _postalAddressView.IsPrimary == NoYes.Yes);
+
+            LogisticsPostalAddress address = LogisticsPostalAddress.findByLocation(location, true);
+            address.Location = location;
+            address.Street = _postalAddressView.Street;
+            address.StreetNumber = _postalAddressView.StreetNumber;
+            address.City = _postalAddressView.City;
+            address.County = _postalAddressView.County;
+            address.State = _postalAddressView.State;
+            address.DistrictName = _postalAddressView.DistrictName;
+            address.ZipCode = _postalAddressView.ZipCode;
+            address.CountryRegionId = _postalAddressView.CountryRegionId;
+            address.IsPrivate = _postalAddressView.IsPrivate;
+            address.ValidFrom = _postalAddressView.ValidFrom;
+            address.ValidTo = _postalAddressView.ValidTo;
+            if (address.RecId == 0)
+            {
+                address.insert();
+            }
+            else
+            {
+                address.update();
+            }
+
+            if (_roles != null)
+            {
+                foreach (object role in _roles)
+                {
+                    long roleRecId = System.Convert.ToInt64(role);
+                    if (roleRecId != 0 && partyLocation.RecId != 0 && !DirParty.hasLocationRole(partyLocation.RecId, roleRecId))
+                    {
+                        DirPartyLocationRole partyLocationRole = new DirPartyLocationRole();
+                        partyLocationRole.PartyLocation = partyLocation.RecId;
+                        partyLocationRole.LocationRole = roleRecId;
+                        partyLocationRole.insert();
+                    }
+                }
+            }
+
+            _postalAddressView.Party = partyRecId;
+            _postalAddressView.Location = location;
+            _postalAddressView.PartyLocation = partyLocation.RecId;
+            _postalAddressView.RecId = partyLocation.RecId;
+            return _postalAddressView;
+        }
+
+        /// <summary>
         /// Links the contract's location to its party, or sets the flags of the existing link, and
         /// gives the link the contract's location roles; with replace roles set, the link's other
         /// roles are removed. Returns the link.

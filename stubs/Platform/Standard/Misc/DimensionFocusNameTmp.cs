@@ -105,5 +105,47 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_DimValue11_ID); }
             set { this.FieldSet(value, __k_DimValue11_ID); }
         }
+
+        // Fills DimValue1..11 of the rows in _focusNameTmp: for each row's ledger dimension, the value of the
+        // dimension attribute of each level of the dimension set (focus) named _focusName.
+        public static void generateFocusDescriptions(DimensionFocusNameTmp _focusNameTmp, string _focusName, Connection _connection)
+        {
+            DimensionHierarchy hierarchy = DimensionHierarchy.findByTypeAndName(DimensionHierarchyType.Focus, _focusName);
+            System.Collections.Generic.List<long> attributes = new System.Collections.Generic.List<long>();
+            DimensionHierarchyLevelCollection levels = DimensionHierarchyLevelCollection.newForHierarchy(hierarchy.RecId);
+            levels.initializeEnumerator();
+            while (levels.moveNext() && attributes.Count < 11)
+            {
+                attributes.Add(levels.currentDimensionAttributeId());
+            }
+
+            _focusNameTmp.selectForUpdate(true);
+            _focusNameTmp.Search(_focusNameTmp.__tablehandle());
+            while (_focusNameTmp.NextRec())
+            {
+                for (int level = 1; level <= 11; level++)
+                {
+                    string value = level <= attributes.Count ? LevelValue(_focusNameTmp.LedgerDimension, attributes[level - 1]) : string.Empty;
+                    _focusNameTmp.FieldSet(value, PredefinedFunctions.Fieldname2id(__k_DimensionFocusNameTmpId, "DimValue" + level));
+                }
+                _focusNameTmp.update();
+            }
+        }
+
+        // The value a ledger dimension (a DimensionAttributeValueCombination) holds for one dimension attribute.
+        private static string LevelValue(long _ledgerDimension, long _dimensionAttribute)
+        {
+            DimensionAttributeLevelValueAllView levelValue = new DimensionAttributeLevelValueAllView();
+            levelValue.Search(levelValue.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(levelValue, DimensionAttributeLevelValueAllView.__k_ValueCombinationRecId_ID), new valueNode(_ledgerDimension), 18), levelValue);
+            while (levelValue.NextRec())
+            {
+                if (DimensionAttributeValue.find(levelValue.DimensionAttributeValue).DimensionAttribute == _dimensionAttribute)
+                {
+                    return levelValue.DisplayValue;
+                }
+            }
+            return string.Empty;
+        }
     }
 }

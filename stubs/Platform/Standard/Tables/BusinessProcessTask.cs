@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    public partial class BusinessProcessTask : Common
+    public partial class BusinessProcessTask : BusinessProcessTaskMap
     {
         public static readonly int __k_BusinessProcessTaskId = PredefinedFunctions.Tablename2id("BusinessProcessTask");
         public static readonly int __k_ProcessHeader_ID = PredefinedFunctions.Fieldname2id(__k_BusinessProcessTaskId, "ProcessHeader");
@@ -170,6 +170,20 @@ namespace Dynamics.AX.Application
                 args.addArg("_status", _status);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 onPostUpdateTaskStatus(args);
+            }
+        }
+
+        // An open task (neither completed nor cancelled) whose due date has passed shows its due date in red.
+        public void modifyOverdueTaskDueDateDisplayOptions(FormControl _dueDateControl, FormRowDisplayOption _options)
+        {
+            if (this.DueDate != Global.dateNull() && this.DueDate < PredefinedFunctions.Today()
+                && this.Status != BusinessProcessTaskStatus.Completed && this.Status != BusinessProcessTaskStatus.Cancelled)
+            {
+                _options.textColor(255);
+                if (_dueDateControl != null)
+                {
+                    _options.affectedElementsByControl(_dueDateControl.id());
+                }
             }
         }
 

@@ -33,5 +33,20 @@ namespace Dynamics.AX.Application
             get { return System.Convert.ToInt32(this.Field(__k_Level_ID) ?? 0); }
             set { this.FieldSet(value, __k_Level_ID); }
         }
+
+        // The names of the dimension attributes of a hierarchy, one element per level in level order.
+        public static EdtArray<string> getDimensionHierarchyLevelNames(long _dimensionHierarchyId)
+        {
+            EdtArray<string> names = new EdtArray<string>();
+            DimensionHierarchyLevelCollection levels = DimensionHierarchyLevelCollection.newForHierarchy(_dimensionHierarchyId);
+            int level = 0;
+            levels.initializeEnumerator();
+            while (levels.moveNext())
+            {
+                level++;
+                names[level, string.Empty] = global::Dynamics.AX.Application.DimensionAttribute.find(levels.currentDimensionAttributeId()).Name;
+            }
+            return names;
+        }
     }
 }

@@ -62,5 +62,11 @@ namespace Dynamics.AX.Application
             get { return (NoYes)this.Field(__k_IsPrivate_ID); }
             set { this.FieldSet(value, __k_IsPrivate_ID); }
         }
+
+        // The electronic address (LogisticsElectronicAddress) of the view's location.
+        public LogisticsElectronicAddress getElectronicAddress()
+        {
+            return LogisticsElectronicAddress.findByLocation(this.Location);
+        }
     }
 }

@@ -67,6 +67,34 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        /// <summary>
+        /// The party's primary location: with no method type, the primary postal address link;
+        /// with a type, the primary link whose location holds an electronic address of that type.
+        /// An empty buffer when there is none.
+        /// </summary>
+        public static DirPartyLocation findPrimaryPartyLocation(long _party, bool _forUpdate = false, LogisticsElectronicAddressMethodType _type = LogisticsElectronicAddressMethodType.None)
+        {
+            DirPartyLocation record = new DirPartyLocation();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Party_ID), new valueNode(_party), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_IsPrimary_ID), new valueNode((int)NoYes.Yes), 18), 13), record);
+            record.EndFind();
+            while (record.RecId != 0)
+            {
+                if (_type == LogisticsElectronicAddressMethodType.None
+                    ? record.IsPostalAddress == NoYes.Yes
+                    : record.IsPostalAddress == NoYes.No && LogisticsElectronicAddress.findByLocation(record.Location).Type == _type)
+                {
+                    return record;
+                }
+                if (!record.Next())
+                {
+                    break;
+                }
+            }
+            return new DirPartyLocation();
+        }
+
         // The link of the party to the location, inserted when there is none yet.
         public static DirPartyLocation create(long _party, long _location, bool _isPostalAddress = true, bool _isPrimary = false)
         {

@@ -12,6 +12,9 @@ namespace Dynamics.AX.Application
         public static readonly int __k_ElectronicDisbursementValidationDisabled_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "ElectronicDisbursementValidationDisabled");
         public static readonly int __k_ViewExpiredRecordsRange_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "ViewExpiredRecordsRange");
         public static readonly int __k_ViewExpiringRecordsRange_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "ViewExpiringRecordsRange");
+        public static readonly int __k_RecentHiresDateRange_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "RecentHiresDateRange");
+        public static readonly int __k_LeavingSoonDateRange_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "LeavingSoonDateRange");
+        public static readonly int __k_ExitedDateRange_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "ExitedDateRange");
 
         public HRMParameters() : base(__k_HRMParametersId) { }
 
@@ -47,6 +50,43 @@ namespace Dynamics.AX.Application
         {
             get { return (int)this.Field(__k_ViewExpiringRecordsRange_ID); }
             set { this.FieldSet(value, __k_ViewExpiringRecordsRange_ID); }
+        }
+
+        // Days back a hire counts as recent, days ahead a leaver counts as leaving soon, days back an exit is still shown.
+        public int RecentHiresDateRange
+        {
+            get { return (int)this.Field(__k_RecentHiresDateRange_ID); }
+            set { this.FieldSet(value, __k_RecentHiresDateRange_ID); }
+        }
+
+        public int LeavingSoonDateRange
+        {
+            get { return (int)this.Field(__k_LeavingSoonDateRange_ID); }
+            set { this.FieldSet(value, __k_LeavingSoonDateRange_ID); }
+        }
+
+        public int ExitedDateRange
+        {
+            get { return (int)this.Field(__k_ExitedDateRange_ID); }
+            set { this.FieldSet(value, __k_ExitedDateRange_ID); }
+        }
+
+        // The earliest start of a recent hire: now less the recent hires range.
+        public static utcdatetime calcRecentHiresDateRange()
+        {
+            return DateTimeUtil.addDays(DateTimeUtil.utcNow(), -HRMParameters.find().RecentHiresDateRange);
+        }
+
+        // The latest end of a leaver leaving soon: now plus the leaving soon range.
+        public static utcdatetime calcLeavingSoonDateRange()
+        {
+            return DateTimeUtil.addDays(DateTimeUtil.utcNow(), HRMParameters.find().LeavingSoonDateRange);
+        }
+
+        // The earliest end of an exited worker still shown: now less the exited range.
+        public static utcdatetime calcExitedDate()
+        {
+            return DateTimeUtil.addDays(DateTimeUtil.utcNow(), -HRMParameters.find().ExitedDateRange);
         }
 
         // The parameter row of the company, created when there is none.

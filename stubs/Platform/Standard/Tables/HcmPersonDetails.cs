@@ -63,5 +63,20 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        // The person's details row valid in the given period (from its ValidFrom to its ValidTo).
+        public static HcmPersonDetails findByPerson(long _person, utcdatetime _validFrom, utcdatetime _validTo, bool _forUpdate = false)
+        {
+            HcmPersonDetails record = new HcmPersonDetails();
+            if (_person != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Person_ID), new valueNode(_person), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_ValidFrom_ID), new valueNode(_validTo), 17), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_ValidTo_ID), new valueNode(_validFrom), 21), 13), 13), record);
+                record.EndFind();
+            }
+            return record;
+        }
     }
 }

@@ -9,6 +9,9 @@ namespace Dynamics.AX.Application
         public static readonly int __k_HcmScreeningTypeId = PredefinedFunctions.Tablename2id("HcmScreeningType");
         public static readonly int __k_ScreeningTypeId_ID = PredefinedFunctions.Fieldname2id(__k_HcmScreeningTypeId, "ScreeningTypeId");
         public static readonly int __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_HcmScreeningTypeId, "Description");
+        public static readonly int __k_ScreeningInterval_ID = PredefinedFunctions.Fieldname2id(__k_HcmScreeningTypeId, "ScreeningInterval");
+        public static readonly int __k_FrequencyUnit_ID = PredefinedFunctions.Fieldname2id(__k_HcmScreeningTypeId, "FrequencyUnit");
+        public static readonly int __k_GenerateFrom_ID = PredefinedFunctions.Fieldname2id(__k_HcmScreeningTypeId, "GenerateFrom");
 
         public HcmScreeningType() : base(__k_HcmScreeningTypeId) { }
 
@@ -26,6 +29,24 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_Description_ID); }
             set { this.FieldSet(value, __k_Description_ID); }
+        }
+
+        public int ScreeningInterval
+        {
+            get { return (int)this.Field(__k_ScreeningInterval_ID); }
+            set { this.FieldSet(value, __k_ScreeningInterval_ID); }
+        }
+
+        public HcmFrequencyUnit FrequencyUnit
+        {
+            get { return (HcmFrequencyUnit)this.Field(__k_FrequencyUnit_ID); }
+            set { this.FieldSet(value, __k_FrequencyUnit_ID); }
+        }
+
+        public HcmFrequencyGenerateFrom GenerateFrom
+        {
+            get { return (HcmFrequencyGenerateFrom)this.Field(__k_GenerateFrom_ID); }
+            set { this.FieldSet(value, __k_GenerateFrom_ID); }
         }
         public static HcmScreeningType find(long _recId, bool _forUpdate = false)
         {

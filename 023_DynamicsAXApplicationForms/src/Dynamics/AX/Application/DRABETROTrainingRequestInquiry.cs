@@ -234,8 +234,8 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROTrainingRequestInquiry.xpp", "Dynamics.AX.Application.Forms.DRABETROTrainingRequestInquiry+DRABETROTrainingRequestView_WorkerName::jumpRef", 18);
                         xppSecuritySuspended = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROTrainingRequestInquiry.jumpRef", 1, "Brivanor");
                         {
-                            long _recId = ((Microsoft.Dynamics.Ax.Xpp.Common)HcmWorker.findByPersonnelNumber(form.SDSTrainingRequestView.PersonnelNumber)).RecId;
-                            if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_recId)) HcmWorker.jumpRef(_recId, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)this);
+                            long _recId = ((Microsoft.Dynamics.Ax.Xpp.Common)global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(form.SDSTrainingRequestView.PersonnelNumber)).RecId;
+                            if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_recId)) global::Dynamics.AX.Application.HcmWorker.jumpRef(_recId, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)this);
                         }
                     }
                     finally
