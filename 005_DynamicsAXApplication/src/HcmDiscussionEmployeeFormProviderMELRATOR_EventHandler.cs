@@ -276,8 +276,52 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				bau(args);
+				modifyControlsBasedOnDiscussionStatusCore(args);
 			}
+		}
+		
+		// Body of the post handler of modifyControlsBasedOnDiscussionStatus: shows or hides the
+		// manager and final score controls on the employee's discussion as the parameters say.
+		public static void modifyControlsBasedOnDiscussionStatusCore(XppPrePostArgs args)
+		{
+			
+			XppPrePostArgs xPPPrePostArgs = null;
+			bool flag = false;
+
+			try
+			{
+				flag = ManagedSessionState.EnterPublisherScope("class:HcmDiscussionEmployeeFormProviderMELRATOR_EventHandler.HcmDiscussionEmployeeFormProvider_Post_modifyControlsBasedOnDiscussionStatus", 1, "Brivanor");
+				if (modifyControlsBasedOnDiscussionStatusPreHandler != null || modifyControlsBasedOnDiscussionStatusPostHandler != null)
+				{
+					xPPPrePostArgs = new XppPrePostArgs(null);
+					if (modifyControlsBasedOnDiscussionStatusPreHandler != null)
+					{
+						xPPPrePostArgs.addArg("args", args);
+						modifyControlsBasedOnDiscussionStatusPreHandler(xPPPrePostArgs);
+						args = (XppPrePostArgs)xPPPrePostArgs.getArg("args");
+					}
+				}
+				if (Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("MELRATOR")))
+				{
+					FormRun formRun = (FormRun)args.getArg("_formRun");
+					showHideDiscussionCtrls(formRun, MELRATORParameters.find());
+				}
+				if (modifyControlsBasedOnDiscussionStatusPostHandler != null)
+				{
+					xPPPrePostArgs.setArg("args", args);
+					xPPPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					modifyControlsBasedOnDiscussionStatusPostHandler(xPPPrePostArgs);
+				}
+				
+			}
+			finally
+			{
+				if (flag)
+				{
+					ManagedSessionState.LeavePublisherScope("class:HcmDiscussionEmployeeFormProviderMELRATOR_EventHandler.HcmDiscussionEmployeeFormProvider_Post_modifyControlsBasedOnDiscussionStatus", 1, "Brivanor");
+				}
+			}
+			
 		}
 		
 		[System.Diagnostics.DebuggerHidden]
@@ -584,7 +628,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				
-				HcmDiscussionEmployeeFormProviderMELRATOR_EventHandler.bau(p0);
+				HcmDiscussionEmployeeFormProviderMELRATOR_EventHandler.modifyControlsBasedOnDiscussionStatusCore(p0);
 			}
 			
 			[System.Diagnostics.DebuggerHidden]

@@ -26,6 +26,9 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _MPInsuranceUKView_qr;
 
+        private MPInsuranceUKInquiry.MPInsuranceUKViewDataSource MPInsuranceUKView_ds;
+        private MPInsuranceUKInquiry.AsOfDate bte;
+
         public Form form;
         public MPInsuranceUKInquiry element;
 
@@ -816,7 +819,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPInsuranceUKInquiry.xpp", "Dynamics.AX.Application.Forms.MPInsuranceUKInquiry+MPInsuranceUKView::email", 195u);
                     flag = ManagedSessionState.EnterPublisherScope("form:MPInsuranceUKInquiry.email", 1, "Brivanor");
-                    HcmWorker hcmWorker = HcmWorker.find(_worker.WorkerRecid);
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.find(_worker.WorkerRecid);
                     return hcmWorker.email();
                 }
                 finally
@@ -847,7 +850,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPInsuranceUKInquiry.xpp", "Dynamics.AX.Application.Forms.MPInsuranceUKInquiry+MPInsuranceUKView::address", 201u);
                     flag = ManagedSessionState.EnterPublisherScope("form:MPInsuranceUKInquiry.address", 1, "Brivanor");
-                    HcmWorker hcmWorker = HcmWorker.find(_worker.WorkerRecid);
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.find(_worker.WorkerRecid);
                     return hcmWorker.primaryAddress();
                 }
                 finally
@@ -911,7 +914,7 @@ namespace Dynamics.AX.Application.Forms
                     flag = ManagedSessionState.EnterPublisherScope("form:MPInsuranceUKInquiry.title", 1, "Brivanor");
                     dirNameAffix = new DirNameAffix();
                     string result2 = PredefinedFunctions.GetNullString();
-                    HcmWorker hcmWorker = HcmWorker.find(_worker.WorkerRecid);
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.find(_worker.WorkerRecid);
                     ((Common)dirNameAffix).Find(dirNameAffix.__tablehandle());
                     FieldList fieldList = new FieldList();
                     int fieldId = DirNameAffix.__k_Affix_ID;

@@ -176,8 +176,8 @@ namespace Dynamics.AX.Application.Forms
             HRMApplicantInterview interview = null;
             MultiSelectionHelper multiSelectionHelper;
             FormDataSource fds;
-            HcmApplicant applicant = null;
-            HcmWorker worker = null;
+            Dynamics.AX.Application.HcmApplicant applicant = null;
+            Dynamics.AX.Application.HcmWorker worker = null;
 
             try
             {
@@ -206,8 +206,8 @@ namespace Dynamics.AX.Application.Forms
 
                 application = toApplication(multiSelectionHelper.getFirst());
 
-                applicant = new HcmApplicant();
-                worker = new HcmWorker();
+                applicant = new Dynamics.AX.Application.HcmApplicant();
+                worker = new Dynamics.AX.Application.HcmWorker();
 
                 while (application.RecId != 0)
                 {
@@ -216,8 +216,8 @@ namespace Dynamics.AX.Application.Forms
                     applicant.Join(0, worker, applicant.__tablehandle());
 
                     binNode personMatch = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(worker, HcmWorker.__k_Person_ID),
-                        PredefinedFunctions.newFieldExpr(applicant, HcmApplicant.__k_Person_ID),
+                        PredefinedFunctions.newFieldExpr(worker, Dynamics.AX.Application.HcmWorker.__k_Person_ID),
+                        PredefinedFunctions.newFieldExpr(applicant, Dynamics.AX.Application.HcmApplicant.__k_Person_ID),
                         EqualOperator);
                     binNode applicantMatch = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(applicant, PredefinedFunctions.Fieldname2id(applicant.__tablehandle(), "RecId")),
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (TrueFalseHelper.TrueFalse(worker))
                     {
-                        MeltaVexNotificationEventsHydrator.assignQuestionnaire(collectionIdCtrl.text(), HcmApplicant.find(application.Applicant).Person, application.hrmApplicationId, (MeltaVexStep)recruitmentStepCtrl.selection(), true);
+                        MeltaVexNotificationEventsHydrator.assignQuestionnaire(collectionIdCtrl.text(), Dynamics.AX.Application.HcmApplicant.find(application.Applicant).Person, application.hrmApplicationId, (MeltaVexStep)recruitmentStepCtrl.selection(), true);
                     }
                     else
                     {

@@ -49,6 +49,7 @@ namespace Dynamics.AX.Application
             else if (attributeType == ExtensibleEnumValues.MPJobAttributeType_Values.ApplicantOnBoardingChecklist)
             {
                 lookupBoardingCheckList(_formControl, ExtensibleEnumValues.BusinessProcessType_OBBEVIA_Values.MPApplicantOnboarding);
+                result = true;
             }
             else if (attributeType == ExtensibleEnumValues.MPJobAttributeType_Values.EmployeeOnBoardingChecklist)
             {

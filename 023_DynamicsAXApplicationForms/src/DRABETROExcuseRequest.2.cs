@@ -103,25 +103,25 @@ namespace Dynamics.AX.Application.Forms
 
         private Stack<int> bua(string key)
         {
-            if (btg == null)
+            if (chainOfCommandDepths == null)
             {
-                btg = new Dictionary<string, Stack<int>>();
+                chainOfCommandDepths = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> stack;
-            if (btg.TryGetValue(key, out stack))
+            if (chainOfCommandDepths.TryGetValue(key, out stack))
             {
                 return stack;
             }
 
             stack = new Stack<int>();
-            btg.Add(key, stack);
+            chainOfCommandDepths.Add(key, stack);
             return stack;
         }
 
         private void bub(string key)
         {
-            btg.Remove(key);
+            chainOfCommandDepths.Remove(key);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application.Forms
             return result;
         }
 
-        private partial class lh : FormDataSource
+        private partial class DRABETROExcuseRequestDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.DRABETROExcuseRequest _form;
@@ -446,18 +446,18 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public lh(nint handle, object owner)
+            public DRABETROExcuseRequestDataSource(nint handle, object owner)
                 : base(handle)
             {
                 form = (Dynamics.AX.Application.Forms.DRABETROExcuseRequest)owner;
                 element = form;
             }
 
-            public lh()
+            public DRABETROExcuseRequestDataSource()
             {
             }
 
-            public lh(nint handle)
+            public DRABETROExcuseRequestDataSource(nint handle)
                 : base(handle)
             {
             }

@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
                 SysReferenceTableLookup lookup;
                 Query query;
                 QueryBuildDataSource shiftLinesDataSource;
-                object[] eligibleRecIds = excuseRequest.eligibleShiftLineRecIds();
+                object[] eligibleRecIds = excuseRequest.eligibleShiftLineRecIds_pme();
                 int remaining = PredefinedFunctions.qlen(eligibleRecIds);
 
                 lookup = SysReferenceTableLookup.newParameters(MPAttendanceShiftLines.__k_MPAttendanceShiftLinesId, _formReferenceControl);
@@ -115,20 +115,20 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup(FormControl _formControl, string _filterStr)
             {
-                if (form.ExcuseRequestBuffer.ExcuseNature == SDSExcuseNature.Periodic)
+                if (form.fjl.ExcuseNature == SDSExcuseNature.Periodic)
                 {
-                    form.ExcuseRequestBuffer.lookupPeriodicExcuse(_formControl);
+                    form.fjl.lookupPeriodicExcuse(_formControl);
                 }
                 else
                 {
-                    form.ExcuseRequestBuffer.lookupExcuseNature(_formControl);
+                    form.fjl.lookupExcuseNature(_formControl);
                 }
             }
 
             public override void modified()
             {
                 // The setup is found from the id before base.modified runs.
-                Dynamics.AX.Application.DRABETROExcuseSetup excuseSetup = Dynamics.AX.Application.DRABETROExcuseSetup.find(form.ExcuseRequestBuffer.ExcuseId);
+                Dynamics.AX.Application.DRABETROExcuseSetup excuseSetup = Dynamics.AX.Application.DRABETROExcuseSetup.find(form.fjl.ExcuseId);
 
                 base.modified();
 
@@ -143,9 +143,9 @@ namespace Dynamics.AX.Application.Forms
                 // follow the new excuse.
                 form.DRABETROExcuseRequest_ds.active();
                 // The hours field is shown only for hourly and periodic excuses.
-                form.DRABETROExcuseRequest_NoOfHours.visible(form.ExcuseRequestBuffer.ExcuseNature == SDSExcuseNature.Hourly || form.ExcuseRequestBuffer.ExcuseNature == SDSExcuseNature.Periodic);
+                form.DRABETROExcuseRequest_NoOfHours.visible(form.fjl.ExcuseNature == SDSExcuseNature.Hourly || form.fjl.ExcuseNature == SDSExcuseNature.Periodic);
                 // Confirmation shows only once the request has an id.
-                form.ConfirmationGroup.visible(!string.IsNullOrEmpty(form.ExcuseRequestBuffer.ExcuseReqId));
+                form.ConfirmationGroup.visible(!string.IsNullOrEmpty(form.fjl.ExcuseReqId));
             }
         }
 
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        partial class ExcuseRequestDataSource : FormDataSource
+        partial class DRABETROExcuseRequestDataSource : FormDataSource
         {
             public override bool validateWrite()
             {
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application.Forms
                 element.enableDiableFields();
                 element.refreshWeekendLookup();
                 // Rejection comments show only for requests in the rejected workflow state.
-                form.WorkflowRejectComments.visible(form.ExcuseRequestBuffer.WorkflowState == DRABETROWorkflowState.Rejected);
+                form.WorkflowRejectComments.visible(form.fjl.WorkflowState == DRABETROWorkflowState.Rejected);
 
                 return ret;
             }
@@ -256,18 +256,18 @@ namespace Dynamics.AX.Application.Forms
 
                 // The date filter applies only when both dates are set; if only one is set the
                 // previous date range stays in place.
-                if (!EqualHelper.Equal(form.FilterFromDate.dateValue(), Global.dateNull())
-                    && !EqualHelper.Equal(form.FilterToDate.dateValue(), Global.dateNull()))
+                if (!EqualHelper.Equal(form.FromDateControl.dateValue(), Global.dateNull())
+                    && !EqualHelper.Equal(form.ToDateControl.dateValue(), Global.dateNull()))
                 {
                     // The old date range is removed so repeated queries do not stack date ranges.
                     this.query().dataSourceTable(Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).clearRange(Dynamics.AX.Application.DRABETROExcuseRequest.__k_TransDate_ID);
                     transDateRange = this.query().dataSourceTable(Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(Dynamics.AX.Application.DRABETROExcuseRequest.__k_TransDate_ID);
-                    transDateRange.value(SysQuery.range(form.FilterFromDate.dateValue(), form.FilterToDate.dateValue()));
+                    transDateRange.value(SysQuery.range(form.FromDateControl.dateValue(), form.ToDateControl.dateValue()));
                 }
 
                 // Clearing both dates removes the date filter and shows all dates again.
-                if (EqualHelper.Equal(form.FilterFromDate.dateValue(), Global.dateNull())
-                    && EqualHelper.Equal(form.FilterToDate.dateValue(), Global.dateNull()))
+                if (EqualHelper.Equal(form.FromDateControl.dateValue(), Global.dateNull())
+                    && EqualHelper.Equal(form.ToDateControl.dateValue(), Global.dateNull()))
                 {
                     this.query().dataSourceTable(Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).clearRange(Dynamics.AX.Application.DRABETROExcuseRequest.__k_TransDate_ID);
                 }

@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Reached when the chain is bypassed or exhausted. This is the only place this
                 // call runs the form's own conversion.
-                return instance.btu(_stringLen);
+                return instance.convertTimeToStrImpl(_stringLen);
             }
             
             /// <summary>
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.btv();
+                instance.populateOvertimeLinesImpl();
             }
             
             /// <summary>
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return instance.btz();
+                return instance.fillTmpDateTable();
             }
         }
 

@@ -21,12 +21,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROExcuseRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROExcuseRequest::fillTmpDateTable", 496);
                 _WasInScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROExcuseRequest.fillTmpDateTable", 1, "Brivanor");
-                if (null != bte || null != btf)
+                if (null != fillTmpDateTablePreHandler || null != fillTmpDateTablePostHandler)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
-                    if (null != bte)
-                        bte(prePostArgs);
+                    if (null != fillTmpDateTablePreHandler)
+                        fillTmpDateTablePreHandler(prePostArgs);
                 }
 
                 MPOvertimePeriodSelectionLookupTmp  periodLookupTmp;
@@ -37,11 +37,11 @@ namespace Dynamics.AX.Application.Forms
                 periodLookupTmp.DeleteAll();
                 this.tmpOvertimeMap = new Microsoft.Dynamics.Ax.Xpp.Map(Microsoft.Dynamics.Ax.Xpp.Types.Int64, Microsoft.Dynamics.Ax.Xpp.Types.Int64);
                 this.tmpOvertimeMapAlt = new Microsoft.Dynamics.Ax.Xpp.Map(Microsoft.Dynamics.Ax.Xpp.Types.Int64, Microsoft.Dynamics.Ax.Xpp.Types.Int64);
-                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(DRABETROExcuseRequestRecord.ExcuseId))
+                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(fjl.ExcuseId))
                 {
                     Dynamics.AX.Application.DRABETROExcuseSetup             excuseSetup;
                     Microsoft.Dynamics.Ax.Xpp.AxShared.Date             fromDate;
-                    excuseSetup = Dynamics.AX.Application.DRABETROExcuseSetup.find(DRABETROExcuseRequestRecord.ExcuseId);
+                    excuseSetup = Dynamics.AX.Application.DRABETROExcuseSetup.find(fjl.ExcuseId);
 
                     fromDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today();
 
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.binNode  fromDateCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), opGreaterOrEqual);
 
-                    workerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DRABETROExcuseRequestRecord.Worker), opEqual), opAnd);
+                    workerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.Worker), opEqual), opAnd);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_OvertimeGroupCalc_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(0), opEqual), opAnd), calOverPeriod);
 
@@ -69,8 +69,8 @@ namespace Dynamics.AX.Application.Forms
 
                     excRequest.Join(3, calOverPeriodHeader, excRequest.__tablehandle());
 
-                    Microsoft.Dynamics.Ax.Xpp.binNode  otherRequestCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excRequest, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(excRequest.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(DRABETROExcuseRequestRecord.RecId), opNotEqual);
-                    Microsoft.Dynamics.Ax.Xpp.binNode  sameWorkerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(otherRequestCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excRequest, Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DRABETROExcuseRequestRecord.Worker), opEqual), opAnd);
+                    Microsoft.Dynamics.Ax.Xpp.binNode  otherRequestCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excRequest, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(excRequest.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.RecId), opNotEqual);
+                    Microsoft.Dynamics.Ax.Xpp.binNode  sameWorkerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(otherRequestCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excRequest, Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.Worker), opEqual), opAnd);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(sameWorkerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excRequest, Dynamics.AX.Application.DRABETROExcuseRequest.__k_TrainingToDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), opGreater), opAnd), excRequest);
 
@@ -94,13 +94,13 @@ namespace Dynamics.AX.Application.Forms
                     excuseLines = new SDSExcuseRequestOvertimeLines();
                     excuseLines.Search(excuseLines.__tablehandle());
 
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_RefExcuseRequest_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DRABETROExcuseRequestRecord.RecId), opEqual), excuseLines);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_RefExcuseRequest_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.RecId), opEqual), excuseLines);
 
                     calOverPeriod.Join(0, excuseLines, calOverPeriod.__tablehandle());
 
                     Microsoft.Dynamics.Ax.Xpp.binNode  lineFromDateCond;
 
-                    Microsoft.Dynamics.Ax.Xpp.binNode  lineWorkerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DRABETROExcuseRequestRecord.Worker), opEqual);
+                    Microsoft.Dynamics.Ax.Xpp.binNode  lineWorkerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.Worker), opEqual);
 
                     lineFromDateCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(lineWorkerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_FromDate_ID), opEqual), opAnd);
 
@@ -127,11 +127,11 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                if (null != btf)
+                if (null != fillTmpDateTablePostHandler)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(periodLookupTmp);
-                    btf(prePostArgs);
+                    fillTmpDateTablePostHandler(prePostArgs);
 
                     object returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     MPOvertimePeriodSelectionLookupTmp     returnTable;
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application.Forms
                 ShiftGroup = (FormGroupControl) this.control(this.controlId("ShiftGroup"));
                 ShiftId = (FormReferenceGroupControl) this.control(this.controlId("ShiftId"));
                 ShiftDay = (FormReferenceGroupControl) this.control(this.controlId("ShiftDay"));
-                btl = (FormReferenceGroupControl) this.control(this.controlId("FromTime"));
+                FromTime = (FormReferenceGroupControl) this.control(this.controlId("FromTime"));
                 ToTime = (FormReferenceGroupControl) this.control(this.controlId("ToTime"));
                 DRABETROExcuseRequest_FromTime = (FormTimeControl) this.control(this.controlId("DRABETROExcuseRequest_FromTime"));
                 DRABETROExcuseRequest_ToTime = (FormTimeControl) this.control(this.controlId("DRABETROExcuseRequest_ToTime"));

@@ -32,8 +32,8 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate postHandler10;
         public static XppPrePostDelegate preHandler11;
         public static XppPrePostDelegate postHandler11;
-        public static XppPrePostDelegate preHandler12;
-        public static XppPrePostDelegate postHandler12;
+        public static XppPrePostDelegate fillTmpDateTablePreHandler;
+        public static XppPrePostDelegate fillTmpDateTablePostHandler;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> chainOfCommandDepths;
         public NumberSeqFormHandler numberSeqHandler;
@@ -60,6 +60,10 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private SDSExcuseRequestOvertimeLines _DRABETROExcuseRequestOvertimeLines;
         public FormDataSource DRABETROExcuseRequestOvertimeLines_ds;
+        private DRABETROExcuseRequestDataSource DRABETROExcuseRequest_ds;
+        private OvertimePeriodCtrl OvertimePeriodControl;
+        private FromDateCtrl FromDateControl;
+        private ToDateCtrl ToDateControl;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _DRABETROExcuseRequestOvertimeLines_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -9,6 +9,10 @@ namespace Dynamics.AX.Application.Forms
     {
         private partial class OvertimePeriodCtrl : FormStringControl
         {
+            private DRABETROExcuseRequest form;
+
+            private DRABETROExcuseRequest _element;
+
             private DRABETROExcuseRequest element
             {
                 get
@@ -408,7 +412,7 @@ namespace Dynamics.AX.Application.Forms
 
                     ret = base.validate();
                     // Equal dates pass, because only a strictly later start is rejected.
-                    if (GreaterThanHelper.GreaterThan(form.btm.dateValue(), form.btn.dateValue()) && !EqualHelper.Equal(form.btn.dateValue(), Global.dateNull()))
+                    if (GreaterThanHelper.GreaterThan(form.FromDateControl.dateValue(), form.ToDateControl.dateValue()) && !EqualHelper.Equal(form.ToDateControl.dateValue(), Global.dateNull()))
                     {
                         ret = Global.checkFailed(LabelHelper.GetLabel("SYS", "@SYS120590"));
                     }
@@ -516,7 +520,7 @@ namespace Dynamics.AX.Application.Forms
                     bool ret;
 
                     ret = base.validate();
-                    if (LessThanHelper.LessThan(form.btn.dateValue(), form.btm.dateValue()) && !EqualHelper.Equal(form.btm.dateValue(), Global.dateNull()))
+                    if (LessThanHelper.LessThan(form.ToDateControl.dateValue(), form.FromDateControl.dateValue()) && !EqualHelper.Equal(form.FromDateControl.dateValue(), Global.dateNull()))
                     {
                         ret = Global.checkFailed(LabelHelper.GetLabel("DRABETRO", "@DRABETRO8165"));
                     }
@@ -630,7 +634,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return instance.bto();
+                return instance.canSubmitToWorkflowImpl();
             }
 
             /// <summary>
@@ -696,7 +700,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.btq();
+                instance.closeImpl();
             }
 
             /// <summary>
@@ -729,7 +733,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return instance.btr();
+                return instance.numberSeqFormHandlerImpl();
             }
 
             /// <summary>
@@ -763,7 +767,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.bts();
+                instance.showImageImpl();
             }
 
             /// <summary>
@@ -796,7 +800,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.btt();
+                instance.runImpl();
             }
         }
     }

@@ -183,5 +183,21 @@ namespace Host.Tests
                 Assert.Equal("Mid-year", review["Description"].ToString());
             }
         }
+
+        // J26: the careers portal offers every company to apply to, by id and name.
+        [Fact]
+        public void CareersPortalOffersEveryCompany()
+        {
+            using (RunningHost host = Start("DataArea", @"[{""id"": ""dat"", ""name"": ""Head office""}, {""id"": ""ksa"", ""name"": ""Riyadh branch""}]"))
+            {
+                Reply reply = host.CallService("MeltaVex_Applicant", "getListOfCompany_Lookup", new JObject { ["_LanguageId"] = "en-us" });
+
+                Assert.Equal(200, reply.Status);
+                string text = reply.Body.ToString();
+                Assert.Contains("Head office", text);
+                Assert.Contains("ksa", text);
+                Assert.Contains("Riyadh branch", text);
+            }
+        }
     }
 }

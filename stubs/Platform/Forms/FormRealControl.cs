@@ -43,6 +43,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual int noOfDecimalsMode() { return Get("noOfDecimalsMode", 0); }
         public virtual int noOfDecimalsMode(int _value) { return Set("noOfDecimalsMode", _value); }
+        public virtual int noOfDecimalsMode(AutoMode _value) { return noOfDecimalsMode((int)_value); }
 
         public virtual int noOfDecimalsValue() { return Get("noOfDecimalsValue", 0); }
         public virtual int noOfDecimalsValue(int _value) { return Set("noOfDecimalsValue", _value); }

@@ -77,6 +77,12 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_GenericSubtype_ID); }
         }
 
+        // The "regarding" text of the process (e.g. the worker it is for), as its process type's configuration determines it.
+        public virtual string displayRegarding()
+        {
+            return BusinessProcessTypeConfigurationFactory.construct(this.ProcessType).determineRegarding(this);
+        }
+
         public static BusinessProcessHeader find(long _recId, bool _forUpdate = false)
         {
             BusinessProcessHeader record = new BusinessProcessHeader();

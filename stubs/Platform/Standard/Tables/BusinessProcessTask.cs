@@ -167,6 +167,7 @@ namespace Dynamics.AX.Application
             if (onPostUpdateTaskStatus != null)
             {
                 XppPrePostArgs args = new XppPrePostArgs(this);
+                args.addArg("_taskRecId", this.RecId);
                 args.addArg("_status", _status);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 onPostUpdateTaskStatus(args);

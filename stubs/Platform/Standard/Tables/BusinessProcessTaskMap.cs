@@ -24,5 +24,30 @@ namespace Dynamics.AX.Application
             args.record(task);
             new MenuFunction(task.MenuItem, MenuItemType.Display).run(args);
         }
+
+        // The worker the task is assigned to: the named worker, the worker holding the named position,
+        // else the worker of the task's first assignment row (group, employee and manager assignments).
+        public long determineAssignedWorkerRecId()
+        {
+            BusinessProcessTask task = this as BusinessProcessTask;
+            if (task == null || task.RecId == 0)
+            {
+                return 0;
+            }
+            if (task.AssignmentType == BusinessProcessAssignmentType.Worker)
+            {
+                return task.AssignedWorker;
+            }
+            if (task.AssignmentType == BusinessProcessAssignmentType.Position)
+            {
+                return task.AssignedPosition == 0 ? 0 : HcmPositionWorkerAssignment.findByPosition(task.AssignedPosition).Worker;
+            }
+            BusinessProcessTaskAssignment assignment = new BusinessProcessTaskAssignment();
+            assignment.Find(assignment.__tablehandle());
+            assignment.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(assignment, BusinessProcessTaskAssignment.__k_ProcessTask_ID), new valueNode(task.RecId), 18), assignment);
+            assignment.EndFind();
+            return assignment.AssignedWorker;
+        }
     }
 }

@@ -15,6 +15,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_AnniversaryDay_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonId, "AnniversaryDay");
         public static readonly int __k_AnniversaryMonth_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonId, "AnniversaryMonth");
         public static readonly int __k_AnniversaryYear_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonId, "AnniversaryYear");
+        public static readonly int __k_PersonalTitle_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonId, "PersonalTitle");
 
         public DirPerson() : base(__k_DirPersonId) { }
 
@@ -26,6 +27,12 @@ namespace Dynamics.AX.Application
         {
             get { return (long)this.Field(__k_NameSequence_ID); }
             set { this.FieldSet(value, __k_NameSequence_ID); }
+        }
+
+        public long PersonalTitle
+        {
+            get { return (long)this.Field(__k_PersonalTitle_ID); }
+            set { this.FieldSet(value, __k_PersonalTitle_ID); }
         }
 
         public int BirthDay
