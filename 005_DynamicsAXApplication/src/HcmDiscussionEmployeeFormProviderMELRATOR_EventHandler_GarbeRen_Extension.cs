@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                 //modify based on status of discussion
                 HcmDiscussionEmployeeFormProviderMELRATOR_EventHandler.
                     HcmDiscussionEmployeeFormProviderMELRATOR_EventHandlerCoCHelper.
-                    dqi(null, 
+                    nextModifyControlsBasedOnDiscussionStatus(null, 
                     args);
     
                 FormRun _formRun = (FormRun)args.getArg("_formRun");
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                 
                 HcmDiscussionEmployeeFormProviderMELRATOR_EventHandler.
                     HcmDiscussionEmployeeFormProviderMELRATOR_EventHandlerCoCHelper.
-                    dqh(null, 
+                    nextModifyControlsOnForm(null, 
                     args);
     
                 FormRun _formRun = (FormRun)args.getArg("_formRun");
