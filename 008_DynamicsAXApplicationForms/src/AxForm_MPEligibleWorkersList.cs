@@ -2171,7 +2171,7 @@ private class MPWorkerBasicDetailsDataSource : FormDataSource
 						publisherShouldDisposeMDCObjects = ManagedSessionState.EnterPublisherScope("form:MPEligibleWorkersList.Allowances", 1, "Brivanor");
 						decimal allowance = 0;
 	
-			if (Global.hasTableAccess(MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId, AccessType.View))
+			if (Global.hasTableAccess(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId, AccessType.View))
 			{
 				allowance = MPWorker_Extension.AllowancesServer(_worker.Worker, PredefinedFunctions.Today());
 			}
@@ -2216,7 +2216,7 @@ private class MPWorkerBasicDetailsDataSource : FormDataSource
 						publisherShouldDisposeMDCObjects = ManagedSessionState.EnterPublisherScope("form:MPEligibleWorkersList.basicSalary", 1, "Brivanor");
 						decimal basic = 0;
 			
-			if (Global.hasTableAccess(MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId, AccessType.View))
+			if (Global.hasTableAccess(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId, AccessType.View))
 			{
 				basic = MPWorker_Extension.BasicServer(_worker.Worker, PredefinedFunctions.Today());
 			}

@@ -1327,7 +1327,7 @@ namespace Dynamics.AX.Application.Forms
             PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack("DataArea"), 0, companyLookupFields);
             this.multiCompanyFilterCtrl= SysLookupMultiSelectCtrl.construct(this, this.filterMultiCompany, "MPCompanyInfo", false, companyLookupFields);
 
-                if (MPParameters.find().EmployeeCTCWSShowAllCompanyFilter == NoYes.No)
+                if (global::Dynamics.AX.Application.MPParameters.find().EmployeeCTCWSShowAllCompanyFilter == NoYes.No)
             {
                 this.companyFilterValue = PredefinedFunctions.curext();
                     this.filterMultiCompany.allowEdit(false);

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
 
         public static readonly int classId;
 
-        public MPWorkerTransHeader transHeader;
+        public global::Dynamics.AX.Application.MPWorkerTransHeader transHeader;
         public decimal totalInst;
         public decimal LoanVal;
         public decimal updateOpenAmount;
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            transHeader = new MPWorkerTransHeader();
+            transHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
         }
 
         private void __SetupArgs(xArgs formArgs)
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application.Forms
                 // called any other way, an error is shown and the dialog cancels.
                 bool calledIncorrectly = !TrueFalseHelper.TrueFalse(callerArgs)
                     || !TrueFalseHelper.TrueFalse(this.callerRecord())
-                    || args().dataset() != MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
+                    || args().dataset() != global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
                 if (calledIncorrectly)
                 {
                     Global.error("Dialog incrrectly called");
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 Common record = this.callerRecord();
-                MPWorkerTransHeader header = null;
+                global::Dynamics.AX.Application.MPWorkerTransHeader header = null;
                 // When no record was passed, a plain null-cursor Common comes back. In that case,
                 // and when the mapping gives no header, a null-cursor header is used so that later
                 // reads of transHeader still have a buffer.
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (header == null)
                 {
-                    header = new MPWorkerTransHeader();
+                    header = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                     header.SetNullCursor();
                 }
                 transHeader = header;

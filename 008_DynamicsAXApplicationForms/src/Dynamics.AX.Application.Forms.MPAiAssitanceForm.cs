@@ -248,9 +248,9 @@ namespace Dynamics.AX.Application.Forms
                     queryBuildDataSource.addSelectionField(HcmCertificateType.__k_Description_ID);
 
                     Query qryEducation = (Query)new Query().VerifyKernelClass();
-                    QueryBuildDataSource qdsEducation = qryEducation.addDataSource(MPEducationQualification.__k_MPEducationQualificationId);
-                    qdsEducation.addSelectionField(MPEducationQualification.__k_EducationId_ID);
-                    qdsEducation.addSelectionField(MPEducationQualification.__k_Description_ID);
+                    QueryBuildDataSource qdsEducation = qryEducation.addDataSource(global::Dynamics.AX.Application.MPEducationQualification.__k_MPEducationQualificationId);
+                    qdsEducation.addSelectionField(global::Dynamics.AX.Application.MPEducationQualification.__k_EducationId_ID);
+                    qdsEducation.addSelectionField(global::Dynamics.AX.Application.MPEducationQualification.__k_Description_ID);
 
                     Query qryCity = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource qdsCity = qryCity.addDataSource(LogisticsAddressCity.__k_LogisticsAddressCityId);

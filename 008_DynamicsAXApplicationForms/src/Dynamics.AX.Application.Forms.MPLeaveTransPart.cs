@@ -127,13 +127,13 @@ namespace Dynamics.AX.Application.Forms
 		{
 			get
 			{
-				if ((MPWorkerTransHeader)_MPWorkerTransHeader_1 == null)
+				if ((global::Dynamics.AX.Application.MPWorkerTransHeader)_MPWorkerTransHeader_1 == null)
 				{
 					{
 						FormObjectSet _formObjectSet = this.dataSource("MPWorkerTransHeader_1");
 						if ((Object)(_formObjectSet) == null)
 						{
-							return new MPWorkerTransHeader();
+							return new global::Dynamics.AX.Application.MPWorkerTransHeader();
 						}
 						_MPWorkerTransHeader_1 = (object)_formObjectSet.cursor() as MPWorkerTransHeader;
 					}

@@ -22,8 +22,8 @@ namespace Dynamics.AX.Application.Forms
 		public Dynamics.AX.Application.MPPayCycles paycycle = new Dynamics.AX.Application.MPPayCycles();
 		public MPPayCycleWorkers payCycleWorker = new MPPayCycleWorkers();
 		public MPPayCycleLines paycycleLine = new MPPayCycleLines();
-		public MPWorkerTransHeader transHeader = new MPWorkerTransHeader();
-		public MPWorkerGroupTransaction grpTrans = new MPWorkerGroupTransaction();
+		public global::Dynamics.AX.Application.MPWorkerTransHeader transHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+		public global::Dynamics.AX.Application.MPWorkerGroupTransaction grpTrans = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
 		public MPWorkerEOSTransLines eosLine = new MPWorkerEOSTransLines();
 		public DimensionHierarchy dimensionHierarchy = new DimensionHierarchy();
 		public bool forceClose;
@@ -229,9 +229,9 @@ namespace Dynamics.AX.Application.Forms
 				allowEdit = false;
 				AccountingDistribution_ViewOnly.visible(true);
 			}
-			else if (args().dataset() == MPWorkerTransHeader.__k_MPWorkerTransHeaderId)
+			else if (args().dataset() == global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId)
 			{
-				transHeader = recordAs<MPWorkerTransHeader>(callerRecord);
+				transHeader = recordAs<global::Dynamics.AX.Application.MPWorkerTransHeader>(callerRecord);
 				// Editing is allowed only while the source record is not posted. Pay cycle, worker
 				// and EOS callers are always read only.
 				allowEdit = transHeader.Posted == NoYes.No;
@@ -264,9 +264,9 @@ namespace Dynamics.AX.Application.Forms
 				allowEdit = paycycle.Posted == NoYes.No;
 				AccountingDistribution_ViewOnly.visible(true);
 			}
-			else if (args().dataset() == MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId)
+			else if (args().dataset() == global::Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId)
 			{
-				grpTrans = recordAs<MPWorkerGroupTransaction>(callerRecord);
+				grpTrans = recordAs<global::Dynamics.AX.Application.MPWorkerGroupTransaction>(callerRecord);
 				allowEdit = grpTrans.MPPosted == NoYes.No;
 				AccountExplorerGrp.visible(false);
 			}
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				// Whether the pay cycle and worker ranges are cleared follows the Payment flag of
 				// the EOS line's parent header.
-				MPWorkerTransHeader eosHeader = MPWorkerTransHeader.findRecId(eosLine.RefRecId);
+				global::Dynamics.AX.Application.MPWorkerTransHeader eosHeader = global::Dynamics.AX.Application.MPWorkerTransHeader.findRecId(eosLine.RefRecId);
 				if (eosHeader.Payment != MPPayment.Yes)
 				{
 					payCycleRange.value(SysQuery.valueEmptyString());

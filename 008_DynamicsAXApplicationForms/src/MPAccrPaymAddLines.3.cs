@@ -15,10 +15,10 @@ namespace Dynamics.AX.Application.Forms
             Dynamics.AX.Application.MPBenefitWorkerAssignment benefitWorkerAssignment = null;
             Dynamics.AX.Application.MPBenefits benefits = null;
             MPAccrPaymHeaderSalaryPhaseRelation accrPaymSalaryPhaseRelation = null;
-            MPSalaryPhaseSetup salaryPhaseSetup = null;
+            global::Dynamics.AX.Application.MPSalaryPhaseSetup salaryPhaseSetup = null;
             MPSalaryPhaseSetupBenefits salaryPhaseSetupBenefits = null;
-            MPWorkerTransHeader workerTransHeader = null;
-            MPTransactionsSetup transactionSetup = null;
+            global::Dynamics.AX.Application.MPWorkerTransHeader workerTransHeader = null;
+            global::Dynamics.AX.Application.MPTransactionsSetup transactionSetup = null;
             MPSalaryPhaseSetupTransactions salaryPhaseSetupTransactions = null;
             var assigned__this__ = false;
             System.Boolean checkNetPaymentForPhase_result;
@@ -88,10 +88,10 @@ namespace Dynamics.AX.Application.Forms
                 benefitWorkerAssignment = new Dynamics.AX.Application.MPBenefitWorkerAssignment();
                 benefits = new Dynamics.AX.Application.MPBenefits();
                 accrPaymSalaryPhaseRelation = new MPAccrPaymHeaderSalaryPhaseRelation();
-                salaryPhaseSetup = new MPSalaryPhaseSetup();
+                salaryPhaseSetup = new global::Dynamics.AX.Application.MPSalaryPhaseSetup();
                 salaryPhaseSetupBenefits = new MPSalaryPhaseSetupBenefits();
-                workerTransHeader = new MPWorkerTransHeader();
-                transactionSetup = new MPTransactionsSetup();
+                workerTransHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+                transactionSetup = new global::Dynamics.AX.Application.MPTransactionsSetup();
                 salaryPhaseSetupTransactions = new MPSalaryPhaseSetupTransactions();
 
                 // This first aggregate covers pay-cycle lines linked to a worker benefit, and so
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetup, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(salaryPhaseSetup.__tablehandle(), "RecId")),
                                                                                                                                                                       Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(accrPaymSalaryPhaseRelation, MPAccrPaymHeaderSalaryPhaseRelation.__k_SalaryPhaseRecId_ID),
                                                                                                                                                                       18),
-                                                                                                                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetup, MPSalaryPhaseSetup.__k_AllBenefits_ID),
+                                                                                                                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetup, global::Dynamics.AX.Application.MPSalaryPhaseSetup.__k_AllBenefits_ID),
                                                                                                                                                                                                                                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetupBenefits, MPSalaryPhaseSetupBenefits.__k_TableAll_ID),
                                                                                                                                                                                                                                                                                                                                                                  new Microsoft.Dynamics.Ax.Xpp.valueNode(TableGroupAll.All),
                                                                                                                                                                                                                                                                                                                                                                  18),
@@ -254,14 +254,14 @@ namespace Dynamics.AX.Application.Forms
                 // transaction header, then the transaction setup. A line whose transaction header
                 // is missing drops out of the total.
                 workerTransHeader.Join(Microsoft.Dynamics.Ax.Xpp.JoinType.NormalJoin, phasePayments, workerTransHeader.__tablehandle());
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_WorkerTransID_ID),
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_WorkerTransID_ID),
                                                                                                                              Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(phasePayments, MPPayCycleLinesAccts.__k_RefTransNum_ID),
                                                                                                                              18),
                                                              workerTransHeader);
 
                 transactionSetup.Join(Microsoft.Dynamics.Ax.Xpp.JoinType.NormalJoin, workerTransHeader, transactionSetup.__tablehandle());
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(transactionSetup, MPTransactionsSetup.__k_TransTypeId_ID),
-                                                                                                                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_TransTypeId_ID),
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(transactionSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
+                                                                                                                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID),
                                                                                                                              18),
                                                              transactionSetup);
 
@@ -288,12 +288,12 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetup, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(salaryPhaseSetup.__tablehandle(), "RecId")),
                                                                                                                                                                       Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(accrPaymSalaryPhaseRelation, MPAccrPaymHeaderSalaryPhaseRelation.__k_SalaryPhaseRecId_ID),
                                                                                                                                                                       18),
-                                                                                                                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetup, MPSalaryPhaseSetup.__k_AllTransactions_ID),
+                                                                                                                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetup, global::Dynamics.AX.Application.MPSalaryPhaseSetup.__k_AllTransactions_ID),
                                                                                                                                                                                                                                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetupTransactions, MPSalaryPhaseSetupTransactions.__k_TableAll_ID),
                                                                                                                                                                                                                                                                                                                                                                  new Microsoft.Dynamics.Ax.Xpp.valueNode(TableGroupAll.All),
                                                                                                                                                                                                                                                                                                                                                                  18),
                                                                                                                                                                                                                                                                                                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetupTransactions, MPSalaryPhaseSetupTransactions.__k_TransTypeWorker_ID),
-                                                                                                                                                                                                                                                                                                                                                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(transactionSetup, MPTransactionsSetup.__k_TransTypeWorker_ID),
+                                                                                                                                                                                                                                                                                                                                                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(transactionSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID),
                                                                                                                                                                                                                                                                                                                                                                  18),
                                                                                                                                                                                                                                                                                                         13),
                                                                                                                                                                                                                                                14),
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application.Forms
                                                                                                                                                                                                                                                                                                         new Microsoft.Dynamics.Ax.Xpp.valueNode(TableGroupAll.Table),
                                                                                                                                                                                                                                                                                                         18),
                                                                                                                                                                                                                                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(salaryPhaseSetupTransactions, MPSalaryPhaseSetupTransactions.__k_TransTypeId_ID),
-                                                                                                                                                                                                                                                                                                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(transactionSetup, MPTransactionsSetup.__k_TransTypeId_ID),
+                                                                                                                                                                                                                                                                                                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(transactionSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
                                                                                                                                                                                                                                                                                                         18),
                                                                                                                                                                                                                                                13),
                                                                                                                                                                                       14),

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms {
         private void fillDS_Transactions() {
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPAccrPaymAddLines.xpp", "Dynamics.AX.Application.Forms.MPAccrPaymAddLines::fillDS_Transactions", 885U);
-                MPWorkerTransHeader mpwtHeader = new MPWorkerTransHeader();
+                global::Dynamics.AX.Application.MPWorkerTransHeader mpwtHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                 MPPayCycleLines mpPayCycleLines = new MPPayCycleLines();
                 // Both selection tables are emptied in their own transaction before the query
                 // runs, so each call replaces the previous selection and never adds to it.
@@ -29,15 +29,15 @@ namespace Dynamics.AX.Application.Forms {
                         // The query can return several rows for the same header when it joins
                         // child data. changed() lets each header through only once, so it is not
                         // inserted twice.
-                        if (this.qrun.changed(MPWorkerTransHeader.__k_MPWorkerTransHeaderId)) {
+                        if (this.qrun.changed(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId)) {
                             // A missing record comes back as a plain Common buffer. It is replaced
                             // by a null-cursor header, so every field read below takes its default
                             // value.
-                            Common common = this.qrun.get(MPWorkerTransHeader.__k_MPWorkerTransHeaderId) ?? new Common();
+                            Common common = this.qrun.get(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId) ?? new Common();
                             if (((object) common).GetType() != typeof (Common)) {
-                                mpwtHeader = (MPWorkerTransHeader)common.GetMapTable();
+                                mpwtHeader = (global::Dynamics.AX.Application.MPWorkerTransHeader)common.GetMapTable();
                             } else {
-                                mpwtHeader = new MPWorkerTransHeader();
+                                mpwtHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                                 ((Common)mpwtHeader).SetNullCursor();
                             }
                             // This fetches only the first pay-cycle line that matches on
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms {
         private void fillDS_TransactionsWithoutPrompt() {
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPAccrPaymAddLines.xpp", "Dynamics.AX.Application.Forms.MPAccrPaymAddLines::fillDS_TransactionsWithoutPrompt", 933U);
-                MPWorkerTransHeader mpwtHeader = new MPWorkerTransHeader();
+                global::Dynamics.AX.Application.MPWorkerTransHeader mpwtHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                 MPPayCycleLines mpPayCycleLines = new MPPayCycleLines();
                 PredefinedFunctions.ttsbegin();
                 this.MPPayCycleLinesToSelect.Find(this.MPPayCycleLinesToSelect.__tablehandle(), false, (RecordInsertList) null);
@@ -105,12 +105,12 @@ namespace Dynamics.AX.Application.Forms {
                 this.qrun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", (object)new Args((object)null, this.qr));
                 while (this.qrun.next()) {
                     // changed() keeps one pass per header even when the query joins child rows.
-                    if (this.qrun.changed(MPWorkerTransHeader.__k_MPWorkerTransHeaderId)) {
-                        Common common = this.qrun.get(MPWorkerTransHeader.__k_MPWorkerTransHeaderId) ?? new Common();
+                    if (this.qrun.changed(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId)) {
+                        Common common = this.qrun.get(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId) ?? new Common();
                         if (((object) common).GetType() != typeof (Common)) {
-                            mpwtHeader = (MPWorkerTransHeader)common.GetMapTable();
+                            mpwtHeader = (global::Dynamics.AX.Application.MPWorkerTransHeader)common.GetMapTable();
                         } else {
-                            mpwtHeader = new MPWorkerTransHeader();
+                            mpwtHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                             ((Common)mpwtHeader).SetNullCursor();
                         }
                         MPPayCycleLines mpPayCycleLines1 = mpPayCycleLines;
@@ -155,11 +155,11 @@ namespace Dynamics.AX.Application.Forms {
         private void fillDS_TransactionsGrp() {
             // The buffer is declared outside the try block so that the finally block can dispose
             // of it even when the method fails part way.
-            MPWorkerTransHeader mpwtGroupTransHeader = null;
+            global::Dynamics.AX.Application.MPWorkerTransHeader mpwtGroupTransHeader = null;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPAccrPaymAddLines.xpp", "Dynamics.AX.Application.Forms.MPAccrPaymAddLines::fillDS_TransactionsGrp", 987U);
-                MPWorkerGroupTransaction mpGroupTransaction = new MPWorkerGroupTransaction();
-                mpwtGroupTransHeader = new MPWorkerTransHeader();
+                global::Dynamics.AX.Application.MPWorkerGroupTransaction mpGroupTransaction = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
+                mpwtGroupTransHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                 MPPayCycleLines mpPayCycleLines = new MPPayCycleLines();
                 PredefinedFunctions.ttsbegin();
                 this.MPPayCycleLinesToSelect.Find(this.MPPayCycleLinesToSelect.__tablehandle(), false, (RecordInsertList) null);
@@ -172,12 +172,12 @@ namespace Dynamics.AX.Application.Forms {
                     while (this.qrun.next()) {
                         // changed() on the group table makes sure each group produces one summary
                         // row, however many joined rows the query returns for it.
-                        if (this.qrun.changed(MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId)) {
-                            Common common1 = this.qrun.get(MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId) ?? new Common();
+                        if (this.qrun.changed(global::Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId)) {
+                            Common common1 = this.qrun.get(global::Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId) ?? new Common();
                             if (((object) common1).GetType() != typeof (Common)) {
-                                mpGroupTransaction = (MPWorkerGroupTransaction)common1.GetMapTable();
+                                mpGroupTransaction = (global::Dynamics.AX.Application.MPWorkerGroupTransaction)common1.GetMapTable();
                             } else {
-                                mpGroupTransaction = new MPWorkerGroupTransaction();
+                                mpGroupTransaction = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
                                 ((Common)mpGroupTransaction).SetNullCursor();
                             }
 
@@ -196,8 +196,8 @@ namespace Dynamics.AX.Application.Forms {
                             this.MPPayCycleLinesToSelectHeader.insert();
 
                             ((Common)mpwtGroupTransHeader).Search(mpwtGroupTransHeader.__tablehandle(), false);
-                            MPWorkerTransHeader tbl1 = mpwtGroupTransHeader;
-                            PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)tbl1, MPWorkerTransHeader.__k_ReferenceGroupTrans_ID), (exprNode)new valueNode(((Common)mpGroupTransaction).RecId), 18), (Common)mpwtGroupTransHeader);
+                            global::Dynamics.AX.Application.MPWorkerTransHeader tbl1 = mpwtGroupTransHeader;
+                            PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)tbl1, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_ReferenceGroupTrans_ID), (exprNode)new valueNode(((Common)mpGroupTransaction).RecId), 18), (Common)mpwtGroupTransHeader);
                             // If a group has no member transactions, it gets a summary row but no
                             // line rows.
                             while (((Common)mpwtGroupTransHeader).NextRec()) {
@@ -235,11 +235,11 @@ namespace Dynamics.AX.Application.Forms {
         /// otherwise the same as in fillDS_TransactionsGrp.
         /// </summary>
         private void fillDS_TransactionsGrpWithoutPrompt() {
-            MPWorkerTransHeader mpwtGroupTransHeader = null;
+            global::Dynamics.AX.Application.MPWorkerTransHeader mpwtGroupTransHeader = null;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPAccrPaymAddLines.xpp", "Dynamics.AX.Application.Forms.MPAccrPaymAddLines::fillDS_TransactionsGrpWithoutPrompt", 1043U);
-                MPWorkerGroupTransaction mpGroupTransaction = new MPWorkerGroupTransaction();
-                mpwtGroupTransHeader = new MPWorkerTransHeader();
+                global::Dynamics.AX.Application.MPWorkerGroupTransaction mpGroupTransaction = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
+                mpwtGroupTransHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                 MPPayCycleLines mpPayCycleLines = new MPPayCycleLines();
                 PredefinedFunctions.ttsbegin();
                 this.MPPayCycleLinesToSelect.Find(this.MPPayCycleLinesToSelect.__tablehandle(), false, (RecordInsertList) null);
@@ -251,12 +251,12 @@ namespace Dynamics.AX.Application.Forms {
                 while (this.qrun.next()) {
                     // Each group passes this check once, however many joined rows the query
                     // returns for it.
-                    if (this.qrun.changed(MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId)) {
-                        Common common1 = this.qrun.get(MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId) ?? new Common();
+                    if (this.qrun.changed(global::Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId)) {
+                        Common common1 = this.qrun.get(global::Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId) ?? new Common();
                         if (((object) common1).GetType() != typeof (Common)) {
-                            mpGroupTransaction = (MPWorkerGroupTransaction)common1.GetMapTable();
+                            mpGroupTransaction = (global::Dynamics.AX.Application.MPWorkerGroupTransaction)common1.GetMapTable();
                         } else {
-                            mpGroupTransaction = new MPWorkerGroupTransaction();
+                            mpGroupTransaction = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
                             ((Common)mpGroupTransaction).SetNullCursor();
                         }
 
@@ -274,8 +274,8 @@ namespace Dynamics.AX.Application.Forms {
                         this.MPPayCycleLinesToSelectHeader.insert();
 
                         ((Common)mpwtGroupTransHeader).Search(mpwtGroupTransHeader.__tablehandle(), false);
-                        MPWorkerTransHeader tbl1 = mpwtGroupTransHeader;
-                        PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)tbl1, MPWorkerTransHeader.__k_ReferenceGroupTrans_ID), (exprNode)new valueNode(((Common)mpGroupTransaction).RecId), 18), (Common)mpwtGroupTransHeader);
+                        global::Dynamics.AX.Application.MPWorkerTransHeader tbl1 = mpwtGroupTransHeader;
+                        PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)tbl1, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_ReferenceGroupTrans_ID), (exprNode)new valueNode(((Common)mpGroupTransaction).RecId), 18), (Common)mpwtGroupTransHeader);
                         // A group with no members keeps its summary row but gets no line rows.
                         while (((Common)mpwtGroupTransHeader).NextRec()) {
                             MPPayCycleLines mpPayCycleLines1 = mpPayCycleLines;

@@ -110,14 +110,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public delegate bool fieldQuickCreation(MPAccrPaymAddLines instance, MPAccrPaymHeader _MPAccrPaymHeader, MPPayCycleWorkers _MPPayCycleWorkers, MPSalaryPaymentOption option);
+        public delegate bool fieldQuickCreation(MPAccrPaymAddLines instance, global::Dynamics.AX.Application.MPAccrPaymHeader _MPAccrPaymHeader, MPPayCycleWorkers _MPPayCycleWorkers, MPSalaryPaymentOption option);
         public delegate void fieldQuickCreation2(MPAccrPaymAddLines instance);
         public delegate void checkLineReference(MPAccrPaymAddLines instance);
         public delegate void checkLineReference2(MPAccrPaymAddLines instance);
         public delegate MPTransactionTypeAll populateTransActionCode(MPAccrPaymAddLines instance, MPTransactionTypePaym _MPTransactionTypePaym);
         public delegate void InvertSelectionDelegate(MPAccrPaymAddLines instance);
         public delegate void UpdateQueryDelegate(MPAccrPaymAddLines instance);
-        public delegate bool setAccrFilter(MPAccrPaymAddLines instance, MPAccrPaymHeader _MPAccrPaymHeader, MPPayCycleWorkers _MPPayCycleWorkers, long AccrPaymHeaderRefRecId);
+        public delegate bool setAccrFilter(MPAccrPaymAddLines instance, global::Dynamics.AX.Application.MPAccrPaymHeader _MPAccrPaymHeader, MPPayCycleWorkers _MPPayCycleWorkers, long AccrPaymHeaderRefRecId);
         public delegate void updateQuery2(MPAccrPaymAddLines instance);
         public delegate void UpdateDesignDelegate(MPAccrPaymAddLines instance);
         public delegate void UpdateSelectAllDelegate(MPAccrPaymAddLines instance, bool _Value);

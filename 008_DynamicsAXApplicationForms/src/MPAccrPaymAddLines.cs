@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application.Forms
         /// true is payCycle already has line assigned.
         /// </returns>
         public bool isPaycycleLineIncludedImplementation(
-            MPAccrPaymHeader _header,
+            global::Dynamics.AX.Application.MPAccrPaymHeader _header,
             MPPayCycleWorkers _paycycleWorker,
             long _paycycleLineRecId)
         {
@@ -48,27 +48,27 @@ namespace Dynamics.AX.Application.Forms
 
             MPPayCycleLinesAccts mpPayCycleLinesAccts = null;
             MPPayCycleLinesAccts mpPayCycleLinesAcctsMutations = null;
-            MPBenefitWorkerAssignment mpBenefitWorkerAssignment = null;
-            MPBenefits mpBenefits = null;
+            global::Dynamics.AX.Application.MPBenefitWorkerAssignment mpBenefitWorkerAssignment = null;
+            global::Dynamics.AX.Application.MPBenefits mpBenefits = null;
             MPAccrPaymHeaderSalaryPhaseRelation mpAccrPaymHeaderSalaryPhaseRelation = null;
-            MPSalaryPhaseSetup mpSalaryPhaseSetup = null;
+            global::Dynamics.AX.Application.MPSalaryPhaseSetup mpSalaryPhaseSetup = null;
             MPSalaryPhaseSetupBenefits mpSalaryPhaseSetupBenefits = null;
-            MPWorkerTransHeader mpWorkerTransHeader = null;
-            MPTransactionsSetup mpTransactionsSetup = null;
+            global::Dynamics.AX.Application.MPWorkerTransHeader mpWorkerTransHeader = null;
+            global::Dynamics.AX.Application.MPTransactionsSetup mpTransactionsSetup = null;
             MPSalaryPhaseSetupTransactions mpSalaryPhaseSetupTransactions = null;
 
             try
             {
                 mpPayCycleLinesAccts        = new MPPayCycleLinesAccts();
                 mpPayCycleLinesAcctsMutations        = new MPPayCycleLinesAccts();
-                mpBenefitWorkerAssignment   = new MPBenefitWorkerAssignment();
-                mpBenefits                  = new MPBenefits();
+                mpBenefitWorkerAssignment   = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
+                mpBenefits                  = new global::Dynamics.AX.Application.MPBenefits();
                 mpAccrPaymHeaderSalaryPhaseRelation = new MPAccrPaymHeaderSalaryPhaseRelation();
-                mpSalaryPhaseSetup          = new MPSalaryPhaseSetup();
+                mpSalaryPhaseSetup          = new global::Dynamics.AX.Application.MPSalaryPhaseSetup();
                 mpSalaryPhaseSetupBenefits  = new MPSalaryPhaseSetupBenefits();
 
-                mpWorkerTransHeader = new MPWorkerTransHeader();
-                mpTransactionsSetup = new MPTransactionsSetup();
+                mpWorkerTransHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+                mpTransactionsSetup = new global::Dynamics.AX.Application.MPTransactionsSetup();
                 mpSalaryPhaseSetupTransactions = new MPSalaryPhaseSetupTransactions();
 
                 // This is the benefit-side check. It finds an accounting entry of the worker's pay
@@ -100,8 +100,8 @@ namespace Dynamics.AX.Application.Forms
                 mpBenefits.Join(JoinInner, mpBenefitWorkerAssignment, mpBenefits.__tablehandle());
                 PredefinedFunctions.Where(
                     Compare(
-                        Field(mpBenefits, MPBenefits.__k_MPBenefitId_ID),
-                        Field(mpBenefitWorkerAssignment, MPBenefitWorkerAssignment.__k_MPBenefitId_ID),
+                        Field(mpBenefits, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID),
+                        Field(mpBenefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitId_ID),
                         OperatorEqual),
                     mpBenefits);
 
@@ -137,13 +137,13 @@ namespace Dynamics.AX.Application.Forms
                             Field(mpAccrPaymHeaderSalaryPhaseRelation, MPAccrPaymHeaderSalaryPhaseRelation.__k_SalaryPhaseRecId_ID),
                             OperatorEqual),
                         AnyOf(
-                            Field(mpSalaryPhaseSetup, MPSalaryPhaseSetup.__k_AllBenefits_ID),
+                            Field(mpSalaryPhaseSetup, global::Dynamics.AX.Application.MPSalaryPhaseSetup.__k_AllBenefits_ID),
                             AllOf(
                                 Compare(Field(mpSalaryPhaseSetupBenefits, MPSalaryPhaseSetupBenefits.__k_TableAll_ID), new valueNode((int)TableGroupAll.All), OperatorEqual),
-                                Compare(Field(mpBenefits, MPBenefits.__k_MPBenefitNature_ID), Field(mpSalaryPhaseSetupBenefits, MPSalaryPhaseSetupBenefits.__k_MPBenefitNature_ID), OperatorEqual)),
+                                Compare(Field(mpBenefits, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID), Field(mpSalaryPhaseSetupBenefits, MPSalaryPhaseSetupBenefits.__k_MPBenefitNature_ID), OperatorEqual)),
                             AllOf(
                                 Compare(Field(mpSalaryPhaseSetupBenefits, MPSalaryPhaseSetupBenefits.__k_TableAll_ID), new valueNode((int)TableGroupAll.Table), OperatorEqual),
-                                Compare(Field(mpBenefits, MPBenefits.__k_MPBenefitId_ID), Field(mpSalaryPhaseSetupBenefits, MPSalaryPhaseSetupBenefits.__k_MPBenefitId_ID), OperatorEqual)))),
+                                Compare(Field(mpBenefits, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID), Field(mpSalaryPhaseSetupBenefits, MPSalaryPhaseSetupBenefits.__k_MPBenefitId_ID), OperatorEqual)))),
                     mpSalaryPhaseSetup);
                 mpPayCycleLinesAccts.EndFind();
 
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application.Forms
                 mpWorkerTransHeader.Join(JoinInner, mpPayCycleLinesAcctsMutations, mpWorkerTransHeader.__tablehandle());
                 PredefinedFunctions.Where(
                     Compare(
-                        Field(mpWorkerTransHeader, MPWorkerTransHeader.__k_WorkerTransID_ID),
+                        Field(mpWorkerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_WorkerTransID_ID),
                         Field(mpPayCycleLinesAcctsMutations, MPPayCycleLinesAccts.__k_RefTransNum_ID),
                         OperatorEqual),
                     mpWorkerTransHeader);
@@ -178,8 +178,8 @@ namespace Dynamics.AX.Application.Forms
                 mpTransactionsSetup.Join(JoinInner, mpWorkerTransHeader, mpTransactionsSetup.__tablehandle());
                 PredefinedFunctions.Where(
                     Compare(
-                        Field(mpTransactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID),
-                        Field(mpWorkerTransHeader, MPWorkerTransHeader.__k_TransTypeId_ID),
+                        Field(mpTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
+                        Field(mpWorkerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID),
                         OperatorEqual),
                     mpTransactionsSetup);
 
@@ -214,13 +214,13 @@ namespace Dynamics.AX.Application.Forms
                             Field(mpAccrPaymHeaderSalaryPhaseRelation, MPAccrPaymHeaderSalaryPhaseRelation.__k_SalaryPhaseRecId_ID),
                             OperatorEqual),
                         AnyOf(
-                            Field(mpSalaryPhaseSetup, MPSalaryPhaseSetup.__k_AllTransactions_ID),
+                            Field(mpSalaryPhaseSetup, global::Dynamics.AX.Application.MPSalaryPhaseSetup.__k_AllTransactions_ID),
                             AllOf(
                                 Compare(Field(mpSalaryPhaseSetupTransactions, MPSalaryPhaseSetupTransactions.__k_TableAll_ID), new valueNode((int)TableGroupAll.All), OperatorEqual),
-                                Compare(Field(mpSalaryPhaseSetupTransactions, MPSalaryPhaseSetupTransactions.__k_TransTypeWorker_ID), Field(mpTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), OperatorEqual)),
+                                Compare(Field(mpSalaryPhaseSetupTransactions, MPSalaryPhaseSetupTransactions.__k_TransTypeWorker_ID), Field(mpTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), OperatorEqual)),
                             AllOf(
                                 Compare(Field(mpSalaryPhaseSetupTransactions, MPSalaryPhaseSetupTransactions.__k_TableAll_ID), new valueNode((int)TableGroupAll.Table), OperatorEqual),
-                                Compare(Field(mpSalaryPhaseSetupTransactions, MPSalaryPhaseSetupTransactions.__k_TransTypeId_ID), Field(mpTransactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID), OperatorEqual)))),
+                                Compare(Field(mpSalaryPhaseSetupTransactions, MPSalaryPhaseSetupTransactions.__k_TransTypeId_ID), Field(mpTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID), OperatorEqual)))),
                     mpSalaryPhaseSetup);
                 mpPayCycleLinesAcctsMutations.EndFind();
 

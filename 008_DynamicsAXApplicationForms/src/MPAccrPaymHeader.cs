@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
 				relation =
 				new MPAccrPaymHeaderSalaryPhaseRelation();
 				salaryPhaseSetup =
-				new MPSalaryPhaseSetup();
+				new global::Dynamics.AX.Application.MPSalaryPhaseSetup();
 				object[]
 					resultContainer =	 ContainerHelper.connull;
 				object[]
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application.Forms
 				tmpPhase.Find(tmpPhase.__tablehandle());
 				tmpPhase.DeleteAll();
 				salaryPhaseSetup =
-				new MPSalaryPhaseSetup();
+				new global::Dynamics.AX.Application.MPSalaryPhaseSetup();
 				salaryPhaseMap =
 				new Map(Types.Int64,Types.Int64);
 				salaryPhaseMapAlt =

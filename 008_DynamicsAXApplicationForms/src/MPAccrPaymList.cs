@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     base.init();
-                    this.postStRange = SysQuery.findOrCreateRange(this.MPAccrPaymHeader_1_ds.query().dataSourceTable(MPAccrPaymHeader.__k_MPAccrPaymHeaderId), MPAccrPaymHeader.__k_Posted_ID);
+                    this.postStRange = SysQuery.findOrCreateRange(this.MPAccrPaymHeader_1_ds.query().dataSourceTable(global::Dynamics.AX.Application.MPAccrPaymHeader.__k_MPAccrPaymHeaderId), global::Dynamics.AX.Application.MPAccrPaymHeader.__k_Posted_ID);
                     this.updateQueryVal();
                     this.updateDes();
                     if (cnc != null)

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int dho;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPAccrPaymHeader _MPAccrPaymHeader_1;
+        private global::Dynamics.AX.Application.MPAccrPaymHeader _MPAccrPaymHeader_1;
         public FormDataSource MPAccrPaymHeader_1_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Microsoft.Dynamics.Ax.Xpp.Query _MPAccrPaymHeader_1_q;
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet objectSet = this.dataSource("MPAccrPaymHeader_1");
                     if (objectSet == null)
                     {
-                        return new MPAccrPaymHeader();
+                        return new global::Dynamics.AX.Application.MPAccrPaymHeader();
                     }
 
                     this._MPAccrPaymHeader_1 = (objectSet.cursor() as MPAccrPaymHeader);

@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (!TrueFalseHelper.TrueFalse((XppObjectBase)ckg))
                 {
-                    ckg = NumberSeqFormHandler.newForm(MPParameters.numRefMPAllocKey().NumberSequenceId, this, MPAllocationKeys_ds, Dynamics.AX.Application.MPAllocationKeys.__k_MPAllocationKey_ID);
+                    ckg = NumberSeqFormHandler.newForm(global::Dynamics.AX.Application.MPParameters.numRefMPAllocKey().NumberSequenceId, this, MPAllocationKeys_ds, Dynamics.AX.Application.MPAllocationKeys.__k_MPAllocationKey_ID);
                 }
                 handler = ckg;
                 if (ckc != null)

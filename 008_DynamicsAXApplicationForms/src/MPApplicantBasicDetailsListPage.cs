@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int kernelformid;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private RALRANORWorkerOffer _RALRANORWorkerOffer;
+        private global::Dynamics.AX.Application.RALRANORWorkerOffer _RALRANORWorkerOffer;
 
         public FormDataSource RALRANORWorkerOffer_ds;
 
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
                     var cursor = this.dataSource((object)"RALRANORWorkerOffer");
                     if (cursor == null)
                     {
-                        return new RALRANORWorkerOffer();
+                        return new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                     }
                     this._RALRANORWorkerOffer = cursor.cursor() as RALRANORWorkerOffer;
                 }

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application.Forms
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> delegationStacks = null;
         public HcmWorker worker = new HcmWorker();
         public Dynamics.AX.Application.MPLegalCommitment contract = new Dynamics.AX.Application.MPLegalCommitment();
-        public RALRANORWorkerOffer offer = new RALRANORWorkerOffer();
+        public global::Dynamics.AX.Application.RALRANORWorkerOffer offer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private MPSalaryDetailstmp _MPSalaryDetailstmp;
@@ -375,9 +375,9 @@ namespace Dynamics.AX.Application.Forms
                             else
                             {
                                 if ((this.args().dataset() 
-                                            == RALRANORWorkerOffer.__k_RALRANORWorkerOfferId))
+                                            == global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_RALRANORWorkerOfferId))
                                 {
-                                    this.offer = MPApplySalTemplate.recordAs<RALRANORWorkerOffer>(this.args().@record());
+                                    this.offer = MPApplySalTemplate.recordAs<global::Dynamics.AX.Application.RALRANORWorkerOffer>(this.args().@record());
                                     if ((Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((Microsoft.Dynamics.Ax.Xpp.Common)this.offer).RecId, 0)))
                                     {
                                         Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL1235"));

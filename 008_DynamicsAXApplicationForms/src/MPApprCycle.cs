@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (!TrueFalseHelper.TrueFalse(numberSeqHandler))
                 {
-                    numberSeqHandler = NumberSeqFormHandler.newForm(MPParameters.numRefMPApprCycleId().NumberSequenceId, this, (FormDataSource)MPApprCycle_ds, Dynamics.AX.Application.MPApprCycle.__k_AppraisalCycle_ID);
+                    numberSeqHandler = NumberSeqFormHandler.newForm(global::Dynamics.AX.Application.MPParameters.numRefMPApprCycleId().NumberSequenceId, this, (FormDataSource)MPApprCycle_ds, Dynamics.AX.Application.MPApprCycle.__k_AppraisalCycle_ID);
                 }
                 result = numberSeqHandler;
                 if (numberSeqFormHandlerPostHandler != null)

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.Forms
         
         public MPPayCycleWorkers workerCaller = new MPPayCycleWorkers();
         
-        public MPPayCycles dateCaller = new MPPayCycles();
+        public global::Dynamics.AX.Application.MPPayCycles dateCaller = new global::Dynamics.AX.Application.MPPayCycles();
         
         public QueryBuildRange workerRange;
         

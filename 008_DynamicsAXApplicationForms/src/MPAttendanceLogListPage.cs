@@ -218,7 +218,7 @@ public partial class MPAttendanceLogListPage : FormRun
     private xArgs xArgs;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private MPAttendanceLog _mpattendancelog;
+    private global::Dynamics.AX.Application.MPAttendanceLog _mpattendancelog;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Query _mpattendancelog_q;
@@ -246,7 +246,7 @@ public partial class MPAttendanceLogListPage : FormRun
                 FormObjectSet formObjectSet = this.dataSource("mpattendancelog");
                 if (formObjectSet == null)
                 {
-                    return new MPAttendanceLog();
+                    return new global::Dynamics.AX.Application.MPAttendanceLog();
                 }
                 _mpattendancelog = formObjectSet.cursor() as MPAttendanceLog;
             }

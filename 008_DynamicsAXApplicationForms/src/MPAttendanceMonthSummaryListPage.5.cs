@@ -210,17 +210,17 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dy
                     form.MPAttendanceMonthSummaryTmp_ds.queryBuildDataSource().addSortField(Dynamics.AX.Application.MPAttendanceMonthSummaryTmp.__k_DimensionValue_ID, SortOrder.Ascending);
                     form.MPAttendanceMonthSummaryTmp_ds.queryBuildDataSource().addSortField(Dynamics.AX.Application.MPAttendanceMonthSummaryTmp.__k_IsSummaryLine_ID, SortOrder.Ascending);
 
-                    if (element.args().dataset() == MPPenaltyTable.__k_MPPenaltyTableId)
+                    if (element.args().dataset() == global::Dynamics.AX.Application.MPPenaltyTable.__k_MPPenaltyTableId)
                     {
                         Common penaltyRecord = element.args().record();
-                        MPPenaltyTable penaltyTable;
+                        global::Dynamics.AX.Application.MPPenaltyTable penaltyTable;
                         if (penaltyRecord != null && penaltyRecord.GetType() != typeof(Common))
                         {
-                            penaltyTable = (MPPenaltyTable)penaltyRecord.GetMapTable();
+                            penaltyTable = (global::Dynamics.AX.Application.MPPenaltyTable)penaltyRecord.GetMapTable();
                         }
                         else
                         {
-                            penaltyTable = new MPPenaltyTable();
+                            penaltyTable = new global::Dynamics.AX.Application.MPPenaltyTable();
                             penaltyTable.SetNullCursor();
                         }
                         form.argsPenaltyTable = penaltyTable;

@@ -267,18 +267,18 @@ namespace Dynamics.AX.Application.Forms
                     // rows.
                     qbdsHcmEmployment.joinMode((int)JoinMode.OuterJoin);
 
-                    qbdsMPAttendanceSummary   = qbdsHcmEmployment.addDataSource(MPAttendanceSummary.__k_MPAttendanceSummaryId);
+                    qbdsMPAttendanceSummary   = qbdsHcmEmployment.addDataSource(global::Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId);
 
                     // Relations are off here too. Attendance is matched only on Worker, through
                     // the link that follows.
                     qbdsMPAttendanceSummary.relations(false);
-                    qbdsMPAttendanceSummary.addLink(HcmEmployment.__k_Worker_ID, MPAttendanceSummary.__k_Worker_ID);
+                    qbdsMPAttendanceSummary.addLink(HcmEmployment.__k_Worker_ID, global::Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID);
                     qbdsMPAttendanceSummary.joinMode((int)JoinMode.OuterJoin);
                     // The TransDate range is on the outer-joined attendance source. It filters
                     // which attendance rows are joined, not which companies appear, so companies
                     // without attendance in the period are still listed. Global.queryRange builds
                     // a from..to range, and both ends are included.
-                    qbdsMPAttendanceSummary.addRange(MPAttendanceSummary.__k_TransDate_ID)
+                    qbdsMPAttendanceSummary.addRange(global::Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID)
                                                     .value(Global.queryRange(form.fromDateControl.dateValue(), form.toDateControl.dateValue()));
                     
                     sysTableLookup.parmQuery(query);
@@ -629,8 +629,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 bool publisherScope = false;
                 DefaultDimensionView     defaultDimensionView = null;
-                MPAttendanceSummary      mpAttendanceSummary = null;
-                MPPayCycles              mpPayCycles = null;
+                global::Dynamics.AX.Application.MPAttendanceSummary      mpAttendanceSummary = null;
+                global::Dynamics.AX.Application.MPPayCycles              mpPayCycles = null;
                 HcmEmployment            hcmEmployment = null;
                 try
                 {
@@ -638,8 +638,8 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource     qbDefaultDimension;
 
                     defaultDimensionView =   new DefaultDimensionView();
-                    mpAttendanceSummary =    new MPAttendanceSummary();
-                    mpPayCycles =            new MPPayCycles();
+                    mpAttendanceSummary =    new global::Dynamics.AX.Application.MPAttendanceSummary();
+                    mpPayCycles =            new global::Dynamics.AX.Application.MPPayCycles();
                     hcmEmployment =          new HcmEmployment();
 
                     SysReferenceTableLookup  sysTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, this);
@@ -682,16 +682,16 @@ namespace Dynamics.AX.Application.Forms
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(mpAttendanceSummary, MPAttendanceSummary.__k_Worker_ID),
+                                    PredefinedFunctions.newFieldExpr(mpAttendanceSummary, global::Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID),
                                     PredefinedFunctions.newFieldExpr(hcmEmployment, HcmEmployment.__k_Worker_ID),
                                     OperatorEqual),
                                 PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newBinNode(
-                                        PredefinedFunctions.newFieldExpr(mpAttendanceSummary, MPAttendanceSummary.__k_TransDate_ID),
+                                        PredefinedFunctions.newFieldExpr(mpAttendanceSummary, global::Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID),
                                         new valueNode(form.fromDateControl.dateValue()),
                                         OperatorGreaterOrEqual),
                                     PredefinedFunctions.newBinNode(
-                                        PredefinedFunctions.newFieldExpr(mpAttendanceSummary, MPAttendanceSummary.__k_TransDate_ID),
+                                        PredefinedFunctions.newFieldExpr(mpAttendanceSummary, global::Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID),
                                         new valueNode(form.toDateControl.dateValue()),
                                         OperatorLessOrEqual),
                                     OperatorAnd),

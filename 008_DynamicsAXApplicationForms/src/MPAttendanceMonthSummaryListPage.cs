@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, System.Collections.Generic.Stack<int>> CoC_Stacks;
 
-        public MPPenaltyTable argsPenaltyTable;
+        public global::Dynamics.AX.Application.MPPenaltyTable argsPenaltyTable;
         public Date argsFromDate;
         public Date argsToDate;
         public NoYes showAbsences;

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
         private Dictionary<string, Stack<int>> callStacks;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPWorkerAttendanceSetup _MPWorkerAttendanceSetup;
+        private global::Dynamics.AX.Application.MPWorkerAttendanceSetup _MPWorkerAttendanceSetup;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MPWorkerAttendanceSetup_q;
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
         {
             bool isPublisherSessionScoped = false;
             XppPrePostArgs prePostArgs = null;
-            MPAttendanceGroup mPAttendanceGroup = null;
+            global::Dynamics.AX.Application.MPAttendanceGroup mPAttendanceGroup = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPAttendanceSetup.xpp", "Dynamics.AX.Application.Forms.MPAttendanceSetup::enableDisable", 23);
@@ -107,14 +107,14 @@ namespace Dynamics.AX.Application.Forms
                         cem(prePostArgs);
                     }
                 }
-                mPAttendanceGroup = new MPAttendanceGroup();
+                mPAttendanceGroup = new global::Dynamics.AX.Application.MPAttendanceGroup();
                 bool enabled;
                 enabled = true;
                 if (!(String.IsNullOrEmpty(this.MPWorkerAttendanceSetup.AttendanceGroup)))
                 {
                 }
-                MPWorkerAttendanceSetup_ds.@object(MPWorkerAttendanceSetup.__k_PenaltyGroup_ID).enabled(enabled);
-                MPWorkerAttendanceSetup_ds.@object(MPWorkerAttendanceSetup.__k_MPAttAprGrp_ID).enabled(enabled);
+                MPWorkerAttendanceSetup_ds.@object(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.__k_PenaltyGroup_ID).enabled(enabled);
+                MPWorkerAttendanceSetup_ds.@object(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.__k_MPAttAprGrp_ID).enabled(enabled);
                 if (cen != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("MPWorkerAttendanceSetup");
                     if (formObjectSet == null)
                     {
-                        return new MPWorkerAttendanceSetup();
+                        return new global::Dynamics.AX.Application.MPWorkerAttendanceSetup();
                     }
                     this._MPWorkerAttendanceSetup = formObjectSet.cursor() as MPWorkerAttendanceSetup;
                 }
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         qbr.value(Global.queryValue(callerRecord.RecId));
                     }
-                    else if (element.args().dataset() == MPWorkerMonthPenalty.__k_MPWorkerMonthPenaltyId)
+                    else if (element.args().dataset() == global::Dynamics.AX.Application.MPWorkerMonthPenalty.__k_MPWorkerMonthPenaltyId)
                     {
                         Common callerRecord = element.args().@record();
                         if (callerRecord == null)
@@ -446,14 +446,14 @@ namespace Dynamics.AX.Application.Forms
                             callerRecord = new Common();
                             callerRecord.SetNullCursor();
                         }
-                        MPWorkerMonthPenalty penalty;
+                        global::Dynamics.AX.Application.MPWorkerMonthPenalty penalty;
                         if (callerRecord.GetType() != typeof(Common))
                         {
-                            penalty = (MPWorkerMonthPenalty)callerRecord.GetMapTable();
+                            penalty = (global::Dynamics.AX.Application.MPWorkerMonthPenalty)callerRecord.GetMapTable();
                         }
                         else
                         {
-                            penalty = new MPWorkerMonthPenalty();
+                            penalty = new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                             ((Common)penalty).SetNullCursor();
                         }
                         QueryBuildRange qbr = SysQuery.findOrCreateRange(this.queryBuildDataSource(), Dynamics.AX.Application.MPWorkerAttendanceSetup.__k_Worker_ID);
@@ -649,11 +649,11 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource bds;
                     SysTableLookup sysTableLookup;
                     query = (Query)new Query().VerifyKernelClass();
-                    sysTableLookup = SysTableLookup.newParameters(MPAttendanceApprovalGroups.__k_MPAttendanceApprovalGroupsId, _formControl);
+                    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPAttendanceApprovalGroups.__k_MPAttendanceApprovalGroupsId, _formControl);
                     ((SysTableLookupBase)sysTableLookup).parmUseLookupValue(false);
-                    sysTableLookup.addLookupfield(MPAttendanceApprovalGroups.__k_MPAttAprGrp_ID);
-                    bds = query.addDataSource(MPAttendanceApprovalGroups.__k_MPAttendanceApprovalGroupsId);
-                    bds.addGroupByField(MPAttendanceApprovalGroups.__k_MPAttAprGrp_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPAttendanceApprovalGroups.__k_MPAttAprGrp_ID);
+                    bds = query.addDataSource(global::Dynamics.AX.Application.MPAttendanceApprovalGroups.__k_MPAttendanceApprovalGroupsId);
+                    bds.addGroupByField(global::Dynamics.AX.Application.MPAttendanceApprovalGroups.__k_MPAttAprGrp_ID);
                     ((SysTableLookupBase)sysTableLookup).parmQuery(query);
                     sysTableLookup.performFormLookup();
                 }

@@ -58,12 +58,12 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                MPPenaltyPayCycle mppCycle = new Dynamics.AX.Application.MPPenaltyPayCycle();
+                global::Dynamics.AX.Application.MPPenaltyPayCycle mppCycle = new Dynamics.AX.Application.MPPenaltyPayCycle();
 
                 mPPenaltyPayPeriod = new MPPenaltyPayPeriod();
                 // The cycle is resolved from the module parameters on every call, so a change to
                 // the parameter takes effect on the next call without reopening the form.
-                mppCycle = MPPenaltyPayCycle.findByPayCycle(MPParameters.find().PenaltyPayCycleId);
+                mppCycle = global::Dynamics.AX.Application.MPPenaltyPayCycle.findByPayCycle(global::Dynamics.AX.Application.MPParameters.find().PenaltyPayCycleId);
 
                 //check penalty cycle parameter in OBBEVIA parameter  
                 if (mppCycle.RecId == 0)

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPAttendanceSummary_Cl : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPAttendanceSummary _MPAttendanceSummary_1;
+        private global::Dynamics.AX.Application.MPAttendanceSummary _MPAttendanceSummary_1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MPAttendanceSummary_1_q;
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application.Forms
                     var obj = this.dataSource("MPAttendanceSummary_1");
                     if (obj == null)
                     {
-                        return new MPAttendanceSummary();
+                        return new global::Dynamics.AX.Application.MPAttendanceSummary();
                     }
                     _MPAttendanceSummary_1 = obj.cursor() as MPAttendanceSummary;
                 }
@@ -511,14 +511,14 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPAttendanceSummary_Cl.xpp", "Dynamics.AX.Application.Forms.MPAttendanceSummary_Cl+MPAttendanceSummary_1::displayOption", 16u);
                     flag = ManagedSessionState.EnterPublisherScope("form:MPAttendanceSummary_Cl.displayOption", 1, "Brivanor");
-                    MPAttendanceSummary summaryLogLine = null;
+                    global::Dynamics.AX.Application.MPAttendanceSummary summaryLogLine = null;
                     if (((object) _record).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         summaryLogLine = _record.GetMapTable() as MPAttendanceSummary;
                     }
                     if (summaryLogLine == null)
                     {
-                        summaryLogLine = new MPAttendanceSummary();
+                        summaryLogLine = new global::Dynamics.AX.Application.MPAttendanceSummary();
                         summaryLogLine.SetNullCursor();
                     }
                     base.displayOption(_record, _options);

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> handlerEnumStates;
 
-        public  MPBenefitPoliciesMatrix         matrix;
+        public  global::Dynamics.AX.Application.MPBenefitPoliciesMatrix         matrix;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp _MPBenefitPoliciesMatrixEligibleWorkersTmp;
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            matrix = new MPBenefitPoliciesMatrix();
+            matrix = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrix();
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -137,14 +137,14 @@ namespace Dynamics.AX.Application.Forms
 
             base.init();
 
-            if (args().dataset()==MPBenefitPoliciesMatrix.__k_MPBenefitPoliciesMatrixId) {
+            if (args().dataset()==global::Dynamics.AX.Application.MPBenefitPoliciesMatrix.__k_MPBenefitPoliciesMatrixId) {
                Common callerRecord = args().record();
-               MPBenefitPoliciesMatrix callerMatrix = null;
+               global::Dynamics.AX.Application.MPBenefitPoliciesMatrix callerMatrix = null;
                if (callerRecord != null && callerRecord.GetType() != typeof(Common)) {
                   callerMatrix = callerRecord.GetMapTable() as MPBenefitPoliciesMatrix;
                }
                if (callerMatrix == null) {
-                  callerMatrix = new MPBenefitPoliciesMatrix();
+                  callerMatrix = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrix();
                   callerMatrix.SetNullCursor();
                }
                matrix=callerMatrix;
@@ -218,14 +218,14 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            if (args().dataset()==MPBenefitPoliciesMatrix.__k_MPBenefitPoliciesMatrixId) {
+            if (args().dataset()==global::Dynamics.AX.Application.MPBenefitPoliciesMatrix.__k_MPBenefitPoliciesMatrixId) {
                Common callerRecord = args().record();
-               MPBenefitPoliciesMatrix callerMatrix = null;
+               global::Dynamics.AX.Application.MPBenefitPoliciesMatrix callerMatrix = null;
                if (callerRecord != null && callerRecord.GetType() != typeof(Common)) {
                   callerMatrix = callerRecord.GetMapTable() as MPBenefitPoliciesMatrix;
                }
                if (callerMatrix == null) {
-                  callerMatrix = new MPBenefitPoliciesMatrix();
+                  callerMatrix = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrix();
                   callerMatrix.SetNullCursor();
                }
                matrix=callerMatrix;

@@ -291,9 +291,9 @@ namespace Dynamics.AX.Application.Forms
             {
                 // When opened from a month penalty record, the worker filter is reapplied on every
                 // query run, using the penalty's HcmWorkerRecId.
-                if (element.args().dataset() == MPWorkerMonthPenalty.__k_MPWorkerMonthPenaltyId)
+                if (element.args().dataset() == global::Dynamics.AX.Application.MPWorkerMonthPenalty.__k_MPWorkerMonthPenaltyId)
                 {
-                    MPWorkerMonthPenalty workerMonthPenalty = recordAs<MPWorkerMonthPenalty>(element.args().record());
+                    global::Dynamics.AX.Application.MPWorkerMonthPenalty workerMonthPenalty = recordAs<global::Dynamics.AX.Application.MPWorkerMonthPenalty>(element.args().record());
                     SysQuery.findOrCreateRange(this.queryBuildDataSource(), AssignmentTable.__k_Worker_ID).value(Global.queryValue(workerMonthPenalty.HcmWorkerRecId));
                 }
 

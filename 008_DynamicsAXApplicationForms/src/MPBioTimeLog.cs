@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application.Forms
 
                     }
 
-                    if (element.args().dataset() == MPAttendanceLog.__k_MPAttendanceLogId)
+                    if (element.args().dataset() == global::Dynamics.AX.Application.MPAttendanceLog.__k_MPAttendanceLogId)
                     {
                         queryBuildDataSource.clearRanges();
                         queryBuildDataSource.addSortField(Dynamics.AX.Application.MPBioTimeLog.__k_DateTime_ID, SortOrder.Descending);

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate initPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocCallStacks;
-        public MPWorkerTransHeader    transHeader;
+        public global::Dynamics.AX.Application.MPWorkerTransHeader    transHeader;
         public bool                   allowEdit;
         public bool                   allowCreate;
         public bool                   allowDelete;
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            transHeader = new MPWorkerTransHeader();
+            transHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
         }
 
         public override int handle()

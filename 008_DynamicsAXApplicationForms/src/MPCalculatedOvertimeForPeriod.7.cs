@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application.Forms
                     while (OvertimeGenerated.NextRec())
                     {
                         //Skip reset if request exists for worker.
-                        SDSExcuseRequest.MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorker(OvertimeGenerated.Worker, OvertimeGenerated.FromDate, OvertimeGenerated.ToDate, result);
+                        global::Dynamics.AX.Application.SDSExcuseRequest.MPCalculateOvertimePeriod_isOvertimePeriodRequestExistsForWorker(OvertimeGenerated.Worker, OvertimeGenerated.FromDate, OvertimeGenerated.ToDate, result);
                         // One result object is reused for every worker. This is safe only because
                         // the loop breaks the first time it reads true.
                         if (result.booleanResult())

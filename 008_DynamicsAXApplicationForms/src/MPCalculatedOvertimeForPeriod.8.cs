@@ -271,14 +271,14 @@ namespace Dynamics.AX.Application.Forms
                 // Exists joins only filter the companies and add no rows, so each company appears
                 // once however many workers it has.
                 qbds1.joinMode(JoinMode.ExistsJoin);
-                var qbds2 = qbds1.addDataSource(MPAttendanceSummary.__k_MPAttendanceSummaryId);
+                var qbds2 = qbds1.addDataSource(global::Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId);
                 qbds2.relations(false);
                 // Attendance is matched to employment by worker, so a company counts only if one
                 // of its workers has attendance in range.
-                qbds2.addLink(HcmEmployment.__k_Worker_ID, MPAttendanceSummary.__k_Worker_ID);
+                qbds2.addLink(HcmEmployment.__k_Worker_ID, global::Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID);
                 qbds2.joinMode(JoinMode.ExistsJoin);
                 // Attendance dates must lie within the cut-off period, both ends included.
-                qbds2.addRange(MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.cutOffFromDateControl.dateValue(), form.cutOffToDateControl.dateValue()));
+                qbds2.addRange(global::Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.cutOffFromDateControl.dateValue(), form.cutOffToDateControl.dateValue()));
                 lookup.parmQuery(localQuery);
                 return lookup.performFormLookup();
             }

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
         /// The internal <c>MPWorkerRequest</c> table buffer.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPWorkerRequest _MPWorkerRequest;
+        private global::Dynamics.AX.Application.MPWorkerRequest _MPWorkerRequest;
         
         /// <summary>
         /// The internal <c>MPWorkerRequest</c> query buffer.
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet os = dataSource(@"MPWorkerRequest");
                     if ((os == null))
                     {
-                        return new MPWorkerRequest();
+                        return new global::Dynamics.AX.Application.MPWorkerRequest();
                     }
                     _MPWorkerRequest = os.cursor() as MPWorkerRequest;
                 }

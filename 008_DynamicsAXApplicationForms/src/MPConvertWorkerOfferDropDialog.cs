@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate initPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callStacks;
-        public RALRANORWorkerOffer workerOffer;
+        public global::Dynamics.AX.Application.RALRANORWorkerOffer workerOffer;
         public long lastNumSeq;
         public string lastNumSeqNum;
         public NumberSeqScope lastNumSeqNumScope;
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            workerOffer = new RALRANORWorkerOffer();
+            workerOffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
             lastNumSeqNum = PredefinedFunctions.GetNullString();
             numberSeqTablePersonnelNum = new NumberSequenceTable();
             lastNumber = PredefinedFunctions.GetNullString();
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     base.init();
-                    if ((args().dataset() == RALRANORWorkerOffer.__k_RALRANORWorkerOfferId))
+                    if ((args().dataset() == global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_RALRANORWorkerOfferId))
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common offerRecord = args().record();
                         if (object.ReferenceEquals(offerRecord, null))
@@ -137,11 +137,11 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (offerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            workerOffer = (RALRANORWorkerOffer)offerRecord.GetMapTable();
+                            workerOffer = (global::Dynamics.AX.Application.RALRANORWorkerOffer)offerRecord.GetMapTable();
                         }
                         else
                         {
-                            workerOffer = new RALRANORWorkerOffer();
+                            workerOffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                             workerOffer.SetNullCursor();
                         }
                         validFromControl.dateValue(workerOffer.ValidFrom);
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else
                     {
-                        bool sequenceTypeEnabled = CastHelper.ToBoolean((int)MPParameters.find().EnableSequenceType);
+                        bool sequenceTypeEnabled = CastHelper.ToBoolean((int)global::Dynamics.AX.Application.MPParameters.find().EnableSequenceType);
                         if (!sequenceTypeEnabled)
                         {
                             personnelNumberControl.allowEdit(true);

@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application.Forms
 
             RALRANORJobInterviewTeamMembers interviewMembers = default (RALRANORJobInterviewTeamMembers);
 
-            RALRANORJobInterviewTeam interviewTeam = default (RALRANORJobInterviewTeam);
+            global::Dynamics.AX.Application.RALRANORJobInterviewTeam interviewTeam = default (RALRANORJobInterviewTeam);
 
             try
             {
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
                 interviewMembers = new RALRANORJobInterviewTeamMembers();
 
                 #line 38
-                interviewTeam = new RALRANORJobInterviewTeam();
+                interviewTeam = new global::Dynamics.AX.Application.RALRANORJobInterviewTeam();
 
                 #line 41
                 ((Microsoft.Dynamics.Ax.Xpp.Common)(this.MPJobInterviewTeamMembersTmp)).Find(this.MPJobInterviewTeamMembersTmp.__tablehandle());
@@ -171,13 +171,13 @@ namespace Dynamics.AX.Application.Forms
                 ((Microsoft.Dynamics.Ax.Xpp.Common)(interviewTeam)).Join(0, (Microsoft.Dynamics.Ax.Xpp.Common)(interviewMembers), interviewTeam.__tablehandle());
 
                 #line 53
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(interviewTeam, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(interviewTeam.__tablehandle(), "RecId")), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(interviewMembers, RALRANORJobInterviewTeamMembers.__k_RefRecId_ID), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(interviewTeam, RALRANORJobInterviewTeam.__k_InterviewTeamId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(jobAttribute.AttributeID), 18), 13), interviewTeam);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(interviewTeam, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(interviewTeam.__tablehandle(), "RecId")), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(interviewMembers, RALRANORJobInterviewTeamMembers.__k_RefRecId_ID), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(interviewTeam, global::Dynamics.AX.Application.RALRANORJobInterviewTeam.__k_InterviewTeamId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(jobAttribute.AttributeID), 18), 13), interviewTeam);
 
                 #line 55
                 while (((Microsoft.Dynamics.Ax.Xpp.Common)(interviewMembers)).NextRec())
                 {
                 #line 57
-                    this.MPJobInterviewTeamMembersTmp.ResolvedWorker = RALRANORJobInterviewTeam.resolveTeamMember(hrmApplication, interviewMembers.InterviewAssignmentType, interviewMembers.PositionRecId);
+                    this.MPJobInterviewTeamMembersTmp.ResolvedWorker = global::Dynamics.AX.Application.RALRANORJobInterviewTeam.resolveTeamMember(hrmApplication, interviewMembers.InterviewAssignmentType, interviewMembers.PositionRecId);
 
                 #line 58
                     this.MPJobInterviewTeamMembersTmp.InterviewAssignmentType = interviewMembers.InterviewAssignmentType;
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application.Forms
                 if(!string.IsNullOrEmpty(iteam.text()))
                 {
                 #line 67
-                    RALRANORJobInterviewTeam.createApplicationInterview(RALRANORJobInterviewTeam.find(iteam.text()).RecId, hrmApplication);
+                    global::Dynamics.AX.Application.RALRANORJobInterviewTeam.createApplicationInterview(global::Dynamics.AX.Application.RALRANORJobInterviewTeam.find(iteam.text()).RecId, hrmApplication);
 
                 }
 
@@ -832,15 +832,15 @@ namespace Dynamics.AX.Application.Forms
 
                     QueryBuildDataSource queryBuildDataSource = null;
 
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(RALRANORJobInterviewTeam.__k_RALRANORJobInterviewTeamId, ((FormControl)(this)));
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.RALRANORJobInterviewTeam.__k_RALRANORJobInterviewTeamId, ((FormControl)(this)));
 
-                    sysTableLookup.addLookupfield(RALRANORJobInterviewTeam.__k_InterviewTeamId_ID, true);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.RALRANORJobInterviewTeam.__k_InterviewTeamId_ID, true);
 
-                    sysTableLookup.addLookupfield(RALRANORJobInterviewTeam.__k_Description_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.RALRANORJobInterviewTeam.__k_Description_ID);
 
-                    queryBuildDataSource = query.addDataSource(RALRANORJobInterviewTeam.__k_RALRANORJobInterviewTeamId);
+                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.RALRANORJobInterviewTeam.__k_RALRANORJobInterviewTeamId);
 
-                    queryBuildDataSource.addSortField(RALRANORJobInterviewTeam.__k_InterviewTeamId_ID);
+                    queryBuildDataSource.addSortField(global::Dynamics.AX.Application.RALRANORJobInterviewTeam.__k_InterviewTeamId_ID);
 
                     sysTableLookup.parmQuery(query);
 

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
     {
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]
         public readonly static int classId;
-        public MPDependents MPDependents = new MPDependents();
+        public global::Dynamics.AX.Application.MPDependents MPDependents = new global::Dynamics.AX.Application.MPDependents();
         public MPDependentsEss MPDependentESS = new MPDependentsEss();
         public int callerRecordTableId;
         [DebuggerBrowsableAttribute (DebuggerBrowsableState.Never)]

@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
             AsOfDate.dateValue(asOfdt);
             ShowBasicInfoCtrl.value((int)showBasicInfo);
             qrun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, qr));
-            if (MPParameters.find().ShowLQuery != NoYes.No)
+            if (global::Dynamics.AX.Application.MPParameters.find().ShowLQuery != NoYes.No)
             {
                 // If the user cancels the query prompt, the form closes. init() still runs to the
                 // end after closeCancel() is called.
@@ -175,13 +175,13 @@ namespace Dynamics.AX.Application.Forms
             EosType.selection(1);
             // The balances are built at once only when multithreading is disabled. Otherwise the
             // data comes from a batch report chosen by its id.
-            if (!isFromPostingProfile && MPParameters.find().DisableMultithreadingForAccrBalance == NoYes.Yes)
+            if (!isFromPostingProfile && global::Dynamics.AX.Application.MPParameters.find().DisableMultithreadingForAccrBalance == NoYes.Yes)
             {
                 constructBalances();
                 displayDimensionControls();
                 displayDimensionNameControls();
             }
-            if (MPParameters.find().DisableMultithreadingForAccrBalance == NoYes.No)
+            if (global::Dynamics.AX.Application.MPParameters.find().DisableMultithreadingForAccrBalance == NoYes.No)
             {
                 STSEOSAccrualBalanceRptReference accrualRptReference = new STSEOSAccrualBalanceRptReference();
                 // This fetches the report reference ordered by AsOfDate, first row only. The
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application.Forms
             // When multithreading is on, or a report id is used, all calculation options are
             // locked and the report grid takes the place of the live grid. Only the report id can
             // be edited.
-            if (MPParameters.find().DisableMultithreadingForAccrBalance == NoYes.No || UseReportId.value() == 1)
+            if (global::Dynamics.AX.Application.MPParameters.find().DisableMultithreadingForAccrBalance == NoYes.No || UseReportId.value() == 1)
             {
                 AsOfDate.allowEdit(false);
                 EosType.allowEdit(false);

@@ -24,14 +24,14 @@ namespace Dynamics.AX.Application.Forms
             DefaultDimensionView defaultDimensionView = null;
             HcmEmployment hcmEmployment = null;
             HcmWorker hcmWorker = null;
-            MPBenefitWorkerAssignment benefitWorkerAssignment = null;
-            MPLegalCommitment legalCommitment = null;
-            MPLeaveTypes leaveTypes = null;
+            global::Dynamics.AX.Application.MPBenefitWorkerAssignment benefitWorkerAssignment = null;
+            global::Dynamics.AX.Application.MPLegalCommitment legalCommitment = null;
+            global::Dynamics.AX.Application.MPLeaveTypes leaveTypes = null;
             MPEmplLeaveGroupLeavesView leaveGroupLeavesView = null;
-            MPTicketPrices ticketPrices = null;
+            global::Dynamics.AX.Application.MPTicketPrices ticketPrices = null;
             MPEOSLevels eosLevels = null;
-            MPEoSSetups eosSetups = null;
-            MPBenefits benefits = null;
+            global::Dynamics.AX.Application.MPEoSSetups eosSetups = null;
+            global::Dynamics.AX.Application.MPBenefits benefits = null;
             int noValue = 0;
             int noOfMonths = 12;
             int every30Days = 30;
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application.Forms
                 // dimension update still show a value.
                 string sid = "-";
                 hcmWorker = new HcmWorker();
-                benefitWorkerAssignment = new MPBenefitWorkerAssignment();
+                benefitWorkerAssignment = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
                 // The buffer is emptied first because everything below accumulates with UPDATE
                 // statements that add to existing totals. Leftover rows from an earlier run would
                 // be summed again.
@@ -138,9 +138,9 @@ namespace Dynamics.AX.Application.Forms
                     // Only workers with a benefit assignment valid on the date pass this join, so
                     // a worker without any assignment gets no row.
                     benefitWorkerAssignment.Join(2, hcmEmployment, benefitWorkerAssignment.__tablehandle());
-                    binNode assignmentRange = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, MPBenefitWorkerAssignment.__k_Worker_ID), PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), 18);
-                    assignmentRange = PredefinedFunctions.newBinNode(assignmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, MPBenefitWorkerAssignment.__k_ValidFrom_ID), new valueNode(date), 17), 13);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(assignmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, MPBenefitWorkerAssignment.__k_ValidTo_ID), new valueNode(date), 21), 13), benefitWorkerAssignment);
+                    binNode assignmentRange = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_Worker_ID), PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), 18);
+                    assignmentRange = PredefinedFunctions.newBinNode(assignmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_ValidFrom_ID), new valueNode(date), 17), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(assignmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_ValidTo_ID), new valueNode(date), 21), 13), benefitWorkerAssignment);
                     _tmp.InsertInto(insertFields, hcmWorker);
                     // With no dimension attribute chosen, DimensionValue stays the personnel
                     // number and every worker becomes its own line later.
@@ -189,9 +189,9 @@ namespace Dynamics.AX.Application.Forms
                     employmentRange = PredefinedFunctions.newBinNode(employmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmEmployment, HcmEmployment.__k_ValidFrom_ID), new valueNode(dateTime), 17), 13);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(employmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmEmployment, HcmEmployment.__k_ValidTo_ID), new valueNode(dateTime), 21), 13), hcmEmployment);
                     benefitWorkerAssignment.Join(2, hcmEmployment, benefitWorkerAssignment.__tablehandle());
-                    binNode assignmentRange = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, MPBenefitWorkerAssignment.__k_Worker_ID), PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), 18);
-                    assignmentRange = PredefinedFunctions.newBinNode(assignmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, MPBenefitWorkerAssignment.__k_ValidFrom_ID), new valueNode(date), 17), 13);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(assignmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, MPBenefitWorkerAssignment.__k_ValidTo_ID), new valueNode(date), 21), 13), benefitWorkerAssignment);
+                    binNode assignmentRange = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_Worker_ID), PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), 18);
+                    assignmentRange = PredefinedFunctions.newBinNode(assignmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_ValidFrom_ID), new valueNode(date), 17), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(assignmentRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_ValidTo_ID), new valueNode(date), 21), 13), benefitWorkerAssignment);
                     _tmp.InsertInto(insertFields, hcmWorker);
                     if (_dimAttributeRecId != 0)
                     {
@@ -215,18 +215,18 @@ namespace Dynamics.AX.Application.Forms
                 // a positive calculated value on the date. Each distinct benefit gets the next
                 // ValueNN column.
                 query.validTimeStateAsOfDate(date);
-                qbdsBenefits = query.addDataSource(MPBenefits.__k_MPBenefitsId);
-                qbdsBenefits.addSelectionField(MPBenefits.__k_MPBenefitId_ID);
-                qbdsBenefits.addSelectionField(MPBenefits.__k_MPBenefitNature_ID);
+                qbdsBenefits = query.addDataSource(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
+                qbdsBenefits.addSelectionField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
+                qbdsBenefits.addSelectionField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
                 // Ordering by nature keeps the column order stable across runs. Benefits of the
                 // same nature sit in adjacent columns, and column headers elsewhere must follow
                 // the same order.
-                qbdsBenefits.addOrderByField(MPBenefits.__k_MPBenefitNature_ID);
-                qbdsBenefits.addGroupByField(MPBenefits.__k_MPBenefitNature_ID);
-                qbdsBenefits.addGroupByField(MPBenefits.__k_MPBenefitId_ID);
-                qbdsBenefitWorkerAssignment = qbdsBenefits.addDataSource(MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId);
+                qbdsBenefits.addOrderByField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
+                qbdsBenefits.addGroupByField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
+                qbdsBenefits.addGroupByField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
+                qbdsBenefitWorkerAssignment = qbdsBenefits.addDataSource(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId);
                 qbdsBenefitWorkerAssignment.addSelectionField(65534);
-                qbdsBenefitWorkerAssignment.addLink(MPBenefits.__k_MPBenefitId_ID, MPBenefitWorkerAssignment.__k_MPBenefitId_ID);
+                qbdsBenefitWorkerAssignment.addLink(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitId_ID);
                 qbdsBenefitWorkerAssignment.relations(false);
                 QueryBuildRange qryRange = qbdsBenefitWorkerAssignment.addRange(61448);
                 qryRange.value(PredefinedFunctions.strfmt("(CalculatedValue > 0)", new object[0]));
@@ -234,14 +234,14 @@ namespace Dynamics.AX.Application.Forms
                 // numbers can differ from an all-workers run.
                 if (worker.RecId != 0)
                 {
-                    qbdsBenefitWorkerAssignment.addRange(MPBenefitWorkerAssignment.__k_Worker_ID).value(Global.queryValue(worker.RecId));
+                    qbdsBenefitWorkerAssignment.addRange(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_Worker_ID).value(Global.queryValue(worker.RecId));
                 }
                 qbdsBenefitWorkerAssignment.joinMode(2);
                 queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, query));
-                benefits = new MPBenefits();
+                benefits = new global::Dynamics.AX.Application.MPBenefits();
                 while (queryRun.next())
                 {
-                    Microsoft.Dynamics.Ax.Xpp.Common benefitsCursor = queryRun.get(MPBenefits.__k_MPBenefitsId);
+                    Microsoft.Dynamics.Ax.Xpp.Common benefitsCursor = queryRun.get(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
                     if (benefitsCursor == null)
                     {
                         benefitsCursor = new Microsoft.Dynamics.Ax.Xpp.Common();
@@ -250,11 +250,11 @@ namespace Dynamics.AX.Application.Forms
 
                     if (benefitsCursor.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        benefits = (MPBenefits)benefitsCursor.GetMapTable();
+                        benefits = (global::Dynamics.AX.Application.MPBenefits)benefitsCursor.GetMapTable();
                     }
                     else
                     {
-                        benefits = new MPBenefits();
+                        benefits = new global::Dynamics.AX.Application.MPBenefits();
                         benefits.SetNullCursor();
                     }
 
@@ -322,16 +322,16 @@ namespace Dynamics.AX.Application.Forms
                 _tmp.UpdateField(MPEmployeeBasicCTCTmp.__k_NetSalary_ID);
                 _tmp.UpdateAll();
 
-                legalCommitment = new MPLegalCommitment();
-                leaveTypes = new MPLeaveTypes();
+                legalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
+                leaveTypes = new global::Dynamics.AX.Application.MPLeaveTypes();
                 MPLeavesCalcRelation leavesCalcRelation = new MPLeavesCalcRelation();
                 leaveGroupLeavesView = new MPEmplLeaveGroupLeavesView();
-                ticketPrices = new MPTicketPrices();
+                ticketPrices = new global::Dynamics.AX.Application.MPTicketPrices();
                 eosLevels = new MPEOSLevels();
-                eosSetups = new MPEoSSetups();
+                eosSetups = new global::Dynamics.AX.Application.MPEoSSetups();
                 MPEOSAccrualBalancesTmp eosAccrualBalancesTmp = new MPEOSAccrualBalancesTmp();
-                MPBenefitWorkerAssignment pensionAssignment = new MPBenefitWorkerAssignment();
-                benefits = new MPBenefits();
+                global::Dynamics.AX.Application.MPBenefitWorkerAssignment pensionAssignment = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
+                benefits = new global::Dynamics.AX.Application.MPBenefits();
                 decimal leaveAccrual, ticketAccrual, eosAccrual, pensionAccrual;
                 int workingYears;
                 leaveAccrual = 0;
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.Ax.Xpp.Common.ValidTimeState(date, 1);
                 legalCommitment.Search(legalCommitment.__tablehandle());
                 _tmp.Join(0, legalCommitment, _tmp.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_tmp, MPEmployeeBasicCTCTmp.__k_Worker_ID), PredefinedFunctions.newFieldExpr(legalCommitment, MPLegalCommitment.__k_Worker_ID), 18), _tmp);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_tmp, MPEmployeeBasicCTCTmp.__k_Worker_ID), PredefinedFunctions.newFieldExpr(legalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), 18), _tmp);
 
                 while (legalCommitment.NextRec())
                 {
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application.Forms
                     ticketAccrual = noValue;
                     eosAccrual = noValue;
                     pensionAccrual = noValue;
-                    workingYears = MPLeaveTypes.calcWorkingYears(legalCommitment.Worker);
+                    workingYears = global::Dynamics.AX.Application.MPLeaveTypes.calcWorkingYears(legalCommitment.Worker);
 
                     // Takes the first leave calculation row that matches the worker's leave group
                     // and balanced leave category. The row must either cover the worker's working
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application.Forms
                     // zero.
                     if (!string.IsNullOrEmpty(leavesCalcRelation.CalcId))
                     {
-                        leaveAccrual = MPCalculations.find(leavesCalcRelation.CalcId).GetValuePerMonth(legalCommitment.Worker, date, date);
+                        leaveAccrual = global::Dynamics.AX.Application.MPCalculations.find(leavesCalcRelation.CalcId).GetValuePerMonth(legalCommitment.Worker, date, date);
                         // The calculation gives a yearly figure spread over 12 months. For
                         // example, 6000 becomes 500.
                         leaveAccrual = leaveAccrual / noOfMonths;
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.Common.ValidTimeState(date, date, 2);
                     ticketPrices.Find(ticketPrices.__tablehandle());
                     ticketPrices.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ticketPrices, MPTicketPrices.__k_MPAirport_ID), new valueNode(legalCommitment.MPAirport), 18), ticketPrices);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ticketPrices, global::Dynamics.AX.Application.MPTicketPrices.__k_MPAirport_ID), new valueNode(legalCommitment.MPAirport), 18), ticketPrices);
                     ticketPrices.EndFind();
                     // A zero EveryNumOfMonths is skipped to avoid dividing by zero. For example,
                     // price 1200 × 2 tickets / 24 months gives 100.
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application.Forms
 
                         if (TrueFalseHelper.TrueFalse(eosLevels))
                         {
-                            MPCalculations calculation = MPCalculations.find(eosLevels.MPCalculationId);
+                            global::Dynamics.AX.Application.MPCalculations calculation = global::Dynamics.AX.Application.MPCalculations.find(eosLevels.MPCalculationId);
                             // The monthly value is turned into a daily rate over 30 days and
                             // multiplied by the level's days. For example, 9000 / 30 × 21 gives
                             // 6300.
@@ -433,10 +433,10 @@ namespace Dynamics.AX.Application.Forms
                     // Sums the company pension of every assignment of this worker whose benefit
                     // nature is CompanyPension and that is valid on the date.
                     pensionAssignment.Search(pensionAssignment.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(pensionAssignment, MPBenefitWorkerAssignment.__k_Worker_ID), new valueNode(legalCommitment.Worker), 18), pensionAssignment);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(pensionAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_Worker_ID), new valueNode(legalCommitment.Worker), 18), pensionAssignment);
                     benefits.Join(0, pensionAssignment, benefits.__tablehandle());
-                    binNode pensionRange = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(pensionAssignment, MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(benefits, MPBenefits.__k_MPBenefitId_ID), 18);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(pensionRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefits, MPBenefits.__k_MPBenefitNature_ID), new valueNode((int)MPBenefitNature.CompanyPension), 18), 13), benefits);
+                    binNode pensionRange = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(pensionAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(benefits, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID), 18);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(pensionRange, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(benefits, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID), new valueNode((int)MPBenefitNature.CompanyPension), 18), 13), benefits);
 
                     while (pensionAssignment.NextRec())
                     {

@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         public void getWorkerTransactionsHeaderInner(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, bool _useDefaults = true)
         {
-            MPWorkerTransHeader workerTransHeader = new MPWorkerTransHeader();
-            MPTransactionsSetup transactionsSetup = new MPTransactionsSetup();
+            global::Dynamics.AX.Application.MPWorkerTransHeader workerTransHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+            global::Dynamics.AX.Application.MPTransactionsSetup transactionsSetup = new global::Dynamics.AX.Application.MPTransactionsSetup();
             Common header = workerTransHeader;
             Common setup = transactionsSetup;
 
@@ -37,28 +37,28 @@ namespace Dynamics.AX.Application.Forms
                 header.Search(workerTransHeader.__tablehandle());
 
                 FieldList aggregation = new FieldList();
-                aggregation.Add(MPWorkerTransHeader.__k_Worker_ID, 0);
-                aggregation.Add(MPWorkerTransHeader.__k_DimensionDefault_ID, 0);
-                aggregation.Add(MPWorkerTransHeader.__k_EndValue_ID, 119);
+                aggregation.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 0);
+                aggregation.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_DimensionDefault_ID, 0);
+                aggregation.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID, 119);
                 header.AggregationList(aggregation);
 
                 // Both period bounds are inclusive, so transactions dated exactly on fromDate or
                 // toDate are counted.
                 binNode inPeriod = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, MPWorkerTransHeader.__k_TransDate_ID), new valueNode(fromDate), 21),
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, MPWorkerTransHeader.__k_TransDate_ID), new valueNode(toDate), 17),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), new valueNode(fromDate), 21),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), new valueNode(toDate), 17),
                     13);
                 PredefinedFunctions.Where(
-                    PredefinedFunctions.newBinNode(inPeriod, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, MPWorkerTransHeader.__k_Paid_ID), new valueNode(1), 18), 13),
+                    PredefinedFunctions.newBinNode(inPeriod, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), new valueNode(1), 18), 13),
                     header);
 
                 setup.Join(2, header, transactionsSetup.__tablehandle());
                 binNode sameTransType = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(setup, MPTransactionsSetup.__k_TransTypeId_ID),
-                    PredefinedFunctions.newFieldExpr(header, MPWorkerTransHeader.__k_TransTypeId_ID),
+                    PredefinedFunctions.newFieldExpr(setup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
+                    PredefinedFunctions.newFieldExpr(header, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID),
                     18);
                 PredefinedFunctions.Where(
-                    PredefinedFunctions.newBinNode(sameTransType, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)transTypeWorker), 18), 13),
+                    PredefinedFunctions.newBinNode(sameTransType, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(setup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)transTypeWorker), 18), 13),
                     setup);
 
                 // Only transaction types present in the paycycle temp table pass this join; an
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(paycycleTransTypes, MPPaycycleWSTransTypesTmp.__k_TransTypeId_ID),
-                        PredefinedFunctions.newFieldExpr(setup, MPTransactionsSetup.__k_TransTypeId_ID),
+                        PredefinedFunctions.newFieldExpr(setup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
                         18),
                     paycycleTransTypes);
 
@@ -82,8 +82,8 @@ namespace Dynamics.AX.Application.Forms
                     companyFilter);
 
                 FieldList grouping = new FieldList();
-                grouping.Add(MPWorkerTransHeader.__k_Worker_ID, 1);
-                grouping.Add(MPWorkerTransHeader.__k_DimensionDefault_ID, 1);
+                grouping.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1);
+                grouping.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_DimensionDefault_ID, 1);
                 header.Group(grouping);
 
                 // Each fetched row is one worker and default dimension pair with its EndValue

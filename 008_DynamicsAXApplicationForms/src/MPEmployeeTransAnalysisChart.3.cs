@@ -14,8 +14,8 @@ namespace Dynamics.AX.Application.Forms
         public void getTravelExpenseTransactionsImpl(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, bool c = true)
         {
             XppPrePostArgs _eventArgs = default;
-            MPWorkerTransHeader _workerTransHeader_ = default;
-            MPTransactionsSetup _transactionsSetup = default;
+            global::Dynamics.AX.Application.MPWorkerTransHeader _workerTransHeader_ = default;
+            global::Dynamics.AX.Application.MPTransactionsSetup _transactionsSetup = default;
             bool _publisherScopeActive = false;
             try
             {
@@ -57,38 +57,38 @@ namespace Dynamics.AX.Application.Forms
                 }
                 Map _monthMapTmp = new Map(Types.String, Types.Real);
                 Map _monthMapCountTmp = new Map(Types.String, Types.Integer);
-                _workerTransHeader_ = new MPWorkerTransHeader();
-                _transactionsSetup = new MPTransactionsSetup();
+                _workerTransHeader_ = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+                _transactionsSetup = new global::Dynamics.AX.Application.MPTransactionsSetup();
 
                 // The query runs across companies. Rows are limited to the selected companies only
                 // through the DataAreaId join with tmpCompanyFilter below.
                 Common.CrossCompany(null, 1);
                 _workerTransHeader_.Search(_workerTransHeader_.__tablehandle());
                 FieldList _groupBy_ = new FieldList();
-                _groupBy_.Add(MPWorkerTransHeader.__k_Worker_ID, 0);
-                _groupBy_.Add(MPWorkerTransHeader.__k_DimensionDefault_ID, 0);
-                _groupBy_.Add(MPWorkerTransHeader.__k_EndValue_ID, 119);
+                _groupBy_.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 0);
+                _groupBy_.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_DimensionDefault_ID, 0);
+                _groupBy_.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID, 119);
 
                 _workerTransHeader_.AggregationList(_groupBy_);
 
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_workerTransHeader_, MPWorkerTransHeader.__k_TransDate_ID), new valueNode(fromDate), 21),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_workerTransHeader_, MPWorkerTransHeader.__k_TransDate_ID), new valueNode(toDate), 17),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_workerTransHeader_, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), new valueNode(fromDate), 21),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_workerTransHeader_, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), new valueNode(toDate), 17),
                             13),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_workerTransHeader_, MPWorkerTransHeader.__k_Paid_ID), new valueNode(1), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_workerTransHeader_, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), new valueNode(1), 18),
                         13),
                     _workerTransHeader_);
 
                 _transactionsSetup.Join(2, _workerTransHeader_, _transactionsSetup.__tablehandle());
-                MPTransactionsSetup _loc_transactionsSetup = _transactionsSetup;
+                global::Dynamics.AX.Application.MPTransactionsSetup _loc_transactionsSetup = _transactionsSetup;
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_loc_transactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(_workerTransHeader_, MPWorkerTransHeader.__k_TransTypeId_ID), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_loc_transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(_workerTransHeader_, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_loc_transactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(19), 18),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_loc_transactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(17), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_loc_transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(19), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_loc_transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode(17), 18),
                             14),
                         13),
                     _loc_transactionsSetup);
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
                 MPPaycycleWSTransTypesTmp _loc_paycycleWSTransTypesTmp = _paycycleWSTransTypesTmp;
                 // Only transaction types present in the passed-in types table are included. If
                 // that table is empty, nothing is returned.
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_loc_paycycleWSTransTypesTmp, MPPaycycleWSTransTypesTmp.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(_transactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID), 18), _paycycleWSTransTypesTmp);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_loc_paycycleWSTransTypesTmp, MPPaycycleWSTransTypesTmp.__k_TransTypeId_ID), PredefinedFunctions.newFieldExpr(_transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID), 18), _paycycleWSTransTypesTmp);
 
                 tmpCompanyFilter.Join(2, _paycycleWSTransTypesTmp, tmpCompanyFilter.__tablehandle());
                 MPFilterIdTemp _loc_tmpCompanyFilter = tmpCompanyFilter;
@@ -105,8 +105,8 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_loc_tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID), PredefinedFunctions.newFieldExpr(_workerTransHeader_, PredefinedFunctions.Fieldname2id(_workerTransHeader_.__tablehandle(), "DataAreaId")), 18), _loc_tmpCompanyFilter);
 
                 FieldList groupBy = new FieldList();
-                groupBy.Add(MPWorkerTransHeader.__k_Worker_ID, 1);
-                groupBy.Add(MPWorkerTransHeader.__k_DimensionDefault_ID, 1);
+                groupBy.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1);
+                groupBy.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_DimensionDefault_ID, 1);
 
                 _workerTransHeader_.Group(groupBy);
 

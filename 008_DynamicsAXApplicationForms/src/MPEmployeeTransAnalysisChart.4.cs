@@ -11,8 +11,8 @@ namespace Dynamics.AX.Application.Forms {
         public void getEOSTransactionsImpl([In] MPEmployeeTransAnalysisTmp _chartTable, [In] MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, [DefaultParameterValue(true)][In] bool _useDefault)
         {
             XppPrePostArgs prePostArgs = default;
-            MPWorkerTransHeader workerTransHeader = default;
-            MPTransactionsSetup transactionsSetup = default;
+            global::Dynamics.AX.Application.MPWorkerTransHeader workerTransHeader = default;
+            global::Dynamics.AX.Application.MPTransactionsSetup transactionsSetup = default;
             bool publisherScopeEntered = false;
             try
             {
@@ -57,8 +57,8 @@ namespace Dynamics.AX.Application.Forms {
                 }
                 Map amountMap = new Map(Types.String, Types.Real);
                 Map countMap = new Map(Types.String, Types.Integer);
-                workerTransHeader = new MPWorkerTransHeader();
-                transactionsSetup = new MPTransactionsSetup();
+                workerTransHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+                transactionsSetup = new global::Dynamics.AX.Application.MPTransactionsSetup();
                 MPEoSTypes eosType = 0;
                 // When the control's text matches none of the five end-of-service type names, for
                 // example when it is blank, no type filter is applied. Otherwise the else branch
@@ -70,34 +70,34 @@ namespace Dynamics.AX.Application.Forms {
                     Common.CrossCompany(null, 1);
                     ((Common)workerTransHeader).Search(workerTransHeader.__tablehandle());
                     FieldList aggregationList = new FieldList();
-                    int workerFieldId = MPWorkerTransHeader.__k_Worker_ID;
+                    int workerFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID;
                     aggregationList.Add(workerFieldId, 0);
-                    int dimensionFieldId = MPWorkerTransHeader.__k_DimensionDefault_ID;
+                    int dimensionFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_DimensionDefault_ID;
                     aggregationList.Add(dimensionFieldId, 0);
-                    int endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                    int endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
                     // Only worker, dimension and the aggregated EndValue are fetched. The grouping
                     // below makes each fetched row one worker and dimension pair, not one
                     // transaction.
                     aggregationList.Add(endValueFieldId, 119);
                     ((Common)workerTransHeader).AggregationList(aggregationList);
-                    binNode fromDateNode = PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, MPWorkerTransHeader.__k_TransDate_ID), (exprNode)new valueNode(fromDate), (byte)21);
-                    binNode dateRangeNode = PredefinedFunctions.newBinNode((exprNode)fromDateNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, MPWorkerTransHeader.__k_TransDate_ID), (exprNode)new valueNode(toDate), (byte)17), (byte)13);
+                    binNode fromDateNode = PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (exprNode)new valueNode(fromDate), (byte)21);
+                    binNode dateRangeNode = PredefinedFunctions.newBinNode((exprNode)fromDateNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (exprNode)new valueNode(toDate), (byte)17), (byte)13);
                     // Rows must fall within fromDate and toDate and have Paid equal to 1.
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)dateRangeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, MPWorkerTransHeader.__k_Paid_ID), (exprNode)new valueNode(1), (byte)18), (byte)13), (Common)workerTransHeader);
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)dateRangeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (exprNode)new valueNode(1), (byte)18), (byte)13), (Common)workerTransHeader);
                     ((Common)transactionsSetup).Join((byte)2, (Common)workerTransHeader, transactionsSetup.__tablehandle());
-                    fieldExpr setupTransTypeExpr = PredefinedFunctions.newFieldExpr((Common)transactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID);
-                    binNode transTypeNode = PredefinedFunctions.newBinNode((exprNode)setupTransTypeExpr, (exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, MPWorkerTransHeader.__k_TransTypeId_ID), (byte)18);
+                    fieldExpr setupTransTypeExpr = PredefinedFunctions.newFieldExpr((Common)transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
+                    binNode transTypeNode = PredefinedFunctions.newBinNode((exprNode)setupTransTypeExpr, (exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), (byte)18);
                     // The setup row must match the header's transaction type and have
                     // TransTypeWorker equal to 14.
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)transTypeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)transactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), (exprNode)new valueNode(14), (byte)18), (byte)13), (Common)transactionsSetup);
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)transTypeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (exprNode)new valueNode(14), (byte)18), (byte)13), (Common)transactionsSetup);
                     ((Common)tmpCompanyFilter).Join((byte)2, (Common)transactionsSetup, this.tmpCompanyFilter.__tablehandle());
                     fieldExpr filterIdExpr = PredefinedFunctions.newFieldExpr((Common)tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID);
                     // A header row is kept only when its DataAreaId equals a FilterId in
                     // tmpCompanyFilter. An empty filter table therefore yields no rows.
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)filterIdExpr, (exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, PredefinedFunctions.Fieldname2id(workerTransHeader.__tablehandle(), "DataAreaId")), (byte)18), (Common)tmpCompanyFilter);
                     FieldList groupList = new FieldList();
-                    groupList.Add(MPWorkerTransHeader.__k_Worker_ID, 1);
-                    groupList.Add(MPWorkerTransHeader.__k_DimensionDefault_ID, 1);
+                    groupList.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1);
+                    groupList.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_DimensionDefault_ID, 1);
                     ((Common)workerTransHeader).Group(groupList);
                     while (((Common)workerTransHeader).NextRec())
                     {
@@ -139,29 +139,29 @@ namespace Dynamics.AX.Application.Forms {
                     Common.CrossCompany(null, 1);
                     ((Common)workerTransHeader).Search(workerTransHeader.__tablehandle());
                     FieldList aggregationList = new FieldList();
-                    int workerFieldId = MPWorkerTransHeader.__k_Worker_ID;
+                    int workerFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID;
                     aggregationList.Add(workerFieldId, 0);
-                    int dimensionFieldId = MPWorkerTransHeader.__k_DimensionDefault_ID;
+                    int dimensionFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_DimensionDefault_ID;
                     aggregationList.Add(dimensionFieldId, 0);
-                    int endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                    int endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
                     aggregationList.Add(endValueFieldId, 119);
                     ((Common)workerTransHeader).AggregationList(aggregationList);
-                    binNode fromDateNode = PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, MPWorkerTransHeader.__k_TransDate_ID), (exprNode)new valueNode(fromDate), (byte)21);
-                    binNode dateRangeNode = PredefinedFunctions.newBinNode((exprNode)fromDateNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, MPWorkerTransHeader.__k_TransDate_ID), (exprNode)new valueNode(toDate), (byte)17), (byte)13);
+                    binNode fromDateNode = PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (exprNode)new valueNode(fromDate), (byte)21);
+                    binNode dateRangeNode = PredefinedFunctions.newBinNode((exprNode)fromDateNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (exprNode)new valueNode(toDate), (byte)17), (byte)13);
                     // Str2Enum uses eosType, which is 0, only as a template for the enum type. The
                     // compared value comes from the control text.
-                    binNode eosTypeNode = PredefinedFunctions.newBinNode((exprNode)dateRangeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, MPWorkerTransHeader.__k_MPEoSTypes_ID), (exprNode)new valueNode((object)PredefinedFunctions.Str2Enum((object)eosType, ((FormControl)this.bbe).valueStr())), (byte)18), (byte)13);
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)eosTypeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, MPWorkerTransHeader.__k_Paid_ID), (exprNode)new valueNode(1), (byte)18), (byte)13), (Common)workerTransHeader);
+                    binNode eosTypeNode = PredefinedFunctions.newBinNode((exprNode)dateRangeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPEoSTypes_ID), (exprNode)new valueNode((object)PredefinedFunctions.Str2Enum((object)eosType, ((FormControl)this.bbe).valueStr())), (byte)18), (byte)13);
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)eosTypeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (exprNode)new valueNode(1), (byte)18), (byte)13), (Common)workerTransHeader);
                     ((Common)transactionsSetup).Join((byte)2, (Common)workerTransHeader, transactionsSetup.__tablehandle());
-                    fieldExpr setupTransTypeExpr = PredefinedFunctions.newFieldExpr((Common)transactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID);
-                    binNode transTypeNode = PredefinedFunctions.newBinNode((exprNode)setupTransTypeExpr, (exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, MPWorkerTransHeader.__k_TransTypeId_ID), (byte)18);
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)transTypeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)transactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), (exprNode)new valueNode(14), (byte)18), (byte)13), (Common)transactionsSetup);
+                    fieldExpr setupTransTypeExpr = PredefinedFunctions.newFieldExpr((Common)transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
+                    binNode transTypeNode = PredefinedFunctions.newBinNode((exprNode)setupTransTypeExpr, (exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), (byte)18);
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)transTypeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (exprNode)new valueNode(14), (byte)18), (byte)13), (Common)transactionsSetup);
                     ((Common)tmpCompanyFilter).Join((byte)2, (Common)transactionsSetup, this.tmpCompanyFilter.__tablehandle());
                     fieldExpr filterIdExpr = PredefinedFunctions.newFieldExpr((Common)tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID);
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)filterIdExpr, (exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, PredefinedFunctions.Fieldname2id(workerTransHeader.__tablehandle(), "DataAreaId")), (byte)18), (Common)tmpCompanyFilter);
                     FieldList groupList = new FieldList();
-                    groupList.Add(MPWorkerTransHeader.__k_Worker_ID, 1);
-                    groupList.Add(MPWorkerTransHeader.__k_DimensionDefault_ID, 1);
+                    groupList.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1);
+                    groupList.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_DimensionDefault_ID, 1);
                     ((Common)workerTransHeader).Group(groupList);
                     while (((Common)workerTransHeader).NextRec())
                     {

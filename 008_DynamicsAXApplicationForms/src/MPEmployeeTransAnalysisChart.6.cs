@@ -247,8 +247,8 @@ namespace Dynamics.AX.Application.Forms
             const int LessOrEqualOperator = 17;
 
             XppPrePostArgs _populateDataPrePostArgs = null;
-            MPWorkerTransHeader workerTransHead = null;
-            MPTransactionsSetup transType = null;
+            global::Dynamics.AX.Application.MPWorkerTransHeader workerTransHead = null;
+            global::Dynamics.AX.Application.MPTransactionsSetup transType = null;
             bool inPublisherScope = false;
             MPEmployeeTransAnalysisTmp _populateDataResult;
 
@@ -319,8 +319,8 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if (bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.NoOfWorkers)
                 {
-                    workerTransHead = new MPWorkerTransHeader();
-                    transType = new MPTransactionsSetup();
+                    workerTransHead = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+                    transType = new global::Dynamics.AX.Application.MPTransactionsSetup();
 
                     // Lets the header search below read rows from all companies; the company
                     // filter joined later is what narrows the result back to the selected ones.
@@ -332,15 +332,15 @@ namespace Dynamics.AX.Application.Forms
                     // aggregate, not a single header's record id, and it is summed into the value
                     // map below.
                     headerFields.Add(PredefinedFunctions.Fieldname2id(workerTransHead.__tablehandle(), "RecId"), 121);
-                    headerFields.Add(MPWorkerTransHeader.__k_Worker_ID, 0);
+                    headerFields.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 0);
                     workerTransHead.AggregationList(headerFields);
 
                     binNode fromDateRange = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(workerTransHead, MPWorkerTransHeader.__k_TransDate_ID),
+                        PredefinedFunctions.newFieldExpr(workerTransHead, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID),
                         new valueNode(fromDate),
                         GreaterOrEqualOperator);
                     binNode toDateRange = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(workerTransHead, MPWorkerTransHeader.__k_TransDate_ID),
+                        PredefinedFunctions.newFieldExpr(workerTransHead, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID),
                         new valueNode(toDate),
                         LessOrEqualOperator);
                     PredefinedFunctions.Where(
@@ -350,8 +350,8 @@ namespace Dynamics.AX.Application.Forms
                     transType.Join(2, workerTransHead, transType.__tablehandle());
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(transType, MPTransactionsSetup.__k_TransTypeId_ID),
-                            PredefinedFunctions.newFieldExpr(workerTransHead, MPWorkerTransHeader.__k_TransTypeId_ID),
+                            PredefinedFunctions.newFieldExpr(transType, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
+                            PredefinedFunctions.newFieldExpr(workerTransHead, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID),
                             EqualOperator),
                         transType);
 
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application.Forms
                     // Grouping by Worker gives one row per worker, so each worker adds exactly one
                     // to the count of their category, however many headers they have in the date
                     // range.
-                    groupFields.Add(MPWorkerTransHeader.__k_Worker_ID, 1);
+                    groupFields.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1);
                     workerTransHead.Group(groupFields);
 
                     while (workerTransHead.NextRec())

@@ -50,17 +50,17 @@ namespace Dynamics.AX.Application.Forms
 
                 if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.TravelExpense))))
                 {
-                    qbds = q.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
-                    qbr = qbds.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     qbr.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"(%1.%2==%3) || (%1.%2==%4)", new object[] { qbds.name(), @"TransTypeWorker", Global.enum2int(MPTransactionTypeWorker.TravelExpenseAddition), Global.enum2int(MPTransactionTypeWorker.TravelExpenseDeduction) }));
 
                     qbr.status((RangeStatus.Hidden));
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeId_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.sysLookupMultiSelectCtrl))
                     {
@@ -74,17 +74,17 @@ namespace Dynamics.AX.Application.Forms
 
                 if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAbsences))))
                 {
-                    qbds = q.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
-                    qbr = qbds.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     qbr.value(Global.queryValue(MPTransactionTypeWorker.Absence));
 
                     qbr.status((RangeStatus.Hidden));
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeId_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.sysLookupMultiSelectCtrl))
                     {
@@ -97,17 +97,17 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAdditions))))
                 {
-                    qbds = q.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
-                    qbr = qbds.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     qbr.value(Global.queryValue(MPTransactionTypeWorker.Addition));
 
                     qbr.status((RangeStatus.Hidden));
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeId_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.sysLookupMultiSelectCtrl))
                     {
@@ -120,17 +120,17 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesCosts))))
                 {
-                    qbds = q.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
-                    qbr = qbds.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     qbr.value(Global.queryValue(MPTransactionTypeWorker.Cost));
 
                     qbr.status((RangeStatus.Hidden));
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeId_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.sysLookupMultiSelectCtrl))
                     {
@@ -143,17 +143,17 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesDeductions))))
                 {
-                    qbds = q.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
-                    qbr = qbds.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     qbr.value(Global.queryValue(MPTransactionTypeWorker.Deduction));
 
                     qbr.status((RangeStatus.Hidden));
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeId_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.sysLookupMultiSelectCtrl))
                     {
@@ -166,17 +166,17 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLoans))))
                 {
-                    qbds = q.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
-                    qbr = qbds.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     qbr.value(Global.queryValue(MPTransactionTypeWorker.Loan));
 
                     qbr.status((RangeStatus.Hidden));
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeId_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.sysLookupMultiSelectCtrl))
                     {
@@ -189,17 +189,17 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesOvertime))))
                 {
-                    qbds = q.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
-                    qbr = qbds.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     qbr.value(Global.queryValue(MPTransactionTypeWorker.Overtime));
 
                     qbr.status((RangeStatus.Hidden));
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeId_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.sysLookupMultiSelectCtrl))
                     {
@@ -212,17 +212,17 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLeaves))))
                 {
-                    qbds = q.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
-                    qbr = qbds.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     qbr.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"(%1.%2==%3) || (%1.%2==%4) || (%1.%2==%5)", new object[] { qbds.name(), @"TransTypeWorker", Global.enum2int(MPTransactionTypeWorker.Leave), Global.enum2int(MPTransactionTypeWorker.Sick), Global.enum2int(MPTransactionTypeWorker.Unpaid) }));
 
                     qbr.status((RangeStatus.Hidden));
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeId_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
-                    qbds.addSelectionField(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    qbds.addSelectionField(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.sysLookupMultiSelectCtrl))
                     {

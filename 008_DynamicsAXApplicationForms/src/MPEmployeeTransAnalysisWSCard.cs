@@ -162,10 +162,10 @@ namespace Dynamics.AX.Application.Forms
                 analysisTmp = new MPEmployeeTransAnalysisTmp();
 
                 MPWorkerTransHeader
-                    transHeader = new MPWorkerTransHeader();
+                    transHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
 
                 MPTransactionsSetup
-                    transactionsSetup = new MPTransactionsSetup();
+                    transactionsSetup = new global::Dynamics.AX.Application.MPTransactionsSetup();
                 decimal total = new decimal(0);
 
                 if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application.Forms
                     fields.Add(recIdFieldId, 121);
 
                     int
-                        endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                        endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
 
                     fields.Add(endValueFieldId, 119);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).AggregationList(fields);
@@ -196,38 +196,38 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         workerTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(transTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                        MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(15), 18),
+                                        global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(15), 18),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application.Forms
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application.Forms
                     fields.Add(recIdFieldId, 121);
 
                     int
-                        endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                        endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
 
                     fields.Add(endValueFieldId, 119);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).AggregationList(fields);
@@ -286,24 +286,24 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         travelWorkerType = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                 .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                    MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(19), 18);
+                                    global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(19), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         workerTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(transTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(travelWorkerType,
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                         .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                            MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(17), 18),
+                                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(17), 18),
                                 14),
                             13);
 
@@ -311,20 +311,20 @@ namespace Dynamics.AX.Application.Forms
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application.Forms
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application.Forms
                     fields.Add(recIdFieldId, 121);
 
                     int
-                        endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                        endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
 
                     fields.Add(endValueFieldId, 119);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).AggregationList(fields);
@@ -383,38 +383,38 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         workerTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(transTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                        MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(3), 18),
+                                        global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(3), 18),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application.Forms
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application.Forms
                     fields.Add(recIdFieldId, 121);
 
                     int
-                        endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                        endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
 
                     fields.Add(endValueFieldId, 119);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).AggregationList(fields);
@@ -473,38 +473,38 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         workerTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(transTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                        MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(12), 18),
+                                        global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(12), 18),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application.Forms
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application.Forms
                     fields.Add(recIdFieldId, 121);
 
                     int
-                        endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                        endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
 
                     fields.Add(endValueFieldId, 119);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).AggregationList(fields);
@@ -563,17 +563,17 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(transTypeMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(5), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(5), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -591,26 +591,26 @@ namespace Dynamics.AX.Application.Forms
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(companyMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp);
 
                     System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList>
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application.Forms
                     fields.Add(recIdFieldId, 121);
 
                     int
-                        endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                        endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
 
                     fields.Add(endValueFieldId, 119);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).AggregationList(fields);
@@ -652,17 +652,17 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(transTypeMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(10), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(10), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -680,26 +680,26 @@ namespace Dynamics.AX.Application.Forms
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(companyMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp);
 
                     System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList>
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())
@@ -731,7 +731,7 @@ namespace Dynamics.AX.Application.Forms
                     fields.Add(recIdFieldId, 121);
 
                     int
-                        endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                        endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
 
                     fields.Add(endValueFieldId, 119);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).AggregationList(fields);
@@ -741,38 +741,38 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         workerTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(transTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                        MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(4), 18),
+                                        global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(4), 18),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -789,7 +789,7 @@ namespace Dynamics.AX.Application.Forms
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())
@@ -821,7 +821,7 @@ namespace Dynamics.AX.Application.Forms
                     fields.Add(recIdFieldId, 121);
 
                     int
-                        endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                        endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
 
                     fields.Add(endValueFieldId, 119);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).AggregationList(fields);
@@ -831,38 +831,38 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         workerTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(transTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                        MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18),
+                                        global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -879,7 +879,7 @@ namespace Dynamics.AX.Application.Forms
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())
@@ -911,7 +911,7 @@ namespace Dynamics.AX.Application.Forms
                     fields.Add(recIdFieldId, 121);
 
                     int
-                        endValueFieldId = MPWorkerTransHeader.__k_EndValue_ID;
+                        endValueFieldId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID;
 
                     fields.Add(endValueFieldId, 119);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).AggregationList(fields);
@@ -921,38 +921,38 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         workerTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(transTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                                        MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(14), 18),
+                                        global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(14), 18),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                                     .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                        MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
+                                        global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17),
                             13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -969,7 +969,7 @@ namespace Dynamics.AX.Application.Forms
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())
@@ -1006,29 +1006,29 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr
                         setupTransTypeId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup,
-                            MPTransactionsSetup.__k_TransTypeId_ID);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         transTypeMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(setupTransTypeId,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_TransTypeId_ID), 18);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID), 18);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         fromDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(transTypeMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
-                                    .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader, MPWorkerTransHeader.__k_TransDate_ID),
+                                    .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID),
                                 (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), 21), 13);
 
                     Microsoft.Dynamics.Ax.Xpp.binNode
                         toDateMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateMatch,
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
-                                    .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader, MPWorkerTransHeader.__k_TransDate_ID),
+                                    .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID),
                                 (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(toDate), 17), 13);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                         .newBinNode(toDateMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions
                             .newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                                MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
+                                global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)filterIdTemp).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)transactionsSetup, filterIdTemp.__tablehandle());
 
@@ -1045,7 +1045,7 @@ namespace Dynamics.AX.Application.Forms
                         groupFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(groupFields, (Microsoft.Dynamics.Ax.Xpp.Common)transHeader,
-                        transHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        transHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(groupFields);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)transHeader).NextRec())

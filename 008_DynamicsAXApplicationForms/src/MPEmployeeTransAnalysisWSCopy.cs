@@ -1068,7 +1068,7 @@ namespace Dynamics.AX.Application.Forms
                     object[] selectFields = new object[1];
                     PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) "DataArea"), 0, selectFields);
                     this.multiCompanyFilterCtrl = SysLookupMultiSelectCtrl.construct((FormRun) this, (FormStringControl) this.dfm, "MPCompanyInfo", false, selectFields);
-                    if (MPParameters.find().EmployeeCTCWSShowAllCompanyFilter == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                    if (global::Dynamics.AX.Application.MPParameters.find().EmployeeCTCWSShowAllCompanyFilter == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                     {
                         this.companyFilterValue = PredefinedFunctions.curext();
                         this.dfm.allowEdit(false);

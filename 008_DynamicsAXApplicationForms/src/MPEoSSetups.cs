@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application.Forms
                     days = Microsoft.Dynamics.Ax.Xpp.MinusHelper.Minus(toDate, wholeMonthsDate);
                     if (parameters.EOSServiceLengthCalculation == MPEOSServiceLengthCalculation.Rule36030)
                     {
-                        object[] servicePeriod = MPWorkerTransHeader.getYearMonthDaysBy36030Rule(fromDate, Microsoft.Dynamics.Ax.Xpp.MinusHelper.Minus(toDate, 1));
+                        object[] servicePeriod = global::Dynamics.AX.Application.MPWorkerTransHeader.getYearMonthDaysBy36030Rule(fromDate, Microsoft.Dynamics.Ax.Xpp.MinusHelper.Minus(toDate, 1));
                         years = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(servicePeriod, 1));
                         months = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(servicePeriod, 2));
                         days = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(servicePeriod, 3));

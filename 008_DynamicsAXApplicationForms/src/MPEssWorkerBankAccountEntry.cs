@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
 
         public int callerRecordTableId;
 
-        public MPParameters parameters;
+        public global::Dynamics.AX.Application.MPParameters parameters;
 
         private MPESSWorkerBankAccount _MPESSWorkerBankAccount;
         private Query _MPESSWorkerBankAccount_q;
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application.Forms
 
             // Reloads parameters here. Until this point they hold only the default buffer created
             // in __InitFields.
-            parameters = MPParameters.find();
+            parameters = global::Dynamics.AX.Application.MPParameters.find();
 
             // On a fresh entry, the HR account's worker is carried over when the caller is one. OK
             // is hidden until the first write, because attachments cannot be added before then.

@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPGradeDestPerdiem.xpp", "Dynamics.AX.Application.Forms.MPGradeDestPerdiem+MPGradeDestPerdiem::init", 41u);
                     flag = ManagedSessionState.EnterPublisherScope("form:MPGradeDestPerdiem.init", 1, "Brivanor");
-                    MPParameters mPParameters = MPParameters.find();
+                    global::Dynamics.AX.Application.MPParameters mPParameters = global::Dynamics.AX.Application.MPParameters.find();
                     base.init();
                     form.MPGradeDestPerdiem_ds.@object(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_FromCountry_ID).visible(CastHelper.ToBoolean((int)mPParameters.ShowFromCountryInDesPerdiem));
                 }
@@ -286,24 +286,24 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In] FormControl _formControl, [In] string _filterStr)
             {
                 bool flag = false;
-                MPTravelSource mPTravelSource = null;
+                global::Dynamics.AX.Application.MPTravelSource mPTravelSource = null;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPGradeDestPerdiem.xpp", "Dynamics.AX.Application.Forms.MPGradeDestPerdiem+FromCountry::lookup", 122u);
                     flag = ManagedSessionState.EnterPublisherScope("form:MPGradeDestPerdiem.lookup", 1, "Brivanor");
-                    mPTravelSource = new MPTravelSource();
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                    mPTravelSource = new global::Dynamics.AX.Application.MPTravelSource();
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
                     Query query = null;
                     QueryBuildDataSource queryBuildDataSource = null;
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryID_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescription_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescriptionAr_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescription_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescriptionAr_ID);
                     query = (Query)new Query().VerifyKernelClass();
-                    queryBuildDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
                     string countryID = PredefinedFunctions.GetNullString();
                     ((Common)(object)mPTravelSource).Search(mPTravelSource.__tablehandle());
                     Dictionary<Common, FieldList> fieldQCollection = PredefinedFunctions.GetFieldQCollection();
-                    PredefinedFunctions.AddFieldQ(fieldQCollection, mPTravelSource, mPTravelSource.__tablehandle(), MPTravelSource.__k_CountryID_ID, 1, 0);
+                    PredefinedFunctions.AddFieldQ(fieldQCollection, mPTravelSource, mPTravelSource.__tablehandle(), global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID, 1, 0);
                     PredefinedFunctions.OrderQ(fieldQCollection);
                     while (((Common)(object)mPTravelSource).NextRec())
                     {

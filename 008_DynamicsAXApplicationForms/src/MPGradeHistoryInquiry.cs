@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int cqh;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private MPGradeHistory _MPGradeHistory;
+		private global::Dynamics.AX.Application.MPGradeHistory _MPGradeHistory;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _MPGradeHistory_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application.Forms
 
 					if ((object)v_return == null)
 					{
-						return new MPGradeHistory();
+						return new global::Dynamics.AX.Application.MPGradeHistory();
 					}
 
 					_MPGradeHistory = v_return.cursor() as MPGradeHistory;

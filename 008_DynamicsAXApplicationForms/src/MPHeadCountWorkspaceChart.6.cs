@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
 
         public MPHeadCountWorkspaceChartDataTmp populateDataOriginal()
         {
-            MPParameters mPParameters;
+            global::Dynamics.AX.Application.MPParameters mPParameters;
 
             HcmPositionDetail            hcmPositionDetail;
             HcmPositionDuration          hcmPositionDuration;
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application.Forms
             this.MPHeadCountWorkspaceChartDataTmp.Find(this.MPHeadCountWorkspaceChartDataTmp.__tablehandle());
             this.MPHeadCountWorkspaceChartDataTmp.DeleteAll();
             MPHeadCountWorkspaceChartDataTmp mpTmp = new MPHeadCountWorkspaceChartDataTmp();
-            mPParameters = MPParameters.find();
+            mPParameters = global::Dynamics.AX.Application.MPParameters.find();
             // The new buffer is linked to the form's physical temporary instance so that its
             // inserts land in the table the chart is bound to.
             mpTmp.linkPhysicalTableInstance(this.MPHeadCountWorkspaceChartDataTmp);

@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application.Forms
 					_result = base.active();
 					// The new contract number can be edited only when the parameters say contract
 					// numbers are entered manually; any other setting locks the field.
-					form.MPIncrementTransContract_ds.@object(MPIncrementTrans.__k_NewContractNum_ID).enabled(MPParameters.find().MPContractEnum == ExtensibleEnumValues.MPContractEnum_Values.Manual);
+					form.MPIncrementTransContract_ds.@object(MPIncrementTrans.__k_NewContractNum_ID).enabled(global::Dynamics.AX.Application.MPParameters.find().MPContractEnum == ExtensibleEnumValues.MPContractEnum_Values.Manual);
 					// Calculation id fields show only for the Calculation compensation type and
 					// value fields only for Value. Any other type hides both.
 					form.MPIncrementTransContract_ds.@object(MPIncrementTrans.__k_NewRepealCalculationId_ID).visible(form.MPIncrementTransContract.NewRepealCompensation == MPRepealCompensation.Calculation);

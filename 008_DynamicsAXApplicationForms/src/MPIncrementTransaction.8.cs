@@ -15,9 +15,9 @@
                     // The standard button handling runs before any checks, so it happens even when
                     // no retro transaction is created.
                     base.clicked();
-                    MPRetroactiveTrans _mPRetroactiveTrans = new MPRetroactiveTrans();
+                    global::Dynamics.AX.Application.MPRetroactiveTrans _mPRetroactiveTrans = new global::Dynamics.AX.Application.MPRetroactiveTrans();
                     int _counter = 0;
-                    MPBenefitWorkerAssignment emplBenefit = new MPBenefitWorkerAssignment();
+                    global::Dynamics.AX.Application.MPBenefitWorkerAssignment emplBenefit = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
                     // When no header record is selected, the whole block is skipped and the
                     // message below reports 0 benefits.
                     if (TrueFalseHelper.TrueFalse((Common)form.MPIncrementHeader))
@@ -34,26 +34,26 @@
                         // benefit reference is selected, and they are grouped by it.
                         _mPRetroactiveTrans.Search(_mPRetroactiveTrans.__tablehandle());
                         FieldList retroTransView = new FieldList();
-                        retroTransView.Add(MPRetroactiveTrans.__k_RefBenefitRec_ID, 0);
+                        retroTransView.Add(global::Dynamics.AX.Application.MPRetroactiveTrans.__k_RefBenefitRec_ID, 0);
                         _mPRetroactiveTrans.AggregationList(retroTransView);
                         // Rows are limited to those whose source is this increment, matched by
                         // both the header's table id and its increment id. Either value alone
                         // could match rows from another source.
-                        binNode sourceTableMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_mPRetroactiveTrans, MPRetroactiveTrans.__k_SourceTableId_ID), new valueNode(form.MPIncrementHeader.TableId), 18);
-                        binNode sourceTransMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_mPRetroactiveTrans, MPRetroactiveTrans.__k_SourceTransNum_ID), new valueNode(form.MPIncrementHeader.MPIncrementId), 18);
+                        binNode sourceTableMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_mPRetroactiveTrans, global::Dynamics.AX.Application.MPRetroactiveTrans.__k_SourceTableId_ID), new valueNode(form.MPIncrementHeader.TableId), 18);
+                        binNode sourceTransMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_mPRetroactiveTrans, global::Dynamics.AX.Application.MPRetroactiveTrans.__k_SourceTransNum_ID), new valueNode(form.MPIncrementHeader.MPIncrementId), 18);
                         // The two source conditions are combined into a single where clause on the
                         // query.
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(sourceTableMatch, sourceTransMatch, 13), _mPRetroactiveTrans);
                         // Grouping on RefBenefitRec makes each benefit appear once. Several retro
                         // rows for the same benefit therefore produce only one arrear creation.
                         FieldList groupBy = new FieldList();
-                        groupBy.Add(MPRetroactiveTrans.__k_RefBenefitRec_ID, 1);
+                        groupBy.Add(global::Dynamics.AX.Application.MPRetroactiveTrans.__k_RefBenefitRec_ID, 1);
                         _mPRetroactiveTrans.Group(groupBy);
                         while (_mPRetroactiveTrans.NextRec())
                         {
                             // A benefit record that can no longer be found is skipped and is not
                             // counted.
-                            emplBenefit = MPBenefitWorkerAssignment.findRecId(_mPRetroactiveTrans.RefBenefitRec);
+                            emplBenefit = global::Dynamics.AX.Application.MPBenefitWorkerAssignment.findRecId(_mPRetroactiveTrans.RefBenefitRec);
                             if (TrueFalseHelper.TrueFalse((Common)emplBenefit))
                             {
                                 // The header's table id and increment id are passed so that the

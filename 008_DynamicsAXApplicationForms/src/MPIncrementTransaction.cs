@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            this.parameters = new MPParameters();
+            this.parameters = new global::Dynamics.AX.Application.MPParameters();
         }
 
         public override int handle() 

@@ -515,21 +515,21 @@ namespace Dynamics.AX.Application.Forms
             public decimal __ne23ba94b51ebcc4c03965728([In] long _payWokrer, [In] string _payCycleid, [In] NoYes _isAccrual, [In] bool _getAmount, [In][DefaultParameterValue(true)] bool _getAmountDefault)
             {
                 MPPayCycleLines mPPayCycleLines = default;
-                MPBenefitWorkerAssignment mPBenefitWorkerAssignment = default;
-                MPPayCycles mPPayCycles = default;
-                MPBenefits mPBenefits = default;
+                global::Dynamics.AX.Application.MPBenefitWorkerAssignment mPBenefitWorkerAssignment = default;
+                global::Dynamics.AX.Application.MPPayCycles mPPayCycles = default;
+                global::Dynamics.AX.Application.MPBenefits mPBenefits = default;
                 bool flag = default;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPInsuranceUKInquiry.xpp", "Dynamics.AX.Application.Forms.MPInsuranceUKInquiry+MPInsuranceUKView::insuranceAmountPercent", 127u);
                     flag = ManagedSessionState.EnterPublisherScope("form:MPInsuranceUKInquiry.insuranceAmountPercent", 1, "Brivanor");
                     mPPayCycleLines = new MPPayCycleLines();
-                    mPBenefitWorkerAssignment = new MPBenefitWorkerAssignment();
+                    mPBenefitWorkerAssignment = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
                     Date fromDate = Global.dateNull();
                     Date toDate = Global.dateMax();
-                    MPCalculations mPCalculations = new MPCalculations();
-                    mPPayCycles = new MPPayCycles();
-                    mPBenefits = new MPBenefits();
+                    global::Dynamics.AX.Application.MPCalculations mPCalculations = new global::Dynamics.AX.Application.MPCalculations();
+                    mPPayCycles = new global::Dynamics.AX.Application.MPPayCycles();
+                    mPBenefits = new global::Dynamics.AX.Application.MPBenefits();
                     decimal num = default(decimal);
                     _payCycleid = EdtHelper.GetEdtStringTruncated(_payCycleid, "MPPayCycleID");
                     Common.ValidTimeState(fromDate, toDate, 2);
@@ -542,20 +542,20 @@ namespace Dynamics.AX.Application.Forms
                     MPPayCycleLines mPPayCycleLines4 = mPPayCycleLines;
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)l, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)mPPayCycleLines4, MPPayCycleLines.__k_Accrual_ID), (exprNode)new valueNode((int)_isAccrual), 18), 13), (Common)mPPayCycleLines);
                     ((Common)mPBenefitWorkerAssignment).Join(0, (Common)mPPayCycleLines, mPBenefitWorkerAssignment.__tablehandle());
-                    MPBenefitWorkerAssignment mPBenefitWorkerAssignment2 = mPBenefitWorkerAssignment;
+                    global::Dynamics.AX.Application.MPBenefitWorkerAssignment mPBenefitWorkerAssignment2 = mPBenefitWorkerAssignment;
                     fieldExpr fieldExpr = PredefinedFunctions.newFieldExpr((Common)mPBenefitWorkerAssignment2, PredefinedFunctions.Fieldname2id(mPBenefitWorkerAssignment2.__tablehandle(), "RecId"));
                     MPPayCycleLines mPPayCycleLines5 = mPPayCycleLines;
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)fieldExpr, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPPayCycleLines5, MPPayCycleLines.__k_RefBenefitRec_ID), 18), (Common)mPBenefitWorkerAssignment);
                     ((Common)mPBenefits).Join(0, (Common)mPBenefitWorkerAssignment, mPBenefits.__tablehandle());
-                    MPBenefits mPBenefits2 = mPBenefits;
-                    fieldExpr fieldExpr2 = PredefinedFunctions.newFieldExpr((Common)mPBenefits2, MPBenefits.__k_MPBenefitId_ID);
-                    MPBenefitWorkerAssignment mPBenefitWorkerAssignment3 = mPBenefitWorkerAssignment;
-                    binNode l2 = PredefinedFunctions.newBinNode((exprNode)fieldExpr2, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPBenefitWorkerAssignment3, MPBenefitWorkerAssignment.__k_MPBenefitId_ID), 18);
-                    MPBenefits mPBenefits3 = mPBenefits;
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)l2, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPBenefits3, MPBenefits.__k_InsuranceSetupCode_ID), 13), (Common)mPBenefits);
+                    global::Dynamics.AX.Application.MPBenefits mPBenefits2 = mPBenefits;
+                    fieldExpr fieldExpr2 = PredefinedFunctions.newFieldExpr((Common)mPBenefits2, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
+                    global::Dynamics.AX.Application.MPBenefitWorkerAssignment mPBenefitWorkerAssignment3 = mPBenefitWorkerAssignment;
+                    binNode l2 = PredefinedFunctions.newBinNode((exprNode)fieldExpr2, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPBenefitWorkerAssignment3, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitId_ID), 18);
+                    global::Dynamics.AX.Application.MPBenefits mPBenefits3 = mPBenefits;
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)l2, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPBenefits3, global::Dynamics.AX.Application.MPBenefits.__k_InsuranceSetupCode_ID), 13), (Common)mPBenefits);
                     ((Common)mPPayCycles).Join(0, (Common)mPBenefits, mPPayCycles.__tablehandle());
-                    MPPayCycles mPPayCycles2 = mPPayCycles;
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)mPPayCycles2, MPPayCycles.__k_MPPayCycleID_ID), (exprNode)new valueNode(_payCycleid), 18), (Common)mPPayCycles);
+                    global::Dynamics.AX.Application.MPPayCycles mPPayCycles2 = mPPayCycles;
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)mPPayCycles2, global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID), (exprNode)new valueNode(_payCycleid), 18), (Common)mPPayCycles);
                     ((Common)mPPayCycleLines).EndFind();
                     if (TrueFalseHelper.TrueFalse((Common)mPBenefitWorkerAssignment))
                     {
@@ -565,7 +565,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (!string.IsNullOrEmpty(mPBenefitWorkerAssignment.MPCalculationId))
                         {
-                            mPCalculations = MPCalculations.find(mPBenefitWorkerAssignment.MPCalculationId);
+                            mPCalculations = global::Dynamics.AX.Application.MPCalculations.find(mPBenefitWorkerAssignment.MPCalculationId);
                             num = mPCalculations.GetValuePerMonth(_payWokrer, mPPayCycles.FromDate, mPPayCycles.ToDate);
                         }
                         else
@@ -727,9 +727,9 @@ namespace Dynamics.AX.Application.Forms
             public decimal __n590de884d41fe655b4443737([In] MPInsuranceUKView _payWokrer)
             {
                 MPPayCycleLines mPPayCycleLines = default;
-                MPBenefitWorkerAssignment mPBenefitWorkerAssignment = default;
-                MPPayCycles mPPayCycles = default;
-                MPBenefits mPBenefits = default;
+                global::Dynamics.AX.Application.MPBenefitWorkerAssignment mPBenefitWorkerAssignment = default;
+                global::Dynamics.AX.Application.MPPayCycles mPPayCycles = default;
+                global::Dynamics.AX.Application.MPBenefits mPBenefits = default;
                 bool flag = default;
                 decimal result;
                 try
@@ -737,12 +737,12 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPInsuranceUKInquiry.xpp", "Dynamics.AX.Application.Forms.MPInsuranceUKInquiry+MPInsuranceUKView::pensionEarning", 185u);
                     flag = ManagedSessionState.EnterPublisherScope("form:MPInsuranceUKInquiry.pensionEarning", 1, "Brivanor");
                     mPPayCycleLines = new MPPayCycleLines();
-                    mPBenefitWorkerAssignment = new MPBenefitWorkerAssignment();
+                    mPBenefitWorkerAssignment = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
                     Date fromDate = Global.dateNull();
                     Date toDate = Global.dateMax();
-                    MPCalculations mPCalculations = new MPCalculations();
-                    mPPayCycles = new MPPayCycles();
-                    mPBenefits = new MPBenefits();
+                    global::Dynamics.AX.Application.MPCalculations mPCalculations = new global::Dynamics.AX.Application.MPCalculations();
+                    mPPayCycles = new global::Dynamics.AX.Application.MPPayCycles();
+                    mPBenefits = new global::Dynamics.AX.Application.MPBenefits();
                     decimal num = default(decimal);
                     Common.ValidTimeState(fromDate, toDate, 2);
                     ((Common)mPPayCycleLines).Find(mPPayCycleLines.__tablehandle());
@@ -754,26 +754,26 @@ namespace Dynamics.AX.Application.Forms
                     MPPayCycleLines mPPayCycleLines4 = mPPayCycleLines;
                     PredefinedFunctions.Where((exprNode)l, (Common)mPPayCycleLines4);
                     ((Common)mPBenefitWorkerAssignment).Join(0, (Common)mPPayCycleLines, mPBenefitWorkerAssignment.__tablehandle());
-                    MPBenefitWorkerAssignment mPBenefitWorkerAssignment2 = mPBenefitWorkerAssignment;
+                    global::Dynamics.AX.Application.MPBenefitWorkerAssignment mPBenefitWorkerAssignment2 = mPBenefitWorkerAssignment;
                     fieldExpr fieldExpr = PredefinedFunctions.newFieldExpr((Common)mPBenefitWorkerAssignment2, PredefinedFunctions.Fieldname2id(mPBenefitWorkerAssignment2.__tablehandle(), "RecId"));
                     MPPayCycleLines mPPayCycleLines5 = mPPayCycleLines;
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)fieldExpr, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPPayCycleLines5, MPPayCycleLines.__k_RefBenefitRec_ID), 18), (Common)mPBenefitWorkerAssignment);
                     ((Common)mPBenefits).Join(0, (Common)mPBenefitWorkerAssignment, mPBenefits.__tablehandle());
-                    MPBenefits mPBenefits2 = mPBenefits;
-                    fieldExpr fieldExpr2 = PredefinedFunctions.newFieldExpr((Common)mPBenefits2, MPBenefits.__k_MPBenefitId_ID);
-                    MPBenefitWorkerAssignment mPBenefitWorkerAssignment3 = mPBenefitWorkerAssignment;
-                    binNode l2 = PredefinedFunctions.newBinNode((exprNode)fieldExpr2, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPBenefitWorkerAssignment3, MPBenefitWorkerAssignment.__k_MPBenefitId_ID), 18);
-                    MPBenefits mPBenefits3 = mPBenefits;
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)l2, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPBenefits3, MPBenefits.__k_InsuranceSetupCode_ID), 13), (Common)mPBenefits);
+                    global::Dynamics.AX.Application.MPBenefits mPBenefits2 = mPBenefits;
+                    fieldExpr fieldExpr2 = PredefinedFunctions.newFieldExpr((Common)mPBenefits2, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
+                    global::Dynamics.AX.Application.MPBenefitWorkerAssignment mPBenefitWorkerAssignment3 = mPBenefitWorkerAssignment;
+                    binNode l2 = PredefinedFunctions.newBinNode((exprNode)fieldExpr2, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPBenefitWorkerAssignment3, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitId_ID), 18);
+                    global::Dynamics.AX.Application.MPBenefits mPBenefits3 = mPBenefits;
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)l2, (exprNode)PredefinedFunctions.newFieldExpr((Common)mPBenefits3, global::Dynamics.AX.Application.MPBenefits.__k_InsuranceSetupCode_ID), 13), (Common)mPBenefits);
                     ((Common)mPPayCycles).Join(0, (Common)mPBenefits, mPPayCycles.__tablehandle());
-                    MPPayCycles mPPayCycles2 = mPPayCycles;
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)mPPayCycles2, MPPayCycles.__k_MPPayCycleID_ID), (exprNode)new valueNode(_payWokrer.PayCycleID), 18), (Common)mPPayCycles);
+                    global::Dynamics.AX.Application.MPPayCycles mPPayCycles2 = mPPayCycles;
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)mPPayCycles2, global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID), (exprNode)new valueNode(_payWokrer.PayCycleID), 18), (Common)mPPayCycles);
                     ((Common)mPPayCycleLines).EndFind();
                     if (TrueFalseHelper.TrueFalse((Common)mPBenefitWorkerAssignment))
                     {
                         if (!string.IsNullOrEmpty(mPBenefitWorkerAssignment.MPCalculationId))
                         {
-                            mPCalculations = MPCalculations.find(mPBenefitWorkerAssignment.MPCalculationId);
+                            mPCalculations = global::Dynamics.AX.Application.MPCalculations.find(mPBenefitWorkerAssignment.MPCalculationId);
                             result = mPCalculations.GetValuePerMonth(_payWokrer.PayCycleWorker, mPPayCycles.FromDate, mPPayCycles.ToDate);
                         }
                         else

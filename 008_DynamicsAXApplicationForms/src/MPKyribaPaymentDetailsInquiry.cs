@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
     public class MPKyribaPaymentDetailsInquiry : FormRun
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private MPKyribaPaymentDetail _MPKyribaPaymentDetail;
+        private global::Dynamics.AX.Application.MPKyribaPaymentDetail _MPKyribaPaymentDetail;
         public FormDataSource MPKyribaPaymentDetail_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _MPKyribaPaymentDetail_q;
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (formObjectSet == null)
                     {
-                        return new MPKyribaPaymentDetail();
+                        return new global::Dynamics.AX.Application.MPKyribaPaymentDetail();
                     }
 
                     this._MPKyribaPaymentDetail = ((object)formObjectSet.cursor()) as MPKyribaPaymentDetail;

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             MPLeaveTrans leaveTrans = null;
-            MPTicketTrans ticketTrans = null;
+            global::Dynamics.AX.Application.MPTicketTrans ticketTrans = null;
             MPPayCycleWorkers payCycleWorkers = null;
             bool inPublisherScope = false;
             MPMissingLeaveTicketTransTmp result;
@@ -34,10 +34,10 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 leaveTrans = new MPLeaveTrans();
-                ticketTrans = new MPTicketTrans();
+                ticketTrans = new global::Dynamics.AX.Application.MPTicketTrans();
                 payCycleWorkers = new MPPayCycleWorkers();
-                MPWorkerTransHeader emptyHeader;
-                emptyHeader = new MPWorkerTransHeader();
+                global::Dynamics.AX.Application.MPWorkerTransHeader emptyHeader;
+                emptyHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                 // transHeader is reset to a fresh null cursor so that no earlier join or where
                 // clause on the form's buffer affects the joins built below.
                 emptyHeader.SetNullCursor();
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
                 leaveTrans.Search(leaveTrans.__tablehandle());
                 // Only leave transactions whose RefTableId points at the worker transaction header
                 // table take part in this pass. Pay-cycle references are handled in a later pass.
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId), 18), leaveTrans);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId), 18), leaveTrans);
                 // transHeader is joined into the leaveTrans query, and its where clause below ties
                 // header RecId to the transaction's RefRecId and also filters on Posted. Only
                 // leave rows whose referencing header meets that join are listed.
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.Ax.Xpp.binNode leaveHeaderRecIdMatch;
                 leaveHeaderRecIdExpr = PredefinedFunctions.newFieldExpr(this.transHeader, PredefinedFunctions.Fieldname2id(this.transHeader.__tablehandle(), "RecId"));
                 leaveHeaderRecIdMatch = PredefinedFunctions.newBinNode(leaveHeaderRecIdExpr, PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefRecId_ID), 18);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(leaveHeaderRecIdMatch, PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_Posted_ID), 13), this.transHeader);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(leaveHeaderRecIdMatch, PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Posted_ID), 13), this.transHeader);
                 while (leaveTrans.NextRec())
                 {
                     this.headerMissingTmp.Clear();
@@ -82,13 +82,13 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 ticketTrans.Search(ticketTrans.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId), 18), ticketTrans);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId), 18), ticketTrans);
                 this.transHeader.Join(3, ticketTrans, this.transHeader.__tablehandle());
                 Microsoft.Dynamics.Ax.Xpp.fieldExpr ticketHeaderRecIdExpr;
                 Microsoft.Dynamics.Ax.Xpp.binNode ticketHeaderRecIdMatch;
                 ticketHeaderRecIdExpr = PredefinedFunctions.newFieldExpr(this.transHeader, PredefinedFunctions.Fieldname2id(this.transHeader.__tablehandle(), "RecId"));
-                ticketHeaderRecIdMatch = PredefinedFunctions.newBinNode(ticketHeaderRecIdExpr, PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefRecId_ID), 18);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(ticketHeaderRecIdMatch, PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_Posted_ID), 13), this.transHeader);
+                ticketHeaderRecIdMatch = PredefinedFunctions.newBinNode(ticketHeaderRecIdExpr, PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(ticketHeaderRecIdMatch, PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Posted_ID), 13), this.transHeader);
                 while (ticketTrans.NextRec())
                 {
                     this.headerMissingTmp.Clear();
@@ -128,11 +128,11 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 ticketTrans.Search(ticketTrans.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(MPPayCycleWorkers.__k_MPPayCycleWorkersId), 18), ticketTrans);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(MPPayCycleWorkers.__k_MPPayCycleWorkersId), 18), ticketTrans);
                 payCycleWorkers.Join(3, ticketTrans, payCycleWorkers.__tablehandle());
                 Microsoft.Dynamics.Ax.Xpp.fieldExpr ticketPayCycleRecIdExpr;
                 ticketPayCycleRecIdExpr = PredefinedFunctions.newFieldExpr(payCycleWorkers, PredefinedFunctions.Fieldname2id(payCycleWorkers.__tablehandle(), "RecId"));
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(ticketPayCycleRecIdExpr, PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefRecId_ID), 18), payCycleWorkers);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(ticketPayCycleRecIdExpr, PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID), 18), payCycleWorkers);
                 while (ticketTrans.NextRec())
                 {
                     this.headerMissingTmp.Clear();

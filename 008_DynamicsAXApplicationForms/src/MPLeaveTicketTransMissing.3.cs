@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms {
                 leaveTrans.Search(leaveTrans.__tablehandle());
                 binNode leaveCondition = PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefTableId_ID),
-                    new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId), EqualOperator);
+                    new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId), EqualOperator);
                 leaveCondition = PredefinedFunctions.newBinNode(leaveCondition,
                     PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_Worker_ID), AndOperator);
                 PredefinedFunctions.Where(leaveCondition, leaveTrans);
@@ -47,8 +47,8 @@ namespace Dynamics.AX.Application.Forms {
                 // whose worker matches are returned, and it is also filtered on Posted.
                 transHeader.Join(0, leaveTrans, transHeader.__tablehandle());
                 binNode leaveJoinCondition = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(transHeader, MPWorkerTransHeader.__k_Posted_ID),
-                    PredefinedFunctions.newBinNode(new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
+                    PredefinedFunctions.newFieldExpr(transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Posted_ID),
+                    PredefinedFunctions.newBinNode(new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
                         PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefTableId_ID), EqualOperator),
                     AndOperator);
                 leaveJoinCondition = PredefinedFunctions.newBinNode(leaveJoinCondition,
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms {
                     AndOperator);
                 leaveJoinCondition = PredefinedFunctions.newBinNode(leaveJoinCondition,
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(transHeader, MPWorkerTransHeader.__k_Worker_ID),
+                        PredefinedFunctions.newFieldExpr(transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID),
                         PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_Worker_ID), EqualOperator),
                     AndOperator);
                 PredefinedFunctions.Where(leaveJoinCondition, transHeader);
@@ -137,28 +137,28 @@ namespace Dynamics.AX.Application.Forms {
                 // considered.
                 ticketTrans.Search(ticketTrans.__tablehandle());
                 binNode ticketCondition = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefTableId_ID),
-                    new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId), EqualOperator);
+                    PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID),
+                    new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId), EqualOperator);
                 ticketCondition = PredefinedFunctions.newBinNode(ticketCondition,
-                    PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_Worker_ID), AndOperator);
+                    PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID), AndOperator);
                 PredefinedFunctions.Where(ticketCondition, ticketTrans);
                 // This second pass reuses the transHeader buffer with a new join, so the leave
                 // pass must finish before it starts.
                 transHeader.Join(0, ticketTrans, transHeader.__tablehandle());
                 binNode ticketJoinCondition = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(transHeader, MPWorkerTransHeader.__k_Posted_ID),
-                    PredefinedFunctions.newBinNode(new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
-                        PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefTableId_ID), EqualOperator),
+                    PredefinedFunctions.newFieldExpr(transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Posted_ID),
+                    PredefinedFunctions.newBinNode(new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
+                        PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID), EqualOperator),
                     AndOperator);
                 ticketJoinCondition = PredefinedFunctions.newBinNode(ticketJoinCondition,
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(transHeader, PredefinedFunctions.Fieldname2id(transHeader.__tablehandle(), "RecId")),
-                        PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefRecId_ID), EqualOperator),
+                        PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID), EqualOperator),
                     AndOperator);
                 ticketJoinCondition = PredefinedFunctions.newBinNode(ticketJoinCondition,
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(transHeader, MPWorkerTransHeader.__k_Worker_ID),
-                        PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_Worker_ID), EqualOperator),
+                        PredefinedFunctions.newFieldExpr(transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID),
+                        PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID), EqualOperator),
                     AndOperator);
                 PredefinedFunctions.Where(ticketJoinCondition, transHeader);
                 while (ticketTrans.NextRec()) {
@@ -170,16 +170,16 @@ namespace Dynamics.AX.Application.Forms {
                     ticketFieldList.Add(ticketRecIdFieldId, CountFunction);
                     ticketTransCount.AggregationList(ticketFieldList);
                     binNode ticketCountCondition = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(ticketTransCount, MPTicketTrans.__k_RefRecId_ID),
+                        PredefinedFunctions.newFieldExpr(ticketTransCount, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID),
                         new valueNode(ticketTrans.RefRecId), EqualOperator);
                     ticketCountCondition = PredefinedFunctions.newBinNode(ticketCountCondition,
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(ticketTransCount, MPTicketTrans.__k_RefTableId_ID),
+                            PredefinedFunctions.newFieldExpr(ticketTransCount, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID),
                             new valueNode(ticketTrans.RefTableId), EqualOperator),
                         AndOperator);
                     ticketCountCondition = PredefinedFunctions.newBinNode(ticketCountCondition,
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(ticketTransCount, MPTicketTrans.__k_Worker_ID),
+                            PredefinedFunctions.newFieldExpr(ticketTransCount, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID),
                             new valueNode(ticketTrans.Worker), EqualOperator),
                         AndOperator);
                     PredefinedFunctions.Where(ticketCountCondition, ticketTransCount);

@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application.Forms
                     andNode(
                         equalNode(
                             PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefTableId_ID),
-                            new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId)),
+                            new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId)),
                         PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_Worker_ID)),
                     leaveTrans);
                 // Join with mode 0 adds the header as an inner join; leave lines without a
@@ -73,15 +73,15 @@ namespace Dynamics.AX.Application.Forms
                     andNode(
                         andNode(
                             andNode(
-                                PredefinedFunctions.newFieldExpr(transHeader, MPWorkerTransHeader.__k_Posted_ID),
+                                PredefinedFunctions.newFieldExpr(transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Posted_ID),
                                 equalNode(
-                                    new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
+                                    new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
                                     PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefTableId_ID))),
                             equalNode(
                                 PredefinedFunctions.newFieldExpr(transHeader, PredefinedFunctions.Fieldname2id(transHeader.__tablehandle(), "RecId")),
                                 PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefRecId_ID))),
                         equalNode(
-                            PredefinedFunctions.newFieldExpr(transHeader, MPWorkerTransHeader.__k_Worker_ID),
+                            PredefinedFunctions.newFieldExpr(transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID),
                             PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_Worker_ID))),
                     transHeader);
                 while (leaveTrans.NextRec())
@@ -169,43 +169,43 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(
                     andNode(
                         equalNode(
-                            PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefTableId_ID),
-                            new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId)),
-                        PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_Worker_ID)),
+                            PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID),
+                            new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId)),
+                        PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID)),
                     ticketTrans);
                 transHeader.Join(0, ticketTrans, transHeader.__tablehandle());
                 PredefinedFunctions.Where(
                     andNode(
                         andNode(
                             andNode(
-                                PredefinedFunctions.newFieldExpr(transHeader, MPWorkerTransHeader.__k_Posted_ID),
+                                PredefinedFunctions.newFieldExpr(transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Posted_ID),
                                 equalNode(
-                                    new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
-                                    PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefTableId_ID))),
+                                    new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
+                                    PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID))),
                             equalNode(
                                 PredefinedFunctions.newFieldExpr(transHeader, PredefinedFunctions.Fieldname2id(transHeader.__tablehandle(), "RecId")),
-                                PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefRecId_ID))),
+                                PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID))),
                         equalNode(
-                            PredefinedFunctions.newFieldExpr(transHeader, MPWorkerTransHeader.__k_Worker_ID),
-                            PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_Worker_ID))),
+                            PredefinedFunctions.newFieldExpr(transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID),
+                            PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID))),
                     transHeader);
                 while (ticketTrans.NextRec())
                 {
                     ticketTransCount.Find(ticketTransCount.__tablehandle());
                     FieldList ticketSumFields = new FieldList();
-                    ticketSumFields.Add(MPTicketTrans.__k_NumOfTickets_ID, SumFunction);
+                    ticketSumFields.Add(global::Dynamics.AX.Application.MPTicketTrans.__k_NumOfTickets_ID, SumFunction);
                     ticketTransCount.AggregationList(ticketSumFields);
                     PredefinedFunctions.Where(
                         andNode(
                             andNode(
                                 equalNode(
-                                    PredefinedFunctions.newFieldExpr(ticketTransCount, MPTicketTrans.__k_RefRecId_ID),
+                                    PredefinedFunctions.newFieldExpr(ticketTransCount, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID),
                                     new valueNode(ticketTrans.RefRecId)),
                                 equalNode(
-                                    PredefinedFunctions.newFieldExpr(ticketTransCount, MPTicketTrans.__k_RefTableId_ID),
+                                    PredefinedFunctions.newFieldExpr(ticketTransCount, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID),
                                     new valueNode(ticketTrans.RefTableId))),
                             equalNode(
-                                PredefinedFunctions.newFieldExpr(ticketTransCount, MPTicketTrans.__k_Worker_ID),
+                                PredefinedFunctions.newFieldExpr(ticketTransCount, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID),
                                 new valueNode(ticketTrans.Worker))),
                         ticketTransCount);
                     ticketTransCount.EndFind();

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
                 // A bare field expression used as the whole condition keeps only headers whose
                 // Posted flag is true.
                 PredefinedFunctions.Where(
-                    PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_Posted_ID),
+                    PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Posted_ID),
                     this.transHeader);
                 // Join mode 0 is an inner join, so only headers with a matching setup row are
                 // kept.
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(this.MPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
-                            PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_TransTypeId_ID),
+                            PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID),
                             operatorEqual),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(this.leaveTypes, Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypeId_ID),
-                        PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_MPLeaveTypeId_ID),
+                        PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPLeaveTypeId_ID),
                         operatorEqual),
                     this.leaveTypes);
                 // Join mode 2 is an exists join: the leave type must belong to a group whose
@@ -106,12 +106,12 @@ namespace Dynamics.AX.Application.Forms
                                 operatorEqual),
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(this.leaveTrans, MPLeaveTrans.__k_RefTableId_ID),
-                                new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
+                                new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
                                 operatorEqual),
                             operatorAnd),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(this.leaveTrans, MPLeaveTrans.__k_Worker_ID),
-                            PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_Worker_ID),
+                            PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID),
                             operatorEqual),
                         operatorAnd),
                     this.leaveTrans);
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
                 // every join added in the first pass.
                 this.transHeader.Search(this.transHeader.__tablehandle());
                 PredefinedFunctions.Where(
-                    PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_Posted_ID),
+                    PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Posted_ID),
                     this.transHeader);
                 // transHeader_leaveRet is a second header that points to the outer header through
                 // MPWorkerTransRec. Only posted headers with at least one such linked header are
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application.Forms
                 this.transHeader_leaveRet.Join(0, this.transHeader, this.transHeader_leaveRet.__tablehandle());
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(this.transHeader_leaveRet, MPWorkerTransHeader.__k_MPWorkerTransRec_ID),
+                        PredefinedFunctions.newFieldExpr(this.transHeader_leaveRet, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransRec_ID),
                         PredefinedFunctions.newFieldExpr(this.transHeader, PredefinedFunctions.Fieldname2id(this.transHeader.__tablehandle(), "RecId")),
                         operatorEqual),
                     this.transHeader_leaveRet);
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(this.MPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
-                            PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_TransTypeId_ID),
+                            PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID),
                             operatorEqual),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(this.MPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID),
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(this.leaveTypes, Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypeId_ID),
-                        PredefinedFunctions.newFieldExpr(this.transHeader_leaveRet, MPWorkerTransHeader.__k_MPLeaveTypeId_ID),
+                        PredefinedFunctions.newFieldExpr(this.transHeader_leaveRet, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPLeaveTypeId_ID),
                         operatorEqual),
                     this.leaveTypes);
                 // This uses the same exists join on a group with category 0 as the first pass.
@@ -215,12 +215,12 @@ namespace Dynamics.AX.Application.Forms
                                 operatorEqual),
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(this.leaveTrans, MPLeaveTrans.__k_RefTableId_ID),
-                                new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
+                                new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
                                 operatorEqual),
                             operatorAnd),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(this.leaveTrans, MPLeaveTrans.__k_Worker_ID),
-                            PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_Worker_ID),
+                            PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID),
                             operatorEqual),
                         operatorAnd),
                     this.leaveTrans);
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application.Forms
                 // no leaveTypes or leaveGroup filter.
                 this.transHeader.Search(this.transHeader.__tablehandle());
                 PredefinedFunctions.Where(
-                    PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_Posted_ID),
+                    PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Posted_ID),
                     this.transHeader);
                 // Only setup rows whose TransTypeWorker is 11 and whose type equals the header's
                 // type are used.
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(this.MPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
-                            PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_TransTypeId_ID),
+                            PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID),
                             operatorEqual),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(this.MPTransactionsSetup, Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID),
@@ -278,17 +278,17 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(this.ticketTrans, MPTicketTrans.__k_RefRecId_ID),
+                                PredefinedFunctions.newFieldExpr(this.ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID),
                                 PredefinedFunctions.newFieldExpr(this.transHeader, PredefinedFunctions.Fieldname2id(this.transHeader.__tablehandle(), "RecId")),
                                 operatorEqual),
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(this.ticketTrans, MPTicketTrans.__k_RefTableId_ID),
-                                new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
+                                PredefinedFunctions.newFieldExpr(this.ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID),
+                                new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
                                 operatorEqual),
                             operatorAnd),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(this.ticketTrans, MPTicketTrans.__k_Worker_ID),
-                            PredefinedFunctions.newFieldExpr(this.transHeader, MPWorkerTransHeader.__k_Worker_ID),
+                            PredefinedFunctions.newFieldExpr(this.ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID),
+                            PredefinedFunctions.newFieldExpr(this.transHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID),
                             operatorEqual),
                         operatorAnd),
                     this.ticketTrans);

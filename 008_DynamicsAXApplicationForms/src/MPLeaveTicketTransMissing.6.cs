@@ -16,9 +16,9 @@ namespace Dynamics.AX.Application.Forms
         /// header's RecId and whose worker is the header's worker, so a delete touches only this
         /// transaction's entries.
         /// </summary>
-        private static Xpp.exprNode workerTransCondition(Xpp.Common _buffer, int _refTableIdField, int _refRecIdField, int _workerField, MPWorkerTransHeader _header)
+        private static Xpp.exprNode workerTransCondition(Xpp.Common _buffer, int _refTableIdField, int _refRecIdField, int _workerField, global::Dynamics.AX.Application.MPWorkerTransHeader _header)
         {
-            Xpp.binNode tableMatch = Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(_buffer, _refTableIdField), new Xpp.valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId), equalOperator);
+            Xpp.binNode tableMatch = Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(_buffer, _refTableIdField), new Xpp.valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId), equalOperator);
             Xpp.binNode recIdMatch = Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(_buffer, _refRecIdField), new Xpp.valueNode(_header.RecId), equalOperator);
             Xpp.binNode workerMatch = Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(_buffer, _workerField), new Xpp.valueNode(_header.Worker), equalOperator);
 
@@ -31,11 +31,11 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         private void reprocess(long _recid)
         {
-            MPWorkerTransHeader wth = MPWorkerTransHeader.findRecId(_recid);
-            MPWorkerTransHeader wthEoS = new MPWorkerTransHeader();
+            global::Dynamics.AX.Application.MPWorkerTransHeader wth = global::Dynamics.AX.Application.MPWorkerTransHeader.findRecId(_recid);
+            global::Dynamics.AX.Application.MPWorkerTransHeader wthEoS = new global::Dynamics.AX.Application.MPWorkerTransHeader();
 
             MPLeaveTrans lt = new MPLeaveTrans();
-            MPTicketTrans tt = new MPTicketTrans();
+            global::Dynamics.AX.Application.MPTicketTrans tt = new global::Dynamics.AX.Application.MPTicketTrans();
             if (wth.isLeaveEnc())
             {
                 lt.Find(lt.__tablehandle());
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
                 lt.Clear();
                 // The annual leave type comes from the worker's commitment, with the transaction
                 // date used as both the start and end of the range.
-                lt.MPLeaveTypeId = Xpp.EdtHelper.GetEdtStringTruncated(MPLegalCommitment.GetWorkerCommitmentAsOfDates(wth.Worker, wth.TransDate, wth.TransDate).GetAnnualLeaveType(), "MPLeaveTypeId");
+                lt.MPLeaveTypeId = Xpp.EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(wth.Worker, wth.TransDate, wth.TransDate).GetAnnualLeaveType(), "MPLeaveTypeId");
                 // The error is logged and the method carries on. The insert below is skipped when
                 // the leave type is empty, so the deleted entries are not written back.
                 if (string.IsNullOrEmpty(lt.MPLeaveTypeId))
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
                 lt.NumOfUnits = -1 * wth.MPNumOfDays;
                 lt.Worker = wth.Worker;
                 lt.RefRecId = wth.RecId;
-                lt.RefTableId = MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
+                lt.RefTableId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
                 lt.MPTransType = MPTransType.MPLeaveTrans;
                 if (lt.validateWrite() && !string.IsNullOrEmpty(lt.MPLeaveTypeId))
                 {
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
                 lt.NumOfUnits = -1 * wth.NumOfLeaveDays;
                 lt.Worker = wth.Worker;
                 lt.RefRecId = wth.RecId;
-                lt.RefTableId = MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
+                lt.RefTableId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
                 lt.MPTransType = MPTransType.MPLeaveTrans;
                 if (lt.validateWrite())
                 {
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application.Forms
                 if (wth.RequestTicket == Xpp.NoYes.Yes)
                 {
                     tt.Find(tt.__tablehandle());
-                    Xpp.PredefinedFunctions.Where(workerTransCondition(tt, MPTicketTrans.__k_RefTableId_ID, MPTicketTrans.__k_RefRecId_ID, MPTicketTrans.__k_Worker_ID, wth), tt);
+                    Xpp.PredefinedFunctions.Where(workerTransCondition(tt, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID, wth), tt);
 
                     tt.DeleteAll();
                     tt.Worker = wth.Worker;
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application.Forms
                     tt.NumOfTickets = -1 * wth.NumOfTicket;
                     tt.TransDate = wth.TransDate;
                     tt.RefRecId = wth.RecId;
-                    tt.RefTableId = MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
+                    tt.RefTableId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
                     if (tt.validateWrite())
                     {
                         tt.insert();
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application.Forms
                 lt.DeleteAll();
                 // A leave return takes its leave type and worker from the transaction that
                 // MPWorkerTransRec points to, not from the return header.
-                wthEoS = MPWorkerTransHeader.findRecId(wth.MPWorkerTransRec);
+                wthEoS = global::Dynamics.AX.Application.MPWorkerTransHeader.findRecId(wth.MPWorkerTransRec);
                 lt.MPLeaveTypeId = Xpp.EdtHelper.GetEdtStringTruncated(wthEoS.MPLeaveTypeId, "MPLeaveTypeId");
                 lt.Worker = wthEoS.Worker;
                 lt.NumOfUnits = -1 * wth.MPNumOfDays;
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
                 // sets it apart from ordinary leave entries.
                 lt.TransDate = wth.ReturnDate;
                 lt.RefRecId = wth.RecId;
-                lt.RefTableId = MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
+                lt.RefTableId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
                 lt.MPTransType = MPTransType.MPLeaveRetlTrans;
                 if (lt.validateWrite())
                 {
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
             else if (wth.isTicket())
             {
                 tt.Find(tt.__tablehandle());
-                Xpp.PredefinedFunctions.Where(workerTransCondition(tt, MPTicketTrans.__k_RefTableId_ID, MPTicketTrans.__k_RefRecId_ID, MPTicketTrans.__k_Worker_ID, wth), tt);
+                Xpp.PredefinedFunctions.Where(workerTransCondition(tt, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID, wth), tt);
 
                 tt.DeleteAll();
                 tt.Worker = wth.Worker;
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
                 tt.NumOfTickets = -1 * wth.NumOfTicket;
                 tt.TransDate = wth.TransDate;
                 tt.RefRecId = wth.RecId;
-                tt.RefTableId = MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
+                tt.RefTableId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
                 if (tt.validateWrite())
                 {
                     tt.insert();

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPLeaveTicketTransMissing : FormRun
     {
 
-        public void createFromEOs(MPWorkerTransHeader workerTransactions)
+        public void createFromEOs(global::Dynamics.AX.Application.MPWorkerTransHeader workerTransactions)
         {
             XppPrePostArgs args = null;
             MPWorkerEOSTransLines workerEmpTransLines;
@@ -24,18 +24,18 @@ namespace Dynamics.AX.Application.Forms
                     // below.
                     if (passedRecord != null && passedRecord.GetType() != typeof(Common))
                     {
-                        workerTransactions = (MPWorkerTransHeader)passedRecord.GetMapTable();
+                        workerTransactions = (global::Dynamics.AX.Application.MPWorkerTransHeader)passedRecord.GetMapTable();
                     }
                     else
                     {
-                        workerTransactions = new MPWorkerTransHeader();
+                        workerTransactions = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                         workerTransactions.SetNullCursor();
                     }
                 }
             }
             MPLeaveTrans leaveTrans = new MPLeaveTrans();
             workerEmpTransLines = new   MPWorkerEOSTransLines();
-            MPTicketTrans ticketTrans = new MPTicketTrans();
+            global::Dynamics.AX.Application.MPTicketTrans ticketTrans = new global::Dynamics.AX.Application.MPTicketTrans();
 
             leaveTrans.Find(leaveTrans.__tablehandle());
             // Existing leave rows for this settlement are deleted before any are rebuilt, so
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefTableId_ID),
-                            new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
+                            new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
                             EqualOperator),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_RefRecId_ID),
@@ -71,16 +71,16 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefTableId_ID),
-                            new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
+                            PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID),
+                            new valueNode(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId),
                             EqualOperator),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_RefRecId_ID),
+                            PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID),
                             new valueNode(workerTransactions.RecId),
                             EqualOperator),
                         AndOperator),
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(ticketTrans, MPTicketTrans.__k_Worker_ID),
+                        PredefinedFunctions.newFieldExpr(ticketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_Worker_ID),
                         new valueNode(workerTransactions.Worker),
                         EqualOperator),
                     AndOperator),
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
                     // An encashment uses leave up, so it is stored as a deduction with the unit
                     // count as it stands.
                     leaveTrans.MPTransType = MPTransType.Deductions;
-                    leaveTrans.RefTableId = MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
+                    leaveTrans.RefTableId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
                     // Rows that fail validateWrite are skipped without a message. The loop then
                     // goes on to the next line.
                     if (leaveTrans.validateWrite())
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application.Forms
                     leaveTrans.TransDate = workerTransactions.LastWorkingDate;
                     leaveTrans.RefRecId = workerTransactions.RecId;
                     leaveTrans.MPTransType = MPTransType.Earnings;
-                    leaveTrans.RefTableId = MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
+                    leaveTrans.RefTableId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
 
                     if (leaveTrans.validateWrite())
                     {
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application.Forms
                     ticketTrans.NumOfTickets = workerEmpTransLines.NumOfUnits;
                     ticketTrans.TransDate = workerTransactions.LastWorkingDate;
                     ticketTrans.RefRecId = workerTransactions.RecId;
-                    ticketTrans.RefTableId = MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
+                    ticketTrans.RefTableId = global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId;
                     if (ticketTrans.validateWrite())
                     {
                         ticketTrans.insert();

@@ -19,10 +19,10 @@ namespace Dynamics.AX.Application.Forms
 			public override void clicked()
 			{
 				MPLeaveTrans mPLeaveTrans;
-				MPTicketTrans mPTicketTrans;
+				global::Dynamics.AX.Application.MPTicketTrans mPTicketTrans;
 
 				mPLeaveTrans = new MPLeaveTrans();
-				mPTicketTrans = new MPTicketTrans();
+				mPTicketTrans = new global::Dynamics.AX.Application.MPTicketTrans();
 				base.clicked();
 
 				if (Box.yesNo("Are you sure you want to delete?", DialogButton.No) == DialogButton.Yes)
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
 							// worker transaction header, so the table id passed is that of
 							// MPWorkerTransHeader.
 							deleteReferenced(mPLeaveTrans, MPLeaveTrans.__k_RefRecId_ID, MPLeaveTrans.__k_RefTableId_ID,
-								refRecId, MPWorkerTransHeader.__k_MPWorkerTransHeaderId);
+								refRecId, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId);
 						}
 						else if (EqualHelper.Equal(type, "Paycycle-Leave"))
 						{
@@ -58,13 +58,13 @@ namespace Dynamics.AX.Application.Forms
 						else if (EqualHelper.Equal(type, "Ticket trans"))
 						{
 							mPTicketTrans.Search(mPTicketTrans.__tablehandle());
-							deleteReferenced(mPTicketTrans, MPTicketTrans.__k_RefRecId_ID, MPTicketTrans.__k_RefTableId_ID,
-								refRecId, MPWorkerTransHeader.__k_MPWorkerTransHeaderId);
+							deleteReferenced(mPTicketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID,
+								refRecId, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId);
 						}
 						else if (EqualHelper.Equal(type, "Paycycle-Ticket"))
 						{
 							mPTicketTrans.Search(mPTicketTrans.__tablehandle());
-							deleteReferenced(mPTicketTrans, MPTicketTrans.__k_RefRecId_ID, MPTicketTrans.__k_RefTableId_ID,
+							deleteReferenced(mPTicketTrans, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID,
 								refRecId, MPPayCycleWorkers.__k_MPPayCycleWorkersId);
 						}
 					}

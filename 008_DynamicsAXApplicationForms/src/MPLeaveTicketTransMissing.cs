@@ -10,15 +10,15 @@ namespace Dynamics.AX.Application.Forms
         private const int PayCycleLineJoin = 2;
 
         public MPTransHeaderTmp headerTmp = new MPTransHeaderTmp();
-        public MPWorkerTransHeader transHeader = new MPWorkerTransHeader();
-        public MPWorkerTransHeader transHeader_leaveRet = new MPWorkerTransHeader();
-        public MPTransactionsSetup MPTransactionsSetup = new MPTransactionsSetup();
+        public global::Dynamics.AX.Application.MPWorkerTransHeader transHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+        public global::Dynamics.AX.Application.MPWorkerTransHeader transHeader_leaveRet = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+        public global::Dynamics.AX.Application.MPTransactionsSetup MPTransactionsSetup = new global::Dynamics.AX.Application.MPTransactionsSetup();
         public Dynamics.AX.Application.MPLeaveTypes leaveTypes = new Dynamics.AX.Application.MPLeaveTypes();
         public Dynamics.AX.Application.MPLeaveGroups leaveGroup = new Dynamics.AX.Application.MPLeaveGroups();
         public MPLeaveTrans leaveTrans = new MPLeaveTrans();
         public MPLeaveTrans leaveTransCount = new MPLeaveTrans();
-        public MPTicketTrans ticketTrans = new MPTicketTrans();
-        public MPTicketTrans ticketTransCount = new MPTicketTrans();
+        public global::Dynamics.AX.Application.MPTicketTrans ticketTrans = new global::Dynamics.AX.Application.MPTicketTrans();
+        public global::Dynamics.AX.Application.MPTicketTrans ticketTransCount = new global::Dynamics.AX.Application.MPTicketTrans();
         public MPMissingLeaveTicketTransTmp headerMissingTmp = new MPMissingLeaveTicketTransTmp();
         public MPPayCycleWorkersTmp MPPayCyclelineWorkersTmp = new MPPayCycleWorkersTmp();
 
@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
         public MPPayCycleWorkersTmp getPaycycleLineMissing()
         {
             MPLeaveTrans leaveTrans_ = new MPLeaveTrans();
-            MPTicketTrans ticketTrans_ = new MPTicketTrans();
+            global::Dynamics.AX.Application.MPTicketTrans ticketTrans_ = new global::Dynamics.AX.Application.MPTicketTrans();
             MPPayCycleWorkers payCycleWorkers_ = new MPPayCycleWorkers();
             MPPayCycleLines payCycleLines_ = new MPPayCycleLines();
 
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application.Forms
 
             this.searchPayCycleWorkers(payCycleWorkers_, false);
             ticketTrans_.Join(TransactionJoin, payCycleWorkers_, ticketTrans_.__tablehandle());
-            PredefinedFunctions.Where(this.refersToWorker(payCycleWorkers_, ticketTrans_, MPTicketTrans.__k_RefRecId_ID, MPTicketTrans.__k_RefTableId_ID), ticketTrans_);
+            PredefinedFunctions.Where(this.refersToWorker(payCycleWorkers_, ticketTrans_, global::Dynamics.AX.Application.MPTicketTrans.__k_RefRecId_ID, global::Dynamics.AX.Application.MPTicketTrans.__k_RefTableId_ID), ticketTrans_);
             this.joinPayCycleLines(payCycleWorkers_, ticketTrans_, payCycleLines_, MPPayCycleTransactiontypes.Ticket);
             while (payCycleWorkers_.NextRec())
             {

@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
 					Args jumpArgs = (Args)(object)new Args().VerifyKernelClass();
 					// This finds the leave type of the grid row under the cursor. If that type no
 					// longer exists, the empty buffer from find is passed on.
-					MPLeaveTypes mPLeaveTypes = MPLeaveTypes.find(form.leavesBalances.LeaveType);
+					global::Dynamics.AX.Application.MPLeaveTypes mPLeaveTypes = global::Dynamics.AX.Application.MPLeaveTypes.find(form.leavesBalances.LeaveType);
 					jumpArgs.caller(element);
 					jumpArgs.record(mPLeaveTypes);
 					((xArgs)jumpArgs).lookupRecord(mPLeaveTypes);
@@ -973,7 +973,7 @@ namespace Dynamics.AX.Application.Forms
 							// For example, accrual 1000 and settlement -400 give AmountMST -600.
 							// Both balances are per worker and do not depend on the leave type, so
 							// every row of one worker carries the same amount.
-							leavesBalances.AmountMST = MultiplyHelper.Multiply(-1, MPTrans.GetWorkerBalanceAsOf(((Common)hcmWorker).RecId, MPTransactionTypeAll.LeaveAccrual, asOfdt) + MPTrans.GetWorkerBalanceAsOf(((Common)hcmWorker).RecId, MPTransactionTypeAll.LeaveSettlement, asOfdt));
+							leavesBalances.AmountMST = MultiplyHelper.Multiply(-1, global::Dynamics.AX.Application.MPTrans.GetWorkerBalanceAsOf(((Common)hcmWorker).RecId, MPTransactionTypeAll.LeaveAccrual, asOfdt) + global::Dynamics.AX.Application.MPTrans.GetWorkerBalanceAsOf(((Common)hcmWorker).RecId, MPTransactionTypeAll.LeaveSettlement, asOfdt));
 							// Both the period date arguments are asOfdt, so the amount is valued
 							// at that single date.
 							leavesBalances.CalculateDAmountMST = leavesBalances.CalculateAccrual(((Common)hcmWorker).RecId, mPEmplLeaveGroupLeavesView.MPLeaveTypeId, leavesBalances.NoOfDays, asOfdt, asOfdt);
@@ -1063,12 +1063,12 @@ namespace Dynamics.AX.Application.Forms
 					dsz.dateValue(asOfdt);
 					// The show-all check box is offered only when the parameter allows it.
 					// Otherwise showallLeave stays at its default.
-					dta.visible(CastHelper.ToBoolean((int)MPParameters.find().ShowAllLeaveTypesInInquiry));
+					dta.visible(CastHelper.ToBoolean((int)global::Dynamics.AX.Application.MPParameters.find().ShowAllLeaveTypesInInquiry));
 					qr = (Query)(object)new Query("HcmWorkerListPage_ActiveCurComp").VerifyKernelClass();
 					qrun = (QueryRun)(object)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, qr));
 					// When the parameter asks for a prompt and the user cancels it, the form is
 					// closed instead of building balances.
-					if (MPParameters.find().ShowLQuery != NoYes.No && !qrun.prompt())
+					if (global::Dynamics.AX.Application.MPParameters.find().ShowLQuery != NoYes.No && !qrun.prompt())
 					{
 						closeCancel();
 					}

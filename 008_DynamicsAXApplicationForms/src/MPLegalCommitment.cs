@@ -411,8 +411,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPLegalCommitment.xpp", "Dynamics.AX.Application.Forms.MPLegalCommitment::getBenefitTotals_ContractOnly", 152);
                 etw_setProcessed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.getBenefitTotals_ContractOnly", 1, "Brivanor");
-                MPBenefitWorkerAssignment assignment = new MPBenefitWorkerAssignment();
-                MPBenefits benefits = new MPBenefits();
+                global::Dynamics.AX.Application.MPBenefitWorkerAssignment assignment = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
+                global::Dynamics.AX.Application.MPBenefits benefits = new global::Dynamics.AX.Application.MPBenefits();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfDate = Global.dateNull();
                 decimal totalEarning = 0;
                 decimal totalDeductions = 0;
@@ -1019,9 +1019,9 @@ namespace Dynamics.AX.Application.Forms
                         qry.validTimeStateAsOfDate(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today());
                     }
 
-                    if (this.element.args().dataset() == MPWorkerMonthPenalty.__k_MPWorkerMonthPenaltyId)
+                    if (this.element.args().dataset() == global::Dynamics.AX.Application.MPWorkerMonthPenalty.__k_MPWorkerMonthPenaltyId)
                     {
-                        MPWorkerMonthPenalty penalty = (object)this.element.args().@record()?.GetMapTable() as MPWorkerMonthPenalty ?? new MPWorkerMonthPenalty();
+                        global::Dynamics.AX.Application.MPWorkerMonthPenalty penalty = (object)this.element.args().@record()?.GetMapTable() as MPWorkerMonthPenalty ?? new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                         SysQuery.findOrCreateRange(this.queryBuildDataSource(),
                      Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID).value(Global.queryValue(penalty.HcmWorkerRecId));
                     }

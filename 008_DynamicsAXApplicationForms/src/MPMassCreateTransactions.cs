@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 		private static System.Action<xFormRun> registerExtensionDataMethods;
 
 		public Dynamics.AX.Application.MPMassCreateTransactions massCreateTransactions;
-		public MPWorkerGroupTransaction callerGrp;
+		public global::Dynamics.AX.Application.MPWorkerGroupTransaction callerGrp;
 		public FormRealControl numberOfHoursControl;
 		public FormRealControl numberOfDaysControl;
 		public FormRealControl numberOfTicketControl;
@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
 
 		public MPMassCreateTransactions()
 		{
-			callerGrp = new MPWorkerGroupTransaction();
+			callerGrp = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
 			Args formArgs = new Args();
 			formArgs.name("MPMassCreateTransactions");
 			__SetupArgs(formArgs);
@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application.Forms
 
 		public MPMassCreateTransactions(xArgs formArgs)
 		{
-			callerGrp = new MPWorkerGroupTransaction();
+			callerGrp = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
 			__SetupArgs(formArgs);
 		}
 
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application.Forms
 		/// </summary>
 		public void updateDes()
 		{
-			MPTransactionsSetup mPTransactionsSetup = MPTransactionsSetup.find(massCreateTransactions.parmtransType());
+			global::Dynamics.AX.Application.MPTransactionsSetup mPTransactionsSetup = global::Dynamics.AX.Application.MPTransactionsSetup.find(massCreateTransactions.parmtransType());
 			MPTransactionTypeWorker transactionTypeWorker = mPTransactionsSetup.TransTypeWorker;
 			// A transaction type with a calculation ID forces formula mode: the type's calculation
 			// replaces whatever the user typed, and the amount is reset to 0, so a figure entered

@@ -25,8 +25,8 @@ namespace Dynamics.AX.Application.Forms
         public Dynamics.AX.Application.MPPayCycles paycycle;
         public MPPayCycleWorkers payCycleWorker;
         public MPPayCycleLines paycycleLine;
-        public MPWorkerTransHeader transHeader;
-        public MPWorkerGroupTransaction grpTrans;
+        public global::Dynamics.AX.Application.MPWorkerTransHeader transHeader;
+        public global::Dynamics.AX.Application.MPWorkerGroupTransaction grpTrans;
         public Dynamics.AX.Application.MPOpeningBalanceHeader currOBHeader;
         public MPOBTrans currOBTrans;
         public long obTransFilter;
@@ -82,8 +82,8 @@ namespace Dynamics.AX.Application.Forms
             paycycle = new Dynamics.AX.Application.MPPayCycles();
             payCycleWorker = new MPPayCycleWorkers();
             paycycleLine = new MPPayCycleLines();
-            transHeader = new MPWorkerTransHeader();
-            grpTrans = new MPWorkerGroupTransaction();
+            transHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+            grpTrans = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
             currOBHeader = new Dynamics.AX.Application.MPOpeningBalanceHeader();
             currOBTrans = new MPOBTrans();
             dimensionHierarchy = new DimensionHierarchy();
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                if (MPParameters.find().PostingType != DetailSummary.Detail)
+                if (global::Dynamics.AX.Application.MPParameters.find().PostingType != DetailSummary.Detail)
                 {
                     summaryTmp.setTmp();
                     summaryTmp.doInsert();
@@ -762,7 +762,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (posted)
                     {
-                        if (MPParameters.find().PostingType == DetailSummary.Detail)
+                        if (global::Dynamics.AX.Application.MPParameters.find().PostingType == DetailSummary.Detail)
                         {
                             obTransDataSource = this.queryBuildDataSource().addDataSource(MPOBTrans.__k_MPOBTransId);
                             obTransDataSource.joinMode(0);

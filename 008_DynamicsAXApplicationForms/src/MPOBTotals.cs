@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     bool missingRecord = false;
-                    MPOpeningBalanceHeader mpopeningBalanceHeader = new MPOpeningBalanceHeader();
+                    global::Dynamics.AX.Application.MPOpeningBalanceHeader mpopeningBalanceHeader = new global::Dynamics.AX.Application.MPOpeningBalanceHeader();
                     mpobTransCur = new MPOBTrans();
                     base.init();
                     bool noContextRecord;
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         missingRecord = true;
                     }
-                    else if (this.args().dataset() == MPOpeningBalanceHeader.__k_MPOpeningBalanceHeaderId)
+                    else if (this.args().dataset() == global::Dynamics.AX.Application.MPOpeningBalanceHeader.__k_MPOpeningBalanceHeaderId)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common headerRecord = this.args().record();
                         if (headerRecord == null)
@@ -221,14 +221,14 @@ namespace Dynamics.AX.Application.Forms
                             headerRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
                             headerRecord.SetNullCursor();
                         }
-                        MPOpeningBalanceHeader typedHeader = null;
+                        global::Dynamics.AX.Application.MPOpeningBalanceHeader typedHeader = null;
                         if (headerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
                             typedHeader = headerRecord.GetMapTable() as MPOpeningBalanceHeader;
                         }
                         if (typedHeader == null)
                         {
-                            typedHeader = new MPOpeningBalanceHeader();
+                            typedHeader = new global::Dynamics.AX.Application.MPOpeningBalanceHeader();
                             typedHeader.SetNullCursor();
                         }
                         mpopeningBalanceHeader = typedHeader;
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 mpopeningBalanceTransactionCur = new MPOBTrans();
                 int recBalance = 1;
-                MPOpeningBalanceHeader mpopeningBalanceHeader = MPOpeningBalanceHeader.findrecId(_header);
+                global::Dynamics.AX.Application.MPOpeningBalanceHeader mpopeningBalanceHeader = global::Dynamics.AX.Application.MPOpeningBalanceHeader.findrecId(_header);
                 TransId.text(mpopeningBalanceHeader.MPOpeningBalanceTrans);
                 TransDate.dateValue(mpopeningBalanceHeader.TransDate);
                 TransDescription.text(mpopeningBalanceHeader.Description);

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
                     bool args2 = false;
                     // Default header so balHead is never null. When args carry a record of another
                     // table, refreshData still runs, using this empty buffer's RecId.
-                    MPOpeningBalanceHeader balHead = new MPOpeningBalanceHeader();
+                    global::Dynamics.AX.Application.MPOpeningBalanceHeader balHead = new global::Dynamics.AX.Application.MPOpeningBalanceHeader();
                     trans = new MPOBTrans();
                     base.init();
 
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         args2 = true;
                     }
-                    else if (this.args().dataset() == MPOpeningBalanceHeader.__k_MPOpeningBalanceHeaderId)
+                    else if (this.args().dataset() == global::Dynamics.AX.Application.MPOpeningBalanceHeader.__k_MPOpeningBalanceHeaderId)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common record = this.args().record();
                         balHead = null;
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (balHead == null)
                         {
-                            balHead = new MPOpeningBalanceHeader();
+                            balHead = new global::Dynamics.AX.Application.MPOpeningBalanceHeader();
                             balHead.SetNullCursor();
                         }
                         this.SecondryInstruction.text(balHead.MPOpeningBalanceTrans);

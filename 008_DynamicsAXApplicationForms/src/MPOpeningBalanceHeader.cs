@@ -1244,7 +1244,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // The lookup lists only transaction types set up for opening balances, not the
                     // field's default lookup.
-                    MPTransactionsSetup.lookUpByTransType((FormStringControl)_formControl, MPTransactionTypeWorker.OpeningBalanceTransType);
+                    global::Dynamics.AX.Application.MPTransactionsSetup.lookUpByTransType((FormStringControl)_formControl, MPTransactionTypeWorker.OpeningBalanceTransType);
                 }
                 finally
                 {

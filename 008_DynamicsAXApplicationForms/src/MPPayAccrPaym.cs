@@ -798,7 +798,7 @@ namespace Dynamics.AX.Application.Forms
                     
                     this.MPPayAccrPayment = (MPPayAccrPayment)     XppObjectBase.MakeReflectionCallOnObjectType(this.args().caller(), "runbase"      ,    new object []      {        }      );
                     
-                    MPParameters _MPParameters = MPParameters.find();
+                    global::Dynamics.AX.Application.MPParameters _MPParameters = global::Dynamics.AX.Application.MPParameters.find();
 
                     
                     

@@ -1482,9 +1482,9 @@ namespace Dynamics.AX.Application.Forms
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource queryBuildDataSource = null;
                     QueryBuildRange queryBuildRange = null;
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPPayCycles.__k_MPPayCyclesId, this);
-                    sysTableLookup.addLookupfield(MPPayCycles.__k_MPPayCycleID_ID, true);
-                    queryBuildDataSource = query.addDataSource(MPPayCycles.__k_MPPayCyclesId);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId, this);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID, true);
+                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId);
                     queryBuildDataSource = queryBuildDataSource.addDataSource(MPPayCycleWorkers.__k_MPPayCycleWorkersId);
                     queryBuildDataSource.relations(true);
                     queryBuildDataSource.joinMode(JoinMode.OuterJoin);
@@ -1575,7 +1575,7 @@ namespace Dynamics.AX.Application.Forms
                     string text3 = PredefinedFunctions.GetNullString();
                     MPPayCycleWorkers mPPayCycleWorkers = new MPPayCycleWorkers();
                     HcmWorker hcmWorker = HcmWorker.find(form.WorkerFilter.value());
-                    MPLegalCommitment workerCommitmentAsOfDates = MPLegalCommitment.GetWorkerCommitmentAsOfDates(((Common)hcmWorker).RecId, PredefinedFunctions.Today(), PredefinedFunctions.Today());
+                    global::Dynamics.AX.Application.MPLegalCommitment workerCommitmentAsOfDates = global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(((Common)hcmWorker).RecId, PredefinedFunctions.Today(), PredefinedFunctions.Today());
                     HcmPersonPrivateDetails hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(hcmWorker.Person);
                     HcmPersonDetails hcmPersonDetails = HcmPersonDetails.findByPerson(hcmWorker.Person);
                     if (!string.IsNullOrEmpty(form.dbb.text()))

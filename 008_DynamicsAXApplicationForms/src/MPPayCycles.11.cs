@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application.Forms
                         // base.clicked() and the cycle refresh still run.
                         if (PaycycleWorkers.RecId != 0)
                         {
-                            MPPayCycleErrorLog.clearPaycycleWorkerLine(PaycycleWorkers.PayCycleID, PaycycleWorkers.RecId);
+                            global::Dynamics.AX.Application.MPPayCycleErrorLog.clearPaycycleWorkerLine(PaycycleWorkers.PayCycleID, PaycycleWorkers.RecId);
                             // Each worker is recalculated in its own transaction. A failure rolls
                             // back only that worker, logs the worker's name and moves on to the
                             // next selection.

@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application.Forms
                 // A null menu function marks that no target form applies to this transaction type.
                 MenuFunction        userDefMenuFunction = null;
                 Args                tmpArgs    = new Args();
-                MPPenaltyTable arTable = new MPPenaltyTable();
+                global::Dynamics.AX.Application.MPPenaltyTable arTable = new global::Dynamics.AX.Application.MPPenaltyTable();
 
                 // Only PenaltySchedule links open a form; any other type leaves the menu function
                 // null and nothing is opened.
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application.Forms
                     // The record found by transaction number is passed both as the record and as
                     // the lookup record so the penalty form can position on it; if no record
                     // matches, the empty buffer is passed.
-                    arTable = MPPenaltyTable.findByTransNum(_refTransNum);
+                    arTable = global::Dynamics.AX.Application.MPPenaltyTable.findByTransNum(_refTransNum);
                     tmpArgs.record(arTable);
                     tmpArgs.lookupRecord(arTable);
                     userDefMenuFunction = new MenuFunction("MPPenaltyTable", MenuItemType.Display);

@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> cocRunNumberMap;
 
-		public MPPayCycles payCycles;
+		public global::Dynamics.AX.Application.MPPayCycles payCycles;
 
 		public MPPayCycleWorkers payCycleWorkerArg;
 
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application.Forms
 
 		private void __InitFields()
 		{
-			payCycles = new MPPayCycles();
+			payCycles = new global::Dynamics.AX.Application.MPPayCycles();
 			payCycleWorkerArg = new MPPayCycleWorkers();
 			paycycleTotalTmp = new BraraTorTotalTmp();
 		}
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application.Forms
 							__init_PreHandler(postArgs);
 						}
 					}
-					if (args().dataset() == MPPayCycles.__k_MPPayCyclesId)
+					if (args().dataset() == global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId)
 					{
 						Common record = args().@record();
 						if (record == null)
@@ -275,14 +275,14 @@ namespace Dynamics.AX.Application.Forms
 							record = new Common();
 							record.SetNullCursor();
 						}
-						MPPayCycles payCyclesRecord;
+						global::Dynamics.AX.Application.MPPayCycles payCyclesRecord;
 						if (record.GetType() != typeof(Common))
 						{
-							payCyclesRecord = (MPPayCycles)record.GetMapTable();
+							payCyclesRecord = (global::Dynamics.AX.Application.MPPayCycles)record.GetMapTable();
 						}
 						else
 						{
-							payCyclesRecord = new MPPayCycles();
+							payCyclesRecord = new global::Dynamics.AX.Application.MPPayCycles();
 							payCyclesRecord.SetNullCursor();
 						}
 						payCycles = payCyclesRecord;

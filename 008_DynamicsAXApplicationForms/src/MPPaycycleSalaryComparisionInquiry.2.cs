@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application.Forms
             BraraTorTotalTmp payCycleTabTmp = null;
             DefaultDimensionView tmpEntity = null;
             HcmEmployment hcmEmployee = null;
-            MPPayCycles mPPayCycles = null;
+            global::Dynamics.AX.Application.MPPayCycles mPPayCycles = null;
             int digit = 100;
             bool publisherScopeEntered = false;
             BraraTorTotalTmp result;

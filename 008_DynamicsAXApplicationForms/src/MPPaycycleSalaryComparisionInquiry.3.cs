@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // The caller may pass either a pay cycle or a pay cycle worker; any other dataset
                 // leaves payCycles as it was.
-                if (this.args().dataset() == MPPayCycles.__k_MPPayCyclesId)
+                if (this.args().dataset() == global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId)
                 {
                     Common callerRecord = this.args().record();
                     // A missing caller record is replaced by an empty null cursor so the type
@@ -73,11 +73,11 @@ namespace Dynamics.AX.Application.Forms
                     // used instead of casting.
                     if (callerRecord.GetType() != typeof(Common))
                     {
-                        this.payCycles = (MPPayCycles)callerRecord.GetMapTable();
+                        this.payCycles = (global::Dynamics.AX.Application.MPPayCycles)callerRecord.GetMapTable();
                     }
                     else
                     {
-                        this.payCycles = new MPPayCycles();
+                        this.payCycles = new global::Dynamics.AX.Application.MPPayCycles();
                         this.payCycles.SetNullCursor();
                     }
                 }

@@ -2126,7 +2126,7 @@ namespace Dynamics.AX.Application.Forms
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             List payGroupList = null;
             ListEnumerator listEnumerator = null;
-            MPWorkerTransHeader workerTransHeader = null;
+            global::Dynamics.AX.Application.MPWorkerTransHeader workerTransHeader = null;
             Dynamics.AX.Application.MPLegalCommitment legalCommitment = null;
             try
             {
@@ -2140,7 +2140,7 @@ namespace Dynamics.AX.Application.Forms
                         preUpdateWorkspaceDataForTransactions(xppPrePostArgs);
                     }
                 }
-                workerTransHeader = new MPWorkerTransHeader();
+                workerTransHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                 legalCommitment = new Dynamics.AX.Application.MPLegalCommitment();
                 payGroupList = new List(Types.String);
                 payGroupList = Global.strSplit(companyFilterValue, ";");
@@ -2158,21 +2158,21 @@ namespace Dynamics.AX.Application.Forms
                         fieldListSurplus.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, 0);
                         workerTransHeader.Find(workerTransHeader.__tablehandle());
                         FieldList fieldList = new FieldList();
-                        fieldList.Add(MPWorkerTransHeader.__k_Worker_ID, 0);
-                        fieldList.Add(MPWorkerTransHeader.__k_EndValue_ID, 119);
-                        fieldList.Add(MPWorkerTransHeader.__k_EndValue_ID, 119);
+                        fieldList.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 0);
+                        fieldList.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID, 119);
+                        fieldList.Add(global::Dynamics.AX.Application.MPWorkerTransHeader.__k_EndValue_ID, 119);
                         workerTransHeader.AggregationList(fieldList);
-                        binNode fromDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_TransDate_ID), new valueNode(viewModel.getPeriod().parmFromDate()), 21);
-                        binNode periodNode = PredefinedFunctions.newBinNode(fromDateNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_TransDate_ID), new valueNode(viewModel.getPeriod().parmToDate()), 17), 13);
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(periodNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_Payment_ID), new valueNode(0), 18), 13), workerTransHeader);
+                        binNode fromDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), new valueNode(viewModel.getPeriod().parmFromDate()), 21);
+                        binNode periodNode = PredefinedFunctions.newBinNode(fromDateNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), new valueNode(viewModel.getPeriod().parmToDate()), 17), 13);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(periodNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Payment_ID), new valueNode(0), 18), 13), workerTransHeader);
                         legalCommitment.Join(0, workerTransHeader, legalCommitment.__tablehandle());
                         FieldList fieldList2 = new FieldList();
                         fieldList2.Add(Dynamics.AX.Application.MPLegalCommitment.__k_PayGroup_ID, 0);
                         legalCommitment.AggregationList(fieldList2);
                         fieldExpr legalWorkerExpr = PredefinedFunctions.newFieldExpr(legalCommitment, Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID);
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(legalWorkerExpr, PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_Worker_ID), 18), legalCommitment);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(legalWorkerExpr, PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID), 18), legalCommitment);
                         Dictionary<global::Microsoft.Dynamics.Ax.Xpp.Common, FieldList> groupByFields = PredefinedFunctions.GetFieldQCollection();
-                        PredefinedFunctions.AddFieldQ(groupByFields, workerTransHeader, workerTransHeader.__tablehandle(), MPWorkerTransHeader.__k_Worker_ID, 1, 0);
+                        PredefinedFunctions.AddFieldQ(groupByFields, workerTransHeader, workerTransHeader.__tablehandle(), global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Worker_ID, 1, 0);
                         PredefinedFunctions.AddFieldQ(groupByFields, legalCommitment, legalCommitment.__tablehandle(), Dynamics.AX.Application.MPLegalCommitment.__k_PayGroup_ID, 1, 1);
                         PredefinedFunctions.GroupQ(groupByFields);
                         workspaceData.InsertInto(fieldListSurplus, workerTransHeader);

@@ -20,9 +20,9 @@ namespace Dynamics.AX.Application.Forms
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			MPWorkerPenaltyLines penaltyLines = default(MPWorkerPenaltyLines);
-			MPPenaltyCodes penaltyCodes = default(MPPenaltyCodes);
+			global::Dynamics.AX.Application.MPPenaltyCodes penaltyCodes = default(MPPenaltyCodes);
 			MPPenAttendanceLines attendanceLines = default(MPPenAttendanceLines);
-			MPWorkerDisciplinaryTransaction disciplinaryTransaction = default(MPWorkerDisciplinaryTransaction);
+			global::Dynamics.AX.Application.MPWorkerDisciplinaryTransaction disciplinaryTransaction = default(MPWorkerDisciplinaryTransaction);
 			bool scopeEntered = false;
 			int count;
 			try
@@ -42,9 +42,9 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 				penaltyLines = new MPWorkerPenaltyLines();
-				penaltyCodes = new MPPenaltyCodes();
+				penaltyCodes = new global::Dynamics.AX.Application.MPPenaltyCodes();
 				attendanceLines = new MPPenAttendanceLines();
-				disciplinaryTransaction = new MPWorkerDisciplinaryTransaction();
+				disciplinaryTransaction = new global::Dynamics.AX.Application.MPWorkerDisciplinaryTransaction();
 				// If no month penalty record is selected there is no RecId to filter on, so the
 				// count is 0 and no query runs.
 				if (!TrueFalseHelper.TrueFalse(MPWorkerMonthPenalty))
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application.Forms
 					FieldList fieldList = new FieldList();
 					fieldList.Add(PredefinedFunctions.Fieldname2id(penaltyLines.__tablehandle(), "RecId"), 121);
 					penaltyLines.AggregationList(fieldList);
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(penaltyLines, Dynamics.AX.Application.MPWorkerPenaltyLines.__k_RefRecId_ID), new valueNode(MPWorkerMonthPenalty.RecId), 18), (Common)penaltyLines);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(penaltyLines, Dynamics.AX.Application.MPWorkerPenaltyLines.__k_RefRecId_ID), new valueNode(global::Dynamics.AX.Application.MPWorkerMonthPenalty.RecId), 18), (Common)penaltyLines);
 					penaltyCodes.Join(2, penaltyLines, penaltyCodes.__tablehandle());
 					binNode codeMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(penaltyLines, Dynamics.AX.Application.MPWorkerPenaltyLines.__k_MPPenaltyCode_ID), PredefinedFunctions.newFieldExpr(penaltyCodes, Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCode_ID), 18);
 					binNode showAllSet = PredefinedFunctions.newBinNode(new valueNode(_showAll ? 1 : 0), new valueNode(1), 18);
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
 					// with two transactions counts twice and a line with none is not counted.
 					penaltyLines.Join(0, disciplinaryTransaction, penaltyLines.__tablehandle());
 					binNode lineMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(disciplinaryTransaction, Dynamics.AX.Application.MPWorkerDisciplinaryTransaction.__k_RefPenaltyLine_ID), PredefinedFunctions.newFieldExpr(penaltyLines, PredefinedFunctions.Fieldname2id(penaltyLines.__tablehandle(), "RecId")), 18);
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(lineMatches, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(penaltyLines, Dynamics.AX.Application.MPWorkerPenaltyLines.__k_RefRecId_ID), new valueNode(MPWorkerMonthPenalty.RecId), 18), 13), (Common)penaltyLines);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(lineMatches, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(penaltyLines, Dynamics.AX.Application.MPWorkerPenaltyLines.__k_RefRecId_ID), new valueNode(global::Dynamics.AX.Application.MPWorkerMonthPenalty.RecId), 18), 13), (Common)penaltyLines);
 					disciplinaryTransaction.EndFind();
 					count = (int)disciplinaryTransaction.RecId;
 				}
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
 					// with several attendance lines adds to the count once for each of them.
 					penaltyLines.Join(0, attendanceLines, penaltyLines.__tablehandle());
 					binNode lineMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceLines, MPPenAttendanceLines.__k_LineRecId_ID), PredefinedFunctions.newFieldExpr(penaltyLines, PredefinedFunctions.Fieldname2id(penaltyLines.__tablehandle(), "RecId")), 18);
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(lineMatches, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(penaltyLines, Dynamics.AX.Application.MPWorkerPenaltyLines.__k_RefRecId_ID), new valueNode(MPWorkerMonthPenalty.RecId), 18), 13), (Common)penaltyLines);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(lineMatches, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(penaltyLines, Dynamics.AX.Application.MPWorkerPenaltyLines.__k_RefRecId_ID), new valueNode(global::Dynamics.AX.Application.MPWorkerMonthPenalty.RecId), 18), 13), (Common)penaltyLines);
 					penaltyCodes.Join(2, penaltyLines, penaltyCodes.__tablehandle());
 					binNode codeMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(penaltyLines, Dynamics.AX.Application.MPWorkerPenaltyLines.__k_MPPenaltyCode_ID), PredefinedFunctions.newFieldExpr(penaltyCodes, Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCode_ID), 18);
 					// This branch runs only when _showAll is false, so showAllSet is always false
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
 				// penalty table data source.
 				if (!TrueFalseHelper.TrueFalse(cbg))
 				{
-					cbg = NumberSeqFormHandler.newForm(MPParameters.numRefMPPentalyTransactionNumber().NumberSequenceId, this, (FormDataSource)MPPenaltyTable_ds, Dynamics.AX.Application.MPPenaltyTable.__k_TransactionNumber_ID);
+					cbg = NumberSeqFormHandler.newForm(global::Dynamics.AX.Application.MPParameters.numRefMPPentalyTransactionNumber().NumberSequenceId, this, (FormDataSource)MPPenaltyTable_ds, Dynamics.AX.Application.MPPenaltyTable.__k_TransactionNumber_ID);
 				}
 				handler = cbg;
 				if (cbc != null)
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 					// The parameters are read before base.init so that the lock further down can
 					// be applied to the data sources straight after they are set up.
-					MPParameters parameters = MPParameters.find();
+					global::Dynamics.AX.Application.MPParameters parameters = global::Dynamics.AX.Application.MPParameters.find();
 					base.init();
 					heading.colorScheme(2);
 					heading.foregroundColor(WinAPI.RGB2int(0, 0, 0));

@@ -375,7 +375,7 @@ public partial class MPPenaltyTable : FormRun
                     FormObjectSet tmpVar = this.dataSource("MPWorkerMonthPenalty");
                     if (tmpVar == null)
                     {
-                        return new MPWorkerMonthPenalty();
+                        return new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                     }
                     this._MPWorkerMonthPenalty = tmpVar.cursor() as MPWorkerMonthPenalty;
                 }

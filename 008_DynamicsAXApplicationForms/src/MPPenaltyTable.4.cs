@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application.Forms
                     cereFormObjectSet = this.dataSource("MPWorkerDisciplinaryTransaction");
                     if (cereFormObjectSet == null)
                     {
-                        return new MPWorkerDisciplinaryTransaction();
+                        return new global::Dynamics.AX.Application.MPWorkerDisciplinaryTransaction();
                     }
                     this._MPWorkerDisciplinaryTransaction = cereFormObjectSet.cursor() as MPWorkerDisciplinaryTransaction;
                 }

@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application.Forms
             /// a real
             /// </returns>
 
-            public decimal dispPenaltyAmount(MPWorkerDisciplinaryTransaction _record)
+            public decimal dispPenaltyAmount(global::Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
             {
                 // The disciplinary amount and warning are found by the transaction RecId under the
                 // Deductionofrva type, unlike attendance lines, which use the summary RecId.
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
             /// NoYes
             /// </returns>
 
-            public NoYes dispPenaltyIsWarning(MPWorkerDisciplinaryTransaction _record)
+            public NoYes dispPenaltyIsWarning(global::Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _record)
             {
                 return MPWorkerDisciplinaryPenaltyRelatedInfo.findByRefTransaction(_record.RecId, MPPenaltyType.Deductionofrva).IsWarning;
             }
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override void clicked()
             {
-                MPWorkerMonthPenalty localWorkerPenalty = new MPWorkerMonthPenalty();
+                global::Dynamics.AX.Application.MPWorkerMonthPenalty localWorkerPenalty = new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
 
                 base.clicked();
                 element.fcg.WorkflowState = MPWorkflowState.Approved;

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
                         785u);
                     ret = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTable.clicked", 1, "Brivanor");
                     base.clicked();
-                    MPWorkerMonthPenalty penalties = new MPWorkerMonthPenalty();
+                    global::Dynamics.AX.Application.MPWorkerMonthPenalty penalties = new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
 
                     // The header is written before ttsbegin, so the Rejected state is saved apart
                     // from the line updates that follow.
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
                     // otherwise nothing is written and only a warning is raised.
                     if (!TrueFalseHelper.TrueFalse(isUsedInPaycycle))
                     {
-                        MPWorkerMonthPenalty penalties = new MPWorkerMonthPenalty();
+                        global::Dynamics.AX.Application.MPWorkerMonthPenalty penalties = new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
 
                         // The header is written before ttsbegin, so its NotSubmitted state is
                         // saved apart from the line updates that follow.
@@ -226,14 +226,14 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             private static MPWorkerMonthPenalty toWorkerMonthPenalty(Common record)
             {
-                MPWorkerMonthPenalty penalty;
+                global::Dynamics.AX.Application.MPWorkerMonthPenalty penalty;
                 if (record.GetType() != typeof(Common))
                 {
-                    penalty = (MPWorkerMonthPenalty)(object)record.GetMapTable();
+                    penalty = (global::Dynamics.AX.Application.MPWorkerMonthPenalty)(object)record.GetMapTable();
                 }
                 else
                 {
-                    penalty = new MPWorkerMonthPenalty();
+                    penalty = new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                     penalty.SetNullCursor();
                 }
                 return penalty;
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 bool ret = false;
                 MultiSelectionHelper helper;
-                MPWorkerMonthPenalty men;
+                global::Dynamics.AX.Application.MPWorkerMonthPenalty men;
                 MPCalcWorkerPenaltiesPeriod calcPenalties;
                 IntPtr tryHandle;
                 int retryCount, ttsLevel, blockLevel = 0;
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application.Forms
                         874u);
                     ret = ManagedSessionState.EnterPublisherScope("form:MPPenaltyTable.clicked", 1, "Brivanor");
                     helper = MultiSelectionHelper.construct();
-                    men = new MPWorkerMonthPenalty();
+                    men = new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                     helper.parmDatasource(form.MPWorkerMonthPenalty_ds);
                     men = toWorkerMonthPenalty(helper.getFirst());
                     // A zero RecId means nothing was selected, so no calculation object is built

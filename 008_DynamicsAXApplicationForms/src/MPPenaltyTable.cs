@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _MPPenaltyTable_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private MPWorkerMonthPenalty _MPWorkerMonthPenalty;
+        private global::Dynamics.AX.Application.MPWorkerMonthPenalty _MPWorkerMonthPenalty;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _MPWorkerMonthPenalty_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _MPPenAttendanceMissingPunchLines_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private MPWorkerDisciplinaryTransaction _MPWorkerDisciplinaryTransaction;
+        private global::Dynamics.AX.Application.MPWorkerDisciplinaryTransaction _MPWorkerDisciplinaryTransaction;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _MPWorkerDisciplinaryTransaction_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

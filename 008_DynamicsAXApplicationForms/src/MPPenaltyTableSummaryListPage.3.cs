@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application.Forms
             Microsoft.Dynamics.Ax.Xpp.DictTable dictTable;
             SysDictEnum sysDictEnum;
             Dynamics.AX.Application.MPPenaltyTable mpPenaltyTable = null;
-            MPWorkerMonthPenalty mpWorkerMonthPenalty = null;
+            global::Dynamics.AX.Application.MPWorkerMonthPenalty mpWorkerMonthPenalty = null;
             MPWorkerPenaltyLines mpWorkerPenaltyLines = null;
             Dynamics.AX.Application.MPPenaltyCodes mpPenaltyCodes = null;
             MPPenaltyCodesLines mpPenaltyCodesLines = null;
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
                 dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(Dynamics.AX.Application.MPPenaltyTableSummaryTmp.__k_MPPenaltyTableSummaryTmpId).VerifyKernelClass();
                 sysDictEnum = (SysDictEnum)new SysDictEnum(Global.enumName2Id("MPTransactiontypeAll")).VerifyKernelClass();
                 mpPenaltyTable = new Dynamics.AX.Application.MPPenaltyTable();
-                mpWorkerMonthPenalty = new MPWorkerMonthPenalty();
+                mpWorkerMonthPenalty = new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                 mpWorkerPenaltyLines = new MPWorkerPenaltyLines();
                 mpPenaltyCodes = new Dynamics.AX.Application.MPPenaltyCodes();
                 mpPenaltyCodesLines = new MPPenaltyCodesLines();
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
                 // So a passed-in table wins and the date range is ignored; only when its RecId is
                 // zero does the range apply.
                 binNode monthPenaltyLink = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(mpWorkerMonthPenalty, MPWorkerMonthPenalty.__k_MPPenaltyTable_ID),
+                    PredefinedFunctions.newFieldExpr(mpWorkerMonthPenalty, global::Dynamics.AX.Application.MPWorkerMonthPenalty.__k_MPPenaltyTable_ID),
                     PredefinedFunctions.newFieldExpr(mpPenaltyTable, PredefinedFunctions.Fieldname2id(mpPenaltyTable.__tablehandle(), "RecId")),
                     OperatorEqual);
                 binNode selectedTableFilter = PredefinedFunctions.newBinNode(

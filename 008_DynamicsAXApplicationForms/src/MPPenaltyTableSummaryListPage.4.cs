@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
             tmpBuffer.Find(_tmp.__tablehandle());
             tmpBuffer.DeleteAll();
 
-            MPWorkerMonthPenalty monthPenalty = new MPWorkerMonthPenalty();
+            global::Dynamics.AX.Application.MPWorkerMonthPenalty monthPenalty = new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
             MPWorkerPenaltyLines penaltyLines = new MPWorkerPenaltyLines();
             PenaltyCodeTable penaltyCodes = new PenaltyCodeTable();
             PenaltyPeriodTable penaltyTable = new PenaltyPeriodTable();
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application.Forms
             monthPenaltyBuffer.Find(monthPenalty.__tablehandle());
             monthPenaltyBuffer.AggregationList(penaltySummaryAddFields(new Xpp.FieldList(), summaryFieldPlain,
                 Xpp.PredefinedFunctions.Fieldname2id(monthPenalty.__tablehandle(), "RecId"),
-                MPWorkerMonthPenalty.__k_HcmWorkerRecId_ID));
+                global::Dynamics.AX.Application.MPWorkerMonthPenalty.__k_HcmWorkerRecId_ID));
             workerBuffer.Join(summaryJoinInner, monthPenaltyBuffer, worker.__tablehandle());
             workerBuffer.AggregationList(penaltySummaryAddFields(new Xpp.FieldList(), summaryFieldPlain,
                 HcmWorker.__k_PersonnelNumber_ID,
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application.Forms
             Xpp.PredefinedFunctions.Where(
                 Xpp.PredefinedFunctions.newBinNode(
                     Xpp.PredefinedFunctions.newFieldExpr(worker, Xpp.PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId")),
-                    Xpp.PredefinedFunctions.newFieldExpr(monthPenalty, MPWorkerMonthPenalty.__k_HcmWorkerRecId_ID),
+                    Xpp.PredefinedFunctions.newFieldExpr(monthPenalty, global::Dynamics.AX.Application.MPWorkerMonthPenalty.__k_HcmWorkerRecId_ID),
                     summaryOperatorEqual),
                 workerBuffer);
             penaltyTableBuffer.Join(summaryJoinInner, workerBuffer, penaltyTable.__tablehandle());
@@ -459,12 +459,12 @@ namespace Dynamics.AX.Application.Forms
         /// caller chooses which pair of date fields to test, so the worker rows and the line totals
         /// can use different dates.
         /// </summary>
-        private Xpp.exprNode penaltyTablePeriodNode(MPWorkerMonthPenalty monthPenalty, PenaltyPeriodTable penaltyTable, int fromDateFieldId, int toDateFieldId)
+        private Xpp.exprNode penaltyTablePeriodNode(global::Dynamics.AX.Application.MPWorkerMonthPenalty monthPenalty, PenaltyPeriodTable penaltyTable, int fromDateFieldId, int toDateFieldId)
         {
             int penaltyTableRecIdField = Xpp.PredefinedFunctions.Fieldname2id(penaltyTable.__tablehandle(), "RecId");
 
             Xpp.exprNode linkNode = Xpp.PredefinedFunctions.newBinNode(
-                Xpp.PredefinedFunctions.newFieldExpr(monthPenalty, MPWorkerMonthPenalty.__k_MPPenaltyTable_ID),
+                Xpp.PredefinedFunctions.newFieldExpr(monthPenalty, global::Dynamics.AX.Application.MPWorkerMonthPenalty.__k_MPPenaltyTable_ID),
                 Xpp.PredefinedFunctions.newFieldExpr(penaltyTable, penaltyTableRecIdField),
                 summaryOperatorEqual);
             Xpp.exprNode selectedNode = Xpp.PredefinedFunctions.newBinNode(

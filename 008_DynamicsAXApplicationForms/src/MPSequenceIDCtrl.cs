@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application.Forms
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPConvertWorkerOfferDropDialog.modified", 1, "Brivanor");
                     bool ret = false;
                     ret = base.modified();
-                    MPSequenceType sequenceType = MPSequenceType.find(text());
+                    global::Dynamics.AX.Application.MPSequenceType sequenceType = global::Dynamics.AX.Application.MPSequenceType.find(text());
                     NumberSeq numberSeq = null;
                     if (ret)
                     {

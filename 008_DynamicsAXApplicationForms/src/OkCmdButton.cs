@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
                     form.workerOffer.ValidTo = form.validToControl.dateValue();
                     form.workerOffer.Update();
                     PredefinedFunctions.ttscommit();
-                    RALRANORWorkerOffer.ConvertOfferToCommitment(form.workerOffer.RecId, form.personnelNumberControl.text());
+                    global::Dynamics.AX.Application.RALRANORWorkerOffer.ConvertOfferToCommitment(form.workerOffer.RecId, form.personnelNumberControl.text());
                 }
                 finally
                 {

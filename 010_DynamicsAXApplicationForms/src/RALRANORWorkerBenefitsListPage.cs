@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun    _HcmWorker_1_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPBenefitWorkerAssignment   _MPBenefitWorkerAssignment_1;
+        private global::Dynamics.AX.Application.MPBenefitWorkerAssignment   _MPBenefitWorkerAssignment_1;
         public FormDataSource   MPBenefitWorkerAssignment_1_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query       _MPBenefitWorkerAssignment_1_q;
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application.Forms
               FormObjectSet _l_ds = this.dataSource("MPBenefitWorkerAssignment_1");
               if (_l_ds == null)
               {
-                return new MPBenefitWorkerAssignment();
+                return new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
               }
               _MPBenefitWorkerAssignment_1 = _l_ds.cursor() as MPBenefitWorkerAssignment;
             }

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _HcmWorker_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private MPDependents _MPDependents;
+        private global::Dynamics.AX.Application.MPDependents _MPDependents;
         public FormDataSource MPDependents_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _MPDependents_q;
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet __tmp0 = this.dataSource("MPDependents");
                     if (__tmp0 == null)
                     {
-                        return new MPDependents();
+                        return new global::Dynamics.AX.Application.MPDependents();
                     }
                     _MPDependents = __tmp0.cursor() as MPDependents;
                 }

@@ -604,7 +604,7 @@ public partial class RALRANORWorkerOffer : FormRun
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOffer::updateOfferEmailCount", 164U);
-            this.EmailLogBtn.text(PredefinedFunctions.strfmt("Email log (%1)", MPApplicantEmailLog.getCountOfEmailLog(HcmApplicant.__k_HcmApplicantId, this.workerOffer.Worker)));
+            this.EmailLogBtn.text(PredefinedFunctions.strfmt("Email log (%1)", global::Dynamics.AX.Application.MPApplicantEmailLog.getCountOfEmailLog(HcmApplicant.__k_HcmApplicantId, this.workerOffer.Worker)));
         }
         finally
         {

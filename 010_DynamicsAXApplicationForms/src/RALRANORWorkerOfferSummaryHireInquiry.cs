@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application.Forms
             public Date __n5189f5867885b69b61ac92c5([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
             {
                 HRMApplication hrmApplication = default(HRMApplication);
-                RALRANORWorkerOffer workerOffer = default(RALRANORWorkerOffer);
+                global::Dynamics.AX.Application.RALRANORWorkerOffer workerOffer = default(RALRANORWorkerOffer);
                 bool doProf = false;
                 try
                 {
@@ -405,15 +405,15 @@ namespace Dynamics.AX.Application.Forms
                     doProf = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerOfferSummaryHireInquiry.getSubmittedByDate", 1, "Brivanor");
                     Date offerDate = PredefinedFunctions.GetNullDate();
                     hrmApplication = new HRMApplication();
-                    workerOffer = new RALRANORWorkerOffer();
+                    workerOffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                     workerOffer.Find(workerOffer.__tablehandle());
                     workerOffer.FirstOnly();
-                    RALRANORWorkerOffer workerOfferByWorker = workerOffer;
-                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerOfferByWorker, RALRANORWorkerOffer.__k_Worker_ID), new valueNode(_workerOfferSummaryHireView.Worker), 18);
-                    RALRANORWorkerOffer workerOfferByApplication = workerOffer;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerOfferByApplication, RALRANORWorkerOffer.__k_HRMApplicationId_ID), new valueNode(_workerOfferSummaryHireView.HRMApplicationId), 18), 13), workerOffer);
+                    global::Dynamics.AX.Application.RALRANORWorkerOffer workerOfferByWorker = workerOffer;
+                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerOfferByWorker, global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_Worker_ID), new valueNode(_workerOfferSummaryHireView.Worker), 18);
+                    global::Dynamics.AX.Application.RALRANORWorkerOffer workerOfferByApplication = workerOffer;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerOfferByApplication, global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_HRMApplicationId_ID), new valueNode(_workerOfferSummaryHireView.HRMApplicationId), 18), 13), workerOffer);
                     FieldList fieldList = new FieldList();
-                    fieldList.Add(RALRANORWorkerOffer.__k_OfferDate_ID, 1);
+                    fieldList.Add(global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_OfferDate_ID, 1);
                     workerOffer.Order(fieldList);
                     workerOffer.EndFind();
                     if (TrueFalseHelper.TrueFalse(workerOffer.RecId))
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application.Forms
             public Date __ncbea9fe6714071b613857274([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
             {
                 HRMApplication hrmApplication = default(HRMApplication);
-                RALRANORWorkerOffer workerOffer = default(RALRANORWorkerOffer);
+                global::Dynamics.AX.Application.RALRANORWorkerOffer workerOffer = default(RALRANORWorkerOffer);
                 bool doProf = false;
                 try
                 {
@@ -456,15 +456,15 @@ namespace Dynamics.AX.Application.Forms
                     doProf = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerOfferSummaryHireInquiry.getLastApprovedByDate", 1, "Brivanor");
                     Date LastApprovedByDate = PredefinedFunctions.GetNullDate();
                     hrmApplication = new HRMApplication();
-                    workerOffer = new RALRANORWorkerOffer();
+                    workerOffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                     workerOffer.Find(workerOffer.__tablehandle());
                     workerOffer.FirstOnly();
-                    RALRANORWorkerOffer workerOfferByWorker = workerOffer;
-                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerOfferByWorker, RALRANORWorkerOffer.__k_Worker_ID), new valueNode(_workerOfferSummaryHireView.Worker), 18);
-                    RALRANORWorkerOffer workerOfferByApplication = workerOffer;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerCondition, PredefinedFunctions.newBinNode( PredefinedFunctions.newFieldExpr(workerOfferByApplication, RALRANORWorkerOffer.__k_HRMApplicationId_ID),new valueNode(_workerOfferSummaryHireView.HRMApplicationId), 18), 13), workerOffer);
+                    global::Dynamics.AX.Application.RALRANORWorkerOffer workerOfferByWorker = workerOffer;
+                    binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerOfferByWorker, global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_Worker_ID), new valueNode(_workerOfferSummaryHireView.Worker), 18);
+                    global::Dynamics.AX.Application.RALRANORWorkerOffer workerOfferByApplication = workerOffer;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerCondition, PredefinedFunctions.newBinNode( PredefinedFunctions.newFieldExpr(workerOfferByApplication, global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_HRMApplicationId_ID),new valueNode(_workerOfferSummaryHireView.HRMApplicationId), 18), 13), workerOffer);
                     FieldList fieldList = new FieldList();
-                    fieldList.Add(RALRANORWorkerOffer.__k_OfferDate_ID, 0);
+                    fieldList.Add(global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_OfferDate_ID, 0);
                     workerOffer.Order(fieldList);
                     workerOffer.EndFind();
                     if (TrueFalseHelper.TrueFalse(workerOffer.RecId))

@@ -594,9 +594,9 @@ namespace Dynamics.AX.Application.Forms
                     _transDate = (Date)_preEventArgs.getArg("_transDate");
                 }
 
-                MPPenaltyPayCycle payCycleInfo = new MPPenaltyPayCycle();
+                global::Dynamics.AX.Application.MPPenaltyPayCycle payCycleInfo = new global::Dynamics.AX.Application.MPPenaltyPayCycle();
                 payPeriodInfo = new MPPenaltyPayPeriod();
-                payCycleInfo = MPPenaltyPayCycle.findByPayCycle(MPParameters.find().PenaltyPayCycleId);
+                payCycleInfo = global::Dynamics.AX.Application.MPPenaltyPayCycle.findByPayCycle(global::Dynamics.AX.Application.MPParameters.find().PenaltyPayCycleId);
                 if (EqualHelper.Equal(payCycleInfo.RecId, 0))
                 {
                     Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"MPL", @"@MPL10019"), new object[0]));
@@ -2937,16 +2937,16 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource qbds = null;
                     QueryBuildRange qbr = null;
                     SysTableLookup sysTableLookup = null;
-                    sysTableLookup = SysTableLookup.newParameters(MPAttendanceGroup.__k_MPAttendanceGroupId, this, true);
+                    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPAttendanceGroup.__k_MPAttendanceGroupId, this, true);
                     query = (Query)new Query().VerifyKernelClass();
-                    qbds = query.addDataSource(MPAttendanceGroup.__k_MPAttendanceGroupId);
-                    qbds.addRange(MPAttendanceGroup.__k_AttendanceScheduleSource_ID).value(
+                    qbds = query.addDataSource(global::Dynamics.AX.Application.MPAttendanceGroup.__k_MPAttendanceGroupId);
+                    qbds.addRange(global::Dynamics.AX.Application.MPAttendanceGroup.__k_AttendanceScheduleSource_ID).value(
                          Global.queryValue(
                               Dynamics.AX.Application.ExtensibleEnumValues.MPAttendanceScheduleSource_Values
                                   .RotationPlanning));
                     sysTableLookup.parmQuery(query);
-                    sysTableLookup.addLookupfield(MPAttendanceGroup.__k_AttendanceGroupId_ID, true);
-                    sysTableLookup.addLookupfield(MPAttendanceGroup.__k_Description_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPAttendanceGroup.__k_AttendanceGroupId_ID, true);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPAttendanceGroup.__k_Description_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally

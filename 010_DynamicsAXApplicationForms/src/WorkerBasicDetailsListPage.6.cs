@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application.Forms
 						if (this.element.args().caller() is MPIFilterMatrix)
 						{
 							MPIFilterMatrix caller = this.element.args().caller() as MPIFilterMatrix;
-							MPBenefitPoliciesMatrixEligibleWorkersTmp MPBenefitPoliciesMatrixEligibleWorkersTmp = caller.getMatrixFilter();
+							global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp MPBenefitPoliciesMatrixEligibleWorkersTmp = caller.getMatrixFilter();
 
 							// The fill writes into the form's own buffer. It must run after
 							// base.init, because the buffer has to be bound to this data source

@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application.Forms
                     allowances = Decimal.Zero;
                     // Allowances are read only when the user may view MPBenefitWorkerAssignment.
                     // Without that access the column shows zero rather than raising an error.
-                    if (Global.hasTableAccess(MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId, Microsoft.Dynamics.Ax.Xpp.AccessType.View))
+                    if (Global.hasTableAccess(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId, Microsoft.Dynamics.Ax.Xpp.AccessType.View))
                     {
                         // Allowances are taken as of today's date.
                         allowances = MPWorker_Extension.AllowancesServer(_worker.Worker, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today());
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
                     basicPay = Decimal.Zero;
                     // Basic pay follows the same rule as allowances: it is zero unless the user
                     // may view MPBenefitWorkerAssignment.
-                    if (Global.hasTableAccess(MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId, Microsoft.Dynamics.Ax.Xpp.AccessType.View))
+                    if (Global.hasTableAccess(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId, Microsoft.Dynamics.Ax.Xpp.AccessType.View))
                     {
                         // Basic pay is also taken as of today's date, so back-dated or future
                         // changes show up only once that day is reached.

@@ -359,17 +359,17 @@ namespace Dynamics.AX.Application.Forms
 
         private RALRANORForecastExpenseTmp getTmpTravelExpenseTable()
         {
-        MPExpenses MPexpenses = null;
+        global::Dynamics.AX.Application.MPExpenses MPexpenses = null;
         FieldList fl;
         try {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORForecastExpenseSetup.xpp",@"Dynamics.AX.Application.Forms.RALRANORForecastExpenseSetup::getTmpTravelExpenseTable",137);
         //--------Main code start----------
-        MPexpenses = new MPExpenses();
+        MPexpenses = new global::Dynamics.AX.Application.MPExpenses();
         expenseLookupTmp.Find(expenseLookupTmp.__tablehandle());
         expenseLookupTmp.DeleteAll();
         MPexpenses.Search(MPexpenses.__tablehandle());
         fl = new FieldList();
-        int temp_ForEachCounter_0 = MPExpenses.__k_ExpenseId_ID;
+        int temp_ForEachCounter_0 = global::Dynamics.AX.Application.MPExpenses.__k_ExpenseId_ID;
         fl.Add(temp_ForEachCounter_0, 0);
         MPexpenses.AggregationList(fl);
         while (MPexpenses.NextRec())

@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application.Forms {
                 }
 
                 if (numberSeqHandler == null) {
-                    numberSeqHandler = NumberSeqFormHandler.newForm(MPParameters.numRefMPPosForecastId().NumberSequenceId, this, RALRANORPositionForecastHead_ds, Dynamics.AX.Application.RALRANORPositionForecastHead.__k_MPPosForecastId_ID);
+                    numberSeqHandler = NumberSeqFormHandler.newForm(global::Dynamics.AX.Application.MPParameters.numRefMPPosForecastId().NumberSequenceId, this, RALRANORPositionForecastHead_ds, Dynamics.AX.Application.RALRANORPositionForecastHead.__k_MPPosForecastId_ID);
                 }
 
                 handler = numberSeqHandler;
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application.Forms {
                 setTitle();
                 RALRANORRetrieveCurrentWorkforceBudget.enabled(this.RALRANORPositionForecastHead.allowEdit() && this.RALRANORPositionForecastHead.RecId != 0);
                 RALRANORConvertForecastToBudget.enabled(this.RALRANORPositionForecastHead.RecId != 0 && this.RALRANORPositionForecastHead.canConvert());
-                RALRANORPositionForecastBudgetConversions.enabled(CastHelper.ToBoolean((System.Int32) this.RALRANORPositionForecastHead.isConverted()));
+                global::Dynamics.AX.Application.RALRANORPositionForecastBudgetConversions.enabled(CastHelper.ToBoolean((System.Int32) this.RALRANORPositionForecastHead.isConverted()));
                 RALRANORGeneratePositions.enabled(this.RALRANORPositionForecastLines.Converted == NoYes.No
                     && this.RALRANORPositionForecastHead.canConvert()
                     && this.RALRANORPositionForecastLines.MPCurrentForecasted == MPCurrentForecasted.Forecasted);

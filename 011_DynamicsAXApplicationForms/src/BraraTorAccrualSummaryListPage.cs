@@ -519,14 +519,14 @@ namespace Dynamics.AX.Application.Forms
 				DefaultDimensionView defaultDimensionView = null;
 				MPPayCycleLines mpPayCycleLines = null;
 				MPPayCycleWorkers mpPayCycleWorkers = null;
-				MPPayCycles mpPayCycles = null;
+				global::Dynamics.AX.Application.MPPayCycles mpPayCycles = null;
 				try
 				{
 					executionTracer = ManagedSessionState.EnterPublisherScope("form:BraraTorAccrualSummaryListPage.lookup", 1, "Brivanor");
 					defaultDimensionView = new DefaultDimensionView();
 					mpPayCycleLines = new MPPayCycleLines();
 					mpPayCycleWorkers = new MPPayCycleWorkers();
-					mpPayCycles = new MPPayCycles();
+					mpPayCycles = new global::Dynamics.AX.Application.MPPayCycles();
 					QueryBuildDataSource queryBuildDataSource = null;
 					
 					SysReferenceTableLookup sysTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, this);
@@ -550,18 +550,18 @@ namespace Dynamics.AX.Application.Forms
 						
 						binNode workerMatchesCycle = PredefinedFunctions.newBinNode(
 							PredefinedFunctions.newFieldExpr(mpPayCycleWorkers, MPPayCycleWorkers.__k_PayCycleID_ID),
-							PredefinedFunctions.newFieldExpr(mpPayCycles, MPPayCycles.__k_MPPayCycleID_ID),
+							PredefinedFunctions.newFieldExpr(mpPayCycles, global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID),
 							18);
 						binNode lineMatchesWorker = PredefinedFunctions.newBinNode(
 							PredefinedFunctions.newFieldExpr(mpPayCycleLines, MPPayCycleLines.__k_RefPaycycleWorkerLine_ID),
 							PredefinedFunctions.newFieldExpr(mpPayCycleWorkers, PredefinedFunctions.Fieldname2id(mpPayCycleWorkers.__tablehandle(), "RecId")),
 							18);
 						binNode fromDateInRange = PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(mpPayCycles, MPPayCycles.__k_FromDate_ID),
+							PredefinedFunctions.newFieldExpr(mpPayCycles, global::Dynamics.AX.Application.MPPayCycles.__k_FromDate_ID),
 							new valueNode(this.form.accrualsParameters.getStartDate()),
 							21);
 						binNode toDateInRange = PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(mpPayCycles, MPPayCycles.__k_ToDate_ID),
+							PredefinedFunctions.newFieldExpr(mpPayCycles, global::Dynamics.AX.Application.MPPayCycles.__k_ToDate_ID),
 							new valueNode(this.form.accrualsParameters.getEndDate()),
 							17);
 						PredefinedFunctions.Where(
@@ -1439,14 +1439,14 @@ namespace Dynamics.AX.Application.Forms
 			
 			Microsoft.Dynamics.Ax.Xpp.DictTable dictBraraTorAccrualSummaryTmp = new Microsoft.Dynamics.Ax.Xpp.DictTable(Dynamics.AX.Application.BraraTorAccrualSummaryTmp.__k_BraraTorAccrualSummaryTmpId);
 			SysDictEnum eTransactionType = new SysDictEnum(Global.enumName2Id("MPTransactiontypeAll"));
-			qbds_MPPayCycles = query.addDataSource(MPPayCycles.__k_MPPayCyclesId);
+			qbds_MPPayCycles = query.addDataSource(global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId);
 			qbds_MPPayCycles
-				.addSelectionField(MPPayCycles.__k_PayGroup_ID);
+				.addSelectionField(global::Dynamics.AX.Application.MPPayCycles.__k_PayGroup_ID);
 			qbds_MPPayCycleWorkers = qbds_MPPayCycles.addDataSource(MPPayCycleWorkers.__k_MPPayCycleWorkersId);
 			qbds_MPPayCycleWorkers
 				.addSelectionField(MPPayCycleWorkers.__k_HcmPersonnelNumberId_ID);
 			qbds_MPPayCycleWorkers
-				.addLink(MPPayCycles.__k_MPPayCycleID_ID, MPPayCycleWorkers.__k_PayCycleID_ID);
+				.addLink(global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID, MPPayCycleWorkers.__k_PayCycleID_ID);
 			qbds_MPPayCycleWorkers
 				.addOrderByField(MPPayCycleWorkers.__k_HcmPersonnelNumberId_ID);
 			qbds_MPPayCycleLines = qbds_MPPayCycleWorkers.addDataSource(MPPayCycleLines.__k_MPPayCycleLinesId);

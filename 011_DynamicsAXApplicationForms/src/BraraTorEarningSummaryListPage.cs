@@ -410,11 +410,11 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 			FormRealControl formRealControl = null;
 			Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)((XppObjectBase)new Microsoft.Dynamics.Ax.Xpp.DictTable(Dynamics.AX.Application.BraraTorSummaryTmp.__k_BraraTorSummaryTmpId)).VerifyKernelClass();
 			SysDictEnum sysDictEnum = (SysDictEnum)((XppObjectBase)new SysDictEnum(Global.enumName2Id("MPTransactiontypeAll"))).VerifyKernelClass();
-			queryBuildDataSource3 = query.addDataSource(MPPayCycles.__k_MPPayCyclesId);
-			queryBuildDataSource3.addSelectionField(MPPayCycles.__k_PayGroup_ID);
+			queryBuildDataSource3 = query.addDataSource(global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId);
+			queryBuildDataSource3.addSelectionField(global::Dynamics.AX.Application.MPPayCycles.__k_PayGroup_ID);
 			queryBuildDataSource = queryBuildDataSource3.addDataSource(MPPayCycleWorkers.__k_MPPayCycleWorkersId);
 			queryBuildDataSource.addSelectionField(MPPayCycleWorkers.__k_HcmPersonnelNumberId_ID);
-			queryBuildDataSource.addLink(MPPayCycles.__k_MPPayCycleID_ID, MPPayCycleWorkers.__k_PayCycleID_ID);
+			queryBuildDataSource.addLink(global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID, MPPayCycleWorkers.__k_PayCycleID_ID);
 			queryBuildDataSource.addOrderByField(MPPayCycleWorkers.__k_HcmPersonnelNumberId_ID);
 			queryBuildDataSource2 = queryBuildDataSource.addDataSource(MPPayCycleLines.__k_MPPayCycleLinesId);
 			queryBuildDataSource2.addSelectionField(MPPayCycleLines.__k_PayCode_ID);
@@ -1327,7 +1327,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 			DefaultDimensionView defaultDimensionView = default(DefaultDimensionView);
 			MPPayCycleLines mPPayCycleLines = default(MPPayCycleLines);
 			MPPayCycleWorkers mPPayCycleWorkers = default(MPPayCycleWorkers);
-			MPPayCycles mPPayCycles = default(MPPayCycles);
+			global::Dynamics.AX.Application.MPPayCycles mPPayCycles = default(MPPayCycles);
 			try
 			{
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_BraraTorEarningSummaryListPage.xpp", "Dynamics.AX.Application.Forms.BraraTorEarningSummaryListPage+DimensionAttributeRecId::lookup", 407u);
@@ -1335,7 +1335,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 				defaultDimensionView = new DefaultDimensionView();
 				mPPayCycleLines = new MPPayCycleLines();
 				mPPayCycleWorkers = new MPPayCycleWorkers();
-				mPPayCycles = new MPPayCycles();
+				mPPayCycles = new global::Dynamics.AX.Application.MPPayCycles();
 				QueryBuildDataSource queryBuildDataSource = null;
 				SysReferenceTableLookup sysReferenceTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, (FormReferenceControl)this);
 				Query query = (Query)((XppObjectBase)new Query()).VerifyKernelClass();
@@ -1353,27 +1353,27 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 					((Common)mPPayCycles).Join(0, mPPayCycleWorkers, mPPayCycles.__tablehandle());
 					MPPayCycleWorkers mPPayCycleWorkers2 = mPPayCycleWorkers;
 					Microsoft.Dynamics.Ax.Xpp.fieldExpr lhs2 = PredefinedFunctions.newFieldExpr(mPPayCycleWorkers2, MPPayCycleWorkers.__k_PayCycleID_ID);
-					MPPayCycles mPPayCycles2 = mPPayCycles;
-					Microsoft.Dynamics.Ax.Xpp.binNode binNode = PredefinedFunctions.newBinNode(lhs2, PredefinedFunctions.newFieldExpr(mPPayCycles2, MPPayCycles.__k_MPPayCycleID_ID), 18);
+					global::Dynamics.AX.Application.MPPayCycles mPPayCycles2 = mPPayCycles;
+					Microsoft.Dynamics.Ax.Xpp.binNode binNode = PredefinedFunctions.newBinNode(lhs2, PredefinedFunctions.newFieldExpr(mPPayCycles2, global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID), 18);
 					MPPayCycleLines mPPayCycleLines3 = mPPayCycleLines;
 					Microsoft.Dynamics.Ax.Xpp.fieldExpr lhs3 = PredefinedFunctions.newFieldExpr(mPPayCycleLines3, MPPayCycleLines.__k_RefPaycycleWorkerLine_ID);
 					MPPayCycleWorkers mPPayCycleWorkers3 = mPPayCycleWorkers;
 					Microsoft.Dynamics.Ax.Xpp.binNode binNode2 = PredefinedFunctions.newBinNode(binNode, PredefinedFunctions.newBinNode(lhs3, PredefinedFunctions.newFieldExpr(mPPayCycleWorkers3, PredefinedFunctions.Fieldname2id(mPPayCycleWorkers3.__tablehandle(), "RecId")), 18), 13);
-					MPPayCycles mPPayCycles3 = mPPayCycles;
+					global::Dynamics.AX.Application.MPPayCycles mPPayCycles3 = mPPayCycles;
 					Microsoft.Dynamics.Ax.Xpp.binNode expr = PredefinedFunctions.newBinNode(
 						binNode2, 
 						PredefinedFunctions.newBinNode(
 							PredefinedFunctions.newFieldExpr(
 								mPPayCycles3, 
-								MPPayCycles.__k_FromDate_ID), 
+								global::Dynamics.AX.Application.MPPayCycles.__k_FromDate_ID), 
 								new Microsoft.Dynamics.Ax.Xpp.valueNode(((LedgerTrialBalanceListPageBalanceParms)form.earningsParameters).getStartDate()), 21), 
 								13);
 					
-					MPPayCycles mPPayCycles4 = mPPayCycles;
+					global::Dynamics.AX.Application.MPPayCycles mPPayCycles4 = mPPayCycles;
 					PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)PredefinedFunctions.newBinNode(expr, PredefinedFunctions.newBinNode(
 						PredefinedFunctions.newFieldExpr(
 							mPPayCycles4, 
-							MPPayCycles.__k_ToDate_ID), 
+							global::Dynamics.AX.Application.MPPayCycles.__k_ToDate_ID), 
 							new Microsoft.Dynamics.Ax.Xpp.valueNode(((LedgerTrialBalanceListPageBalanceParms)form.earningsParameters).getEndDate()), 17), 13), mPPayCycles);
 					FieldList sort = new FieldList();
 					sort.Add(DefaultDimensionView.__k_DimensionAttributeId_ID, 1);

@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     HcmWorker Worker = new HcmWorker();
-                    MPPayCycles MPPayCycles_diff_local = new MPPayCycles();
+                    global::Dynamics.AX.Application.MPPayCycles MPPayCycles_diff_local = new global::Dynamics.AX.Application.MPPayCycles();
                     base.init();
                     DimensionEntryControl.parmCompany(PredefinedFunctions.curext());
                     workerRange = SysQuery.findOrCreateRange(BraraTorInquiry_ds.query().dataSourceTable(Dynamics.AX.Application.BraraTorInquiry.__k_BraraTorInquiryId), Dynamics.AX.Application.BraraTorInquiry.__k_Worker_ID);
@@ -179,13 +179,13 @@ namespace Dynamics.AX.Application.Forms
                         }
                         else
                         {
-                            if (args().dataset() == MPPayCycles.__k_MPPayCyclesId)
+                            if (args().dataset() == global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId)
                             {
                                 Common payCycleRecord = args().@record();
                                 MPPayCycles_diff_local = payCycleRecord is null || payCycleRecord.GetType() == typeof(Common) ? null : payCycleRecord.GetMapTable() as MPPayCycles;
                                 if (MPPayCycles_diff_local is null)
                                 {
-                                    MPPayCycles_diff_local = new MPPayCycles();
+                                    MPPayCycles_diff_local = new global::Dynamics.AX.Application.MPPayCycles();
                                     MPPayCycles_diff_local.SetNullCursor();
                                 }
                                 paycycleRange.value(Global.queryValue(MPPayCycles_diff_local.MPPayCycleID));

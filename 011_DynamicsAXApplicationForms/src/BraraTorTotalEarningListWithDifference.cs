@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<String, Stack<int>> coc_system;
 
-        public MPPayCycles payCycles;
+        public global::Dynamics.AX.Application.MPPayCycles payCycles;
         public MPPayCycleWorkers payCycleWorkerArg;
         public MPPaycycleEarningList paycycleEarningList;
         public BraraTorTotalTmp paycycleTotalTmp;
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            payCycles = new MPPayCycles();
+            payCycles = new global::Dynamics.AX.Application.MPPayCycles();
             payCycleWorkerArg = new MPPayCycleWorkers();
             paycycleTotalTmp = new BraraTorTotalTmp();
         }
@@ -1601,7 +1601,7 @@ namespace Dynamics.AX.Application.Forms
                 DefaultDimensionView defaultDimensionView = null;
                 MPPayCycleLines mPPayCycleLines = null;
                 MPPayCycleWorkers mPPayCycleWorkers = null;
-                MPPayCycles mPPayCycles = null;
+                global::Dynamics.AX.Application.MPPayCycles mPPayCycles = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(XppSourcePath, TracePrefix + "+DimensionAttributeRecId::lookup", 934u);
@@ -1610,7 +1610,7 @@ namespace Dynamics.AX.Application.Forms
                     defaultDimensionView = new DefaultDimensionView();
                     mPPayCycleLines = new MPPayCycleLines();
                     mPPayCycleWorkers = new MPPayCycleWorkers();
-                    mPPayCycles = new MPPayCycles();
+                    mPPayCycles = new global::Dynamics.AX.Application.MPPayCycles();
                     QueryBuildDataSource queryBuildDataSource = null;
                     SysReferenceTableLookup sysReferenceTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, this);
                     Query query = (Query)new Query().VerifyKernelClass();
@@ -1638,12 +1638,12 @@ namespace Dynamics.AX.Application.Forms
                         mPPayCycles.Join(2, mPPayCycleWorkers, mPPayCycles.__tablehandle());
                         binNode payCycleMatch = PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(mPPayCycleWorkers, MPPayCycleWorkers.__k_PayCycleID_ID),
-                            PredefinedFunctions.newFieldExpr(mPPayCycles, MPPayCycles.__k_MPPayCycleID_ID),
+                            PredefinedFunctions.newFieldExpr(mPPayCycles, global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID),
                             equalOp);
                         binNode fromDateMatch = PredefinedFunctions.newBinNode(
                             payCycleMatch,
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(mPPayCycles, MPPayCycles.__k_FromDate_ID),
+                                PredefinedFunctions.newFieldExpr(mPPayCycles, global::Dynamics.AX.Application.MPPayCycles.__k_FromDate_ID),
                                 new valueNode(this.form.earningsParameters.getStartDate()),
                                 greaterOrEqualOp),
                             andOp);
@@ -1651,7 +1651,7 @@ namespace Dynamics.AX.Application.Forms
                             PredefinedFunctions.newBinNode(
                                 fromDateMatch,
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(mPPayCycles, MPPayCycles.__k_ToDate_ID),
+                                    PredefinedFunctions.newFieldExpr(mPPayCycles, global::Dynamics.AX.Application.MPPayCycles.__k_ToDate_ID),
                                     new valueNode(this.form.earningsParameters.getEndDate()),
                                     lessOrEqualOp),
                                 andOp),

@@ -1387,7 +1387,7 @@ namespace Dynamics.AX.Application.Forms
                 DefaultDimensionView defaultDimensionView = null;
                 MPPayCycleLines defaultDimension = null;
                 MPPayCycleWorkers MPPayCycleWrksTbl = null;
-                MPPayCycles payCycle = null;
+                global::Dynamics.AX.Application.MPPayCycles payCycle = null;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_BraraTorTotalEarningSummaryTmp.xpp", @"Dynamics.AX.Application.Forms.BraraTorTotalEarningSummaryTmp+DimensionAttributeRecId::lookup", 612);
@@ -1395,7 +1395,7 @@ namespace Dynamics.AX.Application.Forms
                     defaultDimensionView = new DefaultDimensionView();
                     defaultDimension = new MPPayCycleLines();
                     MPPayCycleWrksTbl = new MPPayCycleWorkers();
-                    payCycle = new MPPayCycles();
+                    payCycle = new global::Dynamics.AX.Application.MPPayCycles();
                     Query qry = (Query)new Query().VerifyKernelClass();
                     SysReferenceTableLookup sysTblLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, (FormReferenceControl)this);
                     QueryBuildDataSource qbds = null;

@@ -320,15 +320,15 @@ namespace Dynamics.AX.Application.Forms
 
 					QueryBuildDataSource qbds = null;
 					SysTableLookup sysTableLookup = null;
-					sysTableLookup = SysTableLookup.newParameters(MPAttendanceGroup.__k_MPAttendanceGroupId, this, true);
+					sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPAttendanceGroup.__k_MPAttendanceGroupId, this, true);
 
 					query = (Query)new Query().VerifyKernelClass();
-					qbds = query.addDataSource(MPAttendanceGroup.__k_MPAttendanceGroupId);
-					qbds.addRange(MPAttendanceGroup.__k_AttendanceScheduleSource_ID).value(Global.queryValue(Dynamics.AX.Application.ExtensibleEnumValues.MPAttendanceScheduleSource_Values
+					qbds = query.addDataSource(global::Dynamics.AX.Application.MPAttendanceGroup.__k_MPAttendanceGroupId);
+					qbds.addRange(global::Dynamics.AX.Application.MPAttendanceGroup.__k_AttendanceScheduleSource_ID).value(Global.queryValue(Dynamics.AX.Application.ExtensibleEnumValues.MPAttendanceScheduleSource_Values
 													.RotationPlanning));
 					sysTableLookup.parmQuery(query);
-					sysTableLookup.addLookupfield(MPAttendanceGroup.__k_AttendanceGroupId_ID, true);
-					sysTableLookup.addLookupfield(MPAttendanceGroup.__k_Description_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPAttendanceGroup.__k_AttendanceGroupId_ID, true);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPAttendanceGroup.__k_Description_ID);
 					sysTableLookup.performFormLookup();
 				}
 				finally
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application.Forms
 				{
 					ExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORShiftCopyFrmV2.xpp", "Dynamics.AX.Application.Forms.RALRANORShiftCopyFrmV2+OkButton::clicked", 609);
 					__xppClickedSetScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:RALRANORShiftCopyFrmV2.clicked", 1, "Brivanor");
-					MPParameters parm = MPParameters.find();
+					global::Dynamics.AX.Application.MPParameters parm = global::Dynamics.AX.Application.MPParameters.find();
 					string shift = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
 					FormRun calling = null;
 					Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
@@ -960,8 +960,8 @@ namespace Dynamics.AX.Application.Forms
 
 					queryBuildDataSource().clearDynalinks();
 
-					qbds = query().dataSourceTable(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId).addDataSource(MPWorkerAttendanceSetup.__k_MPWorkerAttendanceSetupId);
-					qbds.addLink(RecIdFieldId, MPWorkerAttendanceSetup.__k_Worker_ID);
+					qbds = query().dataSourceTable(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId).addDataSource(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.__k_MPWorkerAttendanceSetupId);
+					qbds.addLink(RecIdFieldId, global::Dynamics.AX.Application.MPWorkerAttendanceSetup.__k_Worker_ID);
 					qbds.joinMode((int)JoinMode.ExistsJoin);
 
 					object callerArgs = XppObjectBase.MakeReflectionCallOnObjectType(element.args().caller(), "args", new object[0]);
@@ -1003,9 +1003,9 @@ namespace Dynamics.AX.Application.Forms
 					__xppExecuteQuerySetScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:RALRANORShiftCopyFrmV2.executeQuery", 1, "Brivanor");
 					QueryBuildDataSource qbds = null;
 
-					qbds = query().dataSourceTable(MPWorkerAttendanceSetup.__k_MPWorkerAttendanceSetupId);
+					qbds = query().dataSourceTable(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.__k_MPWorkerAttendanceSetupId);
 					qbds.clearRanges();
-					Global.findOrCreateRange_W(qbds, MPWorkerAttendanceSetup.__k_AttendanceGroup_ID).value(Global.queryValue(form.ady.valueStr()));
+					Global.findOrCreateRange_W(qbds, global::Dynamics.AX.Application.MPWorkerAttendanceSetup.__k_AttendanceGroup_ID).value(Global.queryValue(form.ady.valueStr()));
 
 					base.executeQuery();
 				}
@@ -1077,10 +1077,10 @@ namespace Dynamics.AX.Application.Forms
 
 		private sealed class ValidateOffContext
 		{
-			public MPAttendanceGroup attGroup;
+			public global::Dynamics.AX.Application.MPAttendanceGroup attGroup;
 			public MPAttendanceShiftHeader shiftHeader;
 			public MPAttendanceShiftLines shiftLines;
-			public MPParameters parm;
+			public global::Dynamics.AX.Application.MPParameters parm;
 			public string shiftId;
 			public int cnt;
 			public int cnt1;
@@ -1671,11 +1671,11 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				context.attGroup = MPAttendanceGroup.find(ady.valueStr());
+				context.attGroup = global::Dynamics.AX.Application.MPAttendanceGroup.find(ady.valueStr());
 
 				context.shiftHeader = new MPAttendanceShiftHeader();
 				context.shiftLines = new MPAttendanceShiftLines();
-				context.parm = MPParameters.find();
+				context.parm = global::Dynamics.AX.Application.MPParameters.find();
 				context.shiftId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
 				context.cnt = 0;
 				context.cnt1 = 0;

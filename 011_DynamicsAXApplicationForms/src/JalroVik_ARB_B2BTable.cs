@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (Box.yesNo(@"Are you sure want resend the payment again?", DialogButton.Yes, @"Confirmation") == DialogButton.Yes)
                         {
-                            JalroVik_ARB_B2BLines.regenerateFromHeader(form.b2bTable);
+                            global::Dynamics.AX.Application.JalroVik_ARB_B2BLines.regenerateFromHeader(form.b2bTable);
                             
                             form.JalroVik_ARB_B2BTable_ds.research(true);
                         }

@@ -1468,14 +1468,14 @@ namespace Dynamics.AX.Application.Forms
                             _common2 = new Common();
                             _common2.SetNullCursor();
                         }
-                        RALRANORWorkerOffer woffer;
+                        global::Dynamics.AX.Application.RALRANORWorkerOffer woffer;
                         if (_common2.GetType() != typeof(Common))
                         {
-                            woffer = (RALRANORWorkerOffer) _common2.GetMapTable();
+                            woffer = (global::Dynamics.AX.Application.RALRANORWorkerOffer) _common2.GetMapTable();
                         }
                         else
                         {
-                            woffer = new RALRANORWorkerOffer();
+                            woffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                             ((Common) woffer).SetNullCursor();
                         }
                         QueryBuildRange qbr = SysQuery.findOrCreateRange(base.queryBuildDataSource(), Dynamics.AX.Application.HRMRecruitingTable.@__k_hrmRecruitingId_ID);
@@ -1829,14 +1829,14 @@ namespace Dynamics.AX.Application.Forms
                             _common2 = new Common();
                             _common2.SetNullCursor();
                         }
-                        RALRANORWorkerOffer woffer;
+                        global::Dynamics.AX.Application.RALRANORWorkerOffer woffer;
                         if (_common2.GetType() != typeof(Common))
                         {
-                            woffer = (RALRANORWorkerOffer) _common2.GetMapTable();
+                            woffer = (global::Dynamics.AX.Application.RALRANORWorkerOffer) _common2.GetMapTable();
                         }
                         else
                         {
-                            woffer = new RALRANORWorkerOffer();
+                            woffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                             ((Common) woffer).SetNullCursor();
                         }
                         QueryBuildRange qbr = SysQuery.findOrCreateRange(base.queryBuildDataSource(), Dynamics.AX.Application.HRMApplication.@__k_hrmApplicationId_ID);

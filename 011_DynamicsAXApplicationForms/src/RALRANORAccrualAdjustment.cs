@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application.Forms
             decimal sumAmountMST;
             decimal amountMST;
             bool increment;
-            MPAccrualAdjDistribution distribution, distribution1;
+            global::Dynamics.AX.Application.MPAccrualAdjDistribution distribution, distribution1;
 
             postToLedger = MPPostToLedger.construct();
             transType = this.MPAccrualAdjustment.GettransType();
@@ -460,9 +460,9 @@ namespace Dynamics.AX.Application.Forms
             // In summary posting mode, debit and offset amounts are first collected in two
             // temporary distribution buffers and posted grouped by ledger account and currency; in
             // detail mode each line goes straight onto the voucher.
-            increment = MPParameters.find().PostingType == DetailSummary.Summary;
-            distribution = new MPAccrualAdjDistribution();
-            distribution1 = new MPAccrualAdjDistribution();
+            increment = global::Dynamics.AX.Application.MPParameters.find().PostingType == DetailSummary.Summary;
+            distribution = new global::Dynamics.AX.Application.MPAccrualAdjDistribution();
+            distribution1 = new global::Dynamics.AX.Application.MPAccrualAdjDistribution();
             // Both distribution buffers are temporary, so their rows disappear with the buffers
             // and never reach the database table.
             distribution.setTmp();
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application.Forms
                         // A missing main account logs an error for the worker and then throws,
                         // which ends the loop and sends control to the catch, so one unmapped
                         // worker fails the whole validation.
-                        ledgerDimension = MPPosting.accountWorkerLedgerDimension(lines.Worker, "", transType, this.MPAccrualAdjustment.TransDate, "");
+                        ledgerDimension = global::Dynamics.AX.Application.MPPosting.accountWorkerLedgerDimension(lines.Worker, "", transType, this.MPAccrualAdjustment.TransDate, "");
                         if (ledgerDimension == 0)
                         {
                             Dynamics.AX.Application.MPAccrualAdjustmentErrorLog.logError(lines.MPAccrAdjustmentId, lines.Worker, 0L, PredefinedFunctions.strfmt("Account for transaction type ! %1 not found %2", new object[] { transType, worker_1.name() }), ExtensibleEnumValues.MPAccrualAdjustmentErrorCaseType_Values.PostingProfile, PredefinedFunctions.curusrid());
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application.Forms
                         sumAmountMST = sumAmountMST + (-1 * amountMST);
                         // The offset account is looked up separately from the main account, and a
                         // missing one stops validation in the same way.
-                        ledgerDimension = MPPosting.accountWorkerOffsetLedgerDimension(lines.Worker, "", transType, this.MPAccrualAdjustment.TransDate, "");
+                        ledgerDimension = global::Dynamics.AX.Application.MPPosting.accountWorkerOffsetLedgerDimension(lines.Worker, "", transType, this.MPAccrualAdjustment.TransDate, "");
                         if (ledgerDimension == 0)
                         {
                             Dynamics.AX.Application.MPAccrualAdjustmentErrorLog.logError(lines.MPAccrAdjustmentId, lines.Worker, 0L, PredefinedFunctions.strfmt("Account for transaction type ! %1 not found %2", new object[] { transType, worker_1.name() }), ExtensibleEnumValues.MPAccrualAdjustmentErrorCaseType_Values.PostingProfile, PredefinedFunctions.curusrid());
@@ -574,12 +574,12 @@ namespace Dynamics.AX.Application.Forms
                         // account, so each account gets one voucher line per currency with summed
                         // currency and accounting amounts.
                         sumFields.Add(PredefinedFunctions.Fieldname2id(distribution.__tablehandle(), "RecId"), AggregateCount);
-                        sumFields.Add(MPAccrualAdjDistribution.__k_AmountCur_ID, AggregateSum);
-                        sumFields.Add(MPAccrualAdjDistribution.__k_AmountMST_ID, AggregateSum);
+                        sumFields.Add(global::Dynamics.AX.Application.MPAccrualAdjDistribution.__k_AmountCur_ID, AggregateSum);
+                        sumFields.Add(global::Dynamics.AX.Application.MPAccrualAdjDistribution.__k_AmountMST_ID, AggregateSum);
                         distribution.AggregationList(sumFields);
                         FieldList groupFields = new FieldList();
-                        groupFields.Add(MPAccrualAdjDistribution.__k_LedgerDimensionAccount_ID, GroupByField);
-                        groupFields.Add(MPAccrualAdjDistribution.__k_CurrencyCode_ID, GroupByField);
+                        groupFields.Add(global::Dynamics.AX.Application.MPAccrualAdjDistribution.__k_LedgerDimensionAccount_ID, GroupByField);
+                        groupFields.Add(global::Dynamics.AX.Application.MPAccrualAdjDistribution.__k_CurrencyCode_ID, GroupByField);
                         distribution.Group(groupFields);
                         while (distribution.NextRec())
                         {
@@ -595,12 +595,12 @@ namespace Dynamics.AX.Application.Forms
                         distribution1.Search(distribution1.__tablehandle());
                         FieldList sumFields1 = new FieldList();
                         sumFields1.Add(PredefinedFunctions.Fieldname2id(distribution1.__tablehandle(), "RecId"), AggregateCount);
-                        sumFields1.Add(MPAccrualAdjDistribution.__k_AmountCur_ID, AggregateSum);
-                        sumFields1.Add(MPAccrualAdjDistribution.__k_AmountMST_ID, AggregateSum);
+                        sumFields1.Add(global::Dynamics.AX.Application.MPAccrualAdjDistribution.__k_AmountCur_ID, AggregateSum);
+                        sumFields1.Add(global::Dynamics.AX.Application.MPAccrualAdjDistribution.__k_AmountMST_ID, AggregateSum);
                         distribution1.AggregationList(sumFields1);
                         FieldList groupFields1 = new FieldList();
-                        groupFields1.Add(MPAccrualAdjDistribution.__k_LedgerDimensionAccount_ID, GroupByField);
-                        groupFields1.Add(MPAccrualAdjDistribution.__k_CurrencyCode_ID, GroupByField);
+                        groupFields1.Add(global::Dynamics.AX.Application.MPAccrualAdjDistribution.__k_LedgerDimensionAccount_ID, GroupByField);
+                        groupFields1.Add(global::Dynamics.AX.Application.MPAccrualAdjDistribution.__k_CurrencyCode_ID, GroupByField);
                         distribution1.Group(groupFields1);
                         while (distribution1.NextRec())
                         {
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application.Forms
             if (numberSeqHandler == null)
             {
                 numberSeqHandler = NumberSeqFormHandler.newForm(
-                                        MPParameters.numRefMPAccrAdjId().NumberSequenceId,
+                                        global::Dynamics.AX.Application.MPParameters.numRefMPAccrAdjId().NumberSequenceId,
                                         this,
                                         MPAccrualAdjustment_ds,
                                         Dynamics.AX.Application.MPAccrualAdjustment.__k_MPAccrAdjustmentId_ID);
@@ -740,7 +740,7 @@ namespace Dynamics.AX.Application.Forms
                         _accrualAdjustmentLines_done.modifiedField(Dynamics.AX.Application.MPAccrualAdjustmentLines.__k_Worker_ID);
                         // The currency comes from the worker's commitment that is in effect on the
                         // header's transaction date.
-                        _accrualAdjustmentLines_done.CurrencyCode = EdtHelper.GetEdtStringTruncated(MPLegalCommitment.GetWorkerCommitmentAsOfDates(_accrualAdjustmentLines_done.Worker, master.TransDate, master.TransDate).CurrencyCode, "CurrencyCode");
+                        _accrualAdjustmentLines_done.CurrencyCode = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(_accrualAdjustmentLines_done.Worker, master.TransDate, master.TransDate).CurrencyCode, "CurrencyCode");
                         _accrualAdjustmentLines_done.OldAmt = multiplyVariable * master.OldAmt;
                         _accrualAdjustmentLines_done.NewAmt = multiplyVariable * master.NewAmt;
                         _accrualAdjustmentLines_done.MPLeaveTypeId = EdtHelper.GetEdtStringTruncated(master.MPLeaveTypeId, "MPLeaveTypeId");
@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application.Forms
             MPTransLeaves.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Leave);
             MPLeaveTrans_ListPage.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Newhires || this.MPAccrualAdjustment.MPAccrType == AccrType.Leave);
             MPLeavesAccrualBalances.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Newhires || this.MPAccrualAdjustment.MPAccrType == AccrType.Leave);
-            MPTicketTrans.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Ticket || this.MPAccrualAdjustment.MPAccrType == AccrType.Termination);
+            global::Dynamics.AX.Application.MPTicketTrans.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Ticket || this.MPAccrualAdjustment.MPAccrType == AccrType.Termination);
             MPTicketsAccrualBalances.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Ticket || this.MPAccrualAdjustment.MPAccrType == AccrType.Termination);
             MPEoSAccrualBalances.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.EoS);
             MPLeavesAccrualBalancesH.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Newhires || this.MPAccrualAdjustment.MPAccrType == AccrType.Leave);

@@ -1221,7 +1221,7 @@ namespace Dynamics.AX.Application.Forms
                 // When the parameter does not allow all companies, any restored value is replaced
                 // by the current company. The control is made read-only so it cannot be widened
                 // again.
-                if (MPParameters.find().AnnualBonusCycleWSShowAllCompanyFilter == NoYes.No)
+                if (global::Dynamics.AX.Application.MPParameters.find().AnnualBonusCycleWSShowAllCompanyFilter == NoYes.No)
                 {
                     companyFilterValue = PredefinedFunctions.curext();
                     filterMultiCompany.allowEdit(false);

@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application.Forms
             int realValue = 0;
             Boolean isPreEventHandlerMethodInvoked = false;
             XppPrePostArgs prePostArgs = null;
-            RALRANOREmployeeWeightedRatingAndBonus employeeWeightedRatingAndBonus = null;
+            global::Dynamics.AX.Application.RALRANOREmployeeWeightedRatingAndBonus employeeWeightedRatingAndBonus = null;
             RALRANOREmployeeWeightedRatingAndBonusLine employeeWeightedRatingAndBonusLine = null;
 
             try
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
                         onFilterChangedDelegate(prePostArgs);
                     }
                 }
-                employeeWeightedRatingAndBonus = new RALRANOREmployeeWeightedRatingAndBonus();
+                employeeWeightedRatingAndBonus = new global::Dynamics.AX.Application.RALRANOREmployeeWeightedRatingAndBonus();
                 employeeWeightedRatingAndBonusLine = new RALRANOREmployeeWeightedRatingAndBonusLine();
 
                 Date fromDate = CastHelper.ObjectToDate(SysFilterValueHelper.getFirstValueRecordFromFilterForType(parmSourceFilter(), SysFilterValueTypeEnum.Value, PredefinedFunctions.Typename2id("FromDate")));
@@ -152,11 +152,11 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.newFieldExpr(employeeWeightedRatingAndBonusLine, RALRANOREmployeeWeightedRatingAndBonusLine.__k_RefRecId_ID),
                     18);
                 binNode fromDateRange = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(employeeWeightedRatingAndBonus, RALRANOREmployeeWeightedRatingAndBonus.__k_TransDate_ID),
+                    PredefinedFunctions.newFieldExpr(employeeWeightedRatingAndBonus, global::Dynamics.AX.Application.RALRANOREmployeeWeightedRatingAndBonus.__k_TransDate_ID),
                     new valueNode(fromDate),
                     21);
                 binNode toDateRange = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(employeeWeightedRatingAndBonus, RALRANOREmployeeWeightedRatingAndBonus.__k_TransDate_ID),
+                    PredefinedFunctions.newFieldExpr(employeeWeightedRatingAndBonus, global::Dynamics.AX.Application.RALRANOREmployeeWeightedRatingAndBonus.__k_TransDate_ID),
                     new valueNode(toDate),
                     17);
                 PredefinedFunctions.Where(

@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application.Forms
             HcmTitle hcmTitle = null;
             HcmJobType hcmJobType = null;
             HcmJobDetail hcmJobDetail = null;
-            MPLegalCommitment mpLegalCommitment = null;
+            global::Dynamics.AX.Application.MPLegalCommitment mpLegalCommitment = null;
             OMOperatingUnit omOperatingUnit = null;
             bool inPublisherScope = false;
             string retVal;
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application.Forms
                 hcmTitle = new HcmTitle();
                 hcmJobType = new HcmJobType();
                 hcmJobDetail = new HcmJobDetail();
-                mpLegalCommitment = new MPLegalCommitment();
+                mpLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                 if (this.categoryComboBox.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.RALRANORAnnualBonusCycleWorkspaceChartFilters_Values.Gender)
                 {
                     hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(HcmWorker.find(_workerRecId).Person);
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application.Forms
                     Common.ValidTimeState(toDate, 1);
                     ((Common)mpLegalCommitment).Find(mpLegalCommitment.__tablehandle());
                     ((Common)mpLegalCommitment).FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpLegalCommitment, MPLegalCommitment.__k_Worker_ID), new valueNode(_workerRecId), 18), mpLegalCommitment);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpLegalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), new valueNode(_workerRecId), 18), mpLegalCommitment);
                     ((Common)mpLegalCommitment).EndFind();
                     if (TrueFalseHelper.TrueFalse((Common)mpLegalCommitment))
                     {

@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
 			HRCCompTmpGrid tempGrid;
 			MPAnnualRatingCeilingSlabs slab = null;
 			MPAnnualRatingCeilingLine line2 = null;
-			MPGrades mpg = null;
+			global::Dynamics.AX.Application.MPGrades mpg = null;
 
 			try
 			{
@@ -393,10 +393,10 @@ namespace Dynamics.AX.Application.Forms
 				((Common)gridRow).Insert();
 
 				// Ceilings per grade
-				mpg = new MPGrades();
+				mpg = new global::Dynamics.AX.Application.MPGrades();
 				((Common)mpg).Search(mpg.__tablehandle());
 				FieldList gradeOrder = new FieldList();
-				gradeOrder.Add(MPGrades.__k_GradeId_ID, 1);
+				gradeOrder.Add(global::Dynamics.AX.Application.MPGrades.__k_GradeId_ID, 1);
 				((Common)mpg).Order(gradeOrder);
 				while (((Common)mpg).NextRec())
 				{
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application.Forms
 				MPAnnualRatingCeilingLine line2 = new MPAnnualRatingCeilingLine();
 				MPAnnualRatingCeilingLine line = new MPAnnualRatingCeilingLine();
 				int i = 0;
-				MPGrades mpg = new MPGrades();
+				global::Dynamics.AX.Application.MPGrades mpg = new global::Dynamics.AX.Application.MPGrades();
 				RALRANORWorkerAssignment type = ExtensibleEnumValues.RALRANORWorkerAssignment_Values.DirectReportee;
 
 				((Common)tempGrid).Search(tempGrid.__tablehandle());
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application.Forms
 					type = ExtensibleEnumValues.RALRANORWorkerAssignment_Values.DirectReportee;
 					if (!EqualHelper.Equal(tempGrid.GridId, "-DIRECT-"))
 					{
-						mpg = MPGrades.find(tempGrid.GridId);
+						mpg = global::Dynamics.AX.Application.MPGrades.find(tempGrid.GridId);
 						type = ExtensibleEnumValues.RALRANORWorkerAssignment_Values.Grade;
 					}
 					((Common)slab).Search(slab.__tablehandle());

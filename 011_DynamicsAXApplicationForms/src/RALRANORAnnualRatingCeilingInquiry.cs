@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> delegateStackPerCoCMethodName;
 
-        public MPPayCycles payCycles = new MPPayCycles();
+        public global::Dynamics.AX.Application.MPPayCycles payCycles = new global::Dynamics.AX.Application.MPPayCycles();
         public MPPayCycleWorkers payCycleWorkerArg = new MPPayCycleWorkers();
         public MPPaycycleEarningList paycycleEarningList;
         public RALRANORAnnualRatingCeilingInquiryTmp tmpTable = new RALRANORAnnualRatingCeilingInquiryTmp();

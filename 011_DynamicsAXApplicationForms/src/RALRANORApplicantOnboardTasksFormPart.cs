@@ -1363,7 +1363,7 @@ namespace Dynamics.AX.Application.Forms
 
                     int ret = 0;
                     ret = base.active();
-                    int countOfEmailsLog = MPApplicantEmailLog.getCountOfEmailLogForSource(form.BusinessProcessTask.RecId);
+                    int countOfEmailsLog = global::Dynamics.AX.Application.MPApplicantEmailLog.getCountOfEmailLogForSource(form.BusinessProcessTask.RecId);
                     form.MPEmailLogBtn.text(PredefinedFunctions.strfmt("Email log (%1)", new object[] { countOfEmailsLog }));
                     form.MPEmailLogBtn.enabled(countOfEmailsLog > 0);
                     result = ret;
@@ -1513,10 +1513,10 @@ namespace Dynamics.AX.Application.Forms
                         qbdsOnbApplicant.addLink(Dynamics.AX.Application.RALRANORApplicantOnboardProcessHeader.__k_OnboardedApplicant_ID, RecIdFieldId);
                         qbdsOnbApplicant.joinMode((int)JoinMode.InnerJoin);
 
-                        form.offerQbds = qbdsOnbApplicant.addDataSource(RALRANORWorkerOffer.__k_RALRANORWorkerOfferId);
-                        form.offerQbds.addLink(RecIdFieldId, RALRANORWorkerOffer.__k_Worker_ID);
+                        form.offerQbds = qbdsOnbApplicant.addDataSource(global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_RALRANORWorkerOfferId);
+                        form.offerQbds.addLink(RecIdFieldId, global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_Worker_ID);
 
-                        form.offerDateRange = SysQuery.findOrCreateRange(form.offerQbds, RALRANORWorkerOffer.__k_ValidFrom_ID);
+                        form.offerDateRange = SysQuery.findOrCreateRange(form.offerQbds, global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_ValidFrom_ID);
                         form.offerQbds.joinMode((int)JoinMode.InnerJoin);
 
                         form.ContractStartingFromControl.visible(true);
@@ -1527,10 +1527,10 @@ namespace Dynamics.AX.Application.Forms
                         qbdsOnbApplicant = queryBuildDataSource().addDataSource(Dynamics.AX.Application.HcmApplicant.__k_HcmApplicantId);
                         qbdsOnbApplicant.addLink(Dynamics.AX.Application.RALRANORApplicantOnboardProcessHeader.__k_OnboardedApplicant_ID, RecIdFieldId);
                         qbdsOnbApplicant.joinMode((int)JoinMode.InnerJoin);
-                        form.offerQbds = qbdsOnbApplicant.addDataSource(RALRANORWorkerOffer.__k_RALRANORWorkerOfferId);
-                        form.offerQbds.addLink(RecIdFieldId, RALRANORWorkerOffer.__k_Worker_ID);
+                        form.offerQbds = qbdsOnbApplicant.addDataSource(global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_RALRANORWorkerOfferId);
+                        form.offerQbds.addLink(RecIdFieldId, global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_Worker_ID);
 
-                        form.offerDateRange = SysQuery.findOrCreateRange(form.offerQbds, RALRANORWorkerOffer.__k_ValidFrom_ID);
+                        form.offerDateRange = SysQuery.findOrCreateRange(form.offerQbds, global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_ValidFrom_ID);
                         form.offerQbds.joinMode((int)JoinMode.InnerJoin);
 
                         form.ContractStartedAfterControl.visible(true);

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         public MPPayCycleWorkers workerCaller;
-        public MPPayCycles dateCaller;
+        public global::Dynamics.AX.Application.MPPayCycles dateCaller;
         public QueryBuildRange workerRange;
         public QueryBuildRange cutOffDateRange;
         public Date CutFrom;
@@ -102,14 +102,14 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORAttendanceDaySummary_MyInquiry.xpp", "Dynamics.AX.Application.Forms.RALRANORAttendanceDaySummary_MyInquiry+MPAttendanceSummary::displayOption", 214u);
                     xppSourceScopeCompleted = ManagedSessionState.EnterPublisherScope("form:RALRANORAttendanceDaySummary_MyInquiry.displayOption", 1, "Brivanor");
                     base.displayOption(_record, _options);
-                    MPAttendanceSummary mapTable = null;
+                    global::Dynamics.AX.Application.MPAttendanceSummary mapTable = null;
                     if (_record.GetType() != typeof(Common))
                     {
                         mapTable = _record.GetMapTable() as MPAttendanceSummary;
                     }
                     if (mapTable == null)
                     {
-                        mapTable = new MPAttendanceSummary();
+                        mapTable = new global::Dynamics.AX.Application.MPAttendanceSummary();
                         mapTable.SetNullCursor();
                     }
                     if (mapTable.MPAttStatus != MPAttStatus.None)
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application.Forms
                         qbds.clearRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID, 1);
                         qr = qbds.findRange(Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID, 1);
                     }
-                    List workerList = SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.Inquiry, inqueryFrom);
+                    List workerList = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.Inquiry, inqueryFrom);
                     ListIterator workerIt = new ListIterator(workerList);
                     QueryBuildRange rGroup = null;
                     while(workerIt.More())
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Setters/Getters
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPAttendanceSummary _MPAttendanceSummary;
+        private global::Dynamics.AX.Application.MPAttendanceSummary _MPAttendanceSummary;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MPAttendanceSummary_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formDataSource = this.dataSource("MPAttendanceSummary");
                     if (formDataSource == null)
                     {
-                        return new MPAttendanceSummary();
+                        return new global::Dynamics.AX.Application.MPAttendanceSummary();
                     }
                     _MPAttendanceSummary = formDataSource.cursor() as MPAttendanceSummary;
                 }
@@ -1221,8 +1221,8 @@ namespace Dynamics.AX.Application.Forms
                     if (TrueFalseHelper.TrueFalse(systemDefinedAdvancedFilterButton))
                         systemDefinedAdvancedFilterButton.enabled(false);
 
-                    inquiryForWhom.visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No ? SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.Inquiry, TalteLorFor_Values.MyTeam).elements() > 1 : false);
-                    if (MPParameters.find().ShowTimeCorrectionStatusInSummary != NoYes.No)
+                    inquiryForWhom.visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No ? global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.Inquiry, TalteLorFor_Values.MyTeam).elements() > 1 : false);
+                    if (global::Dynamics.AX.Application.MPParameters.find().ShowTimeCorrectionStatusInSummary != NoYes.No)
                     {
                         this.RALRANORTimeCorrectionRequest.visible(false);
                         MPAttendanceSummary_ds.@object(Dynamics.AX.Application.MPAttendanceSummary.__k_TimeCorrectionInWFStatus_ID).visible(true);
@@ -1340,10 +1340,10 @@ namespace Dynamics.AX.Application.Forms
                         _transDate = CastHelper.ObjectToDate(xppPrePostArgs.getArg("_transDate"));
                     }
                 }
-                MPPenaltyPayCycle cycle = new MPPenaltyPayCycle();
+                global::Dynamics.AX.Application.MPPenaltyPayCycle cycle = new global::Dynamics.AX.Application.MPPenaltyPayCycle();
                 cPeriod = new MPPenaltyPayPeriod();
 
-                cycle = MPPenaltyPayCycle.findByPayCycle(MPParameters.find().PenaltyPayCycleId);
+                cycle = global::Dynamics.AX.Application.MPPenaltyPayCycle.findByPayCycle(global::Dynamics.AX.Application.MPParameters.find().PenaltyPayCycleId);
                 if (EqualHelper.Equal(cycle.RecId, 0))
                 {
                     object[] _params = new object[0];
@@ -1807,7 +1807,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             workerCaller = new MPPayCycleWorkers();
-            dateCaller = new MPPayCycles();
+            dateCaller = new global::Dynamics.AX.Application.MPPayCycles();
             CutFrom = PredefinedFunctions.GetNullDate();
             cutTo = PredefinedFunctions.GetNullDate();
         }

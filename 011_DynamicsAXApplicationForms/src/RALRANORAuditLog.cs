@@ -55,8 +55,8 @@ namespace Dynamics.AX.Application.Forms
             // any other caller the query keeps no company, type or worker range.
             if (dataset == HcmWorkerBankAccount.__k_HcmWorkerBankAccountId
                 || dataset == HcmEmployment.__k_HcmEmploymentId
-                || dataset == MPLegalCommitment.__k_MPLegalCommitmentId
-                || dataset == MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId
+                || dataset == global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId
+                || dataset == global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId
                 || dataset == MPIncrementHeader.__k_MPIncrementHeaderId)
             {
                 HcmWorker worker        = new HcmWorker();
@@ -81,16 +81,16 @@ namespace Dynamics.AX.Application.Forms
 
                     type = RALRANORProcessType.GratuityIncreaseByWorkExperienceChange;
                 }
-                else if (tableId == MPLegalCommitment.__k_MPLegalCommitmentId)
+                else if (tableId == global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId)
                 {
-                    MPLegalCommitment legalCommitment = AsTable<MPLegalCommitment>(record);
+                    global::Dynamics.AX.Application.MPLegalCommitment legalCommitment = AsTable<global::Dynamics.AX.Application.MPLegalCommitment>(record);
                     worker = HcmWorker.find(legalCommitment.Worker);
 
                     type = RALRANORProcessType.GratuityIncreaseByLegalCommitmentChange;
                 }
-                else if (tableId == MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId)
+                else if (tableId == global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId)
                 {
-                    MPBenefitWorkerAssignment benefitWorkerAssignment = AsTable<MPBenefitWorkerAssignment>(record);
+                    global::Dynamics.AX.Application.MPBenefitWorkerAssignment benefitWorkerAssignment = AsTable<global::Dynamics.AX.Application.MPBenefitWorkerAssignment>(record);
                     worker = HcmWorker.find(benefitWorkerAssignment.Worker);
 
                     type        = RALRANORProcessType.BankPaymentListAdjustmentByWorkerAssignmentChange;

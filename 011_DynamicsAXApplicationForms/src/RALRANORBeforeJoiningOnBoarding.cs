@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
 
             args = new object[1];
             // Counts offer e-mail log entries recorded against the applicant's person.
-            args[0] = MPWorkerOfferEmailLog.getCountOfEmailLogForReference(applicant.Person);
+            args[0] = global::Dynamics.AX.Application.MPWorkerOfferEmailLog.getCountOfEmailLogForReference(applicant.Person);
 
             EmailLogBtn.text(PredefinedFunctions.strfmt("Email log (%1)", args));
         }
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
                 element = (RALRANORBeforeJoiningOnBoarding)formRun;
             }
 
-            public int dispRemainingDays(RALRANORWorkerOffer _offer)
+            public int dispRemainingDays(global::Dynamics.AX.Application.RALRANORWorkerOffer _offer)
             {
                 // Days from today until the offer's ValidFrom date; an offer starting in ten days
                 // shows 10, one that started three days ago gives -3 and is shown as 0.

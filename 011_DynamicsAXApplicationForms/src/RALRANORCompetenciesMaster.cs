@@ -76,24 +76,24 @@ namespace Dynamics.AX.Application.Forms
         {
             bool publisherScopeEntered = false;
             Dynamics.AX.Application.RALRANORCompetenciesMaster _q = null;
-            MELRATORCompetencyGroup _competencyGroup = null;
+            global::Dynamics.AX.Application.MELRATORCompetencyGroup _competencyGroup = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORCompetenciesMaster.xpp", "Dynamics.AX.Application.Forms.RALRANORCompetenciesMaster+RALRANORCompetenciesMaster::executeQuery", 36u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:RALRANORCompetenciesMaster.executeQuery", 1, "Brivanor");
 
                 _q = new Dynamics.AX.Application.RALRANORCompetenciesMaster();
-                _competencyGroup = new MELRATORCompetencyGroup();
+                _competencyGroup = new global::Dynamics.AX.Application.MELRATORCompetencyGroup();
 
                 _q.UpdateStart();
-                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       MELRATORCompetencyGroup.__k_TotalSkills_ID), (Common)_q
+                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       global::Dynamics.AX.Application.MELRATORCompetencyGroup.__k_TotalSkills_ID), (Common)_q
                                           ); 
                 _q.UpdateField(Dynamics.AX.Application.RALRANORCompetenciesMaster.__k_BasicCompetenciesTotal_ID); 
 
                 _competencyGroup.Join(0, (Common)_q, _competencyGroup.__tablehandle()); 
                 PredefinedFunctions.Where(
                                            PredefinedFunctions.newBinNode( 
-                                                                          PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       MELRATORCompetencyGroup.__k_GroupId_ID), 
+                                                                          PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       global::Dynamics.AX.Application.MELRATORCompetencyGroup.__k_GroupId_ID), 
                                                                           PredefinedFunctions.newFieldExpr((Common)_q,                                                                       Dynamics.AX.Application.RALRANORCompetenciesMaster.__k_BasicCompetencyGroup_ID), 
                                                                           18
                                                                           ), (Common)_competencyGroup
@@ -101,14 +101,14 @@ namespace Dynamics.AX.Application.Forms
                 _q.UpdateAll();
 
                 _q.UpdateStart();
-                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       MELRATORCompetencyGroup.__k_TotalSkills_ID), (Common)_q
+                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       global::Dynamics.AX.Application.MELRATORCompetencyGroup.__k_TotalSkills_ID), (Common)_q
                                           ); 
                 _q.UpdateField(Dynamics.AX.Application.RALRANORCompetenciesMaster.__k_LeadershipCompetenciesTotal_ID); 
 
                 _competencyGroup.Join(0, (Common)_q, _competencyGroup.__tablehandle()); 
                 PredefinedFunctions.Where(
                                            PredefinedFunctions.newBinNode( 
-                                                                          PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       MELRATORCompetencyGroup.__k_GroupId_ID), 
+                                                                          PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       global::Dynamics.AX.Application.MELRATORCompetencyGroup.__k_GroupId_ID), 
                                                                           PredefinedFunctions.newFieldExpr((Common)_q,                                                                       Dynamics.AX.Application.RALRANORCompetenciesMaster.__k_LeadershipCompetencyGroup_ID), 
                                                                           18
                                                                           ), (Common)_competencyGroup
@@ -116,14 +116,14 @@ namespace Dynamics.AX.Application.Forms
                 _q.UpdateAll();
 
                 _q.UpdateStart();
-                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       MELRATORCompetencyGroup.__k_TotalSkills_ID), (Common)_q
+                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       global::Dynamics.AX.Application.MELRATORCompetencyGroup.__k_TotalSkills_ID), (Common)_q
                                           ); 
                 _q.UpdateField(Dynamics.AX.Application.RALRANORCompetenciesMaster.__k_TechnicalCompetenciesTotal_ID); 
 
                 _competencyGroup.Join(0, (Common)_q, _competencyGroup.__tablehandle()); 
                 PredefinedFunctions.Where(
                                            PredefinedFunctions.newBinNode( 
-                                                                          PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       MELRATORCompetencyGroup.__k_GroupId_ID), 
+                                                                          PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       global::Dynamics.AX.Application.MELRATORCompetencyGroup.__k_GroupId_ID), 
                                                                           PredefinedFunctions.newFieldExpr((Common)_q,                                                                       Dynamics.AX.Application.RALRANORCompetenciesMaster.__k_TechCompetencyGroup_ID), 
                                                                           18
                                                                           ), (Common)_competencyGroup
@@ -131,14 +131,14 @@ namespace Dynamics.AX.Application.Forms
                 _q.UpdateAll();
 
                 _q.UpdateStart();
-                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       MELRATORCompetencyGroup.__k_TotalSkills_ID), (Common)_q
+                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       global::Dynamics.AX.Application.MELRATORCompetencyGroup.__k_TotalSkills_ID), (Common)_q
                                           ); 
                 _q.UpdateField(Dynamics.AX.Application.RALRANORCompetenciesMaster.__k_ValueCompetenciesTotal_ID); 
 
                 _competencyGroup.Join(0, (Common)_q, _competencyGroup.__tablehandle()); 
                 PredefinedFunctions.Where(
                                            PredefinedFunctions.newBinNode( 
-                                                                          PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       MELRATORCompetencyGroup.__k_GroupId_ID), 
+                                                                          PredefinedFunctions.newFieldExpr(_competencyGroup,                                                                       global::Dynamics.AX.Application.MELRATORCompetencyGroup.__k_GroupId_ID), 
                                                                           PredefinedFunctions.newFieldExpr((Common)_q,                                                                       Dynamics.AX.Application.RALRANORCompetenciesMaster.__k_ValueCompetencyGroup_ID), 
                                                                           18
                                                                           ), (Common)_competencyGroup

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
 		public static readonly int classId;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private MPLegalCommitment _MPLegalCommitment;
+		private global::Dynamics.AX.Application.MPLegalCommitment _MPLegalCommitment;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _MPLegalCommitment_q;
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = (FormObjectSet)base.dataSource((object)"MPLegalCommitment");
 					if (formObjectSet == null)
 					{
-						return new MPLegalCommitment();
+						return new global::Dynamics.AX.Application.MPLegalCommitment();
 					}
 					_MPLegalCommitment = formObjectSet.cursor() as MPLegalCommitment;
 				}

@@ -465,7 +465,7 @@ public class RALRANORCreateApplicantInterviewAssessments : FormRun
                         }
                         else
                         {
-                            MeltaVexInterviewAssessment.findOrCreateAssessmentForApplicantInterview(interview, this.discussionTemplateStr.text(), this.DueDateCtrl.dateValue());
+                            global::Dynamics.AX.Application.MeltaVexInterviewAssessment.findOrCreateAssessmentForApplicantInterview(interview, this.discussionTemplateStr.text(), this.DueDateCtrl.dateValue());
                         }
 
                         selectedRecord = multiSelectionHelper.getNext();
@@ -482,7 +482,7 @@ public class RALRANORCreateApplicantInterviewAssessments : FormRun
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(interview, HRMApplicantInterview.__k_hrmApplicationId_ID), new valueNode(application.hrmApplicationId), 18), interview);
                 while (interview.NextRec())
                 {
-                    MeltaVexInterviewAssessment.findOrCreateAssessmentForApplicantInterview(interview, this.discussionTemplateStr.text(), this.DueDateCtrl.dateValue());
+                    global::Dynamics.AX.Application.MeltaVexInterviewAssessment.findOrCreateAssessmentForApplicantInterview(interview, this.discussionTemplateStr.text(), this.DueDateCtrl.dateValue());
                 }
 
             }

@@ -937,7 +937,7 @@ namespace Dynamics.AX.Application.Forms
             public new int __nc17c2e91d92137fa308bd418()
             {
                 RALRANORDepartmentHeadRatingLine q = null;
-                MPLegalCommitment empl = null;
+                global::Dynamics.AX.Application.MPLegalCommitment empl = null;
                 bool tableCollectionPublisherScoped = false;
                 int retvalue;
                 try
@@ -948,7 +948,7 @@ namespace Dynamics.AX.Application.Forms
                     element.updateDesign();                 
 
                     q = new RALRANORDepartmentHeadRatingLine();
-                    empl = new MPLegalCommitment();
+                    empl = new global::Dynamics.AX.Application.MPLegalCommitment();
                     if (TrueFalseHelper.TrueFalse(form.RALRANORDepartmentHeadRatingRecord))
                     {
                         q.Find(q.__tablehandle());
@@ -968,26 +968,26 @@ namespace Dynamics.AX.Application.Forms
 
                         empl.Join(3, q, empl.__tablehandle());
                         binNode sameWorker = PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_Worker_ID),
+                            PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID),
                             PredefinedFunctions.newFieldExpr(q, Dynamics.AX.Application.RALRANORDepartmentHeadRatingLine.__k_DepartmentHead_ID),
                             ExprEqual);
                         binNode overlapsPeriod = PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_ValidFrom_ID),
+                                PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidFrom_ID),
                                 new valueNode(form.RALRANORDepartmentHeadRatingRecord.ToDate),
                                 ExprLessOrEqual),
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_ValidTo_ID),
+                                PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidTo_ID),
                                 new valueNode(form.RALRANORDepartmentHeadRatingRecord.FromDate),
                                 ExprGreaterOrEqual),
                             ExprAnd);
                         binNode coversPeriod = PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_ValidFrom_ID),
+                                PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidFrom_ID),
                                 new valueNode(form.RALRANORDepartmentHeadRatingRecord.FromDate),
                                 ExprLessOrEqual),
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_ValidTo_ID),
+                                PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidTo_ID),
                                 new valueNode(form.RALRANORDepartmentHeadRatingRecord.ToDate),
                                 ExprGreaterOrEqual),
                             ExprAnd);
@@ -1559,7 +1559,7 @@ namespace Dynamics.AX.Application.Forms
                 utcdatetime fromDateTime;
                 utcdatetime toDateTime;
                 long refRecId;
-                MPLegalCommitment empl = null;
+                global::Dynamics.AX.Application.MPLegalCommitment empl = null;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORDepartmentHeadRating.xpp", @"Dynamics.AX.Application.Forms.RALRANORDepartmentHeadRating+InsertDefaultLines::clicked", 257u);
@@ -1575,7 +1575,7 @@ namespace Dynamics.AX.Application.Forms
                     fromDateTime = DateTimeUtil.newDateTime(form.RALRANORDepartmentHeadRatingRecord.FromDate, 0);
                     toDateTime = DateTimeUtil.newDateTime(form.RALRANORDepartmentHeadRatingRecord.ToDate, 0);
                     refRecId = form.RALRANORDepartmentHeadRatingRecord.RecId;
-                    empl = new MPLegalCommitment();
+                    empl = new global::Dynamics.AX.Application.MPLegalCommitment();
 
                     if (TrueFalseHelper.TrueFalse(form.RALRANORDepartmentHeadRatingRecord))
                     {
@@ -1694,26 +1694,26 @@ namespace Dynamics.AX.Application.Forms
 
                             empl.Join(3, _départmentHeadRatingLine, empl.__tablehandle());
                             binNode commitmentWorker = PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_Worker_ID),
+                                PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID),
                                 PredefinedFunctions.newFieldExpr(_départmentHeadRatingLine, Dynamics.AX.Application.RALRANORDepartmentHeadRatingLine.__k_DepartmentHead_ID),
                                 ExprEqual);
                             binNode commitmentOverlaps = PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_ValidFrom_ID),
+                                    PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidFrom_ID),
                                     new valueNode(form.RALRANORDepartmentHeadRatingRecord.ToDate),
                                     ExprLessOrEqual),
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_ValidTo_ID),
+                                    PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidTo_ID),
                                     new valueNode(form.RALRANORDepartmentHeadRatingRecord.FromDate),
                                     ExprGreaterOrEqual),
                                 ExprAnd);
                             binNode commitmentCovers = PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_ValidFrom_ID),
+                                    PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidFrom_ID),
                                     new valueNode(form.RALRANORDepartmentHeadRatingRecord.FromDate),
                                     ExprLessOrEqual),
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(empl, MPLegalCommitment.__k_ValidTo_ID),
+                                    PredefinedFunctions.newFieldExpr(empl, global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidTo_ID),
                                     new valueNode(form.RALRANORDepartmentHeadRatingRecord.ToDate),
                                     ExprGreaterOrEqual),
                                 ExprAnd);

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> extCoC;
 
         public HcmTopicRating argRecord;
-        public MELRATORDiscussionGrievanceRequest grievanceRecord;
+        public global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest grievanceRecord;
         private FormStringControl commentEditControl;
 
         #region Class Delegate
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             argRecord = new HcmTopicRating();
-            grievanceRecord = new MELRATORDiscussionGrievanceRequest();
+            grievanceRecord = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
         }
 
         #endregion // Member Initialization

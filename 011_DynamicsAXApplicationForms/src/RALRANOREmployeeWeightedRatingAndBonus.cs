@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            this.bonusParameters = new RALRANORBonusParameters();
+            this.bonusParameters = new global::Dynamics.AX.Application.RALRANORBonusParameters();
         }
 
         public override int handle()
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
                     }
 
                     base.init();
-                    this.bonusParameters = RALRANORBonusParameters.find();
+                    this.bonusParameters = global::Dynamics.AX.Application.RALRANORBonusParameters.find();
                     if (postInit != null)
                     {
                         e.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -884,7 +884,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Args d = new Args();
                     d.VerifyKernelClass();
-                    d.@record(MPWorkerGroupTransaction.find(form.WeightedRatingAndBonus.MPGroupTransId));
+                    d.@record(global::Dynamics.AX.Application.MPWorkerGroupTransaction.find(form.WeightedRatingAndBonus.MPGroupTransId));
                     d.caller(element);
                     MenuFunction e = new MenuFunction("RALRANORWorkerGroupTransactionForBonus", MenuItemType.Display);
                     e.VerifyKernelClass();

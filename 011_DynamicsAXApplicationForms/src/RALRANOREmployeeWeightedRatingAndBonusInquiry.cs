@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> magicCallFrequencies;
 
-        public MPPayCycles payCycles = new MPPayCycles();
+        public global::Dynamics.AX.Application.MPPayCycles payCycles = new global::Dynamics.AX.Application.MPPayCycles();
         public MPPayCycleWorkers payCycleWorkerArg = new MPPayCycleWorkers();
         public MPPaycycleEarningList paycycleEarningList;
         public RALRANOREmployeeWeightedRatingAndBonusLineTmp tmpTable = new RALRANOREmployeeWeightedRatingAndBonusLineTmp();

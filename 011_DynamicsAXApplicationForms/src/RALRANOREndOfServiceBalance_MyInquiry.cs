@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application.Forms
                         sYSTEM_DEFINED_ADVANCED_FILTER_BUTTON.enabled(false);
                     }
                     dlb.dateValue(Global.dateEndMth(PredefinedFunctions.Today()));
-                    dld.visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No ? SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.Inquiry, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements() > 1 : false);
+                    dld.visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No ? global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.Inquiry, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements() > 1 : false);
                     if (initPostHandler != null)
                     {
                         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application.Forms
 
                 {_MPWorkerEoSStatus.Find(_MPWorkerEoSStatus.__tablehandle());}
                 {_MPWorkerEoSStatus.DeleteAll();}
-                List accountList = SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.Inquiry, (TalteLorFor)dld.selection());
+                List accountList = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.Inquiry, (TalteLorFor)dld.selection());
                 ListIterator iter = new ListIterator(accountList);
                 
                 while (iter.More())
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 
-                MPLegalCommitment mpLegalCommitment = MPLegalCommitment.GetWorkerCommitmentAsOfDates(workerRecid, _transDate, _transDate);
+                global::Dynamics.AX.Application.MPLegalCommitment mpLegalCommitment = global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(workerRecid, _transDate, _transDate);
                 {_MPWorkerEoSStatus.Clear();}
                 if (TrueFalseHelper.TrueFalse(mpLegalCommitment.RecId))
                 {
@@ -818,7 +818,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANOREndOfServiceBalance_MyInquiry.xpp", "Dynamics.AX.Application.Forms.RALRANOREndOfServiceBalance_MyInquiry+MPWorkerEoSStatus::init", 117U);
                     flag = ManagedSessionState.EnterPublisherScope("form:RALRANOREndOfServiceBalance_MyInquiry.init", 1, "Brivanor");
-                    bool flag2 = CastHelper.ToBoolean((int)MPParameters.find().HideEOSBalance);
+                    bool flag2 = CastHelper.ToBoolean((int)global::Dynamics.AX.Application.MPParameters.find().HideEOSBalance);
                     base.init();
                     form.MPWorkerEoSStatus_ds.@object(Dynamics.AX.Application.MPWorkerEoSStatus.__k_AmtCompensation_ID).visible(!flag2);
                     form.MPWorkerEoSStatus_ds.@object(Dynamics.AX.Application.MPWorkerEoSStatus.__k_AmtLeaves_ID).visible(!flag2);

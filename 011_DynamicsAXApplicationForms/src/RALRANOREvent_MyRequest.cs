@@ -725,7 +725,7 @@ namespace Dynamics.AX.Application.Forms
                     }
 
                     base.run();
-                    this.dbj.visible((SDSParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? this.teamMembers > 1 : false));
+                    this.dbj.visible((global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? this.teamMembers > 1 : false));
                     if (runPostHandler != null)
                     {
                         ____xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -1104,7 +1104,7 @@ namespace Dynamics.AX.Application.Forms
                     allowDelete = form.SDSGeneralRequestTrans.allowDelete();
                     form.SDSGeneralRequestTrans_ds.allowEdit(allowEdit);
                     form.SDSGeneralRequestTrans_ds.allowDelete(allowDelete);
-                    form.SDSGeneralRequestTrans_ds.@object(Dynamics.AX.Application.SDSGeneralRequestTrans.__k_OnBehalfOf_ID).visible(SDSParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? form.teamMembers > 1 : false);
+                    form.SDSGeneralRequestTrans_ds.@object(Dynamics.AX.Application.SDSGeneralRequestTrans.__k_OnBehalfOf_ID).visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? form.teamMembers > 1 : false);
                     form.SDSGeneralRequestTrans_ds.@object(Dynamics.AX.Application.SDSGeneralRequestTrans.__k_GeneralNature_ID).allowEdit(false);
                     form.SDSGeneralRequestTrans_ds.@object(Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID).allowEdit(false);
                     form.SDSGeneralRequestTrans_ds.@object(Dynamics.AX.Application.SDSGeneralRequestTrans.__k_TransDate_ID).allowEdit(false);
@@ -1340,7 +1340,7 @@ namespace Dynamics.AX.Application.Forms
                         range.status((int)RangeStatus.Locked);
                         if (form.teamWorkers == null)
                         {
-                            form.teamWorkers = SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                            form.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                         }
                         Microsoft.Dynamics.Ax.Xpp.ListIterator teamWorkersIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(form.teamWorkers);
                         while (teamWorkersIterator.More())
@@ -1560,16 +1560,16 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANOREvent_MyRequest.xpp", @"Dynamics.AX.Application.Forms.RALRANOREvent_MyRequest+RequestId::lookup", 414);
                     __callMethod = ManagedSessionState.EnterPublisherScope("form:RALRANOREvent_MyRequest.lookup", 1, "Brivanor");
-                    SysTableLookup tableLookup = SysTableLookup.newParameters(SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
+                    SysTableLookup tableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
                     Query requestQuery = new Query();
                     QueryBuildDataSource requestDataSource = null;
-                    requestDataSource = requestQuery.addDataSource(SDSGeneralRequest.__k_SDSGeneralRequestId);
-                    requestDataSource.addRange(SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.SDSGeneralRequestTrans.GeneralNature));
-                    requestDataSource.addRange(SDSGeneralRequest.__k_InActive_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
+                    requestDataSource = requestQuery.addDataSource(global::Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
+                    requestDataSource.addRange(global::Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.SDSGeneralRequestTrans.GeneralNature));
+                    requestDataSource.addRange(global::Dynamics.AX.Application.SDSGeneralRequest.__k_InActive_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
                     tableLookup.parmQuery(requestQuery);
-                    tableLookup.addLookupfield(SDSGeneralRequest.__k_RequestId_ID);
-                    tableLookup.addLookupfield(SDSGeneralRequest.__k_Description_ID);
-                    tableLookup.addLookupfield(SDSGeneralRequest.__k_GeneralNature_ID);
+                    tableLookup.addLookupfield(global::Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
+                    tableLookup.addLookupfield(global::Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
+                    tableLookup.addLookupfield(global::Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
                     tableLookup.performFormLookup();
                 }
                 finally

@@ -235,8 +235,8 @@ namespace Dynamics.AX.Application.Forms
 				// The lookup reads grade records and returns the grade id plus a second selection
 				// field. Post handlers may replace the query through the return value.
 				Query query = new Query();
-				QueryBuildDataSource qbds = query.addDataSource(MPGrades.__k_MPGradesId);
-				qbds.addSelectionField(MPGrades.__k_GradeId_ID);
+				QueryBuildDataSource qbds = query.addDataSource(global::Dynamics.AX.Application.MPGrades.__k_MPGradesId);
+				qbds.addSelectionField(global::Dynamics.AX.Application.MPGrades.__k_GradeId_ID);
 				qbds.addSelectionField(65534);
 				
 				result = query;
@@ -935,7 +935,7 @@ namespace Dynamics.AX.Application.Forms
 				bool returnEventState = false;
                 RALRANORGradeMaxYearsOfExperienceLines             gradeNodeBuffer = null;
                 RALRANORGradeMaxYearsOfExperienceLines             gradeBuffer = null;
-                MPGrades                                      mpGrades = null;
+                global::Dynamics.AX.Application.MPGrades                                      mpGrades = null;
 				try {
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORGradeMaxYearsOfExperience.xpp", @"Dynamics.AX.Application.Forms.RALRANORGradeMaxYearsOfExperience+InsertDefaultLines::clicked", 118);
 					if (ManagedSessionState.EnterPublisherScope(@"form:RALRANORGradeMaxYearsOfExperience.clicked", 1, "Brivanor")) {
@@ -945,7 +945,7 @@ namespace Dynamics.AX.Application.Forms
                     
                     gradeNodeBuffer = new RALRANORGradeMaxYearsOfExperienceLines();
                     gradeBuffer     = new RALRANORGradeMaxYearsOfExperienceLines();
-                    mpGrades        = new MPGrades();
+                    mpGrades        = new global::Dynamics.AX.Application.MPGrades();
                     long refRecId   = this.form.RALRANORGradeMaxYearsOfExperienceRecord.RecId;
 
                     // A header that has not been saved has RecId 0. In that case no lines are
@@ -965,7 +965,7 @@ namespace Dynamics.AX.Application.Forms
                         // field of the insert list (RefRecId). The order of the two lists must
                         // stay aligned, or values land in the wrong fields.
                         select.AddValue(refRecId);
-                        int idGradeNode         = MPGrades.__k_GradeId_ID;
+                        int idGradeNode         = global::Dynamics.AX.Application.MPGrades.__k_GradeId_ID;
                         // The grade id comes second, matching GradeId in the insert list. For
                         // example, with header RecId 5637144576 and grades A, B and C, where A is
                         // already listed, this adds B and C, each with RefRecId 5637144576.
@@ -979,7 +979,7 @@ namespace Dynamics.AX.Application.Forms
                         gradeBuffer.Join(3, mpGrades, gradeBuffer.__tablehandle());
 
                         fieldExpr gradeIdExpr = PredefinedFunctions.newFieldExpr(gradeBuffer, Dynamics.AX.Application.RALRANORGradeMaxYearsOfExperienceLines.__k_GradeId_ID);
-                        binNode gradeIdMatch  = PredefinedFunctions.newBinNode(gradeIdExpr, PredefinedFunctions.newFieldExpr(mpGrades, MPGrades.__k_GradeId_ID), 18);
+                        binNode gradeIdMatch  = PredefinedFunctions.newBinNode(gradeIdExpr, PredefinedFunctions.newFieldExpr(mpGrades, global::Dynamics.AX.Application.MPGrades.__k_GradeId_ID), 18);
                         binNode refRecIdMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(gradeBuffer, Dynamics.AX.Application.RALRANORGradeMaxYearsOfExperienceLines.__k_RefRecId_ID), new valueNode(refRecId), 18);
                         // Both conditions must hold together: the line's grade matches the grade,
                         // and the line belongs to the current header. Without the header

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms {
             DirPartyTable dirPartyTable = null;
             HcmApplicant hcmApplicant = null;
             HcmPersonPrivateDetails hcmPersonPrivateDetails = null;
-            MPParameters parameters = null;
+            global::Dynamics.AX.Application.MPParameters parameters = null;
             bool publisherScopeEntered = false;
             string category;
             try {
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms {
                 HcmWorker hcmWorker = new HcmWorker();
                 hcmApplicant = new HcmApplicant();
                 hcmPersonPrivateDetails = new HcmPersonPrivateDetails();
-                parameters = new MPParameters();
+                parameters = new global::Dynamics.AX.Application.MPParameters();
                 // Both ids are cut to their field lengths before any query. The pre-handler branch
                 // above truncates only the copies it hands to handlers, and the handlers may put
                 // back longer values.
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application.Forms {
         /// This fills hcmPersonPrivateDetails with the requested field for the applicant behind the
         /// application. The result can be limited to local or expatriate citizenship.
         /// </summary>
-        private void selectApplicantPrivateDetails(HRMApplication hrmApplication, HcmApplicant hcmApplicant, DirPartyTable dirPartyTable, HcmPersonPrivateDetails hcmPersonPrivateDetails, MPParameters parameters, string _hrmApplicationId, string _hcmApplicantId, string _citizenship, int detailsFieldId) {
+        private void selectApplicantPrivateDetails(HRMApplication hrmApplication, HcmApplicant hcmApplicant, DirPartyTable dirPartyTable, HcmPersonPrivateDetails hcmPersonPrivateDetails, global::Dynamics.AX.Application.MPParameters parameters, string _hrmApplicationId, string _hcmApplicantId, string _citizenship, int detailsFieldId) {
             // Only the exact values "local" and "expat" narrow the search. Any other citizenship
             // value, including empty or null, skips the parameters join and counts every
             // applicant.
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application.Forms {
                 ((Xpp.Common)parameters).Join(0, hcmPersonPrivateDetails, parameters.__tablehandle());
                 Fn.Where(
                     Fn.newBinNode(
-                        Fn.newFieldExpr(parameters, MPParameters.__k_LocalCitizenship_ID),
+                        Fn.newFieldExpr(parameters, global::Dynamics.AX.Application.MPParameters.__k_LocalCitizenship_ID),
                         Fn.newFieldExpr(hcmPersonPrivateDetails, HcmPersonPrivateDetails.__k_CitizenshipCountryRegion_ID),
                         isLocal ? 18 : 19),
                     parameters);

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
             // Stays null unless a pre or post handler is attached. The post-call block only runs
             // when __xppPostCall is set, and in that case this object has already been created.
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs            __xppPrePostArgs = null;
-            RALRANORRecruitingRequest                                RALRANORRecruitingRequest = null;
+            global::Dynamics.AX.Application.RALRANORRecruitingRequest                                RALRANORRecruitingRequest = null;
             HRMRecruitingTable                                  HRMRecruitingTable = null;
             HRMApplication                                      HRMApplication = null;
             HcmPersonPrivateDetails                             HcmPersonPrivateDetails = null;
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
             bool                                                mpScopeEntered = false;
             RALRANORHiringSummaryWorkspaceChartDataTmp RALRANORHiringSummaryWorkspaceChartDataTmp;
             Microsoft.Dynamics.Ax.Xpp.Map map;
-            MPParameters MPPrametersTable;
+            global::Dynamics.AX.Application.MPParameters MPPrametersTable;
             Microsoft.Dynamics.Ax.Xpp.FieldList fdl;
             int fieldId;
             int id;
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application.Forms
                 HcmEducationLevel = new HcmEducationLevel();
                 // LocalCitizenship from this record is the only thing that separates local from
                 // expatriate applicants in the queries below.
-                MPPrametersTable = MPParameters.find();
+                MPPrametersTable = global::Dynamics.AX.Application.MPParameters.find();
                 // Without this link, the inserts would go to a private temporary instance, and the
                 // chart would stay empty.
                 RALRANORHiringSummaryWorkspaceChartDataTmp.linkPhysicalTableInstance(this.RALRANORHiringSummaryWorkspaceChartDataTmp);

@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application.Forms
             person                                    = new DirPerson();
             skillMap                                  = new HcmPersonSkillMapping();
             eduLvl                                    = new HcmEducationLevel();
-            MPParameters mPParameters = MPParameters.find();
+            global::Dynamics.AX.Application.MPParameters mPParameters = global::Dynamics.AX.Application.MPParameters.find();
             // The local buffer shares the form's physical temp table, so rows inserted through
             // data are the rows the form data source shows.
             data.linkPhysicalTableInstance(this.RALRANORHiringSummaryPrevYearChartDataTmp);

@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
                 recruitingTable = new HRMRecruitingTable();
                 application = new HRMApplication();
                 HrmApplicationStatus phase = default;
-                MPParameters parameters = MPParameters.find();
+                global::Dynamics.AX.Application.MPParameters parameters = global::Dynamics.AX.Application.MPParameters.find();
                 // tmpLocal shares the physical temporary table of the form's data source. Every
                 // tmpLocal.Insert below therefore lands directly in the rows the charts display.
                 // Without this link, the inserts would go to a separate, invisible table.

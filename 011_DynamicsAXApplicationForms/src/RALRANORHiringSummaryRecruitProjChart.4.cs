@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
                 staffingRequision = new Dynamics.AX.Application.RALRANORRecruitingRequest();
                 hrmRecruitingTable = new HRMRecruitingTable();
                 string _logsStatusVal2 = PredefinedFunctions.GetNullString();
-                MPParameters parameters = MPParameters.find();
+                global::Dynamics.AX.Application.MPParameters parameters = global::Dynamics.AX.Application.MPParameters.find();
                 // Rows inserted through this buffer land in the form's temp table instance, so
                 // they show up in the chart data source.
                 workspaceChartDataTmp.linkPhysicalTableInstance(RALRANORHiringSummaryWorkspaceChartDataTmp);

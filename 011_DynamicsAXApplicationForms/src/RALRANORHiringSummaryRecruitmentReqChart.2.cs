@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
         {
             XppPrePostArgs args = null;
             HcmJob hcmJob = null;
-            RALRANORRecruitingRequest ralranorRecruitingRequest = null;
+            global::Dynamics.AX.Application.RALRANORRecruitingRequest ralranorRecruitingRequest = null;
             OMOperatingUnit omOperatingUnit = null;
             DirPartyTable dirPartyTable = null;
             bool methodEntryDataValue = false;
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 hcmJob = new HcmJob();
-                ralranorRecruitingRequest = new RALRANORRecruitingRequest();
+                ralranorRecruitingRequest = new global::Dynamics.AX.Application.RALRANORRecruitingRequest();
                 omOperatingUnit = new OMOperatingUnit();
                 dirPartyTable = new DirPartyTable();
                 HcmWorker hcmWorker = new HcmWorker();
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
                     // Only the name field is fetched for the operating unit, so no other field of
                     // omOperatingUnit holds data after the select.
                     omOperatingUnit.AggregationList(fieldList);
-                    whereFieldsEqual(PredefinedFunctions.newFieldExpr(omOperatingUnit, PredefinedFunctions.Fieldname2id(omOperatingUnit.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, RALRANORRecruitingRequest.__k_Department_ID), omOperatingUnit);
+                    whereFieldsEqual(PredefinedFunctions.newFieldExpr(omOperatingUnit, PredefinedFunctions.Fieldname2id(omOperatingUnit.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, global::Dynamics.AX.Application.RALRANORRecruitingRequest.__k_Department_ID), omOperatingUnit);
                     tmpCompanyFilter.Join(0, omOperatingUnit, tmpCompanyFilter.__tablehandle());
                     whereFieldsEqual(PredefinedFunctions.newFieldExpr(tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, PredefinedFunctions.Fieldname2id(ralranorRecruitingRequest.__tablehandle(), "DataAreaId")), tmpCompanyFilter);
                     ralranorRecruitingRequest.EndFind();
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
                     // The hiring manager branch and the recruiter branch share the same worker
                     // join and differ only in the request field compared with the worker's RecId.
                     hcmWorker.Join(0, ralranorRecruitingRequest, hcmWorker.__tablehandle());
-                    whereFieldsEqual(PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, RALRANORRecruitingRequest.__k_HiringManager_ID), hcmWorker);
+                    whereFieldsEqual(PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, global::Dynamics.AX.Application.RALRANORRecruitingRequest.__k_HiringManager_ID), hcmWorker);
                     tmpCompanyFilter.Join(0, hcmWorker, tmpCompanyFilter.__tablehandle());
                     whereFieldsEqual(PredefinedFunctions.newFieldExpr(tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, PredefinedFunctions.Fieldname2id(ralranorRecruitingRequest.__tablehandle(), "DataAreaId")), tmpCompanyFilter);
                     ralranorRecruitingRequest.EndFind();
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application.Forms
                     ralranorRecruitingRequest.FirstOnly();
                     whereFieldsEqual(PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, PredefinedFunctions.Fieldname2id(ralranorRecruitingRequest.__tablehandle(), "RecId")), new valueNode(_recruitingReqRecId), ralranorRecruitingRequest);
                     hcmJob.Join(0, ralranorRecruitingRequest, hcmJob.__tablehandle());
-                    whereFieldsEqual(PredefinedFunctions.newFieldExpr(hcmJob, PredefinedFunctions.Fieldname2id(hcmJob.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, RALRANORRecruitingRequest.__k_Job_ID), hcmJob);
+                    whereFieldsEqual(PredefinedFunctions.newFieldExpr(hcmJob, PredefinedFunctions.Fieldname2id(hcmJob.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, global::Dynamics.AX.Application.RALRANORRecruitingRequest.__k_Job_ID), hcmJob);
                     tmpCompanyFilter.Join(0, hcmJob, tmpCompanyFilter.__tablehandle());
                     whereFieldsEqual(PredefinedFunctions.newFieldExpr(tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, PredefinedFunctions.Fieldname2id(ralranorRecruitingRequest.__tablehandle(), "DataAreaId")), tmpCompanyFilter);
                     ralranorRecruitingRequest.EndFind();
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application.Forms
                     ralranorRecruitingRequest.FirstOnly();
                     whereFieldsEqual(PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, PredefinedFunctions.Fieldname2id(ralranorRecruitingRequest.__tablehandle(), "RecId")), new valueNode(_recruitingReqRecId), ralranorRecruitingRequest);
                     hcmWorker.Join(0, ralranorRecruitingRequest, hcmWorker.__tablehandle());
-                    whereFieldsEqual(PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, RALRANORRecruitingRequest.__k_Recruiter_ID), hcmWorker);
+                    whereFieldsEqual(PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, global::Dynamics.AX.Application.RALRANORRecruitingRequest.__k_Recruiter_ID), hcmWorker);
                     tmpCompanyFilter.Join(0, hcmWorker, tmpCompanyFilter.__tablehandle());
                     whereFieldsEqual(PredefinedFunctions.newFieldExpr(tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID), PredefinedFunctions.newFieldExpr(ralranorRecruitingRequest, PredefinedFunctions.Fieldname2id(ralranorRecruitingRequest.__tablehandle(), "DataAreaId")), tmpCompanyFilter);
                     ralranorRecruitingRequest.EndFind();
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application.Forms
         public string getRecruitmentReqStatusImpl(long _recId)
         {
             XppPrePostArgs args = null;
-            RALRANORRecruitingRequest ralranorRecruitingRequest = null;
+            global::Dynamics.AX.Application.RALRANORRecruitingRequest ralranorRecruitingRequest = null;
             bool methodEntryDataValue = false;
             string ret;
 
@@ -243,13 +243,13 @@ namespace Dynamics.AX.Application.Forms
                         _recId = CastHelper.ObjectToInt64(args.getArg("_recId"));
                     }
                 }
-                ralranorRecruitingRequest = new RALRANORRecruitingRequest();
+                ralranorRecruitingRequest = new global::Dynamics.AX.Application.RALRANORRecruitingRequest();
                 // This select has no cross-company setting, so it searches only the current
                 // company. An id from another company finds no row, and the empty buffer's default
                 // state falls to "-NA-" unless that default is one of the listed cases.
                 ralranorRecruitingRequest.Find(ralranorRecruitingRequest.__tablehandle());
                 FieldList fieldList = new FieldList();
-                fieldList.Add(RALRANORRecruitingRequest.__k_WorkflowState_ID, 0);
+                fieldList.Add(global::Dynamics.AX.Application.RALRANORRecruitingRequest.__k_WorkflowState_ID, 0);
                 // Only WorkflowState is fetched, the one field the switch reads.
                 ralranorRecruitingRequest.AggregationList(fieldList);
                 ralranorRecruitingRequest.FirstOnly();

@@ -161,19 +161,19 @@ namespace Dynamics.AX.Application.Forms
                         // Clearing first makes RecId zero whenever the lookup below finds nothing.
                         // Otherwise the previous project's match would leak into this one and be
                         // counted as linked.
-                        RALRANORRecruitingRequest.Clear();
+                        global::Dynamics.AX.Application.RALRANORRecruitingRequest.Clear();
                         // Each lookup re-enables cross-company reading and repeats the company
                         // join, so a requisition in a company outside the filter counts as
                         // unlinked.
                         Xpp.Common.CrossCompany((object[])null, 1);
-                        RALRANORRecruitingRequest.Find(RALRANORRecruitingRequest.__tablehandle());
+                        global::Dynamics.AX.Application.RALRANORRecruitingRequest.Find(global::Dynamics.AX.Application.RALRANORRecruitingRequest.__tablehandle());
                         Xpp.FieldList requestFieldList = new Xpp.FieldList();
                         // Only RecId is fetched, because only its presence is tested.
-                        requestFieldList.Add(Xpp.PredefinedFunctions.Fieldname2id(RALRANORRecruitingRequest.__tablehandle(), "RecId"), 0);
-                        RALRANORRecruitingRequest.AggregationList(requestFieldList);
+                        requestFieldList.Add(Xpp.PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.RALRANORRecruitingRequest.__tablehandle(), "RecId"), 0);
+                        global::Dynamics.AX.Application.RALRANORRecruitingRequest.AggregationList(requestFieldList);
                         Xpp.PredefinedFunctions.Where(
                             Xpp.PredefinedFunctions.newBinNode(
-                                Xpp.PredefinedFunctions.newFieldExpr(RALRANORRecruitingRequest, Xpp.PredefinedFunctions.Fieldname2id(RALRANORRecruitingRequest.__tablehandle(), "RecId")),
+                                Xpp.PredefinedFunctions.newFieldExpr(RALRANORRecruitingRequest, Xpp.PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.RALRANORRecruitingRequest.__tablehandle(), "RecId")),
                                 Xpp.PredefinedFunctions.newFieldExpr(HRMRecruitingTable, Xpp.PredefinedFunctions.Fieldname2id(HRMRecruitingTable.__tablehandle(), "MPRecruitingRequestRecId")),
                                 exprEqual),
                             RALRANORRecruitingRequest);
@@ -183,17 +183,17 @@ namespace Dynamics.AX.Application.Forms
                         Xpp.PredefinedFunctions.Where(
                             Xpp.PredefinedFunctions.newBinNode(
                                 Xpp.PredefinedFunctions.newFieldExpr(tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID),
-                                Xpp.PredefinedFunctions.newFieldExpr(RALRANORRecruitingRequest, Xpp.PredefinedFunctions.Fieldname2id(RALRANORRecruitingRequest.__tablehandle(), "DataAreaId")),
+                                Xpp.PredefinedFunctions.newFieldExpr(RALRANORRecruitingRequest, Xpp.PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.RALRANORRecruitingRequest.__tablehandle(), "DataAreaId")),
                                 exprEqual),
                             tmpCompanyFilter);
-                        RALRANORRecruitingRequest.EndFind();
+                        global::Dynamics.AX.Application.RALRANORRecruitingRequest.EndFind();
 
                         // A non-zero RecId means a requisition exists with the project's
                         // MPRecruitingRequestRecId and belongs to one of the filtered companies.
                         // RealValue counts linked projects, while RealValue2 is set to 1 on both
                         // paths, so it counts every project. For example, three projects in a
                         // category, two of them linked, give RealValue 2 and RealValue2 3.
-                        if (Xpp.TrueFalseHelper.TrueFalse(RALRANORRecruitingRequest.RecId))
+                        if (Xpp.TrueFalseHelper.TrueFalse(global::Dynamics.AX.Application.RALRANORRecruitingRequest.RecId))
                         {
                             RALRANORHiringSummaryWorkspaceChartDataTmp.RealValue = 1;
                             RALRANORHiringSummaryWorkspaceChartDataTmp.RealValue2 = 1;
@@ -248,10 +248,10 @@ namespace Dynamics.AX.Application.Forms
 
                     Xpp.Common.CrossCompany((object[])null, 1);
                     // Grouping by RecId returns one row per requisition.
-                    RALRANORRecruitingRequest.Search(RALRANORRecruitingRequest.__tablehandle());
+                    global::Dynamics.AX.Application.RALRANORRecruitingRequest.Search(global::Dynamics.AX.Application.RALRANORRecruitingRequest.__tablehandle());
                     Xpp.FieldList fieldList = new Xpp.FieldList();
-                    fieldList.Add(Xpp.PredefinedFunctions.Fieldname2id(RALRANORRecruitingRequest.__tablehandle(), "RecId"), 0);
-                    RALRANORRecruitingRequest.AggregationList(fieldList);
+                    fieldList.Add(Xpp.PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.RALRANORRecruitingRequest.__tablehandle(), "RecId"), 0);
+                    global::Dynamics.AX.Application.RALRANORRecruitingRequest.AggregationList(fieldList);
 
                     Xpp.exprNode dateFilter;
                     if (DateRange.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitReqChartFilterDate_Values.StartAndEndDate)
@@ -299,13 +299,13 @@ namespace Dynamics.AX.Application.Forms
                     Xpp.PredefinedFunctions.Where(
                         Xpp.PredefinedFunctions.newBinNode(
                             Xpp.PredefinedFunctions.newFieldExpr(tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID),
-                            Xpp.PredefinedFunctions.newFieldExpr(RALRANORRecruitingRequest, Xpp.PredefinedFunctions.Fieldname2id(RALRANORRecruitingRequest.__tablehandle(), "DataAreaId")),
+                            Xpp.PredefinedFunctions.newFieldExpr(RALRANORRecruitingRequest, Xpp.PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.RALRANORRecruitingRequest.__tablehandle(), "DataAreaId")),
                             exprEqual),
                         tmpCompanyFilter);
 
-                    while (RALRANORRecruitingRequest.NextRec())
+                    while (global::Dynamics.AX.Application.RALRANORRecruitingRequest.NextRec())
                     {
-                        RALRANORHiringSummaryWorkspaceChartDataTmp.Category = getCategory(RALRANORRecruitingRequest.RecId);
+                        RALRANORHiringSummaryWorkspaceChartDataTmp.Category = getCategory(global::Dynamics.AX.Application.RALRANORRecruitingRequest.RecId);
                         RALRANORHiringSummaryWorkspaceChartDataTmp.IntValue = 1;
                         // Every requisition adds 1 to RealValue, so a category's RealValue is its
                         // total requisition count. The four status columns are each reset to 0 so
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application.Forms
                         RALRANORHiringSummaryWorkspaceChartDataTmp.RealValue4 = 0;
                         RALRANORHiringSummaryWorkspaceChartDataTmp.RealValue5 = 0;
 
-                        requsitionStatus = getRecruitmentReqStatus(RALRANORRecruitingRequest.RecId);
+                        requsitionStatus = getRecruitmentReqStatus(global::Dynamics.AX.Application.RALRANORRecruitingRequest.RecId);
 
                         // The status is compared as label text, so a match depends on
                         // getRecruitmentReqStatus returning the same text that these labels

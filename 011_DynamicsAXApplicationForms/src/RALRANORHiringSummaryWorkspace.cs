@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application.Forms
                                                        selectedFields);
 
 
-                    if (MPParameters.find().HireSummaryWSShowAllCompanyFilter == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                    if (global::Dynamics.AX.Application.MPParameters.find().HireSummaryWSShowAllCompanyFilter == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                     {
                         companyFilterValue = PredefinedFunctions.curext();
                         filterMultiCompany.allowEdit(false);

@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         private void insertChangeHistory()
         {
-            RALRANORHrmApplicationChangeHistory history = new RALRANORHrmApplicationChangeHistory();
+            global::Dynamics.AX.Application.RALRANORHrmApplicationChangeHistory history = new global::Dynamics.AX.Application.RALRANORHrmApplicationChangeHistory();
 
             // Text values are cut to the length of their EDT, so over-long input is shortened
             // instead of making the insert fail.

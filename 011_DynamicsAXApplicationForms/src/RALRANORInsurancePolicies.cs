@@ -146,15 +146,15 @@ namespace Dynamics.AX.Application.Forms
                 QueryBuildRange qbrMPLegalCommitmentPayGroup = null;
                 HcmWorker hcm_Worker = new HcmWorker();
                 MPWorkerDependents mp_Work_Dep = new MPWorkerDependents();
-                MPInsuranceCards mp_Insur_Ca = new MPInsuranceCards();
-                MPLegalCommitment mp_Legal = new MPLegalCommitment();
+                global::Dynamics.AX.Application.MPInsuranceCards mp_Insur_Ca = new global::Dynamics.AX.Application.MPInsuranceCards();
+                global::Dynamics.AX.Application.MPLegalCommitment mp_Legal = new global::Dynamics.AX.Application.MPLegalCommitment();
                 QueryBuildRange qbrMPLegalCommitmentValidFrom = null;
                 QueryBuildRange qbrMPLegalCommitmentValidTo = null;
                 int cntrResult = 0;
 
-                qbrMPLegalCommitmentPayGroup = SysQuery.findOrCreateRange(query.dataSourceTable(MPLegalCommitment.__k_MPLegalCommitmentId), MPLegalCommitment.__k_PayGroup_ID);
-                qbrMPLegalCommitmentValidFrom = SysQuery.findOrCreateRange(query.dataSourceTable(MPLegalCommitment.__k_MPLegalCommitmentId), MPLegalCommitment.__k_ValidFrom_ID);
-                qbrMPLegalCommitmentValidTo = SysQuery.findOrCreateRange(query.dataSourceTable(MPLegalCommitment.__k_MPLegalCommitmentId), MPLegalCommitment.__k_ValidTo_ID);
+                qbrMPLegalCommitmentPayGroup = SysQuery.findOrCreateRange(query.dataSourceTable(global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId), global::Dynamics.AX.Application.MPLegalCommitment.__k_PayGroup_ID);
+                qbrMPLegalCommitmentValidFrom = SysQuery.findOrCreateRange(query.dataSourceTable(global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId), global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidFrom_ID);
+                qbrMPLegalCommitmentValidTo = SysQuery.findOrCreateRange(query.dataSourceTable(global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId), global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidTo_ID);
                 qbrMPLegalCommitmentValidTo.value(Global.queryRange(this.MPInsurancePolicies.FromDate, Global.dateMax()));
 
                 queryRun = (QueryRun) Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, query));
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application.Forms
                                 hcm_Worker.SetNullCursor();
                             }
 
-                            Common legalCommon = queryRun.get(MPLegalCommitment.__k_MPLegalCommitmentId);
+                            Common legalCommon = queryRun.get(global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId);
                             if (legalCommon == null)
                             {
                                 legalCommon = new Common();
@@ -188,11 +188,11 @@ namespace Dynamics.AX.Application.Forms
                             }
                             if (legalCommon.GetType() != typeof(Common))
                             {
-                                mp_Legal = (MPLegalCommitment) legalCommon.GetMapTable();
+                                mp_Legal = (global::Dynamics.AX.Application.MPLegalCommitment) legalCommon.GetMapTable();
                             }
                             else
                             {
-                                mp_Legal = new MPLegalCommitment();
+                                mp_Legal = new global::Dynamics.AX.Application.MPLegalCommitment();
                                 mp_Legal.SetNullCursor();
                             }
 
@@ -298,15 +298,15 @@ namespace Dynamics.AX.Application.Forms
                 QueryRun queryRun = null;
                 QueryBuildRange qbrMPLegalCommitmentPayGroup = null;
                 HcmWorker hcm_Worker = new HcmWorker();
-                MPInsuranceCards mp_Insur_Ca = new MPInsuranceCards();
-                MPLegalCommitment mp_Legal = new MPLegalCommitment();
+                global::Dynamics.AX.Application.MPInsuranceCards mp_Insur_Ca = new global::Dynamics.AX.Application.MPInsuranceCards();
+                global::Dynamics.AX.Application.MPLegalCommitment mp_Legal = new global::Dynamics.AX.Application.MPLegalCommitment();
                 QueryBuildRange qbrMPLegalCommitmentValidFrom = null;
                 QueryBuildRange qbrMPLegalCommitmentValidTo = null;
                 int cntrResult = 0;
 
-                qbrMPLegalCommitmentPayGroup = SysQuery.findOrCreateRange(query.dataSourceTable(MPLegalCommitment.__k_MPLegalCommitmentId), MPLegalCommitment.__k_PayGroup_ID);
-                qbrMPLegalCommitmentValidFrom = SysQuery.findOrCreateRange(query.dataSourceTable(MPLegalCommitment.__k_MPLegalCommitmentId), MPLegalCommitment.__k_ValidFrom_ID);
-                qbrMPLegalCommitmentValidTo = SysQuery.findOrCreateRange(query.dataSourceTable(MPLegalCommitment.__k_MPLegalCommitmentId), MPLegalCommitment.__k_ValidTo_ID);
+                qbrMPLegalCommitmentPayGroup = SysQuery.findOrCreateRange(query.dataSourceTable(global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId), global::Dynamics.AX.Application.MPLegalCommitment.__k_PayGroup_ID);
+                qbrMPLegalCommitmentValidFrom = SysQuery.findOrCreateRange(query.dataSourceTable(global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId), global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidFrom_ID);
+                qbrMPLegalCommitmentValidTo = SysQuery.findOrCreateRange(query.dataSourceTable(global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId), global::Dynamics.AX.Application.MPLegalCommitment.__k_ValidTo_ID);
                 qbrMPLegalCommitmentValidTo.value(Global.queryRange(this.MPInsurancePolicies.FromDate, Global.dateMax()));
 
                 queryRun = (QueryRun) Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, query));
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application.Forms
                                 hcm_Worker.SetNullCursor();
                             }
 
-                            Common legalCommon = queryRun.get(MPLegalCommitment.__k_MPLegalCommitmentId);
+                            Common legalCommon = queryRun.get(global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId);
                             if (legalCommon == null)
                             {
                                 legalCommon = new Common();
@@ -340,11 +340,11 @@ namespace Dynamics.AX.Application.Forms
                             }
                             if (legalCommon.GetType() != typeof(Common))
                             {
-                                mp_Legal = (MPLegalCommitment) legalCommon.GetMapTable();
+                                mp_Legal = (global::Dynamics.AX.Application.MPLegalCommitment) legalCommon.GetMapTable();
                             }
                             else
                             {
-                                mp_Legal = new MPLegalCommitment();
+                                mp_Legal = new global::Dynamics.AX.Application.MPLegalCommitment();
                                 mp_Legal.SetNullCursor();
                             }
 

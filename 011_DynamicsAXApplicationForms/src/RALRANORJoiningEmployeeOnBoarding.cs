@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application.Forms {
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORJoiningEmployeeOnBoarding.xpp", "Dynamics.AX.Application.Forms.RALRANORJoiningEmployeeOnBoarding::updateEmailCount", 9);
-                this.EmailLogBtn.text(PredefinedFunctions.strfmt("Email log (%1)", MPWorkerOfferEmailLog.getCountOfEmailLogForReference(this.HcmApplicant.Person)));
+                this.EmailLogBtn.text(PredefinedFunctions.strfmt("Email log (%1)", global::Dynamics.AX.Application.MPWorkerOfferEmailLog.getCountOfEmailLogForReference(this.HcmApplicant.Person)));
             }
             finally
             {
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application.Forms {
                     FormObjectSet formDataSource = this.dataSource("RALRANORWorkerOffer");
                     if (formDataSource == null)
                     {
-                        return new RALRANORWorkerOffer();
+                        return new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                     }
                     this._RALRANORWorkerOffer = formDataSource.cursor() as RALRANORWorkerOffer;
                 }
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application.Forms {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private RALRANORWorkerOffer _RALRANORWorkerOffer;
+        private global::Dynamics.AX.Application.RALRANORWorkerOffer _RALRANORWorkerOffer;
 
         private Query RALRANORWorkerOffer_q
         {
@@ -988,7 +988,7 @@ namespace Dynamics.AX.Application.Forms {
         private class RALRANORWorkerOfferDataSource : FormDataSource
         {
             [DebuggerHidden]
-            public virtual int dispRemainingDays([In] RALRANORWorkerOffer _offer)
+            public virtual int dispRemainingDays([In] global::Dynamics.AX.Application.RALRANORWorkerOffer _offer)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispRemainingDays", "RALRANORWorkerOffer", "RALRANORJoiningEmployeeOnBoarding"))
                 {
@@ -998,7 +998,7 @@ namespace Dynamics.AX.Application.Forms {
                 return this.__n64d6094a03151ae6737271b0(_offer);
             }
             
-            public virtual int __n64d6094a03151ae6737271b0([In] RALRANORWorkerOffer _offer)
+            public virtual int __n64d6094a03151ae6737271b0([In] global::Dynamics.AX.Application.RALRANORWorkerOffer _offer)
             {
                 bool publisherScopeEntered = false;
                 int returnValue;

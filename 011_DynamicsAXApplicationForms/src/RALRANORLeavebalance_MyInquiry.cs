@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application.Forms
         public Form form;
         public RALRANORLeavebalance_MyInquiry element;
 
-        private MPLeavesBalances leavesBalancesBuffer;
+        private global::Dynamics.AX.Application.MPLeavesBalances leavesBalancesBuffer;
         private xArgs formArgs;
         private static System.Action<xFormRun> registerExtensionDataMethods;
 
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = this.dataSource("MPLeavesBalances");
                     if (dataSource is null)
                     {
-                        return new MPLeavesBalances();
+                        return new global::Dynamics.AX.Application.MPLeavesBalances();
                     }
                     leavesBalancesBuffer = dataSource.cursor() as MPLeavesBalances;
                 }
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         public void constructBalances()
         {
-            MPLeavesBalances localBalance = new MPLeavesBalances();
+            global::Dynamics.AX.Application.MPLeavesBalances localBalance = new global::Dynamics.AX.Application.MPLeavesBalances();
             localBalance.setTmp();
 
             // Empties the temporary buffer inside a transaction so the rows from the previous run
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
 
             // The worker list depends on the "for whom" selection, either the user alone or their
             // team. One balance pass runs per worker.
-            XppList workers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.Inquiry, (TalteLorFor)inquiryForWhomControl.selection());
+            XppList workers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.Inquiry, (TalteLorFor)inquiryForWhomControl.selection());
             XppListIterator iterator = new XppListIterator(workers);
 
             while (iterator.More())
@@ -163,10 +163,10 @@ namespace Dynamics.AX.Application.Forms
         /// other balanced types that have transactions up to that date. Ticket lines are added last
         /// when requested.
         /// </summary>
-        public void insertLeaveBalance(MPLeavesBalances localBalance, long workerRecId)
+        public void insertLeaveBalance(global::Dynamics.AX.Application.MPLeavesBalances localBalance, long workerRecId)
         {
             MPEmplLeaveGroupLeavesView leaveGroupLeavesView = new MPEmplLeaveGroupLeavesView();
-            MPLegalCommitment legalCommitment = new MPLegalCommitment();
+            global::Dynamics.AX.Application.MPLegalCommitment legalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
             // The period runs from the day after this date up to the as-of date. For an as-of date
             // in year Y this is 31 Dec of year Y-1.
             Date previousYearEnd = PredefinedFunctions.Mkdate(31, 12, PredefinedFunctions.Year(asOfdt) - 1);
@@ -175,8 +175,8 @@ namespace Dynamics.AX.Application.Forms
             object[] balancedLeaveTypes = new object[1];
             PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(""), 0, balancedLeaveTypes);
             MPLeaveTrans leaveTrans = new MPLeaveTrans();
-            MPLeaveGroups leaveGroups;
-            MPLeaveTypes leaveTypes;
+            global::Dynamics.AX.Application.MPLeaveGroups leaveGroups;
+            global::Dynamics.AX.Application.MPLeaveTypes leaveTypes;
             object[] searchValue;
 
             // The commitment select returns the record that is valid on the as-of date, not the
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application.Forms
             legalCommitment.Search(legalCommitment.__tablehandle());
             PredefinedFunctions.Where(
                 PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(legalCommitment, MPLegalCommitment.__k_Worker_ID),
+                    PredefinedFunctions.newFieldExpr(legalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID),
                     new valueNode(workerRecId),
                     OperatorEqual),
                 legalCommitment);
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application.Forms
                         PredefinedFunctions.newFieldExpr(leaveGroupLeavesView, MPEmplLeaveGroupLeavesView.__k_IsBalanced_ID),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(leaveGroupLeavesView, MPEmplLeaveGroupLeavesView.__k_MPEmplLeaveGrp_ID),
-                            PredefinedFunctions.newFieldExpr(legalCommitment, MPLegalCommitment.__k_MPEmplLeaveGrp_ID),
+                            PredefinedFunctions.newFieldExpr(legalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_MPEmplLeaveGrp_ID),
                             OperatorEqual),
                         OperatorAnd),
                     PredefinedFunctions.newBinNode(
@@ -243,8 +243,8 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            leaveGroups = new MPLeaveGroups();
-            leaveTypes = new MPLeaveTypes();
+            leaveGroups = new global::Dynamics.AX.Application.MPLeaveGroups();
+            leaveTypes = new global::Dynamics.AX.Application.MPLeaveTypes();
             leaveTypes.Search(leaveTypes.__tablehandle());
             PredefinedFunctions.Where(
                 PredefinedFunctions.newBinNode(
@@ -259,16 +259,16 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(leaveTypes, MPLeaveTypes.__k_MPLeaveGroup_ID),
-                            PredefinedFunctions.newFieldExpr(leaveGroups, MPLeaveGroups.__k_MPLeaveGroup_ID),
+                            PredefinedFunctions.newFieldExpr(leaveTypes, global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveGroup_ID),
+                            PredefinedFunctions.newFieldExpr(leaveGroups, global::Dynamics.AX.Application.MPLeaveGroups.__k_MPLeaveGroup_ID),
                             OperatorEqual),
-                        PredefinedFunctions.newFieldExpr(leaveGroups, MPLeaveGroups.__k_IsBalanced_ID),
+                        PredefinedFunctions.newFieldExpr(leaveGroups, global::Dynamics.AX.Application.MPLeaveGroups.__k_IsBalanced_ID),
                         OperatorAnd),
                     PredefinedFunctions.newBinNode(
                         new valueNode((int)showallLeave),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(leaveGroups, MPLeaveGroups.__k_MPLeaveCategories_ID),
+                                PredefinedFunctions.newFieldExpr(leaveGroups, global::Dynamics.AX.Application.MPLeaveGroups.__k_MPLeaveCategories_ID),
                                 new valueNode(0),
                                 OperatorEqual),
                             PredefinedFunctions.newNotNode(new valueNode((int)showallLeave)),
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application.Forms
                             OperatorEqual),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(leaveTrans, MPLeaveTrans.__k_MPLeaveTypeId_ID),
-                            PredefinedFunctions.newFieldExpr(leaveTypes, MPLeaveTypes.__k_MPLeaveTypeId_ID),
+                            PredefinedFunctions.newFieldExpr(leaveTypes, global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypeId_ID),
                             OperatorEqual),
                         OperatorAnd),
                     PredefinedFunctions.newBinNode(
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application.Forms
             base.init();
 
             // The "show all leave types" option is offered only when the parameters allow it.
-            showAllLeaveTypesControl.visible(MPParameters.find().ShowAllLeaveTypesInInquiry != NoYes.No);
+            showAllLeaveTypesControl.visible(global::Dynamics.AX.Application.MPParameters.find().ShowAllLeaveTypesInInquiry != NoYes.No);
 
             // The advanced filter is disabled because the grid shows temporary data built in code.
             FormCommandButtonControl filterButton = this.control(this.controlId("SystemDefinedAdvancedFilterButton")) as FormCommandButtonControl;
@@ -371,8 +371,8 @@ namespace Dynamics.AX.Application.Forms
 
             // The "for whom" choice is shown only when requests on behalf of others are enabled
             // and the team list has more than one worker.
-            inquiryForWhomControl.visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No
-                && SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.Inquiry, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements() > 1);
+            inquiryForWhomControl.visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No
+                && global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.Inquiry, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements() > 1);
 
             // Balances are built last, after the date and flags above have been set.
             this.constructBalances();

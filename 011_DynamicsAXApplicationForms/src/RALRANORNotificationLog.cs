@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPApplicantEmailLog _MPApplicantEmailLog;
+        private global::Dynamics.AX.Application.MPApplicantEmailLog _MPApplicantEmailLog;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MPApplicantEmailLog_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet os = this.dataSource("MPApplicantEmailLog");
                     if (os == null)
                     {
-                        return new MPApplicantEmailLog();
+                        return new global::Dynamics.AX.Application.MPApplicantEmailLog();
                     }
                     this._MPApplicantEmailLog = os.cursor() as MPApplicantEmailLog;
                 }

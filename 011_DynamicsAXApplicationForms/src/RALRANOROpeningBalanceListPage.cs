@@ -20,7 +20,7 @@ public partial class RALRANOROpeningBalanceListPage : FormRun
 	public static readonly int cen;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private MPOpeningBalanceHeader _MPOpeningBalanceHeader;
+	private global::Dynamics.AX.Application.MPOpeningBalanceHeader _MPOpeningBalanceHeader;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private Query _MPOpeningBalanceHeader_q;
@@ -437,7 +437,7 @@ public partial class RALRANOROpeningBalanceListPage : FormRun
 				FormObjectSet headerDataSource = base.dataSource("MPOpeningBalanceHeader");
 				if (headerDataSource == null)
 				{
-					return new MPOpeningBalanceHeader();
+					return new global::Dynamics.AX.Application.MPOpeningBalanceHeader();
 				}
 				_MPOpeningBalanceHeader = headerDataSource.cursor() as MPOpeningBalanceHeader;
 			}

@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application.Forms
                     selectedMonth = PredefinedFunctions.Mthofyr(PredefinedFunctions.Today());
                     showAllMonth = true;
 
-                    inquiryForWhomControl.visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No && SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.Inquiry, TalteLorFor_Values.MyTeam).elements() > 1);
+                    inquiryForWhomControl.visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No && global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.Inquiry, TalteLorFor_Values.MyTeam).elements() > 1);
                     if (form_init_post_delegate != null)
                     {
                         prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application.Forms
                         workerRange = qbds.findRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID, 1);
                     }
 
-                    rangeList = SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.Inquiry, inqueryFrom);
+                    rangeList = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.Inquiry, inqueryFrom);
                     rangeValIt = new Microsoft.Dynamics.Ax.Xpp.ListIterator(rangeList);
 
                     qbr = qbds.addRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID);

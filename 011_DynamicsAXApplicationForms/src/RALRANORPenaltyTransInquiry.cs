@@ -16,14 +16,14 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int FormRunClassKernelId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPPenaltyTable _MPPenaltyTable;
+        private global::Dynamics.AX.Application.MPPenaltyTable _MPPenaltyTable;
         public FormDataSource MPPenaltyTable_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MPPenaltyTable_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _MPPenaltyTable_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPWorkerMonthPenalty _MPWorkerMonthPenalty;
+        private global::Dynamics.AX.Application.MPWorkerMonthPenalty _MPWorkerMonthPenalty;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MPWorkerMonthPenalty_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
                     var objectSet = this.dataSource("MPPenaltyTable") as FormObjectSet;
                     if (objectSet == null)
                     {
-                        return new MPPenaltyTable();
+                        return new global::Dynamics.AX.Application.MPPenaltyTable();
                     }
 
                     _MPPenaltyTable = objectSet.cursor() as MPPenaltyTable;
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application.Forms
                     var objectSet = this.dataSource("MPWorkerMonthPenalty") as FormObjectSet;
                     if (objectSet == null)
                     {
-                        return new MPWorkerMonthPenalty();
+                        return new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                     }
 
                     _MPWorkerMonthPenalty = objectSet.cursor() as MPWorkerMonthPenalty;

@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application.Forms
                 DefaultDimensionView defaultDimensionView = null;
                 MPPayCycleLines mPPayCycleLines = null;
                 MPPayCycleWorkers mPPayCycleWorkers = null;
-                MPPayCycles mPPayCycles = null;
+                global::Dynamics.AX.Application.MPPayCycles mPPayCycles = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(sourcePath, methodPath, 883u);
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
                     defaultDimensionView = new DefaultDimensionView();
                     mPPayCycleLines = new MPPayCycleLines();
                     mPPayCycleWorkers = new MPPayCycleWorkers();
-                    mPPayCycles = new MPPayCycles();
+                    mPPayCycles = new global::Dynamics.AX.Application.MPPayCycles();
                     QueryBuildDataSource DimensionAttribute_ds = null;
                     SysReferenceTableLookup sysTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, this);
                     Query query = new Query();
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
 
                         binNode payCycleMatch = PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(mPPayCycleWorkers, MPPayCycleWorkers.__k_PayCycleID_ID),
-                            PredefinedFunctions.newFieldExpr(mPPayCycles, MPPayCycles.__k_MPPayCycleID_ID),
+                            PredefinedFunctions.newFieldExpr(mPPayCycles, global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID),
                             OperatorEqual);
                         // Lines point at their pay cycle worker row through RefPaycycleWorkerLine,
                         // which holds that row's RecId, so the RecId field id is looked up by name
@@ -87,11 +87,11 @@ namespace Dynamics.AX.Application.Forms
                         // LedgerTrialBalanceListPageBalanceParms; any other type there makes the
                         // cast throw when the lookup opens.
                         binNode fromDateMatch = PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(mPPayCycles, MPPayCycles.__k_FromDate_ID),
+                            PredefinedFunctions.newFieldExpr(mPPayCycles, global::Dynamics.AX.Application.MPPayCycles.__k_FromDate_ID),
                             new valueNode(((LedgerTrialBalanceListPageBalanceParms)form.accrualsParameters).getStartDate()),
                             OperatorGreaterOrEqual);
                         binNode toDateMatch = PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(mPPayCycles, MPPayCycles.__k_ToDate_ID),
+                            PredefinedFunctions.newFieldExpr(mPPayCycles, global::Dynamics.AX.Application.MPPayCycles.__k_ToDate_ID),
                             new valueNode(((LedgerTrialBalanceListPageBalanceParms)form.accrualsParameters).getEndDate()),
                             OperatorLessOrEqual);
                         // The period filter keeps only pay cycles lying wholly inside the chosen

@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 Query q = (Query)new Query().VerifyKernelClass();
-                QueryBuildDataSource qbds1 = q.addDataSource(MPGrades.__k_MPGradesId);
+                QueryBuildDataSource qbds1 = q.addDataSource(global::Dynamics.AX.Application.MPGrades.__k_MPGradesId);
                 qbds1.addSelectionField(Dynamics.AX.Application.MPGrades.__k_GradeId_ID);
                 qbds1.addSelectionField(65534);
                 returnValue = q;
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 Query q = (Query)new Query().VerifyKernelClass();
-                QueryBuildDataSource qbds1 = q.addDataSource(MPEducationQualification.__k_MPEducationQualificationId);
+                QueryBuildDataSource qbds1 = q.addDataSource(global::Dynamics.AX.Application.MPEducationQualification.__k_MPEducationQualificationId);
                 qbds1.addSelectionField(Dynamics.AX.Application.MPEducationQualification.__k_EducationId_ID);
                 qbds1.addSelectionField(65534);
                 returnValue = q;

@@ -34,8 +34,8 @@ namespace Dynamics.AX.Application.Forms
 
         public void updateDesign()
         {
-            MELRATORRatingDistribution MELRATORRatingDistribution = new MELRATORRatingDistribution();
-            MELRATORParameters MELRATORParameters = MELRATORParameters.find();
+            global::Dynamics.AX.Application.MELRATORRatingDistribution MELRATORRatingDistribution = new global::Dynamics.AX.Application.MELRATORRatingDistribution();
+            global::Dynamics.AX.Application.MELRATORParameters MELRATORParameters = global::Dynamics.AX.Application.MELRATORParameters.find();
         }
 
         /// <summary>
@@ -471,19 +471,19 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             public string dispAddCommentsText(HcmTopicRating _topicRating)
             {
-                MELRATORReviewComments reviewComments = new MELRATORReviewComments();
+                global::Dynamics.AX.Application.MELRATORReviewComments reviewComments = new global::Dynamics.AX.Application.MELRATORReviewComments();
                 reviewComments.Find(reviewComments.__tablehandle());
                 FieldList aggregateFields = new FieldList();
                 aggregateFields.Add(PredefinedFunctions.Fieldname2id(reviewComments.__tablehandle(), "RecId"), CountFunction);
                 reviewComments.AggregationList(aggregateFields);
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(reviewComments, MELRATORReviewComments.__k_TopicRatingRefRecId_ID),
+                        PredefinedFunctions.newFieldExpr(reviewComments, global::Dynamics.AX.Application.MELRATORReviewComments.__k_TopicRatingRefRecId_ID),
                         new valueNode(_topicRating.RecId),
                         EqualOperator),
                     reviewComments);
                 Dictionary<Common, FieldList> orderFields = PredefinedFunctions.GetFieldQCollection();
-                PredefinedFunctions.AddFieldQ(orderFields, reviewComments, reviewComments.__tablehandle(), MELRATORReviewComments.__k_SequenceNumber_ID, 1, 0);
+                PredefinedFunctions.AddFieldQ(orderFields, reviewComments, reviewComments.__tablehandle(), global::Dynamics.AX.Application.MELRATORReviewComments.__k_SequenceNumber_ID, 1, 0);
                 PredefinedFunctions.OrderQ(orderFields);
                 reviewComments.EndFind();
                 return PredefinedFunctions.strfmt("Comments(%1)", new object[] { reviewComments.RecId });
@@ -602,19 +602,19 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             public string dispAddCommentsText(HcmTopicRating _topicRating)
             {
-                MELRATORReviewComments reviewComments = new MELRATORReviewComments();
+                global::Dynamics.AX.Application.MELRATORReviewComments reviewComments = new global::Dynamics.AX.Application.MELRATORReviewComments();
                 reviewComments.Find(reviewComments.__tablehandle());
                 FieldList aggregateFields = new FieldList();
                 aggregateFields.Add(PredefinedFunctions.Fieldname2id(reviewComments.__tablehandle(), "RecId"), CountFunction);
                 reviewComments.AggregationList(aggregateFields);
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(reviewComments, MELRATORReviewComments.__k_TopicRatingRefRecId_ID),
+                        PredefinedFunctions.newFieldExpr(reviewComments, global::Dynamics.AX.Application.MELRATORReviewComments.__k_TopicRatingRefRecId_ID),
                         new valueNode(_topicRating.RecId),
                         EqualOperator),
                     reviewComments);
                 Dictionary<Common, FieldList> orderFields = PredefinedFunctions.GetFieldQCollection();
-                PredefinedFunctions.AddFieldQ(orderFields, reviewComments, reviewComments.__tablehandle(), MELRATORReviewComments.__k_SequenceNumber_ID, 1, 0);
+                PredefinedFunctions.AddFieldQ(orderFields, reviewComments, reviewComments.__tablehandle(), global::Dynamics.AX.Application.MELRATORReviewComments.__k_SequenceNumber_ID, 1, 0);
                 PredefinedFunctions.OrderQ(orderFields);
                 reviewComments.EndFind();
                 return PredefinedFunctions.strfmt("Comments(%1)", new object[] { reviewComments.RecId });

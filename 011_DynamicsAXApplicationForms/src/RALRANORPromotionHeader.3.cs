@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application.Forms
                     // The count is looked up for the active header's RecId on every activation, so
                     // the caption follows the selected record. For an unsaved header the lookup is
                     // made with RecId 0.
-                    object[] varStrFmtParams = new object[1]{RALRANORImportPromotionDefaultQsOverriddenScores.getOverridentScoreCount(form.editableHeader.RecId)};
+                    object[] varStrFmtParams = new object[1]{global::Dynamics.AX.Application.RALRANORImportPromotionDefaultQsOverriddenScores.getOverridentScoreCount(form.editableHeader.RecId)};
                     // strfmt fills %1 with the count, so a count of 3 gives "Default Qs overriden
                     // scores (3)".
                     functionButtonControl.text(PredefinedFunctions.strfmt(RetTemp, varStrFmtParams));
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     // Parameters are loaded once when the data source initialises and are kept on
                     // the form for later use, not reloaded on each query.
-                    form.parameters = RALRANORBonusParameters.find();
+                    form.parameters = global::Dynamics.AX.Application.RALRANORBonusParameters.find();
                 }
                 finally
                 {

@@ -252,12 +252,12 @@ namespace Dynamics.AX.Application.Forms
 
                     // Debug messages appear only when the DebugMode parameter is not No. The
                     // parameter record is looked up again for each check.
-                    if (RALRANORBonusParameters.find().DebugMode != NoYes.No)
+                    if (global::Dynamics.AX.Application.RALRANORBonusParameters.find().DebugMode != NoYes.No)
                         Global.info(PredefinedFunctions.strfmt("Allow edit before if %1", new object[] { wasEditBefore }));
 
                     if (wasEditBefore)
                     {
-                        if (RALRANORBonusParameters.find().DebugMode != NoYes.No)
+                        if (global::Dynamics.AX.Application.RALRANORBonusParameters.find().DebugMode != NoYes.No)
                             Global.info(PredefinedFunctions.strfmt("calling insertDefaultLines %1 - %2 - %3", new object[] { form.eht.RecId, form.eht.Name, form.eht.TransDate }));
 
                         // This runs on every activation while the header is editable, so switching

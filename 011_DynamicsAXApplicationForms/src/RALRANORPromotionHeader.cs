@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms {
 		public static XppPrePostDelegate cxj;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> cxk;
-		public RALRANORBonusParameters parameters;
+		public global::Dynamics.AX.Application.RALRANORBonusParameters parameters;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private global::Dynamics.AX.Application.RALRANORPromotionHeader _RALRANORPromotionHeader;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms {
 			this.__SetupArgs(args);
 		}
 		private void __InitFields() {
-			RALRANORBonusParameters bonusParameters = new RALRANORBonusParameters();
+			global::Dynamics.AX.Application.RALRANORBonusParameters bonusParameters = new global::Dynamics.AX.Application.RALRANORBonusParameters();
 			this.parameters = bonusParameters;
 		}
 		public override int handle() {

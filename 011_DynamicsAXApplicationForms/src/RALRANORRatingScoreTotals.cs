@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				// The distribution record supplies the percentage shown in each tab caption; a
 				// missing record gives an empty buffer, so its fields read as zero.
-				MELRATORRatingDistribution ratingDistribution = MELRATORRatingDistribution.find((string)this.HcmDiscussion.getFieldValue("MELRATORRatingDistributionId"));
+				global::Dynamics.AX.Application.MELRATORRatingDistribution ratingDistribution = global::Dynamics.AX.Application.MELRATORRatingDistribution.find((string)this.HcmDiscussion.getFieldValue("MELRATORRatingDistributionId"));
 				TitleString.text(PredefinedFunctions.strfmt("%1 | %2 | %3 | %4", new object[]
 				{
 					HcmDiscussionType.find(this.HcmDiscussion.DiscussionType).Description,

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            mpParameters = new MPParameters();
+            mpParameters = new global::Dynamics.AX.Application.MPParameters();
         }
 
         public override System.Int32 handle()
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application.Forms
                     }
 
                     base.init();
-                    mpParameters = MPParameters.find();
+                    mpParameters = global::Dynamics.AX.Application.MPParameters.find();
                     if (!(initPostHandler == null))
                     {
                         prepost.setCalledWhen(XppEventHandlerCalledWhen.Post);

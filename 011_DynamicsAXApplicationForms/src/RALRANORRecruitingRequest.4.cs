@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application.Forms
                     // empty nationality. Any other nationality type leaves the field unchanged.
                     if (form.ehf.RALRANORNationalityType == RALRANORNationalityType.Domestic)
                     {
-                        form.ehf.Nationality = EdtHelper.GetEdtStringTruncated(LogisticsAddressCountryRegion.find(MPParameters.find().LocalCitizenship).CountryRegionId, "Name");
+                        form.ehf.Nationality = EdtHelper.GetEdtStringTruncated(LogisticsAddressCountryRegion.find(global::Dynamics.AX.Application.MPParameters.find().LocalCitizenship).CountryRegionId, "Name");
                     }
                     else if (form.ehf.RALRANORNationalityType == RALRANORNationalityType.NonDomestic || form.ehf.RALRANORNationalityType == RALRANORNationalityType.BiLateral)
                     {

@@ -363,13 +363,13 @@ namespace Dynamics.AX.Application.Forms
                     SysTableLookup lookup = null;
                     Query query = (Query) new Query().VerifyKernelClass();
                     QueryBuildDataSource source = null;
-                    lookup = SysTableLookup.newParameters(MeltaVexProjectOwners.__k_MeltaVexProjectOwnersId, _formControl);
-                    lookup.addLookupfield(MeltaVexProjectOwners.__k_ProjId_ID);
-                    source = query.addDataSource(MeltaVexProjectOwners.__k_MeltaVexProjectOwnersId);
+                    lookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MeltaVexProjectOwners.__k_MeltaVexProjectOwnersId, _formControl);
+                    lookup.addLookupfield(global::Dynamics.AX.Application.MeltaVexProjectOwners.__k_ProjId_ID);
+                    source = query.addDataSource(global::Dynamics.AX.Application.MeltaVexProjectOwners.__k_MeltaVexProjectOwnersId);
                     // If no requester is set, the value passed is empty, and the lookup shows only
                     // the rows that match that empty value.
-                    source.addRange(MeltaVexProjectOwners.__k_RecruitmentOwner_ID).value(Global.queryValue(this.form.ehf.Requester));
-                    source.addRange(MeltaVexProjectOwners.__k_Disable_ID).value(Global.queryValue(NoYes.No));
+                    source.addRange(global::Dynamics.AX.Application.MeltaVexProjectOwners.__k_RecruitmentOwner_ID).value(Global.queryValue(this.form.ehf.Requester));
+                    source.addRange(global::Dynamics.AX.Application.MeltaVexProjectOwners.__k_Disable_ID).value(Global.queryValue(NoYes.No));
                     lookup.parmQuery(query);
                     lookup.performFormLookup();
                 }

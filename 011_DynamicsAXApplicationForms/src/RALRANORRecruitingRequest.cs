@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (!TrueFalseHelper.TrueFalse(this.cgo))
                 {
-                    this.cgo = NumberSeqFormHandler.newForm(MPParameters.numRefMPRecruitmentRequest().NumberSequenceId, this, this.RALRANORRecruitingRequest_ds, Dynamics.AX.Application.RALRANORRecruitingRequest.__k_hrmRecruitingId_ID);
+                    this.cgo = NumberSeqFormHandler.newForm(global::Dynamics.AX.Application.MPParameters.numRefMPRecruitmentRequest().NumberSequenceId, this, this.RALRANORRecruitingRequest_ds, Dynamics.AX.Application.RALRANORRecruitingRequest.__k_hrmRecruitingId_ID);
                 }
                 localReturn = this.cgo;
                 if (RALRANORRecruitingRequest.cfo != null)

@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application.Forms
 			public override void lookup([In]FormControl _formControl, [In]string _filterStr)
 			{
 			bool ___ExecutionTraceEnabled = default(bool);
-			MPTransactionsSetup qsetup = default(MPTransactionsSetup);
+			global::Dynamics.AX.Application.MPTransactionsSetup qsetup = default(MPTransactionsSetup);
 			try
 			{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORReviewResultAction.xpp", "Dynamics.AX.Application.Forms.RALRANORReviewResultAction+TransactionType::lookup", 139u);
@@ -565,11 +565,11 @@ namespace Dynamics.AX.Application.Forms
 			Query query = (Query)((XppObjectBase)new Query()).VerifyKernelClass();
 			QueryBuildDataSource qbds = null;
 			QueryBuildRange queryFilter = null;
-			SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
-			qsetup = new MPTransactionsSetup();
+			SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
+			qsetup = new global::Dynamics.AX.Application.MPTransactionsSetup();
 			sysTableLookup.addLookupfield(Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
 			sysTableLookup.addLookupfield(Dynamics.AX.Application.MPTransactionsSetup.__k_Description_ID);
-			qbds = query.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+			qbds = query.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 			queryFilter = qbds.addRange(Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
 			if (form.RALRANORReviewResultActionLines.ActionTask == MELRATORReviewResultActionTask_Values.IncentiveTransaction)
 			{

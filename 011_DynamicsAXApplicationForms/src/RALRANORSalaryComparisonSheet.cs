@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application.Forms
             int zero = 0;
             string Filename = PredefinedFunctions.GetNullString();
             string MPPayCycleID = PredefinedFunctions.GetNullString();
-            MPPayCycles MPPayCycles = new MPPayCycles();
+            global::Dynamics.AX.Application.MPPayCycles MPPayCycles = new global::Dynamics.AX.Application.MPPayCycles();
             MPExcelImport MPExcelImport = null;
             DialogField PaycycleLookup = null;
             DialogField FilenameLookup = null;
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Filename = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(FilenameLookup.value()), "FilenameOpen");
                 MPPayCycleID = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(PaycycleLookup.value()), "MPPayCycleID");
-                MPPayCycles = MPPayCycles.find(MPPayCycleID);
+                MPPayCycles = global::Dynamics.AX.Application.MPPayCycles.find(MPPayCycleID);
                 // The table is cleared and imported only when both a file name and a pay cycle
                 // were chosen. Otherwise the counters stay at the zeros set above.
                 if (TrueFalseHelper.TrueFalse(Filename) && TrueFalseHelper.TrueFalse(MPPayCycleID))
@@ -199,8 +199,8 @@ namespace Dynamics.AX.Application.Forms
                     // The pay-cycle figures come from the cycle found by the chosen ID, not from
                     // the imported rows. The two counts can therefore differ even when the amounts
                     // match.
-                    PaycycleTotal = MPPayCycles.netTotal();
-                    PaycycleLines = MPPayCycles.numOfWorkers();
+                    PaycycleTotal = global::Dynamics.AX.Application.MPPayCycles.netTotal();
+                    PaycycleLines = global::Dynamics.AX.Application.MPPayCycles.numOfWorkers();
                     // The difference is absolute, so it does not show which side is larger. For
                     // example, a pay cycle of 1000 against a sheet of 1200 gives 200, and so does
                     // 1200 against 1000.

@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             public override void clicked()
             {
-                MPParameters parameters = MPParameters.find();
+                global::Dynamics.AX.Application.MPParameters parameters = global::Dynamics.AX.Application.MPParameters.find();
                 string shiftId = "";
 
                 base.clicked();

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms {
         public RALRANORWorkerShiftPlannerLinesV2 lines;
         public bool enableKey;
         public bool dontShowWeekend;
-        public MPAttendanceGroup attGrp;
+        public global::Dynamics.AX.Application.MPAttendanceGroup attGrp;
         /// <summary>
         /// The data source declaration
         /// </summary>
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application.Forms {
         private void __InitFields() {
             worker = new HcmWorker();
             lines = new RALRANORWorkerShiftPlannerLinesV2();
-            attGrp = new MPAttendanceGroup();
+            attGrp = new global::Dynamics.AX.Application.MPAttendanceGroup();
         }
 
         private void __SetupArgs(xArgs _args) {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms {
                 QueryBuildDataSource qbd2 = default;
                 QueryBuildRange qbr = default;
                 QueryBuildRange qbr3 = default;
-                MPWorkerAttendanceSetup mPWorkerAttendanceSetup;
+                global::Dynamics.AX.Application.MPWorkerAttendanceSetup mPWorkerAttendanceSetup;
                 MPAttGrpDynamicShiftLines mpdynamicShiftLine = default;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORShiftIdLookup.xpp", "Dynamics.AX.Application.Forms.RALRANORShiftIdLookup+MPAttendanceShiftHeader::executeQuery", 101);
@@ -376,13 +376,13 @@ namespace Dynamics.AX.Application.Forms {
                     qbd2 = null;
                     qbr = null;
                     qbr3 = null;
-                    mPWorkerAttendanceSetup = MPWorkerAttendanceSetup.find(this.form.worker.RecId);
+                    mPWorkerAttendanceSetup = global::Dynamics.AX.Application.MPWorkerAttendanceSetup.find(this.form.worker.RecId);
                     mpdynamicShiftLine = new MPAttGrpDynamicShiftLines();
-                    this.form.attGrp = MPAttendanceGroup.find(mPWorkerAttendanceSetup.AttendanceGroup);
+                    this.form.attGrp = global::Dynamics.AX.Application.MPAttendanceGroup.find(mPWorkerAttendanceSetup.AttendanceGroup);
                     // Get the AttGroupID by the caller
                     if (EqualHelper.Equal(this.element.args().callerName(), "RALRANORShiftCopyFrmV2")) {
                         FormRun callerObj = (FormRun)this.element.args().caller();
-                        this.form.attGrp = MPAttendanceGroup.find(callerObj.design().controlName("AttendanceGroup").valueStr());
+                        this.form.attGrp = global::Dynamics.AX.Application.MPAttendanceGroup.find(callerObj.design().controlName("AttendanceGroup").valueStr());
                     }
                     qbd = query().dataSourceTable(Dynamics.AX.Application.MPAttendanceShiftHeader.__k_MPAttendanceShiftHeaderId);
                     if (this.form.dontShowWeekend) {

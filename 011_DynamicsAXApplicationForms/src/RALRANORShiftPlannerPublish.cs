@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application.Forms
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORShiftPlannerPublish.xpp", "Dynamics.AX.Application.Forms.RALRANORShiftPlannerPublish+RALRANORWorkerShiftPlanner::active", 93);
                     scopeEntered = ManagedSessionState.EnterPublisherScope("form:RALRANORShiftPlannerPublish.active", 1, "Brivanor");
                     int ret = 0;
-                    MPParameters mpp = MPParameters.find();
+                    global::Dynamics.AX.Application.MPParameters mpp = global::Dynamics.AX.Application.MPParameters.find();
                     this.form.RALRANORWorkerShiftPlanner_ds.@object(Dynamics.AX.Application.RALRANORWorkerShiftPlanner.__k_PrevShiftId_ID).visible(mpp.ShowKeyInShiftPlanner == NoYes.No ? true : false);
                     this.form.RALRANORWorkerShiftPlanner_ds.@object(Dynamics.AX.Application.RALRANORWorkerShiftPlanner.__k_NewShiftId_ID).visible(mpp.ShowKeyInShiftPlanner == NoYes.No ? true : false);
                     this.form.RALRANORWorkerShiftPlanner_ds.@object(Dynamics.AX.Application.RALRANORWorkerShiftPlanner.__k_PrevShiftKey_ID).visible(CastHelper.ToBoolean((int)mpp.ShowKeyInShiftPlanner));

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate closeOkPostHandler;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> wrapperCallStacks;
-        public MPAttendanceSummary attSummary;
+        public global::Dynamics.AX.Application.MPAttendanceSummary attSummary;
         public FormTimeControl CurrTime;
         public FormTimeControl NewTime;
         public FormStringControl ReqComments;
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            attSummary = new MPAttendanceSummary();
+            attSummary = new global::Dynamics.AX.Application.MPAttendanceSummary();
         }
 
         public override int handle()
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     base.init();
-                    if (args().dataset() == MPAttendanceSummary.__k_MPAttendanceSummaryId)
+                    if (args().dataset() == global::Dynamics.AX.Application.MPAttendanceSummary.__k_MPAttendanceSummaryId)
                     {
                         RALRANORTimeCorrectionRequest ralranorTimeCorrectionRequest = this;
                         Microsoft.Dynamics.Ax.Xpp.Common callerRecord = args().record();
@@ -124,14 +124,14 @@ namespace Dynamics.AX.Application.Forms
                             callerRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
                             callerRecord.SetNullCursor();
                         }
-                        MPAttendanceSummary mpAttendanceSummary;
+                        global::Dynamics.AX.Application.MPAttendanceSummary mpAttendanceSummary;
                         if (callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            mpAttendanceSummary = (MPAttendanceSummary)callerRecord.GetMapTable();
+                            mpAttendanceSummary = (global::Dynamics.AX.Application.MPAttendanceSummary)callerRecord.GetMapTable();
                         }
                         else
                         {
-                            mpAttendanceSummary = new MPAttendanceSummary();
+                            mpAttendanceSummary = new global::Dynamics.AX.Application.MPAttendanceSummary();
                             mpAttendanceSummary.SetNullCursor();
                         }
                         ralranorTimeCorrectionRequest.attSummary = mpAttendanceSummary;

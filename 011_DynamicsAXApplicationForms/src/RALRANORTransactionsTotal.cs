@@ -590,18 +590,18 @@ namespace Dynamics.AX.Application.Forms
 			public override void lookup()
 			{
 				DefaultDimensionView lv_view = null;
-				MPWorkerTransHeader workerTransHeader = null;
+				global::Dynamics.AX.Application.MPWorkerTransHeader workerTransHeader = null;
 				MPPayCycleWorkers payCycleWorkers = null;
 				QueryBuildDataSource queryBuildDataSource;
-				MPTransactionsSetup setup = null;
+				global::Dynamics.AX.Application.MPTransactionsSetup setup = null;
 
 				try
 				{
 					lv_view = new DefaultDimensionView();
-					workerTransHeader = new MPWorkerTransHeader();
+					workerTransHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
 					payCycleWorkers = new MPPayCycleWorkers();
 					queryBuildDataSource = null;
-					setup = new MPTransactionsSetup();
+					setup = new global::Dynamics.AX.Application.MPTransactionsSetup();
 
 					SysReferenceTableLookup sysTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, (FormReferenceControl)this);
 					Query query = new Query();
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application.Forms
 
 						((xpp::Common)lv_view).Search(lv_view.__tablehandle());
 						((xpp::Common)workerTransHeader).Join(0, lv_view, workerTransHeader.__tablehandle());
-						xpp::fieldExpr dimensionDefaultExpr = xpp::PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_DimensionDefault_ID);
+						xpp::fieldExpr dimensionDefaultExpr = xpp::PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_DimensionDefault_ID);
 						xpp::fieldExpr defaultDimensionExpr = xpp::PredefinedFunctions.newFieldExpr(lv_view, DefaultDimensionView.__k_DefaultDimension_ID);
 						// Joins the header's default dimension to the view's default dimension,
 						// grouped so each attribute is added once.

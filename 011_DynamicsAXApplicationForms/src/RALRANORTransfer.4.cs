@@ -53,9 +53,9 @@ namespace Dynamics.AX.Application.Forms
                 // block, so the company switches back afterwards.
                 using (PredefinedFunctions.changecompany(form.RALRANORTransferHeader.ToLegalEntity))
                 {
-                    sysTableLookup = SysTableLookup.newParameters(MPGrades.__k_MPGradesId, _formControl);
-                    sysTableLookup.addLookupfield(MPGrades.__k_GradeId_ID);
-                    sysTableLookup.addLookupfield(MPGrades.__k_Description_ID);
+                    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPGrades.__k_MPGradesId, _formControl);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPGrades.__k_GradeId_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPGrades.__k_Description_ID);
 
                     sysTableLookup.performFormLookup();
                 }
@@ -101,9 +101,9 @@ namespace Dynamics.AX.Application.Forms
                 // lookup.
                 using (PredefinedFunctions.changecompany(form.RALRANORTransferHeader.ToLegalEntity))
                 {
-                    sysTableLookup = SysTableLookup.newParameters(MPEmployeeLeaveGroup.__k_MPEmployeeLeaveGroupId, _formControl);
-                    sysTableLookup.addLookupfield(MPEmployeeLeaveGroup.__k_MPEmplLeaveGrp_ID);
-                    sysTableLookup.addLookupfield(MPEmployeeLeaveGroup.__k_Description_ID);
+                    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPEmployeeLeaveGroup.__k_MPEmployeeLeaveGroupId, _formControl);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPEmployeeLeaveGroup.__k_MPEmplLeaveGrp_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPEmployeeLeaveGroup.__k_Description_ID);
 
                     sysTableLookup.performFormLookup();
                 }
@@ -138,9 +138,9 @@ namespace Dynamics.AX.Application.Forms
                 // grade lookup.
                 using (PredefinedFunctions.changecompany(form.RALRANORTransferHeader.ToLegalEntity))
                 {
-                    sysTableLookup = SysTableLookup.newParameters(MPEoSSetups.__k_MPEoSSetupsId, _formControl);
-                    sysTableLookup.addLookupfield(MPEoSSetups.__k_MPEoSSetup_ID);
-                    sysTableLookup.addLookupfield(MPEoSSetups.__k_Description_ID);
+                    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPEoSSetups.__k_MPEoSSetupsId, _formControl);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPEoSSetups.__k_MPEoSSetup_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPEoSSetups.__k_Description_ID);
 
                     sysTableLookup.performFormLookup();
                 }
@@ -175,9 +175,9 @@ namespace Dynamics.AX.Application.Forms
                 // lookup.
                 using (PredefinedFunctions.changecompany(form.RALRANORTransferHeader.ToLegalEntity))
                 {
-                    sysTableLookup = SysTableLookup.newParameters(MPPayGroups.__k_MPPayGroupsId, _formControl);
-                    sysTableLookup.addLookupfield(MPPayGroups.__k_MPPayGroup_ID);
-                    sysTableLookup.addLookupfield(MPPayGroups.__k_Description_ID);
+                    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPPayGroups.__k_MPPayGroupsId, _formControl);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPPayGroups.__k_MPPayGroup_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPPayGroups.__k_Description_ID);
 
                     sysTableLookup.performFormLookup();
                 }
@@ -212,9 +212,9 @@ namespace Dynamics.AX.Application.Forms
                 // lookup.
                 using (PredefinedFunctions.changecompany(form.RALRANORTransferHeader.ToLegalEntity))
                 {
-                    sysTableLookup = SysTableLookup.newParameters(MPSubPayGroups.__k_MPSubPayGroupsId, _formControl);
-                    sysTableLookup.addLookupfield(MPSubPayGroups.__k_SubPayGroup_ID);
-                    sysTableLookup.addLookupfield(MPSubPayGroups.__k_Description_ID);
+                    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPSubPayGroups.__k_MPSubPayGroupsId, _formControl);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPSubPayGroups.__k_SubPayGroup_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPSubPayGroups.__k_Description_ID);
 
                     sysTableLookup.performFormLookup();
                 }

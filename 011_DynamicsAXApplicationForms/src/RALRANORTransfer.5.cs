@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application.Forms
                     // say that dimensions are read from the employment. Any other setting makes
                     // the field read-only. The parameters are read again on every record change,
                     // so a change to the parameter applies the next time the record changes.
-                    form.MPTransferLinesDimension_ds.@object(RALRANORTransferLines.__k_TargetDefaultDimension_ID).enabled(MPParameters.find().ReadDimensionFrom == MPReadDimensionFrom_Values.Employment);
+                    form.MPTransferLinesDimension_ds.@object(RALRANORTransferLines.__k_TargetDefaultDimension_ID).enabled(global::Dynamics.AX.Application.MPParameters.find().ReadDimensionFrom == MPReadDimensionFrom_Values.Employment);
                     ret = _activeResult;
                 }
                 finally

@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application.Forms {
                 Args args =
                     ((Args)new Args().VerifyKernelClass()
                      );
-                MPLegalCommitment mPLegalCommitment = new MPLegalCommitment();
+                global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                 args.caller(
                     this);
                 if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_str, @"MPLegalCommitment")) {

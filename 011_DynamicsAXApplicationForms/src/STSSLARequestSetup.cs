@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application.Forms
                         if ((form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.Commissioning) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.Termination) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.Movement) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.HandOverOfWork) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.Appreciation) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.Support) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.SalaryCertificate) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.ExperienceCertificate))
                         {
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                            SysTableLookup sysTableLookup_lookup_1 = SysTableLookup.newParameters(SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
+                            SysTableLookup sysTableLookup_lookup_1 = SysTableLookup.newParameters(global::Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                             Query query_lookup_1 = new Query();
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
@@ -470,15 +470,15 @@ namespace Dynamics.AX.Application.Forms
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                             QueryBuildRange qbr_lookup_1 = null;
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                            qbds_QBDS1_lookup_1 = query_lookup_1.addDataSource(SDSGeneralRequest.__k_SDSGeneralRequestId);
+                            qbds_QBDS1_lookup_1 = query_lookup_1.addDataSource(global::Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                            qbr_lookup_1 = qbds_QBDS1_lookup_1.addRange(SDSGeneralRequest.__k_GeneralNature_ID);
+                            qbr_lookup_1 = qbds_QBDS1_lookup_1.addRange(global::Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                             qbr_lookup_1.value(Global.queryValue(form.currentRequestSetup.RequestsNature));
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                            sysTableLookup_lookup_1.addLookupfield(SDSGeneralRequest.__k_RequestId_ID);
+                            sysTableLookup_lookup_1.addLookupfield(global::Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                            sysTableLookup_lookup_1.addLookupfield(SDSGeneralRequest.__k_Description_ID);
+                            sysTableLookup_lookup_1.addLookupfield(global::Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                             sysTableLookup_lookup_1.parmQuery(query_lookup_1);
                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
@@ -542,17 +542,17 @@ namespace Dynamics.AX.Application.Forms
                                 if ((form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.AnnualLeave) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.PregnancyLeave) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.SickLeave) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.ExamsLeave) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.UnpaidLeave) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.LeavePay) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.ReturnFromLeave))
                                 {
                                     #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                    SysTableLookup sysTableLookup_lookup_3 = SysTableLookup.newParameters(SDSLeaveSetup.__k_SDSLeaveSetupId, _formControl);
+                                    SysTableLookup sysTableLookup_lookup_3 = SysTableLookup.newParameters(global::Dynamics.AX.Application.SDSLeaveSetup.__k_SDSLeaveSetupId, _formControl);
                                     #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                     Query query_lookup_3 = new Query();
                                     #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                     QueryBuildDataSource qbds_QBDS1_lookup_3 = null;
                                     #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                    qbds_QBDS1_lookup_3 = query_lookup_3.addDataSource(SDSLeaveSetup.__k_SDSLeaveSetupId);
+                                    qbds_QBDS1_lookup_3 = query_lookup_3.addDataSource(global::Dynamics.AX.Application.SDSLeaveSetup.__k_SDSLeaveSetupId);
                                     #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                    sysTableLookup_lookup_3.addLookupfield(SDSLeaveSetup.__k_LeaveTypeId_ID);
+                                    sysTableLookup_lookup_3.addLookupfield(global::Dynamics.AX.Application.SDSLeaveSetup.__k_LeaveTypeId_ID);
                                     #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                    sysTableLookup_lookup_3.addLookupfield(SDSLeaveSetup.__k_Description_ID);
+                                    sysTableLookup_lookup_3.addLookupfield(global::Dynamics.AX.Application.SDSLeaveSetup.__k_Description_ID);
                                     #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                     sysTableLookup_lookup_3.parmQuery(query_lookup_3);
                                     #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application.Forms
                                     if ((form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.WorkFromHome) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.GOSIDeductionCancelation) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.WeekendsWork))
                                     {
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                        SysTableLookup sysTableLookup_lookup_4 = SysTableLookup.newParameters(SDSPeriodicRequest.__k_SDSPeriodicRequestId, _formControl);
+                                        SysTableLookup sysTableLookup_lookup_4 = SysTableLookup.newParameters(global::Dynamics.AX.Application.SDSPeriodicRequest.__k_SDSPeriodicRequestId, _formControl);
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                         Query query_lookup_4 = new Query();
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
@@ -572,15 +572,15 @@ namespace Dynamics.AX.Application.Forms
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                         QueryBuildRange qbr_lookup_3 = null;
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                        qbds_QBDS1_lookup_4 = query_lookup_4.addDataSource(SDSPeriodicRequest.__k_SDSPeriodicRequestId);
+                                        qbds_QBDS1_lookup_4 = query_lookup_4.addDataSource(global::Dynamics.AX.Application.SDSPeriodicRequest.__k_SDSPeriodicRequestId);
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                        qbr_lookup_3 = qbds_QBDS1_lookup_4.addRange(SDSPeriodicRequest.__k_PeriodicNature_ID);
+                                        qbr_lookup_3 = qbds_QBDS1_lookup_4.addRange(global::Dynamics.AX.Application.SDSPeriodicRequest.__k_PeriodicNature_ID);
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                         qbr_lookup_3.value(Global.queryValue(form.currentRequestSetup.RequestsNature));
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                        sysTableLookup_lookup_4.addLookupfield(SDSPeriodicRequest.__k_RequestId_ID);
+                                        sysTableLookup_lookup_4.addLookupfield(global::Dynamics.AX.Application.SDSPeriodicRequest.__k_RequestId_ID);
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                        sysTableLookup_lookup_4.addLookupfield(SDSPeriodicRequest.__k_Description_ID);
+                                        sysTableLookup_lookup_4.addLookupfield(global::Dynamics.AX.Application.SDSPeriodicRequest.__k_Description_ID);
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                         sysTableLookup_lookup_4.parmQuery(query_lookup_4);
                                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
@@ -592,17 +592,17 @@ namespace Dynamics.AX.Application.Forms
                                         if ((form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.LoanRequest))
                                         {
                                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                            SysTableLookup sysTableLookup_lookup_5 = SysTableLookup.newParameters(SDSLoanSetup.__k_SDSLoanSetupId, _formControl);
+                                            SysTableLookup sysTableLookup_lookup_5 = SysTableLookup.newParameters(global::Dynamics.AX.Application.SDSLoanSetup.__k_SDSLoanSetupId, _formControl);
                                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                             Query query_lookup_5 = new Query();
                                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                             QueryBuildDataSource qbds_QBDS1_lookup_5 = null;
                                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                            qbds_QBDS1_lookup_5 = query_lookup_5.addDataSource(SDSLoanSetup.__k_SDSLoanSetupId);
+                                            qbds_QBDS1_lookup_5 = query_lookup_5.addDataSource(global::Dynamics.AX.Application.SDSLoanSetup.__k_SDSLoanSetupId);
                                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                            sysTableLookup_lookup_5.addLookupfield(SDSLoanSetup.__k_LoanType_ID);
+                                            sysTableLookup_lookup_5.addLookupfield(global::Dynamics.AX.Application.SDSLoanSetup.__k_LoanType_ID);
                                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                            sysTableLookup_lookup_5.addLookupfield(SDSLoanSetup.__k_Description_ID);
+                                            sysTableLookup_lookup_5.addLookupfield(global::Dynamics.AX.Application.SDSLoanSetup.__k_Description_ID);
                                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                             sysTableLookup_lookup_5.parmQuery(query_lookup_5);
                                             #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
@@ -614,17 +614,17 @@ namespace Dynamics.AX.Application.Forms
                                             if ((form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.EOSRequest))
                                             {
                                                 #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                                SysTableLookup sysTableLookup_lookup_6 = SysTableLookup.newParameters(SDSEosSetup.__k_SDSEosSetupId, _formControl);
+                                                SysTableLookup sysTableLookup_lookup_6 = SysTableLookup.newParameters(global::Dynamics.AX.Application.SDSEosSetup.__k_SDSEosSetupId, _formControl);
                                                 #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                                 Query query_lookup_6 = new Query();
                                                 #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                                 QueryBuildDataSource qbds_QBDS1_lookup_6 = null;
                                                 #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                                qbds_QBDS1_lookup_6 = query_lookup_6.addDataSource(SDSEosSetup.__k_SDSEosSetupId);
+                                                qbds_QBDS1_lookup_6 = query_lookup_6.addDataSource(global::Dynamics.AX.Application.SDSEosSetup.__k_SDSEosSetupId);
                                                 #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                                sysTableLookup_lookup_6.addLookupfield(SDSEosSetup.__k_EosType_ID);
+                                                sysTableLookup_lookup_6.addLookupfield(global::Dynamics.AX.Application.SDSEosSetup.__k_EosType_ID);
                                                 #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                                                sysTableLookup_lookup_6.addLookupfield(SDSEosSetup.__k_Description_ID);
+                                                sysTableLookup_lookup_6.addLookupfield(global::Dynamics.AX.Application.SDSEosSetup.__k_Description_ID);
                                                 #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                                                 sysTableLookup_lookup_6.parmQuery(query_lookup_6);
                                                 #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"

@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application.Forms
         {
             XppPrePostArgs eventArgs = null;
             bool publisherResult = false;
-            MPBenefitPoliciesMatrixEligibleWorkersTmp ret;
+            global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_TALVOVANEligibilityRule.xpp", "Dynamics.AX.Application.Forms.TALVOVANEligibilityRule::getMatrixFilter", 9);
@@ -527,11 +527,11 @@ namespace Dynamics.AX.Application.Forms
                     if (returnedRecord != null
                         && returnedRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        ret = (MPBenefitPoliciesMatrixEligibleWorkersTmp)returnedRecord.GetMapTable();
+                        ret = (global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp)returnedRecord.GetMapTable();
                     }
                     else
                     {
-                        ret = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
+                        ret = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp();
                         ret.SetNullCursor();
                     }
                 }

@@ -72,13 +72,13 @@ namespace Dynamics.AX.Application.Forms
             ((Common) DocuRef).DeleteAll();
 
             ((Common) DocuRef).Find(DocuRef.__tablehandle());
-            exprNode dependentTableExpr = (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) DocuRef, DocuRef.__k_RefTableId_ID), (exprNode) new valueNode(MPDependents.__k_MPDependentsId), 18);
+            exprNode dependentTableExpr = (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) DocuRef, DocuRef.__k_RefTableId_ID), (exprNode) new valueNode(global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId), 18);
             exprNode dependentRecIdExpr = (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) DocuRef, DocuRef.__k_RefRecId_ID), (exprNode) new valueNode(this.form.MPDependentsEss.MPDependentRecid), 18);
             PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode(dependentTableExpr, dependentRecIdExpr, 13), (Common) DocuRef);
             ((Common) MPApprovedAttachment).Join(3, (Common) DocuRef, MPApprovedAttachment.__tablehandle());
             // The join ties each approval entry to its attachment reference by RecId.
             exprNode approvedDocExpr = (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) MPApprovedAttachment, MPApprovedAttachment.__k_DocRefRecId_ID), (exprNode) PredefinedFunctions.newFieldExpr((Common) DocuRef, PredefinedFunctions.Fieldname2id(DocuRef.__tablehandle(), "RecId")), 18);
-            exprNode approvedTableExpr = (exprNode) PredefinedFunctions.newBinNode(approvedDocExpr, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) MPApprovedAttachment, MPApprovedAttachment.__k_RefTableId_ID), (exprNode) new valueNode(MPDependents.__k_MPDependentsId), 18), 13);
+            exprNode approvedTableExpr = (exprNode) PredefinedFunctions.newBinNode(approvedDocExpr, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) MPApprovedAttachment, MPApprovedAttachment.__k_RefTableId_ID), (exprNode) new valueNode(global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId), 18), 13);
             exprNode approvedRecIdExpr = (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) MPApprovedAttachment, MPApprovedAttachment.__k_RefRecId_ID), (exprNode) new valueNode(this.form.MPDependentsEss.MPDependentRecid), 18);
             PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode(approvedTableExpr, approvedRecIdExpr, 13), (Common) MPApprovedAttachment);
             ((Common) DocuRef).DeleteAll();

@@ -688,14 +688,14 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPTaxBenefitProfile.xpp", @"Dynamics.AX.Application.Forms.MPTaxBenefitProfile+MPBenefitId::lookup", 75u);
                         publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MPTaxBenefitProfile.lookup", 1, @"Brivanor");
 
-                        SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPBenefits.__k_MPBenefitsId, _formControl);
+                        SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId, _formControl);
                         Query query = new Query();
                         QueryBuildDataSource qbds = null;
 
-                        sysTableLookup.addLookupfield(MPBenefits.__k_MPBenefitId_ID, true);
-                        sysTableLookup.addLookupfield(MPBenefits.__k_Description_ID);
-                        qbds = query.addDataSource(MPBenefits.__k_MPBenefitsId);
-                        qbds.addRange(MPBenefits.__k_MPBenefitNature_ID).value(Global.queryValue(this.form.MPTaxBenefitProfileLines.MPBenefitNature));
+                        sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID, true);
+                        sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_Description_ID);
+                        qbds = query.addDataSource(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
+                        qbds.addRange(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID).value(Global.queryValue(this.form.MPTaxBenefitProfileLines.MPBenefitNature));
                         sysTableLookup.parmQuery(query);
                         sysTableLookup.performFormLookup();
 

@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application.Forms
             HcmPositionDetail _hcmPositionDetail = null;
             MELRATORJobAssignmentLink melraTorJobAssignmentLink = null;
             MELRATORJobAssignmentIncludedPositions melraTorJobAssignmentIncludedPositions = null;
-            MPLegalCommitment mPLegalCommitment = null;
+            global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = null;
             HcmPositionWorkerAssignment hcmPositionWorkerAssignment = null;
             RALRANORGradeGroupLines ralraNorGradeGroupLines = null;
 
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
                         _hcmPositionDetail = new HcmPositionDetail();
                         melraTorJobAssignmentLink = new MELRATORJobAssignmentLink();
                         melraTorJobAssignmentIncludedPositions = new MELRATORJobAssignmentIncludedPositions();
-                        mPLegalCommitment = new MPLegalCommitment();
+                        mPLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                         hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
                         ralraNorGradeGroupLines = new RALRANORGradeGroupLines();
                         // Main query reads legal commitments; each following join narrows them to
@@ -375,9 +375,9 @@ namespace Dynamics.AX.Application.Forms
                         // holds a position assignment.
                         mPLegalCommitment.Search(mPLegalCommitment.__tablehandle());
                         {
-                            MPLegalCommitment mPLegalCommitment_1;
+                            global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment_1;
                             mPLegalCommitment_1 = mPLegalCommitment;
-                            PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(mPLegalCommitment_1, MPLegalCommitment.__k_GradeId_ID), mPLegalCommitment);
+                            PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(mPLegalCommitment_1, global::Dynamics.AX.Application.MPLegalCommitment.__k_GradeId_ID), mPLegalCommitment);
                         }
                         // Grade group lines are matched on grade id, so a commitment whose grade
                         // has no grade group line drops out of the result.
@@ -387,9 +387,9 @@ namespace Dynamics.AX.Application.Forms
                             ralraNorGradeGroupLines_1 = ralraNorGradeGroupLines;
                             fieldExpr fieldExpr_Right;
                             fieldExpr_Right = PredefinedFunctions.newFieldExpr(ralraNorGradeGroupLines_1, RALRANORGradeGroupLines.__k_GradeId_ID);
-                            MPLegalCommitment mPLegalCommitment_2;
+                            global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment_2;
                             mPLegalCommitment_2 = mPLegalCommitment;
-                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fieldExpr_Right, PredefinedFunctions.newFieldExpr(mPLegalCommitment_2, MPLegalCommitment.__k_GradeId_ID), OperatorEqual), ralraNorGradeGroupLines);
+                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fieldExpr_Right, PredefinedFunctions.newFieldExpr(mPLegalCommitment_2, global::Dynamics.AX.Application.MPLegalCommitment.__k_GradeId_ID), OperatorEqual), ralraNorGradeGroupLines);
                         }
                         // The assignment is matched on the commitment's worker; a worker with
                         // several position assignments contributes one row per assignment before
@@ -400,9 +400,9 @@ namespace Dynamics.AX.Application.Forms
                             hcmPositionWorkerAssignment_1 = hcmPositionWorkerAssignment;
                             fieldExpr fieldExpr_Right_1;
                             fieldExpr_Right_1 = PredefinedFunctions.newFieldExpr(hcmPositionWorkerAssignment_1, HcmPositionWorkerAssignment.__k_Worker_ID);
-                            MPLegalCommitment mPLegalCommitment_3;
+                            global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment_3;
                             mPLegalCommitment_3 = mPLegalCommitment;
-                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fieldExpr_Right_1, PredefinedFunctions.newFieldExpr(mPLegalCommitment_3, MPLegalCommitment.__k_Worker_ID), OperatorEqual), hcmPositionWorkerAssignment);
+                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fieldExpr_Right_1, PredefinedFunctions.newFieldExpr(mPLegalCommitment_3, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), OperatorEqual), hcmPositionWorkerAssignment);
                         }
                         // Position detail supplies the department used as the first grouping
                         // field.
@@ -841,7 +841,7 @@ namespace Dynamics.AX.Application.Forms
                 HcmDiscussionTemplate _hcmDiscussionTemplate;
                 HcmPositionDetail hcmPositionDetail = null;
                 HcmPositionWorkerAssignment hcmPositionWorkerAssignment = null;
-                MPLegalCommitment mPLegalCommitment = null;
+                global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = null;
                 RALRANORGradeGroupLines ralraNorGradeGroupLines = null;
 
                 try
@@ -855,7 +855,7 @@ namespace Dynamics.AX.Application.Forms
                     _hcmDiscussionTemplate = new HcmDiscussionTemplate();
                     hcmPositionDetail = new HcmPositionDetail();
                     hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
-                    mPLegalCommitment = new MPLegalCommitment();
+                    mPLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                     ralraNorGradeGroupLines = new RALRANORGradeGroupLines();
 
                     // Without a template caller the empty buffer's discussion type is used in the
@@ -880,12 +880,12 @@ namespace Dynamics.AX.Application.Forms
                         OperatorAnd), hcmPositionWorkerAssignment);
 
                     mPLegalCommitment.Join(JoinTypeInner, hcmPositionWorkerAssignment, mPLegalCommitment.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPLegalCommitment, MPLegalCommitment.__k_Worker_ID), PredefinedFunctions.newFieldExpr(hcmPositionWorkerAssignment, HcmPositionWorkerAssignment.__k_Worker_ID), OperatorEqual), mPLegalCommitment);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPLegalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), PredefinedFunctions.newFieldExpr(hcmPositionWorkerAssignment, HcmPositionWorkerAssignment.__k_Worker_ID), OperatorEqual), mPLegalCommitment);
 
                     // Grade group lines narrow the commitments to grades in the row's grade group.
                     ralraNorGradeGroupLines.Join(JoinTypeInner, mPLegalCommitment, ralraNorGradeGroupLines.__tablehandle());
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ralraNorGradeGroupLines, RALRANORGradeGroupLines.__k_GradeId_ID), PredefinedFunctions.newFieldExpr(mPLegalCommitment, MPLegalCommitment.__k_GradeId_ID), OperatorEqual),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ralraNorGradeGroupLines, RALRANORGradeGroupLines.__k_GradeId_ID), PredefinedFunctions.newFieldExpr(mPLegalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_GradeId_ID), OperatorEqual),
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ralraNorGradeGroupLines, RALRANORGradeGroupLines.__k_GradeGroup_ID), new valueNode(_tmp.GradeGroup), OperatorEqual),
                         OperatorAnd), ralraNorGradeGroupLines);
 
@@ -963,7 +963,7 @@ namespace Dynamics.AX.Application.Forms
                 HcmDiscussionTemplate _hcmDiscussionTemplate;
                 HcmPositionDetail hcmPositionDetail = null;
                 HcmPositionWorkerAssignment hcmPositionWorkerAssignment = null;
-                MPLegalCommitment mPLegalCommitment = null;
+                global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = null;
                 RALRANORGradeGroupLines ralraNorGradeGroupLines = null;
 
                 try
@@ -977,7 +977,7 @@ namespace Dynamics.AX.Application.Forms
                     _hcmDiscussionTemplate = new HcmDiscussionTemplate();
                     hcmPositionDetail = new HcmPositionDetail();
                     hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
-                    mPLegalCommitment = new MPLegalCommitment();
+                    mPLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                     ralraNorGradeGroupLines = new RALRANORGradeGroupLines();
 
                     if (element.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
@@ -996,11 +996,11 @@ namespace Dynamics.AX.Application.Forms
                         OperatorAnd), hcmPositionWorkerAssignment);
 
                     mPLegalCommitment.Join(JoinTypeInner, hcmPositionWorkerAssignment, mPLegalCommitment.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPLegalCommitment, MPLegalCommitment.__k_Worker_ID), PredefinedFunctions.newFieldExpr(hcmPositionWorkerAssignment, HcmPositionWorkerAssignment.__k_Worker_ID), OperatorEqual), mPLegalCommitment);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPLegalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), PredefinedFunctions.newFieldExpr(hcmPositionWorkerAssignment, HcmPositionWorkerAssignment.__k_Worker_ID), OperatorEqual), mPLegalCommitment);
 
                     ralraNorGradeGroupLines.Join(JoinTypeInner, mPLegalCommitment, ralraNorGradeGroupLines.__tablehandle());
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ralraNorGradeGroupLines, RALRANORGradeGroupLines.__k_GradeId_ID), PredefinedFunctions.newFieldExpr(mPLegalCommitment, MPLegalCommitment.__k_GradeId_ID), OperatorEqual),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ralraNorGradeGroupLines, RALRANORGradeGroupLines.__k_GradeId_ID), PredefinedFunctions.newFieldExpr(mPLegalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_GradeId_ID), OperatorEqual),
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ralraNorGradeGroupLines, RALRANORGradeGroupLines.__k_GradeGroup_ID), new valueNode(_tmp.GradeGroup), OperatorEqual),
                         OperatorAnd), ralraNorGradeGroupLines);
 

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Adds one comment to the fixed comments page, using the comment's own sequence number.
         /// </summary>
-        public virtual void addNewTopicCommentControlForComment(MELRATORReviewComments _comment)
+        public virtual void addNewTopicCommentControlForComment(global::Dynamics.AX.Application.MELRATORReviewComments _comment)
         {
             int sequenceNumber;
 
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
         protected virtual void addTopicCommentToTabPage(
             FormTabPageControl _tabPageControl,
             int _sequenceNumber,
-            MELRATORReviewComments _comment)
+            global::Dynamics.AX.Application.MELRATORReviewComments _comment)
         {
             this.addImagedCommentGroup(_tabPageControl, _sequenceNumber, _comment);
         }
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
             if (_refTableId == 0)
             {
                 // For topic rating
-                parentRefDiscussion = MELRATORReviewComments.getRefDiscussionForRating(_topicRatingRecId);
+                parentRefDiscussion = global::Dynamics.AX.Application.MELRATORReviewComments.getRefDiscussionForRating(_topicRatingRecId);
             }
             else if (_refTableId == STSIDPDetails.__k_STSIDPDetailsId)
             {
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
         public virtual FormGroupControl addImagedCommentGroup(
             FormTabPageControl tabPageControl,
             int topicSequenceNumber,
-            MELRATORReviewComments _comment,
+            global::Dynamics.AX.Application.MELRATORReviewComments _comment,
             FormControl _commentGroupToInsertAfter = null)
         {
             FormGroupControl topGroup;
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Buttons sit in a strip action pane below the comment text.
         /// </summary>
-        private void addCommentActionButtonsToCommentGroup(FormGroupControl _groupControl, int topicSequenceNumber, MELRATORReviewComments reviewComment)
+        private void addCommentActionButtonsToCommentGroup(FormGroupControl _groupControl, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments reviewComment)
         {
             FormActionPaneControl commentActionPane;
 
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application.Forms
             this.addTopicCommentActionButtonGroup(commentActionPane, topicSequenceNumber, reviewComment);
         }
 
-        private void addTopicCommentActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, MELRATORReviewComments reviewComment)
+        private void addTopicCommentActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments reviewComment)
         {
             // A comment with text opens in view mode, showing Edit and Remove. An empty comment is
             // treated as newly added and opens in edit mode, showing Post and Cancel. Both groups
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private void addTopicCommentViewActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, MELRATORReviewComments reviewComment, bool _isVisible)
+        private void addTopicCommentViewActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments reviewComment, bool _isVisible)
         {
             FormButtonGroupControl topicActionButtonGroup;
 
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application.Forms
             removeButtonControl.OnClicked += MELRATORDiscussionCommentActionEventHandlers.RemoveButton_Clicked;
         }
 
-        private void addTopicCommentEditActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, MELRATORReviewComments reviewComment, bool _isVisible)
+        private void addTopicCommentEditActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments reviewComment, bool _isVisible)
         {
             FormButtonGroupControl topicActionButtonGroup;
 
@@ -537,31 +537,31 @@ namespace Dynamics.AX.Application.Forms
             if (myTopicRatingRecId != 0)
             {
                 Query commentQuery = new Query();
-                QueryBuildDataSource commentDs = commentQuery.addDataSource(MELRATORReviewComments.__k_MELRATORReviewCommentsId);
-                commentDs.addRange(MELRATORReviewComments.__k_TopicRatingRefRecId_ID).value(SysQuery.value(myTopicRatingRecId));
+                QueryBuildDataSource commentDs = commentQuery.addDataSource(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId);
+                commentDs.addRange(global::Dynamics.AX.Application.MELRATORReviewComments.__k_TopicRatingRefRecId_ID).value(SysQuery.value(myTopicRatingRecId));
                 // Only sequence order is used here, so if statuses or steps alternate, the same
                 // status and step can get more than one header.
-                commentDs.addOrderByField(MELRATORReviewComments.__k_SequenceNumber_ID);
+                commentDs.addOrderByField(global::Dynamics.AX.Application.MELRATORReviewComments.__k_SequenceNumber_ID);
 
                 QueryRun commentQueryRun = new QueryRun(commentQuery);
                 while (commentQueryRun.next())
                 {
-                    MELRATORReviewComments reviewComment = commentQueryRun.get(MELRATORReviewComments.__k_MELRATORReviewCommentsId) as MELRATORReviewComments;
+                    global::Dynamics.AX.Application.MELRATORReviewComments reviewComment = commentQueryRun.get(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId) as MELRATORReviewComments;
                     this.addTopicCommentToTabPage(CommentsTabPage, reviewComment.SequenceNumber, reviewComment);
                 }
             }
             else if (valrarixRecId != 0)
             {
                 Query commentQuery = new Query();
-                QueryBuildDataSource commentDs = commentQuery.addDataSource(MELRATORReviewComments.__k_MELRATORReviewCommentsId);
-                commentDs.addRange(MELRATORReviewComments.__k_RefRecId_ID).value(SysQuery.value(valrarixRecId));
-                commentDs.addRange(MELRATORReviewComments.__k_RefTableId_ID).value(SysQuery.value(STSIDPDetails.__k_STSIDPDetailsId));
-                commentDs.addOrderByField(MELRATORReviewComments.__k_SequenceNumber_ID);
+                QueryBuildDataSource commentDs = commentQuery.addDataSource(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId);
+                commentDs.addRange(global::Dynamics.AX.Application.MELRATORReviewComments.__k_RefRecId_ID).value(SysQuery.value(valrarixRecId));
+                commentDs.addRange(global::Dynamics.AX.Application.MELRATORReviewComments.__k_RefTableId_ID).value(SysQuery.value(STSIDPDetails.__k_STSIDPDetailsId));
+                commentDs.addOrderByField(global::Dynamics.AX.Application.MELRATORReviewComments.__k_SequenceNumber_ID);
 
                 QueryRun commentQueryRun = new QueryRun(commentQuery);
                 while (commentQueryRun.next())
                 {
-                    MELRATORReviewComments reviewComment = commentQueryRun.get(MELRATORReviewComments.__k_MELRATORReviewCommentsId) as MELRATORReviewComments;
+                    global::Dynamics.AX.Application.MELRATORReviewComments reviewComment = commentQueryRun.get(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId) as MELRATORReviewComments;
                     this.addTopicCommentToTabPage(CommentsTabPage, reviewComment.SequenceNumber, reviewComment);
                 }
             }
@@ -583,11 +583,11 @@ namespace Dynamics.AX.Application.Forms
                 topicRatingDs.addGroupByField(PredefinedFunctions.Fieldname2id(HcmTopicRating.__k_HcmTopicRatingId, "RecId"));
                 topicRatingDs.addGroupByField(HcmTopicRating.__k_TopicRefRecId_ID);
 
-                QueryBuildDataSource commentExistsDs = topicRatingDs.addDataSource(MELRATORReviewComments.__k_MELRATORReviewCommentsId);
+                QueryBuildDataSource commentExistsDs = topicRatingDs.addDataSource(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId);
                 // The exists join keeps only topic ratings that have at least one comment. Ratings
                 // without comments get no tab page.
                 commentExistsDs.joinMode(JoinMode.ExistsJoin);
-                commentExistsDs.addLink(PredefinedFunctions.Fieldname2id(HcmTopicRating.__k_HcmTopicRatingId, "RecId"), MELRATORReviewComments.__k_TopicRatingRefRecId_ID);
+                commentExistsDs.addLink(PredefinedFunctions.Fieldname2id(HcmTopicRating.__k_HcmTopicRatingId, "RecId"), global::Dynamics.AX.Application.MELRATORReviewComments.__k_TopicRatingRefRecId_ID);
 
                 QueryRun topicQueryRun = new QueryRun(topicQuery);
                 while (topicQueryRun.next())
@@ -607,19 +607,19 @@ namespace Dynamics.AX.Application.Forms
                     commentHead = null;
 
                     Query commentQuery = new Query();
-                    QueryBuildDataSource commentDs = commentQuery.addDataSource(MELRATORReviewComments.__k_MELRATORReviewCommentsId);
-                    commentDs.addRange(MELRATORReviewComments.__k_TopicRatingRefRecId_ID).value(SysQuery.value(topicRating.RecId));
+                    QueryBuildDataSource commentDs = commentQuery.addDataSource(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId);
+                    commentDs.addRange(global::Dynamics.AX.Application.MELRATORReviewComments.__k_TopicRatingRefRecId_ID).value(SysQuery.value(topicRating.RecId));
                     // Sorting by approval status, then workflow step, then sequence keeps comments
                     // with the same status and step next to each other. A new header is created
                     // only when one of those changes, so each pair gets one header.
-                    commentDs.addOrderByField(MELRATORReviewComments.__k_DiscussionApprovalStatus_ID);
-                    commentDs.addOrderByField(MELRATORReviewComments.__k_WorkflowStep_ID);
-                    commentDs.addOrderByField(MELRATORReviewComments.__k_SequenceNumber_ID);
+                    commentDs.addOrderByField(global::Dynamics.AX.Application.MELRATORReviewComments.__k_DiscussionApprovalStatus_ID);
+                    commentDs.addOrderByField(global::Dynamics.AX.Application.MELRATORReviewComments.__k_WorkflowStep_ID);
+                    commentDs.addOrderByField(global::Dynamics.AX.Application.MELRATORReviewComments.__k_SequenceNumber_ID);
 
                     QueryRun commentQueryRun = new QueryRun(commentQuery);
                     while (commentQueryRun.next())
                     {
-                        MELRATORReviewComments reviewComment = commentQueryRun.get(MELRATORReviewComments.__k_MELRATORReviewCommentsId) as MELRATORReviewComments;
+                        global::Dynamics.AX.Application.MELRATORReviewComments reviewComment = commentQueryRun.get(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId) as MELRATORReviewComments;
                         // The number passed on is tab index times 10000 plus the comment's
                         // sequence number, so tab 2 with sequence 3 gives 20003. Numbers from
                         // different tabs stay apart only while a sequence number is below 10000.

@@ -149,10 +149,10 @@ namespace Dynamics.AX.Application.Forms
                         {
                             QueryBuildDataSource queryBuildDataSource3 = this.HcmPosition_ds.queryBuildDataSource();
                             queryBuildDataSource3.clearDynalinks();
-                            QueryBuildDataSource queryBuildDataSource4 = queryBuildDataSource3.addDataSource(MELRATORTeamAssignmentPositions.__k_MELRATORTeamAssignmentPositionsId);
-                            queryBuildDataSource4.addLink(RecIdFieldId, MELRATORTeamAssignmentPositions.__k_Position_ID);
+                            QueryBuildDataSource queryBuildDataSource4 = queryBuildDataSource3.addDataSource(global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_MELRATORTeamAssignmentPositionsId);
+                            queryBuildDataSource4.addLink(RecIdFieldId, global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_Position_ID);
                             queryBuildDataSource4.joinMode(ExistsJoinMode);
-                            queryBuildDataSource4.addRange(MELRATORTeamAssignmentPositions.__k_TeamAssignmentSchedule_ID).value(Global.queryValue(this.recordOrNullCursor().RecId));
+                            queryBuildDataSource4.addRange(global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_TeamAssignmentSchedule_ID).value(Global.queryValue(this.recordOrNullCursor().RecId));
                         }
                         else
                         {
@@ -260,9 +260,9 @@ namespace Dynamics.AX.Application.Forms
                         HcmPosition hcmPosition2 = MELRATORAddTeamAssignmentDialog.mapTable<HcmPosition>(this.HcmPosition_ds.getFirst(1));
                         while (TrueFalseHelper.TrueFalse(hcmPosition2))
                         {
-                            if (!(MELRATORTeamAssignmentPositions.exists(hcmPosition2.RecId, this.recordOrNullCursor().RecId)))
+                            if (!(global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.exists(hcmPosition2.RecId, this.recordOrNullCursor().RecId)))
                             {
-                                MELRATORTeamAssignmentPositions.addNewLink(hcmPosition2.RecId, this.recordOrNullCursor().RecId);
+                                global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.addNewLink(hcmPosition2.RecId, this.recordOrNullCursor().RecId);
                             }
                             hcmPosition2 = MELRATORAddTeamAssignmentDialog.mapTable<HcmPosition>(this.HcmPosition_ds.getNext());
                         }

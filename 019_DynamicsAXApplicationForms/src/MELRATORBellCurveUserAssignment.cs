@@ -795,15 +795,15 @@ namespace Dynamics.AX.Application.Forms
                     {
                         PredefinedFunctions.ttsbegin();
                         _line.selectForUpdate(true);
-                        _line.RefReviewRatingAction = MELRATORReviewRatingAction.findByActionId(_reviewRatingAction).RecId;
+                        _line.RefReviewRatingAction = global::Dynamics.AX.Application.MELRATORReviewRatingAction.findByActionId(_reviewRatingAction).RecId;
                         _line.Update();
                         PredefinedFunctions.ttscommit();
                         result = _reviewRatingAction;
                     }
                     else
                     {
-                        var score = MELRATORReviewResultPolicies.getReviewAllowedPolicyScore(form.MELRATORBellCurveUserAssignmentHeader.FromDate, _line.ReportingPosition);
-                        result = MELRATORReviewRatingAction.findByRecId(score.ReviewRatingAction).ReviewRatingActionId;
+                        var score = global::Dynamics.AX.Application.MELRATORReviewResultPolicies.getReviewAllowedPolicyScore(form.MELRATORBellCurveUserAssignmentHeader.FromDate, _line.ReportingPosition);
+                        result = global::Dynamics.AX.Application.MELRATORReviewRatingAction.findByRecId(score.ReviewRatingAction).ReviewRatingActionId;
                     }
                 }
                 finally
@@ -1585,7 +1585,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORBellCurveUserAssignment.xpp", "Dynamics.AX.Application.Forms.MELRATORBellCurveUserAssignment+EditReviewRatingAction::jumpRef", 420);
                     jumpRefPublisherSessionScopeEntered = ManagedSessionState.EnterPublisherScope("form:MELRATORBellCurveUserAssignment.jumpRef", 1, "Brivanor");
                     Args args = (Args)((XppObjectBase)new Args()).VerifyKernelClass();
-                    MELRATORReviewRatingAction melraTorReviewRatingAction = Dynamics.AX.Application.MELRATORReviewRatingAction.findByActionId(text());
+                    global::Dynamics.AX.Application.MELRATORReviewRatingAction melraTorReviewRatingAction = Dynamics.AX.Application.MELRATORReviewRatingAction.findByActionId(text());
                     args.record(melraTorReviewRatingAction);
                     args.caller(element);
                     ((MenuFunction)((XppObjectBase)new MenuFunction("MELRATORReviewRatingAction", MenuItemType.Display)).VerifyKernelClass()).run(args);

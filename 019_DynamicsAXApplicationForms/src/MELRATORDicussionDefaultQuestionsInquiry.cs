@@ -1095,14 +1095,14 @@ namespace Dynamics.AX.Application.Forms
 				FormRun callerFormRun = (FormRun)_sender.formRun();
 				FormObjectSet formObjectSet = callerFormRun.dataSource("MELRATORDicussionGoalCategoryInquiry");
 				Common common = formObjectSet.cursor();
-				MELRATORDicussionGoalCategoryInquiry goalCategoryInquiry;
+				global::Dynamics.AX.Application.MELRATORDicussionGoalCategoryInquiry goalCategoryInquiry;
 				if (common.GetType() != typeof(Common))
 				{
-					goalCategoryInquiry = (MELRATORDicussionGoalCategoryInquiry)common.GetMapTable();
+					goalCategoryInquiry = (global::Dynamics.AX.Application.MELRATORDicussionGoalCategoryInquiry)common.GetMapTable();
 				}
 				else
 				{
-					goalCategoryInquiry = new MELRATORDicussionGoalCategoryInquiry();
+					goalCategoryInquiry = new global::Dynamics.AX.Application.MELRATORDicussionGoalCategoryInquiry();
 					goalCategoryInquiry.SetNullCursor();
 				}
 
@@ -1436,12 +1436,12 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 				FormStringControl formStringControl = null;
-				Common common = MELRATORParameters.find();
+				Common common = global::Dynamics.AX.Application.MELRATORParameters.find();
 				for (int num = 1; num <= 8; num++)
 				{
-					bool visible = showDimensionCtrl.@checked() ? TrueFalseHelper.TrueFalse(common.LoadField(PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, "ShowDim" + PredefinedFunctions.ObjectToString(num)))) : false;
+					bool visible = showDimensionCtrl.@checked() ? TrueFalseHelper.TrueFalse(common.LoadField(PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, "ShowDim" + PredefinedFunctions.ObjectToString(num)))) : false;
 					formStringControl = (FormStringControl)this.design().controlName("MPFinDimensionDisplayTmp2_DimensionValue" + PredefinedFunctions.ObjectToString(num));
-					formStringControl.label(CastHelper.ObjectToString(common.LoadField(PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, "ShowDim" + PredefinedFunctions.ObjectToString(num)))));
+					formStringControl.label(CastHelper.ObjectToString(common.LoadField(PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, "ShowDim" + PredefinedFunctions.ObjectToString(num)))));
 					formStringControl.visible(visible);
 				}
 
@@ -1520,12 +1520,12 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 				FormStringControl formStringControl = null;
-				Common common = MELRATORParameters.find();
+				Common common = global::Dynamics.AX.Application.MELRATORParameters.find();
 				for (int num = 1; num <= 8; num++)
 				{
-					bool visible = showDimensionNameCtrl.@checked() ? TrueFalseHelper.TrueFalse(common.LoadField(PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, "ShowDim" + PredefinedFunctions.ObjectToString(num)))) : false;
+					bool visible = showDimensionNameCtrl.@checked() ? TrueFalseHelper.TrueFalse(common.LoadField(PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, "ShowDim" + PredefinedFunctions.ObjectToString(num)))) : false;
 					formStringControl = (FormStringControl)this.design().controlName("MPFinDimensionDisplayTmp2_DimensionValue" + PredefinedFunctions.ObjectToString(num) + "Name");
-					formStringControl.label(CastHelper.ObjectToString(PlusHelper.Plus(common.LoadField(PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, "ShowDim" + PredefinedFunctions.ObjectToString(num))), (object)"Name")));
+					formStringControl.label(CastHelper.ObjectToString(PlusHelper.Plus(common.LoadField(PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, "ShowDim" + PredefinedFunctions.ObjectToString(num))), (object)"Name")));
 					formStringControl.visible(visible);
 				}
 

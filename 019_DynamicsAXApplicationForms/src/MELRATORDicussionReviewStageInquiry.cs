@@ -294,12 +294,12 @@ namespace Dynamics.AX.Application.Forms
             HcmPositionHierarchyType positionHierarchyType = new HcmPositionHierarchyType();
             HcmPositionWorkerAssignment positionWorkerAssignment = new HcmPositionWorkerAssignment();
             HcmDiscussion discussion = new HcmDiscussion();
-            MELRATORParameters parameters = MELRATORParameters.find();
+            global::Dynamics.AX.Application.MELRATORParameters parameters = global::Dynamics.AX.Application.MELRATORParameters.find();
             OMOperatingUnit operatingUnit = new OMOperatingUnit();
             WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
             WorkflowVersionTable workflowVersion = new WorkflowVersionTable();
             WorkflowVersionTable activeWorkflowVersion;
-            RALRANORDiscussionTypeWFStatusMapping statusMapping = new RALRANORDiscussionTypeWFStatusMapping();
+            global::Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping statusMapping = new global::Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping();
             RALRANORDiscussionTypeWFStatusMappingDetails statusMappingDetails = new RALRANORDiscussionTypeWFStatusMappingDetails();
             WorkflowElementTable workflowElement = new WorkflowElementTable();
             WorkflowStepTable workflowStep = new WorkflowStepTable();
@@ -528,11 +528,11 @@ namespace Dynamics.AX.Application.Forms
             PredefinedFunctions.Where(
                 PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(statusMapping, RALRANORDiscussionTypeWFStatusMapping.__k_DiscussionType_ID),
+                        PredefinedFunctions.newFieldExpr(statusMapping, global::Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping.__k_DiscussionType_ID),
                         PredefinedFunctions.newFieldExpr(discussion, HcmDiscussion.__k_DiscussionType_ID),
                         18),
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(statusMapping, RALRANORDiscussionTypeWFStatusMapping.__k_WorkflowVersionTable_ID),
+                        PredefinedFunctions.newFieldExpr(statusMapping, global::Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping.__k_WorkflowVersionTable_ID),
                         PredefinedFunctions.newFieldExpr(workflowVersion, PredefinedFunctions.Fieldname2id(workflowVersion.__tablehandle(), "RecId")),
                         18),
                     13),
@@ -756,16 +756,16 @@ namespace Dynamics.AX.Application.Forms
             FormRun senderFormRun = (FormRun)(object)((FormControl)_sender).formRun();
             FormObjectSet formData = ((xFormRun)senderFormRun).dataSource("MELRATORDicussionGoalCategoryInquiry");
             XppCommon cursor = formData.cursor();
-            MELRATORDicussionGoalCategoryInquiry goalCategoryInquiry;
+            global::Dynamics.AX.Application.MELRATORDicussionGoalCategoryInquiry goalCategoryInquiry;
             // A cursor that is not a concrete goal category record is treated as no selection, so
             // the inquiry does not open.
             if (cursor.GetType() != typeof(XppCommon))
             {
-                goalCategoryInquiry = (MELRATORDicussionGoalCategoryInquiry)(object)cursor.GetMapTable();
+                goalCategoryInquiry = (global::Dynamics.AX.Application.MELRATORDicussionGoalCategoryInquiry)(object)cursor.GetMapTable();
             }
             else
             {
-                goalCategoryInquiry = new MELRATORDicussionGoalCategoryInquiry();
+                goalCategoryInquiry = new global::Dynamics.AX.Application.MELRATORDicussionGoalCategoryInquiry();
                 ((XppCommon)goalCategoryInquiry).SetNullCursor();
             }
 

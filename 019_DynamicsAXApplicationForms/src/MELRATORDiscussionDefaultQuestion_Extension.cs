@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application.Forms
                 // Other types use the standard lookup.
                 if (form.MELRATORDiscussionDefaultQuestionLine.WorkerAssignment == ExtensibleEnumValues.MELRATORWorkerAssignment_Values.Grade)
                 {
-                    MELRATORParameters melratorParameters = MELRATORParameters.find();
+                    global::Dynamics.AX.Application.MELRATORParameters melratorParameters = global::Dynamics.AX.Application.MELRATORParameters.find();
                     Query query = new Query();
                     QueryBuildDataSource workTaskGroup;
 

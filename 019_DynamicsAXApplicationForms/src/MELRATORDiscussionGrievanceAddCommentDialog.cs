@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __callStackDepthMap;
         public HcmTopicRating argRecord;
-        public MELRATORDiscussionGrievanceRequest grievanceRecord;
+        public global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest grievanceRecord;
         private FormStringControl commentEditControl;
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             argRecord = new HcmTopicRating();
-            grievanceRecord = new MELRATORDiscussionGrievanceRequest();
+            grievanceRecord = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
         }
         public override int handle()
         {
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public void addNewTopicCommentControlForComment(MELRATORReviewComments _comment)
+        public void addNewTopicCommentControlForComment(global::Dynamics.AX.Application.MELRATORReviewComments _comment)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.addNewTopicCommentControlForCommentList.Count > 0)
             {
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public void addNewTopicCommentControlForComment_Base(MELRATORReviewComments _comment)
+        public void addNewTopicCommentControlForComment_Base(global::Dynamics.AX.Application.MELRATORReviewComments _comment)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool tookPublisherScope = false;
@@ -136,11 +136,11 @@ namespace Dynamics.AX.Application.Forms
                         Common returnedComment = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_comment")) as Common;
                         if (returnedComment != null && returnedComment.GetType() != typeof(Common))
                         {
-                            _comment = (MELRATORReviewComments)returnedComment.GetMapTable();
+                            _comment = (global::Dynamics.AX.Application.MELRATORReviewComments)returnedComment.GetMapTable();
                         }
                         else
                         {
-                            _comment = new MELRATORReviewComments();
+                            _comment = new global::Dynamics.AX.Application.MELRATORReviewComments();
                             _comment.SetNullCursor();
                         }
                     }
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        protected void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, MELRATORReviewComments _comment)
+        protected void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments _comment)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.addTopicCommentToTabPageList.Count > 0)
             {
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        protected void addTopicCommentToTabPage_Base(FormTabPageControl _tabPageControl, int _sequenceNumber, MELRATORReviewComments _comment)
+        protected void addTopicCommentToTabPage_Base(FormTabPageControl _tabPageControl, int _sequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments _comment)
         {
             bool tookPublisherScope = false;
             try
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORDiscussionGrievanceAddCommentDialog.xpp", @"Dynamics.AX.Application.Forms.MELRATORDiscussionGrievanceAddCommentDialog::addTopicCommentsActionPaneToTabPage", 49);
                 tookPublisherScope = ManagedSessionState.EnterPublisherScope(@"form:MELRATORDiscussionGrievanceAddCommentDialog.addTopicCommentsActionPaneToTabPage", 1, @"Brivanor");
                 FormActionPaneControl actionPaneControl = this.defaultActionPainControl(_tabPage, PredefinedFunctions.strfmt(HcmTopicControlNames.TopicCommentActionPane, PredefinedFunctions.int2str(_sequenceNumber)));
-                HcmDiscussion discussionObj = MELRATORReviewComments.getRefDiscussionForRating(_topicRatingRecId);
+                HcmDiscussion discussionObj = global::Dynamics.AX.Application.MELRATORReviewComments.getRefDiscussionForRating(_topicRatingRecId);
                 if (grievanceRecord.WorkflowState == MELRATORWorkflowState.NoReview || grievanceRecord.isWorkflowItemAssignedToUser())
                 {
                     FormButtonGroupControl actionButtonGroup = this.defaultButtonGroupControl(actionPaneControl, PredefinedFunctions.strfmt(HcmTopicControlNames.TopicCommentActionGroup, PredefinedFunctions.int2str(_sequenceNumber)));
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public FormGroupControl addImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, MELRATORReviewComments _comment, FormControl _commentGroupToInsertAfter)
+        public FormGroupControl addImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments _comment, FormControl _commentGroupToInsertAfter)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.addImagedCommentGroupList.Count > 0)
             {
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public FormGroupControl addImagedCommentGroup_Base(FormTabPageControl tabPageControl, int topicSequenceNumber, MELRATORReviewComments _comment, FormControl _commentGroupToInsertAfter)
+        public FormGroupControl addImagedCommentGroup_Base(FormTabPageControl tabPageControl, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments _comment, FormControl _commentGroupToInsertAfter)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool tookPublisherScope = false;
@@ -512,11 +512,11 @@ namespace Dynamics.AX.Application.Forms
                         Common returnedComment = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_comment")) as Common;
                         if (returnedComment != null && returnedComment.GetType() != typeof(Common))
                         {
-                            _comment = (MELRATORReviewComments)returnedComment.GetMapTable();
+                            _comment = (global::Dynamics.AX.Application.MELRATORReviewComments)returnedComment.GetMapTable();
                         }
                         else
                         {
-                            _comment = new MELRATORReviewComments();
+                            _comment = new global::Dynamics.AX.Application.MELRATORReviewComments();
                             _comment.SetNullCursor();
                         }
                         _commentGroupToInsertAfter = (FormControl)xppPrePostArgs.getArg("_commentGroupToInsertAfter");
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application.Forms
             return __exp;
         }
 
-        private void addCommentActionButtonsToCommentGroup(FormGroupControl _groupControl, int topicSequenceNumber, MELRATORReviewComments reviewComment)
+        private void addCommentActionButtonsToCommentGroup(FormGroupControl _groupControl, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments reviewComment)
         {
             try
             {
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private void addTopicCommentActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, MELRATORReviewComments reviewComment)
+        private void addTopicCommentActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments reviewComment)
         {
             try
             {
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private void addTopicCommentViewActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, MELRATORReviewComments reviewComment, bool _isVisible)
+        private void addTopicCommentViewActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments reviewComment, bool _isVisible)
         {
             try
             {
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private void addTopicCommentEditActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, MELRATORReviewComments reviewComment, bool _isVisible)
+        private void addTopicCommentEditActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments reviewComment, bool _isVisible)
         {
             try
             {
@@ -739,7 +739,7 @@ namespace Dynamics.AX.Application.Forms
                             topicRating.SetNullCursor();
                         }
                         this.argRecord = topicRating;
-                        grievanceRecord = MELRATORDiscussionGrievanceRequest.find(HcmTopicRef.find(argRecord.TopicRefRecId).ParentRecId);
+                        grievanceRecord = global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest.find(HcmTopicRef.find(argRecord.TopicRefRecId).ParentRecId);
                         discussionHeaderRecId = argRecord.RecId;
                         CommentsTabPage.caption(PredefinedFunctions.strfmt("Comments for Grievance | %1, %2", grievanceRecord.DiscussionGrievanceRequestId, HcmTopicRatingMELRATOR_Extension.displayTopicDescription(argRecord)));
                     }
@@ -747,11 +747,11 @@ namespace Dynamics.AX.Application.Forms
                     {
                         throw XppExceptions.Throw((int)Global.error("Form has been wrongly called"));
                     }
-                    MELRATORReviewComments reviewComments = new MELRATORReviewComments();
+                    global::Dynamics.AX.Application.MELRATORReviewComments reviewComments = new global::Dynamics.AX.Application.MELRATORReviewComments();
                     reviewComments.Search(reviewComments.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reviewComments, MELRATORReviewComments.__k_TopicRatingRefRecId_ID), new valueNode(discussionHeaderRecId), 18), reviewComments);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reviewComments, global::Dynamics.AX.Application.MELRATORReviewComments.__k_TopicRatingRefRecId_ID), new valueNode(discussionHeaderRecId), 18), reviewComments);
                     System.Collections.Generic.Dictionary<Common, FieldList> orderByFields = PredefinedFunctions.GetFieldQCollection();
-                    PredefinedFunctions.AddFieldQ(orderByFields, reviewComments, reviewComments.__tablehandle(), MELRATORReviewComments.__k_SequenceNumber_ID, 1, 0);
+                    PredefinedFunctions.AddFieldQ(orderByFields, reviewComments, reviewComments.__tablehandle(), global::Dynamics.AX.Application.MELRATORReviewComments.__k_SequenceNumber_ID, 1, 0);
                     PredefinedFunctions.OrderQ(orderByFields);
                     while (reviewComments.NextRec())
                     {
@@ -1148,7 +1148,7 @@ namespace Dynamics.AX.Application.Forms
             public static System.Collections.Generic.List<System.Type> closeTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [DebuggerHidden]
-            public static void invokeAddNewTopicCommentControlForComment(MELRATORDiscussionGrievanceAddCommentDialog instance, MELRATORReviewComments _comment)
+            public static void invokeAddNewTopicCommentControlForComment(MELRATORDiscussionGrievanceAddCommentDialog instance, global::Dynamics.AX.Application.MELRATORReviewComments _comment)
             {
                 System.Collections.Generic.Stack<int> __callStackMap = instance.__ensureCallstackStackIsCreated("addNewTopicCommentControlForComment");
                 {
@@ -1173,7 +1173,7 @@ namespace Dynamics.AX.Application.Forms
                                 {
                                     addNewTopicCommentControlForCommentDelegate CoCInvoker = addNewTopicCommentControlForCommentList[CoCHandlerIndex];
                                     MELRATORDiscussionGrievanceAddCommentDialog CoCinstance = instance;
-                                    MELRATORReviewComments Arg0_comment = _comment;
+                                    global::Dynamics.AX.Application.MELRATORReviewComments Arg0_comment = _comment;
                                     System.Collections.Generic.Stack<int> CoCCallStackMap = __callStackMap;
                                     CoCCallStackMap.Pop();
                                     CoCCallStackMap.Push(CoCHandlerIndex + 1);
@@ -1189,7 +1189,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static void invokeAddTopicCommentToTabPage(MELRATORDiscussionGrievanceAddCommentDialog instance, FormTabPageControl _tabPageControl, int _sequenceNumber, MELRATORReviewComments _comment)
+            public static void invokeAddTopicCommentToTabPage(MELRATORDiscussionGrievanceAddCommentDialog instance, FormTabPageControl _tabPageControl, int _sequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments _comment)
             {
                 System.Collections.Generic.Stack<int> __callStackMap = instance.__ensureCallstackStackIsCreated("addTopicCommentToTabPage");
                 {
@@ -1216,7 +1216,7 @@ namespace Dynamics.AX.Application.Forms
                                     MELRATORDiscussionGrievanceAddCommentDialog CoCinstance = instance;
                                     FormTabPageControl Arg0__tabPageControl = _tabPageControl;
                                     int Arg1__sequenceNumber = _sequenceNumber;
-                                    MELRATORReviewComments Arg2__comment = _comment;
+                                    global::Dynamics.AX.Application.MELRATORReviewComments Arg2__comment = _comment;
                                     System.Collections.Generic.Stack<int> CoCCallStackMap = __callStackMap;
                                     CoCCallStackMap.Pop();
                                     CoCCallStackMap.Push(CoCHandlerIndex + 1);
@@ -1441,7 +1441,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static FormGroupControl invokeAddImagedCommentGroup(MELRATORDiscussionGrievanceAddCommentDialog instance, FormTabPageControl tabPageControl, int topicSequenceNumber, MELRATORReviewComments _comment, FormControl _commentGroupToInsertAfter)
+            public static FormGroupControl invokeAddImagedCommentGroup(MELRATORDiscussionGrievanceAddCommentDialog instance, FormTabPageControl tabPageControl, int topicSequenceNumber, global::Dynamics.AX.Application.MELRATORReviewComments _comment, FormControl _commentGroupToInsertAfter)
             {
                 System.Collections.Generic.Stack<int> __callStackMap = instance.__ensureCallstackStackIsCreated("addImagedCommentGroup");
                 {
@@ -1468,7 +1468,7 @@ namespace Dynamics.AX.Application.Forms
                                     MELRATORDiscussionGrievanceAddCommentDialog CoCinstance = instance;
                                     FormTabPageControl Arg0_tabPageControl = tabPageControl;
                                     int Arg1_topicSequenceNumber = topicSequenceNumber;
-                                    MELRATORReviewComments Arg2__comment = _comment;
+                                    global::Dynamics.AX.Application.MELRATORReviewComments Arg2__comment = _comment;
                                     FormControl Arg3__commentGroupToInsertAfter = _commentGroupToInsertAfter;
                                     System.Collections.Generic.Stack<int> CoCCallStackMap = __callStackMap;
                                     CoCCallStackMap.Pop();
@@ -1568,18 +1568,18 @@ namespace Dynamics.AX.Application.Forms
             MELRATORDiscussionGrievanceAddCommentDialog instance,
             FormTabPageControl tabPageControl,
             int topicSequenceNumber,
-            MELRATORReviewComments _comment,
+            global::Dynamics.AX.Application.MELRATORReviewComments _comment,
             FormControl _commentGroupToInsertAfter);
 
         public delegate void addNewTopicCommentControlForCommentDelegate(
             MELRATORDiscussionGrievanceAddCommentDialog instance,
-            MELRATORReviewComments _comment);
+            global::Dynamics.AX.Application.MELRATORReviewComments _comment);
 
         public delegate void addTopicCommentToTabPageDelegate(
             MELRATORDiscussionGrievanceAddCommentDialog instance,
             FormTabPageControl _tabPageControl,
             int _sequenceNumber,
-            MELRATORReviewComments _comment);
+            global::Dynamics.AX.Application.MELRATORReviewComments _comment);
 
         public delegate void addTopicCommentsActionPaneToTabPageDelegate(
             MELRATORDiscussionGrievanceAddCommentDialog instance,

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public class MELRATORDiscussionGrievanceRemoveGoalDialog : FormRun
     {
-        MELRATORDiscussionGrievanceRequest grievance;
+        global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest grievance;
         long workerRecId;
 
         public Form form;
@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            grievance = new MELRATORDiscussionGrievanceRequest();
+            grievance = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
         }
 
         private HcmGoal HcmGoal
@@ -244,11 +244,11 @@ namespace Dynamics.AX.Application.Forms
         {
             if (record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                MELRATORDiscussionGrievanceRequest emptyGrievance = new MELRATORDiscussionGrievanceRequest();
+                global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest emptyGrievance = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
                 emptyGrievance.SetNullCursor();
                 return emptyGrievance;
             }
-            return (MELRATORDiscussionGrievanceRequest)(object)record.GetMapTable();
+            return (global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest)(object)record.GetMapTable();
         }
 
         private static HcmGoal toHcmGoal(Microsoft.Dynamics.Ax.Xpp.Common record)
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application.Forms
                             query.addLink(65534, HcmTopicRef.__k_TopicRefRecId_ID);
                             query.joinMode(JoinMode.ExistsJoin);
                             query.addRange(HcmTopicRef.__k_ParentRecId_ID).value(Global.queryValue(this.grievance.RecId));
-                            query.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue(MELRATORDiscussionGrievanceRequest.__k_MELRATORDiscussionGrievanceRequestId));
+                            query.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest.__k_MELRATORDiscussionGrievanceRequestId));
                         }
                     }
                     else

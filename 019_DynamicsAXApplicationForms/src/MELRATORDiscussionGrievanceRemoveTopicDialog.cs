@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int cny;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cod;
-        private MELRATORDiscussionGrievanceRequest grievance;
+        private global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest grievance;
         public static XppPrePostDelegate cnz;
         public static XppPrePostDelegate coa;
         public static XppPrePostDelegate cob;
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            this.@grievance = new MELRATORDiscussionGrievanceRequest();
+            this.@grievance = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
             return;
         }
 
@@ -158,11 +158,11 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (local1.GetType() != typeof(Common))
                         {
-                            this.grievance = (MELRATORDiscussionGrievanceRequest) local1.GetMapTable();
+                            this.grievance = (global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest) local1.GetMapTable();
                         }
                         else
                         {
-                            MELRATORDiscussionGrievanceRequest local2 = new MELRATORDiscussionGrievanceRequest();
+                            global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest local2 = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
                             local2.SetNullCursor();
                             this.grievance = local2;
                         }

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocPositionStacks;
 
-        private MELRATORDiscussionGrievanceRequest grievance;
+        private global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest grievance;
         private long workerRecId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
         }
         private void __InitFields()
         {
-            grievance = new MELRATORDiscussionGrievanceRequest();
+            grievance = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
         }
         public override int handle()
         {
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.args()) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.argsRecord()))
                     {
-                        grievance = MELRATORDiscussionGrievanceRemoveTopicRefDialog.mapToTable<MELRATORDiscussionGrievanceRequest>(this.argsRecord());
+                        grievance = MELRATORDiscussionGrievanceRemoveTopicRefDialog.mapToTable<global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest>(this.argsRecord());
                         HcmTopicRef_ds.queryBuildDataSource().clearDynalinks();
                         HcmTopicRef_ds.queryBuildDataSource().addRange(Dynamics.AX.Application.HcmTopicRef.__k_ParentRecId_ID).value(Global.queryValue(grievance.RecId));
                         HcmTopicRef_ds.queryBuildDataSource().addRange(Dynamics.AX.Application.HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue(Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest.__k_MELRATORDiscussionGrievanceRequestId));

@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application.Forms
             public string __ncaec9643bd21d202b74f26fa(HcmTopicRating _topicRating)
             {
                 #region Undo metadata inlining
-                MELRATORReviewComments _MELRATORReviewComments = null;
+                global::Dynamics.AX.Application.MELRATORReviewComments _MELRATORReviewComments = null;
                 #endregion
 
                 bool _scopeExited = false;
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORDiscussionGrievanceRequest.xpp", "Dynamics.AX.Application.Forms.MELRATORDiscussionGrievanceRequest+HcmTopicRatingOverall::dispAddCommentsText", 850);
                     _scopeExited = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORDiscussionGrievanceRequest.dispAddCommentsText", 1, "Brivanor");
-                    _MELRATORReviewComments = new MELRATORReviewComments();
+                    _MELRATORReviewComments = new global::Dynamics.AX.Application.MELRATORReviewComments();
                     // Find starts a select statement on this buffer; the aggregation, where clause
                     // and order below belong to it until EndFind runs the query.
                     _MELRATORReviewComments.Find(_MELRATORReviewComments.__tablehandle());

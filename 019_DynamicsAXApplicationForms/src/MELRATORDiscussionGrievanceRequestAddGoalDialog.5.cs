@@ -144,11 +144,11 @@ namespace Dynamics.AX.Application.Forms
                         // buffer and the ranges below then match a zero RecId.
                         if (record.GetType() != typeof(Common))
                         {
-                            this.grievance = (MELRATORDiscussionGrievanceRequest)record.GetMapTable();
+                            this.grievance = (global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest)record.GetMapTable();
                         }
                         else
                         {
-                            this.grievance = new MELRATORDiscussionGrievanceRequest();
+                            this.grievance = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
                             this.grievance.SetNullCursor();
                         }
 
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application.Forms
                         topicRefDataSource.addLink(RecIdFieldId, HcmTopicRef.__k_TopicRefRecId_ID);
                         topicRefDataSource.joinMode(JoinMode.NoExistsJoin);
                         topicRefDataSource.addRange(HcmTopicRef.__k_ParentRecId_ID).value(Global.queryValue(grievance.RecId));
-                        topicRefDataSource.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue(MELRATORDiscussionGrievanceRequest.__k_MELRATORDiscussionGrievanceRequestId));
+                        topicRefDataSource.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest.__k_MELRATORDiscussionGrievanceRequestId));
                     }
                     else
                     {

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             // Empty buffers keep the fields non-null until init replaces them.
-            grievance = new MELRATORDiscussionGrievanceRequest();
+            grievance = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
             review = new HcmDiscussion();
         }
 

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
         /// Set in init from the record passed by the caller; closeOk uses it as the parent that
         /// marked goals are linked to.
         /// </summary>
-        private MELRATORDiscussionGrievanceRequest grievance;
+        private global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest grievance;
 
         public HcmDiscussion review;
 

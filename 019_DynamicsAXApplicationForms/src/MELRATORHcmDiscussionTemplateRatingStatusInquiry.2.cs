@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
             // would add a second set of controls.
             emptyGroupControls(GroupValues);
             int columnIndex = 0;
-            MELRATORSchedule schedule = new MELRATORSchedule();
+            global::Dynamics.AX.Application.MELRATORSchedule schedule = new global::Dynamics.AX.Application.MELRATORSchedule();
             int fromYear = PredefinedFunctions.Year(cdw.dateValue());
             int toYear = PredefinedFunctions.Year(cdx.dateValue());
             // columnIndex is always 1 here. So the score is Value01, and the five status counts

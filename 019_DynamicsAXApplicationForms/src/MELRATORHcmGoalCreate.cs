@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\" + @"AxForm_MELRATORHcmGoalCreate.xpp", "Dynamics.AX.Application.Forms.MELRATORHcmGoalCreate+HcmGoal::initValue", 62u);
                     enteredFormDataSourceInitValue = ManagedSessionState.EnterPublisherScope("form:MELRATORHcmGoalCreate.initValue", 1, "Brivanor");
-                    MELRATORParameters sdrps = MELRATORParameters.find();
+                    global::Dynamics.AX.Application.MELRATORParameters sdrps = global::Dynamics.AX.Application.MELRATORParameters.find();
                     long sdrrm = 0;
                     base.initValue();
                     form.HcmGoal.Worker = form.discussion.Worker;

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application.Forms
                     HcmDiscussionTemplate discussionTemplatePosition = new HcmDiscussionTemplate();
                     HcmPositionDetail positionDetail = new HcmPositionDetail();
                     HcmJobDetail jobDetail = new HcmJobDetail();
-                    MPLegalCommitment legalCommitment = new MPLegalCommitment();
+                    global::Dynamics.AX.Application.MPLegalCommitment legalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                     HcmPositionWorkerAssignment positionWorkerAssignment = new HcmPositionWorkerAssignment();
                     RALRANORGradeGroupLines gradeGroupLines = new RALRANORGradeGroupLines();
                     // A range of Position 0 comes first, so that when the select finds no rows the
@@ -99,13 +99,13 @@ namespace Dynamics.AX.Application.Forms
 
                         legalCommitment.Join(PlainJoin, positionWorkerAssignment, legalCommitment.__tablehandle());
                         Xpp.PredefinedFunctions.Where(
-                            selectEquals(selectField(legalCommitment, MPLegalCommitment.__k_Worker_ID), selectField(positionWorkerAssignment, HcmPositionWorkerAssignment.__k_Worker_ID)),
+                            selectEquals(selectField(legalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), selectField(positionWorkerAssignment, HcmPositionWorkerAssignment.__k_Worker_ID)),
                             legalCommitment);
 
                         gradeGroupLines.Join(PlainJoin, legalCommitment, gradeGroupLines.__tablehandle());
                         Xpp.PredefinedFunctions.Where(
                             selectAnd(
-                                selectEquals(selectField(gradeGroupLines, RALRANORGradeGroupLines.__k_GradeId_ID), selectField(legalCommitment, MPLegalCommitment.__k_GradeId_ID)),
+                                selectEquals(selectField(gradeGroupLines, RALRANORGradeGroupLines.__k_GradeId_ID), selectField(legalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_GradeId_ID)),
                                 selectEquals(selectField(gradeGroupLines, RALRANORGradeGroupLines.__k_GradeGroup_ID), new Xpp.valueNode(form.jobLink.GradeGroupId))),
                             gradeGroupLines);
 

@@ -347,10 +347,10 @@ namespace Dynamics.AX.Application.Forms
                             }
                             QueryBuildDataSource qbds = HcmPosition_ds.queryBuildDataSource();
                             qbds.clearDynalinks();
-                            QueryBuildDataSource qbdsTeamAssignmentPositions = qbds.addDataSource((object)MELRATORTeamAssignmentPositions.__k_MELRATORTeamAssignmentPositionsId);
-                            qbdsTeamAssignmentPositions.addLink(65534, MELRATORTeamAssignmentPositions.__k_Position_ID);
+                            QueryBuildDataSource qbdsTeamAssignmentPositions = qbds.addDataSource((object)global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_MELRATORTeamAssignmentPositionsId);
+                            qbdsTeamAssignmentPositions.addLink(65534, global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_Position_ID);
                             qbdsTeamAssignmentPositions.joinMode((int)JoinMode.OuterJoin);
-                            qbdsTeamAssignmentPositions.addRange(MELRATORTeamAssignmentPositions.__k_TeamAssignmentSchedule_ID).value(Global.queryValue((object)((Microsoft.Dynamics.Ax.Xpp.Common)melraTorTeamAssignmentReviewSchedule).RecId));
+                            qbdsTeamAssignmentPositions.addRange(global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_TeamAssignmentSchedule_ID).value(Global.queryValue((object)((Microsoft.Dynamics.Ax.Xpp.Common)melraTorTeamAssignmentReviewSchedule).RecId));
                         }
                         else
                         {
@@ -487,9 +487,9 @@ namespace Dynamics.AX.Application.Forms
                         HcmPosition hcmPosition_4 = hcmPosition_3;
                         while (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(((Microsoft.Dynamics.Ax.Xpp.Common)hcmPosition_4)))
                         {
-                            if (MELRATORTeamAssignmentPositions.exists(((Microsoft.Dynamics.Ax.Xpp.Common)hcmPosition_4).RecId, ((Microsoft.Dynamics.Ax.Xpp.Common)melraTorTeamAssignmentReviewSchedule).RecId))
+                            if (global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.exists(((Microsoft.Dynamics.Ax.Xpp.Common)hcmPosition_4).RecId, ((Microsoft.Dynamics.Ax.Xpp.Common)melraTorTeamAssignmentReviewSchedule).RecId))
                             {
-                                MELRATORTeamAssignmentPositions.removeLink(((Microsoft.Dynamics.Ax.Xpp.Common)hcmPosition_4).RecId, ((Microsoft.Dynamics.Ax.Xpp.Common)melraTorTeamAssignmentReviewSchedule).RecId);
+                                global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.removeLink(((Microsoft.Dynamics.Ax.Xpp.Common)hcmPosition_4).RecId, ((Microsoft.Dynamics.Ax.Xpp.Common)melraTorTeamAssignmentReviewSchedule).RecId);
                             }
                             HcmPosition hcmPosition_5 = ((Microsoft.Dynamics.Ax.Xpp.Common)this.HcmPosition_ds.getNext()) as HcmPosition;
                             if (((Microsoft.Dynamics.Ax.Xpp.Common)hcmPosition_5) == null)

@@ -1213,7 +1213,7 @@ try
 
                     // Worker cannot edit if the final review is done
                     HcmDiscussion discussion = _comment.getParentDiscussionObj();
-                    RALRANORReviewFinalApproval finalApproval = RALRANORReviewFinalApproval.findForReview(discussion.RecId);
+                    global::Dynamics.AX.Application.RALRANORReviewFinalApproval finalApproval = global::Dynamics.AX.Application.RALRANORReviewFinalApproval.findForReview(discussion.RecId);
                     if (TrueFalseHelper.TrueFalse(finalApproval)
                         && finalApproval.WorkflowState != MPWorkflowState.Completed
                         && MELRATORGlobal.isPerformanceAdmin(HcmWorkerLookup.currentWorker()))

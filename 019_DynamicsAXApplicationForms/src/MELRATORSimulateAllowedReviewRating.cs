@@ -603,16 +603,16 @@ namespace Dynamics.AX.Application.Forms
                     oMOperatingUnit = new OMOperatingUnit();
                     base.init();
 
-                    if (element.args().dataset() == MELRATORReviewResultPolicies.__k_MELRATORReviewResultPoliciesId)
+                    if (element.args().dataset() == global::Dynamics.AX.Application.MELRATORReviewResultPolicies.__k_MELRATORReviewResultPoliciesId)
                     {
-                        form.parentPolicy = recordFromArgs<MELRATORReviewResultPolicies>(element.args().@record());
+                        form.parentPolicy = recordFromArgs<global::Dynamics.AX.Application.MELRATORReviewResultPolicies>(element.args().@record());
                         form.parentPolicyRecId = form.parentPolicy.RecId;
                     }
 
                     else if (element.args().dataset() == MELRATORReviewResultPoliciesScores.__k_MELRATORReviewResultPoliciesScoresId)
                     {
                         scores = recordFromArgs<MELRATORReviewResultPoliciesScores>(element.args().@record());
-                        form.parentPolicy = MELRATORReviewResultPolicies.find(scores.ReviewResultPolicyId);
+                        form.parentPolicy = global::Dynamics.AX.Application.MELRATORReviewResultPolicies.find(scores.ReviewResultPolicyId);
                         form.parentPolicyRecId = form.parentPolicy.RecId;
 
                         oMOperatingUnit.Find(oMOperatingUnit.__tablehandle());

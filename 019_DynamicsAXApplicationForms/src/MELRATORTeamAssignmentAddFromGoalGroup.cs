@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate postInitHandler;// init
         private Dictionary<string, Stack<int>> methodChains;
         public long hcmWorkerRecId;
-        public MELRATORTeamAssignment currTeamAssignment;
+        public global::Dynamics.AX.Application.MELRATORTeamAssignment currTeamAssignment;
         public bool showOnlyDirects;
         public HcmDiscussionFormProvider discussionFormProvider;
         public bool isCallerEssWorkspace;
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
         {
             // A non-null empty record, so code that reads currTeamAssignment before init assigns
             // it gets an empty record rather than null.
-            currTeamAssignment = new MELRATORTeamAssignment();
+            currTeamAssignment = new global::Dynamics.AX.Application.MELRATORTeamAssignment();
         }
         public override int handle()
         {
@@ -148,11 +148,11 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 // Get the record value passed to this form
-                if (TrueFalseHelper.TrueFalse(args()) && args().dataset() == MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId)
+                if (TrueFalseHelper.TrueFalse(args()) && args().dataset() == global::Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId)
                 {
                     // Must be set before base.init(), because the HcmGoalTemplate data source's
                     // init reads currTeamAssignment.RecId to build its ranges.
-                    currTeamAssignment = asTable<MELRATORTeamAssignment>(args().record());
+                    currTeamAssignment = asTable<global::Dynamics.AX.Application.MELRATORTeamAssignment>(args().record());
                 }
                 else
                 {
@@ -835,7 +835,7 @@ void InitDelegate(MELRATORTeamAssignmentAddFromGoalGroup  _p1);
                     // currTeamAssignment is read here, so the form's init must have assigned it
                     // before base.init() runs this.
                     topicRefDataSource.addRange(HcmTopicRef.__k_ParentRecId_ID).value(Global.queryValue(form.currTeamAssignment.RecId));
-                    topicRefDataSource.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue(MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId));
+                    topicRefDataSource.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId));
                     // An exists join only filters templates and adds no reference rows, so each
                     // template appears once however many references it has.
                     topicRefDataSource.joinMode((int)JoinMode.ExistsJoin);

@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         QueryRun   __HcmDiscussion_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        MELRATORTeamTopicRating __MELRATORTeamTopicRating;
+        global::Dynamics.AX.Application.MELRATORTeamTopicRating __MELRATORTeamTopicRating;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Query       __MELRATORTeamTopicRating_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (formObjectSet == null)
                     {
-                        return new MELRATORTeamTopicRating();
+                        return new global::Dynamics.AX.Application.MELRATORTeamTopicRating();
                     }
 
                     __MELRATORTeamTopicRating = formObjectSet.cursor() as MELRATORTeamTopicRating;
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application.Forms
         public MELRATORTopicRatingTmp initControlsOriginal(MELRATORTopicRatingTmp _ratingTmp)
         {
             Xpp.XppPrePostArgs prePostArgs = null;
-            MELRATORTeamTopicRating teamTopicRating = null;
+            global::Dynamics.AX.Application.MELRATORTeamTopicRating teamTopicRating = null;
             HcmWorker hcmWorker = null;
             bool inPublisherScope = false;
             MELRATORTopicRatingTmp ret;
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application.Forms
                 ratingWork.Find(ratingWork.__tablehandle());
                 ratingWork.DeleteAll();
 
-                teamTopicRating = new MELRATORTeamTopicRating();
+                teamTopicRating = new global::Dynamics.AX.Application.MELRATORTeamTopicRating();
                 hcmWorker = new HcmWorker();
 
                 UserConnection userConnection = (UserConnection)new UserConnection().VerifyKernelClass();
@@ -1417,7 +1417,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public virtual object[] displayImage(MELRATORTeamTopicRating _rating)
+            public virtual object[] displayImage(global::Dynamics.AX.Application.MELRATORTeamTopicRating _rating)
             {
                 if (Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "MELRATORTeamTopicRating", "MELRATORTeamAssignmentExecutions"))
                 {
@@ -1428,7 +1428,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n4f903b6da5d522234d9382a5(_rating);
             }
 
-            public virtual object[] __n4f903b6da5d522234d9382a5(MELRATORTeamTopicRating _rating)
+            public virtual object[] __n4f903b6da5d522234d9382a5(global::Dynamics.AX.Application.MELRATORTeamTopicRating _rating)
             {
                 bool inPublisherScope = false;
                 object[] ret;
@@ -1500,7 +1500,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public virtual object[] displayImage(MELRATORTeamTopicRating _rating)
+            public virtual object[] displayImage(global::Dynamics.AX.Application.MELRATORTeamTopicRating _rating)
             {
                 if (Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "MELRATORCompetencyTopicRating", "MELRATORTeamAssignmentExecutions"))
                 {
@@ -1511,7 +1511,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n4f903b6da5d522234d9382a5(_rating);
             }
 
-            public virtual object[] __n4f903b6da5d522234d9382a5(MELRATORTeamTopicRating _rating)
+            public virtual object[] __n4f903b6da5d522234d9382a5(global::Dynamics.AX.Application.MELRATORTeamTopicRating _rating)
             {
                 bool inPublisherScope = false;
                 object[] ret;

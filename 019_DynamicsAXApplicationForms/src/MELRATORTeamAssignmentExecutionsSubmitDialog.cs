@@ -382,17 +382,17 @@ namespace Dynamics.AX.Application.Forms
             public override void clicked()
             {
                 bool fetchCalleePublisherGuard = false;
-                MELRATORTeamTopicRating melratorTeamTopicRating = null;
+                global::Dynamics.AX.Application.MELRATORTeamTopicRating melratorTeamTopicRating = null;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORTeamAssignmentExecutionsSubmitDialog.xpp", @"Dynamics.AX.Application.Forms.MELRATORTeamAssignmentExecutionsSubmitDialog+OkButton::clicked", 66U);
                     fetchCalleePublisherGuard = ManagedSessionState.EnterPublisherScope(@"form:MELRATORTeamAssignmentExecutionsSubmitDialog.clicked", 1, @"Brivanor");
-                    melratorTeamTopicRating = new MELRATORTeamTopicRating();
+                    melratorTeamTopicRating = new global::Dynamics.AX.Application.MELRATORTeamTopicRating();
                     base.clicked();
                     melratorTeamTopicRating.UpdateStart();
                     PredefinedFunctions.Where(new valueNode(form.CommentBox.text()), melratorTeamTopicRating);
-                    melratorTeamTopicRating.UpdateField(MELRATORTeamTopicRating.__k_Comments_ID);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melratorTeamTopicRating, MELRATORTeamTopicRating.__k_TeamAssignmentExecutions_ID), new valueNode(form.currentExecutions.RecId), 18), melratorTeamTopicRating);
+                    melratorTeamTopicRating.UpdateField(global::Dynamics.AX.Application.MELRATORTeamTopicRating.__k_Comments_ID);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melratorTeamTopicRating, global::Dynamics.AX.Application.MELRATORTeamTopicRating.__k_TeamAssignmentExecutions_ID), new valueNode(form.currentExecutions.RecId), 18), melratorTeamTopicRating);
                     melratorTeamTopicRating.UpdateAll();
                     form.currentExecutions.commitTeamRatings(HcmWorkerLookup.currentWorker());
                 }

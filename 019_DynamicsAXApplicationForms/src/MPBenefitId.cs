@@ -68,16 +68,16 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPSalaryPhaseSetup.xpp", @"Dynamics.AX.Application.Forms.MPSalaryPhaseSetup+MPBenefitId::lookup", 206);
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:MPSalaryPhaseSetup.lookup", 1, "Brivanor");
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPBenefits.__k_MPBenefitsId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId, _formControl);
                     Query query = new Query();
                     // The second argument marks MPBenefitId as the field whose value is returned
                     // to the control.
-                    sysTableLookup.addLookupfield(MPBenefits.__k_MPBenefitId_ID, true);
-                    sysTableLookup.addLookupfield(MPBenefits.__k_Description_ID);
-                    QueryBuildDataSource queryBuildDataSource = query.addDataSource(MPBenefits.__k_MPBenefitsId);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID, true);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_Description_ID);
+                    QueryBuildDataSource queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
                     // The nature comes from the current benefit line when the lookup opens, so the
                     // list follows that line's value.
-                    queryBuildDataSource.addRange(MPBenefits.__k_MPBenefitNature_ID).value(Global.queryValue(form.MPSalaryPhaseSetupBenefits.MPBenefitNature));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID).value(Global.queryValue(form.MPSalaryPhaseSetupBenefits.MPBenefitNature));
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.performFormLookup();
                 }

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
 		private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocCallStacks;
 		public MPPayCycleTotalsForm payCycleTotals;
 		public Microsoft.Dynamics.Ax.Xpp.Common callingTable;
-		public MPPayCycles payCycles;
+		public global::Dynamics.AX.Application.MPPayCycles payCycles;
 		public MPPayCycleWorkers payCycleWorkers;
 		public HcmWorker hcmWorker;
 		public bool isLineTotal;
@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
 		public bool firstDisc;
 		public bool firstPunch;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private MPPenaltyTable _MPPenaltyTable;
+		private global::Dynamics.AX.Application.MPPenaltyTable _MPPenaltyTable;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _MPPenaltyTable_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application.Forms
 			// The buffers start as empty instances, so code reading them before assignment gets a
 			// record object rather than null.
 			callingTable = new Microsoft.Dynamics.Ax.Xpp.Common();
-			payCycles = new MPPayCycles();
+			payCycles = new global::Dynamics.AX.Application.MPPayCycles();
 			payCycleWorkers = new MPPayCycleWorkers();
 			hcmWorker = new HcmWorker();
 		}
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application.Forms
 
 					if (_objectSet1 == null)
 					{
-						return new MPPenaltyTable();
+						return new global::Dynamics.AX.Application.MPPenaltyTable();
 					}
 
 					this._MPPenaltyTable = _objectSet1.cursor() as MPPenaltyTable;
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
-			public virtual int dispNoOfWorkers(MPPenaltyTable _penaltyTable)
+			public virtual int dispNoOfWorkers(global::Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
 			{
 				// Each display method first checks for extension overrides; if one exists, the
 				// call goes through the chain and the local body below is not run directly.
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application.Forms
 				return this.__n2769ed3463e92f1be3d9c48c(_penaltyTable);
 			}
 
-			public virtual int __n2769ed3463e92f1be3d9c48c(MPPenaltyTable _penaltyTable)
+			public virtual int __n2769ed3463e92f1be3d9c48c(global::Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
 			{
 				Dynamics.AX.Application.MPWorkerMonthPenalty mPWorkerMonthPenalty;
 
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
-			public virtual decimal dispDeductionAmount(MPPenaltyTable _penaltyTable)
+			public virtual decimal dispDeductionAmount(global::Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispDeductionAmount", "MPPenaltyTable", "MPPenaltyTableTotalsForm"))
 				{
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application.Forms
 				return this.__ndf173273279a73f1d65edcae(_penaltyTable);
 			}
 
-			public virtual decimal __ndf173273279a73f1d65edcae(MPPenaltyTable _penaltyTable)
+			public virtual decimal __ndf173273279a73f1d65edcae(global::Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
 			{
 				Dynamics.AX.Application.MPWorkerMonthPenalty mPWorkerMonthPenalty;
 				MPWorkerPenaltyLines mPWorkerPenaltyLines;
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
-			public virtual decimal dispPenaltyAmount(MPPenaltyTable _penaltyTable)
+			public virtual decimal dispPenaltyAmount(global::Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyAmount", "MPPenaltyTable", "MPPenaltyTableTotalsForm"))
 				{
@@ -669,7 +669,7 @@ namespace Dynamics.AX.Application.Forms
 				return this.__n2d9af5923ce13efa1ca3a8d7(_penaltyTable);
 			}
 
-			public virtual decimal __n2d9af5923ce13efa1ca3a8d7(MPPenaltyTable _penaltyTable)
+			public virtual decimal __n2d9af5923ce13efa1ca3a8d7(global::Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
 			{
 				Dynamics.AX.Application.MPWorkerMonthPenalty mPWorkerMonthPenalty;
 				MPWorkerPenaltyLines mPWorkerPenaltyLines;
@@ -695,7 +695,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
-			public virtual decimal dispTotalAmount(MPPenaltyTable _penaltyTable)
+			public virtual decimal dispTotalAmount(global::Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispTotalAmount", "MPPenaltyTable", "MPPenaltyTableTotalsForm"))
 				{
@@ -707,7 +707,7 @@ namespace Dynamics.AX.Application.Forms
 				return this.__n4f511f58204481af982f3e07(_penaltyTable);
 			}
 
-			public virtual decimal __n4f511f58204481af982f3e07(MPPenaltyTable _penaltyTable)
+			public virtual decimal __n4f511f58204481af982f3e07(global::Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
 			{
 				Dynamics.AX.Application.MPWorkerMonthPenalty mPWorkerMonthPenalty;
 				MPWorkerPenaltyLines mPWorkerPenaltyLines;
@@ -776,7 +776,7 @@ namespace Dynamics.AX.Application.Forms
 				int right;
 				Dynamics.AX.Application.MPWorkerMonthPenalty mPWorkerMonthPenalty;
 				MPWorkerPenaltyLines mPWorkerPenaltyLines;
-				MPPenaltyCodes mPPenaltyCodes;
+				global::Dynamics.AX.Application.MPPenaltyCodes mPPenaltyCodes;
 				MPPenaltyCodesLines mPPenaltyCodesLines;
 
 				right = base.active();
@@ -787,7 +787,7 @@ namespace Dynamics.AX.Application.Forms
 				{
 					mPWorkerMonthPenalty    = new Dynamics.AX.Application.MPWorkerMonthPenalty();
 					mPWorkerPenaltyLines    = new MPWorkerPenaltyLines();
-					mPPenaltyCodes          = new MPPenaltyCodes();
+					mPPenaltyCodes          = new global::Dynamics.AX.Application.MPPenaltyCodes();
 					mPPenaltyCodesLines     = new MPPenaltyCodesLines();
 
 					// The statement is assembled step by step: aggregates and grouping are
@@ -827,13 +827,13 @@ namespace Dynamics.AX.Application.Forms
 					mPPenaltyCodes.Join(0, mPWorkerMonthPenalty, mPPenaltyCodes.__tablehandle());
 
 					FieldList codesFieldList = new FieldList();
-					codesFieldList.Add(MPPenaltyCodes.__k_MPPenaltyType_ID, 122);
+					codesFieldList.Add(global::Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyType_ID, 122);
 					mPPenaltyCodes.AggregationList(codesFieldList);
 
 					PredefinedFunctions.Where(
 						PredefinedFunctions.newBinNode(
 							PredefinedFunctions.newFieldExpr(mPWorkerPenaltyLines, MPWorkerPenaltyLines.__k_MPPenaltyCode_ID),
-							PredefinedFunctions.newFieldExpr(mPPenaltyCodes, MPPenaltyCodes.__k_MPPenaltyCode_ID),
+							PredefinedFunctions.newFieldExpr(mPPenaltyCodes, global::Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyCode_ID),
 							18),
 						mPPenaltyCodes);
 

@@ -581,8 +581,8 @@ public partial class MPPeriodicPaymentHeader : FormRun
                     // Ranges are added once during init. Worker and benefit stay fixed for the
                     // life of the form, and executeQuery does not touch them again for this
                     // caller.
-                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.MPPeriodicPaymentHeader.__k_Worker_ID).value(Global.queryValue(MPBenefitWorkerAssignment.Worker));
-                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.MPPeriodicPaymentHeader.__k_MPBenefitId_ID).value(Global.queryValue(MPBenefitWorkerAssignment.MPBenefitId));
+                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.MPPeriodicPaymentHeader.__k_Worker_ID).value(Global.queryValue(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.Worker));
+                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.MPPeriodicPaymentHeader.__k_MPBenefitId_ID).value(Global.queryValue(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.MPBenefitId));
 
                     // The benefit is already fixed by the range above, so the free filter is
                     // hidden.

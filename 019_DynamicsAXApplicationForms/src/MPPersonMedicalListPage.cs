@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int cmm;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private MPInsuranceCards _MPInsuranceCards;
+        private global::Dynamics.AX.Application.MPInsuranceCards _MPInsuranceCards;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Query _MPInsuranceCards_q;
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("MPInsuranceCards");
                     if (formObjectSet == null)
                     {
-                        return new MPInsuranceCards();
+                        return new global::Dynamics.AX.Application.MPInsuranceCards();
                     }
                     _MPInsuranceCards = (object)formObjectSet.cursor() as MPInsuranceCards;
                 }

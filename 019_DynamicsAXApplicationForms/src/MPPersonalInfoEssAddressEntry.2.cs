@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application.Forms
 						throw XppExceptions.Throw(Global.error(LabelHelper.GetLabel("HCM", "FormCannotBeCalledDirectly")));
 					}
 					formIsActive = false;
-					parameters = MPParameters.find();
+					parameters = global::Dynamics.AX.Application.MPParameters.find();
 					base.init();
 					isWorkflowConfigured = MPPersonalInfoEss.isWorkflowConfigured();
 					enabledisableSubmitBtns();

@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application.Forms
                         // row is marked Pending only if that write returned a real record, so a
                         // failed persist leaves the form open and the status unchanged.
                         Common personalInfoEss = MPPersonalInfoESSHelper.persistPersonalInfoEssToHcm(form.MPPersonalInfoEss);
-                        MPDependents hcmPersonalInfoEss = castToTable<MPDependents>(personalInfoEss);
+                        global::Dynamics.AX.Application.MPDependents hcmPersonalInfoEss = castToTable<global::Dynamics.AX.Application.MPDependents>(personalInfoEss);
                         if (TrueFalseHelper.TrueFalse(hcmPersonalInfoEss))
                         {
                             // Status change and write share one transaction so the ESS row is
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application.Forms
                         // Same persist-then-mark-Pending rule as the OK command button, but this
                         // button does not refresh the personal info afterwards.
                         Common personalInfoEss = MPPersonalInfoESSHelper.persistPersonalInfoEssToHcm(form.MPPersonalInfoEss);
-                        MPDependents hcmPersonalInfoEss = castToTable<MPDependents>(personalInfoEss);
+                        global::Dynamics.AX.Application.MPDependents hcmPersonalInfoEss = castToTable<global::Dynamics.AX.Application.MPDependents>(personalInfoEss);
                         if (TrueFalseHelper.TrueFalse(hcmPersonalInfoEss))
                         {
                             PredefinedFunctions.ttsbegin();

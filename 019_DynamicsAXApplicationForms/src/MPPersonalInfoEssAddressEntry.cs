@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application.Forms
 		
 		public bool formIsActive;
 		
-		public MPParameters parameters;
+		public global::Dynamics.AX.Application.MPParameters parameters;
 		
 		public bool uploadBtnVisible;
 		
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application.Forms
 		private void __InitFields()
 		{
 			callingMenuItemName = PredefinedFunctions.GetNullString();
-			parameters = new MPParameters();
+			parameters = new global::Dynamics.AX.Application.MPParameters();
 			essPostalAddress = new LogisticsPostalAddress();
 		}
 

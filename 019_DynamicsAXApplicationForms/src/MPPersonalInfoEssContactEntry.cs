@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application.Forms
         public string callingMenuItemName;
         public int callerRecordTableId;
         public bool formIsActive;
-        public MPParameters parameters;
+        public global::Dynamics.AX.Application.MPParameters parameters;
         public bool uploadBtnVisible;
         public SysLookupMultiSelectCtrl rolesCtrl;
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             this.callingMenuItemName = PredefinedFunctions.GetNullString();
-            this.parameters = new MPParameters();
+            this.parameters = new global::Dynamics.AX.Application.MPParameters();
         }
         
         private void __SetupArgs(xArgs _args)
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application.Forms
                         throw XppExceptions.Throw(((int)(Global.error(LabelHelper.GetLabel((@"HCM"), (@"FormCannotBeCalledDirectly"))))));
                     }
                     this.formIsActive = false;
-                    this.parameters = MPParameters.find();
+                    this.parameters = global::Dynamics.AX.Application.MPParameters.find();
                     base.init();
                     this.isWorkflowConfigured = Dynamics.AX.Application.MPPersonalInfoEss.isWorkflowConfigured();
                     this.enabledisableSubmitBtns();
@@ -2924,7 +2924,7 @@ namespace Dynamics.AX.Application.Forms
                     else
                     {
                         Common persistedRecord = MPPersonalInfoESSHelper.persistPersonalInfoEssToHcm(this.form.MPPersonalInfoEss);
-                        MPDependents newMPDependents = ((MPDependents)((((object)(persistedRecord)).GetType() != typeof(Common)) ? persistedRecord.GetMapTable() : new MPDependents()));
+                        global::Dynamics.AX.Application.MPDependents newMPDependents = ((global::Dynamics.AX.Application.MPDependents)((((object)(persistedRecord)).GetType() != typeof(Common)) ? persistedRecord.GetMapTable() : new global::Dynamics.AX.Application.MPDependents()));
                         if (TrueFalseHelper.TrueFalse(newMPDependents))
                         {
                             PredefinedFunctions.ttsbegin();
@@ -3010,7 +3010,7 @@ namespace Dynamics.AX.Application.Forms
                     else
                     {
                         Common persistedRecord = MPPersonalInfoESSHelper.persistPersonalInfoEssToHcm(this.form.MPPersonalInfoEss);
-                        MPDependents newMPDependents = ((MPDependents)((((object)(persistedRecord)).GetType() != typeof(Common)) ? persistedRecord.GetMapTable() : new MPDependents()));
+                        global::Dynamics.AX.Application.MPDependents newMPDependents = ((global::Dynamics.AX.Application.MPDependents)((((object)(persistedRecord)).GetType() != typeof(Common)) ? persistedRecord.GetMapTable() : new global::Dynamics.AX.Application.MPDependents()));
                         if (TrueFalseHelper.TrueFalse(newMPDependents))
                         {
                             PredefinedFunctions.ttsbegin();

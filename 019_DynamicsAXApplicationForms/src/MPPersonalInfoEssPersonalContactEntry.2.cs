@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
                     else
                     {
                         formIsActive = false;
-                        parameters = MPParameters.find();
+                        parameters = global::Dynamics.AX.Application.MPParameters.find();
                         base.init();
                         isWorkflowConfigured = Dynamics.AX.Application.MPPersonalInfoEss.isWorkflowConfigured();
                         if (aea != null)

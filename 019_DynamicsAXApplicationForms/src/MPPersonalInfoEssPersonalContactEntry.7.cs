@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application.Forms
 
 			public virtual string __nc24167d47b95233c1f5e2060()
 			{
-				MPDependents empDependents = null;
+				global::Dynamics.AX.Application.MPDependents empDependents = null;
 				bool flag = false;
 				string result;
 				try
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
 					flag = ManagedSessionState.EnterPublisherScope("form:MPPersonalInfoEssPersonalContactEntry.uploadDocumentToLine", 1, "Brivanor");
 					// The MPDependents instance is created but not used here; the finally block
 					// disposes it on every exit path.
-					empDependents = new MPDependents();
+					empDependents = new global::Dynamics.AX.Application.MPDependents();
 					// Always returns the null string, so callers get no upload result from this
 					// body.
 					result = PredefinedFunctions.GetNullString();
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application.Forms
 
 			public virtual string __nc24167d47b95233c1f5e2060()
 			{
-				MPDependents empDependents = null;
+				global::Dynamics.AX.Application.MPDependents empDependents = null;
 				bool flag = false;
 				string result;
 				try
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application.Forms
 					flag = ManagedSessionState.EnterPublisherScope("form:MPPersonalInfoEssPersonalContactEntry.uploadDocumentToLine", 1, "Brivanor");
 					// The MPDependents instance is created but not used here; the finally block
 					// disposes it on every exit path.
-					empDependents = new MPDependents();
+					empDependents = new global::Dynamics.AX.Application.MPDependents();
 					// Always returns the null string, so callers get no upload result from this
 					// body.
 					result = PredefinedFunctions.GetNullString();

@@ -372,18 +372,18 @@ namespace Dynamics.AX.Application.Forms
                         // Without a workflow, the change is pushed straight to the HR record. The
                         // helper's result decides whether the ESS row is marked as Submitted.
                         Common obj2 = MPPersonalInfoESSHelper.persistPersonalInfoEssToHcm(form.MPPersonalInfoEss);
-                        MPDependents dependents;
+                        global::Dynamics.AX.Application.MPDependents dependents;
                         // A bare Common means the helper returned no table buffer. It is turned
                         // into an empty MPDependents cursor so that the TrueFalse test below is
                         // false.
                         if (obj2.GetType() == typeof(Common))
                         {
-                            dependents = new MPDependents();
+                            dependents = new global::Dynamics.AX.Application.MPDependents();
                             dependents.SetNullCursor();
                         }
                         else
                         {
-                            dependents = (MPDependents) obj2.GetMapTable();
+                            dependents = (global::Dynamics.AX.Application.MPDependents) obj2.GetMapTable();
                         }
                         // Only a returned record counts as success. Otherwise the status is not
                         // changed and base.clicked() is not called, so the dialog stays open.
@@ -488,15 +488,15 @@ namespace Dynamics.AX.Application.Forms
                         // The helper's result is checked the same way: a bare Common becomes an
                         // empty cursor and counts as failure.
                         Common obj2 = MPPersonalInfoESSHelper.persistPersonalInfoEssToHcm(form.MPPersonalInfoEss);
-                        MPDependents dependents;
+                        global::Dynamics.AX.Application.MPDependents dependents;
                         if (obj2.GetType() == typeof(Common))
                         {
-                            dependents = new MPDependents();
+                            dependents = new global::Dynamics.AX.Application.MPDependents();
                             dependents.SetNullCursor();
                         }
                         else
                         {
-                            dependents = (MPDependents) obj2.GetMapTable();
+                            dependents = (global::Dynamics.AX.Application.MPDependents) obj2.GetMapTable();
                         }
                         if (TrueFalseHelper.TrueFalse((Common)dependents))
                         {

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
         public int callerRecordTableId;
         public bool formIsActive;
         public bool workflowSubmitted;
-        public MPParameters parameters;
+        public global::Dynamics.AX.Application.MPParameters parameters;
         public bool uploadBtnVisible;
         public bool deleteEssOnClose;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             this.callingMenuItemName = PredefinedFunctions.GetNullString();
-            this.parameters = new MPParameters();
+            this.parameters = new global::Dynamics.AX.Application.MPParameters();
         }
 
         public override int handle()

@@ -443,9 +443,9 @@ namespace Dynamics.AX.Application.Forms
 					this.setInProcessVisibility();
 				}
 				else if (_record.GetMapTable() is MPDependents) {
-					MPDependents workerRec = (_record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? null : _record.GetMapTable() as MPDependents;
+					global::Dynamics.AX.Application.MPDependents workerRec = (_record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? null : _record.GetMapTable() as MPDependents;
 					if (workerRec == null) {
-						workerRec = new MPDependents();
+						workerRec = new global::Dynamics.AX.Application.MPDependents();
 						workerRec.SetNullCursor();
 					}
 					Microsoft.Dynamics.Ax.Xpp.Common condition = this.args().lookupRecord(workerRec);

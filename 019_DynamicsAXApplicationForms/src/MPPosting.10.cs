@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
 
         public int lastSel;
         public QueryBuildRange qbr;
-        public MPParameters parameters;
+        public global::Dynamics.AX.Application.MPParameters parameters;
 
         public FormComboBoxControl Posting_MPAccrualPaymentTypes;
         public FormComboBoxControl Posting_BTPostingType;
@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application.Forms
                     }
 
                     base.init();
-                    this.parameters = MPParameters.find();
+                    this.parameters = global::Dynamics.AX.Application.MPParameters.find();
                     this.qbr = SysQuery.findOrCreateRange(this.Posting_ds.query().dataSourceTable(Dynamics.AX.Application.MPPosting.__k_MPPostingId)
                         , Dynamics.AX.Application.MPPosting.__k_MPTransactionTypeAll_ID);
 
@@ -1253,7 +1253,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            parameters = new MPParameters();
+            parameters = new global::Dynamics.AX.Application.MPParameters();
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]

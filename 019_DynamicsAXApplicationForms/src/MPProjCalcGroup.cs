@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application.Forms
                 MPProjCalcCostPriceHourService mPProjCalcCostPriceHourService = MPProjCalcCostPriceHourService.construct();
                 decimal totalResult = 0;
                 decimal result = 0;
-                MPLegalCommitment MPLegalCommitment = new MPLegalCommitment();
+                global::Dynamics.AX.Application.MPLegalCommitment MPLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                 this.formulaStr = "";
                 this.formulaVal = "";
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate = _fromdate;
@@ -232,9 +232,9 @@ namespace Dynamics.AX.Application.Forms
                         // date, so a worker with several dated commitments yields at most one
                         // record.
                         Microsoft.Dynamics.Ax.Xpp.Common.ValidTimeState(toDate_, toDate_, 2);
-                        MPLegalCommitment.Find(MPLegalCommitment.__tablehandle());
-                        PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(MPLegalCommitment, MPLegalCommitment.__k_Worker_ID), (exprNode)new valueNode(worker), 18), MPLegalCommitment);
-                        MPLegalCommitment.EndFind();
+                        global::Dynamics.AX.Application.MPLegalCommitment.Find(global::Dynamics.AX.Application.MPLegalCommitment.__tablehandle());
+                        PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(MPLegalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), (exprNode)new valueNode(worker), 18), MPLegalCommitment);
+                        global::Dynamics.AX.Application.MPLegalCommitment.EndFind();
                         result = mPProjCalcCostPriceHourService.getAccrualsValue(this.MPProjCalcGroupRecord.MPProjCalcSource, worker, mPProjCalcGroupLines.MPPayCode, fromDate, toDate_, MPLegalCommitment, this.MPProjCalcGroupRecord.DirectPayment, this.MPProjCalcGroupRecord.PayWithAccrual, mPProjCalcGroupLines.MPExpenseType);
                         totalResult = totalResult + result;
                         mPProjCalcGroupLines.Result = PredefinedFunctions.Abs(result);
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else if ((mPProjCalcGroupLines.MPExpenseType == Dynamics.AX.Application.MPExpenseType.Calculation))
                     {
-                        MPCalculations mPCalculations = MPCalculations.find(mPProjCalcGroupLines.MPCalculationId);
+                        global::Dynamics.AX.Application.MPCalculations mPCalculations = global::Dynamics.AX.Application.MPCalculations.find(mPProjCalcGroupLines.MPCalculationId);
                         result = mPCalculations.GetValuePerMonth(worker, fromDate, toDate_);
                         totalResult = totalResult + result;
                         mPProjCalcGroupLines.Result = PredefinedFunctions.Abs(result);
@@ -1287,15 +1287,15 @@ namespace Dynamics.AX.Application.Forms
                     // nature that have a non-empty id. Grouping by id shows each benefit once.
                     if (this.form.MPProjCalcGroupLines.MPExpenseType == Dynamics.AX.Application.MPExpenseType.Day)
                     {
-                        sysTableLookup = SysTableLookup.newParameters(MPBenefits.__k_MPBenefitsId, _formControl);
+                        sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId, _formControl);
                         // Sets the running value to zero before each line, so a line whose expense
                         // type matches no branch below adds nothing to the total and leaves its
                         // stored Result unchanged.
-                        sysTableLookup.addLookupfield(MPBenefits.__k_MPBenefitId_ID);
-                        qds = query.addDataSource(MPBenefits.__k_MPBenefitsId);
-                        qbr = qds.addRange(MPBenefits.__k_MPBenefitNature_ID);
-                        qbr1 = qds.addRange(MPBenefits.__k_MPBenefitId_ID);
-                        qds.addGroupByField(MPBenefits.__k_MPBenefitId_ID);
+                        sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
+                        qds = query.addDataSource(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
+                        qbr = qds.addRange(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
+                        qbr1 = qds.addRange(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
+                        qds.addGroupByField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
                         qbr.value(PredefinedFunctions.strfmt("(%1.%2==%3) || (%1.%2==%4) || (%1.%2==%5) || (%1.%2==%6)", new object[] { qds.name(), "MPBenefitNature", 
                         Global.enum2int(MPBenefitNature.Basic), Global.enum2int(MPBenefitNature.Foodstuff), Global.enum2int(MPBenefitNature.Housing), Global.enum2int(MPBenefitNature.Transport) }));
                         qbr1.value(SysQuery.valueNot(""));
@@ -1305,14 +1305,14 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else if (this.form.MPProjCalcGroupLines.MPExpenseType == Dynamics.AX.Application.MPExpenseType.Hour)
                     {
-                        sysTableLookup = SysTableLookup.newParameters(MPBenefits.__k_MPBenefitsId, _formControl);
+                        sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId, _formControl);
                         query = new Query();
-                        qds = query.addDataSource(MPBenefits.__k_MPBenefitsId);
-                        qbr = qds.addRange(MPBenefits.__k_MPBenefitNature_ID);
+                        qds = query.addDataSource(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
+                        qbr = qds.addRange(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
                         // Hour lines may pick only ticket-nature benefits.
                         qbr.value(Global.queryValue(MPBenefitNature.Ticket));
-                        qds.addGroupByField(MPBenefits.__k_MPBenefitId_ID);
-                        sysTableLookup.addLookupfield(MPBenefits.__k_MPBenefitId_ID);
+                        qds.addGroupByField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
+                        sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
                         sysTableLookup.parmQuery(query);
                         sysTableLookup.performFormLookup();
                     }
@@ -1643,7 +1643,7 @@ namespace Dynamics.AX.Application.Forms
                     // on the as-of date itself.
                     Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate = PredefinedFunctions.Mkdate(1, PredefinedFunctions.Mthofyr(this.form.AsOfDate.dateValue()), PredefinedFunctions.Year(this.form.AsOfDate.dateValue()));
                     Dynamics.AX.Application.MPWorkerAttendanceSetup MPWorkerAttendanceSetup = new Dynamics.AX.Application.MPWorkerAttendanceSetup();
-                    MPAttendanceGroup MPAttendanceGroup = new MPAttendanceGroup();
+                    global::Dynamics.AX.Application.MPAttendanceGroup MPAttendanceGroup = new global::Dynamics.AX.Application.MPAttendanceGroup();
                     Dynamics.AX.Application.MPParameters MPParameters = new Dynamics.AX.Application.MPParameters();
                     int hourPerDay = 0;
                     int conv = 0;
@@ -1653,13 +1653,13 @@ namespace Dynamics.AX.Application.Forms
                     {
                         HcmWorker = HcmWorker.find(CastHelper.ObjectToInt64(this.form.crb.valueStr()));
                         MPWorkerAttendanceSetup = Dynamics.AX.Application.MPWorkerAttendanceSetup.find(HcmWorker.RecId);
-                        MPAttendanceGroup = MPAttendanceGroup.find(MPWorkerAttendanceSetup.AttendanceGroup);
+                        MPAttendanceGroup = global::Dynamics.AX.Application.MPAttendanceGroup.find(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.AttendanceGroup);
                     }
                     else if (this.form.cra.valueStr() != "" && HcmWorker.RecId == 0)
                     {
                         HcmWorker = HcmWorker.find(CastHelper.ObjectToInt64(this.form.cra.valueStr()));
                         MPWorkerAttendanceSetup = Dynamics.AX.Application.MPWorkerAttendanceSetup.find(HcmWorker.RecId);
-                        MPAttendanceGroup = MPAttendanceGroup.find(MPWorkerAttendanceSetup.AttendanceGroup);
+                        MPAttendanceGroup = global::Dynamics.AX.Application.MPAttendanceGroup.find(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.AttendanceGroup);
                     }
 
                     base.clicked();
@@ -1669,7 +1669,7 @@ namespace Dynamics.AX.Application.Forms
                     if (TrueFalseHelper.TrueFalse(HcmWorker))
                     {
                         res = this.element.GetValuePerMonth(HcmWorker.RecId, _fromDate, this.form.AsOfDate.dateValue());
-                        MPParameters = MPParameters.find();
+                        MPParameters = global::Dynamics.AX.Application.MPParameters.find();
                         if (this.form.MPProjCalcGroupRecord.MPProjCalcSource == MPProjCalcSource_Values.PaidPayCycle)
                         {
                             // Under the calendar-based options, the divisor is the number of days
@@ -1677,25 +1677,25 @@ namespace Dynamics.AX.Application.Forms
                             // leave and 1 absence give 28. At 8 working hours per day the hour
                             // divisor is 224, so a monthly 5,600 gives 200 per day and 25 per
                             // hour.
-                            if (MPParameters.MonthBaseCalc == MPActualThirtyWD.WorkedDaysCalendarDays || MPParameters.MonthBaseCalc == MPActualThirtyWD.ActualCalendarDays)
+                            if (global::Dynamics.AX.Application.MPParameters.MonthBaseCalc == MPActualThirtyWD.WorkedDaysCalendarDays || global::Dynamics.AX.Application.MPParameters.MonthBaseCalc == MPActualThirtyWD.ActualCalendarDays)
                             {
                                 // The hour divisor is truncated to a whole number after
                                 // multiplying by the attendance group's working hours.
-                                conv = CastHelper.RealToInt(MPAttendanceGroup.MPWorkingHours * (PredefinedFunctions.Dayofmth(PredefinedFunctions.EndMonth(_fromDate)) - this.form.leaveDays - this.form.absenceDays));
+                                conv = CastHelper.RealToInt(global::Dynamics.AX.Application.MPAttendanceGroup.MPWorkingHours * (PredefinedFunctions.Dayofmth(PredefinedFunctions.EndMonth(_fromDate)) - this.form.leaveDays - this.form.absenceDays));
                                 // Despite its name, hourPerDay holds a day count. It is the
                                 // divisor for the per-day figure.
                                 hourPerDay = PredefinedFunctions.Dayofmth(PredefinedFunctions.EndMonth(_fromDate)) - this.form.leaveDays - this.form.absenceDays;
                             }
-                            else if (MPParameters.MonthBaseCalc == MPActualThirtyWD.WorkedDays)
+                            else if (global::Dynamics.AX.Application.MPParameters.MonthBaseCalc == MPActualThirtyWD.WorkedDays)
                             {
                                 //base on worked days
-                                conv = CastHelper.RealToInt(MPAttendanceGroup.MPWorkingHours * this.form.payableDays);
+                                conv = CastHelper.RealToInt(global::Dynamics.AX.Application.MPAttendanceGroup.MPWorkingHours * this.form.payableDays);
                                 hourPerDay = this.form.payableDays;
                             }
                             else
                             {
                                 //Base is Calendar
-                                conv = CastHelper.RealToInt(MPAttendanceGroup.MPWorkingHours * 30);
+                                conv = CastHelper.RealToInt(global::Dynamics.AX.Application.MPAttendanceGroup.MPWorkingHours * 30);
                                 hourPerDay = 30;
                             }
                         }
@@ -1703,7 +1703,7 @@ namespace Dynamics.AX.Application.Forms
                         {
                             // Sources other than a paid pay cycle always use a fixed 30-day month,
                             // regardless of the month base parameter.
-                            conv = CastHelper.RealToInt(MPAttendanceGroup.MPWorkingHours * 30);
+                            conv = CastHelper.RealToInt(global::Dynamics.AX.Application.MPAttendanceGroup.MPWorkingHours * 30);
                             hourPerDay = 30;
                         }
 

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocCallStacks;
         public long recruitmentRequestRecId;
-        public RALRANORRecruitingRequest request;
+        public global::Dynamics.AX.Application.RALRANORRecruitingRequest request;
         public bool isEnglish;
         public FormFunctionButtonControl MPAiAssistanceAR;
         public Dynamics.AX.Application.HTMLEditor HTMLEditorAr;
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            this.request = new RALRANORRecruitingRequest();
+            this.request = new global::Dynamics.AX.Application.RALRANORRecruitingRequest();
         }
 
         public override int handle()
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 MPJobAttribute mPJobAttribute;
-                RALRANORJobAd ralranorJobAd;
+                global::Dynamics.AX.Application.RALRANORJobAd ralranorJobAd;
                 if (_set != true)
                 {
                     jobAd = Dynamics.AX.Application.MPRecruitingRequestJobAd.findByRefRecId(this.request.RecId);
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application.Forms
                 if (_set != true && !Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(jobAd))
                 {
                     mPJobAttribute = MPJobAttribute.findJobAttribute(Dynamics.AX.Application.ExtensibleEnumValues.MPJobAttributeType_Values.JobAd, this.request.Job);
-                    ralranorJobAd = RALRANORJobAd.find(mPJobAttribute.AttributeID);
+                    ralranorJobAd = global::Dynamics.AX.Application.RALRANORJobAd.find(mPJobAttribute.AttributeID);
                     _xppRetVal = ralranorJobAd.jobAdText;
                 }
                 else
@@ -590,12 +590,12 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 Dynamics.AX.Application.MPRecruitingRequestJobAd jobAd;
-                RALRANORJobAd ralranorJobAd;
+                global::Dynamics.AX.Application.RALRANORJobAd ralranorJobAd;
                 jobAd = Dynamics.AX.Application.MPRecruitingRequestJobAd.findByRefRecId(this.request.RecId);
                 if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(jobAd))
                 {
                     MPJobAttribute _hrmJobAttribute = MPJobAttribute.findJobAttribute(Dynamics.AX.Application.ExtensibleEnumValues.MPJobAttributeType_Values.JobAd, this.request.Job);
-                    ralranorJobAd = RALRANORJobAd.find(_hrmJobAttribute.AttributeID);
+                    ralranorJobAd = global::Dynamics.AX.Application.RALRANORJobAd.find(_hrmJobAttribute.AttributeID);
                     this.HTMLEditorControl.parmHtmlContent(ralranorJobAd.jobAdText);
                     this.HTMLEditorAr.parmHtmlContent(ralranorJobAd.jobAdTextAr);
                     this.design().caption(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("Job ad - %1", new object[] { this.request.hrmRecruitingId }));
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application.Forms
                     FormCommandButtonControl _formButtonControl;
                     _formButtonControl = this.control(this.controlId("SystemDefinedSaveButton")) as FormCommandButtonControl;
                     _formButtonControl.registerOverrideMethod("clicked", "saveEventHandler", this);
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.args()) ? (this.args().dataset() == RALRANORRecruitingRequest.__k_RALRANORRecruitingRequestId) : false)
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.args()) ? (this.args().dataset() == global::Dynamics.AX.Application.RALRANORRecruitingRequest.__k_RALRANORRecruitingRequestId) : false)
                     {
                         MPRecruitingRequestJobAd mPRecruitingRequestJobAd = this;
                         Microsoft.Dynamics.Ax.Xpp.Common common = this.args().record();
@@ -727,14 +727,14 @@ namespace Dynamics.AX.Application.Forms
                             common = new Microsoft.Dynamics.Ax.Xpp.Common();
                             common.SetNullCursor();
                         }
-                        RALRANORRecruitingRequest ralraNorRecruitingRequest;
+                        global::Dynamics.AX.Application.RALRANORRecruitingRequest ralraNorRecruitingRequest;
                         if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            ralraNorRecruitingRequest = (RALRANORRecruitingRequest)common.GetMapTable();
+                            ralraNorRecruitingRequest = (global::Dynamics.AX.Application.RALRANORRecruitingRequest)common.GetMapTable();
                         }
                         else
                         {
-                            ralraNorRecruitingRequest = new RALRANORRecruitingRequest();
+                            ralraNorRecruitingRequest = new global::Dynamics.AX.Application.RALRANORRecruitingRequest();
                             ralraNorRecruitingRequest.SetNullCursor();
                         }
                         mPRecruitingRequestJobAd.request = ralraNorRecruitingRequest;

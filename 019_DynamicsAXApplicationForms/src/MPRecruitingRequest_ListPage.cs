@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int classId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private RALRANORRecruitingRequest _RALRANORRecruitingRequest;
+        private global::Dynamics.AX.Application.RALRANORRecruitingRequest _RALRANORRecruitingRequest;
 
         public FormDataSource RALRANORRecruitingRequest_ds = null;
 
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet os = this.dataSource(@"RALRANORRecruitingRequest");
                     if ((object)os == (object)null)
                     {
-                        return new RALRANORRecruitingRequest();
+                        return new global::Dynamics.AX.Application.RALRANORRecruitingRequest();
                     }
 
                     this._RALRANORRecruitingRequest = os.cursor() as RALRANORRecruitingRequest;

@@ -14,8 +14,8 @@ namespace Dynamics.AX.Application.Forms
         private static readonly int formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
 
         public HcmWorker hcmWorker;
-        public MPLegalCommitment legalCommitment;
-        public MPParameters parameters;
+        public global::Dynamics.AX.Application.MPLegalCommitment legalCommitment;
+        public global::Dynamics.AX.Application.MPParameters parameters;
         public FormStringControl PersonnelNumber;
         public FormStringControl WorkerName;
         public FormDateControl ValidFrom;
@@ -50,8 +50,8 @@ namespace Dynamics.AX.Application.Forms
         private void InitFields()
         {
             this.hcmWorker = new HcmWorker();
-            this.legalCommitment = new MPLegalCommitment();
-            this.parameters = MPParameters.find();
+            this.legalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
+            this.parameters = global::Dynamics.AX.Application.MPParameters.find();
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application.Forms
 
         public override void init()
         {
-            MPLegalCommitment mPLegalCommitment = new MPLegalCommitment();
+            global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
             utcdatetime validPeriodFrom = PredefinedFunctions.GetNullDateTime();
             utcdatetime validPeriodTo = PredefinedFunctions.GetNullDateTime();
             int sequenceNo = 0;
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application.Forms
 
             if (this.args() != null && this.args().caller() != null)
             {
-                if (this.args().dataset() == MPLegalCommitment.__k_MPLegalCommitmentId)
+                if (this.args().dataset() == global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId)
                 {
                     // These day and month values come from the date controls before this method
                     // fills them below. They are used only when the current contract runs to
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else
                     {
-                        this.legalCommitment = new MPLegalCommitment();
+                        this.legalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                         this.legalCommitment.SetNullCursor();
                     }
 
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application.Forms
                     mPLegalCommitment.FirstOnly();
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(mPLegalCommitment, MPLegalCommitment.__k_Worker_ID),
+                            PredefinedFunctions.newFieldExpr(mPLegalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID),
                             new valueNode(this.hcmWorker.RecId),
                             EqualsOperator),
                         mPLegalCommitment);
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override void clicked()
             {
-                MPLegalCommitment mPLegalCommitment2 = new MPLegalCommitment();
+                global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment2 = new global::Dynamics.AX.Application.MPLegalCommitment();
                 base.clicked();
                 // Starts from a copy of the current commitment, so any field not overwritten below
                 // keeps the old contract's value.

@@ -658,20 +658,20 @@ public partial class MPRetroTransactionsProfile : FormRun
                 try
                 {
                     scope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPRetroTransactionsProfile.lookup", 1, "Brivanor");
-                    SysTableLookup              sysTableLookup = SysTableLookup.newParameters(MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
+                    SysTableLookup              sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
                     Query                       query = new Query();
                     QueryBuildDataSource        queryBuildDataSource;
                 
-                    queryBuildDataSource = query.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
                     // The lookup offers only setup rows whose TransTypeWorker equals the current
                     // line's value. queryValue turns that value into a range string.
-                    queryBuildDataSource.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID).value(Global.queryValue(form.MPRetroTransactionsProfileLines.TransTypeWorker));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID).value(Global.queryValue(form.MPRetroTransactionsProfileLines.TransTypeWorker));
                 
                     // The first lookup field is the one whose value is returned to the control.
                     // The other two are shown only as extra columns.
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_TransTypeId_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_Description_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_Description_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
                 
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.performFormLookup();

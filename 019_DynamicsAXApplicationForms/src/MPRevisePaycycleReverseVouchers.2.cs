@@ -66,7 +66,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         /// read the total from trans.AmountCur after the call. The DataAreaId condition keeps
         /// vouchers with the same number in other companies out of the total.
         /// </summary>
-        private static void SelectAmountCurSum(MPTrans trans, string voucher, string dataAreaId)
+        private static void SelectAmountCurSum(global::Dynamics.AX.Application.MPTrans trans, string voucher, string dataAreaId)
         {
             // Cross-company is switched on for this single select because the form lists vouchers
             // from several companies, and each total has to be read in the company of its voucher
@@ -74,11 +74,11 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
             Common.CrossCompany((object[])null, 1);
             trans.Find(trans.__tablehandle());
             FieldList sumFields = new FieldList();
-            sumFields.Add(MPTrans.__k_AmountCur_ID, 119);
+            sumFields.Add(global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID, 119);
             trans.AggregationList(sumFields);
             PredefinedFunctions.Where(
                 AndNode(
-                    EqualNode(FieldNode(trans, MPTrans.__k_Voucher_ID), new valueNode(voucher)),
+                    EqualNode(FieldNode(trans, global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID), new valueNode(voucher)),
                     EqualNode(FieldNode(trans, PredefinedFunctions.Fieldname2id(trans.__tablehandle(), "DataAreaId")), new valueNode(dataAreaId))),
                 trans);
             trans.EndFind();
@@ -108,7 +108,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         }
 
         [DebuggerHidden]
-        public decimal OrigVoucherSum([In] MPPayCycleVouchers _voucher)
+        public decimal OrigVoucherSum([In] global::Dynamics.AX.Application.MPPayCycleVouchers _voucher)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("OrigVoucherSum", "MPPayCycleVouchers", "MPRevisePaycycleReverseVouchers"))
             {
@@ -122,10 +122,10 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         /// Total of the original voucher lines. It is shown next to ReverseVoucherSum so the two
         /// can be compared.
         /// </summary>
-        public decimal __n9defa10305145b09991e9aeb([In] MPPayCycleVouchers _voucher)
+        public decimal __n9defa10305145b09991e9aeb([In] global::Dynamics.AX.Application.MPPayCycleVouchers _voucher)
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+MPPayCycleVouchers::OrigVoucherSum", "form:MPRevisePaycycleReverseVouchers.OrigVoucherSum", 29);
-            MPTrans mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using (var disposableScope = new DisposableScope(mPTrans))
             {
                 SelectAmountCurSum(mPTrans, _voucher.Voucher, _voucher.dataAreaId);
@@ -134,7 +134,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         }
 
         [DebuggerHidden]
-        public decimal ReverseVoucherSum([In] MPPayCycleVouchers _voucher)
+        public decimal ReverseVoucherSum([In] global::Dynamics.AX.Application.MPPayCycleVouchers _voucher)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("ReverseVoucherSum", "MPPayCycleVouchers", "MPRevisePaycycleReverseVouchers"))
             {
@@ -147,10 +147,10 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         /// <summary>
         /// Total of the reversal voucher lines. It is read in the same company as the header row.
         /// </summary>
-        public decimal __n54f06c3547a383623179a82f([In] MPPayCycleVouchers _voucher)
+        public decimal __n54f06c3547a383623179a82f([In] global::Dynamics.AX.Application.MPPayCycleVouchers _voucher)
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+MPPayCycleVouchers::ReverseVoucherSum", "form:MPRevisePaycycleReverseVouchers.ReverseVoucherSum", 39);
-            MPTrans mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using (var disposableScope = new DisposableScope(mPTrans))
             {
                 SelectAmountCurSum(mPTrans, _voucher.ReverseVoucher, _voucher.dataAreaId);
@@ -159,7 +159,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         }
 
         [DebuggerHidden]
-        public decimal Difference([In] MPPayCycleVouchers _voucher)
+        public decimal Difference([In] global::Dynamics.AX.Application.MPPayCycleVouchers _voucher)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("Difference", "MPPayCycleVouchers", "MPRevisePaycycleReverseVouchers"))
             {
@@ -174,12 +174,12 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         /// opposite sign. For example, 1500.00 plus -1500.00 gives 0. A reversal posted with the
         /// same sign gives 1500.00 plus 1500.00, which is 3000.00.
         /// </summary>
-        public decimal __n7fca4c64491db688b6e46104([In] MPPayCycleVouchers _voucher)
+        public decimal __n7fca4c64491db688b6e46104([In] global::Dynamics.AX.Application.MPPayCycleVouchers _voucher)
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+MPPayCycleVouchers::Difference", "form:MPRevisePaycycleReverseVouchers.Difference", 55);
-            MPTrans _mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans _mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using var discoveryAgainstTests = new DisposableScope(_mPTrans);
-            MPTrans mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using var discoveryAgainstTests2 = new DisposableScope(mPTrans);
             SelectAmountCurSum(_mPTrans, _voucher.Voucher, _voucher.dataAreaId);
             SelectAmountCurSum(mPTrans, _voucher.ReverseVoucher, _voucher.dataAreaId);
@@ -232,16 +232,16 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         public override void __n995b7d92b48676e535db934e()
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+MPPayCycleVouchers::executeQuery", "form:MPRevisePaycycleReverseVouchers.executeQuery", 106);
-            MPPayCycleVouchers _mPPayCycleVouchers = new MPPayCycleVouchers();
+            global::Dynamics.AX.Application.MPPayCycleVouchers _mPPayCycleVouchers = new global::Dynamics.AX.Application.MPPayCycleVouchers();
             using var discoveryAgainstTests = new DisposableScope(_mPPayCycleVouchers);
-            MPTrans _mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans _mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using var discoveryAgainstTests2 = new DisposableScope(_mPTrans);
-            MPTrans mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using var discoveryAgainstTests3 = new DisposableScope(mPTrans);
             // Clears old ranges first, so record ranges from an earlier run, or from the other
             // filter state, do not pile up.
             queryBuildDataSource().clearRanges();
-            queryBuildDataSource().addRange(MPPayCycleVouchers.__k_MPReversed_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.Yes));
+            queryBuildDataSource().addRange(global::Dynamics.AX.Application.MPPayCycleVouchers.__k_MPReversed_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.Yes));
             // Unchecked means hide balanced vouchers. Checked means show every reversed voucher
             // with no per-record ranges.
             if (!form.bjo.@checked())
@@ -254,19 +254,19 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
                 FieldList voucherFields = new FieldList();
                 voucherFields.Add(PredefinedFunctions.Fieldname2id(_mPPayCycleVouchers.__tablehandle(), "RecId"), 0);
                 _mPPayCycleVouchers.AggregationList(voucherFields);
-                PredefinedFunctions.Where(EqualNode(FieldNode(_mPPayCycleVouchers, MPPayCycleVouchers.__k_MPReversed_ID), new valueNode((int)Microsoft.Dynamics.Ax.Xpp.NoYes.Yes)), _mPPayCycleVouchers);
+                PredefinedFunctions.Where(EqualNode(FieldNode(_mPPayCycleVouchers, global::Dynamics.AX.Application.MPPayCycleVouchers.__k_MPReversed_ID), new valueNode((int)Microsoft.Dynamics.Ax.Xpp.NoYes.Yes)), _mPPayCycleVouchers);
                 // The original lines are joined on the header's Voucher and the reversal lines on
                 // its ReverseVoucher. Grouping by header RecId gives one pair of sums per voucher.
                 _mPTrans.Join(1, _mPPayCycleVouchers, _mPTrans.__tablehandle());
                 FieldList origFields = new FieldList();
-                origFields.Add(MPTrans.__k_AmountCur_ID, 119);
+                origFields.Add(global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID, 119);
                 _mPTrans.AggregationList(origFields);
-                PredefinedFunctions.Where(EqualNode(FieldNode(_mPTrans, MPTrans.__k_Voucher_ID), FieldNode(_mPPayCycleVouchers, MPPayCycleVouchers.__k_Voucher_ID)), _mPTrans);
+                PredefinedFunctions.Where(EqualNode(FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID), FieldNode(_mPPayCycleVouchers, global::Dynamics.AX.Application.MPPayCycleVouchers.__k_Voucher_ID)), _mPTrans);
                 mPTrans.Join(1, _mPTrans, mPTrans.__tablehandle());
                 FieldList reverseFields = new FieldList();
-                reverseFields.Add(MPTrans.__k_AmountCur_ID, 119);
+                reverseFields.Add(global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID, 119);
                 mPTrans.AggregationList(reverseFields);
-                PredefinedFunctions.Where(EqualNode(FieldNode(mPTrans, MPTrans.__k_Voucher_ID), FieldNode(_mPPayCycleVouchers, MPPayCycleVouchers.__k_ReverseVoucher_ID)), mPTrans);
+                PredefinedFunctions.Where(EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID), FieldNode(_mPPayCycleVouchers, global::Dynamics.AX.Application.MPPayCycleVouchers.__k_ReverseVoucher_ID)), mPTrans);
                 Dictionary<Common, FieldList> groupByFields = PredefinedFunctions.GetFieldQCollection();
                 PredefinedFunctions.AddFieldQ(groupByFields, _mPPayCycleVouchers, _mPPayCycleVouchers.__tablehandle(), PredefinedFunctions.Fieldname2id(_mPPayCycleVouchers.__tablehandle(), "RecId"), 1, 0);
                 PredefinedFunctions.GroupQ(groupByFields);
@@ -361,29 +361,29 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         public override void __n995b7d92b48676e535db934e()
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+MPTransOrig::executeQuery", "form:MPRevisePaycycleReverseVouchers.executeQuery", 153);
-            MPTrans _mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans _mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using var discoveryAgainstTests = new DisposableScope(_mPTrans);
-            MPTrans mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using var discoveryAgainstTests2 = new DisposableScope(mPTrans);
             // Ranges are cleared each run, because the selected header changes between calls.
             queryBuildDataSource().clearRanges();
-            SysQuery.findOrCreateRange(queryBuildDataSource(), MPTrans.__k_Voucher_ID).value(Global.queryValue(form.MPPayCycleVouchers.Voucher));
+            SysQuery.findOrCreateRange(queryBuildDataSource(), global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID).value(Global.queryValue(form.MPPayCycleVouchers.Voucher));
             // This range with value 0 is added before any record ranges, so the grid holds this
             // range even when no matching line is found.
             queryBuildDataSource().addRange(65534).value(Global.queryValue(0));
             _mPTrans.Search(_mPTrans.__tablehandle());
-            PredefinedFunctions.Where(EqualNode(FieldNode(_mPTrans, MPTrans.__k_Voucher_ID), new valueNode(form.MPPayCycleVouchers.Voucher)), _mPTrans);
+            PredefinedFunctions.Where(EqualNode(FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID), new valueNode(form.MPPayCycleVouchers.Voucher)), _mPTrans);
             // Each original line is matched against the reversal voucher's lines using the same
             // fields that the flip button later uses. The grid then shows the lines that the
             // button would pair.
             mPTrans.Join(2, _mPTrans, mPTrans.__tablehandle());
-            exprNode joinCondition = EqualNode(FieldNode(mPTrans, MPTrans.__k_Voucher_ID), new valueNode(form.MPPayCycleVouchers.ReverseVoucher));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_Worker_ID), FieldNode(_mPTrans, MPTrans.__k_Worker_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_ReferenceTransID_ID), FieldNode(_mPTrans, MPTrans.__k_ReferenceTransID_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_MPTransTypes_ID), FieldNode(_mPTrans, MPTrans.__k_MPTransTypes_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_MPPayCode_ID), FieldNode(_mPTrans, MPTrans.__k_MPPayCode_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_MPPayCycleID_ID), FieldNode(_mPTrans, MPTrans.__k_MPPayCycleID_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_AmountCur_ID), FieldNode(_mPTrans, MPTrans.__k_AmountCur_ID)));
+            exprNode joinCondition = EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID), new valueNode(form.MPPayCycleVouchers.ReverseVoucher));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Worker_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Worker_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_ReferenceTransID_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_ReferenceTransID_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPTransTypes_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPTransTypes_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCode_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCode_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCycleID_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCycleID_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID)));
             PredefinedFunctions.Where(joinCondition, mPTrans);
             while (_mPTrans.NextRec())
             {
@@ -467,26 +467,26 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         public override void __n995b7d92b48676e535db934e()
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+MPTransRevserse::executeQuery", "form:MPRevisePaycycleReverseVouchers.executeQuery", 200);
-            MPTrans _mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans _mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using var discoveryAgainstTests = new DisposableScope(_mPTrans);
-            MPTrans mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using var discoveryAgainstTests2 = new DisposableScope(mPTrans);
             // Ranges are cleared each run, because the selected header changes between calls.
             queryBuildDataSource().clearRanges();
-            SysQuery.findOrCreateRange(queryBuildDataSource(), MPTrans.__k_Voucher_ID).value(Global.queryValue(form.MPPayCycleVouchers.ReverseVoucher));
+            SysQuery.findOrCreateRange(queryBuildDataSource(), global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID).value(Global.queryValue(form.MPPayCycleVouchers.ReverseVoucher));
             // This range with value 0 is added before any record ranges, so the grid holds this
             // range even when no matching line is found.
             queryBuildDataSource().addRange(65534).value(Global.queryValue(0));
             _mPTrans.Search(_mPTrans.__tablehandle());
-            PredefinedFunctions.Where(EqualNode(FieldNode(_mPTrans, MPTrans.__k_Voucher_ID), new valueNode(form.MPPayCycleVouchers.ReverseVoucher)), _mPTrans);
+            PredefinedFunctions.Where(EqualNode(FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID), new valueNode(form.MPPayCycleVouchers.ReverseVoucher)), _mPTrans);
             mPTrans.Join(2, _mPTrans, mPTrans.__tablehandle());
-            exprNode joinCondition = EqualNode(FieldNode(mPTrans, MPTrans.__k_Voucher_ID), new valueNode(form.MPPayCycleVouchers.Voucher));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_Worker_ID), FieldNode(_mPTrans, MPTrans.__k_Worker_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_ReferenceTransID_ID), FieldNode(_mPTrans, MPTrans.__k_ReferenceTransID_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_MPTransTypes_ID), FieldNode(_mPTrans, MPTrans.__k_MPTransTypes_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_MPPayCode_ID), FieldNode(_mPTrans, MPTrans.__k_MPPayCode_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_MPPayCycleID_ID), FieldNode(_mPTrans, MPTrans.__k_MPPayCycleID_ID)));
-            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_AmountCur_ID), FieldNode(_mPTrans, MPTrans.__k_AmountCur_ID)));
+            exprNode joinCondition = EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID), new valueNode(form.MPPayCycleVouchers.Voucher));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Worker_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Worker_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_ReferenceTransID_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_ReferenceTransID_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPTransTypes_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPTransTypes_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCode_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCode_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCycleID_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCycleID_ID)));
+            joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID)));
             PredefinedFunctions.Where(joinCondition, mPTrans);
             while (_mPTrans.NextRec())
             {
@@ -540,9 +540,9 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         {
             if (record.GetType() != typeof(Common))
             {
-                return (MPPayCycleVouchers)record.GetMapTable();
+                return (global::Dynamics.AX.Application.MPPayCycleVouchers)record.GetMapTable();
             }
-            MPPayCycleVouchers emptyVoucher = new MPPayCycleVouchers();
+            global::Dynamics.AX.Application.MPPayCycleVouchers emptyVoucher = new global::Dynamics.AX.Application.MPPayCycleVouchers();
             emptyVoucher.SetNullCursor();
             return emptyVoucher;
         }
@@ -556,10 +556,10 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         public override void clicked()
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+FormButtonControl1::clicked", "form:MPRevisePaycycleReverseVouchers.clicked", 245);
-            MPTrans _mPTrans = new MPTrans();
-            MPTrans mPTrans = new MPTrans();
+            global::Dynamics.AX.Application.MPTrans _mPTrans = new global::Dynamics.AX.Application.MPTrans();
+            global::Dynamics.AX.Application.MPTrans mPTrans = new global::Dynamics.AX.Application.MPTrans();
             using var discoveryAgainstTests2 = new DisposableScope(mPTrans);
-            MPPayCycleVouchers mPPayCycleVouchers = new MPPayCycleVouchers();
+            global::Dynamics.AX.Application.MPPayCycleVouchers mPPayCycleVouchers = new global::Dynamics.AX.Application.MPPayCycleVouchers();
             int recordsAffected = 0;
             MultiSelectionHelper multiSelectionHelper = MultiSelectionHelper.construct();
             multiSelectionHelper.parmDatasource((FormDataSource)form.MPPayCycleVouchers_ds);
@@ -579,23 +579,23 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
                 // to different companies.
                 Common.CrossCompany((object[])null, 1);
                 _mPTrans.UpdateStart();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(FieldNode(_mPTrans, MPTrans.__k_AmountCur_ID), new valueNode(-1), 25), _mPTrans);
-                _mPTrans.UpdateField(MPTrans.__k_AmountCur_ID);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(FieldNode(_mPTrans, MPTrans.__k_AmountMST_ID), new valueNode(-1), 25), _mPTrans);
-                _mPTrans.UpdateField(MPTrans.__k_AmountMST_ID);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID), new valueNode(-1), 25), _mPTrans);
+                _mPTrans.UpdateField(global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountMST_ID), new valueNode(-1), 25), _mPTrans);
+                _mPTrans.UpdateField(global::Dynamics.AX.Application.MPTrans.__k_AmountMST_ID);
                 mPTrans.Join(0, _mPTrans, mPTrans.__tablehandle());
                 // The original voucher is on the joined buffer and the reversal voucher is on the
                 // updated buffer, so only reversal lines are changed. The amount conditions
                 // compare values from before the update.
-                exprNode joinCondition = EqualNode(FieldNode(mPTrans, MPTrans.__k_Voucher_ID), new valueNode(mPPayCycleVouchers.Voucher));
-                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(_mPTrans, MPTrans.__k_Voucher_ID), new valueNode(mPPayCycleVouchers.ReverseVoucher)));
-                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_ReferenceTransID_ID), FieldNode(_mPTrans, MPTrans.__k_ReferenceTransID_ID)));
-                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_MPTransTypes_ID), FieldNode(_mPTrans, MPTrans.__k_MPTransTypes_ID)));
-                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_MPPayCycleID_ID), FieldNode(_mPTrans, MPTrans.__k_MPPayCycleID_ID)));
-                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_MPPayCode_ID), FieldNode(_mPTrans, MPTrans.__k_MPPayCode_ID)));
-                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_AmountCur_ID), FieldNode(_mPTrans, MPTrans.__k_AmountCur_ID)));
-                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_AmountMST_ID), FieldNode(_mPTrans, MPTrans.__k_AmountMST_ID)));
-                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, MPTrans.__k_Worker_ID), FieldNode(_mPTrans, MPTrans.__k_Worker_ID)));
+                exprNode joinCondition = EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID), new valueNode(mPPayCycleVouchers.Voucher));
+                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Voucher_ID), new valueNode(mPPayCycleVouchers.ReverseVoucher)));
+                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_ReferenceTransID_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_ReferenceTransID_ID)));
+                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPTransTypes_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPTransTypes_ID)));
+                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCycleID_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCycleID_ID)));
+                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCode_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_MPPayCode_ID)));
+                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountCur_ID)));
+                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountMST_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_AmountMST_ID)));
+                joinCondition = AndNode(joinCondition, EqualNode(FieldNode(mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Worker_ID), FieldNode(_mPTrans, global::Dynamics.AX.Application.MPTrans.__k_Worker_ID)));
                 PredefinedFunctions.Where(joinCondition, mPTrans);
                 _mPTrans.UpdateAll();
                 // Adds up the rows changed for every voucher, which feeds the total shown in the

@@ -23,7 +23,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
     public static readonly int formRunClassId;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private MPPayCycleVouchers _MPPayCycleVouchers;
+    private global::Dynamics.AX.Application.MPPayCycleVouchers _MPPayCycleVouchers;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Query _MPPayCycleVouchers_q;
@@ -32,7 +32,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
     private QueryRun _MPPayCycleVouchers_qr;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private MPTrans _MPTransOrig;
+    private global::Dynamics.AX.Application.MPTrans _MPTransOrig;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Query _MPTransOrig_q;
@@ -41,7 +41,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
     private QueryRun _MPTransOrig_qr;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private MPTrans _MPTransRevserse;
+    private global::Dynamics.AX.Application.MPTrans _MPTransRevserse;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Query _MPTransRevserse_q;
@@ -108,9 +108,9 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
     {
         using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers::__InitDataMethods", "form:MPRevisePaycycleReverseVouchers.__InitDataMethods", 0);
         addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "MPPayCycleVouchers", true);
-        addDisplayMethod("OrigVoucherSum", 3, 18, PredefinedFunctions.Typename2id("AmountCur"), MPPayCycleVouchers.__k_MPPayCycleVouchersId, "MPPayCycleVouchers", false);
-        addDisplayMethod("ReverseVoucherSum", 3, 18, PredefinedFunctions.Typename2id("AmountCur"), MPPayCycleVouchers.__k_MPPayCycleVouchersId, "MPPayCycleVouchers", false);
-        addDisplayMethod("Difference", 3, 18, PredefinedFunctions.Typename2id("AmountCur"), MPPayCycleVouchers.__k_MPPayCycleVouchersId, "MPPayCycleVouchers", false);
+        addDisplayMethod("OrigVoucherSum", 3, 18, PredefinedFunctions.Typename2id("AmountCur"), global::Dynamics.AX.Application.MPPayCycleVouchers.__k_MPPayCycleVouchersId, "MPPayCycleVouchers", false);
+        addDisplayMethod("ReverseVoucherSum", 3, 18, PredefinedFunctions.Typename2id("AmountCur"), global::Dynamics.AX.Application.MPPayCycleVouchers.__k_MPPayCycleVouchersId, "MPPayCycleVouchers", false);
+        addDisplayMethod("Difference", 3, 18, PredefinedFunctions.Typename2id("AmountCur"), global::Dynamics.AX.Application.MPPayCycleVouchers.__k_MPPayCycleVouchersId, "MPPayCycleVouchers", false);
         addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "MPTransOrig", true);
         addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "MPTransRevserse", true);
         if (CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions is null)
@@ -156,7 +156,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
                 FormObjectSet formObjectSet = dataSource("MPPayCycleVouchers");
                 if (formObjectSet is null)
                 {
-                    return new MPPayCycleVouchers();
+                    return new global::Dynamics.AX.Application.MPPayCycleVouchers();
                 }
                 _MPPayCycleVouchers = formObjectSet.cursor() as MPPayCycleVouchers;
             }
@@ -209,7 +209,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
                 FormObjectSet formObjectSet = dataSource("MPTransOrig");
                 if (formObjectSet is null)
                 {
-                    return new MPTrans();
+                    return new global::Dynamics.AX.Application.MPTrans();
                 }
                 _MPTransOrig = formObjectSet.cursor() as MPTrans;
             }
@@ -262,7 +262,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
                 FormObjectSet formObjectSet = dataSource("MPTransRevserse");
                 if (formObjectSet is null)
                 {
-                    return new MPTrans();
+                    return new global::Dynamics.AX.Application.MPTrans();
                 }
                 _MPTransRevserse = formObjectSet.cursor() as MPTrans;
             }

@@ -660,14 +660,14 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPTaxTransactionsProfile.xpp", "Dynamics.AX.Application.Forms.MPTaxTransactionsProfile+TransTypeId::lookup", 105u);
                     publisherScope = ManagedSessionState.EnterPublisherScope("form:MPTaxTransactionsProfile.lookup", 1, "Brivanor");
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource queryBuildDataSource = null;
-                    queryBuildDataSource = query.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
-                    queryBuildDataSource.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID).value(Global.queryValue(form.MPTaxTransactionsProfileLines.TransTypeWorker));
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_TransTypeId_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_Description_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID).value(Global.queryValue(form.MPTaxTransactionsProfileLines.TransTypeWorker));
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_Description_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.performFormLookup();
                 }

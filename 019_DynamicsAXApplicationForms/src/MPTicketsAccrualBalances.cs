@@ -983,10 +983,10 @@ namespace Dynamics.AX.Application.Forms {
 
                 HcmWorker_Local = new HcmWorker();
                 daysDif = 0;
-                MPLegalCommitment legalCommitment = new MPLegalCommitment();
+                global::Dynamics.AX.Application.MPLegalCommitment legalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                 MPCalculateEoSTrans calculateSettlementTrans = MPCalculateEoSTrans.construct();
                 calculateSettlementTrans.parmCreateTransLines(false);
-                int numOfDaysInMonth = MPParameters.NumOfDaysOfMonthEoSAcr(this.asOfdt);
+                int numOfDaysInMonth = global::Dynamics.AX.Application.MPParameters.NumOfDaysOfMonthEoSAcr(this.asOfdt);
 
                 PredefinedFunctions.ttsbegin();
                 this.MPTicketsAccrualBalancesTmp.Find(this.MPTicketsAccrualBalancesTmp.__tablehandle());
@@ -1016,7 +1016,7 @@ namespace Dynamics.AX.Application.Forms {
 
                     Microsoft.Dynamics.Ax.Xpp.Common.ValidTimeState(this.asOfdt, 1);
                     legalCommitment.Search(legalCommitment.__tablehandle());
-                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(legalCommitment, MPLegalCommitment.__k_Worker_ID), new valueNode(HcmWorker_Local.RecId), 18), legalCommitment);
+                    PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(legalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), new valueNode(HcmWorker_Local.RecId), 18), legalCommitment);
                     while (legalCommitment.NextRec())
                         {
                             this.MPTicketsAccrualBalancesTmp.Clear();
@@ -1192,7 +1192,7 @@ namespace Dynamics.AX.Application.Forms {
                     this.asOfDate.dateValue(asOfdt);
                     qrun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, qr));
 
-                    if (MPParameters.find().ShowLQuery != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                    if (global::Dynamics.AX.Application.MPParameters.find().ShowLQuery != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                     {
                        if (! this.qrun.prompt())
                         {

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public class MPUpdateBenefitAssignment : FormRun
     {
-        public MPBenefitWorkerAssignment caller = new MPBenefitWorkerAssignment();
+        public global::Dynamics.AX.Application.MPBenefitWorkerAssignment caller = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
         public HcmWorker workerCaller = new HcmWorker();
         public MPCUD updateMode;
 
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
 
         public override void closeOk()
         {
-            MPBenefitWorkerAssignment assignment = new MPBenefitWorkerAssignment();
+            global::Dynamics.AX.Application.MPBenefitWorkerAssignment assignment = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
             bool datesUnchanged = true;
 
             if (updateMode == MPCUD.Create)
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application.Forms
                 // The record is re-read with the update flag so that it can be changed. A RecId of
                 // 0 means nothing was found, and then nothing is saved, although the dialog still
                 // closes.
-                assignment = MPBenefitWorkerAssignment.findRecId(caller.RecId, true);
+                assignment = global::Dynamics.AX.Application.MPBenefitWorkerAssignment.findRecId(caller.RecId, true);
 
                 if (assignment.RecId != 0)
                 {
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application.Forms
 
         public override void init()
         {
-            MPBenefits benefits;
+            global::Dynamics.AX.Application.MPBenefits benefits;
 
             base.init();
 
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application.Forms
                 this.closeCancel();
             }
 
-            if (this.args().dataset() == MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId)
+            if (this.args().dataset() == global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId)
             {
                 Common record = this.args().record();
                 // A plain Common, or a record of another table, yields null, which is replaced
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
                 caller = record != null && record.GetType() != typeof(Common) ? record.GetMapTable() as MPBenefitWorkerAssignment : null;
                 if (caller == null)
                 {
-                    caller = new MPBenefitWorkerAssignment();
+                    caller = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
                     caller.SetNullCursor();
                 }
 
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application.Forms
                     PeriodicAmountCtrl.visible(true);
                     // The periodic amount is the benefit's payment period times the per-period
                     // amount, for example a period of 12 and an amount of 100 give 1200.
-                    PeriodicAmountCtrl.realValue(MPBenefits.find(caller.MPBenefitId).PeriodicPaymentPeriod * Amount.realValue());
+                    PeriodicAmountCtrl.realValue(global::Dynamics.AX.Application.MPBenefits.find(caller.MPBenefitId).PeriodicPaymentPeriod * Amount.realValue());
                     // The calculation cannot be edited here because the amount is always derived
                     // for this benefit kind.
                     BenefitCalculationId.allowEdit(false);
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application.Forms
                 ret = base.validate();
 
                 if (!string.IsNullOrEmpty(this.valueStr()) && !string.IsNullOrEmpty(form.BenefitCalculationId.valueStr()) &&
-                    !MPCalculations.find(form.BenefitCalculationId.valueStr()).canCalculateForBenefit(this.valueStr()))
+                    !global::Dynamics.AX.Application.MPCalculations.find(form.BenefitCalculationId.valueStr()).canCalculateForBenefit(this.valueStr()))
                 {
                     // Assigning the result discards any earlier failure state of ret only in the
                     // failing direction, so the result is always false here.
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application.Forms
                 // This is checked separately from the amount rule, so both messages can appear for
                 // one value.
                 if (!string.IsNullOrEmpty(this.valueStr()) && !string.IsNullOrEmpty(form.BenefitCtrl.valueStr()) &&
-                    !MPCalculations.find(this.valueStr()).canCalculateForBenefit(form.BenefitCtrl.valueStr()))
+                    !global::Dynamics.AX.Application.MPCalculations.find(this.valueStr()).canCalculateForBenefit(form.BenefitCtrl.valueStr()))
                 {
                     ret = Global.checkFailed(LabelHelper.GetLabel("MPL", "@MPL988"));
                 }

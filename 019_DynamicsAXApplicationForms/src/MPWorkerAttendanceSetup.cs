@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application.Forms
 					// from the penalty calculation flag in the payroll parameters each time the
 					// form opens.
 					base.init();
-					this.PenaltySetup.visible(CastHelper.ToBoolean(MPParameters.find().EnablePenaltyCalculation));
+					this.PenaltySetup.visible(CastHelper.ToBoolean(global::Dynamics.AX.Application.MPParameters.find().EnablePenaltyCalculation));
 					// The post handler runs after the visibility change, so a handler can still
 					// override whether PenaltySetup is shown.
 					if (MPWorkerAttendanceSetup.init_post != null)

@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application.Forms
         {
             bool NextCall = false;
             XppPrePostArgs args = null;
-            MPAttendanceGroup desturctible = null;
+            global::Dynamics.AX.Application.MPAttendanceGroup desturctible = null;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerAttendanceSetupList.xpp", "Dynamics.AX.Application.Forms.MPWorkerAttendanceSetupList::enableDisable", 0x1b);
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms
                         preEnableDisableHandler(args);
                     }
                 }
-                desturctible = new MPAttendanceGroup();
+                desturctible = new global::Dynamics.AX.Application.MPAttendanceGroup();
                 bool isAttendance = true;
                 if (!string.IsNullOrEmpty(this.MPWorkerAttendanceSetup.AttendanceGroup))
                 {

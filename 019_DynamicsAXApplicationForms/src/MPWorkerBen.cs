@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
         private Microsoft.Dynamics.Ax.Xpp.QueryRun _HcmWorker_1_qr;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private MPBenefitWorkerAssignment _MPBenefitWorkerAssignment_1;
+        private global::Dynamics.AX.Application.MPBenefitWorkerAssignment _MPBenefitWorkerAssignment_1;
 
         /// <summary>
         /// Set in __InitMember from base.dataSource("MPBenefitWorkerAssignment_1"); null until that
@@ -830,7 +830,7 @@ namespace Dynamics.AX.Application.Forms
     
                     if (cursor == null)
                     {
-                        return new MPBenefitWorkerAssignment();
+                        return new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
                     }
         
                     // Caches the buffer object the cursor returns. The More button passes this to

@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (!TrueFalseHelper.TrueFalse(numberSeqHandler))
                 {
-                    numberSeqHandler = NumberSeqFormHandler.newForm(MPParameters.numRefMPWorkerDisciplinaryTransactionNumber().NumberSequenceId, this, MPWorkerDisciplinaryTransaction_ds, Dynamics.AX.Application.MPWorkerDisciplinaryTransaction.__k_DisciplinaryTransactionNo_ID);
+                    numberSeqHandler = NumberSeqFormHandler.newForm(global::Dynamics.AX.Application.MPParameters.numRefMPWorkerDisciplinaryTransactionNumber().NumberSequenceId, this, MPWorkerDisciplinaryTransaction_ds, Dynamics.AX.Application.MPWorkerDisciplinaryTransaction.__k_DisciplinaryTransactionNo_ID);
                 }
                 numberSeqFormHandler = numberSeqHandler;
                 if (numberSeqFormHandlerPostHandler != null)
@@ -1041,7 +1041,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerDisciplinaryTransaction.xpp", "Dynamics.AX.Application.Forms.MPWorkerDisciplinaryTransaction+MPWorkerDisciplinaryTransaction_PenaltyReference::jumpRef", 198u);
                     managedSessionState = ManagedSessionState.EnterPublisherScope("form:MPWorkerDisciplinaryTransaction.jumpRef", 1, "Brivanor");
                     var args = new Args();
-                    args.@record(MPPenaltyTable.findByTransNum(text()));
+                    args.@record(global::Dynamics.AX.Application.MPPenaltyTable.findByTransNum(text()));
                     args.formViewOption(FormViewOption.View);
                     args.caller(element);
                     var menuFunction =

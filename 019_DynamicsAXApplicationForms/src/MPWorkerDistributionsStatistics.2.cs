@@ -148,14 +148,14 @@ namespace Dynamics.AX.Application.Forms
                     // Active and InActive ranges below could never match past or future
                     // employment.
                     queryRun.query().validTimeStateDateTimeRange(DateTimeUtil.minValue(), DateTimeUtil.maxValue());
-                    _hcmEmploymentQBDS = queryRun.query().dataSourceTable(MPLegalCommitment.__k_MPLegalCommitmentId);
+                    _hcmEmploymentQBDS = queryRun.query().dataSourceTable(global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId);
                     // The legal commitment join is dropped when the user set no value on it.
                     _hcmEmploymentQBDS.enabled(!disableQbds(_hcmEmploymentQBDS));
                     _hcmEmploymentQBDS = queryRun.query().dataSourceTable(HcmEmployment.__k_HcmEmploymentId);
                     // Unless the parameter allows all companies, employment is limited to the
                     // current legal entity. findOrCreateRange reuses an existing range instead of
                     // adding a second one.
-                    if (MPParameters.find().ShowAllCompanyWorkersInWorkerDetailInquiry == NoYes.No)
+                    if (global::Dynamics.AX.Application.MPParameters.find().ShowAllCompanyWorkersInWorkerDetailInquiry == NoYes.No)
                     {
                         queryBuildRange = SysQuery.findOrCreateRange(_hcmEmploymentQBDS, HcmEmployment.__k_LegalEntity_ID);
                         queryBuildRange.value(Global.queryValue(CompanyInfo.find().RecId));

@@ -81,22 +81,22 @@ namespace Dynamics.AX.Application.Forms
                 // Benefits are read as of the date taken from ati, so only records valid on that
                 // date produce columns.
                 query.validTimeStateAsOfDate(workingDate);
-                queryBuildDataSource_qbdsBen        = query.addDataSource(MPBenefits.__k_MPBenefitsId);
-                queryBuildDataSource_qbdsBen.addSelectionField(MPBenefits.__k_MPBenefitId_ID);
-                queryBuildDataSource_qbdsBen.addSelectionField(MPBenefits.__k_MPBenefitNature_ID);
+                queryBuildDataSource_qbdsBen        = query.addDataSource(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
+                queryBuildDataSource_qbdsBen.addSelectionField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
+                queryBuildDataSource_qbdsBen.addSelectionField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
                 // Benefits are ordered and grouped by nature and then by id, so each benefit gives
                 // one row. Columns are therefore numbered nature by nature, not in a single
                 // alphabetical run.
-                queryBuildDataSource_qbdsBen.addOrderByField(MPBenefits.__k_MPBenefitNature_ID);
-                queryBuildDataSource_qbdsBen.addGroupByField(MPBenefits.__k_MPBenefitNature_ID);
-                queryBuildDataSource_qbdsBen.addGroupByField(MPBenefits.__k_MPBenefitId_ID);
-                queryBuildDataSource_MPBenefitWorkerAssignment  = queryBuildDataSource_qbdsBen.addDataSource(MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId);
+                queryBuildDataSource_qbdsBen.addOrderByField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
+                queryBuildDataSource_qbdsBen.addGroupByField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
+                queryBuildDataSource_qbdsBen.addGroupByField(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID);
+                queryBuildDataSource_MPBenefitWorkerAssignment  = queryBuildDataSource_qbdsBen.addDataSource(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId);
                 queryBuildDataSource_MPBenefitWorkerAssignment.addSelectionField(65534);
                 // Automatic relations are turned off and the join is linked explicitly on
                 // MPBenefitId.
                 queryBuildDataSource_MPBenefitWorkerAssignment.relations(false);
-                queryBuildDataSource_MPBenefitWorkerAssignment.addLink(MPBenefits.__k_MPBenefitId_ID, MPBenefitWorkerAssignment.__k_MPBenefitId_ID);
-                queryBuildDataSource_MPBenefitWorkerAssignment.addGroupByField(MPBenefitWorkerAssignment.__k_MPBenefitId_ID);
+                queryBuildDataSource_MPBenefitWorkerAssignment.addLink(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitId_ID);
+                queryBuildDataSource_MPBenefitWorkerAssignment.addGroupByField(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitId_ID);
                 QueryBuildRange qbr = queryBuildDataSource_MPBenefitWorkerAssignment.addRange(61448);
                 // Only assignments with a positive calculated value are joined.
                 qbr.value(PredefinedFunctions.strfmt("(CalculatedValue > 0)", new object[0]));
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application.Forms
 
                 queryRun_MPBenefits = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, query));
 
-                MPBenefits benefit = new MPBenefits();
+                global::Dynamics.AX.Application.MPBenefits benefit = new global::Dynamics.AX.Application.MPBenefits();
                 // Running count of columns placed so far. It is increased once per benefit row
                 // before the name is built, so the first benefit maps to Value01, the second to
                 // Value02, and so on.
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
 
                 while (queryRun_MPBenefits.next()) 
                 {                    
-                    Common benefitRecord = queryRun_MPBenefits.get(MPBenefits.__k_MPBenefitsId);
+                    Common benefitRecord = queryRun_MPBenefits.get(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
                     // If the query returns no MPBenefits cursor, a null cursor is used. The switch
                     // then works on an empty buffer and falls to its default case.
                     if (benefitRecord == null)
@@ -127,11 +127,11 @@ namespace Dynamics.AX.Application.Forms
                     }
                     if (benefitRecord.GetType() != typeof(Common))
                     {
-                        benefit = (MPBenefits)benefitRecord.GetMapTable();
+                        benefit = (global::Dynamics.AX.Application.MPBenefits)benefitRecord.GetMapTable();
                     }
                     else
                     {
-                        benefit = new MPBenefits();
+                        benefit = new global::Dynamics.AX.Application.MPBenefits();
                         benefit.SetNullCursor();
                     }
 

@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application.Forms
                         // MPParameters.NumOfDaysOfMonth. For example, a 30-day month gives a
                         // factor of 1/30, about 0.0333, so a monthly 3000 shows as 100. The cast
                         // to decimal keeps this from being an integer division that would give 0.
-                        this.form.factor = (decimal)amountFactor / MPParameters.NumOfDaysOfMonth(DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()));
+                        this.form.factor = (decimal)amountFactor / global::Dynamics.AX.Application.MPParameters.NumOfDaysOfMonth(DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()));
                     }
                     else if (this.form.AmountType.selection() == (int)ExtensibleEnumValues.MPWorkerBenefitsInquiryAmountType_Values.Annual)
                     {

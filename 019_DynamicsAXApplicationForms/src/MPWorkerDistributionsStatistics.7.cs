@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application.Forms
                         // over 30 days gives a factor of about 0.0333, which is 100 a day. The
                         // decimal casts keep the fraction, since integer division of 1 by 30 would
                         // give 0. A day count of zero would throw DivideByZeroException.
-                        form.factor = (decimal)monthOfDaysFactor / (decimal)MPParameters.NumOfDaysOfMonth(DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()));
+                        form.factor = (decimal)monthOfDaysFactor / (decimal)global::Dynamics.AX.Application.MPParameters.NumOfDaysOfMonth(DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()));
                     }
                     else if (form.ath.selection() == (int)MPWorkerBenefitsInquiryAmountType_Values.Annual)
                     {
@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 DefaultDimensionView defaultDimensionView = null;
                 HcmEmployment hcmEmployment = null;
-                MPBenefitWorkerAssignment benefitWorkerAssignment = null;
+                global::Dynamics.AX.Application.MPBenefitWorkerAssignment benefitWorkerAssignment = null;
 
                 #region InvokeWithEventAccessControlContract
 
@@ -831,7 +831,7 @@ namespace Dynamics.AX.Application.Forms
                     defaultDimensionView = new DefaultDimensionView();
                     QueryBuildDataSource qbds;
                     hcmEmployment = new HcmEmployment();
-                    benefitWorkerAssignment = new MPBenefitWorkerAssignment();
+                    benefitWorkerAssignment = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
 
                     SysReferenceTableLookup sysTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, this);
                     Query query = (Query)new Query().VerifyKernelClass();
@@ -858,7 +858,7 @@ namespace Dynamics.AX.Application.Forms
                         // A benefit assignment counts when it starts on or before the as-of date
                         // and ends after it. An assignment ending exactly on that date is left
                         // out.
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, MPBenefitWorkerAssignment.__k_Worker_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hcmEmployment, HcmEmployment.__k_Worker_ID), OperatorEqual), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, MPBenefitWorkerAssignment.__k_ValidFrom_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.ati.dateValue()), OperatorLessOrEqual), OperatorAnd), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, MPBenefitWorkerAssignment.__k_ValidTo_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.ati.dateValue()), OperatorGreater), OperatorAnd), benefitWorkerAssignment);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_Worker_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hcmEmployment, HcmEmployment.__k_Worker_ID), OperatorEqual), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_ValidFrom_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.ati.dateValue()), OperatorLessOrEqual), OperatorAnd), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(benefitWorkerAssignment, global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_ValidTo_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.ati.dateValue()), OperatorGreater), OperatorAnd), benefitWorkerAssignment);
 
                         FieldList fieldList = new FieldList();
                         fieldList.Add(DefaultDimensionView.__k_DimensionAttributeId_ID, 1);

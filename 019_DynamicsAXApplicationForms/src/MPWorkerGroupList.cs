@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application.Forms
 		public QueryBuildRange refGrpRange;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private MPWorkerGroupTransaction _MPWorkerGroupTransaction;
+		private global::Dynamics.AX.Application.MPWorkerGroupTransaction _MPWorkerGroupTransaction;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _MPWorkerGroupTransaction_q;
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formDataSource = dataSource("MPWorkerGroupTransaction");
 					if (formDataSource == null)
 					{
-						return new MPWorkerGroupTransaction();
+						return new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
 					}
 					_MPWorkerGroupTransaction = (object)formDataSource.cursor() as MPWorkerGroupTransaction;
 				}
@@ -323,8 +323,8 @@ namespace Dynamics.AX.Application.Forms
 						}
 					}
 					base.init();
-					postStRange = SysQuery.findOrCreateRange(MPWorkerGroupTransaction_ds.query().dataSourceTable(MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId), MPWorkerGroupTransaction.__k_MPPosted_ID);
-					payRange = SysQuery.findOrCreateRange(MPWorkerGroupTransaction_ds.query().dataSourceTable(MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId), MPWorkerGroupTransaction.__k_MPPaid_ID);
+					postStRange = SysQuery.findOrCreateRange(MPWorkerGroupTransaction_ds.query().dataSourceTable(global::Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId), global::Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPPosted_ID);
+					payRange = SysQuery.findOrCreateRange(MPWorkerGroupTransaction_ds.query().dataSourceTable(global::Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPWorkerGroupTransactionId), global::Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPPaid_ID);
 					updateDes();
 					updateQueryVal();
 					if (initPostHandler != null)
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application.Forms
 				MPWorkerGroupTransaction_ds.allowDelete(allowDelete);
 				MPPostEmplTransaction.enabled(postEnable);
 				MPPayEmplTransaction.enabled(payEnable);
-				MPWorkerTransJournals.enabled(CastHelper.ToBoolean((int)this.MPWorkerGroupTransaction.MPPaid));
+				global::Dynamics.AX.Application.MPWorkerTransJournals.enabled(CastHelper.ToBoolean((int)this.MPWorkerGroupTransaction.MPPaid));
 				if (updateDesPostHandler != null)
 				{
 					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				if (!TrueFalseHelper.TrueFalse(numberSeqHandler))
 				{
-					this.numberSeqHandler = NumberSeqFormHandler.newForm(MPParameters.numRefMPTransGroup().NumberSequenceId, this, MPWorkerGroupTransaction_ds, Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPGroupTransId_ID);
+					this.numberSeqHandler = NumberSeqFormHandler.newForm(global::Dynamics.AX.Application.MPParameters.numRefMPTransGroup().NumberSequenceId, this, MPWorkerGroupTransaction_ds, Dynamics.AX.Application.MPWorkerGroupTransaction.__k_MPGroupTransId_ID);
 				}
 
 				__result = numberSeqHandler;
@@ -786,7 +786,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 				MPTransactionTypeWorker typeWorker = this.MPWorkerTransHeader.MPTransactionsSetup().TransTypeWorker;
-				MPParameters mPParameters = MPParameters.find();
+				global::Dynamics.AX.Application.MPParameters mPParameters = global::Dynamics.AX.Application.MPParameters.find();
 
 				this.MPWorkerGroupTransaction_ds.@object(Dynamics.AX.Application.MPWorkerGroupTransaction.__k_BonusTransactionReference_ID).visible(CastHelper.ToBoolean((int)groupTransaction.IsBonusTransaction));
 				this.MPWorkerGroupTransaction_ds.@object(Dynamics.AX.Application.MPWorkerGroupTransaction.__k_VoucherCreated_ID).visible(CastHelper.ToBoolean((int)mPParameters.TransactionGroupAccrualPayment));

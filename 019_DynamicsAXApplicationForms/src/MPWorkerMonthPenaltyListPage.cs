@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
 		public static readonly int che;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private MPWorkerMonthPenalty _MPWorkerMonthPenalty_1;
+		private global::Dynamics.AX.Application.MPWorkerMonthPenalty _MPWorkerMonthPenalty_1;
 
 		public FormDataSource MPWorkerMonthPenalty_1_ds;
 

@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 base.closeOk();
                 // Method body.
-                if (args().dataset() == RALRANORWorkerOffer.__k_RALRANORWorkerOfferId)
+                if (args().dataset() == global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_RALRANORWorkerOfferId)
                 {
                     Common _record = args().record();
                     if (_record == null)
@@ -133,14 +133,14 @@ namespace Dynamics.AX.Application.Forms
                         _record = new Common();
                         _record.SetNullCursor();
                     }
-                    RALRANORWorkerOffer workerOffer;
+                    global::Dynamics.AX.Application.RALRANORWorkerOffer workerOffer;
                     if (_record.GetType() != typeof(Common))
                     {
-                        workerOffer = (RALRANORWorkerOffer)_record.GetMapTable();
+                        workerOffer = (global::Dynamics.AX.Application.RALRANORWorkerOffer)_record.GetMapTable();
                     }
                     else
                     {
-                        workerOffer = new RALRANORWorkerOffer();
+                        workerOffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                         workerOffer.SetNullCursor();
                     }
                     if (TrueFalseHelper.TrueFalse(workerOffer.RecId))

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPWorkerOfferBenefitsHeaderLog : FormRun
     {
         public bool forceClose;
-        public RALRANORWorkerOffer workerOffer;
+        public global::Dynamics.AX.Application.RALRANORWorkerOffer workerOffer;
 	#region Construction
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
 
 		private void __InitFields()
 		{
-			this.workerOffer = new RALRANORWorkerOffer();
+			this.workerOffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
 		}
 
 
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						this.forceClose = true;
 					}
-					else if (this.args().dataset() == RALRANORWorkerOffer.__k_RALRANORWorkerOfferId)
+					else if (this.args().dataset() == global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_RALRANORWorkerOfferId)
 					{
 						Common offerRecord = this.args().@record();
 						// A plain Common carries no concrete table, so it cannot be cast; the
@@ -181,16 +181,16 @@ namespace Dynamics.AX.Application.Forms
 						// executeQuery matches no rows.
 						if (offerRecord != null && offerRecord.GetType() != typeof(Common))
 						{
-							this.workerOffer = (RALRANORWorkerOffer)offerRecord.GetMapTable();
+							this.workerOffer = (global::Dynamics.AX.Application.RALRANORWorkerOffer)offerRecord.GetMapTable();
 						}
 						else
 						{
-							this.workerOffer = new RALRANORWorkerOffer();
+							this.workerOffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
 							this.workerOffer.SetNullCursor();
 						}
 						// Ranges are cleared here and set again in executeQuery, so the offer
 						// filter is built on every query run and never stacks up.
-						queryBuildDataSource = this.MPWorkerOfferBenefitsDetailsLog_ds.query().dataSourceTable(MPWorkerOfferBenefitsDetailsLog.__k_MPWorkerOfferBenefitsDetailsLogId);
+						queryBuildDataSource = this.MPWorkerOfferBenefitsDetailsLog_ds.query().dataSourceTable(global::Dynamics.AX.Application.MPWorkerOfferBenefitsDetailsLog.__k_MPWorkerOfferBenefitsDetailsLogId);
 						queryBuildDataSource.clearRanges();
 						// Newest entries appear first because of this descending sort on the date
 						// field; a sort added here outlives the clearRanges call in executeQuery.
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = this.dataSource("MPWorkerOfferBenefitsDetailsLog");
 					if (formObjectSet == null)
 					{
-						return new MPWorkerOfferBenefitsDetailsLog();
+						return new global::Dynamics.AX.Application.MPWorkerOfferBenefitsDetailsLog();
 					}
 					this._MPWorkerOfferBenefitsDetailsLog = (formObjectSet.cursor() as MPWorkerOfferBenefitsDetailsLog);
 				}
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private MPWorkerOfferBenefitsDetailsLog _MPWorkerOfferBenefitsDetailsLog;
+		private global::Dynamics.AX.Application.MPWorkerOfferBenefitsDetailsLog _MPWorkerOfferBenefitsDetailsLog;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _MPWorkerOfferBenefitsDetailsLog_q;
@@ -453,13 +453,13 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerOfferBenefitsHeaderLog.xpp", "Dynamics.AX.Application.Forms.MPWorkerOfferBenefitsHeaderLog+MPWorkerOfferBenefitsDetailsLog::executeQuery", 62u);
 					ADF = ManagedSessionState.EnterPublisherScope("form:MPWorkerOfferBenefitsHeaderLog.executeQuery", 1, "Brivanor");
 					QueryBuildDataSource queryBuildDataSource = null;
-					queryBuildDataSource = this.form.MPWorkerOfferBenefitsDetailsLog_ds.query().dataSourceTable(MPWorkerOfferBenefitsDetailsLog.__k_MPWorkerOfferBenefitsDetailsLogId);
+					queryBuildDataSource = this.form.MPWorkerOfferBenefitsDetailsLog_ds.query().dataSourceTable(global::Dynamics.AX.Application.MPWorkerOfferBenefitsDetailsLog.__k_MPWorkerOfferBenefitsDetailsLogId);
 					// Clearing first stops a repeated refresh from adding the offer range a second
 					// time.
 					queryBuildDataSource.clearRanges();
 					// The filter keeps only log lines of the offer passed in; with the empty
 					// cursor from init the RecId is 0 and the grid stays empty.
-					queryBuildDataSource.addRange(MPWorkerOfferBenefitsDetailsLog.__k_OfferRecId_ID).value(Global.queryValue(this.form.workerOffer.RecId));
+					queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPWorkerOfferBenefitsDetailsLog.__k_OfferRecId_ID).value(Global.queryValue(this.form.workerOffer.RecId));
 					base.executeQuery();
 				}
 				finally

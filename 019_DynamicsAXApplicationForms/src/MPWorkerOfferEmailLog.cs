@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application.Forms
                 // Which log field is filtered depends on the table of the record the form was
                 // opened from: job offers match on RefRecId, persons on Reference. With no calling
                 // record the range value is 0.
-                if (element.args().dataset() == RALRANORWorkerOffer.__k_RALRANORWorkerOfferId)
+                if (element.args().dataset() == global::Dynamics.AX.Application.RALRANORWorkerOffer.__k_RALRANORWorkerOfferId)
                 {
                     Common record = element.args().record();
                     SysQuery.findOrCreateRange(queryBuildDataSource(), Dynamics.AX.Application.MPWorkerOfferEmailLog.__k_RefRecId_ID).value(Global.queryValue(record == null ? 0L : record.RecId));

@@ -706,12 +706,12 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPWorkerReportSetup.xpp", @"Dynamics.AX.Application.Forms.MPWorkerReportSetup+Value::jumpRef", 166);
                     xmlPublicationIsActive = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MPWorkerReportSetup.jumpRef", 1, "Brivanor");
                     #endregion
-                    MPReportColumns mPReportColumns = new MPReportColumns();
+                    global::Dynamics.AX.Application.MPReportColumns mPReportColumns = new global::Dynamics.AX.Application.MPReportColumns();
                     Args args;
                     MenuFunction menuFunction;
                     if (this.form.MPWorkerReportSetupLines.ReportDetailsTypes == MPReportDetailsTypes.ColumnId)
                     {
-                        mPReportColumns = MPReportColumns.find(this.form.MPWorkerReportSetupLines.Value);
+                        mPReportColumns = global::Dynamics.AX.Application.MPReportColumns.find(this.form.MPWorkerReportSetupLines.Value);
                         args = new Args();
                         args.caller(this.element);
                         args.@record(mPReportColumns);
@@ -765,10 +765,10 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else if (this.form.MPWorkerReportSetupLines.ReportDetailsTypes == MPReportDetailsTypes.ColumnId)
                     {
-                        sysTableLookup = SysTableLookup.newParameters(MPReportColumns.__k_MPReportColumnsId, _formControl);
-                        sysTableLookup.addLookupfield(MPReportColumns.__k_MPRepColumn_ID, true);
-                        sysTableLookup.addLookupfield(MPReportColumns.__k_Description_ID);
-                        sysTableLookup.addLookupfield(MPReportColumns.__k_DebitCredit_ID);
+                        sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPReportColumns.__k_MPReportColumnsId, _formControl);
+                        sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPReportColumns.__k_MPRepColumn_ID, true);
+                        sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPReportColumns.__k_Description_ID);
+                        sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPReportColumns.__k_DebitCredit_ID);
                         sysTableLookup.performFormLookup();
                     }
                     else

@@ -31,14 +31,14 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int cti;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPWorkerRequest _MPWorkerRequest;
+        private global::Dynamics.AX.Application.MPWorkerRequest _MPWorkerRequest;
         public FormDataSource MPWorkerRequest_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MPWorkerRequest_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _MPWorkerRequest_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MPTransactionsSetup _MPTransactionsSetup;
+        private global::Dynamics.AX.Application.MPTransactionsSetup _MPTransactionsSetup;
         public FormDataSource MPTransactionsSetup_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MPTransactionsSetup_q;
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     FormObjectSet formDataSource = this.dataSource(@"MPWorkerRequest");
                     if (formDataSource == null)
-                        return new MPWorkerRequest();
+                        return new global::Dynamics.AX.Application.MPWorkerRequest();
 
                     _MPWorkerRequest = formDataSource.cursor() as MPWorkerRequest;
                 }
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     FormObjectSet formDataSource = this.dataSource(@"MPTransactionsSetup");
                     if (formDataSource == null)
-                        return new MPTransactionsSetup();
+                        return new global::Dynamics.AX.Application.MPTransactionsSetup();
 
                     _MPTransactionsSetup = formDataSource.cursor() as MPTransactionsSetup;
                 }

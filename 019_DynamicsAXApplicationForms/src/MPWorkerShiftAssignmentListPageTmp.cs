@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application.Forms
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __eventHandlerArgs = default(XppPrePostArgs);
             MPWorkerShiftAssignment workerShiftAssignment = null;
-            MPShiftSwapDetails shiftSwapDetails = null;
+            global::Dynamics.AX.Application.MPShiftSwapDetails shiftSwapDetails = null;
             bool __publisherScope = false;
             MPWorkerShiftAssignmentTmp returnTable;
             try 
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 workerShiftAssignment = new MPWorkerShiftAssignment();
-                shiftSwapDetails = new MPShiftSwapDetails();
+                shiftSwapDetails = new global::Dynamics.AX.Application.MPShiftSwapDetails();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date newRecStartDate = PredefinedFunctions.GetNullDate();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date newRecEndDate = PredefinedFunctions.GetNullDate();
                 workerShiftAssignment.Search(workerShiftAssignment.__tablehandle());
@@ -215,10 +215,10 @@ namespace Dynamics.AX.Application.Forms
 
                     shiftSwapDetails.Find(shiftSwapDetails.__tablehandle());
                     shiftSwapDetails.FirstOnly();
-                    binNode firstSwapAssignmentMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, MPShiftSwapDetails.__k_MPShiftAssignmentId_ID), new valueNode(workerShiftAssignment.MPShiftAssignmentId), BinaryOpEqual);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(firstSwapAssignmentMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, MPShiftSwapDetails.__k_NewShiftID_ID), new valueNode(""), BinaryOpNotEqual), BinaryOpAnd), shiftSwapDetails);
+                    binNode firstSwapAssignmentMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, global::Dynamics.AX.Application.MPShiftSwapDetails.__k_MPShiftAssignmentId_ID), new valueNode(workerShiftAssignment.MPShiftAssignmentId), BinaryOpEqual);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(firstSwapAssignmentMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, global::Dynamics.AX.Application.MPShiftSwapDetails.__k_NewShiftID_ID), new valueNode(""), BinaryOpNotEqual), BinaryOpAnd), shiftSwapDetails);
                     FieldList firstSwapOrder = new FieldList();
-                    firstSwapOrder.Add(MPShiftSwapDetails.__k_StartDate_ID, 1);
+                    firstSwapOrder.Add(global::Dynamics.AX.Application.MPShiftSwapDetails.__k_StartDate_ID, 1);
                     shiftSwapDetails.Order(firstSwapOrder);
                     shiftSwapDetails.EndFind();
                     
@@ -237,9 +237,9 @@ namespace Dynamics.AX.Application.Forms
                     }
                     
                     shiftSwapDetails.Search(shiftSwapDetails.__tablehandle());
-                    binNode swapStartMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, MPShiftSwapDetails.__k_StartDate_ID), new valueNode(shiftAssignmentTmp.StartDate), BinaryOpLessOrEqual);
-                    binNode swapAssignmentMatch = PredefinedFunctions.newBinNode(swapStartMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, MPShiftSwapDetails.__k_MPShiftAssignmentId_ID), new valueNode(workerShiftAssignment.MPShiftAssignmentId), BinaryOpEqual), BinaryOpAnd);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(swapAssignmentMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, MPShiftSwapDetails.__k_NewShiftID_ID), new valueNode(""), BinaryOpNotEqual), BinaryOpAnd), shiftSwapDetails);
+                    binNode swapStartMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, global::Dynamics.AX.Application.MPShiftSwapDetails.__k_StartDate_ID), new valueNode(shiftAssignmentTmp.StartDate), BinaryOpLessOrEqual);
+                    binNode swapAssignmentMatch = PredefinedFunctions.newBinNode(swapStartMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, global::Dynamics.AX.Application.MPShiftSwapDetails.__k_MPShiftAssignmentId_ID), new valueNode(workerShiftAssignment.MPShiftAssignmentId), BinaryOpEqual), BinaryOpAnd);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(swapAssignmentMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftSwapDetails, global::Dynamics.AX.Application.MPShiftSwapDetails.__k_NewShiftID_ID), new valueNode(""), BinaryOpNotEqual), BinaryOpAnd), shiftSwapDetails);
                     
                     while(shiftSwapDetails.NextRec())
                     {

@@ -799,9 +799,9 @@ namespace Dynamics.AX.Application.Forms
 
 			Date							startDate;
 			Date							endDate;
-			MPPenaltyPayCycle				penaltyPayCycle			= new MPPenaltyPayCycle();
+			global::Dynamics.AX.Application.MPPenaltyPayCycle				penaltyPayCycle			= new global::Dynamics.AX.Application.MPPenaltyPayCycle();
 			penaltyPayPeriod						= new MPPenaltyPayPeriod();
-			penaltyPayCycle							= MPPenaltyPayCycle.findByPayCycle(MPParameters.find().PenaltyPayCycleId);
+			penaltyPayCycle							= global::Dynamics.AX.Application.MPPenaltyPayCycle.findByPayCycle(global::Dynamics.AX.Application.MPParameters.find().PenaltyPayCycleId);
 			if(EqualHelper.Equal(penaltyPayCycle.RecId, 0))
 			{
 				Global.warning(PredefinedFunctions.strfmt(global::Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL10019")));

@@ -15,25 +15,25 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In]FormControl _formControl, [In]string _filterStr)
             {
                 bool _managedSessionStateForPublisherScope = false;
-                MPTravelSource _MPTravelSourceCal = null;
+                global::Dynamics.AX.Application.MPTravelSource _MPTravelSourceCal = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerTransHeader.xpp", "Dynamics.AX.Application.Forms.MPWorkerTransHeader+FromDestination::lookup", 2118u);
                     // Every override enters a publisher scope and leaves it in finally only if
                     // entering succeeded, so the scope never stays open after an exception.
                     _managedSessionStateForPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPWorkerTransHeader.lookup", 1, "Brivanor");
-                    _MPTravelSourceCal = new MPTravelSource();
+                    _MPTravelSourceCal = new global::Dynamics.AX.Application.MPTravelSource();
                     // Lists travel sources with exactly one row per country: the query gets one
                     // RecId range for the first record of each country, so duplicate countries are
                     // collapsed.
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
                     Query query = null;
                     QueryBuildDataSource qbds = null;
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryID_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescription_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescriptionAr_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescription_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescriptionAr_ID);
                     query = (Query)new Query().VerifyKernelClass();
-                    qbds = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                    qbds = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
 
                     {
                         string prevTravelSourceCountryId = PredefinedFunctions.GetNullString();
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
                         // The sort by CountryID is required. The duplicate check below only
                         // compares each record with the previous one, so unsorted rows would let
                         // repeated countries through.
-                        PredefinedFunctions.AddFieldQ(qfMPTravelSource, _MPTravelSourceCal, _MPTravelSourceCal.__tablehandle(), MPTravelSource.__k_CountryID_ID, _FieldQOptions.Ascending, _SortDirectionDummy.Dummy);
+                        PredefinedFunctions.AddFieldQ(qfMPTravelSource, _MPTravelSourceCal, _MPTravelSourceCal.__tablehandle(), global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID, _FieldQOptions.Ascending, _SortDirectionDummy.Dummy);
                         PredefinedFunctions.OrderQ(qfMPTravelSource);
                         while (_MPTravelSourceCal.NextRec())
                         {
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerTransHeader.xpp", "Dynamics.AX.Application.Forms.MPWorkerTransHeader+MPEoSTypes::modified", 2181u);
                     _managedSessionStateForPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPWorkerTransHeader.modified", 1, "Brivanor");
                     base.modified();
-                    MPParameters _MPParametersCal = MPParameters.find();
+                    global::Dynamics.AX.Application.MPParameters _MPParametersCal = global::Dynamics.AX.Application.MPParameters.find();
                     element.updateDes();
                 }
                 finally
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerTransHeader.xpp", "Dynamics.AX.Application.Forms.MPWorkerTransHeader+MPLeaveTypeId::modified", 2208u);
                     _managedSessionStateForPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPWorkerTransHeader.modified", 1, "Brivanor");
                     base.modified();
-                    MPLeaveTypes _MPLeaveTypesT = MPLeaveTypes.find(form.Header.MPLeaveTypeId);
+                    global::Dynamics.AX.Application.MPLeaveTypes _MPLeaveTypesT = global::Dynamics.AX.Application.MPLeaveTypes.find(form.Header.MPLeaveTypeId);
                     // The relative code field is visible only when the leave type requires a
                     // relative. If no leave type is found, the buffer is empty, so the field is
                     // hidden.
@@ -777,8 +777,8 @@ namespace Dynamics.AX.Application.Forms
                     // fails. The assignment check itself runs whatever the base returned.
                     _ret = base.validate();
 
-                    MPBenefitWorkerAssignment _MPBenefitWorkerAssignmentLoc = new MPBenefitWorkerAssignment();
-                    _MPBenefitWorkerAssignmentLoc = MPBenefitWorkerAssignment.findWorkerBenefitAsofDate(form.Header.Worker, form.Header.PeriodicBenefitId, form.Header.PeriodicBenefitEffectiveFromDate);
+                    global::Dynamics.AX.Application.MPBenefitWorkerAssignment _MPBenefitWorkerAssignmentLoc = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
+                    _MPBenefitWorkerAssignmentLoc = global::Dynamics.AX.Application.MPBenefitWorkerAssignment.findWorkerBenefitAsofDate(form.Header.Worker, form.Header.PeriodicBenefitId, form.Header.PeriodicBenefitEffectiveFromDate);
                     // An empty buffer means no assignment exists as of the effective date.
                     if (!TrueFalseHelper.TrueFalse(_MPBenefitWorkerAssignmentLoc))
                     {
@@ -809,8 +809,8 @@ namespace Dynamics.AX.Application.Forms
                     {
                         // A new, empty MPPayCycleWorkers buffer and 0 are passed here, so this
                         // check does not depend on any pay cycle record.
-                        errMsg = MPPeriodicPaymentHeader.isPendingPaymentforPeriod(
-                        form.Header.Worker, MPBenefits.find(form.Header.PeriodicBenefitId), _MPPayCycleWorkers, form.Header.WorkerTransID, 0L,
+                        errMsg = global::Dynamics.AX.Application.MPPeriodicPaymentHeader.isPendingPaymentforPeriod(
+                        form.Header.Worker, global::Dynamics.AX.Application.MPBenefits.find(form.Header.PeriodicBenefitId), _MPPayCycleWorkers, form.Header.WorkerTransID, 0L,
                          form.Header.PeriodicBenefitEffectiveFromDate,
                          form.Header.PeriodicBenefitToDate, true, true);
                         if (_ret && !String.IsNullOrEmpty(errMsg))

@@ -46,33 +46,33 @@ namespace Dynamics.AX.Application.Forms
                     #pragma warning disable 162
                     @__xppCallAccessPerformed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:" + "MPWorkerTransHeader.lookup", 1, @"Brivanor");
                     #pragma warning restore 162
-                    var benefitsCase = new MPBenefits();
+                    var benefitsCase = new global::Dynamics.AX.Application.MPBenefits();
                     var transCase = new MPIncrementTrans();
                     string gradeId;
-                    var legalCase = new MPLegalCommitment();
+                    var legalCase = new global::Dynamics.AX.Application.MPLegalCommitment();
                     var gradeBenefitCase = new MPGradeBenefits();
-                    var benefitWorkerCase = new MPBenefitWorkerAssignment();
+                    var benefitWorkerCase = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
                             
                     Query query = new Query();
                     QueryBuildDataSource qbds;
                     // The first lookup field is flagged true, which makes the benefit id the value
                     // returned to the control.
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPBenefits.__k_MPBenefitsId, _formControl);
-                    sysTableLookup.addLookupfield(MPBenefits.__k_MPBenefitId_ID, true);
-                    sysTableLookup.addLookupfield(MPBenefits.__k_MPBenefitNature_ID);
-                    qbds = query.addDataSource(MPBenefits.__k_MPBenefitsId);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId, _formControl);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID, true);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
+                    qbds = query.addDataSource(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
 
                     // The worker's grade comes from the commitment in force on the header's
                     // transaction date, used as both the start and end of the window. Changing
                     // TransDate can therefore change which benefits are offered. The value is
                     // truncated to the MPGradeId string length before it is used as a range.
-                    gradeId = EdtHelper.GetEdtStringTruncated(MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TransDate, form.Header.TransDate).GradeId, "MPGradeId");
+                    gradeId = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TransDate, form.Header.TransDate).GradeId, "MPGradeId");
 
                     // Ranges on the same field are combined with OR, so this "-" entry is what
                     // remains when no grade is found. The lookup then shows only benefits whose id
                     // is "-". When grade benefits exist, their ids are added as further OR values
                     // next to it.
-                    qbds.addRange(MPBenefits.__k_MPBenefitId_ID).value("-");
+                    qbds.addRange(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID).value("-");
 
                     if (!String.IsNullOrEmpty(gradeId))
                     {
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application.Forms
                         // per link.
                         benefitsCase.Join(0, gradeBenefitCase, benefitsCase.__tablehandle());
                         FieldList benefitFields = new FieldList();
-                        benefitFields.Add(MPBenefits.__k_MPBenefitId_ID, 0);
+                        benefitFields.Add(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID, 0);
                         benefitsCase.AggregationList(benefitFields);
                         // Requires the benefit to be the one linked to the grade row and to have
                         // the Benefit nature. Grade links to benefits of any other nature are left
@@ -100,10 +100,10 @@ namespace Dynamics.AX.Application.Forms
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newFieldExpr(gradeBenefitCase, MPGradeBenefits.__k_BenefitId_ID),
-                                    PredefinedFunctions.newFieldExpr(benefitsCase, MPBenefits.__k_MPBenefitId_ID),
+                                    PredefinedFunctions.newFieldExpr(benefitsCase, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID),
                                     18),
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(benefitsCase, MPBenefits.__k_MPBenefitNature_ID),
+                                    PredefinedFunctions.newFieldExpr(benefitsCase, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID),
                                     new valueNode(MPBenefitNature.Benefit),
                                     18),
                                 13),
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
                         // three ids plus "-".
                         while (gradeBenefitCase.NextRec())
                         {
-                            qbds.addRange(MPBenefits.__k_MPBenefitId_ID).value(gradeBenefitCase.BenefitId);
+                            qbds.addRange(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID).value(gradeBenefitCase.BenefitId);
                         }
                     }
 
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application.Forms
                     // The backing table, and its value, name and key fields, all come from the
                     // dimension attribute set as the project dimension in MPParameters. Changing
                     // that parameter changes what this lookup lists.
-                    DimensionAttribute dimensionAttribute = DimensionAttribute.find(MPParameters.find().ProjectDimensionAttribute);
+                    DimensionAttribute dimensionAttribute = DimensionAttribute.find(global::Dynamics.AX.Application.MPParameters.find().ProjectDimensionAttribute);
 
                     sysTableLookup = SysTableLookup.newParameters(
                         dimensionAttribute.BackingEntityType, 

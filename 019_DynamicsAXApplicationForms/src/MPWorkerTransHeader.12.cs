@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
                             // The grade is read as of TransDate, which is passed as both the start
                             // and end of the range, so only the commitment in force on that single
                             // day matters. The id is cut to the MPGradeId length before use.
-                            grade = EdtHelper.GetEdtStringTruncated(MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TransDate, form.Header.TransDate).GradeId, "MPGradeId");
+                            grade = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TransDate, form.Header.TransDate).GradeId, "MPGradeId");
  
 #line 2624
                             // The grade-based list is narrowed by FromDestination, the place the
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
 #line 2670
                             // The grade is taken on TransDate alone, the same as for the country
                             // lookup, and cut to the MPGradeId length.
-                            grade = EdtHelper.GetEdtStringTruncated(MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TransDate, form.Header.TransDate).GradeId, "MPGradeId");
+                            grade = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TransDate, form.Header.TransDate).GradeId, "MPGradeId");
  
 #line 2671
                             // Unlike the group branch, the grade branch filters on FromDestination
@@ -978,7 +978,7 @@ namespace Dynamics.AX.Application.Forms
                             // RefRecId to the month penalty, then that record's penalty table,
                             // then the TransactionNumber. Every link has to resolve for a
                             // meaningful number to appear.
-                            return MPPenaltyTable.find(Dynamics.AX.Application.MPWorkerMonthPenalty.findRecId(MPWorkerPenaltyLines.findRecId(_eosLines.MPWorkerTransRec).RefRecId).MPPenaltyTable).TransactionNumber;
+                            return global::Dynamics.AX.Application.MPPenaltyTable.find(Dynamics.AX.Application.MPWorkerMonthPenalty.findRecId(MPWorkerPenaltyLines.findRecId(_eosLines.MPWorkerTransRec).RefRecId).MPPenaltyTable).TransactionNumber;
                         }
                         else  return Dynamics.AX.Application.MPWorkerTransHeader.findRecId(_eosLines.MPWorkerTransRec).WorkerTransID;
                     }

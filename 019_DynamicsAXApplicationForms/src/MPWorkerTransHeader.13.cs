@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application.Forms
 					// The grade comes from the worker's commitment covering the trip dates on the
 					// header, not the current date, so changing the trip dates can change which
 					// expenses are offered.
-					string gradeId = EdtHelper.GetEdtStringTruncated(MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TripFromDate, form.Header.TripToDate).GradeId, "MPGradeId");
+					string gradeId = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TripFromDate, form.Header.TripToDate).GradeId, "MPGradeId");
 					form.MPBusinessTripReqExpenseLines.expenseLookup_Manual(_formControl, gradeId);
 				}
 			}

@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application.Forms
             }
             MPPayCycleWorkers mPPayCycleWorkers = new MPPayCycleWorkers();
             Dynamics.AX.Application.MPWorkerTransHeader mPWorkerTransHeader = new Dynamics.AX.Application.MPWorkerTransHeader();
-            MPPayCycles mPPayCycles = new MPPayCycles();
+            global::Dynamics.AX.Application.MPPayCycles mPPayCycles = new global::Dynamics.AX.Application.MPPayCycles();
             FormRun formRun = null;
             // Super runs first, so the data source queries exist before any range is created
             // below.
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application.Forms
                     // This locks the list to the caller's worker. The range is then hidden from
                     // the user by setting status 1.
                     this.workerRange.value(Global.queryValue(mPPayCycleWorkers.Worker));
-                    mPPayCycles = MPPayCycles.find(mPPayCycleWorkers.PayCycleID);
+                    mPPayCycles = global::Dynamics.AX.Application.MPPayCycles.find(mPPayCycleWorkers.PayCycleID);
                     this.cutOffFromDate = mPPayCycles.CutOffFromDate;
                     this.cutOffToDate = mPPayCycles.CutOffToDate;
                     this.fromDateRange = Dynamics.AX.Application.SysQuery.findOrCreateRange(this.Header_ds.query().dataSourceTable(Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId), Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID);
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
                     this.StatusFilter.selection(0);
                     this.groupRefRange = Dynamics.AX.Application.SysQuery.findOrCreateRange(this.Header_ds.query().dataSourceTable(Dynamics.AX.Application.MPWorkerTransHeader.__k_MPWorkerTransHeaderId), Dynamics.AX.Application.MPWorkerTransHeader.__k_ReferenceGroupTrans_ID);
 
-                    MPParameters parameters = MPParameters.find();
+                    global::Dynamics.AX.Application.MPParameters parameters = global::Dynamics.AX.Application.MPParameters.find();
                     // When self-service requests are submitted automatically, the list page opens
                     // on status 4, the workflow expression, rather than on unposted and unpaid.
                     if (parameters.AutoSubmitSelfServiceRequest != NoYes.No)

@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application.Forms
 				// Adjusted-day fields on both the header and the leave payment lines are shown
 				// only when the leave type's group falls in the LeaveDays category. If no leave
 				// type matches, the category comparison decides visibility from the empty record.
-				IsLeaveDays = MPLeaveTypes.find(Header.MPLeaveTypeId).LeaveGroup().MPLeaveCategories == MPLeaveCategories.LeaveDays;
+				IsLeaveDays = global::Dynamics.AX.Application.MPLeaveTypes.find(Header.MPLeaveTypeId).LeaveGroup().MPLeaveCategories == MPLeaveCategories.LeaveDays;
 				Header_ds.@object(Dynamics.AX.Application.MPWorkerTransHeader.__k_PayAdjustedDays_ID).visible(IsLeaveDays);
 				MPWorkerTransLeavePaymLines_ds.@object(Dynamics.AX.Application.MPWorkerTransLeavePaymLines.__k_PayAdjustedDays_ID).visible(IsLeaveDays);
 			}
@@ -384,14 +384,14 @@ namespace Dynamics.AX.Application.Forms
 				}
 				MenuFunction _menuItem = null;
 				Args _args = (Args)(new Args().VerifyKernelClass());
-				MPPenaltyTable _mpPenaltyTable = new MPPenaltyTable();
+				global::Dynamics.AX.Application.MPPenaltyTable _mpPenaltyTable = new global::Dynamics.AX.Application.MPPenaltyTable();
 				Dynamics.AX.Application.MPWorkerTransHeader _mpWorkerTransHeader = new Dynamics.AX.Application.MPWorkerTransHeader();
 				// Penalty lines open the penalty master rather than a transaction header. The
 				// record is reached through three lookups: penalty line by MPWorkerTransRec, then
 				// month penalty by RefRecId, then penalty table by its MPPenaltyTable field.
 				if (_eosLines.TransTypes == MPTransactionTypeAll.Penalty)
 				{
-					_mpPenaltyTable = MPPenaltyTable.find(Dynamics.AX.Application.MPWorkerMonthPenalty.findRecId(MPWorkerPenaltyLines.findRecId(_eosLines.MPWorkerTransRec).RefRecId).MPPenaltyTable);
+					_mpPenaltyTable = global::Dynamics.AX.Application.MPPenaltyTable.find(Dynamics.AX.Application.MPWorkerMonthPenalty.findRecId(MPWorkerPenaltyLines.findRecId(_eosLines.MPWorkerTransRec).RefRecId).MPPenaltyTable);
 					_args.@record((Microsoft.Dynamics.Ax.Xpp.Common)(_mpPenaltyTable));
 					_menuItem = (MenuFunction)(new MenuFunction(@"MPPenaltyTable", MenuItemType.Display).VerifyKernelClass());
 				}

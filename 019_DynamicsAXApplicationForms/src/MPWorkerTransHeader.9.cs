@@ -233,23 +233,23 @@ public string dispLedgerJournalId([In] Dynamics.AX.Application.MPWorkerTransHead
 
 public virtual string dispLedgerJournalIdImpl([In] Dynamics.AX.Application.MPWorkerTransHeader _header)
 {
-	MPWorkerTransJournals MPWorkerTransJournals = null;
+	global::Dynamics.AX.Application.MPWorkerTransJournals MPWorkerTransJournals = null;
 	bool executionTraceManagedSessionStateEnterPublisherScope = false;
 	string returnValue;
 	try
 	{
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerTransHeader.xpp", "Dynamics.AX.Application.Forms.MPWorkerTransHeader+Header::dispLedgerJournalId", 1971);
 		executionTraceManagedSessionStateEnterPublisherScope = ManagedSessionState.EnterPublisherScope("form:MPWorkerTransHeader.dispLedgerJournalId", 1, "Brivanor");
-		MPWorkerTransJournals = new MPWorkerTransJournals();
+		MPWorkerTransJournals = new global::Dynamics.AX.Application.MPWorkerTransJournals();
 		// FirstOnly returns at most one journal row; if several journals refer to this header,
 		// which one is shown is not defined by this query.
-		MPWorkerTransJournals.Find(MPWorkerTransJournals.__tablehandle());
-		MPWorkerTransJournals.FirstOnly();
-		PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(MPWorkerTransJournals, MPWorkerTransJournals.__k_MPWorkerTransRec_ID), (exprNode)(new valueNode(_header.RecId)), 18), MPWorkerTransJournals);
-		MPWorkerTransJournals.EndFind();
+		global::Dynamics.AX.Application.MPWorkerTransJournals.Find(global::Dynamics.AX.Application.MPWorkerTransJournals.__tablehandle());
+		global::Dynamics.AX.Application.MPWorkerTransJournals.FirstOnly();
+		PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(MPWorkerTransJournals, global::Dynamics.AX.Application.MPWorkerTransJournals.__k_MPWorkerTransRec_ID), (exprNode)(new valueNode(_header.RecId)), 18), MPWorkerTransJournals);
+		global::Dynamics.AX.Application.MPWorkerTransJournals.EndFind();
 		// When no journal row matches, the field is read from an empty buffer, so the display
 		// shows an empty journal id.
-		returnValue = MPWorkerTransJournals.LedgerJournalId;
+		returnValue = global::Dynamics.AX.Application.MPWorkerTransJournals.LedgerJournalId;
 	}
 	finally
 	{
@@ -329,7 +329,7 @@ public override void lookup([In] FormControl _formControl, [In] string _filterSt
 		QueryBuildDataSource qbdsGradeLvl = null;
 		QueryBuildRange queryBulidRange = null;
 		queryBuildDataSource = query.addDataSource(Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId);
-		qbdsGradeLvl = queryBuildDataSource.addDataSource((object)MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+		qbdsGradeLvl = queryBuildDataSource.addDataSource((object)global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 		// relations(true) links the per diem rows to the destination group through the table
 		// relations, so no explicit link is added here.
 		qbdsGradeLvl.relations(true);
@@ -338,9 +338,9 @@ public override void lookup([In] FormControl _formControl, [In] string _filterSt
 		qbdsGradeLvl.joinMode((int)JoinMode.OuterJoin);
 		// The grade comes from the worker's commitment valid on TransDate, used as both start and
 		// end date; it is cut to the MPGradeId length so the range value fits the field.
-		string legalGradeId = EdtHelper.GetEdtStringTruncated((string)MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TransDate, form.Header.TransDate).GradeId, "MPGradeId");
+		string legalGradeId = EdtHelper.GetEdtStringTruncated((string)global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.Header.Worker, form.Header.TransDate, form.Header.TransDate).GradeId, "MPGradeId");
 		// queryValue escapes the grade so characters in it are not read as query operators.
-		qbdsGradeLvl.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Global.queryValue(legalGradeId));
+		qbdsGradeLvl.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(Global.queryValue(legalGradeId));
 		tableLookup.parmQuery(query);
 		tableLookup.addLookupfield(Dynamics.AX.Application.MPDestinationGroup.__k_DestinationGrpId_ID);
 		tableLookup.addLookupfield(Dynamics.AX.Application.MPDestinationGroup.__k_Description_ID);
@@ -575,17 +575,17 @@ public override void lookup([In] FormControl _formControl, [In] string _filterSt
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerTransHeader.xpp", "Dynamics.AX.Application.Forms.MPWorkerTransHeader+FromCity::lookup", 2075);
 		executionTraceManagedSessionStateEnterPublisherScope = ManagedSessionState.EnterPublisherScope("form:MPWorkerTransHeader.lookup", 1, "Brivanor");
 		// Lookup of departure cities limited to the country chosen in FromDestination.
-		SysTableLookup tableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+		SysTableLookup tableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
 		Query query = null;
 		QueryBuildDataSource queryBuildDataSource = null;
-		tableLookup.addLookupfield(MPTravelSource.__k_CityID_ID);
-		tableLookup.addLookupfield(MPTravelSource.__k_CityDescription_ID);
+		tableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID);
+		tableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityDescription_ID);
 		query = (Query)(object)new Query().VerifyKernelClass();
-		queryBuildDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+		queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
 		// If FromDestination is empty, the range matches rows with an empty country.
-		queryBuildDataSource.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue((object)form.Header.FromDestination));
+		queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue((object)form.Header.FromDestination));
 		// Rows without a city id are excluded so the lookup never offers a blank choice.
-		queryBuildDataSource.addRange(MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot((object)Global.nullValueFromType(Types.String)));
+		queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot((object)Global.nullValueFromType(Types.String)));
 		tableLookup.parmQuery(query);
 		tableLookup.performFormLookup();
 	}

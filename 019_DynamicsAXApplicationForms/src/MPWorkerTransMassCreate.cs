@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, Stack<int>> _executionsInProgress;
         
-        public MPWorkerGroupTransaction callerGrp;
+        public global::Dynamics.AX.Application.MPWorkerGroupTransaction callerGrp;
         
         private xArgs xArgs;
         

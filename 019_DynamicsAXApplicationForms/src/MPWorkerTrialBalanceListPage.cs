@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     qr = (Query)new Query("HcmWorkerListPage_ActiveCurComp").VerifyKernelClass();
                     qrun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, qr));
-                    if (MPParameters.find().ShowTBQuery != NoYes.No)
+                    if (global::Dynamics.AX.Application.MPParameters.find().ShowTBQuery != NoYes.No)
                     {
                         if (!(args().dataset() == HcmWorker.__k_HcmWorkerId))
                         {

@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application.Forms
           // Edit accepts either the approved dependents table or the pending self-service table as
           // caller, since both are edited through a self-service copy.
           bool isEditMenuItem = EqualHelper.Equal((object) this.callingMenuItemName, (object) "MyDependentsEssEntryEdit")
-            && (this.callerRecordTableId == MPDependents.__k_MPDependentsId || this.callerRecordTableId == MPDependentsEss.__k_MPDependentsEssId);
+            && (this.callerRecordTableId == global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId || this.callerRecordTableId == MPDependentsEss.__k_MPDependentsEssId);
           tmpAllowFormOpen_result = isNewMenuItem || isEditMenuItem;
         }
         // The result stays false for any other menu item or table, and initCore then throws.

@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application.Forms
           this.formIsActive = false;
           // Loaded before base.init, because data source events raised during init may read the
           // parameters.
-          this.parameters = MPParameters.find();
+          this.parameters = global::Dynamics.AX.Application.MPParameters.find();
           // The data sources exist only after this call, so writes to MPDependentsEss must come
           // after it.
           base.init();
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
             this.design().caption(LabelHelper.GetLabel("MPL", "@MPL4009"));
             // Opened from an existing dependent. The upload button is disabled and the plain OkBtn
             // (bdu) replaces OKCmdButton (bdt).
-            if (this.args().dataset() == MPDependents.__k_MPDependentsId)
+            if (this.args().dataset() == global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId)
             {
               Common commonRecord = this.args().record();
               // A null record is replaced by an empty null cursor, so the field reads below return
@@ -86,14 +86,14 @@ namespace Dynamics.AX.Application.Forms
                 commonRecord = new Common();
                 commonRecord.SetNullCursor();
               }
-              MPDependents mpDependents;
+              global::Dynamics.AX.Application.MPDependents mpDependents;
               // An untyped Common cannot be cast to MPDependents, so it falls back to an empty
               // buffer.
               if (!commonRecord.GetType().Equals(typeof (Common)))
-                mpDependents = (MPDependents) commonRecord.GetMapTable();
+                mpDependents = (global::Dynamics.AX.Application.MPDependents) commonRecord.GetMapTable();
               else
               {
-                mpDependents = new MPDependents();
+                mpDependents = new global::Dynamics.AX.Application.MPDependents();
                 mpDependents.SetNullCursor();
               }
               // A Worker value of 0 means no worker, so it is skipped and the default set by
@@ -130,13 +130,13 @@ namespace Dynamics.AX.Application.Forms
           this.isWorkflowConfigured = MPDependentsEss.isWorkflowConfigured();
           // Editing an approved dependent makes Cancel delete the self-service copy and its
           // attachments.
-          if (EqualHelper.Equal((object) this.callingMenuItemName, (object) "MyDependentsEssEntryEdit") && this.callerRecordTableId == MPDependents.__k_MPDependentsId)
+          if (EqualHelper.Equal((object) this.callingMenuItemName, (object) "MyDependentsEssEntryEdit") && this.callerRecordTableId == global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId)
             this.isEditingDependentsRecord = true;
           // Edit mode: copies every field of the approved dependent into the self-service record.
           if (TrueFalseHelper.TrueFalse((XppObjectBase) this.args()) && EqualHelper.Equal((object) this.args().menuItemName(), (object) "MyDependentsEssEntryEdit"))
           {
             this.design().caption(LabelHelper.GetLabel("MPL", "@MPL4006"));
-            if (this.args().dataset() == MPDependents.__k_MPDependentsId)
+            if (this.args().dataset() == global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId)
             {
               Common commonRecord1 = this.args().record();
               if (commonRecord1 == null)
@@ -144,12 +144,12 @@ namespace Dynamics.AX.Application.Forms
                 commonRecord1 = new Common();
                 commonRecord1.SetNullCursor();
               }
-              MPDependents mpDependents1;
+              global::Dynamics.AX.Application.MPDependents mpDependents1;
               if (!commonRecord1.GetType().Equals(typeof (Common)))
-                mpDependents1 = (MPDependents) commonRecord1.GetMapTable();
+                mpDependents1 = (global::Dynamics.AX.Application.MPDependents) commonRecord1.GetMapTable();
               else
               {
-                mpDependents1 = new MPDependents();
+                mpDependents1 = new global::Dynamics.AX.Application.MPDependents();
                 mpDependents1.SetNullCursor();
               }
               // Strings are cut to their field type's length so the assignment cannot exceed the

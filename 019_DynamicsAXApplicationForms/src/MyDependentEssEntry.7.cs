@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
     /// Starts as an empty buffer so field reads before init return defaults. initCore replaces it
     /// with the stored parameters.
     /// </summary>
-    public MPParameters parameters;
+    public global::Dynamics.AX.Application.MPParameters parameters;
     private MPDependentsEss _MPDependentsEss;
     private Query _MPDependentsEss_q;
     private QueryRun _MPDependentsEss_qr;
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application.Forms
     private void __InitFields()
     {
       this.callingMenuItemName = PredefinedFunctions.GetNullString();
-      this.parameters = new MPParameters();
+      this.parameters = new global::Dynamics.AX.Application.MPParameters();
     }
 
     public override int handle()

@@ -177,13 +177,13 @@ namespace Dynamics.AX.Application.Forms
           // first.
           base.create(_append);
           if (TrueFalseHelper.TrueFalse((XppObjectBase) this.element.args()) && EqualHelper.Equal((object) this.element.args().menuItemName(), (object) "MyDependentsEssEntryNew"))
-            this.form.MPDependentsEss.DependentNumber = EdtHelper.GetEdtStringTruncated(MPDependents.getNewDependentNumberForWorker(HcmWorkerLookup.currentWorker()), "MPDependentNumber");
+            this.form.MPDependentsEss.DependentNumber = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPDependents.getNewDependentNumberForWorker(HcmWorkerLookup.currentWorker()), "MPDependentNumber");
           // Repeats the Edit copy from initCore, because base.create replaces the buffer that init
           // filled.
           if (TrueFalseHelper.TrueFalse((XppObjectBase) this.element.args()) && EqualHelper.Equal((object) this.element.args().menuItemName(), (object) "MyDependentsEssEntryEdit"))
           {
             ((FormRun) this.element).design().caption(LabelHelper.GetLabel("MPL", "@MPL4006"));
-            if (this.element.args().dataset() == MPDependents.__k_MPDependentsId)
+            if (this.element.args().dataset() == global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId)
             {
               Common commonRecord = this.element.args().record();
               if (commonRecord == null)
@@ -191,12 +191,12 @@ namespace Dynamics.AX.Application.Forms
                 commonRecord = new Common();
                 commonRecord.SetNullCursor();
               }
-              MPDependents mpDependents;
+              global::Dynamics.AX.Application.MPDependents mpDependents;
               if (!commonRecord.GetType().Equals(typeof (Common)))
-                mpDependents = (MPDependents) commonRecord.GetMapTable();
+                mpDependents = (global::Dynamics.AX.Application.MPDependents) commonRecord.GetMapTable();
               else
               {
-                mpDependents = new MPDependents();
+                mpDependents = new global::Dynamics.AX.Application.MPDependents();
                 mpDependents.SetNullCursor();
               }
               this.form.MPDependentsEss.DependentNumber = EdtHelper.GetEdtStringTruncated(mpDependents.DependentNumber, "MPDependentNumber");
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application.Forms
           base.write();
           // The check applies only to a copy with no linked approved dependent. Linked ones attach
           // documents to the approved record instead.
-          if (this.form.callerRecordTableId == MPDependents.__k_MPDependentsId && this.form.MPDependentsEss.MPDependentRecid == 0L)
+          if (this.form.callerRecordTableId == global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId && this.form.MPDependentsEss.MPDependentRecid == 0L)
             this.form.bdp.enabled(TrueFalseHelper.TrueFalse((Common) this.form.MPDependentsEss) ? MPDependentsESSHelper.allowWorkflowEdit(this.form.MPDependentsEss.ApprovalStatus) : false);
         }
         finally

@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
           // A linked RecId of 0 counts as false and keeps the self-service table and RecId.
           if (TrueFalseHelper.TrueFalse(this.form.MPDependentsEss.MPDependentRecid))
           {
-            num1 = MPDependents.__k_MPDependentsId;
+            num1 = global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId;
             num2 = this.form.MPDependentsEss.MPDependentRecid;
           }
           // These two literal strings are what the grid shows. Any other wording needs a code
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application.Forms
             // Linked to an approved dependent: show that dependent's attachments.
             if (TrueFalseHelper.TrueFalse(this.form.MPDependentsEss.MPDependentRecid))
             {
-              SysQuery.findOrCreateRange(dataSource, DocuRef.__k_RefTableId_ID).value(Global.queryValue((object) MPDependents.__k_MPDependentsId));
+              SysQuery.findOrCreateRange(dataSource, DocuRef.__k_RefTableId_ID).value(Global.queryValue((object) global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId));
               SysQuery.findOrCreateRange(dataSource, DocuRef.__k_RefRecId_ID).value(Global.queryValue((object) this.form.MPDependentsEss.MPDependentRecid));
             }
             else if (TrueFalseHelper.TrueFalse((Common) this.form.MPDependentsEss))
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application.Forms
           int ret = base.active();
           if (TrueFalseHelper.TrueFalse(this.form.MPDependentsEss.MPDependentRecid))
           {
-            num2 = MPDependents.__k_MPDependentsId;
+            num2 = global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId;
             num3 = this.form.MPDependentsEss.MPDependentRecid;
           }
           // With no current attachment, Remove keeps its previous enabled state.

@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
           else
           {
             // Without a workflow, the copy is written into the HR dependents table at once.
-            MPDependents mpDependents = MPDependentsESSHelper.persistDependentEssToHcm(this.form.MPDependentsEss);
+            global::Dynamics.AX.Application.MPDependents mpDependents = MPDependentsESSHelper.persistDependentEssToHcm(this.form.MPDependentsEss);
             // An empty result means nothing was persisted. The copy keeps its status and the form
             // stays open.
             if (TrueFalseHelper.TrueFalse((Common) mpDependents))

@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application.Forms
           Args args = (Args) new Args().VerifyKernelClass();
           // When attachments are mandatory, a new dependent with a saved copy and zero attachments
           // is refused before anything is written.
-          if ((this.form.parameters.AttachmentMandatoryForDependent != (NoYes) 0 ? this.form.MPDependentsEss.MPDependentRecid == 0L : false) && TrueFalseHelper.TrueFalse(this.form.MPDependentsEss.RecId) && EqualHelper.Equal((object) MPDependents.getNumOfAttachments(this.form.MPDependentsEss.MPDependentRecid, this.form.MPDependentsEss.RecId), (object) 0))
+          if ((this.form.parameters.AttachmentMandatoryForDependent != (NoYes) 0 ? this.form.MPDependentsEss.MPDependentRecid == 0L : false) && TrueFalseHelper.TrueFalse(this.form.MPDependentsEss.RecId) && EqualHelper.Equal((object) global::Dynamics.AX.Application.MPDependents.getNumOfAttachments(this.form.MPDependentsEss.MPDependentRecid, this.form.MPDependentsEss.RecId), (object) 0))
             throw XppExceptions.Throw((int) Global.error(LabelHelper.GetLabel("MPL", "@MPL3062")));
           // Same save paths as OKCmdButton, without refreshing the caller.
           if (this.form.isWorkflowConfigured)
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
           }
           else
           {
-            MPDependents mpDependents = MPDependentsESSHelper.persistDependentEssToHcm(this.form.MPDependentsEss);
+            global::Dynamics.AX.Application.MPDependents mpDependents = MPDependentsESSHelper.persistDependentEssToHcm(this.form.MPDependentsEss);
             if (TrueFalseHelper.TrueFalse((Common) mpDependents))
             {
               PredefinedFunctions.ttsbegin();

@@ -106,11 +106,11 @@ namespace Dynamics.AX.Application.Forms
         bool shouldLeaveScope = ManagedSessionState.EnterPublisherScope("form:MyDependentEssEntry.uploadDocumentToLine", 1, "Brivanor");
         try
         {
-          MPDependents temp = new MPDependents();
+          global::Dynamics.AX.Application.MPDependents temp = new global::Dynamics.AX.Application.MPDependents();
           string str = PredefinedFunctions.GetNullString();
           if (TrueFalseHelper.TrueFalse(this.form.MPDependentsEss.MPDependentRecid))
           {
-            temp = MPDependents.findRecId(this.form.MPDependentsEss.MPDependentRecid);
+            temp = global::Dynamics.AX.Application.MPDependents.findRecId(this.form.MPDependentsEss.MPDependentRecid);
             str = DocumentFileHelper.getDocumentFromUser((Common) temp, "", (DocumentUploadStyle) 1);
           }
           else if (TrueFalseHelper.TrueFalse(this.form.MPDependentsEss.RecId))

@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application.Forms
                             DRABETROEosRequest_MyRequest.run_Pre(args);
                     }
 
-                    myReqTypeControl.visible(DRABETROParameters.find().RequestOnBehalfOf != NoYes.No ? teamMembers >1 : false);
+                    myReqTypeControl.visible(global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != NoYes.No ? teamMembers >1 : false);
 
                     base.run();
 
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource datasource = workersQuery.dataSourceTable(HcmWorker.__k_HcmWorkerId);
                     QueryBuildRange range;
 
-                    teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                    teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 
                     Microsoft.Dynamics.Ax.Xpp.ListIterator iterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(teamWorkers);
                     range = datasource.addRange(65534);
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         myReqTypeControl.selection((int)ExtensibleEnumValues.DRABETROMyReqType_Values.MeAndMyTeam);
                     }
-                    teamMembers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+                    teamMembers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
                     if (teamMembers<=1)
                     {
                         myReqTypeControl.selection((int)ExtensibleEnumValues.DRABETROMyReqType_Values.MyReq);
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROEosRequest_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROEosRequest_MyRequest::changeDesign", 193);
 
                 Dynamics.AX.Application.SDSEosSetup drabetroEosSetup = Dynamics.AX.Application.SDSEosSetup.find(this.DRABETROEosRequest.EosType);
-                DRABETROParameters sdspP = DRABETROParameters.find();
+                global::Dynamics.AX.Application.DRABETROParameters sdspP = global::Dynamics.AX.Application.DRABETROParameters.find();
 
                 DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_NoticeStartDate_ID).mandatory((drabetroEosSetup.DisableNoticeAndLastDate != NoYes.No ? 0 : 1) != 0);
                 DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_LastWorkingDate_ID).mandatory((drabetroEosSetup.DisableNoticeAndLastDate != NoYes.No ? 0 : 1) != 0);
@@ -1226,7 +1226,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // Allow Worker to be edited when the request is raised on behalf of another worker
                     form.DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_Worker_ID).allowEdit(form.DRABETROEosRequest.OnBehalfOf != NoYes.No); 
-                    form.DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_OnBehalfOf_ID).visible(DRABETROParameters.find().RequestOnBehalfOf != NoYes.No ? form.teamMembers>1 : false);
+                    form.DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_OnBehalfOf_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != NoYes.No ? form.teamMembers>1 : false);
                     // ReasonCode mandatory only if EOS Type chosen requires it
                     form.DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_ReasonCode_ID).mandatory(CastHelper.ToBoolean((int)Dynamics.AX.Application.SDSEosSetup.find(form.DRABETROEosRequest.EosType).ReasonCode));
 
@@ -1320,7 +1320,7 @@ namespace Dynamics.AX.Application.Forms
 
                         if (form.teamWorkers == null)
                         {
-                            form.teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                            form.teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                         }
                         Microsoft.Dynamics.Ax.Xpp.ListIterator lit = new Microsoft.Dynamics.Ax.Xpp.ListIterator(form.teamWorkers);
                         while (lit.More())

@@ -18,7 +18,7 @@ public class DRABETROLeaveRequestListPage : FormRun
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     public static readonly Int32 formRunClassId;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private DRABETROLeaveRequest _DRABETROLeaveRequest_1;
+    private global::Dynamics.AX.Application.DRABETROLeaveRequest _DRABETROLeaveRequest_1;
     public FormDataSource DRABETROLeaveRequest_1_ds;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     private Query _DRABETROLeaveRequest_1_q;
@@ -202,7 +202,7 @@ return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROLeaveRequ
                 
                 if (__fos == null)
                 {
-                    return new DRABETROLeaveRequest();
+                    return new global::Dynamics.AX.Application.DRABETROLeaveRequest();
                 }
                 else
                 {

@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
 		public int teamMembers;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private DRABETROExcuseRequest _DRABETROExcuseRequest;
+		private global::Dynamics.AX.Application.DRABETROExcuseRequest _DRABETROExcuseRequest;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _DRABETROExcuseRequest_q;
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				if (!TrueFalseHelper.TrueFalse(numberSeqHandler))
 				{
-					numberSeqHandler = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("DRABETROExcuseReqId")).NumberSequenceId, this, DRABETROExcuseRequest_ds, DRABETROExcuseRequest.__k_ExcuseReqId_ID);
+					numberSeqHandler = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("DRABETROExcuseReqId")).NumberSequenceId, this, DRABETROExcuseRequest_ds, global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_ExcuseReqId_ID);
 				}
 				NumberSeqFormHandler result = numberSeqHandler;
 				if (numberSeqFormHandlerPostHandler != null)
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application.Forms
 							runPreHandler(postArgs);
 						}
 					}
-					myReqTypeControl.visible(DRABETROParameters.find().RequestOnBehalfOf == NoYes.Yes && teamMembers > 1);
+					myReqTypeControl.visible(global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf == NoYes.Yes && teamMembers > 1);
 					base.run();
 					if (runPostHandler != null)
 					{
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application.Forms
 					workerLookup.parmlockLegalEntityFilters(true);
 					Query query = workerLookup.updateQuery();
 					QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
-					teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+					teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 					ListIterator listIterator = new ListIterator(teamWorkers);
 					queryBuildDataSource.addRange(65534).value(Global.queryValue(0));
 					while (listIterator.More())
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						myReqTypeControl.selection((int)ExtensibleEnumValues.DRABETROMyReqType_Values.MeAndMyTeam);
 					}
-					teamMembers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+					teamMembers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
 					if (!(teamMembers > 1))
 					{
 						myReqTypeControl.selection((int)ExtensibleEnumValues.DRABETROMyReqType_Values.MyReq);
@@ -643,7 +643,7 @@ namespace Dynamics.AX.Application.Forms
 				DRABETROExcuseRequestDataSource formDataSource2 = DRABETROExcuseRequest_ds = dataSource("DRABETROExcuseRequest") as DRABETROExcuseRequestDataSource;
 				if (null != formDataSource2)
 				{
-					(formDataSource2.@object(DRABETROExcuseRequest.__k_OnBehalfOf_ID) as FormDataObject)?.visible(false);
+					(formDataSource2.@object(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_OnBehalfOf_ID) as FormDataObject)?.visible(false);
 				}
 				MPWFPendingNameTmp_ds = dataSource("MPWFPendingNameTmp") as MPWFPendingNameTmpDataSource;
 				FormCommandButtonControl obj = base.control(controlId("EditRecordButton")) as FormCommandButtonControl;
@@ -752,7 +752,7 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = dataSource("DRABETROExcuseRequest");
 					if (formObjectSet == null)
 					{
-						return new DRABETROExcuseRequest();
+						return new global::Dynamics.AX.Application.DRABETROExcuseRequest();
 					}
 					_DRABETROExcuseRequest = formObjectSet.cursor() as DRABETROExcuseRequest;
 				}
@@ -1158,8 +1158,8 @@ namespace Dynamics.AX.Application.Forms
 					form.DRABETROExcuseRequest_ds.allowEdit(flag);
 					form.DRABETROExcuseRequest_ds.allowDelete(flag2);
 					form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.TraningCourse);
-					form.DRABETROExcuseRequest_ds.@object(DRABETROExcuseRequest.__k_ExcuseNature_ID).allowEdit(false);
-					form.DRABETROExcuseRequest_ds.@object(DRABETROExcuseRequest.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.DRABETROExcuseRequest.OnBehalfOf));
+					form.DRABETROExcuseRequest_ds.@object(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_ExcuseNature_ID).allowEdit(false);
+					form.DRABETROExcuseRequest_ds.@object(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.DRABETROExcuseRequest.OnBehalfOf));
 					form.AttachementBtnGrp.enabled(flag);
 					if (TrueFalseHelper.TrueFalse(form.DRABETROExcuseRequest.Attachment))
 					{
@@ -1170,7 +1170,7 @@ namespace Dynamics.AX.Application.Forms
 						form.imageContainer = SysResource.getResourceNodeData(SysResource.getResourceNode("DRABETRONoAttachementImage"));
 					}
 					element.showImage();
-					form.DRABETROExcuseRequest_ds.@object(DRABETROExcuseRequest.__k_OnBehalfOf_ID).visible(DRABETROParameters.find().RequestOnBehalfOf == NoYes.Yes && form.teamMembers > 1);
+					form.DRABETROExcuseRequest_ds.@object(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_OnBehalfOf_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf == NoYes.Yes && form.teamMembers > 1);
 					form.CompensationTab.visible(CastHelper.ToBoolean((int)form.DRABETROExcuseRequest.IsCompensatory));
 					return result;
 				}
@@ -1207,7 +1207,7 @@ namespace Dynamics.AX.Application.Forms
 					managed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROAbsence_MyRequestV2.initValue", 1, "Brivanor");
 					base.initValue();
 					form.DRABETROExcuseRequest.Worker = HcmWorkerLookup.currentWorker();
-					form.DRABETROExcuseRequest.modifiedField(DRABETROExcuseRequest.__k_Worker_ID);
+					form.DRABETROExcuseRequest.modifiedField(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID);
 					form.DRABETROExcuseRequest.ExcuseNature = SDSExcuseNature.Excuse;
 				}
 				finally
@@ -1241,36 +1241,36 @@ namespace Dynamics.AX.Application.Forms
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROAbsence_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.DRABETROAbsence_MyRequestV2+DRABETROExcuseRequest::executeQuery", 287u);
 					managed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROAbsence_MyRequestV2.executeQuery", 1, "Brivanor");
-					form.DRABETROExcuseRequest_ds.query().dataSourceTable(DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).clearRanges();
+					form.DRABETROExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).clearRanges();
 					if (form.myReqTypeControl.selection() == (int)ExtensibleEnumValues.DRABETROMyReqType_Values.MyReq)
 					{
-						form.DRABETROExcuseRequest_ds.query().dataSourceTable(DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(DRABETROExcuseRequest.__k_Worker_ID)
+						form.DRABETROExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID)
 							.value(SysQuery.value(HcmWorkerLookup.currentWorker()));
 					}
 					else if (form.myReqTypeControl.selection() == (int)ExtensibleEnumValues.DRABETROMyReqType_Values.OnBehalfOf)
 					{
-						form.DRABETROExcuseRequest_ds.query().dataSourceTable(DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(DRABETROExcuseRequest.__k_WorkerOnBehalfOf_ID)
+						form.DRABETROExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_WorkerOnBehalfOf_ID)
 							.value(SysQuery.value(HcmWorkerLookup.currentWorker()));
 					}
 					else
 					{
-						form.DRABETROExcuseRequest_ds.query().dataSourceTable(DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(DRABETROExcuseRequest.__k_Worker_ID)
+						form.DRABETROExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID)
 							.value(SysQuery.value(HcmWorkerLookup.currentWorker()));
 						if (EqualHelper.Equal(form.teamWorkers, null))
 						{
-							form.teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+							form.teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 						}
 						ListIterator listIterator = new ListIterator(form.teamWorkers);
 						while (listIterator.More())
 						{
-							query().dataSourceTable(DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(DRABETROExcuseRequest.__k_Worker_ID)
+							query().dataSourceTable(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID)
 								.value(Global.queryValue(listIterator.Value()));
 							listIterator.Next();
 						}
 					}
-					form.DRABETROExcuseRequest_ds.query().dataSourceTable(DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(DRABETROExcuseRequest.__k_ExcuseNature_ID)
+					form.DRABETROExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_ExcuseNature_ID)
 						.value(SysQuery.value(SDSExcuseNature.Excuse));
-					form.DRABETROExcuseRequest_ds.query().dataSourceTable(DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(DRABETROExcuseRequest.__k_ExcuseNature_ID)
+					form.DRABETROExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_ExcuseNature_ID)
 						.status((int)RangeStatus.Locked);
 					base.executeQuery();
 				}
@@ -1477,7 +1477,7 @@ namespace Dynamics.AX.Application.Forms
 					managed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROAbsence_MyRequestV2.modified", 1, "Brivanor");
 					base.modified();
 					form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.TraningCourse);
-					form.DRABETROExcuseRequest_ds.@object(DRABETROExcuseRequest.__k_NoOfHours_ID).visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.ExcuseLateIn);
+					form.DRABETROExcuseRequest_ds.@object(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_NoOfHours_ID).visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.ExcuseLateIn);
 				}
 				finally
 				{
@@ -1683,7 +1683,7 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROAbsence_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.DRABETROAbsence_MyRequestV2+OnBehalfOf::modified", 427u);
 					managed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROAbsence_MyRequestV2.modified", 1, "Brivanor");
 					base.modified();
-					form.DRABETROExcuseRequest_ds.@object(DRABETROExcuseRequest.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.DRABETROExcuseRequest.OnBehalfOf));
+					form.DRABETROExcuseRequest_ds.@object(global::Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.DRABETROExcuseRequest.OnBehalfOf));
 				}
 				finally
 				{

@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application.Forms
 
                 Map category, categoryCount;
                 int recordCount = 1;
-                DRABETROPeriodicRequestTrans  periodicBenefitRequest = new DRABETROPeriodicRequestTrans();
+                global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans  periodicBenefitRequest = new global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans();
 
                 category = new Map(Types.String, Types.Real);
                 categoryCount = new Map(Types.String, Types.Integer);
@@ -236,12 +236,12 @@ namespace Dynamics.AX.Application.Forms
 
                 FieldList selectedFields = new FieldList();
                 selectedFields.Add(PredefinedFunctions.Fieldname2id(periodicBenefitRequest.__tablehandle(), "RecId"), 121);
-                selectedFields.Add(DRABETROPeriodicRequestTrans.__k_TransactionId_ID, 0);
-                selectedFields.Add(DRABETROPeriodicRequestTrans.__k_Worker_ID, 0);
+                selectedFields.Add(global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_TransactionId_ID, 0);
+                selectedFields.Add(global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_Worker_ID, 0);
                 periodicBenefitRequest.AggregationList(selectedFields);
 
-                binNode fromDateCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(periodicBenefitRequest, DRABETROPeriodicRequestTrans.__k_RequestDate_ID), new valueNode(fromDate), 21);
-                binNode toDateCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(periodicBenefitRequest, DRABETROPeriodicRequestTrans.__k_RequestDate_ID), new valueNode(toDate), 17);
+                binNode fromDateCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(periodicBenefitRequest, global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_RequestDate_ID), new valueNode(fromDate), 21);
+                binNode toDateCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(periodicBenefitRequest, global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_RequestDate_ID), new valueNode(toDate), 17);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fromDateCondition, toDateCondition, 13), periodicBenefitRequest);
 
                 // An empty company filter table means no periodic benefit rows are counted.
@@ -251,8 +251,8 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(companyFilterId, requestCompany, 18), tmpCompanyFilter);
 
                 FieldList groupByFields = new FieldList();
-                groupByFields.Add(DRABETROPeriodicRequestTrans.__k_TransactionId_ID, 1);
-                groupByFields.Add(DRABETROPeriodicRequestTrans.__k_Worker_ID, 1);
+                groupByFields.Add(global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_TransactionId_ID, 1);
+                groupByFields.Add(global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans.__k_Worker_ID, 1);
                 periodicBenefitRequest.Group(groupByFields);
 
                 while (periodicBenefitRequest.NextRec())

@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static string getBusTripReqCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROBusinessTripRequest arg0)
+            public static string getBusTripReqCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, global::Dynamics.AX.Application.DRABETROBusinessTripRequest arg0)
             {
                 // This follows the same extension chain as getUserDeviceInfo, keyed by
                 // "getBusTripReqCategory". Without an applicable extension, bon supplies the
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static string getExcuseReqCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROExcuseRequest arg0)
+            public static string getExcuseReqCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, global::Dynamics.AX.Application.DRABETROExcuseRequest arg0)
             {
                 // This follows the same chain keyed by "getExcuseReqCategory". boo is the fallback
                 // for the excuse request category.
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static string getLeaveReqCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROLeaveRequest arg0)
+            public static string getLeaveReqCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, global::Dynamics.AX.Application.DRABETROLeaveRequest arg0)
             {
                 // This follows the same chain keyed by "getLeaveReqCategory". bop is the fallback.
                 Stack<int> stack = instance.bpe("getLeaveReqCategory");
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static string getGeneralReqCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROGeneralRequestTrans arg0)
+            public static string getGeneralReqCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, global::Dynamics.AX.Application.DRABETROGeneralRequestTrans arg0)
             {
                 // This follows the same chain keyed by "getGeneralReqCategory". Its argument is a
                 // general request transaction line, and boq is the fallback.
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static string getPeriodicBenefitsCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROPeriodicRequestTrans arg0)
+            public static string getPeriodicBenefitsCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans arg0)
             {
                 // This follows the same chain keyed by "getPeriodicBenefitsCategory". The argument
                 // is a periodic request transaction, and bot is the fallback.
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application.Forms
 
         public delegate void fillCategory50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesCategoryTmp arg0);
 
-        public delegate string getBusTripReqCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROBusinessTripRequest arg0);
+        public delegate string getBusTripReqCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, global::Dynamics.AX.Application.DRABETROBusinessTripRequest arg0);
 
         /// <summary>
         /// Description, approver, weekday and chart delegates take the analysis buffer and return
@@ -689,15 +689,15 @@ namespace Dynamics.AX.Application.Forms
 
         public delegate void getEOSReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
-        public delegate string getExcuseReqCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROExcuseRequest arg0);
+        public delegate string getExcuseReqCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, global::Dynamics.AX.Application.DRABETROExcuseRequest arg0);
 
         public delegate void getExcuseReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
-        public delegate string getGeneralReqCategory74(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROGeneralRequestTrans arg0);
+        public delegate string getGeneralReqCategory74(DRABETROAdminSelfServicesWSAnalysisChart _instance, global::Dynamics.AX.Application.DRABETROGeneralRequestTrans arg0);
 
         public delegate void getGeneralReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
-        public delegate string getLeaveReqCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROLeaveRequest arg0);
+        public delegate string getLeaveReqCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, global::Dynamics.AX.Application.DRABETROLeaveRequest arg0);
 
         public delegate void getLeaveReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
@@ -707,7 +707,7 @@ namespace Dynamics.AX.Application.Forms
 
         public delegate void getPeopleToApprove50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
-        public delegate string getPeriodicBenefitsCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROPeriodicRequestTrans arg0);
+        public delegate string getPeriodicBenefitsCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, global::Dynamics.AX.Application.DRABETROPeriodicRequestTrans arg0);
 
         public delegate void getPeriodicBenefitsDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 

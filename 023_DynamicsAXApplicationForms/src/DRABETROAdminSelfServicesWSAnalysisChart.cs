@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 global::Microsoft.Dynamics.Ax.Xpp.Map categoryMap = new Microsoft.Dynamics.Ax.Xpp.Map(global::Microsoft.Dynamics.Ax.Xpp.Types.String, global::Microsoft.Dynamics.Ax.Xpp.Types.Real);
                 global::Microsoft.Dynamics.Ax.Xpp.Map percentMap = new Microsoft.Dynamics.Ax.Xpp.Map(global::Microsoft.Dynamics.Ax.Xpp.Types.String, global::Microsoft.Dynamics.Ax.Xpp.Types.Integer);
-                DRABETROBusinessTripRequest bevent = new DRABETROBusinessTripRequest();
+                global::Dynamics.AX.Application.DRABETROBusinessTripRequest bevent = new global::Dynamics.AX.Application.DRABETROBusinessTripRequest();
                 this.totalRecordsCount = 0;
                 Microsoft.Dynamics.Ax.Xpp.Common.CrossCompany(null, 1);
                 (bevent).Search(bevent.__tablehandle());

@@ -157,9 +157,9 @@ namespace Dynamics.AX.Application.Forms
             Dynamics.AX.Application.SDSAnnouncementType type = null;
             HcmEmployment employment = null;
             HcmWorker worker = null;
-            MPBenefitPoliciesMatrix matrix2 = null;
+            global::Dynamics.AX.Application.MPBenefitPoliciesMatrix matrix2 = null;
             bool flag = false;
-            MPBenefitPoliciesMatrixEligibleWorkersTmp delta;
+            global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp delta;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROAnnouncement.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncement::getMatrixFilter", 0x3b);
@@ -172,8 +172,8 @@ namespace Dynamics.AX.Application.Forms
                         getMatrixFilterPreHandler(args);
                     }
                 }
-                MPBenefitPoliciesMatrixEligibleWorkersTmp tmp = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
-                MPBenefitPoliciesMatrixEligibleWorkersTmp tmp2 = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
+                global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp tmp = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp();
+                global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp tmp2 = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp();
                 users = new DRABETROAnnouncementTypeUsers();
                 matrix = new SDSAnnouncementTypeMatrix();
                 type = new Dynamics.AX.Application.SDSAnnouncementType();
@@ -188,9 +188,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     tmp.InsertPrepare();
                     FieldList fl = new FieldList();
-                    fl.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
-                    fl.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
-                    fl.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
+                    fl.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
+                    fl.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
+                    fl.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
                     employment.Find(employment.__tablehandle());
                     FieldList list = new FieldList();
                     list.Add(HcmEmployment.__k_Worker_ID, 0);
@@ -212,9 +212,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     tmp.InsertPrepare();
                     FieldList list2 = new FieldList();
-                    list2.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
-                    list2.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
-                    list2.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
+                    list2.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
+                    list2.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
+                    list2.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
                     employment.Find(employment.__tablehandle());
                     FieldList list4 = new FieldList();
                     list4.Add(HcmEmployment.__k_Worker_ID, 0);
@@ -234,26 +234,26 @@ namespace Dynamics.AX.Application.Forms
                     fieldExpr targetWorkerExpr = PredefinedFunctions.newFieldExpr(users, DRABETROAnnouncementTypeUsers.__k_TargetWorker_ID);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node5, PredefinedFunctions.newBinNode(targetWorkerExpr, PredefinedFunctions.newFieldExpr(worker, PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId")), 18), 13), users);
                     tmp.InsertInto(list2, employment);
-                    matrix2 = new MPBenefitPoliciesMatrix();
+                    matrix2 = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrix();
                     matrix.Search(matrix.__tablehandle());
                     matrix.FirstOnly();
                     matrix2.Join(0, matrix, matrix2.__tablehandle());
                     binNode node6 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matrix, SDSAnnouncementTypeMatrix.__k_DRABETROAnnouncementType_ID), new valueNode(type.RecId), 18);
                     fieldExpr targetMemberExpr = PredefinedFunctions.newFieldExpr(matrix, SDSAnnouncementTypeMatrix.__k_TargetMember_ID);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node6, PredefinedFunctions.newBinNode(targetMemberExpr, PredefinedFunctions.newFieldExpr(matrix2, MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), matrix2);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node6, PredefinedFunctions.newBinNode(targetMemberExpr, PredefinedFunctions.newFieldExpr(matrix2, global::Dynamics.AX.Application.MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), matrix2);
                     while (matrix.NextRec())
                     {
-                        tmp2 = MPBenefitPoliciesMatrixEligibleWorkersTmp.populateTempTable(matrix2.RecId, PredefinedFunctions.Today());
+                        tmp2 = global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.populateTempTable(matrix2.RecId, PredefinedFunctions.Today());
                         tmp.InsertPrepare();
                         FieldList list7 = new FieldList();
-                        list7.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
-                        list7.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
-                        list7.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
+                        list7.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
+                        list7.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
+                        list7.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
                         tmp2.Search(tmp2.__tablehandle());
                         FieldList list6 = new FieldList();
-                        list6.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
-                        list6.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
-                        list6.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
+                        list6.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
+                        list6.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
+                        list6.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
                         tmp2.AggregationList(list6);
                         tmp.InsertInto(list7, tmp2);
                     }
@@ -272,11 +272,11 @@ namespace Dynamics.AX.Application.Forms
                     }
                     if (returnedRecord != null)
                     {
-                        delta = (MPBenefitPoliciesMatrixEligibleWorkersTmp)returnedRecord.GetMapTable();
+                        delta = (global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp)returnedRecord.GetMapTable();
                     }
                     else
                     {
-                        MPBenefitPoliciesMatrixEligibleWorkersTmp emptyResult = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
+                        global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp emptyResult = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp();
                         emptyResult.SetNullCursor();
                         delta = emptyResult;
                     }

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        DRABETROAnnouncement _DRABETROAnnouncement;
+        global::Dynamics.AX.Application.DRABETROAnnouncement _DRABETROAnnouncement;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Query _DRABETROAnnouncement_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = base.dataSource("DRABETROAnnouncement");
                     if (dataSource == null)
                     {
-                        return new DRABETROAnnouncement();
+                        return new global::Dynamics.AX.Application.DRABETROAnnouncement();
                     }
                     _DRABETROAnnouncement = dataSource.cursor() as DRABETROAnnouncement;
                 }
@@ -993,7 +993,7 @@ namespace Dynamics.AX.Application.Forms
                     element.setToggleBtnValue();
                     form.AttachmentGroup.visible(
                       GreaterThanHelper.GreaterThan(
-                       MPEssPersonIdentificationNumberFormPart_EventHandler.getNumOfAttachments(DRABETROAnnouncement.__k_DRABETROAnnouncementId,
+                       MPEssPersonIdentificationNumberFormPart_EventHandler.getNumOfAttachments(global::Dynamics.AX.Application.DRABETROAnnouncement.__k_DRABETROAnnouncementId,
                                                       form.DRABETROAnnouncement.RecId
                                                      ),
                        0
@@ -1110,7 +1110,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROAnnouncementShowUserResponse.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncementShowUserResponse+DRABETROAnnouncementUserResponse::init", 127);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROAnnouncementShowUserResponse.init", 1, "Brivanor");
                     base.init();
-                    if ((long)element.args().dataset() == (long)(DRABETROAnnouncement.__k_DRABETROAnnouncementId))
+                    if ((long)element.args().dataset() == (long)(global::Dynamics.AX.Application.DRABETROAnnouncement.__k_DRABETROAnnouncementId))
                     {
                         Common common = element.args().record();
                         if (common == null)
@@ -1118,17 +1118,17 @@ namespace Dynamics.AX.Application.Forms
                             common = new Common();
                             common.SetNullCursor();
                         }
-                        DRABETROAnnouncement drabeTroAnnouncement = null;
+                        global::Dynamics.AX.Application.DRABETROAnnouncement drabeTroAnnouncement = null;
                         if (((Common)common).GetType() != (typeof(Common)))
                         {
-                            drabeTroAnnouncement = (DRABETROAnnouncement)common.GetMapTable();
+                            drabeTroAnnouncement = (global::Dynamics.AX.Application.DRABETROAnnouncement)common.GetMapTable();
                         }
                         else
                         {
-                            drabeTroAnnouncement = new DRABETROAnnouncement();
+                            drabeTroAnnouncement = new global::Dynamics.AX.Application.DRABETROAnnouncement();
                             ((Common)drabeTroAnnouncement).SetNullCursor();
                         }
-                        DRABETROAnnouncement drabeTroAnnouncement2 = drabeTroAnnouncement;
+                        global::Dynamics.AX.Application.DRABETROAnnouncement drabeTroAnnouncement2 = drabeTroAnnouncement;
                         SysQuery.findOrCreateRange(queryBuildDataSource(), DRABETROAnnouncementUserResponse.__k_DRABETROAnnouncement_ID).value(Global.queryValue(((Common)drabeTroAnnouncement2).RecId));
                     }
                     else
@@ -1437,7 +1437,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROAnnouncementShowUserResponse.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncementShowUserResponse+DocuRef::executeQuery", 230);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROAnnouncementShowUserResponse.executeQuery", 1, "Brivanor");
-                    SysQuery.findOrCreateRange(queryBuildDataSource(), DocuRef.__k_RefTableId_ID).value(Global.queryValue(DRABETROAnnouncement.__k_DRABETROAnnouncementId));
+                    SysQuery.findOrCreateRange(queryBuildDataSource(), DocuRef.__k_RefTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.DRABETROAnnouncement.__k_DRABETROAnnouncementId));
                     SysQuery.findOrCreateRange(queryBuildDataSource(), DocuRef.__k_RefRecId_ID).value(Global.queryValue(form.DRABETROAnnouncement.RecId));
                     base.executeQuery();
                 }

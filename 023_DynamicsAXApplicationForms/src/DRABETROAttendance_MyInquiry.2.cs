@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         public long filteredWorker;
 
-        private MPAttendanceLog _MPAttendanceLog;
+        private global::Dynamics.AX.Application.MPAttendanceLog _MPAttendanceLog;
         private Query _MPAttendanceLog_q;
         private QueryRun _MPAttendanceLog_qr;
 
@@ -153,26 +153,26 @@ namespace Dynamics.AX.Application.Forms
                 ToDateControl.dateValue(Global.dateEndMth(PredefinedFunctions.Today()));
                 // The scope picker is shown only if acting on behalf of others is allowed and the
                 // MyTeam list has more than one entry.
-                InquiryForWhomControl.visible(DRABETROParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No
-                    && DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.Inquiry, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements() > 1);
+                InquiryForWhomControl.visible(global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No
+                    && global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.Inquiry, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements() > 1);
 
                 // Opened from a daily attendance summary: the grid is pinned to that record's
                 // worker and day, and every filter control is hidden so the scope cannot be
                 // widened.
-                if (this.args().dataset() == MPAttendanceDaySummary.__k_MPAttendanceDaySummaryId)
+                if (this.args().dataset() == global::Dynamics.AX.Application.MPAttendanceDaySummary.__k_MPAttendanceDaySummaryId)
                 {
                     Microsoft.Dynamics.Ax.Xpp.Common callerRecord = this.args().record();
-                    MPAttendanceDaySummary daySummary;
+                    global::Dynamics.AX.Application.MPAttendanceDaySummary daySummary;
 
                     // With no usable caller record, a null cursor is used, leaving the date and
                     // worker empty. A zero worker then turns off the single-worker filter.
                     if (callerRecord != null && callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        daySummary = (MPAttendanceDaySummary)callerRecord.GetMapTable();
+                        daySummary = (global::Dynamics.AX.Application.MPAttendanceDaySummary)callerRecord.GetMapTable();
                     }
                     else
                     {
-                        daySummary = new MPAttendanceDaySummary();
+                        daySummary = new global::Dynamics.AX.Application.MPAttendanceDaySummary();
                         daySummary.SetNullCursor();
                     }
 
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     FormObjectSet aSet = dataSource("MPAttendanceLog");
                     if (aSet == null)
-                        return new MPAttendanceLog();
+                        return new global::Dynamics.AX.Application.MPAttendanceLog();
 
                     this._MPAttendanceLog = aSet.cursor() as MPAttendanceLog;
                 }

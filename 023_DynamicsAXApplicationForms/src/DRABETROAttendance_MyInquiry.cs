@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
                     // Ranges added on the same field are combined with OR, so one range per listed
                     // worker gives "any of these workers". If the list is empty, no worker range
                     // is added and only the date range restricts the rows.
-                    Microsoft.Dynamics.Ax.Xpp.List teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.Inquiry, (TalteLorFor)form.InquiryForWhomControl.selection());
+                    Microsoft.Dynamics.Ax.Xpp.List teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.Inquiry, (TalteLorFor)form.InquiryForWhomControl.selection());
                     Microsoft.Dynamics.Ax.Xpp.ListIterator teamWorkersIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(teamWorkers);
 
                     while (teamWorkersIterator.More())

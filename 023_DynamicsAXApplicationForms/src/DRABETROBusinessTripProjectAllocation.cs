@@ -336,7 +336,7 @@ public class DRABETROBusinessTripProjectAllocation : FormRun
 
                 SysTableLookup  sysTableLookup = null;
 
-                MPParameters  parameters = MPParameters.find();
+                global::Dynamics.AX.Application.MPParameters  parameters = global::Dynamics.AX.Application.MPParameters.find();
 
                 DimensionAttribute  attribute = DimensionAttribute.find(parameters.ProjectDimensionAttribute);
 

@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application.Forms {
                     queryBuildDataSource = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
                     // The per diem table is joined as a child of the destination group with its
                     // table relations, so only groups linked to grade per diem rows can appear.
-                    queryBuildDataSource2 = queryBuildDataSource.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+                    queryBuildDataSource2 = queryBuildDataSource.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
                     queryBuildDataSource2.relations(true);
                     queryBuildDataSource2.joinMode(2);
                     // The grade is looked up for the request's Worker. When it is empty, an
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application.Forms {
                     // carries a grade-side constraint rather than none.
                     if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker)))
                     {
-                        queryBuildDataSource2.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker));
+                        queryBuildDataSource2.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker));
                     }
                     else
                     {
@@ -358,19 +358,19 @@ namespace Dynamics.AX.Application.Forms {
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTripRequest_MyRequestV1.xpp", "Dynamics.AX.Application.Forms.DRABETROBusinessTripRequest_MyRequestV1+FromCity::lookup", 828u);
 					__Profiler = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripRequest_MyRequestV1.lookup", (int)1u, "Brivanor");
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
 					Query query = null;
 					QueryBuildDataSource queryBuildDataSource = null;
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CityID_ID);
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CityDescription_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityDescription_ID);
 					query = (Query)new Query().VerifyKernelClass();
-					queryBuildDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+					queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
 					// The country filter comes from the request record, so FromDestination should
 					// be set before this lookup is opened.
-					queryBuildDataSource.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue((object)form.DRABETROBusinessTripRequest.FromDestination));
+					queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue((object)form.DRABETROBusinessTripRequest.FromDestination));
 					// Rows with an empty CityID are excluded, since those rows carry no city to
 					// pick.
-					queryBuildDataSource.addRange(MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot((object)Global.nullValueFromType((Microsoft.Dynamics.Ax.Xpp.Types)0)));
+					queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot((object)Global.nullValueFromType((Microsoft.Dynamics.Ax.Xpp.Types)0)));
 					((SysTableLookupBase)sysTableLookup).parmQuery(query);
 					sysTableLookup.performFormLookup();
 				}
@@ -499,26 +499,26 @@ namespace Dynamics.AX.Application.Forms {
             public override void lookup([In] FormControl _formControl, [In] string _filterStr)
             {
                 bool __Profiler = false;
-                MPTravelSource mPTravelSource = null;
+                global::Dynamics.AX.Application.MPTravelSource mPTravelSource = null;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTripRequest_MyRequestV1.xpp", "Dynamics.AX.Application.Forms.DRABETROBusinessTripRequest_MyRequestV1+FromDestination::lookup", 881u);
 					__Profiler = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripRequest_MyRequestV1.lookup", (int)1u, "Brivanor");
-                    mPTravelSource = new MPTravelSource();
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                    mPTravelSource = new global::Dynamics.AX.Application.MPTravelSource();
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
 					Query query = null;
 					QueryBuildDataSource queryBuildDataSource = null;
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CountryID_ID);
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescription_ID);
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescriptionAr_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescription_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescriptionAr_ID);
 					query = (Query)new Query().VerifyKernelClass();
-					queryBuildDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+					queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
 					string checkCountry = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                     // Reads every MPTravelSource row ordered by CountryID. The ordering is what
                     // lets a single "previous country" variable spot repeats.
                     mPTravelSource.Search(mPTravelSource.__tablehandle());
                     System.Collections.Generic.Dictionary <Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldList = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldList, mPTravelSource, mPTravelSource.__tablehandle(), MPTravelSource.__k_CountryID_ID, 1, 0);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldList, mPTravelSource, mPTravelSource.__tablehandle(), global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID, 1, 0);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.OrderQ(fieldList);
                     // Only the first row of each run of equal CountryID values adds a RecId range.
                     // The ranges on one field combine as alternatives, so the lookup lists one

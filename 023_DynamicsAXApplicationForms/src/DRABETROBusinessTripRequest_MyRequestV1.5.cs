@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application.Forms
                     // The project dimension comes from the attribute named in MPParameters. If
                     // that parameter is not set, find returns an empty attribute buffer and the
                     // lookup is built on an empty entity type.
-                    DimensionAttribute dType = DimensionAttribute.find(MPParameters.find().ProjectDimensionAttribute);
+                    DimensionAttribute dType = DimensionAttribute.find(global::Dynamics.AX.Application.MPParameters.find().ProjectDimensionAttribute);
                     // The lookup is bound to the view or table behind the dimension, not to the
                     // dimension value table, so the rows listed are the backing entity's values.
                     sysTableLookup = SysTableLookup.newParameters(dType.BackingEntityType, this);

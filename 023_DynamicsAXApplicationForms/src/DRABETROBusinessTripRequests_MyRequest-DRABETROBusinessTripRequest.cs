@@ -690,21 +690,21 @@ namespace Dynamics.AX.Application.Forms
     {
      Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTripRequests_MyRequest.xpp","Dynamics.AX.Application.Forms.DRABETROBusinessTripRequests_MyRequest+City::lookup",357);
      ifx = ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripRequests_MyRequest.lookup",1,"Brivanor");
-     SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId,_formControl);
+     SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId,_formControl);
      Query query = (Query)new Query().VerifyKernelClass();
      QueryBuildDataSource queryBuildDataSource = null;
      QueryBuildRange queryBuildRange = null;
      Dynamics.AX.Application.SDSBenefitsInfo drabeTroBenefitsInfo = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-     queryBuildDataSource = query.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+     queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
      // Grouping by City returns each city once, even when several grade and destination rows share
      // it.
-     queryBuildDataSource.addGroupByField(MPGradeDestPerdiem.__k_City_ID);
+     queryBuildDataSource.addGroupByField(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_City_ID);
      // Cities are limited by the worker's grade and the chosen destination country. Per-diem rows
      // exist per grade and destination.
      if (string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker))) == false)
      {
-      queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker)));
-      queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.Destination);
+      queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker)));
+      queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.Destination);
      }
      else
      {
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application.Forms
       queryBuildDataSource.addRange(65534).value(SysQuery.valueEmptyString());
      }
      ((SysTableLookupBase)sysTableLookup).parmQuery(query);
-     sysTableLookup.addLookupfield(MPGradeDestPerdiem.__k_City_ID);
+     sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_City_ID);
      sysTableLookup.performFormLookup();
     }
     finally

@@ -1801,10 +1801,10 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange qbr = null;
                     sysTableLookup.addLookupfield(MPPenaltyDisciplineCodes.__k_DisciplineId_ID /* MPPenaltyDisciplineCodes.DisciplineId */);
                     sysTableLookup.addLookupfield(MPPenaltyDisciplineCodes.__k_Description_ID /* MPPenaltyDisciplineCodes.Description */);
-                    MPWorkerAttendanceSetup mpWorkerAttendanceSetup = MPWorkerAttendanceSetup.find(form.DRABETROGeneralRequestTrans.DisciplinaryWorker);
+                    global::Dynamics.AX.Application.MPWorkerAttendanceSetup mpWorkerAttendanceSetup = global::Dynamics.AX.Application.MPWorkerAttendanceSetup.find(form.DRABETROGeneralRequestTrans.DisciplinaryWorker);
                     QueryBuildDataSource QueryBldr_HcmReasonCodes = qry.addDataSource(MPPenaltyDisciplineCodes.__k_MPPenaltyDisciplineCodesId);
                     qbr = QueryBldr_HcmReasonCodes.addRange(MPPenaltyDisciplineCodes.__k_RefRecId_ID /* MPPenaltyDisciplineCodes.RefRecId */);
-                    qbr.value(SysQuery.value(MPPenaltyCodes.find(mpWorkerAttendanceSetup.disciplinePenCode()).RecId));
+                    qbr.value(SysQuery.value(global::Dynamics.AX.Application.MPPenaltyCodes.find(mpWorkerAttendanceSetup.disciplinePenCode()).RecId));
                     qbr.status(RangeStatus.Locked);
                     ((SysTableLookupBase)sysTableLookup).parmQuery(qry);
                     _return = sysTableLookup.performFormLookup();
@@ -1829,7 +1829,7 @@ namespace Dynamics.AX.Application.Forms
                     _api = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETRODisciplinary_MyRequestV2.jumpRef", 1, "Brivanor");
                     Args args = (Args)new Args().VerifyKernelClass();
                     args.caller(element);
-                    Microsoft.Dynamics.Ax.Xpp.Common _mpPenaltyCodes = args.lookupRecord(MPPenaltyCodes.findByRecId(MPPenaltyDisciplineCodes.findByRecId(form.DRABETROGeneralRequestTrans.RefRecDisciplineCode).RefRecId));
+                    Microsoft.Dynamics.Ax.Xpp.Common _mpPenaltyCodes = args.lookupRecord(global::Dynamics.AX.Application.MPPenaltyCodes.findByRecId(MPPenaltyDisciplineCodes.findByRecId(form.DRABETROGeneralRequestTrans.RefRecDisciplineCode).RefRecId));
                     if (_mpPenaltyCodes == null)
                     {
                         _mpPenaltyCodes = new Microsoft.Dynamics.Ax.Xpp.Common();

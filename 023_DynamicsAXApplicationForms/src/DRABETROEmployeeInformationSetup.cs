@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override int __nc17c2e91d92137fa308bd418()
             {
-                DRABETROGeneralRequestTrans drabetroGegenrealRequestTrans = null;
+                global::Dynamics.AX.Application.DRABETROGeneralRequestTrans drabetroGegenrealRequestTrans = null;
                 bool __Profiling_bool = false;
                 try
                 {
@@ -126,15 +126,15 @@ namespace Dynamics.AX.Application.Forms
                     __Profiling_bool = ManagedSessionState.EnterPublisherScope("form:DRABETROEmployeeInformationSetup.active", 1, "Brivanor");
                     int ret = 0;
                     ret = base.active();
-                    drabetroGegenrealRequestTrans = new DRABETROGeneralRequestTrans();
+                    drabetroGegenrealRequestTrans = new global::Dynamics.AX.Application.DRABETROGeneralRequestTrans();
                     Dynamics.AX.Application.HcmWorker hcmWorker = Dynamics.AX.Application.HcmWorker.find(HcmWorkerLookup.currentWorker());
                     HcmEmployment hcmEmployment = HcmEmploymentMP_Extension.getActiveEmploymentsByCurrentLegalEntity(hcmWorker.RecId);
                     drabetroGegenrealRequestTrans.Find(drabetroGegenrealRequestTrans.__tablehandle());
                     drabetroGegenrealRequestTrans.FirstOnly();
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroGegenrealRequestTrans, DRABETROGeneralRequestTrans.__k_EmployementRefRecId_ID), new valueNode(hcmEmployment.RecId), 18),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroGegenrealRequestTrans, DRABETROGeneralRequestTrans.__k_EmployementRefTableId_ID), new valueNode(HcmEmployment.__k_HcmEmploymentId), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroGegenrealRequestTrans, global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_EmployementRefRecId_ID), new valueNode(hcmEmployment.RecId), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroGegenrealRequestTrans, global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_EmployementRefTableId_ID), new valueNode(HcmEmployment.__k_HcmEmploymentId), 18),
                             13),
                         drabetroGegenrealRequestTrans);
                     drabetroGegenrealRequestTrans.EndFind();
@@ -214,19 +214,19 @@ namespace Dynamics.AX.Application.Forms
             public override void clicked()
             {
                 bool __Profiling_bool = false;
-                DRABETROGeneralRequestTrans drabetroGeneralRequestTrans = null;
+                global::Dynamics.AX.Application.DRABETROGeneralRequestTrans drabetroGeneralRequestTrans = null;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROEmployeeInformationSetup.xpp", "Dynamics.AX.Application.Forms.DRABETROEmployeeInformationSetup+DRABETROEmployeeInformationDialog::clicked", 77U);
                     __Profiling_bool = ManagedSessionState.EnterPublisherScope("form:DRABETROEmployeeInformationSetup.clicked", 1, "Brivanor");
-                    drabetroGeneralRequestTrans = new DRABETROGeneralRequestTrans();
+                    drabetroGeneralRequestTrans = new global::Dynamics.AX.Application.DRABETROGeneralRequestTrans();
                     HcmEmployment hcmEmployment = HcmEmploymentMP_Extension.getActiveEmploymentsByCurrentLegalEntity(HcmWorkerLookup.currentWorker());
                     drabetroGeneralRequestTrans.Find(drabetroGeneralRequestTrans.__tablehandle());
                     drabetroGeneralRequestTrans.FirstOnly();
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroGeneralRequestTrans, DRABETROGeneralRequestTrans.__k_EmployementRefRecId_ID), new valueNode(hcmEmployment.RecId), 18),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroGeneralRequestTrans, DRABETROGeneralRequestTrans.__k_EmployementRefTableId_ID), new valueNode(HcmEmployment.__k_HcmEmploymentId), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroGeneralRequestTrans, global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_EmployementRefRecId_ID), new valueNode(hcmEmployment.RecId), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroGeneralRequestTrans, global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_EmployementRefTableId_ID), new valueNode(HcmEmployment.__k_HcmEmploymentId), 18),
                             13),
                         drabetroGeneralRequestTrans);
                     drabetroGeneralRequestTrans.EndFind();

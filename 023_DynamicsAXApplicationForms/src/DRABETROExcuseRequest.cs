@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
         public MPOvertimePeriodSelectionLookupTmp fillTmpDateTable()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs                prePostArgs = null;
-            MPCalculatedOvertimeForPeriod                           calOverPeriod = null;
+            global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod                           calOverPeriod = null;
             MPCalculatedOvertimeForPeriodHeader                     calOverPeriodHeader = null;
             Dynamics.AX.Application.DRABETROExcuseRequest                excRequest = null;
             SDSExcuseRequestOvertimeLines                           excuseLines = null;
@@ -48,22 +48,22 @@ namespace Dynamics.AX.Application.Forms
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(excuseSetup.AllowedBackDatedDays))
                         fromDate = ! Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(excuseSetup.AllowedBackDatedDays) ? Global.dateNull() : Microsoft.Dynamics.Ax.Xpp.MinusHelper.Minus(fromDate, excuseSetup.AllowedBackDatedDays);
 
-                    calOverPeriod = new MPCalculatedOvertimeForPeriod();
+                    calOverPeriod = new global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod();
                     calOverPeriodHeader = new MPCalculatedOvertimeForPeriodHeader();
                     excRequest = new Dynamics.AX.Application.DRABETROExcuseRequest();
                     calOverPeriod.Search(calOverPeriod.__tablehandle());
 
                     Microsoft.Dynamics.Ax.Xpp.binNode  workerCond;
 
-                    Microsoft.Dynamics.Ax.Xpp.binNode  fromDateCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), opGreaterOrEqual);
+                    Microsoft.Dynamics.Ax.Xpp.binNode  fromDateCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_FromDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fromDate), opGreaterOrEqual);
 
-                    workerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.Worker), opEqual), opAnd);
+                    workerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(fromDateCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.Worker), opEqual), opAnd);
 
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_OvertimeGroupCalc_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(0), opEqual), opAnd), calOverPeriod);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_OvertimeGroupCalc_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(0), opEqual), opAnd), calOverPeriod);
 
                     calOverPeriodHeader.Join(0, calOverPeriod, calOverPeriodHeader.__tablehandle());
 
-                    Microsoft.Dynamics.Ax.Xpp.binNode  headerLinkCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriodHeader, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(calOverPeriodHeader.__tablehandle(), "RecId")), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_Header_ID), opEqual);
+                    Microsoft.Dynamics.Ax.Xpp.binNode  headerLinkCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriodHeader, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(calOverPeriodHeader.__tablehandle(), "RecId")), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_Header_ID), opEqual);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(headerLinkCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriodHeader, MPCalculatedOvertimeForPeriodHeader.__k_WorkflowState_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(4), opEqual), opAnd), calOverPeriodHeader);
 
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.binNode  otherRequestCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excRequest, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(excRequest.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.RecId), opNotEqual);
                     Microsoft.Dynamics.Ax.Xpp.binNode  sameWorkerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(otherRequestCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excRequest, Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.Worker), opEqual), opAnd);
 
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(sameWorkerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excRequest, Dynamics.AX.Application.DRABETROExcuseRequest.__k_TrainingToDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), opGreater), opAnd), excRequest);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(sameWorkerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excRequest, Dynamics.AX.Application.DRABETROExcuseRequest.__k_TrainingToDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_FromDate_ID), opGreater), opAnd), excRequest);
 
                     while (calOverPeriod.NextRec())
                     {
@@ -100,11 +100,11 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.binNode  lineFromDateCond;
 
-                    Microsoft.Dynamics.Ax.Xpp.binNode  lineWorkerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.Worker), opEqual);
+                    Microsoft.Dynamics.Ax.Xpp.binNode  lineWorkerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(fjl.Worker), opEqual);
 
-                    lineFromDateCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(lineWorkerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_FromDate_ID), opEqual), opAnd);
+                    lineFromDateCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(lineWorkerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_FromDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_FromDate_ID), opEqual), opAnd);
 
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(lineFromDateCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_ToDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_ToDate_ID), opEqual), opAnd), calOverPeriod);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(lineFromDateCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_ToDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_ToDate_ID), opEqual), opAnd), calOverPeriod);
 
                     while (excuseLines.NextRec())
                     {

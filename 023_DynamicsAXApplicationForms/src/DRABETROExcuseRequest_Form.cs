@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				if (Dynamics.AX.Application.DRABETROExcuseSetup.find(fjl.ExcuseId).CalculateOvertimePerAttendanceLog != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
 				{
-					string overtimeGroupId=Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(MPWorkerAttendanceSetup.find(fjl.Worker).OvertimeGroup, "MPOvertimeGroupId");
+					string overtimeGroupId=Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.find(fjl.Worker).OvertimeGroup, "MPOvertimeGroupId");
 					if (MPOvertimeGroup.find(overtimeGroupId).OvertimePeriodType == MPOvertimePeriodType.Daily || MPOvertimeGroup.find(overtimeGroupId).OvertimePeriodType == MPOvertimePeriodType.None)
 					{
 						DailyOTGroup.visible(true);

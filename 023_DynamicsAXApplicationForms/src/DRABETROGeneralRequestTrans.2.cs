@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
                         // is stored as the user sees it.
                         fja.TransferCurrPositionStartDate = DateTimeUtil.applyTimeZoneOffset(workerAssignment.ValidFrom, userTimeZone);
 
-                        if (MPParameters.find().NewHireStartTime == NoYes.Yes)
+                        if (global::Dynamics.AX.Application.MPParameters.find().NewHireStartTime == NoYes.Yes)
                         {
                             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime newHireStartTime;
                             // When the parameter is on, the new position starts at 08:00 AM on

@@ -181,12 +181,12 @@ namespace Dynamics.AX.Application.Forms
                     
                     // The setup is read for DisciplinaryWorker, not for Worker. Changing that
                     // field changes which codes are offered.
-                    MPWorkerAttendanceSetup mpWorkerAttendanceSetup = MPWorkerAttendanceSetup.find(form.fja.DisciplinaryWorker);
+                    global::Dynamics.AX.Application.MPWorkerAttendanceSetup mpWorkerAttendanceSetup = global::Dynamics.AX.Application.MPWorkerAttendanceSetup.find(form.fja.DisciplinaryWorker);
                     relRefCompanyQBR = query_MPPenaltyDisciplineCodes.addDataSource(MPPenaltyDisciplineCodes.__k_MPPenaltyDisciplineCodesId).addRange(MPPenaltyDisciplineCodes.__k_RefRecId_ID);
                     // Lists only the discipline codes that belong to the penalty code named in the
                     // attendance setup of the disciplinary worker. If there is no setup or no such
                     // code, the filter value is RecId 0, so only codes with no parent are shown.
-                    relRefCompanyQBR.value(Global.queryValue(MPPenaltyCodes.find(mpWorkerAttendanceSetup.disciplinePenCode()).RecId));
+                    relRefCompanyQBR.value(Global.queryValue(global::Dynamics.AX.Application.MPPenaltyCodes.find(mpWorkerAttendanceSetup.disciplinePenCode()).RecId));
                     // The range is hidden so the user cannot see or remove the restriction in the
                     // lookup.
                     relRefCompanyQBR.status(Microsoft.Dynamics.Ax.Xpp.RangeStatus.Hidden);
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application.Forms
                     // Resolves the chosen discipline code to its parent penalty code and hands
                     // that record to the form as the record to open. If either lookup finds
                     // nothing, an empty record is passed on.
-                    Common common = args.lookupRecord(MPPenaltyCodes.findByRecId(MPPenaltyDisciplineCodes.findByRecId(form.fja.RefRecDisciplineCode).RefRecId));
+                    Common common = args.lookupRecord(global::Dynamics.AX.Application.MPPenaltyCodes.findByRecId(MPPenaltyDisciplineCodes.findByRecId(form.fja.RefRecDisciplineCode).RefRecId));
                     
                     if (Microsoft.Dynamics.Ax.Xpp.BaseTypeHelper.ComparisonEquals(common, null))
                     {

@@ -32,8 +32,8 @@ namespace Dynamics.AX.Application.Forms
                     MenuFunction mm = null;
                     // If the header or setup is not found, an empty buffer comes back, its
                     // TransTypeWorker matches none of the branches, and the method does nothing.
-                    MPWorkerTransHeader transHer = MPWorkerTransHeader.find(form.fju.TransactionRefId);
-                    MPTransactionsSetup transSetup = MPTransactionsSetup.find(transHer.TransTypeId);
+                    global::Dynamics.AX.Application.MPWorkerTransHeader transHer = global::Dynamics.AX.Application.MPWorkerTransHeader.find(form.fju.TransactionRefId);
+                    global::Dynamics.AX.Application.MPTransactionsSetup transSetup = global::Dynamics.AX.Application.MPTransactionsSetup.find(transHer.TransTypeId);
                     Args args = null;
                     
                     if ((MPTransactionTypeWorker.Deduction == transSetup.TransTypeWorker))

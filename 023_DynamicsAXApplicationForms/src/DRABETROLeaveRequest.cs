@@ -414,8 +414,8 @@ namespace Dynamics.AX.Application.Forms
             {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROLeaveRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROLeaveRequest::checkLeaveCategoryVisibility", 107);
 
-                DRABETROParameters parameters = DRABETROParameters.find();
-                DRABETROLeaveSetup leaveSetup = DRABETROLeaveSetup.find(leaveRequest.LeaveTypeId);
+                global::Dynamics.AX.Application.DRABETROParameters parameters = global::Dynamics.AX.Application.DRABETROParameters.find();
+                global::Dynamics.AX.Application.DRABETROLeaveSetup leaveSetup = global::Dynamics.AX.Application.DRABETROLeaveSetup.find(leaveRequest.LeaveTypeId);
 
                 DRABETROLeaveRequest_SickLeaveLocationType.visible(false);
                 MRNNumber.visible(false);
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application.Forms
                     }
 
                 base.init();
-                parameter = DRABETROParameters.find();
+                parameter = global::Dynamics.AX.Application.DRABETROParameters.find();
                 this.checkLeaveCategoryVisibility();
 
                 
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application.Forms
         public string imageFilePathName;
         public object[] imageContainer;
         public bool removeImage;
-        public DRABETROParameters parameter;
+        public global::Dynamics.AX.Application.DRABETROParameters parameter;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.DRABETROLeaveRequest _DRABETROLeaveRequest;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application.Forms
         {
             imageFilePathName = PredefinedFunctions.GetNullString();
             imageContainer = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
-            parameter = new DRABETROParameters();
+            parameter = new global::Dynamics.AX.Application.DRABETROParameters();
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
         public object[] imageContainer;
         public bool removeImage;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DRABETROLeaveRequest _DRABETROLeaveRequest;
+        private global::Dynamics.AX.Application.DRABETROLeaveRequest _DRABETROLeaveRequest;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRABETROLeaveRequest_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (!TrueFalseHelper.TrueFalse(this.numberSeqFormHandlerInstance))
                 {
-                    this.numberSeqFormHandlerInstance = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("DRABETROLeaveReqId")).NumberSequenceId, this, this.DRABETROLeaveRequest_ds, DRABETROLeaveRequest.__k_LeaveReqId_ID);
+                    this.numberSeqFormHandlerInstance = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("DRABETROLeaveReqId")).NumberSequenceId, this, this.DRABETROLeaveRequest_ds, global::Dynamics.AX.Application.DRABETROLeaveRequest.__k_LeaveReqId_ID);
                 }
                 handler = this.numberSeqFormHandlerInstance;
                 if (numberSeqFormHandlerPostHandler != null)
@@ -374,12 +374,12 @@ namespace Dynamics.AX.Application.Forms
                 this.DRABETROLeaveRequest_ds = leaveRequestDataSource;
                 if (null != leaveRequestDataSource)
                 {
-                    FormDataObject dataObject = (FormDataObject)this.DRABETROLeaveRequest_ds.@object(DRABETROLeaveRequest.__k_ReturnDate_ID);
+                    FormDataObject dataObject = (FormDataObject)this.DRABETROLeaveRequest_ds.@object(global::Dynamics.AX.Application.DRABETROLeaveRequest.__k_ReturnDate_ID);
                     if (dataObject != null)
                     {
                         dataObject.allowEdit(false);
                     }
-                    dataObject = (FormDataObject)this.DRABETROLeaveRequest_ds.@object(DRABETROLeaveRequest.__k_Returned_ID);
+                    dataObject = (FormDataObject)this.DRABETROLeaveRequest_ds.@object(global::Dynamics.AX.Application.DRABETROLeaveRequest.__k_Returned_ID);
                     if (dataObject != null)
                     {
                         dataObject.allowEdit(false);
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application.Forms
                     dataSourceSet = base.dataSource("DRABETROLeaveRequest");
                     if (dataSourceSet == null)
                     {
-                        return new DRABETROLeaveRequest();
+                        return new global::Dynamics.AX.Application.DRABETROLeaveRequest();
                     }
                     this._DRABETROLeaveRequest = dataSourceSet.cursor() as DRABETROLeaveRequest;
                 }

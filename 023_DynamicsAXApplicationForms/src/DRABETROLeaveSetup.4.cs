@@ -88,16 +88,16 @@ namespace Dynamics.AX.Application.Forms
 			{
 				MenuFunction menuFunction;
 				Args args;
-				MPLeaveTypes jumpRef_MPLeaveTypes;
+				global::Dynamics.AX.Application.MPLeaveTypes jumpRef_MPLeaveTypes;
 				Common common;
 
 				menuFunction = null;
 				args = new Args();
-				jumpRef_MPLeaveTypes = new MPLeaveTypes();
+				jumpRef_MPLeaveTypes = new global::Dynamics.AX.Application.MPLeaveTypes();
 				// An empty reference opens nothing and raises no message.
 				if (!String.IsNullOrEmpty(form.@fjc.ThirdPartyReference))
 				{
-					jumpRef_MPLeaveTypes = MPLeaveTypes.find(form.@fjc.ThirdPartyReference);// Return value: MPLeaveTypes
+					jumpRef_MPLeaveTypes = global::Dynamics.AX.Application.MPLeaveTypes.find(form.@fjc.ThirdPartyReference);// Return value: MPLeaveTypes
 					// The found record travels as the args record, so the opened form receives it
 					// as its caller record.
 					args.record(jumpRef_MPLeaveTypes);

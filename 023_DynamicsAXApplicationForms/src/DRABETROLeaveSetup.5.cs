@@ -20,12 +20,12 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             public override void clicked()
             {
-                MPLeaveTypes                                        MPLeaveTypes                = new MPLeaveTypes();
+                global::Dynamics.AX.Application.MPLeaveTypes                                        MPLeaveTypes                = new global::Dynamics.AX.Application.MPLeaveTypes();
                 global::Dynamics.AX.Application.DRABETROLeaveSetup       drabetroLeaveSetup               = new global::Dynamics.AX.Application.DRABETROLeaveSetup();
                 int                                                 recordInsert                = 0;
                 int                                                 recordUpdate                = 0;
                 int                                                 recVersion                  = 0;
-                MPTransactionsSetup                                 MPTransactionsSetup         = new MPTransactionsSetup();
+                global::Dynamics.AX.Application.MPTransactionsSetup                                 MPTransactionsSetup         = new global::Dynamics.AX.Application.MPTransactionsSetup();
                 FieldList                                           fieldList;
 
                 // Nothing is read or written unless the user answers Yes. The counts are still
@@ -36,8 +36,8 @@ namespace Dynamics.AX.Application.Forms
                     // rolls back the whole sync, including rows handled earlier in the loop.
                     PredefinedFunctions.ttsbegin();
 
-                    MPLeaveTypes.Search(MPLeaveTypes.__tablehandle());
-                    while (MPLeaveTypes.NextRec())
+                    global::Dynamics.AX.Application.MPLeaveTypes.Search(global::Dynamics.AX.Application.MPLeaveTypes.__tablehandle());
+                    while (global::Dynamics.AX.Application.MPLeaveTypes.NextRec())
                     {
                         // Looks for the setup row with this leave type id, locked for update. An
                         // empty buffer afterwards means no row exists yet, so one is inserted.
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(drabetroLeaveSetup, global::Dynamics.AX.Application.DRABETROLeaveSetup.__k_LeaveTypeId_ID),
-                                new valueNode(MPLeaveTypes.MPLeaveTypeId),
+                                new valueNode(global::Dynamics.AX.Application.MPLeaveTypes.MPLeaveTypeId),
                                 EqualOperator),
                             drabetroLeaveSetup);
                         drabetroLeaveSetup.EndFind();
@@ -61,71 +61,71 @@ namespace Dynamics.AX.Application.Forms
 
                             // Each string is truncated to the length of the target EDT, so a
                             // longer source value is cut rather than rejected on insert.
-                            drabetroLeaveSetup.LeaveTypeId               = EdtHelper.GetEdtStringTruncated(MPLeaveTypes.MPLeaveTypeId, "DRABETROLeaveTypeId");
-                            drabetroLeaveSetup.Description               = EdtHelper.GetEdtStringTruncated(MPLeaveTypes.Description, "Description");
-                            drabetroLeaveSetup.IsRanges                  = MPLeaveTypes.IsRanges;
+                            drabetroLeaveSetup.LeaveTypeId               = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLeaveTypes.MPLeaveTypeId, "DRABETROLeaveTypeId");
+                            drabetroLeaveSetup.Description               = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLeaveTypes.Description, "Description");
+                            drabetroLeaveSetup.IsRanges                  = global::Dynamics.AX.Application.MPLeaveTypes.IsRanges;
 
                             // Leave groups whose category is not one of these four keep the
                             // category set by Clear() on insert, or keep the stored value on
                             // update.
-                            if (MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.AnnualLeave)
+                            if (global::Dynamics.AX.Application.MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.AnnualLeave)
                             {
                                 drabetroLeaveSetup.LeaveCategory = DRABETROLeaveCategory.AbsenceAnnual;
                             }
-                            else if (MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.ExtensionLeave)
+                            else if (global::Dynamics.AX.Application.MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.ExtensionLeave)
                             {
                                 drabetroLeaveSetup.LeaveCategory = DRABETROLeaveCategory.ExtensionLeave;
                             }
-                            else if (MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.EmergencyLeave)
+                            else if (global::Dynamics.AX.Application.MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.EmergencyLeave)
                             {
                                 drabetroLeaveSetup.LeaveCategory = DRABETROLeaveCategory.EmergencyLeave;
                             }
-                            else if(MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.SickLeave)
+                            else if(global::Dynamics.AX.Application.MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.SickLeave)
                             {
                                 drabetroLeaveSetup.LeaveCategory = DRABETROLeaveCategory.HospitalSickLeave;
                             }
                             // A non-zero work-calendar enum means calendar days, and zero means
                             // working days.
-                            drabetroLeaveSetup.LeaveCalcMethod           = TrueFalseHelper.TrueFalse(PredefinedFunctions.Any2Enum(MPLeaveTypes.MPWorkCalendar)) ? DRABETROLeaveCalcMethod.CalendarDays : DRABETROLeaveCalcMethod.WorkingDays;
+                            drabetroLeaveSetup.LeaveCalcMethod           = TrueFalseHelper.TrueFalse(PredefinedFunctions.Any2Enum(global::Dynamics.AX.Application.MPLeaveTypes.MPWorkCalendar)) ? DRABETROLeaveCalcMethod.CalendarDays : DRABETROLeaveCalcMethod.WorkingDays;
 
                             // For a new record a non-positive source balance leaves the field at
                             // the value Clear() gave it. RealToInt turns a value like 2.0 into 2.
-                            if (MPLeaveTypes.MaxNegBalance > 0)
+                            if (global::Dynamics.AX.Application.MPLeaveTypes.MaxNegBalance > 0)
                             {
-                                drabetroLeaveSetup.MaxLeaveNegBalance    = CastHelper.RealToInt(MPLeaveTypes.MaxNegBalance);
+                                drabetroLeaveSetup.MaxLeaveNegBalance    = CastHelper.RealToInt(global::Dynamics.AX.Application.MPLeaveTypes.MaxNegBalance);
                             }
-                            drabetroLeaveSetup.RemovePublicHoliday       = (MPLeaveTypes.RemovePublicHolidays == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No;
-                            drabetroLeaveSetup.RemoveWeekendOnReturn     = MPLeaveTypes.RemoveWeekendsOnReturn;
-                            drabetroLeaveSetup.RemoveFirstWeekend        = MPLeaveTypes.RemoveFirstWeekend;
+                            drabetroLeaveSetup.RemovePublicHoliday       = (global::Dynamics.AX.Application.MPLeaveTypes.RemovePublicHolidays == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No;
+                            drabetroLeaveSetup.RemoveWeekendOnReturn     = global::Dynamics.AX.Application.MPLeaveTypes.RemoveWeekendsOnReturn;
+                            drabetroLeaveSetup.RemoveFirstWeekend        = global::Dynamics.AX.Application.MPLeaveTypes.RemoveFirstWeekend;
 
 
                             // Only the BalanceMonthSkip360 method maps to Parabolic. Every other
                             // balance method maps to Arithmetic.
-                            drabetroLeaveSetup.LeaveCalcType             = (MPLeaveTypes.MPBalanceMethod != MPBalanceMethod.BalanceMonthSkip360) ? DRABETROLeaveCalcType.Arithmetic : DRABETROLeaveCalcType.Parabolic;
-                            drabetroLeaveSetup.PeriodStartAfter          = MPLeaveTypes.PeriodStartAfter;
-                            drabetroLeaveSetup.PeriodStartMethod         = MPLeaveTypes.PeriodStartMethod;
-                            drabetroLeaveSetup.YealyDaysCalculation      = CastHelper.RealToInt(MPLeaveTypes.EveryNumOfDays);
-                            drabetroLeaveSetup.BalanceDays               = CastHelper.RealToInt(MPLeaveTypes.NumOfBalDays);
+                            drabetroLeaveSetup.LeaveCalcType             = (global::Dynamics.AX.Application.MPLeaveTypes.MPBalanceMethod != MPBalanceMethod.BalanceMonthSkip360) ? DRABETROLeaveCalcType.Arithmetic : DRABETROLeaveCalcType.Parabolic;
+                            drabetroLeaveSetup.PeriodStartAfter          = global::Dynamics.AX.Application.MPLeaveTypes.PeriodStartAfter;
+                            drabetroLeaveSetup.PeriodStartMethod         = global::Dynamics.AX.Application.MPLeaveTypes.PeriodStartMethod;
+                            drabetroLeaveSetup.YealyDaysCalculation      = CastHelper.RealToInt(global::Dynamics.AX.Application.MPLeaveTypes.EveryNumOfDays);
+                            drabetroLeaveSetup.BalanceDays               = CastHelper.RealToInt(global::Dynamics.AX.Application.MPLeaveTypes.NumOfBalDays);
                             // The payroll leave type id is also kept as the third-party reference,
                             // truncated to that EDT's length.
-                            drabetroLeaveSetup.ThirdPartyReference       = EdtHelper.GetEdtStringTruncated(MPLeaveTypes.MPLeaveTypeId, "DRABETROSetupReference");
-                            drabetroLeaveSetup.MandatoryRelative         = MPLeaveTypes.MandatoryRelative;
-                            drabetroLeaveSetup.ExtensionLeave            = EdtHelper.GetEdtStringTruncated(MPLeaveTypes.ExtensionLeave, "DRABETROLeaveTypeId");
-                            drabetroLeaveSetup.AllowBackDated            = MPLeaveTypes.AllowBackDated;
-                            drabetroLeaveSetup.LeaveEffectiveFrom        = MPLeaveTypes.LeaveEffectiveFrom;
-                            drabetroLeaveSetup.AllowedBackDatedDays      = MPLeaveTypes.AllowedBackDatedDays;
+                            drabetroLeaveSetup.ThirdPartyReference       = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLeaveTypes.MPLeaveTypeId, "DRABETROSetupReference");
+                            drabetroLeaveSetup.MandatoryRelative         = global::Dynamics.AX.Application.MPLeaveTypes.MandatoryRelative;
+                            drabetroLeaveSetup.ExtensionLeave            = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLeaveTypes.ExtensionLeave, "DRABETROLeaveTypeId");
+                            drabetroLeaveSetup.AllowBackDated            = global::Dynamics.AX.Application.MPLeaveTypes.AllowBackDated;
+                            drabetroLeaveSetup.LeaveEffectiveFrom        = global::Dynamics.AX.Application.MPLeaveTypes.LeaveEffectiveFrom;
+                            drabetroLeaveSetup.AllowedBackDatedDays      = global::Dynamics.AX.Application.MPLeaveTypes.AllowedBackDatedDays;
 
                             // Re-runs the transaction-setup query for every leave type. The filter
                             // does not depend on the leave type, so each new or updated record
                             // gets the same transaction references.
-                            MPTransactionsSetup.Search(MPTransactionsSetup.__tablehandle());
+                            global::Dynamics.AX.Application.MPTransactionsSetup.Search(global::Dynamics.AX.Application.MPTransactionsSetup.__tablehandle());
                             fieldList = new FieldList();
                             // The field list groups by worker transaction type and transaction id,
                             // so each distinct pair is read once. When one type has several ids,
                             // the last one read is the one that stays.
-                            fieldList.Add(MPTransactionsSetup.__k_TransTypeWorker_ID, 0);
-                            fieldList.Add(MPTransactionsSetup.__k_TransTypeId_ID, 0);
-                            MPTransactionsSetup.AggregationList(fieldList);
+                            fieldList.Add(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID, 0);
+                            fieldList.Add(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID, 0);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.AggregationList(fieldList);
                             // The tree nests left to right: ((LeaveOutBalance OR
                             // LeaveOutEncashment) OR LeaveRq) OR TicketRq. Only these four types
                             // can reach the switch below, so it needs no default case.
@@ -133,40 +133,40 @@ namespace Dynamics.AX.Application.Forms
                                 PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newBinNode(
                                         PredefinedFunctions.newBinNode(
-                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveOutBalance), EqualOperator),
-                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveOutEncashment), EqualOperator),
+                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveOutBalance), EqualOperator),
+                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveOutEncashment), EqualOperator),
                                             OrOperator),
-                                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveRq), EqualOperator),
+                                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveRq), EqualOperator),
                                         OrOperator),
-                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.TicketRq), EqualOperator),
+                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.TicketRq), EqualOperator),
                                     OrOperator),
                                 MPTransactionsSetup);
 
-                            while (MPTransactionsSetup.NextRec())
+                            while (global::Dynamics.AX.Application.MPTransactionsSetup.NextRec())
                             {
-                                switch (MPTransactionsSetup.TransTypeWorker)
+                                switch (global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeWorker)
                                 {
                                     case MPTransactionTypeWorker.LeaveOutBalance :
 
-                                        drabetroLeaveSetup.ThirdPartyLeaveReturnTransRef     = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyLeaveReturnTransRef     = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
 
                                     break;
                                     case MPTransactionTypeWorker.LeaveOutEncashment   :
 
-                                        drabetroLeaveSetup.ThirdPartyLeaveEncTransRef       = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyLeaveEncTransRef       = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
 
                                     break;
                                     case MPTransactionTypeWorker.LeaveRq              :
 
-                                        drabetroLeaveSetup.ThirdPartyLeaveReqTransReference = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyLeaveReqTransReference = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
 
                                     break;
                                     // One ticket-request id fills both the ticket encashment and
                                     // the ticket request references.
                                     case MPTransactionTypeWorker.TicketRq             :
 
-                                        drabetroLeaveSetup.ThirdPartyTicketEncTransRef      = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
-                                        drabetroLeaveSetup.ThirdPartyTicketReqTransRef      = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyTicketEncTransRef      = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyTicketReqTransRef      = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
 
                                     break;
                                 }
@@ -184,103 +184,103 @@ namespace Dynamics.AX.Application.Forms
 
                             // The key field is written again with the same truncated value it was
                             // found by. This keeps insert and update consistent.
-                            drabetroLeaveSetup.LeaveTypeId               = EdtHelper.GetEdtStringTruncated(MPLeaveTypes.MPLeaveTypeId, "DRABETROLeaveTypeId");
-                            drabetroLeaveSetup.IsRanges                  = MPLeaveTypes.IsRanges;
+                            drabetroLeaveSetup.LeaveTypeId               = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLeaveTypes.MPLeaveTypeId, "DRABETROLeaveTypeId");
+                            drabetroLeaveSetup.IsRanges                  = global::Dynamics.AX.Application.MPLeaveTypes.IsRanges;
 
 
                             // Same mapping as on insert. An unmatched category keeps whatever
                             // value the existing record already holds.
-                            if (MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.AnnualLeave)
+                            if (global::Dynamics.AX.Application.MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.AnnualLeave)
                             {
                                 drabetroLeaveSetup.LeaveCategory = DRABETROLeaveCategory.AbsenceAnnual;
                             }
-                            else if (MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.ExtensionLeave)
+                            else if (global::Dynamics.AX.Application.MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.ExtensionLeave)
                             {
                                 drabetroLeaveSetup.LeaveCategory = DRABETROLeaveCategory.ExtensionLeave;
                             }
-                            else if (MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.EmergencyLeave)
+                            else if (global::Dynamics.AX.Application.MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.EmergencyLeave)
                             {
                                 drabetroLeaveSetup.LeaveCategory = DRABETROLeaveCategory.EmergencyLeave;
                             }
-                            else if(MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.SickLeave)
+                            else if(global::Dynamics.AX.Application.MPLeaveTypes.LeaveGroup().MPLeaveCategories == MPLeaveCategories.SickLeave)
                             {
                                 drabetroLeaveSetup.LeaveCategory = DRABETROLeaveCategory.HospitalSickLeave;
                             }
 
-                            drabetroLeaveSetup.LeaveCalcMethod           = TrueFalseHelper.TrueFalse(PredefinedFunctions.Any2Enum(MPLeaveTypes.MPWorkCalendar)) ? DRABETROLeaveCalcMethod.CalendarDays : DRABETROLeaveCalcMethod.WorkingDays;
+                            drabetroLeaveSetup.LeaveCalcMethod           = TrueFalseHelper.TrueFalse(PredefinedFunctions.Any2Enum(global::Dynamics.AX.Application.MPLeaveTypes.MPWorkCalendar)) ? DRABETROLeaveCalcMethod.CalendarDays : DRABETROLeaveCalcMethod.WorkingDays;
                             // Description is refreshed here as well, so a renamed payroll leave
                             // type shows its new text.
-                            drabetroLeaveSetup.Description               = EdtHelper.GetEdtStringTruncated(MPLeaveTypes.Description, "Description");
-                            drabetroLeaveSetup.BalanceDays               = CastHelper.RealToInt(MPLeaveTypes.NumOfBalDays);
-                            drabetroLeaveSetup.YealyDaysCalculation      = CastHelper.RealToInt(MPLeaveTypes.EveryNumOfDays);
+                            drabetroLeaveSetup.Description               = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLeaveTypes.Description, "Description");
+                            drabetroLeaveSetup.BalanceDays               = CastHelper.RealToInt(global::Dynamics.AX.Application.MPLeaveTypes.NumOfBalDays);
+                            drabetroLeaveSetup.YealyDaysCalculation      = CastHelper.RealToInt(global::Dynamics.AX.Application.MPLeaveTypes.EveryNumOfDays);
 
                             // Unlike the insert branch, a zero or negative source balance resets
                             // the limit to 0 here. This stops an old value from surviving a
                             // resync.
-                            if (MPLeaveTypes.MaxNegBalance > 0)
+                            if (global::Dynamics.AX.Application.MPLeaveTypes.MaxNegBalance > 0)
                             {
-                                drabetroLeaveSetup.MaxLeaveNegBalance    = CastHelper.RealToInt(MPLeaveTypes.MaxNegBalance);
+                                drabetroLeaveSetup.MaxLeaveNegBalance    = CastHelper.RealToInt(global::Dynamics.AX.Application.MPLeaveTypes.MaxNegBalance);
                             }
                             else
                             {
                                 drabetroLeaveSetup.MaxLeaveNegBalance    = 0;
                             }
 
-                            drabetroLeaveSetup.RemovePublicHoliday       = (MPLeaveTypes.RemovePublicHolidays == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No;
-                            drabetroLeaveSetup.RemoveWeekendOnReturn     = MPLeaveTypes.RemoveWeekendsOnReturn;
-                            drabetroLeaveSetup.RemoveFirstWeekend        = MPLeaveTypes.RemoveFirstWeekend;
+                            drabetroLeaveSetup.RemovePublicHoliday       = (global::Dynamics.AX.Application.MPLeaveTypes.RemovePublicHolidays == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No;
+                            drabetroLeaveSetup.RemoveWeekendOnReturn     = global::Dynamics.AX.Application.MPLeaveTypes.RemoveWeekendsOnReturn;
+                            drabetroLeaveSetup.RemoveFirstWeekend        = global::Dynamics.AX.Application.MPLeaveTypes.RemoveFirstWeekend;
 
-                            drabetroLeaveSetup.LeaveCalcType             = (MPLeaveTypes.MPBalanceMethod != MPBalanceMethod.BalanceMonthSkip360) ? DRABETROLeaveCalcType.Arithmetic : DRABETROLeaveCalcType.Parabolic;
-                            drabetroLeaveSetup.PeriodStartAfter          = MPLeaveTypes.PeriodStartAfter;
-                            drabetroLeaveSetup.PeriodStartMethod         = MPLeaveTypes.PeriodStartMethod;
-                            drabetroLeaveSetup.ThirdPartyReference       = EdtHelper.GetEdtStringTruncated(MPLeaveTypes.MPLeaveTypeId, "DRABETROSetupReference");
-                            drabetroLeaveSetup.MandatoryRelative         = MPLeaveTypes.MandatoryRelative;
-                            drabetroLeaveSetup.ExtensionLeave            = EdtHelper.GetEdtStringTruncated(MPLeaveTypes.ExtensionLeave, "DRABETROLeaveTypeId");
-                            drabetroLeaveSetup.AllowBackDated            = MPLeaveTypes.AllowBackDated;
-                            drabetroLeaveSetup.LeaveEffectiveFrom        = MPLeaveTypes.LeaveEffectiveFrom;
-                            drabetroLeaveSetup.AllowedBackDatedDays      = MPLeaveTypes.AllowedBackDatedDays;
+                            drabetroLeaveSetup.LeaveCalcType             = (global::Dynamics.AX.Application.MPLeaveTypes.MPBalanceMethod != MPBalanceMethod.BalanceMonthSkip360) ? DRABETROLeaveCalcType.Arithmetic : DRABETROLeaveCalcType.Parabolic;
+                            drabetroLeaveSetup.PeriodStartAfter          = global::Dynamics.AX.Application.MPLeaveTypes.PeriodStartAfter;
+                            drabetroLeaveSetup.PeriodStartMethod         = global::Dynamics.AX.Application.MPLeaveTypes.PeriodStartMethod;
+                            drabetroLeaveSetup.ThirdPartyReference       = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLeaveTypes.MPLeaveTypeId, "DRABETROSetupReference");
+                            drabetroLeaveSetup.MandatoryRelative         = global::Dynamics.AX.Application.MPLeaveTypes.MandatoryRelative;
+                            drabetroLeaveSetup.ExtensionLeave            = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPLeaveTypes.ExtensionLeave, "DRABETROLeaveTypeId");
+                            drabetroLeaveSetup.AllowBackDated            = global::Dynamics.AX.Application.MPLeaveTypes.AllowBackDated;
+                            drabetroLeaveSetup.LeaveEffectiveFrom        = global::Dynamics.AX.Application.MPLeaveTypes.LeaveEffectiveFrom;
+                            drabetroLeaveSetup.AllowedBackDatedDays      = global::Dynamics.AX.Application.MPLeaveTypes.AllowedBackDatedDays;
 
-                            MPTransactionsSetup.Search(MPTransactionsSetup.__tablehandle());
+                            global::Dynamics.AX.Application.MPTransactionsSetup.Search(global::Dynamics.AX.Application.MPTransactionsSetup.__tablehandle());
                             fieldList = new FieldList();
-                            fieldList.Add(MPTransactionsSetup.__k_TransTypeWorker_ID, 0);
-                            fieldList.Add(MPTransactionsSetup.__k_TransTypeId_ID, 0);
-                            MPTransactionsSetup.AggregationList(fieldList);
+                            fieldList.Add(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID, 0);
+                            fieldList.Add(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID, 0);
+                            global::Dynamics.AX.Application.MPTransactionsSetup.AggregationList(fieldList);
                             PredefinedFunctions.Where(
                                 PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newBinNode(
                                         PredefinedFunctions.newBinNode(
-                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveOutBalance), EqualOperator),
-                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveOutEncashment), EqualOperator),
+                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveOutBalance), EqualOperator),
+                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveOutEncashment), EqualOperator),
                                             OrOperator),
-                                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveRq), EqualOperator),
+                                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.LeaveRq), EqualOperator),
                                         OrOperator),
-                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.TicketRq), EqualOperator),
+                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(MPTransactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID), new valueNode((int)MPTransactionTypeWorker.TicketRq), EqualOperator),
                                     OrOperator),
                                 MPTransactionsSetup);
 
-                            while (MPTransactionsSetup.NextRec())
+                            while (global::Dynamics.AX.Application.MPTransactionsSetup.NextRec())
                             {
-                                switch (MPTransactionsSetup.TransTypeWorker)
+                                switch (global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeWorker)
                                 {
                                     case MPTransactionTypeWorker.LeaveOutBalance :
 
-                                        drabetroLeaveSetup.ThirdPartyLeaveReturnTransRef     = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyLeaveReturnTransRef     = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
 
                                     break;
                                     case MPTransactionTypeWorker.LeaveOutEncashment   :
 
-                                        drabetroLeaveSetup.ThirdPartyLeaveEncTransRef       = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyLeaveEncTransRef       = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
 
                                     break;
                                     case MPTransactionTypeWorker.LeaveRq              :
 
-                                        drabetroLeaveSetup.ThirdPartyLeaveReqTransReference = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyLeaveReqTransReference = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
 
                                     break;
                                     case MPTransactionTypeWorker.TicketRq             :
 
-                                        drabetroLeaveSetup.ThirdPartyTicketEncTransRef      = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
-                                        drabetroLeaveSetup.ThirdPartyTicketReqTransRef      = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyTicketEncTransRef      = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
+                                        drabetroLeaveSetup.ThirdPartyTicketReqTransRef      = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPTransactionsSetup.TransTypeId, "DRABETROSetupReference");
 
                                     break;
                                 }

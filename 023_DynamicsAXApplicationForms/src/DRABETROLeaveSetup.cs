@@ -130,11 +130,11 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     DRABETROLeaveSetup_ds.@object(Dynamics.AX.Application.DRABETROLeaveSetup.__k_RestrictLeaveContinuity_ID).visible(!(this.fjc.LeaveCategory == DRABETROLeaveCategory.NotSet));
                     Query restrictCntLvQ = (Query)new Query().VerifyKernelClass();
-                    QueryBuildDataSource qbd = restrictCntLvQ.addDataSource(MPLeaveTypes.__k_MPLeaveTypesId);
-                    qbd.addSelectionField(MPLeaveTypes.__k_MPLeaveTypeId_ID);
+                    QueryBuildDataSource qbd = restrictCntLvQ.addDataSource(global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypesId);
+                    qbd.addSelectionField(global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypeId_ID);
                     object[] restrictLookupFields = new object[2];
-                    PredefinedFunctions.AddToContainer(MPLeaveTypes.__k_MPLeaveTypeId_ID, 1, restrictLookupFields);
-                    PredefinedFunctions.AddToContainer(MPLeaveTypes.__k_MPLeaveTypesId, 0, restrictLookupFields);
+                    PredefinedFunctions.AddToContainer(global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypeId_ID, 1, restrictLookupFields);
+                    PredefinedFunctions.AddToContainer(global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypesId, 0, restrictLookupFields);
                     this.msRestricContLeaveTypeCtrl = SysLookupMultiSelectCtrl.constructWithQuery(this, this.eligibilityRestrictContinuousLeaveTypeCheck, restrictCntLvQ, false, restrictLookupFields);
                     QueryRun leaveNatureQueryRun = this.buildTmpQueryRun();
                     object[] leaveNatureLookupFields = new object[2];
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application.Forms
                 lstIterator = new ListIterator(lst);
                 while (lstIterator.More())
                 {
-                    lTypeRecId = MPLeaveTypes.find(CastHelper.ObjectToString(lstIterator.Value())).RecId;
+                    lTypeRecId = global::Dynamics.AX.Application.MPLeaveTypes.find(CastHelper.ObjectToString(lstIterator.Value())).RecId;
                     conLeaveTypeRecIds = PlusHelper.Plus(conLeaveTypeRecIds, lTypeRecId);
                     conLeaveTypeIds = PlusHelper.Plus(conLeaveTypeIds, lstIterator.Value());
                     lstIterator.Next();
@@ -376,9 +376,9 @@ namespace Dynamics.AX.Application.Forms
                 MPLeavesCalcRelation_ds.@object(Dynamics.AX.Application.MPLeavesCalcRelation.__k_MaxNegBalance_ID).visible(CastHelper.ToBoolean((int)this.fjc.IsRanges));
                 MPLeavesCalcRelation_ds.@object(Dynamics.AX.Application.MPLeavesCalcRelation.__k_MaxLeaveEncashmentNegBalance_ID).visible(CastHelper.ToBoolean((int)this.fjc.IsRanges));
                 MPLeavesCalcRelation_ds.@object(Dynamics.AX.Application.MPLeavesCalcRelation.__k_MaxTicketEncashmentNegBalance_ID).visible(CastHelper.ToBoolean((int)this.fjc.IsRanges));
-                MPLeavesCalcRelation_ds.@object(Dynamics.AX.Application.MPLeavesCalcRelation.__k_IsSettlement_ID).visible(MPLeaveTypes.find(this.fjc.LeaveTypeId).LeaveGroup().MPLeaveCategories == MPLeaveCategories.Absence);
-                MPLeavesCalcRelation_ds.@object(Dynamics.AX.Application.MPLeavesCalcRelation.__k_IsDeduction_ID).visible(MPLeaveTypes.find(this.fjc.LeaveTypeId).LeaveGroup().MPLeaveCategories == MPLeaveCategories.Absence);
-                MPLeavesCalcRelation_ds.@object(Dynamics.AX.Application.MPLeavesCalcRelation.__k_DeductionPercent_ID).visible(MPLeaveTypes.find(this.fjc.LeaveTypeId).LeaveGroup().MPLeaveCategories == MPLeaveCategories.Absence);
+                MPLeavesCalcRelation_ds.@object(Dynamics.AX.Application.MPLeavesCalcRelation.__k_IsSettlement_ID).visible(global::Dynamics.AX.Application.MPLeaveTypes.find(this.fjc.LeaveTypeId).LeaveGroup().MPLeaveCategories == MPLeaveCategories.Absence);
+                MPLeavesCalcRelation_ds.@object(Dynamics.AX.Application.MPLeavesCalcRelation.__k_IsDeduction_ID).visible(global::Dynamics.AX.Application.MPLeaveTypes.find(this.fjc.LeaveTypeId).LeaveGroup().MPLeaveCategories == MPLeaveCategories.Absence);
+                MPLeavesCalcRelation_ds.@object(Dynamics.AX.Application.MPLeavesCalcRelation.__k_DeductionPercent_ID).visible(global::Dynamics.AX.Application.MPLeaveTypes.find(this.fjc.LeaveTypeId).LeaveGroup().MPLeaveCategories == MPLeaveCategories.Absence);
                 if (DRABETROLeaveSetup.updateWorkflowControlsPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

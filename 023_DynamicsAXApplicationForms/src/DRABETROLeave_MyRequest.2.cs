@@ -89,20 +89,20 @@ public partial class DRABETROLeave_MyRequest : FormRun
         public override void initValue()
         {
             #region Variable Declaration
-            MPLegalCommitment lCmmt;
-            MPEmployeeLeaveGroup emplLeaveGrp;
-            MPLeaveTypes leaveTypes;
+            global::Dynamics.AX.Application.MPLegalCommitment lCmmt;
+            global::Dynamics.AX.Application.MPEmployeeLeaveGroup emplLeaveGrp;
+            global::Dynamics.AX.Application.MPLeaveTypes leaveTypes;
             Dynamics.AX.Application.DRABETROLeaveSetup leaveSetup;
-            MPLeaveGroups MPLeaveGrp;
+            global::Dynamics.AX.Application.MPLeaveGroups MPLeaveGrp;
             MPEmplLeaveGrpEligibility emplLeaveGoupEligi;
 
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date nowD = PredefinedFunctions.Today();
 
-            lCmmt = new MPLegalCommitment();
-            emplLeaveGrp = new MPEmployeeLeaveGroup();
-            leaveTypes = new MPLeaveTypes();
+            lCmmt = new global::Dynamics.AX.Application.MPLegalCommitment();
+            emplLeaveGrp = new global::Dynamics.AX.Application.MPEmployeeLeaveGroup();
+            leaveTypes = new global::Dynamics.AX.Application.MPLeaveTypes();
             leaveSetup = new Dynamics.AX.Application.DRABETROLeaveSetup();
-            MPLeaveGrp = new MPLeaveGroups();
+            MPLeaveGrp = new global::Dynamics.AX.Application.MPLeaveGroups();
             emplLeaveGoupEligi = new MPEmplLeaveGrpEligibility();
             #endregion
             
@@ -138,7 +138,7 @@ public partial class DRABETROLeave_MyRequest : FormRun
                 lCmmt.Find(lCmmt.__tablehandle());
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(lCmmt, MPLegalCommitment.__k_Worker_ID),
+                        PredefinedFunctions.newFieldExpr(lCmmt, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID),
                         new valueNode(form.DRABETROLeaveRequest.Worker), 18),
                     lCmmt);
                 lCmmt.EndFind();
@@ -153,7 +153,7 @@ public partial class DRABETROLeave_MyRequest : FormRun
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(leaveSetup, Dynamics.AX.Application.DRABETROLeaveSetup.__k_LeaveTypeId_ID),
-                            PredefinedFunctions.newFieldExpr(leaveTypes, MPLeaveTypes.__k_MPLeaveTypeId_ID), 18),
+                            PredefinedFunctions.newFieldExpr(leaveTypes, global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypeId_ID), 18),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newNotNode(new valueNode(doNotValidateC ? 1 : 0)),
                             PredefinedFunctions.newFieldExpr(leaveSetup, Dynamics.AX.Application.DRABETROLeaveSetup.__k_ValidateLeavePlanning_ID), 14),
@@ -164,10 +164,10 @@ public partial class DRABETROLeave_MyRequest : FormRun
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(MPLeaveGrp, MPLeaveGroups.__k_MPLeaveGroup_ID),
-                            PredefinedFunctions.newFieldExpr(leaveTypes, MPLeaveTypes.__k_MPLeaveGroup_ID), 18),
+                            PredefinedFunctions.newFieldExpr(MPLeaveGrp, global::Dynamics.AX.Application.MPLeaveGroups.__k_MPLeaveGroup_ID),
+                            PredefinedFunctions.newFieldExpr(leaveTypes, global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveGroup_ID), 18),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(MPLeaveGrp, MPLeaveGroups.__k_MPLeaveCategories_ID),
+                            PredefinedFunctions.newFieldExpr(MPLeaveGrp, global::Dynamics.AX.Application.MPLeaveGroups.__k_MPLeaveCategories_ID),
                             new valueNode(0), 18),
                         13),
                     MPLeaveGrp);
@@ -177,7 +177,7 @@ public partial class DRABETROLeave_MyRequest : FormRun
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(emplLeaveGoupEligi, MPEmplLeaveGrpEligibility.__k_MPLeaveTypeId_ID),
-                            PredefinedFunctions.newFieldExpr(leaveTypes, MPLeaveTypes.__k_MPLeaveTypeId_ID), 18),
+                            PredefinedFunctions.newFieldExpr(leaveTypes, global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypeId_ID), 18),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(emplLeaveGoupEligi, MPEmplLeaveGrpEligibility.__k_MPEmplLeaveGrp_ID),
                             new valueNode(lCmmt.MPEmplLeaveGrp), 18),
@@ -189,7 +189,7 @@ public partial class DRABETROLeave_MyRequest : FormRun
                 emplLeaveGrp.Join(2, emplLeaveGoupEligi, emplLeaveGrp.__tablehandle());
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(emplLeaveGrp, MPEmployeeLeaveGroup.__k_MPEmplLeaveGrp_ID),
+                        PredefinedFunctions.newFieldExpr(emplLeaveGrp, global::Dynamics.AX.Application.MPEmployeeLeaveGroup.__k_MPEmplLeaveGrp_ID),
                         new valueNode(lCmmt.MPEmplLeaveGrp), 18),
                     emplLeaveGrp);
                 leaveTypes.EndFind();

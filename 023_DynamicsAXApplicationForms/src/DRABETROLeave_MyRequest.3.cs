@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application.Forms
                     // base.lookup runs before the dependent lookup, and the dependent list is
                     // limited to the request's worker. The cast assumes the control is a string
                     // control; any other control type fails with an invalid cast.
-                    MPDependents.lookupWorkerDependents((FormStringControl)_formControl, form.DRABETROLeaveRequest.Worker);
+                    global::Dynamics.AX.Application.MPDependents.lookupWorkerDependents((FormStringControl)_formControl, form.DRABETROLeaveRequest.Worker);
                 }
                 finally
                 {
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application.Forms
                     // Each parameter flag is read on its own through find(). With both flags at
                     // No, or with a nature in neither list, only the LeaveReqId and fixed
                     // DetailType ranges apply.
-                    if (DRABETROParameters.find().IncludeUnpostedLeavesBalance == NoYes.Yes)
+                    if (global::Dynamics.AX.Application.DRABETROParameters.find().IncludeUnpostedLeavesBalance == NoYes.Yes)
                     {
                         // Ticket_Leave appears in this list and in the ticket list below. When
                         // both parameters are Yes, a Ticket_Leave request gets both the Leave and
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
 
-                    if (DRABETROParameters.find().IncludeUnpostedTicketsBalance == NoYes.Yes)
+                    if (global::Dynamics.AX.Application.DRABETROParameters.find().IncludeUnpostedTicketsBalance == NoYes.Yes)
                     {
                         if ((form.DRABETROLeaveRequest.LeaveReqNature == DRABETROLeaveReqNature.Ticket_Leave) ||
                             (form.DRABETROLeaveRequest.LeaveReqNature == DRABETROLeaveReqNature.Ticket) ||

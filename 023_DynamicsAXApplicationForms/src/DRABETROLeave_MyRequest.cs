@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         formCommandButtonControl.enabled(false);
                     }
-                    this.parameter = DRABETROParameters.find();
+                    this.parameter = global::Dynamics.AX.Application.DRABETROParameters.find();
                     if (TrueFalseHelper.TrueFalse(this.args().parmEnumType()))
                     {
                         this.leaveType = (DRABETROLeaveReqNature)CastHelper.ObjectToInt(this.args().parmEnum());
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange queryBuildRange = null;
                     Query query = this.workerLookup.updateQuery();
                     QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
-                    this.teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                    this.teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                     ListIterator listIterator = new ListIterator(this.teamWorkers);
                     queryBuildRange = queryBuildDataSource.addRange(65534);
                     queryBuildRange.value(Global.queryValue(0));
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
                         queryBuildRange.status(2);
                         listIterator.Next();
                     }
-                    this.teamMembers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+                    this.teamMembers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
                     if (this.teamMembers <= 1)
                     {
                         this.DRABETROMyReqTypeControl.selection((int)ExtensibleEnumValues.DRABETROMyReqType_Values.MyReq);
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application.Forms
                             this.run_PreHandler.Invoke(prePostArgs);
                         }
                     }
-                    this.DRABETROMyReqTypeControl.visible(DRABETROParameters.find().RequestOnBehalfOf != 0 ? this.teamMembers > 1 : false);
+                    this.DRABETROMyReqTypeControl.visible(global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != 0 ? this.teamMembers > 1 : false);
                     base.run();
                     if (this.run_PostHandler != null)
                     {
@@ -481,13 +481,13 @@ namespace Dynamics.AX.Application.Forms
         {
             get
             {
-                DRABETROLeaveRequest result;
+                global::Dynamics.AX.Application.DRABETROLeaveRequest result;
                 if ((result = this._DRABETROLeaveRequest) == null)
                 {
                     FormObjectSet formObjectSet = this.dataSource("DRABETROLeaveRequest");
                     if (formObjectSet == null)
                     {
-                        return new DRABETROLeaveRequest();
+                        return new global::Dynamics.AX.Application.DRABETROLeaveRequest();
                     }
                     this._DRABETROLeaveRequest = (formObjectSet.cursor() as DRABETROLeaveRequest);
                     result = this._DRABETROLeaveRequest;

@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
 
         public NumberSeqFormHandler numberSeqHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DRABETROGeneralRequestTrans _DRABETROGeneralRequestTrans;
+        private global::Dynamics.AX.Application.DRABETROGeneralRequestTrans _DRABETROGeneralRequestTrans;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRABETROGeneralRequestTrans_q;
@@ -816,7 +816,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet childSet = base.dataSource("DRABETROGeneralRequestTrans");
                     if (childSet == null)
                     {
-                        return new DRABETROGeneralRequestTrans();
+                        return new global::Dynamics.AX.Application.DRABETROGeneralRequestTrans();
                     }
                     _DRABETROGeneralRequestTrans = childSet.cursor() as DRABETROGeneralRequestTrans;
                 }

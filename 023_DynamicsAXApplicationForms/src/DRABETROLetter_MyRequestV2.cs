@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.numberSeqHandler = NumberSeqFormHandler.newForm(
                         NumberSeqReference.findReference(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("DRABETROTransactionId")).NumberSequenceId, 
-                        (ObjectRun)this, (FormDataSource)this.DRABETROGeneralRequestTrans_ds, DRABETROGeneralRequestTrans.__k_TransactionId_ID);
+                        (ObjectRun)this, (FormDataSource)this.DRABETROGeneralRequestTrans_ds, global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_TransactionId_ID);
                 }
 
                 result = this.numberSeqHandler;
@@ -838,18 +838,18 @@ namespace Dynamics.AX.Application.Forms
 
                 if (this.ccd.selection() == (int)global::Dynamics.AX.Application.ExtensibleEnumValues.DRABETROMyReqType_Values.OnBehalfOf)
                 {
-                    workerRange = this.DRABETROGeneralRequestTrans_ds.query().dataSourceTable(DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(DRABETROGeneralRequestTrans.__k_WorkerOnBehalfOf_ID);
+                    workerRange = this.DRABETROGeneralRequestTrans_ds.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_WorkerOnBehalfOf_ID);
                     workerRange.value(SysQuery.value(HcmWorkerLookup.currentWorker()));
                     workerRange.status(hiddenRangeStatus);
                 }
                 else
                 {
-                    workerRange = this.DRABETROGeneralRequestTrans_ds.query().dataSourceTable(DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(DRABETROGeneralRequestTrans.__k_Worker_ID);
+                    workerRange = this.DRABETROGeneralRequestTrans_ds.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_Worker_ID);
                     workerRange.value(SysQuery.value(HcmWorkerLookup.currentWorker()));
                     workerRange.status(hiddenRangeStatus);
                 }
 
-                natureRange = this.DRABETROGeneralRequestTrans_ds.query().dataSourceTable(DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(DRABETROGeneralRequestTrans.__k_GeneralNature_ID);
+                natureRange = this.DRABETROGeneralRequestTrans_ds.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_GeneralNature_ID);
                 natureRange.value(SysQuery.value(DRABETROGeneralNature.Letter));
                 natureRange.status(hiddenRangeStatus);
             }
@@ -875,17 +875,17 @@ namespace Dynamics.AX.Application.Forms
 
                 if (null != (object)this.DRABETROGeneralRequestTrans_ds)
                 {
-                    FormDataObject dataObject = ((FormDataObject)this.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_OnBehalfOf_ID));
+                    FormDataObject dataObject = ((FormDataObject)this.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_OnBehalfOf_ID));
 
                     if (dataObject != null)
                         dataObject.visible(false);
 
-                    dataObject = ((FormDataObject)this.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_ReportLang_ID));
+                    dataObject = ((FormDataObject)this.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_ReportLang_ID));
 
                     if (dataObject != null)
                         dataObject.visible(false);
 
-                    dataObject = ((FormDataObject)this.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_SendTo_ID));
+                    dataObject = ((FormDataObject)this.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_SendTo_ID));
 
                     if (dataObject != null)
                         dataObject.visible(false);
@@ -1362,11 +1362,11 @@ namespace Dynamics.AX.Application.Forms
                     this.form.DRABETROGeneralRequestTrans_ds.allowEdit(canEdit);
                     this.form.DRABETROGeneralRequestTrans_ds.allowDelete(canDelete);
 
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_ReportLang_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_SendTo_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_GeneralNature_ID).allowEdit(false);
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_Worker_ID).allowEdit(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((Int32)this.form.DRABETROGeneralRequestTrans.OnBehalfOf));
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_TransDate_ID).allowEdit(false);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_ReportLang_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_SendTo_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_GeneralNature_ID).allowEdit(false);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_Worker_ID).allowEdit(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((Int32)this.form.DRABETROGeneralRequestTrans.OnBehalfOf));
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_TransDate_ID).allowEdit(false);
                     this.form.AttachementBtnGrp.enabled(canEdit);
 
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((System.Object[])this.form.DRABETROGeneralRequestTrans.Attachment))
@@ -1376,12 +1376,12 @@ namespace Dynamics.AX.Application.Forms
 
                     this.element.showImage();
 
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_SendTo_ID).mandatory(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_Passport_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_Attestation_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_SendTo_ID).mandatory(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_Passport_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_Attestation_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
 
                     this.form.DRABETROLetterReportController.enabled(this.form.DRABETROGeneralRequestTrans.allowPrint());
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_OnBehalfOf_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? this.form.teamMembers > 1 : false);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_OnBehalfOf_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No ? this.form.teamMembers > 1 : false);
                     this.form.WorkflowRejectComments.visible(this.form.DRABETROGeneralRequestTrans.WorkflowState == DRABETROWorkflowState.Rejected);
 
                     return ret;
@@ -1688,23 +1688,23 @@ namespace Dynamics.AX.Application.Forms
 
                     QueryBuildRange range = null;
 
-                    this.query().dataSourceTable(DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).clearRanges();
+                    this.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).clearRanges();
 
                     if (this.form.ccd.selection() == (Int32)global::Dynamics.AX.Application.ExtensibleEnumValues.DRABETROMyReqType_Values.MyReq)
                     {
-                        range = this.query().dataSourceTable(DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(DRABETROGeneralRequestTrans.__k_Worker_ID);
+                        range = this.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_Worker_ID);
                         range.value(SysQuery.value(HcmWorkerLookup.currentWorker()));
                         range.status(hiddenRangeStatus);
                     }
                     else if (this.form.ccd.selection() == (Int32)global::Dynamics.AX.Application.ExtensibleEnumValues.DRABETROMyReqType_Values.OnBehalfOf)
                     {
-                        range = this.query().dataSourceTable(DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(DRABETROGeneralRequestTrans.__k_WorkerOnBehalfOf_ID);
+                        range = this.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_WorkerOnBehalfOf_ID);
                         range.value(SysQuery.value(HcmWorkerLookup.currentWorker()));
                         range.status(hiddenRangeStatus);
                     }
                     else
                     {
-                        range = this.query().dataSourceTable(DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(DRABETROGeneralRequestTrans.__k_Worker_ID);
+                        range = this.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_Worker_ID);
                         range.value(SysQuery.value(HcmWorkerLookup.currentWorker()));
                         range.status(hiddenRangeStatus);
 
@@ -1719,7 +1719,7 @@ namespace Dynamics.AX.Application.Forms
 
                         while (listIter.More())
                         {
-                            range = this.query().dataSourceTable(DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(DRABETROGeneralRequestTrans.__k_Worker_ID);
+                            range = this.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_DRABETROGeneralRequestTransId).addRange(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_Worker_ID);
                             range.value(Global.queryValue(listIter.Value()));
                             range.status(hiddenRangeStatus);
 
@@ -1928,9 +1928,9 @@ namespace Dynamics.AX.Application.Forms
 
                     base.modified();
 
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_ReportLang_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_SendTo_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_SendToEn_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_ReportLang_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_SendTo_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_SendToEn_ID).visible(this.form.DRABETROGeneralRequestTrans.GeneralNature == DRABETROGeneralNature.Letter);
                 }
                 finally
                 {
@@ -2005,7 +2005,7 @@ namespace Dynamics.AX.Application.Forms
 
                     base.modified();
 
-                    this.form.DRABETROGeneralRequestTrans_ds.@object(DRABETROGeneralRequestTrans.__k_Worker_ID).allowEdit(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((Int32)this.form.DRABETROGeneralRequestTrans.OnBehalfOf));
+                    this.form.DRABETROGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_Worker_ID).allowEdit(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((Int32)this.form.DRABETROGeneralRequestTrans.OnBehalfOf));
                 }
                 finally
                 {

@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application.Forms
                 lastInsideRetailTransaction = ManagedSessionState.EnterPublisherScope("form:DRABETROLoanRequest_MyRequest.updateDesign", 1, "Brivanor");
                 if (updateDesignPre != null || updateDesignPost != null) { xppPrePostArgs = new XppPrePostArgs(this); if (updateDesignPre != null) { updateDesignPre(xppPrePostArgs); } }
                 Dynamics.AX.Application.SDSLoanSetup SDSLoanSetup = Dynamics.AX.Application.SDSLoanSetup.find(this.DRABETROLoanRequest.LoanType);
-                this.DRABETROLoanRequest_ds.@object(Dynamics.AX.Application.DRABETROLoanRequest.__k_DeductionStartDate_ID).allowEdit(SDSLoanSetup.InstallmentStartNextMonth == NoYes.No);
+                this.DRABETROLoanRequest_ds.@object(Dynamics.AX.Application.DRABETROLoanRequest.__k_DeductionStartDate_ID).allowEdit(global::Dynamics.AX.Application.SDSLoanSetup.InstallmentStartNextMonth == NoYes.No);
                 if (updateDesignPost != null) { xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post); updateDesignPost(xppPrePostArgs); }
             }
             finally

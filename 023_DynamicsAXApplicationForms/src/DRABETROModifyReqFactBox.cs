@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int buc;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DRABETROLeaveRequest _DRABETROLeaveRequest;
+        private global::Dynamics.AX.Application.DRABETROLeaveRequest _DRABETROLeaveRequest;
         public FormDataSource DRABETROLeaveRequest_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRABETROLeaveRequest_q;
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet ds = this.dataSource("DRABETROLeaveRequest");
                     if (ds == null)
                     {
-                        return new DRABETROLeaveRequest();
+                        return new global::Dynamics.AX.Application.DRABETROLeaveRequest();
                     }
                     this._DRABETROLeaveRequest = ds.cursor() as DRABETROLeaveRequest;
                 }

@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
             public override bool modified()
             {
                 bool ret = base.modified();
-                MPCalculatedOvertimeForPeriod calculatedOvertime;
+                global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod calculatedOvertime;
                 // fromDate starts at the largest date and toDate at the null date so the first
                 // matching period always replaces both; the loop keeps the earliest FromDate and
                 // the latest ToDate across every selection.
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (form.tmpOvertimeMap.exists(periodKey))
                     {
-                        calculatedOvertime = MPCalculatedOvertimeForPeriod.findRecId(CastHelper.ObjectToInt64(form.tmpOvertimeMap.lookup(periodKey)));
+                        calculatedOvertime = global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.findRecId(CastHelper.ObjectToInt64(form.tmpOvertimeMap.lookup(periodKey)));
 
                         // The record test guards against a map entry whose record no longer
                         // exists; for periods 1-15 and 10-31 of a month, fromDate ends as the 1st

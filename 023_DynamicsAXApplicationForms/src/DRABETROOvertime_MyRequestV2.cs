@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application.Forms
         {
             XppPrePostArgs xppPrePostArgs_ = null;
             SDSExcuseRequestOvertimeLines drabeTroExcuseRequestOvertimeLines = null;
-            MPCalculatedOvertimeForPeriod mPCalculatedOvertimeForPeriod = null;
+            global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod mPCalculatedOvertimeForPeriod = null;
             bool ssPublisherScopeEntered = false;
             object[] returnValue;
             try
@@ -240,13 +240,13 @@ namespace Dynamics.AX.Application.Forms
                 object[] otPeriods = ContainerHelper.connull;
                 object[] otNames = ContainerHelper.connull;
                 object[] otMonthNames = ContainerHelper.connull;
-                mPCalculatedOvertimeForPeriod = new MPCalculatedOvertimeForPeriod();
+                mPCalculatedOvertimeForPeriod = new global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod();
                 drabeTroExcuseRequestOvertimeLines.Search(drabeTroExcuseRequestOvertimeLines.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, SDSExcuseRequestOvertimeLines.__k_RefExcuseRequest_ID), new valueNode(this.DRABETROExcuseRequest.RecId), 18), drabeTroExcuseRequestOvertimeLines);
                 mPCalculatedOvertimeForPeriod.Join(0, drabeTroExcuseRequestOvertimeLines, mPCalculatedOvertimeForPeriod.__tablehandle());
-                binNode workerMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID), new valueNode(this.DRABETROExcuseRequest.Worker), 18);
-                binNode fromDateMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, SDSExcuseRequestOvertimeLines.__k_FromDate_ID), 18);
-                binNode toDateMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_ToDate_ID), PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, SDSExcuseRequestOvertimeLines.__k_ToDate_ID), 18);
+                binNode workerMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_Worker_ID), new valueNode(this.DRABETROExcuseRequest.Worker), 18);
+                binNode fromDateMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_FromDate_ID), PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, SDSExcuseRequestOvertimeLines.__k_FromDate_ID), 18);
+                binNode toDateMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_ToDate_ID), PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, SDSExcuseRequestOvertimeLines.__k_ToDate_ID), 18);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(workerMatch, fromDateMatch, 13), toDateMatch, 13), mPCalculatedOvertimeForPeriod);
                 while (drabeTroExcuseRequestOvertimeLines.NextRec())
                 {

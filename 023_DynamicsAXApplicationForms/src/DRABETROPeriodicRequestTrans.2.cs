@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application.Forms
                         // query does not query the parameters again.
                         if (this.form.teamWorkers == null)
                         {
-                            this.form.teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                            this.form.teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                         }
                         // Each worker gets its own Worker range; ranges on one field are OR-ed, so
                         // the list shows requests for any team member. An empty team list adds no

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup(FormControl _formControl, string _filterStr)
             {
                 DRABETROPeriodicRequestTable drabeTroPeriodicRequest = new DRABETROPeriodicRequestTable();
-                MPBenefits benefits = new MPBenefits();
+                global::Dynamics.AX.Application.MPBenefits benefits = new global::Dynamics.AX.Application.MPBenefits();
                 MPGradeBenefits gradeBenefits = new MPGradeBenefits();
 
                 try
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
                             // The worker's commitment is read as of the request date, used as both
                             // the start and the end of the period, so the grade in force on that
                             // day decides eligibility.
-                            gradeId = MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.workertable.Worker, form.workertable.RequestDate, form.workertable.RequestDate).GradeId;
+                            gradeId = global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(form.workertable.Worker, form.workertable.RequestDate, form.workertable.RequestDate).GradeId;
                         }
                     }
 
@@ -153,12 +153,12 @@ namespace Dynamics.AX.Application.Forms
             /// Inner joins from request to benefit on the benefit id, then to grade benefits for
             /// the given grade; a request without a matching grade-benefit row is dropped.
             /// </summary>
-            private static void joinGradeBenefits(DRABETROPeriodicRequestTable _request, MPBenefits _benefits, MPGradeBenefits _gradeBenefits, string _gradeId)
+            private static void joinGradeBenefits(DRABETROPeriodicRequestTable _request, global::Dynamics.AX.Application.MPBenefits _benefits, MPGradeBenefits _gradeBenefits, string _gradeId)
             {
                 _benefits.Join(PlainJoin, _request, _benefits.__tablehandle());
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(_benefits, MPBenefits.__k_MPBenefitId_ID),
+                        PredefinedFunctions.newFieldExpr(_benefits, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID),
                         PredefinedFunctions.newFieldExpr(_request, DRABETROPeriodicRequestTable.__k_ThirdPartyTransReferenceBenefitId_ID),
                         OperatorEqual),
                     _benefits);
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(_gradeBenefits, MPGradeBenefits.__k_BenefitId_ID),
-                            PredefinedFunctions.newFieldExpr(_benefits, MPBenefits.__k_MPBenefitId_ID),
+                            PredefinedFunctions.newFieldExpr(_benefits, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID),
                             OperatorEqual),
                         compare(_gradeBenefits, MPGradeBenefits.__k_GradeId_ID, new valueNode(_gradeId), OperatorEqual),
                         OperatorAnd),
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Args args = new Args();
                 DRABETROPeriodicRequestTable drabeTroPeriodicRequestLocalJumpRef;
-                MPBenefits mpbenefits;
+                global::Dynamics.AX.Application.MPBenefits mpbenefits;
                 Common lookupRecordValue;
                 MenuFunction menuF;
 
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (!string.IsNullOrEmpty(drabeTroPeriodicRequestLocalJumpRef.ThirdPartyTransReferenceBenefitId))
                 {
-                    mpbenefits = MPBenefits.find(drabeTroPeriodicRequestLocalJumpRef.ThirdPartyTransReferenceBenefitId);
+                    mpbenefits = global::Dynamics.AX.Application.MPBenefits.find(drabeTroPeriodicRequestLocalJumpRef.ThirdPartyTransReferenceBenefitId);
                     // The benefit record is passed so the opened form can position on it.
                     args.record(mpbenefits);
 

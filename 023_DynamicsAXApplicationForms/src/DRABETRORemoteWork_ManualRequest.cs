@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application.Forms
                     leaveRequest = new Dynamics.AX.Application.DRABETROLeaveRequest();
                     _rec = (new MPLeaveTrans());
                     PredefinedFunctions.ttsbegin();
-                    numberSequence = NumberSeq.newGetNum(DRABETROParameters.numLeaveReqId(), true);
+                    numberSequence = NumberSeq.newGetNum(global::Dynamics.AX.Application.DRABETROParameters.numLeaveReqId(), true);
                     HcmWorker worker = HcmWorker.findByPersonnelNumber(this.form.bqp.text());
                     leaveRequest.LeaveReqId = (Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(numberSequence.num(), @"DRABETROLeaveReqId"));
                     numberSequence.used();
@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application.Forms
                     leaveRequest = new Dynamics.AX.Application.DRABETROLeaveRequest();
                     _rec = (new MPLeaveTrans());
                     PredefinedFunctions.ttsbegin();
-                    numberSequence = NumberSeq.newGetNum(DRABETROParameters.numLeaveReqId(), true);
+                    numberSequence = NumberSeq.newGetNum(global::Dynamics.AX.Application.DRABETROParameters.numLeaveReqId(), true);
                     HcmWorker worker = HcmWorker.findByPersonnelNumber(this.form.bqp.text());
                     leaveRequest.LeaveReqId = (Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(numberSequence.num(), @"DRABETROLeaveReqId"));
                     numberSequence.used();

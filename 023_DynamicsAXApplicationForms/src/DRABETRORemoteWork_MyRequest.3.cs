@@ -205,11 +205,11 @@ namespace Dynamics.AX.Application.Forms
             public override void initValue()
             {
                 bool entered = false;
-                MPLegalCommitment legalComm = null;
-                MPEmployeeLeaveGroup employeeLeaveGrp = null;
-                MPLeaveTypes leaveGrp = null;
+                global::Dynamics.AX.Application.MPLegalCommitment legalComm = null;
+                global::Dynamics.AX.Application.MPEmployeeLeaveGroup employeeLeaveGrp = null;
+                global::Dynamics.AX.Application.MPLeaveTypes leaveGrp = null;
                 Dynamics.AX.Application.DRABETROLeaveSetup leaveSetup = null;
-                MPLeaveGroups leaveGroups = null;
+                global::Dynamics.AX.Application.MPLeaveGroups leaveGroups = null;
                 MPEmplLeaveGrpEligibility empLeaveGrpEli = null;
                 try
                 {
@@ -221,11 +221,11 @@ namespace Dynamics.AX.Application.Forms
 
 
                     Microsoft.Dynamics.Ax.Xpp.AxShared.Date todaydt = PredefinedFunctions.Today();
-                    legalComm = new MPLegalCommitment();
-                    employeeLeaveGrp = new MPEmployeeLeaveGroup();
-                    leaveGrp = new MPLeaveTypes();
+                    legalComm = new global::Dynamics.AX.Application.MPLegalCommitment();
+                    employeeLeaveGrp = new global::Dynamics.AX.Application.MPEmployeeLeaveGroup();
+                    leaveGrp = new global::Dynamics.AX.Application.MPLeaveTypes();
                     leaveSetup = new Dynamics.AX.Application.DRABETROLeaveSetup();
-                    leaveGroups = new MPLeaveGroups();
+                    leaveGroups = new global::Dynamics.AX.Application.MPLeaveGroups();
                     empLeaveGrpEli = new MPEmplLeaveGrpEligibility();
                     base.initValue();
                     if (TrueFalseHelper.TrueFalse(form.DRABETROLeaveRequest.Worker))

@@ -218,8 +218,8 @@ namespace Dynamics.AX.Application.Forms
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_ArrivalDate_ID).mandatory(this.parameter.LeaveMandatoryTravelDates != NoYes.No);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_TravelWithDependent_ID).visible(true);
                         // The parameters are read again here, not from this.parameter.
-                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnPostedLeaveDays_ID).visible(DRABETROParameters.find().IncludeUnpostedLeavesBalance != NoYes.No);
-                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnpostedTickets_ID).visible(DRABETROParameters.find().IncludeUnpostedTicketsBalance != NoYes.No);
+                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnPostedLeaveDays_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().IncludeUnpostedLeavesBalance != NoYes.No);
+                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnpostedTickets_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().IncludeUnpostedTicketsBalance != NoYes.No);
                         this.checkLeaveCategoryVisibility();
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_Airport_ID).visible(true);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_FromAirport_ID).visible(true);
@@ -237,8 +237,8 @@ namespace Dynamics.AX.Application.Forms
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_FromDate_ID).mandatory(true);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_ToDate_ID).mandatory(true);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_TravelWithDependent_ID).visible(true);
-                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnPostedLeaveDays_ID).visible(DRABETROParameters.find().IncludeUnpostedLeavesBalance != NoYes.No);
-                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnpostedTickets_ID).visible(DRABETROParameters.find().IncludeUnpostedTicketsBalance != NoYes.No);
+                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnPostedLeaveDays_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().IncludeUnpostedLeavesBalance != NoYes.No);
+                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnpostedTickets_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().IncludeUnpostedTicketsBalance != NoYes.No);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_Airport_ID).visible(false);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_FromAirport_ID).visible(false);
                     }
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application.Forms
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfDaysLeaveEnc_ID).mandatory(true);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_AmtEncahsment_ID).visible(true);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_TravelWithDependent_ID).visible(false);
-                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnPostedLeaveDays_ID).visible(DRABETROParameters.find().IncludeUnpostedLeavesBalance != NoYes.No);
+                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnPostedLeaveDays_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().IncludeUnpostedLeavesBalance != NoYes.No);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnpostedTickets_ID).visible(false);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_Airport_ID).visible(false);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_FromAirport_ID).visible(false);
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_ToDate_ID).mandatory(true);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_TravelWithDependent_ID).visible(true);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnPostedLeaveDays_ID).visible(false);
-                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnpostedTickets_ID).visible(DRABETROParameters.find().IncludeUnpostedTicketsBalance != NoYes.No);
+                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnpostedTickets_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().IncludeUnpostedTicketsBalance != NoYes.No);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_Airport_ID).visible(true);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_FromAirport_ID).visible(true);
                     }
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application.Forms
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_AmtEncahsment_ID).visible(false);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_TravelWithDependent_ID).visible(false);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnPostedLeaveDays_ID).visible(false);
-                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnpostedTickets_ID).visible(DRABETROParameters.find().IncludeUnpostedTicketsBalance != NoYes.No);
+                        DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_NoOfUnpostedTickets_ID).visible(global::Dynamics.AX.Application.DRABETROParameters.find().IncludeUnpostedTicketsBalance != NoYes.No);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_Airport_ID).visible(false);
                         DRABETROLeaveRequest_ds.@object(LeaveRequestTable.__k_FromAirport_ID).visible(false);
                     }

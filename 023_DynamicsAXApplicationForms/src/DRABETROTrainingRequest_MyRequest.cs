@@ -405,9 +405,9 @@ namespace Dynamics.AX.Application.Forms
                     // Default the worker to the currently logged-in worker.
                     form.DRABETROBusinessTripRequest_1.Worker = HcmWorkerLookup.currentWorker();
                     queryBuildDataSource = form.DRABETROBusinessTripRequest_1_ds.query().dataSourceName("DRABETROBusinessTripRequest_1");
-                    workerRange = queryBuildDataSource.addRange(DRABETROBusinessTripRequest.__k_Worker_ID);
+                    workerRange = queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Worker_ID);
                     workerRange.value(PredefinedFunctions.strfmt("%1", new object[] { HcmWorkerLookup.currentWorker() }));
-                    businessNatureRange = queryBuildDataSource.addRange(DRABETROBusinessTripRequest.__k_BusinessNature_ID);
+                    businessNatureRange = queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID);
                     businessNatureRange.value(PredefinedFunctions.strfmt("%1", new object[] { DRABETROBusinessNature.Training }));
                 }
                 finally

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
                     SDSBenefitsInfo SDSBenefitsInfo = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                     MPDestinationGroup = new MPDestinationGroup();
                     qbds = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
-                    qbds1 = qbds.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+                    qbds1 = qbds.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
                     // relations(true) joins the per-diem rows to their destination group through
                     // the table relation; the inner join keeps only groups that have a per-diem
                     // row for the grade.
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application.Forms
                     // value.
                     if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, SDSBenefitsInfo)))
                     {
-                        qbds1.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, SDSBenefitsInfo));
+                        qbds1.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, SDSBenefitsInfo));
                     }
                     else
                     {
@@ -171,17 +171,17 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTrainingRequest_MyRequestV2.xpp", @"Dynamics.AX.Application.Forms.DRABETROTrainingRequest_MyRequestV2+FromCity::lookup", 0x2e7);
                     publisherEntered = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTrainingRequest_MyRequestV2.lookup", 1, @"Brivanor");
                     // Cities come from MPTravelSource, showing CityID and CityDescription.
-                    SysTableLookup lookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
-                    lookup.addLookupfield(MPTravelSource.__k_CityID_ID);
-                    lookup.addLookupfield(MPTravelSource.__k_CityDescription_ID);
+                    SysTableLookup lookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
+                    lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID);
+                    lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityDescription_ID);
                     Query query = (Query)new Query().VerifyKernelClass();
-                    QueryBuildDataSource queryBuildDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                    QueryBuildDataSource queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
                     // Only cities in the country chosen in FromDestination are offered; pick the
                     // country before the city.
-                    queryBuildDataSource.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.FromDestination));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.FromDestination));
                     // CityID must not be the null string, so rows for a country that have no city
                     // are left out.
-                    queryBuildDataSource.addRange(MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Types.String)));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Types.String)));
                     lookup.parmQuery(query);
                     lookup.performFormLookup();
                 }
@@ -243,42 +243,42 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In] FormControl _formControl, [In] string _filterStr)
             {
                 bool publisherEntered = false;
-                MPTravelSource MPTravelSource = default(MPTravelSource);
+                global::Dynamics.AX.Application.MPTravelSource MPTravelSource = default(MPTravelSource);
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTrainingRequest_MyRequestV2.xpp", @"Dynamics.AX.Application.Forms.DRABETROTrainingRequest_MyRequestV2+FromDestination::lookup", 0x30d);
                     publisherEntered = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTrainingRequest_MyRequestV2.lookup", 1, @"Brivanor");
-                    MPTravelSource = new MPTravelSource();
+                    MPTravelSource = new global::Dynamics.AX.Application.MPTravelSource();
                     // Countries come from MPTravelSource, which has a row per city, so the same
                     // country would repeat without the filter built below.
-                    SysTableLookup lookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
-                    lookup.addLookupfield(MPTravelSource.__k_CountryID_ID);
-                    lookup.addLookupfield(MPTravelSource.__k_CountryDescription_ID);
-                    lookup.addLookupfield(MPTravelSource.__k_CountryDescriptionAr_ID);
+                    SysTableLookup lookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
+                    lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
+                    lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescription_ID);
+                    lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescriptionAr_ID);
                     Query query = (Query)new Query().VerifyKernelClass();
-                    QueryBuildDataSource dv = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                    QueryBuildDataSource dv = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
                     string countryId = PredefinedFunctions.GetNullString();
                     // The buffer is read in full before the lookup opens to build the RecId
                     // filter, so the cost grows with the size of MPTravelSource.
-                    MPTravelSource.Search(MPTravelSource.__tablehandle());
+                    global::Dynamics.AX.Application.MPTravelSource.Search(global::Dynamics.AX.Application.MPTravelSource.__tablehandle());
                     Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, FieldList> ts = PredefinedFunctions.GetFieldQCollection();
                     // Sort key for the loop below: CountryID ascending, so the first row read for
                     // each country is the one whose RecId is kept.
-                    PredefinedFunctions.AddFieldQ(ts, (Microsoft.Dynamics.Ax.Xpp.Common) MPTravelSource, MPTravelSource.__tablehandle(), MPTravelSource.__k_CountryID_ID, 1, SortOrder.Ascending);
+                    PredefinedFunctions.AddFieldQ(ts, (Microsoft.Dynamics.Ax.Xpp.Common) MPTravelSource, global::Dynamics.AX.Application.MPTravelSource.__tablehandle(), global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID, 1, SortOrder.Ascending);
                     PredefinedFunctions.OrderQ(ts);
-                    while (MPTravelSource.NextRec())
+                    while (global::Dynamics.AX.Application.MPTravelSource.NextRec())
                     {
                         // The countries come back sorted by CountryID, so rows with the same
                         // country sit together; only the first row of each run adds its RecId as a
                         // range, which leaves one pick-list row per country. Without the sort, a
                         // country could show up once for each break in its run.
-                        if (!EqualHelper.Equal(countryId, MPTravelSource.CountryID))
+                        if (!EqualHelper.Equal(countryId, global::Dynamics.AX.Application.MPTravelSource.CountryID))
                         {
                             // Ranges on the same field in one data source are combined with OR, so
                             // every RecId added here stays in the list. If the table has no rows,
                             // no range is added at all and the lookup shows the whole table.
-                            dv.addRange(65534).value(Global.queryValue(MPTravelSource.RecId));
-                            countryId = MPTravelSource.CountryID;
+                            dv.addRange(65534).value(Global.queryValue(global::Dynamics.AX.Application.MPTravelSource.RecId));
+                            countryId = global::Dynamics.AX.Application.MPTravelSource.CountryID;
                         }
                     }
                     // The lookup does not filter on the value already in the control, so the list
@@ -605,7 +605,7 @@ namespace Dynamics.AX.Application.Forms
                     SysTableLookup lookup = null;
                     // The project dimension comes from MPParameters; the lookup is built over
                     // whichever table backs that dimension, using its value and name fields.
-                    DimensionAttribute tableDimAttr = DimensionAttribute.find(MPParameters.find().ProjectDimensionAttribute);
+                    DimensionAttribute tableDimAttr = DimensionAttribute.find(global::Dynamics.AX.Application.MPParameters.find().ProjectDimensionAttribute);
                     lookup = SysTableLookup.newParameters(tableDimAttr.BackingEntityType, _formControl);
                     lookup.addLookupfield(tableDimAttr.ValueAttribute);
                     lookup.addLookupfield(tableDimAttr.NameAttribute);

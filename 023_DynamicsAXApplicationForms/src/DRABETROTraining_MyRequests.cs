@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Forms
 		public bool allowEdit;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private DRABETROBusinessTripRequest _DRABETROBusinessTripRequest;
+		private global::Dynamics.AX.Application.DRABETROBusinessTripRequest _DRABETROBusinessTripRequest;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _DRABETROBusinessTripRequest_q;
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application.Forms
 				// DRABETROBusinessReqid type.
 				if(!TrueFalseHelper.TrueFalse(numberSeqHandler))
 				{
-					numberSeqHandler = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("DRABETROBusinessReqid")).NumberSequenceId, this, DRABETROBusinessTripRequest_ds, DRABETROBusinessTripRequest.__k_BusinessReqid_ID);
+					numberSeqHandler = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("DRABETROBusinessReqid")).NumberSequenceId, this, DRABETROBusinessTripRequest_ds, global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessReqid_ID);
 				}
 				ret___localized = numberSeqHandler;
 
@@ -545,10 +545,10 @@ namespace Dynamics.AX.Application.Forms
 				Training.allowEdit(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training && allowEdit);
 				// Course name, course type and training deadline are mandatory only for Training
 				// rows, so other natures can still be saved without them.
-				DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_CourseName_ID).mandatory(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+				DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CourseName_ID).mandatory(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
 				// The advance reference and the return date appear only on BTReturn rows.
-				DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_AdvanceRefRequest_ID).visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTReturn);
-				DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_ReturnDate_ID).visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTReturn);
+				DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_AdvanceRefRequest_ID).visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTReturn);
+				DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_ReturnDate_ID).visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTReturn);
 				// RightTop can be edited on BTCompensation, BTRequest and BTCycle rows, and only
 				// when the row allows editing; it is read-only on BTReturn.
 				RightTop.allowEdit((this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTCompensation && allowEdit)
@@ -567,10 +567,10 @@ namespace Dynamics.AX.Application.Forms
 				ReturnNature.visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTReturn);
 				// The planning reference appears only on BTCompensation and BTRequest rows; its
 				// lookup offers only approved BTCycle requests.
-				DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_PlanningRefRequest_ID).visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTCompensation || this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTRequest);
-				DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_AmtTrainingExpenses_ID).visible(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-				DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_CourseTypeId_ID).mandatory(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-				DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_TrainingDeadline_ID).mandatory(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+				DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_PlanningRefRequest_ID).visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTCompensation || this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.BTRequest);
+				DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_AmtTrainingExpenses_ID).visible(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+				DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CourseTypeId_ID).mandatory(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+				DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_TrainingDeadline_ID).mandatory(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
 
 				if(changeDesignPostHandler != null)
 				{
@@ -606,14 +606,14 @@ namespace Dynamics.AX.Application.Forms
 					FormDataObject data_field;
 					// BusinessNature is locked to editing because the form fixes it to Training in
 					// initValue and filters on it in executeQuery.
-					data_field = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_BusinessNature_ID);
+					data_field = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID);
 
 					if(data_field != null)
 					{
 						data_field.allowEdit(false);
 					}
 					// Worker is hidden because every row shown here belongs to the current worker.
-					data_field = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_Worker_ID);
+					data_field = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Worker_ID);
 
 					if(data_field != null)
 					{
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						// A fresh empty buffer is returned without being cached, so later reads
 						// retry the data source.
-						return new DRABETROBusinessTripRequest();
+						return new global::Dynamics.AX.Application.DRABETROBusinessTripRequest();
 					}
 					_DRABETROBusinessTripRequest = formDataSource.cursor() as DRABETROBusinessTripRequest;
 				}
@@ -1188,14 +1188,14 @@ namespace Dynamics.AX.Application.Forms
 					// The range set is cleared first because executeQuery runs on every refresh;
 					// without it each refresh would stack another Worker and BusinessNature range
 					// onto the same query.
-					query().dataSourceTable(DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId).clearRanges();
+					query().dataSourceTable(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId).clearRanges();
 					// Only the signed-in worker's requests are listed, matched through
 					// HcmWorkerLookup.currentWorker(), so a user never sees another worker's rows
 					// here.
-					query().dataSourceTable(DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId).addRange(DRABETROBusinessTripRequest.__k_Worker_ID).value(Global.queryValue(HcmWorkerLookup.currentWorker()));
+					query().dataSourceTable(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId).addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Worker_ID).value(Global.queryValue(HcmWorkerLookup.currentWorker()));
 					// Only Training requests are listed; initValue stamps the same value on new
 					// rows, so a row created here stays visible after the refresh.
-					query().dataSourceTable(DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId).addRange(DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.Training));
+					query().dataSourceTable(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId).addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.Training));
 					base.executeQuery();
 				}
 
@@ -1235,7 +1235,7 @@ namespace Dynamics.AX.Application.Forms
 					// The worker is set before modifiedField so the table's field logic runs
 					// against the new worker, as if it had been picked in the form.
 					form.DRABETROBusinessTripRequest.Worker = HcmWorkerLookup.currentWorker();
-					form.DRABETROBusinessTripRequest.modifiedField(DRABETROBusinessTripRequest.__k_Worker_ID);
+					form.DRABETROBusinessTripRequest.modifiedField(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Worker_ID);
 					// BusinessNature is set after the worker's modifiedField, so a value written
 					// there cannot replace Training; the field is also locked in __InitMember, so
 					// the user cannot change it.
@@ -1313,32 +1313,32 @@ namespace Dynamics.AX.Application.Forms
 
 					// The lookup offers the same worker's BTCompensation requests that are open,
 					// completed in workflow and approved.
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
-					qbds = queryBuild.addDataSource(DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId);
-					qbds.addRange(DRABETROBusinessTripRequest.__k_Worker_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.Worker));
+					qbds = queryBuild.addDataSource(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId);
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Worker_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.Worker));
 
 					// The nature range is added only for None and Training; for any other nature
 					// the lookup is not filtered by nature.
 					if(form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.None)
 					{
-						qbds.addRange(DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.None));
+						qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.None));
 					}
 
 					if(form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training)
 					{
-						qbds.addRange(DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.Training));
+						qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.Training));
 					}
-					qbds.addRange(DRABETROBusinessTripRequest.__k_CycleCategory_ID).value(Global.queryValue(SDSBTCycleCategory.BTCompensation));
-					qbds.addRange(DRABETROBusinessTripRequest.__k_Closed_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
-					qbds.addRange(DRABETROBusinessTripRequest.__k_WorkflowState_ID).value(Global.queryValue(DRABETROWorkflowState.Completed));
-					qbds.addRange(DRABETROBusinessTripRequest.__k_Approved_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.Yes));
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CycleCategory_ID).value(Global.queryValue(SDSBTCycleCategory.BTCompensation));
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Closed_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_WorkflowState_ID).value(Global.queryValue(DRABETROWorkflowState.Completed));
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Approved_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.Yes));
 					sysTableLookup.parmQuery(queryBuild);
-					sysTableLookup.addLookupfield(DRABETROBusinessTripRequest.__k_BusinessReqid_ID);
-					sysTableLookup.addLookupfield(DRABETROBusinessTripRequest.__k_BusinessNature_ID);
-					sysTableLookup.addLookupfield(DRABETROBusinessTripRequest.__k_CycleCategory_ID);
-					sysTableLookup.addLookupfield(DRABETROBusinessTripRequest.__k_Closed_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessReqid_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CycleCategory_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Closed_ID);
 					sysTableLookup.performFormLookup();
 				}
 
@@ -1614,31 +1614,31 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTraining_MyRequests.xpp", @"Dynamics.AX.Application.Forms.DRABETROTraining_MyRequests+City::lookup", 394U);
 					XppExecutionTraces_scope = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTraining_MyRequests.lookup", 1, @"Brivanor");
 
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
 					SDSBenefitsInfo benefits = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-					qbds = queryBuild.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+					qbds = queryBuild.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					// Grouping by city gives one entry per city, even when the per diem table
 					// holds several rows for it.
-					qbds.addGroupByField(MPGradeDestPerdiem.__k_City_ID);
+					qbds.addGroupByField(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_City_ID);
 
 					// Without a grade for the worker, the range on field id 65534 against an empty
 					// string is meant to return no rows, so no city is offered that the per diem
 					// table does not cover.
 					if(!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
 					{
-						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
+						qbds.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
 						// Cities are limited to the chosen destination country. If Destination is
 						// empty, the range value is empty too.
-						qbds.addRange(MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.Destination);
+						qbds.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.Destination);
 					}
 					else
 					{
 						qbds.addRange(65534).value(SysQuery.valueEmptyString());
 					}
 					sysTableLookup.parmQuery(queryBuild);
-					sysTableLookup.addLookupfield(MPGradeDestPerdiem.__k_City_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_City_ID);
 					sysTableLookup.performFormLookup();
 				}
 
@@ -1711,25 +1711,25 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTraining_MyRequests.xpp", @"Dynamics.AX.Application.Forms.DRABETROTraining_MyRequests+Destination::lookup", 429U);
 					XppExecutionTraces_scope = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTraining_MyRequests.lookup", 1, @"Brivanor");
 
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
 					SDSBenefitsInfo benefits = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-					qbds = queryBuild.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+					qbds = queryBuild.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					// Grouping by country gives one entry per country, whatever number of per diem
 					// rows it has.
-					qbds.addGroupByField(MPGradeDestPerdiem.__k_Country_ID);
+					qbds.addGroupByField(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID);
 
 					if(!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
 					{
-						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
+						qbds.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
 					}
 					else
 					{
 						qbds.addRange(65534).value(SysQuery.valueEmptyString());
 					}
 					sysTableLookup.parmQuery(queryBuild);
-					sysTableLookup.addLookupfield(MPGradeDestPerdiem.__k_Country_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID);
 					sysTableLookup.performFormLookup();
 				}
 
@@ -1802,26 +1802,26 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTraining_MyRequests.xpp", @"Dynamics.AX.Application.Forms.DRABETROTraining_MyRequests+FromCity::lookup", 466U);
 					XppExecutionTraces_scope = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTraining_MyRequests.lookup", 1, @"Brivanor");
 
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
 					SDSBenefitsInfo benefits = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-					qbds = queryBuild.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
-					qbds.addGroupByField(MPGradeDestPerdiem.__k_City_ID);
+					qbds = queryBuild.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+					qbds.addGroupByField(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_City_ID);
 
 					if(!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
 					{
-						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
+						qbds.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
 						// Departure cities are limited to the chosen FromDestination country, in
 						// the same way the City lookup uses Destination.
-						qbds.addRange(MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.FromDestination);
+						qbds.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.FromDestination);
 					}
 					else
 					{
 						qbds.addRange(65534).value(SysQuery.valueEmptyString());
 					}
 					sysTableLookup.parmQuery(queryBuild);
-					sysTableLookup.addLookupfield(MPGradeDestPerdiem.__k_City_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_City_ID);
 					sysTableLookup.performFormLookup();
 				}
 
@@ -1894,23 +1894,23 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTraining_MyRequests.xpp", @"Dynamics.AX.Application.Forms.DRABETROTraining_MyRequests+FromDestination::lookup", 501U);
 					XppExecutionTraces_scope = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTraining_MyRequests.lookup", 1, @"Brivanor");
 
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
 					SDSBenefitsInfo benefits = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-					qbds = queryBuild.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
-					qbds.addGroupByField(MPGradeDestPerdiem.__k_Country_ID);
+					qbds = queryBuild.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+					qbds.addGroupByField(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID);
 
 					if(!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
 					{
-						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
+						qbds.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
 					}
 					else
 					{
 						qbds.addRange(65534).value(SysQuery.valueEmptyString());
 					}
 					sysTableLookup.parmQuery(queryBuild);
-					sysTableLookup.addLookupfield(MPGradeDestPerdiem.__k_Country_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID);
 					sysTableLookup.performFormLookup();
 				}
 
@@ -1983,32 +1983,32 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTraining_MyRequests.xpp", @"Dynamics.AX.Application.Forms.DRABETROTraining_MyRequests+PlanningRefRequest::lookup", 546U);
 					XppExecutionTraces_scope = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTraining_MyRequests.lookup", 1, @"Brivanor");
 
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
 					// The planning lookup offers the same worker's open, completed and approved
 					// BTCycle requests.
-					qbds = queryBuild.addDataSource(DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId);
-					qbds.addRange(DRABETROBusinessTripRequest.__k_Worker_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.Worker));
+					qbds = queryBuild.addDataSource(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DRABETROBusinessTripRequestId);
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Worker_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.Worker));
 
 					if(form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.None)
 					{
-						qbds.addRange(DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.None));
+						qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.None));
 					}
 
 					if(form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training)
 					{
-						qbds.addRange(DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.Training));
+						qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID).value(Global.queryValue(DRABETROBusinessNature.Training));
 					}
-					qbds.addRange(DRABETROBusinessTripRequest.__k_CycleCategory_ID).value(Global.queryValue(SDSBTCycleCategory.BTCycle));
-					qbds.addRange(DRABETROBusinessTripRequest.__k_Closed_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
-					qbds.addRange(DRABETROBusinessTripRequest.__k_WorkflowState_ID).value(Global.queryValue(DRABETROWorkflowState.Completed));
-					qbds.addRange(DRABETROBusinessTripRequest.__k_Approved_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.Yes));
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CycleCategory_ID).value(Global.queryValue(SDSBTCycleCategory.BTCycle));
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Closed_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_WorkflowState_ID).value(Global.queryValue(DRABETROWorkflowState.Completed));
+					qbds.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Approved_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.Yes));
 					sysTableLookup.parmQuery(queryBuild);
-					sysTableLookup.addLookupfield(DRABETROBusinessTripRequest.__k_BusinessReqid_ID);
-					sysTableLookup.addLookupfield(DRABETROBusinessTripRequest.__k_BusinessNature_ID);
-					sysTableLookup.addLookupfield(DRABETROBusinessTripRequest.__k_CycleCategory_ID);
-					sysTableLookup.addLookupfield(DRABETROBusinessTripRequest.__k_Closed_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessReqid_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CycleCategory_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_Closed_ID);
 					sysTableLookup.performFormLookup();
 				}
 

@@ -384,18 +384,18 @@ public partial class DRABETROTrainings_MyRequest : FormRun
                     changeDesignPreHandler(prePostArgs);
                 }
             }
-            DRABETROBusinessTripRequest_BusinessTripTypeId.visible(DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Business ? true : DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-            Training.visible(DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-            Training.allowEdit(DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training ? allowEdit : false);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_CourseName_ID).mandatory(DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_AdvanceRefRequest_ID).visible(DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_ReturnDate_ID).visible(DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
-            RightTop.allowEdit(DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance ? allowEdit : (DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard ? allowEdit : false));
-            RightMiddle.allowEdit(DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard || (DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance || DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement) ? allowEdit : false);
-            Bottom.allowEdit(DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard ? allowEdit : (DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance ? allowEdit : (DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Planning ? allowEdit : false)));
-            ReturnNature.visible(DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_PlanningRefRequest_ID).visible(DRABETROBusinessTripRequest.CycleCategory != SDSBTCycleCategory.Advance ? DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard : true);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_AmtTrainingExpenses_ID).visible(DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+            DRABETROBusinessTripRequest_BusinessTripTypeId.visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Business ? true : global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+            Training.visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+            Training.allowEdit(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training ? allowEdit : false);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_CourseName_ID).mandatory(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_AdvanceRefRequest_ID).visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_ReturnDate_ID).visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
+            RightTop.allowEdit(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance ? allowEdit : (global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard ? allowEdit : false));
+            RightMiddle.allowEdit(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard || (global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance || global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement) ? allowEdit : false);
+            Bottom.allowEdit(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard ? allowEdit : (global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance ? allowEdit : (global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Planning ? allowEdit : false)));
+            ReturnNature.visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_PlanningRefRequest_ID).visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory != SDSBTCycleCategory.Advance ? global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard : true);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_AmtTrainingExpenses_ID).visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
             if (changeDesignPostHandler != null)
             {
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

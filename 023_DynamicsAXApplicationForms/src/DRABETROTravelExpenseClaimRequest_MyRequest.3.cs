@@ -184,7 +184,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
                             // not picked up until it is reopened.
                             if (EqualHelper.Equal((form.teamWorkers as XppObjectBase), (XppObjectBase)null))
                             {
-                                form.teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                                form.teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                             }
                             // All of these ranges sit on the same Worker field. The query
                             // framework ORs ranges on one field, so the result is the current

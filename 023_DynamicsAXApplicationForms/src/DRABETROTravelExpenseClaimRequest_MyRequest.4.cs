@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // The exists join keeps only groups with a per diem row for the worker's grade,
                 // without repeating a group for each matching row.
-                qbds2 = qbds.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+                qbds2 = qbds.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
                 // Links grade rows to their destination group through the table relation, not a
                 // hand-made link.
                 qbds2.relations(true);
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application.Forms
                 // use as the range value.
                 if (!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker)))
                 {
-                    qbds2.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker));
+                    qbds2.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker));
                 }
                 else
                 {
@@ -192,20 +192,20 @@ namespace Dynamics.AX.Application.Forms
                 Query               query;
                 QueryBuildDataSource qbds;
 
-                lookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                lookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
 
-                lookup.addLookupfield(MPTravelSource.__k_CityID_ID);
-                lookup.addLookupfield(MPTravelSource.__k_CityDescription_ID);
+                lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID);
+                lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityDescription_ID);
 
                 query = new Query();
 
-                qbds  = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                qbds  = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
                 // queryValue quotes the country, so commas or wildcards in it are not read as
                 // range syntax. If no departure country is set, the range value is empty and does
                 // not filter by country.
-                qbds.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.FromDestination));
+                qbds.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.FromDestination));
                 // Hides source rows without a city, because those rows describe a country only.
-                qbds.addRange(MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Types.String)));
+                qbds.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Types.String)));
                 lookup.parmQuery(query);
                 lookup.performFormLookup();
             }
@@ -257,33 +257,33 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup(FormControl _formControl, string _filterStr)
             {
                 SysTableLookup lookup;
-                MPTravelSource source;
+                global::Dynamics.AX.Application.MPTravelSource source;
                 Query query;
                 QueryBuildDataSource qbds;
 
-                source = new MPTravelSource();
-                lookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
-                lookup.addLookupfield(MPTravelSource.__k_CountryID_ID);
-                lookup.addLookupfield(MPTravelSource.__k_CountryDescription_ID);
-                lookup.addLookupfield(MPTravelSource.__k_CountryDescriptionAr_ID);
+                source = new global::Dynamics.AX.Application.MPTravelSource();
+                lookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
+                lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
+                lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescription_ID);
+                lookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescriptionAr_ID);
 
                 query = new Query();
-                qbds  = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                qbds  = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
 
                 // Holds the CountryID of the last row kept. It starts empty, so the first row is
                 // always kept unless its CountryID is also empty.
                 string last = "";
 
                 Query sourceQuery = new Query();
-                QueryBuildDataSource sourceDs = sourceQuery.addDataSource(MPTravelSource.__k_MPTravelSourceId);
-                sourceDs.addSortField(MPTravelSource.__k_CountryID_ID);
+                QueryBuildDataSource sourceDs = sourceQuery.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
+                sourceDs.addSortField(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
                 QueryRun sourceRun = new QueryRun(sourceQuery);
 
                 // The source query is sorted by CountryID, so equal countries arrive together and
                 // comparing with the previous row alone is enough to keep one record per country.
                 while (sourceRun.next())
                 {
-                    source = (MPTravelSource)sourceRun.get(MPTravelSource.__k_MPTravelSourceId);
+                    source = (global::Dynamics.AX.Application.MPTravelSource)sourceRun.get(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
                     if (last == source.CountryID) continue;
                     // Ranges on the same field are ORed, so each added RecId widens the lookup by
                     // one row. If the table is empty, no range is added and the lookup shows every

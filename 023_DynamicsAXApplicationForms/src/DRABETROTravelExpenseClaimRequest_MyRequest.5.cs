@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
                     // The project lookup is driven by the dimension attribute configured in
                     // MPParameters, so the table shown depends on that parameter's backing entity
                     // type rather than on a fixed project table.
-                    dimAttr = DimensionAttribute.find(MPParameters.find().ProjectDimensionAttribute);
+                    dimAttr = DimensionAttribute.find(global::Dynamics.AX.Application.MPParameters.find().ProjectDimensionAttribute);
                     sysTableLookup = SysTableLookup.newParameters(dimAttr.BackingEntityType, this);
                     sysTableLookup.addLookupfield(dimAttr.ValueAttribute);
                     sysTableLookup.addLookupfield(dimAttr.NameAttribute);

@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application.Forms
                 // destination group is shown, while DRABETROParameters controls the year balance
                 // group, and the form's own parameter field controls whether the project is
                 // mandatory.
-                MPParameters mpParameters = MPParameters.find();
+                global::Dynamics.AX.Application.MPParameters mpParameters = global::Dynamics.AX.Application.MPParameters.find();
                 // The expense line layout is set first, and then the header controls are set from
                 // the current request record.
                 expenseLineDesign();

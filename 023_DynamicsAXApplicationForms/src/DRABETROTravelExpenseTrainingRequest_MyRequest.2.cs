@@ -31,27 +31,27 @@ namespace Dynamics.AX.Application.Forms
                 FormDataObject formDataObject;
                 if (null != dataSource)
                 {
-                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_BusinessNature_ID);
+                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessNature_ID);
                     if (formDataObject != null)
                     {
                         formDataObject.allowEdit(false);
                     }
-                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_DestinationGrpId_ID);
+                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DestinationGrpId_ID);
                     if (formDataObject != null)
                     {
                         formDataObject.mandatory(true);
                     }
-                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_FromDate_ID);
+                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_FromDate_ID);
                     if (formDataObject != null)
                     {
                         formDataObject.mandatory(true);
                     }
-                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_OnBehalfOf_ID);
+                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_OnBehalfOf_ID);
                     if (formDataObject != null)
                     {
                         formDataObject.visible(false);
                     }
-                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_ToDate_ID);
+                    formDataObject = (FormDataObject)DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_ToDate_ID);
                     if (formDataObject != null)
                     {
                         formDataObject.mandatory(true);
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("DRABETROBusinessTripRequest");
                     if (null == formObjectSet)
                     {
-                        return new DRABETROBusinessTripRequest();
+                        return new global::Dynamics.AX.Application.DRABETROBusinessTripRequest();
                     }
                     _DRABETROBusinessTripRequest = formObjectSet.cursor() as DRABETROBusinessTripRequest;
                 }

@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application.Forms
                         // only shows after the form is reopened.
                         if (form.teamWorkers == null)
                         {
-                            form.teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                            form.teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                         }
                         ListIterator li = new ListIterator(form.teamWorkers);
                         // With an empty team list no extra ranges are added, and the query returns

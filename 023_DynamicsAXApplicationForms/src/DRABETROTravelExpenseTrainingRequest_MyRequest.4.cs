@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application.Forms
                     // read from it rather than fetched again.
                     Dynamics.AX.Application.SDSBenefitsInfo drabeTroBenefitsInfoTable = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                     qbds_Dest = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
-                    qbds_Grade = qbds_Dest.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+                    qbds_Grade = qbds_Dest.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
                     // Joins MPGradeDestPerdiem through the table relations, so the grade range
                     // applies to the group's own per diem rows.
                     qbds_Grade.relations(true);
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application.Forms
                     // once for the value. Both calls must stay in step if one is changed.
                     if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabeTroBenefitsInfoTable)))
                     {
-                        qbr_Grade = qbds_Grade.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID);
+                        qbr_Grade = qbds_Grade.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID);
                         qbr_Grade.value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabeTroBenefitsInfoTable));
                     }
                     else
@@ -409,20 +409,20 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTravelExpenseTrainingRequest_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROTravelExpenseTrainingRequest_MyRequest+FromCity::lookup", 864u);
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:DRABETROTravelExpenseTrainingRequest_MyRequest.lookup", 1, "Brivanor");
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
                     Query query = null;
                     QueryBuildDataSource queryBuildDataSource = null;
                     // CityID is added first, so it is the value written back to the control.
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CityID_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CityDescription_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityDescription_ID);
                     query = (Query)new Query().VerifyKernelClass();
-                    queryBuildDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
                     // An empty FromDestination filters to rows with a blank country rather than to
                     // all rows.
-                    queryBuildDataSource.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.FromDestination));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.FromDestination));
                     // Leaves out rows whose CityID is blank. This keeps country-only rows out of
                     // the city list.
-                    queryBuildDataSource.addRange(MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Types.String)));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Types.String)));
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.performFormLookup();
                 }
@@ -556,17 +556,17 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:DRABETROTravelExpenseTrainingRequest_MyRequest.lookup", 1, "Brivanor");
                     // This buffer is only used to scan the table for one row per country. The
                     // lookup itself runs on its own query.
-                    MPTravelSource mPTravelSource = new MPTravelSource();
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                    global::Dynamics.AX.Application.MPTravelSource mPTravelSource = new global::Dynamics.AX.Application.MPTravelSource();
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
                     Query query = null;
                     QueryBuildDataSource queryBuildDataSource = null;
                     // CountryID is added first, so it is the value written back to the control.
                     // The two descriptions are for display only.
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryID_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescription_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescriptionAr_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescription_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescriptionAr_ID);
                     query = (Query)new Query().VerifyKernelClass();
-                    queryBuildDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
                     // Starts as the null string, so the first fetched row normally differs from it
                     // and adds the first range.
                     string text = PredefinedFunctions.GetNullString();
@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application.Forms
                     // Sorting by CountryID is what makes the change-of-value test below find each
                     // country only once. Without the sort, a country could reappear later and be
                     // listed twice.
-                    PredefinedFunctions.AddFieldQ(dictionary, mPTravelSource, mPTravelSource.__tablehandle(), MPTravelSource.__k_CountryID_ID, 1, 0);
+                    PredefinedFunctions.AddFieldQ(dictionary, mPTravelSource, mPTravelSource.__tablehandle(), global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID, 1, 0);
                     PredefinedFunctions.OrderQ(dictionary);
                     // Each pass keeps only the first row of each new CountryID. Because the rows
                     // come sorted by CountryID, this yields one row per country. For example, rows

@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // If the parameter is empty or points to a missing attribute, find returns an
                     // empty buffer and the lookup is built on an empty entity type.
-                    dimensionAttribute = DimensionAttribute.find(MPParameters.find().ProjectDimensionAttribute);
+                    dimensionAttribute = DimensionAttribute.find(global::Dynamics.AX.Application.MPParameters.find().ProjectDimensionAttribute);
                     systableLookup = SysTableLookup.newParameters(dimensionAttribute.BackingEntityType, this);
                     systableLookup.addLookupfield(dimensionAttribute.ValueAttribute);
                     systableLookup.addLookupfield(dimensionAttribute.NameAttribute);

@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application.Forms
         
         public bool allowEdit;
         
-        public DRABETROParameters parameter;
+        public global::Dynamics.AX.Application.DRABETROParameters parameter;
         
         private HcmWorkerLookup workerLookup;
         
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
         public int teamMembers;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DRABETROBusinessTripRequest _DRABETROBusinessTripRequest;
+        private global::Dynamics.AX.Application.DRABETROBusinessTripRequest _DRABETROBusinessTripRequest;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRABETROBusinessTripRequest_q;
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application.Forms
         {
             this.imageFilePathName = PredefinedFunctions.GetNullString();
             this.imageContainer = ContainerHelper.connull;
-            this.parameter = new DRABETROParameters();
+            this.parameter = new global::Dynamics.AX.Application.DRABETROParameters();
         }
         
         public override int handle()
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     this.numberSeqHandler = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(
                                 PredefinedFunctions.Typename2id("DRABETROBusinessReqid")).NumberSequenceId, this, this.DRABETROBusinessTripRequest_ds, 
-                            DRABETROBusinessTripRequest.__k_BusinessReqid_ID);
+                            global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_BusinessReqid_ID);
                 }
                 result = this.numberSeqHandler;
                 if ((numberSeqFormHandlerPostHandler != null))
@@ -506,10 +506,10 @@ namespace Dynamics.AX.Application.Forms
                         changeDesignPreHandler(prePostArgs);
                     }
                 }
-                MPParameters mpprm = MPParameters.find();
+                global::Dynamics.AX.Application.MPParameters mpprm = global::Dynamics.AX.Application.MPParameters.find();
                 SDSBusinessTripType businessTripType = SDSBusinessTripType.find(this.DRABETROBusinessTripRequest.BusinessTripTypeId);
                 this.expenseLineDesign();
-                this.Bottom_YearBalance.visible(CastHelper.ToBoolean(DRABETROParameters.find().ShowYearTripBalance));
+                this.Bottom_YearBalance.visible(CastHelper.ToBoolean(global::Dynamics.AX.Application.DRABETROParameters.find().ShowYearTripBalance));
                 this.DRABETROBusinessTripRequest_DestinationGrpId1.visible(mpprm.DestinationGroupAsInfo == NoYes.No);
                 this.DRABETROBusinessTripRequest_DestinationGrpId1_Static.visible(CastHelper.ToBoolean(mpprm.DestinationGroupAsInfo));
                 this.DRABETROBusinessTripRequest_BusinessTripTypeId.visible(((this.DRABETROBusinessTripRequest.BusinessNature 
@@ -520,11 +520,11 @@ namespace Dynamics.AX.Application.Forms
                 this.TrainingGroup.visible(((this.DRABETROBusinessTripRequest.BusinessNature 
                             == DRABETROBusinessNature.Maintenance) 
                             && (this.DRABETROBusinessTripRequest.TrvExpType == DRABETROTrvExpType.TrainingExpenses)));
-                DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_CourseName_ID).mandatory(
+                DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CourseName_ID).mandatory(
                         this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-                this.DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_AdvanceRefRequest_ID).visible(
+                this.DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_AdvanceRefRequest_ID).visible(
                         this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.AfterActual);
-                this.DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_ReturnDate_ID).visible(
+                this.DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_ReturnDate_ID).visible(
                         this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.AfterActual);
                 this.RightTop.allowEdit((((this.DRABETROBusinessTripRequest.CycleCategory 
                             == SDSBTCycleCategory.OnlyActual) && allowEdit) 
@@ -546,32 +546,32 @@ namespace Dynamics.AX.Application.Forms
                             || ((this.DRABETROBusinessTripRequest.CycleCategory 
                             == SDSBTCycleCategory.All) && allowEdit))));
                 this.ReturnNature.visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.AfterActual);
-                this.DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_PlanningRefRequest_ID).visible(((this.DRABETROBusinessTripRequest.CycleCategory 
+                this.DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_PlanningRefRequest_ID).visible(((this.DRABETROBusinessTripRequest.CycleCategory 
                                 == SDSBTCycleCategory.OnlyActual) 
                             || (this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.All)));
-                this.DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_AmtTrainingExpenses_ID).visible(
+                this.DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_AmtTrainingExpenses_ID).visible(
                         this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-                this.DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_CourseTypeId_ID).mandatory(
+                this.DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_CourseTypeId_ID).mandatory(
                         this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-                this.DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_TrainingDeadline_ID).mandatory(
+                this.DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_TrainingDeadline_ID).mandatory(
                         this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-                this.DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_InviteCoverage_ID).visible(
+                this.DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_InviteCoverage_ID).visible(
                         this.DRABETROBusinessTripRequest.PerdieemCover == DRABETROPerdieemCover.Paid);
                 this.TravelDates.visible(CastHelper.ToBoolean(businessTripType.BusinessTripShowTravelDates));
-                DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_TravelDate_ID).mandatory(
+                DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_TravelDate_ID).mandatory(
                         CastHelper.ToBoolean(businessTripType.BusinessTripMandatoryTravelDates));
-                DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_ArrivalDate_ID).mandatory(
+                DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_ArrivalDate_ID).mandatory(
                         CastHelper.ToBoolean(businessTripType.BusinessTripMandatoryTravelDates));
-                DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_ProjId_ID).mandatory(CastHelper.ToBoolean(
+                DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_ProjId_ID).mandatory(CastHelper.ToBoolean(
                             this.parameter.BusinessTripMandatoryProjectID));
-                this.DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_ReturnPercent_ID).allowEdit(false);
+                this.DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_ReturnPercent_ID).allowEdit(false);
                 this.TrainingGroup.visible((((this.DRABETROBusinessTripRequest.TrvExpType == DRABETROTrvExpType.TrainingExpenses)
                             ? Convert.ToInt32(1)
                             : Convert.ToInt32(0)) 
                             != 0));
-                DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_DestinationGrpId_ID).mandatory(true);
-                DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_FromDate_ID).mandatory(true);
-                DRABETROBusinessTripRequest_ds.@object(DRABETROBusinessTripRequest.__k_ToDate_ID).mandatory(true);
+                DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_DestinationGrpId_ID).mandatory(true);
+                DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_FromDate_ID).mandatory(true);
+                DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.__k_ToDate_ID).mandatory(true);
                 if ((changeDesignPostHandler != null))
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application.Forms
 					QueryBuildDataSource queryBuildDataSource2 = null;
 					Dynamics.AX.Application.SDSBenefitsInfo benefit = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
 					queryBuildDataSource1 = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
-					queryBuildDataSource2 = queryBuildDataSource1.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+					queryBuildDataSource2 = queryBuildDataSource1.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					// The per diem source joins through the table relations and uses an outer
 					// join, so the grade range below sets which per diem rows attach to each
 					// group.
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application.Forms
 					// getGrade runs twice with the same arguments: once for this test and once for
 					// the range value.
 					if (!String.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefit))) {
-						queryBuildDataSource2.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefit));
+						queryBuildDataSource2.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefit));
 					}
 					else {
 						// No grade for the worker: the range value is the query's empty-string
@@ -329,19 +329,19 @@ namespace Dynamics.AX.Application.Forms
 				try {
 					publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTravelExpenseTripRequest_MyRequest.lookup", 1, "Brivanor");
 					// City lookup for the origin. It is limited to the chosen origin country.
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
 					Query query = null;
 					QueryBuildDataSource queryBuildDataSource = null;
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CityID_ID);
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CityDescription_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityDescription_ID);
 					query = new Query().VerifyKernelClass();
-					queryBuildDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+					queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
 					// queryValue turns the origin country into a range value. An empty origin
 					// country is passed through as such.
-					queryBuildDataSource.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.FromDestination));
+					queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.DRABETROBusinessTripRequest.FromDestination));
 					// Rows with an empty CityID are excluded, because country-level rows carry no
 					// city.
-					queryBuildDataSource.addRange(MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Types.String)));
+					queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Types.String)));
 					sysTableLookup.parmQuery(query);
 					sysTableLookup.performFormLookup();
 				}
@@ -471,18 +471,18 @@ namespace Dynamics.AX.Application.Forms
 			public override void lookup([In] FormControl _formControl, [In] string _filterStr)
 			{
 				bool publisherScopeEntered = false;
-				MPTravelSource mPTravelSourceQuery1 = null;
+				global::Dynamics.AX.Application.MPTravelSource mPTravelSourceQuery1 = null;
 				try {
 					publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTravelExpenseTripRequest_MyRequest.lookup", 1, "Brivanor");
-					mPTravelSourceQuery1 = new MPTravelSource();
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+					mPTravelSourceQuery1 = new global::Dynamics.AX.Application.MPTravelSource();
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
 					Query query = null;
 					QueryBuildDataSource queryBuildDataSource = null;
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CountryID_ID);
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescription_ID);
-					sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescriptionAr_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescription_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescriptionAr_ID);
 					query = new Query().VerifyKernelClass();
-					queryBuildDataSource = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+					queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
 					// It starts as the null string so that the first row read always counts as a
 					// new country.
 					System.String lastInsertedCnt = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application.Forms
 					// This sorts the scan by CountryID ascending. The duplicate check in the loop
 					// relies on that order.
 					System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> travelSourTablesFieldMap = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
-					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(travelSourTablesFieldMap, mPTravelSourceQuery1, mPTravelSourceQuery1.__tablehandle(), MPTravelSource.__k_CountryID_ID, 1, 0);
+					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(travelSourTablesFieldMap, mPTravelSourceQuery1, mPTravelSourceQuery1.__tablehandle(), global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID, 1, 0);
 					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.OrderQ(travelSourTablesFieldMap);
 					// Rows arrive sorted by CountryID (set up just above), so a change from
 					// lastInsertedCnt marks the first row of a new country. The lookup therefore

@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application.Forms
                     // The project lookup is built from whatever dimension attribute is set as
                     // ProjectDimensionAttribute in MPParameters. If that parameter changes, the
                     // lookup changes its source entity and fields with it.
-                    DimensionAttribute _dimensionAttribute = DimensionAttribute.find(MPParameters.find().ProjectDimensionAttribute);
+                    DimensionAttribute _dimensionAttribute = DimensionAttribute.find(global::Dynamics.AX.Application.MPParameters.find().ProjectDimensionAttribute);
                     // The lookup rows come from the attribute's backing entity and show its value
                     // and name fields.
                     _sysTableLookup = SysTableLookup.newParameters(_dimensionAttribute.BackingEntityType, this);

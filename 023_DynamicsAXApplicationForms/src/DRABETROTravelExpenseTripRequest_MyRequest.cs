@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
                     // reuse it.
                     if (form.teamWorkers == null)
                     {
-                        form.teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                        form.teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                     }
 
                     ListEnumerator enumerator = form.teamWorkers.getEnumerator();

@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application.Forms {
                 }
                 ret = true;
                 _userId = EdtHelper.GetEdtStringTruncated(_userId, "DRABETROUserId");
-                if (_addRemove == AddRemove.Add && DRABETROParameters.find().EnableMultiIUserGroup == Microsoft.Dynamics.Ax.Xpp.NoYes.No) {
+                if (_addRemove == AddRemove.Add && global::Dynamics.AX.Application.DRABETROParameters.find().EnableMultiIUserGroup == Microsoft.Dynamics.Ax.Xpp.NoYes.No) {
                     userGroupList = new DRABETROUserGroupList();
                     userGroupList.Find(userGroupList.__tablehandle());
                     userGroupList.FirstOnly();

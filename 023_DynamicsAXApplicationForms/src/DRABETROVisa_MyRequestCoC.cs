@@ -885,7 +885,7 @@ namespace Dynamics.AX.Application.Forms
                     // on and the user has more than one team member. This mirrors the OnBehalfOf
                     // field visibility rule in the data source's active method. It is set before
                     // base.run so that the form first renders in the right state.
-                    EventListRequestType_1.visible((DRABETROParameters.find().RequestOnBehalfOf != xpp.NoYes.No) ? (teamMembers > 1) : false);
+                    EventListRequestType_1.visible((global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != xpp.NoYes.No) ? (teamMembers > 1) : false);
 
                     base.run();
 
@@ -986,7 +986,7 @@ namespace Dynamics.AX.Application.Forms
                      
                     // The team list is kept on the form for isWorkerTeamMember and for the
                     // MeAndMyTeam query.
-                    teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                    teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                     
                     ListEnumerator workerIds = teamWorkers.getEnumerator();
                     
@@ -1029,7 +1029,7 @@ namespace Dynamics.AX.Application.Forms
                     // default the value to my request if have only current worker to select
 
                     teamMembers =
-                        DRABETROParameters.getTeamWorkers(
+                        global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(
                             ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm,
                             ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
                     // This check runs after the args().parm() branch above, so a single-member
@@ -1598,7 +1598,7 @@ namespace Dynamics.AX.Application.Forms
                     // This is the same visibility rule as for the request-type combo in run.
                     // OnBehalfOf is shown only when the parameter allows it and teamMembers is
                     // greater than 1. It is re-evaluated for every record that becomes active.
-                    form.DRABETROGeneralRequestTrans_ds.@object(Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_OnBehalfOf_ID).visible((DRABETROParameters.find().RequestOnBehalfOf != xpp.NoYes.No) ? (form.teamMembers > 1) : false);
+                    form.DRABETROGeneralRequestTrans_ds.@object(Dynamics.AX.Application.DRABETROGeneralRequestTrans.__k_OnBehalfOf_ID).visible((global::Dynamics.AX.Application.DRABETROParameters.find().RequestOnBehalfOf != xpp.NoYes.No) ? (form.teamMembers > 1) : false);
                     // Reject comments are only relevant, and so only shown, when the workflow
                     // state is Rejected.
                     form.WorkflowRejectComments.visible(form.DRABETROGeneralRequestTrans.WorkflowState == DRABETROWorkflowState.Rejected);
@@ -1892,7 +1892,7 @@ namespace Dynamics.AX.Application.Forms
                         // when it is still null rather than assumed to exist.
                         if (form.teamWorkers == null)
                         {
-                            form.teamWorkers = DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                            form.teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                         }
 
                         xpp.ListIterator workerIterator = new xpp.ListIterator(form.teamWorkers);

@@ -64,18 +64,18 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource            queryBuildDataSource;
                     Dynamics.AX.Application.SDSBenefitsInfo drabetroBenefitsInfo;
                     drabetroBenefitsInfo                 = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-                    sysTableLookup                  = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
+                    sysTableLookup                  = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
                     query                           = new Query();
-                    queryBuildDataSource            = query.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+                    queryBuildDataSource            = query.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
                     // Grouping by Country returns each country once, even when the grade has
                     // several per diem rows for it.
-                    queryBuildDataSource.addGroupByField(MPGradeDestPerdiem.__k_Country_ID);
+                    queryBuildDataSource.addGroupByField(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID);
 
                     // getGrade is called twice with the same arguments: once to test for an empty
                     // grade, and once to supply the range value.
                     if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
                     {
-                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
+                        queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
                     }
                     else
                     {
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
                         queryBuildDataSource.addRange(65534).value(SysQuery.valueEmptyString());
                     }
                     sysTableLookup.parmQuery(query);
-                    sysTableLookup.addLookupfield(MPGradeDestPerdiem.__k_Country_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally

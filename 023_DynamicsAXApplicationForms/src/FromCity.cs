@@ -63,18 +63,18 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource            queryBuildDataSource;
                     Dynamics.AX.Application.SDSBenefitsInfo drabetroBenefitsInfo;
                     drabetroBenefitsInfo                 = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-		            sysTableLookup  = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
+		            sysTableLookup  = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 		            query           = new Query();
-		            queryBuildDataSource = query.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
-		            queryBuildDataSource.addGroupByField(MPGradeDestPerdiem.__k_City_ID);
+		            queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+		            queryBuildDataSource.addGroupByField(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_City_ID);
 
                     if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
                     {
-                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
+                        queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
                         // Cities are limited to the country chosen in FromDestination, so that
                         // field should be filled first. An empty FromDestination gives a range
                         // with an empty value.
-                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.FromDestination);
+                        queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.FromDestination);
                     }
                     else
                     {
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
                     sysTableLookup.parmQuery(query);
                     // Because of the group-by, each city is listed once even when it has several
                     // per diem rows.
-                    sysTableLookup.addLookupfield(MPGradeDestPerdiem.__k_City_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_City_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally

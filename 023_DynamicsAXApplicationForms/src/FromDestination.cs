@@ -64,16 +64,16 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource                queryBuildDataSource;
                     Dynamics.AX.Application.SDSBenefitsInfo drabetroBenefitsInfo;
                     drabetroBenefitsInfo         = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-                    sysTableLookup          = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
+                    sysTableLookup          = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
                     query                   = new Query();
-                    queryBuildDataSource    = query.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
-                    queryBuildDataSource.addGroupByField(MPGradeDestPerdiem.__k_Country_ID);
+                    queryBuildDataSource    = query.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+                    queryBuildDataSource.addGroupByField(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_Country_ID);
 
                     // The grade is looked up for the request's worker, so requests filed on behalf
                     // of others use that person's grade.
                     if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
                     {
-                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
+                        queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
                     }
                     else
                     {

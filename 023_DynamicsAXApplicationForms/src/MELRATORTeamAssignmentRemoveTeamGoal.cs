@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public class MELRATORTeamAssignmentRemoveTeamGoal : FormRun
     {
-        private MELRATORTeamAssignment teamAssignment;
+        private global::Dynamics.AX.Application.MELRATORTeamAssignment teamAssignment;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private HcmGoalTemplate _HcmGoalTemplate;
 
@@ -161,14 +161,14 @@ namespace Dynamics.AX.Application.Forms
                             _record.SetNullCursor();
                         }
 
-                        MELRATORTeamAssignment _teamAssignment;
+                        global::Dynamics.AX.Application.MELRATORTeamAssignment _teamAssignment;
                         if (!((_record).GetType() == typeof(Common)))
                         {
-                            _teamAssignment = (MELRATORTeamAssignment)_record.GetMapTable();
+                            _teamAssignment = (global::Dynamics.AX.Application.MELRATORTeamAssignment)_record.GetMapTable();
                         }
                         else
                         {
-                            _teamAssignment = new MELRATORTeamAssignment();
+                            _teamAssignment = new global::Dynamics.AX.Application.MELRATORTeamAssignment();
                             ((Common)_teamAssignment).SetNullCursor();
                         }
 
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
                         dstopic.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue((object)HcmGoalTemplate.__k_HcmGoalTemplateId));
                         dstopic.joinMode(2);
                         dstopic.addRange(HcmTopicRef.__k_ParentRecId_ID).value(Global.queryValue((object)this.teamAssignment.RecId));
-                        dstopic.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue((object)MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId));
+                        dstopic.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue((object)global::Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId));
                     }
                     else
                     {
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            this.teamAssignment = new MELRATORTeamAssignment();
+            this.teamAssignment = new global::Dynamics.AX.Application.MELRATORTeamAssignment();
         }
 
         new static internal Form __InitializeExtDesign([In] FormRun formRun)

@@ -38,14 +38,14 @@ namespace Dynamics.AX.Application.Forms
                 HcmTopicRef v_HcmTopicRef = new HcmTopicRef();
                 HcmGoalTemplate v_HcmGoalTemplate = new HcmGoalTemplate();
 
-                MELRATORTeamAssignmentExecutions mainTable = form.MELRATORTeamAssignmentExecutions;
+                global::Dynamics.AX.Application.MELRATORTeamAssignmentExecutions mainTable = form.MELRATORTeamAssignmentExecutions;
 
                 v_HcmTopicRef.Find(v_HcmTopicRef.__tablehandle());
                 v_HcmTopicRef.FirstOnly();
                 PredefinedFunctions.Where(
                     andNode(
                         andNode(
-                            equalNode(fieldNode(v_HcmTopicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId)),
+                            equalNode(fieldNode(v_HcmTopicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(global::Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId)),
                             equalNode(fieldNode(v_HcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(HcmGoalTemplate.__k_HcmGoalTemplateId))),
                         equalNode(fieldNode(v_HcmTopicRef, HcmTopicRef.__k_ParentRecId_ID), new valueNode(mainTable.TeamAssignment))),
                     v_HcmTopicRef);

@@ -32,8 +32,8 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
                 if (queryBuildDataSource() != null)
                 {
-                    queryBuildDataSource().addRange(MELRATORTeamTopicRating.__k_Worker_ID).value(Global.queryValue(HcmWorkerLookup.currentWorker()));
-                    queryBuildDataSource().addRange(MELRATORTeamTopicRating.__k_ReviewExecutionStatus_ID).value(SysQuery.valueNot(ExtensibleEnumValues.MELRATORReviewExecutionStatus_Values.Completed));
+                    queryBuildDataSource().addRange(global::Dynamics.AX.Application.MELRATORTeamTopicRating.__k_Worker_ID).value(Global.queryValue(HcmWorkerLookup.currentWorker()));
+                    queryBuildDataSource().addRange(global::Dynamics.AX.Application.MELRATORTeamTopicRating.__k_ReviewExecutionStatus_ID).value(SysQuery.valueNot(ExtensibleEnumValues.MELRATORReviewExecutionStatus_Values.Completed));
                 }
             }
         }

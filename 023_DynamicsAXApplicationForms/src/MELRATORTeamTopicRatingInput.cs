@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application.Forms
         public MediaViewerControl mediaViewer;
         public FormGroupControl GroupBottom;
 
-        private MELRATORTeamAssignmentExecutions _MELRATORTeamAssignmentExecutions;
+        private global::Dynamics.AX.Application.MELRATORTeamAssignmentExecutions _MELRATORTeamAssignmentExecutions;
 
         /// <summary>
         /// Falls back to a fresh empty buffer when the data source is missing, so callers read zero
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = this.dataSource("MELRATORTeamAssignmentExecutions");
                     if (dataSource == null)
                     {
-                        return new MELRATORTeamAssignmentExecutions();
+                        return new global::Dynamics.AX.Application.MELRATORTeamAssignmentExecutions();
                     }
                     _MELRATORTeamAssignmentExecutions = dataSource.cursor() as MELRATORTeamAssignmentExecutions;
                 }
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application.Forms
             tabPage.caption(PredefinedFunctions.strfmt("%1 - (Score | %2)", new object[]
             {
                 goalTemplate.Description + " - " + goalTemplate.Overview,
-                MELRATORTeamTopicRating.findByExecutionTopicAndWorker(this.MELRATORTeamAssignmentExecutions.RecId, topicRef.RecId, HcmWorkerLookup.currentWorker()).getTeamScore()
+                global::Dynamics.AX.Application.MELRATORTeamTopicRating.findByExecutionTopicAndWorker(this.MELRATORTeamAssignmentExecutions.RecId, topicRef.RecId, HcmWorkerLookup.currentWorker()).getTeamScore()
             }));
         }
 
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
                             equalNode(fieldNode(goalTemplate, PredefinedFunctions.Fieldname2id(goalTemplate.__tablehandle(), "RecId")), fieldNode(topicRef, HcmTopicRef.__k_TopicRefRecId_ID)),
                             equalNode(new valueNode(HcmGoalTemplate.__k_HcmGoalTemplateId), fieldNode(topicRef, HcmTopicRef.__k_TopicRefTableId_ID))),
                         equalNode(fieldNode(topicRef, HcmTopicRef.__k_ParentRecId_ID), new valueNode(this.MELRATORTeamAssignmentExecutions.TeamAssignment))),
-                    equalNode(fieldNode(topicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId))),
+                    equalNode(fieldNode(topicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(global::Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId))),
                 topicRef);
 
             while (goalTemplate.NextRec())
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application.Forms
             tabPage.caption(PredefinedFunctions.strfmt("%1 - (Score | %2)", new object[]
             {
                 _topic.Description + " - " + _topic.Overview,
-                MELRATORTeamTopicRating.findByExecutionTopicAndWorker(this.MELRATORTeamAssignmentExecutions.RecId, _topicRef, HcmWorkerLookup.currentWorker()).getTeamScore()
+                global::Dynamics.AX.Application.MELRATORTeamTopicRating.findByExecutionTopicAndWorker(this.MELRATORTeamAssignmentExecutions.RecId, _topicRef, HcmWorkerLookup.currentWorker()).getTeamScore()
             }));
 
             // Control name joins execution and topic record ids so each radio control is unique on
@@ -384,16 +384,16 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         public MELRATORReviewExecutionStatus getCurrentWorkerExecutionStatus()
         {
-            MELRATORTeamTopicRating topicRating = new MELRATORTeamTopicRating();
+            global::Dynamics.AX.Application.MELRATORTeamTopicRating topicRating = new global::Dynamics.AX.Application.MELRATORTeamTopicRating();
 
             topicRating.Find(topicRating.__tablehandle());
             topicRating.FirstOnly();
             PredefinedFunctions.Where(
                 andNode(
                     andNode(
-                        equalNode(fieldNode(topicRating, MELRATORTeamTopicRating.__k_TeamAssignmentExecutions_ID), new valueNode(this.MELRATORTeamAssignmentExecutions.RecId)),
-                        equalNode(fieldNode(topicRating, MELRATORTeamTopicRating.__k_Worker_ID), new valueNode(HcmWorkerLookup.currentWorker()))),
-                    notEqualNode(fieldNode(topicRating, MELRATORTeamTopicRating.__k_ReviewExecutionStatus_ID), new valueNode((int)ExtensibleEnumValues.MELRATORReviewExecutionStatus_Values.Completed))),
+                        equalNode(fieldNode(topicRating, global::Dynamics.AX.Application.MELRATORTeamTopicRating.__k_TeamAssignmentExecutions_ID), new valueNode(this.MELRATORTeamAssignmentExecutions.RecId)),
+                        equalNode(fieldNode(topicRating, global::Dynamics.AX.Application.MELRATORTeamTopicRating.__k_Worker_ID), new valueNode(HcmWorkerLookup.currentWorker()))),
+                    notEqualNode(fieldNode(topicRating, global::Dynamics.AX.Application.MELRATORTeamTopicRating.__k_ReviewExecutionStatus_ID), new valueNode((int)ExtensibleEnumValues.MELRATORReviewExecutionStatus_Values.Completed))),
                 topicRating);
             topicRating.EndFind();
 

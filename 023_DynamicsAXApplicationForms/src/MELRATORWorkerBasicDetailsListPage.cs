@@ -691,12 +691,12 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 FormStringControl formStringControl = null;
-                Common common = MELRATORParameters.find();
+                Common common = global::Dynamics.AX.Application.MELRATORParameters.find();
                 for (int i = 1; i <= 8; i++)
                 {
-                    bool value = showDimensionControl.@checked() ? TrueFalseHelper.TrueFalse(common.LoadField(PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, PlusHelper.Plus("ShowDim", PredefinedFunctions.ObjectToString(i))))) : false;
+                    bool value = showDimensionControl.@checked() ? TrueFalseHelper.TrueFalse(common.LoadField(PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, PlusHelper.Plus("ShowDim", PredefinedFunctions.ObjectToString(i))))) : false;
                     formStringControl = (FormStringControl)design().controlName(PlusHelper.Plus("MPFinDimensionDisplayTmp2_DimensionValue", PredefinedFunctions.ObjectToString(i)));
-                    formStringControl.label(CastHelper.ObjectToString(common.LoadField(PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, PlusHelper.Plus("ShowDim", PredefinedFunctions.ObjectToString(i))))));
+                    formStringControl.label(CastHelper.ObjectToString(common.LoadField(PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, PlusHelper.Plus("ShowDim", PredefinedFunctions.ObjectToString(i))))));
                     formStringControl.visible(value);
                 }
                 FormGridControl formGridControl = (FormGridControl)design().controlName("TmpGrid");
@@ -774,12 +774,12 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 FormStringControl formStringControl = null;
-                Common common = MELRATORParameters.find();
+                Common common = global::Dynamics.AX.Application.MELRATORParameters.find();
                 for (int i = 1; i <= 8; i++)
                 {
-                    bool value = showDimensionNameControl.@checked() ? TrueFalseHelper.TrueFalse(common.LoadField(PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, PlusHelper.Plus("ShowDim", PredefinedFunctions.ObjectToString(i))))) : false;
+                    bool value = showDimensionNameControl.@checked() ? TrueFalseHelper.TrueFalse(common.LoadField(PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, PlusHelper.Plus("ShowDim", PredefinedFunctions.ObjectToString(i))))) : false;
                     formStringControl = (FormStringControl)design().controlName(PlusHelper.Plus(PlusHelper.Plus("MPFinDimensionDisplayTmp2_DimensionValue", PredefinedFunctions.ObjectToString(i)), "Name"));
-                    formStringControl.label(CastHelper.ObjectToString(PlusHelper.Plus(common.LoadField(PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, PlusHelper.Plus("ShowDim", PredefinedFunctions.ObjectToString(i)))), "Name")));
+                    formStringControl.label(CastHelper.ObjectToString(PlusHelper.Plus(common.LoadField(PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, PlusHelper.Plus("ShowDim", PredefinedFunctions.ObjectToString(i)))), "Name")));
                     formStringControl.visible(value);
                 }
                 FormGridControl formGridControl = (FormGridControl)design().controlName("TmpGrid");

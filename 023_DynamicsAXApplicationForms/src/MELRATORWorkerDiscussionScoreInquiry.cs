@@ -690,13 +690,13 @@ public partial class MELRATORWorkerDiscussionScoreInquiry : FormRun, SysIFilterC
             }
 
             FormStringControl stringControl = null;
-            Microsoft.Dynamics.Ax.Xpp.Common _MELRATORParameters = MELRATORParameters.find();
+            Microsoft.Dynamics.Ax.Xpp.Common _MELRATORParameters = global::Dynamics.AX.Application.MELRATORParameters.find();
             for (int i = 1; i <= 8; i++)
             {
-                bool visible = (this.showDimension.@checked() ? TrueFalseHelper.TrueFalse(_MELRATORParameters.LoadField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, @"ShowDim" + PredefinedFunctions.ObjectToString(i)))) : false);
+                bool visible = (this.showDimension.@checked() ? TrueFalseHelper.TrueFalse(_MELRATORParameters.LoadField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, @"ShowDim" + PredefinedFunctions.ObjectToString(i)))) : false);
 
                 stringControl = (FormStringControl) (this.design().controlName(@"MPFinDimensionDisplayTmp2_DimensionValue" + PredefinedFunctions.ObjectToString(i)));
-                stringControl.label(CastHelper.ObjectToString(_MELRATORParameters.LoadField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, @"ShowDim" + PredefinedFunctions.ObjectToString(i)))));
+                stringControl.label(CastHelper.ObjectToString(_MELRATORParameters.LoadField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, @"ShowDim" + PredefinedFunctions.ObjectToString(i)))));
                 stringControl.visible(visible);
             }
 
@@ -778,13 +778,13 @@ public partial class MELRATORWorkerDiscussionScoreInquiry : FormRun, SysIFilterC
             }
 
             FormStringControl stringControl = null;
-            Microsoft.Dynamics.Ax.Xpp.Common _MELRATORParameters = MELRATORParameters.find();
+            Microsoft.Dynamics.Ax.Xpp.Common _MELRATORParameters = global::Dynamics.AX.Application.MELRATORParameters.find();
             for (int i = 1; i <= 8; i++)
             {
-                bool visible = (this.showDimensionName.@checked() ? TrueFalseHelper.TrueFalse(_MELRATORParameters.LoadField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, @"ShowDim" + PredefinedFunctions.ObjectToString(i)))) : false);
+                bool visible = (this.showDimensionName.@checked() ? TrueFalseHelper.TrueFalse(_MELRATORParameters.LoadField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, @"ShowDim" + PredefinedFunctions.ObjectToString(i)))) : false);
 
                 stringControl = (FormStringControl) (this.design().controlName((@"MPFinDimensionDisplayTmp2_DimensionValue" + PredefinedFunctions.ObjectToString(i)) + @"Name"));
-                stringControl.label(CastHelper.ObjectToString(PlusHelper.Plus(_MELRATORParameters.LoadField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(MELRATORParameters.__k_MELRATORParametersId, @"ShowDim" + PredefinedFunctions.ObjectToString(i))), @"Name")));
+                stringControl.label(CastHelper.ObjectToString(PlusHelper.Plus(_MELRATORParameters.LoadField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.MELRATORParameters.__k_MELRATORParametersId, @"ShowDim" + PredefinedFunctions.ObjectToString(i))), @"Name")));
                 stringControl.visible(visible);
             }
 

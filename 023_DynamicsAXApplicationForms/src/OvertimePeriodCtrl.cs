@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application.Forms
 
                     ret = base.modified();
 
-                    MPCalculatedOvertimeForPeriod calculatedOvertimeForPeriod = new MPCalculatedOvertimeForPeriod();
+                    global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod calculatedOvertimeForPeriod = new global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod();
                     // dateMax and dateNull act as "nothing found yet" markers, so the first real
                     // period always replaces them. For example, periods 05–10 and 03–08 give a
                     // range of 03 to 10.
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application.Forms
                         // range.
                         if (form.tmpOvertimeMap.exists(recId))
                         {
-                            calculatedOvertimeForPeriod = MPCalculatedOvertimeForPeriod.findRecId(CastHelper.ObjectToInt64(form.tmpOvertimeMap.lookup(recId)));
+                            calculatedOvertimeForPeriod = global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.findRecId(CastHelper.ObjectToInt64(form.tmpOvertimeMap.lookup(recId)));
                             // The comparison is "not greater than", so a period starting on the
                             // current minimum still replaces it. The result is the same either
                             // way.

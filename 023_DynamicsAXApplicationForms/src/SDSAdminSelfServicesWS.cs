@@ -1593,7 +1593,7 @@ namespace Dynamics.AX.Application.Forms
                 new object[] { PredefinedFunctions.ContainerPack("DataArea") }
                 );
 
-            if (SDSParameters.find().SDSAdminSelfServicesShowAllCompanyFilter == NoYes.No)
+            if (global::Dynamics.AX.Application.SDSParameters.find().SDSAdminSelfServicesShowAllCompanyFilter == NoYes.No)
             {
                 companyFilterValue = PredefinedFunctions.curext();
                 filterMultiCompany.allowEdit(false);

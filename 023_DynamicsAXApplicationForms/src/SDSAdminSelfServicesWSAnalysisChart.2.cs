@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
                 Map categoryCountTmpRealMap = new Map(Types.String, Types.Real);
                 Map categoryRealPercentageMap = new Map(Types.String, Types.Integer);
                 int percentageNoOfRecords = 1;
-                SDSGeneralRequestTrans generalRequestTrans = new SDSGeneralRequestTrans();
+                global::Dynamics.AX.Application.SDSGeneralRequestTrans generalRequestTrans = new global::Dynamics.AX.Application.SDSGeneralRequestTrans();
                 // totalRecordsCount is a form member. It is reset here so totals from an earlier
                 // call do not leak into this chart, and it serves as the denominator for every
                 // category's share.
@@ -63,13 +63,13 @@ namespace Dynamics.AX.Application.Forms
                 // with the grouping below, this yields one row per transaction and worker pair
                 // instead of one row per trans line.
                 aggregateFields.Add(PredefinedFunctions.Fieldname2id(generalRequestTrans.__tablehandle(), "RecId"), 121);
-                aggregateFields.Add(SDSGeneralRequestTrans.__k_TransactionId_ID, 0);
-                aggregateFields.Add(SDSGeneralRequestTrans.__k_Worker_ID, 0);
+                aggregateFields.Add(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_TransactionId_ID, 0);
+                aggregateFields.Add(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID, 0);
                 generalRequestTrans.AggregationList(aggregateFields);
 
                 // date range filter on fromDate and toDate
-                binNode fromDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(generalRequestTrans, SDSGeneralRequestTrans.__k_TransDate_ID), new valueNode(fromDate), 21);
-                binNode toDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(generalRequestTrans, SDSGeneralRequestTrans.__k_TransDate_ID), new valueNode(toDate), 17);
+                binNode fromDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(generalRequestTrans, global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_TransDate_ID), new valueNode(fromDate), 21);
+                binNode toDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(generalRequestTrans, global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_TransDate_ID), new valueNode(toDate), 17);
                 // Both bounds are combined into one condition, so TransDate must lie within
                 // fromDate and toDate. The two value nodes use different comparison codes, one for
                 // each end of the range.
@@ -87,8 +87,8 @@ namespace Dynamics.AX.Application.Forms
                     tmpCompanyFilter);
 
                 FieldList groupFields = new FieldList();
-                groupFields.Add(SDSGeneralRequestTrans.__k_TransactionId_ID, 1);
-                groupFields.Add(SDSGeneralRequestTrans.__k_Worker_ID, 1);
+                groupFields.Add(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_TransactionId_ID, 1);
+                groupFields.Add(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID, 1);
                 generalRequestTrans.Group(groupFields);
 
                 while (generalRequestTrans.NextRec())
@@ -216,20 +216,20 @@ namespace Dynamics.AX.Application.Forms
                 Map categoryCountTmpRealMap = new Map(Types.String, Types.Real);
                 Map categoryRealPercentageMap = new Map(Types.String, Types.Integer);
                 int percentageNoOfRecords = 1;
-                SDSLeaveRequest leaveRequest = new SDSLeaveRequest();
+                global::Dynamics.AX.Application.SDSLeaveRequest leaveRequest = new global::Dynamics.AX.Application.SDSLeaveRequest();
                 totalRecordsCount = 0;
                 Common.CrossCompany(null, 1);
                 leaveRequest.Search(leaveRequest.__tablehandle());
 
                 FieldList aggregateFields = new FieldList();
                 aggregateFields.Add(PredefinedFunctions.Fieldname2id(leaveRequest.__tablehandle(), "RecId"), 121);
-                aggregateFields.Add(SDSLeaveRequest.__k_LeaveReqId_ID, 0);
-                aggregateFields.Add(SDSLeaveRequest.__k_Worker_ID, 0);
+                aggregateFields.Add(global::Dynamics.AX.Application.SDSLeaveRequest.__k_LeaveReqId_ID, 0);
+                aggregateFields.Add(global::Dynamics.AX.Application.SDSLeaveRequest.__k_Worker_ID, 0);
                 leaveRequest.AggregationList(aggregateFields);
 
                 // date range filter on fromDate and toDate
-                binNode fromDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leaveRequest, SDSLeaveRequest.__k_TransDate_ID), new valueNode(fromDate), 21);
-                binNode toDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leaveRequest, SDSLeaveRequest.__k_TransDate_ID), new valueNode(toDate), 17);
+                binNode fromDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leaveRequest, global::Dynamics.AX.Application.SDSLeaveRequest.__k_TransDate_ID), new valueNode(fromDate), 21);
+                binNode toDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(leaveRequest, global::Dynamics.AX.Application.SDSLeaveRequest.__k_TransDate_ID), new valueNode(toDate), 17);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fromDateNode, toDateNode, 13), leaveRequest);
 
                 tmpCompanyFilter.Join(2, leaveRequest, tmpCompanyFilter.__tablehandle());
@@ -241,8 +241,8 @@ namespace Dynamics.AX.Application.Forms
                     tmpCompanyFilter);
 
                 FieldList groupFields = new FieldList();
-                groupFields.Add(SDSLeaveRequest.__k_LeaveReqId_ID, 1);
-                groupFields.Add(SDSLeaveRequest.__k_Worker_ID, 1);
+                groupFields.Add(global::Dynamics.AX.Application.SDSLeaveRequest.__k_LeaveReqId_ID, 1);
+                groupFields.Add(global::Dynamics.AX.Application.SDSLeaveRequest.__k_Worker_ID, 1);
                 leaveRequest.Group(groupFields);
 
                 while (leaveRequest.NextRec())

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class SDSAdminSelfServicesWSAnalysisChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
-        public string bos(SDSEosRequest _sdsEosRequest)
+        public string bos(global::Dynamics.AX.Application.SDSEosRequest _sdsEosRequest)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -36,23 +36,23 @@ namespace Dynamics.AX.Application.Forms
                         // lookup runs with an empty id.
                         if (argument != null && argument.GetType() != typeof(Common))
                         {
-                            _sdsEosRequest = (SDSEosRequest)argument.GetMapTable();
+                            _sdsEosRequest = (global::Dynamics.AX.Application.SDSEosRequest)argument.GetMapTable();
                         }
                         else
                         {
-                            _sdsEosRequest = new SDSEosRequest();
+                            _sdsEosRequest = new global::Dynamics.AX.Application.SDSEosRequest();
                             _sdsEosRequest.SetNullCursor();
                         }
                     }
 
                 }
 
-                SDSEosRequest eosRequest = new SDSEosRequest();
+                global::Dynamics.AX.Application.SDSEosRequest eosRequest = new global::Dynamics.AX.Application.SDSEosRequest();
                 // The record is read again by its id, so only the key of the passed buffer
                 // matters. If no row matches, every field is empty and each branch below falls
                 // back to the blank label. The exception is the worker branch, which passes an
                 // empty worker reference on.
-                eosRequest = SDSEosRequest.find(_sdsEosRequest.EosReqId);
+                eosRequest = global::Dynamics.AX.Application.SDSEosRequest.find(_sdsEosRequest.EosReqId);
                 // The grouping is chosen by exact text match. Any text not listed below falls
                 // through to grouping by worker, so renaming a choice silently changes the
                 // grouping.
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public string getPeriodicBenefitsCategory(SDSPeriodicRequestTrans _sdsPeriodicRequestTrans)
+        public string getPeriodicBenefitsCategory(global::Dynamics.AX.Application.SDSPeriodicRequestTrans _sdsPeriodicRequestTrans)
         {
             // When chain-of-command extensions are registered, the call is routed through them.
             // Otherwise the base body runs directly.
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
 
-        public string bot(SDSPeriodicRequestTrans _sdsPeriodicRequestTrans)
+        public string bot(global::Dynamics.AX.Application.SDSPeriodicRequestTrans _sdsPeriodicRequestTrans)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -257,21 +257,21 @@ namespace Dynamics.AX.Application.Forms
                         // transaction id.
                         if (argument != null && argument.GetType() != typeof(Common))
                         {
-                            _sdsPeriodicRequestTrans = (SDSPeriodicRequestTrans)argument.GetMapTable();
+                            _sdsPeriodicRequestTrans = (global::Dynamics.AX.Application.SDSPeriodicRequestTrans)argument.GetMapTable();
                         }
                         else
                         {
-                            _sdsPeriodicRequestTrans = new SDSPeriodicRequestTrans();
+                            _sdsPeriodicRequestTrans = new global::Dynamics.AX.Application.SDSPeriodicRequestTrans();
                             _sdsPeriodicRequestTrans.SetNullCursor();
                         }
                     }
 
                 }
 
-                SDSPeriodicRequestTrans periodicRequestTrans = new SDSPeriodicRequestTrans();
+                global::Dynamics.AX.Application.SDSPeriodicRequestTrans periodicRequestTrans = new global::Dynamics.AX.Application.SDSPeriodicRequestTrans();
                 // The row is re-read by transaction id. A missing row gives empty fields, and
                 // those fall back to the blank label below.
-                periodicRequestTrans = SDSPeriodicRequestTrans.find(_sdsPeriodicRequestTrans.TransactionId);
+                periodicRequestTrans = global::Dynamics.AX.Application.SDSPeriodicRequestTrans.find(_sdsPeriodicRequestTrans.TransactionId);
                 if (EqualHelper.Equal(((FormControl)this.bnx).valueStr(), "Source"))
                 {
                     category = string.IsNullOrEmpty(PredefinedFunctions.Enum2Str(periodicRequestTrans.Source)) ? LabelHelper.GetLabel("SYS", "@SYS69996") : PredefinedFunctions.Enum2Str(periodicRequestTrans.Source);
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public string getShiftRequestCategory(SDSShiftRequestTable _sdsShiftRequestTable)
+        public string getShiftRequestCategory(global::Dynamics.AX.Application.SDSShiftRequestTable _sdsShiftRequestTable)
         {
             // Routed through registered extensions when there are any, as for the other category
             // methods.
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
 
-        public string bou(SDSShiftRequestTable _sdsShiftRequestTable)
+        public string bou(global::Dynamics.AX.Application.SDSShiftRequestTable _sdsShiftRequestTable)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -463,20 +463,20 @@ namespace Dynamics.AX.Application.Forms
                         // an empty request id.
                         if (argument != null && argument.GetType() != typeof(Common))
                         {
-                            _sdsShiftRequestTable = (SDSShiftRequestTable)argument.GetMapTable();
+                            _sdsShiftRequestTable = (global::Dynamics.AX.Application.SDSShiftRequestTable)argument.GetMapTable();
                         }
                         else
                         {
-                            _sdsShiftRequestTable = new SDSShiftRequestTable();
+                            _sdsShiftRequestTable = new global::Dynamics.AX.Application.SDSShiftRequestTable();
                             _sdsShiftRequestTable.SetNullCursor();
                         }
                     }
 
                 }
 
-                SDSShiftRequestTable shiftRequestTable = new SDSShiftRequestTable();
+                global::Dynamics.AX.Application.SDSShiftRequestTable shiftRequestTable = new global::Dynamics.AX.Application.SDSShiftRequestTable();
                 // A missing row gives empty fields, which map to the blank label below.
-                shiftRequestTable = SDSShiftRequestTable.find(_sdsShiftRequestTable.RequestId);
+                shiftRequestTable = global::Dynamics.AX.Application.SDSShiftRequestTable.find(_sdsShiftRequestTable.RequestId);
                 if (EqualHelper.Equal(((FormControl)this.bnx).valueStr(), "Source"))
                 {
                     category = string.IsNullOrEmpty(PredefinedFunctions.Enum2Str(shiftRequestTable.Source)) ? LabelHelper.GetLabel("SYS", "@SYS69996") : PredefinedFunctions.Enum2Str(shiftRequestTable.Source);

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
             HcmJobType hcmJobType = default (HcmJobType);
             HcmJobDetail hcmJobDetail = default (HcmJobDetail);
             OMOperatingUnit omoperatingUnit = default (OMOperatingUnit);
-            MPLegalCommitment mpLegalCommitment = default (MPLegalCommitment);
+            global::Dynamics.AX.Application.MPLegalCommitment mpLegalCommitment = default (MPLegalCommitment);
             bool publisherScope = false;
             string tas_temp = null;
 
@@ -106,15 +106,15 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if (EqualHelper.Equal(this.bnx.valueStr(), "Grade"))
                 {
-                    mpLegalCommitment = new MPLegalCommitment();
+                    mpLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                     // Grade is read from MPLegalCommitment as of toDate, with the same valid-time
                     // and first-only rules as the department lookup.
                     Date _callerTransDate = this.toDate;
                     Common.ValidTimeState(_callerTransDate, 1);
                     mpLegalCommitment.Find(mpLegalCommitment.__tablehandle());
                     mpLegalCommitment.FirstOnly();
-                    MPLegalCommitment mp_legal_commitment = mpLegalCommitment;
-                    PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) mp_legal_commitment, MPLegalCommitment.__k_Worker_ID), new valueNode(_workerRecId), 18), (Common) mpLegalCommitment);
+                    global::Dynamics.AX.Application.MPLegalCommitment mp_legal_commitment = mpLegalCommitment;
+                    PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) mp_legal_commitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), new valueNode(_workerRecId), 18), (Common) mpLegalCommitment);
                     mpLegalCommitment.EndFind();
                     if (TrueFalseHelper.TrueFalse((Common) mpLegalCommitment))
                         tas_temp = mpLegalCommitment.GradeId;

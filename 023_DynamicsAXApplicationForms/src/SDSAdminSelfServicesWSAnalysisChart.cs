@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
             Map map = new Map(Types.String, Types.Real);
             Map map_0 = new Map(Types.String, Types.Integer);
             int realValuePercentage = 1;
-            SDSExcuseRequest query = new SDSExcuseRequest();
+            global::Dynamics.AX.Application.SDSExcuseRequest query = new global::Dynamics.AX.Application.SDSExcuseRequest();
             this.totalRecordsCount = 0;
             // The query is made cross-company. The join below then limits it to the companies
             // whose ids are in tmpCompanyFilter, matching FilterId to DataAreaId. An empty filter
@@ -48,18 +48,18 @@ namespace Dynamics.AX.Application.Forms
             ((Microsoft.Dynamics.Ax.Xpp.Common)query).Search(query.__tablehandle());
             FieldList fieldList = new FieldList();
             fieldList.Add(PredefinedFunctions.Fieldname2id(query.__tablehandle(), "RecId"), 121);
-            fieldList.Add(SDSExcuseRequest.__k_ExcuseReqId_ID, 0);
-            fieldList.Add(SDSExcuseRequest.__k_Worker_ID, 0);
+            fieldList.Add(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ExcuseReqId_ID, 0);
+            fieldList.Add(global::Dynamics.AX.Application.SDSExcuseRequest.__k_Worker_ID, 0);
             ((Microsoft.Dynamics.Ax.Xpp.Common)query).AggregationList(fieldList);
             // Only requests with a TransDate bounded by fromDate and toDate on the form are read.
-            PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, SDSExcuseRequest.__k_TransDate_ID), (exprNode)new valueNode(this.fromDate), 21), (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, SDSExcuseRequest.__k_TransDate_ID), (exprNode)new valueNode(this.toDate), 17), 13), (Microsoft.Dynamics.Ax.Xpp.Common)query);
+            PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, global::Dynamics.AX.Application.SDSExcuseRequest.__k_TransDate_ID), (exprNode)new valueNode(this.fromDate), 21), (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, global::Dynamics.AX.Application.SDSExcuseRequest.__k_TransDate_ID), (exprNode)new valueNode(this.toDate), 17), 13), (Microsoft.Dynamics.Ax.Xpp.Common)query);
             ((Microsoft.Dynamics.Ax.Xpp.Common)this.tmpCompanyFilter).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)query, this.tmpCompanyFilter.__tablehandle());
             PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)this.tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID), (exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, PredefinedFunctions.Fieldname2id(query.__tablehandle(), "DataAreaId")), 18), (Microsoft.Dynamics.Ax.Xpp.Common)this.tmpCompanyFilter);
             FieldList fieldList_0 = new FieldList();
             // Grouping by request id and worker makes each NextRec one request-worker pair, which
             // is what the counts below are based on.
-            fieldList_0.Add(SDSExcuseRequest.__k_ExcuseReqId_ID, 1);
-            fieldList_0.Add(SDSExcuseRequest.__k_Worker_ID, 1);
+            fieldList_0.Add(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ExcuseReqId_ID, 1);
+            fieldList_0.Add(global::Dynamics.AX.Application.SDSExcuseRequest.__k_Worker_ID, 1);
             ((Microsoft.Dynamics.Ax.Xpp.Common)query).Group(fieldList_0);
             while (((Microsoft.Dynamics.Ax.Xpp.Common)query).NextRec())
             {
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
             Map map = new Map(Types.String, Types.Real);
             Map map_0 = new Map(Types.String, Types.Integer);
             int realValuePercentage = 1;
-            SDSEosRequest query = new SDSEosRequest();
+            global::Dynamics.AX.Application.SDSEosRequest query = new global::Dynamics.AX.Application.SDSEosRequest();
             // totalRecordsCount is a form member that each body resets. Calling bodies one after
             // another leaves only the last one's count in place.
             this.totalRecordsCount = 0;
@@ -171,15 +171,15 @@ namespace Dynamics.AX.Application.Forms
             ((Microsoft.Dynamics.Ax.Xpp.Common)query).Search(query.__tablehandle());
             FieldList fieldList = new FieldList();
             fieldList.Add(PredefinedFunctions.Fieldname2id(query.__tablehandle(), "RecId"), 121);
-            fieldList.Add(SDSEosRequest.__k_EosReqId_ID, 0);
-            fieldList.Add(SDSEosRequest.__k_Worker_ID, 0);
+            fieldList.Add(global::Dynamics.AX.Application.SDSEosRequest.__k_EosReqId_ID, 0);
+            fieldList.Add(global::Dynamics.AX.Application.SDSEosRequest.__k_Worker_ID, 0);
             ((Microsoft.Dynamics.Ax.Xpp.Common)query).AggregationList(fieldList);
-            PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, SDSEosRequest.__k_TransDate_ID), (exprNode)new valueNode(this.fromDate), 21), (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, SDSEosRequest.__k_TransDate_ID), (exprNode)new valueNode(this.toDate), 17), 13), (Microsoft.Dynamics.Ax.Xpp.Common)query);
+            PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, global::Dynamics.AX.Application.SDSEosRequest.__k_TransDate_ID), (exprNode)new valueNode(this.fromDate), 21), (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, global::Dynamics.AX.Application.SDSEosRequest.__k_TransDate_ID), (exprNode)new valueNode(this.toDate), 17), 13), (Microsoft.Dynamics.Ax.Xpp.Common)query);
             ((Microsoft.Dynamics.Ax.Xpp.Common)this.tmpCompanyFilter).Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)query, this.tmpCompanyFilter.__tablehandle());
             PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)this.tmpCompanyFilter, MPFilterIdTemp.__k_FilterId_ID), (exprNode)PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)query, PredefinedFunctions.Fieldname2id(query.__tablehandle(), "DataAreaId")), 18), (Microsoft.Dynamics.Ax.Xpp.Common)this.tmpCompanyFilter);
             FieldList fieldList_0 = new FieldList();
-            fieldList_0.Add(SDSEosRequest.__k_EosReqId_ID, 1);
-            fieldList_0.Add(SDSEosRequest.__k_Worker_ID, 1);
+            fieldList_0.Add(global::Dynamics.AX.Application.SDSEosRequest.__k_EosReqId_ID, 1);
+            fieldList_0.Add(global::Dynamics.AX.Application.SDSEosRequest.__k_Worker_ID, 1);
             ((Microsoft.Dynamics.Ax.Xpp.Common)query).Group(fieldList_0);
             while (((Microsoft.Dynamics.Ax.Xpp.Common)query).NextRec())
             {

@@ -99,13 +99,13 @@ namespace Dynamics.AX.Application.Forms
             bool flag = false;
             XppPrePostArgs arg = null;
             SDSAdminSelfServicesAnalysisTmp tmp3 = null;
-            SDSLeaveRequest sDSLeaveRequest = null;
-            SDSExcuseRequest sDSExcuseRequest = null;
-            SDSGeneralRequest sDSGeneralRequest = null;
-            SDSLoanRequest sDSLoanRequest = null;
-            SDSBusinessTripRequest sDSBusinessTripRequest = null;
-            SDSEosRequest sDSEosRequest = null;
-            SDSPeriodicRequestTrans sDSPeriodicRequestTrans = null;
+            global::Dynamics.AX.Application.SDSLeaveRequest sDSLeaveRequest = null;
+            global::Dynamics.AX.Application.SDSExcuseRequest sDSExcuseRequest = null;
+            global::Dynamics.AX.Application.SDSGeneralRequest sDSGeneralRequest = null;
+            global::Dynamics.AX.Application.SDSLoanRequest sDSLoanRequest = null;
+            global::Dynamics.AX.Application.SDSBusinessTripRequest sDSBusinessTripRequest = null;
+            global::Dynamics.AX.Application.SDSEosRequest sDSEosRequest = null;
+            global::Dynamics.AX.Application.SDSPeriodicRequestTrans sDSPeriodicRequestTrans = null;
             SDSUserInfo sDSUserInfo = null;
             DRABETROUserDevice sDSUserDevice = null;
             try
@@ -135,13 +135,13 @@ namespace Dynamics.AX.Application.Forms
                 }
                 SDSAdminSelfServicesAnalysisTmp tmp2 = tmp.getTmpData();
                 tmp3 = new SDSAdminSelfServicesAnalysisTmp();
-                sDSLeaveRequest = new SDSLeaveRequest();
-                sDSExcuseRequest = new SDSExcuseRequest();
-                sDSGeneralRequest = new SDSGeneralRequest();
-                sDSLoanRequest = new SDSLoanRequest();
-                sDSBusinessTripRequest = new SDSBusinessTripRequest();
-                sDSEosRequest = new SDSEosRequest();
-                sDSPeriodicRequestTrans = new SDSPeriodicRequestTrans();
+                sDSLeaveRequest = new global::Dynamics.AX.Application.SDSLeaveRequest();
+                sDSExcuseRequest = new global::Dynamics.AX.Application.SDSExcuseRequest();
+                sDSGeneralRequest = new global::Dynamics.AX.Application.SDSGeneralRequest();
+                sDSLoanRequest = new global::Dynamics.AX.Application.SDSLoanRequest();
+                sDSBusinessTripRequest = new global::Dynamics.AX.Application.SDSBusinessTripRequest();
+                sDSEosRequest = new global::Dynamics.AX.Application.SDSEosRequest();
+                sDSPeriodicRequestTrans = new global::Dynamics.AX.Application.SDSPeriodicRequestTrans();
                 sDSUserInfo = new SDSUserInfo();
                 sDSUserDevice = new DRABETROUserDevice();
                 decimal num = 0M;
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
                     mPFilterIdTemp.Join(2, sDSLeaveRequest, mPFilterIdTemp.__tablehandle());
                     MPFilterIdTemp idTemp4 = mPFilterIdTemp;
                     fieldExpr expr59 = PredefinedFunctions.newFieldExpr(idTemp4, (int) MPFilterIdTemp.__k_FilterId_ID);
-                    SDSLeaveRequest request7 = sDSLeaveRequest;
+                    global::Dynamics.AX.Application.SDSLeaveRequest request7 = sDSLeaveRequest;
                     binNode condition = PredefinedFunctions.newBinNode(expr59, PredefinedFunctions.newFieldExpr(request7, PredefinedFunctions.Fieldname2id(request7.__tablehandle(), "DataAreaId")), 0x12);
                     PredefinedFunctions.Where(condition, mPFilterIdTemp);
                     sDSLeaveRequest.EndFind();
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application.Forms
                     mPFilterIdTemp.Join(2, sDSExcuseRequest, mPFilterIdTemp.__tablehandle());
                     MPFilterIdTemp idTemp3 = mPFilterIdTemp;
                     fieldExpr expr58 = PredefinedFunctions.newFieldExpr(idTemp3, (int) MPFilterIdTemp.__k_FilterId_ID);
-                    SDSExcuseRequest request6 = sDSExcuseRequest;
+                    global::Dynamics.AX.Application.SDSExcuseRequest request6 = sDSExcuseRequest;
                     binNode node58 = PredefinedFunctions.newBinNode(expr58, PredefinedFunctions.newFieldExpr(request6, PredefinedFunctions.Fieldname2id(request6.__tablehandle(), "DataAreaId")), 0x12);
                     PredefinedFunctions.Where(node58, mPFilterIdTemp);
                     sDSExcuseRequest.EndFind();
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
                     mPFilterIdTemp.Join(2, sDSGeneralRequest, mPFilterIdTemp.__tablehandle());
                     MPFilterIdTemp idTemp2 = mPFilterIdTemp;
                     fieldExpr expr57 = PredefinedFunctions.newFieldExpr(idTemp2, (int) MPFilterIdTemp.__k_FilterId_ID);
-                    SDSGeneralRequest request5 = sDSGeneralRequest;
+                    global::Dynamics.AX.Application.SDSGeneralRequest request5 = sDSGeneralRequest;
                     binNode node57 = PredefinedFunctions.newBinNode(expr57, PredefinedFunctions.newFieldExpr(request5, PredefinedFunctions.Fieldname2id(request5.__tablehandle(), "DataAreaId")), 0x12);
                     PredefinedFunctions.Where(node57, mPFilterIdTemp);
                     sDSGeneralRequest.EndFind();
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
                     mPFilterIdTemp.Join(2, sDSLoanRequest, mPFilterIdTemp.__tablehandle());
                     MPFilterIdTemp idTemp = mPFilterIdTemp;
                     fieldExpr expr56 = PredefinedFunctions.newFieldExpr(idTemp, (int) MPFilterIdTemp.__k_FilterId_ID);
-                    SDSLoanRequest request4 = sDSLoanRequest;
+                    global::Dynamics.AX.Application.SDSLoanRequest request4 = sDSLoanRequest;
                     binNode node56 = PredefinedFunctions.newBinNode(expr56, PredefinedFunctions.newFieldExpr(request4, PredefinedFunctions.Fieldname2id(request4.__tablehandle(), "DataAreaId")), 0x12);
                     PredefinedFunctions.Where(node56, mPFilterIdTemp);
                     sDSLoanRequest.EndFind();
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
                     mPFilterIdTemp.Join(2, sDSBusinessTripRequest, mPFilterIdTemp.__tablehandle());
                     MPFilterIdTemp idTemp = mPFilterIdTemp;
                     fieldExpr expr55 = PredefinedFunctions.newFieldExpr(idTemp, (int) MPFilterIdTemp.__k_FilterId_ID);
-                    SDSBusinessTripRequest request3 = sDSBusinessTripRequest;
+                    global::Dynamics.AX.Application.SDSBusinessTripRequest request3 = sDSBusinessTripRequest;
                     binNode node55 = PredefinedFunctions.newBinNode(expr55, PredefinedFunctions.newFieldExpr(request3, PredefinedFunctions.Fieldname2id(request3.__tablehandle(), "DataAreaId")), 0x12);
                     PredefinedFunctions.Where(node55, mPFilterIdTemp);
                     sDSBusinessTripRequest.EndFind();
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application.Forms
                     mPFilterIdTemp.Join(2, sDSEosRequest, mPFilterIdTemp.__tablehandle());
                     MPFilterIdTemp idTemp = mPFilterIdTemp;
                     fieldExpr expr54 = PredefinedFunctions.newFieldExpr(idTemp, (int) MPFilterIdTemp.__k_FilterId_ID);
-                    SDSEosRequest request2 = sDSEosRequest;
+                    global::Dynamics.AX.Application.SDSEosRequest request2 = sDSEosRequest;
                     binNode node54 = PredefinedFunctions.newBinNode(expr54, PredefinedFunctions.newFieldExpr(request2, PredefinedFunctions.Fieldname2id(request2.__tablehandle(), "DataAreaId")), 0x12);
                     PredefinedFunctions.Where(node54, mPFilterIdTemp);
                     sDSEosRequest.EndFind();
@@ -248,12 +248,12 @@ namespace Dynamics.AX.Application.Forms
                     int num13 = PredefinedFunctions.Fieldname2id(sDSPeriodicRequestTrans.__tablehandle(), "RecId");
                     list7.Add(num13, 0x79);
                     sDSPeriodicRequestTrans.AggregationList(list7);
-                    SDSPeriodicRequestTrans request = sDSPeriodicRequestTrans;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(request, SDSPeriodicRequestTrans.__k_PeriodicNature_ID), new valueNode(3), 0x12), sDSPeriodicRequestTrans);
+                    global::Dynamics.AX.Application.SDSPeriodicRequestTrans request = sDSPeriodicRequestTrans;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(request, global::Dynamics.AX.Application.SDSPeriodicRequestTrans.__k_PeriodicNature_ID), new valueNode(3), 0x12), sDSPeriodicRequestTrans);
                     mPFilterIdTemp.Join(2, sDSPeriodicRequestTrans, mPFilterIdTemp.__tablehandle());
                     MPFilterIdTemp temp2 = mPFilterIdTemp;
                     fieldExpr expr53 = PredefinedFunctions.newFieldExpr(temp2, (int) MPFilterIdTemp.__k_FilterId_ID);
-                    SDSPeriodicRequestTrans request8 = sDSPeriodicRequestTrans;
+                    global::Dynamics.AX.Application.SDSPeriodicRequestTrans request8 = sDSPeriodicRequestTrans;
                     binNode node53 = PredefinedFunctions.newBinNode(expr53, PredefinedFunctions.newFieldExpr(request8, PredefinedFunctions.Fieldname2id(request8.__tablehandle(), "DataAreaId")), 0x12);
                     PredefinedFunctions.Where(node53, mPFilterIdTemp);
                     sDSPeriodicRequestTrans.EndFind();

@@ -116,9 +116,9 @@ namespace Dynamics.AX.Application.Forms
             Dynamics.AX.Application.SDSAnnouncementType _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType = null;
             HcmEmployment _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment = null;
             HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker = null;
-            MPBenefitPoliciesMatrix _MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix = null;
+            global::Dynamics.AX.Application.MPBenefitPoliciesMatrix _MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix = null;
             bool _xppExecutionTracesWrap = false;
-            MPBenefitPoliciesMatrixEligibleWorkersTmp _retVal;
+            global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp _retVal;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSAnnouncementType.xpp", @"Dynamics.AX.Application.Forms.SDSAnnouncementType::getMatrixFilter", 56);
@@ -133,8 +133,8 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                MPBenefitPoliciesMatrixEligibleWorkersTmp _MPBenefitPoliciesMatrixEligibleWorkersTmpFilter = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
-                MPBenefitPoliciesMatrixEligibleWorkersTmp _MPBenefitPoliciesMatrixEligibleWorkersTmp = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
+                global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp _MPBenefitPoliciesMatrixEligibleWorkersTmpFilter = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp();
+                global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp _MPBenefitPoliciesMatrixEligibleWorkersTmp = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _currentDate = DateTimeUtil.utcNow();
                 _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers = new DRABETROAnnouncementTypeUsers();
                 _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix = new SDSAnnouncementTypeMatrix();
@@ -156,9 +156,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmpFilter).InsertPrepare();
                     Microsoft.Dynamics.Ax.Xpp.FieldList _filterFields = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    _filterFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
-                    _filterFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
-                    _filterFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
+                    _filterFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
+                    _filterFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
+                    _filterFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment).Find(_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment.__tablehandle());
 
@@ -204,9 +204,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmpFilter).InsertPrepare();
                     Microsoft.Dynamics.Ax.Xpp.FieldList _filterFields = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    _filterFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
-                    _filterFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
-                    _filterFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
+                    _filterFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
+                    _filterFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
+                    _filterFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment).Find(_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment.__tablehandle());
 
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmpFilter).InsertInto(_filterFields, _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment);
 
-                    _MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix = new MPBenefitPoliciesMatrix();
+                    _MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrix();
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix).Search(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix.__tablehandle());
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix).FirstOnly();
@@ -276,25 +276,25 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr _targetMemberExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix_2, SDSAnnouncementTypeMatrix.__k_TargetMember_ID);
 
-                    MPBenefitPoliciesMatrix _MPBenefitPoliciesMatrix_1 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix;
+                    global::Dynamics.AX.Application.MPBenefitPoliciesMatrix _MPBenefitPoliciesMatrix_1 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix;
 
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_matrixTypeNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_targetMemberExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrix_1, MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), _MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_matrixTypeNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_targetMemberExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrix_1, global::Dynamics.AX.Application.MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), _MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix);
 
                     while (((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix).NextRec())
                     {
-                        _MPBenefitPoliciesMatrixEligibleWorkersTmp = MPBenefitPoliciesMatrixEligibleWorkersTmp.populateTempTable(_MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix.RecId, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today());
+                        _MPBenefitPoliciesMatrixEligibleWorkersTmp = global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.populateTempTable(_MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix.RecId, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today());
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmpFilter).InsertPrepare();
                         Microsoft.Dynamics.Ax.Xpp.FieldList _tmpInsertFields = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                        _tmpInsertFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
-                        _tmpInsertFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
-                        _tmpInsertFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
+                        _tmpInsertFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
+                        _tmpInsertFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
+                        _tmpInsertFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
 
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp).Search(_MPBenefitPoliciesMatrixEligibleWorkersTmp.__tablehandle());
 
                         Microsoft.Dynamics.Ax.Xpp.FieldList _tmpFields = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                        _tmpFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
-                        _tmpFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
-                        _tmpFields.Add(MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
+                        _tmpFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Worker_ID, 0);
+                        _tmpFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_DefaultDimension_ID, 0);
+                        _tmpFields.Add(global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.__k_Person_ID, 0);
 
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp).AggregationList(_tmpFields);
 
@@ -312,11 +312,11 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.Common _returnedCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_xppPrePostArgsInstance.getReturnValue());
                     if (_returnedCommon != null && _returnedCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        _retVal = (MPBenefitPoliciesMatrixEligibleWorkersTmp)_returnedCommon.GetMapTable();
+                        _retVal = (global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp)_returnedCommon.GetMapTable();
                     }
                     else
                     {
-                        _retVal = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
+                        _retVal = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp();
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_retVal).SetNullCursor();
                     }
                 }

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
                 Dynamics.AX.Application.SDSBenefitsInfo info = Dynamics.AX.Application.SDSBenefitsInfo.find(form.fit.Worker);
 
                 destinationPerdiemDS = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
-                gradePerdiemDS       = destinationPerdiemDS.addDataSource((object)MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+                gradePerdiemDS       = destinationPerdiemDS.addDataSource((object)global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 
                 // Joins the grade per diem rows to the destination group through the table
                 // relation; the exists join only filters groups and adds no columns or duplicate
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application.Forms
                 // getGrade is evaluated twice with the same arguments, once for the check and once
                 // for the range value.
                 if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.fit.Worker, info)))
-                    gradePerdiemDS.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.fit.Worker, info));
+                    gradePerdiemDS.addRange(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.fit.Worker, info));
                 else
                     gradePerdiemDS.addRange(RecIdFieldId).value(SysQuery.valueEmptyString());
 
@@ -182,21 +182,21 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup(FormControl _formControl, string _filterStr)
             {
-                SysTableLookup                  sysTableLookup  = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                SysTableLookup                  sysTableLookup  = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
                 Query                           query;
                 QueryBuildDataSource            qbds;
 
-                sysTableLookup.addLookupfield(MPTravelSource.__k_CityID_ID);
-                sysTableLookup.addLookupfield(MPTravelSource.__k_CityDescription_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityDescription_ID);
 
                 query = new Query();
-                qbds = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                qbds = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
 
                 // Cities are limited to the origin country already chosen; with no origin country
                 // set, the range holds an empty value.
-                qbds.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.fit.FromDestination));
+                qbds.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.fit.FromDestination));
                 // Excludes records whose city is empty, so every row offered has a city to pick.
-                qbds.addRange(MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Microsoft.Dynamics.Ax.Xpp.Types.String)));
+                qbds.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Microsoft.Dynamics.Ax.Xpp.Types.String)));
 
                 sysTableLookup.parmQuery(query);
                 sysTableLookup.performFormLookup();
@@ -227,17 +227,17 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup(FormControl _formControl, string _filterStr)
             {
-                MPTravelSource                  travelSource = new MPTravelSource();
-                SysTableLookup                  sysTableLookup  = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                global::Dynamics.AX.Application.MPTravelSource                  travelSource = new global::Dynamics.AX.Application.MPTravelSource();
+                SysTableLookup                  sysTableLookup  = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
                 Query                           query;
                 QueryBuildDataSource            qbds;
 
-                sysTableLookup.addLookupfield(MPTravelSource.__k_CountryID_ID);
-                sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescription_ID);
-                sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescriptionAr_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescription_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescriptionAr_ID);
 
                 query  = new Query();
-                qbds   = query.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                qbds   = query.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
 
                 // Starts as the null string so the first record is never treated as a repeat,
                 // unless its CountryID is itself empty.
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
 
                 travelSource.Search(travelSource.__tablehandle());
                 var orderFields = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(orderFields, travelSource, travelSource.__tablehandle(), MPTravelSource.__k_CountryID_ID, 1, 0);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(orderFields, travelSource, travelSource.__tablehandle(), global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID, 1, 0);
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.OrderQ(orderFields);
 
                 // Records arrive ordered by CountryID, so equal countries are adjacent and
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // The project dimension comes from the parameters record, so the lookup table and
                 // its fields change with that setting rather than being fixed here.
-                DimensionAttribute          dimensionAttribute = DimensionAttribute.find(MPParameters.find().ProjectDimensionAttribute);
+                DimensionAttribute          dimensionAttribute = DimensionAttribute.find(global::Dynamics.AX.Application.MPParameters.find().ProjectDimensionAttribute);
 
                 sysTableLookup = SysTableLookup.newParameters(dimensionAttribute.BackingEntityType, _formControl);
 

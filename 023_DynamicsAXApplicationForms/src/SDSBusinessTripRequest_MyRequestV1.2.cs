@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
 					ListIterator iterator;
 					query = workerLookup.updateQuery();
 					ds20 = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
-					teamWorkers = SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.RequestForm, TalteLorFor_Values.MyTeam);
+					teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.RequestForm, TalteLorFor_Values.MyTeam);
 					iterator = new ListIterator(teamWorkers);
 					range = null;
 					// Ranges on the same field are combined with OR, so the lookup shows any
@@ -226,14 +226,14 @@ namespace Dynamics.AX.Application.Forms
 						dpz.selection((int)SDSMyReqType_Values.MeAndMyTeam);
 					}
 					// The team is fetched a second time just for its count.
-					teamMembers = SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.RequestForm, TalteLorFor_Values.MyTeam).elements();
+					teamMembers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.RequestForm, TalteLorFor_Values.MyTeam).elements();
 					// With one member or none there is no team to show, so the view is forced to
 					// own requests and any parm choice is ignored.
 					if (teamMembers <= 1)
 					{
 						dpz.selection((int)SDSMyReqType_Values.MyReq);
 					}
-					parameter = SDSParameters.find();
+					parameter = global::Dynamics.AX.Application.SDSParameters.find();
 					if (dpm != null)
 					{
 						args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -371,41 +371,41 @@ namespace Dynamics.AX.Application.Forms
 						dpp(args);
 					}
 				}
-				if (SDSBusinessTripRequest.BusinessNature == SDSBusinessNature.BusinessTripRequest)
+				if (global::Dynamics.AX.Application.SDSBusinessTripRequest.BusinessNature == SDSBusinessNature.BusinessTripRequest)
 				{
-					var greenLight = SDSBusinessTripRequest.allowEdit();
-					var greenLight2 = SDSBusinessTripRequest.allowDelete();
+					var greenLight = global::Dynamics.AX.Application.SDSBusinessTripRequest.allowEdit();
+					var greenLight2 = global::Dynamics.AX.Application.SDSBusinessTripRequest.allowDelete();
 					// Expense lines can be edited or deleted only when the header allows it and
 					// the current line is a manual calculation.
 					SDSBusinessTripReqExpenseLines_ds.allowEdit(greenLight ? SDSBusinessTripReqExpenseLines.ExpenseCalcType == SDSExpenseCalcType_Values.Manual : false);
 					SDSBusinessTripReqExpenseLines_ds.allowDelete(greenLight2 ? SDSBusinessTripReqExpenseLines.ExpenseCalcType == SDSExpenseCalcType_Values.Manual : false);
 					// Multi-allocation trip types use the allocation button instead of the single
 					// project field, so exactly one of the two is shown.
-					var projAllocation = SDSBusinessTripType.find(SDSBusinessTripRequest.BusinessTripTypeId).ProjAllocationType == SDSProjAllocationType_Values.Multi;
+					var projAllocation = SDSBusinessTripType.find(global::Dynamics.AX.Application.SDSBusinessTripRequest.BusinessTripTypeId).ProjAllocationType == SDSProjAllocationType_Values.Multi;
 					ProjectAllocationBtn.visible(projAllocation);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_ProjId_ID).visible(!projAllocation);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_PerdeemAmount_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AmountAfterReturn_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AmountBeforeTravel_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AdjustedPerdeimAmount_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AmtTickets_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AmtTicketsCurrency_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AmtTrainingExpenses_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AmtTrainingExpensesCurrency_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AmtVisa_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AmtVisaCurrency_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_Adjustment_ID).visible(false);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_AdjustmentCurrency_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_ProjId_ID).visible(!projAllocation);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_PerdeemAmount_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AmountAfterReturn_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AmountBeforeTravel_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AdjustedPerdeimAmount_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AmtTickets_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AmtTicketsCurrency_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AmtTrainingExpenses_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AmtTrainingExpensesCurrency_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AmtVisa_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AmtVisaCurrency_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_Adjustment_ID).visible(false);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_AdjustmentCurrency_ID).visible(false);
 					// Plain expense types have no travel period. Dates and destination are hidden
 					// or made optional for them, and required for every other type.
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_DestinationGrpId_ID).mandatory(SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_FromDate_ID).visible(SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_ToDate_ID).visible(SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_FromDate_ID).mandatory(SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_ToDate_ID).mandatory(SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
-					SDSBusinessTripRequest_ds.@object(SDSBusinessTripRequest.__k_PlanningRefRequest_ID).visible(SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_DestinationGrpId_ID).mandatory(global::Dynamics.AX.Application.SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_FromDate_ID).visible(global::Dynamics.AX.Application.SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_ToDate_ID).visible(global::Dynamics.AX.Application.SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_FromDate_ID).mandatory(global::Dynamics.AX.Application.SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_ToDate_ID).mandatory(global::Dynamics.AX.Application.SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
+					SDSBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_PlanningRefRequest_ID).visible(global::Dynamics.AX.Application.SDSBusinessTripRequest.TrvExpType != SDSTrvExpType.Expense);
 					// The training section shows only for training trips.
-					Training.visible(SDSBusinessTripRequest.TrvExpType == SDSTrvExpType.Training);
+					Training.visible(global::Dynamics.AX.Application.SDSBusinessTripRequest.TrvExpType == SDSTrvExpType.Training);
 				}
 				if (dpq != null)
 				{
@@ -432,18 +432,18 @@ namespace Dynamics.AX.Application.Forms
 		{
 			QueryBuildRange range;
 			QueryBuildRange range2;
-			range = SDSBusinessTripRequest_ds.query().dataSourceTable(SDSBusinessTripRequest.__k_SDSBusinessTripRequestId).addRange(SDSBusinessTripRequest.__k_BusinessNature_ID);
+			range = SDSBusinessTripRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_SDSBusinessTripRequestId).addRange(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_BusinessNature_ID);
 			range.value(SysQuery.value(SDSBusinessNature.EmplAdvanceRequest));
 			range.status(RangeStatus.Hidden);
 			if (dpz.selection() == (int)SDSMyReqType_Values.OnBehalfOf)
 			{
-				range2 = SDSBusinessTripRequest_ds.query().dataSourceTable(SDSBusinessTripRequest.__k_SDSBusinessTripRequestId).addRange(SDSBusinessTripRequest.__k_WorkerOnBehalfOf_ID);
+				range2 = SDSBusinessTripRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_SDSBusinessTripRequestId).addRange(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_WorkerOnBehalfOf_ID);
 				range2.value(Global.queryValue(HcmWorkerLookup.currentWorker()));
 				range2.status(RangeStatus.Hidden);
 			}
 			else
 			{
-				range2 = SDSBusinessTripRequest_ds.query().dataSourceTable(SDSBusinessTripRequest.__k_SDSBusinessTripRequestId).addRange(SDSBusinessTripRequest.__k_Worker_ID);
+				range2 = SDSBusinessTripRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_SDSBusinessTripRequestId).addRange(global::Dynamics.AX.Application.SDSBusinessTripRequest.__k_Worker_ID);
 				range2.value(Global.queryValue(HcmWorkerLookup.currentWorker()));
 				range2.status(RangeStatus.Hidden);
 			}

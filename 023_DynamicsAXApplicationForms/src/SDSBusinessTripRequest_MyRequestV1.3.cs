@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet fds = this.dataSource("SDSBusinessTripRequest");
                     if (fds == null)
                     {
-                        return new SDSBusinessTripRequest();
+                        return new global::Dynamics.AX.Application.SDSBusinessTripRequest();
                     }
 
                     this._SDSBusinessTripRequest = fds.cursor() as SDSBusinessTripRequest;

@@ -90,13 +90,13 @@ namespace Dynamics.AX.Application.Forms
         public void changeDesign()
         {
             SDSBusinessTripType businessTripType;
-            MPParameters mpParameters;
+            global::Dynamics.AX.Application.MPParameters mpParameters;
 
             // If no trip type is found, the returned buffer is empty, so each trip-type flag reads
             // as No: travel dates hidden and optional, meal, transport and accommodation fields
             // shown.
             businessTripType = SDSBusinessTripType.find(this.SDSBusinessTripRequest.BusinessTripTypeId);
-            mpParameters     = MPParameters.find();
+            mpParameters     = global::Dynamics.AX.Application.MPParameters.find();
 
             expenseLineDesign();
             Bottom_YearBalance.visible(Dynamics.AX.Application.SDSParameters.find().ShowYearTripBalance != NoYes.No);

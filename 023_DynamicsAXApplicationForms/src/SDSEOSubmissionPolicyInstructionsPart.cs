@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int caw;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private SDSEosSetup _SDSEosSetup;
+		private global::Dynamics.AX.Application.SDSEosSetup _SDSEosSetup;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _SDSEosSetup_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = (FormObjectSet)(base.dataSource("SDSEosSetup"));
 					if (formObjectSet == null)
 					{
-						return new SDSEosSetup();
+						return new global::Dynamics.AX.Application.SDSEosSetup();
 					}
 					this._SDSEosSetup = formObjectSet.cursor() as SDSEosSetup;
 				}

@@ -87,8 +87,8 @@ namespace Dynamics.AX.Application.Forms
         {
             // A blank or unknown end-of-service type gives an empty setup, whose flags read as No,
             // so notice and last dates become mandatory and editable.
-            SDSEosSetup   eosSetup      = SDSEosSetup.find(eosRequest.EosType);
-            SDSParameters sdsParameters = SDSParameters.find();
+            global::Dynamics.AX.Application.SDSEosSetup   eosSetup      = global::Dynamics.AX.Application.SDSEosSetup.find(eosRequest.EosType);
+            global::Dynamics.AX.Application.SDSParameters sdsParameters = global::Dynamics.AX.Application.SDSParameters.find();
             bool noticeAndLastDateEnabled = eosSetup.DisableNoticeAndLastDate == NoYes.No;
 
             SDSEosRequest_ds.@object(EosRequestTable.__k_NoticeStartDate_ID).mandatory(noticeAndLastDateEnabled);
@@ -112,12 +112,12 @@ namespace Dynamics.AX.Application.Forms
 
         public void updateTransReferences()
         {
-            MPWorkerTransHeader workerTransHeader;
-            MPTransactionsSetup transactionsSetup;
+            global::Dynamics.AX.Application.MPWorkerTransHeader workerTransHeader;
+            global::Dynamics.AX.Application.MPTransactionsSetup transactionsSetup;
             EosRequestTable     sDSEosRequest;
 
-            workerTransHeader               = new MPWorkerTransHeader();
-            transactionsSetup               = new MPTransactionsSetup();
+            workerTransHeader               = new global::Dynamics.AX.Application.MPWorkerTransHeader();
+            transactionsSetup               = new global::Dynamics.AX.Application.MPTransactionsSetup();
             sDSEosRequest                   = new EosRequestTable();
 
             sDSEosRequest.Search(sDSEosRequest.__tablehandle());
@@ -131,11 +131,11 @@ namespace Dynamics.AX.Application.Forms
             // An empty reference is excluded first, so headers created without a reference never
             // match a request.
             exprNode hasThirdPartyRef = PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_ThirdPartyTransRef_ID),
+                PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_ThirdPartyTransRef_ID),
                 new valueNode(""),
                 OperatorNotEqual);
             exprNode refMatchesRequest = PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_ThirdPartyTransRef_ID),
+                PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_ThirdPartyTransRef_ID),
                 PredefinedFunctions.newFieldExpr(sDSEosRequest, EosRequestTable.__k_EosReqId_ID),
                 OperatorEqual);
             exprNode notConverted = PredefinedFunctions.newBinNode(
@@ -156,11 +156,11 @@ namespace Dynamics.AX.Application.Forms
             transactionsSetup.Join(2, workerTransHeader, transactionsSetup.__tablehandle());
 
             exprNode sameTransType = PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newFieldExpr(transactionsSetup, MPTransactionsSetup.__k_TransTypeId_ID),
-                PredefinedFunctions.newFieldExpr(workerTransHeader, MPWorkerTransHeader.__k_TransTypeId_ID),
+                PredefinedFunctions.newFieldExpr(transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID),
+                PredefinedFunctions.newFieldExpr(workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransTypeId_ID),
                 OperatorEqual);
             exprNode isEosTrans = PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newFieldExpr(transactionsSetup, MPTransactionsSetup.__k_TransTypeWorker_ID),
+                PredefinedFunctions.newFieldExpr(transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID),
                 new valueNode((int)WorkerTransType.EOS),
                 OperatorEqual);
 
@@ -507,12 +507,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 MenuFunction menuFunction;
                 Args                args                            = new Args();
-                MPWorkerTransHeader workerTransHeader               = new MPWorkerTransHeader();
+                global::Dynamics.AX.Application.MPWorkerTransHeader workerTransHeader               = new global::Dynamics.AX.Application.MPWorkerTransHeader();
 
                 // The jump goes only to a transaction that still exists; a stale id does nothing.
                 if (!string.IsNullOrEmpty(form.eosRequest.ThirdPartyTransId))
                 {
-                    workerTransHeader                   = MPWorkerTransHeader.find(form.eosRequest.ThirdPartyTransId);
+                    workerTransHeader                   = global::Dynamics.AX.Application.MPWorkerTransHeader.find(form.eosRequest.ThirdPartyTransId);
                     if (TrueFalseHelper.TrueFalse(workerTransHeader))
                     {
                         args.record(workerTransHeader);

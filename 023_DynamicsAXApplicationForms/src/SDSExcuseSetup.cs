@@ -104,8 +104,8 @@ namespace Dynamics.AX.Application.Forms
         private void initializeQuery_MultiselectCountryProfile()
         {
             Query query = new Query();
-            QueryBuildDataSource by = query.addDataSource(MPCountrySpecificProfileSetup.__k_MPCountrySpecificProfileSetupId);
-            by.addSelectionField(MPCountrySpecificProfileSetup.__k_ProfileId_ID);
+            QueryBuildDataSource by = query.addDataSource(global::Dynamics.AX.Application.MPCountrySpecificProfileSetup.__k_MPCountrySpecificProfileSetupId);
+            by.addSelectionField(global::Dynamics.AX.Application.MPCountrySpecificProfileSetup.__k_ProfileId_ID);
             by = by.addDataSource(MPCountrySpecificProfileSetupLines.__k_MPCountrySpecificProfileSetupLinesId);
             by.relations(true);
             by.joinMode((int)JoinMode.OuterJoin);

@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application.Forms
         public int teamMembers;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSExcuseRequest _SDSExcuseRequest;
+        private global::Dynamics.AX.Application.SDSExcuseRequest _SDSExcuseRequest;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _SDSExcuseRequest_q;
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (!TrueFalseHelper.TrueFalse(numberSeqHandler))
                 {
-                    numberSeqHandler = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("SDSExcuseReqId")).NumberSequenceId, (ObjectRun)this, SDSExcuseRequest_ds, SDSExcuseRequest.__k_ExcuseReqId_ID);
+                    numberSeqHandler = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("SDSExcuseReqId")).NumberSequenceId, (ObjectRun)this, SDSExcuseRequest_ds, global::Dynamics.AX.Application.SDSExcuseRequest.__k_ExcuseReqId_ID);
                 }
                 result = numberSeqHandler;
                 if (postNumberSeqFormHandler != null)
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application.Forms
                             preRun(prePostArgs);
                         }
                     }
-                    SDSMyReqTypeControl.visible((SDSParameters.find().RequestOnBehalfOf != NoYes.No) ? (teamMembers > 1) : false);
+                    SDSMyReqTypeControl.visible((global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No) ? (teamMembers > 1) : false);
                     base.run();
                     if (postRun != null)
                     {
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange qbr = null;
                     Query query = workerLookup.updateQuery();
                     QueryBuildDataSource qbd = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
-                    teamWorkers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                    teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                     ListIterator iterator = new ListIterator(teamWorkers);
                     qbr = qbd.addRange(65534);
                     qbr.value(Global.queryValue((object)0));
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application.Forms
                         qbr.status((int)RangeStatus.Hidden);
                         iterator.Next();
                     }
-                    teamMembers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+                    teamMembers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
                     if (!(teamMembers > 1))
                     {
                         SDSMyReqTypeControl.selection((int)ExtensibleEnumValues.SDSMyReqType_Values.MyReq);
@@ -735,18 +735,18 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSExcuse_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.SDSExcuse_MyRequestV2::initializeQuery", 209u);
                 QueryBuildRange natureRange = null;
                 QueryBuildRange workerRange = null;
-                natureRange = SDSExcuseRequest_ds.query().dataSourceTable(SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(SDSExcuseRequest.__k_ExcuseNature_ID);
+                natureRange = SDSExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ExcuseNature_ID);
                 natureRange.value(SysQuery.value((object)SDSExcuseNature.Excuse));
                 natureRange.status((int)RangeStatus.Hidden);
                 if (SDSMyReqTypeControl.selection() == (int)ExtensibleEnumValues.SDSMyReqType_Values.OnBehalfOf)
                 {
-                    workerRange = SDSExcuseRequest_ds.query().dataSourceTable(SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(SDSExcuseRequest.__k_WorkerOnBehalfOf_ID);
+                    workerRange = SDSExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(global::Dynamics.AX.Application.SDSExcuseRequest.__k_WorkerOnBehalfOf_ID);
                     workerRange.value(SysQuery.value((object)HcmWorkerLookup.currentWorker()));
                     workerRange.status((int)RangeStatus.Hidden);
                 }
                 else
                 {
-                    workerRange = SDSExcuseRequest_ds.query().dataSourceTable(SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(SDSExcuseRequest.__k_Worker_ID);
+                    workerRange = SDSExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(global::Dynamics.AX.Application.SDSExcuseRequest.__k_Worker_ID);
                     workerRange.value(SysQuery.value((object)HcmWorkerLookup.currentWorker()));
                     workerRange.status((int)RangeStatus.Hidden);
                 }
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application.Forms
                 SDSExcuseRequest_ds = excuseRequestDataSource;
                 if (null != (object)excuseRequestDataSource)
                 {
-                    FormDataObject onBehalfOfField = SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_OnBehalfOf_ID);
+                    FormDataObject onBehalfOfField = SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_OnBehalfOf_ID);
                     if ((object)onBehalfOfField != null)
                     {
                         onBehalfOfField.visible(false);
@@ -882,7 +882,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSourceSet = this.dataSource((object)"SDSExcuseRequest");
                     if (dataSourceSet == null)
                     {
-                        return new SDSExcuseRequest();
+                        return new global::Dynamics.AX.Application.SDSExcuseRequest();
                     }
                     _SDSExcuseRequest = (object)dataSourceSet.cursor() as SDSExcuseRequest;
                 }
@@ -1405,14 +1405,14 @@ namespace Dynamics.AX.Application.Forms
                     form.TrainingTab.visible(form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.TrainingOrMeetings);
                     form.OverTime.visible(form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.OverTime);
                     form.SDSExcuseRequest_NoOfHours.visible(form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.Excuse);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ExcuseNature_ID).allowEdit(false);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.SDSExcuseRequest.OnBehalfOf));
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_NoOfHours_ID).allowEdit(false);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ExcuseNature_ID).allowEdit(false);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.SDSExcuseRequest.OnBehalfOf));
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_NoOfHours_ID).allowEdit(false);
                     form.AttachementBtnGrp.enabled(addFlag);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).visible(true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).visible(true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).allowEdit(true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).allowEdit(true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).visible(true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).visible(true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).allowEdit(true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).allowEdit(true);
                     form.SDSExcuseRequest_FromTime.label(LabelHelper.GetLabel("SDS", "@SDS4059"));
                     if (TrueFalseHelper.TrueFalse((object[])form.SDSExcuseRequest.Attachment))
                     {
@@ -1424,62 +1424,62 @@ namespace Dynamics.AX.Application.Forms
                     }
                     element.showImage();
                     bool shiftWkr = form.SDSExcuseRequest.isShiftWorker();
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_TransDate_ID).allowEdit((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.None) : true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_TransDate_ID).mandatory(form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.Excuse);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).visible((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).visible((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_TransDate_ID).allowEdit((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.None) : true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_TransDate_ID).mandatory(form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.Excuse);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).visible((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).visible((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
                     form.ShiftGroup.visible(shiftWkr ? ((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.Excuse) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true) : false);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_NoOfHours_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.OverTime) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromDate_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.OverTime) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToDate_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.OverTime) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_OnBehalfOf_ID).visible((SDSParameters.find().RequestOnBehalfOf != NoYes.No) ? (form.teamMembers > 1) : false);
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_IsCompensatory_ID).visible((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.OverTime) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.Excuse) : true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_NoOfHours_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.OverTime) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromDate_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.OverTime) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToDate_ID).mandatory((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.OverTime) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.SystemDisruption) : true);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_OnBehalfOf_ID).visible((global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No) ? (form.teamMembers > 1) : false);
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_IsCompensatory_ID).visible((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.OverTime) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.Excuse) : true);
                     form.CompensationTab.visible(CastHelper.ToBoolean((int)form.SDSExcuseRequest.IsCompensatory));
                     DRABETROExcuseSetup excuseSetup = DRABETROExcuseSetup.find(form.SDSExcuseRequest.ExcuseId);
-                    MPAttendanceSummary attSumRec = MPAttendanceSummary.findAttSumByWorkerDate(form.SDSExcuseRequest.Worker, form.SDSExcuseRequest.TransDate);
+                    global::Dynamics.AX.Application.MPAttendanceSummary attSumRec = global::Dynamics.AX.Application.MPAttendanceSummary.findAttSumByWorkerDate(form.SDSExcuseRequest.Worker, form.SDSExcuseRequest.TransDate);
                     if (TrueFalseHelper.TrueFalse((Common)excuseSetup) ? form.SDSExcuseRequest.allowEdit() : false)
                     {
                         if (excuseSetup.ExcuseCategory == SDSExcuseCategory.EarlyLeave)
                         {
-                            form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).allowEdit(true);
-                            form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).mandatory(true);
-                            form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).allowEdit(false);
+                            form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).allowEdit(true);
+                            form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).mandatory(true);
+                            form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).allowEdit(false);
                         }
                         else if (excuseSetup.ExcuseCategory == SDSExcuseCategory.LateComable)
                         {
-                            form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).allowEdit(false);
-                            form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).allowEdit(true);
-                            form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).mandatory(true);
+                            form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).allowEdit(false);
+                            form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).allowEdit(true);
+                            form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).mandatory(true);
                         }
                         else if (excuseSetup.ExcuseCategory == SDSExcuseCategory.MissingClocking)
                         {
                             if (TrueFalseHelper.TrueFalse(attSumRec.loginTime()))
                             {
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).allowEdit(false);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).allowEdit(false);
                                 form.SDSExcuseRequest.FromTime = attSumRec.loginTime();
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).allowEdit(true);
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).mandatory(true);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).allowEdit(true);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).mandatory(true);
                             }
                             else if (TrueFalseHelper.TrueFalse(attSumRec.logouttime()))
                             {
                                 form.SDSExcuseRequest.ToTime = attSumRec.logouttime();
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).allowEdit(false);
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).allowEdit(true);
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).mandatory(true);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).allowEdit(false);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).allowEdit(true);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).mandatory(true);
                             }
                             if (excuseSetup.DisableMissingPunchValidation != NoYes.No)
                             {
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).visible(false);
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).mandatory(true);
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_ToTime_ID).mandatory(false);
-                                form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_FromTime_ID).allowEdit(true);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).visible(false);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).mandatory(true);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).mandatory(false);
+                                form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).allowEdit(true);
                                 form.SDSExcuseRequest_FromTime.label(LabelHelper.GetLabel("SYS", "@SYS8758"));
                             }
                         }
                     }
-                    form.NoOfHoursGrp.visible(form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_NoOfHours_ID).visible());
+                    form.NoOfHoursGrp.visible(form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_NoOfHours_ID).visible());
                     form.WorkflowRejectComments.visible(form.SDSExcuseRequest.WorkflowState == SDSWorkflowState.Rejected);
                     result = ret;
                 }
@@ -1516,32 +1516,32 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSExcuse_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.SDSExcuse_MyRequestV2+SDSExcuseRequest::executeQuery", 482u);
                     publisherScope = ManagedSessionState.EnterPublisherScope("form:SDSExcuse_MyRequestV2.executeQuery", 1, "Brivanor");
                     QueryBuildRange qbr = null;
-                    form.SDSExcuseRequest_ds.query().dataSourceTable(SDSExcuseRequest.__k_SDSExcuseRequestId).clearRanges();
+                    form.SDSExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSExcuseRequest.__k_SDSExcuseRequestId).clearRanges();
                     if (form.SDSMyReqTypeControl.selection() == (int)ExtensibleEnumValues.SDSMyReqType_Values.MyReq)
                     {
-                        qbr = form.SDSExcuseRequest_ds.query().dataSourceTable(SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(SDSExcuseRequest.__k_Worker_ID);
+                        qbr = form.SDSExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(global::Dynamics.AX.Application.SDSExcuseRequest.__k_Worker_ID);
                         qbr.value(SysQuery.value((object)HcmWorkerLookup.currentWorker()));
                         qbr.status((int)RangeStatus.Hidden);
                     }
                     else if (form.SDSMyReqTypeControl.selection() == (int)ExtensibleEnumValues.SDSMyReqType_Values.OnBehalfOf)
                     {
-                        qbr = form.SDSExcuseRequest_ds.query().dataSourceTable(SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(SDSExcuseRequest.__k_WorkerOnBehalfOf_ID);
+                        qbr = form.SDSExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(global::Dynamics.AX.Application.SDSExcuseRequest.__k_WorkerOnBehalfOf_ID);
                         qbr.value(SysQuery.value((object)HcmWorkerLookup.currentWorker()));
                         qbr.status((int)RangeStatus.Hidden);
                     }
                     else
                     {
-                        qbr = form.SDSExcuseRequest_ds.query().dataSourceTable(SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(SDSExcuseRequest.__k_Worker_ID);
+                        qbr = form.SDSExcuseRequest_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(global::Dynamics.AX.Application.SDSExcuseRequest.__k_Worker_ID);
                         qbr.value(SysQuery.value((object)HcmWorkerLookup.currentWorker()));
                         qbr.status((int)RangeStatus.Hidden);
                         if (EqualHelper.Equal(form.teamWorkers, (XppObjectBase)null))
                         {
-                            form.teamWorkers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                            form.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                         }
                         ListIterator iter = new ListIterator(form.teamWorkers);
                         while (iter.More())
                         {
-                            qbr = this.query().dataSourceTable(SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(SDSExcuseRequest.__k_Worker_ID);
+                            qbr = this.query().dataSourceTable(global::Dynamics.AX.Application.SDSExcuseRequest.__k_SDSExcuseRequestId).addRange(global::Dynamics.AX.Application.SDSExcuseRequest.__k_Worker_ID);
                             qbr.value(Global.queryValue(iter.Value()));
                             qbr.status((int)RangeStatus.Hidden);
                             iter.Next();
@@ -1583,7 +1583,7 @@ namespace Dynamics.AX.Application.Forms
                     publisherScope = ManagedSessionState.EnterPublisherScope("form:SDSExcuse_MyRequestV2.initValue", 1, "Brivanor");
                     base.initValue();
                     form.SDSExcuseRequest.Worker = HcmWorkerLookup.currentWorker();
-                    form.SDSExcuseRequest.modifiedField(SDSExcuseRequest.__k_Worker_ID);
+                    form.SDSExcuseRequest.modifiedField(global::Dynamics.AX.Application.SDSExcuseRequest.__k_Worker_ID);
                     form.SDSExcuseRequest.ExcuseNature = SDSExcuseNature.Excuse;
                 }
                 finally
@@ -2045,7 +2045,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSExcuse_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.SDSExcuse_MyRequestV2+OnBehalfOf::modified", 708u);
                     publisherScope = ManagedSessionState.EnterPublisherScope("form:SDSExcuse_MyRequestV2.modified", 1, "Brivanor");
                     base.modified();
-                    form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.SDSExcuseRequest.OnBehalfOf));
+                    form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.SDSExcuseRequest.OnBehalfOf));
                 }
                 finally
                 {

@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
                         // form is reopened.
                         if(form.teamWorkers == null)
                         {
-                            form.teamWorkers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                            form.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                         }
                         // Several ranges on the same field are combined with OR by the query, so
                         // these rows add each team member to the current worker's own range rather
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application.Forms
                         // applies.
                         if(form.teamWorkers == null)
                         {
-                            form.teamWorkers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MySelfAndMyTeam);
+                            form.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MySelfAndMyTeam);
                         }
                         ListIterator teamWorkersIterator = new ListIterator(form.teamWorkers);
                         while(teamWorkersIterator.More())
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The header request is looked up by RequestId. If none is found, the empty buffer
                 // matches neither Joining case.
-                SDSGeneralRequest sDSGeneralRequest = SDSGeneralRequest.find(form.fja.RequestId);
+                global::Dynamics.AX.Application.SDSGeneralRequest sDSGeneralRequest = global::Dynamics.AX.Application.SDSGeneralRequest.find(form.fja.RequestId);
                 base.selectionChanged();
                 // The two Joining checks must come before the general Completed check, which would
                 // otherwise catch them and show the letter report instead.

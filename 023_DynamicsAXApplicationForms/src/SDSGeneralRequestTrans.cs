@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         protected void checkLeaveCategoryVisibility()
         {
-            SDSGeneralRequest GeneralRequest = null;
+            global::Dynamics.AX.Application.SDSGeneralRequest GeneralRequest = null;
 
         try
         {
@@ -171,12 +171,12 @@ namespace Dynamics.AX.Application.Forms
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSGeneralRequestTrans.xpp", @"Dynamics.AX.Application.Forms.SDSGeneralRequestTrans::checkLeaveCategoryVisibility", 216);
             #endregion
 
-            GeneralRequest = new SDSGeneralRequest();
+            GeneralRequest = new global::Dynamics.AX.Application.SDSGeneralRequest();
             GeneralRequest.Find(GeneralRequest.__tablehandle());
             GeneralRequest.FirstOnly();
-            binNode requestIdCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(GeneralRequest, SDSGeneralRequest.__k_RequestId_ID), new valueNode(generalRequestTrans.RequestId), 18);
+            binNode requestIdCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(GeneralRequest, global::Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID), new valueNode(generalRequestTrans.RequestId), 18);
 
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(requestIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(GeneralRequest, SDSGeneralRequest.__k_GeneralNature_ID), new valueNode((int)SDSGeneralNature.LeaveCategory), 18), 13), GeneralRequest);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(requestIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(GeneralRequest, global::Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID), new valueNode((int)SDSGeneralNature.LeaveCategory), 18), 13), GeneralRequest);
             GeneralRequest.EndFind();
 
             if (GeneralRequest.ShowMRNNumber != NoYes.No)
@@ -268,11 +268,11 @@ namespace Dynamics.AX.Application.Forms
                 // be set by init before this runs.
                 if (EqualHelper.Equal(args().menuItemName(), "SDSMedical_MyRequest"))
                 {
-                    myReqTypeControl.visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No ? teamMembers > 1 : false);
+                    myReqTypeControl.visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No ? teamMembers > 1 : false);
                 }
                 else if (EqualHelper.Equal(args().menuItemName(), "SDSTransportation_MyRequest"))
                 {
-                    myReqTypeControl.visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No ? teamMembers > 1 : false);
+                    myReqTypeControl.visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No ? teamMembers > 1 : false);
 
                 }
 
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application.Forms
                 QueryBuildRange qbr = null;
                 Query activesquery = workerLookup.updateQuery();
                 QueryBuildDataSource qbdswilc = activesquery.dataSourceTable(HcmWorker.__k_HcmWorkerId);
-                teamWorkers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                 ListIterator lestarter = new ListIterator(teamWorkers);
 
                 // A locked range of 0 is added first. Ranges on one field combine as alternatives,
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application.Forms
                 // This fetches the team list a second time rather than counting teamWorkers. A
                 // count of 1 or less means only the user themself, so MyReq is forced regardless
                 // of the parm.
-                teamMembers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+                teamMembers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
 
                 if(!(teamMembers > 1))
                 {

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application.Forms
         public new static readonly int ali;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSGeneralRequest _SDSGeneralRequest;
+        private global::Dynamics.AX.Application.SDSGeneralRequest _SDSGeneralRequest;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _SDSGeneralRequest_q;
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application.Forms
                     _ds = dataSource(@"SDSGeneralRequest");
                     if (_ds == null)
                     {
-                        return new SDSGeneralRequest();
+                        return new global::Dynamics.AX.Application.SDSGeneralRequest();
                     }
                     _SDSGeneralRequest = _ds.cursor() as SDSGeneralRequest;
                 }

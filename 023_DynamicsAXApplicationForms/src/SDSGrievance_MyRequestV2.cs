@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
 
     public int teamMembers;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private SDSGeneralRequestTrans _SDSGeneralRequestTrans;
+    private global::Dynamics.AX.Application.SDSGeneralRequestTrans _SDSGeneralRequestTrans;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Query _SDSGeneralRequestTrans_q;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application.Forms
         }
         if (!TrueFalseHelper.TrueFalse((XppObjectBase)cen))
         {
-          cen = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("SDSTransactionId")).NumberSequenceId, (ObjectRun)this, (FormDataSource)SDSGeneralRequestTrans_ds, SDSGeneralRequestTrans.__k_TransactionId_ID);
+          cen = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("SDSTransactionId")).NumberSequenceId, (ObjectRun)this, (FormDataSource)SDSGeneralRequestTrans_ds, global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_TransactionId_ID);
         }
         result = cen;
         if (SDSGrievance_MyRequestV2.ced != null)
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application.Forms
           QueryBuildRange queryBuildRange = null;
           Query query = workerLookup.updateQuery();
           QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
-          teamWorkers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+          teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
           ListIterator listIterator = new ListIterator(teamWorkers);
           queryBuildRange = queryBuildDataSource.addRange(65534);
           queryBuildRange.value(Global.queryValue(0));
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application.Forms
           {
             cep.selection((int)ExtensibleEnumValues.SDSMyReqType_Values.MeAndMyTeam);
           }
-          teamMembers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+          teamMembers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
           if (!(teamMembers > 1))
           {
             cep.selection((int)ExtensibleEnumValues.SDSMyReqType_Values.MyReq);
@@ -550,17 +550,17 @@ namespace Dynamics.AX.Application.Forms
         QueryBuildRange queryBuildRange = null;
         if (cep.selection() == (int)ExtensibleEnumValues.SDSMyReqType_Values.OnBehalfOf)
         {
-          queryBuildRange = SDSGeneralRequestTrans_ds.query().dataSourceTable(SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(SDSGeneralRequestTrans.__k_WorkerOnBehalfOf_ID);
+          queryBuildRange = SDSGeneralRequestTrans_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_WorkerOnBehalfOf_ID);
           queryBuildRange.value(SysQuery.value((object)HcmWorkerLookup.currentWorker()));
           queryBuildRange.status(2);
         }
         else
         {
-          queryBuildRange = SDSGeneralRequestTrans_ds.query().dataSourceTable(SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(SDSGeneralRequestTrans.__k_Worker_ID);
+          queryBuildRange = SDSGeneralRequestTrans_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID);
           queryBuildRange.value(SysQuery.value((object)HcmWorkerLookup.currentWorker()));
           queryBuildRange.status(2);
         }
-        queryBuildRange = SDSGeneralRequestTrans_ds.query().dataSourceTable(SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(SDSGeneralRequestTrans.__k_GeneralNature_ID);
+        queryBuildRange = SDSGeneralRequestTrans_ds.query().dataSourceTable(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_GeneralNature_ID);
         queryBuildRange.value(SysQuery.value((object)SDSGeneralNature.Grievance));
         queryBuildRange.status(2);
       }
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application.Forms
             }
           }
           base.run();
-          cep.visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No ? teamMembers > 1 : false);
+          cep.visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No ? teamMembers > 1 : false);
           if (SDSGrievance_MyRequestV2.cel != null)
           {
             xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -650,12 +650,12 @@ namespace Dynamics.AX.Application.Forms
         SDSGeneralRequestTrans_ds = ds;
         if (null != ds)
         {
-          FormDataObject formDataObject = (FormDataObject)(SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_ReportLang_ID));
+          FormDataObject formDataObject = (FormDataObject)(SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_ReportLang_ID));
           if (formDataObject != null)
           {
             formDataObject.visible(false);
           }
-          formDataObject = (FormDataObject)(SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_SendTo_ID));
+          formDataObject = (FormDataObject)(SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SendTo_ID));
           if (formDataObject != null)
           {
             formDataObject.visible(false);
@@ -772,7 +772,7 @@ namespace Dynamics.AX.Application.Forms
           FormObjectSet formObjectSet = this.dataSource("SDSGeneralRequestTrans");
           if (formObjectSet == null)
           {
-            return new SDSGeneralRequestTrans();
+            return new global::Dynamics.AX.Application.SDSGeneralRequestTrans();
           }
           _SDSGeneralRequestTrans = formObjectSet.cursor() as SDSGeneralRequestTrans;
         }
@@ -1030,12 +1030,12 @@ namespace Dynamics.AX.Application.Forms
           flag3 = form.SDSGeneralRequestTrans.allowDelete();
           form.SDSGeneralRequestTrans_ds.allowEdit(flag2);
           form.SDSGeneralRequestTrans_ds.allowDelete(flag3);
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_OnBehalfOf_ID).visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No ? form.teamMembers > 1 : false);
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_ReportLang_ID).visible(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_SendTo_ID).visible(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_GeneralNature_ID).allowEdit(false);
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_Worker_ID).allowEdit(false);
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_TransDate_ID).allowEdit(false);
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_OnBehalfOf_ID).visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No ? form.teamMembers > 1 : false);
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_ReportLang_ID).visible(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SendTo_ID).visible(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_GeneralNature_ID).allowEdit(false);
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID).allowEdit(false);
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_TransDate_ID).allowEdit(false);
           form.AttachementBtnGrp.enabled(flag2);
           if (TrueFalseHelper.TrueFalse((object[])form.SDSGeneralRequestTrans.Attachment))
           {
@@ -1046,7 +1046,7 @@ namespace Dynamics.AX.Application.Forms
             form.imageContainer = SysResource.getResourceNodeData(SysResource.getResourceNode("SDSNoAttachementImage"));
           }
           element.showImage();
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_SendTo_ID).mandatory(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SendTo_ID).mandatory(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
           result = num;
         }
         finally
@@ -1292,29 +1292,29 @@ namespace Dynamics.AX.Application.Forms
           query().dataSourceNo(1).clearRanges();
           if (form.cep.selection() == (int)ExtensibleEnumValues.SDSMyReqType_Values.MyReq)
           {
-            queryBuildRange = query().dataSourceTable(SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(SDSGeneralRequestTrans.__k_Worker_ID);
+            queryBuildRange = query().dataSourceTable(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID);
             queryBuildRange.value(Global.queryValue((object)HcmWorkerLookup.currentWorker()));
             queryBuildRange.status(2);
           }
           else if (form.cep.selection() == (int)ExtensibleEnumValues.SDSMyReqType_Values.OnBehalfOf)
           {
-            queryBuildRange = query().dataSourceTable(SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(SDSGeneralRequestTrans.__k_WorkerOnBehalfOf_ID);
+            queryBuildRange = query().dataSourceTable(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_WorkerOnBehalfOf_ID);
             queryBuildRange.value(SysQuery.value((object)HcmWorkerLookup.currentWorker()));
             queryBuildRange.status(2);
           }
           else
           {
-            queryBuildRange = query().dataSourceTable(SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(SDSGeneralRequestTrans.__k_Worker_ID);
+            queryBuildRange = query().dataSourceTable(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID);
             queryBuildRange.value(Global.queryValue((object)HcmWorkerLookup.currentWorker()));
             queryBuildRange.status(2);
             if (EqualHelper.Equal((XppObjectBase)form.teamWorkers, (XppObjectBase)null))
             {
-              form.teamWorkers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+              form.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
             }
             ListIterator listIterator = new ListIterator(form.teamWorkers);
             while (listIterator.More())
             {
-              queryBuildRange = query().dataSourceTable(SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(SDSGeneralRequestTrans.__k_Worker_ID);
+              queryBuildRange = query().dataSourceTable(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID);
               queryBuildRange.value(Global.queryValue((object)listIterator.Value()));
               queryBuildRange.status(2);
               listIterator.Next();
@@ -1427,8 +1427,8 @@ namespace Dynamics.AX.Application.Forms
           XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSGrievance_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.SDSGrievance_MyRequestV2+GeneralNature::modified", 361u);
           flag = ManagedSessionState.EnterPublisherScope("form:SDSGrievance_MyRequestV2.modified", 1, "Brivanor");
           base.modified();
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_ReportLang_ID).visible(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_SendTo_ID).visible(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_ReportLang_ID).visible(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SendTo_ID).visible(form.SDSGeneralRequestTrans.GeneralNature == SDSGeneralNature.Letter);
         }
         finally
         {
@@ -1496,7 +1496,7 @@ namespace Dynamics.AX.Application.Forms
           XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSGrievance_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.SDSGrievance_MyRequestV2+OnBehalfOf::modified", 375u);
           flag = ManagedSessionState.EnterPublisherScope("form:SDSGrievance_MyRequestV2.modified", 1, "Brivanor");
           base.modified();
-          form.SDSGeneralRequestTrans_ds.@object(SDSGeneralRequestTrans.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.SDSGeneralRequestTrans.OnBehalfOf));
+          form.SDSGeneralRequestTrans_ds.@object(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.SDSGeneralRequestTrans.OnBehalfOf));
         }
         finally
         {
@@ -1641,16 +1641,16 @@ namespace Dynamics.AX.Application.Forms
         {
           XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSGrievance_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.SDSGrievance_MyRequestV2+RequestId::lookup", 444u);
           flag = ManagedSessionState.EnterPublisherScope("form:SDSGrievance_MyRequestV2.lookup", 1, "Brivanor");
-          SysTableLookup sysTableLookup = SysTableLookup.newParameters(SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
+          SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
           Query query = (Query)(object)(new Query()).VerifyKernelClass();
           QueryBuildDataSource queryBuildDataSource = null;
-          queryBuildDataSource = query.addDataSource(SDSGeneralRequest.__k_SDSGeneralRequestId);
-          queryBuildDataSource.addRange(SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue((object)form.SDSGeneralRequestTrans.GeneralNature));
-          queryBuildDataSource.addRange(SDSGeneralRequest.__k_InActive_ID).value(Global.queryValue((object)NoYes.No));
+          queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
+          queryBuildDataSource.addRange(global::Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue((object)form.SDSGeneralRequestTrans.GeneralNature));
+          queryBuildDataSource.addRange(global::Dynamics.AX.Application.SDSGeneralRequest.__k_InActive_ID).value(Global.queryValue((object)NoYes.No));
           sysTableLookup.parmQuery(query);
-          sysTableLookup.addLookupfield(SDSGeneralRequest.__k_RequestId_ID);
-          sysTableLookup.addLookupfield(SDSGeneralRequest.__k_Description_ID);
-          sysTableLookup.addLookupfield(SDSGeneralRequest.__k_GeneralNature_ID);
+          sysTableLookup.addLookupfield(global::Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
+          sysTableLookup.addLookupfield(global::Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
+          sysTableLookup.addLookupfield(global::Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
           sysTableLookup.performFormLookup();
         }
         finally

@@ -28,10 +28,10 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> methodCallStacks;
 
-		public SDSLeaveRequest leaveRequest;
+		public global::Dynamics.AX.Application.SDSLeaveRequest leaveRequest;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private SDSLeaveRequest _SDSLeaveRequest;
+		private global::Dynamics.AX.Application.SDSLeaveRequest _SDSLeaveRequest;
 
 		public FormDataSource SDSLeaveRequest_ds;
 
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
 
 		private void __InitFields()
 		{
-			leaveRequest = new SDSLeaveRequest();
+			leaveRequest = new global::Dynamics.AX.Application.SDSLeaveRequest();
 		}
 
 		public override int handle()
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application.Forms
 						}
 					}
 					base.init();
-					if (args().dataset() == SDSLeaveRequest.__k_SDSLeaveRequestId)
+					if (args().dataset() == global::Dynamics.AX.Application.SDSLeaveRequest.__k_SDSLeaveRequestId)
 					{
 						Common record = args().@record();
 						if (record == null)
@@ -202,18 +202,18 @@ namespace Dynamics.AX.Application.Forms
 							record = new Common();
 							record.SetNullCursor();
 						}
-						SDSLeaveRequest passedLeaveRequest;
+						global::Dynamics.AX.Application.SDSLeaveRequest passedLeaveRequest;
 						if (!record.GetType().Equals(typeof(Common)))
 						{
-							passedLeaveRequest = (SDSLeaveRequest)(object)record.GetMapTable();
+							passedLeaveRequest = (global::Dynamics.AX.Application.SDSLeaveRequest)(object)record.GetMapTable();
 						}
 						else
 						{
-							passedLeaveRequest = new SDSLeaveRequest();
+							passedLeaveRequest = new global::Dynamics.AX.Application.SDSLeaveRequest();
 							((Common)passedLeaveRequest).SetNullCursor();
 						}
 						leaveRequest = passedLeaveRequest;
-						SysQuery.findOrCreateRange(DocuRef_ds.query().dataSourceName("DocuRef"), DocuRef.__k_RefTableId_ID).value(Global.queryValue((object)SDSLeaveRequest.__k_SDSLeaveRequestId));
+						SysQuery.findOrCreateRange(DocuRef_ds.query().dataSourceName("DocuRef"), DocuRef.__k_RefTableId_ID).value(Global.queryValue((object)global::Dynamics.AX.Application.SDSLeaveRequest.__k_SDSLeaveRequestId));
 						SysQuery.findOrCreateRange(DocuRef_ds.query().dataSourceName("DocuRef"), DocuRef.__k_RefRecId_ID).value(Global.queryValue((object)((Common)leaveRequest).RecId));
 						if (leaveRequest.WorkflowState != SDSWorkflowState.Completed)
 						{
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application.Forms
 						}
 					}
 					Date fromDate = PredefinedFunctions.GetNullDate();
-					MPLegalCommitment workerCommitmentAsOfDates = MPLegalCommitment.GetWorkerCommitmentAsOfDates(leaveRequest.Worker, leaveRequest.FromDate, leaveRequest.FromDate);
+					global::Dynamics.AX.Application.MPLegalCommitment workerCommitmentAsOfDates = global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(leaveRequest.Worker, leaveRequest.FromDate, leaveRequest.FromDate);
 					HcmWorker hcmWorker = HcmWorker.find(leaveRequest.Worker);
 					if ((object)hcmWorker == null)
 					{
@@ -337,16 +337,16 @@ namespace Dynamics.AX.Application.Forms
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSLeaveExtensionRequestDrop.xpp", "Dynamics.AX.Application.Forms.SDSLeaveExtensionRequestDrop::pickLeaveReqBasedOnFromDate", 193u);
-				SDSLeaveRequest leaveReqExtra = new SDSLeaveRequest();
+				global::Dynamics.AX.Application.SDSLeaveRequest leaveReqExtra = new global::Dynamics.AX.Application.SDSLeaveRequest();
 				Date fromDate = FromDate.dateValue();
 				if (!EqualHelper.Equal(leaveRequest.ReferenceLeaveRequestId, Global.strMin()) && !EqualHelper.Equal((object)fromDate, (object)Global.dateNull()) && GreaterThanHelper.GreaterThan((object)fromDate, (object)PlusHelper.Plus((object)leaveRequest.ToDate, (object)1)))
 				{
-					leaveRequest = SDSLeaveRequest.find(leaveRequest.ReferenceLeaveRequestId);
+					leaveRequest = global::Dynamics.AX.Application.SDSLeaveRequest.find(leaveRequest.ReferenceLeaveRequestId);
 				}
 				else if (!GreaterThanHelper.GreaterThan((object)fromDate, (object)leaveRequest.ToDate))
 				{
 					((Common)leaveReqExtra).Find(leaveReqExtra.__tablehandle());
-					PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)leaveReqExtra, SDSLeaveRequest.__k_ReferenceLeaveRequestId_ID), (exprNode)new valueNode((object)leaveRequest.LeaveReqId), 18), (Common)leaveReqExtra);
+					PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)leaveReqExtra, global::Dynamics.AX.Application.SDSLeaveRequest.__k_ReferenceLeaveRequestId_ID), (exprNode)new valueNode((object)leaveRequest.LeaveReqId), 18), (Common)leaveReqExtra);
 					((Common)leaveReqExtra).EndFind();
 					if (TrueFalseHelper.TrueFalse((Common)leaveReqExtra))
 					{
@@ -478,10 +478,10 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet dataSourceSet = ((FormRun)this).dataSource((object)"SDSLeaveRequest");
 					if ((object)dataSourceSet == null)
 					{
-						return new SDSLeaveRequest();
+						return new global::Dynamics.AX.Application.SDSLeaveRequest();
 					}
 					object cursor = dataSourceSet.cursor();
-					_SDSLeaveRequest = (SDSLeaveRequest)((cursor is SDSLeaveRequest) ? cursor : null);
+					_SDSLeaveRequest = (global::Dynamics.AX.Application.SDSLeaveRequest)((cursor is SDSLeaveRequest) ? cursor : null);
 				}
 				return _SDSLeaveRequest;
 			}
@@ -849,7 +849,7 @@ namespace Dynamics.AX.Application.Forms
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSLeaveExtensionRequestDrop.xpp", "Dynamics.AX.Application.Forms.SDSLeaveExtensionRequestDrop+ReasonCode::lookup", 204u);
 					managedCallStackPublisherScope = ManagedSessionState.EnterPublisherScope("form:SDSLeaveExtensionRequestDrop.lookup", 1, "Brivanor");
-					SDSModifyRequest.lookup_ReasonCode((FormControl)(object)this);
+					global::Dynamics.AX.Application.SDSModifyRequest.lookup_ReasonCode((FormControl)(object)this);
 				}
 				finally
 				{

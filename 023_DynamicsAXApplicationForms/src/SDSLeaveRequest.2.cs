@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application.Forms
                     MenuFunction menuFunction = null;
                     // The operation is looked up by the reference id stored on the leave request
                     // and passed to the opened form as its record.
-                    LanneNexsTable lanneNexsTable = LanneNexsTable.findRequest(form.fju.MuqeemReferenceId);
+                    global::Dynamics.AX.Application.LanneNexsTable lanneNexsTable = global::Dynamics.AX.Application.LanneNexsTable.findRequest(form.fju.MuqeemReferenceId);
                     Args args = null;
 
                     //issue paper

@@ -267,33 +267,33 @@ namespace Dynamics.AX.Application.Forms
 
 		private void setDefaultAnnualLeave()
 		{
-			MPLegalCommitment mPLegalCommitment = null;
+			global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = null;
 
-			MPEmployeeLeaveGroup mPEmployeeLeaveGroup = null;
+			global::Dynamics.AX.Application.MPEmployeeLeaveGroup mPEmployeeLeaveGroup = null;
 
-			MPLeaveTypes mPLeaveTypes = null;
+			global::Dynamics.AX.Application.MPLeaveTypes mPLeaveTypes = null;
 
 			Dynamics.AX.Application.SDSLeaveSetup sDSLeaveSetup = null;
 
-			MPLeaveGroups mPLeaveGroups = null;
+			global::Dynamics.AX.Application.MPLeaveGroups mPLeaveGroups = null;
 
 			MPEmplLeaveGrpEligibility mPEmplLeaveGrpEligibility = null;
 
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSLeaveRequest.xpp", "Dynamics.AX.Application.Forms.SDSLeaveRequest::setDefaultAnnualLeave", 455u);
-				mPLegalCommitment = new MPLegalCommitment();
-				mPEmployeeLeaveGroup = new MPEmployeeLeaveGroup();
-				mPLeaveTypes = new MPLeaveTypes();
+				mPLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
+				mPEmployeeLeaveGroup = new global::Dynamics.AX.Application.MPEmployeeLeaveGroup();
+				mPLeaveTypes = new global::Dynamics.AX.Application.MPLeaveTypes();
 				sDSLeaveSetup = new Dynamics.AX.Application.SDSLeaveSetup();
-				mPLeaveGroups = new MPLeaveGroups();
+				mPLeaveGroups = new global::Dynamics.AX.Application.MPLeaveGroups();
 				mPEmplLeaveGrpEligibility = new MPEmplLeaveGrpEligibility();
 				if (TrueFalseHelper.TrueFalse(leaveRequest.Worker))
 				{
 					Date date = PredefinedFunctions.Today();
 					Common.ValidTimeState(date, 1);
 					mPLegalCommitment.Find(mPLegalCommitment.__tablehandle());
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPLegalCommitment, MPLegalCommitment.__k_Worker_ID), new valueNode(leaveRequest.Worker), 18), mPLegalCommitment);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPLegalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), new valueNode(leaveRequest.Worker), 18), mPLegalCommitment);
 					mPLegalCommitment.EndFind();
 					if (!TrueFalseHelper.TrueFalse(mPLegalCommitment))
 					{
@@ -305,28 +305,28 @@ namespace Dynamics.AX.Application.Forms
 					sDSLeaveSetup.Join(0, mPLeaveTypes, sDSLeaveSetup.__tablehandle());
 					Dynamics.AX.Application.SDSLeaveSetup sDSLeaveSetup2 = sDSLeaveSetup;
 					fieldExpr node = PredefinedFunctions.newFieldExpr(sDSLeaveSetup2, Dynamics.AX.Application.SDSLeaveSetup.__k_LeaveTypeId_ID);
-					MPLeaveTypes mPLeaveTypes2 = mPLeaveTypes;
-					binNode node2 = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newFieldExpr(mPLeaveTypes2, MPLeaveTypes.__k_MPLeaveTypeId_ID), 18);
+					global::Dynamics.AX.Application.MPLeaveTypes mPLeaveTypes2 = mPLeaveTypes;
+					binNode node2 = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newFieldExpr(mPLeaveTypes2, global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypeId_ID), 18);
 					notNode node3 = PredefinedFunctions.newNotNode(new valueNode((num ? 1 : 0)));
 					Dynamics.AX.Application.SDSLeaveSetup sDSLeaveSetup3 = sDSLeaveSetup;
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node2, PredefinedFunctions.newBinNode(node3, PredefinedFunctions.newFieldExpr(sDSLeaveSetup3, Dynamics.AX.Application.SDSLeaveSetup.__k_ValidateLeavePlanning_ID), 14), 13), sDSLeaveSetup);
 					mPLeaveGroups.Join(2, sDSLeaveSetup, mPLeaveGroups.__tablehandle());
-					MPLeaveGroups mPLeaveGroups2 = mPLeaveGroups;
-					node = PredefinedFunctions.newFieldExpr(mPLeaveGroups2, MPLeaveGroups.__k_MPLeaveGroup_ID);
-					MPLeaveTypes mPLeaveTypes3 = mPLeaveTypes;
-					node2 = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newFieldExpr(mPLeaveTypes3, MPLeaveTypes.__k_MPLeaveGroup_ID), 18);
-					MPLeaveGroups mPLeaveGroups3 = mPLeaveGroups;
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node2, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPLeaveGroups3, MPLeaveGroups.__k_MPLeaveCategories_ID), new valueNode(0), 18), 13), mPLeaveGroups);
+					global::Dynamics.AX.Application.MPLeaveGroups mPLeaveGroups2 = mPLeaveGroups;
+					node = PredefinedFunctions.newFieldExpr(mPLeaveGroups2, global::Dynamics.AX.Application.MPLeaveGroups.__k_MPLeaveGroup_ID);
+					global::Dynamics.AX.Application.MPLeaveTypes mPLeaveTypes3 = mPLeaveTypes;
+					node2 = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newFieldExpr(mPLeaveTypes3, global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveGroup_ID), 18);
+					global::Dynamics.AX.Application.MPLeaveGroups mPLeaveGroups3 = mPLeaveGroups;
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node2, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPLeaveGroups3, global::Dynamics.AX.Application.MPLeaveGroups.__k_MPLeaveCategories_ID), new valueNode(0), 18), 13), mPLeaveGroups);
 					mPEmplLeaveGrpEligibility.Join(2, mPLeaveGroups, mPEmplLeaveGrpEligibility.__tablehandle());
 					MPEmplLeaveGrpEligibility mPEmplLeaveGrpEligibility2 = mPEmplLeaveGrpEligibility;
 					node = PredefinedFunctions.newFieldExpr(mPEmplLeaveGrpEligibility2, MPEmplLeaveGrpEligibility.__k_MPLeaveTypeId_ID);
-					MPLeaveTypes mPLeaveTypes4 = mPLeaveTypes;
-					node2 = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newFieldExpr(mPLeaveTypes4, MPLeaveTypes.__k_MPLeaveTypeId_ID), 18);
+					global::Dynamics.AX.Application.MPLeaveTypes mPLeaveTypes4 = mPLeaveTypes;
+					node2 = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newFieldExpr(mPLeaveTypes4, global::Dynamics.AX.Application.MPLeaveTypes.__k_MPLeaveTypeId_ID), 18);
 					MPEmplLeaveGrpEligibility mPEmplLeaveGrpEligibility3 = mPEmplLeaveGrpEligibility;
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node2, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPEmplLeaveGrpEligibility3, MPEmplLeaveGrpEligibility.__k_MPEmplLeaveGrp_ID), new valueNode(mPLegalCommitment.MPEmplLeaveGrp), 18), 13), mPEmplLeaveGrpEligibility);
 					mPEmployeeLeaveGroup.Join(2, mPEmplLeaveGrpEligibility, mPEmployeeLeaveGroup.__tablehandle());
-					MPEmployeeLeaveGroup mPEmployeeLeaveGroup2 = mPEmployeeLeaveGroup;
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPEmployeeLeaveGroup2, MPEmployeeLeaveGroup.__k_MPEmplLeaveGrp_ID), new valueNode(mPLegalCommitment.MPEmplLeaveGrp), 18), mPEmployeeLeaveGroup);
+					global::Dynamics.AX.Application.MPEmployeeLeaveGroup mPEmployeeLeaveGroup2 = mPEmployeeLeaveGroup;
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPEmployeeLeaveGroup2, global::Dynamics.AX.Application.MPEmployeeLeaveGroup.__k_MPEmplLeaveGrp_ID), new valueNode(mPLegalCommitment.MPEmplLeaveGrp), 18), mPEmployeeLeaveGroup);
 					mPLeaveTypes.EndFind();
 					leaveRequest.LeaveTypeId = EdtHelper.GetEdtStringTruncated(mPLeaveTypes.MPLeaveTypeId, "SDSLeaveTypeId");
 					if (!TrueFalseHelper.TrueFalse(leaveRequest.LeaveTypeId))

@@ -29,12 +29,12 @@ namespace Dynamics.AX.Application.Forms
 		public SDSLeaveReqNature leaveType;
 		public QueryBuildRange qbrWorker;
 		public QueryBuildRange qbrLeaveNature;
-		public SDSParameters parameter;
+		public global::Dynamics.AX.Application.SDSParameters parameter;
 		public HcmWorkerLookup workerLookup;
 		public List teamWorkers;
 		public int teamMembers;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private SDSLeaveRequest _SDSLeaveRequest;
+		private global::Dynamics.AX.Application.SDSLeaveRequest _SDSLeaveRequest;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _SDSLeaveRequest_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			this.imageFilePathName = PredefinedFunctions.GetNullString();
 			this.imageContainer = ContainerHelper.connull;
-			this.parameter = new SDSParameters();
+			this.parameter = new global::Dynamics.AX.Application.SDSParameters();
 		}
 		public override int handle()
 		{
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				if (!TrueFalseHelper.TrueFalse(this.numberSeqHandler))
 				{
-					this.numberSeqHandler = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("SDSLeaveReqId")).NumberSequenceId, this, this.SDSLeaveRequest_ds, SDSLeaveRequest.__k_LeaveReqId_ID);
+					this.numberSeqHandler = NumberSeqFormHandler.newForm(NumberSeqReference.findReference(PredefinedFunctions.Typename2id("SDSLeaveReqId")).NumberSequenceId, this, this.SDSLeaveRequest_ds, global::Dynamics.AX.Application.SDSLeaveRequest.__k_LeaveReqId_ID);
 				}
 				numberSeqFormHandler = this.numberSeqHandler;
 				if (SDSLeave_MyRequest.numberSeqFormHandlerPost != null)
@@ -516,8 +516,8 @@ namespace Dynamics.AX.Application.Forms
 						SDSLeave_MyRequest.checkLeaveCategoryVisibilityPre(xppPrePostArgs);
 					}
 				}
-				SDSParameters sDSParameters = SDSParameters.find();
-				SDSLeaveSetup sDSLeaveSetup = SDSLeaveSetup.find(this.SDSLeaveRequest.LeaveTypeId);
+				global::Dynamics.AX.Application.SDSParameters sDSParameters = global::Dynamics.AX.Application.SDSParameters.find();
+				global::Dynamics.AX.Application.SDSLeaveSetup sDSLeaveSetup = global::Dynamics.AX.Application.SDSLeaveSetup.find(this.SDSLeaveRequest.LeaveTypeId);
 				this.SDSLeaveRequest_SickLeaveLocationType.visible(false);
 				this.MRNNumber.visible(false);
 				if (sDSLeaveSetup.LeaveCategory == SDSLeaveCategory.Sick && sDSParameters.EnableMRNSickLeave == NoYes.Yes && this.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.Leave)

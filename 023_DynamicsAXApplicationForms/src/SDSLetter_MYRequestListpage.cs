@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSGeneralRequestTrans _SDSGeneralRequestTrans_1;
+        private global::Dynamics.AX.Application.SDSGeneralRequestTrans _SDSGeneralRequestTrans_1;
         public FormDataSource SDSGeneralRequestTrans_1_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _SDSGeneralRequestTrans_1_q;
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet set = base.dataSource("SDSGeneralRequestTrans_1");
                     if (set == null)
                     {
-                        return new SDSGeneralRequestTrans();
+                        return new global::Dynamics.AX.Application.SDSGeneralRequestTrans();
                     }
                     this._SDSGeneralRequestTrans_1 = set.cursor() as SDSGeneralRequestTrans;
                 }

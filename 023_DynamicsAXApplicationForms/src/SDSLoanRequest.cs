@@ -1096,7 +1096,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 
-				SDSLoanSetup loanSetup = SDSLoanSetup.find(loanRequest.LoanType);
+				global::Dynamics.AX.Application.SDSLoanSetup loanSetup = global::Dynamics.AX.Application.SDSLoanSetup.find(loanRequest.LoanType);
 				this.SDSLoanRequest_ds.@object(Dynamics.AX.Application.SDSLoanRequest.__k_DeductionStartDate_ID).allowEdit(loanSetup.InstallmentStartNextMonth == NoYes.No);
 
 				if (updateDesignPostHandler != null)

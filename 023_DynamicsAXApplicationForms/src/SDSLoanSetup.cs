@@ -197,11 +197,11 @@ namespace Dynamics.AX.Application.Forms
                         updateLoanPolicyPreHandler(xppPrePostArgs);
                     }
                 }
-                MPTransactionsSetup mPTransactionsSetup = MPTransactionsSetup.find(loanSetupRecord.ThirdPartyReference);
+                global::Dynamics.AX.Application.MPTransactionsSetup mPTransactionsSetup = global::Dynamics.AX.Application.MPTransactionsSetup.find(loanSetupRecord.ThirdPartyReference);
                 loanPolicyControl.text("");
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(mPTransactionsSetup) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(mPTransactionsSetup.LoanPolicy))
                 {
-                    loanPolicyControl.text(MPLoanPolicy.findRecId( 
+                    loanPolicyControl.text(global::Dynamics.AX.Application.MPLoanPolicy.findRecId( 
                         mPTransactionsSetup.LoanPolicy).PolicyId);
                 }
                 if (updateLoanPolicyPostHandler != null)
@@ -778,7 +778,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (!String.IsNullOrEmpty(form.loanSetupRecord.ThirdPartyReference))
                     {
-                        args.record(MPTransactionsSetup.find(form.loanSetupRecord.ThirdPartyReference));
+                        args.record(global::Dynamics.AX.Application.MPTransactionsSetup.find(form.loanSetupRecord.ThirdPartyReference));
                 
                         Microsoft.Dynamics.Ax.Xpp.Common common = args.lookupRecord(args.record());
                 
@@ -1040,7 +1040,7 @@ namespace Dynamics.AX.Application.Forms
                 
                     if (!String.IsNullOrEmpty(text()))
                     {
-                        args.record(MPLoanPolicy.findByPolicyId(text()));
+                        args.record(global::Dynamics.AX.Application.MPLoanPolicy.findByPolicyId(text()));
                 
                         Microsoft.Dynamics.Ax.Xpp.Common common = args.lookupRecord(args.record());
                 

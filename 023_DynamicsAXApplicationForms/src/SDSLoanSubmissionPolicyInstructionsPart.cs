@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
 		public static readonly int efj;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private SDSLoanSetup _SDSLoanSetup;
+		private global::Dynamics.AX.Application.SDSLoanSetup _SDSLoanSetup;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _SDSLoanSetup_q;
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = dataSource("SDSLoanSetup");
 					if (formObjectSet == null)
 					{
-						return new SDSLoanSetup();
+						return new global::Dynamics.AX.Application.SDSLoanSetup();
 					}
 
 					_SDSLoanSetup = formObjectSet.cursor() as SDSLoanSetup;

@@ -313,7 +313,7 @@ public partial class SDSModifyRequest
 				}
 				// OnBehalfOf is shown only when the parameter enables it and the user's team has
 				// more than one member, so a team of 0 or 1 hides it.
-				form.SDSModifyRequest_ds.@object(Dynamics.AX.Application.SDSModifyRequest.__k_OnBehalfOf_ID).visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No ? (form.teamMembers > 1) : false);
+				form.SDSModifyRequest_ds.@object(Dynamics.AX.Application.SDSModifyRequest.__k_OnBehalfOf_ID).visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No ? (form.teamMembers > 1) : false);
 				// The tab visibility depends on the active record's nature, so it is recomputed
 				// for every row.
 				element.changeDesign();

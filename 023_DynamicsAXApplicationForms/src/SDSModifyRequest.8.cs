@@ -67,8 +67,8 @@ public partial class SDSModifyRequest
 				Args args = (Args)new Args().VerifyKernelClass();
 				// Both candidate records are read up front whatever the record type, and only the
 				// one that matches the type is used.
-				MPWorkerTransHeader mPWorkerTransHeader = MPWorkerTransHeader.findRecId(form.SDSModifyRequestLineCursor().RefRecId);
-				MPPayCycles mPPayCycles = MPPayCycles.find(form.SDSModifyRequestLineCursor().RefId);
+				global::Dynamics.AX.Application.MPWorkerTransHeader mPWorkerTransHeader = global::Dynamics.AX.Application.MPWorkerTransHeader.findRecId(form.SDSModifyRequestLineCursor().RefRecId);
+				global::Dynamics.AX.Application.MPPayCycles mPPayCycles = global::Dynamics.AX.Application.MPPayCycles.find(form.SDSModifyRequestLineCursor().RefId);
 				if (form.SDSModifyRequestLineCursor().RecordType == DRABETROModifyRecordType.Payjournal)
 				{
 					// A pay journal line opens the worker transaction header form. When the header

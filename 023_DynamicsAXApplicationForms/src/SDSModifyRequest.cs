@@ -302,7 +302,7 @@ public partial class SDSModifyRequest : FormRun
 				QueryBuildRange queryBuildRange = null;
 				Query query = workerLookup.updateQuery();
 				QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
-				teamWorkers = SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+				teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 				ListIterator listIterator = new ListIterator(teamWorkers);
 				queryBuildRange = queryBuildDataSource.addRange(65534);
 				queryBuildRange.value(Global.queryValue(0));
@@ -314,7 +314,7 @@ public partial class SDSModifyRequest : FormRun
 					queryBuildRange.status(2);
 					listIterator.Next();
 				}
-				teamMembers = SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+				teamMembers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
 				if (SDSModifyRequest_initPost != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application.Forms
                       "Dynamics.AX.Application.Forms.SDSModifyRequestCreateBusinessTrip+ReasonCode::lookup", 137u); 
                     publisherExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSModifyRequestCreateBusinessTrip.lookup", 1, "Brivanor"); 
 
-                    SDSModifyRequest.lookup_ReasonCodeBusinessTrip(this); 
+                    global::Dynamics.AX.Application.SDSModifyRequest.lookup_ReasonCodeBusinessTrip(this); 
                 }
                 finally
                 {
@@ -395,10 +395,10 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] 
         private Dictionary<string, Stack<int>> coChainDepthCounters; 
         
-        public SDSBusinessTripRequest businessTripRequest;
+        public global::Dynamics.AX.Application.SDSBusinessTripRequest businessTripRequest;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSBusinessTripRequest _SDSBusinessTripRequest;
+        private global::Dynamics.AX.Application.SDSBusinessTripRequest _SDSBusinessTripRequest;
         
         public FormDataSource SDSBusinessTripRequest_ds;
         
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application.Forms
         
         private void __InitFields()
         {
-            businessTripRequest = new SDSBusinessTripRequest();
+            businessTripRequest = new global::Dynamics.AX.Application.SDSBusinessTripRequest();
         }
         
         public override int handle()
@@ -571,15 +571,15 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.Common callerRecord = args().record();
                         if (callerRecord == null || callerRecord.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            businessTripRequest = new SDSBusinessTripRequest();
+                            businessTripRequest = new global::Dynamics.AX.Application.SDSBusinessTripRequest();
                             businessTripRequest.SetNullCursor();
                         }
                         else
                         {
-                            businessTripRequest = (SDSBusinessTripRequest)callerRecord.GetMapTable();
+                            businessTripRequest = (global::Dynamics.AX.Application.SDSBusinessTripRequest)callerRecord.GetMapTable();
                         }
                         requestId = businessTripRequest.ThirdPartyTransRefRecId;
-                        MPWorkerTransHeader workerTransHeader = MPWorkerTransHeader.findRecId(requestId);
+                        global::Dynamics.AX.Application.MPWorkerTransHeader workerTransHeader = global::Dynamics.AX.Application.MPWorkerTransHeader.findRecId(requestId);
                         if (workerTransHeader.Paid != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                         {
                             throw XppExceptions.Throw((int)Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("Cant submit request,converted payroll transaction %1 has been paid", (object)workerTransHeader.TransTypeId)));

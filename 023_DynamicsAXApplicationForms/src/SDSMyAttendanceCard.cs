@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate runPostHandler;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callStacks;
-        public MPAttendanceLog log;
+        public global::Dynamics.AX.Application.MPAttendanceLog log;
         public Dynamics.AX.Application.SDSParameters sdsParameters;
         public long currentWorker;
         public FormStaticTextControl CheckInTime;
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            log = new MPAttendanceLog();
+            log = new global::Dynamics.AX.Application.MPAttendanceLog();
             sdsParameters = new Dynamics.AX.Application.SDSParameters();
         }
 
@@ -122,8 +122,8 @@ namespace Dynamics.AX.Application.Forms
                     ActionPane.visible(CastHelper.ToBoolean((int)sdsParameters.ManualAttendanceCheckin));
                     log.Find(log.__tablehandle());
                     log.FirstOnly();
-                    exprNode exprNode_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, MPAttendanceLog.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(currentWorker), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, MPAttendanceLog.__k_TransDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(PredefinedFunctions.systemdateget()), 18), 13);
-                    exprNode exprNode_2 = PredefinedFunctions.newBinNode(exprNode_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, MPAttendanceLog.__k_MPInOut_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)MPInOut.In), 18), 13);
+                    exprNode exprNode_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, global::Dynamics.AX.Application.MPAttendanceLog.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(currentWorker), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, global::Dynamics.AX.Application.MPAttendanceLog.__k_TransDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(PredefinedFunctions.systemdateget()), 18), 13);
+                    exprNode exprNode_2 = PredefinedFunctions.newBinNode(exprNode_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, global::Dynamics.AX.Application.MPAttendanceLog.__k_MPInOut_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)MPInOut.In), 18), 13);
                     PredefinedFunctions.Where(exprNode_2, log);
                     log.EndFind();
                     if (TrueFalseHelper.TrueFalse(log.RecId))
@@ -139,8 +139,8 @@ namespace Dynamics.AX.Application.Forms
                     cvm.enabled(checkInEnabled);
                     log.Find(log.__tablehandle());
                     log.FirstOnly();
-                    exprNode exprNode_3 = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, MPAttendanceLog.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(currentWorker), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, MPAttendanceLog.__k_TransDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(PredefinedFunctions.systemdateget()), 18), 13);
-                    exprNode exprNode_4 = PredefinedFunctions.newBinNode(exprNode_3, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, MPAttendanceLog.__k_MPInOut_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)MPInOut.Out), 18), 13);
+                    exprNode exprNode_3 = PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, global::Dynamics.AX.Application.MPAttendanceLog.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(currentWorker), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, global::Dynamics.AX.Application.MPAttendanceLog.__k_TransDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(PredefinedFunctions.systemdateget()), 18), 13);
+                    exprNode exprNode_4 = PredefinedFunctions.newBinNode(exprNode_3, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(log, global::Dynamics.AX.Application.MPAttendanceLog.__k_MPInOut_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)MPInOut.Out), 18), 13);
                     PredefinedFunctions.Where(exprNode_4, log);
                     log.EndFind();
                     if (TrueFalseHelper.TrueFalse(log.RecId))
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSMyAttendanceCard.xpp", @"Dynamics.AX.Application.Forms.SDSMyAttendanceCard+CheckInBtn::clicked", 86u);
                     setCompanyContext = ManagedSessionState.EnterPublisherScope(@"form:SDSMyAttendanceCard.clicked", 1, @"Brivanor");
-                    MPAttendanceLog log = new MPAttendanceLog();
+                    global::Dynamics.AX.Application.MPAttendanceLog log = new global::Dynamics.AX.Application.MPAttendanceLog();
                     base.clicked();
                     log.Worker = form.currentWorker;
                     log.TransDate = DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone());
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSMyAttendanceCard.xpp", @"Dynamics.AX.Application.Forms.SDSMyAttendanceCard+CheckOutBtn::clicked", 117u);
                     setCompanyContext = ManagedSessionState.EnterPublisherScope(@"form:SDSMyAttendanceCard.clicked", 1, @"Brivanor");
-                    MPAttendanceLog log = new MPAttendanceLog();
+                    global::Dynamics.AX.Application.MPAttendanceLog log = new global::Dynamics.AX.Application.MPAttendanceLog();
                     base.clicked();
                     log.Worker = form.currentWorker;
                     log.TransDate = DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone());

@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application.Forms
 			XppPrePostArgs xppPrePostArgs = default;
 			HRMCourseTable itCourseTable = default, atCourseTable = default;
 			HRMCourseAttendee atAttendee = default, atAttendee_1 = default;
-			SDSCourseInvitee atCourseInvitee = default;
+			global::Dynamics.AX.Application.SDSCourseInvitee atCourseInvitee = default;
 			bool publisherHasBeenCalled = false;
 			bool ReturnValue;
 			try
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
 				atCourseTable = new HRMCourseTable();
 				atAttendee = new HRMCourseAttendee();
 				atAttendee_1 = new HRMCourseAttendee();
-				atCourseInvitee = new SDSCourseInvitee();
+				atCourseInvitee = new global::Dynamics.AX.Application.SDSCourseInvitee();
 				if ((NoYes)((Common)this.HRMCourseTable).getFieldValue(@"restrictAttendeeList") == NoYes.No)
 				{
 					((Common)itCourseTable).Find(itCourseTable.__tablehandle());
@@ -173,8 +173,8 @@ namespace Dynamics.AX.Application.Forms
 					binNode atSignUpOpen = PredefinedFunctions.newBinNode(atSameCourse, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseTable, HRMCourseTable.__k_lastDateOfSignUp_ID), new valueNode(PredefinedFunctions.Today()), 20), 13);
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atSignUpOpen, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseTable, PredefinedFunctions.Fieldname2id(atCourseTable.__tablehandle(), @"restrictAttendeeList")), new valueNode(1), 18), 13), atCourseTable);
 					((Common)atCourseInvitee).Join(0, atCourseTable, atCourseInvitee.__tablehandle());
-					binNode atInviteePerson = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseInvitee, SDSCourseInvitee.__k_Person_ID), new valueNode(HcmWorkerLookup.currentPerson()), 18);
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atInviteePerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseInvitee, SDSCourseInvitee.__k_hrmCourseId_ID), PredefinedFunctions.newFieldExpr(atCourseTable, HRMCourseTable.__k_hrmCourseId_ID), 18), 13), atCourseInvitee);
+					binNode atInviteePerson = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseInvitee, global::Dynamics.AX.Application.SDSCourseInvitee.__k_Person_ID), new valueNode(HcmWorkerLookup.currentPerson()), 18);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atInviteePerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseInvitee, global::Dynamics.AX.Application.SDSCourseInvitee.__k_hrmCourseId_ID), PredefinedFunctions.newFieldExpr(atCourseTable, HRMCourseTable.__k_hrmCourseId_ID), 18), 13), atCourseInvitee);
 					((Common)atAttendee_1).Join(3, atCourseInvitee, atAttendee_1.__tablehandle());
 					binNode atAttendeePerson_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee_1, HRMCourseAttendee.__k_Person_ID), new valueNode(HcmWorkerLookup.currentPerson()), 18);
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atAttendeePerson_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee_1, HRMCourseAttendee.__k_hrmCourseId_ID), PredefinedFunctions.newFieldExpr(atCourseTable, HRMCourseTable.__k_hrmCourseId_ID), 18), 13), atAttendee_1);
@@ -1059,7 +1059,7 @@ namespace Dynamics.AX.Application.Forms
 				QueryBuildDataSource qbds_1;
 				QueryBuildDataSource qbds_2;
 				QueryBuildRange qbr;
-				SDSCourseInvitee atInvitee = default;
+				global::Dynamics.AX.Application.SDSCourseInvitee atInvitee = default;
 				try
 				{
 					XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSOpenCourseListPage.xpp", @"Dynamics.AX.Application.Forms.SDSOpenCourseListPage+HRMCourseTable::executeQuery", 300u);
@@ -1086,14 +1086,14 @@ namespace Dynamics.AX.Application.Forms
 						qbr = qbds_2.addRange(HRMCourseAttendee.__k_Person_ID);
 						qbr.value(Global.queryValue(HcmWorkerLookup.currentPerson()));
 						qbr.status((int)RangeStatus.Hard);
-						atInvitee = new SDSCourseInvitee();
+						atInvitee = new global::Dynamics.AX.Application.SDSCourseInvitee();
 						((Common)atInvitee).Find(atInvitee.__tablehandle());
 						((Common)atInvitee).FirstOnly();
 						((Common)atInvitee).EndFind();
 						QueryBuildDataSource qbds_3 = null;
 						if (TrueFalseHelper.TrueFalse(atInvitee))
 						{
-							qbds_3 = qbds_1.addDataSource(SDSCourseInvitee.__k_SDSCourseInviteeId);
+							qbds_3 = qbds_1.addDataSource(global::Dynamics.AX.Application.SDSCourseInvitee.__k_SDSCourseInviteeId);
 							qbds_3.joinMode((int)JoinMode.ExistsJoin);
 							qbds_3.fetchMode((int)QueryFetchMode.One2One);
 							QueryBuildRange qbr_1 = qbds_3.addRange(61448);

@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
                     // The request-type choice is shown only when the parameter allows filing on
                     // behalf of others and the user has more than one team member. teamMembers
                     // must already be set by init, which runs before run.
-                    this.SDSMyReqType.visible(SDSParameters.find().RequestOnBehalfOf != NoYes.No && 
+                    this.SDSMyReqType.visible(global::Dynamics.AX.Application.SDSParameters.find().RequestOnBehalfOf != NoYes.No && 
                         this.teamMembers > 1);
                     
                     base.run();
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application.Forms
                     q               = workerLookup.updateQuery();
                     qbdsHcmWorker   = q.dataSourceTable(HcmWorker.__k_HcmWorkerId);
 
-                    this.teamWorkers = SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                    this.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 
                     ListIterator qqrIter = new ListIterator(this.teamWorkers);
                     // A locked range on RecId 0 is added before the team loop. If the team list is
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // The team list is fetched a second time here only to count it. This count
                     // also drives the type control's visibility in run.
-                    this.teamMembers = SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+                    this.teamMembers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
 
                     // With one or no team members, filing on behalf of others has no meaning, so
                     // the type is forced to the user's own request whatever the parm said.
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application.Forms
         public MPOvertimePeriodSelectionLookupTmp doFillTmpDateTable()
         {
             XppPrePostArgs prePostArgs = null;
-            MPCalculatedOvertimeForPeriod         mPCalculatedOvertimeForPeriod = null;
+            global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod         mPCalculatedOvertimeForPeriod = null;
             Dynamics.AX.Application.SDSExcuseRequest sDSExcuseRequest = null;
             SDSExcuseRequestOvertimeLines         sDSExcuseRequestOvertimeLines = null;
             bool publisherScopeEntered = false;
@@ -393,17 +393,17 @@ namespace Dynamics.AX.Application.Forms
                         recentDate = TrueFalseHelper.TrueFalse(excuseSetup.AllowedBackDatedDays) ? MinusHelper.Minus(recentDate, excuseSetup.AllowedBackDatedDays) : Global.dateNull();
                     }
 
-                    mPCalculatedOvertimeForPeriod = new MPCalculatedOvertimeForPeriod();
+                    mPCalculatedOvertimeForPeriod = new global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod();
                     sDSExcuseRequest = new Dynamics.AX.Application.SDSExcuseRequest();
                     ((Microsoft.Dynamics.Ax.Xpp.Common)mPCalculatedOvertimeForPeriod).Search(mPCalculatedOvertimeForPeriod.__tablehandle());
 
                     // Periods qualify only if they start on or after recentDate and belong to the
                     // request's worker.
                     binNode fromDateRange = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID),
+                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_FromDate_ID),
                         new valueNode(recentDate), 21);
                     binNode overtimeWorkerRange = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID),
+                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_Worker_ID),
                         new valueNode(this.SDSExcuseRequest.Worker), 18);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fromDateRange, overtimeWorkerRange, 13), mPCalculatedOvertimeForPeriod);
 
@@ -417,13 +417,13 @@ namespace Dynamics.AX.Application.Forms
                         new valueNode(this.SDSExcuseRequest.Worker), 18);
                     binNode trainingToDateRange = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(sDSExcuseRequest, Dynamics.AX.Application.SDSExcuseRequest.__k_TrainingToDate_ID),
-                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), 20);
+                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_FromDate_ID), 20);
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(requestRecIdRange, requestWorkerRange, 13), trainingToDateRange, 13),
                         sDSExcuseRequest);
 
                     System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, FieldList> orderByFields = PredefinedFunctions.GetFieldQCollection();
-                    PredefinedFunctions.AddFieldQ(orderByFields, mPCalculatedOvertimeForPeriod, mPCalculatedOvertimeForPeriod.__tablehandle(), MPCalculatedOvertimeForPeriod.__k_FromDate_ID, 1, 0);
+                    PredefinedFunctions.AddFieldQ(orderByFields, mPCalculatedOvertimeForPeriod, mPCalculatedOvertimeForPeriod.__tablehandle(), global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_FromDate_ID, 1, 0);
                     PredefinedFunctions.OrderQ(orderByFields);
 
                     // Rows come back ordered by FromDate ascending, so the lookup lists periods
@@ -469,15 +469,15 @@ namespace Dynamics.AX.Application.Forms
                     ((Microsoft.Dynamics.Ax.Xpp.Common)mPCalculatedOvertimeForPeriod).Join(0, sDSExcuseRequestOvertimeLines, mPCalculatedOvertimeForPeriod.__tablehandle());
 
                     binNode lineWorkerRange = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID),
+                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_Worker_ID),
                         new valueNode(this.SDSExcuseRequest.Worker), 18);
                     // A line matches a calculated period only when worker, FromDate and ToDate all
                     // agree exactly.
                     binNode lineFromDateRange = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID),
+                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_FromDate_ID),
                         PredefinedFunctions.newFieldExpr(sDSExcuseRequestOvertimeLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_FromDate_ID), 18);
                     binNode lineToDateRange = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_ToDate_ID),
+                        PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, global::Dynamics.AX.Application.MPCalculatedOvertimeForPeriod.__k_ToDate_ID),
                         PredefinedFunctions.newFieldExpr(sDSExcuseRequestOvertimeLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_ToDate_ID), 18);
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(lineWorkerRange, lineFromDateRange, 13), lineToDateRange, 13),

@@ -137,21 +137,21 @@ namespace Dynamics.AX.Application.Forms
                     #endregion
 
                     #region Source Code
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
 
                     Query query1 = null;
                     QueryBuildDataSource qbds1 = null;
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CityID_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CityDescription_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CityDescription_ID);
                     query1 = new Query();
-                    qbds1 = query1.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                    qbds1 = query1.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
                     // Filters on the country stored in the current record at the moment the lookup
                     // opens. Changing the country afterwards does not update a list that is
                     // already open.
-                    qbds1.addRange(MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.fkt.BusinessTripDefaultFromCountry));
+                    qbds1.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.fkt.BusinessTripDefaultFromCountry));
                     // Rows whose CityID is empty are excluded, so the list never offers a blank
                     // city.
-                    qbds1.addRange(MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Microsoft.Dynamics.Ax.Xpp.Types.String)));
+                    qbds1.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Microsoft.Dynamics.Ax.Xpp.Types.String)));
                     sysTableLookup.parmQuery(query1);
                     // Opens the lookup against the query built above. Because parmQuery replaced
                     // the default query, any extra filter has to be added to query1 before this
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([System.Runtime.InteropServices.In] FormControl _formControl, [System.Runtime.InteropServices.In] string _filterStr)
             {
                 bool inPublisherScope = false;
-                MPTravelSource LocalMPTravelSource = null;
+                global::Dynamics.AX.Application.MPTravelSource LocalMPTravelSource = null;
 
                 try
                 {
@@ -268,16 +268,16 @@ namespace Dynamics.AX.Application.Forms
                     #region Source Code
                     // A separate table buffer is used for scanning, so the query data source qbds1
                     // is left untouched until the ranges are added.
-                    LocalMPTravelSource = new MPTravelSource();
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTravelSource.__k_MPTravelSourceId, _formControl);
+                    LocalMPTravelSource = new global::Dynamics.AX.Application.MPTravelSource();
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId, _formControl);
 
                     Query query1 = null;
                     QueryBuildDataSource qbds1 = null;
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryID_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescription_ID);
-                    sysTableLookup.addLookupfield(MPTravelSource.__k_CountryDescriptionAr_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescription_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTravelSource.__k_CountryDescriptionAr_ID);
                     query1 = new Query();
-                    qbds1 = query1.addDataSource(MPTravelSource.__k_MPTravelSourceId);
+                    qbds1 = query1.addDataSource(global::Dynamics.AX.Application.MPTravelSource.__k_MPTravelSourceId);
                     {
                         #region Select
                         // Holds the last country seen. It starts as the null string and is updated
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms
                         LocalMPTravelSource.Search(LocalMPTravelSource.__tablehandle());
 
                         System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> aptFQCollectionCountryIdSelect = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(aptFQCollectionCountryIdSelect, LocalMPTravelSource, LocalMPTravelSource.__tablehandle(), MPTravelSource.__k_CountryID_ID, 1, 0);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(aptFQCollectionCountryIdSelect, LocalMPTravelSource, LocalMPTravelSource.__tablehandle(), global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID, 1, 0);
                         // Sorting by CountryID is essential. The duplicate check compares only
                         // with the previous row, so without this order the same country could be
                         // added again whenever its rows were not adjacent.

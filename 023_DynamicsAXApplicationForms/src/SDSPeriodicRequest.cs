@@ -1287,14 +1287,14 @@ namespace Dynamics.AX.Application.Forms
                     _needToLeavePublisherScope = ManagedSessionState.EnterPublisherScope(@"form:SDSPeriodicRequest.lookup", 1, @"Brivanor");
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource qbdsMPTransactionsSetup = null;
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_TransTypeId_ID, true);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_Description_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_TransTypeWorker_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_Payment_ID);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_Eligibility_ID);
-                    qbdsMPTransactionsSetup = query.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
-                    qbdsMPTransactionsSetup.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID).value(Global.queryValue(form.fis.ThirdPartyTransReferenceType != Dynamics.AX.Application.ExtensibleEnumValues.SDSThirdPartyTransReferenceType_Values.Addition ? MPTransactionTypeWorker.All : MPTransactionTypeWorker.Deduction));
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID, true);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_Description_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_Payment_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPTransactionsSetup.__k_Eligibility_ID);
+                    qbdsMPTransactionsSetup = query.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    qbdsMPTransactionsSetup.addRange(global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID).value(Global.queryValue(form.fis.ThirdPartyTransReferenceType != Dynamics.AX.Application.ExtensibleEnumValues.SDSThirdPartyTransReferenceType_Values.Addition ? MPTransactionTypeWorker.All : MPTransactionTypeWorker.Deduction));
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.performFormLookup();
                 }
@@ -1329,26 +1329,26 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In] FormControl _formControl, [In] System.String _filterStr)
             {
                 bool _needToLeavePublisherScope = false;
-                MPBenefits mpBenefits = null;
+                global::Dynamics.AX.Application.MPBenefits mpBenefits = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSPeriodicRequest.xpp", @"Dynamics.AX.Application.Forms.SDSPeriodicRequest+ThirdPartyTransReferenceBenefitId::lookup", 369u);
                     _needToLeavePublisherScope = ManagedSessionState.EnterPublisherScope(@"form:SDSPeriodicRequest.lookup", 1, @"Brivanor");
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource qbdsMPBenefits = null;
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPBenefits.__k_MPBenefitsId, _formControl);
-                    sysTableLookup.addLookupfield(MPBenefits.__k_MPBenefitId_ID, true);
-                    sysTableLookup.addLookupfield(MPBenefits.__k_MPBenefitNature_ID);
-                    qbdsMPBenefits = query.addDataSource(MPBenefits.__k_MPBenefitsId);
-                    qbdsMPBenefits.addRange(MPBenefits.__k_MPBenefitId_ID).value(@"");
-                    mpBenefits = new MPBenefits();
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId, _formControl);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID, true);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID);
+                    qbdsMPBenefits = query.addDataSource(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId);
+                    qbdsMPBenefits.addRange(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID).value(@"");
+                    mpBenefits = new global::Dynamics.AX.Application.MPBenefits();
                     mpBenefits.Search(mpBenefits.__tablehandle());
-                    binNode natureMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpBenefits, MPBenefits.__k_MPBenefitNature_ID), new valueNode(6), 18);
-                    binNode paymentNatureMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpBenefits, MPBenefits.__k_PeriodicPaymentNature_ID), new valueNode((int)Dynamics.AX.Application.SDSPeriodicRequest.getBeenfitPeriodicNature(form.fis.PeriodicNature)), 18);
+                    binNode natureMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpBenefits, global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitNature_ID), new valueNode(6), 18);
+                    binNode paymentNatureMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mpBenefits, global::Dynamics.AX.Application.MPBenefits.__k_PeriodicPaymentNature_ID), new valueNode((int)Dynamics.AX.Application.SDSPeriodicRequest.getBeenfitPeriodicNature(form.fis.PeriodicNature)), 18);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(natureMatches, paymentNatureMatches, 13), mpBenefits);
                     while (mpBenefits.NextRec())
                     {
-                        qbdsMPBenefits.addRange(MPBenefits.__k_MPBenefitId_ID).value(mpBenefits.MPBenefitId);
+                        qbdsMPBenefits.addRange(global::Dynamics.AX.Application.MPBenefits.__k_MPBenefitId_ID).value(mpBenefits.MPBenefitId);
                     }
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.performFormLookup();

@@ -15,15 +15,15 @@ namespace Dynamics.AX.Application.Forms {
                 bool publisher = false;
                 Args args;
                 MenuFunction menu;
-                MPWorkerGroupTransaction workerGroupTrans = default;
-                MPWorkerTransHeader workerTrans = default;
+                global::Dynamics.AX.Application.MPWorkerGroupTransaction workerGroupTrans = default;
+                global::Dynamics.AX.Application.MPWorkerTransHeader workerTrans = default;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSPeriodicRequestTrans.xpp", "Dynamics.AX.Application.Forms.SDSPeriodicRequestTrans+ThirdPartyGroupTransId::jumpRef", 929u);
                     publisher = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSPeriodicRequestTrans.jumpRef", 1, "Brivanor");
                     args = ((Args)(null));
                     menu = ((MenuFunction)(null));
-                    workerGroupTrans = new MPWorkerGroupTransaction();
-                    workerTrans = new MPWorkerTransHeader();
+                    workerGroupTrans = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
+                    workerTrans = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                     Common tmpCommon = new Common();
                     // This is the mirror of the check in ThirdPartyTransId.jumpRef. The group flag
                     // decides which of the two jump targets is used, so both buttons never open
@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application.Forms {
                         // find returns an empty buffer rather than null when no group transaction
                         // matches. A RecId of zero therefore means "not found", and the form is
                         // not opened on an empty record.
-                        tmpCommon = MPWorkerGroupTransaction.find(form.fjx.ThirdPartyGroupTransId);
+                        tmpCommon = global::Dynamics.AX.Application.MPWorkerGroupTransaction.find(form.fjx.ThirdPartyGroupTransId);
                         if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(tmpCommon.RecId, 0)) {
                             // The found record is passed through Args so the opened form can
                             // position itself on that transaction instead of showing the whole
@@ -101,15 +101,15 @@ namespace Dynamics.AX.Application.Forms {
                 bool publisher = false;
                 Args args;
                 MenuFunction menu;
-                MPWorkerGroupTransaction workerGroupTrans = default;
-                MPWorkerTransHeader workerTrans = default;
+                global::Dynamics.AX.Application.MPWorkerGroupTransaction workerGroupTrans = default;
+                global::Dynamics.AX.Application.MPWorkerTransHeader workerTrans = default;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSPeriodicRequestTrans.xpp", "Dynamics.AX.Application.Forms.SDSPeriodicRequestTrans+ThirdPartyTransId::jumpRef", 965u);
                     publisher = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSPeriodicRequestTrans.jumpRef", 1, "Brivanor");
                     args = ((Args)(null));
                     menu = ((MenuFunction)(null));
-                    workerGroupTrans = new MPWorkerGroupTransaction();
-                    workerTrans = new MPWorkerTransHeader();
+                    workerGroupTrans = new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
+                    workerTrans = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                     Common tmpCommon = new Common();
                     // An empty ThirdPartyTransId means there is nothing to open. Checking it first
                     // avoids a pointless find on an empty key.
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application.Forms {
                             // As with the group jump, find yields an empty buffer on no match, so
                             // the RecId test below is what prevents opening the header form with
                             // no record.
-                            tmpCommon = MPWorkerTransHeader.find(form.fjx.ThirdPartyTransId);
+                            tmpCommon = global::Dynamics.AX.Application.MPWorkerTransHeader.find(form.fjx.ThirdPartyTransId);
                             if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(tmpCommon.RecId, 0)) {
                                 args.@record(tmpCommon);
                                 menu.run(((xArgs)(args)));
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application.Forms {
                     // The request is read again each time a row becomes active, so changes to its
                     // submission period type show up without reopening the form. If no request
                     // matches, the empty buffer's default period type is used.
-                    SDSPeriodicRequest requestTable = SDSPeriodicRequest.find(form.fjx.RequestId);
+                    global::Dynamics.AX.Application.SDSPeriodicRequest requestTable = global::Dynamics.AX.Application.SDSPeriodicRequest.find(form.fjx.RequestId);
                     // The non-user-defined period is required and shown only when the request's
                     // period type is not UserDefined. Mandatory and visible use the same
                     // condition, so a hidden field is never required.
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application.Forms {
                     // The dependent attachment button shows the count for the current dependent
                     // line and is refreshed on each row change.
                     form.AttachmentBtnDependents.text(PredefinedFunctions.int642str(form.SDSPeriodicRequestTransDependents.getNumOfAttachments()));
-                    SDSPeriodicRequest requestTable = SDSPeriodicRequest.find(form.fjx.RequestId);
+                    global::Dynamics.AX.Application.SDSPeriodicRequest requestTable = global::Dynamics.AX.Application.SDSPeriodicRequest.find(form.fjx.RequestId);
                     // School name, education level and contract type are each required only if the
                     // matching Mandatory flag on the request is set. The flags are read as
                     // integers, so any non-zero value makes the field required.

@@ -58,22 +58,22 @@ namespace Dynamics.AX.Application.Forms
             {
                 Query query = new Query();
                 QueryBuildDataSource queryBuildDataSource;
-                SysReferenceTableLookup sysReferenceTableLookup = SysReferenceTableLookup.newParameters(MPDependents.__k_MPDependentsId, _formReferenceControl, true);
+                SysReferenceTableLookup sysReferenceTableLookup = SysReferenceTableLookup.newParameters(global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId, _formReferenceControl, true);
                 Dynamics.AX.Application.SDSPeriodicRequest request = Dynamics.AX.Application.SDSPeriodicRequest.find(form.RequestTrans.RequestId);
 
-                sysReferenceTableLookup.addLookupfield(MPDependents.__k_DependentId_ID);
-                sysReferenceTableLookup.addLookupfield(MPDependents.__k_DependentNumber_ID);
-                sysReferenceTableLookup.addLookupfield(MPDependents.__k_NameEnglish_ID);
-                sysReferenceTableLookup.addLookupfield(MPDependents.__k_NameArabic_ID);
-                sysReferenceTableLookup.addLookupfield(MPDependents.__k_Relationship_ID);
+                sysReferenceTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDependents.__k_DependentId_ID);
+                sysReferenceTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDependents.__k_DependentNumber_ID);
+                sysReferenceTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDependents.__k_NameEnglish_ID);
+                sysReferenceTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDependents.__k_NameArabic_ID);
+                sysReferenceTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDependents.__k_Relationship_ID);
 
-                queryBuildDataSource = query.addDataSource(MPDependents.__k_MPDependentsId);
+                queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPDependents.__k_MPDependentsId);
                 // The lookup lists only dependents of the worker on the request's transaction.
-                queryBuildDataSource.addRange(MPDependents.__k_Worker_ID).value(Global.queryValue(form.RequestTrans.Worker));
+                queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPDependents.__k_Worker_ID).value(Global.queryValue(form.RequestTrans.Worker));
                 // DependentTypes is stored with ";" separators, and a query range needs "," to
                 // mean "any of these values". For example, "Son;Daughter" becomes the range
                 // "Son,Daughter".
-                queryBuildDataSource.addRange(MPDependents.__k_Relationship_ID).value(Global.strReplace(request.DependentTypes, ";", ","));
+                queryBuildDataSource.addRange(global::Dynamics.AX.Application.MPDependents.__k_Relationship_ID).value(Global.strReplace(request.DependentTypes, ";", ","));
 
                 sysReferenceTableLookup.parmQuery(query);
                 return sysReferenceTableLookup.performFormLookup();
@@ -85,8 +85,8 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             public override Microsoft.Dynamics.Ax.Xpp.Common resolveReference(FormReferenceControl _formReferenceControl)
             {
-                MPDependents dependents = new MPDependents();
-                MPDependents newDependents = new MPDependents();
+                global::Dynamics.AX.Application.MPDependents dependents = new global::Dynamics.AX.Application.MPDependents();
+                global::Dynamics.AX.Application.MPDependents newDependents = new global::Dynamics.AX.Application.MPDependents();
                 Dynamics.AX.Application.SDSPeriodicRequest request = Dynamics.AX.Application.SDSPeriodicRequest.find(form.RequestTrans.RequestId);
 
                 Microsoft.Dynamics.Ax.Xpp.Common resolved = base.resolveReference(_formReferenceControl);
@@ -95,15 +95,15 @@ namespace Dynamics.AX.Application.Forms
                 // relationship checks below fail and nothing is resolved.
                 if (resolved.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    dependents = (MPDependents)resolved.GetMapTable();
+                    dependents = (global::Dynamics.AX.Application.MPDependents)resolved.GetMapTable();
                 }
                 else
                 {
-                    dependents = new MPDependents();
+                    dependents = new global::Dynamics.AX.Application.MPDependents();
                     dependents.SetNullCursor();
                 }
 
-                MPDependents dependentRecord = MPDependents.findRecId(dependents.RecId);
+                global::Dynamics.AX.Application.MPDependents dependentRecord = global::Dynamics.AX.Application.MPDependents.findRecId(dependents.RecId);
 
                 // A typed value is accepted only if it passes the same two filters as the lookup:
                 // the dependent belongs to the request's worker, and its relationship text appears
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application.Forms
                 Dynamics.AX.Application.SDSPeriodicRequest request = Dynamics.AX.Application.SDSPeriodicRequest.find(trans.RequestId);
                 // The legal commitment in force on the request date, used as both start and end of
                 // the range, supplies the grade used for the benefit setup.
-                MPLegalCommitment commitmentRecord = MPLegalCommitment.GetWorkerCommitmentAsOfDates(trans.Worker, trans.RequestDate, trans.RequestDate);
+                global::Dynamics.AX.Application.MPLegalCommitment commitmentRecord = global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(trans.Worker, trans.RequestDate, trans.RequestDate);
 
                 MPGradeBenefits gardeBenfRecord = MPGradeBenefits.findByGradeBenefit(commitmentRecord.GradeId, request.ThirdPartyTransReferenceBenefitId);
 
@@ -190,12 +190,12 @@ namespace Dynamics.AX.Application.Forms
                 SysTableLookup sysTableLookup;
 
                 // The lookup shows every education level; no range is added to the query.
-                sysTableLookup = SysTableLookup.newParameters(RALRANOREducationLevel.__k_RALRANOREducationLevelId, _formControl);
+                sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.RALRANOREducationLevel.__k_RALRANOREducationLevelId, _formControl);
 
-                queryBuildDataSource = query.addDataSource(RALRANOREducationLevel.__k_RALRANOREducationLevelId);
+                queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.RALRANOREducationLevel.__k_RALRANOREducationLevelId);
 
-                sysTableLookup.addLookupfield(RALRANOREducationLevel.__k_EducationLevelId_ID);
-                sysTableLookup.addLookupfield(RALRANOREducationLevel.__k_Description_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.RALRANOREducationLevel.__k_EducationLevelId_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.RALRANOREducationLevel.__k_Description_ID);
                 sysTableLookup.parmQuery(query);
 
                 sysTableLookup.performFormLookup();

@@ -34,9 +34,9 @@ namespace Dynamics.AX.Application.Forms
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSPeriodicRequestTransAttachmentDialog), this);
             }
         }
-        public MPDependents MPDependents;
+        public global::Dynamics.AX.Application.MPDependents MPDependents;
         
-        public SDSPeriodicRequestTrans trans;
+        public global::Dynamics.AX.Application.SDSPeriodicRequestTrans trans;
         
         public int callerRecordTableId;
         
@@ -207,9 +207,9 @@ namespace Dynamics.AX.Application.Forms
                             sDSPeriodicRequestTransDependents = new SDSPeriodicRequestTransDependents();
                             sDSPeriodicRequestTransDependents.SetNullCursor();
                         }
-                        this.form.MPDependents = MPDependents.findRecId(sDSPeriodicRequestTransDependents.Dependent);
+                        this.form.MPDependents = global::Dynamics.AX.Application.MPDependents.findRecId(sDSPeriodicRequestTransDependents.Dependent);
                         this.element.SecondaryInstruction.text(PredefinedFunctions.strfmt("%1 - %2", new object[] {this.form.MPDependents.DependentId, LabelHelper.GetLabel("SYS", "@SYS22578")}));
-                        this.form.trans = SDSPeriodicRequestTrans.findRecId(sDSPeriodicRequestTransDependents.SDSPeriodicRequestTrans);
+                        this.form.trans = global::Dynamics.AX.Application.SDSPeriodicRequestTrans.findRecId(sDSPeriodicRequestTransDependents.SDSPeriodicRequestTrans);
                         this.element.UploadDocumentControl.enabled(this.form.trans.allowEdit());
                         this.element.RemoveDocumentControl.enabled(this.form.trans.allowEdit());
                         qbds = this.form.DocuRef_ds.query().dataSourceName("DocuRef");
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application.Forms
                             }
                             HcmWorker hcmWorker = HcmWorker.find(sDSPeriodicRequestTransWorkers.Worker);
                             this.element.SecondaryInstruction.text(PredefinedFunctions.strfmt("%1 - %2", new object[] {hcmWorker.PersonnelNumber, LabelHelper.GetLabel("SYS", "@SYS22578")}));
-                            this.form.trans = SDSPeriodicRequestTrans.findRecId(sDSPeriodicRequestTransWorkers.SDSPeriodicRequestTrans);
+                            this.form.trans = global::Dynamics.AX.Application.SDSPeriodicRequestTrans.findRecId(sDSPeriodicRequestTransWorkers.SDSPeriodicRequestTrans);
                             this.element.UploadDocumentControl.enabled(this.form.trans.allowEdit());
                             this.element.RemoveDocumentControl.enabled(this.form.trans.allowEdit());
                             qbds = this.form.DocuRef_ds.query().dataSourceName("DocuRef");
@@ -899,8 +899,8 @@ namespace Dynamics.AX.Application.Forms
         
         private void __InitFields()
         {
-            this.MPDependents = new MPDependents();
-            this.trans = new SDSPeriodicRequestTrans();
+            this.MPDependents = new global::Dynamics.AX.Application.MPDependents();
+            this.trans = new global::Dynamics.AX.Application.SDSPeriodicRequestTrans();
             this.argRecord = new Common();
         }
 

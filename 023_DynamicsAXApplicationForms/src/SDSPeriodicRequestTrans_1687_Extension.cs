@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application.Forms
                 Dialog dialog;
                 DialogField notes;
                 DialogField notesEn;
-                SDSReportTemplateSetup reportTemplateSetup = null;
+                global::Dynamics.AX.Application.SDSReportTemplateSetup reportTemplateSetup = null;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSPeriodicRequestTrans.xpp", "Dynamics.AX.Application.Forms.SDSPeriodicRequestTrans+CreatePledgeRequest::clicked", 1517u);
@@ -29,17 +29,17 @@ namespace Dynamics.AX.Application.Forms
                     dialog = new Dialog();
                     notes = null;
                     notesEn = null;
-                    reportTemplateSetup = new SDSReportTemplateSetup();
+                    reportTemplateSetup = new global::Dynamics.AX.Application.SDSReportTemplateSetup();
                     // The chain looks up the periodic request of the current record and then its
                     // general request. If either lookup finds nothing, the general request buffer
                     // stays empty, so its ReportID is empty in the template filter below.
-                    SDSGeneralRequest generalRequest = SDSGeneralRequest.find(SDSPeriodicRequest.find(form.fjx.RequestId).GeneralRequestId);
+                    global::Dynamics.AX.Application.SDSGeneralRequest generalRequest = global::Dynamics.AX.Application.SDSGeneralRequest.find(global::Dynamics.AX.Application.SDSPeriodicRequest.find(form.fjx.RequestId).GeneralRequestId);
                     ((global::Microsoft.Dynamics.Ax.Xpp.Common)reportTemplateSetup).Find(reportTemplateSetup.__tablehandle());
-                    SDSReportTemplateSetup templateSetupBuffer = (SDSReportTemplateSetup)reportTemplateSetup;
+                    global::Dynamics.AX.Application.SDSReportTemplateSetup templateSetupBuffer = (global::Dynamics.AX.Application.SDSReportTemplateSetup)reportTemplateSetup;
                     // The template setup is selected by the ReportID of the general request, and
                     // the first matching row is kept. If no row matches, the buffer stays empty
                     // and the dialog opens with blank notes instead of raising an error.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(templateSetupBuffer, SDSReportTemplateSetup.__k_ReportID_ID), new valueNode(generalRequest.ReportID), NodeType.Eq), (global::Microsoft.Dynamics.Ax.Xpp.Common)reportTemplateSetup);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(templateSetupBuffer, global::Dynamics.AX.Application.SDSReportTemplateSetup.__k_ReportID_ID), new valueNode(generalRequest.ReportID), NodeType.Eq), (global::Microsoft.Dynamics.Ax.Xpp.Common)reportTemplateSetup);
                     ((global::Microsoft.Dynamics.Ax.Xpp.Common)reportTemplateSetup).EndFind();
                     dialog.caption(LabelHelper.GetLabel("SDS", "@SDS9037"));
                     notes = dialog.addField("Notes", LabelHelper.GetLabel("SDS", "@SDS9035"));
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application.Forms
                         // createPledgeTrans is called twice. This first call passes true and acts
                         // as a gate before anything is shown. If it returns false, the user gets
                         // no dialog and no message from this method.
-                        if (SDSGeneralRequestTrans.createPledgeTrans(form.fjx.Worker, true))
+                        if (global::Dynamics.AX.Application.SDSGeneralRequestTrans.createPledgeTrans(form.fjx.Worker, true))
                         {
                             // Both note fields are filled only after the gate passes. They are
                             // disabled above, so the user can read the template notes but cannot
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
                                 // This second call omits the flag and runs only after
                                 // confirmation. Keep the order gate, dialog, create, or a pledge
                                 // could be created without the user seeing the notes.
-                                SDSGeneralRequestTrans.createPledgeTrans(form.fjx.Worker);
+                                global::Dynamics.AX.Application.SDSGeneralRequestTrans.createPledgeTrans(form.fjx.Worker);
                                 Global.info(LabelHelper.GetLabel("SDS", "@SDS9038"));
                             }
                         }

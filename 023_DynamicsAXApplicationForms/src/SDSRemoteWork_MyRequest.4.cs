@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
                     base.lookup(_formControl, _filterStr);
                     // The lookup lists only dependents of the current request's worker, so the id
                     // chosen here matches the Worker range used by the data source.
-                    MPDependents.lookupWorkerDependents((FormStringControl)_formControl, form.SDSLeaveRequest.Worker);
+                    global::Dynamics.AX.Application.MPDependents.lookupWorkerDependents((FormStringControl)_formControl, form.SDSLeaveRequest.Worker);
                 }
                 finally
                 {

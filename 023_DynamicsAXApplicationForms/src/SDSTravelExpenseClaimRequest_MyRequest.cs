@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource bds = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
                     // The team list is kept in teamWorkers for isWorkerTeamMember. The same list
                     // adds one hidden range per worker below.
-                    this.teamWorkers = SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+                    this.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                     Microsoft.Dynamics.Ax.Xpp.ListIterator ltIt = new Microsoft.Dynamics.Ax.Xpp.ListIterator(this.teamWorkers);
                     QueryBuildRange qbrng = null;
                     // Several ranges on the same field are combined with OR. Three team workers
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
                     // The team list is fetched again here only to count it. When the count is
                     // exactly 1, the view is forced to My requests, overriding the choice made
                     // from the opening argument.
-                    this.teamMembers = SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+                    this.teamMembers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
                     if (this.teamMembers == 1)
                     {
                         this.Dynamics_AX_Application_Forms_SDSTravelExpenseClaimRequest_MyRequest_MyRequest.selection((int)Dynamics.AX.Application.ExtensibleEnumValues.SDSMyReqType_Values.MyReq);

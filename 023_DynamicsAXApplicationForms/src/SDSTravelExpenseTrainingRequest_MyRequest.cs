@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
                     // The team list is read here for the lookup ranges and read again further down
                     // for the count. Both reads use the same consumer and inquiry values, so they
                     // should return the same list.
-                    this.teamWorkers = SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.RequestForm, TalteLorFor_Values.MyTeam);
+                    this.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.RequestForm, TalteLorFor_Values.MyTeam);
                     ListIterator _listIterator = new ListIterator((List)this.teamWorkers);
                     QueryBuildRange _range = (QueryBuildRange)null;
                     while (_listIterator.More())
@@ -210,14 +210,14 @@ namespace Dynamics.AX.Application.Forms
                         this.workerFilter.selection((int)SDSMyReqType_Values.OnBehalfOf);
                     else if (EqualHelper.Equal(this.args().parm(), (object)"MySelf&Team"))
                         this.workerFilter.selection((int)SDSMyReqType_Values.MeAndMyTeam);
-                    this.teamMembers = SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.RequestForm, TalteLorFor_Values.MyTeam).elements();
+                    this.teamMembers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.RequestForm, TalteLorFor_Values.MyTeam).elements();
                     // A worker with one or no team members is always switched to MyReq, even when
                     // the caller asked for OnBehalfOf or MySelf&Team. The team view is offered
                     // only when the list holds at least two workers.
                     if (!(this.teamMembers > 1))
                         this.workerFilter.selection((int)SDSMyReqType_Values.MyReq);
                     // Parameters are cached for use later in the form's lifetime.
-                    this.parameter = SDSParameters.find();
+                    this.parameter = global::Dynamics.AX.Application.SDSParameters.find();
                     // eventData is non-null here, because it was created whenever cre or crf was
                     // set.
                     if (SDSTravelExpenseTrainingRequest_MyRequest.crf != null)

@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
 					workerLookup.parmlockLegalEntityFilters(true);
 					Query query = workerLookup.updateQuery();
 					QueryBuildDataSource dsHcmWorker = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
-					teamWorkers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
+					teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 					ListIterator listIterator = new ListIterator(teamWorkers);
 					QueryBuildRange range = null;
 					while (listIterator.More())
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 					// This fetches the same list as teamWorkers a second time, just to count its
 					// elements.
-					teamMembers = SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
+					teamMembers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam).elements();
 					// With one team member or none, the list holds only the current worker or
 					// nothing. The form then always falls back to the user's own requests,
 					// overriding any caller parameter above.
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						requestTypeSelection.selection((int)ExtensibleEnumValues.SDSMyReqType_Values.MyReq);
 					}
-					parameter = SDSParameters.find();
+					parameter = global::Dynamics.AX.Application.SDSParameters.find();
 					if (deu != null)
 					{
 						xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

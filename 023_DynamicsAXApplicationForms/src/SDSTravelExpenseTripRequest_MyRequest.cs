@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application.Forms
                         changeDesignPreHandler(xppPrePostArgs);
                     }
                 }
-                MPParameters mpParameter = MPParameters.find();
+                global::Dynamics.AX.Application.MPParameters mpParameter = global::Dynamics.AX.Application.MPParameters.find();
                 SDSBusinessTripType type = SDSBusinessTripType.find(this.SDSBusinessTripRequest.BusinessTripTypeId);
                 expenseLineDesign();
                 Bottom_YearBalance.visible(CastHelper.ToBoolean((int)Dynamics.AX.Application.SDSParameters.find().ShowYearTripBalance));

@@ -251,13 +251,13 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                userGroupId = PredefinedFunctions.Substr(SDSUserGroupInfo.UserGroupId, 1, 10);
+                userGroupId = PredefinedFunctions.Substr(global::Dynamics.AX.Application.SDSUserGroupInfo.UserGroupId, 1, 10);
                 switch (toTab)
                 {
                     case 2:
                         sysListPanel.parmDataRangeValue(string.IsNullOrEmpty(userNameFilterValue) ? "*" : userNameFilterValue);
-                        sysListPanel.parmRelationRangeValue(SDSUserGroupInfo.UserGroupId);
-                        sysListPanel.parmRelationRangeRecId(SDSUserGroupInfo.RecId);
+                        sysListPanel.parmRelationRangeValue(global::Dynamics.AX.Application.SDSUserGroupInfo.UserGroupId);
+                        sysListPanel.parmRelationRangeRecId(global::Dynamics.AX.Application.SDSUserGroupInfo.RecId);
                         sysListPanel.fill();
                         break;
                 }
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application.Forms
                             PredefinedFunctions.newFieldExpr(sdsUserInfo, SDSUserInfo.__k_AppUserId_ID), BinOp.equalTo),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(validate3, DRABETROUserGroupList.__k_UserGroupId_ID),
-                            new valueNode(SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
+                            new valueNode(global::Dynamics.AX.Application.SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
                 
                 while (sdsUserInfo.NextRec())
                 {
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application.Forms
                             PredefinedFunctions.newFieldExpr(sdsUserInfo, SDSUserInfo.__k_AppUserId_ID), BinOp.equalTo),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(validate7, DRABETROUserGroupList.__k_UserGroupId_ID),
-                            new valueNode(SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
+                            new valueNode(global::Dynamics.AX.Application.SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
                 while (sdsUserInfo.NextRec())
                 {
                     userListItemRight_WorkerName = (FormListItem)new FormListItem(sdsUserInfo.AppUserId, 0).VerifyKernelClass();
