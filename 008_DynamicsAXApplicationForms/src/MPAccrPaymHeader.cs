@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application.Forms
 					if (Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("JALROVIK")))
 					{
 						JALROVIKParameters
-							payParameters =	 JALROVIKParameters.find();
+							payParameters =	 global::Dynamics.AX.Application.JALROVIKParameters.find();
 						this.
 						B2B.visible(payParameters.EnableWPSPayrollService != Microsoft.Dynamics.Ax.Xpp.NoYes.No && payParameters.BankTypes == Dynamics.AX.Application.ExtensibleEnumValues.JALROVIKBankTypes_Values.Alrajhi);
 					}
@@ -2490,12 +2490,12 @@ namespace Dynamics.AX.Application.Forms
 					if (Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("JALROVIK")))
 					{
 						JALROVIKParameters
-							jalrovikParameters =	 JALROVIKParameters.find();
+							jalrovikParameters =	 global::Dynamics.AX.Application.JALROVIKParameters.find();
 						if (jalrovikParameters.EnableWPSPayrollService != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
 						{
 							if (EqualHelper.Equal(jalrovikParameters.AuthorizationKey, Global.emptyGuid()))
 							{
-								throw XppExceptions.Throw((int)Global.error(LabelHelper.GetLabel("MPL", "@MPL11032"), PredefinedFunctions.Tableid2name(JALROVIKParameters.__k_JALROVIKParametersId)));
+								throw XppExceptions.Throw((int)Global.error(LabelHelper.GetLabel("MPL", "@MPL11032"), PredefinedFunctions.Tableid2name(global::Dynamics.AX.Application.JALROVIKParameters.__k_JALROVIKParametersId)));
 							}
 							else
 							{

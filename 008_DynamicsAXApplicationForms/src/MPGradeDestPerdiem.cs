@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPGradeDestPerdiem.xpp", "Dynamics.AX.Application.Forms.MPGradeDestPerdiem+City::lookup", 65u);
                     flag = ManagedSessionState.EnterPublisherScope("form:MPGradeDestPerdiem.lookup", 1, "Brivanor");
-                    MPDestinationGroup.lookupCity(_formControl, form.MPGradeDestPerdiemRecord.DestinationGrpId, form.MPGradeDestPerdiemRecord.Country);
+                    global::Dynamics.AX.Application.MPDestinationGroup.lookupCity(_formControl, form.MPGradeDestPerdiemRecord.DestinationGrpId, form.MPGradeDestPerdiemRecord.Country);
                 }
                 finally
                 {
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPGradeDestPerdiem.xpp", "Dynamics.AX.Application.Forms.MPGradeDestPerdiem+Country::lookup", 80u);
                     flag = ManagedSessionState.EnterPublisherScope("form:MPGradeDestPerdiem.lookup", 1, "Brivanor");
-                    MPDestinationGroup.lookupCountry(_formControl, form.MPGradeDestPerdiemRecord.DestinationGrpId);
+                    global::Dynamics.AX.Application.MPDestinationGroup.lookupCountry(_formControl, form.MPGradeDestPerdiemRecord.DestinationGrpId);
                 }
                 finally
                 {

@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // The cities offered depend on the record's DestinationGrpId and Destination.
                     // Those fields should be chosen before the city.
-                    MPDestinationGroup.lookupCity(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId, form.DRABETROBusinessTripRequest.Destination);
+                    global::Dynamics.AX.Application.MPDestinationGroup.lookupCity(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId, form.DRABETROBusinessTripRequest.Destination);
                 }
                 finally
                 {

@@ -543,10 +543,10 @@ namespace Dynamics.AX.Application.Forms
 					switch (!String.IsNullOrEmpty(form.fit.DestinationGrpId))
 					{
 						case true:
-							MPDestinationGroup.lookupCity(_formControl, form.fit.DestinationGrpId, form.fit.Destination);
+							global::Dynamics.AX.Application.MPDestinationGroup.lookupCity(_formControl, form.fit.DestinationGrpId, form.fit.Destination);
 							break;
 						case false:
-							MPDestinationGroup.lookupCityOnGrade(_formControl, form.fit.getWorkerGrade(), form.fit.FromDestination);
+							global::Dynamics.AX.Application.MPDestinationGroup.lookupCityOnGrade(_formControl, form.fit.getWorkerGrade(), form.fit.FromDestination);
 							break;
 					}
 				}

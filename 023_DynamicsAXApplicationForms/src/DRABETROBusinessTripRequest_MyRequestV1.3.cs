@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms {
 
                     // The record is found by the request's DestinationGrpId, not by the city
                     // value.
-                    MPDestinationGroup mPDestinationGroup = MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
+                    global::Dynamics.AX.Application.MPDestinationGroup mPDestinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
                     args.record(mPDestinationGroup);
                     Microsoft.Dynamics.Ax.Xpp.Common common = ((xArgs)args).lookupRecord(mPDestinationGroup);
                     if ((object)common == null)
@@ -107,11 +107,11 @@ namespace Dynamics.AX.Application.Forms {
                     // the lookup back to the grade rules.
                     if (!string.IsNullOrEmpty(form.DRABETROBusinessTripRequest.DestinationGrpId))
                     {
-                        MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
+                        global::Dynamics.AX.Application.MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
                     }
                     else
                     {
-						MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
+						global::Dynamics.AX.Application.MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
                     }
                 }
                 finally
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application.Forms {
 					__Profiler = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripRequest_MyRequestV1.jumpRef", (int)1u, "Brivanor");
 					MenuFunction menuFunction = null;
 					Args args = (Args)new Args().VerifyKernelClass();
-					MPDestinationGroup mPDestinationGroup = MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
+					global::Dynamics.AX.Application.MPDestinationGroup mPDestinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
 					args.record(mPDestinationGroup);
 					Microsoft.Dynamics.Ax.Xpp.Common common = ((xArgs)args).lookupRecord((Microsoft.Dynamics.Ax.Xpp.Common)mPDestinationGroup);
 					if ((object)common == null)
@@ -242,13 +242,13 @@ namespace Dynamics.AX.Application.Forms {
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTripRequest_MyRequestV1.xpp", "Dynamics.AX.Application.Forms.DRABETROBusinessTripRequest_MyRequestV1+DestinationGrpId::lookup", 794u);
 					__Profiler = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripRequest_MyRequestV1.lookup", (int)1u, "Brivanor");
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
 					Query query = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource queryBuildDataSource = null;
 					QueryBuildDataSource queryBuildDataSource2 = null;
                     Dynamics.AX.Application.SDSBenefitsInfo worker = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
 
-                    queryBuildDataSource = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
+                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId);
                     // The per diem table is joined as a child of the destination group with its
                     // table relations, so only groups linked to grade per diem rows can appear.
                     queryBuildDataSource2 = queryBuildDataSource.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
@@ -268,8 +268,8 @@ namespace Dynamics.AX.Application.Forms {
 
                     ((SysTableLookupBase)sysTableLookup).parmQuery(query);
                     // Only the group id and description are shown as lookup columns.
-                    sysTableLookup.addLookupfield(MPDestinationGroup.__k_DestinationGrpId_ID);
-                    sysTableLookup.addLookupfield(MPDestinationGroup.__k_Description_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_DestinationGrpId_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_Description_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally

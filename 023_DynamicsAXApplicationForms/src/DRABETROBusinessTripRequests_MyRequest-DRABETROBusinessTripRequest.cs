@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application.Forms
      ifx = ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripRequests_MyRequest.lookup",1,"Brivanor");
      // Countries are restricted to the destination group chosen on the request. The
      // DestinationGrpId should be set before the destination.
-     MPDestinationGroup.lookupCountry(_formControl,form.DRABETROBusinessTripRequest.DestinationGrpId);
+     global::Dynamics.AX.Application.MPDestinationGroup.lookupCountry(_formControl,form.DRABETROBusinessTripRequest.DestinationGrpId);
     }
     finally
     {

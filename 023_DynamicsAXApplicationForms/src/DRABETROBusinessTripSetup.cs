@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROBusinessTripSetup.xpp", @"Dynamics.AX.Application.Forms.DRABETROBusinessTripSetup+City::lookup", 19U);
                     methodStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROBusinessTripSetup.lookup", 1, @"Brivanor");
 
-                    MPDestinationGroup.lookupCity(
+                    global::Dynamics.AX.Application.MPDestinationGroup.lookupCity(
                         _formControl,
                         form.DRABETROBusinessTripSetupRecord.DestinationGrpId,
                         form.DRABETROBusinessTripSetupRecord.Destination);
@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROBusinessTripSetup.xpp", @"Dynamics.AX.Application.Forms.DRABETROBusinessTripSetup+Destination::lookup", 34U);
                     methodStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROBusinessTripSetup.lookup", 1, @"Brivanor");
 
-                    MPDestinationGroup.lookupCountry(
+                    global::Dynamics.AX.Application.MPDestinationGroup.lookupCountry(
                         _formControl,
                         form.DRABETROBusinessTripSetupRecord.DestinationGrpId);
                 }

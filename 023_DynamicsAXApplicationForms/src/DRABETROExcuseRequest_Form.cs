@@ -685,7 +685,7 @@ namespace Dynamics.AX.Application.Forms
 				if (Dynamics.AX.Application.DRABETROExcuseSetup.find(fjl.ExcuseId).CalculateOvertimePerAttendanceLog != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
 				{
 					string overtimeGroupId=Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.find(fjl.Worker).OvertimeGroup, "MPOvertimeGroupId");
-					if (MPOvertimeGroup.find(overtimeGroupId).OvertimePeriodType == MPOvertimePeriodType.Daily || MPOvertimeGroup.find(overtimeGroupId).OvertimePeriodType == MPOvertimePeriodType.None)
+					if (global::Dynamics.AX.Application.MPOvertimeGroup.find(overtimeGroupId).OvertimePeriodType == MPOvertimePeriodType.Daily || global::Dynamics.AX.Application.MPOvertimeGroup.find(overtimeGroupId).OvertimePeriodType == MPOvertimePeriodType.None)
 					{
 						DailyOTGroup.visible(true);
 						PeriodOTGroup.visible(false);

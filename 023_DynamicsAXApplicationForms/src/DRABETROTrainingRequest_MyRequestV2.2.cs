@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
                     Args args = (Args)new Args().VerifyKernelClass();
                     // Finds the destination group named on the current request and passes it as
                     // the caller record, so the setup form opens on that group.
-                    MPDestinationGroup dest = MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
+                    global::Dynamics.AX.Application.MPDestinationGroup dest = global::Dynamics.AX.Application.MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
                     args.record(dest);
                     Microsoft.Dynamics.Ax.Xpp.Common call = args.lookupRecord(dest);
                     // When Args hands back no record, a fresh buffer with a null cursor is made so
@@ -65,21 +65,21 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In] FormControl _formControl, [In] string _filterStr)
             {
                 bool publisherEntered = false;
-                MPDestinationGroup MPDestinationGroup = default(MPDestinationGroup);
+                global::Dynamics.AX.Application.MPDestinationGroup MPDestinationGroup = default(MPDestinationGroup);
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTrainingRequest_MyRequestV2.xpp", @"Dynamics.AX.Application.Forms.DRABETROTrainingRequest_MyRequestV2+DestinationGrpId::lookup", 0x2cf);
                     publisherEntered = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTrainingRequest_MyRequestV2.lookup", 1, @"Brivanor");
                     // Destination groups offered are limited to those with a per-diem row for the
                     // worker's grade.
-                    SysTableLookup lookup = SysTableLookup.newParameters(MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
+                    SysTableLookup lookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource qbds = null;
                     QueryBuildDataSource qbds1 = null;
                     QueryBuildRange qbr = null;
                     SDSBenefitsInfo SDSBenefitsInfo = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-                    MPDestinationGroup = new MPDestinationGroup();
-                    qbds = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
+                    MPDestinationGroup = new global::Dynamics.AX.Application.MPDestinationGroup();
+                    qbds = query.addDataSource(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId);
                     qbds1 = qbds.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
                     // relations(true) joins the per-diem rows to their destination group through
                     // the table relation; the inner join keeps only groups that have a per-diem
@@ -101,8 +101,8 @@ namespace Dynamics.AX.Application.Forms
                         qbds1.addRange(65534).value(SysQuery.valueEmptyString());
                     }
                     lookup.parmQuery(query);
-                    lookup.addLookupfield(MPDestinationGroup.__k_DestinationGrpId_ID);
-                    lookup.addLookupfield(MPDestinationGroup.__k_Description_ID);
+                    lookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_DestinationGrpId_ID);
+                    lookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_Description_ID);
                     lookup.performFormLookup();
                 }
                 finally

@@ -701,11 +701,11 @@ namespace Dynamics.AX.Application.Forms
                     // grade and the origin destination instead.
                     if(!string.IsNullOrEmpty(form.DRABETROBusinessTripRequest.DestinationGrpId))
                     {
-                        MPDestinationGroup.lookupCity(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId, form.DRABETROBusinessTripRequest.Destination);
+                        global::Dynamics.AX.Application.MPDestinationGroup.lookupCity(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId, form.DRABETROBusinessTripRequest.Destination);
                     }
                     else
                     {
-                        MPDestinationGroup.lookupCityOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
+                        global::Dynamics.AX.Application.MPDestinationGroup.lookupCityOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
                     }
                 }
                 finally
@@ -738,7 +738,7 @@ namespace Dynamics.AX.Application.Forms
                     // The request's destination group is passed as both record and lookup record,
                     // so the opened form can position on it. An empty group id gives an empty
                     // buffer.
-                    MPDestinationGroup mPDestinationGroup = MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
+                    global::Dynamics.AX.Application.MPDestinationGroup mPDestinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
                     args.record(mPDestinationGroup);
                     args.lookupRecord(mPDestinationGroup);
                     // Opens the destination group form through its display menu item, so the menu
@@ -841,11 +841,11 @@ namespace Dynamics.AX.Application.Forms
                     // decide.
                     if(!string.IsNullOrEmpty(form.DRABETROBusinessTripRequest.DestinationGrpId))
                     {
-                        MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
+                        global::Dynamics.AX.Application.MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
                     }
                     else
                     {
-                        MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
+                        global::Dynamics.AX.Application.MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
                     }
                 }
                 finally

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
                 args = new Args();
                 // If DestinationGrpId is empty, find returns an empty buffer, and the form opens
                 // without a record to position on.
-                MPDestinationGroup destinationGroup = MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
+                global::Dynamics.AX.Application.MPDestinationGroup destinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
 
                 args.@record(destinationGroup);
                 args.lookupRecord(destinationGroup);
@@ -53,11 +53,11 @@ namespace Dynamics.AX.Application.Forms
                 // list depends on the worker's grade and the departure country.
                 if (!string.IsNullOrEmpty(form.DRABETROBusinessTripRequest.DestinationGrpId))
                 {
-                    MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
+                    global::Dynamics.AX.Application.MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
                 }
                 else
                 {
-                    MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
+                    global::Dynamics.AX.Application.MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
                 }
             }
 
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
                 Args          args;
 
                 args = new Args();
-                MPDestinationGroup destinationGroup = MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
+                global::Dynamics.AX.Application.MPDestinationGroup destinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
 
                 args.@record(destinationGroup);
                 args.lookupRecord(destinationGroup);
@@ -120,17 +120,17 @@ namespace Dynamics.AX.Application.Forms
                 QueryBuildDataSource qbds, qbds2;
                 QueryBuildRange     qbr;
                 SDSBenefitsInfo     worker;
-                MPDestinationGroup  destination;
+                global::Dynamics.AX.Application.MPDestinationGroup  destination;
 
-                lookup = SysTableLookup.newParameters(MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
+                lookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
                 query  = new Query();
                 qbds   = null;
                 qbds2  = null;
                 qbr    = null;
                 worker = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-                destination    = new MPDestinationGroup();
+                destination    = new global::Dynamics.AX.Application.MPDestinationGroup();
 
-                qbds = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
+                qbds = query.addDataSource(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId);
 
                 // The exists join keeps only groups with a per diem row for the worker's grade,
                 // without repeating a group for each matching row.
@@ -155,8 +155,8 @@ namespace Dynamics.AX.Application.Forms
 
                 lookup.parmQuery(query);
 
-                lookup.addLookupfield(MPDestinationGroup.__k_DestinationGrpId_ID);
-                lookup.addLookupfield(MPDestinationGroup.__k_Description_ID);
+                lookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_DestinationGrpId_ID);
+                lookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_Description_ID);
                 lookup.performFormLookup();
             }
 

@@ -32,13 +32,13 @@ namespace Dynamics.AX.Application.Forms
                     // country.
                     if (!string.IsNullOrEmpty(form.DRABETROBusinessTripRequest.DestinationGrpId))
                     {
-                        MPDestinationGroup.lookupCity(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId, form.DRABETROBusinessTripRequest.Destination);
+                        global::Dynamics.AX.Application.MPDestinationGroup.lookupCity(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId, form.DRABETROBusinessTripRequest.Destination);
                     }
                     else
                     {
                         // This branch uses FromDestination, not Destination, so the list depends
                         // on the origin country when no group is set.
-                        MPDestinationGroup.lookupCityOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
+                        global::Dynamics.AX.Application.MPDestinationGroup.lookupCityOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
                     }
                 }
                 finally
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application.Forms
                     Args menuFunctionArgs = (Args)new Args().VerifyKernelClass();
                     // If DestinationGrpId is empty or not found, an empty buffer is passed on. The
                     // opened form then has no record to focus on.
-                    MPDestinationGroup mPDestinationGroup = MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
+                    global::Dynamics.AX.Application.MPDestinationGroup mPDestinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
                     menuFunctionArgs.record(mPDestinationGroup);
                     Common common = menuFunctionArgs.lookupRecord(mPDestinationGroup);
                     if (common == null)
@@ -150,11 +150,11 @@ namespace Dynamics.AX.Application.Forms
                     // filtered by the origin country.
                     if (!string.IsNullOrEmpty(form.DRABETROBusinessTripRequest.DestinationGrpId))
                     {
-                        MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
+                        global::Dynamics.AX.Application.MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
                     }
                     else
                     {
-                        MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
+                        global::Dynamics.AX.Application.MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
                     }
                 }
                 finally
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:DRABETROTravelExpenseTrainingRequest_MyRequest.jumpRef", 1, "Brivanor");
                     MenuFunction menuFunction = null;
                     Args menuFunctionArgs = (Args)new Args().VerifyKernelClass();
-                    MPDestinationGroup mPDestinationGroup = MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
+                    global::Dynamics.AX.Application.MPDestinationGroup mPDestinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find(form.DRABETROBusinessTripRequest.DestinationGrpId);
                     menuFunctionArgs.record(mPDestinationGroup);
                     Common common = menuFunctionArgs.lookupRecord(mPDestinationGroup);
                     if (common == null)
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:DRABETROTravelExpenseTrainingRequest_MyRequest.lookup", 1, "Brivanor");
                     // The lookup runs on MPDestinationGroup. The query below must use the same
                     // table as its root data source.
-                    SysTableLookup query_lookup = SysTableLookup.newParameters(MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
+                    SysTableLookup query_lookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource qbds_Dest = null;
                     QueryBuildDataSource qbds_Grade = null;
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application.Forms
                     // The benefits record is fetched once and passed to getGrade, so the grade is
                     // read from it rather than fetched again.
                     Dynamics.AX.Application.SDSBenefitsInfo drabeTroBenefitsInfoTable = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-                    qbds_Dest = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
+                    qbds_Dest = query.addDataSource(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId);
                     qbds_Grade = qbds_Dest.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
                     // Joins MPGradeDestPerdiem through the table relations, so the grade range
                     // applies to the group's own per diem rows.
@@ -320,8 +320,8 @@ namespace Dynamics.AX.Application.Forms
                     query_lookup.parmQuery(query);
                     // Only the group id and description are shown. The first field added is the
                     // one returned into the control.
-                    query_lookup.addLookupfield(MPDestinationGroup.__k_DestinationGrpId_ID);
-                    query_lookup.addLookupfield(MPDestinationGroup.__k_Description_ID);
+                    query_lookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_DestinationGrpId_ID);
+                    query_lookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_Description_ID);
                     query_lookup.performFormLookup();
                 }
                 finally

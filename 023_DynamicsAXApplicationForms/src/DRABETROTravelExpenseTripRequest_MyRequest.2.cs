@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
 					Args destinationGroupArgs = new Args().VerifyKernelClass();
 					// If the id matches no group, find returns an empty buffer and the form opens
 					// with that empty record.
-					MPDestinationGroup destinationGrpIdMPDestinationGroup = MPDestinationGroup.find((form.DRABETROBusinessTripRequest.DestinationGrpId));
+					global::Dynamics.AX.Application.MPDestinationGroup destinationGrpIdMPDestinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find((form.DRABETROBusinessTripRequest.DestinationGrpId));
 					destinationGroupArgs.record(destinationGrpIdMPDestinationGroup);
 					Common destinationGrpIdMPDestinationGroupLink = destinationGroupArgs.lookupRecord(destinationGrpIdMPDestinationGroup);
 					// lookupRecord can return null. A null cursor keeps the link a valid buffer
@@ -105,9 +105,9 @@ namespace Dynamics.AX.Application.Forms
 					// A chosen destination group narrows the countries to that group. With no
 					// group, countries come from the worker's grade and the trip's origin country.
 					if (!String.IsNullOrEmpty(form.DRABETROBusinessTripRequest.DestinationGrpId)) {
-						MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
+						global::Dynamics.AX.Application.MPDestinationGroup.lookupCountry(_formControl, form.DRABETROBusinessTripRequest.DestinationGrpId);
 					} else {
-						MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
+						global::Dynamics.AX.Application.MPDestinationGroup.lookupCountryOnGrade(_formControl, form.DRABETROBusinessTripRequest.getWorkerGrade(), form.DRABETROBusinessTripRequest.FromDestination);
 					}
 				}
 				finally {
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
 					publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTravelExpenseTripRequest_MyRequest.jumpRef", 1, "Brivanor");
 					MenuFunction destinationGrpIdMenu = null;
 					Args destinationGroupArgs = new Args().VerifyKernelClass();
-					MPDestinationGroup destinationGrpIdMPDestinationGroup = MPDestinationGroup.find((form.DRABETROBusinessTripRequest.DestinationGrpId));
+					global::Dynamics.AX.Application.MPDestinationGroup destinationGrpIdMPDestinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find((form.DRABETROBusinessTripRequest.DestinationGrpId));
 					destinationGroupArgs.record(destinationGrpIdMPDestinationGroup);
 					Common destinationGrpIdMPDestinationGroupLink = destinationGroupArgs.lookupRecord(destinationGrpIdMPDestinationGroup);
 					if (destinationGrpIdMPDestinationGroupLink is null) {
@@ -222,12 +222,12 @@ namespace Dynamics.AX.Application.Forms
 					publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"form:DRABETROTravelExpenseTripRequest_MyRequest.lookup", 1, "Brivanor");
 					// Destination group lookup limited by the requesting worker's grade. It shows
 					// the group id and description.
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
 					Query query = new Query().VerifyKernelClass();
 					QueryBuildDataSource queryBuildDataSource1 = null;
 					QueryBuildDataSource queryBuildDataSource2 = null;
 					Dynamics.AX.Application.SDSBenefitsInfo benefit = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-					queryBuildDataSource1 = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
+					queryBuildDataSource1 = query.addDataSource(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId);
 					queryBuildDataSource2 = queryBuildDataSource1.addDataSource(global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					// The per diem source joins through the table relations and uses an outer
 					// join, so the grade range below sets which per diem rows attach to each
@@ -245,8 +245,8 @@ namespace Dynamics.AX.Application.Forms
 						queryBuildDataSource2.addRange(65534).value(SysQuery.valueEmptyString());
 					}
 					sysTableLookup.parmQuery(query);
-					sysTableLookup.addLookupfield(MPDestinationGroup.__k_DestinationGrpId_ID);
-					sysTableLookup.addLookupfield(MPDestinationGroup.__k_Description_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_DestinationGrpId_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_Description_ID);
 					sysTableLookup.performFormLookup();
 				}
 				finally {

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
                 MenuFunction        menuFunction;
                 // The jump always opens the destination group of the current record, not a record
                 // keyed by this field's own value.
-                MPDestinationGroup  destinationGroup = MPDestinationGroup.find(form.fit.DestinationGrpId);
+                global::Dynamics.AX.Application.MPDestinationGroup  destinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find(form.fit.DestinationGrpId);
 
                 args.record(destinationGroup);
 
@@ -65,9 +65,9 @@ namespace Dynamics.AX.Application.Forms
                 // With a destination group chosen, countries come from that group; otherwise they
                 // come from what the worker's grade allows for the current origin country.
                 if (!string.IsNullOrEmpty(form.fit.DestinationGrpId))
-                    MPDestinationGroup.lookupCountry(_formControl, form.fit.DestinationGrpId);
+                    global::Dynamics.AX.Application.MPDestinationGroup.lookupCountry(_formControl, form.fit.DestinationGrpId);
                 else
-                    MPDestinationGroup.lookupCountryOnGrade(_formControl, form.fit.getWorkerGrade(), form.fit.FromDestination);
+                    global::Dynamics.AX.Application.MPDestinationGroup.lookupCountryOnGrade(_formControl, form.fit.getWorkerGrade(), form.fit.FromDestination);
             }
 
             public override void jumpRef()
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application.Forms
                 Args                args = new Args();
                 MenuFunction        menuFunction;
                 // Same as the City jump: opens the destination group of the current record.
-                MPDestinationGroup  destinationGroup = MPDestinationGroup.find(form.fit.DestinationGrpId);
+                global::Dynamics.AX.Application.MPDestinationGroup  destinationGroup = global::Dynamics.AX.Application.MPDestinationGroup.find(form.fit.DestinationGrpId);
 
                 args.record(destinationGroup);
 
@@ -127,12 +127,12 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup(FormControl _formControl, string _filterStr)
             {
-                SysTableLookup                  sysTableLookup = SysTableLookup.newParameters(MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
+                SysTableLookup                  sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
                 Query                           query = new Query();
                 QueryBuildDataSource            destinationPerdiemDS, gradePerdiemDS;
                 Dynamics.AX.Application.SDSBenefitsInfo info = Dynamics.AX.Application.SDSBenefitsInfo.find(form.fit.Worker);
 
-                destinationPerdiemDS = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
+                destinationPerdiemDS = query.addDataSource(global::Dynamics.AX.Application.MPDestinationGroup.__k_MPDestinationGroupId);
                 gradePerdiemDS       = destinationPerdiemDS.addDataSource((object)global::Dynamics.AX.Application.MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 
                 // Joins the grade per diem rows to the destination group through the table
@@ -149,8 +149,8 @@ namespace Dynamics.AX.Application.Forms
                     gradePerdiemDS.addRange(RecIdFieldId).value(SysQuery.valueEmptyString());
 
                 sysTableLookup.parmQuery(query);
-                sysTableLookup.addLookupfield(MPDestinationGroup.__k_DestinationGrpId_ID);
-                sysTableLookup.addLookupfield(MPDestinationGroup.__k_Description_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_DestinationGrpId_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.MPDestinationGroup.__k_Description_ID);
 
                 sysTableLookup.performFormLookup();
             }
