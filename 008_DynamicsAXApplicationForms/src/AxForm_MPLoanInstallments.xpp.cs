@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application.Forms
                 // reads of transHeader still have a buffer.
                 if (record.GetType() != typeof(Common))
                 {
-                    header = record.GetMapTable() as MPWorkerTransHeader;
+                    header = record.GetMapTable() as global::Dynamics.AX.Application.MPWorkerTransHeader;
                 }
                 if (header == null)
                 {

@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application.Forms
 				_MPLeaveTrans_1_qr = value;
 			}
 		}
-		private MPWorkerTransHeader MPWorkerTransHeader_1
+		private global::Dynamics.AX.Application.MPWorkerTransHeader MPWorkerTransHeader_1
 		{
 			get
 			{
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application.Forms
 						{
 							return new global::Dynamics.AX.Application.MPWorkerTransHeader();
 						}
-						_MPWorkerTransHeader_1 = (object)_formObjectSet.cursor() as MPWorkerTransHeader;
+						_MPWorkerTransHeader_1 = (object)_formObjectSet.cursor() as global::Dynamics.AX.Application.MPWorkerTransHeader;
 					}
 				}
 				return _MPWorkerTransHeader_1;

@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MPAccrPaymHeader MPAccrPaymHeader_1
+        private global::Dynamics.AX.Application.MPAccrPaymHeader MPAccrPaymHeader_1
         {
             get
             {
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
                         return new global::Dynamics.AX.Application.MPAccrPaymHeader();
                     }
 
-                    this._MPAccrPaymHeader_1 = (objectSet.cursor() as MPAccrPaymHeader);
+                    this._MPAccrPaymHeader_1 = (objectSet.cursor() as global::Dynamics.AX.Application.MPAccrPaymHeader);
                 }
 
                 return this._MPAccrPaymHeader_1;

@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private RALRANORWorkerOffer RALRANORWorkerOffer
+        private global::Dynamics.AX.Application.RALRANORWorkerOffer RALRANORWorkerOffer
         {
             get
             {
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                     }
-                    this._RALRANORWorkerOffer = cursor.cursor() as RALRANORWorkerOffer;
+                    this._RALRANORWorkerOffer = cursor.cursor() as global::Dynamics.AX.Application.RALRANORWorkerOffer;
                 }
                 return this._RALRANORWorkerOffer;
             }

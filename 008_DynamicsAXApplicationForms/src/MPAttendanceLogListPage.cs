@@ -237,7 +237,7 @@ public partial class MPAttendanceLogListPage : FormRun
         }
     }
 
-    private MPAttendanceLog mpattendancelog
+    private global::Dynamics.AX.Application.MPAttendanceLog mpattendancelog
     {
         get
         {
@@ -248,7 +248,7 @@ public partial class MPAttendanceLogListPage : FormRun
                 {
                     return new global::Dynamics.AX.Application.MPAttendanceLog();
                 }
-                _mpattendancelog = formObjectSet.cursor() as MPAttendanceLog;
+                _mpattendancelog = formObjectSet.cursor() as global::Dynamics.AX.Application.MPAttendanceLog;
             }
             return _mpattendancelog;
         }

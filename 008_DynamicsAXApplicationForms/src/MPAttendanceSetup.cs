@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private MPWorkerAttendanceSetup MPWorkerAttendanceSetup
+        private global::Dynamics.AX.Application.MPWorkerAttendanceSetup MPWorkerAttendanceSetup
         {
             get
             {
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MPWorkerAttendanceSetup();
                     }
-                    this._MPWorkerAttendanceSetup = formObjectSet.cursor() as MPWorkerAttendanceSetup;
+                    this._MPWorkerAttendanceSetup = formObjectSet.cursor() as global::Dynamics.AX.Application.MPWorkerAttendanceSetup;
                 }
                 return this._MPWorkerAttendanceSetup;
             }

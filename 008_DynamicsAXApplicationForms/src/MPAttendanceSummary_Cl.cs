@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HcmWorker_qr;
 
-        private MPAttendanceSummary MPAttendanceSummary_1
+        private global::Dynamics.AX.Application.MPAttendanceSummary MPAttendanceSummary_1
         {
             get
             {
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MPAttendanceSummary();
                     }
-                    _MPAttendanceSummary_1 = obj.cursor() as MPAttendanceSummary;
+                    _MPAttendanceSummary_1 = obj.cursor() as global::Dynamics.AX.Application.MPAttendanceSummary;
                 }
                 return _MPAttendanceSummary_1;
             }
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application.Forms
                     global::Dynamics.AX.Application.MPAttendanceSummary summaryLogLine = null;
                     if (((object) _record).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        summaryLogLine = _record.GetMapTable() as MPAttendanceSummary;
+                        summaryLogLine = _record.GetMapTable() as global::Dynamics.AX.Application.MPAttendanceSummary;
                     }
                     if (summaryLogLine == null)
                     {

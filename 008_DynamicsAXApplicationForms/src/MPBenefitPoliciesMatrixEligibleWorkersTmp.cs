@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
                Common callerRecord = args().record();
                global::Dynamics.AX.Application.MPBenefitPoliciesMatrix callerMatrix = null;
                if (callerRecord != null && callerRecord.GetType() != typeof(Common)) {
-                  callerMatrix = callerRecord.GetMapTable() as MPBenefitPoliciesMatrix;
+                  callerMatrix = callerRecord.GetMapTable() as global::Dynamics.AX.Application.MPBenefitPoliciesMatrix;
                }
                if (callerMatrix == null) {
                   callerMatrix = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrix();
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
                Common callerRecord = args().record();
                global::Dynamics.AX.Application.MPBenefitPoliciesMatrix callerMatrix = null;
                if (callerRecord != null && callerRecord.GetType() != typeof(Common)) {
-                  callerMatrix = callerRecord.GetMapTable() as MPBenefitPoliciesMatrix;
+                  callerMatrix = callerRecord.GetMapTable() as global::Dynamics.AX.Application.MPBenefitPoliciesMatrix;
                }
                if (callerMatrix == null) {
                   callerMatrix = new global::Dynamics.AX.Application.MPBenefitPoliciesMatrix();

@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// This property allows simplified access to the first record of the <c>MPWorkerRequest</c> data source.
         /// </summary>
-        private MPWorkerRequest MPWorkerRequest
+        private global::Dynamics.AX.Application.MPWorkerRequest MPWorkerRequest
         {
             get
             {
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MPWorkerRequest();
                     }
-                    _MPWorkerRequest = os.cursor() as MPWorkerRequest;
+                    _MPWorkerRequest = os.cursor() as global::Dynamics.AX.Application.MPWorkerRequest;
                 }
                 return _MPWorkerRequest;
             }

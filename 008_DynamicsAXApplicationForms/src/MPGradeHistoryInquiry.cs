@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application.Forms
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 		internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MPGradeHistoryInquiry), this);
-		MPGradeHistory MPGradeHistory
+		global::Dynamics.AX.Application.MPGradeHistory MPGradeHistory
 		{
 			get
 			{
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application.Forms
 						return new global::Dynamics.AX.Application.MPGradeHistory();
 					}
 
-					_MPGradeHistory = v_return.cursor() as MPGradeHistory;
+					_MPGradeHistory = v_return.cursor() as global::Dynamics.AX.Application.MPGradeHistory;
 				}
 
 				return _MPGradeHistory;

@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MPKyribaPaymentDetail MPKyribaPaymentDetail
+        private global::Dynamics.AX.Application.MPKyribaPaymentDetail MPKyribaPaymentDetail
         {
             get
             {
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application.Forms
                         return new global::Dynamics.AX.Application.MPKyribaPaymentDetail();
                     }
 
-                    this._MPKyribaPaymentDetail = ((object)formObjectSet.cursor()) as MPKyribaPaymentDetail;
+                    this._MPKyribaPaymentDetail = ((object)formObjectSet.cursor()) as global::Dynamics.AX.Application.MPKyribaPaymentDetail;
                 }
                 return this._MPKyribaPaymentDetail;
             }

@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application.Forms
                         global::Dynamics.AX.Application.MPOpeningBalanceHeader typedHeader = null;
                         if (headerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            typedHeader = headerRecord.GetMapTable() as MPOpeningBalanceHeader;
+                            typedHeader = headerRecord.GetMapTable() as global::Dynamics.AX.Application.MPOpeningBalanceHeader;
                         }
                         if (typedHeader == null)
                         {

@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application.Forms
                         {
                             // The record is used only when it maps to MPOpeningBalanceHeader.
                             // Anything else falls back to a null-cursor header.
-                            balHead = record.GetMapTable() as MPOpeningBalanceHeader;
+                            balHead = record.GetMapTable() as global::Dynamics.AX.Application.MPOpeningBalanceHeader;
                         }
                         if (balHead == null)
                         {

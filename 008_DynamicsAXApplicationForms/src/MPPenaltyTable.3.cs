@@ -366,7 +366,7 @@ public partial class MPPenaltyTable : FormRun
                     this._MPPenaltyTable_qr = value;
                 }
             }
-        private MPWorkerMonthPenalty MPWorkerMonthPenalty
+        private global::Dynamics.AX.Application.MPWorkerMonthPenalty MPWorkerMonthPenalty
         {
             get
             {
@@ -377,7 +377,7 @@ public partial class MPPenaltyTable : FormRun
                     {
                         return new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                     }
-                    this._MPWorkerMonthPenalty = tmpVar.cursor() as MPWorkerMonthPenalty;
+                    this._MPWorkerMonthPenalty = tmpVar.cursor() as global::Dynamics.AX.Application.MPWorkerMonthPenalty;
                 }
                 return this._MPWorkerMonthPenalty;
             }

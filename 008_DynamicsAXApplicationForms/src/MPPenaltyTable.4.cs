@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
         /// Same pattern for the disciplinary transaction cursor: cached once found, a new empty
         /// buffer each time when the data source is missing.
         /// </summary>
-        private MPWorkerDisciplinaryTransaction MPWorkerDisciplinaryTransaction
+        private global::Dynamics.AX.Application.MPWorkerDisciplinaryTransaction MPWorkerDisciplinaryTransaction
         {
             get
             {
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MPWorkerDisciplinaryTransaction();
                     }
-                    this._MPWorkerDisciplinaryTransaction = cereFormObjectSet.cursor() as MPWorkerDisciplinaryTransaction;
+                    this._MPWorkerDisciplinaryTransaction = cereFormObjectSet.cursor() as global::Dynamics.AX.Application.MPWorkerDisciplinaryTransaction;
                 }
                 return this._MPWorkerDisciplinaryTransaction;
             }

@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
           }
         }
 
-        private MPBenefitWorkerAssignment MPBenefitWorkerAssignment_1
+        private global::Dynamics.AX.Application.MPBenefitWorkerAssignment MPBenefitWorkerAssignment_1
         {
           get
           {
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application.Forms
               {
                 return new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
               }
-              _MPBenefitWorkerAssignment_1 = _l_ds.cursor() as MPBenefitWorkerAssignment;
+              _MPBenefitWorkerAssignment_1 = _l_ds.cursor() as global::Dynamics.AX.Application.MPBenefitWorkerAssignment;
             }
             return _MPBenefitWorkerAssignment_1;
           }

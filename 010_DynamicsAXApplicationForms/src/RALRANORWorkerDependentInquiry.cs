@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application.Forms
                 this._HcmWorker_qr = value;
             }
         }
-        private MPDependents MPDependents
+        private global::Dynamics.AX.Application.MPDependents MPDependents
         {
             get
             {
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MPDependents();
                     }
-                    _MPDependents = __tmp0.cursor() as MPDependents;
+                    _MPDependents = __tmp0.cursor() as global::Dynamics.AX.Application.MPDependents;
                 }
                 return _MPDependents;
             }

@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
                             if (args().dataset() == global::Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId)
                             {
                                 Common payCycleRecord = args().@record();
-                                MPPayCycles_diff_local = payCycleRecord is null || payCycleRecord.GetType() == typeof(Common) ? null : payCycleRecord.GetMapTable() as MPPayCycles;
+                                MPPayCycles_diff_local = payCycleRecord is null || payCycleRecord.GetType() == typeof(Common) ? null : payCycleRecord.GetMapTable() as global::Dynamics.AX.Application.MPPayCycles;
                                 if (MPPayCycles_diff_local is null)
                                 {
                                     MPPayCycles_diff_local = new global::Dynamics.AX.Application.MPPayCycles();

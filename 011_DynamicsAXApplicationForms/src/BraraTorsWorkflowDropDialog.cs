@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         throw XppExceptions.Throw(Global.error(LabelHelper.GetLabel("SYS", "@SYS22539")));
                     }
-                    if (this.record.GetMapTable() is MPPayCycles)
+                    if (this.record.GetMapTable() is global::Dynamics.AX.Application.MPPayCycles)
                     {
                         enumname = "MPPayCycleWF";
                     }

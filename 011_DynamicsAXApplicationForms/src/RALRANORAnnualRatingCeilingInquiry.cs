@@ -291,11 +291,11 @@ namespace Dynamics.AX.Application.Forms
                             ELSE 0
                         END ), min(NoOfSalaries), max(NoOfSalaries), avg(NoOfSalaries)
                         from STSANNUALBONUSTARGET bonusTarget
-                        inner join RALRANORDepartmentHeadRating dpRating
+                        inner join global::Dynamics.AX.Application.RALRANORDepartmentHeadRating dpRating
                         on dpRating.FROMDATE <= '%3' and dpRating.TODATE >= '%2'
                         inner join RALRANOREmployeeWeightedRatingAndBonusLine bonusLine
                         on  bonusLine.IsDepartmentHead = 1
-                        inner join RALRANOREmployeeWeightedRatingAndBonus bonus
+                        inner join global::Dynamics.AX.Application.RALRANOREmployeeWeightedRatingAndBonus bonus
                         on bonus.RecId = bonusLine.RefRecId
                         and bonus.TransDate >= '%2' and bonus.TransDate <= '%3'
                         where bonusTarget.FROMDATE <= '%3' and bonusTarget.TODATE >= '%2'
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application.Forms
                         on bonusLine.IsDepartmentHead = 0
                             and bonusLine.%4 >= ceilingLine.FromRatingx and
                                     bonusLine.%4 <= ceilingLine.ToRatingx
-                        inner join RALRANOREmployeeWeightedRatingAndBonus bonus
+                        inner join global::Dynamics.AX.Application.RALRANOREmployeeWeightedRatingAndBonus bonus
                         on bonus.RecId = bonusLine.RefRecId
                         and bonus.TransDate >= '%2' and bonus.TransDate <= '%3'
                         group by ceilingLine.RECID", new object[] { this.ceilingFilterRecId.value(), this.fromDateFilter.dateValue(), this.toDateFilter.dateValue(), this.getEmpRatingTypeStr() });

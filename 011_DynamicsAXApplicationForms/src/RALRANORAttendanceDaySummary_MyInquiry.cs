@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
                     global::Dynamics.AX.Application.MPAttendanceSummary mapTable = null;
                     if (_record.GetType() != typeof(Common))
                     {
-                        mapTable = _record.GetMapTable() as MPAttendanceSummary;
+                        mapTable = _record.GetMapTable() as global::Dynamics.AX.Application.MPAttendanceSummary;
                     }
                     if (mapTable == null)
                     {
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _MPAttendanceSummary_qr;
 
-        private MPAttendanceSummary MPAttendanceSummary
+        private global::Dynamics.AX.Application.MPAttendanceSummary MPAttendanceSummary
         {
             get
             {
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MPAttendanceSummary();
                     }
-                    _MPAttendanceSummary = formDataSource.cursor() as MPAttendanceSummary;
+                    _MPAttendanceSummary = formDataSource.cursor() as global::Dynamics.AX.Application.MPAttendanceSummary;
                 }
                 return _MPAttendanceSummary;
             }

@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 		internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(RALRANORContractListPage), (object)this);
 
-		private MPLegalCommitment MPLegalCommitment
+		private global::Dynamics.AX.Application.MPLegalCommitment MPLegalCommitment
 		{
 			get
 			{
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						return new global::Dynamics.AX.Application.MPLegalCommitment();
 					}
-					_MPLegalCommitment = formObjectSet.cursor() as MPLegalCommitment;
+					_MPLegalCommitment = formObjectSet.cursor() as global::Dynamics.AX.Application.MPLegalCommitment;
 				}
 				return _MPLegalCommitment;
 			}

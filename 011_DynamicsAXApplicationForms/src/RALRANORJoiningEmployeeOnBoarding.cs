@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application.Forms {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HRMRecruitingTable_qr;
-        private RALRANORWorkerOffer RALRANORWorkerOffer
+        private global::Dynamics.AX.Application.RALRANORWorkerOffer RALRANORWorkerOffer
         {
             get
             {
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application.Forms {
                     {
                         return new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                     }
-                    this._RALRANORWorkerOffer = formDataSource.cursor() as RALRANORWorkerOffer;
+                    this._RALRANORWorkerOffer = formDataSource.cursor() as global::Dynamics.AX.Application.RALRANORWorkerOffer;
                 }
                 return this._RALRANORWorkerOffer;
             }

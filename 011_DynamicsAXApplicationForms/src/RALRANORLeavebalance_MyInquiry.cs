@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application.Forms
         /// new unattached buffer is returned and nothing is cached, so a later call can still pick
         /// up the real cursor.
         /// </summary>
-        private MPLeavesBalances MPLeavesBalances
+        private global::Dynamics.AX.Application.MPLeavesBalances MPLeavesBalances
         {
             get
             {
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MPLeavesBalances();
                     }
-                    leavesBalancesBuffer = dataSource.cursor() as MPLeavesBalances;
+                    leavesBalancesBuffer = dataSource.cursor() as global::Dynamics.AX.Application.MPLeavesBalances;
                 }
                 return leavesBalancesBuffer;
             }

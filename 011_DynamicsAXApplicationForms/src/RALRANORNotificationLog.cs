@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(RALRANORNotificationLog), this);
 
-        private MPApplicantEmailLog MPApplicantEmailLog
+        private global::Dynamics.AX.Application.MPApplicantEmailLog MPApplicantEmailLog
         {
             get
             {
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MPApplicantEmailLog();
                     }
-                    this._MPApplicantEmailLog = os.cursor() as MPApplicantEmailLog;
+                    this._MPApplicantEmailLog = os.cursor() as global::Dynamics.AX.Application.MPApplicantEmailLog;
                 }
                 return this._MPApplicantEmailLog;
             }

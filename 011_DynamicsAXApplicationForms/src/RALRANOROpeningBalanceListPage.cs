@@ -428,7 +428,7 @@ public partial class RALRANOROpeningBalanceListPage : FormRun
 	[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 	internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(RALRANOROpeningBalanceListPage), this);
 
-	private MPOpeningBalanceHeader MPOpeningBalanceHeader
+	private global::Dynamics.AX.Application.MPOpeningBalanceHeader MPOpeningBalanceHeader
 	{
 		get
 		{
@@ -439,7 +439,7 @@ public partial class RALRANOROpeningBalanceListPage : FormRun
 				{
 					return new global::Dynamics.AX.Application.MPOpeningBalanceHeader();
 				}
-				_MPOpeningBalanceHeader = headerDataSource.cursor() as MPOpeningBalanceHeader;
+				_MPOpeningBalanceHeader = headerDataSource.cursor() as global::Dynamics.AX.Application.MPOpeningBalanceHeader;
 			}
 			return _MPOpeningBalanceHeader;
 		}

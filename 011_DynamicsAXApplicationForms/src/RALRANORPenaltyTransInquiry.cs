@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(RALRANORPenaltyTransInquiry), (object)this);
 
-        private MPPenaltyTable MPPenaltyTable
+        private global::Dynamics.AX.Application.MPPenaltyTable MPPenaltyTable
         {
             get
             {
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
                         return new global::Dynamics.AX.Application.MPPenaltyTable();
                     }
 
-                    _MPPenaltyTable = objectSet.cursor() as MPPenaltyTable;
+                    _MPPenaltyTable = objectSet.cursor() as global::Dynamics.AX.Application.MPPenaltyTable;
                 }
 
                 return _MPPenaltyTable;
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MPWorkerMonthPenalty MPWorkerMonthPenalty
+        private global::Dynamics.AX.Application.MPWorkerMonthPenalty MPWorkerMonthPenalty
         {
             get
             {
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application.Forms
                         return new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                     }
 
-                    _MPWorkerMonthPenalty = objectSet.cursor() as MPWorkerMonthPenalty;
+                    _MPWorkerMonthPenalty = objectSet.cursor() as global::Dynamics.AX.Application.MPWorkerMonthPenalty;
                 }
 
                 return _MPWorkerMonthPenalty;

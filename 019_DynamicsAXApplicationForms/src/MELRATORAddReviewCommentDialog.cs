@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application.Forms
                 QueryRun commentQueryRun = new QueryRun(commentQuery);
                 while (commentQueryRun.next())
                 {
-                    global::Dynamics.AX.Application.MELRATORReviewComments reviewComment = commentQueryRun.get(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId) as MELRATORReviewComments;
+                    global::Dynamics.AX.Application.MELRATORReviewComments reviewComment = commentQueryRun.get(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId) as global::Dynamics.AX.Application.MELRATORReviewComments;
                     this.addTopicCommentToTabPage(CommentsTabPage, reviewComment.SequenceNumber, reviewComment);
                 }
             }
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application.Forms
                 QueryRun commentQueryRun = new QueryRun(commentQuery);
                 while (commentQueryRun.next())
                 {
-                    global::Dynamics.AX.Application.MELRATORReviewComments reviewComment = commentQueryRun.get(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId) as MELRATORReviewComments;
+                    global::Dynamics.AX.Application.MELRATORReviewComments reviewComment = commentQueryRun.get(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId) as global::Dynamics.AX.Application.MELRATORReviewComments;
                     this.addTopicCommentToTabPage(CommentsTabPage, reviewComment.SequenceNumber, reviewComment);
                 }
             }
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryRun commentQueryRun = new QueryRun(commentQuery);
                     while (commentQueryRun.next())
                     {
-                        global::Dynamics.AX.Application.MELRATORReviewComments reviewComment = commentQueryRun.get(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId) as MELRATORReviewComments;
+                        global::Dynamics.AX.Application.MELRATORReviewComments reviewComment = commentQueryRun.get(global::Dynamics.AX.Application.MELRATORReviewComments.__k_MELRATORReviewCommentsId) as global::Dynamics.AX.Application.MELRATORReviewComments;
                         // The number passed on is tab index times 10000 plus the comment's
                         // sequence number, so tab 2 with sequence 3 gives 20003. Numbers from
                         // different tabs stay apart only while a sequence number is below 10000.

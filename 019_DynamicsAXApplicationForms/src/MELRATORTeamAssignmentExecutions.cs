@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MELRATORTeamTopicRating MELRATORTeamTopicRating
+        private global::Dynamics.AX.Application.MELRATORTeamTopicRating MELRATORTeamTopicRating
         {
             get
             {
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application.Forms
                         return new global::Dynamics.AX.Application.MELRATORTeamTopicRating();
                     }
 
-                    __MELRATORTeamTopicRating = formObjectSet.cursor() as MELRATORTeamTopicRating;
+                    __MELRATORTeamTopicRating = formObjectSet.cursor() as global::Dynamics.AX.Application.MELRATORTeamTopicRating;
                 }
 
                 return __MELRATORTeamTopicRating;

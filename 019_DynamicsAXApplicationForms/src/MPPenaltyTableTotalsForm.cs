@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application.Forms
 			get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MPPenaltyTableTotalsForm), this); }
 		}
 
-		private MPPenaltyTable MPPenaltyTable
+		private global::Dynamics.AX.Application.MPPenaltyTable MPPenaltyTable
 		{
 			get
 			{
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application.Forms
 						return new global::Dynamics.AX.Application.MPPenaltyTable();
 					}
 
-					this._MPPenaltyTable = _objectSet1.cursor() as MPPenaltyTable;
+					this._MPPenaltyTable = _objectSet1.cursor() as global::Dynamics.AX.Application.MPPenaltyTable;
 				}
 
 				return this._MPPenaltyTable;

@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private MPInsuranceCards MPInsuranceCards
+        private global::Dynamics.AX.Application.MPInsuranceCards MPInsuranceCards
         {
             get
             {
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MPInsuranceCards();
                     }
-                    _MPInsuranceCards = (object)formObjectSet.cursor() as MPInsuranceCards;
+                    _MPInsuranceCards = (object)formObjectSet.cursor() as global::Dynamics.AX.Application.MPInsuranceCards;
                 }
                 return _MPInsuranceCards;
             }

@@ -442,8 +442,8 @@ namespace Dynamics.AX.Application.Forms
 					
 					this.setInProcessVisibility();
 				}
-				else if (_record.GetMapTable() is MPDependents) {
-					global::Dynamics.AX.Application.MPDependents workerRec = (_record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? null : _record.GetMapTable() as MPDependents;
+				else if (_record.GetMapTable() is global::Dynamics.AX.Application.MPDependents) {
+					global::Dynamics.AX.Application.MPDependents workerRec = (_record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? null : _record.GetMapTable() as global::Dynamics.AX.Application.MPDependents;
 					if (workerRec == null) {
 						workerRec = new global::Dynamics.AX.Application.MPDependents();
 						workerRec.SetNullCursor();

@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private RALRANORRecruitingRequest RALRANORRecruitingRequest
+        private global::Dynamics.AX.Application.RALRANORRecruitingRequest RALRANORRecruitingRequest
         {
             get
             {
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application.Forms
                         return new global::Dynamics.AX.Application.RALRANORRecruitingRequest();
                     }
 
-                    this._RALRANORRecruitingRequest = os.cursor() as RALRANORRecruitingRequest;
+                    this._RALRANORRecruitingRequest = os.cursor() as global::Dynamics.AX.Application.RALRANORRecruitingRequest;
                 }
                 return this._RALRANORRecruitingRequest;
             }

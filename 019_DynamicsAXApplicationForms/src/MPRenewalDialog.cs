@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     if (callerRecord.GetType() != typeof(Common))
                     {
-                        this.legalCommitment = callerRecord.GetMapTable() as MPLegalCommitment;
+                        this.legalCommitment = callerRecord.GetMapTable() as global::Dynamics.AX.Application.MPLegalCommitment;
                     }
                     else
                     {

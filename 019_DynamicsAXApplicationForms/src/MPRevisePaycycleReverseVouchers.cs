@@ -147,7 +147,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         }
     }
 
-    private MPPayCycleVouchers MPPayCycleVouchers
+    private global::Dynamics.AX.Application.MPPayCycleVouchers MPPayCycleVouchers
     {
         get
         {
@@ -158,7 +158,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
                 {
                     return new global::Dynamics.AX.Application.MPPayCycleVouchers();
                 }
-                _MPPayCycleVouchers = formObjectSet.cursor() as MPPayCycleVouchers;
+                _MPPayCycleVouchers = formObjectSet.cursor() as global::Dynamics.AX.Application.MPPayCycleVouchers;
             }
             return _MPPayCycleVouchers;
         }
@@ -200,7 +200,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         }
     }
 
-    private MPTrans MPTransOrig
+    private global::Dynamics.AX.Application.MPTrans MPTransOrig
     {
         get
         {
@@ -211,7 +211,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
                 {
                     return new global::Dynamics.AX.Application.MPTrans();
                 }
-                _MPTransOrig = formObjectSet.cursor() as MPTrans;
+                _MPTransOrig = formObjectSet.cursor() as global::Dynamics.AX.Application.MPTrans;
             }
             return _MPTransOrig;
         }
@@ -253,7 +253,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         }
     }
 
-    private MPTrans MPTransRevserse
+    private global::Dynamics.AX.Application.MPTrans MPTransRevserse
     {
         get
         {
@@ -264,7 +264,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
                 {
                     return new global::Dynamics.AX.Application.MPTrans();
                 }
-                _MPTransRevserse = formObjectSet.cursor() as MPTrans;
+                _MPTransRevserse = formObjectSet.cursor() as global::Dynamics.AX.Application.MPTrans;
             }
             return _MPTransRevserse;
         }

@@ -820,7 +820,7 @@ namespace Dynamics.AX.Application.Forms
         /// Lazy accessor for the selected benefit assignment row. If the data source is missing, it
         /// returns an empty uncached buffer, the same as HcmWorker_1.
         /// </summary>
-        private MPBenefitWorkerAssignment MPBenefitWorkerAssignment_1
+        private global::Dynamics.AX.Application.MPBenefitWorkerAssignment MPBenefitWorkerAssignment_1
         {
             get
             {
@@ -835,7 +835,7 @@ namespace Dynamics.AX.Application.Forms
         
                     // Caches the buffer object the cursor returns. The More button passes this to
                     // the detail form.
-                    _MPBenefitWorkerAssignment_1 = cursor.cursor() as MPBenefitWorkerAssignment;
+                    _MPBenefitWorkerAssignment_1 = cursor.cursor() as global::Dynamics.AX.Application.MPBenefitWorkerAssignment;
                 }
             return _MPBenefitWorkerAssignment_1;
             }

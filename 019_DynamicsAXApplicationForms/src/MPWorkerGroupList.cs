@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 		internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MPWorkerGroupList), this);
 
-		private MPWorkerGroupTransaction MPWorkerGroupTransaction
+		private global::Dynamics.AX.Application.MPWorkerGroupTransaction MPWorkerGroupTransaction
 		{
 			get
 			{
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						return new global::Dynamics.AX.Application.MPWorkerGroupTransaction();
 					}
-					_MPWorkerGroupTransaction = (object)formDataSource.cursor() as MPWorkerGroupTransaction;
+					_MPWorkerGroupTransaction = (object)formDataSource.cursor() as global::Dynamics.AX.Application.MPWorkerGroupTransaction;
 				}
 				return _MPWorkerGroupTransaction;
 			}

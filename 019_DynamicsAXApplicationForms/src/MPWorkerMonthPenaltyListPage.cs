@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private MPWorkerMonthPenalty MPWorkerMonthPenalty_1
+		private global::Dynamics.AX.Application.MPWorkerMonthPenalty MPWorkerMonthPenalty_1
 		{
 			get
 			{

@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private MPWorkerOfferBenefitsDetailsLog MPWorkerOfferBenefitsDetailsLog
+		private global::Dynamics.AX.Application.MPWorkerOfferBenefitsDetailsLog MPWorkerOfferBenefitsDetailsLog
 		{
 			get
 			{
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						return new global::Dynamics.AX.Application.MPWorkerOfferBenefitsDetailsLog();
 					}
-					this._MPWorkerOfferBenefitsDetailsLog = (formObjectSet.cursor() as MPWorkerOfferBenefitsDetailsLog);
+					this._MPWorkerOfferBenefitsDetailsLog = (formObjectSet.cursor() as global::Dynamics.AX.Application.MPWorkerOfferBenefitsDetailsLog);
 				}
 				return this._MPWorkerOfferBenefitsDetailsLog;
 			}

@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
             return MPWorkerReq_ListPage.cti;
         }
 
-        private MPWorkerRequest MPWorkerRequest
+        private global::Dynamics.AX.Application.MPWorkerRequest MPWorkerRequest
         {
             get
             {
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application.Forms
                     if (formDataSource == null)
                         return new global::Dynamics.AX.Application.MPWorkerRequest();
 
-                    _MPWorkerRequest = formDataSource.cursor() as MPWorkerRequest;
+                    _MPWorkerRequest = formDataSource.cursor() as global::Dynamics.AX.Application.MPWorkerRequest;
                 }
                 return _MPWorkerRequest;
             }
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MPTransactionsSetup MPTransactionsSetup
+        private global::Dynamics.AX.Application.MPTransactionsSetup MPTransactionsSetup
         {
             get
             {
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application.Forms
                     if (formDataSource == null)
                         return new global::Dynamics.AX.Application.MPTransactionsSetup();
 
-                    _MPTransactionsSetup = formDataSource.cursor() as MPTransactionsSetup;
+                    _MPTransactionsSetup = formDataSource.cursor() as global::Dynamics.AX.Application.MPTransactionsSetup;
                 }
                 return _MPTransactionsSetup;
             }

@@ -192,7 +192,7 @@ return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROLeaveRequ
 }
 }
 
-    private DRABETROLeaveRequest DRABETROLeaveRequest_1
+    private global::Dynamics.AX.Application.DRABETROLeaveRequest DRABETROLeaveRequest_1
     {
         get
         {
@@ -206,7 +206,7 @@ return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROLeaveRequ
                 }
                 else
                 {
-                    this._DRABETROLeaveRequest_1 = __fos.cursor() as DRABETROLeaveRequest;
+                    this._DRABETROLeaveRequest_1 = __fos.cursor() as global::Dynamics.AX.Application.DRABETROLeaveRequest;
                 }
             }
         return this._DRABETROLeaveRequest_1;

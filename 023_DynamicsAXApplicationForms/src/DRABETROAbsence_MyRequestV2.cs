@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private DRABETROExcuseRequest DRABETROExcuseRequest
+		private global::Dynamics.AX.Application.DRABETROExcuseRequest DRABETROExcuseRequest
 		{
 			get
 			{
@@ -754,7 +754,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						return new global::Dynamics.AX.Application.DRABETROExcuseRequest();
 					}
-					_DRABETROExcuseRequest = formObjectSet.cursor() as DRABETROExcuseRequest;
+					_DRABETROExcuseRequest = formObjectSet.cursor() as global::Dynamics.AX.Application.DRABETROExcuseRequest;
 				}
 				return _DRABETROExcuseRequest;
 			}

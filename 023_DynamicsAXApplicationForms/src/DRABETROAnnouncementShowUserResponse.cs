@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        DRABETROAnnouncement DRABETROAnnouncement
+        global::Dynamics.AX.Application.DRABETROAnnouncement DRABETROAnnouncement
         {
             get
             {
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.DRABETROAnnouncement();
                     }
-                    _DRABETROAnnouncement = dataSource.cursor() as DRABETROAnnouncement;
+                    _DRABETROAnnouncement = dataSource.cursor() as global::Dynamics.AX.Application.DRABETROAnnouncement;
                 }
                 return _DRABETROAnnouncement;
             }

@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application.Forms
         /// Cached after the first successful lookup. If the data source is not found yet, a new
         /// empty buffer is returned and nothing is cached, so a later call tries again.
         /// </summary>
-        private MPAttendanceLog MPAttendanceLog
+        private global::Dynamics.AX.Application.MPAttendanceLog MPAttendanceLog
         {
             [DebuggerStepThrough]
             get
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
                     if (aSet == null)
                         return new global::Dynamics.AX.Application.MPAttendanceLog();
 
-                    this._MPAttendanceLog = aSet.cursor() as MPAttendanceLog;
+                    this._MPAttendanceLog = aSet.cursor() as global::Dynamics.AX.Application.MPAttendanceLog;
                 }
 
                 return this._MPAttendanceLog;

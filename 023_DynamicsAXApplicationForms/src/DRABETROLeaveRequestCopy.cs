@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETROLeaveRequest DRABETROLeaveRequest
+        private global::Dynamics.AX.Application.DRABETROLeaveRequest DRABETROLeaveRequest
         {
             get
             {
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.DRABETROLeaveRequest();
                     }
-                    this._DRABETROLeaveRequest = dataSourceSet.cursor() as DRABETROLeaveRequest;
+                    this._DRABETROLeaveRequest = dataSourceSet.cursor() as global::Dynamics.AX.Application.DRABETROLeaveRequest;
                 }
                 return this._DRABETROLeaveRequest;
             }

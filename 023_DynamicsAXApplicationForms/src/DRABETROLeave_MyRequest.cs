@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETROLeaveRequest DRABETROLeaveRequest
+        private global::Dynamics.AX.Application.DRABETROLeaveRequest DRABETROLeaveRequest
         {
             get
             {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.DRABETROLeaveRequest();
                     }
-                    this._DRABETROLeaveRequest = (formObjectSet.cursor() as DRABETROLeaveRequest);
+                    this._DRABETROLeaveRequest = (formObjectSet.cursor() as global::Dynamics.AX.Application.DRABETROLeaveRequest);
                     result = this._DRABETROLeaveRequest;
                 }
                 return result;

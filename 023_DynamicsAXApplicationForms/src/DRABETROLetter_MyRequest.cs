@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROLetter_MyRequest), this);
 
-        private DRABETROGeneralRequestTrans DRABETROGeneralRequestTrans
+        private global::Dynamics.AX.Application.DRABETROGeneralRequestTrans DRABETROGeneralRequestTrans
         {
             get
             {
@@ -818,7 +818,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.DRABETROGeneralRequestTrans();
                     }
-                    _DRABETROGeneralRequestTrans = childSet.cursor() as DRABETROGeneralRequestTrans;
+                    _DRABETROGeneralRequestTrans = childSet.cursor() as global::Dynamics.AX.Application.DRABETROGeneralRequestTrans;
                 }
 
                 return _DRABETROGeneralRequestTrans;

@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETROLeaveRequest DRABETROLeaveRequest
+        private global::Dynamics.AX.Application.DRABETROLeaveRequest DRABETROLeaveRequest
         {
             get
             {
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.DRABETROLeaveRequest();
                     }
-                    this._DRABETROLeaveRequest = ds.cursor() as DRABETROLeaveRequest;
+                    this._DRABETROLeaveRequest = ds.cursor() as global::Dynamics.AX.Application.DRABETROLeaveRequest;
                 }
                 return this._DRABETROLeaveRequest;
             }

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application.Forms
         private DRABETROBusinessTripRequestDataSource DRABETROBusinessTripRequest_1_ds;
         private mbTemplatesButton templatesButton;
 
-        private DRABETROBusinessTripRequest DRABETROBusinessTripRequest_1
+        private global::Dynamics.AX.Application.DRABETROBusinessTripRequest DRABETROBusinessTripRequest_1
         {
             get
             {

@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private DRABETROBusinessTripRequest DRABETROBusinessTripRequest
+		private global::Dynamics.AX.Application.DRABETROBusinessTripRequest DRABETROBusinessTripRequest
 		{
 			get
 			{
@@ -761,7 +761,7 @@ namespace Dynamics.AX.Application.Forms
 						// retry the data source.
 						return new global::Dynamics.AX.Application.DRABETROBusinessTripRequest();
 					}
-					_DRABETROBusinessTripRequest = formDataSource.cursor() as DRABETROBusinessTripRequest;
+					_DRABETROBusinessTripRequest = formDataSource.cursor() as global::Dynamics.AX.Application.DRABETROBusinessTripRequest;
 				}
 				return _DRABETROBusinessTripRequest;
 			}

@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application.Forms
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROTravelExpenseTrainingRequest_MyRequest), (object)this);
-        private DRABETROBusinessTripRequest DRABETROBusinessTripRequest
+        private global::Dynamics.AX.Application.DRABETROBusinessTripRequest DRABETROBusinessTripRequest
         {
             get
             {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.DRABETROBusinessTripRequest();
                     }
-                    _DRABETROBusinessTripRequest = formObjectSet.cursor() as DRABETROBusinessTripRequest;
+                    _DRABETROBusinessTripRequest = formObjectSet.cursor() as global::Dynamics.AX.Application.DRABETROBusinessTripRequest;
                 }
                 return _DRABETROBusinessTripRequest;
             }

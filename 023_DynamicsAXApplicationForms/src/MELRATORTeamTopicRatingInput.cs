@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
         /// Falls back to a fresh empty buffer when the data source is missing, so callers read zero
         /// record ids rather than null; that fallback is not cached.
         /// </summary>
-        private MELRATORTeamAssignmentExecutions MELRATORTeamAssignmentExecutions
+        private global::Dynamics.AX.Application.MELRATORTeamAssignmentExecutions MELRATORTeamAssignmentExecutions
         {
             get
             {
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.MELRATORTeamAssignmentExecutions();
                     }
-                    _MELRATORTeamAssignmentExecutions = dataSource.cursor() as MELRATORTeamAssignmentExecutions;
+                    _MELRATORTeamAssignmentExecutions = dataSource.cursor() as global::Dynamics.AX.Application.MELRATORTeamAssignmentExecutions;
                 }
                 return _MELRATORTeamAssignmentExecutions;
             }

@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSBusinessTripRequest SDSBusinessTripRequest
+        private global::Dynamics.AX.Application.SDSBusinessTripRequest SDSBusinessTripRequest
         {
             get
             {
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
                         return new global::Dynamics.AX.Application.SDSBusinessTripRequest();
                     }
 
-                    this._SDSBusinessTripRequest = fds.cursor() as SDSBusinessTripRequest;
+                    this._SDSBusinessTripRequest = fds.cursor() as global::Dynamics.AX.Application.SDSBusinessTripRequest;
                 }
                 return this._SDSBusinessTripRequest;
             }

@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private SDSEosSetup SDSEosSetup
+		private global::Dynamics.AX.Application.SDSEosSetup SDSEosSetup
 		{
 			get
 			{
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						return new global::Dynamics.AX.Application.SDSEosSetup();
 					}
-					this._SDSEosSetup = formObjectSet.cursor() as SDSEosSetup;
+					this._SDSEosSetup = formObjectSet.cursor() as global::Dynamics.AX.Application.SDSEosSetup;
 				}
 				return this._SDSEosSetup;
 			}

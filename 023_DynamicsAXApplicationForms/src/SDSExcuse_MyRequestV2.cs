@@ -873,7 +873,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSExcuse_MyRequestV2), (object)this);
 
-        private SDSExcuseRequest SDSExcuseRequest
+        private global::Dynamics.AX.Application.SDSExcuseRequest SDSExcuseRequest
         {
             get
             {
@@ -884,7 +884,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.SDSExcuseRequest();
                     }
-                    _SDSExcuseRequest = (object)dataSourceSet.cursor() as SDSExcuseRequest;
+                    _SDSExcuseRequest = (object)dataSourceSet.cursor() as global::Dynamics.AX.Application.SDSExcuseRequest;
                 }
                 return _SDSExcuseRequest;
             }

@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSGeneralRequest SDSGeneralRequest
+        private global::Dynamics.AX.Application.SDSGeneralRequest SDSGeneralRequest
         {
             get
             {
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.SDSGeneralRequest();
                     }
-                    _SDSGeneralRequest = _ds.cursor() as SDSGeneralRequest;
+                    _SDSGeneralRequest = _ds.cursor() as global::Dynamics.AX.Application.SDSGeneralRequest;
                 }
                 return _SDSGeneralRequest;
             }

@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application.Forms
     [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
     internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSGrievance_MyRequestV2), (object)this);
 
-    private SDSGeneralRequestTrans SDSGeneralRequestTrans
+    private global::Dynamics.AX.Application.SDSGeneralRequestTrans SDSGeneralRequestTrans
     {
       get
       {
@@ -774,7 +774,7 @@ namespace Dynamics.AX.Application.Forms
           {
             return new global::Dynamics.AX.Application.SDSGeneralRequestTrans();
           }
-          _SDSGeneralRequestTrans = formObjectSet.cursor() as SDSGeneralRequestTrans;
+          _SDSGeneralRequestTrans = formObjectSet.cursor() as global::Dynamics.AX.Application.SDSGeneralRequestTrans;
         }
         return _SDSGeneralRequestTrans;
       }

@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private SDSLeaveRequest SDSLeaveRequest
+		private global::Dynamics.AX.Application.SDSLeaveRequest SDSLeaveRequest
 		{
 			get
 			{
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application.Forms
 						return new global::Dynamics.AX.Application.SDSLeaveRequest();
 					}
 					object cursor = dataSourceSet.cursor();
-					_SDSLeaveRequest = (global::Dynamics.AX.Application.SDSLeaveRequest)((cursor is SDSLeaveRequest) ? cursor : null);
+					_SDSLeaveRequest = (global::Dynamics.AX.Application.SDSLeaveRequest)((cursor is global::Dynamics.AX.Application.SDSLeaveRequest) ? cursor : null);
 				}
 				return _SDSLeaveRequest;
 			}

@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application.Forms
         internal object __Extensions =>
             ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSLetter_MYRequestListpage), this);
 
-        private SDSGeneralRequestTrans SDSGeneralRequestTrans_1
+        private global::Dynamics.AX.Application.SDSGeneralRequestTrans SDSGeneralRequestTrans_1
         {
             get
             {
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         return new global::Dynamics.AX.Application.SDSGeneralRequestTrans();
                     }
-                    this._SDSGeneralRequestTrans_1 = set.cursor() as SDSGeneralRequestTrans;
+                    this._SDSGeneralRequestTrans_1 = set.cursor() as global::Dynamics.AX.Application.SDSGeneralRequestTrans;
                 }
                 return this._SDSGeneralRequestTrans_1;
             }

@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application.Forms
 		internal object __Extensions =>
 			ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSLoanSubmissionPolicyInstructionsPart), this);
 
-		private SDSLoanSetup SDSLoanSetup
+		private global::Dynamics.AX.Application.SDSLoanSetup SDSLoanSetup
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application.Forms
 						return new global::Dynamics.AX.Application.SDSLoanSetup();
 					}
 
-					_SDSLoanSetup = formObjectSet.cursor() as SDSLoanSetup;
+					_SDSLoanSetup = formObjectSet.cursor() as global::Dynamics.AX.Application.SDSLoanSetup;
 				}
 
 				return _SDSLoanSetup;

@@ -836,7 +836,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSBusinessTripRequest SDSBusinessTripRequest
+        private global::Dynamics.AX.Application.SDSBusinessTripRequest SDSBusinessTripRequest
         {
             get
             {
