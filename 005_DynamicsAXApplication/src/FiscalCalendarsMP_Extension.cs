@@ -266,14 +266,14 @@ namespace Dynamics.AX.Application
                     ((Common) fiscalCalendarPeriod).Search(fiscalCalendarPeriod.__tablehandle());
                     PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) fiscalCalendarPeriod, FiscalCalendarPeriod.__k_Type_ID), (exprNode) new valueNode((object) 0), 18), (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) fiscalCalendarPeriod, FiscalCalendarPeriod.__k_FiscalCalendar_ID), (exprNode) new valueNode((object) _calendarRecId), 18), 13), (Common) fiscalCalendarPeriod);
                     FieldList fieldList = new FieldList();
-                    fieldList.Add(FiscalCalendarPeriod.__k_StartDate_ID, 0);
+                    fieldList.Add(FiscalCalendarPeriod.__k_StartDate_ID, 1);
                     ((Common) fiscalCalendarPeriod).Order(fieldList);
                     while (((Common) fiscalCalendarPeriod).NextRec())
                     {
                         outer_partArray = _cacheKeyValue;
                         inner_partArray = new object[1];
                         // Each row is packed into a container of its own and appended. The cached
-                        // value therefore holds one element per period, in StartDate order.
+                        // value therefore holds one element per period, latest StartDate first.
                         PredefinedFunctions.AddToContainer((object) PredefinedFunctions.ContainerPack((object) Global.buf2Con((Common) fiscalCalendarPeriod)), 0, inner_partArray);
                         _cacheKeyValue = PlusHelper.Plus(outer_partArray, (object) inner_partArray);
                     }
@@ -283,8 +283,8 @@ namespace Dynamics.AX.Application
                     LedgerCache.insertValue((LedgerCacheScope) 5, insertKey, _cacheKeyValue);
                 }
                 v_q = 1;
-                // Containers are 1-based. Example: with cached starts S1 < S2 and a date where S1
-                // <= date, position 1 matches and the loop stops there.
+                // Containers are 1-based. Example: with cached starts S2 > S1 and a date where S1
+                // <= date < S2, position 2 (S1) matches and the loop stops there.
                 while (v_q <= PredefinedFunctions.qlen(_cacheKeyValue))
                 {
                     Global.con2Buf((object[]) CastHelper.ObjectToContainer((object) PredefinedFunctions.qpeek((object) _cacheKeyValue, v_q)), (Common) fiscalCalendarPeriod);

@@ -200,13 +200,13 @@ namespace Dynamics.AX.Application
 				this.debuggedObject = debuggedObject;
 			}
 			
-			public System.Nullable<Dynamics.AX.Application.TableAll> TableAll
+			public System.Nullable<Microsoft.Dynamics.Ax.Xpp.TableAll> TableAll
 			{
 				get
 				{
 					object result = debuggedObject.GetDebuggerDisplay("TableAll");
-					Dynamics.AX.Application.TableAll tmp = (result == null) ? default(Dynamics.AX.Application.TableAll) : (Dynamics.AX.Application.TableAll)(int)result;
-					return (System.Nullable<Dynamics.AX.Application.TableAll>) tmp;
+					Microsoft.Dynamics.Ax.Xpp.TableAll tmp = (result == null) ? default(Microsoft.Dynamics.Ax.Xpp.TableAll) : (Microsoft.Dynamics.Ax.Xpp.TableAll)(int)result;
+					return (System.Nullable<Microsoft.Dynamics.Ax.Xpp.TableAll>) tmp;
 				}
 				set
 				{

@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application.Forms
    long recId=0;
    if(Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(args().menuItemName(),@"MPESSWorkerBankAccountWorkItem"))
    {
-    recId=HcmWorker.find(workerBankAccountESSArg.Worker).Person;
+    recId=global::Dynamics.AX.Application.HcmWorker.find(workerBankAccountESSArg.Worker).Person;
    }
    else
    {
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application.Forms
      }
      workerRecId=HcmWorkerLookup.currentWorker();
      legalEntityRecId=CompanyInfo.current();
-     electronicDisbursementValidationDisabled=Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(HRMParameters.find().ElectronicDisbursementValidationDisabled);
+     electronicDisbursementValidationDisabled=Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(global::Dynamics.AX.Application.HRMParameters.find().ElectronicDisbursementValidationDisabled);
      dirPersonCallerRecId=setDirPersonCallerRecId();
     }
     base.init();
@@ -1530,7 +1530,7 @@ namespace Dynamics.AX.Application.Forms
     !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(element.args().menuItemName(),@"MPESSWorkerBankAccountWorkItem"))
     {
      QueryBuildRange queryBuildRange=form.MPESSWorkerBankAccount_ds.queryBuildDataSource().addRange(Dynamics.AX.Application.MPESSWorkerBankAccount.__k_Worker_ID);
-     queryBuildRange.value(Global.queryValue(HcmWorker.findByPerson(form.dirPersonCallerRecId).RecId));
+     queryBuildRange.value(Global.queryValue(global::Dynamics.AX.Application.HcmWorker.findByPerson(form.dirPersonCallerRecId).RecId));
      queryBuildRange.status(2);
      QueryBuildRange queryBuildRange_2=form.MPESSWorkerBankAccount_ds.queryBuildDataSource().addRange(Dynamics.AX.Application.MPESSWorkerBankAccount.__k_ApprovalStatus_ID);
      queryBuildRange_2.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"!%1",Global.queryValue((HcmApprovalStatus)9)));

@@ -2490,6 +2490,12 @@ namespace Dynamics.AX.Application.Forms
                 return instance.invertColorCore(color);
             }
 
+            // The name under which extensions' init (SDSAttendanceDayStatusInquiryMP_Extension) call the next in the chain.
+            public static void __nedf5550e2b3a412e32b4d4bc(MPAttendanceDayStatusInquiry instance)
+            {
+                invokeInit(instance);
+            }
+
             [System.Diagnostics.DebuggerHidden]
             public static void invokeInit(MPAttendanceDayStatusInquiry instance)
             {

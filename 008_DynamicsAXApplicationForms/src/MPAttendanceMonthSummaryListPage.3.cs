@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void populateTempTable()
+        public virtual void populateTempTable()
         {
         	// Same dispatch rule as populateTempTable_local: no registered extensions means the
         	// implementation runs directly, without touching the method stack.
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
-        public override MPAttendanceMonthSummaryTmp populateTempTable_local([In()] MPAttendanceMonthSummaryTmp _tmp, [In()] bool groupByPaygroupParam, [In()] long _dimAttributeRecId, [In()] bool _showPayDimension, [In()] [DefaultParameterValueAttribute(true)] bool _bAllGroups, [In()] [DefaultParameterValueAttribute(true)] bool _bAllDims, [In()] [DefaultParameterValueAttribute(true)] bool _bAllPayDims)
+        public virtual MPAttendanceMonthSummaryTmp populateTempTable_local([In()] MPAttendanceMonthSummaryTmp _tmp, [In()] bool groupByPaygroupParam, [In()] long _dimAttributeRecId, [In()] bool _showPayDimension, [In()] [DefaultParameterValueAttribute(true)] bool _bAllGroups, [In()] [DefaultParameterValueAttribute(true)] bool _bAllDims, [In()] [DefaultParameterValueAttribute(true)] bool _bAllPayDims)
         {
             // With _bAllGroups true, grouping by pay group is forced on whatever the caller
             // passed, so a false groupByPaygroupParam only takes effect when _bAllGroups is false.

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _MPAttendanceSummary_1_qr;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -92,9 +92,9 @@ namespace Dynamics.AX.Application.Forms
                     var obj = this.dataSource("HcmWorker");
                     if (obj == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    _HcmWorker = obj.cursor() as HcmWorker;
+                    _HcmWorker = obj.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return _HcmWorker;
             }
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application.Forms
                 this.addDisplayMethod("HcmWorker_PersonnelManagement_Extension.displayCompensationCumulativePayRateAmountMst", (byte) 1, (ushort)18, PredefinedFunctions.Typename2id("HRMCompPayRateCumAmountMst"), 0, "HcmWorker", true);
                 this.addDisplayMethod("HcmWorker_PersonnelManagement_Extension.displayWorkerExtendedStatus", (byte) 1, (ushort) 4, 0, 0, "HcmWorker", true);
                 this.addDisplayMethod("HcmWorker_PersonnelBusinessProcess_Extension.activeTaskCount", (byte) 1, (ushort) 0, 0, 0, "HcmWorker", true);
-                this.addDisplayMethod("HcmWorker_Extension::getFIO_RU", (byte) 3, (ushort)16, PredefinedFunctions.Typename2id("HcmWorkerName"), HcmWorker.__k_HcmWorkerId, "HcmWorker", true);
+                this.addDisplayMethod("HcmWorker_Extension::getFIO_RU", (byte) 3, (ushort)16, PredefinedFunctions.Typename2id("HcmWorkerName"), global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId, "HcmWorker", true);
                 this.addDisplayMethod("HcmWorker_AppSuite_Extension.workerCurrentPerformanceRating", (byte) 1, (ushort)16, PredefinedFunctions.Typename2id("HRMCompPerfRatingId"), 0, "HcmWorker", true);
                 this.addDisplayMethod("MPWorker_Extension.GetActiveGrade", (byte) 1, (ushort)16, PredefinedFunctions.Typename2id("MPGradeId"), 0, "HcmWorker", true);
                 this.addDisplayMethod("MPWorker_Extension.Allowances", (byte) 1, (ushort)18, PredefinedFunctions.Typename2id("MPAmtAllowances"), 0, "HcmWorker", true);

@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application.Forms
                     if (!Global.isConfigurationkeyEnabled(((Microsoft.Dynamics.Ax.Xpp.DictTable)(Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(new Microsoft.Dynamics.Ax.Xpp.DictTable(Dynamics.AX.Application.MPPayCycles.
                     __k_MPPayCyclesId)).VerifyKernelClass()).Configurationkeyid()))
                     {
-                       form.MPPayCycles_ds.linkType((int)FormLinkType.Passive);
+                       form.MPPayCycles_ds.linkType(FormLinkType.Passive);
                     }
 
                     base.init();

@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application.Forms
                     pendingQuery.FirstOnly();
                     binNode workerMatches = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(pendingRecord, Dynamics.AX.Application.MPDependentsEss.__k_Worker_ID),
-                        new valueNode(HcmWorker.findByPerson(dirPersonCallerRecId).RecId),
+                        new valueNode(global::Dynamics.AX.Application.HcmWorker.findByPerson(dirPersonCallerRecId).RecId),
                         OperatorEqual);
                     binNode statusOpen = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(pendingRecord, Dynamics.AX.Application.MPDependentsEss.__k_ApprovalStatus_ID),
@@ -841,7 +841,7 @@ namespace Dynamics.AX.Application.Forms
                 // lookup.
                 if (EqualHelper.Equal(this.args().menuItemName(), WorkItemMenuItem))
                 {
-                    personRecId = HcmWorker.find(dependentsESSArg.Worker).Person;
+                    personRecId = global::Dynamics.AX.Application.HcmWorker.find(dependentsESSArg.Worker).Person;
                 }
                 else
                 {
@@ -992,7 +992,7 @@ namespace Dynamics.AX.Application.Forms
                     // record's worker, and modification rights are recalculated for that person.
                     if (TrueFalseHelper.TrueFalse(contextDependent))
                     {
-                        dirPersonCallerRecId = HcmWorker.find(contextDependent.Worker).Person;
+                        dirPersonCallerRecId = global::Dynamics.AX.Application.HcmWorker.find(contextDependent.Worker).Person;
                         this.setContentModificationVisibility();
                     }
                 }
@@ -1310,7 +1310,7 @@ namespace Dynamics.AX.Application.Forms
                         QueryBuildRange workerRange = form.MPDependentsEss_ds.queryBuildDataSource().addRange(Dynamics.AX.Application.MPDependentsEss.__k_Worker_ID);
                         // Depends on dirPersonCallerRecId having been set in form init before
                         // base.init.
-                        workerRange.value(Global.queryValue(HcmWorker.findByPerson(form.dirPersonCallerRecId).RecId));
+                        workerRange.value(Global.queryValue(global::Dynamics.AX.Application.HcmWorker.findByPerson(form.dirPersonCallerRecId).RecId));
                         workerRange.status(HiddenRangeStatus);
                         QueryBuildRange statusRange = form.MPDependentsEss_ds.queryBuildDataSource().addRange(Dynamics.AX.Application.MPDependentsEss.__k_ApprovalStatus_ID);
                         statusRange.value(PredefinedFunctions.strfmt("!%1", new object[] { Global.queryValue((HcmApprovalStatus)ClosedApprovalStatus) }));
@@ -1437,7 +1437,7 @@ namespace Dynamics.AX.Application.Forms
                         // Otherwise only the caller worker's dependents are listed. If the person
                         // has no worker, the worker lookup returns an empty record.
                         QueryBuildRange workerRange = form.MPDependents_ds.queryBuildDataSource().addRange(Dynamics.AX.Application.MPDependents.__k_Worker_ID);
-                        workerRange.value(Global.queryValue(HcmWorker.findByPerson(form.dirPersonCallerRecId).RecId));
+                        workerRange.value(Global.queryValue(global::Dynamics.AX.Application.HcmWorker.findByPerson(form.dirPersonCallerRecId).RecId));
                         workerRange.status(HiddenRangeStatus);
                     }
                 }

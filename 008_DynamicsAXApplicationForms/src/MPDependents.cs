@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public HcmWorker hcmWorker;
+        public global::Dynamics.AX.Application.HcmWorker hcmWorker;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.MPDependents _MPDependents;
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     base.init();
-                    if (args().dataset() == HcmWorker.__k_HcmWorkerId)
+                    if (args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common workerRecord = args().@record();
                         if (workerRecord == null)
@@ -187,11 +187,11 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (workerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            this.hcmWorker = (HcmWorker)workerRecord.GetMapTable();
+                            this.hcmWorker = (global::Dynamics.AX.Application.HcmWorker)workerRecord.GetMapTable();
                         }
                         else
                         {
-                            this.hcmWorker = new HcmWorker();
+                            this.hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                             ((Microsoft.Dynamics.Ax.Xpp.Common)this.hcmWorker).SetNullCursor();
                         }
                     }

@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
                     isWorkflowConfigured = Dynamics.AX.Application.MPESSWorkerBankAccount.isWorkflowConfigured();
                     // The set of allowed types depends on the worker's country or region. It must
                     // exist before base.init so the combo box is built with the filtered list.
-                    Set bankAccountTypes = Dynamics.AX.Application.MPESSWorkerBankAccount.getBankAccountTypesForWorkerByCountryRegion(HcmWorker.find(this.workerRecId));
+                    Set bankAccountTypes = Dynamics.AX.Application.MPESSWorkerBankAccount.getBankAccountTypesForWorkerByCountryRegion(global::Dynamics.AX.Application.HcmWorker.find(this.workerRecId));
 
                     bankAccountTypeComboBox = SysFormEnumComboBox.newParameters(this, this.controlId("BankAccountType"), Global.enumName2Id("BankAccountType"), bankAccountTypes);
 
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
 
-                    electronicDisbursementValidationDisabled = CastHelper.ToBoolean((int)HRMParameters.find().ElectronicDisbursementValidationDisabled);
+                    electronicDisbursementValidationDisabled = CastHelper.ToBoolean((int)global::Dynamics.AX.Application.HRMParameters.find().ElectronicDisbursementValidationDisabled);
                     // Whether remainders are shown depends on the parameter, not on the record.
                     isRemainder.visible(!electronicDisbursementValidationDisabled);
 

@@ -97,17 +97,17 @@ namespace Dynamics.AX.Application.Forms
                         }
                         form.argWorker = legalCommitment.Worker;
                     }
-                    else if (element.args().dataset() == HcmWorker.__k_HcmWorkerId)
+                    else if (element.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                     {
-                        HcmWorker worker;
+                        global::Dynamics.AX.Application.HcmWorker worker;
                         XppCommon record = element.args().record();
                         if (record != null && record.GetType() != typeof(XppCommon))
                         {
-                            worker = (HcmWorker)record.GetMapTable();
+                            worker = (global::Dynamics.AX.Application.HcmWorker)record.GetMapTable();
                         }
                         else
                         {
-                            worker = new HcmWorker();
+                            worker = new global::Dynamics.AX.Application.HcmWorker();
                             ((XppCommon)worker).SetNullCursor();
                         }
                         form.argWorker = ((XppCommon)worker).RecId;

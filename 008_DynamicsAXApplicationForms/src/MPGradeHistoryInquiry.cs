@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
 
 					QueryBuildRange queryBuildRange = null;
 					QueryBuildDataSource queryBuildDataSource = form.MPGradeHistory_ds.queryBuildDataSource();
-					HcmWorker worker = HcmWorker.findByPersonnelNumber(form.cqi.valueStr());
+					global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(form.cqi.valueStr());
 					if (TrueFalseHelper.TrueFalse(worker))
 					{
 						queryBuildDataSource.clearRange(Dynamics.AX.Application.MPGradeHistory.__k_Worker_ID);
@@ -398,10 +398,10 @@ namespace Dynamics.AX.Application.Forms
 
 					Query query = (Query)(new Query().VerifyKernelClass());
 					QueryBuildDataSource queryBuildDataSource;
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(HcmWorker.__k_HcmWorkerId, (FormControl)this);
-					sysTableLookup.addLookupfield(HcmWorker.__k_PersonnelNumber_ID);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId, (FormControl)this);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID);
 					sysTableLookup.addLookupMethod("name");
-					queryBuildDataSource = query.addDataSource(HcmWorker.__k_HcmWorkerId);
+					queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 					sysTableLookup.parmQuery(query);
 					sysTableLookup.performFormLookup();
 				}

@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application.Forms
             // directly and returns without touching the call-stack level.
             if (MPLeaveTicketTransMissingCoCHelper.getDuplicateTransReferenceList.Count == 0)
             {
-                getDuplicateTransReference_Body();
+                getDuplicateTransReferenceOriginal();
                 return;
             }
 

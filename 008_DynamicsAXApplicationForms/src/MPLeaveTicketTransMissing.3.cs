@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms {
                             headerTmp.Worker = transHeader.Worker;
                             // The personnel number is looked up for each inserted header, not for
                             // each visited line.
-                            headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(HcmWorker.find(transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
+                            headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
                             headerTmp.Payment = transHeader.Payment;
                             headerTmp.Posted = transHeader.Posted;
                             headerTmp.Paid = transHeader.Paid;
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application.Forms {
                             headerTmp.AmountCur = transHeader.AmountCur;
                             headerTmp.TransDate = transHeader.TransDate;
                             headerTmp.Worker = transHeader.Worker;
-                            headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(HcmWorker.find(transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
+                            headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
                             headerTmp.Payment = transHeader.Payment;
                             headerTmp.Posted = transHeader.Posted;
                             headerTmp.Paid = transHeader.Paid;
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application.Forms {
             // With no extension registered, the original body runs directly and no chain-depth
             // tracking is set up.
             if ((MPLeaveTicketTransMissingCoCHelper.getZeroValueTransReferenceList.Count == 0)) {
-                getZeroValueTransReferenceOriginal();
+                getZeroValueTransReferenceCore();
                 return;
             }
             global::System.Collections.Generic.Stack<int> callDepthStack = default(global::System.Collections.Generic.Stack<int>);

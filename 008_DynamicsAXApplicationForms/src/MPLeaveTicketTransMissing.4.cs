@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
                             headerTmp.Worker = transHeader.Worker;
                             // A worker with no HcmWorker record gives an empty personnel number
                             // here.
-                            headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(HcmWorker.find(transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
+                            headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
                             headerTmp.Payment = transHeader.Payment;
                             headerTmp.Posted = transHeader.Posted;
                             headerTmp.Paid = transHeader.Paid;
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application.Forms
                             headerTmp.AmountCur = transHeader.AmountCur;
                             headerTmp.TransDate = transHeader.TransDate;
                             headerTmp.Worker = transHeader.Worker;
-                            headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(HcmWorker.find(transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
+                            headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
                             headerTmp.Payment = transHeader.Payment;
                             headerTmp.Posted = transHeader.Posted;
                             headerTmp.Paid = transHeader.Paid;

@@ -130,10 +130,10 @@ namespace Dynamics.AX.Application.Forms
                     this.headerTmp.Worker = this.transHeader.Worker;
                     // HcmWorker.find runs one lookup per row. If no worker is found, the value
                     // stored comes from whatever record find returns.
-                    this.headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(HcmWorker.find(this.transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
+                    this.headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(this.transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
                     this.headerTmp.Payment = this.transHeader.Payment;
                     this.headerTmp.Posted = this.transHeader.Posted;
-                    this.headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(HcmWorker.find(this.transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
+                    this.headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(this.transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
                     this.headerTmp.Paid = this.transHeader.Paid;
                     this.headerTmp.WorkflowState = this.transHeader.WorkflowState;
                     this.headerTmp.Description = EdtHelper.GetEdtStringTruncated(this.transHeader.Description, "Description");
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application.Forms
                     this.headerTmp.AmountCur = this.transHeader.AmountCur;
                     this.headerTmp.TransDate = this.transHeader.TransDate;
                     this.headerTmp.Worker = this.transHeader.Worker;
-                    this.headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(HcmWorker.find(this.transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
+                    this.headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(this.transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
                     this.headerTmp.Payment = this.transHeader.Payment;
                     this.headerTmp.Posted = this.transHeader.Posted;
                     this.headerTmp.Paid = this.transHeader.Paid;
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application.Forms
                     this.headerTmp.AmountCur = this.transHeader.AmountCur;
                     this.headerTmp.TransDate = this.transHeader.TransDate;
                     this.headerTmp.Worker = this.transHeader.Worker;
-                    this.headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(HcmWorker.find(this.transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
+                    this.headerTmp.PersonnelNumber = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(this.transHeader.Worker).PersonnelNumber, "HcmPersonnelNumberId");
                     this.headerTmp.Payment = this.transHeader.Payment;
                     this.headerTmp.Posted = this.transHeader.Posted;
                     this.headerTmp.Paid = this.transHeader.Paid;

@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
         [Hookable(false)]
         public MPMissingLeaveTicketTransTmp getMissingHeader()
         {
-            return this.getMissingHeaderLines();
+            return this.getMissingHeader_Body();
         }
 
         private void searchPayCycleWorkers(MPPayCycleWorkers payCycleWorkers, bool includeRecId)

@@ -1551,7 +1551,7 @@ namespace Dynamics.AX.Application.Forms
                 this.BalanceControl = formGroupControl;
                 int num2 = this.controlId("MPLeaveTypes_MandatoryLeaveReturn");
                 MPLeaveTypes.MPLeaveTypes_MandatoryLeaveReturn _tmpMandatoryLeaveReturn = (MPLeaveTypes.MPLeaveTypes_MandatoryLeaveReturn)this.control(num2);
-                this.bpt = _tmpMandatoryLeaveReturn;
+                this.MandatoryLeaveReturnControl = _tmpMandatoryLeaveReturn;
                 int num3 = this.controlId("MPLeaveTypes_MandatoryLeaveReturnDays");
                 FormIntControl formIntControl = (FormIntControl)this.control(num3);
                 this.MPLeaveTypes_MandatoryLeaveReturnDays = formIntControl;

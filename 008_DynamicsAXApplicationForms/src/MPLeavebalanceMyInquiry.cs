@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         localBalance.Clear();
                         localBalance.Worker = workerRecId;
-                        localBalance.HcmPersonnelNumberId = EdtHelper.GetEdtStringTruncated(HcmWorker.find(workerRecId).PersonnelNumber, @"HcmPersonnelNumberId");
+                        localBalance.HcmPersonnelNumberId = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(workerRecId).PersonnelNumber, @"HcmPersonnelNumberId");
                         localBalance.LeaveType = _localMPLeaveTypes.MPLeaveTypeId;
                         localBalance.TransDate = this.asOfdt;
                         localBalance.NoOfDaysPeriodOpening = MPLeaveTrans.LeaveBalance(workerRecId, _localMPLeaveTypes.MPLeaveTypeId, _localprevtransdate);
@@ -1220,7 +1220,7 @@ namespace Dynamics.AX.Application.Forms
                     _localperf = ManagedSessionState.EnterPublisherScope(@"form:MPLeavebalanceMyInquiry.init", 1, @"Brivanor");
                     base.init();
                     this.form.MPLeavesBalances.setTmp();
-                    if (this.element.args().dataset() == HcmWorker.__k_HcmWorkerId)
+                    if (this.element.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common _localrecord = this.element.args().@record();
                         if (_localrecord == null)

@@ -893,7 +893,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			bool flag = false;
 			XppPrePostArgs args = default(XppPrePostArgs);
-			HcmWorker hcmWorker;
+			global::Dynamics.AX.Application.HcmWorker hcmWorker;
 			MPEmplLeaveGroupLeavesView mPEmplLeaveGroupLeavesView = default(MPEmplLeaveGroupLeavesView);
 			Dynamics.AX.Application.MPLeavesBalances mPLeavesBalances;
 			Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = default(Dynamics.AX.Application.MPLegalCommitment);
@@ -909,7 +909,7 @@ namespace Dynamics.AX.Application.Forms
 						preConstructBalances(args);
 					}
 				}
-				hcmWorker = new HcmWorker();
+				hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 				mPEmplLeaveGroupLeavesView = new MPEmplLeaveGroupLeavesView();
 				mPLeavesBalances = new Dynamics.AX.Application.MPLeavesBalances();
 				mPLegalCommitment = new Dynamics.AX.Application.MPLegalCommitment();
@@ -925,7 +925,7 @@ namespace Dynamics.AX.Application.Forms
 				qrun = (QueryRun)(object)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, qrun.query()));
 				while (qrun.next())
 				{
-					Common common = qrun.get(HcmWorker.__k_HcmWorkerId);
+					Common common = qrun.get(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 					// If the query returns no worker buffer, a null cursor stands in. That yields
 					// a RecId that matches no commitment, so no rows are added for that worker.
 					if ((object)common == null)
@@ -933,14 +933,14 @@ namespace Dynamics.AX.Application.Forms
 						common = new Common();
 						common.SetNullCursor();
 					}
-					HcmWorker hcmWorker2;
+					global::Dynamics.AX.Application.HcmWorker hcmWorker2;
 					if (common.GetType() != typeof(Common))
 					{
-						hcmWorker2 = (HcmWorker)(object)common.GetMapTable();
+						hcmWorker2 = (global::Dynamics.AX.Application.HcmWorker)(object)common.GetMapTable();
 					}
 					else
 					{
-						hcmWorker2 = new HcmWorker();
+						hcmWorker2 = new global::Dynamics.AX.Application.HcmWorker();
 						((Common)hcmWorker2).SetNullCursor();
 					}
 					hcmWorker = hcmWorker2;

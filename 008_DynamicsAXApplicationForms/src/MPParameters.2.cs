@@ -93,8 +93,8 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.brr("testCLientConenction");
-                    // The per-method stack counts nested entries into the chain, so brs is only
+                    stack = this.getStack("testCLientConenction");
+                    // The per-method stack counts nested entries into the chain, so removeStack is only
                     // called when the outermost call unwinds; the pop sits in finally so an
                     // exception inside an extension cannot leave the count raised.
                     stack.Push(0);
@@ -102,14 +102,14 @@ namespace Dynamics.AX.Application.Forms
                 }
                 finally
                 {
-                    // If brr throws, stack is still null here and this Pop throws a
+                    // If getStack throws, stack is still null here and this Pop throws a
                     // NullReferenceException that replaces the original exception.
                     stack.Pop();
                     // Reentrant calls through the extension chain push again, so only the last pop
                     // brings the count to zero.
                     if (stack.Count <= 0)
                     {
-                        this.brs("testCLientConenction");
+                        this.removeStack("testCLientConenction");
                     }
                 }
             }
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.brr("updateDes");
+                    stack = this.getStack("updateDes");
                     stack.Push(0);
                     MPParametersCoCHelper.emx(this);
                 }
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.brs("updateDes");
+                        this.removeStack("updateDes");
                     }
                 }
             }
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.brr("changeDesignKyribaControl");
+                    stack = this.getStack("changeDesignKyribaControl");
                     stack.Push(0);
                     MPParametersCoCHelper.emy(this);
                 }
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application.Forms
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.brs("changeDesignKyribaControl");
+                        this.removeStack("changeDesignKyribaControl");
                     }
                 }
             }
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.brr("updateMapControl");
+                    stack = this.getStack("updateMapControl");
                     stack.Push(0);
                     MPParametersCoCHelper.emz(this);
                 }
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application.Forms
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.brs("updateMapControl");
+                        this.removeStack("updateMapControl");
                     }
                 }
             }
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = this.brr("FormCallBackTest");
+                    stack = this.getStack("FormCallBackTest");
                     stack.Push(0);
                     MPParametersCoCHelper.ena(this, _result);
                 }
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application.Forms
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.brs("FormCallBackTest");
+                        this.removeStack("FormCallBackTest");
                     }
                 }
             }

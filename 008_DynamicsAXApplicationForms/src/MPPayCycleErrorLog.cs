@@ -18,6 +18,8 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _MPPayCycleErrorLog_qr;
         
+        private Dynamics.AX.Application.Forms.MPPayCycleErrorLog.abx MPPayCycleErrorLog_ds;
+        
         public Form form;
         
         public MPPayCycleErrorLog element;
@@ -153,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        private Dynamics.AX.Application.MPPayCycleErrorLog MPPayCycleErrorLog_ds
+        private Dynamics.AX.Application.MPPayCycleErrorLog MPPayCycleErrorLogCursor
         {
             get
             {

@@ -305,20 +305,17 @@ namespace Dynamics.AX.Application.Forms
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPPayCycleTaxYearlySetup.xpp",
                     @"Dynamics.AX.Application.Forms.MPPayCycleTaxYearlySetup::__InitDataMethods", 0);
                 flag = ManagedSessionState.EnterPublisherScope(@"form:MPPayCycleTaxYearlySetup.__InitDataMethods", 1, @"Brivanor");
-                addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", FormDisplayType.Display,
-                    MethodRunType.ExtensionMethod, ParameterSettings.None, ExecutionPlace.Default, @"MPPayCycleTaxYearlySetup", true);
-                addDisplayMethod("monthlyDifference", FormDisplayType.Display,
-                    MethodRunType.TableMethod, ParameterSettings.None, ExecutionPlace.Default, @"MPPayCycleTaxYearlySetupLines", true);
-                addDisplayMethod("difference", FormDisplayType.Display, MethodRunType.TableMethod,
-                    ParameterSettings.None, ExecutionPlace.Default, @"MPPayCycleTaxYearlySetupLines", true);
+                addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, @"MPPayCycleTaxYearlySetup", true);
+                addDisplayMethod("monthlyDifference", 1, 0, 0, 0, @"MPPayCycleTaxYearlySetupLines", true);
+                addDisplayMethod("difference", 1, 0, 0, 0, @"MPPayCycleTaxYearlySetupLines", true);
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF",
-                    FormDisplayType.Display, MethodRunType.ExtensionMethod, ParameterSettings.None, ExecutionPlace.Default,
+                    1, 0, 0, 0,
                     @"MPPayCycleTaxYearlySetupLines", true);
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF",
-                    FormDisplayType.Display, MethodRunType.ExtensionMethod, ParameterSettings.None, ExecutionPlace.Default,
+                    1, 0, 0, 0,
                     @"MPPayCycleTaxExemptionLines", true);
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF",
-                    FormDisplayType.Display, MethodRunType.ExtensionMethod, ParameterSettings.None, ExecutionPlace.Default,
+                    1, 0, 0, 0,
                     @"MPPayCycleTaxYearlySetupLinesTmp", true);
                 if (CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null)
                 {
@@ -1574,7 +1571,7 @@ namespace Dynamics.AX.Application.Forms
                     string text2 = PredefinedFunctions.GetNullString();
                     string text3 = PredefinedFunctions.GetNullString();
                     MPPayCycleWorkers mPPayCycleWorkers = new MPPayCycleWorkers();
-                    HcmWorker hcmWorker = HcmWorker.find(form.WorkerFilter.value());
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.find(form.WorkerFilter.value());
                     global::Dynamics.AX.Application.MPLegalCommitment workerCommitmentAsOfDates = global::Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(((Common)hcmWorker).RecId, PredefinedFunctions.Today(), PredefinedFunctions.Today());
                     HcmPersonPrivateDetails hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(hcmWorker.Person);
                     HcmPersonDetails hcmPersonDetails = HcmPersonDetails.findByPerson(hcmWorker.Person);
@@ -1631,7 +1628,7 @@ namespace Dynamics.AX.Application.Forms
                     CurrencyExchangeHelper currencyExchangeHelper =
                         CurrencyExchangeHelper.newExchangeDate(Ledger.current(),
                             PredefinedFunctions.systemdateget());
-                    ((CurrencyExchange)currencyExchangeHelper).parmExchangeRateTypeRecId(form.setupRecord.ExchangeRateType);
+                    currencyExchangeHelper.parmExchangeRateTypeRecId(form.setupRecord.ExchangeRateType);
                     if (TrueFalseHelper.TrueFalse(form.setupRecord.MaxTaxPercent) &&
                         num3 > num7 * form.setupRecord.MaxTaxPercent / num2)
                     {
@@ -1640,7 +1637,7 @@ namespace Dynamics.AX.Application.Forms
                     form.CalculatedTax.text(PredefinedFunctions.ObjectToString(num3));
                     form.CalculatedTax.label(PredefinedFunctions.strfmt("Monthly tax (%1)", form.setupRecord.CurrencyCode));
                     form.CalculatedTaxInTransCurrency.text(
-                        PredefinedFunctions.ObjectToString(((CurrencyExchange)currencyExchangeHelper)
+                        PredefinedFunctions.ObjectToString(currencyExchangeHelper
                             .calculateCurrencyToCurrency(form.setupRecord.CurrencyCode,
                                 workerCommitmentAsOfDates.CurrencyCode, num3, true)));
                     form.CalculatedTaxInTransCurrency.label(PredefinedFunctions.strfmt("Monthly tax (%1)",

@@ -79,8 +79,8 @@ public partial class MPPaycycleTotalEarningsParam : FormRun
         if (flag3 && GreaterThanHelper.GreaterThan(dateValue1, dateValue2))
             flag3 = Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS55013"), (object[])new string[2]
             {
-        Global.date2StrUsr(dateValue1, DateFlags.FormatAll),
-        Global.date2StrUsr(dateValue2, DateFlags.FormatAll)
+        Global.date2StrUsr(dateValue1, (int)DateFlags.FormatAll),
+        Global.date2StrUsr(dateValue2, (int)DateFlags.FormatAll)
             }));
         // Differing opening start dates mean the range crosses a fiscal year boundary; the message
         // shows the two years.

@@ -208,5 +208,33 @@ namespace Dynamics.AX.Application
             }
             return _consumeOT;
         }
+
+        /// <summary>
+        /// Lookup of the active periodic excuses: runs the registered extensions through the
+        /// chain-of-command helper when there are any, else the body lookupPeriodicExcuseOrig.
+        /// </summary>
+        [System.Diagnostics.DebuggerHidden]
+        public void lookupPeriodicExcuse([In] FormControl _formControl)
+        {
+            if (SDSExcuseRequestCoCHelper.lookupPeriodicExcuseList.Count <= 0)
+            {
+                this.lookupPeriodicExcuseOrig(_formControl);
+                return;
+            }
+            System.Collections.Generic.Stack<int> callStack = COCCount("lookupPeriodicExcuse");
+            try
+            {
+                callStack.Push(0);
+                SDSExcuseRequestCoCHelper.lookupPeriodicExcuse(this, _formControl);
+            }
+            finally
+            {
+                callStack.Pop();
+                if (callStack.Count <= 0)
+                {
+                    COCCleanCacheCount("lookupPeriodicExcuse");
+                }
+            }
+        }
     }//end public class SDSExcuseRequest
 }//end namespace Dynamics.AX.Application

@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application.Forms
                             MPRequestsDelegations.PrePost_init(_eventArgs);
                         }
                     }
-                    HcmWorker hcmWorker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                     QueryBuildDataSource qbds = null;
  
                     // The data source query only exists after base.init, so the caller filter must
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     // The worker filter is applied only when the form is opened from a caller
                     // whose dataset is HcmWorker.
-                    if(TrueFalseHelper.TrueFalse(args().caller()) && (args().dataset() == HcmWorker.__k_HcmWorkerId))
+                    if(TrueFalseHelper.TrueFalse(args().caller()) && (args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId))
                     {
                         Common callerRecord = args().record();
                         if(callerRecord == null)
@@ -93,10 +93,10 @@ namespace Dynamics.AX.Application.Forms
                             callerRecord = new Common();
                             callerRecord.SetNullCursor();
                         }
-                        hcmWorker = callerRecord.GetType() == typeof(Common) ? null : callerRecord.GetMapTable() as HcmWorker;
+                        hcmWorker = callerRecord.GetType() == typeof(Common) ? null : callerRecord.GetMapTable() as global::Dynamics.AX.Application.HcmWorker;
                         if(hcmWorker == null)
                         {
-                            hcmWorker = new HcmWorker();
+                            hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                             hcmWorker.SetNullCursor();
                         }
                         // A RecId of zero, from an empty or null caller, leaves the list

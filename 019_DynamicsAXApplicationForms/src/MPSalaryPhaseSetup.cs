@@ -108,10 +108,10 @@ namespace Dynamics.AX.Application.Forms
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPSalaryPhaseSetup.xpp", @"Dynamics.AX.Application.Forms.MPSalaryPhaseSetup::enableDisable", 24);
                 TransactionsTab.visible(this.dvc.AllTransactions == NoYes.No);
                 BenefitsTab.visible(this.dvc.AllBenefits == NoYes.No);
-                this.MPSalaryPhaseSetupTransactions_ds.@object(Dynamics.AX.Application.MPSalaryPhaseSetupTransactions.__k_TransTypeId_ID).allowEdit(this.MPSalaryPhaseSetupTransactions.TableAll == Dynamics.AX.Application.TableAll.Table);
-                this.MPSalaryPhaseSetupTransactions_ds.@object(Dynamics.AX.Application.MPSalaryPhaseSetupTransactions.__k_TransTypeId_ID).mandatory(this.MPSalaryPhaseSetupTransactions.TableAll == Dynamics.AX.Application.TableAll.Table);
-                this.MPSalaryPhaseSetupBenefits_ds.@object(Dynamics.AX.Application.MPSalaryPhaseSetupBenefits.__k_MPBenefitId_ID).allowEdit(this.MPSalaryPhaseSetupBenefits.TableAll == Dynamics.AX.Application.TableAll.Table);
-                this.MPSalaryPhaseSetupBenefits_ds.@object(Dynamics.AX.Application.MPSalaryPhaseSetupBenefits.__k_MPBenefitId_ID).mandatory(this.MPSalaryPhaseSetupBenefits.TableAll == Dynamics.AX.Application.TableAll.Table);
+                this.MPSalaryPhaseSetupTransactions_ds.@object(Dynamics.AX.Application.MPSalaryPhaseSetupTransactions.__k_TransTypeId_ID).allowEdit(this.MPSalaryPhaseSetupTransactions.TableAll == Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
+                this.MPSalaryPhaseSetupTransactions_ds.@object(Dynamics.AX.Application.MPSalaryPhaseSetupTransactions.__k_TransTypeId_ID).mandatory(this.MPSalaryPhaseSetupTransactions.TableAll == Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
+                this.MPSalaryPhaseSetupBenefits_ds.@object(Dynamics.AX.Application.MPSalaryPhaseSetupBenefits.__k_MPBenefitId_ID).allowEdit(this.MPSalaryPhaseSetupBenefits.TableAll == Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
+                this.MPSalaryPhaseSetupBenefits_ds.@object(Dynamics.AX.Application.MPSalaryPhaseSetupBenefits.__k_MPBenefitId_ID).mandatory(this.MPSalaryPhaseSetupBenefits.TableAll == Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
             }
             finally
             {

@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
                     base.@initValue();
                     // New lines default to All, which leaves MPBenefitId read-only and not
                     // mandatory until the user switches to Table.
-                    form.MPSalaryPhaseSetupBenefits.TableAll = Dynamics.AX.Application.TableAll.All;
+                    form.MPSalaryPhaseSetupBenefits.TableAll = Microsoft.Dynamics.Ax.Xpp.TableAll.All;
                 }
                 finally
                 {

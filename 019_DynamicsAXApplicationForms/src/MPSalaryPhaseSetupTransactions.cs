@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
                     base.@initValue();
                     // New lines default to All, which leaves TransTypeId read-only and not
                     // mandatory until the user switches to Table.
-                    form.MPSalaryPhaseSetupTransactions.TableAll = Dynamics.AX.Application.TableAll.All;
+                    form.MPSalaryPhaseSetupTransactions.TableAll = Microsoft.Dynamics.Ax.Xpp.TableAll.All;
                 }
                 finally
                 {

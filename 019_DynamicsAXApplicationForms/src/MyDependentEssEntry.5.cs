@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
               this.bdt.visible(false);
             }
             // Opened from a worker record: the new dependent belongs to that worker.
-            if (this.args().dataset() == HcmWorker.__k_HcmWorkerId)
+            if (this.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
             {
               Common commonRecord = this.args().record();
               if (commonRecord == null)
@@ -113,12 +113,12 @@ namespace Dynamics.AX.Application.Forms
                 commonRecord = new Common();
                 commonRecord.SetNullCursor();
               }
-              HcmWorker hcmWorker;
+              global::Dynamics.AX.Application.HcmWorker hcmWorker;
               if (!commonRecord.GetType().Equals(typeof (Common)))
-                hcmWorker = (HcmWorker) commonRecord.GetMapTable();
+                hcmWorker = (global::Dynamics.AX.Application.HcmWorker) commonRecord.GetMapTable();
               else
               {
-                hcmWorker = new HcmWorker();
+                hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                 hcmWorker.SetNullCursor();
               }
               // A RecId of 0 is an empty buffer and is not copied.

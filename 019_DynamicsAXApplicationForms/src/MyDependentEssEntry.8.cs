@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
           this.form.MPDependentsEss.Worker = HcmWorkerLookup.currentWorker();
           // Reads the worker that was just assigned, so this line must stay after the Worker
           // assignment.
-          this.form.MPDependentsEss.CitizenshipCountryRegion = EdtHelper.GetEdtStringTruncated(HcmPersonPrivateDetails.findByPerson(HcmWorker.find(this.form.MPDependentsEss.Worker).Person).NationalityCountryRegion, "LogisticsAddressCountryRegionId");
+          this.form.MPDependentsEss.CitizenshipCountryRegion = EdtHelper.GetEdtStringTruncated(HcmPersonPrivateDetails.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(this.form.MPDependentsEss.Worker).Person).NationalityCountryRegion, "LogisticsAddressCountryRegionId");
         }
         finally
         {

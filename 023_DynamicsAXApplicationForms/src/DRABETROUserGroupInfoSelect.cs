@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool validate([In] string _userId, [In] AddRemove _addRemove, [In] SysListPanelRelationTable _listViewHandler) {
+        public bool validate([In] string _userId, [In] AddRemove _addRemove, [In] SysListPanelRelationTable _listViewHandler) {
             if (DRABETROUserGroupInfoSelectCoCHelper.validateList.Count <= 0) {
                 return validateCore(_userId, _addRemove, _listViewHandler);
             }
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application.Forms {
         private void updateListLeftView() {
             DRABETROUserInfo userInfo = null;
             DRABETROUserGroupList userGroupList = null;
-            HcmWorker worker = null;
+            global::Dynamics.AX.Application.HcmWorker worker = null;
             DirPerson person = null;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect::updateListLeftView", 177u);
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application.Forms {
                 FormListViewLeft.addColumn(2, new FormListColumn("Worker name", 0, 200));
                 userInfo = new DRABETROUserInfo();
                 userGroupList = new DRABETROUserGroupList();
-                worker = new HcmWorker();
+                worker = new global::Dynamics.AX.Application.HcmWorker();
                 person = new DirPerson();
                 int itemIdx = 0;
 
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application.Forms {
                 person.Join(1, worker, person.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(person, PredefinedFunctions.Fieldname2id(person.__tablehandle(), "RecId")),
-                    PredefinedFunctions.newFieldExpr(worker, HcmWorker.__k_Person_ID),
+                    PredefinedFunctions.newFieldExpr(worker, global::Dynamics.AX.Application.HcmWorker.__k_Person_ID),
                     18), person);
                 userGroupList.Join(3, person, userGroupList.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application.Forms {
         private void updateListRightView() {
             DRABETROUserInfo userInfo = null;
             DRABETROUserGroupList userGroupList = null;
-            HcmWorker worker = null;
+            global::Dynamics.AX.Application.HcmWorker worker = null;
             DirPerson person = null;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect::updateListRightView", 244u);
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application.Forms {
                 FormListViewRight.addColumn(2, new FormListColumn("Worker name", 0, 200));
                 userInfo = new DRABETROUserInfo();
                 userGroupList = new DRABETROUserGroupList();
-                worker = new HcmWorker();
+                worker = new global::Dynamics.AX.Application.HcmWorker();
                 person = new DirPerson();
                 int itemIdx = 0;
 
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application.Forms {
                 person.Join(1, worker, person.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(person, PredefinedFunctions.Fieldname2id(person.__tablehandle(), "RecId")),
-                    PredefinedFunctions.newFieldExpr(worker, HcmWorker.__k_Person_ID),
+                    PredefinedFunctions.newFieldExpr(worker, global::Dynamics.AX.Application.HcmWorker.__k_Person_ID),
                     18), person);
                 userGroupList.Join(2, person, userGroupList.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(

@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
         {
           XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROUserLevelSecurity.xpp", "Dynamics.AX.Application.Forms.DRABETROUserLevelSecurity+UserId::lookup", 85U);
           flag = ManagedSessionState.EnterPublisherScope("form:DRABETROUserLevelSecurity.lookup", 1, "Brivanor");
-          if (this.form.userLevelSecurity.UserLevelType == DRABETROUserLevelType.Position)
+          if (this.form.userLevelSecurity.UserLevelType == SDSUserLevelType.Position)
           {
             HcmPositionLookup hcmPositionLookup = HcmPositionLookup.newCustomOptions(true, true, true);
             hcmPositionLookup.lookupPositionId((FormStringControl) _formControl);
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
           XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROUserLevelSecurity.xpp", "Dynamics.AX.Application.Forms.DRABETROUserLevelSecurity+UserLevelType::modified", 108U);
           flag = ManagedSessionState.EnterPublisherScope("form:DRABETROUserLevelSecurity.modified", 1, "Brivanor");
           base.modified();
-          if (this.form.userLevelSecurity.UserLevelType == DRABETROUserLevelType.Position)
+          if (this.form.userLevelSecurity.UserLevelType == SDSUserLevelType.Position)
           {
             this.form.userLevelSecurity.UserId = EdtHelper.GetEdtStringTruncated("", "String20");
             this.form.egg.label(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4670"));
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application.Forms
         {
           XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROUserLevelSecurity.xpp", "Dynamics.AX.Application.Forms.DRABETROUserLevelSecurity+DRABETROUserLevelSecurity_UserId::jumpRef", 129U);
           flag = ManagedSessionState.EnterPublisherScope("form:DRABETROUserLevelSecurity.jumpRef", 1, "Brivanor");
-          if (this.form.userLevelSecurity.UserLevelType != DRABETROUserLevelType.Position)
+          if (this.form.userLevelSecurity.UserLevelType != SDSUserLevelType.Position)
             return;
           HcmPosition hcmPosition = HcmPosition.findByPosition(this.text());
           HcmPosition.jumpRef((long) ((Common) hcmPosition).RecId, (FormRun) this.element);

@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [OptionalParameterGeneratedMethod]
-        public override void print([In] bool _autoPrint, [In] PrintMedium _printMedium, [In] string _name, [In] [DefaultParameterValue(true)] bool noAutoPrint, [In] [DefaultParameterValue(true)] bool noPrintMedium, [In] [DefaultParameterValue(true)] bool noName)
+        public void print([In] bool _autoPrint, [In] PrintMedium _printMedium, [In] string _name, [In] [DefaultParameterValue(true)] bool noAutoPrint, [In] [DefaultParameterValue(true)] bool noPrintMedium, [In] [DefaultParameterValue(true)] bool noName)
         {
             if (noAutoPrint) _autoPrint = false;
 

@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
                 OperatorEqual);
             exprNode isEosTrans = PredefinedFunctions.newBinNode(
                 PredefinedFunctions.newFieldExpr(transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID),
-                new valueNode((int)WorkerTransType.EOS),
+                new valueNode((int)MPTransactionTypeWorker.EOS),
                 OperatorEqual);
 
             PredefinedFunctions.Where(

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
                     XppPrePostDelegate handler0 = coc_init_handler0;
                     if (handler0 != null)
                     {
-                        handler0((object)xppPrePostArgs);
+                        handler0(xppPrePostArgs);
                     }
                     base.init();
                     FormCommandButtonControl systemDefAdvFilterCtrl = (this.control(this.controlId("SystemDefinedAdvancedFilterButton"))) as FormCommandButtonControl;
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
                     if (handler1 != null)
                     {
                         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        handler1((object)xppPrePostArgs);
+                        handler1(xppPrePostArgs);
                     }
                 }
                 finally
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application.Forms
                 QueryBuildRange qr2 = null;
                 DirPersonUser user = null;
                 DirPerson person = null;
-                HcmWorker worker = null;
+                global::Dynamics.AX.Application.HcmWorker worker = null;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSEosRequestListPage_MyRequest.xpp", "Dynamics.AX.Application.Forms.SDSEosRequestListPage_MyRequest+SDSEosRequest_1::init", 40U);
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application.Forms
 
                     user = new DirPersonUser();
                     person = new DirPerson();
-                    worker = new HcmWorker();
+                    worker = new global::Dynamics.AX.Application.HcmWorker();
 
                     base.init();
 

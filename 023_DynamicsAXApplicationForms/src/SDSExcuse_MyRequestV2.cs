@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application.Forms
                     workerLookup.parmlockLegalEntityFilters(true);
                     QueryBuildRange qbr = null;
                     Query query = workerLookup.updateQuery();
-                    QueryBuildDataSource qbd = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource qbd = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                     ListIterator iterator = new ListIterator(teamWorkers);
                     qbr = qbd.addRange(65534);
@@ -1441,19 +1441,19 @@ namespace Dynamics.AX.Application.Forms
                     global::Dynamics.AX.Application.MPAttendanceSummary attSumRec = global::Dynamics.AX.Application.MPAttendanceSummary.findAttSumByWorkerDate(form.SDSExcuseRequest.Worker, form.SDSExcuseRequest.TransDate);
                     if (TrueFalseHelper.TrueFalse((Common)excuseSetup) ? form.SDSExcuseRequest.allowEdit() : false)
                     {
-                        if (excuseSetup.ExcuseCategory == SDSExcuseCategory.EarlyLeave)
+                        if ((SDSExcuseCategory)excuseSetup.ExcuseCategory == SDSExcuseCategory.EarlyLeave)
                         {
                             form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).allowEdit(true);
                             form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).mandatory(true);
                             form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).allowEdit(false);
                         }
-                        else if (excuseSetup.ExcuseCategory == SDSExcuseCategory.LateComable)
+                        else if ((SDSExcuseCategory)excuseSetup.ExcuseCategory == SDSExcuseCategory.LateComable)
                         {
                             form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_FromTime_ID).allowEdit(false);
                             form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).allowEdit(true);
                             form.SDSExcuseRequest_ds.@object(global::Dynamics.AX.Application.SDSExcuseRequest.__k_ToTime_ID).mandatory(true);
                         }
-                        else if (excuseSetup.ExcuseCategory == SDSExcuseCategory.MissingClocking)
+                        else if ((SDSExcuseCategory)excuseSetup.ExcuseCategory == SDSExcuseCategory.MissingClocking)
                         {
                             if (TrueFalseHelper.TrueFalse(attSumRec.loginTime()))
                             {
@@ -2235,7 +2235,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (!element.isWorkerTeamMember(ret.RecId))
                         {
-                            result = new HcmWorker();
+                            result = new global::Dynamics.AX.Application.HcmWorker();
                         }
                     }
                 }

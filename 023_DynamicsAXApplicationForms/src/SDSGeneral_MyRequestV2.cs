@@ -1286,7 +1286,7 @@ namespace Dynamics.AX.Application.Forms
 						workerRange = form.SDSGeneralRequestTrans_ds.query().dataSourceTable(Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID);
 						workerRange.value(SysQuery.value((object)HcmWorkerLookup.currentWorker()));
 						workerRange.status((int)Microsoft.Dynamics.Ax.Xpp.RangeStatus.Hidden);
-						if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)form.teamWorkers, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)null))
+						if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((object)form.teamWorkers, null))
 						{
 							form.teamWorkers = Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 						}

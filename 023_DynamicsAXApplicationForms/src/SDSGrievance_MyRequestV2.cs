@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application.Forms
           workerLookup.parmlockLegalEntityFilters(true);
           QueryBuildRange queryBuildRange = null;
           Query query = workerLookup.updateQuery();
-          QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+          QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
           teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
           ListIterator listIterator = new ListIterator(teamWorkers);
           queryBuildRange = queryBuildDataSource.addRange(65534);
@@ -1307,7 +1307,7 @@ namespace Dynamics.AX.Application.Forms
             queryBuildRange = query().dataSourceTable(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId).addRange(global::Dynamics.AX.Application.SDSGeneralRequestTrans.__k_Worker_ID);
             queryBuildRange.value(Global.queryValue((object)HcmWorkerLookup.currentWorker()));
             queryBuildRange.status(2);
-            if (EqualHelper.Equal((XppObjectBase)form.teamWorkers, (XppObjectBase)null))
+            if (EqualHelper.Equal((object)form.teamWorkers, null))
             {
               form.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
             }
@@ -1773,7 +1773,7 @@ namespace Dynamics.AX.Application.Forms
           common = base.resolveReference(_formReferenceControl);
           if (form.SDSGeneralRequestTrans.OnBehalfOf != NoYes.No && !element.isWorkerTeamMember(common.RecId))
           {
-            common = HcmWorker.find(_formReferenceControl.value());
+            common = global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
           }
           result = common;
         }

@@ -301,7 +301,7 @@ public partial class SDSModifyRequest : FormRun
 				workerLookup.parmlockLegalEntityFilters(true);
 				QueryBuildRange queryBuildRange = null;
 				Query query = workerLookup.updateQuery();
-				QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+				QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 				teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 				ListIterator listIterator = new ListIterator(teamWorkers);
 				queryBuildRange = queryBuildDataSource.addRange(65534);

@@ -16,12 +16,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSParameters.xpp", "Dynamics.AX.Application.Forms.SDSParameters::__InitMember", 0u);
                 publisherScope = ManagedSessionState.EnterPublisherScope("form:SDSParameters.__InitMember", 1, "Brivanor");
-                SDSParameters_ds = (SDSParameters.SDSParametersDataSource)base.dataSource("SDSParameters");
-                NumberSequenceReference_ds = (SDSParameters.NumberSequenceReferenceDataSource)base.dataSource("NumberSequenceReference");
+                SDSParameters_ds = (SDSParameters.afp)base.dataSource("SDSParameters");
+                NumberSequenceReference_ds = (FormDataSource)base.dataSource("NumberSequenceReference");
                 NumberSequenceTable_ds = (FormDataSource)base.dataSource("NumberSequenceTable");
                 SDSConfigParameters_ds = (FormDataSource)base.dataSource("SDSConfigParameters");
                 SDSSingleSignOn_ds = (FormDataSource)base.dataSource("SDSSingleSignOn");
-                SDSQRParameter_ds = (SDSParameters.SDSQRParameterDataSource)base.dataSource("SDSQRParameter");
+                SDSQRParameter_ds = (FormDataSource)base.dataSource("SDSQRParameter");
                 SDSRequestTransMailList_ds = (FormDataSource)base.dataSource("SDSRequestTransMailList");
                 SDSUIPermission_ds = (FormDataSource)base.dataSource("SDSUIPermission");
                 SDSPublicURLs_ds = (FormDataSource)base.dataSource("SDSPublicURLs");

@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application.Forms
                     // Filters on the country stored in the current record at the moment the lookup
                     // opens. Changing the country afterwards does not update a list that is
                     // already open.
-                    qbds1.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.fkt.BusinessTripDefaultFromCountry));
+                    qbds1.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CountryID_ID).value(Global.queryValue(form.SDSParametersRecord.BusinessTripDefaultFromCountry));
                     // Rows whose CityID is empty are excluded, so the list never offers a blank
                     // city.
                     qbds1.addRange(global::Dynamics.AX.Application.MPTravelSource.__k_CityID_ID).value(SysQuery.valueNot(Global.nullValueFromType(Microsoft.Dynamics.Ax.Xpp.Types.String)));
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application.Forms
                     base.modified();
                     // Only runs when the field is changed. The initial visibility on open depends
                     // on the form's design code.
-                    form.EmailGrid.visible(form.fkt.ConvertNotification != Microsoft.Dynamics.Ax.Xpp.NoYes.No);
+                    form.EmailGrid.visible(form.SDSParametersRecord.ConvertNotification != Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                     #endregion
                 }
                 finally
@@ -486,13 +486,13 @@ namespace Dynamics.AX.Application.Forms
                     base.modified();
                     // Editing of LeaveMandatoryTravelDates follows this flag. It is set before the
                     // value is cleared, so the field is locked at the point it changes.
-                    form.SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_LeaveMandatoryTravelDates_ID).allowEdit(form.fkt.LeaveShowTravelDates != Microsoft.Dynamics.Ax.Xpp.NoYes.No);
+                    form.SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_LeaveMandatoryTravelDates_ID).allowEdit(form.SDSParametersRecord.LeaveShowTravelDates != Microsoft.Dynamics.Ax.Xpp.NoYes.No);
 
                     // Clears the dependent value so a hidden setting cannot stay switched on.
                     // Turning the option back on does not restore the earlier value.
-                    if (form.fkt.LeaveShowTravelDates == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                    if (form.SDSParametersRecord.LeaveShowTravelDates == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                     {
-                        form.fkt.LeaveMandatoryTravelDates = Microsoft.Dynamics.Ax.Xpp.NoYes.No;
+                        form.SDSParametersRecord.LeaveMandatoryTravelDates = Microsoft.Dynamics.Ax.Xpp.NoYes.No;
                     }
                     #endregion
                 }
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application.Forms
                     base.modified();
                     // Enables HideOnBehalfOfCount for any value other than No. Its stored value is
                     // left as it is when it is disabled.
-                    form.SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_HideOnBehalfOfCount_ID).enabled(form.fkt.RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No);
+                    form.SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_HideOnBehalfOfCount_ID).enabled(form.SDSParametersRecord.RequestOnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                     #endregion
                 }
                 finally

@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Limits the colour formatting to the colour-swatch control, so the rest of the
                 // row keeps its normal look.
-                _options.affectedElementsByControl(form.GanttColorCtrl.id());
+                _options.affectedElementsByControl(form.ColorCtrl.id());
                 _options.textColor(ganttColor.color);
                 // Text and background get the same colour, so the swatch cell shows as a solid
                 // block of the row's colour and any text in it blends in.
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
                     // Assigns a fresh random GUID to the form's parameter buffer. This code does
                     // not save the record, so the change stays in the buffer until the form writes
                     // it.
-                    form.SDSParametersTable.SDSFileServerAuthenticationKey = Guid.NewGuid();
+                    form.SDSParametersRecord.SDSFileServerAuthenticationKey = Guid.NewGuid();
                 }
             }
             finally
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application.Forms
                 base.lookup();
                 // Opens a lookup of service periods for renewals instead of a plain text list. The
                 // base lookup runs first, then the custom lookup is shown bound to this control.
-                form.SDSParametersTable.lookupMuqeemRequest(this, MIROLINOprServiceType.MuqeemRenewal);
+                form.SDSParametersRecord.lookupMuqeemRequest(this, MIROLINOprServiceType.MuqeemRenewal);
             }
             finally
             {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application.Forms
                 base.lookup();
                 // Same lookup as the issue-duration field, but filtered by the return-before
                 // service type.
-                form.SDSParametersTable.lookupMuqeemRequest(this, MIROLINOprServiceType.MuqeemReturnBefore);
+                form.SDSParametersRecord.lookupMuqeemRequest(this, MIROLINOprServiceType.MuqeemReturnBefore);
             }
             finally
             {

@@ -415,13 +415,13 @@ namespace Dynamics.AX.Application.Forms
             { }
 
             /// <summary>
-            /// Sends a test notification to the worker whose personnel number is in eid.
+            /// Sends a test notification to the worker whose personnel number is in the worker control.
             /// </summary>
             public override void clicked()
             {
-                // An empty eid stops here with a warning, so no lookup or send is tried without a
+                // An empty worker control stops here with a warning, so no lookup or send is tried without a
                 // worker.
-                if (form.eid.text() == Global.strMin())
+                if (form.WorkerNameCtrl.text() == Global.strMin())
                 {
                     Global.warning("Choose the worker first, then send the notification.");
                 }
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // The recipient is the worker's RecId found by personnel number; a number that
                     // matches no worker gives the RecId of an empty buffer.
-                    notificationRecipientId     = HcmWorker.findByPersonnelNumber(form.eid.text()).RecId;
+                    notificationRecipientId     = HcmWorker.findByPersonnelNumber(form.WorkerNameCtrl.text()).RecId;
                     title                       = "Test Notification";
                     // The message names the environment URL and the current company so the
                     // receiver can tell where the test came from.
@@ -446,9 +446,9 @@ namespace Dynamics.AX.Application.Forms
 
                     try
                     {
-                        // The send only happens when the parameter record fkt has push
+                        // The send only happens when the parameter record has push
                         // notifications enabled; with them disabled it warns and sends nothing.
-                        switch (form.fkt.DisablePushNotification)
+                        switch (form.SDSParametersRecord.DisablePushNotification)
                         {
                             case NoYes.No:
                                 // The empty strings and zeros fill the optional arguments of

@@ -306,9 +306,9 @@ namespace Dynamics.AX.Application.Forms
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSParameters.xpp", "Dynamics.AX.Application.Forms.SDSParameters+SDSParameters_KeyVaultSecret::lookup", 1450u);
 					scopeEntered = ManagedSessionState.EnterPublisherScope("form:SDSParameters.lookup", 1, "Brivanor");
-					if (!string.IsNullOrEmpty(form.fkt.KeyVaultName))
+					if (!string.IsNullOrEmpty(form.SDSParametersRecord.KeyVaultName))
 					{
-						SDSGlobal.azureKeyVaultCertificateLookup((FormControl)this, form.fkt.KeyVaultName);
+						SDSGlobal.azureKeyVaultCertificateLookup((FormControl)this, form.SDSParametersRecord.KeyVaultName);
 					}
 				}
 				finally

@@ -119,12 +119,12 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         private void updateDesign()
         {
-            SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_LeaveMandatoryTravelDates_ID).allowEdit((int)parametersRecord.LeaveShowTravelDates != 0);
-            SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_HideOnBehalfOfCount_ID).enabled((int)parametersRecord.RequestOnBehalfOf != 0);
+            SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_LeaveMandatoryTravelDates_ID).allowEdit((int)SDSParametersRecord.LeaveShowTravelDates != 0);
+            SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_HideOnBehalfOfCount_ID).enabled((int)SDSParametersRecord.RequestOnBehalfOf != 0);
             // The file server settings and their required URL apply only to the FileServer upload
             // type.
-            FileServerGrp.visible(parametersRecord.SDSFileUploadType == Dynamics.AX.Application.SDSFileUploadType.FileServer);
-            SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_SDSFileServerURL_ID).mandatory(parametersRecord.SDSFileUploadType == Dynamics.AX.Application.SDSFileUploadType.FileServer);
+            FileServerGrp.visible(SDSParametersRecord.SDSFileUploadType == Dynamics.AX.Application.SDSFileUploadType.FileServer);
+            SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_SDSFileServerURL_ID).mandatory(SDSParametersRecord.SDSFileUploadType == Dynamics.AX.Application.SDSFileUploadType.FileServer);
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_SDSFileServerAuthenticationKey_ID).visible(true);
                 GUIDPassword.visible(false);
-                showKeyButton.text(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS5010"));
+                ShowHideServerKeyCtrl.text(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS5010"));
                 // The next call hides the key again.
                 showKey = false;
             }
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_SDSFileServerAuthenticationKey_ID).visible(false);
                 GUIDPassword.visible(true);
-                showKeyButton.text(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS5007"));
+                ShowHideServerKeyCtrl.text(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS5007"));
                 showKey = true;
             }
         }
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
         public void mandatoryFields()
         {
             // The expiry time is required only while the SAS token URL is enabled.
-            SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_SASExpiryTime_ID).mandatory((int)parametersRecord.EnableSaSTokenURL != 0);
+            SDSParameters_ds.@object(Dynamics.AX.Application.SDSParameters.__k_SASExpiryTime_ID).mandatory((int)SDSParametersRecord.EnableSaSTokenURL != 0);
         }
     }
 }

@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSPayslipInfo.xpp", "Dynamics.AX.Application.Forms.SDSPayslipInfo::init", 0U);
                 flag = ManagedSessionState.EnterPublisherScope("form:SDSPayslipInfo.init", 1, "Brivanor");
-                ReflectionCallHelper.TrackFormInitializationMethodStarted(methodName: "init", xFormRun: this);
+                ReflectionCallHelper.TrackFormInitializationMethodStarted("init", this);
                 try
                 {
                     using (ReflectionCallHelper.DisposableInitExtDesignETWEvent())
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 finally
                 {
-                    ReflectionCallHelper.TrackFormInitializationMethodEnded(methodName: "init", xFormRun: this);
+                    ReflectionCallHelper.TrackFormInitializationMethodEnded("init", this);
                 }
             }
             finally
@@ -272,11 +272,11 @@ namespace Dynamics.AX.Application.Forms
                 formBuildDesign = form.design();
                 formBuildDataSource = form.dataSource("SDSPayslipInfo");
                 formBuildControl = formBuildDesign.control("NavigationList") as FormBuildControl;
-                quickFilterControlBuild = formBuildControl.addControlEx(_controlType: "QuickFilterControl", _controlName: "QuickFilterControl", _parent: null, _useAlignment: true) as QuickFilterControlBuild;
+                quickFilterControlBuild = formBuildControl.addControlEx("QuickFilterControl", "QuickFilterControl", null, true) as QuickFilterControlBuild;
                 ((FormBuildControl)quickFilterControlBuild).name("QuickFilterControl");
                 ((FormBuildControl)quickFilterControlBuild).width(0, 3);
                 formBuildControl = formBuildDesign.control("CustomFilterGroup") as FormBuildControl;
-                quickFilterControlBuild2 = formBuildControl.addControlEx(_controlType: "QuickFilterControl", _controlName: "QuickFilterControl0", _parent: null, _useAlignment: true) as QuickFilterControlBuild;
+                quickFilterControlBuild2 = formBuildControl.addControlEx("QuickFilterControl", "QuickFilterControl0", null, true) as QuickFilterControlBuild;
                 ((FormBuildControl)quickFilterControlBuild2).name("QuickFilterControl0");
                 ((FormBuildControl)quickFilterControlBuild2).width(0, 3);
                 result = form;

@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application.Forms
                     const int recIdFieldId = 65534;
                     QueryBuildRange qbr = null;
                     Query q = workerLookup.updateQuery();
-                    QueryBuildDataSource  qds = q.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource  qds = q.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 
                     teamWorkers=(Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam));
                     qbr = qds.addRange(recIdFieldId);
@@ -977,12 +977,12 @@ namespace Dynamics.AX.Application.Forms
                 excuseRequestDataSource.RegisterXppDataFieldILImplementation("Worker", "Forms.SDSPeriodicExcuse_MyRequestV2+FormDataField.SDSExcuseRequest.Worker");
 
                 FormBuildControl parentControl = design.control("NavigationList") as FormBuildControl;
-                FormBuildControl quickFilter = parentControl.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
+                FormBuildControl quickFilter = (FormBuildControl)parentControl.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
                 quickFilter.name("QuickFilterControl");
                 quickFilter.width(0, 3);
 
                 parentControl = design.control("CustomFilterGroup") as FormBuildControl;
-                FormBuildControl customQuickFilter = parentControl.addControlEx("QuickFilterControl", "QuickFilterControl11", null, true);
+                FormBuildControl customQuickFilter = (FormBuildControl)parentControl.addControlEx("QuickFilterControl", "QuickFilterControl11", null, true);
                 customQuickFilter.name("QuickFilterControl11");
                 customQuickFilter.width(0, 0);
 
@@ -1968,7 +1968,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if(!element.isWorkerTeamMember(_common.RecId))
                         {
-                            ret = HcmWorker.find(_formReferenceControl.value());
+                            ret = global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                         }
                     }
                 }

@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private AssetLending AssetLending
+        private global::Dynamics.AX.Application.AssetLending AssetLending
         {
             get
             {
@@ -667,10 +667,10 @@ namespace Dynamics.AX.Application.Forms
                     
                     if (formObjectSet == null)
                     {
-                        return new AssetLending();
+                        return new global::Dynamics.AX.Application.AssetLending();
                     }
                     
-                    _AssetLending = formObjectSet.cursor() as AssetLending;
+                    _AssetLending = formObjectSet.cursor() as global::Dynamics.AX.Application.AssetLending;
                 }
                 
                 return _AssetLending;

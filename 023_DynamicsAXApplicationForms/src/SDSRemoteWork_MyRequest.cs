@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application.Forms
             utcdatetime startDateTime = currentDateTime;
 
             var hierWorker = new HcmPositionWorkerAssignment();
-            var worker = new HcmWorker();
+            var worker = new global::Dynamics.AX.Application.HcmWorker();
 
             var iterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(teamWorkers);
 

@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application.Forms
                 this.workerLookup.parmlockLegalEntityFilters(true);
                 QueryBuildRange workerRange = null;
                 Query workerQuery = this.workerLookup.updateQuery();
-                QueryBuildDataSource workerDataSource = workerQuery.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                QueryBuildDataSource workerDataSource = workerQuery.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                 // inquiryFor stays at its default value for any ShiftWorkerLineType other than
                 // MyTeam or MyTeamAndMe.
                 TalteLorFor inquiryFor = default(TalteLorFor);
@@ -721,9 +721,9 @@ namespace Dynamics.AX.Application.Forms
                 // An empty or unknown request type yields an empty record, so every swap flag
                 // below is false.
                 Dynamics.AX.Application.DRABETROShiftRequestType requestType = Dynamics.AX.Application.DRABETROShiftRequestType.find(this.shiftRequestTable.ShiftRequestTypeId);
-                bool isDaySwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Day;
-                bool isShiftSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Shift;
-                bool isMixSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Mix;
+                bool isDaySwap = (SDSShiftSwapNature)requestType.ShiftSwapNature == SDSShiftSwapNature._Day;
+                bool isShiftSwap = (SDSShiftSwapNature)requestType.ShiftSwapNature == SDSShiftSwapNature._Shift;
+                bool isMixSwap = (SDSShiftSwapNature)requestType.ShiftSwapNature == SDSShiftSwapNature._Mix;
                 // Off-day columns appear for Day and Mix swaps. The shift column appears only for
                 // Shift swaps.
                 bool showOffDays = isDaySwap || isMixSwap;
@@ -785,9 +785,9 @@ namespace Dynamics.AX.Application.Forms
             {
                 XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSShiftRequestTable.xpp", @"Dynamics.AX.Application.Forms.SDSShiftRequestTable::setSDSShiftRequestSwapLinesDesign", 279);
                 Dynamics.AX.Application.DRABETROShiftRequestType requestType = Dynamics.AX.Application.DRABETROShiftRequestType.find(this.shiftRequestTable.ShiftRequestTypeId);
-                bool isDaySwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Day;
-                bool isShiftSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Shift;
-                bool isMixSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Mix;
+                bool isDaySwap = (SDSShiftSwapNature)requestType.ShiftSwapNature == SDSShiftSwapNature._Day;
+                bool isShiftSwap = (SDSShiftSwapNature)requestType.ShiftSwapNature == SDSShiftSwapNature._Shift;
+                bool isMixSwap = (SDSShiftSwapNature)requestType.ShiftSwapNature == SDSShiftSwapNature._Mix;
                 SDSShiftRequestSwapLines_ds.@object(Dynamics.AX.Application.SDSShiftRequestSwapLines.__k_CurrentOffDay_ID).visible(isDaySwap);
                 SDSShiftRequestSwapLines_ds.@object(Dynamics.AX.Application.SDSShiftRequestSwapLines.__k_NewOffDay_ID).visible(isDaySwap);
                 SDSShiftRequestSwapLines_ds.@object(Dynamics.AX.Application.SDSShiftRequestSwapLines.__k_CurShiftId_ID).visible(isShiftSwap);
@@ -818,7 +818,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSShiftRequestTable.xpp", @"Dynamics.AX.Application.Forms.SDSShiftRequestTable::PopulateShiftTimingTable_Swap", 289);
                 Dynamics.AX.Application.DRABETROShiftRequestType requestType = Dynamics.AX.Application.DRABETROShiftRequestType.find(this.shiftRequestTable.ShiftRequestTypeId);
-                bool isShiftSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Shift;
+                bool isShiftSwap = (SDSShiftSwapNature)requestType.ShiftSwapNature == SDSShiftSwapNature._Shift;
                 this.PopulateShiftTimingTable(this.SDSShiftRequestSwapLines.FromDate, this.SDSShiftRequestSwapLines.ToDate, this.SDSShiftRequestSwapLines.Worker, isShiftSwap, this.SDSShiftRequestSwapLines);
             }
             finally

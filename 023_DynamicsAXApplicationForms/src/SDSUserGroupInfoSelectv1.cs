@@ -251,13 +251,13 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                userGroupId = PredefinedFunctions.Substr(global::Dynamics.AX.Application.SDSUserGroupInfo.UserGroupId, 1, 10);
+                userGroupId = PredefinedFunctions.Substr(SDSUserGroupInfo.UserGroupId, 1, 10);
                 switch (toTab)
                 {
                     case 2:
                         sysListPanel.parmDataRangeValue(string.IsNullOrEmpty(userNameFilterValue) ? "*" : userNameFilterValue);
-                        sysListPanel.parmRelationRangeValue(global::Dynamics.AX.Application.SDSUserGroupInfo.UserGroupId);
-                        sysListPanel.parmRelationRangeRecId(global::Dynamics.AX.Application.SDSUserGroupInfo.RecId);
+                        sysListPanel.parmRelationRangeValue(SDSUserGroupInfo.UserGroupId);
+                        sysListPanel.parmRelationRangeRecId(SDSUserGroupInfo.RecId);
                         sysListPanel.fill();
                         break;
                 }
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override System.Boolean validate(
+        public System.Boolean validate(
             [In] System.String _userId,
             [In] AddRemove _addRemove,
             [In] SysListPanelRelationTable _listViewHandler)
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application.Forms
         {
             SDSUserInfo sdsUserInfo = default;
             DRABETROUserGroupList sdsUserGroupList = default;
-            HcmWorker hcmWorker = default;
+            global::Dynamics.AX.Application.HcmWorker hcmWorker = default;
             DirPerson dirPerson = default;
 
             try
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application.Forms
 
                 sdsUserInfo = new SDSUserInfo();
                 sdsUserGroupList = new DRABETROUserGroupList();
-                hcmWorker = new HcmWorker();
+                hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                 FormListItem userListItemLeft_WorkerName = null;
                 int rowLeftCounter = 0;
                 dirPerson = new DirPerson();
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.newBinNode(new valueNode(efa.value()), new valueNode(0), BinOp.equalTo), BinOp.or),
                     sdsUserInfo);
                 hcmWorker.Join(1, sdsUserInfo, hcmWorker.__tablehandle());
-                HcmWorker validate1 = hcmWorker;
+                global::Dynamics.AX.Application.HcmWorker validate1 = hcmWorker;
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(validate1,
                         PredefinedFunctions.Fieldname2id(validate1.__tablehandle(), "RecId")),
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application.Forms
                 dirPerson.Join(1, hcmWorker, dirPerson.__tablehandle());
                 DirPerson validate2 = dirPerson;
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(validate2,
-                    PredefinedFunctions.Fieldname2id(validate2.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(hcmWorker, HcmWorker.__k_Person_ID), BinOp.equalTo),
+                    PredefinedFunctions.Fieldname2id(validate2.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(hcmWorker, global::Dynamics.AX.Application.HcmWorker.__k_Person_ID), BinOp.equalTo),
                     dirPerson);
                 
                 sdsUserGroupList.Join(3, dirPerson, sdsUserGroupList.__tablehandle());
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application.Forms
                             PredefinedFunctions.newFieldExpr(sdsUserInfo, SDSUserInfo.__k_AppUserId_ID), BinOp.equalTo),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(validate3, DRABETROUserGroupList.__k_UserGroupId_ID),
-                            new valueNode(global::Dynamics.AX.Application.SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
+                            new valueNode(SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
                 
                 while (sdsUserInfo.NextRec())
                 {
@@ -584,7 +584,7 @@ namespace Dynamics.AX.Application.Forms
         {
             SDSUserInfo sdsUserInfo = default;
             DRABETROUserGroupList sdsUserGroupList = default;
-            HcmWorker hcmWorker = default;
+            global::Dynamics.AX.Application.HcmWorker hcmWorker = default;
             DirPerson dirPerson = default;
             FormListItem userListItemRight_WorkerName;
             int rowRightCounter = 0;
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application.Forms
 
                 sdsUserInfo = new SDSUserInfo();
                 sdsUserGroupList = new DRABETROUserGroupList();
-                hcmWorker = new HcmWorker();
+                hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                 userListItemRight_WorkerName = null;
                 rowRightCounter = 0;
                 dirPerson = new DirPerson();
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.newBinNode(new valueNode(efa.value()), new valueNode(0), BinOp.equalTo), BinOp.or),
                     sdsUserInfo);
                 hcmWorker.Join(1, sdsUserInfo, hcmWorker.__tablehandle());
-                HcmWorker validate5 = hcmWorker;
+                global::Dynamics.AX.Application.HcmWorker validate5 = hcmWorker;
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(validate5,
                         PredefinedFunctions.Fieldname2id(validate5.__tablehandle(), "RecId")),
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application.Forms
                 dirPerson.Join(1, hcmWorker, dirPerson.__tablehandle());
                 DirPerson validate6 = dirPerson;
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(validate6,
-                    PredefinedFunctions.Fieldname2id(validate6.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(hcmWorker, HcmWorker.__k_Person_ID), BinOp.equalTo),
+                    PredefinedFunctions.Fieldname2id(validate6.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(hcmWorker, global::Dynamics.AX.Application.HcmWorker.__k_Person_ID), BinOp.equalTo),
                     dirPerson);
                 
                 sdsUserGroupList.Join(2, dirPerson, sdsUserGroupList.__tablehandle());
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application.Forms
                             PredefinedFunctions.newFieldExpr(sdsUserInfo, SDSUserInfo.__k_AppUserId_ID), BinOp.equalTo),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(validate7, DRABETROUserGroupList.__k_UserGroupId_ID),
-                            new valueNode(global::Dynamics.AX.Application.SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
+                            new valueNode(SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
                 while (sdsUserInfo.NextRec())
                 {
                     userListItemRight_WorkerName = (FormListItem)new FormListItem(sdsUserInfo.AppUserId, 0).VerifyKernelClass();
@@ -1384,7 +1384,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource qbds = this.queryBuildDataSource().addDataSource(DRABETROUserGroupList.__k_DRABETROUserGroupListId);
                     qbds.relations(false);
                     qbds.addLink(SDSUserInfo.__k_AppUserId_ID, DRABETROUserGroupList.__k_AppUserId_ID);
-                    qbds.joinMode((int)Dynamics.AX.Application.JoinMode.ExistsJoin);
+                    qbds.joinMode((int)Microsoft.Dynamics.Ax.Xpp.JoinMode.ExistsJoin);
                     form.qbrRight = qbds.addRange(DRABETROUserGroupList.__k_UserGroupId_ID);
                 }
 
@@ -1509,7 +1509,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource qbds = this.queryBuildDataSource().addDataSource(DRABETROUserGroupList.__k_DRABETROUserGroupListId);
                     qbds.relations(false);
                     qbds.addLink(SDSUserInfo.__k_AppUserId_ID, DRABETROUserGroupList.__k_AppUserId_ID);
-                    qbds.joinMode((int)Dynamics.AX.Application.JoinMode.OuterJoin);
+                    qbds.joinMode((int)Microsoft.Dynamics.Ax.Xpp.JoinMode.OuterJoin);
                     form.qbrLeft = qbds.addRange(DRABETROUserGroupList.__k_UserGroupId_ID);
                 }
 

@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application.Forms
                     // request is not limited to team members.
                     if (form.SDSLeaveRequest.OnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No && !element.isWorkerTeamMember(_ret.RecId))
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
                     return _ret;
                 }

@@ -5,6 +5,25 @@ namespace Dynamics.AX.Application
 
     public partial class HcmPositionLookup
     {
+        private bool includeInactive;
+        private bool includeFuture;
+        private bool includeUnassigned;
+
+        // A lookup with its three position filters set as given.
+        public static HcmPositionLookup newCustomOptions(bool _includeInactive, bool _includeFuture, bool _includeUnassigned)
+        {
+            HcmPositionLookup lookup = new HcmPositionLookup();
+            lookup.includeInactive = _includeInactive;
+            lookup.includeFuture = _includeFuture;
+            lookup.includeUnassigned = _includeUnassigned;
+            return lookup;
+        }
+
+        // Headless no one picks from a lookup: the control keeps its text.
+        public virtual void lookupPositionId(FormStringControl _formControl)
+        {
+        }
+
         // Headless no one picks from a lookup: nothing is selected.
         public virtual Common lookupPosition(FormReferenceGroupControl _formControl, long _worker, long _option1, long _option2)
         {

@@ -17,10 +17,26 @@ namespace Dynamics.AX.Application
         {
         }
 
-        // The values last used under the name; the stand-in keeps none between sessions, so the defaults.
+        private static readonly System.Collections.Generic.Dictionary<string, object[]> lastValues = new System.Collections.Generic.Dictionary<string, object[]>();
+
+        // The values last saved under the name in this company (kept in memory while the process runs); without any the defaults.
         public virtual void loadLastValue(string _name)
         {
+            object[] saved;
+            if (lastValues.TryGetValue(_name + "|" + PredefinedFunctions.curext(), out saved))
+            {
+                dateCode = (string)saved[0];
+                startDate = (Date)saved[1];
+                endDate = (Date)saved[2];
+                return;
+            }
             this.loadDefault();
+        }
+
+        // Keeps the date code and the period under the name in this company, for loadLastValue.
+        public virtual void saveLastValue(string _name)
+        {
+            lastValues[_name + "|" + PredefinedFunctions.curext()] = new object[] { dateCode, startDate, endDate };
         }
 
         public virtual string parmDateCode(string _dateCode, bool _optionalAssignmentInProgress)

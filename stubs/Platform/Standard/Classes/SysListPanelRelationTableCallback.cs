@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class SysListPanelRelationTableCallback : XppObjectBase
+    public partial class SysListPanelRelationTableCallback : SysListPanelRelationTable
     {
         private string dataRangeValue;
         private string relationRangeValue;

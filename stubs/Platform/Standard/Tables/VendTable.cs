@@ -49,5 +49,13 @@ namespace Dynamics.AX.Application
         {
             return DirPartyTable.findRec(this.Party).Name;
         }
+
+        // The lookup of vendor accounts on a control: the account numbers.
+        public static void lookupVendor(FormControl _formControl)
+        {
+            SysTableLookup sysTableLookup = SysTableLookup.newParameters(__k_VendTableId, _formControl);
+            sysTableLookup.addLookupfield(__k_AccountNum_ID, true);
+            sysTableLookup.performFormLookup();
+        }
     }
 }

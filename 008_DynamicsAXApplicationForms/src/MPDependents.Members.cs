@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class MPDependents
+    {
+        private MPDependentsDataSource MPDependents_ds;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class MPEmployeeLeaveGroup
+    {
+        private EligibilityDataSource MPEmplLeaveGrpEligibility_ds;
+    }
+}
