@@ -1138,7 +1138,7 @@ namespace Dynamics.AX.Application.Forms
                 Dynamics.AX.Application.MPBenefits benefits = new Dynamics.AX.Application.MPBenefits();
                 // Rows are buffered and written together by insertDatabase, so nothing reaches the
                 // table unless the user confirms below.
-                RecordInsertList insertList = (RecordInsertList)(object)((Xpp.XppObjectBase)new RecordInsertList(Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId)).VerifyKernelClass();
+                RecordInsertList insertList = (RecordInsertList)(object)new RecordInsertList(Dynamics.AX.Application.MPBenefits.__k_MPBenefitsId).VerifyKernelClass();
                 int counter = 0;
 
                 void insertAddList(

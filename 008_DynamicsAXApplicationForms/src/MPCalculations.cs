@@ -1211,12 +1211,12 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPCalculations.xpp", "Dynamics.AX.Application.Forms.MPCalculations+Button::clicked", 0xd2);
                     manScopeFlag = ManagedSessionState.EnterPublisherScope("form:MPCalculations.clicked", 1, "Brivanor");
-                    HcmWorker hcmWorker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                     decimal num = 0M;
                     string value = PredefinedFunctions.GetNullString();
                     if (Global.str2IntOk(this.form.dbw.valueStr()))
                     {
-                        hcmWorker = HcmWorker.find(CastHelper.ObjectToInt64(this.form.dbw.valueStr()));
+                        hcmWorker = global::Dynamics.AX.Application.HcmWorker.find(CastHelper.ObjectToInt64(this.form.dbw.valueStr()));
                     }
                     base.clicked();
                     if (TrueFalseHelper.TrueFalse(hcmWorker))

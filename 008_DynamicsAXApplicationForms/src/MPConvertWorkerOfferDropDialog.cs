@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
                             workerOffer.SetNullCursor();
                         }
                         validFromControl.dateValue(workerOffer.ValidFrom);
-                        if (((MPJobOfferPeriod)HRMParameters.find().getFieldValue("MPJobOfferPeriod")) == Dynamics.AX.Application.ExtensibleEnumValues.MPJobOfferPeriod_Values.Closed)
+                        if (((MPJobOfferPeriod)global::Dynamics.AX.Application.HRMParameters.find().getFieldValue("MPJobOfferPeriod")) == Dynamics.AX.Application.ExtensibleEnumValues.MPJobOfferPeriod_Values.Closed)
                         {
                             validToControl.dateValue(workerOffer.ValidTo);
                         }
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application.Forms
                         throw XppExceptions.Throw((int)Global.error("Not called correctly"));
                     }
                     sequenceIdControl.visible(false);
-                    HcmWorker createdWorker;
+                    global::Dynamics.AX.Application.HcmWorker createdWorker;
                     createdWorker = workerOffer.GetCreatedWorker();
                     if (TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)createdWorker))
                     {

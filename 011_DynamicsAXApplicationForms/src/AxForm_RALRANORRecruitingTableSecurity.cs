@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application.Forms
                 1,
                 "Brivanor");
  
-                    _dispWorkerId = HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_tbl.PositionRecId).Worker).PersonnelNumber;
+                    _dispWorkerId = global::Dynamics.AX.Application.HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_tbl.PositionRecId).Worker).PersonnelNumber;
                 }
                 finally
                 {
@@ -726,7 +726,7 @@ namespace Dynamics.AX.Application.Forms
                 1,
                 "Brivanor");
  
-                    _dispWorkerName = HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_tbl.PositionRecId).Worker).name();
+                    _dispWorkerName = global::Dynamics.AX.Application.HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_tbl.PositionRecId).Worker).name();
                 }
                 finally
                 {

@@ -1656,7 +1656,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.Common selectedRecord = base.resolveReference(_formReferenceControl);
                     if (form.SDSGeneralRequestTrans.OnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No && !element.isWorkerTeamMember(selectedRecord.RecId))
                     {
-                        resolvedRecord = HcmWorker.find(_formReferenceControl.value());
+                        resolvedRecord = global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                     }
                     else
                     {

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _HcmPersonSkill_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private HcmWorker _HcmWorker;
+		private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _HcmWorker_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application.Forms
 				addDisplayMethod(@"HcmWorker_PersonnelManagement_Extension.displayCompensationCumulativePayRateAmountMst", 1, 18, PredefinedFunctions.Typename2id(@"HRMCompPayRateCumAmountMst"), 0, @"HcmWorker", true);
 				addDisplayMethod(@"HcmWorker_PersonnelManagement_Extension.displayWorkerExtendedStatus", 1, 4, 0, 0, @"HcmWorker", true);
 				addDisplayMethod(@"HcmWorker_PersonnelBusinessProcess_Extension.activeTaskCount", 1, 0, 0, 0, @"HcmWorker", true);
-				addDisplayMethod(@"HcmWorker_Extension::getFIO_RU", 3, 16, PredefinedFunctions.Typename2id(@"HcmWorkerName"), HcmWorker.__k_HcmWorkerId, @"HcmWorker", true);
+				addDisplayMethod(@"HcmWorker_Extension::getFIO_RU", 3, 16, PredefinedFunctions.Typename2id(@"HcmWorkerName"), global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId, @"HcmWorker", true);
 				addDisplayMethod(@"HcmWorker_AppSuite_Extension.workerCurrentPerformanceRating", 1, 16, PredefinedFunctions.Typename2id(@"HRMCompPerfRatingId"), 0, @"HcmWorker", true);
 				addDisplayMethod(@"MPWorker_Extension.GetActiveGrade", 1, 16, PredefinedFunctions.Typename2id(@"MPGradeId"), 0, @"HcmWorker", true);
 				addDisplayMethod(@"MPWorker_Extension.Allowances", 1, 18, PredefinedFunctions.Typename2id(@"MPAmtAllowances"), 0, @"HcmWorker", true);
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application.Forms
 				_HcmPersonSkill_qr = value;
 			}
 		}
-		private HcmWorker HcmWorker
+		private global::Dynamics.AX.Application.HcmWorker HcmWorker
 		{
 			get
 			{
@@ -274,9 +274,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet dataSource = this.dataSource(@"HcmWorker");
 					if (dataSource == null)
 					{
-						return new HcmWorker();
+						return new global::Dynamics.AX.Application.HcmWorker();
 					}
-					_HcmWorker = dataSource.cursor() as HcmWorker;
+					_HcmWorker = dataSource.cursor() as global::Dynamics.AX.Application.HcmWorker;
 				}
 				return _HcmWorker;
 			}

@@ -16,6 +16,9 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int abi;
         public Dynamics.AX.Application.MPWorkerShiftAssignment shiftAssignment;
+        // The data sources of the design, set by __InitMember.
+        private o MPShiftSwapDetails_ds;
+        private p MPShiftSwapDetailsOff_ds;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.MPShiftSwapDetails _MPShiftSwapDetails;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HcmPositionWorkerAssignment_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         public FormDataSource HcmWorker_ds;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application.Forms
 				_HcmPositionWorkerAssignment_qr = value;
 			}
 		}
-		private HcmWorker HcmWorker
+		private global::Dynamics.AX.Application.HcmWorker HcmWorker
 		{
 			get
 			{
@@ -745,9 +745,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet objectSet = this.dataSource("HcmWorker");
 					if (objectSet == null)
 					{
-						return new HcmWorker();
+						return new global::Dynamics.AX.Application.HcmWorker();
 					}
-					_HcmWorker = objectSet.cursor() as HcmWorker;
+					_HcmWorker = objectSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
 				}
 				return _HcmWorker;
 			}	

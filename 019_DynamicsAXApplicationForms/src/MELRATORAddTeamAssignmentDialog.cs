@@ -730,7 +730,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -739,9 +739,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = this.dataSource("HcmWorker");
                     if ((dataSource == null))
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    this._HcmWorker = dataSource.cursor() as HcmWorker;
+                    this._HcmWorker = dataSource.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return this._HcmWorker;
             }
@@ -901,7 +901,7 @@ namespace Dynamics.AX.Application.Forms
         public FormDataSource HcmWorker_ds;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;

@@ -761,7 +761,7 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourcePath, "Dynamics.AX.Application.Forms.MELRATORBellCurveRatingHeader+HcmPositionWorkerAssignmentRatingManager::displayImage", 62u);
 					flag = ManagedSessionState.EnterPublisherScope("form:MELRATORBellCurveRatingHeader.displayImage", 1, "Brivanor");
 					object[] image = ContainerHelper.connull;
-					HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+					HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 					if (TrueFalseHelper.TrueFalse((Common)personImage) && TrueFalseHelper.TrueFalse(personImage.Image)) {
 						image = personImage.Image;
 					}
@@ -870,7 +870,7 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourcePath, "Dynamics.AX.Application.Forms.MELRATORBellCurveRatingHeader+HcmPositionWorkerAssignmentRatingLines::displayImage", 102u);
 					flag = ManagedSessionState.EnterPublisherScope("form:MELRATORBellCurveRatingHeader.displayImage", 1, "Brivanor");
 					object[] image = ContainerHelper.connull;
-					HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+					HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 					if (TrueFalseHelper.TrueFalse((Common)personImage) && TrueFalseHelper.TrueFalse(personImage.Image)) {
 						image = personImage.Image;
 					}

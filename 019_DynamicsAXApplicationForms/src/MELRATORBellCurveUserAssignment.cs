@@ -711,7 +711,7 @@ namespace Dynamics.AX.Application.Forms
                     dispOwnerPositionWorkerIdPublisherSessionScopeEntered = ManagedSessionState.EnterPublisherScope("form:MELRATORBellCurveUserAssignment.dispOwnerPositionWorkerId", 1, "Brivanor");
                     if (TrueFalseHelper.TrueFalse(_line.AdjustmentOwnerPosition))
                     {
-                        result = HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.AdjustmentOwnerPosition).Worker).PersonnelNumber;
+                        result = global::Dynamics.AX.Application.HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.AdjustmentOwnerPosition).Worker).PersonnelNumber;
                     }
                     else
                     {
@@ -752,7 +752,7 @@ namespace Dynamics.AX.Application.Forms
                     dispOwnerPositionWorkerNamePublisherSessionScopeEntered = ManagedSessionState.EnterPublisherScope("form:MELRATORBellCurveUserAssignment.dispOwnerPositionWorkerName", 1, "Brivanor");
                     if (TrueFalseHelper.TrueFalse(_line.AdjustmentOwnerPosition))
                     {
-                        result = HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.AdjustmentOwnerPosition).Worker).name();
+                        result = global::Dynamics.AX.Application.HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.AdjustmentOwnerPosition).Worker).name();
                     }
                     else
                     {

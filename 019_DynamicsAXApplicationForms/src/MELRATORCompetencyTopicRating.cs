@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
             HcmDiscussion discussion = new HcmDiscussion();
             RatingTable competencyRating = new RatingTable();
             HcmTopicRef topicRef = new HcmTopicRef();
-            HcmWorker worker = new HcmWorker();
+            global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
             UserConnection connection = new UserConnection();
             // The SQL update below addresses the table by its physical name, not by the X++ table
             // name.
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
 
                 worker.Join(0, competencyRating, worker.__tablehandle());
                 Xpp.FieldList workerFields = new Xpp.FieldList();
-                workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
+                workerFields.Add(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
                 worker.AggregationList(workerFields);
                 Xpp.fieldExpr workerRecId = Xpp.PredefinedFunctions.newFieldExpr(worker, Xpp.PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId"));
                 Xpp.PredefinedFunctions.Where(
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application.Forms
                 Xpp.PredefinedFunctions.Where(topicOfDiscussion(topicRef, competencyRating, discussion), topicRef);
 
                 var workerGroup = Xpp.PredefinedFunctions.GetFieldQCollection();
-                Xpp.PredefinedFunctions.AddFieldQ(workerGroup, worker, worker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, 1, 0);
+                Xpp.PredefinedFunctions.AddFieldQ(workerGroup, worker, worker.__tablehandle(), global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 1, 0);
                 Xpp.PredefinedFunctions.GroupQ(workerGroup);
                 var ratingGroup = Xpp.PredefinedFunctions.GetFieldQCollection();
                 Xpp.PredefinedFunctions.AddFieldQ(ratingGroup, competencyRating, competencyRating.__tablehandle(), RatingTable.__k_Worker_ID, 1, 0);
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application.Forms
             public object[] displayImage(RatingTable _rating)
             {
                 object[] image = Xpp.ContainerHelper.connull;
-                HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
                 if (Xpp.TrueFalseHelper.TrueFalse(personImage) && Xpp.TrueFalseHelper.TrueFalse(personImage.Image))
                 {
                     image = personImage.Image;
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application.Forms
             public object[] displayImage(MELRATORTopicRatingTmp _rating)
             {
                 object[] image = Xpp.ContainerHelper.connull;
-                HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
                 // The average row has no worker, so it gets no image, not even the person symbol.
                 if (!Xpp.EqualHelper.Equal(_rating.PersonnelNumber, AverageScoreLabel))
                 {

@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application.Forms
             public string dispWorkerName(MELRATORDiscussionDefaultQuestionExcludedWorkers _excluded)
             {
                 HcmWorkerPrimaryPositionAssignmentView primaryAssignment = new HcmWorkerPrimaryPositionAssignmentView();
-                HcmWorker hcmWorker = new HcmWorker();
+                global::Dynamics.AX.Application.HcmWorker hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                 try
                 {
                     // This reads the first primary position assignment for the excluded position

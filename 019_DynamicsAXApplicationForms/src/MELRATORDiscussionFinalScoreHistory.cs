@@ -302,11 +302,11 @@ namespace Dynamics.AX.Application.Forms
                 FormBuildDesign design = null;
                 FormBuildControl filterGroup = null;
                 FormBuildDataSource dataSource = null;
-                Microsoft.Dynamics.AX.Framework.FormAdaptor.Metadata.QuickFilterControlBuild quickFilter = null;
+                QuickFilterControlBuild quickFilter = null;
                 design = element.design();
                 dataSource = element.dataSource("MELRATORDiscussionFinalScoreHistory");
                 filterGroup = design.control("FilterGroup") as FormBuildControl;
-                quickFilter = (Microsoft.Dynamics.AX.Framework.FormAdaptor.Metadata.QuickFilterControlBuild)(object)filterGroup.addControlEx("QuickFilterControl", "QuickFilterControl", (FormBuildControl) null, true);
+                quickFilter = (QuickFilterControlBuild)(object)filterGroup.addControlEx("QuickFilterControl", "QuickFilterControl", (FormBuildControl) null, true);
                 quickFilter.name("QuickFilterControl");
                 quickFilter.targetControlName("Grid");
 
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application.Forms
                             41u);
                     flag1 = ManagedSessionState.EnterPublisherScope("form:MELRATORDiscussionFinalScoreHistory.displayImage", 1, "Brivanor");
                     object[] result = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
-                    HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_history.ActionBy).Person);
+                    HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_history.ActionBy).Person);
                     if (TrueFalseHelper.TrueFalse((Common)personImage) && TrueFalseHelper.TrueFalse(personImage.Image))
                     {
                         result = personImage.Image;

@@ -1552,7 +1552,7 @@ namespace Dynamics.AX.Application.Forms
             public string __n392d4134ac3d64ce0c0bb749([In] Dynamics.AX.Application.MELRATORDiscussionNotificationExcludedWorkers _excluded)
             {
                 HcmWorkerPrimaryPositionAssignmentView positionView = default(HcmWorkerPrimaryPositionAssignmentView);
-                HcmWorker worker = default(HcmWorker);
+                global::Dynamics.AX.Application.HcmWorker worker = default(global::Dynamics.AX.Application.HcmWorker);
                 bool __xppSessionPublisherOnStackForMethod = false;
                 string result;
                 try
@@ -1563,7 +1563,7 @@ namespace Dynamics.AX.Application.Forms
                     __xppSessionPublisherOnStackForMethod = ManagedSessionState.EnterPublisherScope(@"form:MELRATORDiscussionNotification.dispWorkerPersonnelNumber", 
                         1, "Brivanor");
                     positionView = new HcmWorkerPrimaryPositionAssignmentView();
-                    worker = new HcmWorker();
+                    worker = new global::Dynamics.AX.Application.HcmWorker();
                     positionView.Find(positionView.__tablehandle());
                     positionView.FirstOnly();
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
@@ -1627,7 +1627,7 @@ namespace Dynamics.AX.Application.Forms
                     __xppSessionPublisherOnStackForMethod = ManagedSessionState.EnterPublisherScope(@"form:MELRATORDiscussionNotification.dispWorkerName", 
                         1, "Brivanor");
                     positionView = new HcmWorkerPrimaryPositionAssignmentView();
-                    HcmWorker worker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
                     positionView.Find(positionView.__tablehandle());
                     positionView.FirstOnly();
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(

@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
 			HcmDiscussion discussion = null;
-			HcmWorker worker = null;
+			global::Dynamics.AX.Application.HcmWorker worker = null;
 			MELRATORHcmDiscussionTemplateSchedule discTempSched = null;
 			Dynamics.AX.Application.MELRATORSchedule schedule = null;
 			bool publisherScope = false;
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application.Forms
 				newMELRATORTopicRatingTmp.Find(newMELRATORTopicRatingTmp.__tablehandle());
 				newMELRATORTopicRatingTmp.DeleteAll();
 				discussion = new HcmDiscussion();
-				worker = new HcmWorker();
+				worker = new global::Dynamics.AX.Application.HcmWorker();
 				FormRealControl frc = null;
 				UserConnection uc = (UserConnection)new UserConnection().VerifyKernelClass();
 				string columnName = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
@@ -241,12 +241,12 @@ namespace Dynamics.AX.Application.Forms
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(dateRangeNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(discussion, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(discussion.__tablehandle(), "MELRATORDiscussionTemplate")), new Microsoft.Dynamics.Ax.Xpp.valueNode(bhb.value()), 18), 13), discussion);
 				worker.Join(0, discussion, worker.__tablehandle());
 				Microsoft.Dynamics.Ax.Xpp.FieldList groupBy = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-				groupBy.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
+				groupBy.Add(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
 				worker.AggregationList(groupBy);
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(worker, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId")), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(discussion, HcmDiscussion.__k_Worker_ID), 18), worker);
 
 				System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldList001 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
-				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldList001, worker, worker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, 1, 0);
+				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddFieldQ(fieldList001, worker, worker.__tablehandle(), global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 1, 0);
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GroupQ(fieldList001);
 
 				System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldList002 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetFieldQCollection();
@@ -832,7 +832,7 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORHcmDiscussionAvgRating.xpp", "Dynamics.AX.Application.Forms.MELRATORHcmDiscussionAvgRating+MELRATORTopicRatingTmp::displayImage", 211u);
 					publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORHcmDiscussionAvgRating.displayImage", 1, "Brivanor");
 					System.Object[] image = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
-					HcmPersonImage personImg = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+					HcmPersonImage personImg = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 					if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_rating.PersonnelNumber, "-Avg score-"))
 					{
 						if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(personImg) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(personImg.Image))

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application.Forms
         private MELRATORWorkerTmp _MELRATORWorkerTmp;
         private Query _MELRATORWorkerTmp_q;
         private QueryRun _MELRATORWorkerTmp_qr;
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         private Query _HcmWorker_q;
         private QueryRun _HcmWorker_qr;
         private HcmWorkerPrimaryPositionAssignmentView _HcmWorkerPrimaryPositionAssignmentView;
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -289,10 +289,10 @@ namespace Dynamics.AX.Application.Forms
 
                     if (formObjectSet == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
 
-                    _HcmWorker = formObjectSet.cursor() as HcmWorker;
+                    _HcmWorker = formObjectSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
 
                 return _HcmWorker;

@@ -1012,7 +1012,7 @@ namespace Dynamics.AX.Application.Forms
 					workerRange.value(Global.queryValue((object)form.discussion.Worker));
 					goalDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("HcmGoal"), "RALRANORParentGoal")).value(Global.queryValue((object)0));
 					goalDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("HcmGoal"), "MELRATORGoalType")).value(Global.queryValue((object)form.RALRANORParentGoalTmp.MELRATORGoalType));
-					QueryBuildDataSource topicRefDataSource = goalDataSource.addDataSource((object)HcmTopicRef.__k_HcmTopicRefId);
+					QueryBuildDataSource topicRefDataSource = goalDataSource.addDataSource(HcmTopicRef.__k_HcmTopicRefId);
 					topicRefDataSource.addLink(65534, HcmTopicRef.__k_TopicRefRecId_ID);
 					topicRefDataSource.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue((object)HcmGoal.__k_HcmGoalId));
 					topicRefDataSource.addRange(HcmTopicRef.__k_ParentRecId_ID).value(SysQuery.valueNot((object)((Microsoft.Dynamics.Ax.Xpp.Common)form.discussion).RecId));

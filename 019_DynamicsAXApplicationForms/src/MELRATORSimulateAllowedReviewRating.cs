@@ -1047,7 +1047,7 @@ namespace Dynamics.AX.Application.Forms
 
         }
 
-        private class FormGridControl : Dynamics.AX.Application.FormGridControl
+        private class FormGridControl : Microsoft.Dynamics.Ax.Xpp.FormGridControl
         {
             MELRATORSimulateAllowedReviewRating _form;
             MELRATORSimulateAllowedReviewRating _element;

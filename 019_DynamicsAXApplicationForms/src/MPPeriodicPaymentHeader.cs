@@ -581,8 +581,8 @@ public partial class MPPeriodicPaymentHeader : FormRun
                     // Ranges are added once during init. Worker and benefit stay fixed for the
                     // life of the form, and executeQuery does not touch them again for this
                     // caller.
-                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.MPPeriodicPaymentHeader.__k_Worker_ID).value(Global.queryValue(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.Worker));
-                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.MPPeriodicPaymentHeader.__k_MPBenefitId_ID).value(Global.queryValue(global::Dynamics.AX.Application.MPBenefitWorkerAssignment.MPBenefitId));
+                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.MPPeriodicPaymentHeader.__k_Worker_ID).value(Global.queryValue(MPBenefitWorkerAssignment.Worker));
+                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.MPPeriodicPaymentHeader.__k_MPBenefitId_ID).value(Global.queryValue(MPBenefitWorkerAssignment.MPBenefitId));
 
                     // The benefit is already fixed by the range above, so the free filter is
                     // hidden.
@@ -913,8 +913,8 @@ public partial class MPPeriodicPaymentHeader : FormRun
                     loc_mpPayCycles = Dynamics.AX.Application.MPPayCycles.find(loc_MPPayCycleId);
 
                 loc_args.@record(loc_mpPayCycles);
-                Microsoft.Dynamics.Ax.Xpp.MenuFunction loc_menuFunction;
-                loc_menuFunction = (Microsoft.Dynamics.Ax.Xpp.MenuFunction)new Microsoft.Dynamics.Ax.Xpp.MenuFunction(@"MPPayCycles", MenuItemType.Display).VerifyKernelClass();
+                global::Dynamics.AX.Application.MenuFunction loc_menuFunction;
+                loc_menuFunction = (global::Dynamics.AX.Application.MenuFunction)new global::Dynamics.AX.Application.MenuFunction(@"MPPayCycles", MenuItemType.Display).VerifyKernelClass();
                 loc_menuFunction.run(loc_args);
 
             }
@@ -1002,8 +1002,8 @@ public partial class MPPeriodicPaymentHeader : FormRun
                     loc_mpPayCycles = Dynamics.AX.Application.MPPayCycles.find(loc_MPPayCycleId);
 
                 loc_args.@record(loc_mpPayCycles);
-                Microsoft.Dynamics.Ax.Xpp.MenuFunction loc_menuFunction;
-                loc_menuFunction = (Microsoft.Dynamics.Ax.Xpp.MenuFunction)new Microsoft.Dynamics.Ax.Xpp.MenuFunction(@"MPPayCycles", MenuItemType.Display).VerifyKernelClass();
+                global::Dynamics.AX.Application.MenuFunction loc_menuFunction;
+                loc_menuFunction = (global::Dynamics.AX.Application.MenuFunction)new global::Dynamics.AX.Application.MenuFunction(@"MPPayCycles", MenuItemType.Display).VerifyKernelClass();
                 loc_menuFunction.run(loc_args);
 
             }
@@ -1087,8 +1087,8 @@ public partial class MPPeriodicPaymentHeader : FormRun
                     loc_mpPayCycles = Dynamics.AX.Application.MPPayCycles.find(loc_MPPayCycleId);
 
                 loc_args.@record(loc_mpPayCycles);
-                Microsoft.Dynamics.Ax.Xpp.MenuFunction loc_menuFunction;
-                loc_menuFunction = (Microsoft.Dynamics.Ax.Xpp.MenuFunction)new Microsoft.Dynamics.Ax.Xpp.MenuFunction(@"MPPayCycles", MenuItemType.Display).VerifyKernelClass();
+                global::Dynamics.AX.Application.MenuFunction loc_menuFunction;
+                loc_menuFunction = (global::Dynamics.AX.Application.MenuFunction)new global::Dynamics.AX.Application.MenuFunction(@"MPPayCycles", MenuItemType.Display).VerifyKernelClass();
                 loc_menuFunction.run(loc_args);
 
             }

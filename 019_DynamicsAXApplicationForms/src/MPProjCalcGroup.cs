@@ -232,9 +232,9 @@ namespace Dynamics.AX.Application.Forms
                         // date, so a worker with several dated commitments yields at most one
                         // record.
                         Microsoft.Dynamics.Ax.Xpp.Common.ValidTimeState(toDate_, toDate_, 2);
-                        global::Dynamics.AX.Application.MPLegalCommitment.Find(global::Dynamics.AX.Application.MPLegalCommitment.__tablehandle());
+                        MPLegalCommitment.Find(MPLegalCommitment.__tablehandle());
                         PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(MPLegalCommitment, global::Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID), (exprNode)new valueNode(worker), 18), MPLegalCommitment);
-                        global::Dynamics.AX.Application.MPLegalCommitment.EndFind();
+                        MPLegalCommitment.EndFind();
                         result = mPProjCalcCostPriceHourService.getAccrualsValue(this.MPProjCalcGroupRecord.MPProjCalcSource, worker, mPProjCalcGroupLines.MPPayCode, fromDate, toDate_, MPLegalCommitment, this.MPProjCalcGroupRecord.DirectPayment, this.MPProjCalcGroupRecord.PayWithAccrual, mPProjCalcGroupLines.MPExpenseType);
                         totalResult = totalResult + result;
                         mPProjCalcGroupLines.Result = PredefinedFunctions.Abs(result);
@@ -1636,7 +1636,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPProjCalcGroup.xpp", "Dynamics.AX.Application.Forms.MPProjCalcGroup+Button::clicked", 597);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPProjCalcGroup.clicked", 1, "Brivanor");
                     base.clicked();
-                    HcmWorker HcmWorker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker HcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                     decimal res = 0;
                     decimal resPerDay = 0;
                     // The period always starts on the first day of the as-of date's month and ends
@@ -1651,15 +1651,15 @@ namespace Dynamics.AX.Application.Forms
                     // when the worker control is empty.
                     if (this.form.crb.valueStr() != "")
                     {
-                        HcmWorker = HcmWorker.find(CastHelper.ObjectToInt64(this.form.crb.valueStr()));
+                        HcmWorker = global::Dynamics.AX.Application.HcmWorker.find(CastHelper.ObjectToInt64(this.form.crb.valueStr()));
                         MPWorkerAttendanceSetup = Dynamics.AX.Application.MPWorkerAttendanceSetup.find(HcmWorker.RecId);
-                        MPAttendanceGroup = global::Dynamics.AX.Application.MPAttendanceGroup.find(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.AttendanceGroup);
+                        MPAttendanceGroup = global::Dynamics.AX.Application.MPAttendanceGroup.find(MPWorkerAttendanceSetup.AttendanceGroup);
                     }
                     else if (this.form.cra.valueStr() != "" && HcmWorker.RecId == 0)
                     {
-                        HcmWorker = HcmWorker.find(CastHelper.ObjectToInt64(this.form.cra.valueStr()));
+                        HcmWorker = global::Dynamics.AX.Application.HcmWorker.find(CastHelper.ObjectToInt64(this.form.cra.valueStr()));
                         MPWorkerAttendanceSetup = Dynamics.AX.Application.MPWorkerAttendanceSetup.find(HcmWorker.RecId);
-                        MPAttendanceGroup = global::Dynamics.AX.Application.MPAttendanceGroup.find(global::Dynamics.AX.Application.MPWorkerAttendanceSetup.AttendanceGroup);
+                        MPAttendanceGroup = global::Dynamics.AX.Application.MPAttendanceGroup.find(MPWorkerAttendanceSetup.AttendanceGroup);
                     }
 
                     base.clicked();
@@ -1677,25 +1677,25 @@ namespace Dynamics.AX.Application.Forms
                             // leave and 1 absence give 28. At 8 working hours per day the hour
                             // divisor is 224, so a monthly 5,600 gives 200 per day and 25 per
                             // hour.
-                            if (global::Dynamics.AX.Application.MPParameters.MonthBaseCalc == MPActualThirtyWD.WorkedDaysCalendarDays || global::Dynamics.AX.Application.MPParameters.MonthBaseCalc == MPActualThirtyWD.ActualCalendarDays)
+                            if (MPParameters.MonthBaseCalc == MPActualThirtyWD.WorkedDaysCalendarDays || MPParameters.MonthBaseCalc == MPActualThirtyWD.ActualCalendarDays)
                             {
                                 // The hour divisor is truncated to a whole number after
                                 // multiplying by the attendance group's working hours.
-                                conv = CastHelper.RealToInt(global::Dynamics.AX.Application.MPAttendanceGroup.MPWorkingHours * (PredefinedFunctions.Dayofmth(PredefinedFunctions.EndMonth(_fromDate)) - this.form.leaveDays - this.form.absenceDays));
+                                conv = CastHelper.RealToInt(MPAttendanceGroup.MPWorkingHours * (PredefinedFunctions.Dayofmth(PredefinedFunctions.EndMonth(_fromDate)) - this.form.leaveDays - this.form.absenceDays));
                                 // Despite its name, hourPerDay holds a day count. It is the
                                 // divisor for the per-day figure.
                                 hourPerDay = PredefinedFunctions.Dayofmth(PredefinedFunctions.EndMonth(_fromDate)) - this.form.leaveDays - this.form.absenceDays;
                             }
-                            else if (global::Dynamics.AX.Application.MPParameters.MonthBaseCalc == MPActualThirtyWD.WorkedDays)
+                            else if (MPParameters.MonthBaseCalc == MPActualThirtyWD.WorkedDays)
                             {
                                 //base on worked days
-                                conv = CastHelper.RealToInt(global::Dynamics.AX.Application.MPAttendanceGroup.MPWorkingHours * this.form.payableDays);
+                                conv = CastHelper.RealToInt(MPAttendanceGroup.MPWorkingHours * this.form.payableDays);
                                 hourPerDay = this.form.payableDays;
                             }
                             else
                             {
                                 //Base is Calendar
-                                conv = CastHelper.RealToInt(global::Dynamics.AX.Application.MPAttendanceGroup.MPWorkingHours * 30);
+                                conv = CastHelper.RealToInt(MPAttendanceGroup.MPWorkingHours * 30);
                                 hourPerDay = 30;
                             }
                         }
@@ -1703,7 +1703,7 @@ namespace Dynamics.AX.Application.Forms
                         {
                             // Sources other than a paid pay cycle always use a fixed 30-day month,
                             // regardless of the month base parameter.
-                            conv = CastHelper.RealToInt(global::Dynamics.AX.Application.MPAttendanceGroup.MPWorkingHours * 30);
+                            conv = CastHelper.RealToInt(MPAttendanceGroup.MPWorkingHours * 30);
                             hourPerDay = 30;
                         }
 

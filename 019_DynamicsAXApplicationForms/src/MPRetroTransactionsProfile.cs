@@ -64,8 +64,8 @@ public partial class MPRetroTransactionsProfile : FormRun
         /// </summary>
         private void enableDisable()
         {
-            MPRetroTransactionsProfileLines_ds.@object(MPRetroTransactionsProfileLines.__k_TransTypeId_ID).allowEdit(this.MPRetroTransactionsProfileLines.TableAll == Dynamics.AX.Application.TableAll.Table);
-            MPRetroTransactionsProfileLines_ds.@object(MPRetroTransactionsProfileLines.__k_TransTypeId_ID).mandatory(this.MPRetroTransactionsProfileLines.TableAll == Dynamics.AX.Application.TableAll.Table);
+            MPRetroTransactionsProfileLines_ds.@object(MPRetroTransactionsProfileLines.__k_TransTypeId_ID).allowEdit(this.MPRetroTransactionsProfileLines.TableAll == global::Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
+            MPRetroTransactionsProfileLines_ds.@object(MPRetroTransactionsProfileLines.__k_TransTypeId_ID).mandatory(this.MPRetroTransactionsProfileLines.TableAll == global::Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
         }
 
         public override void run()
@@ -575,7 +575,7 @@ public partial class MPRetroTransactionsProfile : FormRun
                     base.initValue(); 
                     // Every new line starts as All, so the line lists no single type until the
                     // user switches TableAll to Table.
-                    form.MPRetroTransactionsProfileLines.TableAll = Dynamics.AX.Application.TableAll.All;
+                    form.MPRetroTransactionsProfileLines.TableAll = global::Microsoft.Dynamics.Ax.Xpp.TableAll.All;
                 }
                 finally
                 {

@@ -536,7 +536,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         /// The selection helper returns a plain Common once nothing is left. In that case a
         /// null-cursor voucher is returned, whose RecId of 0 ends the loop in clicked.
         /// </summary>
-        private static MPPayCycleVouchers AsPayCycleVoucher(Common record)
+        private static global::Dynamics.AX.Application.MPPayCycleVouchers AsPayCycleVoucher(Common record)
         {
             if (record.GetType() != typeof(Common))
             {

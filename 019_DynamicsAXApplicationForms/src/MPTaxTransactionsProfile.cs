@@ -220,8 +220,8 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPTaxTransactionsProfile.xpp", "Dynamics.AX.Application.Forms.MPTaxTransactionsProfile::enableDisable", 15u);
-                MPTaxTransactionsProfileLines_ds.@object(Dynamics.AX.Application.MPTaxTransactionsProfileLines.__k_TransTypeId_ID).allowEdit(MPTaxTransactionsProfileLines.TableAll == Dynamics.AX.Application.TableAll.Table);
-                MPTaxTransactionsProfileLines_ds.@object(Dynamics.AX.Application.MPTaxTransactionsProfileLines.__k_TransTypeId_ID).mandatory(MPTaxTransactionsProfileLines.TableAll == Dynamics.AX.Application.TableAll.Table);
+                MPTaxTransactionsProfileLines_ds.@object(Dynamics.AX.Application.MPTaxTransactionsProfileLines.__k_TransTypeId_ID).allowEdit(MPTaxTransactionsProfileLines.TableAll == global::Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
+                MPTaxTransactionsProfileLines_ds.@object(Dynamics.AX.Application.MPTaxTransactionsProfileLines.__k_TransTypeId_ID).mandatory(MPTaxTransactionsProfileLines.TableAll == global::Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
             }
             finally
             {
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPTaxTransactionsProfile.xpp", "Dynamics.AX.Application.Forms.MPTaxTransactionsProfile+MPTaxTransactionsProfileLines::initValue", 64u);
                     publisherScope = ManagedSessionState.EnterPublisherScope("form:MPTaxTransactionsProfile.initValue", 1, "Brivanor");
                     base.initValue();
-                    form.MPTaxTransactionsProfileLines.TableAll = Dynamics.AX.Application.TableAll.All;
+                    form.MPTaxTransactionsProfileLines.TableAll = global::Microsoft.Dynamics.Ax.Xpp.TableAll.All;
                 }
                 finally
                 {

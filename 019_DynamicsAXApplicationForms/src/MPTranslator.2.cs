@@ -72,7 +72,7 @@ public partial class MPTranslator
                 // refTableId is set by the data source init from the caller's record. If no record
                 // was passed, this id and refRecId come from the null cursor.
                 var dictTable = new Microsoft.Dynamics.Ax.Xpp.DictTable(this.form.refTableId).VerifyKernelClass() as Microsoft.Dynamics.Ax.Xpp.DictTable;
-                Dynamics.AX.Application.DictField df = null;
+                Microsoft.Dynamics.Ax.Xpp.DictField df = null;
 
                 ret = base.modified();
 
@@ -101,7 +101,7 @@ public partial class MPTranslator
 
                     // The control text is resolved as a field name on the caller's table, so it
                     // must be an exact field name there.
-                    df = new Dynamics.AX.Application.DictField(dictTable.Id(), PredefinedFunctions.Fieldname2id(dictTable.Id(), this.text())).VerifyKernelClass() as Dynamics.AX.Application.DictField;
+                    df = new Microsoft.Dynamics.Ax.Xpp.DictField(dictTable.Id(), PredefinedFunctions.Fieldname2id(dictTable.Id(), this.text())).VerifyKernelClass() as Microsoft.Dynamics.Ax.Xpp.DictField;
                     // The field value is converted to a string and truncated to the Description255
                     // string length before it is stored, so longer values are cut.
                     this.form.MPTranslatorRecord.OriginalText = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(common.LoadField(df.id())), "Description255");

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
         public Dynamics.AX.Application.MPWorkerShiftAssignment workerShiftAssignment;
         public NumberSeqFormHandler ckb;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private MPWorkerShiftAssignment _MPWorkerShiftAssignment;
+        private global::Dynamics.AX.Application.MPWorkerShiftAssignment _MPWorkerShiftAssignment;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Query _MPWorkerShiftAssignment_q;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MPWorkerShiftAssignment MPWorkerShiftAssignment
+        private global::Dynamics.AX.Application.MPWorkerShiftAssignment MPWorkerShiftAssignment
         {
             get
             {
@@ -374,11 +374,11 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("MPWorkerShiftAssignment");
                     if (formObjectSet != null)
                     {
-                        _MPWorkerShiftAssignment = formObjectSet.cursor() as MPWorkerShiftAssignment;
+                        _MPWorkerShiftAssignment = formObjectSet.cursor() as global::Dynamics.AX.Application.MPWorkerShiftAssignment;
                     }
                     else
                     {
-                        return new MPWorkerShiftAssignment();
+                        return new global::Dynamics.AX.Application.MPWorkerShiftAssignment();
                     }
                 }
                 return _MPWorkerShiftAssignment;

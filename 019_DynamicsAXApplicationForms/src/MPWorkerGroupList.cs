@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application.Forms
 				MPWorkerGroupTransaction_ds.allowDelete(allowDelete);
 				MPPostEmplTransaction.enabled(postEnable);
 				MPPayEmplTransaction.enabled(payEnable);
-				global::Dynamics.AX.Application.MPWorkerTransJournals.enabled(CastHelper.ToBoolean((int)this.MPWorkerGroupTransaction.MPPaid));
+				MPWorkerTransJournals.enabled(CastHelper.ToBoolean((int)this.MPWorkerGroupTransaction.MPPaid));
 				if (updateDesPostHandler != null)
 				{
 					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _MPWorkerTransHeader_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private HcmWorker _HcmWorker;
+		private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 
 		/// <summary>
 		/// Gets or sets the form's HcmWorker datasource.
@@ -1773,7 +1773,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private HcmWorker HcmWorker
+		private global::Dynamics.AX.Application.HcmWorker HcmWorker
 		{
 			get
 			{
@@ -1781,9 +1781,9 @@ namespace Dynamics.AX.Application.Forms
 				{
 					FormObjectSet set = this.dataSource("HcmWorker");
 					if (set == null)
-						return new HcmWorker();
+						return new global::Dynamics.AX.Application.HcmWorker();
 					else
-						_HcmWorker = set.cursor() as HcmWorker;
+						_HcmWorker = set.cursor() as global::Dynamics.AX.Application.HcmWorker;
 				}
 
 				return _HcmWorker;

@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
         public MPWorkerShiftAssignmentTmp populateTempTable_orchestrate()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __eventHandlerArgs = default(XppPrePostArgs);
-            MPWorkerShiftAssignment workerShiftAssignment = null;
+            global::Dynamics.AX.Application.MPWorkerShiftAssignment workerShiftAssignment = null;
             global::Dynamics.AX.Application.MPShiftSwapDetails shiftSwapDetails = null;
             bool __publisherScope = false;
             MPWorkerShiftAssignmentTmp returnTable;
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application.Forms
                         __localPre(__eventHandlerArgs);
                     }
                 }
-                workerShiftAssignment = new MPWorkerShiftAssignment();
+                workerShiftAssignment = new global::Dynamics.AX.Application.MPWorkerShiftAssignment();
                 shiftSwapDetails = new global::Dynamics.AX.Application.MPShiftSwapDetails();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date newRecStartDate = PredefinedFunctions.GetNullDate();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date newRecEndDate = PredefinedFunctions.GetNullDate();

@@ -136,6 +136,14 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>
+        /// An adjustment can be edited (and deleted) only while it is not posted.
+        /// </summary>
+        public bool allowEdit()
+        {
+            return this.MPPosted == NoYes.No;
+        }
+
         public static MPAccrualAdjustment find(string _accrAdjustmentId, bool _forUpdate = false)
         {
             MPAccrualAdjustment record = new MPAccrualAdjustment();

@@ -58,6 +58,12 @@ namespace Dynamics.AX.Application.Forms
         public FormButtonGroupControl AttachementBtnGrp;
         public FormWindowControl Image;
         public FormTabPageControl TabPageGrid;
+        private GeneralRequestTransDataSource DRABETROGeneralRequestTrans_ds;
+        private PendingNameTmpDataSource MPWFPendingNameTmp_ds;
+
+        // The mbTemplatesButton control (mbTemplatesButtonControl in the designer).
+        private mbTemplatesButton eaj;
+
         public Microsoft.Dynamics.Ax.Xpp.Form form;
         public DRABETRODisciplinary_MyRequestV2 element;
         xArgs xArgs;

@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application.Forms
                             tmpQbsJoinDataSource = new Dynamics.AX.Application.DRABETROGeneralRequestTrans();
                             tmpQbsJoinDataSource.SetNullCursor();
                         }
-                        this.queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROLetterEmailHistory.__k_TransactionId_ID).value(Global.queryValue(tmpQbsJoinDataSource.TransactionId));
+                        this.queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROLetterEmailHistory.TransactionIdFieldId).value(Global.queryValue(tmpQbsJoinDataSource.TransactionId));
                     }
                 }
                 finally
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROLetterEmailHistory.xpp", "Dynamics.AX.Application.Forms.DRABETROLetterEmailHistory+DRABETROLetterEmailHistory::executeQuery", 30U);
                     ___EventState = ManagedSessionState.EnterPublisherScope("form:DRABETROLetterEmailHistory.executeQuery", 1, "Brivanor");
                     base.executeQuery();
-                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROLetterEmailHistory.__k_Worker_ID).value(Global.queryValue(Dynamics.AX.Application.HcmWorkerLookup.currentWorker()));
+                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROLetterEmailHistory.WorkerFieldId).value(Global.queryValue(Dynamics.AX.Application.HcmWorkerLookup.currentWorker()));
                 }
                 finally
                 {

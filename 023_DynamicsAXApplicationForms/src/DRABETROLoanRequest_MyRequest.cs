@@ -42,6 +42,14 @@ namespace Dynamics.AX.Application.Forms
         public FormGroupControl ConfirmationGroup;
         public FormButtonGroupControl AttachementBtnGrp;
         public FormWindowControl Image;
+        private DRABETROLoanRequestDataSource DRABETROLoanRequest_ds;
+        private MPWFPendingNameTmpDataSource MPWFPendingNameTmp_ds;
+
+        // Controls kept under short names: mbTemplatesButton, TabPageGrid and MyReqType.
+        private mbTemplatesButton cac;
+        private TabPageGrid cad;
+        private DRABETROMyReqType cae;
+
         public Form form;
         public DRABETROLoanRequest_MyRequest element;
 

@@ -36,6 +36,9 @@ namespace Dynamics.AX.Application.Forms
         
         public FormFunctionButtonControl RegisteredCourseAttach;
         
+        private HRMCourseTableDataSource HRMCourseTable_ds;
+        private ViewTeam _ViewTeam;
+
         public Microsoft.Dynamics.Ax.Xpp.Form form;
         
         public DRABETROMyCancelledCourse element;

@@ -35,6 +35,11 @@ namespace Dynamics.AX.Application.Forms {
         
         public FormFunctionButtonControl ConfirmedAttach;
         
+        private ux HRMCourseAttendee_ds;
+
+        // The ViewTeam button control (ViewTeamControl in the designer).
+        private ViewTeam cym;
+
         public Form form;
         
         public DRABETROMyConfirmedCourses element;

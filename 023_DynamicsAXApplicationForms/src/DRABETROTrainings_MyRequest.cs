@@ -52,6 +52,9 @@ public partial class DRABETROTrainings_MyRequest : FormRun
     public FormButtonGroupControl AttachementBtnGrp;
     public FormWindowControl Image;
     public FormTabPageControl TabPageGrid;
+    private BusinessTripRequestDataSource DRABETROBusinessTripRequest_ds;
+    private mbTemplatesButton templatesButton;
+
     public Form form;
     public DRABETROTrainings_MyRequest element;
     private xArgs xArgs;

@@ -195,6 +195,10 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _MPDependentsEss_qr;
 
+        private MPESSWorkerBankAccountDataSource MPESSWorkerBankAccount_ds;
+        private EssPersonIdentificationNumberDataSource EssPersonIdentificationNumber_ds;
+        private MPDependentsEssDataSource MPDependentsEss_ds;
+
         public Form form;
 
         public DRABETROPendingPersonalDetails element;

@@ -20,6 +20,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _DRABETROUserGroupList_q;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _DRABETROUserGroupList_qr;
+        private ns DRABETROUserGroupList_ds;
         public Form form;
         public DRABETROUserGroupFormPart element;
         private xArgs xArgs;

@@ -507,11 +507,11 @@ namespace Dynamics.AX.Application.Forms
           Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSCourseInvitee.xpp", "Dynamics.AX.Application.Forms.SDSCourseInvitee+PersonnelNumberMP::jumpRef", 78u);
           inScope = ManagedSessionState.EnterPublisherScope("form:SDSCourseInvitee.jumpRef", 1, "Brivanor");
           MenuFunction menuFunction = null;
-          HcmWorker hcmWorker = new HcmWorker();
+          global::Dynamics.AX.Application.HcmWorker hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
           Args args = null;
           if(!EqualHelper.Equal(text(), ""))
           {
-            hcmWorker = HcmWorker.findByPersonnelNumber(text());
+            hcmWorker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(text());
             if(TrueFalseHelper.TrueFalse(hcmWorker))
             {
               args = (Args) new Args().VerifyKernelClass();

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _TALVOVANCourseEligibleWorkersTmp_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HRMCourseTable _HRMCourseTable;
+        private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
         public  FormDataSource HRMCourseTable_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HRMCourseTable_q;
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HRMCourseTable HRMCourseTable
+        private global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable
         {
             get
             {
@@ -249,8 +249,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     var formDataSource = this.dataSource(@"HRMCourseTable");
                     if (formDataSource == null)
-                        return new HRMCourseTable();
-                    _HRMCourseTable = formDataSource.cursor() as HRMCourseTable;
+                        return new global::Dynamics.AX.Application.HRMCourseTable();
+                    _HRMCourseTable = formDataSource.cursor() as global::Dynamics.AX.Application.HRMCourseTable;
                 }
                 return _HRMCourseTable;
             }

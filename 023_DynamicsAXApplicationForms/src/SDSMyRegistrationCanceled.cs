@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int formRunClassId;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private HRMCourseTable _HRMCourseTable;
+        private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
         
         public FormDataSource HRMCourseTable_ds;
         
@@ -206,15 +206,15 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private HRMCourseTable HRMCourseTable
+        private global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable
         {
             get
             {
                 if (_HRMCourseTable == null)
                 {
                     FormObjectSet objectSet = this.dataSource(@"HRMCourseTable");
-                    if ((objectSet == null)) return new HRMCourseTable();
-                    _HRMCourseTable = objectSet.cursor() as HRMCourseTable;
+                    if ((objectSet == null)) return new global::Dynamics.AX.Application.HRMCourseTable();
+                    _HRMCourseTable = objectSet.cursor() as global::Dynamics.AX.Application.HRMCourseTable;
                 }
                 return _HRMCourseTable;
             }

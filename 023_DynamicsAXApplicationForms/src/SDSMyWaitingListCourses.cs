@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMCourseTable _HRMCourseTable;
+        private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
         public FormDataSource HRMCourseTable_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HRMCourseTable_q;
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HRMCourseTable HRMCourseTable
+        private global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable
         {
             get
             {
@@ -176,10 +176,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet tmp = this.dataSource("HRMCourseTable");
                     if (tmp == null)
                     {
-                        return new HRMCourseTable();
+                        return new global::Dynamics.AX.Application.HRMCourseTable();
                     }
 
-                    _HRMCourseTable = tmp.cursor() as HRMCourseTable;
+                    _HRMCourseTable = tmp.cursor() as global::Dynamics.AX.Application.HRMCourseTable;
                 }
 
                 return _HRMCourseTable;

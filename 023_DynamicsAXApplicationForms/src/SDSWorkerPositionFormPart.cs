@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application.Forms
         public int currentRecord;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -757,9 +757,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet objectSet = this.dataSource("HcmWorker");
                     if (objectSet == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    this._HcmWorker = objectSet.cursor() as HcmWorker;
+                    this._HcmWorker = objectSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return this._HcmWorker;
             }

@@ -29,7 +29,7 @@
             [DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::System.Collections.Generic.Dictionary<string, Stack<int>> callStacks;
             public string vCard;
-            public HcmWorker worker;
+            public global::Dynamics.AX.Application.HcmWorker worker;
             public EFDocQRCode_BR generateQR;
             public object[] qrCode;
             public BinData imageData;
@@ -59,7 +59,7 @@
             private void __InitFields()
             {
                 this.vCard = PredefinedFunctions.GetNullString();
-                this.worker = new HcmWorker();
+                this.worker = new global::Dynamics.AX.Application.HcmWorker();
                 this.qrCode = ContainerHelper.connull;
             }
 
@@ -396,7 +396,7 @@
                         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSWorkerVirtualCard.xpp", "Dynamics.AX.Application.Forms.SDSWorkerVirtualCard+SDSWorkerVirtualCard::init", 72U);
                         flag = ManagedSessionState.EnterPublisherScope("form:SDSWorkerVirtualCard.init", 1, "Brivanor");
                         base.init();
-                        if (!(this.element.args().dataset() == HcmWorker.__k_HcmWorkerId))
+                        if (!(this.element.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId))
                             return;
                         SDSWorkerVirtualCard form = this.form;
                         Common common = this.element.args().record();
@@ -405,14 +405,14 @@
                             common = new Common();
                             common.SetNullCursor();
                         }
-                        HcmWorker hcmWorker;
+                        global::Dynamics.AX.Application.HcmWorker hcmWorker;
                         if (((Common)common).GetType() != typeof(Common))
                         {
-                            hcmWorker = (HcmWorker)((Common)common).GetMapTable();
+                            hcmWorker = (global::Dynamics.AX.Application.HcmWorker)((Common)common).GetMapTable();
                         }
                         else
                         {
-                            hcmWorker = new HcmWorker();
+                            hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                             ((Common)hcmWorker).SetNullCursor();
                         }
                         form.worker = hcmWorker;
@@ -428,13 +428,13 @@
                         if (TrueFalseHelper.TrueFalse(((Common)sdsWorkerVirtualCard2).RecId))
                         {
                             PredefinedFunctions.ttsbegin();
-                            sdsWorkerVirtualCard2.QRCode = ((BinData)this.form.image).getData();
+                            sdsWorkerVirtualCard2.QRCode = (object[])this.form.image.getData();
                             ((Common)sdsWorkerVirtualCard2).Update();
                             PredefinedFunctions.ttscommit();
                         }
                         else
                         {
-                            sdsWorkerVirtualCard2.QRCode = ((BinData)this.form.image).getData();
+                            sdsWorkerVirtualCard2.QRCode = (object[])this.form.image.getData();
                             sdsWorkerVirtualCard2.Worker = (long)((Common)this.form.worker).RecId;
                             ((Common)sdsWorkerVirtualCard2).Insert();
                         }

@@ -507,6 +507,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
+        // update_recordset / delete_from here run set-based and call no data methods or events,
+        // so skipping them changes nothing.
+        public void skipDataMethods(bool skip)
+        {
+        }
+
+        public void skipEvents(bool skip)
+        {
+        }
+
         public void skipDeleteActions(bool skip)
         {
         }

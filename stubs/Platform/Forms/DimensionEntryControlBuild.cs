@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class DimensionEntryControlBuild : FormBuildControl
+    public partial class DimensionEntryControlBuild : FormBuildContainerControl
     {
         public virtual string parmDataSourceName() { return Get("dataSourceName", string.Empty); }
         public virtual string parmDataSourceName(string _value) { return Set("dataSourceName", _value); }

@@ -150,6 +150,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return new FormLifecycleHelper(this);
         }
 
+        // The helper that switches the form between view and edit mode (kept on the design).
+        public virtual FormViewEditModeHelper viewEditModeHelper()
+        {
+            return new FormViewEditModeHelper(this);
+        }
+
         public override void close()
         {
             if (FormRunCoCHelper.closeList.Count == 0)

@@ -50,5 +50,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void performFormLookup(FormRun _formRun)
         {
         }
+
+        // The form run as the kernel's base type, as generated code passes it.
+        public virtual void performFormLookup(xFormRun _formRun)
+        {
+            performFormLookup((FormRun)_formRun);
+        }
     }
 }

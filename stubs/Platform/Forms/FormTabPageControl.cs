@@ -51,6 +51,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return Get("activePage", false);
         }
 
+        // A page shows when it is visible and the active page of its tab; headless no page is
+        // active until code activates it.
+        public virtual bool isDisplayed()
+        {
+            return visible() && isActivePage();
+        }
+
         public virtual void activatePage()
         {
             Set("activePage", true);

@@ -56,6 +56,19 @@ namespace Dynamics.AX.Application
             return null;
         }
 
+        // A lookup of all the workers of the current company; the stand-in keeps the legal entity option.
+        public static HcmWorkerLookup newAllWorkersWithinCompany()
+        {
+            return newAllWorkersWithinCompany(false);
+        }
+
+        public static HcmWorkerLookup newAllWorkersWithinCompany(bool _includePending)
+        {
+            HcmWorkerLookup lookup = new HcmWorkerLookup();
+            lookup.includeOnlyCurrentLegalEntity = true;
+            return lookup;
+        }
+
         // A lookup of the workers employed in the current company.
         public static HcmWorkerLookup newWorkersInCurrentCompany()
         {

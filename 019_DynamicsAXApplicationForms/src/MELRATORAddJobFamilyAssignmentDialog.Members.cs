@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class MELRATORAddJobFamilyAssignmentDialog
+    {
+        private HcmJobFamilyDataSource HcmJobFamily_ds;
+    }
+}

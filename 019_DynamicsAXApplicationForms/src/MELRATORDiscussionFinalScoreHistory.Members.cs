@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class MELRATORDiscussionFinalScoreHistory
+    {
+        private MELRATORDiscussionFinalScoreHistoryDataSource MELRATORDiscussionFinalScoreHistory_ds;
+    }
+}

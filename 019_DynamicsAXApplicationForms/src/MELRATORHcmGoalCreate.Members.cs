@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class MELRATORHcmGoalCreate
+    {
+        private HcmGoalDataSource HcmGoal_ds;
+    }
+}

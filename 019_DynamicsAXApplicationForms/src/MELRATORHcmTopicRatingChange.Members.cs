@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class MELRATORHcmTopicRatingChange
+    {
+        private vm MELRATORHcmTopicRatingChange_ds;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class MELRATORReviewResult
+    {
+        private MELRATORReviewResultDataSource MELRATORReviewResult_ds;
+    }
+}

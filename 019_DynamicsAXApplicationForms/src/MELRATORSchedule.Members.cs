@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class MELRATORSchedule
+    {
+        private MELRATORScheduleDataSource MELRATORSchedule_ds;
+    }
+}
