@@ -1345,7 +1345,6 @@ namespace Microsoft.Dynamics.Framework.Data.Core.Proxy { internal static class N
 namespace Microsoft.Dynamics.Framework.Data.Core.Proxy.Attribute { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.DataFactories { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Diagnostics { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Framework.Diagnostics.Core { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Diagnostics.Thresholds { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Diagnostics.Thresholds.Client { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Environment.Settings { internal static class NamespaceAnchor { } }

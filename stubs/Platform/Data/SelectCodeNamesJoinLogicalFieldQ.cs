@@ -5,7 +5,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public enum CommonJoinType
     {
         Inner = 0,
-        Outer = 1,
         Exists = 2,
         NotExists = 3
     }

@@ -434,20 +434,5 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             return FormDrag.None;
         }
-
-        /// <summary>Headless no drag begins.</summary>
-        public virtual int beginDrag(int _x, int _y)
-        {
-            return 0;
-        }
-
-        /// <summary>Headless nothing is dropped.</summary>
-        public virtual void drop(FormControl _dragSource, FormDrag _dragMode, int _x, int _y)
-        {
-        }
-
-        public virtual void dragLeave()
-        {
-        }
     }
 }

@@ -5,18 +5,10 @@ namespace Dynamics.AX.Application
 
     public partial class HcmPositionLookup
     {
-        private bool includeInactive;
-        private bool includeFuture;
-        private bool includeUnassigned;
-
-        // A lookup with its three position filters set as given.
+        // A lookup with its three position filters; the headless lookup below picks nothing, so they aren't kept.
         public static HcmPositionLookup newCustomOptions(bool _includeInactive, bool _includeFuture, bool _includeUnassigned)
         {
-            HcmPositionLookup lookup = new HcmPositionLookup();
-            lookup.includeInactive = _includeInactive;
-            lookup.includeFuture = _includeFuture;
-            lookup.includeUnassigned = _includeUnassigned;
-            return lookup;
+            return new HcmPositionLookup();
         }
 
         // Headless no one picks from a lookup: the control keeps its text.

@@ -20,10 +20,5 @@ namespace Dynamics.AX.Application
             }
             new MenuFunction(_menuItemName, MenuItemType.Display).run(args);
         }
-
-        public static void openMenuItemForm(string _menuItemName, Common _record, object _caller)
-        {
-            openMenuItemForm(_menuItemName, _record, _caller, false);
-        }
     }
 }

@@ -57,11 +57,6 @@ namespace Dynamics.AX.Application
         }
 
         // A lookup of all the workers of the current company; the stand-in keeps the legal entity option.
-        public static HcmWorkerLookup newAllWorkersWithinCompany()
-        {
-            return newAllWorkersWithinCompany(false);
-        }
-
         public static HcmWorkerLookup newAllWorkersWithinCompany(bool _includePending)
         {
             HcmWorkerLookup lookup = new HcmWorkerLookup();
