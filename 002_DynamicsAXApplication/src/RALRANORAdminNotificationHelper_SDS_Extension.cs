@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
         {
             // The standard processing runs first for every step; only the two steps below get
             // extra handling, and any other step is left to the standard code alone.
-            RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.nextProcessAdminNotification(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationTmp, _transHeader, _common, false, false, false, false);
+            RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.jyh(null, recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationTmp, _transHeader, _common, false, false, false, false);
 
             switch (recruitmentStep)
             {
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
             MPLegalCommitment legalCommitment = MPLegalCommitment.GetWorkerCommitmentAsOfDates(leaveReq.Worker, _refDate, _refDate);
             // The standard list is built first; each branch below then adds the leave request's
             // own worker rows to the same buffer.
-            MPWorkerTmp workers = RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.nextGetWorkers_LeaveReq(null, _refDate, _lines, leaveReq, false, false, false);
+            MPWorkerTmp workers = RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.getWorkers_PendingLeaveReqList(null, _refDate, _lines, leaveReq, false, false, false);
 
             // Leave is considered for the legal commitment: only the worker of the leave request is selected
             if (_lines.NotificationWorkerAssignment == ExtensibleEnumValues.MPNotificationWorkerAssignment_Values.JobType)
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
         public static string resolvePlaceHolderValue(string _placeHolder, Common _common, MeltaVexStep _step)
         {
             // Insertion of common placeholder value fetch mechanism
-            string value = RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.nextResolvePlaceHolderValue(null, _placeHolder, _common, _step);
+            string value = RALRANORAdminNotificationHelper.RALRANORAdminNotificationHelperCoCHelper.resolvePlaceHolderValue(null, _placeHolder, _common, _step);
 
             // SDS && IT
             if (EqualHelper.Equal(value, Global.strMin()) && _common.TableId == SDSLeaveRequest.__k_SDSLeaveRequestId)

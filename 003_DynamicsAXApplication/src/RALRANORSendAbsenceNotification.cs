@@ -256,6 +256,20 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>
+        /// The body of run that its wrapper and chain runner call: the pre and post handlers
+        /// around notifyWorker, in the form of the other bodies of the class.
+        /// </summary>
+        public void csi()
+        {
+            XppPrePostArgs prePostArgs = invokePreHandler(this, runPreHandler, runPostHandler);
+            notifyWorker();
+            if (runPostHandler != null)
+            {
+                invokePostHandler(prePostArgs, runPostHandler, null);
+            }
+        }
+
         public object[] packCore()
         {
             XppPrePostArgs prePostArgs = invokePreHandler(this, packPreHandler, packPostHandler);

@@ -358,6 +358,23 @@ namespace Dynamics.AX.Application {
             }
         }
 
+        // The body of run that its wrapper and chain runner call: the pre and post handlers around
+        // notifyWorker, in the form of the other bodies of the class.
+        public void runCore() {
+            XppPrePostArgs prePostArgs = null;
+            if (RALRANORSendDelayNotification.runPre != null || RALRANORSendDelayNotification.runPost != null) {
+                prePostArgs = new XppPrePostArgs(this);
+                if (RALRANORSendDelayNotification.runPre != null) {
+                    RALRANORSendDelayNotification.runPre(prePostArgs);
+                }
+            }
+            this.notifyWorker();
+            if (RALRANORSendDelayNotification.runPost != null) {
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                RALRANORSendDelayNotification.runPost(prePostArgs);
+            }
+        }
+
         [DebuggerHidden]
         public override object[] pack() {
             if (RALRANORSendDelayNotification.RALRANORSendDelayNotificationCoCHelper.packList.Count <= 0) {

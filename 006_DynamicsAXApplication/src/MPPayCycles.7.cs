@@ -11,6 +11,31 @@ namespace Dynamics.AX.Application
 
     public partial class MPPayCycles : Common
     {
+        [DebuggerHidden]
+        public void updateWorkflowState(MPWorkflowState _workflowState)
+        {
+            if (MPPayCyclesCoCHelper.updateWorkflowStateList.Count <= 0)
+            {
+                this.updateWorkflowStateImpl(_workflowState);
+                return;
+            }
+            Stack<int> stack = null;
+            try
+            {
+                stack = this.gsm("updateWorkflowState");
+                stack.Push(0);
+                MPPayCyclesCoCHelper.updateWorkflowState(this, _workflowState);
+            }
+            finally
+            {
+                stack.Pop();
+                if (stack.Count <= 0)
+                {
+                    this.gsn("updateWorkflowState");
+                }
+            }
+        }
+
         /// <summary>
         /// Sets WorkflowState on this buffer only, with pre and post handlers around it. Nothing
         /// here writes the record, so the caller has to save it.

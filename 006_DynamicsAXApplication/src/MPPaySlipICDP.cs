@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                                         this.MPPayCycleDebCrReport.MPPaymentMethod = MPLegalCommitment.PaymentMethod;
                                         // EoSEnabled is true whenever an end-of-service setup
                                         // value is present on the commitment.
-                                        this.MPPayCycleDebCrReport.EoSEnabled = MPLegalCommitment.MPEoSSetup != "";
+                                        this.MPPayCycleDebCrReport.EoSEnabled = MPLegalCommitment.MPEoSSetup != "" ? global::Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : global::Microsoft.Dynamics.Ax.Xpp.NoYes.No;
                                         this.MPPayCycleDebCrReport.FromDate = MPPayCycleWorkersICView.FromDate;
                                         this.MPPayCycleDebCrReport.DebitCredit = MPReportSetDetails.debCred();
                                         this.MPPayCycleDebCrReport.Description = (global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(MPReportSetDetails.colDesc(), "Description"));

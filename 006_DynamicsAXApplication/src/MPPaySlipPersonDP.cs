@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                     hcmWorkerBankAccount = MPWorkerBankAccount_Extension.findPayrollBankAccount(hMWorker.RecId);
                     this.MPPayCycleDebCrReport.Worker = mPPayCycleWorkers.Worker;
                     this.MPPayCycleDebCrReport.MPPayCycleID = EdtHelper.GetEdtStringTruncated(mPPayCycleWorkers.PayCycleID, "MPPayCycleID");
-                    this.MPPayCycleDebCrReport.EoSEnabled = !EqualHelper.Equal(mPLegalCommitment.MPEoSSetup, "");
+                    this.MPPayCycleDebCrReport.EoSEnabled = !EqualHelper.Equal(mPLegalCommitment.MPEoSSetup, "") ? NoYes.Yes : NoYes.No;
                     this.MPPayCycleDebCrReport.Name = EdtHelper.GetEdtStringTruncated(HcmWorker.worker2Name(mPPayCycleWorkers.Worker), "Name");
                     this.MPPayCycleDebCrReport.HcmPersonnelNumberId = EdtHelper.GetEdtStringTruncated(hMWorker.PersonnelNumber, "HcmPersonnelNumberId");
                     this.MPPayCycleDebCrReport.OldId = EdtHelper.GetEdtStringTruncated((string)hMWorker.getFieldValue("OldId"), "MPWorkerOldId");

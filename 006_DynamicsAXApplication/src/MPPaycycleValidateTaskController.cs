@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                             if (TrueFalseHelper.TrueFalse((XppObjectBase)queryBuildDataSource))
                             {
                                 queryBuildDataSource.clearRanges();
-                                if (!TrueFalseHelper.TrueFalse((XppObjectBase)queryBuildRange))
+                                if (!TrueFalseHelper.TrueFalse(queryBuildRange))
                                 {
                                     queryBuildRange = queryBuildDataSource.addRange(65534);
                                     queryBuildRange.status((int)RangeStatus.Locked);
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                             if (TrueFalseHelper.TrueFalse((XppObjectBase)queryBuildDataSource))
                             {
                                 queryBuildDataSource.clearRanges();
-                                if (!TrueFalseHelper.TrueFalse((XppObjectBase)queryBuildRange))
+                                if (!TrueFalseHelper.TrueFalse(queryBuildRange))
                                 {
                                     queryBuildRange = queryBuildDataSource.addRange(MPPayCycleWorkers.__k_PayCycleID_ID);
                                     queryBuildRange.status((int)RangeStatus.Locked);

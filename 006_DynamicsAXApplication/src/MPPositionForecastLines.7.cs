@@ -7,10 +7,8 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.Compatibility.Lazy;
     using Microsoft.Dynamics.Ax.Xpp.Compatibility.MorphX;
     using Microsoft.Dynamics.Ax.Xpp.Compatibility.RuntimeFramework;
-    using Microsoft.Dynamics.Ax.Xpp.Compatibility.Types;
     using Microsoft.Dynamics.Ax.Xpp.Compatibility.XPO;
     using Microsoft.Dynamics.Ax.Xpp.Data;
-    using Microsoft.Dynamics.Ax.Xpp.ErrorException;
     using Microsoft.Dynamics.Ax.Xpp.Reflection;
     using Microsoft.Dynamics.Ax.Xpp.RT;
     using Microsoft.Dynamics.Ax.Xpp.Utility;

@@ -12,7 +12,6 @@ using Microsoft.Dynamics.Ax.Xpp.MetadataSupport;
 using Microsoft.Dynamics.Ax.Xpp.WorkflowEngineIntegration;
 using Microsoft.Dynamics.Ax.Xpp.WorkflowEngineIntegration.AxEntityRuntime;
 using System.ComponentModel;
-using Microsoft.Dynamics.AX.TableProvider.Common;
 using Microsoft.Dynamics.Ax.Xpp.Net;
 using Microsoft.Dynamics.Ax.Xpp.VirtualTablePersistLayer;
 using Microsoft.Dynamics.Ax.Xpp.Unions;

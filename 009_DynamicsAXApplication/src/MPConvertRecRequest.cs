@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                 result.startDate = request.EstimatedStartDate;
                 result.endDate = request.endDate;
                 result.finalDate = request.endDate;
-                result.qty = request.qty;
+                result.qty = CastHelper.RealToInt(request.qty);
                 ((Common) result).setFieldValue("MPRecruitingRequestRecId", ((Common) request).RecId);
                 ((Common) result).setFieldValue("MPRecruitmentType", request.MPRecruitmentType);
                 ((Common) result).setFieldValue("MPHiringType", request.MPHiringType);

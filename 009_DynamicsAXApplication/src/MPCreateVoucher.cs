@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(retVal);
                     descriptionPostHandler(xppPrePostArgs);
-                    retVal = ObjectToString(xppPrePostArgs.getReturnValue());
+                    retVal = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
                 #endregion
             }

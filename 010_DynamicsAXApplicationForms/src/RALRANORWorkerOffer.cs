@@ -411,7 +411,7 @@ public partial class RALRANORWorkerOffer : FormRun
                     RALRANORWorkerOffer.updateDesPreHandler(_params);
             }
 
-            HRMParameters hRMParameters = HRMParameters.find();
+            global::Dynamics.AX.Application.HRMParameters hRMParameters = global::Dynamics.AX.Application.HRMParameters.find();
             bool _allowEdit = this.workerOffer.AllowEdit();
             bool _allowDelete = this.workerOffer.allowDelete();
             bool _allowCreateRALRANOROfferDetails = TrueFalseHelper.TrueFalse((this.workerOffer.RecId)) && this.workerOffer.AllowEdit();
@@ -604,7 +604,7 @@ public partial class RALRANORWorkerOffer : FormRun
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOffer::updateOfferEmailCount", 164U);
-            this.EmailLogBtn.text(PredefinedFunctions.strfmt("Email log (%1)", global::Dynamics.AX.Application.MPApplicantEmailLog.getCountOfEmailLog(HcmApplicant.__k_HcmApplicantId, this.workerOffer.Worker)));
+            this.EmailLogBtn.text(PredefinedFunctions.strfmt("Email log (%1)", global::Dynamics.AX.Application.MPApplicantEmailLog.getCountOfEmailLog(global::Dynamics.AX.Application.HcmApplicant.__k_HcmApplicantId, this.workerOffer.Worker)));
         }
         finally
         {
@@ -617,7 +617,7 @@ public partial class RALRANORWorkerOffer : FormRun
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOffer::isReleasedEditable", 180U);
-            if (EqualHelper.Equal((string)HRMParameters.find().getFieldValue("MPJobOfferApplicantApprovalStep"), this.workerOffer.getCurrentWorkflowManualDescisionName()))
+            if (EqualHelper.Equal((string)global::Dynamics.AX.Application.HRMParameters.find().getFieldValue("MPJobOfferApplicantApprovalStep"), this.workerOffer.getCurrentWorkflowManualDescisionName()))
             {
                 if (TrueFalseHelper.TrueFalse((this.workerOffer.RecId)))
                 {
@@ -1286,7 +1286,7 @@ public partial class RALRANORWorkerOffer : FormRun
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOffer+RALRANORWorkerOffer::active", 246U);
                 __esDidEnterScope = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerOffer.active", 1, "Brivanor");
                 int ___result = 0;
-                HRMParameters hRMParameters = HRMParameters.find();
+                global::Dynamics.AX.Application.HRMParameters hRMParameters = global::Dynamics.AX.Application.HRMParameters.find();
                 bool _allowEdit = this.form.workerOffer.canedit();
                 ___result = base.active();
                 if (this.form.workerOffer.IsReleaseEditable == NoYes.No)
@@ -1754,7 +1754,7 @@ public partial class RALRANORWorkerOffer : FormRun
         public override void lookup([In] FormControl _formControl, [In] System.String _filterStr)
         {
             bool __esDidEnterScope = false;
-            HcmApplicant hcmApplicant_0 = null;
+            global::Dynamics.AX.Application.HcmApplicant hcmApplicant_0 = null;
             Query query_0 = null;
             QueryBuildDataSource qbds1 = null;
             QueryBuildRange range1 = null;
@@ -1764,7 +1764,7 @@ public partial class RALRANORWorkerOffer : FormRun
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOffer+HRMApplicationId::lookup", 408U);
                 __esDidEnterScope = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerOffer.lookup", 1, "Brivanor");
-                hcmApplicant_0 = new HcmApplicant();
+                hcmApplicant_0 = new global::Dynamics.AX.Application.HcmApplicant();
                 query_0 = (Query)new Query().VerifyKernelClass();
                 qbds1 = null;
                 range1 = null;
@@ -2583,7 +2583,7 @@ public partial class RALRANORWorkerOffer : FormRun
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOffer+btnConvert::clicked", 631U);
                 __esDidEnterScope = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerOffer.clicked", 1, "Brivanor");
-                NoYes _automatedOnBoardingExec = (NoYes)HRMParameters.find().getFieldValue("MPCompleteOnBoardingBeforeJobOffer");
+                NoYes _automatedOnBoardingExec = (NoYes)global::Dynamics.AX.Application.HRMParameters.find().getFieldValue("MPCompleteOnBoardingBeforeJobOffer");
                 if ((int)_automatedOnBoardingExec != 0)
                 {
                     int pendingTask = this.form.workerOffer.getPendingOnBoardingTask();
@@ -2593,7 +2593,7 @@ public partial class RALRANORWorkerOffer : FormRun
                     }
                     else if (this.form.workerOffer.canConvertOffer())
                     {
-                        NoYes _createWorkerOnOfferConversion = (NoYes)HRMParameters.find().getFieldValue("MPJobOfferCreateWorkerOnOfferConversion");
+                        NoYes _createWorkerOnOfferConversion = (NoYes)global::Dynamics.AX.Application.HRMParameters.find().getFieldValue("MPJobOfferCreateWorkerOnOfferConversion");
 
                         if (_createWorkerOnOfferConversion == NoYes.No &&
                             !TrueFalseHelper.TrueFalse(this.form.workerOffer.GetCreatedWorker()))
@@ -2612,7 +2612,7 @@ public partial class RALRANORWorkerOffer : FormRun
                 }
                 else if (this.form.workerOffer.canConvertOffer())
                 {
-                    NoYes _createWorkerOnOfferConversion = (NoYes)HRMParameters.find().getFieldValue("MPJobOfferCreateWorkerOnOfferConversion");
+                    NoYes _createWorkerOnOfferConversion = (NoYes)global::Dynamics.AX.Application.HRMParameters.find().getFieldValue("MPJobOfferCreateWorkerOnOfferConversion");
 
                     if (_createWorkerOnOfferConversion == NoYes.No &&
                         !TrueFalseHelper.TrueFalse(this.form.workerOffer.GetCreatedWorker()))

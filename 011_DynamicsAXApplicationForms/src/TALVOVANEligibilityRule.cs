@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static MPBenefitPoliciesMatrixEligibleWorkersTmp nextGetMatrixFilter(TALVOVANEligibilityRule instance)
+            public static global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp nextGetMatrixFilter(TALVOVANEligibilityRule instance)
             {
                 System.Collections.Generic.Stack<int> callStack = instance.getCoCCallStack("getMatrixFilter");
                 if (callStack != null
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application.Forms
 
         }
 
-        public delegate MPBenefitPoliciesMatrixEligibleWorkersTmp GetMatrixFilterHandler(TALVOVANEligibilityRule p0);
+        public delegate global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp GetMatrixFilterHandler(TALVOVANEligibilityRule p0);
         public delegate void RefreshDataHandler(TALVOVANEligibilityRule p0);
         public delegate void UpdateDesignHandler(TALVOVANEligibilityRule p0);
 
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
+        public global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
         {
             if (TALVOVANEligibilityRule.TALVOVANEligibilityRuleCoCHelper.getMatrixFilterList.Count <= 0)
             {
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilterImpl()
+        public global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilterImpl()
         {
             XppPrePostArgs eventArgs = null;
             bool publisherResult = false;

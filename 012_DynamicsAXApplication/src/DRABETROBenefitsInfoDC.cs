@@ -3058,7 +3058,7 @@ namespace Dynamics.AX.Application
                 result2.parmScaleId(SDSBenefitsInfo.getGradeScaleId(_benefitsInfo.Worker, _benefitsInfo), false);
                 result2.parmLevelId(SDSBenefitsInfo.getGradeLevelId(_benefitsInfo.Worker, _benefitsInfo), false);
                 result2.parmNoOfAttachment(_benefitsInfo.noOfAttachments(), false);
-                result2.parmHasAttachment(_benefitsInfo.hasAttachment(), false);
+                result2.parmHasAttachment(_benefitsInfo.hasAttachment() ? NoYes.Yes : NoYes.No, false);
                 result2.parmTableId(SDSBenefitsInfo.__k_SDSBenefitsInfoId, false);
                 result2.parmRecId(_benefitsInfo.RecId, false);
                 result = result2;
@@ -3156,7 +3156,7 @@ namespace Dynamics.AX.Application
                 result2.parmScaleId(_legalCommitment.GradeScaleId, false);
                 result2.parmLevelId(_legalCommitment.GradeLevelId, false);
                 result2.parmNoOfAttachment(_legalCommitment.noOfAttachments(), false);
-                result2.parmHasAttachment(_legalCommitment.hasAttachment(), false);
+                result2.parmHasAttachment(_legalCommitment.hasAttachment() ? NoYes.Yes : NoYes.No, false);
                 result2.parmTableId(MPLegalCommitment.__k_MPLegalCommitmentId, false);
                 result2.parmRecId(((Common)(_legalCommitment)).RecId, false);
                 result2.parmGrossSalary(PredefinedFunctions.Trunc(MultiplyHelper.Multiply(_legalCommitment.grossSalary(), 100)) / (decimal)_decimalType, false);

@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using System.Diagnostics.CodeAnalysis;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.FormRun;
     using Microsoft.Dynamics.Ax.Xpp.OverLayering;
     using ApplicationPlatform = global::Dynamics.AX.ApplicationPlatform;
     using ApplicationSuite = global::Dynamics.AX.ApplicationSuite;

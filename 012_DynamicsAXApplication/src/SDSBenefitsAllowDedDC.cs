@@ -1051,7 +1051,7 @@ namespace Dynamics.AX.Application
                 contract.parmDescription(_allowanceDeductionInfo.Description);
                 contract.parmBenefitTypeStr(PredefinedFunctions.Enum2Str(_allowanceDeductionInfo.BenefitsType));
                 contract.parmNoOfAttachment(_allowanceDeductionInfo.noOfAttachments());
-                contract.parmHasAttachment(_allowanceDeductionInfo.hasAttachment());
+                contract.parmHasAttachment(_allowanceDeductionInfo.hasAttachment() ? NoYes.Yes : NoYes.No);
                 contract.parmTableId(SDSAllowanceDeductionInfo.__k_SDSAllowanceDeductionInfoId);
                 contract.parmRecId(_allowanceDeductionInfo.RecId);
                 returnValue = contract;
@@ -1141,7 +1141,7 @@ namespace Dynamics.AX.Application
                 contract.parmAmount(PredefinedFunctions.Trunc(MultiplyHelper.Multiply(_benefitWorkerAssignment.CalculatedValue, 100)) / divisor);
                 contract.parmDescription(_benefitWorkerAssignment.Description);
                 contract.parmNoOfAttachment(_benefitWorkerAssignment.noOfAttachments());
-                contract.parmHasAttachment(_benefitWorkerAssignment.hasAttachment());
+                contract.parmHasAttachment(_benefitWorkerAssignment.hasAttachment() ? NoYes.Yes : NoYes.No);
                 contract.parmTableId(MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId);
                 contract.parmRecId(_benefitWorkerAssignment.RecId);
                 returnValue = contract;

@@ -1227,7 +1227,7 @@ namespace Dynamics.AX.Application
 							PredefinedFunctions.ttsbegin();
 							hcmDiscussion.selectForUpdate(true);
 							hcmDiscussion.FinalEmployeeRating = this.findOverallTopicRating().ManagerRating;
-							hcmDiscussion.setFieldValue("MELRATORFinalScore", (object)(hcmDiscussion.getTotalReviewScore()));
+							hcmDiscussion.setFieldValue("MELRATORFinalScore", (object)(HcmDiscussionMELRATOR_Extension.getTotalReviewScore(hcmDiscussion)));
 							MELRATORDiscussionFinalScoreHistory.insertHistoryRecord(hcmDiscussion.RecId, this.Approver, (decimal)hcmDiscussion.getFieldValue("MELRATORFinalScore"), this.RecId);
 							hcmDiscussion.Update();
 							PredefinedFunctions.ttscommit();
@@ -1293,8 +1293,8 @@ namespace Dynamics.AX.Application
                                 PredefinedFunctions.ttsbegin();
 
                                 hcmDiscussion.selectForUpdate(true);
-								hcmDiscussion.updateDiscussionScores(hcmTopicRatingMgr);
-								hcmDiscussion.setFieldValue("MELRATORFinalScore", (object)(hcmDiscussion.getTotalReviewScore()));
+								HcmDiscussionMELRATOR_Extension.updateDiscussionScores(hcmDiscussion, hcmTopicRatingMgr);
+								hcmDiscussion.setFieldValue("MELRATORFinalScore", (object)(HcmDiscussionMELRATOR_Extension.getTotalReviewScore(hcmDiscussion)));
 								MELRATORDiscussionFinalScoreHistory.insertHistoryRecord(hcmDiscussion.RecId, this.Approver, (decimal)hcmDiscussion.getFieldValue("MELRATORFinalScore"), this.RecId);
 								
                                 hcmDiscussion.Update();
@@ -1549,12 +1549,12 @@ namespace Dynamics.AX.Application
 
                 this.RefDiscussionEmployeeScore = ((decimal)(hcmDiscussion.getFieldValue("MELRATORTotalEmployeeScore")));
                 this.RefDiscussionManagerScore = ((decimal)(hcmDiscussion.getFieldValue("MELRATORTotalManagerScore")));
-                this.RefDiscussionInternalSatisfactionScoreStr = hcmDiscussion.getSatisfactionScoreStr();
+                this.RefDiscussionInternalSatisfactionScoreStr = HcmDiscussionMELRATOR_Extension.getSatisfactionScoreStr(hcmDiscussion);
                 this.RefDiscussionIExternalSatisfactionScore = ((decimal)(hcmDiscussion.getFieldValue("MELRATORExternalSatisfactionScore")));
                 this.RefDiscussionValuesScore = ((decimal)(hcmDiscussion.getFieldValue("MELRATORTotalValueCompetencyScore")));
                 this.RefDiscussionTotalScore = ((decimal)(hcmDiscussion.getFieldValue("MELRATORTotalReviewScore")));
                 this.RefDiscussionFinalScore = ((decimal)(hcmDiscussion.getFieldValue("MELRATORFinalScore")));
-                this.RefDiscussionFinalScoreStr = (EdtHelper.GetEdtStringTruncated(hcmDiscussion.getMELRATORFinalScoreStr(), "Description"));
+                this.RefDiscussionFinalScoreStr = (EdtHelper.GetEdtStringTruncated(HcmDiscussionMELRATOR_Extension.getMELRATORFinalScoreStr(hcmDiscussion), "Description"));
                 
                 if ((null != MELRATORDiscussionGrievanceRequest.updateDiscussionScoresPostHandler))
 				{

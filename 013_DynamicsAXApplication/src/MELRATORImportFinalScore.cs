@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                         // Must be set before getFinalEmployeeRating, which reads this field from
                         // the buffer.
                         hcmDiscussion.setFieldValue("MELRATORExcelUploadedFinalScore", cell[intRowCounter, 2].Value);
-                        hcmDiscussion.FinalEmployeeRating = HcmDiscussionMELRATOR_Extension.getFinalEmployeeRating(hcmDiscussion).RecId;
+                        hcmDiscussion.FinalEmployeeRating = this.getFinalEmployeeRating(hcmDiscussion).RecId;
 
                         if (hcmDiscussion.FinalEmployeeRating == 0)
                         {

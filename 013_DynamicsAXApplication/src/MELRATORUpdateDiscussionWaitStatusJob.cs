@@ -584,6 +584,36 @@ namespace Dynamics.AX.Application
 
         public delegate void RunDelegate(MELRATORUpdateDiscussionWaitStatusJob p0);
 
+        // The job's work is processJob, which nothing else calls.
+        public void run_Sys()
+        {
+            XppPrePostArgs __pp = default(XppPrePostArgs);
+            bool __publisherScope = false;
+            try
+            {
+                __publisherScope = ManagedSessionState.EnterPublisherScope("class:MELRATORUpdateDiscussionWaitStatusJob.run", 1, "Brivanor");
+
+                if (runPreHandler != null || runPostHandler != null)
+                {
+                    __pp = new XppPrePostArgs((object)this);
+                    if (runPreHandler != null)
+                    {
+                        runPreHandler(__pp);
+                    }
+                }
+                this.processJob();
+                if (runPostHandler != null)
+                {
+                    __pp.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    runPostHandler(__pp);
+                }
+            }
+            finally
+            {
+                if(__publisherScope) ManagedSessionState.LeavePublisherScope("class:MELRATORUpdateDiscussionWaitStatusJob.run", 1, "Brivanor");
+            }
+        }
+
         [DebuggerHidden]
         public virtual void processJob()
         {

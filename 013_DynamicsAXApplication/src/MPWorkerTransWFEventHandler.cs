@@ -18,6 +18,7 @@ namespace Dynamics.AX.Application
         private Dictionary<string, Stack<int>> __coCCallStack;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_MPWorkerTransWFEventHandlerId;
+        public MPWorkerTransHeader transHeader;
 
         public static XppPrePostDelegate canceled_EventHandlerPre;
         public static XppPrePostDelegate canceled_EventHandlerPreCreator;

@@ -155,6 +155,13 @@ namespace Dynamics.AX.Application {
         }
         
         /// <summary>
+        /// insertRecord with the optional e-mail role left out: the role takes its default value.
+        /// </summary>
+        public static void insertRecord(long _worker, string _workerEmail, string _transactionId, string _workItem, long _emailItem, string _status, string _requestId) {
+            DRABETROLetterEmailHistory.insertRecord(_worker, _workerEmail, _transactionId, _workItem, _emailItem, _status, _requestId, default(DRABETROEmailRole));
+        }
+        
+        /// <summary>
         /// Reports the delivery state. A non-empty Status on this entry always wins over the
         /// outgoing e-mail queue. The queue is read only when Status is null or empty.
         /// </summary>

@@ -122,6 +122,11 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public bool checkEmployeeSignature()
+        {
+            return this.checkEmployeeSignature(default(string), true);
+        }
+
         public bool checkEmployeeSignature(string _msg)
         {
             return this.checkEmployeeSignature(_msg, false);

@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                     if (sdsGeneralTrans.Attestation != NoYes.No)
                         DRABETROLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
                        sdsParameters.AttestationCC, sdsGeneralTrans.TransactionId,
-                       "Email unsend", 0L, "Error", sdsGeneralTrans.RequestId, SDSEmailRole.Attestation);
+                       "Email unsend", 0L, "Error", sdsGeneralTrans.RequestId, (DRABETROEmailRole)SDSEmailRole.Attestation);
                 }
                 else
                 {
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
                     if (sdsGeneralTrans.Attestation != NoYes.No)
                         DRABETROLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
                        sdsParameters.AttestationCC, sdsGeneralTrans.TransactionId,
-                       "Email sent", 0L, "Done", sdsGeneralTrans.RequestId, SDSEmailRole.Attestation);
+                       "Email sent", 0L, "Done", sdsGeneralTrans.RequestId, (DRABETROEmailRole)SDSEmailRole.Attestation);
                 }
                 if (postMainDelegate != null)
                 {

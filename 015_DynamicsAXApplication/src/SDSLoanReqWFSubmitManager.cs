@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
 					}
 					if (Dynamics.AX.Application.FormDataUtil.isFormDataSource(args.record()) )
 					{
-						FormDataSource = ((Dynamics.AX.Application.FormDataSource)(Dynamics.AX.Application.FormDataUtil.getFormDataSource(args.record())));
+						FormDataSource = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(Dynamics.AX.Application.FormDataUtil.getFormDataSource(args.record())));
 						FormDataSource.research(true);
 					}
 					Microsoft.Dynamics.Ax.Xpp.XppObjectBase callerController_2 = args.caller();

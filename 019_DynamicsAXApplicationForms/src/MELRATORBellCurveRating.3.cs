@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application.Forms
                     ret = ContainerHelper.connull;
                     // Falls back to the generic person symbol when the worker has no image or an
                     // empty one.
-                    HcmPersonImage hcmPersonImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage hcmPersonImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 
                     if (TrueFalseHelper.TrueFalse(hcmPersonImage) && TrueFalseHelper.TrueFalse(hcmPersonImage.Image))
                     {

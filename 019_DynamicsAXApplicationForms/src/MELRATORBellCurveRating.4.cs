@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application.Forms
                     // Lines without a review position show blank.
                     if (TrueFalseHelper.TrueFalse(_line.ReviewPosition))
                     {
-                        hcmPersonnelNumberId = HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.ReviewPosition, startDateTime, endDateTime).Worker).PersonnelNumber;
+                        hcmPersonnelNumberId = global::Dynamics.AX.Application.HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.ReviewPosition, startDateTime, endDateTime).Worker).PersonnelNumber;
                     }
                     else
                     {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (TrueFalseHelper.TrueFalse(_line.ReviewPosition))
                     {
-                        hcmWorkerName = HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.ReviewPosition, startDateTime, endDateTime).Worker).name();
+                        hcmWorkerName = global::Dynamics.AX.Application.HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.ReviewPosition, startDateTime, endDateTime).Worker).name();
                     }
                     else
                     {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
                     ret = ContainerHelper.connull;
                     // Unlike the id and name methods, this lookup is not limited to the cycle
                     // dates.
-                    HcmPersonImage hcmPersonImage = HcmPersonImage.findByPerson(HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.ReviewPosition).Worker).Person);
+                    HcmPersonImage hcmPersonImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(_line.ReviewPosition).Worker).Person);
 
                     if (TrueFalseHelper.TrueFalse(hcmPersonImage) && TrueFalseHelper.TrueFalse(hcmPersonImage.Image))
                     {

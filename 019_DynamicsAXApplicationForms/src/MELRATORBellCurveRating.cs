@@ -73,6 +73,17 @@ namespace Dynamics.AX.Application.Forms
         public FormReferenceGroupControl    ReviewRatingActionValue;
         public FormReferenceGroupControl    MELRATORSimulateAllowedReviewRating_ReviewRatingActionLevel;
         public FormGroupControl             ChartGroup;
+
+        private MELRATORBellCurveRatingManagerDataSource MELRATORBellCurveRatingManager_ds;
+        private HcmPositionWorkerAssignmentRatingHeaderDataSource HcmPositionWorkerAssignmentRatingHeader_ds;
+        private MELRATORBellCurveRatingLinesDataSource MELRATORBellCurveRatingLines_ds;
+        private ResetRatings                resetRatings;
+        private BellCurveOwnerFilter        bellCurveOwnerFilter;
+        private OwnerPositionFilter         ownerPositionFilter;
+        private CascadeLevelsFilter         cascadeLevelsFilter;
+        private CascadeLevelsFilterValue    cascadeLevelsFilterValue;
+        private FormGridControl             formGridControl;
+        private DistributionChart           distributionChart;
         public Form                         form;
         public MELRATORBellCurveRating           element;
 

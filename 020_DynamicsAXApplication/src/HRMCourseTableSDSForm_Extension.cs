@@ -21,14 +21,14 @@ namespace Dynamics.AX.Application
 	   [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	   public static readonly int __k_HRMCourseTableSDSForm_ExtensionId;
 	   [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	   private static ConditionalWeakTable<HRMCourseTable, HRMCourseTableSDSForm_Extension> __HostToExtensionMap__;
+	   private static ConditionalWeakTable<Forms.HRMCourseTable, HRMCourseTableSDSForm_Extension> __HostToExtensionMap__;
 	
 	   [GeneratedCode("xppc", "7.0.0.0")]
 	   static HRMCourseTableSDSForm_Extension()
 	   {
 	       try
 	       {
-	           __HostToExtensionMap__ = new ConditionalWeakTable<HRMCourseTable, HRMCourseTableSDSForm_Extension>();
+	           __HostToExtensionMap__ = new ConditionalWeakTable<Forms.HRMCourseTable, HRMCourseTableSDSForm_Extension>();
 	           ReflectionCallHelper.InitializeXppType("HRMCourseTableSDSForm_Extension");
 	           __k_HRMCourseTableSDSForm_ExtensionId = PredefinedFunctions.ClassName2Id("HRMCourseTableSDSForm_Extension");
 	       }
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
 	   #region extensions support
 	
 	   [DebuggerHidden]
-	   public static HRMCourseTableSDSForm_Extension __GetExtensionFromHost__(HRMCourseTable host)
+	   public static HRMCourseTableSDSForm_Extension __GetExtensionFromHost__(Forms.HRMCourseTable host)
 	   {
 	       return (HRMCourseTableSDSForm_Extension.__HostToExtensionMap__.GetOrCreateValue(host));
 	   }
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
 	   {
 	   }
 	   
-	   public static void init([In] HRMCourseTable _this)
+	   public static void init([In] Forms.HRMCourseTable _this)
 	   {
 	       
 	       bool crossCompanyPublisherLockAcquired_0 = false;
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
 	           }
 	           
 	           HRMParameters param = HRMParameters.find();
-	           HRMCourseTable.HRMCourseTableCoCHelper.__nedf5550e2b3a412e32b4d4bc(_this);
+	           Forms.HRMCourseTable.HRMCourseTableCoCHelper.__nedf5550e2b3a412e32b4d4bc(_this);
 	           ((FormDataSource)((xFormRun)_this).dataSource("HRMCourseTable")).@object(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HRMCourseTable"), "LanguageCodeId")).visible(CastHelper.ToBoolean((int)(NoYes)param.getFieldValue("ShowCourseThirdParty")));
 	           ((FormDataSource)((xFormRun)_this).dataSource("HRMCourseTable")).@object(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HRMCourseTable"), "CourseDurationType")).visible(CastHelper.ToBoolean((int)(NoYes)param.getFieldValue("ShowCourseThirdParty")));
 	           ((FormDataSource)((xFormRun)_this).dataSource("HRMCourseTable")).@object(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HRMCourseTable"), "CourseDuration")).visible(CastHelper.ToBoolean((int)(NoYes)param.getFieldValue("ShowCourseThirdParty")));

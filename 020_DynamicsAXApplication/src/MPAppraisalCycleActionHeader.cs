@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
 
         private void GenerateActivityAssignment()
         {
-            smmActivityCreate.createActivity(this, true);
+            smmActivities.createActivity(this, true);
         }
 
         public WorkflowVersionTable getWorkflowVersionTable()

@@ -2553,14 +2553,14 @@ namespace Dynamics.AX.Application
 				{
 					throw new global::System.NullReferenceException();
 				}
-				personCourseDC.parmHasAttachment(HcmPersonCourseDRABETRO_Extension.hasAttachment(_course));
+				personCourseDC.parmHasAttachment(HcmPersonCourseSDS_Extension.hasAttachment(_course) ? NoYes.Yes : NoYes.No);
 				if (_course == null)
 				{
 					throw new global::System.NullReferenceException();
 				}
-				personCourseDC.parmNoOfAttachment(HcmPersonCourseDRABETRO_Extension.noOfAttachments(_course));
+				personCourseDC.parmNoOfAttachment(HcmPersonCourseSDS_Extension.noOfAttachments(_course));
 				personCourseDC.parmCompleted(NoYes.Yes);
-				personCourseDC.parmAllowEdit(EssPersonCourseHelper.isRecordEditable(_course.Person));
+				personCourseDC.parmAllowEdit(EssPersonCourseHelper.isRecordEditable(_course.Person) ? NoYes.Yes : NoYes.No);
 				personCourseDC.parmCountESSPending(Global.int642int(essPersonCourse.RecId));
 				__return_value = personCourseDC;
 				if (__k_post_newFromTableRecord != null)
@@ -2661,15 +2661,15 @@ namespace Dynamics.AX.Application
 				personCourseDC.parmRecId(_essPersonCourse.RecId);
 				personCourseDC.parmAttachmentfile((string)_essPersonCourse.getFieldValue("AttachmentName"));
 				personCourseDC.parmAttachmentWeb((DRABETROAttachmentWeb)_essPersonCourse.getFieldValue("AttachmentWeb"));
-				personCourseDC.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonCourse.ApprovalStatus));
-				personCourseDC.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonCourse.ApprovalStatus));
-				personCourseDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonCourse.ApprovalStatus));
+				personCourseDC.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_essPersonCourse.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+				personCourseDC.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_essPersonCourse.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+				personCourseDC.parmAllowCancel(EssCommonHelper_GarbeRen_Extension.allowCancel(_essPersonCourse.ApprovalStatus) ? NoYes.Yes : NoYes.No);
 				personCourseDC.parmSourceType(DRABETROGlobal.getSourceRequestType((DRABETROSourceRequest)_essPersonCourse.getFieldValue("Source")));
 				if (_essPersonCourse == null)
 				{
 					throw new global::System.NullReferenceException();
 				}
-				personCourseDC.parmAssignedTo(EssPersonCourseDRABETRO_Extension.getWorkflowPendingName(_essPersonCourse));
+				personCourseDC.parmAssignedTo(EssPersonCourseSDS_Extension.getWorkflowPendingName(_essPersonCourse));
 				personCourseDC.parmCompleted(NoYes.No);
 				__return_value = personCourseDC;
 				if (__k_post_newFromTableEssRecord != null)

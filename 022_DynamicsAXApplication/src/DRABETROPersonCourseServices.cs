@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
                         _EssPersonCourse.ApprovalStatus = HcmApprovalStatus.Draft;
                         _EssPersonCourse.insert();
 
-                        if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
+                        if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
                         {
                             _validation = true;
                             if (global::Dynamics.AX.Application.DRABETROWorkflowService.submitWF("EssPersonCourse", _EssPersonCourse.RecId, "", NoYes.No, _contract.parmWorker()))
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
 
                 using (var _EssPersonCourseDisposable = PredefinedFunctions.changecompany(_dataAreaId))
                 {
-                    if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
+                    if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
                     {
                         _EssPersonCourse.Clear();
                         _EssPersonCourse.Description = EdtHelper.GetEdtStringTruncated(_contract.parmCourse(), "HrmVirtualNetworkCourseDescription");
@@ -788,7 +788,7 @@ namespace Dynamics.AX.Application
                             _DCPersonCourse.ApprovalStatus = HcmApprovalStatus.Draft;
                             _DCPersonCourse.insert();
 
-                            if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
+                            if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
                             {
                                 _validation = true;
                                 if (global::Dynamics.AX.Application.DRABETROWorkflowService.submitWF("EssPersonCourse", _DCPersonCourse.RecId, "", NoYes.No, _contract.parmWorker()))
@@ -930,7 +930,7 @@ namespace Dynamics.AX.Application
                     if (_contract.parmTableId() == HcmPersonCourse.__k_HcmPersonCourseId)
                     {
                         _HcmPersonCourse = HcmPersonCourse.find(_contract.parmRecId(), true);
-                        if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
+                        if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
                         {
                             bool _ess = TrueFalseHelper.TrueFalse(_HcmPersonCourse.RecId) ? EssPersonCourseHelper.isRecordEditable(_HcmPersonCourse.RecId) : false;
                             if (!_ess)
@@ -970,7 +970,7 @@ namespace Dynamics.AX.Application
                                     _DCPersonCourse.doInsert();
                                     PredefinedFunctions.ttscommit();
 
-                                    if (WorkflowTableDRABETRO_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
+                                    if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("EssPersonCourse").DefaultConfiguration != NoYes.No)
                                     {
                                         _validation = true;
                                         _dbResult = _DCPersonCourse;
@@ -2167,7 +2167,7 @@ namespace Dynamics.AX.Application
                 {
                     _MPParameters = MPParameters.find();
                     _value = CastHelper.ToBoolean(_MPParameters.AttachmentMandatoryForCourse);
-                    _DCResult = DRABETROServiceStatusDC.newTableFromRecord(_value);
+                    _DCResult = DRABETROServiceStatusDC.newTableFromRecord(_value ? NoYes.Yes : NoYes.No);
                     result = _DCResult;
                 }
                 if (isMandatoryAttachmentPostHandler != null)

@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                 arg.formViewOption(FormViewOption.Details);
                 arg.parmEnum((int)NoYes.Yes);
                 arg.parmEnumType(Global.enumName2Id("NoYes"));
-                arg.parm(SDSUserLevelSecurity.getDepartmentsForUser(DRABETROUserLevelSecurityType_Values.Recruitment));
+                arg.parm(SDSUserLevelSecurity.getDepartmentsForUser((SDSUserLevelSecurityType)DRABETROUserLevelSecurityType_Values.Recruitment));
                 arg.name("RALRANORRecruitingRequest");
                 arg.menuItemName("DRABETRORecruitingRequest_MyRequest");
                 FormRun formRun2 = formRun = (FormRun)((ClassFactory)XppObjectBase.GetClassFactoryVar()).formRunClass(arg);

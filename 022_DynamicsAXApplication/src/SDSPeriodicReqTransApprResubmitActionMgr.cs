@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            throw XppExceptions.Throw((int)Exception.Error);
+                            throw XppExceptions.Throw((int)XppExceptionType.Error);
                         }
                     }
                 }

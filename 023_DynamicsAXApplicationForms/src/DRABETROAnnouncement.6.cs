@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         public delegate void UpdateToggleBtnValueDelegate(DRABETROAnnouncement p0);
         public delegate void ActivateDelegate(DRABETROAnnouncement p0, bool p1);
-        public delegate MPBenefitPoliciesMatrixEligibleWorkersTmp includedBenefitPolicyMemberTmp_selectionQueryEval_MPBenefitPoliciesMatrixEligibleWorkersTmpDelegate(DRABETROAnnouncement p0);
+        public delegate global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp includedBenefitPolicyMemberTmp_selectionQueryEval_MPBenefitPoliciesMatrixEligibleWorkersTmpDelegate(DRABETROAnnouncement p0);
         public delegate void FormMethodDelegate(DRABETROAnnouncement p0);
         public delegate NumberSeqFormHandler HandlerOfNumberSeqFormHandler_Init_AnnouncementsNumberSeqFormHandlerDelegate(DRABETROAnnouncement p0);
         public delegate void RunDelegate(DRABETROAnnouncement p0);

@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
+        public global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
         {
             if (DRABETROAnnouncementCoCHelper.getMatrixFilterList.Count <= 0)
             {
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilterOriginal()
+        public global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilterOriginal()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             DRABETROAnnouncementTypeUsers users = null;

@@ -39,7 +39,6 @@ namespace Dynamics.AX.Application.Exceptions { internal static class NamespaceAn
 namespace Dynamics.AX.Application.ExtensibleEnumExtensions { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.ExtensibleEnumType { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.ExtensibleEnumValues { internal static class NamespaceAnchor { } }
-namespace Dynamics.AX.Application.ExtensibleEnumValues.MELRATORCascadeLevels_Values { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.ExtensibleEnumValues.MPAccrualInqType_Values { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.ExtensibleEnumValuesExtension { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Extension { internal static class NamespaceAnchor { } }

@@ -565,6 +565,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.StartSelect(true);
         }
 
+        public void Find(int tableHandle, object option)
+        {
+            this.StartSelect(false);
+        }
+
         internal static int JoinKindOf(object joinType)
         {
             if (joinType is Enum)

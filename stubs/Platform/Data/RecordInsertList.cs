@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class RecordInsertList
+    public partial class RecordInsertList : XppObjectBase
     {
         private readonly int tableId;
         private readonly bool skipInsertMethod;
@@ -46,7 +46,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return count;
         }
 
-        public object VerifyKernelClass()
+        public new object VerifyKernelClass()
         {
             return this;
         }

@@ -201,6 +201,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         EqualTo = 18
     }
 
+    public enum CompareOperator
+    {
+        LessThanEqual = 17,
+        Equal = 18,
+        GreaterThanEqual = 21
+    }
+
     public enum BinExprOp
     {
         Equal = 18,

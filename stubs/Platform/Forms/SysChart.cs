@@ -49,5 +49,16 @@ namespace Dynamics.AX.Application
         public virtual void update()
         {
         }
+
+        // The text a control shows for a row's value; a chart shows no value text.
+        public string formatStr(int _rowNumber, bool _display, int _maxWidth, bool _forceSignWhenDisplaceNegative, bool _formatForExport)
+        {
+            return string.Empty;
+        }
+
+        public virtual string formatStr(int _rowNumber, bool _display, int _maxWidth, bool _forceSignWhenDisplaceNegative, bool _formatForExport, bool _rowNumberIsDefault, bool _displayIsDefault, bool _maxWidthIsDefault, bool _forceSignWhenDisplaceNegativeIsDefault, bool _formatForExportIsDefault)
+        {
+            return string.Empty;
+        }
     }
 }

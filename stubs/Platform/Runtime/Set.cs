@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class Set
+    public partial class Set : XppObjectBase
     {
         internal readonly SortedSet<object> Items = new SortedSet<object>(XppCompare.Comparer);
         private readonly Types type;

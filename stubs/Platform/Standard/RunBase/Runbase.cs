@@ -121,6 +121,12 @@ namespace Dynamics.AX.Application
             return true;
         }
 
+        // validate() with _calledFrom left out.
+        public bool validate()
+        {
+            return this.validate(null, true);
+        }
+
         public virtual QueryRun queryRun()
         {
             return null;

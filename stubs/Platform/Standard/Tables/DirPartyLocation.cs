@@ -95,6 +95,45 @@ namespace Dynamics.AX.Application
             return new DirPartyLocation();
         }
 
+        // The link of the party to the location, inserted when there is none yet; with no location
+        // a new (not postal) location is created for it first.
+        public static DirPartyLocation findOrCreate(long _party, long _location, bool _isPostalAddress = false)
+        {
+            if (_location == 0)
+            {
+                _location = LogisticsLocation.create("", _isPostalAddress ? NoYes.Yes : NoYes.No).RecId;
+            }
+            return DirPartyLocation.create(_party, _location, _isPostalAddress);
+        }
+
+        // Makes this link the party's one primary link of its kind (postal or not): the party's
+        // other primary links of the same kind are set to not primary.
+        public void updatePrimaryLocation()
+        {
+            System.Collections.Generic.List<long> others = new System.Collections.Generic.List<long>();
+            DirPartyLocation record = new DirPartyLocation();
+            record.Find(record.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Party_ID), new valueNode(this.Party), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_IsPrimary_ID), new valueNode((int)NoYes.Yes), 18), 13), record);
+            record.EndFind();
+            while (record.RecId != 0)
+            {
+                if (record.RecId != this.RecId && record.IsPostalAddress == this.IsPostalAddress)
+                {
+                    others.Add(record.RecId);
+                }
+                if (!record.Next())
+                {
+                    break;
+                }
+            }
+            foreach (long recId in others)
+            {
+                DirPartyLocation other = DirPartyLocation.selectRecId(recId, true);
+                other.IsPrimary = NoYes.No;
+                other.update();
+            }
+        }
+
         // The link of the party to the location, inserted when there is none yet.
         public static DirPartyLocation create(long _party, long _location, bool _isPostalAddress = true, bool _isPrimary = false)
         {

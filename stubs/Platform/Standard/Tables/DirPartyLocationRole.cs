@@ -27,5 +27,34 @@ namespace Dynamics.AX.Application
             get { return (long)this.Field(__k_LocationRole_ID); }
             set { this.FieldSet(value, __k_LocationRole_ID); }
         }
+
+        // Gives the party location the roles (LogisticsLocationRole RecIds) of the container; with
+        // _deleteExisting the roles it had are removed first. A role it already has is not added again.
+        public static void createPartyLocationRoles(long _partyLocation, object[] _roles, bool _deleteExisting = false)
+        {
+            if (_deleteExisting)
+            {
+                DirPartyLocationRole existing = new DirPartyLocationRole();
+                existing.Find(existing.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existing, __k_PartyLocation_ID), new valueNode(_partyLocation), 18), existing);
+                existing.DeleteAll();
+            }
+            foreach (object role in _roles ?? new object[0])
+            {
+                long roleRecId = System.Convert.ToInt64(role, System.Globalization.CultureInfo.InvariantCulture);
+                DirPartyLocationRole record = new DirPartyLocationRole();
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_PartyLocation_ID), new valueNode(_partyLocation), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_LocationRole_ID), new valueNode(roleRecId), 18), 13), record);
+                record.EndFind();
+                if (record.RecId == 0 && roleRecId != 0)
+                {
+                    record = new DirPartyLocationRole();
+                    record.PartyLocation = _partyLocation;
+                    record.LocationRole = roleRecId;
+                    record.insert();
+                }
+            }
+        }
     }
 }

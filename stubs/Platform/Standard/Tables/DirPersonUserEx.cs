@@ -63,6 +63,17 @@ namespace Dynamics.AX.Application
             return HcmWorkerLookup.currentWorker();
         }
 
+        // The worker of the given user (the worker of the user's person), 0 when there is none.
+        public static long findUserWorkerReference(string _userId)
+        {
+            DirPersonUser personUser = new DirPersonUser();
+            personUser.Find(personUser.__tablehandle());
+            personUser.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(personUser, DirPersonUser.__k_User_ID), new valueNode(_userId), 18), personUser);
+            personUser.EndFind();
+            return HcmWorker.findByPerson(personUser.PersonParty).RecId;
+        }
+
         // The personnel number of the current user's worker.
         public static string currentWorkerPersonnelNumber()
         {

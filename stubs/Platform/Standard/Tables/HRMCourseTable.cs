@@ -27,6 +27,8 @@ namespace Dynamics.AX.Application
 
         public override Common makeRecord() { return new HRMCourseTable(); }
 
+        public new HRMCourseTable orig() { return (HRMCourseTable)base.orig(); }
+
         public override int __tablehandle() { return __k_HRMCourseTableId; }
 
         public string hrmCourseId
@@ -59,9 +61,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_webEnable_ID); }
         }
 
-        public string CourseType
+        public long CourseType
         {
-            get { return (string)this.Field(__k_CourseType_ID); }
+            get { return (long)this.Field(__k_CourseType_ID); }
             set { this.FieldSet(value, __k_CourseType_ID); }
         }
 
@@ -163,6 +165,52 @@ namespace Dynamics.AX.Application
                 record.EndFind();
             }
             return record;
+        }
+
+        // Fills the course from its course type (description, minimum attendees, dimension).
+        public void initFromCourseType()
+        {
+            if (CommonChainOfCommandManager.HasExtensions(this, "initFromCourseType"))
+            {
+                CommonChainOfCommandManager.Call(this, "initFromCourseType", new object[0], a => { this.initFromCourseTypeCore(); return null; });
+                return;
+            }
+            this.initFromCourseTypeCore();
+        }
+
+        private void initFromCourseTypeCore()
+        {
+            HcmCourseType courseType = HcmCourseType.find(this.CourseType);
+            if (courseType.RecId != 0)
+            {
+                this.description = courseType.Description;
+                this.minAttendees = courseType.MinAttendees;
+                this.DefaultDimension = courseType.DefaultDimension;
+            }
+        }
+
+        public delegate void __n6ac5bffeb136df5c1ccae1da(HRMCourseTable _this);
+        public delegate void __n3c4a1879515ee6ff1f7caed7(HRMCourseTable _this, int _fieldId);
+
+        // The chain-of-command extensions the model registers on initFromCourseType and modifiedField; the table's own method runs at the end.
+        public partial class HRMCourseTableCoCHelper
+        {
+            public static Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n6ac5bffeb136df5c1ccae1da> initFromCourseTypeList = new Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n6ac5bffeb136df5c1ccae1da>(typeof(HRMCourseTable), "initFromCourseType");
+            public static System.Collections.Generic.List<System.Type> initFromCourseTypeTypeList = new System.Collections.Generic.List<System.Type>();
+            public static Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n3c4a1879515ee6ff1f7caed7> modifiedFieldList = new Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n3c4a1879515ee6ff1f7caed7>(typeof(HRMCourseTable), "modifiedField");
+            public static System.Collections.Generic.List<System.Type> modifiedFieldTypeList = new System.Collections.Generic.List<System.Type>();
+
+            // next initFromCourseType(): the following extension, else the table's own method.
+            public static void __nf1349a62f4482bcd85087ffa(HRMCourseTable instance)
+            {
+                CommonChainOfCommandManager.MakeCoCNextCall("initFromCourseType", instance);
+            }
+
+            // next modifiedField(): the following extension, else the table's own modifiedField.
+            public static void __nb21526bccfbf4889e08fa2e2(HRMCourseTable instance, int _fieldId)
+            {
+                CommonChainOfCommandManager.MakeCoCNextCall("modifiedField", instance, _fieldId);
+            }
         }
     }
 }

@@ -17,9 +17,9 @@ namespace Dynamics.AX.Application
 
         public override int __tablehandle() { return __k_HcmCourseTypeNotesId; }
 
-        public string CourseType
+        public long CourseType
         {
-            get { return (string)this.Field(__k_CourseType_ID); }
+            get { return (long)this.Field(__k_CourseType_ID); }
             set { this.FieldSet(value, __k_CourseType_ID); }
         }
 
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_notes_ID); }
         }
 
-        public static HcmCourseTypeNotes findByCourseTypeNotesType(string _courseType, HrmCourseNotesType _notesType, bool _forUpdate = false)
+        public static HcmCourseTypeNotes findByCourseTypeNotesType(long _courseType, HrmCourseNotesType _notesType, bool _forUpdate = false)
         {
             HcmCourseTypeNotes record = new HcmCourseTypeNotes();
             record.selectForUpdate(_forUpdate);

@@ -94,9 +94,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Owner_ID); }
         }
 
-        public NoYes SubmittedByExternal
+        public string SubmittedByExternal
         {
-            get { return (NoYes)this.Field(__k_SubmittedByExternal_ID); }
+            get { return (string)this.Field(__k_SubmittedByExternal_ID); }
             set { this.FieldSet(value, __k_SubmittedByExternal_ID); }
         }
 
@@ -106,9 +106,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_SubmittedByPerson_ID); }
         }
 
-        public string EntryId
+        public System.Guid EntryId
         {
-            get { return (string)this.Field(__k_EntryId_ID); }
+            get { return (System.Guid)this.Field(__k_EntryId_ID); }
             set { this.FieldSet(value, __k_EntryId_ID); }
         }
 

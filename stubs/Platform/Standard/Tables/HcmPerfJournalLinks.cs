@@ -35,9 +35,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_LinkType_ID); }
         }
 
-        public string LinkId
+        public System.Guid LinkId
         {
-            get { return (string)this.Field(__k_LinkId_ID); }
+            get { return (System.Guid)this.Field(__k_LinkId_ID); }
             set { this.FieldSet(value, __k_LinkId_ID); }
         }
 
@@ -75,6 +75,18 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_URL_ID); }
             set { this.FieldSet(value, __k_URL_ID); }
+        }
+
+        // The link of a journal to a related record of a link type.
+        public static HcmPerfJournalLinks findByPerfJournalRelatedRecId(long _perfJournalRecId, long _relatedRecId, HcmPerfJournalLinkType _linkType, bool _forUpdate = false)
+        {
+            HcmPerfJournalLinks record = new HcmPerfJournalLinks();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_PerfJournalRecId_ID), new valueNode(_perfJournalRecId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_RelatedRecId_ID), new valueNode(_relatedRecId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_LinkType_ID), new valueNode((int)_linkType), 18), 13), 13), record);
+            record.EndFind();
+            return record;
         }
     }
 }

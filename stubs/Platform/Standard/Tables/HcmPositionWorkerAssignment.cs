@@ -42,6 +42,12 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_ValidTo_ID); }
         }
 
+        // The description of the assigned position now.
+        public string description()
+        {
+            return HcmPositionDetail.findByPosition(this.Position).Description;
+        }
+
         // Whole months the worker has held the position: from the start of the assignment to its end, or to today
         // while it is still open.
         public int monthsInPosition()
@@ -89,6 +95,19 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Position_ID), new valueNode(_position), 18), record);
             record.EndFind();
             return record;
+        }
+
+        // The position's assignment valid at some time between the two moments.
+        public static HcmPositionWorkerAssignment findByPosition(long _position, utcdatetime _validFrom, utcdatetime _validTo)
+        {
+            foreach (HcmPositionWorkerAssignment assignment in HcmPositionWorkerAssignment.assignmentsOf(__k_Position_ID, _position, _validFrom))
+            {
+                if (assignment.ValidFrom.ValueUtc <= _validTo.ValueUtc && assignment.ValidTo.ValueUtc >= _validFrom.ValueUtc)
+                {
+                    return assignment;
+                }
+            }
+            return new HcmPositionWorkerAssignment();
         }
 
         // The worker's position assignment valid now.
