@@ -5,7 +5,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
     using System.CodeDom.Compiler;
-    using Microsoft.Dynamics.Ax.Xpp.MetadataSupport;
     
     
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]

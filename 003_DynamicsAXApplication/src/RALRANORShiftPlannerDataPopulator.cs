@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
                     // Region setPublisherState : anType<void>, anParmUnit<1>, anPublisherType<id>
                     e_region_setPublisherState = ManagedSessionState.EnterPublisherScope("class:RALRANORShiftPlannerDataPopulator.new", 1, "Brivanor");
                 }
-                base.newmethod();
+                base.@new();
             }
             finally
             {

@@ -157,22 +157,22 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> elu(string e)
         {
-            if (this.els == null) {
-                this.els = new Dictionary<string, Stack<int>>();
+            if (this.chainOfCommandStacks == null) {
+                this.chainOfCommandStacks = new Dictionary<string, Stack<int>>();
             }
 
-            if (this.els.TryGetValue(e, out Stack<int> value)) {
+            if (this.chainOfCommandStacks.TryGetValue(e, out Stack<int> value)) {
                 return value;
             }
 
             value = new Stack<int>();
-            this.els.Add(e, value);
+            this.chainOfCommandStacks.Add(e, value);
             return value;
         }
 
         private void elv(string e)
         {
-            this.els.Remove(e);
+            this.chainOfCommandStacks.Remove(e);
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                     return;
                 }
 
-                RALRANORTransactionsTotalTmp.elt(arg0, arg1, arg2, arg3, arg4);
+                RALRANORTransactionsTotalTmp.populateDataCore(arg0, arg1, arg2, arg3, arg4);
             }
         }
 

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_SysAboutFormControl_DRABETRO_ExtensionId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static ConditionalWeakTable<Dynamics.AX.Application.FormButtonControl, SysAboutFormControl_DRABETRO_Extension> __HostToExtensionMap__;
+        private static ConditionalWeakTable<Microsoft.Dynamics.Ax.Xpp.FormButtonControl, SysAboutFormControl_DRABETRO_Extension> __HostToExtensionMap__;
 
         public static XppPrePostDelegate preClickedHandler;
         public static XppPrePostDelegate postClickedHandler;
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                __HostToExtensionMap__ = new ConditionalWeakTable<Dynamics.AX.Application.FormButtonControl, SysAboutFormControl_DRABETRO_Extension>();
+                __HostToExtensionMap__ = new ConditionalWeakTable<Microsoft.Dynamics.Ax.Xpp.FormButtonControl, SysAboutFormControl_DRABETRO_Extension>();
                 ReflectionCallHelper.InitializeXppType("SysAboutFormControl_DRABETRO_Extension");
                 __k_SysAboutFormControl_DRABETRO_ExtensionId = PredefinedFunctions.ClassName2Id("SysAboutFormControl_DRABETRO_Extension");
             }
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             return __k_SysAboutFormControl_DRABETRO_ExtensionId;
         }
 
-        public static void clicked([In] Dynamics.AX.Application.FormButtonControl _this)
+        public static void clicked([In] Microsoft.Dynamics.Ax.Xpp.FormButtonControl _this)
         {
             bool inPublisherScope = false;
             try
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SysAboutFormControl_DRABETRO_Extension __GetExtensionFromHost__(Dynamics.AX.Application.FormButtonControl e)
+        public static SysAboutFormControl_DRABETRO_Extension __GetExtensionFromHost__(Microsoft.Dynamics.Ax.Xpp.FormButtonControl e)
         {
             return __HostToExtensionMap__.GetOrCreateValue(e);
         }

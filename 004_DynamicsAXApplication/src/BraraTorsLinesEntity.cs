@@ -262,6 +262,11 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
+            protected bool isAnyMappedDataSourceFieldSet_DS1(BraraTorsLinesEntity _braraTorsLinesEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_braraTorsLinesEntity, default(string), true);
+            }
+
             [OptionalParameterGeneratedMethodAttribute()]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1(BraraTorsLinesEntity _braraTorsLinesEntity, string disabledConfigKey, [Optional][DefaultParameterValue(true)]bool mapCheck)

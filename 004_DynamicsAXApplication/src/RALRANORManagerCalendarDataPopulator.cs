@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORManagerCalendarDataPopulator.xpp", @"Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator::new", 28);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:RALRANORManagerCalendarDataPopulator.new", 1, "Brivanor");
 
-                base.newmethod();
+                base.@new();
             }
             finally
             {
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                         dayTypeText = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Enum2Str(tmpStmgCal.DayTypes);
 
                         dayTypeList.addEnd(dayTypeText);
-                        summaryActivity.parmMilestoneMarkers().addEnd(Dynamics.AX.Application.GanttControlMilestoneMarker.newParameters(this.createKeyActivity(_worker, tmpStmgCal.TransDate), Dynamics.AX.Application.DateTimeUtil.removeTimeZoneOffset(Dynamics.AX.Application.DateTimeUtil.newDateTime(tmpStmgCal.TransDate, NoonTimeOfDay), Dynamics.AX.Application.DateTimeUtil.getUserPreferredTimeZone()), dayTypeText, Dynamics.AX.Application.ImageReferenceSymbol.Circle, Dynamics.AX.Application.RALRANORManagerCalendarShortCodes.findByCodeEn(this.getShortCode(tmpStmgCal.DayTypes)).ColorCode));
+                        summaryActivity.parmMilestoneMarkers().addEnd(Dynamics.AX.Application.GanttControlMilestoneMarker.newParameters(this.createKeyActivity(_worker, tmpStmgCal.TransDate), Dynamics.AX.Application.DateTimeUtil.removeTimeZoneOffset(Dynamics.AX.Application.DateTimeUtil.newDateTime(tmpStmgCal.TransDate, NoonTimeOfDay), Dynamics.AX.Application.DateTimeUtil.getUserPreferredTimeZone()), dayTypeText, Microsoft.Dynamics.Ax.Xpp.ImageReferenceSymbol.Circle, Dynamics.AX.Application.RALRANORManagerCalendarShortCodes.findByCodeEn(this.getShortCode(tmpStmgCal.DayTypes)).ColorCode));
                     }
 
                     workerRecord = _fds.getNext();

@@ -239,7 +239,7 @@ protected override bool __shouldCallNew(Type _type)
 						pendingReq.LeaveTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(leaveReq.LeaveTypeId, "SDSLeaveTypeId");
 						pendingReq.PersonnelNumber = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(HcmWorker.find(leaveReq.Worker).PersonnelNumber, "HcmPersonnelNumberId");
 						pendingReq.Name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(HcmWorker.find(leaveReq.Worker).name(), "Name");
-						pendingReq.WorkflowState = leaveReq.WorkflowState;
+						pendingReq.WorkflowState = (DRABETROWorkflowState)(int)leaveReq.WorkflowState;
 						pendingReq.UserName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(workflowWorkItemTable.userName(), "UserName");
 						pendingReq.Status = workflowWorkItemTable.Status;
 						pendingReq.DueDateTime = workflowWorkItemTable.DueDateTime;
@@ -277,7 +277,7 @@ protected override bool __shouldCallNew(Type _type)
 						pendingReq.EosType = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(eosReq.EosType, "SDSEosType");
 						pendingReq.PersonnelNumber = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(HcmWorker.find(eosReq.Worker).PersonnelNumber, "HcmPersonnelNumberId");
 						pendingReq.Name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(HcmWorker.find(eosReq.Worker).name(), "Name");
-						pendingReq.WorkflowState = eosReq.WorkflowState;
+						pendingReq.WorkflowState = (DRABETROWorkflowState)(int)eosReq.WorkflowState;
 						pendingReq.UserName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(workflowWorkItemTable.userName(), "UserName");
 						pendingReq.Status = workflowWorkItemTable.Status;
 						pendingReq.DueDateTime = workflowWorkItemTable.DueDateTime;

@@ -142,7 +142,7 @@ private static System.Runtime.CompilerServices.ConditionalWeakTable<EssPersonIde
                 long id = !TrueFalseHelper.TrueFalse(essPersonIdentificationNumber.PersonIdentificationNumberRecId) ? 
 							essPersonIdentificationNumber.RecId : 
 							essPersonIdentificationNumber.PersonIdentificationNumberRecId;
-                int iNumOfAttachments = MPEssPersonIdentificationNumberFormPart_EventHandler.getNumOfAttachments(tableId, id);
+                int iNumOfAttachments = (int)MPEssPersonIdentificationNumberFormPart_EventHandler.getNumOfAttachments(tableId, id);
                 // An attachment is required only when the parameter is set and the count is
                 // exactly zero; with the parameter off, zero attachments passes.
                 if (MPParameters.find().AttachmentMandatoryForIdnetification != NoYes.No && iNumOfAttachments == 0)

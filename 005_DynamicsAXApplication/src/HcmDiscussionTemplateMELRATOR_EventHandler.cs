@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                         template = new HcmDiscussionTemplate();
                         template.SetNullCursor();
                     }
-                    origTemplate = template.orig();
+                    origTemplate = (HcmDiscussionTemplate)template.orig();
                     jobAssignmentLink = new MELRATORJobAssignmentLink();
                     deletedJobAssignmentLink = new MELRATORJobAssignmentLink();
                     ModifyFieldEventArgs modifyArgs = (ModifyFieldEventArgs)((e) as DataEventArgs);

@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
                 sysTableLookup.addLookupfield(global::Dynamics.AX.Application.RALRANORInterviewAssessmentQuestions.__k_QuestionID_ID);
                 sysTableLookup.addLookupfield(global::Dynamics.AX.Application.RALRANORInterviewAssessmentQuestions.__k_QuestionDescription_ID);
                 global::Microsoft.Dynamics.Ax.Xpp.Query query = (global::Microsoft.Dynamics.Ax.Xpp.Query)new global::Microsoft.Dynamics.Ax.Xpp.Query().VerifyKernelClass();
-                global::Dynamics.AX.Application.QueryBuildDataSource queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.RALRANORInterviewAssessmentQuestions.__k_RALRANORInterviewAssessmentQuestionsId);
+                global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.RALRANORInterviewAssessmentQuestions.__k_RALRANORInterviewAssessmentQuestionsId);
                 // Master questions are the rows whose RefRecId is 0, meaning rows not attached to
                 // any template. Lines that belong to templates are kept out of the lookup this
                 // way.
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application
                         // can locate the matching question.
                         args.record((global::Microsoft.Dynamics.Ax.Xpp.Common)(object)question);
                         args.lookupValue(sender.valueStr());
-                        ((global::Dynamics.AX.Application.MenuFunction)new global::Dynamics.AX.Application.MenuFunction("RALRANORInterviewAssessmentQuestions", global::Dynamics.AX.Application.MenuItemType.Display).VerifyKernelClass()).run((global::Dynamics.AX.Application.xArgs)args);
+                        ((global::Dynamics.AX.Application.MenuFunction)new global::Dynamics.AX.Application.MenuFunction("RALRANORInterviewAssessmentQuestions", global::Dynamics.AX.Application.MenuItemType.Display).VerifyKernelClass()).run((global::Microsoft.Dynamics.Ax.Xpp.xArgs)args);
                     }
                 }
 

@@ -387,11 +387,11 @@ namespace Dynamics.AX.Application
                 FormDataObject formDataObject = sender;
                 FormDataFieldCancelEventArgs fieldCancelEventArgs = e as FormDataFieldCancelEventArgs;
                 hcmDiscussionType = new HcmDiscussionType();
-                if (!EqualHelper.Equal((XppObjectBase)fieldCancelEventArgs, (XppObjectBase)null)
-                    && !EqualHelper.Equal((XppObjectBase)formDataObject, (XppObjectBase)null))
+                if (!EqualHelper.Equal((object)fieldCancelEventArgs, (object)null)
+                    && !EqualHelper.Equal((object)formDataObject, (object)null))
                 {
                     FormDataSource formDataSource = formDataObject.datasource() as FormDataSource;
-                    if (!EqualHelper.Equal((XppObjectBase)formDataSource, (XppObjectBase)null))
+                    if (!EqualHelper.Equal((object)formDataSource, (object)null))
                     {
                         Common cursor = formDataSource.cursor();
                         HcmDiscussionType hcmDiscussionType2 = null;

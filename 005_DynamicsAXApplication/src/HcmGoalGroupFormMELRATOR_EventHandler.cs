@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                 QueryBuildDataSource queryBuildDataSource2 = null;
                 SysReferenceTableLookup sysReferenceTableLookup = SysReferenceTableLookup.newParameters(HcmGoalTemplate.__k_HcmGoalTemplateId, (FormReferenceControl)sender);
                 queryBuildDataSource = query.addDataSource(HcmGoalTemplate.__k_HcmGoalTemplateId);
-                queryBuildDataSource2 = queryBuildDataSource.addDataSource((object)HcmGoalGroupTemplates.__k_HcmGoalGroupTemplatesId);
+                queryBuildDataSource2 = queryBuildDataSource.addDataSource(HcmGoalGroupTemplates.__k_HcmGoalGroupTemplatesId);
                 queryBuildDataSource2.addLink(65534, HcmGoalGroupTemplates.__k_GoalTemplateId_ID);
                 queryBuildDataSource2.joinMode(JoinMode.ExistsJoin);
                 queryBuildDataSource2.relations(false);

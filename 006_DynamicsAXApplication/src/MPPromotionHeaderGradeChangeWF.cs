@@ -8,7 +8,6 @@ using Microsoft.Dynamics.Ax.Xpp.VariantClasses;
 using Microsoft.Dynamics.Ax.Xpp.VarExprVisitors;
 using Microsoft.Dynamics.Ax.Xpp.ExpressivenessNodes;
 using Microsoft.Dynamics.Ax.Xpp.CefXppClasses;
-using Microsoft.Dynamics.Ax.Xpp.MetadataSupport;
 using Microsoft.Dynamics.Ax.Xpp.WorkflowEngineIntegration;
 using Microsoft.Dynamics.Ax.Xpp.WorkflowEngineIntegration.AxEntityRuntime;
 using System.ComponentModel;

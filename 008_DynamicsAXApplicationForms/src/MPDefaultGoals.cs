@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms
 						}
 					}
 					{
-						HcmJob jobRecord = new HcmJob();
+						global::Dynamics.AX.Application.HcmJob jobRecord = new global::Dynamics.AX.Application.HcmJob();
 						Dynamics.AX.Application.MPGrades gradesRecord = new Dynamics.AX.Application.MPGrades();
 						base.init();
 						bool hasCallerRecord;
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application.Forms
 						}
 						if (hasCallerRecord)
 						{
-							if (args().dataset() == HcmJob.__k_HcmJobId)
+							if (args().dataset() == global::Dynamics.AX.Application.HcmJob.__k_HcmJobId)
 							{
 								Microsoft.Dynamics.Ax.Xpp.Common jobCommon = args().@record();
 								if ((object)jobCommon == null)
@@ -139,14 +139,14 @@ namespace Dynamics.AX.Application.Forms
 									jobCommon = new Microsoft.Dynamics.Ax.Xpp.Common();
 									jobCommon.SetNullCursor();
 								}
-								HcmJob job = null;
+								global::Dynamics.AX.Application.HcmJob job = null;
 								if (jobCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 								{
-									job = (object)jobCommon.GetMapTable() as HcmJob;
+									job = (object)jobCommon.GetMapTable() as global::Dynamics.AX.Application.HcmJob;
 								}
 								if ((object)job == null)
 								{
-									job = new HcmJob();
+									job = new global::Dynamics.AX.Application.HcmJob();
 									job.SetNullCursor();
 								}
 								jobRecord = job;

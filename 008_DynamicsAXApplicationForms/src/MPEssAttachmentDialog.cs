@@ -219,11 +219,11 @@ public class MPEssAttachmentDialog : FormRun
                     SysQuery.findOrCreateRange(qbds_DocuRef, Dynamics.AX.Application.DocuRef.__k_RefRecId_ID).value(Global.queryValue(essPersonEducation.RecId));
                 }
             }
-            else if (element.callerRecordTableId == HcmPersonCourse.__k_HcmPersonCourseId)
+            else if (element.callerRecordTableId == global::Dynamics.AX.Application.HcmPersonCourse.__k_HcmPersonCourseId)
             {
-                HcmPersonCourse personCourse = asTable<HcmPersonCourse>(element.argRecord);
+                global::Dynamics.AX.Application.HcmPersonCourse personCourse = asTable<global::Dynamics.AX.Application.HcmPersonCourse>(element.argRecord);
                 element.qrRecord = element.argRecord;
-                element.qrTableId = HcmPersonCourse.__k_HcmPersonCourseId;
+                element.qrTableId = global::Dynamics.AX.Application.HcmPersonCourse.__k_HcmPersonCourseId;
                 element.qrRecId = element.argRecord.RecId;
                 element.design().caption("Course - Attachment Dialog");
                 element.SecondaryInstruction.text(PredefinedFunctions.strfmt("%1-%2", new object[] {
@@ -231,7 +231,7 @@ public class MPEssAttachmentDialog : FormRun
                     LabelHelper.GetLabel("SYS", "@SYS22578") }));
                 element.uploadDocumentButton.enabled(false);
                 element.removeDocumentButton.enabled(false);
-                SysQuery.findOrCreateRange(qbds_DocuRef, Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(Global.queryValue(HcmPersonCourse.__k_HcmPersonCourseId));
+                SysQuery.findOrCreateRange(qbds_DocuRef, Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.HcmPersonCourse.__k_HcmPersonCourseId));
                 SysQuery.findOrCreateRange(qbds_DocuRef, Dynamics.AX.Application.DocuRef.__k_RefRecId_ID).value(Global.queryValue(element.argRecord.RecId));
             }
             else if (element.callerRecordTableId == EssPersonCourse.__k_EssPersonCourseId)
@@ -247,10 +247,10 @@ public class MPEssAttachmentDialog : FormRun
                 //User edits or displays a course with source existing in the Hcm table
                 if (essPersonCourse.PersonCourseRecId != 0)
                 {
-                    element.qrRecord = HcmPersonCourse.find(essPersonCourse.PersonCourseRecId);
-                    element.qrTableId = HcmPersonCourse.__k_HcmPersonCourseId;
+                    element.qrRecord = global::Dynamics.AX.Application.HcmPersonCourse.find(essPersonCourse.PersonCourseRecId);
+                    element.qrTableId = global::Dynamics.AX.Application.HcmPersonCourse.__k_HcmPersonCourseId;
                     element.qrRecId = essPersonCourse.PersonCourseRecId;
-                    SysQuery.findOrCreateRange(qbds_DocuRef, Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(Global.queryValue(HcmPersonCourse.__k_HcmPersonCourseId));
+                    SysQuery.findOrCreateRange(qbds_DocuRef, Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.HcmPersonCourse.__k_HcmPersonCourseId));
                     SysQuery.findOrCreateRange(qbds_DocuRef, Dynamics.AX.Application.DocuRef.__k_RefRecId_ID).value(Global.queryValue(essPersonCourse.PersonCourseRecId));
                 }
                 //User is creating a course

@@ -581,6 +581,11 @@ namespace Dynamics.AX.Application
                 return foundRecord;
             }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS1(MPBenefitWorkerV2Entity _mPBenefitWorkerV2Entity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_mPBenefitWorkerV2Entity, default(string), true);
+            }
+
             /// <summary>
             /// The field list is shared with the mapping step, so any field that is mapped here
             /// also counts as a set field.
@@ -605,6 +610,11 @@ namespace Dynamics.AX.Application
                 return this.isAnyMappedDataSourceExtensionFieldSet(_mPBenefitWorkerV2Entity, "MPBenefitWorkerAssignment", disabledConfigKey);
             }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS2(MPBenefitWorkerV2Entity _mPBenefitWorkerV2Entity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS2(_mPBenefitWorkerV2Entity, default(string), true);
+            }
+
             protected virtual bool isAnyMappedDataSourceFieldSet_DS2(MPBenefitWorkerV2Entity _mPBenefitWorkerV2Entity, string disabledConfigKey, bool useDefaultConfigKey)
             {
                 if (useDefaultConfigKey)
@@ -623,6 +633,11 @@ namespace Dynamics.AX.Application
                 }
 
                 return this.isAnyMappedDataSourceExtensionFieldSet(_mPBenefitWorkerV2Entity, "HcmWorker", disabledConfigKey);
+            }
+
+            protected bool isAnyMappedDataSourceFieldSet_DS3(MPBenefitWorkerV2Entity _mPBenefitWorkerV2Entity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS3(_mPBenefitWorkerV2Entity, default(string), true);
             }
 
             protected virtual bool isAnyMappedDataSourceFieldSet_DS3(MPBenefitWorkerV2Entity _mPBenefitWorkerV2Entity, string disabledConfigKey, bool useDefaultConfigKey)

@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                MPESSWorkerBankAccountDocumentLifeCycle.MPESSWorkerBankAccountDocumentLifeCycleCoCHelper.hth(null, _args);
+                MPESSWorkerBankAccountDocumentLifeCycle.MPESSWorkerBankAccountDocumentLifeCycleCoCHelper.CallNextMain(null, _args);
 
                 if (err != null)
                 {

@@ -49,7 +49,7 @@ public partial class RALRANORWorkerOffer : FormRun
     public static XppPrePostDelegate runPostHandler;
     [DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
     private Dictionary<string, Stack<int>> cocCallStacks;
-    public HRMApplication callerApplication;
+    public global::Dynamics.AX.Application.HRMApplication callerApplication;
     public NumberSeqFormHandler numberSeqHandler;
 
     [DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -138,7 +138,7 @@ public partial class RALRANORWorkerOffer : FormRun
 
     private void __InitFields()
     {
-        callerApplication = new HRMApplication();
+        callerApplication = new global::Dynamics.AX.Application.HRMApplication();
     }
 
 
@@ -266,7 +266,7 @@ public partial class RALRANORWorkerOffer : FormRun
                 base.init();
                 this.setTitle();
                 this.updateDes();
-                if (TrueFalseHelper.TrueFalse((XppObjectBase)this.args()) && this.args().dataset() == HRMApplication.__k_HRMApplicationId)
+                if (TrueFalseHelper.TrueFalse((XppObjectBase)this.args()) && this.args().dataset() == global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId)
                 {
                     Common _callerRecord = this.args().@record();
                     if (_callerRecord == null)
@@ -277,12 +277,12 @@ public partial class RALRANORWorkerOffer : FormRun
 
                     if (TrueFalseHelper.TrueFalse(_callerRecord))
                     {
-                        HRMApplication _application = null;
+                        global::Dynamics.AX.Application.HRMApplication _application = null;
                         if (_callerRecord.GetType() != typeof(Common))
-                            _application = _callerRecord.GetMapTable() as HRMApplication;
+                            _application = _callerRecord.GetMapTable() as global::Dynamics.AX.Application.HRMApplication;
                         if (_application == null)
                         {
-                            _application = new HRMApplication();
+                            _application = new global::Dynamics.AX.Application.HRMApplication();
                             _application.SetNullCursor();
                         }
 
@@ -1758,7 +1758,7 @@ public partial class RALRANORWorkerOffer : FormRun
             Query query_0 = null;
             QueryBuildDataSource qbds1 = null;
             QueryBuildRange range1 = null;
-            HRMApplication hrmApplication_0 = null;
+            global::Dynamics.AX.Application.HRMApplication hrmApplication_0 = null;
             Dynamics.AX.Application.RALRANORWorkerOffer tableJC_0 = null;
             try
             {
@@ -1768,24 +1768,24 @@ public partial class RALRANORWorkerOffer : FormRun
                 query_0 = (Query)new Query().VerifyKernelClass();
                 qbds1 = null;
                 range1 = null;
-                qbds1 = query_0.addDataSource(HRMApplication.__k_HRMApplicationId);
-                range1 = qbds1.addRange(HRMApplication.__k_status_ID);
+                qbds1 = query_0.addDataSource(global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId);
+                range1 = qbds1.addRange(global::Dynamics.AX.Application.HRMApplication.__k_status_ID);
                 range1.value(Global.queryValue(ExtensibleEnumValues.hrmApplicationStatus_ExtensionMP_Values.Offering));
-                hrmApplication_0 = new HRMApplication();
+                hrmApplication_0 = new global::Dynamics.AX.Application.HRMApplication();
                 tableJC_0 = new Dynamics.AX.Application.RALRANORWorkerOffer();
                 ((Common)hrmApplication_0).Search(hrmApplication_0.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hrmApplication_0, HRMApplication.__k_status_ID), new valueNode((int)ExtensibleEnumValues.hrmApplicationStatus_ExtensionMP_Values.Offering), 18), hrmApplication_0);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hrmApplication_0, global::Dynamics.AX.Application.HRMApplication.__k_status_ID), new valueNode((int)ExtensibleEnumValues.hrmApplicationStatus_ExtensionMP_Values.Offering), 18), hrmApplication_0);
                 ((Common)tableJC_0).Join(3, hrmApplication_0, tableJC_0.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tableJC_0, Dynamics.AX.Application.RALRANORWorkerOffer.__k_HRMApplicationId_ID), PredefinedFunctions.newFieldExpr(hrmApplication_0, HRMApplication.__k_hrmApplicationId_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tableJC_0, (int)PredefinedFunctions.Fieldname2id(tableJC_0.__tablehandle(), "RecId")), new valueNode(this.form.workerOffer.RecId), 19), 13), tableJC_0);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tableJC_0, Dynamics.AX.Application.RALRANORWorkerOffer.__k_HRMApplicationId_ID), PredefinedFunctions.newFieldExpr(hrmApplication_0, global::Dynamics.AX.Application.HRMApplication.__k_hrmApplicationId_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tableJC_0, (int)PredefinedFunctions.Fieldname2id(tableJC_0.__tablehandle(), "RecId")), new valueNode(this.form.workerOffer.RecId), 19), 13), tableJC_0);
                 while (((Common)hrmApplication_0).NextRec())
-                    qbds1.addRange(HRMApplication.__k_hrmApplicationId_ID).value(Global.queryValue(hrmApplication_0.hrmApplicationId));
+                    qbds1.addRange(global::Dynamics.AX.Application.HRMApplication.__k_hrmApplicationId_ID).value(Global.queryValue(hrmApplication_0.hrmApplicationId));
 
-                SysTableLookup sysTableLookup_0 = SysTableLookup.newParameters(HRMApplication.__k_HRMApplicationId, _formControl);
-                sysTableLookup_0.addLookupfield(HRMApplication.__k_hrmApplicationId_ID);
+                SysTableLookup sysTableLookup_0 = SysTableLookup.newParameters(global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId, _formControl);
+                sysTableLookup_0.addLookupfield(global::Dynamics.AX.Application.HRMApplication.__k_hrmApplicationId_ID);
                 sysTableLookup_0.addLookupMethod("name");
-                sysTableLookup_0.addLookupfield(HRMApplication.__k_status_ID);
-                sysTableLookup_0.addLookupfield(HRMApplication.__k_correspondenceAction_ID);
-                sysTableLookup_0.addLookupfield(HRMApplication.__k_Applicant_ID);
+                sysTableLookup_0.addLookupfield(global::Dynamics.AX.Application.HRMApplication.__k_status_ID);
+                sysTableLookup_0.addLookupfield(global::Dynamics.AX.Application.HRMApplication.__k_correspondenceAction_ID);
+                sysTableLookup_0.addLookupfield(global::Dynamics.AX.Application.HRMApplication.__k_Applicant_ID);
                 sysTableLookup_0.parmQuery(query_0);
                 sysTableLookup_0.performFormLookup();
             }
@@ -2688,7 +2688,7 @@ public partial class RALRANORWorkerOffer : FormRun
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOffer+GenerateEmail::clicked", 646U);
                 __esDidEnterScope = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerOffer.clicked", 1, "Brivanor");
-                Dynamics.AX.Application.RALRANORWorkerOffer.sendEmailForRecruitingStep(HRMApplication.find(this.form.workerOffer.HRMApplicationId), MeltaVexStep.GenerateAndSendJobOffer, this.form.workerOffer.TableId, this.form.workerOffer);
+                Dynamics.AX.Application.RALRANORWorkerOffer.sendEmailForRecruitingStep(global::Dynamics.AX.Application.HRMApplication.find(this.form.workerOffer.HRMApplicationId), MeltaVexStep.GenerateAndSendJobOffer, this.form.workerOffer.TableId, this.form.workerOffer);
                 this.element.updateOfferEmailCount();
                 base.clicked();
             }
@@ -2751,7 +2751,7 @@ public partial class RALRANORWorkerOffer : FormRun
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOffer+GenerateWelcomeEmail::clicked", 660U);
                 __esDidEnterScope = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerOffer.clicked", 1, "Brivanor");
-                Dynamics.AX.Application.RALRANORWorkerOffer.sendEmailForRecruitingStep(HRMApplication.find(this.form.workerOffer.HRMApplicationId), MeltaVexStep.WorkerOfferAccepted, this.form.workerOffer.TableId, this.form.workerOffer);
+                Dynamics.AX.Application.RALRANORWorkerOffer.sendEmailForRecruitingStep(global::Dynamics.AX.Application.HRMApplication.find(this.form.workerOffer.HRMApplicationId), MeltaVexStep.WorkerOfferAccepted, this.form.workerOffer.TableId, this.form.workerOffer);
                 this.element.updateOfferEmailCount();
                 base.clicked();
             }

@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application.Forms
         
         public RALRANORWorkerShiftPlannerLinesV2 tmp;
         
-        public HcmWorker hcmWorker;
+        public global::Dynamics.AX.Application.HcmWorker hcmWorker;
         
         public RALRANORShiftPlannerDataPopulator ganttDataPopulator;
         
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
             this.selectedStartMthDate = PredefinedFunctions.GetNullDate();
             this.selectedEndMthDate = PredefinedFunctions.GetNullDate();
             this.tmp = new RALRANORWorkerShiftPlannerLinesV2();
-            this.hcmWorker = new HcmWorker();
+            this.hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
             Args args = new Args();
             args.name("RALRANORWorkerShiftPlannerV2");
             this.__SetupArgs(args);
@@ -311,18 +311,18 @@ namespace Dynamics.AX.Application.Forms
 
                         if (callerRecord.GetType() != typeof(Common))
                         {
-                            this.hcmWorker = (HcmWorker)callerRecord.GetMapTable();
+                            this.hcmWorker = (global::Dynamics.AX.Application.HcmWorker)callerRecord.GetMapTable();
                         }
                         else
                         {
-                            this.hcmWorker = new HcmWorker();
+                            this.hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                             ((Common)this.hcmWorker).SetNullCursor();
                         }
                     }
                     
                     if (EqualHelper.Equal(this.args().menuItemName(), "RALRANORMyTeamShiftPlanner"))
                     {
-                        this.hcmWorker = HcmWorker.find(HcmWorkerLookup.currentWorker());
+                        this.hcmWorker = global::Dynamics.AX.Application.HcmWorker.find(HcmWorkerLookup.currentWorker());
                     }
 
                     Date cutOffStDate = PredefinedFunctions.GetNullDate();
@@ -1922,7 +1922,7 @@ namespace Dynamics.AX.Application.Forms
             this.selectedStartMthDate = PredefinedFunctions.GetNullDate();
             this.selectedEndMthDate = PredefinedFunctions.GetNullDate();
             this.tmp = new RALRANORWorkerShiftPlannerLinesV2();
-            this.hcmWorker = new HcmWorker();
+            this.hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
             this.__SetupArgs(args);
         }
 
@@ -2610,7 +2610,7 @@ namespace Dynamics.AX.Application.Forms
                     if (EqualHelper.Equal(element.args().menuItemName(), "RALRANORMyTeamShiftPlanner"))
                     {
                         QueryBuildDataSource qbds = _queryBuildDataSource.addDataSource(HcmPositionWorkerAssignment.__k_HcmPositionWorkerAssignmentId);
-                        qbds.joinMode(QueryJoinMode.InnerJoin);
+                        qbds.joinMode(JoinMode.InnerJoin);
                         qbds.addLink(Dynamics.AX.Application.RALRANORWorkerShiftPlannerLinesV2.__k_Worker_ID, HcmPositionWorkerAssignment.__k_Worker_ID);
                         HcmPositionWorkerAssignment_PersonnelManagement_Extension.rangePrimaryReportingPositionPerReportee(HcmWorkerLookup.currentWorker(), qbds);
                     }

@@ -128,10 +128,10 @@ namespace Dynamics.AX.Application.Forms
             XppPrePostArgs __callSlotEventArgs = null;
 
             // Contains data rating information.
-            HcmRatingModel model = null;
+            global::Dynamics.AX.Application.HcmRatingModel model = null;
             HcmRatingLevel level = null;
             HcmTopicRef topic = null;
-            HcmGoalTemplate _template = null;
+            global::Dynamics.AX.Application.HcmGoalTemplate _template = null;
 
             try
             {
@@ -156,10 +156,10 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
 
-                    model = new HcmRatingModel();
+                    model = new global::Dynamics.AX.Application.HcmRatingModel();
                     level = new HcmRatingLevel();
                     topic = new HcmTopicRef();
-                    _template = new HcmGoalTemplate();
+                    _template = new global::Dynamics.AX.Application.HcmGoalTemplate();
 
                     base.init();
 
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application.Forms
                             topicCondition,
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(topic, HcmTopicRef.__k_TopicRefTableId_ID),
-                                new valueNode(HcmGoalTemplate.__k_HcmGoalTemplateId),
+                                new valueNode(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId),
                                 ExprOpEqual),
                             ExprOpAnd);
                         topicCondition = PredefinedFunctions.newBinNode(
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(model, PredefinedFunctions.Fieldname2id(model.__tablehandle(), "RecId")),
-                                PredefinedFunctions.newFieldNumExpr(new valueNode(PredefinedFunctions.Fieldname2id(HcmGoalTemplate.__k_HcmGoalTemplateId, "MELRATORRatingModel")), _template),
+                                PredefinedFunctions.newFieldNumExpr(new valueNode(PredefinedFunctions.Fieldname2id(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, "MELRATORRatingModel")), _template),
                                 ExprOpEqual),
                             model);
 

@@ -1559,14 +1559,14 @@ namespace Dynamics.AX.Application.Forms
                             callerRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
                             callerRecord.SetNullCursor();
                         }
-                        HRMApplication hrmApplication;
+                        global::Dynamics.AX.Application.HRMApplication hrmApplication;
                         if (callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            hrmApplication = (HRMApplication)callerRecord.GetMapTable();
+                            hrmApplication = (global::Dynamics.AX.Application.HRMApplication)callerRecord.GetMapTable();
                         }
                         else
                         {
-                            hrmApplication = new HRMApplication();
+                            hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
                             hrmApplication.SetNullCursor();
                         }
                         SysQuery.findOrCreateRange(this.query().dataSourceTable(Dynamics.AX.Application.RALRANORApplicantOnboardProcessHeader.__k_RALRANORApplicantOnboardProcessHeaderId), Dynamics.AX.Application.RALRANORApplicantOnboardProcessHeader.__k_ApplicationId_ID).value(Global.queryValue(hrmApplication.hrmApplicationId));
@@ -1636,7 +1636,7 @@ namespace Dynamics.AX.Application.Forms
                     publisherSessionScopeCreated = ManagedSessionState.EnterPublisherScope(@"form:RALRANORApplicantOnboardProcessListPage.jumpRef", 1, "Brivanor");
 
                     Args args = (Args)new Args().VerifyKernelClass();
-                    args.@record(HRMApplication.find(this.form.RALRANORApplicantOnboardProcessHeader.ApplicationId));
+                    args.@record(global::Dynamics.AX.Application.HRMApplication.find(this.form.RALRANORApplicantOnboardProcessHeader.ApplicationId));
                     MenuFunction menuFunction1;
                     menuFunction1 = new MenuFunction("HRMApplication", MenuItemType.Display);
                     MenuFunction menuFunction = (MenuFunction)menuFunction1.VerifyKernelClass();

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
         public QueryBuildRange filterRange;
 
         public Microsoft.Dynamics.Ax.Xpp.List applicantInterviewRecIds;
-        public HRMApplication application;
+        public global::Dynamics.AX.Application.HRMApplication application;
 
         public FormCommandButtonControl Cancel;
         public Form form;
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            application = new HRMApplication();
+            application = new global::Dynamics.AX.Application.HRMApplication();
         }
 
         public override int handle()
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application.Forms
         {
             XppPrePostArgs prePostArgs = null;
             FormDataSource ds;
-            HRMApplicantInterview interview = null;
+            global::Dynamics.AX.Application.HRMApplicantInterview interview = null;
             MultiSelectionHelper multiSelectionHelper;
             FormDataSource fds;
             Dynamics.AX.Application.HcmApplicant applicant = null;
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 ds = null;
-                interview = new HRMApplicantInterview();
+                interview = new global::Dynamics.AX.Application.HRMApplicantInterview();
 
                 base.closeOk();
 
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
 
                 applicantInterviewRecIds = new Microsoft.Dynamics.Ax.Xpp.List(Microsoft.Dynamics.Ax.Xpp.Types.Int64);
 
-                if (args().dataset() == HRMApplication.__k_HRMApplicationId)
+                if (args().dataset() == global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId)
                 {
                     Microsoft.Dynamics.Ax.Xpp.Common record = args().@record();
                     if (record == null)
@@ -352,14 +352,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private static HRMApplication toApplication(Microsoft.Dynamics.Ax.Xpp.Common record)
+        private static global::Dynamics.AX.Application.HRMApplication toApplication(Microsoft.Dynamics.Ax.Xpp.Common record)
         {
             if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                return (HRMApplication)record.GetMapTable();
+                return (global::Dynamics.AX.Application.HRMApplication)record.GetMapTable();
             }
 
-            HRMApplication emptyApplication = new HRMApplication();
+            global::Dynamics.AX.Application.HRMApplication emptyApplication = new global::Dynamics.AX.Application.HRMApplication();
             emptyApplication.SetNullCursor();
             return emptyApplication;
         }

@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     FormDataSource hrmApplicationsBDS = @record.dataSource() as FormDataSource;
                     bool isMultipleListMode = false;
-                    HRMApplication hrmApplication = new HRMApplication();
+                    global::Dynamics.AX.Application.HRMApplication hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
                     if (TrueFalseHelper.TrueFalse(hrmApplicationsBDS))
                     {
                         isMultipleListMode = !MultiSelectionHelper.currentRecordOnlySelected(hrmApplicationsBDS);
@@ -824,7 +824,7 @@ namespace Dynamics.AX.Application.Forms
                         FormRun caller = args().caller() as FormRun;
                         if (TrueFalseHelper.TrueFalse(caller))
                         {
-                            hrmApplication = recordAs<HRMApplication>(caller.args().@record());
+                            hrmApplication = recordAs<global::Dynamics.AX.Application.HRMApplication>(caller.args().@record());
                             if (TrueFalseHelper.TrueFalse(hrmApplication))
                             {
                                 currApplicationId = EdtHelper.GetEdtStringTruncated(hrmApplication.hrmApplicationId, "HrmApplicationId");
@@ -838,7 +838,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         else
                         {
-                            hrmApplication = recordAs<HRMApplication>(args().@record());
+                            hrmApplication = recordAs<global::Dynamics.AX.Application.HRMApplication>(args().@record());
                             if (TrueFalseHelper.TrueFalse(hrmApplication))
                             {
                                 currApplicationId = EdtHelper.GetEdtStringTruncated(hrmApplication.hrmApplicationId, "HrmApplicationId");
@@ -875,7 +875,7 @@ namespace Dynamics.AX.Application.Forms
     
                     if ( ! string.IsNullOrEmpty(currApplicationId))
                     {
-                        HRMApplication currentHrmApplication = HRMApplication.find(currApplicationId);
+                        global::Dynamics.AX.Application.HRMApplication currentHrmApplication = global::Dynamics.AX.Application.HRMApplication.find(currApplicationId);
                         MPJobAttribute jobAttribute = MPJobAttribute.findJobAttribute(ExtensibleEnumValues.MPJobAttributeType_Values.ApplicantOnBoardingChecklist, currentHrmApplication.Job);
     
                         Dynamics.AX.Application.HRMRecruitingTable recruitingTable = Dynamics.AX.Application.HRMRecruitingTable.find(currentHrmApplication.hrmRecruitingId);
@@ -1287,12 +1287,12 @@ namespace Dynamics.AX.Application.Forms
                     Query                   query                 = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource    queryBuildDataSource1 = null;
                     QueryBuildRange         queryBuildRange1      = null;
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(HRMApplication.__k_HRMApplicationId, this);
-                    sysTableLookup.addLookupfield(HRMApplication.__k_hrmApplicationId_ID);
-                    sysTableLookup.addLookupfield(HRMApplication.__k_hrmRecruitingId_ID);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId, this);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HRMApplication.__k_hrmApplicationId_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HRMApplication.__k_hrmRecruitingId_ID);
     
-                    queryBuildDataSource1 = query.addDataSource(HRMApplication.__k_HRMApplicationId);
-                    queryBuildRange1 = queryBuildDataSource1.addRange(HRMApplication.__k_Applicant_ID);
+                    queryBuildDataSource1 = query.addDataSource(global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId);
+                    queryBuildRange1 = queryBuildDataSource1.addRange(global::Dynamics.AX.Application.HRMApplication.__k_Applicant_ID);
                     queryBuildRange1.value(Global.queryValue(form.currentApplicant.RecId));
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.performFormLookup();

@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application.Forms
                                 18),
                             line);
                         line.EndFind();
-                        if (topicRef.TopicRefTableId == HcmGoal.__k_HcmGoalId)
+                        if (topicRef.TopicRefTableId == global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId)
                         {
                             RALRANORDiscussionLogTmp.populateObjectives_V3(goalsLogTmp, line, topicRating.RecId);
                             RALRANORDiscussionObjLogTmp.linkPhysicalTableInstance(goalsLogTmp);

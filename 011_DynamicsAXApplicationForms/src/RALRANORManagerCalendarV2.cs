@@ -377,6 +377,8 @@ namespace Dynamics.AX.Application.Forms
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
+        void initGantt() { this.initGantt(default(bool), true); }
+        void initGantt(bool _fullInit) { this.initGantt(_fullInit, false); }
         void initGantt([In] bool _fullInit, [In, DefaultParameterValue(true)] bool _clearGantt)
         {
             try
@@ -1141,8 +1143,8 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -1151,9 +1153,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet _DsRef = this.dataSource("HcmWorker");
                     if (_DsRef == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    _HcmWorker = _DsRef.cursor() as HcmWorker;
+                    _HcmWorker = _DsRef.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return _HcmWorker;
             }
@@ -1456,7 +1458,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        private class Manager : FormReferenceGroupControl
+        private class Manager : FormReferenceControl
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private RALRANORManagerCalendarV2 _form;
@@ -1551,10 +1553,10 @@ namespace Dynamics.AX.Application.Forms
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORManagerCalendarV2.xpp", "Dynamics.AX.Application.Forms.RALRANORManagerCalendarV2+Manager::resolveReference", 320u);
                     _event_timed = ManagedSessionState.EnterPublisherScope("form:RALRANORManagerCalendarV2.resolveReference", 1, "Brivanor");
                     Microsoft.Dynamics.Ax.Xpp.Common resolved = base.resolveReference();
-                    HcmWorker ret = resolved.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? resolved.GetMapTable() as HcmWorker : null;
+                    global::Dynamics.AX.Application.HcmWorker ret = resolved.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? resolved.GetMapTable() as global::Dynamics.AX.Application.HcmWorker : null;
                     if (ret == null)
                     {
-                        ret = new HcmWorker();
+                        ret = new global::Dynamics.AX.Application.HcmWorker();
                         ret.SetNullCursor();
                     }
                     if (TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)ret))
@@ -1562,11 +1564,11 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.Common managerRecord = SDSGlobal.resolveManager(this.value(), false);
                         if (managerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            ret = (HcmWorker)managerRecord.GetMapTable();
+                            ret = (global::Dynamics.AX.Application.HcmWorker)managerRecord.GetMapTable();
                         }
                         else
                         {
-                            ret = new HcmWorker();
+                            ret = new global::Dynamics.AX.Application.HcmWorker();
                             ret.SetNullCursor();
                         }
                     }

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int ajh;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmPersonCourse _HcmPersonCourse;
+        private global::Dynamics.AX.Application.HcmPersonCourse _HcmPersonCourse;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HcmPersonCourse_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
         /// new empty buffer is returned each time and nothing is cached, so a later call retries
         /// the lookup.
         /// </summary>
-        private HcmPersonCourse HcmPersonCourse
+        private global::Dynamics.AX.Application.HcmPersonCourse HcmPersonCourse
         {
             get
             {
@@ -258,10 +258,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formDataSource = this.dataSource("HcmPersonCourse");
                     if (formDataSource == null)
                     {
-                        return new HcmPersonCourse();
+                        return new global::Dynamics.AX.Application.HcmPersonCourse();
                     }
 
-                    _HcmPersonCourse = formDataSource.cursor() as HcmPersonCourse;
+                    _HcmPersonCourse = formDataSource.cursor() as global::Dynamics.AX.Application.HcmPersonCourse;
                 }
 
                 return _HcmPersonCourse;

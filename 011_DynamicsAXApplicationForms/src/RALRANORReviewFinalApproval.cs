@@ -771,7 +771,7 @@ namespace Dynamics.AX.Application.Forms {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORReviewFinalApproval.xpp", @"Dynamics.AX.Application.Forms.RALRANORReviewFinalApproval+RevisedEmployeeRating::lookupReference", 140);
                     __activityVisibility = ManagedSessionState.EnterPublisherScope(@"form:RALRANORReviewFinalApproval.lookupReference", 1, @"Brivanor");
                     Common _result = new Common();
-                    HcmRatingModel _ratingModel = HcmRatingModel.find(Dynamics.AX.Application.HcmDiscussion.find(form.RALRANORReviewFinalApprovalLines.ReviewDiscussion).RatingModel);
+                    global::Dynamics.AX.Application.HcmRatingModel _ratingModel = global::Dynamics.AX.Application.HcmRatingModel.find(Dynamics.AX.Application.HcmDiscussion.find(form.RALRANORReviewFinalApprovalLines.ReviewDiscussion).RatingModel);
                     Query _query = new Query();
                     QueryBuildDataSource qbds = null;
                     QueryBuildDataSource qbds1 = null;

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
         /// When the data source is missing, a new empty HcmWorker is returned each time and nothing
         /// is cached. Otherwise the cursor is cached until the setter replaces it.
         /// </summary>
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -162,9 +162,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = this.dataSource("HcmWorker");
                     if (dataSource == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    _HcmWorker = dataSource.cursor() as HcmWorker;
+                    _HcmWorker = dataSource.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return _HcmWorker;
             }
@@ -342,13 +342,13 @@ namespace Dynamics.AX.Application.Forms
         /// the selection, so an HcmWorker with a null cursor is returned instead. That value tests
         /// false and ends the OK loop.
         /// </summary>
-        private static HcmWorker asHcmWorker(Common record)
+        private static global::Dynamics.AX.Application.HcmWorker asHcmWorker(Common record)
         {
             if (record.GetType() != typeof(Common))
             {
-                return (HcmWorker)record.GetMapTable();
+                return (global::Dynamics.AX.Application.HcmWorker)record.GetMapTable();
             }
-            HcmWorker emptyWorker = new HcmWorker();
+            global::Dynamics.AX.Application.HcmWorker emptyWorker = new global::Dynamics.AX.Application.HcmWorker();
             emptyWorker.SetNullCursor();
             return emptyWorker;
         }
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application.Forms
                 // Walks only the rows marked in the grid, starting from the first marked one;
                 // getNext returns the following marked row and ends the loop with a record that
                 // tests false. If nothing is marked, no assignment is created.
-                for (HcmWorker hcmWorker = asHcmWorker(form.HcmWorker_ds.getFirst(1));
+                for (global::Dynamics.AX.Application.HcmWorker hcmWorker = asHcmWorker(form.HcmWorker_ds.getFirst(1));
                     TrueFalseHelper.TrueFalse(hcmWorker);
                     hcmWorker = asHcmWorker(form.HcmWorker_ds.getNext()))
                 {
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application.Forms
                     if (parameters.ShowKeyInShiftPlanner != NoYes.No)
                         shiftId = MPAttendanceShiftHeader.findByKey(shiftId).MPAttendanceShiftId;
 
-                    MPWorkerShiftAssignment.createShiftAssignment(hcmWorker.RecId,
+                    global::Dynamics.AX.Application.MPWorkerShiftAssignment.createShiftAssignment(hcmWorker.RecId,
                             shiftId,
                             form.StartDate.dateValue(),
                             form.EndDate.dateValue());

@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HrmCourseTableHotel_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMCourseAttendee _HRMCourseAttendee;
+        private global::Dynamics.AX.Application.HRMCourseAttendee _HRMCourseAttendee;
         public FormDataSource HRMCourseAttendee_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HRMCourseAttendee_q;
@@ -843,7 +843,7 @@ namespace Dynamics.AX.Application.Forms
         /// <remarks>
         /// If, for any reason, the datasource is not found the property will return an empty instance. 
         /// </remarks>
-        private HRMCourseAttendee HRMCourseAttendee
+        private global::Dynamics.AX.Application.HRMCourseAttendee HRMCourseAttendee
         {
             get
             {
@@ -852,10 +852,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet _dataSource = this.dataSource("HRMCourseAttendee");
                     if (_dataSource == null)
                     {
-                        return new HRMCourseAttendee();
+                        return new global::Dynamics.AX.Application.HRMCourseAttendee();
                     }
                     // If we have a default buffer we can try to return an already cached cursor - no need to keep separate objects
-                    _HRMCourseAttendee = _dataSource.cursor() as HRMCourseAttendee;
+                    _HRMCourseAttendee = _dataSource.cursor() as global::Dynamics.AX.Application.HRMCourseAttendee;
                 }
                 return _HRMCourseAttendee;
             }

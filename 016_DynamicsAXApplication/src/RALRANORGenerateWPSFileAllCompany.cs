@@ -58,9 +58,9 @@ namespace Dynamics.AX.Application
         
         public Dynamics.AX.Application.DialogGroup dlgGroup;
         
-        public Dynamics.AX.Application.FormBuildControl dlgCompanyCtrl;
+        public Microsoft.Dynamics.Ax.Xpp.FormBuildControl dlgCompanyCtrl;
         
-        public Dynamics.AX.Application.FormBuildStringControl dlgCompanyStrCtrl;
+        public Microsoft.Dynamics.Ax.Xpp.FormBuildStringControl dlgCompanyStrCtrl;
         
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate constructEventHandlerPre;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate constructEventHandlerPost;
@@ -260,8 +260,8 @@ namespace Dynamics.AX.Application
                 this.dlgToDate.mandatory_RU(true);
                 this.dlgWPSAcount.mandatory_RU(true);
                 this.dlgGroup = ((Dynamics.AX.Application.Dialog) (dialog)).addGroup("");
-                this.dlgCompanyCtrl = (Dynamics.AX.Application.FormBuildControl) (((Dynamics.AX.Application.Dialog) (dialog)).formBuildDesign().control(((System.Object) (this.dlgGroup.name()))));
-                this.dlgCompanyStrCtrl = (Dynamics.AX.Application.FormBuildStringControl) (this.dlgCompanyCtrl.addControl(Dynamics.AX.Application.FormControlType.String, Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS13342")));
+                this.dlgCompanyCtrl = (Microsoft.Dynamics.Ax.Xpp.FormBuildControl) (((Dynamics.AX.Application.Dialog) (dialog)).formBuildDesign().control(((System.Object) (this.dlgGroup.name()))));
+                this.dlgCompanyStrCtrl = (Microsoft.Dynamics.Ax.Xpp.FormBuildStringControl) (this.dlgCompanyCtrl.addControl(Microsoft.Dynamics.Ax.Xpp.FormControlType.String, Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS13342")));
                 this.dlgCompanyStrCtrl.displayLength(100);
                 this.dlgCompanyStrCtrl.label(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS13342"));
                 this.dlgCompanyStrCtrl.width(100);
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public virtual void lookupsubPayGroup([In] Dynamics.AX.Application.FormStringControl _formControl)
+        public virtual void lookupsubPayGroup([In] Microsoft.Dynamics.Ax.Xpp.FormStringControl _formControl)
         {
             if (RALRANORGenerateWPSFileAllCompany.RALRANORGenerateWPSFileAllCompanyCoCHelper.lookupsubPayGroupList.Count > 0)
             {
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void __lookupsubPayGroupOriginal([In] Dynamics.AX.Application.FormStringControl _formControl)
+        public void __lookupsubPayGroupOriginal([In] Microsoft.Dynamics.Ax.Xpp.FormStringControl _formControl)
         { 
             bool changedPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -327,12 +327,12 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_formControl", _formControl);
                         RALRANORGenerateWPSFileAllCompany.lookupsubPayGroupEventHandlerPre.Invoke(xppPrePostArgs);
-                        _formControl = ((Dynamics.AX.Application.FormStringControl) (xppPrePostArgs.getArg("_formControl")));
+                        _formControl = ((Microsoft.Dynamics.Ax.Xpp.FormStringControl) (xppPrePostArgs.getArg("_formControl")));
                     }
                 }
-                Dynamics.AX.Application.Query _query = (Dynamics.AX.Application.Query) (((Microsoft.Dynamics.Ax.Xpp.XppObjectBase) (new Dynamics.AX.Application.Query())).VerifyKernelClass());
+                Microsoft.Dynamics.Ax.Xpp.Query _query = (Microsoft.Dynamics.Ax.Xpp.Query) (((Microsoft.Dynamics.Ax.Xpp.XppObjectBase) (new Microsoft.Dynamics.Ax.Xpp.Query())).VerifyKernelClass());
                 _query.addDataSource(MPSubPayGroups.__k_MPSubPayGroupsId);
-                Dynamics.AX.Application.SysTableLookup _sysTableLookup = Dynamics.AX.Application.SysTableLookup.newParameters(MPSubPayGroups.__k_MPSubPayGroupsId, ((Dynamics.AX.Application.FormControl) (_formControl)));
+                Dynamics.AX.Application.SysTableLookup _sysTableLookup = Dynamics.AX.Application.SysTableLookup.newParameters(MPSubPayGroups.__k_MPSubPayGroupsId, ((Microsoft.Dynamics.Ax.Xpp.FormControl) (_formControl)));
                 ((Dynamics.AX.Application.SysTableLookupBase) (_sysTableLookup)).addSelectionField(MPSubPayGroups.__k_SubPayGroup_ID);
                 _sysTableLookup.addLookupfield(MPSubPayGroups.__k_SubPayGroup_ID, true);
                 _sysTableLookup.addLookupfield(MPSubPayGroups.__k_Description_ID);
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public virtual bool modifiedSubPayGroup([In] Dynamics.AX.Application.FormStringControl _control)
+        public virtual bool modifiedSubPayGroup([In] Microsoft.Dynamics.Ax.Xpp.FormStringControl _control)
         {
             if (RALRANORGenerateWPSFileAllCompany.RALRANORGenerateWPSFileAllCompanyCoCHelper.modifiedSubPayGroupList.Count > 0)
             {
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public bool __modifiedSubPayGroupOriginal([In] Dynamics.AX.Application.FormStringControl _control)
+        public bool __modifiedSubPayGroupOriginal([In] Microsoft.Dynamics.Ax.Xpp.FormStringControl _control)
         { 
             bool changedPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_control", _control);
                         RALRANORGenerateWPSFileAllCompany.modifiedSubPayGroupEventHandlerPre.Invoke(xppPrePostArgs);
-                        _control = ((Dynamics.AX.Application.FormStringControl) (xppPrePostArgs.getArg("_control")));
+                        _control = ((Microsoft.Dynamics.Ax.Xpp.FormStringControl) (xppPrePostArgs.getArg("_control")));
                     }
                 }
                 bool _ret = true;
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public virtual Dynamics.AX.Application.Query lookupMultiSelectlegalEntityQuery()
+        public virtual Microsoft.Dynamics.Ax.Xpp.Query lookupMultiSelectlegalEntityQuery()
         {
             if (RALRANORGenerateWPSFileAllCompany.RALRANORGenerateWPSFileAllCompanyCoCHelper.lookupMultiSelectlegalEntityQueryList.Count > 0)
             {
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public Dynamics.AX.Application.Query __lookupMultiSelectlegalEntityQueryOriginal()
+        public Microsoft.Dynamics.Ax.Xpp.Query __lookupMultiSelectlegalEntityQueryOriginal()
         { 
             bool changedPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -466,26 +466,26 @@ namespace Dynamics.AX.Application
                         RALRANORGenerateWPSFileAllCompany.lookupMultiSelectlegalEntityQueryEventHandlerPre.Invoke(xppPrePostArgs);
                     }
                 }
-                Dynamics.AX.Application.Query _query = (Dynamics.AX.Application.Query) (((Microsoft.Dynamics.Ax.Xpp.XppObjectBase) (new Dynamics.AX.Application.Query())).VerifyKernelClass());
+                Microsoft.Dynamics.Ax.Xpp.Query _query = (Microsoft.Dynamics.Ax.Xpp.Query) (((Microsoft.Dynamics.Ax.Xpp.XppObjectBase) (new Microsoft.Dynamics.Ax.Xpp.Query())).VerifyKernelClass());
                 _query.allowCrossCompany(true);
-                Dynamics.AX.Application.QueryBuildDataSource _qbdsLegalEntity = _query.addDataSource(CompanyInfo.__k_CompanyInfoId);
+                Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource _qbdsLegalEntity = _query.addDataSource(CompanyInfo.__k_CompanyInfoId);
                 _qbdsLegalEntity.addSelectionField(CompanyInfo.__k_DataArea_ID);
                 _qbdsLegalEntity.addOrderByField(CompanyInfo.__k_DataArea_ID);
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)this.dlgSubPayGroup) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((object) this.dlgSubPayGroup.value()))
                 {
-                    Dynamics.AX.Application.QueryBuildDataSource _qbdsMPSubPayGroups = _qbdsLegalEntity.addDataSource((object) MPSubPayGroups.__k_MPSubPayGroupsId);
+                    Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource _qbdsMPSubPayGroups = _qbdsLegalEntity.addDataSource(MPSubPayGroups.__k_MPSubPayGroupsId);
                     _qbdsMPSubPayGroups.relations(false);
-                    _qbdsMPSubPayGroups.joinMode(Microsoft.Dynamics.Ax.Xpp.AxShared.JoinMode.ExistsJoin);
+                    _qbdsMPSubPayGroups.joinMode(Microsoft.Dynamics.Ax.Xpp.JoinMode.ExistsJoin);
                     _qbdsMPSubPayGroups.addLink(61448, CompanyInfo.__k_DataArea_ID);
                     _qbdsMPSubPayGroups.addRange(MPSubPayGroups.__k_SubPayGroup_ID).value(Dynamics.AX.Application.Global.queryValue((object) this.dlgSubPayGroup.value()));
                 }
-                Dynamics.AX.Application.Query result = _query;
+                Microsoft.Dynamics.Ax.Xpp.Query result = _query;
                 if (((object)(RALRANORGenerateWPSFileAllCompany.lookupMultiSelectlegalEntityQueryEventHandlerPost)) != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     RALRANORGenerateWPSFileAllCompany.lookupMultiSelectlegalEntityQueryEventHandlerPost.Invoke(xppPrePostArgs);
-                    result = ((Dynamics.AX.Application.Query) (xppPrePostArgs.getReturnValue()));
+                    result = ((Microsoft.Dynamics.Ax.Xpp.Query) (xppPrePostArgs.getReturnValue()));
                 }
                 return result;
             }
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public virtual void lookupWPSAccount([In] Dynamics.AX.Application.FormStringControl _formControl)
+        public virtual void lookupWPSAccount([In] Microsoft.Dynamics.Ax.Xpp.FormStringControl _formControl)
         {
             if (RALRANORGenerateWPSFileAllCompany.RALRANORGenerateWPSFileAllCompanyCoCHelper.lookupWPSAccountList.Count > 0)
             {
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void __lookupWPSAccountOriginal([In] Dynamics.AX.Application.FormStringControl _formControl)
+        public void __lookupWPSAccountOriginal([In] Microsoft.Dynamics.Ax.Xpp.FormStringControl _formControl)
         { 
             bool changedPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -541,16 +541,16 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_formControl", _formControl);
                         RALRANORGenerateWPSFileAllCompany.lookupWPSAccountEventHandlerPre.Invoke(xppPrePostArgs);
-                        _formControl = ((Dynamics.AX.Application.FormStringControl) (xppPrePostArgs.getArg("_formControl")));
+                        _formControl = ((Microsoft.Dynamics.Ax.Xpp.FormStringControl) (xppPrePostArgs.getArg("_formControl")));
                     }
                 }
                 if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((object) this.dlgWPSPaymmethod.value(), (object) MPPaymentMethod.Cash))
                 {
-                    Dynamics.AX.Application.MainAccount.lookupMainAccount(((Dynamics.AX.Application.FormControl) (_formControl)));
+                    Dynamics.AX.Application.MainAccount.lookupMainAccount(((Microsoft.Dynamics.Ax.Xpp.FormControl) (_formControl)));
                 }
                 else
                 {
-                    Dynamics.AX.Application.BankAccountTable.lookupBankAccount(((Dynamics.AX.Application.FormControl) (_formControl)));
+                    Dynamics.AX.Application.BankAccountTable.lookupBankAccount(((Microsoft.Dynamics.Ax.Xpp.FormControl) (_formControl)));
                 }
                 if (((object)(RALRANORGenerateWPSFileAllCompany.lookupWPSAccountEventHandlerPost)) != null)
                 {
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
                         dialog = ((Dynamics.AX.Application.DialogRunbase) (xppPrePostArgs.getArg("dialog")));
                     }
                 }
-                Dynamics.AX.Application.FormRun _dialogForm = null;
+                Microsoft.Dynamics.Ax.Xpp.FormRun _dialogForm = null;
                 base.dialogPostRun(dialog);
                 this.dlgSubPayGroup.registerOverrideMethod("lookup", "lookupsubPayGroup", this);
                 this.dlgSubPayGroup.registerOverrideMethod("modified", "modifiedSubPayGroup", this);
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
                 _dialogForm = ((Dynamics.AX.Application.Dialog) (dialog)).dialogForm().formRun();
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase) _dialogForm))
                 {
-                    this.companyLookupControl = Dynamics.AX.Application.SysLookupMultiSelectCtrl.constructWithQuery(_dialogForm, ((Dynamics.AX.Application.FormStringControl) (((Dynamics.AX.Application.xFormRun) (_dialogForm)).design().control(this.dlgCompanyStrCtrl.id()))), this.lookupMultiSelectlegalEntityQuery(), true, this.companiesVal);
+                    this.companyLookupControl = Dynamics.AX.Application.SysLookupMultiSelectCtrl.constructWithQuery(_dialogForm, ((Microsoft.Dynamics.Ax.Xpp.FormStringControl) (((Microsoft.Dynamics.Ax.Xpp.xFormRun) (_dialogForm)).design().control(this.dlgCompanyStrCtrl.id()))), this.lookupMultiSelectlegalEntityQuery(), true, this.companiesVal);
                 }
                 if (((object)(RALRANORGenerateWPSFileAllCompany.dialogPostRunEventHandlerPost)) != null)
                 {
@@ -811,7 +811,7 @@ namespace Dynamics.AX.Application
                 {
                     using (System.IDisposable companyScope = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((object) Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((object) this.selectedcompanies, i))))
                     {
-                        Dynamics.AX.Application.QueryRun queryRun = (Dynamics.AX.Application.QueryRun) (Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", (object) new Dynamics.AX.Application.Args((object) null, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase) this.buildQuery())));
+                        Microsoft.Dynamics.Ax.Xpp.QueryRun queryRun = (Microsoft.Dynamics.Ax.Xpp.QueryRun) (Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", (object) new Dynamics.AX.Application.Args((object) null, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase) this.buildQuery())));
                         while (queryRun.next())
                         {
                             Microsoft.Dynamics.Ax.Xpp.Common workerICBuffer = queryRun.get(Dynamics.AX.Application.MPAccrWorkerIC.__k_MPAccrWorkerICId);
@@ -954,7 +954,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public virtual Dynamics.AX.Application.Query buildQuery()
+        public virtual Microsoft.Dynamics.Ax.Xpp.Query buildQuery()
         {
             if (RALRANORGenerateWPSFileAllCompany.RALRANORGenerateWPSFileAllCompanyCoCHelper.buildQueryList.Count > 0)
             {
@@ -980,7 +980,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public Dynamics.AX.Application.Query __buildQueryOriginal()
+        public Microsoft.Dynamics.Ax.Xpp.Query __buildQueryOriginal()
         { 
             bool changedPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -996,17 +996,17 @@ namespace Dynamics.AX.Application
                         RALRANORGenerateWPSFileAllCompany.buildQueryEventHandlerPre.Invoke(xppPrePostArgs);
                     }
                 }
-                Dynamics.AX.Application.Query _query = (Dynamics.AX.Application.Query) (((Microsoft.Dynamics.Ax.Xpp.XppObjectBase) (new Dynamics.AX.Application.Query())).VerifyKernelClass());
-                Dynamics.AX.Application.QueryBuildDataSource _qbdsWorkerIC = null;
-                Dynamics.AX.Application.QueryBuildDataSource _qbdsPaymHeader = null;
-                Dynamics.AX.Application.QueryBuildDataSource _qbdsPayCycles = null;
-                Dynamics.AX.Application.QueryBuildDataSource _qbdsHcmWorker = null;
-                Dynamics.AX.Application.QueryBuildDataSource _qbdsLegalCommitment = null;
-                Dynamics.AX.Application.QueryBuildDataSource _qbdsWorkerLegalStatus = null;
+                Microsoft.Dynamics.Ax.Xpp.Query _query = (Microsoft.Dynamics.Ax.Xpp.Query) (((Microsoft.Dynamics.Ax.Xpp.XppObjectBase) (new Microsoft.Dynamics.Ax.Xpp.Query())).VerifyKernelClass());
+                Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource _qbdsWorkerIC = null;
+                Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource _qbdsPaymHeader = null;
+                Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource _qbdsPayCycles = null;
+                Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource _qbdsHcmWorker = null;
+                Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource _qbdsLegalCommitment = null;
+                Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource _qbdsWorkerLegalStatus = null;
                 _qbdsWorkerIC = _query.addDataSource(Dynamics.AX.Application.MPAccrWorkerIC.__k_MPAccrWorkerICId);
-                _qbdsPaymHeader = _qbdsWorkerIC.addDataSource((object) Dynamics.AX.Application.MPAccrPaymHeader.__k_MPAccrPaymHeaderId);
+                _qbdsPaymHeader = _qbdsWorkerIC.addDataSource(Dynamics.AX.Application.MPAccrPaymHeader.__k_MPAccrPaymHeaderId);
                 _qbdsPaymHeader.relations(true);
-                _qbdsPaymHeader.joinMode(Microsoft.Dynamics.Ax.Xpp.AxShared.JoinMode.InnerJoin);
+                _qbdsPaymHeader.joinMode(Microsoft.Dynamics.Ax.Xpp.JoinMode.InnerJoin);
                 _qbdsPaymHeader.addLink(Dynamics.AX.Application.MPAccrWorkerIC.__k_HeadAccrPayment_ID, Dynamics.AX.Application.MPAccrPaymHeader.__k_AccrPayment_ID);
                 _qbdsPaymHeader.addRange(Dynamics.AX.Application.MPAccrPaymHeader.__k_PaymentMethod_ID).value(Dynamics.AX.Application.SysQuery.range((object) MPPaymentMethod.BankWire, (object) MPPaymentMethod.WPS));
                 _qbdsPaymHeader.addRange(Dynamics.AX.Application.MPAccrPaymHeader.__k_TransDate_ID).value(Dynamics.AX.Application.SysQueryRangeUtil.dateRange(this.fromDate, this.toDate));
@@ -1014,36 +1014,36 @@ namespace Dynamics.AX.Application
                 {
                     _qbdsPaymHeader.addRange(Dynamics.AX.Application.MPAccrPaymHeader.__k_SubPayGroup_ID).value(Dynamics.AX.Application.Global.queryValue((object) this.subPayGroupId));
                 }
-                _qbdsPayCycles = _qbdsPaymHeader.addDataSource((object) Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId);
-                _qbdsPayCycles.joinMode(Microsoft.Dynamics.Ax.Xpp.AxShared.JoinMode.InnerJoin);
+                _qbdsPayCycles = _qbdsPaymHeader.addDataSource(Dynamics.AX.Application.MPPayCycles.__k_MPPayCyclesId);
+                _qbdsPayCycles.joinMode(Microsoft.Dynamics.Ax.Xpp.JoinMode.InnerJoin);
                 _qbdsPayCycles.addLink(Dynamics.AX.Application.MPAccrPaymHeader.__k_MPPayCycleID_ID, Dynamics.AX.Application.MPPayCycles.__k_MPPayCycleID_ID);
                 if ((!string.IsNullOrEmpty(this.payGroupId)))
                 {
                     _qbdsPayCycles.addRange(Dynamics.AX.Application.MPPayCycles.__k_PayGroup_ID).value(Dynamics.AX.Application.Global.queryValue((object) this.payGroupId));
                 }
-                _qbdsHcmWorker = _qbdsWorkerIC.addDataSource((object) Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
-                _qbdsHcmWorker.joinMode(Microsoft.Dynamics.Ax.Xpp.AxShared.JoinMode.InnerJoin);
+                _qbdsHcmWorker = _qbdsWorkerIC.addDataSource(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
+                _qbdsHcmWorker.joinMode(Microsoft.Dynamics.Ax.Xpp.JoinMode.InnerJoin);
                 _qbdsHcmWorker.addLink(Dynamics.AX.Application.MPAccrWorkerIC.__k_Worker_ID, 65534);
-                _qbdsLegalCommitment = _qbdsHcmWorker.addDataSource((object) Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId);
-                _qbdsLegalCommitment.joinMode(Microsoft.Dynamics.Ax.Xpp.AxShared.JoinMode.OuterJoin);
+                _qbdsLegalCommitment = _qbdsHcmWorker.addDataSource(Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId);
+                _qbdsLegalCommitment.joinMode(Microsoft.Dynamics.Ax.Xpp.JoinMode.OuterJoin);
                 _qbdsLegalCommitment.addLink(65534, Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID);
                 _qbdsLegalCommitment.addRange(Dynamics.AX.Application.MPLegalCommitment.__k_ValidFrom_ID).value(Dynamics.AX.Application.SysQueryRangeUtil.dateRange(this.fromDate, this.toDate));
                 _qbdsLegalCommitment.addRange(Dynamics.AX.Application.MPAccrPaymHeader.__k_PaymentMethod_ID).value(Dynamics.AX.Application.SysQuery.range((object) MPPaymentMethod.BankWire, (object) MPPaymentMethod.WPS));
-                _qbdsWorkerLegalStatus = _qbdsLegalCommitment.addDataSource((object) Dynamics.AX.Application.RALRANORWorkerLegalStatus.__k_RALRANORWorkerLegalStatusId);
-                _qbdsWorkerLegalStatus.joinMode(Microsoft.Dynamics.Ax.Xpp.AxShared.JoinMode.OuterJoin);
+                _qbdsWorkerLegalStatus = _qbdsLegalCommitment.addDataSource(Dynamics.AX.Application.RALRANORWorkerLegalStatus.__k_RALRANORWorkerLegalStatusId);
+                _qbdsWorkerLegalStatus.joinMode(Microsoft.Dynamics.Ax.Xpp.JoinMode.OuterJoin);
                 _qbdsWorkerLegalStatus.addLink(Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID, Dynamics.AX.Application.RALRANORWorkerLegalStatus.__k_Worker_ID);
                 if ((!string.IsNullOrEmpty(this.sponserId)))
                 {
                     _qbdsWorkerLegalStatus.addRange(Dynamics.AX.Application.RALRANORWorkerLegalStatus.__k_RALRANORSponsorId_ID).value(Dynamics.AX.Application.Global.queryValue((object) this.sponserId));
                 }
                 Dynamics.AX.Application.Global.info(_query.ToString());
-                Dynamics.AX.Application.Query result = _query;
+                Microsoft.Dynamics.Ax.Xpp.Query result = _query;
                 if (((object)(RALRANORGenerateWPSFileAllCompany.buildQueryEventHandlerPost)) != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     RALRANORGenerateWPSFileAllCompany.buildQueryEventHandlerPost.Invoke(xppPrePostArgs);
-                    result = ((Dynamics.AX.Application.Query) (xppPrePostArgs.getReturnValue()));
+                    result = ((Microsoft.Dynamics.Ax.Xpp.Query) (xppPrePostArgs.getReturnValue()));
                 }
                 return result;
             }
@@ -1274,7 +1274,7 @@ namespace Dynamics.AX.Application
                 }
                 RALRANORGenerateWPSFileAllCompany _generateWPSFile = null;
                 _generateWPSFile = RALRANORGenerateWPSFileAllCompany.construct();
-                if ((Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)_args) && (((Dynamics.AX.Application.xArgs) (_args)).dataset() == MPAccrPaymHeader.__k_MPAccrPaymHeaderId)))
+                if ((Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)_args) && (((Microsoft.Dynamics.Ax.Xpp.xArgs) (_args)).dataset() == MPAccrPaymHeader.__k_MPAccrPaymHeaderId)))
                 {
                     Microsoft.Dynamics.Ax.Xpp.Common callerRecord = _args.record();
                     MPAccrPaymHeader _mpAccrPaymHeader = null;
@@ -1444,7 +1444,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static void lookupsubPayGroupChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance, Dynamics.AX.Application.FormStringControl arg0)
+            public static void lookupsubPayGroupChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance, Microsoft.Dynamics.Ax.Xpp.FormStringControl arg0)
             {
                 Stack<int> currentStack = instance.handlerStack("lookupsubPayGroup");
                 if (currentStack != null && lookupsubPayGroupList != null && currentStack.Count != 0)
@@ -1469,7 +1469,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static bool modifiedSubPayGroupChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance, Dynamics.AX.Application.FormStringControl arg0)
+            public static bool modifiedSubPayGroupChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance, Microsoft.Dynamics.Ax.Xpp.FormStringControl arg0)
             {
                 Stack<int> currentStack = instance.handlerStack("modifiedSubPayGroup");
                 if (currentStack != null && modifiedSubPayGroupList != null && currentStack.Count != 0)
@@ -1493,7 +1493,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static Dynamics.AX.Application.Query lookupMultiSelectlegalEntityQueryChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance)
+            public static Microsoft.Dynamics.Ax.Xpp.Query lookupMultiSelectlegalEntityQueryChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance)
             {
                 Stack<int> currentStack = instance.handlerStack("lookupMultiSelectlegalEntityQuery");
                 if (currentStack != null && lookupMultiSelectlegalEntityQueryList != null && currentStack.Count != 0)
@@ -1517,7 +1517,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static void lookupWPSAccountChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance, Dynamics.AX.Application.FormStringControl arg0)
+            public static void lookupWPSAccountChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance, Microsoft.Dynamics.Ax.Xpp.FormStringControl arg0)
             {
                 Stack<int> currentStack = instance.handlerStack("lookupWPSAccount");
                 if (currentStack != null && lookupWPSAccountList != null && currentStack.Count != 0)
@@ -1616,7 +1616,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static Dynamics.AX.Application.Query buildQueryChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance)
+            public static Microsoft.Dynamics.Ax.Xpp.Query buildQueryChainDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany instance)
             {
                 Stack<int> currentStack = instance.handlerStack("buildQuery");
                 if (currentStack != null && buildQueryList != null && currentStack.Count != 0)
@@ -1701,18 +1701,18 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate Dynamics.AX.Application.Query buildQueryDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance);
+        public delegate Microsoft.Dynamics.Ax.Xpp.Query buildQueryDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance);
         public delegate Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany constructDelegate();
         public delegate string descriptionDelegate();
         public delegate Microsoft.Dynamics.Ax.Xpp.XppObjectBase dialogDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance);
         public delegate void dialogPostRunDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance, Dynamics.AX.Application.DialogRunbase arg0);
         public delegate void filldataDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance, string arg0, Dynamics.AX.Application.MPWPSFiles arg1, bool arg2);
         public delegate bool getFromDialogDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance);
-        public delegate Dynamics.AX.Application.Query lookupMultiSelectlegalEntityQueryDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance);
-        public delegate void lookupWPSAccountDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance, Dynamics.AX.Application.FormStringControl arg0);
-        public delegate void lookupsubPayGroupDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance, Dynamics.AX.Application.FormStringControl arg0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.Query lookupMultiSelectlegalEntityQueryDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance);
+        public delegate void lookupWPSAccountDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance, Microsoft.Dynamics.Ax.Xpp.FormStringControl arg0);
+        public delegate void lookupsubPayGroupDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance, Microsoft.Dynamics.Ax.Xpp.FormStringControl arg0);
         public delegate void mainDelegate(Dynamics.AX.Application.Args arg0);
-        public delegate bool modifiedSubPayGroupDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance, Dynamics.AX.Application.FormStringControl arg0);
+        public delegate bool modifiedSubPayGroupDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance, Microsoft.Dynamics.Ax.Xpp.FormStringControl arg0);
         public delegate bool validateDelegate(Dynamics.AX.Application.RALRANORGenerateWPSFileAllCompany _instance, Microsoft.Dynamics.Ax.Xpp.XppObjectBase arg0);
     }
 }

@@ -135,7 +135,7 @@ public sealed class RALRANORLedgerTransAcount_EventHandler : Microsoft.Dynamics.
                     workerTrialBalance.SetNullCursor();
                 }
                 Debug.
-                assert(!Microsoft.Dynamics.Ax.Xpp.EqualHelper.
+                Assert(!Microsoft.Dynamics.Ax.Xpp.EqualHelper.
                     Equal((Microsoft.Dynamics.Ax.Xpp.Common)
                     workerTrialBalance,
                     (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)null));

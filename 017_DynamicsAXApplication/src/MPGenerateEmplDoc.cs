@@ -25,6 +25,7 @@ namespace Dynamics.AX.Application
 		#region Class Instance Variables
 		
 		public MPWorkerRequest request;
+		public MPWorkerTransHeader transHeader;
 		public MPWorkerTransLines transLine;
 		public MPParameters parameters;
 		public bool isTicket;

@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                         xppEventArgs.addArg("e", e);
                         HcmWorkerBankAccount_OnInitializedPre(xppEventArgs);
                         sender = (xFormRun)xppEventArgs.getArg("sender");
-                        e = (global::Dynamics.AX.Application.FormEventArgs)xppEventArgs.getArg("e");
+                        e = (global::Microsoft.Dynamics.Ax.Xpp.FormEventArgs)xppEventArgs.getArg("e");
                     }
                 }
                 #region Source
@@ -274,8 +274,8 @@ namespace Dynamics.AX.Application
                         xppEventArgs.addArg("sender", sender);
                         xppEventArgs.addArg("e", e);
                         HcmWorkerBankAccount_OnActivatedPre(xppEventArgs);
-                        sender = (global::Dynamics.AX.Application.FormDataSource)xppEventArgs.getArg("sender");
-                        e = (global::Dynamics.AX.Application.FormDataSourceEventArgs)xppEventArgs.getArg("e");
+                        sender = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)xppEventArgs.getArg("sender");
+                        e = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)xppEventArgs.getArg("e");
                     }
                 }
                 #region Source
@@ -367,8 +367,8 @@ namespace Dynamics.AX.Application
                         xppEventArgs.addArg("sender", sender);
                         xppEventArgs.addArg("e", e);
                         HcmWorkerBankAccount_isPaymentCard_OnModifiedPre(xppEventArgs);
-                        sender = (global::Dynamics.AX.Application.FormControl)xppEventArgs.getArg("sender");
-                        e = (global::Dynamics.AX.Application.FormControlEventArgs)xppEventArgs.getArg("e");
+                        sender = (global::Microsoft.Dynamics.Ax.Xpp.FormControl)xppEventArgs.getArg("sender");
+                        e = (global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs)xppEventArgs.getArg("e");
                     }
                 }
                 #region Source

@@ -32,6 +32,9 @@ namespace Dynamics.AX.Application
         /// </summary>
         private static readonly int workerId = PredefinedFunctions.Fieldname2id(tableId, "worker");
         private static readonly int mpBenefitIdId = PredefinedFunctions.Fieldname2id(tableId, "MPBenefitId");
+        public static readonly int __k_MPIncrementFlatViewId = tableId;
+        public static readonly int __k_HeadIncrementId_ID = headIncrementIdId;
+        public static readonly int __k_worker_ID = workerId;
 
         public MPIncrementFlatView() : base(tableId)
         {

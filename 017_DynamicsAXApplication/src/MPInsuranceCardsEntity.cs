@@ -920,6 +920,11 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS1(MPInsuranceCardsEntity _mPInsuranceCardsEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_mPInsuranceCardsEntity, default(string), true);
+            }
+
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In]MPInsuranceCardsEntity _mPInsuranceCardsEntity, [In]string disabledConfigKey, [In][DefaultParameterValue(true)]bool dirtyCheckDisabledFields)
@@ -1004,6 +1009,11 @@ namespace Dynamics.AX.Application
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "Brivanor");
                     }
                 }
+            }
+
+            protected bool isAnyMappedDataSourceFieldSet_DS2(MPInsuranceCardsEntity _mPInsuranceCardsEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS2(_mPInsuranceCardsEntity, default(string), true);
             }
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

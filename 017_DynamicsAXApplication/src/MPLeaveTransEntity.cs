@@ -646,6 +646,11 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS1(MPLeaveTransEntity _mPLeaveTransEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_mPLeaveTransEntity, default(string), true);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] MPLeaveTransEntity _mPLeaveTransEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool _disabledConfigKeyIsDefault)
             {
@@ -694,6 +699,11 @@ namespace Dynamics.AX.Application
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "Brivanor");
                     }
                 }
+            }
+
+            protected bool isAnyMappedDataSourceFieldSet_DS2(MPLeaveTransEntity _mPLeaveTransEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS2(_mPLeaveTransEntity, default(string), true);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]

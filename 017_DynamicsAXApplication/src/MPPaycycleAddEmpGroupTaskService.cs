@@ -180,8 +180,8 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    MPPaycycleAddGroupWorkItemService MPPaycycleAddGroupWorkItemService = new MPPaycycleAddGroupWorkItemService();
-                    MPPaycycleAddGroupWorkItemService.process(_contract);
+                    MPPaycycleAddGroupWorkItemService workItemService = new MPPaycycleAddGroupWorkItemService();
+                    workItemService.process(_contract);
                 }
                 if (empwizardStagingComplete != null)
                 {

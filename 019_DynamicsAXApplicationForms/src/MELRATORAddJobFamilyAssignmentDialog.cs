@@ -154,9 +154,9 @@ namespace Dynamics.AX.Application.Forms
 
                     if (hasRecord)
                     {
-                        if (this.args().dataset() == HcmGoalTemplate.__k_HcmGoalTemplateId)
+                        if (this.args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId)
                         {
-                            var goalRec = asTableBuffer<HcmGoalTemplate>(this.args().record());
+                            var goalRec = asTableBuffer<global::Dynamics.AX.Application.HcmGoalTemplate>(this.args().record());
 
                             var queryBuildDataSource = this.HcmJobFamily_ds.queryBuildDataSource();
                             queryBuildDataSource.clearDynalinks();
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application.Forms
                             {
                                 var hcmPositionDetail = new HcmPositionDetail();
                                 var hcmPositionDetail2 = new HcmPositionDetail();
-                                var hcmJob = new HcmJob();
+                                var hcmJob = new global::Dynamics.AX.Application.HcmJob();
                                 var hcmJobDetail = new HcmJobDetail();
                                 var hcmJobDetail2 = new HcmJobDetail();
                                 var hcmJobFamily = new HcmJobFamily();
@@ -322,19 +322,19 @@ namespace Dynamics.AX.Application.Forms
                     var sdrjobAssignmentLink = new MELRATORJobAssignmentLink();
                     try
                     {
-                        if (this.args().dataset() == HcmGoalTemplate.__k_HcmGoalTemplateId)
+                        if (this.args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId)
                         {
-                            var goalRec = asTableBuffer<HcmGoalTemplate>(this.args().record());
+                            var goalRec = asTableBuffer<global::Dynamics.AX.Application.HcmGoalTemplate>(this.args().record());
 
                             for (var currentRecord = asTableBuffer<HcmJobFamily>(this.HcmJobFamily_ds.getFirst(1)); TrueFalseHelper.TrueFalse(currentRecord); currentRecord = asTableBuffer<HcmJobFamily>(this.HcmJobFamily_ds.getNext()))
                             {
                                 if (!MELRATORJobAssignmentLink.exists(
                                      currentRecord.JobFamilyId, 
-                                     HcmGoalTemplate.__k_HcmGoalTemplateId, 
+                                     global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, 
                                      goalRec.RecId, 
                                      MELRATORDiscusionTemplateAssignmentType.AssignToPosition))
                                 {
-                                    MELRATORJobAssignmentLink.addNewLinkJobFamily(currentRecord.RecId, currentRecord.JobFamilyId, HcmGoalTemplate.__k_HcmGoalTemplateId, goalRec.RecId);
+                                    MELRATORJobAssignmentLink.addNewLinkJobFamily(currentRecord.RecId, currentRecord.JobFamilyId, global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, goalRec.RecId);
                                 }
                             }
 

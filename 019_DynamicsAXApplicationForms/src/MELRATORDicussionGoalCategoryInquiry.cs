@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDate;
             HcmDiscussion hcmDiscussion;
             HcmTopicRef hcmTopicRef;
-            HcmGoal hcmGoal;
+            global::Dynamics.AX.Application.HcmGoal hcmGoal;
             HcmGoalHeading hcmGoalHeading;
 
             valueControl = null;
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application.Forms
             toDate = this.toDateFilter.dateValue();
             hcmDiscussion = new HcmDiscussion();
             hcmTopicRef = new HcmTopicRef();
-            hcmGoal = new HcmGoal();
+            hcmGoal = new global::Dynamics.AX.Application.HcmGoal();
             hcmGoalHeading = new HcmGoalHeading();
             fieldCount = 0;
             // New value controls bind to the form's first data source, which is expected to be the
@@ -116,14 +116,14 @@ namespace Dynamics.AX.Application.Forms
                 hcmTopicRef.Join(0, hcmDiscussion, hcmTopicRef.__tablehandle());
                 binNode parentRecIdCondition = newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentRecId_ID), newFieldExpr(hcmDiscussion, Fieldname2id(hcmDiscussion.__tablehandle(), "RecId")), 18);
                 binNode parentTableCondition = newBinNode(parentRecIdCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(HcmDiscussion.__k_HcmDiscussionId), 18), 13);
-                Where(newBinNode(parentTableCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(HcmGoal.__k_HcmGoalId), 18), 13), hcmTopicRef);
+                Where(newBinNode(parentTableCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId), 18), 13), hcmTopicRef);
                 hcmGoal.Join(0, hcmTopicRef, hcmGoal.__tablehandle());
                 Where(newBinNode(newFieldExpr(hcmGoal, Fieldname2id(hcmGoal.__tablehandle(), "RecId")), newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefRecId_ID), 18), hcmGoal);
                 // Join type 1 is used for the heading here, while the matching join in
                 // populateTempTable is inner; both loops must return rows in the same order for
                 // labels to line up with counts.
                 hcmGoalHeading.Join(1, hcmGoal, hcmGoalHeading.__tablehandle());
-                Where(newBinNode(newFieldExpr(hcmGoalHeading, Fieldname2id(hcmGoalHeading.__tablehandle(), "RecId")), newFieldExpr(hcmGoal, HcmGoal.__k_GoalHeading_ID), 18), hcmGoalHeading);
+                Where(newBinNode(newFieldExpr(hcmGoalHeading, Fieldname2id(hcmGoalHeading.__tablehandle(), "RecId")), newFieldExpr(hcmGoal, global::Dynamics.AX.Application.HcmGoal.__k_GoalHeading_ID), 18), hcmGoalHeading);
                 System.Collections.Generic.Dictionary<Common, FieldList> groupByFields = GetFieldQCollection();
                 AddFieldQ(groupByFields, hcmGoalHeading, hcmGoalHeading.__tablehandle(), HcmGoalHeading.__k_GoalHeadingId_ID, 1, 0);
                 GroupQ(groupByFields);
@@ -163,11 +163,11 @@ namespace Dynamics.AX.Application.Forms
                 hcmTopicRef.Join(0, hcmDiscussion, hcmTopicRef.__tablehandle());
                 binNode parentRecIdCondition = newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentRecId_ID), newFieldExpr(hcmDiscussion, Fieldname2id(hcmDiscussion.__tablehandle(), "RecId")), 18);
                 binNode parentTableCondition = newBinNode(parentRecIdCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(HcmDiscussion.__k_HcmDiscussionId), 18), 13);
-                Where(newBinNode(parentTableCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(HcmGoal.__k_HcmGoalId), 18), 13), hcmTopicRef);
+                Where(newBinNode(parentTableCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId), 18), 13), hcmTopicRef);
                 hcmGoal.Join(0, hcmTopicRef, hcmGoal.__tablehandle());
                 Where(newBinNode(newFieldExpr(hcmGoal, Fieldname2id(hcmGoal.__tablehandle(), "RecId")), newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefRecId_ID), 18), hcmGoal);
                 System.Collections.Generic.Dictionary<Common, FieldList> groupByFields = GetFieldQCollection();
-                AddFieldQ(groupByFields, hcmGoal, hcmGoal.__tablehandle(), HcmGoal.__k_GoalLevel_ID, 1, 0);
+                AddFieldQ(groupByFields, hcmGoal, hcmGoal.__tablehandle(), global::Dynamics.AX.Application.HcmGoal.__k_GoalLevel_ID, 1, 0);
                 GroupQ(groupByFields);
                 while (hcmDiscussion.NextRec())
                 {
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application.Forms
             string sqlStatement = GetNullString();
             HcmDiscussion hcmDiscussion = new HcmDiscussion();
             HcmTopicRef hcmTopicRef = new HcmTopicRef();
-            HcmGoal hcmGoal = new HcmGoal();
+            global::Dynamics.AX.Application.HcmGoal hcmGoal = new global::Dynamics.AX.Application.HcmGoal();
             HcmGoalHeading hcmGoalHeading = new HcmGoalHeading();
             // Stays -1 for any discussion with no goals, because the MinGoalStatus update below
             // joins only discussions that have at least one goal.
@@ -291,14 +291,14 @@ namespace Dynamics.AX.Application.Forms
                 hcmTopicRef.Join(0, hcmDiscussion, hcmTopicRef.__tablehandle());
                 binNode parentRecIdCondition = newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentRecId_ID), newFieldExpr(hcmDiscussion, Fieldname2id(hcmDiscussion.__tablehandle(), "RecId")), 18);
                 binNode parentTableCondition = newBinNode(parentRecIdCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(HcmDiscussion.__k_HcmDiscussionId), 18), 13);
-                Where(newBinNode(parentTableCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(HcmGoal.__k_HcmGoalId), 18), 13), hcmTopicRef);
+                Where(newBinNode(parentTableCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId), 18), 13), hcmTopicRef);
                 hcmGoal.Join(0, hcmTopicRef, hcmGoal.__tablehandle());
                 Where(newBinNode(newFieldExpr(hcmGoal, Fieldname2id(hcmGoal.__tablehandle(), "RecId")), newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefRecId_ID), 18), hcmGoal);
                 // This join is inner, unlike the outer join used for labels in initializeControls;
                 // if a goal's heading reference has no match, the two loops can produce a
                 // different number of rows and the labels and counts drift apart.
                 hcmGoalHeading.Join(0, hcmGoal, hcmGoalHeading.__tablehandle());
-                Where(newBinNode(newFieldExpr(hcmGoalHeading, Fieldname2id(hcmGoalHeading.__tablehandle(), "RecId")), newFieldExpr(hcmGoal, HcmGoal.__k_GoalHeading_ID), 18), hcmGoalHeading);
+                Where(newBinNode(newFieldExpr(hcmGoalHeading, Fieldname2id(hcmGoalHeading.__tablehandle(), "RecId")), newFieldExpr(hcmGoal, global::Dynamics.AX.Application.HcmGoal.__k_GoalHeading_ID), 18), hcmGoalHeading);
                 System.Collections.Generic.Dictionary<Common, FieldList> groupByFields = GetFieldQCollection();
                 AddFieldQ(groupByFields, hcmGoalHeading, hcmGoalHeading.__tablehandle(), HcmGoalHeading.__k_GoalHeadingId_ID, 1, 0);
                 GroupQ(groupByFields);
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application.Forms
                     // INNER JOIN means discussions with no goal under the heading keep their
                     // inserted value in this column.
                     sqlStatement = sqlStatement + strfmt("INNER JOIN (select ParentTableId, PARENTRECID, GoalHeadingId, isnull(count(GoalHeadingId),0) categoryCount from HcmTopicRef topicRef ", new object[] { this.factor });
-                    sqlStatement = sqlStatement + strfmt(" join HcmGoal on HcmGoal.RECID = topicRef.TOPICREFRECID and topicRef.TopicRefTableId = %1 inner join HCMGOALHEADING heading on heading.RECID = HcmGoal.goalHeading ", new object[] { HcmGoal.__k_HcmGoalId });
+                    sqlStatement = sqlStatement + strfmt(" join global::Dynamics.AX.Application.HcmGoal on global::Dynamics.AX.Application.HcmGoal.RECID = topicRef.TOPICREFRECID and topicRef.TopicRefTableId = %1 inner join HCMGOALHEADING heading on heading.RECID = global::Dynamics.AX.Application.HcmGoal.goalHeading ", new object[] { global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId });
                     // Quotes in the heading id are doubled before it is spliced into the SQL text,
                     // so a heading containing an apostrophe still forms a valid string literal.
                     sqlStatement = sqlStatement + strfmt(" and heading.GoalHeadingId = '%1' group by topicRef.PARENTRECID, topicRef.ParentTableId , heading.GoalHeadingId) as lineTable ", new object[] { (hcmGoalHeading.GoalHeadingId ?? string.Empty).Replace("'", "''") });
@@ -351,11 +351,11 @@ namespace Dynamics.AX.Application.Forms
                 // yields one level column; the query mirrors the one in initializeControls, so
                 // column numbers here match the labels set there.
                 binNode parentTableCondition = newBinNode(parentRecIdCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(HcmDiscussion.__k_HcmDiscussionId), 18), 13);
-                Where(newBinNode(parentTableCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(HcmGoal.__k_HcmGoalId), 18), 13), hcmTopicRef);
+                Where(newBinNode(parentTableCondition, newBinNode(newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId), 18), 13), hcmTopicRef);
                 hcmGoal.Join(0, hcmTopicRef, hcmGoal.__tablehandle());
                 Where(newBinNode(newFieldExpr(hcmGoal, Fieldname2id(hcmGoal.__tablehandle(), "RecId")), newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefRecId_ID), 18), hcmGoal);
                 System.Collections.Generic.Dictionary<Common, FieldList> groupByFields = GetFieldQCollection();
-                AddFieldQ(groupByFields, hcmGoal, hcmGoal.__tablehandle(), HcmGoal.__k_GoalLevel_ID, 1, 0);
+                AddFieldQ(groupByFields, hcmGoal, hcmGoal.__tablehandle(), global::Dynamics.AX.Application.HcmGoal.__k_GoalLevel_ID, 1, 0);
                 GroupQ(groupByFields);
                 while (hcmDiscussion.NextRec())
                 {
@@ -372,8 +372,8 @@ namespace Dynamics.AX.Application.Forms
                     sqlStatement = strfmt("UPDATE %1 ", new object[] { tableName });
                     sqlStatement = sqlStatement + strfmt("SET %1 = round(lineTable.categoryCount,2)", new object[] { fieldName });
                     sqlStatement = sqlStatement + strfmt(" From %1 tmp ", new object[] { tableName });
-                    sqlStatement = sqlStatement + strfmt("INNER JOIN (select ParentTableId, PARENTRECID, isnull(count(HcmGoal.RECID),0) categoryCount from HcmTopicRef topicRef ", new object[] { this.factor });
-                    sqlStatement = sqlStatement + strfmt(" join HcmGoal on HcmGoal.RECID = topicRef.TOPICREFRECID and topicRef.TopicRefTableId = %1 and HcmGoal.GoalLevel = %2", new object[] { HcmGoal.__k_HcmGoalId, Global.enum2int(hcmGoal.GoalLevel) });
+                    sqlStatement = sqlStatement + strfmt("INNER JOIN (select ParentTableId, PARENTRECID, isnull(count(global::Dynamics.AX.Application.HcmGoal.RECID),0) categoryCount from HcmTopicRef topicRef ", new object[] { this.factor });
+                    sqlStatement = sqlStatement + strfmt(" join global::Dynamics.AX.Application.HcmGoal on global::Dynamics.AX.Application.HcmGoal.RECID = topicRef.TOPICREFRECID and topicRef.TopicRefTableId = %1 and global::Dynamics.AX.Application.HcmGoal.GoalLevel = %2", new object[] { global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId, Global.enum2int(hcmGoal.GoalLevel) });
                     sqlStatement = sqlStatement + strfmt(" group by topicRef.PARENTRECID, topicRef.ParentTableId ) as lineTable ", new object[] { hcmGoalHeading.GoalHeadingId });
                     sqlStatement = sqlStatement + strfmt(" on lineTable.PARENTRECID = tmp.DiscussionRefRecId and lineTable.ParentTableId = %1 ", new object[] { HcmDiscussion.__k_HcmDiscussionId });
                     new SqlStatementExecutePermission(sqlStatement).assert();
@@ -401,8 +401,8 @@ namespace Dynamics.AX.Application.Forms
             // category or level filter.
             sqlStatement = sqlStatement + strfmt("SET MinGoalStatus = round(lineTable.minStatus,2)", new object[] { fieldName });
             sqlStatement = sqlStatement + strfmt(" From %1 tmp ", new object[] { tableName });
-            sqlStatement = sqlStatement + strfmt("INNER JOIN (select ParentTableId, PARENTRECID, min(HcmGoal.Status) minStatus from HcmTopicRef topicRef ", new object[] { this.factor });
-            sqlStatement = sqlStatement + strfmt(" join HcmGoal on HcmGoal.RECID = topicRef.TOPICREFRECID and topicRef.TopicRefTableId = %1 ", new object[] { HcmGoal.__k_HcmGoalId });
+            sqlStatement = sqlStatement + strfmt("INNER JOIN (select ParentTableId, PARENTRECID, min(global::Dynamics.AX.Application.HcmGoal.Status) minStatus from HcmTopicRef topicRef ", new object[] { this.factor });
+            sqlStatement = sqlStatement + strfmt(" join global::Dynamics.AX.Application.HcmGoal on global::Dynamics.AX.Application.HcmGoal.RECID = topicRef.TOPICREFRECID and topicRef.TopicRefTableId = %1 ", new object[] { global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId });
             sqlStatement = sqlStatement + strfmt(" group by topicRef.PARENTRECID, topicRef.ParentTableId ) as lineTable ", new object[] { hcmGoalHeading.GoalHeadingId });
             sqlStatement = sqlStatement + strfmt("on lineTable.PARENTRECID = tmp.DiscussionRefRecId and lineTable.ParentTableId = %1 ", new object[] { HcmDiscussion.__k_HcmDiscussionId });
             new SqlStatementExecutePermission(sqlStatement).assert();

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
 
 		public long argGoalRecId;
 
-		public HcmGoal hcmGoalArg;
+		public global::Dynamics.AX.Application.HcmGoal hcmGoalArg;
 
 		public RALRANORParentGoalTmp parentGoalData;
 
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
 		private void __InitFields()
 		{
 			discussion = new HcmDiscussion();
-			hcmGoalArg = new HcmGoal();
+			hcmGoalArg = new global::Dynamics.AX.Application.HcmGoal();
 			parentGoalData = new RALRANORParentGoalTmp();
 			goalData = new RALRANORGoalTmp();
 		}
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application.Forms
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
 			HcmTopicRef topicRef = null;
 			HcmTopicRating topicRating = null;
-			HcmGoal childGoal = null;
+			global::Dynamics.AX.Application.HcmGoal childGoal = null;
 			bool flag = false;
 			try
 			{
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application.Forms
 						((Microsoft.Dynamics.Ax.Xpp.Common)hcmGoalArg).Join(0, (Microsoft.Dynamics.Ax.Xpp.Common)topicRef, ((Microsoft.Dynamics.Ax.Xpp.Common)hcmGoalArg).__tablehandle());
 						Microsoft.Dynamics.Ax.Xpp.fieldExpr goalRecIdExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)hcmGoalArg, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(((Microsoft.Dynamics.Ax.Xpp.Common)hcmGoalArg).__tablehandle(), "RecId"));
 						Microsoft.Dynamics.Ax.Xpp.binNode goalRefNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)goalRecIdExpr, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)topicRef, HcmTopicRef.__k_TopicRefRecId_ID), 18);
-						Microsoft.Dynamics.Ax.Xpp.valueNode goalTableIdNode = new Microsoft.Dynamics.Ax.Xpp.valueNode(HcmGoal.__k_HcmGoalId);
+						Microsoft.Dynamics.Ax.Xpp.valueNode goalTableIdNode = new Microsoft.Dynamics.Ax.Xpp.valueNode(global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId);
 						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)goalRefNode, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)goalTableIdNode, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)topicRef, HcmTopicRef.__k_TopicRefTableId_ID), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)hcmGoalArg);
 						((Microsoft.Dynamics.Ax.Xpp.Common)discussion).Join(0, (Microsoft.Dynamics.Ax.Xpp.Common)hcmGoalArg, ((Microsoft.Dynamics.Ax.Xpp.Common)discussion).__tablehandle());
 						Microsoft.Dynamics.Ax.Xpp.fieldExpr discussionRecIdExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)discussion, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(((Microsoft.Dynamics.Ax.Xpp.Common)discussion).__tablehandle(), "RecId"));
@@ -226,8 +226,8 @@ namespace Dynamics.AX.Application.Forms
 						((HcmTopicReferenceManager)goalReferenceManager).setActiveParentTableReference((Microsoft.Dynamics.Ax.Xpp.Common)discussion);
 						argGoalRecId = ((Microsoft.Dynamics.Ax.Xpp.Common)hcmGoalArg).RecId;
 						argParentGoalRecId = (long)(object)((Microsoft.Dynamics.Ax.Xpp.Common)hcmGoalArg).getFieldValue("RALRANORParentGoal");
-						HcmGoal hcmGoal = new HcmGoal();
-						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)HcmGoal.find(argParentGoalRecId)))
+						global::Dynamics.AX.Application.HcmGoal hcmGoal = new global::Dynamics.AX.Application.HcmGoal();
+						if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)global::Dynamics.AX.Application.HcmGoal.find(argParentGoalRecId)))
 						{
 							parentGoalData.Worker = hcmGoalArg.Worker;
 							parentGoalData.StartDate = hcmGoalArg.StartDate;
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
 						}
 						else
 						{
-							hcmGoal = HcmGoal.find(argParentGoalRecId);
+							hcmGoal = global::Dynamics.AX.Application.HcmGoal.find(argParentGoalRecId);
 							parentGoalData.Worker = hcmGoal.Worker;
 							parentGoalData.StartDate = hcmGoal.StartDate;
 							parentGoalData.EndDate = hcmGoal.EndDate;
@@ -256,8 +256,8 @@ namespace Dynamics.AX.Application.Forms
 						}
 					}
 					RALRANORParentGoalTmp_ds.executeQuery();
-					childGoal = new HcmGoal();
-					if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)HcmGoal.find(argParentGoalRecId)))
+					childGoal = new global::Dynamics.AX.Application.HcmGoal();
+					if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)global::Dynamics.AX.Application.HcmGoal.find(argParentGoalRecId)))
 					{
 						((Microsoft.Dynamics.Ax.Xpp.Common)childGoal).Search(((Microsoft.Dynamics.Ax.Xpp.Common)childGoal).__tablehandle());
 						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)childGoal, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(((Microsoft.Dynamics.Ax.Xpp.Common)childGoal).__tablehandle(), "RALRANORParentGoal")), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(argParentGoalRecId), 18), (Microsoft.Dynamics.Ax.Xpp.Common)childGoal);
@@ -976,7 +976,7 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORHcmGoalAddKPI.xpp", "Dynamics.AX.Application.Forms.MELRATORHcmGoalAddKPI+GoalId::modified", 270u);
 					flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORHcmGoalAddKPI.modified", 1, "Brivanor");
 					base.modified();
-					HcmGoal hcmGoal = HcmGoal.findByGoal(form.RALRANORGoalTmp.GoalId);
+					global::Dynamics.AX.Application.HcmGoal hcmGoal = global::Dynamics.AX.Application.HcmGoal.findByGoal(form.RALRANORGoalTmp.GoalId);
 					form.RALRANORGoalTmp.Description = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(hcmGoal.Description, "HrmDescription");
 					form.RALRANORGoalTmp.GoalHeading = hcmGoal.GoalHeading;
 					form.RALRANORGoalTmp.GoalLevel = hcmGoal.GoalLevel;
@@ -1005,23 +1005,23 @@ namespace Dynamics.AX.Application.Forms
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORHcmGoalAddKPI.xpp", "Dynamics.AX.Application.Forms.MELRATORHcmGoalAddKPI+GoalId::lookup", 311u);
 					flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORHcmGoalAddKPI.lookup", 1, "Brivanor");
-					SysTableLookup sysTableLookup = SysTableLookup.newParameters(HcmGoal.__k_HcmGoalId, _formControl);
+					SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId, _formControl);
 					Query query = (Query)(object)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Query()).VerifyKernelClass();
-					QueryBuildDataSource goalDataSource = query.addDataSource(HcmGoal.__k_HcmGoalId);
-					QueryBuildRange workerRange = goalDataSource.addRange(HcmGoal.__k_Worker_ID);
+					QueryBuildDataSource goalDataSource = query.addDataSource(global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId);
+					QueryBuildRange workerRange = goalDataSource.addRange(global::Dynamics.AX.Application.HcmGoal.__k_Worker_ID);
 					workerRange.value(Global.queryValue((object)form.discussion.Worker));
 					goalDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("HcmGoal"), "RALRANORParentGoal")).value(Global.queryValue((object)0));
 					goalDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("HcmGoal"), "MELRATORGoalType")).value(Global.queryValue((object)form.RALRANORParentGoalTmp.MELRATORGoalType));
 					QueryBuildDataSource topicRefDataSource = goalDataSource.addDataSource(HcmTopicRef.__k_HcmTopicRefId);
 					topicRefDataSource.addLink(65534, HcmTopicRef.__k_TopicRefRecId_ID);
-					topicRefDataSource.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue((object)HcmGoal.__k_HcmGoalId));
+					topicRefDataSource.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue((object)global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId));
 					topicRefDataSource.addRange(HcmTopicRef.__k_ParentRecId_ID).value(SysQuery.valueNot((object)((Microsoft.Dynamics.Ax.Xpp.Common)form.discussion).RecId));
 					topicRefDataSource.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue((object)HcmDiscussion.__k_HcmDiscussionId));
 					topicRefDataSource.joinMode((JoinMode)3);
 					topicRefDataSource.relations(false);
-					sysTableLookup.addLookupfield(HcmGoal.__k_GoalId_ID);
-					sysTableLookup.addLookupfield(HcmGoal.__k_Description_ID);
-					sysTableLookup.addLookupfield(HcmGoal.__k_Worker_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmGoal.__k_GoalId_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmGoal.__k_Description_ID);
+					sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmGoal.__k_Worker_ID);
 					((SysTableLookupBase)sysTableLookup).parmQuery(query);
 					sysTableLookup.performFormLookup();
 				}
@@ -1243,10 +1243,10 @@ namespace Dynamics.AX.Application.Forms
 				bool flag = false;
 				HcmIGoalRefreshable goalRefreshable = null;
 				HcmTopicRating topicRating = null;
-				HcmGoal childGoal = null;
-				HcmGoal parentGoal = null;
+				global::Dynamics.AX.Application.HcmGoal childGoal = null;
+				global::Dynamics.AX.Application.HcmGoal parentGoal = null;
 				NumberSeq numberSeq = null;
-				HcmGoal existingGoal = null;
+				global::Dynamics.AX.Application.HcmGoal existingGoal = null;
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORHcmGoalAddKPI.xpp", "Dynamics.AX.Application.Forms.MELRATORHcmGoalAddKPI+OKButton::clicked", 508u);
@@ -1257,13 +1257,13 @@ namespace Dynamics.AX.Application.Forms
 						base.clicked();
 						goalRefreshable = (object)element.args().caller() as HcmIGoalRefreshable;
 						topicRating = new HcmTopicRating();
-						childGoal = new HcmGoal();
-						parentGoal = new HcmGoal();
+						childGoal = new global::Dynamics.AX.Application.HcmGoal();
+						parentGoal = new global::Dynamics.AX.Application.HcmGoal();
 						numberSeq = null;
 						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
 						if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(form.RALRANORParentGoalTmp.RefRecId))
 						{
-							parentGoal = HcmGoal.find(form.RALRANORParentGoalTmp.RefRecId);
+							parentGoal = global::Dynamics.AX.Application.HcmGoal.find(form.RALRANORParentGoalTmp.RefRecId);
 							if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)parentGoal))
 							{
 								((Microsoft.Dynamics.Ax.Xpp.Common)parentGoal).selectForUpdate(true);
@@ -1294,7 +1294,7 @@ namespace Dynamics.AX.Application.Forms
 							form.argParentGoalRecId = ((Microsoft.Dynamics.Ax.Xpp.Common)parentGoal).RecId;
 						}
 						form.goalReferenceManager.delete((Microsoft.Dynamics.Ax.Xpp.Common)parentGoal);
-						existingGoal = new HcmGoal();
+						existingGoal = new global::Dynamics.AX.Application.HcmGoal();
 						int num = 0;
 						if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(form.argParentGoalRecId))
 						{
@@ -1343,7 +1343,7 @@ namespace Dynamics.AX.Application.Forms
 								}
 								else
 								{
-									childGoal = HcmGoal.find(form.RALRANORGoalTmp.RefRecId, true);
+									childGoal = global::Dynamics.AX.Application.HcmGoal.find(form.RALRANORGoalTmp.RefRecId, true);
 									childGoal.GoalHeading = parentGoal.GoalHeading;
 									object[] args2 = new object[2];
 									string format2 = "%1 - %2";

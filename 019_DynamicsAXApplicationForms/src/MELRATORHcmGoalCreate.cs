@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application.Forms
         public NumberSeq num;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmGoal _HcmGoal;
+        private global::Dynamics.AX.Application.HcmGoal _HcmGoal;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmGoal_q;
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application.Forms
         #endregion
         
         #region Datasource property - HcmGoal
-        private HcmGoal HcmGoal
+        private global::Dynamics.AX.Application.HcmGoal HcmGoal
         {
             get
             {
@@ -333,9 +333,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("HcmGoal");
                     if (formObjectSet == null)
                     {
-                        return new HcmGoal();
+                        return new global::Dynamics.AX.Application.HcmGoal();
                     }
-                    this._HcmGoal = formObjectSet.cursor() as HcmGoal;
+                    this._HcmGoal = formObjectSet.cursor() as global::Dynamics.AX.Application.HcmGoal;
                 }
                 return _HcmGoal;
             }

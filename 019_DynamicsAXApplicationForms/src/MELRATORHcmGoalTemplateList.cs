@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmGoalTemplate _HcmGoalTemplate;
+        private global::Dynamics.AX.Application.HcmGoalTemplate _HcmGoalTemplate;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmGoalTemplate_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MELRATORHcmGoalTemplateList), this);
 
-        private HcmGoalTemplate HcmGoalTemplate
+        private global::Dynamics.AX.Application.HcmGoalTemplate HcmGoalTemplate
         {
             get
             {
@@ -144,8 +144,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     FormObjectSet fos = dataSource("HcmGoalTemplate");
                     if (fos == null)
-                        return new HcmGoalTemplate();
-                    _HcmGoalTemplate = fos.cursor() as HcmGoalTemplate;
+                        return new global::Dynamics.AX.Application.HcmGoalTemplate();
+                    _HcmGoalTemplate = fos.cursor() as global::Dynamics.AX.Application.HcmGoalTemplate;
                 }
                 return _HcmGoalTemplate;
             }
@@ -298,14 +298,14 @@ namespace Dynamics.AX.Application.Forms
                 bool inPublisherScope = false;
                 try
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSourcePath, "Dynamics.AX.Application.Forms.MELRATORHcmGoalTemplateList+HcmGoalTemplate::initValue", 12u);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSourcePath, "Dynamics.AX.Application.Forms.MELRATORHcmGoalTemplateList+global::Dynamics.AX.Application.HcmGoalTemplate::initValue", 12u);
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:MELRATORHcmGoalTemplateList.initValue", 1, PublisherName);
                     base.initValue();
                     form.HcmGoalTemplate.IsActive = NoYes.Yes;
                 }
                 finally
                 {
-                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSourcePath, "Dynamics.AX.Application.Forms.MELRATORHcmGoalTemplateList+HcmGoalTemplate::initValue", 12u);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSourcePath, "Dynamics.AX.Application.Forms.MELRATORHcmGoalTemplateList+global::Dynamics.AX.Application.HcmGoalTemplate::initValue", 12u);
                     if (inPublisherScope)
                         ManagedSessionState.LeavePublisherScope("form:MELRATORHcmGoalTemplateList.initValue", 1, PublisherName);
                 }

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
         private long workerRecId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmJob _HcmJob;
+        private global::Dynamics.AX.Application.HcmJob _HcmJob;
         public FormDataSource HcmJob_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmJob_q;
@@ -175,11 +175,11 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(args()) && args().record() != null && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(args().record()))
                     {
-                        if (args().dataset() == HcmGoalTemplate.__k_HcmGoalTemplateId)
+                        if (args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId)
                         {
-                            HcmGoalTemplate hcmGoalTemplate;
+                            global::Dynamics.AX.Application.HcmGoalTemplate hcmGoalTemplate;
 
-                            hcmGoalTemplate = toTableBuffer<HcmGoalTemplate>(args().record());
+                            hcmGoalTemplate = toTableBuffer<global::Dynamics.AX.Application.HcmGoalTemplate>(args().record());
 
                             QueryBuildDataSource qbd;
                             qbd = HcmJob_ds.queryBuildDataSource();
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application.Forms
                             jobAssinmentCondtion.value(Dynamics.AX.Application.Global.queryValue(hcmGoalTemplate.RecId));
 
                             jobAssinmentCondtion = qbdsMELRATORJobAssignmentDimension.addRange((int)MELRATORJobAssignmentLink.__k_RefTableId_ID);
-                            jobAssinmentCondtion.value(Dynamics.AX.Application.Global.queryValue(HcmGoalTemplate.__k_HcmGoalTemplateId));
+                            jobAssinmentCondtion.value(Dynamics.AX.Application.Global.queryValue(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId));
                         }
                         else if (args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                         {
@@ -308,19 +308,19 @@ namespace Dynamics.AX.Application.Forms
                 }
                 base.closeOk();
                 melraTorJobAssignmentLink = new MELRATORJobAssignmentLink();
-                if (args().dataset() == HcmGoalTemplate.__k_HcmGoalTemplateId)
+                if (args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId)
                 {
-                    HcmGoalTemplate hcmGoalTemplate;
+                    global::Dynamics.AX.Application.HcmGoalTemplate hcmGoalTemplate;
 
-                    hcmGoalTemplate = toTableBuffer<HcmGoalTemplate>(args().record());
+                    hcmGoalTemplate = toTableBuffer<global::Dynamics.AX.Application.HcmGoalTemplate>(args().record());
 
-                    HcmJob hcmJob;
+                    global::Dynamics.AX.Application.HcmJob hcmJob;
 
-                    for (hcmJob = toTableBuffer<HcmJob>(HcmJob_ds.getFirst(1)); Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(hcmJob); hcmJob = toTableBuffer<HcmJob>(HcmJob_ds.getNext()))
+                    for (hcmJob = toTableBuffer<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getFirst(1)); Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(hcmJob); hcmJob = toTableBuffer<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getNext()))
                     {
-                        if (Dynamics.AX.Application.MELRATORJobAssignmentLink.exists(hcmJob.JobId, HcmGoalTemplate.__k_HcmGoalTemplateId, hcmGoalTemplate.RecId))
+                        if (Dynamics.AX.Application.MELRATORJobAssignmentLink.exists(hcmJob.JobId, global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, hcmGoalTemplate.RecId))
                         {
-                            Dynamics.AX.Application.MELRATORJobAssignmentLink.removeLink(hcmJob.JobId, HcmGoalTemplate.__k_HcmGoalTemplateId, hcmGoalTemplate.RecId);
+                            Dynamics.AX.Application.MELRATORJobAssignmentLink.removeLink(hcmJob.JobId, global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, hcmGoalTemplate.RecId);
                         }
                     }
                     HcmIGoalRefreshable hcmIGoalRefreshable;
@@ -334,9 +334,9 @@ namespace Dynamics.AX.Application.Forms
 
                     hcmGoalTemplate = toTableBuffer<HcmDiscussionTemplate>(args().record());
 
-                    HcmJob hcmJob;
+                    global::Dynamics.AX.Application.HcmJob hcmJob;
 
-                    for (hcmJob = toTableBuffer<HcmJob>(HcmJob_ds.getFirst(1)); Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(hcmJob); hcmJob = toTableBuffer<HcmJob>(HcmJob_ds.getNext()))
+                    for (hcmJob = toTableBuffer<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getFirst(1)); Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(hcmJob); hcmJob = toTableBuffer<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getNext()))
                     {
                         if (Dynamics.AX.Application.MELRATORJobAssignmentLink.exists(hcmJob.JobId, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmGoalTemplate.RecId))
                         {
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Gets the current record for the data source HcmJob.
         /// </summary>
-        private HcmJob HcmJob
+        private global::Dynamics.AX.Application.HcmJob HcmJob
         {
             get
             {
@@ -480,9 +480,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSrc = this.dataSource(@"HcmJob");
                     if (dataSrc == null)
                     {
-                        return new HcmJob();
+                        return new global::Dynamics.AX.Application.HcmJob();
                     }
-                    _HcmJob = dataSrc.cursor() as HcmJob;
+                    _HcmJob = dataSrc.cursor() as global::Dynamics.AX.Application.HcmJob;
                 }
                 return _HcmJob;
             }

@@ -178,9 +178,9 @@ namespace Dynamics.AX.Application.Forms
                         // DiscussionTemplate, including this goal template branch; closeOkCore
                         // checks and removes links with the same type, so the two must stay in
                         // step or the dialog would list families it never unlinks.
-                        if (args().dataset() == HcmGoalTemplate.__k_HcmGoalTemplateId)
+                        if (args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId)
                         {
-                            HcmGoalTemplate hcmJobTemplate = tableOrNullCursor<HcmGoalTemplate>(args().record());
+                            global::Dynamics.AX.Application.HcmGoalTemplate hcmJobTemplate = tableOrNullCursor<global::Dynamics.AX.Application.HcmGoalTemplate>(args().record());
                             QueryBuildDataSource jobFamilyQbds = this.HcmJobFamily_ds.queryBuildDataSource();
                             // Dynalinks are cleared so the caller's record cannot add its own join
                             // to the job family query. The only filter left is the link data
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
                             // one template record. RefRecId alone could match a record of another
                             // table with the same RecId.
                             linkQbds.addRange(MELRATORJobAssignmentLink.__k_RefRecId_ID).value(Global.queryValue(hcmJobTemplate.RecId));
-                            linkQbds.addRange(MELRATORJobAssignmentLink.__k_RefTableId_ID).value(Global.queryValue(HcmGoalTemplate.__k_HcmGoalTemplateId));
+                            linkQbds.addRange(MELRATORJobAssignmentLink.__k_RefTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId));
                             linkQbds.addRange(MELRATORJobAssignmentLink.__k_AssignmentType_ID).value(Global.queryValue(MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate));
                         }
                         else if (args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
@@ -298,9 +298,9 @@ namespace Dynamics.AX.Application.Forms
                 assignmentLink = new MELRATORJobAssignmentLink();
                 // The dataset test repeats the one in initCore. Any other dataset removes nothing
                 // and refreshes nothing.
-                if (this.args().dataset() == HcmGoalTemplate.__k_HcmGoalTemplateId)
+                if (this.args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId)
                 {
-                    HcmGoalTemplate hcmJobTemplate = tableOrNullCursor<HcmGoalTemplate>(this.args().record());
+                    global::Dynamics.AX.Application.HcmGoalTemplate hcmJobTemplate = tableOrNullCursor<global::Dynamics.AX.Application.HcmGoalTemplate>(this.args().record());
                     {
                         // getFirst(1) walks only the marked records, so links are removed just for
                         // the selected families. Per the form data source convention, with nothing
@@ -311,13 +311,13 @@ namespace Dynamics.AX.Application.Forms
                             // The exists check keeps removeLink from running for a family whose
                             // link is already gone. This matters because the grid data can be
                             // older than the table.
-                            if ((MELRATORJobAssignmentLink.exists(hcmJobFamily.JobFamilyId, HcmGoalTemplate.__k_HcmGoalTemplateId, hcmJobTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate)))
+                            if ((MELRATORJobAssignmentLink.exists(hcmJobFamily.JobFamilyId, global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, hcmJobTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate)))
                             {
                                 // The removal is keyed by JobFamilyId even for discussion
                                 // templates, whose grid was joined by JobFamilyRecId. The two keys
                                 // must identify the same link row for the removal to match what
                                 // was listed.
-                                MELRATORJobAssignmentLink.removeLink(hcmJobFamily.JobFamilyId, HcmGoalTemplate.__k_HcmGoalTemplateId, hcmJobTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate);
+                                MELRATORJobAssignmentLink.removeLink(hcmJobFamily.JobFamilyId, global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, hcmJobTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate);
                             }
 
                             hcmJobFamily = tableOrNullCursor<HcmJobFamily>(this.HcmJobFamily_ds.getNext());

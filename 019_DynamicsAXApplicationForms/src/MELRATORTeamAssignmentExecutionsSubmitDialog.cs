@@ -92,10 +92,10 @@ namespace Dynamics.AX.Application.Forms
         }
         public void init__base()
         {
-            HcmRatingModel ratingModel = null;
+            global::Dynamics.AX.Application.HcmRatingModel ratingModel = null;
             HcmRatingLevel ratingLevel = null;
             HcmTopicRef hcmTopicRef = null;
-            HcmGoalTemplate goalTemplate = null;
+            global::Dynamics.AX.Application.HcmGoalTemplate goalTemplate = null;
             bool fetchCalleePublisherGuard = false;
             try
             {
@@ -117,10 +117,10 @@ namespace Dynamics.AX.Application.Forms
                     {
                         initPreHandler(args);
                     }
-                    ratingModel = new HcmRatingModel();
+                    ratingModel = new global::Dynamics.AX.Application.HcmRatingModel();
                     ratingLevel = new HcmRatingLevel();
                     hcmTopicRef = new HcmTopicRef();
-                    goalTemplate = new HcmGoalTemplate();
+                    goalTemplate = new global::Dynamics.AX.Application.HcmGoalTemplate();
                     int decPlaces = 0;
                     base.init();
                     if (this.args().dataset() == Dynamics.AX.Application.MELRATORTeamAssignmentExecutions.__k_MELRATORTeamAssignmentExecutionsId)
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
                         hcmTopicRef.Find(hcmTopicRef.__tablehandle());
                         hcmTopicRef.FirstOnly();
                         binNode parentTableMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId), 18);
-                        binNode topicTableMatch = PredefinedFunctions.newBinNode(parentTableMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(HcmGoalTemplate.__k_HcmGoalTemplateId), 18), 13);
+                        binNode topicTableMatch = PredefinedFunctions.newBinNode(parentTableMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId), 18), 13);
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(topicTableMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentRecId_ID), new valueNode(this.currentExecutions.TeamAssignment), 18), 13), hcmTopicRef);
                         goalTemplate.Join(0, hcmTopicRef, goalTemplate.__tablehandle());
                         fieldExpr goalTemplateRecId = PredefinedFunctions.newFieldExpr(goalTemplate, PredefinedFunctions.Fieldname2id(goalTemplate.__tablehandle(), "RecId"));

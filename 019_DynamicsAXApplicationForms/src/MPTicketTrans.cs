@@ -5,7 +5,6 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.MetadataSupport;
     using Dynamics.AX.Application;
     using Dynamics.AX.Application.Controls;
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;

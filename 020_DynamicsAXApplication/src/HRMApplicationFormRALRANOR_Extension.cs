@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static int __k_HRMApplicationFormRALRANOR_ExtensionId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static ConditionalWeakTable<HRMApplication, HRMApplicationFormRALRANOR_Extension> __HostToExtensionMap__;
+        private static ConditionalWeakTable<Forms.HRMApplication, HRMApplicationFormRALRANOR_Extension> __HostToExtensionMap__;
         public HRMParameters parameters;
         public static XppPrePostDelegate ass;
         public static XppPrePostDelegate ast;
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         private static void @__XppExtensionSetup__()
         {
-            __HostToExtensionMap__ = new ConditionalWeakTable<HRMApplication, HRMApplicationFormRALRANOR_Extension>();
+            __HostToExtensionMap__ = new ConditionalWeakTable<Forms.HRMApplication, HRMApplicationFormRALRANOR_Extension>();
             ReflectionCallHelper.InitializeXppType("HRMApplicationFormRALRANOR_Extension");
             __k_HRMApplicationFormRALRANOR_ExtensionId = PredefinedFunctions.ClassName2Id("HRMApplicationFormRALRANOR_Extension");
         }
@@ -63,12 +63,12 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static HRMApplicationFormRALRANOR_Extension __GetExtensionFromHost__(HRMApplication _this)
+        public static HRMApplicationFormRALRANOR_Extension __GetExtensionFromHost__(Forms.HRMApplication _this)
         {
             return __HostToExtensionMap__.GetOrCreateValue(_this);
         }
 
-        public static void init([In] HRMApplication _this)
+        public static void init([In] Forms.HRMApplication _this)
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -84,14 +84,14 @@ namespace Dynamics.AX.Application
                         ass(args);
                     }
                 }
-                HRMApplication.HRMApplicationCoCHelper.__nedf5550e2b3a412e32b4d4bc(_this);
-                HRMApplication application = _this;
+                Forms.HRMApplication.HRMApplicationCoCHelper.__nedf5550e2b3a412e32b4d4bc(_this);
+                Forms.HRMApplication application = _this;
                 if (application == null)
                 {
                     throw new NullReferenceException();
                 }
                 __GetExtensionFromHost__(application).parameters = HRMParameters.find();
-                HRMApplication application2 = _this;
+                Forms.HRMApplication application2 = _this;
                 if (application2 == null)
                 {
                     throw new NullReferenceException();
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                 bool flag2 = !EqualHelper.Equal((string) __GetExtensionFromHost__(application2).parameters.@getFieldValue("RALRANORInsideCurrentLocation"), "");
                 if (!flag2)
                 {
-                    HRMApplication application3 = _this;
+                    Forms.HRMApplication application3 = _this;
                     if (application3 == null)
                     {
                         throw new NullReferenceException();
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                 }
                 if (flag2)
                 {
-                    HRMApplication application4 = _this;
+                    Forms.HRMApplication application4 = _this;
                     if (application4 == null)
                     {
                         throw new NullReferenceException();
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void run([In] HRMApplication _this)
+        public static void run([In] Forms.HRMApplication _this)
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 FormRun.FormRunCoCHelper.__nf7bd29e02504a42676452a7d(_this);
-                HRMApplication application = _this;
+                Forms.HRMApplication application = _this;
                 if (application == null)
                 {
                     throw new NullReferenceException();
@@ -170,12 +170,12 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private static void updateComboBoxLabels([In] HRMApplication _this)
+        private static void updateComboBoxLabels([In] Forms.HRMApplication _this)
         {
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HRMApplicationFormRALRANOR_Extension.xpp", "Dynamics.AX.Application.HRMApplicationFormRALRANOR_Extension::updateComboBoxLabels", 0x41);
-                HRMApplication application = _this;
+                Forms.HRMApplication application = _this;
                 if (application == null)
                 {
                     throw new NullReferenceException();
@@ -226,9 +226,9 @@ namespace Dynamics.AX.Application
         }
 
         [SpecialName, DebuggerHidden]
-        public static void asw(FormRun _obj)
+        public static void __n21fd2e7f81d1e5cd7a5134be(FormRun _obj)
         {
-            run(_obj as HRMApplication);
+            run(_obj as Forms.HRMApplication);
         }
     }
 
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
     public static class __HRMApplicationFormRALRANOR_Extension
     {
         [DebuggerHidden]
-        public static HRMApplicationFormRALRANOR_Extension GetHRMApplicationFormRALRANOR_Extension(this HRMApplication _this)
+        public static HRMApplicationFormRALRANOR_Extension GetHRMApplicationFormRALRANOR_Extension(this Forms.HRMApplication _this)
         {
             return HRMApplicationFormRALRANOR_Extension.__GetExtensionFromHost__(_this);
         }

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                HRMParametersMP_FormControlChange_Extension.__HostToExtensionMap__ = new System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.FormButtonControl, Dynamics.AX.Application.HRMParametersMP_FormControlChange_Extension>();
+                HRMParametersMP_FormControlChange_Extension.__HostToExtensionMap__ = new System.Runtime.CompilerServices.ConditionalWeakTable<Microsoft.Dynamics.Ax.Xpp.FormButtonControl, Dynamics.AX.Application.HRMParametersMP_FormControlChange_Extension>();
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("HRMParametersMP_FormControlChange_Extension");
                 __k_HRMParametersMP_FormControlChange_ExtensionId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("HRMParametersMP_FormControlChange_Extension");
             }
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
             return __HostToExtensionMap__.GetOrCreateValue(host);
         }
 
-        public static void clicked([System.Runtime.InteropServices.In] Dynamics.AX.Application.FormButtonControl @this)
+        public static void clicked([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormButtonControl @this)
         {
             bool publisherScopeEntered = false;
             try
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                     if (((Microsoft.Dynamics.Ax.Xpp.Common)(meltaVexCompanyLogo)).RecId == 0L)
                     {
                         ((Microsoft.Dynamics.Ax.Xpp.Common)(meltaVexCompanyLogo)).Clear();
-                        meltaVexCompanyLogo.CompanyLogo = Dynamics.AX.Application.ImageReference.GetPackedBinaryData(downloadUrl);
+                        meltaVexCompanyLogo.CompanyLogo = Microsoft.Dynamics.Ax.Xpp.ImageReference.GetPackedBinaryData(downloadUrl);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)(meltaVexCompanyLogo)).Insert();
                     }
                     else
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
                         ((Microsoft.Dynamics.Ax.Xpp.Common)(meltaVexCompanyLogo)).Reread();
                         ((Microsoft.Dynamics.Ax.Xpp.Common)(meltaVexCompanyLogo)).selectForUpdate(true);
-                        meltaVexCompanyLogo.CompanyLogo = Dynamics.AX.Application.ImageReference.GetPackedBinaryData(downloadUrl);
+                        meltaVexCompanyLogo.CompanyLogo = Microsoft.Dynamics.Ax.Xpp.ImageReference.GetPackedBinaryData(downloadUrl);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)(meltaVexCompanyLogo)).Update();
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
                     }

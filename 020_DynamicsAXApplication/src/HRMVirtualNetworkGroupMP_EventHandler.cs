@@ -13,10 +13,10 @@ namespace Dynamics.AX.Application
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public sealed partial class HRMVirtualNetworkGroupMP_EventHandler : XppObjectBase
     {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public delegate void HRMVirtualNetworkGroup_OnQueryExecutingDelegate(FormDataSource sender, [In] FormDataSourceEventArgs e);
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public static readonly int __k_HRMVirtualNetworkGroupMP_EventHandlerId;
@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
     public static XppPrePostDelegate __HRMVirtualNetworkGroup_OnQueryExecutingPreNextHasHandler;
 
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     static HRMVirtualNetworkGroupMP_EventHandler()
     {
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
         #endregion
     }
     [DebuggerHidden]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public override int handle()
     {
@@ -82,8 +82,8 @@ namespace Dynamics.AX.Application
             HRMVirtualNetworkGroupMP_EventHandler.__HRMVirtualNetworkGroup_OnQueryExecutingNext_Impl(arg0, arg1);
         }
     }
-    [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute(@"HRMVirtualNetworkGroup", Microsoft.Dynamics.AX.Metadata.MetaModel.FormDataSourceEventType.QueryExecuting)]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute(@"HRMVirtualNetworkGroup", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.QueryExecuting)]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     [DebuggerHidden()]
     public static void HRMVirtualNetworkGroup_OnQueryExecuting([In] FormDataSource sender, [In] FormDataSourceEventArgs e)
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
         __HRMVirtualNetworkGroup_OnQueryExecutingNext_Impl(sender,e);
     }
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public static void __HRMVirtualNetworkGroup_OnQueryExecutingNext_Impl(
         [In] FormDataSource sender,
@@ -128,8 +128,8 @@ namespace Dynamics.AX.Application
                     args.addArg(@"sender", sender);
                     args.addArg(@"e", e);
                     /*static*/HRMVirtualNetworkGroupMP_EventHandler.__HRMVirtualNetworkGroup_OnQueryExecutingPreNextHasHandler.Invoke(args);
-                    sender = (Microsoft.Dynamics.Ax.Xpp.RecordSet.FormDataSource)args.getArg(@"sender");
-                    e = (Dynamics.AX.Application.FormDataSourceEventArgs)args.getArg(@"e");
+                    sender = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)args.getArg(@"sender");
+                    e = (Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)args.getArg(@"e");
                 }
             }
             #region Function HRMVirtualNetworkGroup_OnQueryExecuting Body
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
     
     #region Constructor, Destructor
     [DebuggerHidden]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public HRMVirtualNetworkGroupMP_EventHandler()
     {

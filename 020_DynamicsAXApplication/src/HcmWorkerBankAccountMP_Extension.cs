@@ -6,7 +6,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using AxShared;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Dynamics.AX.Application.Attributes;
 using Microsoft.Dynamics.Ax.Xpp.MethodInvocation;
 using System.Runtime.InteropServices;
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::findRecid", 22u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::findRecid", 22u);
                 inPublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:HcmWorkerBankAccountMP_Extension.findRecid", 1, "Brivanor");
 
                 if (_useDefaultForUpdate)
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::findRecid", 22u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::findRecid", 22u);
 
                 if (inPublisherScope)
                 {
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validateField", 72u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validateField", 72u);
                 inPublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:HcmWorkerBankAccountMP_Extension.validateField", 1, "Brivanor");
 
                 if (validateFieldPreHandler != null
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validateField", 72u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validateField", 72u);
 
                 if (inPublisherScope)
                 {
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::modifiedField", 110u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::modifiedField", 110u);
                 inPublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:HcmWorkerBankAccountMP_Extension.modifiedField", 1, "Brivanor");
 
                 if (modifiedFieldPreHandler != null
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::modifiedField", 110u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::modifiedField", 110u);
 
                 if (inPublisherScope)
                 {
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::checkValidateDate", 124u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::checkValidateDate", 124u);
                 inPublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:HcmWorkerBankAccountMP_Extension.checkValidateDate", 1, "Brivanor");
 
                 if (checkValidateDatePreHandler != null
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::checkValidateDate", 124u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::checkValidateDate", 124u);
 
                 if (inPublisherScope)
                 {
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validateWrite", 173u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validateWrite", 173u);
                 inPublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:HcmWorkerBankAccountMP_Extension.validateWrite", 1, "Brivanor");
 
                 if (validateWritePreHandler != null
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
                                 {
                                     if (!string.IsNullOrEmpty(duplicateAccount.BankIBAN))
                                     {
-                                        ((Info)XppObjectBase.GetInfologVar()).add(Exception.Error, PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL4239"), (object)(HcmWorker.find((long)duplicateAccount.Worker).PersonnelNumber), (object)(HcmWorker.find((long)duplicateAccount.Worker).name())));
+                                        ((Info)XppObjectBase.GetInfologVar()).add(XppExceptionType.Error, PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL4239"), (object)(HcmWorker.find((long)duplicateAccount.Worker).PersonnelNumber), (object)(HcmWorker.find((long)duplicateAccount.Worker).name())));
                                         isValid = false;
                                     }
                                 }
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validateWrite", 173u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validateWrite", 173u);
 
                 if (inPublisherScope)
                 {
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validatePayrollAndLoan", 195u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validatePayrollAndLoan", 195u);
                 inPublisherScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:HcmWorkerBankAccountMP_Extension.validatePayrollAndLoan", 1, "Brivanor");
 
                 if (validatePayrollAndLoanPreHandler != null
@@ -758,7 +758,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                MicrosoftDynamicsAXXppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validatePayrollAndLoan", 195u);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_HcmWorkerBankAccountMP_Extension.xpp", @"Dynamics.AX.Application.HcmWorkerBankAccountMP_Extension::validatePayrollAndLoan", 195u);
 
                 if (inPublisherScope)
                 {

@@ -14,10 +14,10 @@ namespace Dynamics.AX.Application
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public partial class HcmWorkerLookupFormMP_EventHandler : XppObjectBase
     {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public delegate void HcmWorkerLookUp_OnInitializedDelegate([In] xFormRun sender, [In] FormEventArgs e);
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public static readonly int __k_HcmWorkerLookupFormMP_EventHandlerId;
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
     public static XppPrePostDelegate __HcmWorkerLookUp_OnInitializedPreNextHasHandler;
 
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     static HcmWorkerLookupFormMP_EventHandler()
     {
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
         #endregion
     }
     [DebuggerHidden]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public override int handle()
     {
@@ -83,8 +83,8 @@ namespace Dynamics.AX.Application
             HcmWorkerLookupFormMP_EventHandler.__HcmWorkerLookUp_OnInitializedNext_Impl(arg0, arg1);
         }
     }
-    [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute(@"HcmWorkerLookUp", Microsoft.Dynamics.AX.Metadata.MetaModel.FormEventType.Initialized)]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute(@"HcmWorkerLookUp", Microsoft.Dynamics.Ax.Xpp.FormEventType.Initialized)]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     [DebuggerHidden()]
     public static void HcmWorkerLookUp_OnInitialized([In] xFormRun sender, [In] FormEventArgs e)
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
         __HcmWorkerLookUp_OnInitializedNext_Impl(sender,e);
     }
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public static void __HcmWorkerLookUp_OnInitializedNext_Impl(
         [In] xFormRun sender,
@@ -129,8 +129,8 @@ namespace Dynamics.AX.Application
                     args.addArg(@"sender", sender);
                     args.addArg(@"e", e);
                     /*static*/HcmWorkerLookupFormMP_EventHandler.__HcmWorkerLookUp_OnInitializedPreNextHasHandler.Invoke(args);
-                    sender = (Dynamics.AX.Application.xFormRun)args.getArg(@"sender");
-                    e = (Dynamics.AX.Application.FormEventArgs)args.getArg(@"e");
+                    sender = (Microsoft.Dynamics.Ax.Xpp.xFormRun)args.getArg(@"sender");
+                    e = (Microsoft.Dynamics.Ax.Xpp.FormEventArgs)args.getArg(@"e");
                 }
             }
             #region Function HcmWorkerLookUp_OnInitialized Body
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
     
     #region Constructor, Destructor
     [DebuggerHidden]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public HcmWorkerLookupFormMP_EventHandler()
     {

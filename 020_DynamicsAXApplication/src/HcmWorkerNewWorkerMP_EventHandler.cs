@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
             #pragma warning restore 612, 618
         }
         
-        [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute("HcmWorkerNewWorker", Dynamics.AX.Application.FormEventType.Initialized)]
+        [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute("HcmWorkerNewWorker", Microsoft.Dynamics.Ax.Xpp.FormEventType.Initialized)]
         [System.Diagnostics.DebuggerHidden()]
         public static void HcmWorkerNewWorker_OnInitialized([System.Runtime.InteropServices.InAttribute()] xFormRun sender, [System.Runtime.InteropServices.InAttribute()] FormEventArgs e)
         {
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("EmploymentStartDate", Dynamics.AX.Application.FormControlEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("EmploymentStartDate", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Modified)]
         [System.Diagnostics.DebuggerHidden()]
         public static void EmploymentStartDate_OnModified([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("ProbationEndDateMP", Dynamics.AX.Application.FormControlEventType.Validated)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("ProbationEndDateMP", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Validated)]
         [System.Diagnostics.DebuggerHidden()]
         public static void ProbationEndDateMP_OnValidated([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPBank", Dynamics.AX.Application.FormControlEventType.Lookup)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPBank", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Lookup)]
         [System.Diagnostics.DebuggerHidden()]
         public static void MPBank_OnLookup([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("IdentificationType", Dynamics.AX.Application.FormControlEventType.Lookup)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("IdentificationType", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Lookup)]
         [System.Diagnostics.DebuggerHidden()]
         public static void IdentificationType_OnLookup([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("IssuingAgency", Dynamics.AX.Application.FormControlEventType.Lookup)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("IssuingAgency", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Lookup)]
         [System.Diagnostics.DebuggerHidden()]
         public static void IssuingAgency_OnLookup([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -766,7 +766,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPBank", Dynamics.AX.Application.FormControlEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPBank", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Modified)]
         [System.Diagnostics.DebuggerHidden()]
         public static void MPBank_OnModified([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -866,7 +866,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("HcmPersonDetails_MaritalStatus", Dynamics.AX.Application.FormControlEventType.Enter)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("HcmPersonDetails_MaritalStatus", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Enter)]
         [System.Diagnostics.DebuggerHidden()]
         public static void HcmPersonDetails_MaritalStatus_OnEnter([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -947,7 +947,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPPersonGender", Dynamics.AX.Application.FormControlEventType.Enter)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPPersonGender", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Enter)]
         [System.Diagnostics.DebuggerHidden()]
         public static void MPPersonGender_OnEnter([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -1025,7 +1025,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("IssuedDate", Dynamics.AX.Application.FormControlEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("IssuedDate", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Modified)]
         [System.Diagnostics.DebuggerHidden()]
         public static void IssuedDate_OnModified([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -1101,7 +1101,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("ExpirationDate", Dynamics.AX.Application.FormControlEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("ExpirationDate", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Modified)]
         [System.Diagnostics.DebuggerHidden()]
         public static void ExpirationDate_OnModified([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -1177,7 +1177,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPLocations", Dynamics.AX.Application.FormControlEventType.Lookup)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPLocations", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Lookup)]
         [System.Diagnostics.DebuggerHidden()]
         public static void MPLocations_OnLookup([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -1254,7 +1254,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("HcmEmployment_MPSequenceID", Dynamics.AX.Application.FormControlEventType.Lookup)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("HcmEmployment_MPSequenceID", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Lookup)]
         [System.Diagnostics.DebuggerHidden()]
         public static void HcmEmployment_MPSequenceID_OnLookup([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -1344,7 +1344,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("HcmEmployment_MPCoutnrySpecificProfileId", Dynamics.AX.Application.FormControlEventType.Lookup)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("HcmEmployment_MPCoutnrySpecificProfileId", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Lookup)]
         [System.Diagnostics.DebuggerHidden()]
         public static void HcmEmployment_MPCoutnrySpecificProfileId_OnLookup([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -1432,7 +1432,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("HcmEmployment_MPCoutnrySpecificProfileId", Dynamics.AX.Application.FormControlEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("HcmEmployment_MPCoutnrySpecificProfileId", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Modified)]
         [System.Diagnostics.DebuggerHidden()]
         public static void HcmEmployment_MPCoutnrySpecificProfileId_OnModified([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {
@@ -1534,7 +1534,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("LogisticsElectronicAddress", Dynamics.AX.Application.FormDataSourceEventType.InitValue)]
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("LogisticsElectronicAddress", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.InitValue)]
         [System.Diagnostics.DebuggerHidden()]
         public static void LogisticsElectronicAddress_OnInitValue([System.Runtime.InteropServices.InAttribute()] FormDataSource sender, [System.Runtime.InteropServices.InAttribute()] FormDataSourceEventArgs e)
         {
@@ -1644,7 +1644,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPIBAN", Dynamics.AX.Application.FormControlEventType.Validating)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("MPIBAN", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Validating)]
         [System.Diagnostics.DebuggerHidden()]
         public static void MPIBAN_OnValidating([System.Runtime.InteropServices.InAttribute()] FormControl sender, [System.Runtime.InteropServices.InAttribute()] FormControlEventArgs e)
         {

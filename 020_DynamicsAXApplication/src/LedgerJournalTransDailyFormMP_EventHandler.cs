@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         {
         }
 
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("LedgerJournalTrans",Dynamics.AX.Application.FormDataSourceEventType.Activated)]
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("LedgerJournalTrans",Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.Activated)]
         [System.Diagnostics.DebuggerHidden]
         static public void LedgerJournalTransDaily_OnActivated(FormDataSource sender
         ,

@@ -14,10 +14,10 @@ namespace Dynamics.AX.Application
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public partial class LedgerJournalTransVendInvoiceFormMP_EventHandler : XppObjectBase
     {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public delegate void LedgerJournalTransVendInvoice_OnActivatedDelegate(FormDataSource sender, [In] FormDataSourceEventArgs e);
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public static readonly int __k_LedgerJournalTransVendInvoiceFormMP_EventHandlerId;
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
     public static XppPrePostDelegate __LedgerJournalTransVendInvoice_OnActivatedPreNextHasHandler;
 
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     static LedgerJournalTransVendInvoiceFormMP_EventHandler()
     {
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
         #endregion
     }
     [DebuggerHidden]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public override int handle()
     {
@@ -83,8 +83,8 @@ namespace Dynamics.AX.Application
             LedgerJournalTransVendInvoiceFormMP_EventHandler.__LedgerJournalTransVendInvoice_OnActivatedNext_Impl(arg0, arg1);
         }
     }
-    [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute(@"LedgerJournalTrans", Microsoft.Dynamics.AX.Metadata.MetaModel.FormDataSourceEventType.Activated)]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute(@"LedgerJournalTrans", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.Activated)]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     [DebuggerHidden()]
     public static void LedgerJournalTransVendInvoice_OnActivated([In] FormDataSource sender, [In] FormDataSourceEventArgs e)
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
         __LedgerJournalTransVendInvoice_OnActivatedNext_Impl(sender,e);
     }
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public static void __LedgerJournalTransVendInvoice_OnActivatedNext_Impl(
         [In] FormDataSource sender,
@@ -129,8 +129,8 @@ namespace Dynamics.AX.Application
                     args.addArg(@"sender", sender);
                     args.addArg(@"e", e);
                     /*static*/LedgerJournalTransVendInvoiceFormMP_EventHandler.__LedgerJournalTransVendInvoice_OnActivatedPreNextHasHandler.Invoke(args);
-                    sender = (Microsoft.Dynamics.Ax.Xpp.RecordSet.FormDataSource)args.getArg(@"sender");
-                    e = (Dynamics.AX.Application.FormDataSourceEventArgs)args.getArg(@"e");
+                    sender = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)args.getArg(@"sender");
+                    e = (Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)args.getArg(@"e");
                 }
             }
             #region Function LedgerJournalTransVendInvoice_OnActivated Body
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
     
     #region Constructor, Destructor
     [DebuggerHidden]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+    [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
     public LedgerJournalTransVendInvoiceFormMP_EventHandler()
     {

@@ -144,6 +144,23 @@ namespace Dynamics.AX.Application
             return this.MPPosted == NoYes.No;
         }
 
+        /// <summary>
+        /// Recalculates the header amounts from the adjustment's lines: the sums of their old and new amounts.
+        /// </summary>
+        public void updateAmounts()
+        {
+            MPAccrualAdjustmentLines lines = new MPAccrualAdjustmentLines();
+            lines.Find(lines.__tablehandle());
+            FieldList sumFields = new FieldList();
+            sumFields.Add(MPAccrualAdjustmentLines.__k_OldAmt_ID, 119);
+            sumFields.Add(MPAccrualAdjustmentLines.__k_NewAmt_ID, 119);
+            lines.AggregationList(sumFields);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lines, MPAccrualAdjustmentLines.__k_MPAccrAdjustmentId_ID), new valueNode(this.MPAccrAdjustmentId), 18), lines);
+            lines.EndFind();
+            this.OldAmt = lines.OldAmt;
+            this.NewAmt = lines.NewAmt;
+        }
+
         public static MPAccrualAdjustment find(string _accrAdjustmentId, bool _forUpdate = false)
         {
             MPAccrualAdjustment record = new MPAccrualAdjustment();

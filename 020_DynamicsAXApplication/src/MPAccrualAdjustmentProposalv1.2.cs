@@ -7,7 +7,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.Utility;
 using Dynamics.AX.ApplicationPlatform;
 using System.Collections.Generic;
-using Microsoft.Dynamics.Ax.Xpp.Query;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp.DataDictionary;
 
@@ -229,7 +228,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPAccrualAdjustmentProposalv1.xpp", "Dynamics.AX.Application.MPAccrualAdjustmentProposalv1::createAdjustments", 104U);
-                Dynamics.AX.Application.QueryRun queryRun1 = null;
+                Microsoft.Dynamics.Ax.Xpp.QueryRun queryRun1 = null;
                 // This starts as an empty buffer and is replaced each time the worker changes in
                 // the query.
                 Dynamics.AX.Application.HcmWorker hcmWorker1 = new Dynamics.AX.Application.HcmWorker();
@@ -245,7 +244,7 @@ namespace Dynamics.AX.Application
                 // The loop runs on a new QueryRun built from the job's query, so the job's own
                 // query cursor is not advanced. Progress is sized by counting the query's loops
                 // first.
-                queryRun1 = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args(null, this.queryRun().query()));
+                queryRun1 = (Microsoft.Dynamics.Ax.Xpp.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args(null, this.queryRun().query()));
                 // The progress dialog is sized to the total number of query loops, not to the
                 // number of distinct workers.
                 sysOperationProgress1 = Dynamics.AX.Application.SysOperationProgress.newGeneral("104.avi", "Process Employees", Dynamics.AX.Application.SysQuery.countLoops(queryRun1));
@@ -862,7 +861,7 @@ namespace Dynamics.AX.Application
 
                 // The workers come from the MPWorkerCommited query. createAdjustments depends on
                 // it containing the HcmWorker table.
-                Dynamics.AX.Application.Query query1 = (Dynamics.AX.Application.Query)new Dynamics.AX.Application.Query("MPWorkerCommited").VerifyKernelClass();
+                Microsoft.Dynamics.Ax.Xpp.Query query1 = (Microsoft.Dynamics.Ax.Xpp.Query)new Microsoft.Dynamics.Ax.Xpp.Query("MPWorkerCommited").VerifyKernelClass();
                 // SysQueryRun wraps the query, so both pack and queryRun see the same instance.
                 this.queryRunInstance = (Dynamics.AX.Application.SysQueryRun)new Dynamics.AX.Application.SysQueryRun(query1).VerifyKernelClass();
                 if (Dynamics.AX.Application.MPAccrualAdjustmentProposalv1.postInitQuery != null)
@@ -980,7 +979,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override Dynamics.AX.Application.QueryRun queryRun()
+        public override Microsoft.Dynamics.Ax.Xpp.QueryRun queryRun()
         {
             if (Dynamics.AX.Application.MPAccrualAdjustmentProposalv1.MPAccrualAdjustmentProposalv1CoCHelper.queryrunList.Count <= 0)
             {
@@ -1007,11 +1006,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public Dynamics.AX.Application.QueryRun queryRun_Impl()
+        public Microsoft.Dynamics.Ax.Xpp.QueryRun queryRun_Impl()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs1 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool boolean1 = false;
-            Dynamics.AX.Application.QueryRun queryRun1;
+            Microsoft.Dynamics.Ax.Xpp.QueryRun queryRun1;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPAccrualAdjustmentProposalv1.xpp", "Dynamics.AX.Application.MPAccrualAdjustmentProposalv1::queryrun", 299U);
@@ -1034,7 +1033,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs1.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs1.setReturnValue(queryRun1);
                     Dynamics.AX.Application.MPAccrualAdjustmentProposalv1.postQueryRun(xppPrePostArgs1);
-                    queryRun1 = (Dynamics.AX.Application.QueryRun)xppPrePostArgs1.getReturnValue();
+                    queryRun1 = (Microsoft.Dynamics.Ax.Xpp.QueryRun)xppPrePostArgs1.getReturnValue();
                 }
 
             }
@@ -1077,6 +1076,28 @@ namespace Dynamics.AX.Application
 
                 }
 
+            }
+        }
+
+        // The body of run (its chain-of-command wrappers end here): the job's work is createAdjustments, between the
+        // pre and post handlers.
+        public void run_Impl()
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs1 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            if (Dynamics.AX.Application.MPAccrualAdjustmentProposalv1.preRun != null || Dynamics.AX.Application.MPAccrualAdjustmentProposalv1.postRun != null)
+            {
+                xppPrePostArgs1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                if (Dynamics.AX.Application.MPAccrualAdjustmentProposalv1.preRun != null)
+                {
+                    Dynamics.AX.Application.MPAccrualAdjustmentProposalv1.preRun(xppPrePostArgs1);
+                }
+            }
+
+            this.createAdjustments();
+            if (Dynamics.AX.Application.MPAccrualAdjustmentProposalv1.postRun != null)
+            {
+                xppPrePostArgs1.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                Dynamics.AX.Application.MPAccrualAdjustmentProposalv1.postRun(xppPrePostArgs1);
             }
         }
 
@@ -1305,7 +1326,7 @@ namespace Dynamics.AX.Application
                     {
                         // The query run is rebuilt from the stored container, so the ranges the
                         // user entered are used when the job runs.
-                        this.queryRunInstance = (Dynamics.AX.Application.QueryRun)new Dynamics.AX.Application.QueryRun(object1).VerifyKernelClass();
+                        this.queryRunInstance = (Microsoft.Dynamics.Ax.Xpp.QueryRun)new Microsoft.Dynamics.Ax.Xpp.QueryRun(object1).VerifyKernelClass();
                     }
                     else
                     {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         public Dynamics.AX.Application.DialogField dlgDeleteExisting;
         public Dynamics.AX.Application.DialogField dlgIncludeZeroVariance;
         public Dynamics.AX.Application.DialogField dlgTransDate;
-        public Dynamics.AX.Application.QueryRun queryRunInstance;
+        public Microsoft.Dynamics.Ax.Xpp.QueryRun queryRunInstance;
         public Dynamics.AX.Application.MPAccrualAdjustment accrualAdjustment;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocStacks;
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.QueryRun nextQueryRun(Dynamics.AX.Application.MPAccrualAdjustmentProposalv1 instance)
+            public static Microsoft.Dynamics.Ax.Xpp.QueryRun nextQueryRun(Dynamics.AX.Application.MPAccrualAdjustmentProposalv1 instance)
             {
                 System.Collections.Generic.Stack<System.Int32> stack1 = instance.getCoCStack("queryrun");
                 System.Collections.Generic.Stack<System.Int32> stack2 = stack1;
@@ -783,7 +783,7 @@ namespace Dynamics.AX.Application
 
         public delegate Dynamics.AX.Application.MPAccrualAdjustment ParmAccrualAdjustmentDelegate(Dynamics.AX.Application.MPAccrualAdjustmentProposalv1 _this, Dynamics.AX.Application.MPAccrualAdjustment _accrualAdjustment);
 
-        public delegate Dynamics.AX.Application.QueryRun QueryRunDelegate(Dynamics.AX.Application.MPAccrualAdjustmentProposalv1 _this);
+        public delegate Microsoft.Dynamics.Ax.Xpp.QueryRun QueryRunDelegate(Dynamics.AX.Application.MPAccrualAdjustmentProposalv1 _this);
 
         public delegate void RunDelegate(Dynamics.AX.Application.MPAccrualAdjustmentProposalv1 _this);
 

@@ -608,6 +608,24 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public void runInternal()
+        {
+            XppPrePostArgs _xppPrePostArgs = null;
+            if (MPApproveAttendanceSummary.runPre != null || MPApproveAttendanceSummary.runPost != null)
+            {
+                _xppPrePostArgs = new XppPrePostArgs(this);
+                if (MPApproveAttendanceSummary.runPre != null) { MPApproveAttendanceSummary.runPre(_xppPrePostArgs); }
+            }
+            PredefinedFunctions.ttsbegin();
+            this.ApproveSummary();
+            PredefinedFunctions.ttscommit();
+            if (MPApproveAttendanceSummary.runPost != null)
+            {
+                _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                MPApproveAttendanceSummary.runPost(_xppPrePostArgs);
+            }
+        }
+
         [DebuggerHidden]
         public override void run()
         {

@@ -751,6 +751,26 @@ namespace Dynamics.AX.Application
                 this.ave();
             }
         }
+        public void ave()
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default;
+            if (runPreHandler != null || runPostHandler != null)
+            {
+                args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                if (runPreHandler != null)
+                {
+                    runPreHandler(args);
+                }
+            }
+            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
+            this.approveWorkerMonthlyPenalty();
+            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
+            if (runPostHandler != null)
+            {
+                args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                runPostHandler(args);
+            }
+        }
         [System.Diagnostics.DebuggerHidden]
         public override bool runsImpersonated()
         {

@@ -672,6 +672,25 @@ namespace Dynamics.AX.Application
 
         public static XppPrePostDelegate run_PreHandler;
 
+        public void run_OrigChain()
+        {
+            XppPrePostArgs __xppBeforeArgs = default(XppPrePostArgs);
+            if (run_PreHandler != null || run_PostHandler != null)
+            {
+                __xppBeforeArgs = new XppPrePostArgs(this);
+                if (run_PreHandler != null)
+                {
+                    run_PreHandler(__xppBeforeArgs);
+                }
+            }
+            this.importAttendanceEmployeeMapping();
+            if (run_PostHandler != null)
+            {
+                __xppBeforeArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                run_PostHandler(__xppBeforeArgs);
+            }
+        }
+
         private void importAttendanceEmployeeMapping()
         {
             try

@@ -166,6 +166,12 @@ namespace Dynamics.AX.Application
             but();
         }
 
+        // The body of run: the class's re-import.
+        private void but()
+        {
+            this.MobileLogReImport();
+        }
+
         public override bool unpack(object[] _packedClass)
         {
             return true;

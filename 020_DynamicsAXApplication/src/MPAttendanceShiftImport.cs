@@ -569,6 +569,23 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public void cka()
+        {
+            XppPrePostArgs _args = null;
+            if (runPreHandler != null || runPostHandler != null)
+            {
+                _args = new XppPrePostArgs(this);
+                if (runPreHandler != null)
+                    runPreHandler.Invoke(_args);
+            }
+            this.importAttendanceShift();
+            if (runPostHandler != null)
+            {
+                _args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                runPostHandler.Invoke(_args);
+            }
+        }
+
         [DebuggerHidden]
         public override bool runsImpersonated()
         {

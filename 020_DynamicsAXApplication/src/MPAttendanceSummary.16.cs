@@ -15,6 +15,11 @@ public partial class MPAttendanceSummary
 
     private const int OperatorGreaterOrEqual = 21;
 
+    static public int getEarlyLeaveCasesForPeriod(long _worker, Date _frDate, Date _toDate)
+    {
+        return MPAttendanceSummary.getEarlyLeaveCasesForPeriodCore(_worker, _frDate, _toDate);
+    }
+
     /// <summary>
     /// Counts the worker's attendance rows with status 10 or 11 whose TransDate lies within the
     /// inclusive range.

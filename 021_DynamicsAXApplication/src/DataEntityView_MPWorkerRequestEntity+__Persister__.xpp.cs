@@ -175,6 +175,11 @@ namespace Dynamics.AX.Application
 
 		        return dt;		    }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS1(MPWorkerRequestEntity _mPWorkerRequestEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_mPWorkerRequestEntity, default(string), true);
+            }
+
             /// <summary>
             /// Returns true as soon as any entity field mapped to the request table was set. Only
             /// then does the request table need a write. The order of checks affects cost, not the
@@ -425,6 +430,11 @@ namespace Dynamics.AX.Application
 		        dt = this.isAnyMappedDataSourceExtensionFieldSet(_mPWorkerRequestEntity, @"MPWorkerRequest", disabledConfigKey);
 		        return dt;		    }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS2(MPWorkerRequestEntity _mPWorkerRequestEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS2(_mPWorkerRequestEntity, default(string), true);
+            }
+
             /// <summary>
             /// Worker table check. Only the personnel number is mapped from the entity, so that
             /// single field decides whether the worker data source counts as touched.
@@ -453,6 +463,11 @@ namespace Dynamics.AX.Application
 		        // The table name passed here selects the extension fields mapped to HcmWorker.
 		        dt = this.isAnyMappedDataSourceExtensionFieldSet(_mPWorkerRequestEntity, @"HcmWorker", disabledConfigKey);
 		        return dt;		    }
+
+            protected bool isAnyMappedDataSourceFieldSet_DS3(MPWorkerRequestEntity _mPWorkerRequestEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS3(_mPWorkerRequestEntity, default(string), true);
+            }
 
             /// <summary>
             /// Transaction header check. Only the header's transaction type and transaction id are

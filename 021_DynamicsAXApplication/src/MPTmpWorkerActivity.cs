@@ -14,15 +14,15 @@ namespace Dynamics.AX.Application
 	[Serializable]
 	public class MPTmpWorkerActivity : Common
 	{
-		private const exprOp ExprAnd = (exprOp)13;
+		private const ExprOp ExprAnd = (ExprOp)13;
 
-		private const exprOp ExprLessOrEqual = (exprOp)17;
+		private const ExprOp ExprLessOrEqual = (ExprOp)17;
 
-		private const exprOp ExprEqual = (exprOp)18;
+		private const ExprOp ExprEqual = (ExprOp)18;
 
-		private const exprOp ExprGreaterOrEqual = (exprOp)21;
+		private const ExprOp ExprGreaterOrEqual = (ExprOp)21;
 
-		private const TimeValidityStateOption ValidTimeRange = (TimeValidityStateOption)2;
+		private const QueryValidTimeState ValidTimeRange = (QueryValidTimeState)2;
 
 		private const int InnerJoin = 0;
 

@@ -694,6 +694,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 			
+			protected bool isAnyMappedDataSourceFieldSet_DS1(global::Dynamics.AX.Application.MPTransactionSetupEntity _mPTransactionSetupEntity)
+			{
+			    return isAnyMappedDataSourceFieldSet_DS1(_mPTransactionSetupEntity, default(string), true);
+			}
+
 			[EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[OptionalParameterGeneratedMethodAttribute]
 			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] global::Dynamics.AX.Application.MPTransactionSetupEntity _mPTransactionSetupEntity, [In] string disabledConfigKey, [In][DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)

@@ -347,7 +347,7 @@ bool _useDefaultArgs)
                 {
                     if (((xArgs)_args).dataset() == MPWorkerTransHeader.__k_MPWorkerTransHeaderId)
                     {
-                        fds = (FormDataSource)((xArgs)_args).callerFormControl().formRun().dataSource();
+                        fds = (FormDataSource)((FormControl)((xArgs)_args).callerFormControl()).formRun().dataSource();
                         multiselect = MultiSelectionHelper.construct();
                         multiselect.parmDatasource(fds);
                         Common selected = multiselect.getFirst();

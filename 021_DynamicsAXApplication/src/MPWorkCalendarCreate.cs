@@ -683,6 +683,24 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public void cgv()
+        {
+            XppPrePostArgs xppEventArgs = null;
+            if (preRun != null || postRun != null) {
+                xppEventArgs = new XppPrePostArgs(this);
+                if (preRun != null) {
+                    preRun.Invoke(xppEventArgs);
+                }
+            }
+            PredefinedFunctions.ttsbegin();
+            this.updateCalender();
+            PredefinedFunctions.ttscommit();
+            if (postRun != null) {
+                xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                postRun.Invoke(xppEventArgs);
+            }
+        }
+
         [DebuggerHidden]
         public override bool runsImpersonated()
         {
@@ -984,7 +1002,7 @@ namespace Dynamics.AX.Application
                     currentTransInterationDate = PlusHelper.Plus(currentTransInterationDate, 1);
                 }
                 ((Common)workCalendarDateLine).disableCache(false);
-                Microsoft.Dynamics.Ax.Xpp.Dictionary.Dataflush(WorkCalendarDateLine.__k_WorkCalendarDateLineId);
+                PredefinedFunctions.Flush(workCalendarDateLine);
                 if (postUpdateCalender != null) {
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postUpdateCalender.Invoke(xppEventArgs);
@@ -1250,7 +1268,7 @@ namespace Dynamics.AX.Application
                 if (TrueFalseHelper.TrueFalse(args.caller()))
                 {
                     mPWorkCalendarCreate = (FormRun)args.caller();
-                    mPWorkCalendarCreate.doResearch();
+                    ReflectionCallHelper.GetReflectionCaller(mPWorkCalendarCreate).Call("doResearch");
                 }
                 if (postMain != null) {
                     xppEventArgs.setArg("args", (object)args);

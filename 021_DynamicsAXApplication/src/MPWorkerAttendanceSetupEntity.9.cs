@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
                 // Compares the worker reference on the incoming buffer. A zero Worker can match
                 // only a row whose Worker is also zero, so an unset worker does not map onto a
                 // real worker's setup.
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPWorkerAttendanceSetup_3, MPWorkerAttendanceSetup.__k_Worker_ID), new valueNode(_mPWorkerAttendanceSetup.Worker), @enum.BoolOp.@equal),
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPWorkerAttendanceSetup_3, MPWorkerAttendanceSetup.__k_Worker_ID), new valueNode(_mPWorkerAttendanceSetup.Worker), 18 /* == */),
                                               mPWorkerAttendanceSetup_2);
                 mPWorkerAttendanceSetup_2.EndFind();
                 // A record buffer tests true only when the select put a row in it. This check
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
                 hcmWorker_2.AggregationList(fieldList1);
                 hcmWorker_2.FirstOnly();
                 HcmWorker hcmWorker_3 = hcmWorker_2;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmWorker_3, HcmWorker.__k_PersonnelNumber_ID), new valueNode(_hcmWorker.PersonnelNumber), @enum.BoolOp.@equal),
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmWorker_3, HcmWorker.__k_PersonnelNumber_ID), new valueNode(_hcmWorker.PersonnelNumber), 18 /* == */),
                                               hcmWorker_2);
                 hcmWorker_2.EndFind();
                 if (TrueFalseHelper.TrueFalse(hcmWorker_2))
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
                 mPAttendanceGroup_2.ForUpdate();
                 mPAttendanceGroup_2.FirstOnly();
                 MPAttendanceGroup mPAttendanceGroup_3 = mPAttendanceGroup_2;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPAttendanceGroup_3, MPAttendanceGroup.__k_AttendanceGroupId_ID), new valueNode(_mPAttedanceGroup.AttendanceGroupId), @enum.BoolOp.@equal),
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPAttendanceGroup_3, MPAttendanceGroup.__k_AttendanceGroupId_ID), new valueNode(_mPAttedanceGroup.AttendanceGroupId), 18 /* == */),
                                               mPAttendanceGroup_2);
                 mPAttendanceGroup_2.EndFind();
                 if (TrueFalseHelper.TrueFalse(mPAttendanceGroup_2))
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
                 mPOvertimeGroup_2.ForUpdate();
                 mPOvertimeGroup_2.FirstOnly();
                 MPOvertimeGroup mPOvertimeGroup_3 = mPOvertimeGroup_2;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPOvertimeGroup_3, MPOvertimeGroup.__k_OvertimeGroupId_ID), new valueNode(_mPOvertimeGroup.OvertimeGroupId), @enum.BoolOp.@equal),
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPOvertimeGroup_3, MPOvertimeGroup.__k_OvertimeGroupId_ID), new valueNode(_mPOvertimeGroup.OvertimeGroupId), 18 /* == */),
                                               mPOvertimeGroup_2);
                 mPOvertimeGroup_2.EndFind();
                 if (TrueFalseHelper.TrueFalse(mPOvertimeGroup_2))
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
                 MPPenaltyGroup mPPenaltyGroup_3 = mPPenaltyGroup_2;
                 // RecId is resolved by name at run time because the table has no generated
                 // field-id constant for this system field.
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPPenaltyGroup_3, PredefinedFunctions.Fieldname2id(mPPenaltyGroup_3.__tablehandle(), "RecId")), new valueNode(_mPPenaltyGroup.RecId), @enum.BoolOp.@equal),
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPPenaltyGroup_3, PredefinedFunctions.Fieldname2id(mPPenaltyGroup_3.__tablehandle(), "RecId")), new valueNode(_mPPenaltyGroup.RecId), 18 /* == */),
                                               mPPenaltyGroup_2);
                 mPPenaltyGroup_2.EndFind();
                 if (TrueFalseHelper.TrueFalse(mPPenaltyGroup_2))

@@ -667,6 +667,11 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
+			protected bool isAnyMappedDataSourceFieldSet_DS1(MPWorkerContractEntity _mPWorkerContractEntity)
+			{
+			    return isAnyMappedDataSourceFieldSet_DS1(_mPWorkerContractEntity, default(string), true);
+			}
+
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[OptionalParameterGeneratedMethod()]
 			protected virtual  bool isAnyMappedDataSourceFieldSet_DS1([In] MPWorkerContractEntity _mPWorkerContractEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool _useDefaultConfigKey)
@@ -769,6 +774,11 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
+			protected bool isAnyMappedDataSourceFieldSet_DS2(MPWorkerContractEntity _mPWorkerContractEntity)
+			{
+			    return isAnyMappedDataSourceFieldSet_DS2(_mPWorkerContractEntity, default(string), true);
+			}
+
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[OptionalParameterGeneratedMethod()]
 			protected virtual  bool isAnyMappedDataSourceFieldSet_DS2([In] MPWorkerContractEntity _mPWorkerContractEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool _useDefaultConfigKey)

@@ -1194,6 +1194,11 @@ namespace Dynamics.AX.Application
                 }
 
 
+            protected bool isAnyMappedDataSourceFieldSet_DS1(Dynamics.AX.Application.MPWorkerContractV2Entity _mPWorkerContractV2Entity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_mPWorkerContractV2Entity, default(string), true);
+            }
+
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
                 [System.Runtime.InteropServices.In] Dynamics.AX.Application.MPWorkerContractV2Entity _mPWorkerContractV2Entity
@@ -1247,6 +1252,11 @@ namespace Dynamics.AX.Application
                 }
 
 
+            protected bool isAnyMappedDataSourceFieldSet_DS2(Dynamics.AX.Application.MPWorkerContractV2Entity _mPWorkerContractV2Entity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS2(_mPWorkerContractV2Entity, default(string), true);
+            }
+
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS2(
                 [System.Runtime.InteropServices.In] Dynamics.AX.Application.MPWorkerContractV2Entity _mPWorkerContractV2Entity
@@ -1281,6 +1291,11 @@ namespace Dynamics.AX.Application
                 #pragma warning restore 162
                 }
 
+
+            protected bool isAnyMappedDataSourceFieldSet_DS3(Dynamics.AX.Application.MPWorkerContractV2Entity _mPWorkerContractV2Entity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS3(_mPWorkerContractV2Entity, default(string), true);
+            }
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS3(

@@ -170,17 +170,29 @@ namespace Dynamics.AX.Application
     
         public MPWorkerReportSetupLines orig()
         {
-            return this.orig<MPWorkerReportSetupLines>();
+            return MPWorkerReportSetupLines.mapOrNull(base.orig());
         }
     
         public MPWorkerReportSetupLines data()
         {
-            return this.data<MPWorkerReportSetupLines>();
+            return MPWorkerReportSetupLines.mapOrNull(base.data());
         }
     
         public MPWorkerReportSetupLines data(Common _recordToCopyFrom)
         {
-            return this.data<MPWorkerReportSetupLines>(_recordToCopyFrom);
+            return MPWorkerReportSetupLines.mapOrNull(base.data(_recordToCopyFrom));
+        }
+
+        // The typed buffer of what orig()/data() give; an empty buffer when they give none.
+        private static MPWorkerReportSetupLines mapOrNull(Common _ret)
+        {
+            if (_ret.GetType() != typeof(Common))
+            {
+                return (MPWorkerReportSetupLines)_ret.GetMapTable();
+            }
+            MPWorkerReportSetupLines empty = new MPWorkerReportSetupLines();
+            empty.SetNullCursor();
+            return empty;
         }
     
         #region Class methods, Normal

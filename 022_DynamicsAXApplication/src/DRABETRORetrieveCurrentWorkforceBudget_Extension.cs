@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                         dialogPreHandler(xppPrePostArg);
                     }
                 }
-                XppObjectBase xppObjectBase = RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.__n7f30a1e5fbb688272feab91c(@this);
+                XppObjectBase xppObjectBase = RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.chainDialog(@this);
                 DialogField obj = @this.dlgdepartment;
                 obj.registerOverrideMethod("lookupReference", "lookupDepartment", @this);
                 result = xppObjectBase;

@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application
                                 taskstatus__3.Clear();
                                 taskstatus__3.Comments = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_comment, @"Notes");
                                 taskstatus__3.ReasonCode = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_reasonCode, @"HcmReasonCodeId");
-                                taskstatus__3.Source = _sourceType;
+                                taskstatus__3.Source = (SDSSourceRequest)(int)_sourceType;
                                 taskstatus__3.RefRecId = task__1.RecId;
                                 taskstatus__3.RefTableId = BusinessProcessTask.__k_BusinessProcessTaskId;
                                 taskstatus__3.Insert();

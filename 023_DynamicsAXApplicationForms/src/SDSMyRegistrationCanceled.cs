@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _HRMCourseTable_qr;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private HRMCourseAttendee _HRMCourseAttendee;
+        private global::Dynamics.AX.Application.HRMCourseAttendee _HRMCourseAttendee;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Query _HRMCourseAttendee_q;
@@ -258,15 +258,15 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private HRMCourseAttendee HRMCourseAttendee
+        private global::Dynamics.AX.Application.HRMCourseAttendee HRMCourseAttendee
         {
             get
             {
                 if (_HRMCourseAttendee == null)
                 {
                     FormObjectSet objectSet = this.dataSource(@"HRMCourseAttendee");
-                    if ((objectSet == null)) return new HRMCourseAttendee();
-                    _HRMCourseAttendee = objectSet.cursor() as HRMCourseAttendee;
+                    if ((objectSet == null)) return new global::Dynamics.AX.Application.HRMCourseAttendee();
+                    _HRMCourseAttendee = objectSet.cursor() as global::Dynamics.AX.Application.HRMCourseAttendee;
                 }
                 return _HRMCourseAttendee;
             }

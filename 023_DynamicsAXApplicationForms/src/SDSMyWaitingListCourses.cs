@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HRMCourseTable_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMCourseAttendee _HRMCourseAttendee;
+        private global::Dynamics.AX.Application.HRMCourseAttendee _HRMCourseAttendee;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HRMCourseAttendee_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HRMCourseAttendee HRMCourseAttendee
+        private global::Dynamics.AX.Application.HRMCourseAttendee HRMCourseAttendee
         {
             get
             {
@@ -241,10 +241,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet tmp = this.dataSource("HRMCourseAttendee");
                     if (tmp == null)
                     {
-                        return new HRMCourseAttendee();
+                        return new global::Dynamics.AX.Application.HRMCourseAttendee();
                     }
 
-                    _HRMCourseAttendee = tmp.cursor() as HRMCourseAttendee;
+                    _HRMCourseAttendee = tmp.cursor() as global::Dynamics.AX.Application.HRMCourseAttendee;
                 }
 
                 return _HRMCourseAttendee;

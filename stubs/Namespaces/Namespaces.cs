@@ -988,7 +988,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.MetaModel.Types { internal static class Name
 namespace Microsoft.Dynamics.Ax.Xpp.Metadata { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Metadata.Api { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MetadataProviders { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.MetadataSupport { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MethodAttributes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MethodBase { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MethodInvocation { internal static class NamespaceAnchor { } }

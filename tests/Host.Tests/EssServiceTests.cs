@@ -199,5 +199,23 @@ namespace Host.Tests
                 Assert.Contains("Riyadh branch", text);
             }
         }
+
+        // J17: a questionnaire holds the questions of its own collection only.
+        [Fact]
+        public void QuestionnaireHoldsTheQuestionsOfItsCollection()
+        {
+            using (RunningHost host = Start(
+                "KMQuestion", @"[{""kmQuestionId"": ""Q1"", ""text"": ""Is the workload fair?""}, {""kmQuestionId"": ""Q2"", ""text"": ""Rate the canteen""}]",
+                "KMCollectionQuestion", @"[{""kmCollectionId"": ""C1"", ""kmQuestionId"": ""Q1""}, {""kmCollectionId"": ""C2"", ""kmQuestionId"": ""Q2""}]"))
+            {
+                Reply reply = host.CallService("SDSQuestionnaireServices", "getListOfQuestionnaire",
+                    new JObject { ["_kmCollectionId"] = "C1", ["_dataAreaId"] = "dat", ["_languageId"] = "en-us" });
+
+                Assert.Equal(200, reply.Status);
+                string text = reply.Body.ToString();
+                Assert.Contains("Is the workload fair?", text);
+                Assert.DoesNotContain("Rate the canteen", text);
+            }
+        }
     }
 }

@@ -332,6 +332,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
+        // The connection the buffer's statements run on: the stand-in has one store, so every connection reaches the same data.
+        public void setConnection(global::Dynamics.AX.Application.Connection _connection)
+        {
+        }
+
         public void Reread()
         {
             long recId = this.RecId;
@@ -363,6 +368,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             return this.makeRecord();
         }
+
+        // The cursor the buffer stands on: the in-memory database gives every buffer one, never null.
+        public Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor GetCursor()
+        {
+            return BufferCursor;
+        }
+
+        private static readonly Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor BufferCursor = new Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor();
 
         // Whether the buffer stands before its first record, i.e. holds no record read from the database.
         public bool BOF()

@@ -75,7 +75,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return controlName;
         }
 
-        public virtual void RegisterXppILImplementation(string _name)
+        public override void RegisterXppILImplementation(string _name)
         {
         }
 

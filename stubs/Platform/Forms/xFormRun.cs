@@ -67,7 +67,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             formArgs = _args;
         }
 
-        public virtual void RegisterXppILImplementation(string _name)
+        public override void RegisterXppILImplementation(string _name)
         {
         }
 
@@ -259,6 +259,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             List list = new List(Types.Class);
             foreach (FormDataSource ds in dataSources) list.addEnd(ds);
             return list;
+        }
+
+        public virtual int controlId(object _name)
+        {
+            return controlId((string)_name);
         }
 
         /// <summary>The id of the named control; a name the form's code asks for but its class did not reveal gets a plain control.</summary>

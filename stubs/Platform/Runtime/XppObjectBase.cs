@@ -11,6 +11,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
+        // Registers the class's compiled implementation under its X++ name; the stand-in needs no registration.
+        public virtual void RegisterXppILImplementation(string _name)
+        {
+        }
+
         // The session's infolog object (the X++ global 'infolog'); the part of the stand-in that owns the infolog sets it.
         public static object InfologVar { get; set; }
 

@@ -5,9 +5,36 @@ namespace Dynamics.AX.Application
 
     public partial class SysDictMenu : XppObjectBase
     {
+        private string menuName;
+        private bool menuItem;
+
         public static SysDictMenu newMenuItem(string _menuItemName, MenuItemType _menuItemType)
         {
-            return new SysDictMenu();
+            SysDictMenu dictMenu = new SysDictMenu();
+            dictMenu.menuName = _menuItemName;
+            dictMenu.menuItem = true;
+            return dictMenu;
+        }
+
+        // The name of the menu or menu item.
+        public string name()
+        {
+            return this.menuName ?? "";
+        }
+
+        public bool isMenuItem()
+        {
+            return this.menuItem;
+        }
+
+        // The metadata of the menu item (its name); null for a menu.
+        public Microsoft.Dynamics.AX.Metadata.MetaModel.AxMenuItem GetMenuItemMetaElement()
+        {
+            if (!this.menuItem)
+            {
+                return null;
+            }
+            return new Microsoft.Dynamics.AX.Metadata.MetaModel.AxMenuItem { Name = this.menuName };
         }
 
         // The session may run every menu item (no security roles in the stand-in).

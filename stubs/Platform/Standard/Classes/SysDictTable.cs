@@ -46,6 +46,12 @@ namespace Dynamics.AX.Application
             return this.Fieldname(_fieldId).ToUpperInvariant();
         }
 
+        // A field's name as the database holds it, for the SQL of a view's computed column.
+        public static string fieldnameSQL(int _tableId, int _fieldId, FieldNameGenerationMode _mode = FieldNameGenerationMode.FieldList)
+        {
+            return new SysDictTable(_tableId).Fieldname(_fieldId, DbBackend.Sql);
+        }
+
         public string Name(DbBackend _backend)
         {
             return this.Name().ToUpperInvariant();

@@ -54,6 +54,12 @@ namespace Dynamics.AX.Application
             return data == null ? null : new MemoryStream(data);
         }
 
+        // Headless no user picks a file to upload: nothing is uploaded (null).
+        public static FileUploadResultBase GetFileFromUser(string _fileUploadStrategyClassName = "FileUploadTemporaryStorageStrategy", string _metaData = "")
+        {
+            return null;
+        }
+
         public static bool Exists(string _path)
         {
             return System.IO.File.Exists(_path);

@@ -20,6 +20,12 @@ namespace Dynamics.AX.Application
             return new AxWorkflowApproval { Name = _name };
         }
 
+        // The report of that name, from the kernel's reader of report metadata; null when the application has none.
+        public static AxReport GetReport(string _name)
+        {
+            return Microsoft.Dynamics.Ax.Xpp.MetadataSupport.GetReport(_name);
+        }
+
         // The outcome of that name among the approval's outcomes; null when it has none of that name.
         public static AxWorkflowOutcome GetWorkflowOutcome(AxWorkflowApproval _approval, string _outcomeName)
         {

@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application
     {
         protected Query query;
         protected QueryBuildDataSource filterDataSource;
+        protected SysFilterMetadata filterMetadata = new SysFilterMetadata();
+        protected SysFilterStructureItem filterStructureItem = new SysFilterStructureItem();
         private readonly List<KeyValuePair<QueryBuildDataSource, int>> filterLinks = new List<KeyValuePair<QueryBuildDataSource, int>>();
 
         public Query parmQuery(Query _query)

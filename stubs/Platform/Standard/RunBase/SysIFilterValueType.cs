@@ -6,6 +6,19 @@ namespace Dynamics.AX.Application
     public partial class SysIFilterValueType : XppObjectBase
     {
         private int typeIdentifier;
+        private SysFilterValueTypeEnum type;
+
+        // The kind of value (date, range, data source ...).
+        public SysFilterValueTypeEnum parmType()
+        {
+            return this.type;
+        }
+
+        public SysFilterValueTypeEnum parmType(SysFilterValueTypeEnum _type)
+        {
+            this.type = _type;
+            return this.type;
+        }
 
         public int parmTypeIdentifier()
         {

@@ -8,6 +8,8 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_BusinessProcessGroupAssignmentId = PredefinedFunctions.Tablename2id("BusinessProcessGroupAssignment");
         public static readonly int __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_BusinessProcessGroupAssignmentId, "Name");
+        public static readonly int __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_BusinessProcessGroupAssignmentId, "Description");
+        public static readonly int __k_IsActive_ID = PredefinedFunctions.Fieldname2id(__k_BusinessProcessGroupAssignmentId, "IsActive");
 
         public BusinessProcessGroupAssignment() : base(__k_BusinessProcessGroupAssignmentId) { }
 
@@ -19,6 +21,12 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_Name_ID); }
             set { this.FieldSet(value, __k_Name_ID); }
+        }
+
+        public string Description
+        {
+            get { return (string)this.Field(__k_Description_ID); }
+            set { this.FieldSet(value, __k_Description_ID); }
         }
 
         public static BusinessProcessGroupAssignment find(long _recId, bool _forUpdate = false)

@@ -43,5 +43,40 @@ namespace Dynamics.AX.Application
             }
             return highest + 1;
         }
+
+        // Fills the inbox entry from the alert rule that raised it: the user it is for, the table
+        // alerted on and the rule's message and subject; through the model's chain-of-command extensions.
+        public void initFromEventRule(EventRule _eventRule)
+        {
+            if (CommonChainOfCommandManager.HasExtensions(this, "initFromEventRule"))
+            {
+                CommonChainOfCommandManager.Call(this, "initFromEventRule", new object[] { _eventRule }, a => { this.initFromEventRuleCore((EventRule)a[0]); return null; });
+                return;
+            }
+            this.initFromEventRuleCore(_eventRule);
+        }
+
+        private void initFromEventRuleCore(EventRule _eventRule)
+        {
+            this.setFieldValue("UserId", _eventRule.UserId);
+            this.setFieldValue("AlertTableId", _eventRule.AlertTableId);
+            this.setFieldValue("Subject", _eventRule.getFieldValue("Subject"));
+            this.Message = (string)_eventRule.getFieldValue("Message");
+        }
+
+        public delegate void __n927929ce7a4964043eb5117b(EventInbox _this, EventRule _eventRule);
+
+        // The chain-of-command extensions the model registers on initFromEventRule; the table's own method runs at the end.
+        public partial class EventInboxCoCHelper
+        {
+            public static Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n927929ce7a4964043eb5117b> initFromEventRuleList = new Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n927929ce7a4964043eb5117b>(typeof(EventInbox), "initFromEventRule");
+            public static System.Collections.Generic.List<System.Type> initFromEventRuleTypeList = new System.Collections.Generic.List<System.Type>();
+
+            // next initFromEventRule(): the following extension, else the table's own method.
+            public static void __n7c5368dac6edb2f8e3d24a3b(EventInbox instance, EventRule _eventRule)
+            {
+                CommonChainOfCommandManager.MakeCoCNextCall("initFromEventRule", instance, _eventRule);
+            }
+        }
     }
 }

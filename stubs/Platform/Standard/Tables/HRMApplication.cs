@@ -29,6 +29,8 @@ namespace Dynamics.AX.Application
 
         public override int __tablehandle() { return __k_HRMApplicationId; }
 
+        public new HRMApplication orig() { return (HRMApplication)base.orig(); }
+
         public string hrmApplicationId
         {
             get { return (string)this.Field(__k_hrmApplicationId_ID); }

@@ -135,6 +135,23 @@ namespace Dynamics.AX.Application
             return new HcmEmployment();
         }
 
+        // The worker's first employment valid at some moment of the range, in any legal entity.
+        public static HcmEmployment getActiveEmploymentsByWorker(long _worker, utcdatetime _fromDateTime, utcdatetime _toDateTime)
+        {
+            HcmEmployment employment = new HcmEmployment();
+            Common.ValidTimeState(_fromDateTime, _toDateTime, 0);
+            employment.Search(employment.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, __k_Worker_ID), new valueNode(_worker), 18), employment);
+            while (employment.NextRec())
+            {
+                if (employment.ValidFrom.ValueUtc <= _toDateTime.ValueUtc && (employment.ValidTo.IsNull || employment.ValidTo.ValueUtc >= _fromDateTime.ValueUtc))
+                {
+                    return employment;
+                }
+            }
+            return new HcmEmployment();
+        }
+
         // The ISO country codes of the legal entities (parties) the worker has an employment in.
         public static Set getISOCountryCodesForWorker(long _worker)
         {

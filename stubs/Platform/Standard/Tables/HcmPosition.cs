@@ -77,6 +77,12 @@ namespace Dynamics.AX.Application
             return HcmTitle.find(HcmPositionDetail.findByPosition(this.RecId).Title).TitleId;
         }
 
+        // The name of the worker assigned to the position now.
+        public string worker()
+        {
+            return HcmWorker.find(HcmPositionWorkerAssignment.findByPosition(this.RecId).Worker).name();
+        }
+
         // The id of the position this one reports to now, empty when none.
         public string reportsToPosition()
         {

@@ -166,6 +166,13 @@ namespace Dynamics.AX.Application
             return employment.RecId != 0 && employment.EmploymentType == HcmEmploymentType.Employee ? NoYes.Yes : NoYes.No;
         }
 
+        // Employee or contractor, after the type of the worker's employment now.
+        public HcmWorkerRelationType workerRelationType()
+        {
+            HcmEmployment employment = HcmEmployment.getActiveEmploymentsByWorker(this.RecId);
+            return employment.EmploymentType == HcmEmploymentType.Contractor ? HcmWorkerRelationType.Contractor : HcmWorkerRelationType.Employee;
+        }
+
         // The worker's first employment that starts later than now.
         public HcmEmployment getFirstPendingEmployment()
         {

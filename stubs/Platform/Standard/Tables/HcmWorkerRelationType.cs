@@ -1,7 +1,9 @@
-// Stand-in for the host platform: the standard enum HcmWorkerRelationType; the model names no value of it.
+// Stand-in for the host platform: the standard enum HcmWorkerRelationType, how a worker is employed (HcmWorker.workerRelationType()).
 namespace Dynamics.AX.Application
 {
     public enum HcmWorkerRelationType
     {
+        Employee,
+        Contractor,
     }
 }

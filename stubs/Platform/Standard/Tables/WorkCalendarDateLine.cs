@@ -41,5 +41,19 @@ namespace Dynamics.AX.Application
             get { return (int)this.Field(__k_ToTime_ID); }
             set { this.FieldSet(value, __k_ToTime_ID); }
         }
+
+        // Takes the calendar and date of the calendar day the line belongs to.
+        public void initFromWorkCalendarDate(WorkCalendarDate _workCalendarDate)
+        {
+            this.CalendarId = _workCalendarDate.CalendarId;
+            this.TransDate = _workCalendarDate.TransDate;
+        }
+
+        // Takes the working hours of the working time template line.
+        public void initFromWorkTimeLine(WorkTimeLine _workTimeLine)
+        {
+            this.FromTime = _workTimeLine.FromTime;
+            this.ToTime = _workTimeLine.ToTime;
+        }
     }
 }

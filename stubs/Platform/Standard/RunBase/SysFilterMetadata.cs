@@ -1,0 +1,36 @@
+// Stand-in for the host platform: what a filter strategy knows of the filter it applies: the table the filter's values come from and, per kind of value, the field that holds it.
+namespace Dynamics.AX.Application
+{
+    using System.Collections.Generic;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class SysFilterMetadata : XppObjectBase
+    {
+        private int typeId;
+        private readonly Dictionary<SysFilterValueTypeEnum, int> valueFields = new Dictionary<SysFilterValueTypeEnum, int>();
+
+        public int parmTypeId()
+        {
+            return this.typeId;
+        }
+
+        public int parmTypeId(int _typeId)
+        {
+            this.typeId = _typeId;
+            return this.typeId;
+        }
+
+        // The field of the filter's table that holds values of that kind (0 when it has none).
+        public int parmValue(SysFilterValueTypeEnum _valueType)
+        {
+            int fieldId;
+            return this.valueFields.TryGetValue(_valueType, out fieldId) ? fieldId : 0;
+        }
+
+        public int parmValue(SysFilterValueTypeEnum _valueType, int _fieldId)
+        {
+            this.valueFields[_valueType] = _fieldId;
+            return _fieldId;
+        }
+    }
+}
