@@ -200,14 +200,14 @@ namespace Dynamics.AX.Application.Forms
                         common.SetNullCursor();
                     }
 
-                    HcmWorker _HcmWorker;
+                    global::Dynamics.AX.Application.HcmWorker _HcmWorker;
                     if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        _HcmWorker = (HcmWorker)common.GetMapTable();
+                        _HcmWorker = (global::Dynamics.AX.Application.HcmWorker)common.GetMapTable();
                     }
                     else
                     {
-                        _HcmWorker = new HcmWorker();
+                        _HcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                         _HcmWorker.SetNullCursor();
                     }
 

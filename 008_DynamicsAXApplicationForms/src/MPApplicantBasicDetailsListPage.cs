@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMApplication _HRMApplication;
+        private global::Dynamics.AX.Application.HRMApplication _HRMApplication;
 
         public FormDataSource HRMApplication_ds;
 
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmApplicant _Hcmapplicant;
+        private global::Dynamics.AX.Application.HcmApplicant _Hcmapplicant;
 
         public FormDataSource Hcmapplicant_ds;
 
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HRMApplication HRMApplication
+        private global::Dynamics.AX.Application.HRMApplication HRMApplication
         {
             get
             {
@@ -324,9 +324,9 @@ namespace Dynamics.AX.Application.Forms
                     var cursor = this.dataSource((object)"HRMApplication");
                     if (cursor == null)
                     {
-                        return new HRMApplication();
+                        return new global::Dynamics.AX.Application.HRMApplication();
                     }
-                    this._HRMApplication = cursor.cursor() as HRMApplication;
+                    this._HRMApplication = cursor.cursor() as global::Dynamics.AX.Application.HRMApplication;
                 }
                 return this._HRMApplication;
             }
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmApplicant Hcmapplicant
+        private global::Dynamics.AX.Application.HcmApplicant Hcmapplicant
         {
             get
             {
@@ -379,9 +379,9 @@ namespace Dynamics.AX.Application.Forms
                     var cursor = this.dataSource((object)"Hcmapplicant");
                     if (cursor == null)
                     {
-                        return new HcmApplicant();
+                        return new global::Dynamics.AX.Application.HcmApplicant();
                     }
-                    this._Hcmapplicant = cursor.cursor() as HcmApplicant;
+                    this._Hcmapplicant = cursor.cursor() as global::Dynamics.AX.Application.HcmApplicant;
                 }
                 return this._Hcmapplicant;
             }

@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application.Forms
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope(
                         "form:MPApplicantEmailLog.executeQuery", 1, publisherName);
 
-                    if (element.args().dataset() == HcmApplicant.__k_HcmApplicantId)
+                    if (element.args().dataset() == global::Dynamics.AX.Application.HcmApplicant.__k_HcmApplicantId)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common callerRecord = element.args().record();
 
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application.Forms
                             global::Dynamics.AX.Application.MPApplicantEmailLog.__k_RefRecId_ID).value(
                             Global.queryValue(callerRecord.RecId));
                     }
-                    else if (element.args().dataset() == HRMApplication.__k_HRMApplicationId)
+                    else if (element.args().dataset() == global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId)
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common callerRecord = element.args().record();
 

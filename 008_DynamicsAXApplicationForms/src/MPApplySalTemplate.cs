@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postInitHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> delegationStacks = null;
-        public HcmWorker worker = new HcmWorker();
+        public global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
         public Dynamics.AX.Application.MPLegalCommitment contract = new Dynamics.AX.Application.MPLegalCommitment();
         public global::Dynamics.AX.Application.RALRANORWorkerOffer offer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
 
@@ -349,9 +349,9 @@ namespace Dynamics.AX.Application.Forms
                                 && (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.args().caller()))))
                     {
                         if ((this.args().dataset() 
-                                    == HcmWorker.__k_HcmWorkerId))
+                                    == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId))
                         {
-                            this.worker = MPApplySalTemplate.recordAs<HcmWorker>(this.args().@record());
+                            this.worker = MPApplySalTemplate.recordAs<global::Dynamics.AX.Application.HcmWorker>(this.args().@record());
                             this.contract = Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(((Microsoft.Dynamics.Ax.Xpp.Common)this.worker).RecId, DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()), DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()));
                             if ((Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((Microsoft.Dynamics.Ax.Xpp.Common)this.contract).RecId, 0)))
                             {
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application.Forms
                                         == Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId))
                             {
                                 this.contract = MPApplySalTemplate.recordAs<Dynamics.AX.Application.MPLegalCommitment>(this.args().@record());
-                                this.worker = HcmWorker.find(this.contract.Worker);
+                                this.worker = global::Dynamics.AX.Application.HcmWorker.find(this.contract.Worker);
                                 if ((Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((Microsoft.Dynamics.Ax.Xpp.Common)this.contract).RecId, 0)))
                                 {
                                     Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL1150"));

@@ -348,8 +348,8 @@ namespace Dynamics.AX.Application.Forms
                 extensionContextInternalUseOnlyTracker_Scope = ManagedSessionState.EnterPublisherScope("form:MPAttendanceSpecialDaySchedules.__InitDataMethods", 1, "Brivanor");
 
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "MPAttendanceSpecialDaySchedules", true);
-                addDisplayMethod("editShiftsDescription", 4, 16, PredefinedFunctions.Typename2id("Description"), Dynamics.AX.Application.MPAttendanceSpecialDaySchedules.__k_MPAttendanceSpecialDaySchedulesId, "MPAttendanceSpecialDaySchedules", false);
-                addDisplayMethod("editPayGroupDescriptions", 4, 16, PredefinedFunctions.Typename2id("Description"), Dynamics.AX.Application.MPAttendanceSpecialDaySchedules.__k_MPAttendanceSpecialDaySchedulesId, "MPAttendanceSpecialDaySchedules", false);
+                addDisplayMethod("editShiftsDescription", 4, 16, PredefinedFunctions.Typename2id("Description"), Dynamics.AX.Application.MPAttendanceSpecialDaySchedules.MPAttendanceSpecialDaySchedulesId, "MPAttendanceSpecialDaySchedules", false);
+                addDisplayMethod("editPayGroupDescriptions", 4, 16, PredefinedFunctions.Typename2id("Description"), Dynamics.AX.Application.MPAttendanceSpecialDaySchedules.MPAttendanceSpecialDaySchedulesId, "MPAttendanceSpecialDaySchedules", false);
                 if (CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null)
                 {
                     CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions = FormExtensionDataMethodResolver.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions("MPAttendanceSpecialDaySchedules");

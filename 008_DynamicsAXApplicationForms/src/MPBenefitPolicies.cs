@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 Query workerQuery = (Query)((XppObjectBase)new Query((object)"MPWorkerCommited")).VerifyKernelClass();
                 QueryRun workerQueryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", (object)new Args(null, (XppObjectBase)workerQuery));
-                HcmWorker worker = new HcmWorker();
+                global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
                 MPBenefitPolicyAssignment assignment = new MPBenefitPolicyAssignment();
                 if (workerQueryRun.prompt())
                 {
@@ -131,22 +131,22 @@ namespace Dynamics.AX.Application.Forms
                         {
                             break;
                         }
-                        if (workerQueryRun.changed(HcmWorker.__k_HcmWorkerId))
+                        if (workerQueryRun.changed(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId))
                         {
-                            Common workerCommon = workerQueryRun.get(HcmWorker.__k_HcmWorkerId);
+                            Common workerCommon = workerQueryRun.get(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                             if (workerCommon == null)
                             {
                                 workerCommon = new Common();
                                 workerCommon.SetNullCursor();
                             }
-                            HcmWorker changedWorker;
+                            global::Dynamics.AX.Application.HcmWorker changedWorker;
                             if (((object)workerCommon).GetType() != typeof(Common))
                             {
-                                changedWorker = (HcmWorker)(object)workerCommon.GetMapTable();
+                                changedWorker = (global::Dynamics.AX.Application.HcmWorker)(object)workerCommon.GetMapTable();
                             }
                             else
                             {
-                                changedWorker = new HcmWorker();
+                                changedWorker = new global::Dynamics.AX.Application.HcmWorker();
                                 ((Common)changedWorker).SetNullCursor();
                             }
                             worker = changedWorker;

@@ -314,9 +314,9 @@ namespace Dynamics.AX.Application.Forms
                         form.benefitAssignment.ValidFrom = form.caller.ValidFrom;
                     }
                 }
-                else if (element.args().dataset() == HcmWorker.__k_HcmWorkerId)
+                else if (element.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                 {
-                    HcmWorker worker = recordAs<HcmWorker>(element.args().record());
+                    global::Dynamics.AX.Application.HcmWorker worker = recordAs<global::Dynamics.AX.Application.HcmWorker>(element.args().record());
                     // For a worker caller, the contract in force today is used. If the worker has
                     // no such contract, no prompt is shown.
                     Dynamics.AX.Application.MPLegalCommitment legalCommitment = Dynamics.AX.Application.MPLegalCommitment.GetWorkerCommitmentAsOfDates(worker.RecId, PredefinedFunctions.Today(), PredefinedFunctions.Today());
@@ -639,7 +639,7 @@ namespace Dynamics.AX.Application.Forms
                 // keep their previous text.
                 if (benefits.MPBenefitNature == MPBenefitNature.TaxIncluded && !string.IsNullOrEmpty(benefits.RefTaxSetupId))
                 {
-                    HcmWorker worker = HcmWorker.find(form.benefitAssignment.Worker);
+                    global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.find(form.benefitAssignment.Worker);
                     HcmPersonPrivateDetails personPrivateDetails = HcmPersonPrivateDetails.findByPerson(worker.Person);
                     HcmPersonDetails personDetails = HcmPersonDetails.findByPerson(worker.Person);
                     Dynamics.AX.Application.MPPayCycleTaxYearlySetup taxYearlySetup = Dynamics.AX.Application.MPPayCycleTaxYearlySetup.find(benefits.RefTaxSetupId);

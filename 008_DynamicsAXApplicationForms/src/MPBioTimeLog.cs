@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callStacks;
 
-        public HcmWorker hcmWorker;
+        public global::Dynamics.AX.Application.HcmWorker hcmWorker;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.MPBioTimeLog _MPBioTimeLog;
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange qb_1 = null;
 
                     queryBuildDataSource = form.MPBioTimeLog_ds.queryBuildDataSource();
-                    if (element.args().dataset() == HcmWorker.__k_HcmWorkerId)
+                    if (element.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                     {
                         queryBuildDataSource.clearRanges();
                         queryBuildDataSource.addSortField(Dynamics.AX.Application.MPBioTimeLog.__k_DateTime_ID, SortOrder.Descending);
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
 
                         if (TrueFalseHelper.TrueFalse(queryBuildRange))
                         {
-                            queryBuildRange.value(Global.queryValue(HcmWorker.find(form.hcmWorker.RecId).PersonnelNumber));
+                            queryBuildRange.value(Global.queryValue(global::Dynamics.AX.Application.HcmWorker.find(form.hcmWorker.RecId).PersonnelNumber));
                             queryBuildRange.status((int)RangeStatus.Locked);
                         }
 
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            hcmWorker = new HcmWorker();
+            hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
         }
 
         public override int handle()
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
 
                     bool isWorkerRecord = false;
-                    if (args().dataset() == HcmWorker.__k_HcmWorkerId)
+                    if (args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                     {
                         Common callerRecord = args().record();
                         if (callerRecord is null)
@@ -312,14 +312,14 @@ namespace Dynamics.AX.Application.Forms
                             workerRecord.SetNullCursor();
                         }
 
-                        HcmWorker worker;
+                        global::Dynamics.AX.Application.HcmWorker worker;
                         if (workerRecord.GetType() != typeof(Common))
                         {
-                            worker = (HcmWorker)workerRecord.GetMapTable();
+                            worker = (global::Dynamics.AX.Application.HcmWorker)workerRecord.GetMapTable();
                         }
                         else
                         {
-                            worker = new HcmWorker();
+                            worker = new global::Dynamics.AX.Application.HcmWorker();
                             worker.SetNullCursor();
                         }
                         hcmWorker = worker;

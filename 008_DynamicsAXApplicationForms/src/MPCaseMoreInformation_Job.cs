@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int das;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmJob _HcmJob;
+        private global::Dynamics.AX.Application.HcmJob _HcmJob;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HcmJob_q;
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
                 // maximum-positions string, the extension description and heading methods, and the
                 // change-state method. The static heading method is registered with mode 3 and
                 // takes the HcmJob table id; the rest are instance methods with mode 1.
-                addDisplayMethod("displayMaximumPositions",1, (FieldType)16, PredefinedFunctions.Typename2id("HcmMaximumPositionsString"),0,"HcmJob",true);                addDisplayMethod("HcmJob_PersonnelManagement_Extension.description",1, (FieldType)16, PredefinedFunctions.Typename2id("HrmDescription"),0,"HcmJob",true);                addDisplayMethod("HcmJob_PersonnelManagement_Extension::displayJobHeading",3, (FieldType)16, PredefinedFunctions.Typename2id("HrmDescription"),HcmJob.__k_HcmJobId,"HcmJob",true);                addDisplayMethod("HcmJob_PersonnelManagement_Extension.jobHeading",1, (FieldType)16, PredefinedFunctions.Typename2id("HrmDescription"),0,"HcmJob",true);                addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF",1, (FieldType)0, (ExtendedTypeId)0,0,"HcmJob",true);
+                addDisplayMethod("displayMaximumPositions",1, 16, PredefinedFunctions.Typename2id("HcmMaximumPositionsString"),0,"HcmJob",true);                addDisplayMethod("HcmJob_PersonnelManagement_Extension.description",1, 16, PredefinedFunctions.Typename2id("HrmDescription"),0,"HcmJob",true);                addDisplayMethod("HcmJob_PersonnelManagement_Extension::displayJobHeading",3, 16, PredefinedFunctions.Typename2id("HrmDescription"),global::Dynamics.AX.Application.HcmJob.__k_HcmJobId,"HcmJob",true);                addDisplayMethod("HcmJob_PersonnelManagement_Extension.jobHeading",1, 16, PredefinedFunctions.Typename2id("HrmDescription"),0,"HcmJob",true);                addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF",1, 0, 0,0,"HcmJob",true);
                 // The registration function is built once per process and kept in a static field,
                 // then called for each form instance so that data methods added by form extensions
                 // are registered as well.
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmJob HcmJob
+        private global::Dynamics.AX.Application.HcmJob HcmJob
         {
             get
             {
@@ -185,9 +185,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = this.dataSource("HcmJob");
                     if (dataSource == null)
                     {
-                        return new HcmJob();
+                        return new global::Dynamics.AX.Application.HcmJob();
                     }
-                    _HcmJob = dataSource.cursor() as HcmJob;
+                    _HcmJob = dataSource.cursor() as global::Dynamics.AX.Application.HcmJob;
                 }
                 return _HcmJob;
             }
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application.Forms
             /// The caller has to be this form. The cast throws for any other form type, and form
             /// and element end up as the same instance.
             /// </summary>
-            public ww(int _tableId, object _caller) : base(_tableId)
+            public ww(System.IntPtr _tableId, object _caller) : base(_tableId)
             {
                 form = (global::Dynamics.AX.Application.Forms.MPCaseMoreInformation_Job)_caller;
                 element = form;
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public ww(int _tableId) : base(_tableId)
+            public ww(System.IntPtr _tableId) : base(_tableId)
             {
             }
 
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application.Forms
                     // before base.init runs, so the data source no longer joins to the caller's
                     // record; the key is read from the table's own dictionary entry, not from a
                     // form setting.
-                    if (!Global.isConfigurationkeyEnabled(((global::Microsoft.Dynamics.Ax.Xpp.DictTable)new global::Microsoft.Dynamics.Ax.Xpp.DictTable(HcmJob.__k_HcmJobId).VerifyKernelClass()).Configurationkeyid())) { form.HcmJob_ds.linkType(0); }
+                    if (!Global.isConfigurationkeyEnabled(((global::Microsoft.Dynamics.Ax.Xpp.DictTable)new global::Microsoft.Dynamics.Ax.Xpp.DictTable(global::Dynamics.AX.Application.HcmJob.__k_HcmJobId).VerifyKernelClass()).Configurationkeyid())) { form.HcmJob_ds.linkType(0); }
                     base.init();
                 }
                 finally

@@ -102,11 +102,11 @@ namespace Dynamics.AX.Application.Forms
             bool flag = false;
 
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default (Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            HRMApplication hrmApplication;
+            global::Dynamics.AX.Application.HRMApplication hrmApplication;
 
             RALRANORJobInterviewTeamMembers interviewMembers = default (RALRANORJobInterviewTeamMembers);
 
-            global::Dynamics.AX.Application.RALRANORJobInterviewTeam interviewTeam = default (RALRANORJobInterviewTeam);
+            global::Dynamics.AX.Application.RALRANORJobInterviewTeam interviewTeam = default (global::Dynamics.AX.Application.RALRANORJobInterviewTeam);
 
             try
             {
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 #line 36
-                hrmApplication = new HRMApplication();
+                hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
 
                 #line 37
                 interviewMembers = new RALRANORJobInterviewTeamMembers();
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
                 ((Microsoft.Dynamics.Ax.Xpp.Common)(this.MPJobInterviewTeamMembersTmp)).DeleteAll();
 
                 #line 44
-                if(args().dataset() == HRMApplication.__k_HRMApplicationId)
+                if(args().dataset() == global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId)
                 {
                 #line 47
                 Microsoft.Dynamics.Ax.Xpp.Common callerRecord = args().@record();
@@ -153,11 +153,11 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    hrmApplication = (HRMApplication)callerRecord.GetMapTable();
+                    hrmApplication = (global::Dynamics.AX.Application.HRMApplication)callerRecord.GetMapTable();
                 }
                 else
                 {
-                    hrmApplication = new HRMApplication();
+                    hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
                     hrmApplication.SetNullCursor();
                 }
 
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application.Forms
 
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default (Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 
-            HRMApplicantInterview applicantInterview = default (HRMApplicantInterview);
+            global::Dynamics.AX.Application.HRMApplicantInterview applicantInterview = default (global::Dynamics.AX.Application.HRMApplicantInterview);
 
             try
             {
@@ -269,15 +269,15 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 #line 57
-                applicantInterview = new HRMApplicantInterview();
+                applicantInterview = new global::Dynamics.AX.Application.HRMApplicantInterview();
 
                 #line 58
-                HRMApplication hrmApplication = new HRMApplication();
+                global::Dynamics.AX.Application.HRMApplication hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
 
                 base.closeOk();
 
                 #line 61
-                if(args().dataset() == HRMApplication.__k_HRMApplicationId)
+                if(args().dataset() == global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId)
                 {
                 #line 63
                 Microsoft.Dynamics.Ax.Xpp.Common callerRecord = args().@record();
@@ -288,11 +288,11 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    hrmApplication = (HRMApplication)callerRecord.GetMapTable();
+                    hrmApplication = (global::Dynamics.AX.Application.HRMApplication)callerRecord.GetMapTable();
                 }
                 else
                 {
-                    hrmApplication = new HRMApplication();
+                    hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
                     hrmApplication.SetNullCursor();
                 }
 
@@ -387,10 +387,10 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
 
                 #line 90
-                HRMApplication hrmApplication = new HRMApplication();
+                global::Dynamics.AX.Application.HRMApplication hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
 
                 #line 91
-                if(args().dataset() == HRMApplication.__k_HRMApplicationId)
+                if(args().dataset() == global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId)
                 {
                 #line 93
                 Microsoft.Dynamics.Ax.Xpp.Common callerRecord = args().@record();
@@ -401,11 +401,11 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    hrmApplication = (HRMApplication)callerRecord.GetMapTable();
+                    hrmApplication = (global::Dynamics.AX.Application.HRMApplication)callerRecord.GetMapTable();
                 }
                 else
                 {
-                    hrmApplication = new HRMApplication();
+                    hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
                     hrmApplication.SetNullCursor();
                 }
 
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application.Forms
                 #line 96
                 if(!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)(jobAttribute)))
                 {
-                    throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("Interview team not defined for application job ! %1", HcmJob.findByJob(jobAttribute.AttributeID).JobId)));
+                    throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("Interview team not defined for application job ! %1", global::Dynamics.AX.Application.HcmJob.findByJob(jobAttribute.AttributeID).JobId)));
                 }
 
                 #line 97

@@ -107,12 +107,12 @@ namespace Dynamics.AX.Application.Forms
             // When the form is opened from a worker or an accrual adjustment, a hidden range
             // limits the query to the matching workers. The automatic balance build that runs on
             // plain opening is then skipped.
-            if (args().dataset() == HcmWorker.__k_HcmWorkerId)
+            if (args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
             {
                 isFromPostingProfile = true;
                 // Field id 65534 is the RecId. With no record passed in, the range is RecId 0,
                 // which matches no worker.
-                queryBuildRange = SysQuery.findOrCreateRange(qr.dataSourceTable(HcmWorker.__k_HcmWorkerId), 65534);
+                queryBuildRange = SysQuery.findOrCreateRange(qr.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId), 65534);
                 queryBuildRange.status((int)RangeStatus.Hidden);
                 queryBuildRange.value(Global.queryValue(args().@record() != null ? args().@record().RecId : 0L));
             }
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
                 MPAccrualAdjustmentLines accrallines = args().@record() as MPAccrualAdjustmentLines ?? new MPAccrualAdjustmentLines();
                 MPAccrualAdjustment accrAdjustment = MPAccrualAdjustment.find(accrallines.MPAccrAdjustmentId);
                 asOfdt = accrAdjustment.TransDate;
-                queryBuildRange = SysQuery.findOrCreateRange(qr.dataSourceTable(HcmWorker.__k_HcmWorkerId), 65534);
+                queryBuildRange = SysQuery.findOrCreateRange(qr.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId), 65534);
                 queryBuildRange.status((int)RangeStatus.Hidden);
                 queryBuildRange.value(Global.queryValue(accrallines.Worker));
             }
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application.Forms
                 // adjustment has no lines, the query is not restricted at all.
                 while (AccrallineTmp.NextRec())
                 {
-                    queryBuildRange = qr.dataSourceTable(HcmWorker.__k_HcmWorkerId).addRange(65534);
+                    queryBuildRange = qr.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId).addRange(65534);
                     queryBuildRange.status((int)RangeStatus.Hidden);
                     queryBuildRange.value(Global.queryValue(AccrallineTmp.Worker));
                 }

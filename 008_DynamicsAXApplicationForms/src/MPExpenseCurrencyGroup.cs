@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application.Forms
                 FormBuildDataSource build_MPExpenseCurrencyGroup_ds = _formControls.dataSource("MPExpenseCurrencyGroup");
                 FormBuildDataSource build_MPExpenseCurrencyGroupLine_ds = _formControls.dataSource("MPExpenseCurrencyGroupLine");
                 FormBuildControl build_NavigationListGroup = build_design.control("NavigationListGroup") as FormBuildControl;
-                Microsoft.Dynamics.AX.Framework.Design.API.QuickFilterControlBuild build_QuickFilter = ((Microsoft.Dynamics.AX.Framework.Design.API.QuickFilterControlBuild)(build_NavigationListGroup.addControlEx("QuickFilterControl", "QuickFilter", null, true)));
+                QuickFilterControlBuild build_QuickFilter = ((QuickFilterControlBuild)(build_NavigationListGroup.addControlEx("QuickFilterControl", "QuickFilter", null, true)));
                 build_QuickFilter.name("QuickFilter");
                 build_QuickFilter.width(0, 3);
                 result = _formControls;

@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application.Forms
 				Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMethodStarted(@"`init", this);
 				try
 				{
-					using(Microsoft.Dynamics.Ax.Xpp.XppMethodPerformanceMeasurement xppMethodPerformanceMeasurement = Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.DisposableInitExtDesignETWEvent())
+					using(Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.DisposableInitExtDesignETWEvent())
 					{
 						MPHcmTopicCommentDelete.__InitializeExtDesign(this);
 					}

@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application.Forms
             __SetupArgs(__xpp_param_xArgs);
         }
 
-        static internal Form __InitializeExtDesign([In()] Microsoft.Dynamics.Ax.Application.Proxy.Form.FormRun formRun)
+        static internal Form __InitializeExtDesign([In()] FormRun formRun)
         {
             bool __xpp_publisher_scope = false;
             try

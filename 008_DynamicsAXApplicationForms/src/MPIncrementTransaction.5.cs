@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
         /// <returns>
         ///    The form.
         /// </returns>
-        internal static Microsoft.Dynamics.AX.Framework.Forms.Basic.Form __InitializeExtDesign(Microsoft.Dynamics.AX.Framework.Forms.Basic.FormRun _formRun)
+        internal static Form __InitializeExtDesign(FormRun _formRun)
         {
             bool enter = false;
             try
@@ -25,17 +25,17 @@ namespace Dynamics.AX.Application.Forms
                 // The publisher scope is left in finally only when entering it succeeded. Because
                 // enter starts false, a failure before or during entry leaves no scope to release.
                 enter = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MPIncrementTransaction.__InitializeExtDesign", 1, @"Brivanor");
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.Form _form = _formRun.form();
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildDesign formBuildDesign;
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildDataSource formBuildDataSource;
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildDataSource formBuildDataSource_1;
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildDataSource formBuildDataSource_2;
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildDataSource formBuildDataSource_3;
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildDataSource formBuildDataSource_4;
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildGroupControl formBuildGroupControl;
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.QuickFilterControlBuild quickFilterControlBuild;
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildGroupControl formBuildGroupControl_95;
-                Microsoft.Dynamics.AX.Framework.Forms.Basic.QuickFilterControlBuild quickFilterControlBuild_1;
+                Form _form = _formRun.form();
+                FormBuildDesign formBuildDesign;
+                FormBuildDataSource formBuildDataSource;
+                FormBuildDataSource formBuildDataSource_1;
+                FormBuildDataSource formBuildDataSource_2;
+                FormBuildDataSource formBuildDataSource_3;
+                FormBuildDataSource formBuildDataSource_4;
+                FormBuildGroupControl formBuildGroupControl;
+                QuickFilterControlBuild quickFilterControlBuild;
+                FormBuildGroupControl formBuildGroupControl_95;
+                QuickFilterControlBuild quickFilterControlBuild_1;
                 formBuildDesign = _form.design();
                 // The data field implementations are registered per data source, by field name. A
                 // field listed here must exist on that data source under exactly this name.
@@ -65,10 +65,10 @@ namespace Dynamics.AX.Application.Forms
                 formBuildDataSource_4 = _form.dataSource("MPWFPendingNameTmp");
                 // The cast with as yields null if NavigationList is not a group control, and the
                 // next call would then fail. The control must stay a group.
-                formBuildGroupControl = formBuildDesign.control("NavigationList") as Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildGroupControl;
+                formBuildGroupControl = formBuildDesign.control("NavigationList") as FormBuildGroupControl;
                 // The quick filter is added to the NavigationList group and filters ListStyleGrid.
                 // Its default column is the header's increment id.
-                quickFilterControlBuild = formBuildGroupControl.addControlEx(@"QuickFilterControl", @"QuickFilterControl", null, true) as Microsoft.Dynamics.AX.Framework.Forms.Basic.QuickFilterControlBuild;
+                quickFilterControlBuild = formBuildGroupControl.addControlEx(@"QuickFilterControl", @"QuickFilterControl", null, true) as QuickFilterControlBuild;
                 quickFilterControlBuild.name(@"QuickFilterControl");
                 // The width is set only on this first quick filter. The second one keeps its
                 // default width.
@@ -78,8 +78,8 @@ namespace Dynamics.AX.Application.Forms
                 // The second quick filter sits in FormGroupControl2 and targets FormGridControl1.
                 // Its default column is FormGridControl1's increment id, so renaming either grid
                 // or column breaks this binding.
-                formBuildGroupControl_95 = formBuildDesign.control("FormGroupControl2") as Microsoft.Dynamics.AX.Framework.Forms.Basic.FormBuildGroupControl;
-                quickFilterControlBuild_1 = formBuildGroupControl_95.addControlEx(@"QuickFilterControl", @"QuickFilterControl1", null, true) as Microsoft.Dynamics.AX.Framework.Forms.Basic.QuickFilterControlBuild;
+                formBuildGroupControl_95 = formBuildDesign.control("FormGroupControl2") as FormBuildGroupControl;
+                quickFilterControlBuild_1 = formBuildGroupControl_95.addControlEx(@"QuickFilterControl", @"QuickFilterControl1", null, true) as QuickFilterControlBuild;
                 quickFilterControlBuild_1.name(@"QuickFilterControl1");
                 quickFilterControlBuild_1.targetControlName(@"FormGridControl1");
                 quickFilterControlBuild_1.defaultColumnName(@"FormGridControl1_MPIncrementId");

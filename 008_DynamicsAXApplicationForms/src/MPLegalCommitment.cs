@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
 
                     
                     MPPayCycleWorkers payCycleWorkers = new MPPayCycleWorkers();
-                    HcmWorker hcmWorker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                     MPIncrementWorkers incrementWorkers = new MPIncrementWorkers();
 
                     base.init();
@@ -273,9 +273,9 @@ namespace Dynamics.AX.Application.Forms
                             this.benefitworkerRange.value(Global.queryValue(payCycleWorkers.Worker));
                             this.benefitworkerRange.status((int)RangeStatus.Locked);
                         }
-                        if (this.args().dataset() == HcmWorker.__k_HcmWorkerId)
+                        if (this.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                         {
-                            hcmWorker = (object)this.args().@record().GetMapTable() as HcmWorker ?? hcmWorker;
+                            hcmWorker = (object)this.args().@record().GetMapTable() as global::Dynamics.AX.Application.HcmWorker ?? hcmWorker;
                             this.contractworkerRange.value(Global.queryValue(hcmWorker.RecId));
                             this.contractworkerRange.status((int)RangeStatus.Locked);
                             this.benefitworkerRange.value(Global.queryValue(hcmWorker.RecId));
@@ -1021,7 +1021,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (this.element.args().dataset() == global::Dynamics.AX.Application.MPWorkerMonthPenalty.__k_MPWorkerMonthPenaltyId)
                     {
-                        global::Dynamics.AX.Application.MPWorkerMonthPenalty penalty = (object)this.element.args().@record()?.GetMapTable() as MPWorkerMonthPenalty ?? new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
+                        global::Dynamics.AX.Application.MPWorkerMonthPenalty penalty = (object)this.element.args().@record()?.GetMapTable() as global::Dynamics.AX.Application.MPWorkerMonthPenalty ?? new global::Dynamics.AX.Application.MPWorkerMonthPenalty();
                         SysQuery.findOrCreateRange(this.queryBuildDataSource(),
                      Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID).value(Global.queryValue(penalty.HcmWorkerRecId));
                     }
@@ -1067,12 +1067,12 @@ namespace Dynamics.AX.Application.Forms
                     
                     QueryBuildDataSource workerDS = null;
                     base.init();
-                    workerDS = this.query().dataSourceTable(Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId).addDataSource(HcmWorker.__k_HcmWorkerId);
+                    workerDS = this.query().dataSourceTable(Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId).addDataSource(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     workerDS.addLink(Dynamics.AX.Application.MPLegalCommitment.__k_Worker_ID, 65534);
                     workerDS.joinMode((int)JoinMode.InnerJoin);
                     workerDS.relations(false);
                     workerDS.addSortField(
-                    HcmWorker.__k_PersonnelNumber_ID, Microsoft.Dynamics.Ax.Xpp.SortOrder.Ascending);
+                    global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, Microsoft.Dynamics.Ax.Xpp.SortOrder.Ascending);
 
                     Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDt = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today();
                     Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDt = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today(),30);
@@ -1661,11 +1661,11 @@ namespace Dynamics.AX.Application.Forms
                         SysTableLookup stl;
 
                         hcmEmployment = HcmEmployment.findByWorkerLegalEntity(this.element.legalCommitment.Worker, CompanyInfo.find().RecId);
-                        stl = SysTableLookup.newParameters(MPPublicHolidaysHeader.__k_MPPublicHolidaysHeaderId, _formControl);
-                        stl.addLookupfield(MPPublicHolidaysHeader.__k_Id_ID);
-                        stl.addLookupfield(MPPublicHolidaysHeader.__k_Description_ID);
-                        qbds = query.addDataSource(MPPublicHolidaysHeader.__k_MPPublicHolidaysHeaderId);
-                        qbr = qbds.addRange(MPPublicHolidaysHeader.__k_Id_ID);
+                        stl = SysTableLookup.newParameters(global::Dynamics.AX.Application.MPPublicHolidaysHeader.__k_MPPublicHolidaysHeaderId, _formControl);
+                        stl.addLookupfield(global::Dynamics.AX.Application.MPPublicHolidaysHeader.__k_Id_ID);
+                        stl.addLookupfield(global::Dynamics.AX.Application.MPPublicHolidaysHeader.__k_Description_ID);
+                        qbds = query.addDataSource(global::Dynamics.AX.Application.MPPublicHolidaysHeader.__k_MPPublicHolidaysHeaderId);
+                        qbr = qbds.addRange(global::Dynamics.AX.Application.MPPublicHolidaysHeader.__k_Id_ID);
                         qbr.value(Global.queryValue(Dynamics.AX.Application.MPCountrySpecificProfileSetup.find((string)hcmEmployment.getFieldValue("MPCountrySpecificProfileId")).PublicHolidaysHeader));
                         stl.parmQuery(query);
                         stl.performFormLookup();
@@ -1875,7 +1875,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPLegalCommitment.xpp", "Dynamics.AX.Application.Forms.MPLegalCommitment+MPBenefitWorkerAssignment1::getNetSalary", 643);
                     etw_setProcessed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.getNetSalary", 1, "Brivanor");
 
-                    HcmWorker worker = HcmWorker.find(_benefitWorkerAssignment.Worker);
+                    global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.find(_benefitWorkerAssignment.Worker);
                     
                     etw_ResultReturnValue = MPWorker_Extension.getNetSalary_ContractOnly(worker);
                     return etw_ResultReturnValue;
@@ -1915,7 +1915,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPLegalCommitment.xpp", "Dynamics.AX.Application.Forms.MPLegalCommitment+MPBenefitWorkerAssignment1::getTotalEarning", 648);
                     etw_setProcessed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.getTotalEarning", 1, "Brivanor");
 
-                    HcmWorker worker = HcmWorker.find(_benefitWorkerAssignment.Worker);
+                    global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.find(_benefitWorkerAssignment.Worker);
                     
                     etw_ResultReturnValue = MPWorker_Extension.getTotalEarning_ContractOnly(worker);
                     return etw_ResultReturnValue;
@@ -1955,7 +1955,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPLegalCommitment.xpp", "Dynamics.AX.Application.Forms.MPLegalCommitment+MPBenefitWorkerAssignment1::getTotalDeduction", 653);
                     etw_setProcessed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPLegalCommitment.getTotalDeduction", 1, "Brivanor");
 
-                    HcmWorker worker = HcmWorker.find(_benefitWorkerAssignment.Worker);
+                    global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.find(_benefitWorkerAssignment.Worker);
                     
                     etw_ResultReturnValue = MPWorker_Extension.getTotalDeduction_ContractOnly(worker);
                     return etw_ResultReturnValue;

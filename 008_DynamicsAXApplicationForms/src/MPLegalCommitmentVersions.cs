@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application.Forms
 							dyd(xppMethodPrePostArgs);
 						}
 					}
-					HcmWorker hcmWorker = (HcmWorker) new global::Dynamics.AX.Application.HcmWorker();
+					global::Dynamics.AX.Application.HcmWorker hcmWorker = (global::Dynamics.AX.Application.HcmWorker) new global::Dynamics.AX.Application.HcmWorker();
 					global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = (global::Dynamics.AX.Application.MPLegalCommitment) new global::Dynamics.AX.Application.MPLegalCommitment();
 					// Base init must run before args() and the data sources are used below.
 					base.init();
@@ -236,10 +236,10 @@ namespace Dynamics.AX.Application.Forms
 							// The record is used as HcmWorker only when its runtime type maps to
 							// that table. Otherwise a null-cursor HcmWorker is used, and its RecId
 							// of 0 leaves the list unfiltered.
-							HcmWorker mappedWorker = workerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? workerRecord.GetMapTable() as HcmWorker : null;
+							global::Dynamics.AX.Application.HcmWorker mappedWorker = workerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? workerRecord.GetMapTable() as global::Dynamics.AX.Application.HcmWorker : null;
 							if ((object)mappedWorker == null)
 							{
-								mappedWorker = new HcmWorker();
+								mappedWorker = new global::Dynamics.AX.Application.HcmWorker();
 								mappedWorker.SetNullCursor();
 							}
 							hcmWorker = mappedWorker;

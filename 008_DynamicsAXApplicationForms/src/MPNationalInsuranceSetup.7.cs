@@ -4,9 +4,6 @@ using System.Data;
 using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using FormRun = Microsoft.Dynamics.AX.Framework.FormsEngine.Client.FormRun;
-using FormButtonControl = Microsoft.Dynamics.AX.Framework.FormsEngine.Client.FormButtonControl;
-using FormReferenceGroupControl = Microsoft.Dynamics.AX.Framework.FormsEngine.Client.FormReferenceGroupControl;
 
 namespace Dynamics.AX.Application.Forms
 {

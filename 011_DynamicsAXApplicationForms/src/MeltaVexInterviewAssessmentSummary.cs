@@ -48,13 +48,13 @@ namespace Dynamics.AX.Application.Forms
         public int affectedControl;
         public int affectedControl2;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMRecruitingTable _HRMRecruitingTable;
+        private global::Dynamics.AX.Application.HRMRecruitingTable _HRMRecruitingTable;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HRMRecruitingTable_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HRMRecruitingTable_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMApplication _HRMApplication;
+        private global::Dynamics.AX.Application.HRMApplication _HRMApplication;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HRMApplication_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _MeltaVexInterviewRankingTmp_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMApplicantInterview _HRMApplicantInterview;
+        private global::Dynamics.AX.Application.HRMApplicantInterview _HRMApplicantInterview;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HRMApplicantInterview_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -235,14 +235,14 @@ namespace Dynamics.AX.Application.Forms
         public RALRANORTopicRatingTmp _initControls([In] RALRANORTopicRatingTmp _ratingTmp)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            HRMApplicantInterview _raInterview = null;
-            HRMApplication _raInterviewApplication = null;
+            global::Dynamics.AX.Application.HRMApplicantInterview _raInterview = null;
+            global::Dynamics.AX.Application.HRMApplication _raInterviewApplication = null;
             HcmTopicRef _ref = null;
-            HcmWorker _worker = null;
-            HcmGoal _goal = null;
+            global::Dynamics.AX.Application.HcmWorker _worker = null;
+            global::Dynamics.AX.Application.HcmGoal _goal = null;
             HcmRatingLevel _ratingLevel = null;
             HcmTopicComment _comments = null;
-            HcmApplicant _applicant = null;
+            global::Dynamics.AX.Application.HcmApplicant _applicant = null;
             bool flag = false;
             RALRANORTopicRatingTmp result;
             try
@@ -276,14 +276,14 @@ namespace Dynamics.AX.Application.Forms
                 ((Common) _tmpAssessmentDetail).DeleteAll();
                 MeltaVexInterviewAssessmentTopicRating ralranorRating = new MeltaVexInterviewAssessmentTopicRating();
                 Dynamics.AX.Application.MeltaVexInterviewAssessment ralranorAssessment = new Dynamics.AX.Application.MeltaVexInterviewAssessment();
-                _raInterview = new HRMApplicantInterview();
-                _raInterviewApplication = new HRMApplication();
+                _raInterview = new global::Dynamics.AX.Application.HRMApplicantInterview();
+                _raInterviewApplication = new global::Dynamics.AX.Application.HRMApplication();
                 MPInterviewReviewSummaryTmp summaryTmp = new MPInterviewReviewSummaryTmp();
                 ((Common) summaryTmp).Find(summaryTmp.__tablehandle());
                 ((Common) summaryTmp).DeleteAll();
                 _ref = new HcmTopicRef();
-                _worker = new HcmWorker();
-                _goal = new HcmGoal();
+                _worker = new global::Dynamics.AX.Application.HcmWorker();
+                _goal = new global::Dynamics.AX.Application.HcmGoal();
                 FormRealControl ctRealControl = null;
                 UserConnection _sqlUser = (UserConnection) ((XppObjectBase) new UserConnection()).VerifyKernelClass();
                 string sqlColumnName = PredefinedFunctions.GetNullString();
@@ -317,12 +317,12 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) _raInterview, PredefinedFunctions.Fieldname2id(_raInterview.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr((Common) ralranorAssessment, Dynamics.AX.Application.MeltaVexInterviewAssessment.@__k_HRMApplicantInterview_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) _raInterview, Dynamics.AX.Application.HRMApplicantInterview.@__k_hrmApplicationId_ID), new valueNode(this.HRMApplication.hrmApplicationId), 18), 13), (Common) _raInterview);
                 ((Common) _worker).Join(0, (Common) _raInterview, _worker.__tablehandle());
                 FieldList _hcmWorkerFieldList = new FieldList();
-                _hcmWorkerFieldList.Add(HcmWorker.@__k_PersonnelNumber_ID, 0);
+                _hcmWorkerFieldList.Add(global::Dynamics.AX.Application.HcmWorker.@__k_PersonnelNumber_ID, 0);
                 ((Common) _worker).AggregationList(_hcmWorkerFieldList);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) _worker, PredefinedFunctions.Fieldname2id(_worker.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr((Common) _raInterview, Dynamics.AX.Application.HRMApplicantInterview.@__k_Recruiter_ID), 18), (Common) _worker);
                 Dictionary<Common, FieldList> groupByFields = PredefinedFunctions.GetFieldQCollection();
                 PredefinedFunctions.AddFieldQ(groupByFields, (Common) ralranorRating, ralranorRating.__tablehandle(), MeltaVexInterviewAssessmentTopicRating.@__k_InterviewAssessment_ID, 1, 0);
-                PredefinedFunctions.AddFieldQ(groupByFields, (Common) _worker, _worker.__tablehandle(), HcmWorker.@__k_PersonnelNumber_ID, 1, 1);
+                PredefinedFunctions.AddFieldQ(groupByFields, (Common) _worker, _worker.__tablehandle(), global::Dynamics.AX.Application.HcmWorker.@__k_PersonnelNumber_ID, 1, 1);
                 PredefinedFunctions.AddFieldQ(groupByFields, (Common) _raInterview, _raInterview.__tablehandle(), Dynamics.AX.Application.HRMApplicantInterview.@__k_Recruiter_ID, 1, 2);
                 PredefinedFunctions.GroupQ(groupByFields);
                 ((Common) _tmpRating).InsertInto(_tmpRatingFieldList, (Common) ralranorRating);
@@ -402,8 +402,8 @@ namespace Dynamics.AX.Application.Forms
                 summaryTmp.ApplicantName = EdtHelper.GetEdtStringTruncated(this.HRMApplication.name(), "Description");
                 summaryTmp.Department = EdtHelper.GetEdtStringTruncated(((DirPartyTable)OMOperatingUnit.find(this.HRMRecruitingTable.Department, Dynamics.AX.Application.ExtensibleEnumValues.OMOperatingUnitType_Values.OMDepartment)).Name, "Description");
                 summaryTmp.hrmRecruitingId = this.HRMRecruitingTable.hrmRecruitingId;
-                summaryTmp.Job = EdtHelper.GetEdtStringTruncated(HcmJob.find(this.HRMRecruitingTable.Job).JobId, "Description");
-                _applicant = new HcmApplicant();
+                summaryTmp.Job = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmJob.find(this.HRMRecruitingTable.Job).JobId, "Description");
+                _applicant = new global::Dynamics.AX.Application.HcmApplicant();
                 ((Common) _applicant).Find(_applicant.__tablehandle());
                 ((Common) _applicant).FirstOnly();
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) _applicant, PredefinedFunctions.Fieldname2id(_applicant.__tablehandle(), "RecId")), new valueNode(this.HRMApplication.Applicant), 18), (Common) _applicant);
@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application.Forms
                         run_Pre_Wrapper?.Invoke(args);
                     }
                     base.run();
-                    if ((this.args().dataset() == RALRANORWorkerOffer.@__k_RALRANORWorkerOfferId))
+                    if ((this.args().dataset() == global::Dynamics.AX.Application.RALRANORWorkerOffer.@__k_RALRANORWorkerOfferId))
                     {
                         this.design().viewEditMode((int) ViewEditMode.View);
                         this.Header.visible(false);
@@ -889,7 +889,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HRMRecruitingTable HRMRecruitingTable
+        private global::Dynamics.AX.Application.HRMRecruitingTable HRMRecruitingTable
         {
             get
             {
@@ -898,9 +898,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet os = this.dataSource("HRMRecruitingTable");
                     if (os == null)
                     {
-                        return new HRMRecruitingTable();
+                        return new global::Dynamics.AX.Application.HRMRecruitingTable();
                     }
-                    this._HRMRecruitingTable = os.cursor() as HRMRecruitingTable;
+                    this._HRMRecruitingTable = os.cursor() as global::Dynamics.AX.Application.HRMRecruitingTable;
                 }
                 return this._HRMRecruitingTable;
             }
@@ -944,7 +944,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HRMApplication HRMApplication
+        private global::Dynamics.AX.Application.HRMApplication HRMApplication
         {
             get
             {
@@ -953,9 +953,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet os = this.dataSource("HRMApplication");
                     if (os == null)
                     {
-                        return new HRMApplication();
+                        return new global::Dynamics.AX.Application.HRMApplication();
                     }
-                    this._HRMApplication = os.cursor() as HRMApplication;
+                    this._HRMApplication = os.cursor() as global::Dynamics.AX.Application.HRMApplication;
                 }
                 return this._HRMApplication;
             }
@@ -1054,7 +1054,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HRMApplicantInterview HRMApplicantInterview
+        private global::Dynamics.AX.Application.HRMApplicantInterview HRMApplicantInterview
         {
             get
             {
@@ -1063,9 +1063,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet os = this.dataSource("HRMApplicantInterview");
                     if (os == null)
                     {
-                        return new HRMApplicantInterview();
+                        return new global::Dynamics.AX.Application.HRMApplicantInterview();
                     }
-                    this._HRMApplicantInterview = os.cursor() as HRMApplicantInterview;
+                    this._HRMApplicantInterview = os.cursor() as global::Dynamics.AX.Application.HRMApplicantInterview;
                 }
                 return this._HRMApplicantInterview;
             }
@@ -1460,7 +1460,7 @@ namespace Dynamics.AX.Application.Forms
                         qbr.value(Global.queryValue(_common1.RecId));
                         this.form.ApplicationsTab.visible(true);
                     }
-                    else if ((this.element.args().dataset() == RALRANORWorkerOffer.@__k_RALRANORWorkerOfferId))
+                    else if ((this.element.args().dataset() == global::Dynamics.AX.Application.RALRANORWorkerOffer.@__k_RALRANORWorkerOfferId))
                     {
                         Common _common2 = this.element.args().@record();
                         if (_common2 is null)
@@ -1821,7 +1821,7 @@ namespace Dynamics.AX.Application.Forms
                         SysQuery.findOrCreateRange(base.queryBuildDataSource(), Dynamics.AX.Application.HRMApplication.@__k_hrmApplicationId_ID).value(Global.queryValue(happlic.hrmApplicationId));
                         this.form.ApplicationsTab.visible(false);
                     }
-                    else if ((this.element.args().dataset() == RALRANORWorkerOffer.@__k_RALRANORWorkerOfferId))
+                    else if ((this.element.args().dataset() == global::Dynamics.AX.Application.RALRANORWorkerOffer.@__k_RALRANORWorkerOfferId))
                     {
                         Common _common2 = this.element.args().@record();
                         if (_common2 is null)
@@ -2201,7 +2201,7 @@ namespace Dynamics.AX.Application.Forms
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MeltaVexInterviewAssessmentSummary.xpp", "Dynamics.AX.Application.Forms.MeltaVexInterviewAssessmentSummary+RALRANORTopicRatingTmp::displayImage", 0x200);
                     flag = ManagedSessionState.EnterPublisherScope("form:MeltaVexInterviewAssessmentSummary.displayImage", 1, "Brivanor");
                     object[] image = ContainerHelper.connull;
-                    HcmPersonImage _personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage _personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
                     if (!EqualHelper.Equal(_rating.PersonnelNumber, "-Avg score-"))
                     {
                         if (TrueFalseHelper.TrueFalse((Common) _personImage) && TrueFalseHelper.TrueFalse(_personImage.Image))

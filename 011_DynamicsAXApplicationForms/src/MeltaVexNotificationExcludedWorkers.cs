@@ -61,11 +61,11 @@ namespace Dynamics.AX.Application
             return __k_MeltaVexNotificationExcludedWorkersId;
         }
         
-        public string PositionId
+        public long PositionId
         {
             get
             {
-                return ((string)(this.Field(__k_PositionId_ID)));
+                return ((long)(this.Field(__k_PositionId_ID)));
             }
             set
             {

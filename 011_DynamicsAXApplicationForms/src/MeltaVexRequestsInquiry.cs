@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int brl;
         
-        public HRMParameters parameter = new HRMParameters();
+        public global::Dynamics.AX.Application.HRMParameters parameter = new global::Dynamics.AX.Application.HRMParameters();
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private RALRANORRecruitingRequestsView _RALRANORRecruitingRequestsView;
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MeltaVexRequestsInquiry.xpp", @"Dynamics.AX.Application.Forms.MeltaVexRequestsInquiry+RALRANORRecruitingRequestsView::init", 19);
                     tempSessionExceptionScopeVariable = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MeltaVexRequestsInquiry.init", 1, "Brivanor");
                     base.init();
-                    this.form.parameter = HRMParameters.find();
+                    this.form.parameter = global::Dynamics.AX.Application.HRMParameters.find();
                     SysOperationSandbox.callStaticMethod(RALRANORPerformanceInquiry.__k_RALRANORPerformanceInquiryId, "clearData", Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull, "Loading Data");
                 }
                 finally {
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application.Forms {
                     dimAttributeValSetItemView = new DimensionAttributeValueSetItemView();
                     DimensionAttributeValue dimAttributeValue = new DimensionAttributeValue();
                     hcmEmployment = new HcmEmployment();
-                    HcmWorker hcmWorker = HcmWorker.findByPersonnelNumber(_requestView.PersonnelNumber);
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(_requestView.PersonnelNumber);
                     hcmEmployment.Find(hcmEmployment.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.FieldList fieldList1 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
                     int tmpInt = HcmEmployment.__k_DefaultDimension_ID;
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application.Forms {
                     Microsoft.Dynamics.Ax.Xpp.binNode attributeJoinNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attributeRecIdExpr, itemAttributeExpr, 18);
                     DimensionAttribute _DimensionAttribute2 = dimAttribute;
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr attributeNameExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_DimensionAttribute2, DimensionAttribute.__k_Name_ID);
-                    HRMParameters hrmParameters = this.form.parameter;
+                    global::Dynamics.AX.Application.HRMParameters hrmParameters = this.form.parameter;
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attributeJoinNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attributeNameExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmParameters, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(hrmParameters.__tablehandle(), "MPRecruitDepartment")), 18), 13), dimAttribute);
                     dimAttributeValue.Join(0, dimAttribute, dimAttributeValue.__tablehandle());
                     DimensionAttributeValue _DimensionAttributeValue = dimAttributeValue;
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application.Forms {
                     dimAttributeValSetItemView = new DimensionAttributeValueSetItemView();
                     DimensionAttributeValue dimAttributeValue = new DimensionAttributeValue();
                     hcmEmployment = new HcmEmployment();
-                    HcmWorker hcmWorker = HcmWorker.findByPersonnelNumber(_requestView.PersonnelNumber);
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(_requestView.PersonnelNumber);
                     hcmEmployment.Find(hcmEmployment.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.FieldList fieldList1 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
                     int tmpInt = HcmEmployment.__k_DefaultDimension_ID;
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application.Forms {
                     Microsoft.Dynamics.Ax.Xpp.binNode attributeJoinNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attributeRecIdExpr, itemAttributeExpr, 18);
                     DimensionAttribute _DimensionAttribute2 = dimAttribute;
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr attributeNameExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_DimensionAttribute2, DimensionAttribute.__k_Name_ID);
-                    HRMParameters hrmParameters = this.form.parameter;
+                    global::Dynamics.AX.Application.HRMParameters hrmParameters = this.form.parameter;
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attributeJoinNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attributeNameExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmParameters, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(hrmParameters.__tablehandle(), "MPRecruitBusinessUnit")), 18), 13), dimAttribute);
                     dimAttributeValue.Join(0, dimAttribute, dimAttributeValue.__tablehandle());
                     DimensionAttributeValue _DimensionAttributeValue = dimAttributeValue;
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application.Forms {
                     dimAttributeValSetItemView = new DimensionAttributeValueSetItemView();
                     DimensionAttributeValue dimAttributeValue = new DimensionAttributeValue();
                     hcmEmployment = new HcmEmployment();
-                    HcmWorker hcmWorker = HcmWorker.findByPersonnelNumber(_requestView.PersonnelNumber);
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(_requestView.PersonnelNumber);
                     hcmEmployment.Find(hcmEmployment.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.FieldList fieldList1 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
                     int tmpInt = HcmEmployment.__k_DefaultDimension_ID;
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application.Forms {
                     Microsoft.Dynamics.Ax.Xpp.binNode attributeJoinNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attributeRecIdExpr, itemAttributeExpr, 18);
                     DimensionAttribute _DimensionAttribute2 = dimAttribute;
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr attributeNameExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_DimensionAttribute2, DimensionAttribute.__k_Name_ID);
-                    HRMParameters hrmParameters = this.form.parameter;
+                    global::Dynamics.AX.Application.HRMParameters hrmParameters = this.form.parameter;
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attributeJoinNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(attributeNameExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmParameters, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(hrmParameters.__tablehandle(), "MPRecruitProject")), 18), 13), dimAttribute);
                     dimAttributeValue.Join(0, dimAttribute, dimAttributeValue.__tablehandle());
                     DimensionAttributeValue _DimensionAttributeValue = dimAttributeValue;

@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application.Forms
             HcmPosition hcmPosition = null;
             HcmPositionType hcmPositionType = null;
             HcmJobFunction hcmJobFunction = null;
-            HcmJob hcmJob = null;
+            global::Dynamics.AX.Application.HcmJob hcmJob = null;
             HcmTitle hcmTitle = null;
             HcmJobType hcmJobType = null;
             HcmJobDetail hcmJobDetail = null;
@@ -348,14 +348,14 @@ namespace Dynamics.AX.Application.Forms
                 hcmPosition = new HcmPosition();
                 hcmPositionType = new HcmPositionType();
                 hcmJobFunction = new HcmJobFunction();
-                hcmJob = new HcmJob();
+                hcmJob = new global::Dynamics.AX.Application.HcmJob();
                 hcmTitle = new HcmTitle();
                 hcmJobType = new HcmJobType();
                 hcmJobDetail = new HcmJobDetail();
                 mpLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                 if (this.categoryComboBox.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.RALRANORAnnualBonusCycleWorkspaceChartFilters_Values.Gender)
                 {
-                    hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(HcmWorker.find(_workerRecId).Person);
+                    hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_workerRecId).Person);
                     if (hcmPersonPrivateDetails.RecId != 0)
                     {
                         retVal = PredefinedFunctions.Enum2Str(hcmPersonPrivateDetails.Gender);
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if (this.categoryComboBox.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.RALRANORAnnualBonusCycleWorkspaceChartFilters_Values.MaritialStatus)
                 {
-                    hcmPersonDetails = HcmPersonDetails.findByPerson(HcmWorker.find(_workerRecId).Person);
+                    hcmPersonDetails = HcmPersonDetails.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_workerRecId).Person);
                     if (hcmPersonDetails.RecId != 0)
                     {
                         retVal = PredefinedFunctions.Enum2Str(hcmPersonDetails.MaritalStatus);
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if (this.categoryComboBox.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.RALRANORAnnualBonusCycleWorkspaceChartFilters_Values.Nationality)
                 {
-                    hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(HcmWorker.find(_workerRecId).Person);
+                    hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_workerRecId).Person);
                     if (TrueFalseHelper.TrueFalse((Common)hcmPersonPrivateDetails))
                     {
                         retVal = hcmPersonPrivateDetails.NationalityCountryRegion;
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else if (this.categoryComboBox.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.RALRANORAnnualBonusCycleWorkspaceChartFilters_Values.EmployeeDimension)
                 {
-                    retVal = this.getEmployeeDimension(this.dimensionAttributeRecId.value(), HcmWorker_PersonnelManagement_Extension.getDefaultDimension(HcmWorker.find(_workerRecId)));
+                    retVal = this.getEmployeeDimension(this.dimensionAttributeRecId.value(), HcmWorker_PersonnelManagement_Extension.getDefaultDimension(global::Dynamics.AX.Application.HcmWorker.find(_workerRecId)));
                 }
                 else if (this.categoryComboBox.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.RALRANORAnnualBonusCycleWorkspaceChartFilters_Values.PositionRegion)
                 {

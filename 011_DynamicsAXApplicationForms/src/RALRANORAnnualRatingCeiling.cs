@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application.Forms
 				((Common)tempGrid).Find(tempGrid.__tablehandle());
 				((Common)tempGrid).DeleteAll();
 
-				SysDictField amountField = (SysDictField)(object)((XppObjectBase)new SysDictField(HRCCompTmpGrid.__k_HRCCompTmpGridId, HRCCompTmpGrid.__k_Amount_ID)).VerifyKernelClass();
+				SysDictField amountField = (SysDictField)(object)(new SysDictField(HRCCompTmpGrid.__k_HRCCompTmpGridId, HRCCompTmpGrid.__k_Amount_ID)).VerifyKernelClass();
 				lineNum = 0;
 				i++;
 

@@ -37,10 +37,10 @@ namespace Dynamics.AX.Application.Forms
 
         private void updateEmailCount()
         {
-            HcmApplicant applicant;
+            global::Dynamics.AX.Application.HcmApplicant applicant;
             object[] args;
 
-            applicant = HcmApplicant_ds.cursor() as HcmApplicant;
+            applicant = HcmApplicant_ds.cursor() as global::Dynamics.AX.Application.HcmApplicant;
 
             args = new object[1];
             // Counts offer e-mail log entries recorded against the applicant's person.
@@ -97,8 +97,8 @@ namespace Dynamics.AX.Application.Forms
                 // reuse one range instead of stacking several.
                 statusRange = SysQuery.findOrCreateRange(
                                 this.query().dataSourceTable(
-                                    HRMApplication.__k_HRMApplicationId),
-                                    HRMApplication.__k_status_ID);
+                                    global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId),
+                                    global::Dynamics.AX.Application.HRMApplication.__k_status_ID);
                 // The range always mirrors the current combo box value, so every requery, from any
                 // caller, filters by the selected status.
                 statusRange.value(
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
                 // to the applicant's RecId, so each application row shows exactly the applicant it
                 // points to.
                 this.queryBuildDataSource().clearLinks();
-                this.queryBuildDataSource().addLink(HRMApplication.__k_Applicant_ID,
+                this.queryBuildDataSource().addLink(global::Dynamics.AX.Application.HRMApplication.__k_Applicant_ID,
                                                     RecIdFieldId);
             }
         }

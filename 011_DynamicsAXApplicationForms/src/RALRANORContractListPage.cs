@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
 		private QueryRun _MPLegalCommitment_qr;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private HcmWorker _HcmWorker;
+		private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 
 		public FormDataSource HcmWorker_ds;
 
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
 				addDisplayMethod("HcmWorker_PersonnelManagement_Extension.displayCompensationCumulativePayRateAmountMst", (byte)1, (byte)18, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("HRMCompPayRateCumAmountMst"), 0, "HcmWorker", true);
 				addDisplayMethod("HcmWorker_PersonnelManagement_Extension.displayWorkerExtendedStatus", (byte)1, (byte)4, 0, 0, "HcmWorker", true);
 				addDisplayMethod("HcmWorker_PersonnelBusinessProcess_Extension.activeTaskCount", (byte)1, (byte)0, 0, 0, "HcmWorker", true);
-				addDisplayMethod("HcmWorker_Extension::getFIO_RU", (byte)3, (byte)16, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("HcmWorkerName"), HcmWorker.__k_HcmWorkerId, "HcmWorker", true);
+				addDisplayMethod("HcmWorker_Extension::getFIO_RU", (byte)3, (byte)16, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("HcmWorkerName"), global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId, "HcmWorker", true);
 				addDisplayMethod("HcmWorker_AppSuite_Extension.workerCurrentPerformanceRating", (byte)1, (byte)16, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("HRMCompPerfRatingId"), 0, "HcmWorker", true);
 				addDisplayMethod("MPWorker_Extension.GetActiveGrade", (byte)1, (byte)16, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPGradeId"), 0, "HcmWorker", true);
 				addDisplayMethod("MPWorker_Extension.Allowances", (byte)1, (byte)18, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("MPAmtAllowances"), 0, "HcmWorker", true);
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private HcmWorker HcmWorker
+		private global::Dynamics.AX.Application.HcmWorker HcmWorker
 		{
 			get
 			{
@@ -272,9 +272,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = (FormObjectSet)base.dataSource((object)"HcmWorker");
 					if (formObjectSet == null)
 					{
-						return new HcmWorker();
+						return new global::Dynamics.AX.Application.HcmWorker();
 					}
-					_HcmWorker = formObjectSet.cursor() as HcmWorker;
+					_HcmWorker = formObjectSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
 				}
 				return _HcmWorker;
 			}

@@ -9,9 +9,9 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class RALRANORContract_MyInquiry : FormRun, IDateEffectivenessPaneCaller
 	{
-		private legalCommitmentDataSource MPLegalCommitment_ds;
+		private MPLegalCommitmentDataSource MPLegalCommitment_ds;
 
-		private inquiryForWhomControl cox;
+		private InquiryForWhom cox;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int classId;

@@ -289,8 +289,8 @@ public class RALRANORCreateApplicantInterviewAssessments : FormRun
         bool __isLockFromXpp = false;
         XppPrePostArgs xppPrePostExecutionArgs = default(XppPrePostArgs);
         MPJobAttribute jobAttribute;
-        HRMApplication interviewPositionData;
-        HRMApplicantInterview interview = null;
+        global::Dynamics.AX.Application.HRMApplication interviewPositionData;
+        global::Dynamics.AX.Application.HRMApplicantInterview interview = null;
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORCreateApplicantInterviewAssessments.xpp", "Dynamics.AX.Application.Forms.RALRANORCreateApplicantInterviewAssessments::init", 111u);
@@ -313,24 +313,24 @@ public class RALRANORCreateApplicantInterviewAssessments : FormRun
                 base.init();
                 // Create a record list
                 applicantInterviewRecIds = new List(Types.Int64);
-                interviewPositionData = new HRMApplication();
-                interview = new HRMApplicantInterview();
-                if (args().dataset() == HRMApplication.__k_HRMApplicationId)
+                interviewPositionData = new global::Dynamics.AX.Application.HRMApplication();
+                interview = new global::Dynamics.AX.Application.HRMApplicantInterview();
+                if (args().dataset() == global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId)
                 {
-                    interviewPositionData = (HRMApplication) args().record().GetMapTable();
+                    interviewPositionData = (global::Dynamics.AX.Application.HRMApplication) args().record().GetMapTable();
                     if (interviewPositionData.status != ExtensibleEnumValues.hrmApplicationStatus_ExtensionMP_Values.MPInterviewCompleted)
                     {
                         // Application status is not interview completed
                         throw XppExceptions.Throw((int)Global.error("Application status is not interview completed"));
                     }
                 }
-                else if(args().dataset() != HRMApplicantInterview.__k_HRMApplicantInterviewId)
+                else if(args().dataset() != global::Dynamics.AX.Application.HRMApplicantInterview.__k_HRMApplicantInterviewId)
                 {
                     // Form incorrectly called
                     throw XppExceptions.Throw((int)Global.error("Form incorrectly called"));
                 }
 
-                if(args().dataset() == HRMApplicantInterview.__k_HRMApplicantInterviewId)
+                if(args().dataset() == global::Dynamics.AX.Application.HRMApplicantInterview.__k_HRMApplicantInterviewId)
                 {
                     FormDataSource interviewDS = (FormDataSource) args().record().dataSource();
                     if (interviewDS!=null)
@@ -338,10 +338,10 @@ public class RALRANORCreateApplicantInterviewAssessments : FormRun
                         MultiSelectionHelper multiSelectionHelper = MultiSelectionHelper.construct();
                         multiSelectionHelper.parmDatasource(interviewDS);
                         Common selectedRecord = multiSelectionHelper.getFirst();
-                        HRMApplicantInterview selectedInterview = selectedRecord.GetType() != typeof(Common) ? (HRMApplicantInterview) selectedRecord.GetMapTable() : new HRMApplicantInterview();
+                        global::Dynamics.AX.Application.HRMApplicantInterview selectedInterview = selectedRecord.GetType() != typeof(Common) ? (global::Dynamics.AX.Application.HRMApplicantInterview) selectedRecord.GetMapTable() : new global::Dynamics.AX.Application.HRMApplicantInterview();
                         if (TrueFalseHelper.TrueFalse(selectedInterview))
                         {
-                            interviewPositionData = HRMApplication.find(selectedInterview.hrmApplicationId);
+                            interviewPositionData = global::Dynamics.AX.Application.HRMApplication.find(selectedInterview.hrmApplicationId);
                         }
                     }
                 }
@@ -445,10 +445,10 @@ public class RALRANORCreateApplicantInterviewAssessments : FormRun
                 }
             }
             FormDataSource interviewDS = null;
-            HRMApplicantInterview interview = new HRMApplicantInterview();
-            HRMApplication application = new HRMApplication();
+            global::Dynamics.AX.Application.HRMApplicantInterview interview = new global::Dynamics.AX.Application.HRMApplicantInterview();
+            global::Dynamics.AX.Application.HRMApplication application = new global::Dynamics.AX.Application.HRMApplication();
             base.closeOk();
-            if (args().dataset() == HRMApplicantInterview.__k_HRMApplicantInterviewId)
+            if (args().dataset() == global::Dynamics.AX.Application.HRMApplicantInterview.__k_HRMApplicantInterviewId)
             {
                 interviewDS = (FormDataSource) args().record().dataSource();
                 if (interviewDS!=null)
@@ -456,12 +456,12 @@ public class RALRANORCreateApplicantInterviewAssessments : FormRun
                     MultiSelectionHelper multiSelectionHelper = MultiSelectionHelper.construct();
                     multiSelectionHelper.parmDatasource(interviewDS);
                     Common selectedRecord = multiSelectionHelper.getFirst();
-                    interview = selectedRecord.GetType() != typeof(Common) ? (HRMApplicantInterview) selectedRecord.GetMapTable() : new HRMApplicantInterview();
+                    interview = selectedRecord.GetType() != typeof(Common) ? (global::Dynamics.AX.Application.HRMApplicantInterview) selectedRecord.GetMapTable() : new global::Dynamics.AX.Application.HRMApplicantInterview();
                     while (interview.RecId != 0)
                     {
                         if (interview.status != ExtensibleEnumValues.HrmInterviewStatus_Values.Scheduled)
                         {
-                            Global.error(PredefinedFunctions.strfmt("Interview assemssment creation for %1 failed as interview status is not scheduled.", new object[] { HcmWorker.find(interview.Recruiter).name() }));
+                            Global.error(PredefinedFunctions.strfmt("Interview assemssment creation for %1 failed as interview status is not scheduled.", new object[] { global::Dynamics.AX.Application.HcmWorker.find(interview.Recruiter).name() }));
                         }
                         else
                         {
@@ -469,17 +469,17 @@ public class RALRANORCreateApplicantInterviewAssessments : FormRun
                         }
 
                         selectedRecord = multiSelectionHelper.getNext();
-                        interview = selectedRecord.GetType() != typeof(Common) ? (HRMApplicantInterview) selectedRecord.GetMapTable() : new HRMApplicantInterview();
+                        interview = selectedRecord.GetType() != typeof(Common) ? (global::Dynamics.AX.Application.HRMApplicantInterview) selectedRecord.GetMapTable() : new global::Dynamics.AX.Application.HRMApplicantInterview();
                     }
                     interviewDS.research(true);
                     interviewDS.refresh();
                 }
             }
-            else if (args().dataset() == HRMApplication.__k_HRMApplicationId)
+            else if (args().dataset() == global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId)
             {
-                application = (HRMApplication)args().record().GetMapTable();
+                application = (global::Dynamics.AX.Application.HRMApplication)args().record().GetMapTable();
                 interview.Search(interview.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(interview, HRMApplicantInterview.__k_hrmApplicationId_ID), new valueNode(application.hrmApplicationId), 18), interview);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(interview, global::Dynamics.AX.Application.HRMApplicantInterview.__k_hrmApplicationId_ID), new valueNode(application.hrmApplicationId), 18), interview);
                 while (interview.NextRec())
                 {
                     global::Dynamics.AX.Application.MeltaVexInterviewAssessment.findOrCreateAssessmentForApplicantInterview(interview, this.discussionTemplateStr.text(), this.DueDateCtrl.dateValue());

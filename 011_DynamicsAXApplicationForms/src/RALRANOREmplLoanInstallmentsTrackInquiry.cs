@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application.Forms
                         populateTempTablePreHandler(@event);
                     }
                 }
-                Dynamics.AX.Application.RALRANOREmplLoanInstallmentsTrackInqTmp.populateTemp(this.tmp, this.aqm.dateValue(), this.aqn.dateValue(), (RALRANOREmplLoanInstallmentsTrackGroupBy)this.GroupBy.selection(), (MPLoanPaymStatus)this.Status.selection(), this.aqo.@checked());
+                Dynamics.AX.Application.RALRANOREmplLoanInstallmentsTrackInqTmp.populateTemp(this.tmp, this.aqm.dateValue(), this.aqn.dateValue(), (RALRANOREmplLoanInstallmentsTrackGroupBy)this.GroupBy.selection(), (MPLoanPaymStatus)this.Status.selection(), this.aqo.@checked() ? NoYes.Yes : NoYes.No);
                 this.RALRANOREmplLoanInstallmentsTrackInqTmp.linkPhysicalTableInstance(this.tmp);
                 this.RALRANOREmplLoanInstallmentsTrackInqTmp_ds.research(true);
                 if (populateTempTablePostHandler != null)
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application.Forms
                 runtimeForm = formRun.form();
                 FormBuildDesign buildDesign = runtimeForm.design();
                 FormBuildControl groupControl = buildDesign.control("FormGroupControl") as FormBuildControl;
-                FormBuildControl quickFilterBuildControl = groupControl.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
+                FormBuildControl quickFilterBuildControl = (FormBuildControl)groupControl.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
                 QuickFilterControlBuild quickFilterControl = (QuickFilterControlBuild)(object)quickFilterBuildControl;
                 quickFilterBuildControl.name("QuickFilterControl");
                 quickFilterControl.targetControlName("Grid");

@@ -535,9 +535,9 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -546,10 +546,10 @@ namespace Dynamics.AX.Application.Forms
                     var dataSource = this.dataSource("HcmWorker");
                     if (dataSource == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
 
-                    _HcmWorker = dataSource.cursor() as HcmWorker;
+                    _HcmWorker = dataSource.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
 
                 return this._HcmWorker;

@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application.Forms
                 {_MPWorkerEoSStatus.Clear();}
                 if (TrueFalseHelper.TrueFalse(mpLegalCommitment.RecId))
                 {
-                    _MPWorkerEoSStatus.initfromWorkerDate(HcmWorker.find(workerRecid), _transDate, eosTypes, mpLegalCommitment);
+                    _MPWorkerEoSStatus.initfromWorkerDate(global::Dynamics.AX.Application.HcmWorker.find(workerRecid), _transDate, eosTypes, mpLegalCommitment);
                     _MPWorkerEoSStatus.doInsert();
                 }
                 

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
     {
         public QueryBuildRange     filterRange;
 
-        public HRMApplication           application;
+        public global::Dynamics.AX.Application.HRMApplication           application;
         public HcmReasonCodeLookup reasonCodeLookup;
 
         public FormStringControl MPHrmApplicationChangeHistory_hrmApplicationId;
@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application.Forms
 
         public RALRANORHrmApplicationChangeHistoryDialog()
         {
-            application = new HRMApplication();
+            application = new global::Dynamics.AX.Application.HRMApplication();
             Args formArgs = new Args();
             formArgs.name("RALRANORHrmApplicationChangeHistoryDialog");
             __SetupArgs(formArgs);
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application.Forms
 
         public RALRANORHrmApplicationChangeHistoryDialog(xArgs formArgs)
         {
-            application = new HRMApplication();
+            application = new global::Dynamics.AX.Application.HRMApplication();
             __SetupArgs(formArgs);
         }
 
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
 
             // The dialog only works when opened from an HRMApplication record. Any other caller
             // reaches the throw below.
-            if (this.args().dataset() == HRMApplication.__k_HRMApplicationId)
+            if (this.args().dataset() == global::Dynamics.AX.Application.HRMApplication.__k_HRMApplicationId)
             {
                 Microsoft.Dynamics.Ax.Xpp.Common record = this.args().@record();
 
@@ -169,17 +169,17 @@ namespace Dynamics.AX.Application.Forms
                 // null cursor. All fields filled from it are then blank.
                 if (record != null && record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    application = (HRMApplication)record.GetMapTable();
+                    application = (global::Dynamics.AX.Application.HRMApplication)record.GetMapTable();
                 }
                 else
                 {
-                    application = new HRMApplication();
+                    application = new global::Dynamics.AX.Application.HRMApplication();
                     application.SetNullCursor();
                 }
 
                 MPHrmApplicationChangeHistory_hrmApplicationId .text(application.hrmApplicationId);
 
-                MPHrmApplicationChangeHistory_ApplicantName    .text(HcmApplicant.find(application.Applicant).name());
+                MPHrmApplicationChangeHistory_ApplicantName    .text(global::Dynamics.AX.Application.HcmApplicant.find(application.Applicant).name());
 
                 MPHrmApplicationChangeHistory_ApplicationStatus.selection((int)application.status);
 

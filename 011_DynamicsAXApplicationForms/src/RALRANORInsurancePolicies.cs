@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application.Forms
                 Query query = (Query) new Query("MPWorkerCommitedDependents").VerifyKernelClass();
                 QueryRun queryRun = null;
                 QueryBuildRange qbrMPLegalCommitmentPayGroup = null;
-                HcmWorker hcm_Worker = new HcmWorker();
+                global::Dynamics.AX.Application.HcmWorker hcm_Worker = new global::Dynamics.AX.Application.HcmWorker();
                 MPWorkerDependents mp_Work_Dep = new MPWorkerDependents();
                 global::Dynamics.AX.Application.MPInsuranceCards mp_Insur_Ca = new global::Dynamics.AX.Application.MPInsuranceCards();
                 global::Dynamics.AX.Application.MPLegalCommitment mp_Legal = new global::Dynamics.AX.Application.MPLegalCommitment();
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (queryRun.changed(MPWorkerDependents.__k_MPWorkerDependentsId))
                         {
-                            Common workerCommon = queryRun.get(HcmWorker.__k_HcmWorkerId);
+                            Common workerCommon = queryRun.get(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                             if (workerCommon == null)
                             {
                                 workerCommon = new Common();
@@ -172,11 +172,11 @@ namespace Dynamics.AX.Application.Forms
                             }
                             if (workerCommon.GetType() != typeof(Common))
                             {
-                                hcm_Worker = (HcmWorker) workerCommon.GetMapTable();
+                                hcm_Worker = (global::Dynamics.AX.Application.HcmWorker) workerCommon.GetMapTable();
                             }
                             else
                             {
-                                hcm_Worker = new HcmWorker();
+                                hcm_Worker = new global::Dynamics.AX.Application.HcmWorker();
                                 hcm_Worker.SetNullCursor();
                             }
 
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application.Forms
                 Query query = (Query) new Query("MPWorkerCommited").VerifyKernelClass();
                 QueryRun queryRun = null;
                 QueryBuildRange qbrMPLegalCommitmentPayGroup = null;
-                HcmWorker hcm_Worker = new HcmWorker();
+                global::Dynamics.AX.Application.HcmWorker hcm_Worker = new global::Dynamics.AX.Application.HcmWorker();
                 global::Dynamics.AX.Application.MPInsuranceCards mp_Insur_Ca = new global::Dynamics.AX.Application.MPInsuranceCards();
                 global::Dynamics.AX.Application.MPLegalCommitment mp_Legal = new global::Dynamics.AX.Application.MPLegalCommitment();
                 QueryBuildRange qbrMPLegalCommitmentValidFrom = null;
@@ -314,9 +314,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     while (queryRun.next())
                     {
-                        if (queryRun.changed(HcmWorker.__k_HcmWorkerId))
+                        if (queryRun.changed(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId))
                         {
-                            Common workerCommon = queryRun.get(HcmWorker.__k_HcmWorkerId);
+                            Common workerCommon = queryRun.get(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                             if (workerCommon == null)
                             {
                                 workerCommon = new Common();
@@ -324,11 +324,11 @@ namespace Dynamics.AX.Application.Forms
                             }
                             if (workerCommon.GetType() != typeof(Common))
                             {
-                                hcm_Worker = (HcmWorker) workerCommon.GetMapTable();
+                                hcm_Worker = (global::Dynamics.AX.Application.HcmWorker) workerCommon.GetMapTable();
                             }
                             else
                             {
-                                hcm_Worker = new HcmWorker();
+                                hcm_Worker = new global::Dynamics.AX.Application.HcmWorker();
                                 hcm_Worker.SetNullCursor();
                             }
 

@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms {
 
         #region Designer generated code
 
-        private HRMApplication HRMApplication
+        private global::Dynamics.AX.Application.HRMApplication HRMApplication
         {
             get
             {
@@ -295,9 +295,9 @@ namespace Dynamics.AX.Application.Forms {
                     FormObjectSet formDataSource = this.dataSource("HRMApplication");
                     if (formDataSource == null)
                     {
-                        return new HRMApplication();
+                        return new global::Dynamics.AX.Application.HRMApplication();
                     }
-                    this._HRMApplication = formDataSource.cursor() as HRMApplication;
+                    this._HRMApplication = formDataSource.cursor() as global::Dynamics.AX.Application.HRMApplication;
                 }
                 return this._HRMApplication;
             }
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMApplication _HRMApplication;
+        private global::Dynamics.AX.Application.HRMApplication _HRMApplication;
 
         private Query HRMApplication_q
         {
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application.Forms {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HRMApplication_qr;
-        private HcmApplicant HcmApplicant
+        private global::Dynamics.AX.Application.HcmApplicant HcmApplicant
         {
             get
             {
@@ -349,9 +349,9 @@ namespace Dynamics.AX.Application.Forms {
                     FormObjectSet formDataSource = this.dataSource("HcmApplicant");
                     if (formDataSource == null)
                     {
-                        return new HcmApplicant();
+                        return new global::Dynamics.AX.Application.HcmApplicant();
                     }
-                    this._HcmApplicant = formDataSource.cursor() as HcmApplicant;
+                    this._HcmApplicant = formDataSource.cursor() as global::Dynamics.AX.Application.HcmApplicant;
                 }
                 return this._HcmApplicant;
             }
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application.Forms {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmApplicant _HcmApplicant;
+        private global::Dynamics.AX.Application.HcmApplicant _HcmApplicant;
 
         private Query HcmApplicant_q
         {
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application.Forms {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HcmApplicant_qr;
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -403,9 +403,9 @@ namespace Dynamics.AX.Application.Forms {
                     FormObjectSet formDataSource = this.dataSource("HcmWorker");
                     if (formDataSource == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    this._HcmWorker = formDataSource.cursor() as HcmWorker;
+                    this._HcmWorker = formDataSource.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return this._HcmWorker;
             }
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application.Forms {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 
         private Query HcmWorker_q
         {
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application.Forms {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HcmWorker_qr;
-        private HRMRecruitingTable HRMRecruitingTable
+        private global::Dynamics.AX.Application.HRMRecruitingTable HRMRecruitingTable
         {
             get
             {
@@ -457,9 +457,9 @@ namespace Dynamics.AX.Application.Forms {
                     FormObjectSet formDataSource = this.dataSource("HRMRecruitingTable");
                     if (formDataSource == null)
                     {
-                        return new HRMRecruitingTable();
+                        return new global::Dynamics.AX.Application.HRMRecruitingTable();
                     }
-                    this._HRMRecruitingTable = formDataSource.cursor() as HRMRecruitingTable;
+                    this._HRMRecruitingTable = formDataSource.cursor() as global::Dynamics.AX.Application.HRMRecruitingTable;
                 }
                 return this._HRMRecruitingTable;
             }
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application.Forms {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HRMRecruitingTable _HRMRecruitingTable;
+        private global::Dynamics.AX.Application.HRMRecruitingTable _HRMRecruitingTable;
         public FormDataSource HRMRecruitingTable_ds;
 
         private Query HRMRecruitingTable_q
@@ -624,12 +624,12 @@ namespace Dynamics.AX.Application.Forms {
                 FormBuildDataSource hrmRecruitingTableBuildDs = null;
                 FormBuildDataSource ralranorWorkerOfferBuildDs = null;
                 QuickFilterControlBuild quickFilter = null;
-                design = ((xForm)builtForm).design();
-                hrmApplicationBuildDs = ((xForm)builtForm).dataSource("HRMApplication");
-                hcmApplicantBuildDs = ((xForm)builtForm).dataSource("HcmApplicant");
-                hcmWorkerBuildDs = ((xForm)builtForm).dataSource("HcmWorker");
-                hrmRecruitingTableBuildDs = ((xForm)builtForm).dataSource("HRMRecruitingTable");
-                ralranorWorkerOfferBuildDs = ((xForm)builtForm).dataSource("RALRANORWorkerOffer");
+                design = builtForm.design();
+                hrmApplicationBuildDs = builtForm.dataSource("HRMApplication");
+                hcmApplicantBuildDs = builtForm.dataSource("HcmApplicant");
+                hcmWorkerBuildDs = builtForm.dataSource("HcmWorker");
+                hrmRecruitingTableBuildDs = builtForm.dataSource("HRMRecruitingTable");
+                ralranorWorkerOfferBuildDs = builtForm.dataSource("RALRANORWorkerOffer");
                 groupFilter = design.control("GroupFilter") as FormBuildControl;
                 quickFilter = ((QuickFilterControlBuild)groupFilter.addControlEx("QuickFilterControl", "QuickFilterControl", null, true));
                 ((FormBuildControl)quickFilter).name("QuickFilterControl");

@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application.Forms
 
                 localBalance.Clear();
                 localBalance.Worker = workerRecId;
-                localBalance.HcmPersonnelNumberId = EdtHelper.GetEdtStringTruncated(HcmWorker.find(workerRecId).PersonnelNumber, "HcmPersonnelNumberId");
+                localBalance.HcmPersonnelNumberId = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(workerRecId).PersonnelNumber, "HcmPersonnelNumberId");
                 localBalance.LeaveType = leaveTypes.MPLeaveTypeId;
                 localBalance.TransDate = asOfdt;
                 // Opening and closing balances here come directly from the transaction balances at

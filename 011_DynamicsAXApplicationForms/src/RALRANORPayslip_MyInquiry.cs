@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _SDSPayCycleInfoView_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -491,11 +491,11 @@ namespace Dynamics.AX.Application.Forms
                     dbCursor = this.dataSource("HcmWorker");
                     if (dbCursor == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
                     else
                     {
-                        _HcmWorker = dbCursor.cursor() as HcmWorker;
+                        _HcmWorker = dbCursor.cursor() as global::Dynamics.AX.Application.HcmWorker;
                     }
                 }
                 return _HcmWorker;
@@ -719,7 +719,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange qbr;
                     QueryBuildRange qbr2;
                     QueryBuildRange qbr3;
-                    HcmWorker worker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
 
                     qbds = this.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_DRABETROPayCycleInfoViewId);
                     qbds.clearRanges();
@@ -735,11 +735,11 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (callerRecord.GetType() != typeof(Common))
                         {
-                            worker = (HcmWorker)callerRecord.GetMapTable();
+                            worker = (global::Dynamics.AX.Application.HcmWorker)callerRecord.GetMapTable();
                         }
                         else
                         {
-                            worker = new HcmWorker();
+                            worker = new global::Dynamics.AX.Application.HcmWorker();
                             worker.SetNullCursor();
                         }
                         qbr3 = qbds.addRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID);

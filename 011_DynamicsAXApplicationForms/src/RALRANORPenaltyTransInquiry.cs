@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPenaltyTransInquiry.xpp", "Dynamics.AX.Application.Forms.RALRANORPenaltyTransInquiry+MPWorkerMonthPenalty::init", 24);
                     __pubscope = ManagedSessionState.EnterPublisherScope("form:RALRANORPenaltyTransInquiry.init", 1, "Brivanor");
                     base.init();
-                    if (this.element.args().dataset() == HcmWorker.__k_HcmWorkerId)
+                    if (this.element.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                     {
                         QueryBuildDataSource queryBuildDataSource = this.query().dataSourceTable(Dynamics.AX.Application.MPWorkerMonthPenalty.__k_MPWorkerMonthPenaltyId);
                         if (TrueFalseHelper.TrueFalse(queryBuildDataSource))

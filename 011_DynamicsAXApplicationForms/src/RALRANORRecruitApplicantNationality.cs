@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application.Forms
                     base.jumpRef();
                     Args jumpRefArgs = (Args) (object) ((XppObjectBase) new Args()).VerifyKernelClass();
                     MenuFunction menuFunction = null;
-                    HcmApplicant hcmApplicant = HcmApplicant.findByApplicant(form.RALRANORRecruitApplicantNationalityView.ApplicantId);
+                    global::Dynamics.AX.Application.HcmApplicant hcmApplicant = global::Dynamics.AX.Application.HcmApplicant.findByApplicant(form.RALRANORRecruitApplicantNationalityView.ApplicantId);
                     jumpRefArgs.record(hcmApplicant);
                     Microsoft.Dynamics.Ax.Xpp.Common __xpp_test_ref_2 = ((xArgs) jumpRefArgs).
                     lookupRecord((Microsoft.Dynamics.Ax.Xpp.Common) hcmApplicant);

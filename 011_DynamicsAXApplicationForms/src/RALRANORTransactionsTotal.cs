@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application.Forms
 					queryBuildDataSource = null;
 					setup = new global::Dynamics.AX.Application.MPTransactionsSetup();
 
-					SysReferenceTableLookup sysTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, (FormReferenceControl)this);
+					SysReferenceTableLookup sysTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, this);
 					Query query = new Query();
 
 					sysTableLookup.addLookupfield(DimensionAttribute.__k_Name_ID);

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
         public FormDataSource KMList_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)] private Query _KMList_q;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)] private QueryRun _KMList_qr;
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)] private HRMCourseTable _HRMCourseTable;
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)] private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
         public FormDataSource HRMCourseTable_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)] private Query _HRMCourseTable_q;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)] private QueryRun _HRMCourseTable_qr;
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HRMCourseTable HRMCourseTable
+        private global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable
         {
             get
             {
@@ -492,9 +492,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet fos = this.dataSource("HRMCourseTable");
                     if (fos == null)
                     {
-                        return new HRMCourseTable();
+                        return new global::Dynamics.AX.Application.HRMCourseTable();
                     }
-                    _HRMCourseTable = fos.cursor() as HRMCourseTable;
+                    _HRMCourseTable = fos.cursor() as global::Dynamics.AX.Application.HRMCourseTable;
                 }
                 return _HRMCourseTable;
             }

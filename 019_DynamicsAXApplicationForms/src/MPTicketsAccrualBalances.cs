@@ -965,7 +965,7 @@ namespace Dynamics.AX.Application.Forms {
         {
             bool ___ScopeActive = false;
             XppPrePostArgs eventHandlerArguments = default;
-            HcmWorker HcmWorker_Local;
+            global::Dynamics.AX.Application.HcmWorker HcmWorker_Local;
             int daysDif;
 
             try
@@ -981,7 +981,7 @@ namespace Dynamics.AX.Application.Forms {
                     }
                 }
 
-                HcmWorker_Local = new HcmWorker();
+                HcmWorker_Local = new global::Dynamics.AX.Application.HcmWorker();
                 daysDif = 0;
                 global::Dynamics.AX.Application.MPLegalCommitment legalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                 MPCalculateEoSTrans calculateSettlementTrans = MPCalculateEoSTrans.construct();
@@ -998,7 +998,7 @@ namespace Dynamics.AX.Application.Forms {
 
                 while (this.qrun.next())
                 {
-                    Microsoft.Dynamics.Ax.Xpp.Common workerRecord = this.qrun.get(HcmWorker.__k_HcmWorkerId);
+                    Microsoft.Dynamics.Ax.Xpp.Common workerRecord = this.qrun.get(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     if (workerRecord == null)
                     {
                         workerRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
@@ -1006,11 +1006,11 @@ namespace Dynamics.AX.Application.Forms {
                     }
                     if (workerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        HcmWorker_Local = (HcmWorker)workerRecord.GetMapTable();
+                        HcmWorker_Local = (global::Dynamics.AX.Application.HcmWorker)workerRecord.GetMapTable();
                     }
                     else
                     {
-                        HcmWorker_Local = new HcmWorker();
+                        HcmWorker_Local = new global::Dynamics.AX.Application.HcmWorker();
                         HcmWorker_Local.SetNullCursor();
                     }
 
@@ -1123,9 +1123,9 @@ namespace Dynamics.AX.Application.Forms {
                     xSysLastValue.getLast(this);
                     qr = (Query)new Query("HcmWorkerListPage_ActiveCurComp").VerifyKernelClass();
                     workerQueryBuildRange = null;
-                    if (args().dataset() == HcmWorker.__k_HcmWorkerId)
+                    if (args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                     {
-                        workerQueryBuildRange = SysQuery.findOrCreateRange(qr.dataSourceTable(HcmWorker.__k_HcmWorkerId), RecIdFieldId);
+                        workerQueryBuildRange = SysQuery.findOrCreateRange(qr.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId), RecIdFieldId);
                         workerQueryBuildRange.status(2);
                         Microsoft.Dynamics.Ax.Xpp.Common callerRecord = args().record();
                         if (callerRecord == null)
@@ -1155,7 +1155,7 @@ namespace Dynamics.AX.Application.Forms {
                                }
                                MPAccrualAdjustment_Local=MPAccrualAdjustment.find(MPAccrualAdjustmentLines_Local.MPAccrAdjustmentId);
                                asOfdt=MPAccrualAdjustment_Local.TransDate;
-                               workerQueryBuildRange = SysQuery.findOrCreateRange(qr.dataSourceTable(HcmWorker.__k_HcmWorkerId), RecIdFieldId);
+                               workerQueryBuildRange = SysQuery.findOrCreateRange(qr.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId), RecIdFieldId);
                                workerQueryBuildRange.status(2);
                                workerQueryBuildRange.value(Global.queryValue(MPAccrualAdjustmentLines_Local.Worker));
                             }
@@ -1183,7 +1183,7 @@ namespace Dynamics.AX.Application.Forms {
                                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(MPAccrualAdjustmentLines_Local_1, MPAccrualAdjustmentLines.__k_MPAccrAdjustmentId_ID), new valueNode(MPAccrualAdjustment_Local.MPAccrAdjustmentId), 18), MPAccrualAdjustmentLines_Local_1);
                                     while (MPAccrualAdjustmentLines_Local_1.NextRec())
                                         {
-                                            workerQueryBuildRange = qr.dataSourceTable(HcmWorker.__k_HcmWorkerId).addRange(RecIdFieldId);
+                                            workerQueryBuildRange = qr.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId).addRange(RecIdFieldId);
                                             workerQueryBuildRange.status(2);
                                             workerQueryBuildRange.value(Global.queryValue(MPAccrualAdjustmentLines_Local_1.Worker));
                                         }

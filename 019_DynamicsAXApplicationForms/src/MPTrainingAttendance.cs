@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocMethodStacks;
         public Dynamics.AX.Application.MPTrainingTable mpTrainingTable;
-        public HRMCourseTable hrmCourseTable;
+        public global::Dynamics.AX.Application.HRMCourseTable hrmCourseTable;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.MPTrainingAttendance _MPTrainingAttendance;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             this.mpTrainingTable = new Dynamics.AX.Application.MPTrainingTable();
-            this.hrmCourseTable = new HRMCourseTable();
+            this.hrmCourseTable = new global::Dynamics.AX.Application.HRMCourseTable();
         }
 
         public override int handle()
@@ -127,14 +127,14 @@ namespace Dynamics.AX.Application.Forms
                         common = new Common();
                         common.SetNullCursor();
                     }
-                    HRMCourseTable table;
+                    global::Dynamics.AX.Application.HRMCourseTable table;
                     if (common.GetType() != typeof(Common))
                     {
-                        table = (HRMCourseTable) common.GetMapTable();
+                        table = (global::Dynamics.AX.Application.HRMCourseTable) common.GetMapTable();
                     }
                     else
                     {
-                        table = new HRMCourseTable();
+                        table = new global::Dynamics.AX.Application.HRMCourseTable();
                         table.SetNullCursor();
                     }
                     attendance.hrmCourseTable = table;

@@ -170,12 +170,12 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
 
-        private Microsoft.Dynamics.Ax.Xpp.DataAccess.Query MPTrainingTable_1_q
+        private Microsoft.Dynamics.Ax.Xpp.Query MPTrainingTable_1_q
         {
             get {
                 if ((object)_MPTrainingTable_1_q == null) {
                     FormObjectSet formObjectSet = this.dataSource((object)"MPTrainingTable_1");
-                    this._MPTrainingTable_1_q = ((FormDataSource)(object)formObjectSet).query() as Microsoft.Dynamics.Ax.Xpp.DataAccess.Query;
+                    this._MPTrainingTable_1_q = ((FormDataSource)(object)formObjectSet).query() as Microsoft.Dynamics.Ax.Xpp.Query;
                 }
                 return _MPTrainingTable_1_q;
             }
@@ -185,12 +185,12 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
 
-        private Microsoft.Dynamics.Ax.Xpp.DataAccess.QueryRun MPTrainingTable_1_qr
+        private Microsoft.Dynamics.Ax.Xpp.QueryRun MPTrainingTable_1_qr
         {
             get {
                 if ((object)_MPTrainingTable_1_qr == null) {
                     FormObjectSet formObjectSet = this.dataSource((object)"MPTrainingTable_1");
-                    this._MPTrainingTable_1_qr = ((FormDataSource)(object)formObjectSet).queryRun() as Microsoft.Dynamics.Ax.Xpp.DataAccess.QueryRun;
+                    this._MPTrainingTable_1_qr = ((FormDataSource)(object)formObjectSet).queryRun() as Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
                 return _MPTrainingTable_1_qr;
             }

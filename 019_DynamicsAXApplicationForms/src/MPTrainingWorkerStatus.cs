@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             this.mpTrainingTable = new Dynamics.AX.Application.MPTrainingTable();
-            this.hrmCourseTable = new HRMCourseTable();
+            this.hrmCourseTable = new global::Dynamics.AX.Application.HRMCourseTable();
         }
     
         public override int handle()
@@ -113,14 +113,14 @@ namespace Dynamics.AX.Application.Forms
                         callerRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
                         callerRecord.SetNullCursor();
                     }
-                    HRMCourseTable courseTable;
+                    global::Dynamics.AX.Application.HRMCourseTable courseTable;
                     if (!(callerRecord.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                     {
-                        courseTable = (HRMCourseTable)callerRecord.GetMapTable();
+                        courseTable = (global::Dynamics.AX.Application.HRMCourseTable)callerRecord.GetMapTable();
                     }
                     else
                     {
-                        courseTable = new HRMCourseTable();
+                        courseTable = new global::Dynamics.AX.Application.HRMCourseTable();
                         courseTable.SetNullCursor();
                     }
                     formInstance.hrmCourseTable = courseTable;
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPostHandler;
 
         public Dynamics.AX.Application.MPTrainingTable mpTrainingTable;
-        public HRMCourseTable hrmCourseTable;
+        public global::Dynamics.AX.Application.HRMCourseTable hrmCourseTable;
     
         [CompilerGenerated]
         [GeneratedCode("xppc", "7.0.0.0")]

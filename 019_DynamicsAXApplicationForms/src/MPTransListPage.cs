@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Gets or sets the <c>MPTrans</c> instance.
         /// </summary>
-        [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+        [System.Runtime.CompilerServices.CompilerGenerated]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dynamics.AX.Application.MPTrans _MPTrans_1;
 
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
 
-        [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+        [System.Runtime.CompilerServices.CompilerGenerated]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         static MPTransListPage()
         {
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
 
-        [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+        [System.Runtime.CompilerServices.CompilerGenerated]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public override void __InitMember()
         {
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute()]
+        [System.Runtime.CompilerServices.CompilerGenerated]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public override void __InitDataMethods()
         {

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     public class MPUpdateBenefitAssignment : FormRun
     {
         public global::Dynamics.AX.Application.MPBenefitWorkerAssignment caller = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
-        public HcmWorker workerCaller = new HcmWorker();
+        public global::Dynamics.AX.Application.HcmWorker workerCaller = new global::Dynamics.AX.Application.HcmWorker();
         public MPCUD updateMode;
 
         public FormStringControl BenefitCtrl;
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application.Forms
                 Common record = this.args().record();
                 // A plain Common, or a record of another table, yields null, which is replaced
                 // below by an empty null cursor so that the field reads return defaults.
-                caller = record != null && record.GetType() != typeof(Common) ? record.GetMapTable() as MPBenefitWorkerAssignment : null;
+                caller = record != null && record.GetType() != typeof(Common) ? record.GetMapTable() as global::Dynamics.AX.Application.MPBenefitWorkerAssignment : null;
                 if (caller == null)
                 {
                     caller = new global::Dynamics.AX.Application.MPBenefitWorkerAssignment();
@@ -232,13 +232,13 @@ namespace Dynamics.AX.Application.Forms
                     BenefitCalculationId.allowEdit(false);
                 }
             }
-            else if (this.args().dataset() == HcmWorker.__k_HcmWorkerId)
+            else if (this.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
             {
                 Common record = this.args().record();
-                workerCaller = record != null && record.GetType() != typeof(Common) ? record.GetMapTable() as HcmWorker : null;
+                workerCaller = record != null && record.GetType() != typeof(Common) ? record.GetMapTable() as global::Dynamics.AX.Application.HcmWorker : null;
                 if (workerCaller == null)
                 {
-                    workerCaller = new HcmWorker();
+                    workerCaller = new global::Dynamics.AX.Application.HcmWorker();
                     workerCaller.SetNullCursor();
                 }
 

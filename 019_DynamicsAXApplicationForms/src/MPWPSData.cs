@@ -240,7 +240,7 @@ addDisplayMethod(@"MainDataChangeCommon_ApplicationCommon_Extension.changeState_
 
     #region InitializeExtDesign
     
-    internal static Microsoft.Dynamics.AX.Xpp.Support.@Form __InitializeExtDesign([In]@FormRun formRun)
+    internal static Form __InitializeExtDesign([In]@FormRun formRun)
     {
         bool __yielded = false;
         try
@@ -248,7 +248,7 @@ addDisplayMethod(@"MainDataChangeCommon_ApplicationCommon_Extension.changeState_
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPWPSData.xpp", @"Dynamics.AX.Application.Forms.MPWPSData::__InitializeExtDesign", 89U);
             __yielded = ManagedSessionState.EnterPublisherScope("form:MPWPSData.__InitializeExtDesign", 1, "Brivanor");
 
-     Microsoft.Dynamics.AX.Xpp.Support.@Form form=formRun.form();
+     Form form=formRun.form();
     @FormBuildDesign design=null;
     @FormBuildControl formBuildControl=null;
     @FormBuildDataSource formBuildDataSource=null;

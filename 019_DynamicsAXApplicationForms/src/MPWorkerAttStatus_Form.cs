@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
 						cxp(xXppPrePostArgs);
 					}
 				}
-				HcmWorker hcmWorker = new HcmWorker();
+				global::Dynamics.AX.Application.HcmWorker hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 				PredefinedFunctions.ttsbegin();
 				((Microsoft.Dynamics.Ax.Xpp.Common)this.MPAttendanceStatusReport).Find(this.MPAttendanceStatusReport.__tablehandle());
 				((Microsoft.Dynamics.Ax.Xpp.Common)this.MPAttendanceStatusReport).DeleteAll();
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
 				this.qrun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, this.qrun.query()));
 				while (this.qrun.next())
 				{
-					Microsoft.Dynamics.Ax.Xpp.Common recBuffer = this.qrun.@get(HcmWorker.__k_HcmWorkerId);
+					Microsoft.Dynamics.Ax.Xpp.Common recBuffer = this.qrun.@get(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 					if (recBuffer == null)
 					{
 						recBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
@@ -133,14 +133,14 @@ namespace Dynamics.AX.Application.Forms
 					}
 					if (((Microsoft.Dynamics.Ax.Xpp.Common)recBuffer).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 					{
-						hcmWorker = (HcmWorker)recBuffer.GetMapTable();
+						hcmWorker = (global::Dynamics.AX.Application.HcmWorker)recBuffer.GetMapTable();
 					}
 					else
 					{
-						hcmWorker = new HcmWorker();
+						hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 						((Microsoft.Dynamics.Ax.Xpp.Common)hcmWorker).SetNullCursor();
 					}
-					HcmWorker hcmWorker2 = hcmWorker;
+					global::Dynamics.AX.Application.HcmWorker hcmWorker2 = hcmWorker;
 					if (hcmWorker == null)
 					{
 						throw new global::System.NullReferenceException();

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int alu;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker_1;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker_1;
 
         /// <summary>
         /// Set in __InitMember from base.dataSource("HcmWorker_1"); null until that method has run.
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application.Forms
                         , 3
                         , 16
                         , Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("HcmWorkerName")
-                        , HcmWorker.__k_HcmWorkerId
+                        , global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId
                         , "HcmWorker_1"
                         , true);
                 this.addDisplayMethod("HcmWorker_AppSuite_Extension.workerCurrentPerformanceRating"
@@ -751,7 +751,7 @@ namespace Dynamics.AX.Application.Forms
         /// returns a new empty buffer without caching it, so the next call looks up the data source
         /// again.
         /// </summary>
-        private HcmWorker HcmWorker_1
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker_1
         {
             get
             {
@@ -761,12 +761,12 @@ namespace Dynamics.AX.Application.Forms
     
                     if (cursor == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
         
                     // If the cursor is not an HcmWorker, 'as' gives null, and the lookup repeats
                     // on each call.
-                    _HcmWorker_1 = cursor.cursor() as HcmWorker;
+                    _HcmWorker_1 = cursor.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
             return _HcmWorker_1;
             }

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callStacks;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application.Forms
                     this.MPWorkerDimensionListTmp.__tablehandle());
                 this.MPWorkerDimensionListTmp.DeleteAll();
 
-                HcmWorker worker = this.HcmWorker;
+                global::Dynamics.AX.Application.HcmWorker worker = this.HcmWorker;
                 if ((object)worker == null)
                 {
                     throw new System.NullReferenceException();
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application.Forms
                     .GetEdtStringTruncated("",
                         "Description1000");
 
-                HcmWorker worker = this.HcmWorker;
+                global::Dynamics.AX.Application.HcmWorker worker = this.HcmWorker;
                 if ((object)worker == null)
                 {
                     throw new System.NullReferenceException();
@@ -817,7 +817,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -827,10 +827,10 @@ namespace Dynamics.AX.Application.Forms
 
                     if ((object)dataSet == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
 
-                    _HcmWorker = dataSet.cursor() as HcmWorker;
+                    _HcmWorker = dataSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
 
                 return this._HcmWorker;

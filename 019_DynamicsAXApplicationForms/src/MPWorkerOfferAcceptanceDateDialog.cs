@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
     /// <summary>
     /// The <c>MPWorkerOfferAcceptanceDateDialog</c> form.
     /// </summary>
-    [Form()]
+    [CompilerTypeAttribute((CompilerElementType) 1)]
     public partial class MPWorkerOfferAcceptanceDateDialog : FormRun
     {
         #region Hook delegates
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     using (Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.DisposableInitExtDesignETWEvent())
                     {
-                        __InitializeExtDesign((Microsoft.Dynamics.AX.Framework.Xpp.FormRun)this);
+                        __InitializeExtDesign((FormRun)this);
                     }
                     base.init();
                 }
@@ -458,11 +458,11 @@ namespace Dynamics.AX.Application.Forms
         /// <returns>
         /// The Form associate with the <c>FormRun</c></returns>
         [System.CodeDom.Compiler.GeneratedCode("AxDesignCodegen", "7.0.0.1")]
-        internal static Microsoft.Dynamics.AX.Metadata.MetaModel.Form
-            __InitializeExtDesign([System.Runtime.InteropServices.In] Microsoft.Dynamics.AX.Framework.Xpp.FormRun _formRun)
+        internal static Form
+            __InitializeExtDesign([System.Runtime.InteropServices.In] FormRun _formRun)
         {
             bool isPublisherScopeEntered = false;
-            Microsoft.Dynamics.AX.Metadata.MetaModel.Form ret;
+            Form ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPWorkerOfferAcceptanceDateDialog.xpp", "Dynamics.AX.Application.Forms.MPWorkerOfferAcceptanceDateDialog::__InitializeExtDesign", 23U);
@@ -470,15 +470,15 @@ namespace Dynamics.AX.Application.Forms
                 isPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPWorkerOfferAcceptanceDateDialog.__InitializeExtDesign", 1, "Brivanor");
 
 
-                Microsoft.Dynamics.AX.Metadata.MetaModel.Form _returnVal_ = _formRun.form();
-                Microsoft.Dynamics.AX.Metadata.MetaModel.FormBuildDesign _formDesign = null;
-                Microsoft.Dynamics.AX.Metadata.MetaModel.FormBuildControl _formBuildControl = null;
-                Microsoft.Dynamics.AX.Metadata.MetaModel.FormBuildGroupControl _formBuildGroupControl = null;
-                Microsoft.Dynamics.AX.Metadata.MetaModel.FormBuildComboBoxControl _formBuildComboBoxControl = null;
-                Microsoft.Dynamics.AX.Metadata.MetaModel.FormBuildDateControl _formBuildDateControl = null;
-                Microsoft.Dynamics.AX.Metadata.MetaModel.FormBuildDateControl _formBuildDateControl_1 = null;
-                Microsoft.Dynamics.AX.Metadata.MetaModel.FormBuildButtonGroupControl _formBuildButtonGroupControl = null;
-                Microsoft.Dynamics.AX.Metadata.MetaModel.FormBuildCommandButtonControl _formBuildCommandButtonControl = null;
+                Form _returnVal_ = _formRun.form();
+                FormBuildDesign _formDesign = null;
+                FormBuildControl _formBuildControl = null;
+                FormBuildGroupControl _formBuildGroupControl = null;
+                FormBuildComboBoxControl _formBuildComboBoxControl = null;
+                FormBuildDateControl _formBuildDateControl = null;
+                FormBuildDateControl _formBuildDateControl_1 = null;
+                FormBuildButtonGroupControl _formBuildButtonGroupControl = null;
+                FormBuildCommandButtonControl _formBuildCommandButtonControl = null;
 
 
                 _formDesign = _returnVal_.design();
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application.Forms
             return ret;
         }
 
-        public Microsoft.Dynamics.AX.Metadata.MetaModel.Form form;
+        public Form form;
         public MPWorkerOfferAcceptanceDateDialog element;
     }
 }

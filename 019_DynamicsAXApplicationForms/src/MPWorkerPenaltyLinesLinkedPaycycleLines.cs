@@ -317,7 +317,7 @@ addDisplayMethod(@"MainDataChangeCommon_ApplicationCommon_Extension.changeState_
 
     #region InitializeExtDesign
     
-    internal static Microsoft.Dynamics.AX.Xpp.Support.@Form __InitializeExtDesign([In]@FormRun formRun)
+    internal static Form __InitializeExtDesign([In]@FormRun formRun)
     {
         bool __yielded = false;
         try
@@ -325,7 +325,7 @@ addDisplayMethod(@"MainDataChangeCommon_ApplicationCommon_Extension.changeState_
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPWorkerPenaltyLinesLinkedPaycycleLines.xpp", @"Dynamics.AX.Application.Forms.MPWorkerPenaltyLinesLinkedPaycycleLines::__InitializeExtDesign", 45U);
             __yielded = ManagedSessionState.EnterPublisherScope("form:MPWorkerPenaltyLinesLinkedPaycycleLines.__InitializeExtDesign", 1, "Brivanor");
 
-     Microsoft.Dynamics.AX.Xpp.Support.@Form form=formRun.form();
+     Form form=formRun.form();
     @FormBuildDesign design=null;
     @FormBuildControl formBuildControl=null;
     @FormBuildDataSource formBuildDataSource=null;

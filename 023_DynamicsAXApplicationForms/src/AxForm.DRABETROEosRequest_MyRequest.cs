@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application.Forms
                     workerLookup.parmlockLegalEntityFilters(true);
 
                     Query workersQuery = workerLookup.updateQuery();
-                    QueryBuildDataSource datasource = workersQuery.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource datasource = workersQuery.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     QueryBuildRange range;
 
                     teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
@@ -1513,7 +1513,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (!element.isWorkerTeamMember(resolvedRecord.RecId))
                         {
-                            return HcmWorker.find(_formReferenceControl.value());
+                            return global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                         }
                     }
                     return resolvedRecord;

@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application.Forms {
                     if (formObjectSet_0 == null) {
                         return new Dynamics.AX.Application.DRABETROBankInfo();
                     }
-                    Microsoft.Dynamics.Ax.Xpp.xRecord tmpReturn = formObjectSet_0.cursor();
+                    Microsoft.Dynamics.Ax.Xpp.Common tmpReturn = formObjectSet_0.cursor();
                     this._SDSBankInfo = tmpReturn as Dynamics.AX.Application.DRABETROBankInfo;
                 }
                 return this._SDSBankInfo;

@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application.Forms
 					workerLookup.parmIncludeOnlyCurrentLegalEntity(true);
 					workerLookup.parmlockLegalEntityFilters(true);
 					Query query = workerLookup.updateQuery();
-					QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+					QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 					teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 					ListIterator listIterator = new ListIterator(teamWorkers);
 					queryBuildDataSource.addRange(65534).value(Global.queryValue(0));
@@ -1865,7 +1865,7 @@ namespace Dynamics.AX.Application.Forms
 					common = base.resolveReference(_formReferenceControl);
 					if (form.DRABETROExcuseRequest.OnBehalfOf != 0 && !element.isWorkerTeamMember(common.RecId))
 					{
-						return HcmWorker.find(_formReferenceControl.value());
+						return global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
 					}
 					return common;
 				}

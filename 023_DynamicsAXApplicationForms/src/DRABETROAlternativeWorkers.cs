@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> methodStacks;
 
-        public HcmWorker hcmWorker;
+        public global::Dynamics.AX.Application.HcmWorker hcmWorker;
 
         public HcmWorkerLookup workerLookup;
 
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         private void __InitFields()
         {
-            hcmWorker = new HcmWorker();
+            hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
         }
 
         public override int handle()
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application.Forms
                 // Only when opened from a worker record is the form scoped to that worker;
                 // otherwise hcmWorker stays the empty buffer from __InitFields and all rows are
                 // listed.
-                if (this.args().dataset() == HcmWorker.__k_HcmWorkerId)
+                if (this.args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                 {
                     Common record = this.args().record();
                     // A missing caller record becomes a null-cursor buffer, so the worker's RecId
@@ -162,23 +162,23 @@ namespace Dynamics.AX.Application.Forms
                         record.SetNullCursor();
                     }
 
-                    HcmWorker worker;
+                    global::Dynamics.AX.Application.HcmWorker worker;
                     // A plain Common carries no worker table, so it falls back to an empty worker
                     // rather than casting.
                     if (record.GetType() != typeof(Common))
                     {
-                        worker = (HcmWorker)record.GetMapTable();
+                        worker = (global::Dynamics.AX.Application.HcmWorker)record.GetMapTable();
                     }
                     else
                     {
-                        worker = new HcmWorker();
+                        worker = new global::Dynamics.AX.Application.HcmWorker();
                         worker.SetNullCursor();
                     }
 
                     this.hcmWorker = worker;
                     // Every row shown belongs to the calling worker, so the worker column would
                     // only repeat it.
-                    DRABETROAlternateWorkers_ds.@object(Dynamics.AX.Application.DRABETROAlternateWorkers.__k_Worker_ID).visible(false);
+                    DRABETROAlternateWorkers_ds.@object(Dynamics.AX.Application.DRABETROAlternateWorkers.WorkerFieldId).visible(false);
                 }
 
                 if (postInit_CoCEventHandlers != null)
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application.Forms
                 // A zero RecId means no calling worker, in which case the grid is unfiltered.
                 if (TrueFalseHelper.TrueFalse(form.hcmWorker.RecId))
                 {
-                    this.query().dataSourceNo(1).addRange(Dynamics.AX.Application.DRABETROAlternateWorkers.__k_Worker_ID).value(Global.queryValue(form.hcmWorker.RecId));
+                    this.query().dataSourceNo(1).addRange(Dynamics.AX.Application.DRABETROAlternateWorkers.WorkerFieldId).value(Global.queryValue(form.hcmWorker.RecId));
                 }
 
                 base.executeQuery();
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application.Forms
                 form.workerLookup = HcmWorkerLookup.newActiveWorkers();
                 // Runs while hcmWorker still holds its initial value, since the form init sets it
                 // only after base init; executeQuery clears this range before the first fetch.
-                this.query().dataSourceNo(1).addRange(Dynamics.AX.Application.DRABETROAlternateWorkers.__k_AlternateWorker_ID).value(Global.queryValue(HcmEmployment.getActiveEmploymentsByWorker(form.hcmWorker.RecId).Worker));
+                this.query().dataSourceNo(1).addRange(Dynamics.AX.Application.DRABETROAlternateWorkers.AlternateWorkerFieldId).value(Global.queryValue(HcmEmployment.getActiveEmploymentsByWorker(form.hcmWorker.RecId).Worker));
             }
         }
 

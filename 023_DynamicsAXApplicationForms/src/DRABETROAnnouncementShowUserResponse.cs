@@ -1168,7 +1168,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROAnnouncementShowUserResponse.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncementShowUserResponse+DRABETROAnnouncementUserResponse::displayImage", 149);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROAnnouncementShowUserResponse.displayImage", 1, "Brivanor");
                     object[] result = ContainerHelper.connull;
-                    HcmPersonImage hcmPersonImage = HcmPersonImage.findByPerson(HcmWorker.find(_response.Worker).Person);
+                    HcmPersonImage hcmPersonImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_response.Worker).Person);
                     if (TrueFalseHelper.TrueFalse(hcmPersonImage) ? TrueFalseHelper.TrueFalse(hcmPersonImage.Image) : false)
                     {
                         result = hcmPersonImage.Image;

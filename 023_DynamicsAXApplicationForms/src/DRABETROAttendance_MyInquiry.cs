@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application.Forms
                     PositionWorkerAssignment = new HcmPositionWorkerAssignment();
 
                     // Declare variable for search buffer.
-                    HcmWorker HcmWorker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker HcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 
                     if (form.InquiryForWhomControl.selection() == (int)ExtensibleEnumValues.TalteLorFor_Values.MyTeam
                         || form.InquiryForWhomControl.selection() == (int)ExtensibleEnumValues.TalteLorFor_Values.MySelfAndMyTeam)
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application.Forms
                             // and the same worker in two child positions appears twice.
                             while (PositionWorkerAssignment.NextRec())
                             {
-                                HcmWorker = HcmWorker.find(PositionWorkerAssignment.Worker);
+                                HcmWorker = global::Dynamics.AX.Application.HcmWorker.find(PositionWorkerAssignment.Worker);
 
                                 DRABETROMyTeamTmp.Clear();
                                 DRABETROMyTeamTmp.HcmPersonnelNumberId = EdtHelper.GetEdtStringTruncated(HcmWorker.PersonnelNumber, "HcmPersonnelNumberId");

@@ -353,7 +353,7 @@ public class DRABETROBusinessTripProjectAllocation : FormRun
                 queryBuildDataSource.addSelectionField(attribute.NameAttribute);
 
                 // Add the attribute value data source.
-                queryBuildDataSource2 = queryBuildDataSource.addDataSource((object)DimensionAttributeValue.__k_DimensionAttributeValueId);
+                queryBuildDataSource2 = queryBuildDataSource.addDataSource(DimensionAttributeValue.__k_DimensionAttributeValueId);
                 queryBuildDataSource2.addLink(attribute.KeyAttribute, DimensionAttributeValue.__k_EntityInstance_ID);
                 queryBuildDataSource2.joinMode(JoinMode.OuterJoin);
 

@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
                     // the base call, so the base resolution has to run first to supply the RecId.
                     if (!element.isWorkerTeamMember(record.RecId))
                     {
-                        return HcmWorker.find(_formReferenceControl.value());
+                        return global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                     }
                 }
 

@@ -23,7 +23,7 @@ public partial class DRABETROCourseEmailTemplate
         {
             // The sort is added on every query run, so refreshes and filters always return
             // templates ordered ascending by correspondence action.
-            query().dataSourceNo(1).addSortField(Dynamics.AX.Application.DRABETROCourseEmailTemplate.__k_correspondanceAction_ID, Microsoft.Dynamics.Ax.Xpp.SortOrder.Ascending);
+            query().dataSourceNo(1).addSortField(Dynamics.AX.Application.SDSCourseEmailTemplate.__k_correspondanceAction_ID, Microsoft.Dynamics.Ax.Xpp.SortOrder.Ascending);
             // The sort field must be added before the base call, because that call is what runs
             // the query.
             base.executeQuery();

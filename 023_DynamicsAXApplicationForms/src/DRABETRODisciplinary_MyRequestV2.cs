@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application.Forms
                     workerLookup.parmIncludeOnlyCurrentLegalEntity(true);
                     workerLookup.parmlockLegalEntityFilters(true);
                     Query _query = workerLookup.updateQuery();
-                    QueryBuildDataSource _srcHcmWorker = _query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource _srcHcmWorker = _query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     QueryBuildRange _rangeHcmWorker = null;
 
                     teamWorkers = Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
@@ -1578,14 +1578,14 @@ namespace Dynamics.AX.Application.Forms
                     ret = base.resolveReference(_formReferenceControl);
                     if (!element.isWorkerTeamMember(ret.RecId))
                     {
-                        Microsoft.Dynamics.Ax.Xpp.Common previousWorker = HcmWorker.find(_formReferenceControl.value());
+                        Microsoft.Dynamics.Ax.Xpp.Common previousWorker = global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                         if (element.isWorkerTeamMember(previousWorker.RecId))
                         {
                             _return = previousWorker;
                         }
                         else
                         {
-                            _return = new HcmWorker();
+                            _return = new global::Dynamics.AX.Application.HcmWorker();
                         }
                     }
                     else

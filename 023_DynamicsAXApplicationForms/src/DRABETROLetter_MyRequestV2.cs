@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application.Forms
 
                     QueryBuildRange queryBuildRange = null;
                     Query workerQuery = workerLookup.updateQuery();
-                    QueryBuildDataSource hcmWorkerDS = workerQuery.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource hcmWorkerDS = workerQuery.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 
                     teamWorkers = global::Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(
                                 global::Dynamics.AX.Application.ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm,
@@ -2440,7 +2440,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (!element.isWorkerTeamMember(result.RecId))
                         {
-                            return HcmWorker.find(_formReferenceControl.value());
+                            return global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                         }
                     }
 

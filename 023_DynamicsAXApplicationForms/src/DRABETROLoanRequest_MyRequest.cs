@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application.Forms
                     this.workerLookup.parmIncludeOnlyCurrentLegalEntity(true);
                     this.workerLookup.parmlockLegalEntityFilters(true);
                     Query workerQuery = this.workerLookup.updateQuery();
-                    QueryBuildDataSource workerDataSource = workerQuery.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource workerDataSource = workerQuery.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     this.teamWorkers = Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                     ListIterator teamWorkersIterator = new ListIterator(this.teamWorkers);
                     range = workerDataSource.addRange(recIdFieldId);
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application.Forms
                 lastInsideRetailTransaction = ManagedSessionState.EnterPublisherScope("form:DRABETROLoanRequest_MyRequest.updateDesign", 1, "Brivanor");
                 if (updateDesignPre != null || updateDesignPost != null) { xppPrePostArgs = new XppPrePostArgs(this); if (updateDesignPre != null) { updateDesignPre(xppPrePostArgs); } }
                 Dynamics.AX.Application.SDSLoanSetup SDSLoanSetup = Dynamics.AX.Application.SDSLoanSetup.find(this.DRABETROLoanRequest.LoanType);
-                this.DRABETROLoanRequest_ds.@object(Dynamics.AX.Application.DRABETROLoanRequest.__k_DeductionStartDate_ID).allowEdit(global::Dynamics.AX.Application.SDSLoanSetup.InstallmentStartNextMonth == NoYes.No);
+                this.DRABETROLoanRequest_ds.@object(Dynamics.AX.Application.DRABETROLoanRequest.__k_DeductionStartDate_ID).allowEdit(SDSLoanSetup.InstallmentStartNextMonth == NoYes.No);
                 if (updateDesignPost != null) { xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post); updateDesignPost(xppPrePostArgs); }
             }
             finally
@@ -1389,7 +1389,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (!this.element.isWorkerTeamMember(resolvedWorker.RecId))
                         {
-                            return HcmWorker.find(_formReferenceControl.value());
+                            return global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                         }
                     }
                     return resolvedWorker;

@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
         public string courseIdCaller;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _HcmPersonCertificate_qr;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HRMCourseAttendee _HrmCourseAttendee;
+        private global::Dynamics.AX.Application.HRMCourseAttendee _HrmCourseAttendee;
 
         public FormDataSource HrmCourseAttendee_ds;
 
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public bool addAttendee([System.Runtime.InteropServices.In] HcmWorker worker, [System.Runtime.InteropServices.In] HcmEmployment employment)
+        public bool addAttendee([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker worker, [System.Runtime.InteropServices.In] HcmEmployment employment)
         {
             if (DRABETROMultiWorkerSelectionDialog.DRABETROMultiWorkerSelectionDialogCoCHelper.addAttendeeList.Count <= 0)
             {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public bool addAttendeeCore([System.Runtime.InteropServices.In] HcmWorker worker, [System.Runtime.InteropServices.In] HcmEmployment employment)
+        public bool addAttendeeCore([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker worker, [System.Runtime.InteropServices.In] HcmEmployment employment)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -239,11 +239,11 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.Common workerCommon = workerArg as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (workerCommon != null && workerArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            worker = (HcmWorker)workerCommon.GetMapTable();
+                            worker = (global::Dynamics.AX.Application.HcmWorker)workerCommon.GetMapTable();
                         }
                         else
                         {
-                            worker = new HcmWorker();
+                            worker = new global::Dynamics.AX.Application.HcmWorker();
                             ((Microsoft.Dynamics.Ax.Xpp.Common)worker).SetNullCursor();
                         }
                         object employmentArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getArg("employment"));
@@ -259,20 +259,20 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                HRMCourseAttendee courseAttendee = new HRMCourseAttendee();
+                global::Dynamics.AX.Application.HRMCourseAttendee courseAttendee = new global::Dynamics.AX.Application.HRMCourseAttendee();
                 Dynamics.AX.Application.SDSCourseInvitee courseInvitee = new Dynamics.AX.Application.SDSCourseInvitee();
-                HRMCourseTable courseTable = new HRMCourseTable();
+                global::Dynamics.AX.Application.HRMCourseTable courseTable = new global::Dynamics.AX.Application.HRMCourseTable();
                 bool recordCreated = false;
                 if (ddf.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.DRABETROMassCreateCourseAttendeeAction_Values.Registered)
                 {
                     ((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee).Find(courseAttendee.__tablehandle());
                     ((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee).FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.binNode personMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee, HRMCourseAttendee.__k_Person_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(worker.Person), 18);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)personMatch, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee, HRMCourseAttendee.__k_hrmCourseId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dde.text()), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee);
+                    Microsoft.Dynamics.Ax.Xpp.binNode personMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee, global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(worker.Person), 18);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)personMatch, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee, global::Dynamics.AX.Application.HRMCourseAttendee.__k_hrmCourseId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dde.text()), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee).EndFind();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee))
                     {
-                        courseTable = HRMCourseTable.find(dde.text());
+                        courseTable = global::Dynamics.AX.Application.HRMCourseTable.find(dde.text());
                         object[] warningArgs = new object[4];
                         string warningText = "Attendee Record for Worker: %1:%2 already exists for Course%3:%4";
                         warningArgs[0] = worker.PersonnelNumber;
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (courseAttendee.status == Dynamics.AX.Application.ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.WaitingList)
                         {
-                            courseTable = HRMCourseTable.find(dde.text());
+                            courseTable = global::Dynamics.AX.Application.HRMCourseTable.find(dde.text());
                             object[] waitingListArgs = new object[4];
                             string waitingListText = "Attendee : %1:%2 has been added to Waiting list for Course-%3: %4";
                             waitingListArgs[0] = worker.PersonnelNumber;
@@ -314,12 +314,12 @@ namespace Dynamics.AX.Application.Forms
                 {
                     ((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee).Find(courseAttendee.__tablehandle());
                     ((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee).FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.binNode attendeePersonMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee, HRMCourseAttendee.__k_Person_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(worker.Person), 18);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)attendeePersonMatch, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee, HRMCourseAttendee.__k_hrmCourseId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dde.text()), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee);
+                    Microsoft.Dynamics.Ax.Xpp.binNode attendeePersonMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee, global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(worker.Person), 18);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)attendeePersonMatch, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee, global::Dynamics.AX.Application.HRMCourseAttendee.__k_hrmCourseId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dde.text()), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee).EndFind();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee))
                     {
-                        courseTable = HRMCourseTable.find(dde.text());
+                        courseTable = global::Dynamics.AX.Application.HRMCourseTable.find(dde.text());
                         object[] attendeeWarningArgs = new object[4];
                         string attendeeWarningText = "Attendee Record for Worker: %1:%2 already exists for Course%3:%4";
                         attendeeWarningArgs[0] = worker.PersonnelNumber;
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application.Forms
                         ((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee).EndFind();
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee))
                         {
-                            courseTable = HRMCourseTable.find(dde.text());
+                            courseTable = global::Dynamics.AX.Application.HRMCourseTable.find(dde.text());
                             object[] inviteeWarningArgs = new object[4];
                             string inviteeWarningText = "Invitee Record for Worker: %1:%2 already exists for Course%3:%4";
                             inviteeWarningArgs[0] = worker.PersonnelNumber;
@@ -425,8 +425,8 @@ namespace Dynamics.AX.Application.Forms
                 }
                 query = (Query)(object)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Query()).VerifyKernelClass();
                 hcmWorkerDS = query.addDataSource(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
-                courseAttendeeDS = hcmWorkerDS.addDataSource(HRMCourseAttendee.__k_HRMCourseAttendeeId);
-                courseAttendeeRange = courseAttendeeDS.addRange(HRMCourseAttendee.__k_hrmCourseId_ID);
+                courseAttendeeDS = hcmWorkerDS.addDataSource(global::Dynamics.AX.Application.HRMCourseAttendee.__k_HRMCourseAttendeeId);
+                courseAttendeeRange = courseAttendeeDS.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_hrmCourseId_ID);
                 courseAttendeeDS.joinMode(1);
                 courseAttendeeDS.relations(true);
                 courseAttendeeDS.fetchMode(0);
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     FormRun callerForm = null;
-                    HRMCourseTable courseTable = new HRMCourseTable();
+                    global::Dynamics.AX.Application.HRMCourseTable courseTable = new global::Dynamics.AX.Application.HRMCourseTable();
                     base.init();
                     if (!string.IsNullOrEmpty(args().parm()))
                     {
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application.Forms
                     ddi.selection((int)Dynamics.AX.Application.ExtensibleEnumValues.HcmLegalEntityRange_Values.CurrentLegalEntity);
                     HcmPersonCertificate_ExpirationDate.visible(false);
                     bool courseRecordPassed;
-                    if (args().dataset() != HRMCourseTable.__k_HRMCourseTableId)
+                    if (args().dataset() != global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
                     {
                         courseRecordPassed = false;
                     }
@@ -669,11 +669,11 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (courseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            courseTable = (HRMCourseTable)courseRecord.GetMapTable();
+                            courseTable = (global::Dynamics.AX.Application.HRMCourseTable)courseRecord.GetMapTable();
                         }
                         else
                         {
-                            courseTable = new HRMCourseTable();
+                            courseTable = new global::Dynamics.AX.Application.HRMCourseTable();
                             ((Microsoft.Dynamics.Ax.Xpp.Common)courseTable).SetNullCursor();
                         }
                         dde.text(courseTable.hrmCourseId);
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application.Forms
                     else
                     {
                         bool callerHasCourse;
-                        if (!(Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)callerForm) && callerForm.args().dataset() == HRMCourseTable.__k_HRMCourseTableId))
+                        if (!(Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)callerForm) && callerForm.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId))
                         {
                             callerHasCourse = false;
                         }
@@ -706,11 +706,11 @@ namespace Dynamics.AX.Application.Forms
                             }
                             if (callerCourseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                courseTable = (HRMCourseTable)callerCourseRecord.GetMapTable();
+                                courseTable = (global::Dynamics.AX.Application.HRMCourseTable)callerCourseRecord.GetMapTable();
                             }
                             else
                             {
-                                courseTable = new HRMCourseTable();
+                                courseTable = new global::Dynamics.AX.Application.HRMCourseTable();
                                 ((Microsoft.Dynamics.Ax.Xpp.Common)courseTable).SetNullCursor();
                             }
                             courseIdCaller = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(courseTable.hrmCourseId, "HrmCourseId");
@@ -961,7 +961,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -970,9 +970,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formDataSource = this.dataSource("HcmWorker");
                     if ((object)formDataSource == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    _HcmWorker = (object)formDataSource.cursor() as HcmWorker;
+                    _HcmWorker = (object)formDataSource.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return _HcmWorker;
             }
@@ -1181,7 +1181,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HRMCourseAttendee HrmCourseAttendee
+        private global::Dynamics.AX.Application.HRMCourseAttendee HrmCourseAttendee
         {
             get
             {
@@ -1190,9 +1190,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formDataSource = this.dataSource("HrmCourseAttendee");
                     if ((object)formDataSource == null)
                     {
-                        return new HRMCourseAttendee();
+                        return new global::Dynamics.AX.Application.HRMCourseAttendee();
                     }
-                    _HrmCourseAttendee = (object)formDataSource.cursor() as HRMCourseAttendee;
+                    _HrmCourseAttendee = (object)formDataSource.cursor() as global::Dynamics.AX.Application.HRMCourseAttendee;
                 }
                 return _HrmCourseAttendee;
             }
@@ -1401,7 +1401,7 @@ namespace Dynamics.AX.Application.Forms
                 bool inPublisherScope = false;
                 try
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::executeQuery", 251u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::executeQuery", 251u);
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROMultiWorkerSelectionDialog.executeQuery", 1, "Brivanor");
                     query(element.updateQuery());
                     base.executeQuery();
@@ -1409,7 +1409,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 finally
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::executeQuery", 251u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::executeQuery", 251u);
                     if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DRABETROMultiWorkerSelectionDialog.executeQuery", 1, "Brivanor");
@@ -1418,7 +1418,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public string dispPrimaryPositon([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
+            public string dispPrimaryPositon([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker _hcmWorker)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPrimaryPositon", "HcmWorker", "DRABETROMultiWorkerSelectionDialog"))
                 {
@@ -1428,13 +1428,13 @@ namespace Dynamics.AX.Application.Forms
                 return dispPrimaryPositonCore(_hcmWorker);
             }
 
-            public string dispPrimaryPositonCore([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
+            public string dispPrimaryPositonCore([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker _hcmWorker)
             {
                 bool inPublisherScope = false;
                 string result;
                 try
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::dispPrimaryPositon", 269u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::dispPrimaryPositon", 269u);
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROMultiWorkerSelectionDialog.dispPrimaryPositon", 1, "Brivanor");
                     result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)_hcmWorker))
@@ -1445,7 +1445,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 finally
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::dispPrimaryPositon", 269u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::dispPrimaryPositon", 269u);
                     if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DRABETROMultiWorkerSelectionDialog.dispPrimaryPositon", 1, "Brivanor");
@@ -1455,7 +1455,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public string dispJob([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
+            public string dispJob([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker _hcmWorker)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispJob", "HcmWorker", "DRABETROMultiWorkerSelectionDialog"))
                 {
@@ -1465,13 +1465,13 @@ namespace Dynamics.AX.Application.Forms
                 return dispJobCore(_hcmWorker);
             }
 
-            public string dispJobCore([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
+            public string dispJobCore([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker _hcmWorker)
             {
                 bool inPublisherScope = false;
                 string result;
                 try
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::dispJob", 284u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::dispJob", 284u);
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROMultiWorkerSelectionDialog.dispJob", 1, "Brivanor");
                     result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)_hcmWorker))
@@ -1482,7 +1482,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 finally
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::dispJob", 284u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::dispJob", 284u);
                     if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DRABETROMultiWorkerSelectionDialog.dispJob", 1, "Brivanor");
@@ -1492,7 +1492,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public string courseStatus([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
+            public string courseStatus([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker _hcmWorker)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("courseStatus", "HcmWorker", "DRABETROMultiWorkerSelectionDialog"))
                 {
@@ -1502,13 +1502,13 @@ namespace Dynamics.AX.Application.Forms
                 return courseStatusCore(_hcmWorker);
             }
 
-            public string courseStatusCore([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
+            public string courseStatusCore([System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmWorker _hcmWorker)
             {
                 bool inPublisherScope = false;
                 string result;
                 try
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::courseStatus", 306u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::courseStatus", 306u);
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROMultiWorkerSelectionDialog.courseStatus", 1, "Brivanor");
                     string status = "";
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)_hcmWorker) && !string.IsNullOrEmpty(((FormControl)form.dde).valueStr()))
@@ -1518,7 +1518,7 @@ namespace Dynamics.AX.Application.Forms
                         {
                             status = "Invited";
                         }
-                        HRMCourseAttendee courseAttendee = HRMCourseAttendee.find(((FormControl)form.dde).valueStr(), _hcmWorker.Person);
+                        global::Dynamics.AX.Application.HRMCourseAttendee courseAttendee = global::Dynamics.AX.Application.HRMCourseAttendee.find(((FormControl)form.dde).valueStr(), _hcmWorker.Person);
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)courseAttendee))
                         {
                             status = !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(status, "") ? Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(status, " & "), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Enum2Str(courseAttendee.status)) : Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Enum2Str(courseAttendee.status);
@@ -1528,7 +1528,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 finally
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::courseStatus", 306u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::courseStatus", 306u);
                     if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DRABETROMultiWorkerSelectionDialog.courseStatus", 1, "Brivanor");
@@ -1554,14 +1554,14 @@ namespace Dynamics.AX.Application.Forms
                 bool inPublisherScope = false;
                 try
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::init", 315u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::init", 315u);
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROMultiWorkerSelectionDialog.init", 1, "Brivanor");
                     base.init();
                     form.HcmWorker_ds.query().dataSourceNo(1).clearDynalinks();
                 }
                 finally
                 {
-                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+HcmWorker::init", 315u);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+global::Dynamics.AX.Application.HcmWorker::init", 315u);
                     if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DRABETROMultiWorkerSelectionDialog.init", 1, "Brivanor");
@@ -1623,7 +1623,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog+AddAttendee::clicked", 368u);
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROMultiWorkerSelectionDialog.clicked", 1, "Brivanor");
-                    HcmWorker worker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
                     HcmEmployment employment = new HcmEmployment();
                     int addedCount = 0;
                     if (form.HcmWorker_ds.anyMarked())
@@ -1631,11 +1631,11 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.Common firstMarked = form.HcmWorker_ds.getFirst(1);
                         if (firstMarked.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            worker = (HcmWorker)firstMarked.GetMapTable();
+                            worker = (global::Dynamics.AX.Application.HcmWorker)firstMarked.GetMapTable();
                         }
                         else
                         {
-                            worker = new HcmWorker();
+                            worker = new global::Dynamics.AX.Application.HcmWorker();
                             ((Microsoft.Dynamics.Ax.Xpp.Common)worker).SetNullCursor();
                         }
                         while (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)worker))
@@ -1662,11 +1662,11 @@ namespace Dynamics.AX.Application.Forms
                             Microsoft.Dynamics.Ax.Xpp.Common nextMarked = form.HcmWorker_ds.getNext();
                             if (nextMarked.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                worker = (HcmWorker)nextMarked.GetMapTable();
+                                worker = (global::Dynamics.AX.Application.HcmWorker)nextMarked.GetMapTable();
                             }
                             else
                             {
-                                worker = new HcmWorker();
+                                worker = new global::Dynamics.AX.Application.HcmWorker();
                                 ((Microsoft.Dynamics.Ax.Xpp.Common)worker).SetNullCursor();
                             }
                         }
@@ -1676,11 +1676,11 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.Common currentRecord = form.HcmWorker_ds.cursor();
                         if (currentRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            worker = (HcmWorker)currentRecord.GetMapTable();
+                            worker = (global::Dynamics.AX.Application.HcmWorker)currentRecord.GetMapTable();
                         }
                         else
                         {
-                            worker = new HcmWorker();
+                            worker = new global::Dynamics.AX.Application.HcmWorker();
                             ((Microsoft.Dynamics.Ax.Xpp.Common)worker).SetNullCursor();
                         }
                         Microsoft.Dynamics.Ax.Xpp.Common employmentRecord = ((Microsoft.Dynamics.Ax.Xpp.Common)worker).joinChild();
@@ -2909,7 +2909,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool addAttendeeNext(DRABETROMultiWorkerSelectionDialog instance, HcmWorker arg0, HcmEmployment arg1)
+            public static bool addAttendeeNext(DRABETROMultiWorkerSelectionDialog instance, global::Dynamics.AX.Application.HcmWorker arg0, HcmEmployment arg1)
             {
                 System.Collections.Generic.Stack<int> callStack = instance.getCoCCallStack("addAttendee");
                 if (callStack != null && addAttendeeList != null && callStack.Count != 0)
@@ -3019,7 +3019,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public delegate bool AddAttendeeDelegate(DRABETROMultiWorkerSelectionDialog p0, HcmWorker p1, HcmEmployment p2);
+        public delegate bool AddAttendeeDelegate(DRABETROMultiWorkerSelectionDialog p0, global::Dynamics.AX.Application.HcmWorker p1, HcmEmployment p2);
 
         public delegate void InitDelegate(DRABETROMultiWorkerSelectionDialog p0);
 

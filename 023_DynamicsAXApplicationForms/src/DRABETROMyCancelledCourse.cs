@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int @__k;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HRMCourseTable _HRMCourseTable;
+        private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Microsoft.Dynamics.Ax.Xpp.Query _HRMCourseTable_q;
@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         private Microsoft.Dynamics.Ax.Xpp.QueryRun _HRMCourseTable_qr;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HRMCourseAttendee _HRMCourseAttendee;
+        private global::Dynamics.AX.Application.HRMCourseAttendee _HRMCourseAttendee;
         
         public FormDataSource HRMCourseAttendee_ds;
         
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private HRMCourseTable HRMCourseTable
+        private global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable
         {
             get
             {
@@ -224,9 +224,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet cursor = this.dataSource(@"HRMCourseTable");
                     if ((cursor == null))
                     {
-                        return new HRMCourseTable();
+                        return new global::Dynamics.AX.Application.HRMCourseTable();
                     }
-                    _HRMCourseTable = (cursor.cursor() as HRMCourseTable);
+                    _HRMCourseTable = (cursor.cursor() as global::Dynamics.AX.Application.HRMCourseTable);
                 }
                 return _HRMCourseTable;
             }
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private HRMCourseAttendee HRMCourseAttendee
+        private global::Dynamics.AX.Application.HRMCourseAttendee HRMCourseAttendee
         {
             get
             {
@@ -279,9 +279,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet cursor = this.dataSource(@"HRMCourseAttendee");
                     if ((cursor == null))
                     {
-                        return new HRMCourseAttendee();
+                        return new global::Dynamics.AX.Application.HRMCourseAttendee();
                     }
-                    _HRMCourseAttendee = (cursor.cursor() as HRMCourseAttendee);
+                    _HRMCourseAttendee = (cursor.cursor() as global::Dynamics.AX.Application.HRMCourseAttendee);
                 }
                 return _HRMCourseAttendee;
             }
@@ -523,14 +523,14 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMyCancelledCourse.xpp", "Dynamics.AX.Application.Forms.DRABETROMyCancelledCourse+HRMCourseTable::displayOption", 46);
                     ___try = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROMyCancelledCourse.displayOption", 1, @"Brivanor");
                     base.displayOption(_record, _options);
-                    HRMCourseTable courseTable = null;
+                    global::Dynamics.AX.Application.HRMCourseTable courseTable = null;
                     if (_record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        courseTable = _record.GetMapTable() as HRMCourseTable;
+                        courseTable = _record.GetMapTable() as global::Dynamics.AX.Application.HRMCourseTable;
                     }
                     if (courseTable == null)
                     {
-                        courseTable = new HRMCourseTable();
+                        courseTable = new global::Dynamics.AX.Application.HRMCourseTable();
                         courseTable.SetNullCursor();
                     }
                     form.RegisteredCourseAttach.caption(courseTable.hrmCourseId);
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden()]
             public string dispNoOfAttachments(
                         [System.Runtime.InteropServices.InAttribute()] 
-                        HRMCourseTable _record)
+                        global::Dynamics.AX.Application.HRMCourseTable _record)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"dispNoOfAttachments", @"HRMCourseTable", @"DRABETROMyCancelledCourse"))
                 {
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application.Forms
             
             public string __n5c44b5af0fd77077e0ba4c20(
                         [System.Runtime.InteropServices.InAttribute()] 
-                        HRMCourseTable _record)
+                        global::Dynamics.AX.Application.HRMCourseTable _record)
             {
                 bool ___try = false;
                 try

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms {
         public static readonly int cyl;
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private HRMCourseTable _HRMCourseTable;
+        private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
         
         public FormDataSource HRMCourseTable_ds;
         
@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms {
         private QueryRun _HRMCourseTable_qr;
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private HRMCourseAttendee _HRMCourseAttendee;
+        private global::Dynamics.AX.Application.HRMCourseAttendee _HRMCourseAttendee;
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Query _HRMCourseAttendee_q;
@@ -176,14 +176,14 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
         
-        private HRMCourseTable HRMCourseTable {
+        private global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable {
             get {
                 if ((this._HRMCourseTable == null)) {
                     FormObjectSet fos = this.dataSource(@"HRMCourseTable");
                     if ((fos == null)) {
-                        return new HRMCourseTable();
+                        return new global::Dynamics.AX.Application.HRMCourseTable();
                     }
-                    this._HRMCourseTable = (fos.cursor() as HRMCourseTable);
+                    this._HRMCourseTable = (fos.cursor() as global::Dynamics.AX.Application.HRMCourseTable);
                 }
                 return this._HRMCourseTable;
             }
@@ -218,14 +218,14 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
         
-        private HRMCourseAttendee HRMCourseAttendee {
+        private global::Dynamics.AX.Application.HRMCourseAttendee HRMCourseAttendee {
             get {
                 if ((this._HRMCourseAttendee == null)) {
                     FormObjectSet fos = this.dataSource(@"HRMCourseAttendee");
                     if ((fos == null)) {
-                        return new HRMCourseAttendee();
+                        return new global::Dynamics.AX.Application.HRMCourseAttendee();
                     }
-                    this._HRMCourseAttendee = (fos.cursor() as HRMCourseAttendee);
+                    this._HRMCourseAttendee = (fos.cursor() as global::Dynamics.AX.Application.HRMCourseAttendee);
                 }
                 return this._HRMCourseAttendee;
             }
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application.Forms {
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMyConfirmedCourses.xpp", "Dynamics.AX.Application.Forms.DRABETROMyConfirmedCourses+description::jumpRef", 20u);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DRABETROMyConfirmedCourses.jumpRef", 1, @"Brivanor");
-                    HRMCourseTableDRABETRO_Extension.peformJumpRef(form.HRMCourseTable.hrmCourseId);
+                    HRMCourseTableSDS_Extension.peformJumpRef(form.HRMCourseTable.hrmCourseId);
                 }
                 finally {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROMyConfirmedCourses.xpp", "Dynamics.AX.Application.Forms.DRABETROMyConfirmedCourses+description::jumpRef", 20u);

@@ -106,18 +106,18 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 
 				base.displayOption(_record, _options);
 
-				HRMCourseTable tmpVar0 = null;
+				global::Dynamics.AX.Application.HRMCourseTable tmpVar0 = null;
 				if (!object.ReferenceEquals(_record.GetType(), typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
 				{
-					tmpVar0 = _record.GetMapTable() as HRMCourseTable;
+					tmpVar0 = _record.GetMapTable() as global::Dynamics.AX.Application.HRMCourseTable;
 				}
 				if (tmpVar0 == null)
 				{
-					tmpVar0 = new HRMCourseTable();
+					tmpVar0 = new global::Dynamics.AX.Application.HRMCourseTable();
 					tmpVar0.SetNullCursor();
 				}
 
-				HRMCourseTable HRMCourseTable = tmpVar0;
+				global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable = tmpVar0;
 				this.form.RegisteredCourseAttach.caption(HRMCourseTable.hrmCourseId);
 				this.form.RegisteredCourseAttach.text(HRMCourseTable.hrmCourseId);
 				_options.affectedElementsByControl(this.form.RegisteredCourseAttach.id(), new object[0]);
@@ -132,7 +132,7 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 			}
 		}
 
-		public string __n5c44b5af0fd77077e0ba4c20([System.Runtime.InteropServices.InAttribute()] HRMCourseTable _record)
+		public string __n5c44b5af0fd77077e0ba4c20([System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.HRMCourseTable _record)
 		{
 			bool xppScopeEnteredForPublishers = false;
 
@@ -239,7 +239,7 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public string dispNoOfAttachments([System.Runtime.InteropServices.InAttribute()] HRMCourseTable _record)
+		public string dispNoOfAttachments([System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.HRMCourseTable _record)
 		{
 			if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispNoOfAttachments", "HRMCourseTable", "DRABETROMyPendingApprovalCourses"))
             {
@@ -456,13 +456,13 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 		}
 	}
 
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private HRMCourseTable _HRMCourseTable;
+	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private Query _HRMCourseTable_q;
 
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private QueryRun _HRMCourseTable_qr;
 
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private HRMCourseAttendee _HRMCourseAttendee;
+	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private global::Dynamics.AX.Application.HRMCourseAttendee _HRMCourseAttendee;
 
 	public FormDataSource HRMCourseAttendee_ds;
 
@@ -491,7 +491,7 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 		}
 	}
 
-	private HRMCourseTable HRMCourseTable
+	private global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable
 	{
 		get
 		{
@@ -503,11 +503,11 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 
 				if (tmpVar0 == null)
 				{
-					return new HRMCourseTable();
+					return new global::Dynamics.AX.Application.HRMCourseTable();
 				}
 
 				_HRMCourseTable = tmpVar0.cursor();
-				this._HRMCourseTable = _HRMCourseTable as HRMCourseTable;
+				this._HRMCourseTable = _HRMCourseTable as global::Dynamics.AX.Application.HRMCourseTable;
 			}
 
 			return this._HRMCourseTable;
@@ -559,7 +559,7 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 		}
 	}
 
-	private HRMCourseAttendee HRMCourseAttendee
+	private global::Dynamics.AX.Application.HRMCourseAttendee HRMCourseAttendee
 	{
 		get
 		{
@@ -571,11 +571,11 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 
 				if (tmpVar0 == null)
 				{
-					return new HRMCourseAttendee();
+					return new global::Dynamics.AX.Application.HRMCourseAttendee();
 				}
 
 				_HRMCourseAttendee = tmpVar0.cursor();
-				this._HRMCourseAttendee = _HRMCourseAttendee as HRMCourseAttendee;
+				this._HRMCourseAttendee = _HRMCourseAttendee as global::Dynamics.AX.Application.HRMCourseAttendee;
 			}
 
 			return this._HRMCourseAttendee;

@@ -426,9 +426,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETRORemoteWork_ManualRequest.xpp", @"Dynamics.AX.Application.Forms.DRABETRORemoteWork_ManualRequest+PersonnelNumber::lookup", 46u);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETRORemoteWork_ManualRequest.lookup", 1, @"Brivanor");
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(HcmWorker.__k_HcmWorkerId, this);
-                    sysTableLookup.addLookupfield(HcmWorker.__k_PersonnelNumber_ID, true);
-                    sysTableLookup.addLookupfield(HcmWorker.__k_Person_ID);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId, this);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, true);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmWorker.__k_Person_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application.Forms
                     bool ret_1_1 = false;
                     Dynamics.AX.Application.DRABETROLeaveRequest req = new Dynamics.AX.Application.DRABETROLeaveRequest();
                     ret_1_1 = (base.modified());
-                    HcmWorker worker = HcmWorker.findByPersonnelNumber((this.form.bqp.text()));
+                    global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber((this.form.bqp.text()));
                     this.form.WorkerName.text(worker.name());
                     this.form.LeaveTypeId1.text((req.getWorkerRemoteId(worker.RecId)));
                     ret = ret_1_1;
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application.Forms
                     _rec = (new MPLeaveTrans());
                     PredefinedFunctions.ttsbegin();
                     numberSequence = NumberSeq.newGetNum(global::Dynamics.AX.Application.DRABETROParameters.numLeaveReqId(), true);
-                    HcmWorker worker = HcmWorker.findByPersonnelNumber(this.form.bqp.text());
+                    global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(this.form.bqp.text());
                     leaveRequest.LeaveReqId = (Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(numberSequence.num(), @"DRABETROLeaveReqId"));
                     numberSequence.used();
                     leaveRequest.TransDate = this.form.TransDate.dateValue();
@@ -715,7 +715,7 @@ namespace Dynamics.AX.Application.Forms
                     _rec = (new MPLeaveTrans());
                     PredefinedFunctions.ttsbegin();
                     numberSequence = NumberSeq.newGetNum(global::Dynamics.AX.Application.DRABETROParameters.numLeaveReqId(), true);
-                    HcmWorker worker = HcmWorker.findByPersonnelNumber(this.form.bqp.text());
+                    global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(this.form.bqp.text());
                     leaveRequest.LeaveReqId = (Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(numberSequence.num(), @"DRABETROLeaveReqId"));
                     numberSequence.used();
                     leaveRequest.TransDate = this.form.TransDate.dateValue();

@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application.Forms
                     lookup.addLookupfield(HcmPerfJournal.__k_Title_ID);
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource queryBuildDataSource = query.addDataSource(HcmPerfJournal.__k_HcmPerfJournalId);
-                    HcmWorker worker = HcmWorker.find(form.DRABETROBusinessTripRequest.Worker);
+                    global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.find(form.DRABETROBusinessTripRequest.Worker);
                     // The worker's Person, not the worker record, is the key on performance
                     // journals, so the worker is looked up first to get it.
                     queryBuildDataSource.addRange(HcmPerfJournal.__k_Person_ID).value(Global.queryValue(worker.Person));

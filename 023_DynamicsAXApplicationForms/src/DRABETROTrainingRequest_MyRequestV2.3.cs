@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
                     // set to No, the base result is always returned.
                     if (form.DRABETROBusinessTripRequest.OnBehalfOf != NoYes.No && !element.isWorkerTeamMember(tagCommon.RecId))
                     {
-                        result = HcmWorker.find(_formReferenceControl.value());
+                        result = global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                     }
                     else
                     {

@@ -387,18 +387,18 @@ public partial class DRABETROTrainings_MyRequest : FormRun
                     changeDesignPreHandler(prePostArgs);
                 }
             }
-            DRABETROBusinessTripRequest_BusinessTripTypeId.visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Business ? true : global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-            Training.visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-            Training.allowEdit(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training ? allowEdit : false);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_CourseName_ID).mandatory(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_AdvanceRefRequest_ID).visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_ReturnDate_ID).visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
-            RightTop.allowEdit(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance ? allowEdit : (global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard ? allowEdit : false));
-            RightMiddle.allowEdit(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard || (global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance || global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement) ? allowEdit : false);
-            Bottom.allowEdit(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard ? allowEdit : (global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance ? allowEdit : (global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Planning ? allowEdit : false)));
-            ReturnNature.visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_PlanningRefRequest_ID).visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory != SDSBTCycleCategory.Advance ? global::Dynamics.AX.Application.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard : true);
-            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_AmtTrainingExpenses_ID).visible(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+            DRABETROBusinessTripRequest_BusinessTripTypeId.visible(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Business ? true : this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+            Training.visible(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+            Training.allowEdit(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training ? allowEdit : false);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_CourseName_ID).mandatory(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_AdvanceRefRequest_ID).visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_ReturnDate_ID).visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
+            RightTop.allowEdit(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance ? allowEdit : (this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard ? allowEdit : false));
+            RightMiddle.allowEdit(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard || (this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance || this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement) ? allowEdit : false);
+            Bottom.allowEdit(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard ? allowEdit : (this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Advance ? allowEdit : (this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Planning ? allowEdit : false)));
+            ReturnNature.visible(this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Settlement);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_PlanningRefRequest_ID).visible(this.DRABETROBusinessTripRequest.CycleCategory != SDSBTCycleCategory.Advance ? this.DRABETROBusinessTripRequest.CycleCategory == SDSBTCycleCategory.Standard : true);
+            DRABETROBusinessTripRequest_ds.@object(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_AmtTrainingExpenses_ID).visible(this.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training);
             if (changeDesignPostHandler != null)
             {
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -1015,14 +1015,14 @@ public partial class DRABETROTrainings_MyRequest : FormRun
             bool @__CoCMethodWrapperInstanceVar = false;
             DirPersonUser dirPersonUser = default;
             DirPerson dirPerson = default;
-            HcmWorker hcmWorker = default;
+            global::Dynamics.AX.Application.HcmWorker hcmWorker = default;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROTrainings_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROTrainings_MyRequest+DRABETROBusinessTripRequest::initValue", 232);
                 @__CoCMethodWrapperInstanceVar = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROTrainings_MyRequest.initValue", 1, "Brivanor");
                 dirPersonUser = new DirPersonUser();
                 dirPerson = new DirPerson();
-                hcmWorker = new HcmWorker();
+                hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                 base.initValue();
                 form.DRABETROBusinessTripRequest.Worker = HcmWorkerLookup.currentWorker();
                 form.DRABETROBusinessTripRequest.modifiedField(global::Dynamics.AX.Application.DRABETROBusinessTripRequest.@__k_Worker_ID);

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     if (!element.isWorkerTeamMember(common.RecId))
                     {
-                        return HcmWorker.find(_formReferenceControl.value());
+                        return global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                     }
                 }
                 return common;

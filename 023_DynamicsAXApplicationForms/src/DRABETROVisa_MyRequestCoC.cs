@@ -982,7 +982,7 @@ namespace Dynamics.AX.Application.Forms
 
                     QueryBuildRange subQueryRange;
                     Query updateQuery = workerLookup.updateQuery();
-                    var teamWorkersQueryBuildDataSource = updateQuery.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    var teamWorkersQueryBuildDataSource = updateQuery.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                      
                     // The team list is kept on the form for isWorkerTeamMember and for the
                     // MeAndMyTeam query.
@@ -2619,7 +2619,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (!element.isWorkerTeamMember(ret.RecId))
                         {
-                            return HcmWorker.find(_formReferenceControl.value());
+                            return global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                         }
                     }
 

@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (!element.isWorkerTeamMember(xpp__return__.RecId)) 
                         {
-                            xpp__return__ = HcmWorker.find(_formReferenceControl.value());
+                            xpp__return__ = global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                         }
                     }
                     returnvalue = xpp__return__;

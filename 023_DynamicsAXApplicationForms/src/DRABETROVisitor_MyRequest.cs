@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application.Forms
 
                     QueryBuildRange queryBuildRange = null;
                     Query workerQuery = workerLookup.updateQuery();
-                    QueryBuildDataSource qdsWorkers = workerQuery.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource qdsWorkers = workerQuery.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     teamWorkers = Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                     Microsoft.Dynamics.Ax.Xpp.ListIterator listIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(teamWorkers);
 
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application.Forms
             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime currentUTCdatetime = default( Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime );
             HcmPositionHierarchy __dummy_HcmPositionHierarchy = default( HcmPositionHierarchy );
             HcmPositionWorkerAssignment __dummy_HcmPositionWorkerAssignment = default( HcmPositionWorkerAssignment );
-            HcmWorker __dummy_HcmWorker = default( HcmWorker );
+            global::Dynamics.AX.Application.HcmWorker __dummy_HcmWorker = default( global::Dynamics.AX.Application.HcmWorker );
 
             try
             {
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application.Forms
 
                 __dummy_HcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
 
-                __dummy_HcmWorker = new HcmWorker();
+                __dummy_HcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 
                 returnvalue = false;
                 Microsoft.Dynamics.Ax.Xpp.ListIterator teamWorkersIt = new Microsoft.Dynamics.Ax.Xpp.ListIterator(teamWorkers);

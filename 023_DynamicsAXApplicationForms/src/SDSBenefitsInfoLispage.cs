@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
                     l_fdo = (FormDataObject)l_fds.@object(Dynamics.AX.Application.SDSBenefitsInfo.__k_SalaryScale_ID);
                     if (l_fdo != null)
                     {
-                        l_fdo.allowAdd(0);
+                        l_fdo.allowAdd(false);
                     }
                 }
                 int l_i;

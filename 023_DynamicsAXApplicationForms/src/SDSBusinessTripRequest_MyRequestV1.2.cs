@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application.Forms
 			XppPrePostArgs args = null;
 			HcmPositionHierarchy hcmPositionHierarchy = null;
 			HcmPositionWorkerAssignment hcmPositionWorkerAssignment = null;
-			HcmWorker hcmWorker = null;
+			global::Dynamics.AX.Application.HcmWorker hcmWorker = null;
 			utcdatetime date;
 			utcdatetime date2;
 			ListIterator iterator;
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application.Forms
 				date = DateTimeUtil.utcNow();
 				date2 = date;
 				hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
-				hcmWorker = new HcmWorker();
+				hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 
 				found = false;
 				// Linear scan that stops at the first match; duplicate ids in the list do not
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application.Forms
 					QueryBuildRange range;
 					ListIterator iterator;
 					query = workerLookup.updateQuery();
-					ds20 = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+					ds20 = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 					teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.RequestForm, TalteLorFor_Values.MyTeam);
 					iterator = new ListIterator(teamWorkers);
 					range = null;

@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSEssAttachmentDialog.xpp", @"Dynamics.AX.Application.Forms.SDSEssAttachmentDialog+OpenReceipt::displayDocumentInBrowser", 76u);
                     __tracing = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSEssAttachmentDialog.displayDocumentInBrowser", 1u, "Brivanor");
                     string fileLocation_local = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
-                    Microsoft.Dynamics.Ax.Xpp.Browser browser_local = ((Microsoft.Dynamics.Ax.Xpp.Browser)(new Microsoft.Dynamics.Ax.Xpp.Browser()).VerifyKernelClass());
+                    Dynamics.AX.Application.Browser browser_local = ((Dynamics.AX.Application.Browser)(new Dynamics.AX.Application.Browser()).VerifyKernelClass());
                     fileLocation_local = Dynamics.AX.Application.DocumentManagement.getAttachmentPublicUrl(Dynamics.AX.Application.DocuRef.findValue(_docuValue.RecId));
                     ((Microsoft.Dynamics.Ax.Xpp.xBrowser)(browser_local)).navigate(fileLocation_local);
                 }

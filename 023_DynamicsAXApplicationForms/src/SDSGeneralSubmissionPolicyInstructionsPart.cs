@@ -11,7 +11,6 @@ using Microsoft.Dynamics.AX.Data.Core;
 using Microsoft.Dynamics.AX.FormsEngine;
 using Microsoft.Dynamics.AX.Server.Core;
 using Microsoft.Dynamics.AX.Xpp.AxShared;
-using DynamicsAX.MPayroll;
 using Microsoft.Dynamics.AX;
 using Microsoft.Dynamics.AX.BusinessProcess;
 using Microsoft.Dynamics.AX.Dimensions;

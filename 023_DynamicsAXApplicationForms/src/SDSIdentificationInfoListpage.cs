@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if (_SDSIdentificationInfo_q == null)
 				{
-					FormObjectSet dataSource = dataSource("SDSIdentificationInfo");
+					FormObjectSet dataSource = this.dataSource("SDSIdentificationInfo");
 					_SDSIdentificationInfo_q = ((FormDataSource)dataSource).query() as Query;
 				}
 				return _SDSIdentificationInfo_q;
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				if (_SDSIdentificationInfo_qr == null)
 				{
-					FormObjectSet dataSource = dataSource("SDSIdentificationInfo");
+					FormObjectSet dataSource = this.dataSource("SDSIdentificationInfo");
 					_SDSIdentificationInfo_qr = ((FormDataSource)dataSource).queryRun() as QueryRun;
 				}
 				return _SDSIdentificationInfo_qr;
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application.Forms
 				quickFilterControlBuild.targetControlName("ListPageGrid");
 				formBuildControl = (design.control("ListPageGrid") as FormBuildControl);
 				listPageGrid = (FormBuildGridControl)formBuildControl;
-				formBuildControl = design.addControlEx("FormPartReferenceControl", "__Generated_FormPart_SDSIdentificationInfoSyncFormPart", listPageGrid);
+				formBuildControl = (FormBuildControl)design.addControlEx("FormPartReferenceControl", "__Generated_FormPart_SDSIdentificationInfoSyncFormPart", listPageGrid);
 				(partReferenceControl = (FormBuildPartReferenceControl)formBuildControl).name("__Generated_FormPart_SDSIdentificationInfoSyncFormPart");
 				((FormBuildPartControl)partReferenceControl).targetName("SDSIdentificationInfoSyncFormPart");
 				((FormBuildPartControl)partReferenceControl).parmRunMode((FormPartControlRunMode)Global.symbol2Enum(Global.enumName2Id("FormPartControlRunMode"), "Local"));

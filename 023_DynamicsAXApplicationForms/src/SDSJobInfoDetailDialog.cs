@@ -22,8 +22,8 @@ namespace Dynamics.AX.Application.Forms
         private Dictionary<string, Stack<int>> methodCallStacks;
 
         public HcmPositionWorkerAssignment positionWorkerAssignment;
-        public HcmJob hcmJob;
-        public HcmWorker worker;
+        public global::Dynamics.AX.Application.HcmJob hcmJob;
+        public global::Dynamics.AX.Application.HcmWorker worker;
         public FormStringControl PersonnelNumber;
         public FormStringControl Name;
         public FormDateControl RequestDate;
@@ -48,8 +48,8 @@ namespace Dynamics.AX.Application.Forms
         private void __InitFields()
         {
             this.positionWorkerAssignment = new HcmPositionWorkerAssignment();
-            this.hcmJob = new HcmJob();
-            this.worker = new HcmWorker();
+            this.hcmJob = new global::Dynamics.AX.Application.HcmJob();
+            this.worker = new global::Dynamics.AX.Application.HcmWorker();
         }
 
         public override int handle()
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application.Forms
                             this.positionWorkerAssignment = emptyAssignment;
                         }
 
-                        this.worker = HcmWorker.find(this.positionWorkerAssignment.Worker);
+                        this.worker = global::Dynamics.AX.Application.HcmWorker.find(this.positionWorkerAssignment.Worker);
                         PersonnelNumber.text(this.worker.PersonnelNumber);
                         Name.text(this.worker.name());
                         sdsGeneralRequest.Find(sdsGeneralRequest.__tablehandle());
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application.Forms
                         this.cfw.text(sdsGeneralRequest.RequestId);
                         this.cfx.text(group.RequestGroupId);
                         RequestDate.dateValue(PredefinedFunctions.Today());
-                        this.hcmJob = HcmJob.findByJob(HcmWorker_PersonnelManagement_Extension.primaryJobId(this.worker));
+                        this.hcmJob = global::Dynamics.AX.Application.HcmJob.findByJob(HcmWorker_PersonnelManagement_Extension.primaryJobId(this.worker));
                     }
 
                     if (initPostHandler != null)

@@ -1,7 +1,7 @@
 namespace Dynamics.AX.Application.Forms
 {
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
-	public class SDSMyRegisteredCourses : FormRun
+	public partial class SDSMyRegisteredCourses : FormRun
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int cmd;
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		HRMCourseTable HRMCourseTable
+		global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable
 		{
 			get
 			{
@@ -228,9 +228,9 @@ namespace Dynamics.AX.Application.Forms
 					var objectSet = this.dataSource("HRMCourseTable");
 					if (objectSet == null)
 					{
-						return new HRMCourseTable();
+						return new global::Dynamics.AX.Application.HRMCourseTable();
 					}
-					_HRMCourseTable = objectSet.cursor() as HRMCourseTable;
+					_HRMCourseTable = objectSet.cursor() as global::Dynamics.AX.Application.HRMCourseTable;
 				}
 				
 				return _HRMCourseTable;
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private HRMCourseTable _HRMCourseTable;
+		private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
 
 		Query HRMCourseTable_q
 		{
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private QueryRun _HRMCourseTable_qr;
 
-		HRMCourseAttendee HRMCourseAttendee
+		global::Dynamics.AX.Application.HRMCourseAttendee HRMCourseAttendee
 		{
 			get
 			{
@@ -295,9 +295,9 @@ namespace Dynamics.AX.Application.Forms
 					var objectSet = this.dataSource("HRMCourseAttendee");
 					if (objectSet == null)
 					{
-						return new HRMCourseAttendee();
+						return new global::Dynamics.AX.Application.HRMCourseAttendee();
 					}
-					_HRMCourseAttendee = objectSet.cursor() as HRMCourseAttendee;
+					_HRMCourseAttendee = objectSet.cursor() as global::Dynamics.AX.Application.HRMCourseAttendee;
 				}
 				
 				return _HRMCourseAttendee;
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private HRMCourseAttendee _HRMCourseAttendee;
+		private global::Dynamics.AX.Application.HRMCourseAttendee _HRMCourseAttendee;
 
 		Query HRMCourseAttendee_q
 		{
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSMyRegisteredCourses.xpp", "Dynamics.AX.Application.Forms.SDSMyRegisteredCourses+ViewTeam::clicked", 40);
 					__profilerPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSMyRegisteredCourses.clicked", 1, "Brivanor");
 					
-					HcmUtility.openMenuItemForm("SDSOpenCourseListPage", this.form.HRMCourseTable, this.element);
+					HcmUtility.openMenuItemForm("SDSOpenCourseListPage", this.form.HRMCourseTable, this.element, false);
 
 				}
 				finally

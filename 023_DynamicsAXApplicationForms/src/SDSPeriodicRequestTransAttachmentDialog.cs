@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application.Forms
                                 sDSPeriodicRequestTransWorkers = new SDSPeriodicRequestTransWorkers();
                                 sDSPeriodicRequestTransWorkers.SetNullCursor();
                             }
-                            HcmWorker hcmWorker = HcmWorker.find(sDSPeriodicRequestTransWorkers.Worker);
+                            global::Dynamics.AX.Application.HcmWorker hcmWorker = global::Dynamics.AX.Application.HcmWorker.find(sDSPeriodicRequestTransWorkers.Worker);
                             this.element.SecondaryInstruction.text(PredefinedFunctions.strfmt("%1 - %2", new object[] {hcmWorker.PersonnelNumber, LabelHelper.GetLabel("SYS", "@SYS22578")}));
                             this.form.trans = global::Dynamics.AX.Application.SDSPeriodicRequestTrans.findRecId(sDSPeriodicRequestTransWorkers.SDSPeriodicRequestTrans);
                             this.element.UploadDocumentControl.enabled(this.form.trans.allowEdit());

@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application.Forms
                     workerLookup.parmlockLegalEntityFilters(true);
                     queryBuildRange = null;
                     Query query = workerLookup.updateQuery();
-                    QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     // By default, line manager cannot select other workers who are not their team members
                     teamWorkers = Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
                     ListIterator teamWorkersIter = new ListIterator(teamWorkers);

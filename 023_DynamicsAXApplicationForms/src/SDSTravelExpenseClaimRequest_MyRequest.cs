@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application.Forms
                     this.workerLookup.parmIncludeOnlyCurrentLegalEntity(true);
                     this.workerLookup.parmlockLegalEntityFilters(true);
                     Query query = this.workerLookup.updateQuery();
-                    QueryBuildDataSource bds = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource bds = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     // The team list is kept in teamWorkers for isWorkerTeamMember. The same list
                     // adds one hidden range per worker below.
                     this.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);

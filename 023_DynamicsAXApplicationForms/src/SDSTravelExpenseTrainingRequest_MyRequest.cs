@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application.Forms
                     this.workerLookup.parmIncludeOnlyCurrentLegalEntity(true);
                     this.workerLookup.parmlockLegalEntityFilters(true);
                     Query query = this.workerLookup.updateQuery();
-                    QueryBuildDataSource buildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource buildDataSource = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     // The team list is read here for the lookup ranges and read again further down
                     // for the count. Both reads use the same consumer and inquiry values, so they
                     // should return the same list.

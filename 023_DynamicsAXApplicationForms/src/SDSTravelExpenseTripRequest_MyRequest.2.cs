@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
 			XppPrePostArgs xppPrePostArgs = null;
 			HcmPositionHierarchy hcmPositionHierarchy = null;
 			HcmPositionWorkerAssignment hcmPositionWorkerAssignment = null;
-			HcmWorker hcmWorker = null;
+			global::Dynamics.AX.Application.HcmWorker hcmWorker = null;
 			bool inPublisherScope = false;
 			bool returnValue;
 			try
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
 				hcmPositionHierarchy = new HcmPositionHierarchy();
 				utcdatetime now = DateTimeUtil.utcNow();
 				hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
-				hcmWorker = new HcmWorker();
+				hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 				returnValue = false;
 				ListIterator listIterator = new ListIterator(teamWorkers);
 				while (listIterator.More())
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
 					workerLookup.parmIncludeOnlyCurrentLegalEntity(true);
 					workerLookup.parmlockLegalEntityFilters(true);
 					Query query = workerLookup.updateQuery();
-					QueryBuildDataSource dsHcmWorker = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+					QueryBuildDataSource dsHcmWorker = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 					teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 					ListIterator listIterator = new ListIterator(teamWorkers);
 					QueryBuildRange range = null;

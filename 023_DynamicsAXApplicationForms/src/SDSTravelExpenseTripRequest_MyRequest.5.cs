@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
                     // requests return the base result unchanged.
                     if (form.SDSBusinessTripRequest.OnBehalfOf != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                         if (!element.isWorkerTeamMember(result.RecId))
-                            return HcmWorker.find(_formReferenceControl.value());
+                            return global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                     return result;
                 }
                 finally

@@ -60,10 +60,9 @@ namespace Dynamics.AX.Application.Forms
 
         private void bookingTypeLookup()
         {
-            var tracer = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
             try
             {
-                tracer.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::bookingTypeLookup", 20U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::bookingTypeLookup", 20U);
                 Query query = (Query)new Query().VerifyKernelClass();
                 QueryBuildDataSource qbds;
                 qbds = query.addDataSource(Dynamics.AX.Application.SDSVisaBookingType.__k_SDSVisaBookingTypeId);
@@ -74,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
             }
             finally
             {
-                tracer.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::bookingTypeLookup", 20U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::bookingTypeLookup", 20U);
             }
         }
     
@@ -82,10 +81,9 @@ namespace Dynamics.AX.Application.Forms
         public override void __InitMember()
         {
             bool _publisherSessionIsEntered = false;
-            var tracer = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
             try
             {
-                tracer.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitMember", 0U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitMember", 0U);
                 _publisherSessionIsEntered = ManagedSessionState.EnterPublisherScope("form:SDSVisaPeriods.__InitMember", (int)1, "Brivanor");
                 FormDataSource _localVariable = (FormDataSource)this.dataSource("SDSVisaPeriods");
                 SDSVisaPeriods_ds = (SDSVisaPeriods.SDSVisaPeriodsDataSource)_localVariable;
@@ -99,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
             }
             finally
             {
-                tracer.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitMember", 0U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitMember", 0U);
                 if (_publisherSessionIsEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:SDSVisaPeriods.__InitMember", (int)1, "Brivanor");
@@ -110,11 +108,10 @@ namespace Dynamics.AX.Application.Forms
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public override void __InitDataMethods()
         {
-            var tracer = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
             bool _publisherSessionIsEntered = false;
             try
             {
-                tracer.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitDataMethods", 0U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitDataMethods", 0U);
                 _publisherSessionIsEntered = ManagedSessionState.EnterPublisherScope("form:SDSVisaPeriods.__InitDataMethods", (int)1, "Brivanor");
                 this.addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", (int)1, 0, (int)0, (int)0, "SDSVisaPeriods", true);
                 if (CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null)
@@ -125,7 +122,7 @@ namespace Dynamics.AX.Application.Forms
             }
             finally
             {
-                tracer.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitDataMethods", 0U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitDataMethods", 0U);
                 if (_publisherSessionIsEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:SDSVisaPeriods.__InitDataMethods", (int)1, "Brivanor");
@@ -136,10 +133,9 @@ namespace Dynamics.AX.Application.Forms
         public override void init()
         {
             bool _publisherSessionIsEntered = false;
-            var tracer = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
             try
             {
-                tracer.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::init", 0U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::init", 0U);
                 _publisherSessionIsEntered = ManagedSessionState.EnterPublisherScope("form:SDSVisaPeriods.init", (int)1, "Brivanor");
                 ReflectionCallHelper.TrackFormInitializationMethodStarted("init", this);
                 try
@@ -158,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
             }
             finally
             {
-                tracer.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::init", 0U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::init", 0U);
                 if (_publisherSessionIsEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:SDSVisaPeriods.init", (int)1, "Brivanor");
@@ -311,17 +307,16 @@ namespace Dynamics.AX.Application.Forms
             public override void __nedf5550e2b3a412e32b4d4bc()
             {
                 bool _publisherSessionIsEntered = false;
-                var tracer = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
                 try
                 {
-                    tracer.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods+SDSVisaPeriods::init", 32U);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods+SDSVisaPeriods::init", 32U);
                     _publisherSessionIsEntered = ManagedSessionState.EnterPublisherScope("form:SDSVisaPeriods.init", (int)1, "Brivanor");
                     base.init();
                     element.bookingTypeLookup();
                 }
                 finally
                 {
-                    tracer.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods+SDSVisaPeriods::init", 32U);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods+SDSVisaPeriods::init", 32U);
                     if (_publisherSessionIsEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("form:SDSVisaPeriods.init", (int)1, "Brivanor");
@@ -377,10 +372,9 @@ namespace Dynamics.AX.Application.Forms
             public override bool modified()
             {
                 bool _publisherSessionIsEntered = false;
-                var tracer = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
                 try
                 {
-                    tracer.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods+SDSVisaPeriods_BookingType::modified", 51U);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods+SDSVisaPeriods_BookingType::modified", 51U);
                     _publisherSessionIsEntered = ManagedSessionState.EnterPublisherScope("form:SDSVisaPeriods.modified", (int)1, "Brivanor");
                     bool ret = false;
                     ret = base.modified();
@@ -389,7 +383,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 finally
                 {
-                    tracer.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods+SDSVisaPeriods_BookingType::modified", 51U);
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods+SDSVisaPeriods_BookingType::modified", 51U);
                     if (_publisherSessionIsEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("form:SDSVisaPeriods.modified", (int)1, "Brivanor");
@@ -404,10 +398,9 @@ namespace Dynamics.AX.Application.Forms
         internal static Form __InitializeExtDesign([In] FormRun formRun)
         {
             bool _publisherSessionIsEntered = false;
-            var tracer = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
             try
             {
-                tracer.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitializeExtDesign", 41U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitializeExtDesign", 41U);
                 _publisherSessionIsEntered = ManagedSessionState.EnterPublisherScope("form:SDSVisaPeriods.__InitializeExtDesign", (int)1, "Brivanor");
                 Form form = formRun.form();
                 FormBuildDesign design = null;
@@ -432,7 +425,7 @@ namespace Dynamics.AX.Application.Forms
             }
             finally
             {
-                tracer.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitializeExtDesign", 41U);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSVisaPeriods.xpp", "Dynamics.AX.Application.Forms.SDSVisaPeriods::__InitializeExtDesign", 41U);
                 if (_publisherSessionIsEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:SDSVisaPeriods.__InitializeExtDesign", (int)1, "Brivanor");

@@ -1040,13 +1040,13 @@ namespace Dynamics.AX.Application.Forms
 		        
 		            Query query = new Query();
 		            
-		            qbds = query.addDataSource(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_SDSWorkItemAssignedToMeDataModelId);
+		            qbds = query.addDataSource(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_DRABETROWorkItemAssignedToMeDataModelId);
 		            // Only models that use lines (NeedLine = Yes) can be chosen as a parent table.
 		            // That is what ties child models to a header that has line tables.
 		            qbds.addRange(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_NeedLine_ID).value(Global.queryValue(NoYes.Yes));
 		            // Lookup rows come from the model table itself, so the chosen value is an
 		            // existing model's TableName.
-		            sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_SDSWorkItemAssignedToMeDataModelId, _formControl, true);
+		            sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_DRABETROWorkItemAssignedToMeDataModelId, _formControl, true);
 		            sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_TableName_ID, true);
 		            sysTableLookup.parmQuery(query);
 		            sysTableLookup.performFormLookup();

@@ -39,7 +39,6 @@ namespace Dynamics.AX.Application.Exceptions { internal static class NamespaceAn
 namespace Dynamics.AX.Application.ExtensibleEnumExtensions { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.ExtensibleEnumType { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.ExtensibleEnumValues { internal static class NamespaceAnchor { } }
-namespace Dynamics.AX.Application.ExtensibleEnumValues.MPAccrualInqType_Values { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.ExtensibleEnumValuesExtension { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Extension { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Extensions { internal static class NamespaceAnchor { } }
@@ -1338,11 +1337,13 @@ namespace Microsoft.Dynamics.Framework.Client.Data.DataProviderBase { internal s
 namespace Microsoft.Dynamics.Framework.Client.Data.TranslationBase { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Client.ManagedInterop { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Client.UIBuilder { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Framework.Client.UIBuilder.Common { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Configuration { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Data.Core.Proxy { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Data.Core.Proxy.Attribute { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.DataFactories { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Diagnostics { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Framework.Diagnostics.Core { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Diagnostics.Thresholds { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Diagnostics.Thresholds.Client { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Framework.Environment.Settings { internal static class NamespaceAnchor { } }
@@ -1402,6 +1403,7 @@ namespace Microsoft.Dynamics.Platform.Context { internal static class NamespaceA
 namespace Microsoft.Dynamics.Platform.Integration.Metadata.Tooling { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Platform.Integration.Metadata.UI.Mapping { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Platform.Integration.Office { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Platform.Integration.Office.Windows.Common { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Runtime { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Runtime.DateTimeUtilCalendar { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Runtime.FormattableStringFactoryCalendar { internal static class NamespaceAnchor { } }

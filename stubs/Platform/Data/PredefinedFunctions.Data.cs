@@ -269,6 +269,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return instance == null ? 0 : ClassName2Id(instance.GetType().Name);
         }
 
+        // classidget as the generated code calls it, with the id of the variable's declared class beside the object.
+        public static int classidget(object instance, int _declaredClassId)
+        {
+            return classidget(instance);
+        }
+
         // The id of a configuration key or licence code; whether it is enabled is not decided here
         // (the stand-in holds no licence).
         public static int ConfigurationKeyNum(string keyName)

@@ -274,6 +274,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.Ranges.RemoveAll(range => range.FieldId == fieldId);
         }
 
+        // Removes the occurrence-th range on the field (1 = the first), as findRange(fieldId, occurrence) finds it.
+        public void clearRange(int fieldId, int occurrence)
+        {
+            QueryBuildRange range = this.findRange(fieldId, occurrence);
+            if (range != null)
+            {
+                this.Ranges.Remove(range);
+            }
+        }
+
         // A link: the parent's field (relatedField) equals this data source's field.
         public QueryBuildLink addLink(int parentFieldId, int fieldId)
         {

@@ -73,6 +73,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        // The order the model calls it in: item, text, column.
+        public virtual void setText(int _index, string _text, int _subItem)
+        {
+            this.setText(_index, _subItem, _text);
+        }
+
         public virtual void deleteAll()
         {
             listItems.Clear();

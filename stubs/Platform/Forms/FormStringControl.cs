@@ -13,7 +13,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
-        public static readonly int __k_FormStringControlId;
+        public static readonly int __k_FormStringControlId = PredefinedFunctions.ClassName2Id("FormStringControl");
 
         public virtual bool modified()
         {

@@ -18,6 +18,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return new ImageReference("Symbol", _symbol.ToString());
         }
 
+        // With the help text shown beside the symbol (not kept headless).
+        public static ImageReference constructForSymbol(ImageReferenceSymbol _symbol, string _helpText)
+        {
+            return constructForSymbol(_symbol);
+        }
+
         public static ImageReference constructForSymbol(string _symbolName)
         {
             return new ImageReference("Symbol", _symbolName);

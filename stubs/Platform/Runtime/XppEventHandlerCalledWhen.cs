@@ -6,5 +6,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         Pre = 0,
         Post = 1,
         XppEventHandler_CalledPost = Post,
+        POST_EVENT_HANDLER = Post,
     }
 }

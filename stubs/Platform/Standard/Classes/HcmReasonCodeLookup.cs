@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         }
 
         // Headless no one picks from a lookup: nothing is selected.
-        public virtual Common lookupReasonCode(FormReferenceControl _formReferenceControl)
+        public virtual Common lookupReasonCode(FormReferenceGroupControl _formReferenceControl)
         {
             return null;
         }

@@ -48,6 +48,28 @@ namespace Dynamics.AX.Application
             return dateCode;
         }
 
+        public Date parmStartDate() { return this.parmStartDate(default(Date), true); }
+        public Date parmStartDate(Date _startDate) { return this.parmStartDate(_startDate, false); }
+        public virtual Date parmStartDate(Date _startDate, bool _optionalAssignmentInProgress)
+        {
+            if (!_optionalAssignmentInProgress)
+            {
+                startDate = _startDate;
+            }
+            return startDate;
+        }
+
+        public Date parmEndDate() { return this.parmEndDate(default(Date), true); }
+        public Date parmEndDate(Date _endDate) { return this.parmEndDate(_endDate, false); }
+        public virtual Date parmEndDate(Date _endDate, bool _optionalAssignmentInProgress)
+        {
+            if (!_optionalAssignmentInProgress)
+            {
+                endDate = _endDate;
+            }
+            return endDate;
+        }
+
         // The period start: from the date code when one is set and found, else the start date.
         public virtual Date getStartDate()
         {

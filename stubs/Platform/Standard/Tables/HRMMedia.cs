@@ -26,5 +26,19 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_description_ID); }
             set { this.FieldSet(value, __k_description_ID); }
         }
+
+        public static HRMMedia find(string _hrmMediaId, bool _forUpdate = false)
+        {
+            HRMMedia record = new HRMMedia();
+            if (!string.IsNullOrEmpty(_hrmMediaId))
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_hrmMediaId_ID), new valueNode(_hrmMediaId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
     }
 }

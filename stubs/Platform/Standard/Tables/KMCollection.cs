@@ -18,6 +18,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_timeToComplete_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "timeToComplete");
         public static readonly int __k_saveQuestionTextOnAnswer_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "saveQuestionTextOnAnswer");
         public static readonly int __k_questionMode_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "questionMode");
+        public static readonly int __k_pointStatistics_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "pointStatistics");
+        public static readonly int __k_answerStatistics_ID = PredefinedFunctions.Fieldname2id(__k_KMCollectionId, "answerStatistics");
 
         public KMCollection() : base(__k_KMCollectionId) { }
 
@@ -89,6 +91,18 @@ namespace Dynamics.AX.Application
         {
             get { return (KMCollectionQuestionMode)this.Field(__k_questionMode_ID); }
             set { this.FieldSet(value, __k_questionMode_ID); }
+        }
+
+        public NoYes pointStatistics
+        {
+            get { return (NoYes)this.Field(__k_pointStatistics_ID); }
+            set { this.FieldSet(value, __k_pointStatistics_ID); }
+        }
+
+        public NoYes answerStatistics
+        {
+            get { return (NoYes)this.Field(__k_answerStatistics_ID); }
+            set { this.FieldSet(value, __k_answerStatistics_ID); }
         }
 
         public static KMCollection find(string _kmCollectionId, bool _forUpdate = false)
