@@ -67,14 +67,14 @@ public class MPHeadCountWorkspace : FormRun, SysIFilterProvider, CostICostSelect
         // that day is included.
         utcdatetime fromDateTime = DateTimeUtil.newDateTime(viewModel.getPeriod().parmFromDate(), 0);
         SysIFilterValue fromValue = SysFilterValueFactory.createFilterValueForDateTime(fromDateTime, PredefinedFunctions.Typename2id("FromDateTime"));
-        filter.addItem(fromValue, SysFilterOperator.GreaterOrEqual, SysFilterValueResolutionMethod.None);
+        filter.addItem(fromValue, SysFilterOperator.GreaterThanOrEqual, SysFilterValueResolutionMethod.None);
 
         // The upper bound is midnight after the period's last day (86400 seconds past its start),
         // paired with a strict Less below, so the whole last day is included; e.g. a period ending
         // on day 31 admits values up to 23:59:59 on day 31 and nothing from day 32.
         utcdatetime toDateTime = DateTimeUtil.newDateTime(viewModel.getPeriod().parmToDate(), 86400);
         SysIFilterValue toValue = SysFilterValueFactory.createFilterValueForDateTime(toDateTime, PredefinedFunctions.Typename2id("ToDateTime"));
-        filter.addItem(toValue, SysFilterOperator.Less, SysFilterValueResolutionMethod.None);
+        filter.addItem(toValue, SysFilterOperator.LessThan, SysFilterValueResolutionMethod.None);
 
         return filter;
     }
@@ -312,11 +312,11 @@ public class MPHeadCountWorkspace : FormRun, SysIFilterProvider, CostICostSelect
         // A null previousName puts the control first within its parent.
         if (previousName == null)
         {
-            return parent.addControlEx(controlType, name, null, true);
+            return parent.addControlEx(controlType, name, null, true) as FormBuildControl;
         }
 
         FormBuildControl previous = design.control(previousName) as FormBuildControl;
-        return parent.addControlEx(controlType, name, previous);
+        return parent.addControlEx(controlType, name, previous) as FormBuildControl;
     }
 
     private static void addTileButton(FormBuildDesign design, string name, string previousName, bool autoDeclaration, string tileName, bool textOnly)

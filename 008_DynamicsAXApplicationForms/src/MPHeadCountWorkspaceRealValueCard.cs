@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
             utcdatetime qToDate;
             MPIHeadCountWorkspace callerForm;
             MPFilterIdTemp qCompanies;
-            HcmWorker hcmWorker = null;
+            global::Dynamics.AX.Application.HcmWorker hcmWorker = null;
             HcmEmployment hcmEmployment = null;
             CompanyInfo companyInfo = null;
             DirPerson dirPerson = null;
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application.Forms
                 qToDate = CastHelper.ObjectToDateTime(SysFilterValueHelper.getFirstValueRecordFromFilterForType(element.parmSourceFilter(), SysFilterValueTypeEnum.Date, Typename2id(@"ToDateTime")));
                 callerForm = element.args().caller() as MPIHeadCountWorkspace;
                 qCompanies = callerForm.getCompanyFilter();
-                hcmWorker = new HcmWorker();
+                hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                 hcmEmployment = new HcmEmployment();
                 companyInfo = new CompanyInfo();
                 dirPerson = new DirPerson();
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
                     aggList.Add(aggId, 121);
                     hcmWorker.AggregationList(aggList);
                     hcmPersonPrivateDetail.Join(0, hcmWorker, hcmPersonPrivateDetail.__tablehandle());
-                    binNode personMatch = newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Person_ID), newFieldExpr(hcmWorker, HcmWorker.__k_Person_ID), ExprEqual);
+                    binNode personMatch = newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Person_ID), newFieldExpr(hcmWorker, global::Dynamics.AX.Application.HcmWorker.__k_Person_ID), ExprEqual);
                     Where(newBinNode(personMatch, newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_NationalityCountryRegion_ID), new valueNode(MPQueryRangeFunctions.localCitizenship()), ExprEqual), ExprAnd), hcmPersonPrivateDetail);
                     hcmEmployment.Join(2, hcmPersonPrivateDetail, hcmEmployment.__tablehandle());
                     binNode workerMatch = newBinNode(newFieldExpr(hcmEmployment, HcmEmployment.__k_Worker_ID), newFieldExpr(hcmWorker, Fieldname2id(hcmWorker.__tablehandle(), @"RecId")), ExprEqual);
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application.Forms
                     aggList.Add(aggId, 121);
                     hcmWorker.AggregationList(aggList);
                     hcmPersonPrivateDetail.Join(0, hcmWorker, hcmPersonPrivateDetail.__tablehandle());
-                    binNode personMatch = newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Person_ID), newFieldExpr(hcmWorker, HcmWorker.__k_Person_ID), ExprEqual);
+                    binNode personMatch = newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Person_ID), newFieldExpr(hcmWorker, global::Dynamics.AX.Application.HcmWorker.__k_Person_ID), ExprEqual);
                     Where(newBinNode(personMatch, newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_NationalityCountryRegion_ID), new valueNode(MPQueryRangeFunctions.localCitizenship()), ExprNotEqual), ExprAnd), hcmPersonPrivateDetail);
                     hcmEmployment.Join(2, hcmPersonPrivateDetail, hcmEmployment.__tablehandle());
                     binNode workerMatch = newBinNode(newFieldExpr(hcmEmployment, HcmEmployment.__k_Worker_ID), newFieldExpr(hcmWorker, Fieldname2id(hcmWorker.__tablehandle(), @"RecId")), ExprEqual);
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application.Forms
                     aggList.Add(aggId, 121);
                     hcmWorker.AggregationList(aggList);
                     hcmPersonPrivateDetail.Join(0, hcmWorker, hcmPersonPrivateDetail.__tablehandle());
-                    binNode personMatch = newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Person_ID), newFieldExpr(hcmWorker, HcmWorker.__k_Person_ID), ExprEqual);
+                    binNode personMatch = newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Person_ID), newFieldExpr(hcmWorker, global::Dynamics.AX.Application.HcmWorker.__k_Person_ID), ExprEqual);
                     Where(newBinNode(personMatch, newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Gender_ID), new valueNode((int)HcmPersonGender_Values.Male), ExprEqual), ExprAnd), hcmPersonPrivateDetail);
                     hcmEmployment.Join(2, hcmPersonPrivateDetail, hcmEmployment.__tablehandle());
                     binNode workerMatch = newBinNode(newFieldExpr(hcmEmployment, HcmEmployment.__k_Worker_ID), newFieldExpr(hcmWorker, Fieldname2id(hcmWorker.__tablehandle(), @"RecId")), ExprEqual);
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application.Forms
                     aggList.Add(aggId, 121);
                     hcmWorker.AggregationList(aggList);
                     hcmPersonPrivateDetail.Join(0, hcmWorker, hcmPersonPrivateDetail.__tablehandle());
-                    binNode personMatch = newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Person_ID), newFieldExpr(hcmWorker, HcmWorker.__k_Person_ID), ExprEqual);
+                    binNode personMatch = newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Person_ID), newFieldExpr(hcmWorker, global::Dynamics.AX.Application.HcmWorker.__k_Person_ID), ExprEqual);
                     Where(newBinNode(personMatch, newBinNode(newFieldExpr(hcmPersonPrivateDetail, HcmPersonPrivateDetails.__k_Gender_ID), new valueNode((int)HcmPersonGender_Values.Female), ExprEqual), ExprAnd), hcmPersonPrivateDetail);
                     hcmEmployment.Join(2, hcmPersonPrivateDetail, hcmEmployment.__tablehandle());
                     binNode workerMatch = newBinNode(newFieldExpr(hcmEmployment, HcmEmployment.__k_Worker_ID), newFieldExpr(hcmWorker, Fieldname2id(hcmWorker.__tablehandle(), @"RecId")), ExprEqual);

@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application.Forms
 
                 Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime fromDate = DateTimeUtil.newDateTime(viewModel.getPeriod().parmFromDate(), 0);
                 SysIFilterValue fromFilterValue = SysFilterValueFactory.createFilterValueForDateTime(fromDate, PredefinedFunctions.Typename2id(@"FromDateTime"));
-                filter.addItem(fromFilterValue, SysFilterOperator.GreaterThanOrEqualTo);
+                filter.addItem(fromFilterValue, SysFilterOperator.GreaterThanOrEqual);
 
                 Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime toDate = DateTimeUtil.newDateTime(viewModel.getPeriod().parmToDate(), 86400);
                 SysIFilterValue toFilterValue = SysFilterValueFactory.createFilterValueForDateTime(toDate, PredefinedFunctions.Typename2id(@"ToDateTime"));

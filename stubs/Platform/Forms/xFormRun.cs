@@ -595,6 +595,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
+        /// <summary>The filter of the workspace that opened this form part (its caller); a part opened by no workspace has an empty filter.</summary>
+        public virtual global::Dynamics.AX.Application.SysIFilter parmSourceFilter()
+        {
+            global::Dynamics.AX.Application.SysIFilterProvider provider = this.args() == null ? null : this.args().caller() as global::Dynamics.AX.Application.SysIFilterProvider;
+            return provider == null ? global::Dynamics.AX.Application.SysFilterFactory.createEmptyFilter() : provider.parmFilter();
+        }
+
         /// <summary>A filter of the form changed: the data sources run their queries again.</summary>
         public virtual void onFilterChanged()
         {

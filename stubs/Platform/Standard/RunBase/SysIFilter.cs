@@ -13,6 +13,11 @@ namespace Dynamics.AX.Application
             this.items.Add(new object[] { _value, _operator, _resolutionMethod });
         }
 
+        public void addItem(SysIFilterValue _value, object _operator)
+        {
+            this.addItem(_value, _operator, SysFilterValueResolutionMethod.None);
+        }
+
         internal IList<object[]> Items()
         {
             return this.items;
