@@ -31,9 +31,7 @@ namespace Dynamics.AX.Application
         public virtual List parmColumns() { return this.columns; }
 
         public virtual List parmCalendars(List _calendars) { this.calendars = _calendars; return this.calendars; }
-        public virtual List parmCalendars() { return this.calendars; }
 
         public virtual List parmActivities(List _activities) { this.activities = _activities; return this.activities; }
-        public virtual List parmActivities() { return this.activities; }
     }
 }

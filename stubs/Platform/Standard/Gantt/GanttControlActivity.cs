@@ -19,7 +19,6 @@ namespace Dynamics.AX.Application
         public virtual string parmId() { return this.id; }
 
         public virtual string parmParentId(string _parentId) { this.parentId = _parentId; return this.parentId; }
-        public virtual string parmParentId() { return this.parentId; }
 
         public virtual string parmText(string _text) { this.text = _text; return this.text; }
         public virtual string parmText() { return this.text; }
@@ -28,13 +27,11 @@ namespace Dynamics.AX.Application
         public virtual string parmCalendarId() { return this.calendarId; }
 
         public virtual string parmTooltip(string _tooltip) { this.tooltip = _tooltip; return this.tooltip; }
-        public virtual string parmTooltip() { return this.tooltip; }
 
         public virtual utcdatetime parmFromDateTime(utcdatetime _fromDateTime) { this.fromDateTime = _fromDateTime; return this.fromDateTime; }
         public virtual utcdatetime parmFromDateTime() { return this.fromDateTime; }
 
         public virtual int parmSequenceNumber(int _sequenceNumber) { this.sequenceNumber = _sequenceNumber; return this.sequenceNumber; }
-        public virtual int parmSequenceNumber() { return this.sequenceNumber; }
 
         public virtual GanttControlStyle parmStyle() { return this.style; }
     }

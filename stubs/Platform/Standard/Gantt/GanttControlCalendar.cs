@@ -22,7 +22,5 @@ namespace Dynamics.AX.Application
         {
             this.workingTimeIntervals.addEnd(new object[] { _fromDateTime, _toDateTime });
         }
-
-        public virtual List getWorkingTimeIntervals() { return this.workingTimeIntervals; }
     }
 }

@@ -17,9 +17,5 @@ namespace Dynamics.AX.Application
             column.visible = _visible;
             return column;
         }
-
-        public virtual string parmLabel() { return this.label; }
-        public virtual int parmWidth() { return this.width; }
-        public virtual bool parmVisible() { return this.visible; }
     }
 }

@@ -13,7 +13,6 @@ namespace Dynamics.AX.Application
         private bool explicitOrdering;
 
         public virtual List parmTimeScales(List _timeScales) { this.timeScales = _timeScales; return this.timeScales; }
-        public virtual List parmTimeScales() { return this.timeScales; }
 
         public virtual utcdatetime parmFromDateTime(utcdatetime _fromDateTime) { this.fromDateTime = _fromDateTime; return this.fromDateTime; }
         public virtual utcdatetime parmFromDateTime() { return this.fromDateTime; }
@@ -22,9 +21,7 @@ namespace Dynamics.AX.Application
         public virtual utcdatetime parmToDateTime() { return this.toDateTime; }
 
         public virtual bool parmUseCalendars(bool _useCalendars) { this.useCalendars = _useCalendars; return this.useCalendars; }
-        public virtual bool parmUseCalendars() { return this.useCalendars; }
 
         public virtual bool parmExplicitOrdering(bool _explicitOrdering) { this.explicitOrdering = _explicitOrdering; return this.explicitOrdering; }
-        public virtual bool parmExplicitOrdering() { return this.explicitOrdering; }
     }
 }

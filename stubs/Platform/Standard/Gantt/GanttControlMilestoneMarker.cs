@@ -26,7 +26,5 @@ namespace Dynamics.AX.Application
         public virtual string parmId() { return this.id; }
         public virtual utcdatetime parmDateTime() { return this.dateTime; }
         public virtual string parmText() { return this.text; }
-        public virtual ImageReferenceSymbol parmSymbol() { return this.symbol; }
-        public virtual int parmColor() { return this.color; }
     }
 }

@@ -12,10 +12,5 @@ namespace Dynamics.AX.Application
             this.color = _color;
             return this.color;
         }
-
-        public virtual int parmColor()
-        {
-            return this.color;
-        }
     }
 }

@@ -29,19 +29,14 @@ namespace Dynamics.AX.Application
         }
 
         public virtual GanttControlSummaryType parmSummaryType(GanttControlSummaryType _summaryType) { this.summaryType = _summaryType; return this.summaryType; }
-        public virtual GanttControlSummaryType parmSummaryType() { return this.summaryType; }
 
         public virtual bool parmExpanded(bool _expanded) { this.expanded = _expanded; return this.expanded; }
-        public virtual bool parmExpanded() { return this.expanded; }
 
         public virtual bool parmShowBar(bool _showBar) { this.showBar = _showBar; return this.showBar; }
-        public virtual bool parmShowBar() { return this.showBar; }
 
         public virtual bool parmUseSimpleText(bool _useSimpleText) { this.useSimpleText = _useSimpleText; return this.useSimpleText; }
-        public virtual bool parmUseSimpleText() { return this.useSimpleText; }
 
         public virtual List parmColumnTexts(List _columnTexts) { this.columnTexts = _columnTexts; return this.columnTexts; }
-        public virtual List parmColumnTexts() { return this.columnTexts; }
 
         /// <summary>The markers shown on the summary's row; callers add to the list.</summary>
         public virtual List parmMilestoneMarkers() { return this.milestoneMarkers; }

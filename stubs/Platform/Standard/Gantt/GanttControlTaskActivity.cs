@@ -33,18 +33,13 @@ namespace Dynamics.AX.Application
         public virtual utcdatetime parmToDateTime() { return this.toDateTime; }
 
         public virtual decimal parmCompletionPct(decimal _completionPct) { this.completionPct = _completionPct; return this.completionPct; }
-        public virtual decimal parmCompletionPct() { return this.completionPct; }
 
         public virtual bool parmAllowMove(bool _allowMove) { this.allowMove = _allowMove; return this.allowMove; }
-        public virtual bool parmAllowMove() { return this.allowMove; }
 
         public virtual bool parmAllowResize(bool _allowResize) { this.allowResize = _allowResize; return this.allowResize; }
-        public virtual bool parmAllowResize() { return this.allowResize; }
 
         public virtual int parmGroupLoad(int _groupLoad) { this.groupLoad = _groupLoad; return this.groupLoad; }
-        public virtual int parmGroupLoad() { return this.groupLoad; }
 
         public virtual List parmColumnTexts(List _columnTexts) { this.columnTexts = _columnTexts; return this.columnTexts; }
-        public virtual List parmColumnTexts() { return this.columnTexts; }
     }
 }

@@ -15,7 +15,5 @@ namespace Dynamics.AX.Application
             scales.addEnd(scale);
             return scales;
         }
-
-        public virtual GanttTimescale parmTimescale() { return this.timescale; }
     }
 }

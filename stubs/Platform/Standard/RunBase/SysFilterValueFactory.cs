@@ -7,19 +7,9 @@ namespace Dynamics.AX.Application
 
     public partial class SysFilterValueFactory : XppObjectBase
     {
-        public static SysIFilterValue createFilterValueForDate(Date _value, int _typeIdentifier)
-        {
-            return create(_value, SysFilterValueTypeEnum.Date, _typeIdentifier);
-        }
-
         public static SysIFilterValue createFilterValueForDateTime(utcdatetime _value, int _typeIdentifier)
         {
             return create(_value, SysFilterValueTypeEnum.DateTime, _typeIdentifier);
-        }
-
-        public static SysIFilterValue createFilterValueForString(string _value, int _typeIdentifier)
-        {
-            return create(_value, SysFilterValueTypeEnum.String, _typeIdentifier);
         }
 
         private static SysIFilterValue create(object _value, SysFilterValueTypeEnum _valueType, int _typeIdentifier)
