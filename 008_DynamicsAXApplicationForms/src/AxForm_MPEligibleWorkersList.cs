@@ -1877,15 +1877,15 @@ private class MPWorkerBasicDetailsDataSource : FormDataSource
 					
 				}
 				//else if our caller is coming from the HRM Course Table
-				else if (element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId || element.args().dataset() == HcmCourseType.__k_HcmCourseTypeId)
+				else if (element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId || element.args().dataset() == global::Dynamics.AX.Application.HcmCourseType.__k_HcmCourseTypeId)
 				{
-					HRMCourseTable hrmCourseTable = new HRMCourseTable();
-					HcmCourseType  hcmCourseType = new HcmCourseType();
+					global::Dynamics.AX.Application.HRMCourseTable hrmCourseTable = new global::Dynamics.AX.Application.HRMCourseTable();
+					global::Dynamics.AX.Application.HcmCourseType  hcmCourseType = new global::Dynamics.AX.Application.HcmCourseType();
 					string courseLMEligibilityRule  = PredefinedFunctions.GetNullString();
 					long TALVOVANFinDim            = 0;
 					int dataset = element.args().dataset();
 					
-					if (dataset == HRMCourseTable.__k_HRMCourseTableId)
+					if (dataset == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 					{
 							Common courseRecord = element.args().record();
 							if (courseRecord == null)
@@ -1895,11 +1895,11 @@ private class MPWorkerBasicDetailsDataSource : FormDataSource
 							}
 							if (courseRecord.GetType() != typeof(Common))
 							{
-								hrmCourseTable = (HRMCourseTable)courseRecord.GetMapTable();
+								hrmCourseTable = (global::Dynamics.AX.Application.HRMCourseTable)courseRecord.GetMapTable();
 							}
 							else
 							{
-								hrmCourseTable = new HRMCourseTable();
+								hrmCourseTable = new global::Dynamics.AX.Application.HRMCourseTable();
 								hrmCourseTable.SetNullCursor();
 							}
 							courseLMEligibilityRule                 = EdtHelper.GetEdtStringTruncated((string)hrmCourseTable.getFieldValue("RALRANOREligibilityRuleId"), "TALVOVANEligibilityRuleId");
@@ -1909,7 +1909,7 @@ private class MPWorkerBasicDetailsDataSource : FormDataSource
 								TALVOVANFinDim														= hrmCourseTable.DefaultDimension;
 							}
 					}
-					else if (dataset == HcmCourseType.__k_HcmCourseTypeId)
+					else if (dataset == global::Dynamics.AX.Application.HcmCourseType.__k_HcmCourseTypeId)
 					{
 							Common courseRecord = element.args().record();
 							if (courseRecord == null)
@@ -1919,11 +1919,11 @@ private class MPWorkerBasicDetailsDataSource : FormDataSource
 							}
 							if (courseRecord.GetType() != typeof(Common))
 							{
-								hcmCourseType = (HcmCourseType)courseRecord.GetMapTable();
+								hcmCourseType = (global::Dynamics.AX.Application.HcmCourseType)courseRecord.GetMapTable();
 							}
 							else
 							{
-								hcmCourseType = new HcmCourseType();
+								hcmCourseType = new global::Dynamics.AX.Application.HcmCourseType();
 								hcmCourseType.SetNullCursor();
 							}
 							courseLMEligibilityRule                 = EdtHelper.GetEdtStringTruncated((string)hcmCourseType.getFieldValue("RALRANOREligibilityRuleId"), "TALVOVANEligibilityRuleId");
@@ -2265,17 +2265,17 @@ private class PersonnelNumber : FormDataObject
 						publisherShouldDisposeMDCObjects = ManagedSessionState.EnterPublisherScope("form:MPEligibleWorkersList.jumpRef", 1, "Brivanor");
 						Args args;
 						MenuFunction menuFunction;
-			HcmWorker hcmWorker;
+			global::Dynamics.AX.Application.HcmWorker hcmWorker;
 			
 			args         = null;
 			menuFunction = null;
-			hcmWorker    = new HcmWorker();
+			hcmWorker    = new global::Dynamics.AX.Application.HcmWorker();
 			
 			menuFunction = new MenuFunction("HcmWorker", MenuItemType.Display);
 			args         = new Args(menuFunction.@object());
 			
 			
-			hcmWorker = HcmWorker.findByPersonnelNumber(form.MPWorkerBasicDetails.PersonnelNumber);
+			hcmWorker = global::Dynamics.AX.Application.HcmWorker.findByPersonnelNumber(form.MPWorkerBasicDetails.PersonnelNumber);
 			
 			
 			

@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 		
 		[DebuggerHidden]
-		public override
+		public
 		object[] getSalaryPhaseFromRecord(long _accrPaymHeader)
 		{
 			if (MPAccrPaymHeaderCoCHelper.getSalaryPhaseFromRecordList.Count <= 0)
@@ -181,9 +181,9 @@ namespace Dynamics.AX.Application.Forms
 			MPAccrPaymHeaderSalaryPhaseRelation
 				relation =
 				default(MPAccrPaymHeaderSalaryPhaseRelation);
-			MPSalaryPhaseSetup
+			global::Dynamics.AX.Application.MPSalaryPhaseSetup
 				salaryPhaseSetup =
-				default(MPSalaryPhaseSetup);
+				default(global::Dynamics.AX.Application.MPSalaryPhaseSetup);
 			bool
 			runBase =
 			false;
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 		
 		[DebuggerHidden]
-		public override
+		public
 		MPSalaryPhaseSetupTmp fillTmpDateTable()
 		{
 			if (MPAccrPaymHeaderCoCHelper.fillTmpDateTableList.Count <= 0)
@@ -301,9 +301,9 @@ namespace Dynamics.AX.Application.Forms
 			XppPrePostArgs
 				prePostArgs =
 				default(XppPrePostArgs);
-			MPSalaryPhaseSetup
+			global::Dynamics.AX.Application.MPSalaryPhaseSetup
 				salaryPhaseSetup =
-				default(MPSalaryPhaseSetup);
+				default(global::Dynamics.AX.Application.MPSalaryPhaseSetup);
 			bool
 			runBase =
 			false;
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application.Forms
 					Kyriba.visible(CastHelper.ToBoolean((int)sharedParameters.IntegrateWithKyriba));
 					if (Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("JALROVIK")))
 					{
-						JALROVIKParameters
+						global::Dynamics.AX.Application.JALROVIKParameters
 							payParameters =	 global::Dynamics.AX.Application.JALROVIKParameters.find();
 						this.
 						B2B.visible(payParameters.EnableWPSPayrollService != Microsoft.Dynamics.Ax.Xpp.NoYes.No && payParameters.BankTypes == Dynamics.AX.Application.ExtensibleEnumValues.JALROVIKBankTypes_Values.Alrajhi);
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 		
 		[DebuggerHidden]
-		public override
+		public
 		void updateDesign()
 		{
 			if (MPAccrPaymHeaderCoCHelper.updateDesignList.Count <= 0)
@@ -778,7 +778,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 		
 		[DebuggerHidden]
-		public override
+		public
 		void updateQueryVal()
 		{
 			if (MPAccrPaymHeaderCoCHelper.updateQueryValList.Count <= 0)
@@ -1694,7 +1694,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
-			public override
+			public
 			string editShiftPhasesDescription(
 				bool _set,
 				Dynamics.AX.Application.MPAccrPaymHeader _period,
@@ -1708,7 +1708,7 @@ namespace Dynamics.AX.Application.Forms
 				return __n5911b9eb3ff7e7609c081554(_set, _period, _multiVal);
 			}
 			
-			public override
+			public
 			string __n5911b9eb3ff7e7609c081554(
 				bool _set,
 				Dynamics.AX.Application.MPAccrPaymHeader _period,
@@ -2489,7 +2489,7 @@ namespace Dynamics.AX.Application.Forms
 					runBase = ManagedSessionState.EnterPublisherScope("form:MPAccrPaymHeader.clicked", 1, "Brivanor");
 					if (Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("JALROVIK")))
 					{
-						JALROVIKParameters
+						global::Dynamics.AX.Application.JALROVIKParameters
 							jalrovikParameters =	 global::Dynamics.AX.Application.JALROVIKParameters.find();
 						if (jalrovikParameters.EnableWPSPayrollService != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
 						{

@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						// The goal rating lookup is bound to the rating model of the line's goal
 						// heading, so the values offered match that heading's scale.
-						Dynamics.AX.Application.MPAppraisalCycleTrans.lookupGoalRating(this, (long)((Common)HcmGoalHeading.find(form.MPAppraisalCycleTrans.GoalHeading)).getFieldValue("HcmRatingModelRecId"));
+						Dynamics.AX.Application.MPAppraisalCycleTrans.lookupGoalRating((FormReferenceControl)(object)this, (long)((Common)HcmGoalHeading.find(form.MPAppraisalCycleTrans.GoalHeading)).getFieldValue("HcmRatingModelRecId"));
 					}
 					return result;
 				}
@@ -790,7 +790,7 @@ namespace Dynamics.AX.Application.Forms
 					// and the choices come from that heading's rating model.
 					if (TrueFalseHelper.TrueFalse(form.MPAppraisalCycleTrans.GoalHeading))
 					{
-						Dynamics.AX.Application.MPAppraisalCycleTrans.lookupGoalRating(this, (long)((Common)HcmGoalHeading.find(form.MPAppraisalCycleTrans.GoalHeading)).getFieldValue("HcmRatingModelRecId"));
+						Dynamics.AX.Application.MPAppraisalCycleTrans.lookupGoalRating((FormReferenceControl)(object)this, (long)((Common)HcmGoalHeading.find(form.MPAppraisalCycleTrans.GoalHeading)).getFieldValue("HcmRatingModelRecId"));
 					}
 					return result;
 				}
@@ -842,7 +842,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						// The skill rating lookup uses the rating model of the skill found by id,
 						// so targets are limited to that skill's scale.
-						Dynamics.AX.Application.MPAppraisalCycleCompetencies.lookupSkillRating(this, HcmSkill.findBySkill(form.MPAppraisalCycleCompetencies.SkillId).RatingModel);
+						Dynamics.AX.Application.MPAppraisalCycleCompetencies.lookupSkillRating((FormReferenceControl)(object)this, HcmSkill.findBySkill(form.MPAppraisalCycleCompetencies.SkillId).RatingModel);
 					}
 					return result;
 				}
@@ -891,7 +891,7 @@ namespace Dynamics.AX.Application.Forms
 					{
 						// Choices come from the rating model of the skill found by the current
 						// competency's SkillId.
-						Dynamics.AX.Application.MPAppraisalCycleCompetencies.lookupSkillRating(this, HcmSkill.findBySkill(form.MPAppraisalCycleCompetencies.SkillId).RatingModel);
+						Dynamics.AX.Application.MPAppraisalCycleCompetencies.lookupSkillRating((FormReferenceControl)(object)this, HcmSkill.findBySkill(form.MPAppraisalCycleCompetencies.SkillId).RatingModel);
 					}
 					return result;
 				}

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPEssDirectDepositEntry.xpp", "Dynamics.AX.Application.Forms.MPEssDirectDepositEntry+InactiveWorkerBankAccount::resolveReference", 448);
                     instrument = ManagedSessionState.EnterPublisherScope("form:MPEssDirectDepositEntry.resolveReference", 1, "Brivanor");
-                    return MPWorkerBankAccountHelper.resolveWorkerInactiveBankAccountReference(form.workerRecId, form.legalEntityRecId, this);
+                    return MPWorkerBankAccountHelper.resolveWorkerInactiveBankAccountReference(form.workerRecId, form.legalEntityRecId, (FormReferenceControl)(object)this);
                 }
                 finally
                 {

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
 		/// penalty record is selected. Pre handlers may rewrite both arguments and post handlers
 		/// may replace the result.
 		/// </summary>
-		public int cbq([In] bool _showAll, [In] MPPenaltyType _penaltyType, [In][DefaultParameterValue(true)] bool c)
+		public int getPenaltyCountLinesImpl([In] bool _showAll, [In] MPPenaltyType _penaltyType, [In][DefaultParameterValue(true)] bool c)
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			MPWorkerPenaltyLines penaltyLines = default(MPWorkerPenaltyLines);

@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application.Forms
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
-        public override int getPenaltyCountLines([System.Runtime.InteropServices.In] bool _showAll, [System.Runtime.InteropServices.In] MPPenaltyType _penaltyType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _penaltyTypeWasNull)
+        public int getPenaltyCountLines([System.Runtime.InteropServices.In] bool _showAll, [System.Runtime.InteropServices.In] MPPenaltyType _penaltyType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _penaltyTypeWasNull)
         {
             if (_penaltyTypeWasNull)
                 _penaltyType = MPPenaltyType.MissingPunch;

@@ -17,9 +17,9 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate xppAfterVariable;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> nextCallStacks;
-        public HcmWorker    worker;
+        public global::Dynamics.AX.Application.HcmWorker    worker;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker   _HcmWorker_1;
+        private global::Dynamics.AX.Application.HcmWorker   _HcmWorker_1;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query       _HcmWorker_1_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            worker = new HcmWorker();
+            worker = new global::Dynamics.AX.Application.HcmWorker();
         }
 
         public override int handle()
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application.Forms
                     // Only when the caller passed an employee record is the page narrowed to that
                     // person; otherwise worker stays the empty buffer from __InitFields and the
                     // list shows everyone.
-                    if (args().dataset() == HcmWorker.__k_HcmWorkerId)
+                    if (args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                     {
                         Common record = args().@record();
                         // A missing caller record is replaced by a null cursor so the type check
@@ -146,16 +146,16 @@ namespace Dynamics.AX.Application.Forms
                             record = new Common();
                             record.SetNullCursor();
                         }
-                        HcmWorker workerRecord;
+                        global::Dynamics.AX.Application.HcmWorker workerRecord;
                         if (record.GetType() != typeof(Common))
                         {
                             // The caller record may be a map; GetMapTable yields the underlying
                             // table buffer that is stored as the worker to filter on.
-                            workerRecord = (HcmWorker)record.GetMapTable();
+                            workerRecord = (global::Dynamics.AX.Application.HcmWorker)record.GetMapTable();
                         }
                         else
                         {
-                            workerRecord = new HcmWorker();
+                            workerRecord = new global::Dynamics.AX.Application.HcmWorker();
                             workerRecord.SetNullCursor();
                         }
                         this.worker = workerRecord;
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application.Forms
                 this.addDisplayMethod("HcmWorker_PersonnelBusinessProcess_Extension.activeTaskCount",1,0,0,0,"HcmWorker_1",true);
                 // Registered as a static display method taking the worker table, unlike the
                 // instance methods around it.
-                this.addDisplayMethod("HcmWorker_Extension::getFIO_RU",3,16,PredefinedFunctions.Typename2id("HcmWorkerName"),HcmWorker.__k_HcmWorkerId,"HcmWorker_1",true);
+                this.addDisplayMethod("HcmWorker_Extension::getFIO_RU",3,16,PredefinedFunctions.Typename2id("HcmWorkerName"),global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId,"HcmWorker_1",true);
                 this.addDisplayMethod("HcmWorker_AppSuite_Extension.workerCurrentPerformanceRating",1,16,PredefinedFunctions.Typename2id("HRMCompPerfRatingId"),0,"HcmWorker_1",true);
                 this.addDisplayMethod("MPWorker_Extension.GetActiveGrade",1,16,PredefinedFunctions.Typename2id("MPGradeId"),0,"HcmWorker_1",true);
                 this.addDisplayMethod("MPWorker_Extension.Allowances",1,18,PredefinedFunctions.Typename2id("MPAmtAllowances"),0,"HcmWorker_1",true);
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application.Forms
           }
         }
 
-        private HcmWorker HcmWorker_1
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker_1
         {
           get
           {
@@ -353,9 +353,9 @@ namespace Dynamics.AX.Application.Forms
               FormObjectSet _l_ds = this.dataSource("HcmWorker_1");
               if (_l_ds == null)
               {
-                return new HcmWorker();
+                return new global::Dynamics.AX.Application.HcmWorker();
               }
-              _HcmWorker_1 = _l_ds.cursor() as HcmWorker;
+              _HcmWorker_1 = _l_ds.cursor() as global::Dynamics.AX.Application.HcmWorker;
             }
             return _HcmWorker_1;
           }
@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application.Forms
                     qbdsFacts = form.HcmWorker_1_ds.query().dataSourceName("HcmWorker_1");
                     // Sort by personnel number ascending is added after base.init because the data
                     // source query only exists from that point.
-                    qbdsFacts.addSortField(HcmWorker.__k_PersonnelNumber_ID,SortOrder.Ascending);
+                    qbdsFacts.addSortField(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID,SortOrder.Ascending);
                 }
                 finally
                 {
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application.Forms
                         // This range carries no value, so it filters nothing; it is only locked,
                         // which keeps the user from adding a personnel-number filter while the
                         // page is scoped to one employee.
-                        queryRangePersonnelNumber = queryBuildDataSource().addRange(HcmWorker.__k_PersonnelNumber_ID);
+                        queryRangePersonnelNumber = queryBuildDataSource().addRange(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID);
                         queryRangePersonnelNumber.status((int)RangeStatus.Locked);
                     }
                     // Ranges must be in place before the base query runs, as they are read when

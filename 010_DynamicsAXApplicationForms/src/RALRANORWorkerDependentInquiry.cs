@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int ID;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         public FormDataSource HcmWorker_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
                 return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(RALRANORWorkerDependentInquiry), this);
             }
         }
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -221,9 +221,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet __tmp0 = this.dataSource("HcmWorker");
                     if (__tmp0 == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    _HcmWorker = __tmp0.cursor() as HcmWorker;
+                    _HcmWorker = __tmp0.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return _HcmWorker;
             }

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
 		public static XppPrePostDelegate  displayDimensionNameControlsPreHandler;
 		public static XppPrePostDelegate  displayDimensionNameControlsPostHandler;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private Dictionary<string, Stack<int>> chainOfCommandStates;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private HcmWorker           _HcmWorker                             ;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private global::Dynamics.AX.Application.HcmWorker           _HcmWorker                             ;
 		public  FormDataSource       HcmWorker_ds;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private Query               _HcmWorker_q                           ;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private QueryRun            _HcmWorker_qr                          ;
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application.Forms
 				addDisplayMethod("HcmWorker_PersonnelManagement_Extension.displayCompensationCumulativePayRateAmountMst", 1, 18, PredefinedFunctions.Typename2id("HRMCompPayRateCumAmountMst"), 0, "HcmWorker", true);
 				addDisplayMethod("HcmWorker_PersonnelManagement_Extension.displayWorkerExtendedStatus", 1, 4, 0, 0, "HcmWorker", true);
 				addDisplayMethod("HcmWorker_PersonnelBusinessProcess_Extension.activeTaskCount", 1, 0, 0, 0, "HcmWorker", true);
-				addDisplayMethod("HcmWorker_Extension::getFIO_RU", 3, 16, PredefinedFunctions.Typename2id("HcmWorkerName"), HcmWorker.__k_HcmWorkerId, "HcmWorker", true);
+				addDisplayMethod("HcmWorker_Extension::getFIO_RU", 3, 16, PredefinedFunctions.Typename2id("HcmWorkerName"), global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId, "HcmWorker", true);
 				addDisplayMethod("HcmWorker_AppSuite_Extension.workerCurrentPerformanceRating", 1, 16, PredefinedFunctions.Typename2id("HRMCompPerfRatingId"), 0, "HcmWorker", true);
 				addDisplayMethod("MPWorker_Extension.GetActiveGrade", 1, 16, PredefinedFunctions.Typename2id("MPGradeId"), 0, "HcmWorker", true);
 				addDisplayMethod("MPWorker_Extension.Allowances", 1, 18, PredefinedFunctions.Typename2id("MPAmtAllowances"), 0, "HcmWorker", true);
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private 		HcmWorker           HcmWorker                              
+		private 		global::Dynamics.AX.Application.HcmWorker           HcmWorker                              
 		{
 			get
 			{
@@ -471,9 +471,9 @@ namespace Dynamics.AX.Application.Forms
 
 					if (os == null)
 					{
-						return new HcmWorker();
+						return new global::Dynamics.AX.Application.HcmWorker();
 					}
-					_HcmWorker = os.cursor() as HcmWorker;
+					_HcmWorker = os.cursor() as global::Dynamics.AX.Application.HcmWorker;
 				}
 				return _HcmWorker;
 			}
@@ -765,7 +765,7 @@ namespace Dynamics.AX.Application.Forms
 					c = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerIdentificationForm.init", 1, "Brivanor");
 					base.init();
 					form.HcmPersonidentificationNumber_ds.queryBuildDataSource().clearLinks();
-					form.HcmPersonidentificationNumber_ds.query().dataSourceTable(HcmPersonIdentificationNumber.__k_HcmPersonIdentificationNumberId).addLink(HcmWorker.__k_Person_ID                            , HcmPersonIdentificationNumber.__k_Person_ID                                            );
+					form.HcmPersonidentificationNumber_ds.query().dataSourceTable(HcmPersonIdentificationNumber.__k_HcmPersonIdentificationNumberId).addLink(global::Dynamics.AX.Application.HcmWorker.__k_Person_ID                            , HcmPersonIdentificationNumber.__k_Person_ID                                            );
 				}
 				finally
 				{

@@ -396,15 +396,15 @@ namespace Dynamics.AX.Application.Forms
 
             public Date __n5189f5867885b69b61ac92c5([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
             {
-                HRMApplication hrmApplication = default(HRMApplication);
-                global::Dynamics.AX.Application.RALRANORWorkerOffer workerOffer = default(RALRANORWorkerOffer);
+                global::Dynamics.AX.Application.HRMApplication hrmApplication = default(global::Dynamics.AX.Application.HRMApplication);
+                global::Dynamics.AX.Application.RALRANORWorkerOffer workerOffer = default(global::Dynamics.AX.Application.RALRANORWorkerOffer);
                 bool doProf = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOfferSummaryHireInquiry.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOfferSummaryHireInquiry+RALRANORWorkerOfferSummaryHireView::getSubmittedByDate", 56);
                     doProf = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerOfferSummaryHireInquiry.getSubmittedByDate", 1, "Brivanor");
                     Date offerDate = PredefinedFunctions.GetNullDate();
-                    hrmApplication = new HRMApplication();
+                    hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
                     workerOffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                     workerOffer.Find(workerOffer.__tablehandle());
                     workerOffer.FirstOnly();
@@ -447,15 +447,15 @@ namespace Dynamics.AX.Application.Forms
 
             public Date __ncbea9fe6714071b613857274([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
             {
-                HRMApplication hrmApplication = default(HRMApplication);
-                global::Dynamics.AX.Application.RALRANORWorkerOffer workerOffer = default(RALRANORWorkerOffer);
+                global::Dynamics.AX.Application.HRMApplication hrmApplication = default(global::Dynamics.AX.Application.HRMApplication);
+                global::Dynamics.AX.Application.RALRANORWorkerOffer workerOffer = default(global::Dynamics.AX.Application.RALRANORWorkerOffer);
                 bool doProf = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORWorkerOfferSummaryHireInquiry.xpp", "Dynamics.AX.Application.Forms.RALRANORWorkerOfferSummaryHireInquiry+RALRANORWorkerOfferSummaryHireView::getLastApprovedByDate", 77);
                     doProf = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerOfferSummaryHireInquiry.getLastApprovedByDate", 1, "Brivanor");
                     Date LastApprovedByDate = PredefinedFunctions.GetNullDate();
-                    hrmApplication = new HRMApplication();
+                    hrmApplication = new global::Dynamics.AX.Application.HRMApplication();
                     workerOffer = new global::Dynamics.AX.Application.RALRANORWorkerOffer();
                     workerOffer.Find(workerOffer.__tablehandle());
                     workerOffer.FirstOnly();

@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application.Forms
                             apc(_pre_args);
                         }
                     }
-                    HcmWorker Worker = new HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker Worker = new global::Dynamics.AX.Application.HcmWorker();
                     global::Dynamics.AX.Application.MPPayCycles MPPayCycles_diff_local = new global::Dynamics.AX.Application.MPPayCycles();
                     base.init();
                     DimensionEntryControl.parmCompany(PredefinedFunctions.curext());
@@ -165,13 +165,13 @@ namespace Dynamics.AX.Application.Forms
                     paycycleRange = SysQuery.findOrCreateRange(BraraTorInquiry_ds.query().dataSourceTable(Dynamics.AX.Application.BraraTorInquiry.__k_BraraTorInquiryId), Dynamics.AX.Application.BraraTorInquiry.__k_MPPayCycleID_ID);
                     if (TrueFalseHelper.TrueFalse(args()) && TrueFalseHelper.TrueFalse(args().dataset()))
                     {
-                        if (args().dataset() == HcmWorker.__k_HcmWorkerId)
+                        if (args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                         {
                             Common workerRecord = args().@record();
-                            Worker = workerRecord is null || workerRecord.GetType() == typeof(Common) ? null : workerRecord.GetMapTable() as HcmWorker;
+                            Worker = workerRecord is null || workerRecord.GetType() == typeof(Common) ? null : workerRecord.GetMapTable() as global::Dynamics.AX.Application.HcmWorker;
                             if (Worker is null)
                             {
-                                Worker = new HcmWorker();
+                                Worker = new global::Dynamics.AX.Application.HcmWorker();
                                 Worker.SetNullCursor();
                             }
                             workerRange.value(Global.queryValue(Worker.RecId));

@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private HcmWorker HcmWorker
+		private global::Dynamics.AX.Application.HcmWorker HcmWorker
 		{
 			get
 			{
@@ -95,9 +95,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet objectSet = this.dataSource(nameof(HcmWorker));
 					if (objectSet == null)
 					{
-						return new HcmWorker();
+						return new global::Dynamics.AX.Application.HcmWorker();
 					}
-					_HcmWorker = objectSet.cursor() as HcmWorker;
+					_HcmWorker = objectSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
 				}
 
 				return _HcmWorker;
@@ -644,14 +644,14 @@ namespace Dynamics.AX.Application.Forms
 					element.validateOff();
 
 					Microsoft.Dynamics.Ax.Xpp.Common workerRecord = form.HcmWorker_ds.getFirst(1);
-					HcmWorker hcmWorker;
+					global::Dynamics.AX.Application.HcmWorker hcmWorker;
 					if (workerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 					{
-						hcmWorker = (HcmWorker)workerRecord.GetMapTable();
+						hcmWorker = (global::Dynamics.AX.Application.HcmWorker)workerRecord.GetMapTable();
 					}
 					else
 					{
-						hcmWorker = new HcmWorker();
+						hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 						hcmWorker.SetNullCursor();
 					}
 
@@ -692,11 +692,11 @@ namespace Dynamics.AX.Application.Forms
 						workerRecord = form.HcmWorker_ds.getNext();
 						if (workerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 						{
-							hcmWorker = (HcmWorker)workerRecord.GetMapTable();
+							hcmWorker = (global::Dynamics.AX.Application.HcmWorker)workerRecord.GetMapTable();
 						}
 						else
 						{
-							hcmWorker = new HcmWorker();
+							hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 							hcmWorker.SetNullCursor();
 						}
 					}
@@ -1225,7 +1225,7 @@ namespace Dynamics.AX.Application.Forms
 		private QueryRun _RALRANORShiftCopyTmpV2_qr;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private HcmWorker _HcmWorker;
+		private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _HcmWorker_q;

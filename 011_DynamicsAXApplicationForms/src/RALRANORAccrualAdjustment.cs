@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application.Forms
         private MPAccrualAdjustmentLines _MPAccrualAdjustmentLines;
         private Query _MPAccrualAdjustmentLines_q;
         private QueryRun _MPAccrualAdjustmentLines_qr;
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         private MPAccrualAdjustmentDataSource MPAccrualAdjustment_ds;
         private MPAccrualAdjustmentLinesDataSource MPAccrualAdjustmentLines_ds;
         public FormDataSource HcmWorker_ds;
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -231,9 +231,9 @@ namespace Dynamics.AX.Application.Forms
 
                     if (mcursor == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    _HcmWorker = mcursor.cursor() as HcmWorker;
+                    _HcmWorker = mcursor.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
                 return _HcmWorker;
             }
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application.Forms
             long accountDimension;
             long ledgerDimension;
             MPAccrualAdjustmentLines lines;
-            HcmWorker worker_1;
+            global::Dynamics.AX.Application.HcmWorker worker_1;
             string loopCurrency;
             decimal sumAmountCur;
             decimal sumAmountMST;
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application.Forms
             postToLedger.initVoucher();
 
             lines = new MPAccrualAdjustmentLines();
-            worker_1 = new HcmWorker();
+            worker_1 = new global::Dynamics.AX.Application.HcmWorker();
             loopCurrency = PredefinedFunctions.GetNullString();
             sumAmountCur = 0;
             sumAmountMST = 0;
@@ -873,13 +873,13 @@ namespace Dynamics.AX.Application.Forms
             linesDs.RegisterXppDataFieldILImplementation("Worker", "Forms.RALRANORAccrualAdjustment+FormDataField.MPAccrualAdjustmentLines.Worker");
 
             FormBuildControl NavigationListGroup = d.control("NavigationListGroup") as FormBuildControl;
-            FormBuildControl QuickFilterControl = NavigationListGroup.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
+            FormBuildControl QuickFilterControl = (FormBuildControl)NavigationListGroup.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
             QuickFilterControl.name("QuickFilterControl");
             QuickFilterControl.width(0, 3);
             ((QuickFilterControlBuild)QuickFilterControl).targetControlName("Grid");
 
             FormBuildControl CustomFilterGroup = d.control("CustomFilterGroup") as FormBuildControl;
-            FormBuildControl QuickFilterControl1 = CustomFilterGroup.addControlEx("QuickFilterControl", "QuickFilterControl1", null, true);
+            FormBuildControl QuickFilterControl1 = (FormBuildControl)CustomFilterGroup.addControlEx("QuickFilterControl", "QuickFilterControl1", null, true);
             QuickFilterControl1.name("QuickFilterControl1");
             ((QuickFilterControlBuild)QuickFilterControl1).targetControlName("MainGrid");
             ((QuickFilterControlBuild)QuickFilterControl1).defaultColumnName("MainGrid_MPAccrAdjustmentId");

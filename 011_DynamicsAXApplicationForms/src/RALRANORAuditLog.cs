@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
                 || dataset == global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId
                 || dataset == MPIncrementHeader.__k_MPIncrementHeaderId)
             {
-                HcmWorker worker        = new HcmWorker();
+                global::Dynamics.AX.Application.HcmWorker worker        = new global::Dynamics.AX.Application.HcmWorker();
                 string personnelNumber  = "";
                 string name             = "";
                 string benefitId        = "";
@@ -70,28 +70,28 @@ namespace Dynamics.AX.Application.Forms
                 if (tableId == HcmWorkerBankAccount.__k_HcmWorkerBankAccountId)
                 {
                     HcmWorkerBankAccount hcmWorkerBankAccount = AsTable<HcmWorkerBankAccount>(record);
-                    worker = HcmWorker.find(hcmWorkerBankAccount.Worker);
+                    worker = global::Dynamics.AX.Application.HcmWorker.find(hcmWorkerBankAccount.Worker);
 
                     type = RALRANORProcessType.GratuityIncreaseByBankAccountChange;
                 }
                 else if (tableId == HcmEmployment.__k_HcmEmploymentId)
                 {
                     HcmEmployment hcmEmployment = AsTable<HcmEmployment>(record);
-                    worker = HcmWorker.find(hcmEmployment.Worker);
+                    worker = global::Dynamics.AX.Application.HcmWorker.find(hcmEmployment.Worker);
 
                     type = RALRANORProcessType.GratuityIncreaseByWorkExperienceChange;
                 }
                 else if (tableId == global::Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId)
                 {
                     global::Dynamics.AX.Application.MPLegalCommitment legalCommitment = AsTable<global::Dynamics.AX.Application.MPLegalCommitment>(record);
-                    worker = HcmWorker.find(legalCommitment.Worker);
+                    worker = global::Dynamics.AX.Application.HcmWorker.find(legalCommitment.Worker);
 
                     type = RALRANORProcessType.GratuityIncreaseByLegalCommitmentChange;
                 }
                 else if (tableId == global::Dynamics.AX.Application.MPBenefitWorkerAssignment.__k_MPBenefitWorkerAssignmentId)
                 {
                     global::Dynamics.AX.Application.MPBenefitWorkerAssignment benefitWorkerAssignment = AsTable<global::Dynamics.AX.Application.MPBenefitWorkerAssignment>(record);
-                    worker = HcmWorker.find(benefitWorkerAssignment.Worker);
+                    worker = global::Dynamics.AX.Application.HcmWorker.find(benefitWorkerAssignment.Worker);
 
                     type        = RALRANORProcessType.BankPaymentListAdjustmentByWorkerAssignmentChange;
                     benefitId   = benefitWorkerAssignment.MPBenefitId;
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
                 else if (tableId == MPIncrementHeader.__k_MPIncrementHeaderId)
                 {
                     MPIncrementHeader incrementHeader = AsTable<MPIncrementHeader>(record);
-                    worker = HcmWorker.find(incrementHeader.Worker);
+                    worker = global::Dynamics.AX.Application.HcmWorker.find(incrementHeader.Worker);
 
                     type            = RALRANORProcessType.StaffSuggestionListByDailyRiskSalaryIncical;
                     benefitId       = incrementHeader.MPBenefitId;
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application.Forms
             FormBuildControl _formBuildEncapsulationControlObj1;
             // Adds the quick filter to the FormGroup control at run time, before base.init()
             // builds the form from this design.
-            _formBuildEncapsulationControlObj1 = _formBuildControlObj.addControlEx("QuickFilterControl", "QuickFilterControl1", null, true);
+            _formBuildEncapsulationControlObj1 = (FormBuildControl)_formBuildControlObj.addControlEx("QuickFilterControl", "QuickFilterControl1", null, true);
             _formBuildEncapsulationControlObj1.name("QuickFilterControl1");
             return _formInstance;
         }

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
 
 		public bool inHcmGoalDataSourceResearch;
 
-		public HcmGoal goalLookupRecord;
+		public global::Dynamics.AX.Application.HcmGoal goalLookupRecord;
 
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Dynamics.AX.Application.RALRANORParentGoal _RALRANORParentGoal;
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
 		private QueryRun _RALRANORParentGoal_qr;
 
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private HcmGoal _HcmGoal;
+		private global::Dynamics.AX.Application.HcmGoal _HcmGoal;
 
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Query _HcmGoal_q;
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
 		private QueryRun _HcmGoal_qr;
 
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private HcmWorker _HcmWorker;
+		private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 
 		public FormDataSource HcmWorker_ds;
 
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application.Forms
 		private void __InitFields()
 		{
 			inHcmGoalDataSourceResearch = false;
-			goalLookupRecord = new HcmGoal();
+			goalLookupRecord = new global::Dynamics.AX.Application.HcmGoal();
 		}
 
 		public override int handle()
@@ -627,9 +627,9 @@ namespace Dynamics.AX.Application.Forms
 				// The title shows the goal description when a goal record is present and its
 				// description is not empty; otherwise it is cleared, so the previous goal's text
 				// never remains.
-				if (TrueFalseHelper.TrueFalse((Common)HcmGoal) && !string.IsNullOrEmpty(HcmGoal.Description))
+				if (TrueFalseHelper.TrueFalse((Common)HcmGoal) && !string.IsNullOrEmpty(global::Dynamics.AX.Application.HcmGoal.Description))
 				{
-					((FormControl)TitleString).text(HcmGoal.Description);
+					((FormControl)TitleString).text(global::Dynamics.AX.Application.HcmGoal.Description);
 				}
 				else
 				{
@@ -875,7 +875,7 @@ namespace Dynamics.AX.Application.Forms
 						getSourceDescriptionPreHandler.Invoke(prePostArgs);
 					}
 				}
-				result = HcmGoal.Description;
+				result = global::Dynamics.AX.Application.HcmGoal.Description;
 				if (getSourceDescriptionPostHandler != null)
 				{
 					prePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -1023,7 +1023,7 @@ namespace Dynamics.AX.Application.Forms
 			return result;
 		}
 
-		private global::Microsoft.Dynamics.Ax.Xpp.Map createFiltersForGoalEntityWordExport([global::System.Runtime.InteropServices.In] HcmGoal goal)
+		private global::Microsoft.Dynamics.Ax.Xpp.Map createFiltersForGoalEntityWordExport([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.HcmGoal goal)
 		{
 			global::Microsoft.Dynamics.Ax.Xpp.Map filters;
 			try
@@ -1036,7 +1036,7 @@ namespace Dynamics.AX.Application.Forms
 				global::Microsoft.Dynamics.Platform.Integration.Office.FilterBinaryNode goalFilter = filterBuilder.areEqual("Goal", (object)goal.GoalId);
 				// If the worker or heading record is not found, find returns an empty buffer and
 				// its blank id becomes part of the filter.
-				HcmWorker worker = HcmWorker.find(goal.Worker);
+				global::Dynamics.AX.Application.HcmWorker worker = global::Dynamics.AX.Application.HcmWorker.find(goal.Worker);
 				global::Microsoft.Dynamics.Platform.Integration.Office.FilterBinaryNode workerFilter = filterBuilder.areEqual("PersonnelNumber", (object)worker.PersonnelNumber);
 				HcmGoalHeading goalHeading = HcmGoalHeading.find(goal.GoalHeading);
 				global::Microsoft.Dynamics.Platform.Integration.Office.FilterBinaryNode goalHeadingFilter = filterBuilder.areEqual("GoalHeadingId", (object)goalHeading.GoalHeadingId);
@@ -1421,7 +1421,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private HcmGoal HcmGoal
+		private global::Dynamics.AX.Application.HcmGoal HcmGoal
 		{
 			get
 			{
@@ -1430,9 +1430,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet dataSourceSet = dataSource("HcmGoal");
 					if (dataSourceSet == null)
 					{
-						return new HcmGoal();
+						return new global::Dynamics.AX.Application.HcmGoal();
 					}
-					_HcmGoal = dataSourceSet.cursor() as HcmGoal;
+					_HcmGoal = dataSourceSet.cursor() as global::Dynamics.AX.Application.HcmGoal;
 				}
 				return _HcmGoal;
 			}
@@ -1476,7 +1476,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private HcmWorker HcmWorker
+		private global::Dynamics.AX.Application.HcmWorker HcmWorker
 		{
 			get
 			{
@@ -1485,9 +1485,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet dataSourceSet = dataSource("HcmWorker");
 					if (dataSourceSet == null)
 					{
-						return new HcmWorker();
+						return new global::Dynamics.AX.Application.HcmWorker();
 					}
-					_HcmWorker = dataSourceSet.cursor() as HcmWorker;
+					_HcmWorker = dataSourceSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
 				}
 				return _HcmWorker;
 			}
@@ -2436,16 +2436,16 @@ namespace Dynamics.AX.Application.Forms
 					global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORParentGoal.xpp", "Dynamics.AX.Application.Forms.RALRANORParentGoal+Worker::resolveReference", 321u);
 					publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:RALRANORParentGoal.resolveReference", 1, "Brivanor");
 					global::Microsoft.Dynamics.Ax.Xpp.Common resolvedRecord = base.resolveReference(_formReferenceControl);
-					HcmWorker resolvedWorker;
+					global::Dynamics.AX.Application.HcmWorker resolvedWorker;
 					// A base result of the plain Common type means nothing was resolved, so an
 					// empty worker with a null cursor stands in for it.
 					if (!(((object)resolvedRecord).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
 					{
-						resolvedWorker = (HcmWorker)(object)resolvedRecord.GetMapTable();
+						resolvedWorker = (global::Dynamics.AX.Application.HcmWorker)(object)resolvedRecord.GetMapTable();
 					}
 					else
 					{
-						resolvedWorker = new HcmWorker();
+						resolvedWorker = new global::Dynamics.AX.Application.HcmWorker();
 						((Common)resolvedWorker).SetNullCursor();
 					}
 					// A resolved worker that fails the active-worker check of hcmWorkerLookup is
@@ -2453,7 +2453,7 @@ namespace Dynamics.AX.Application.Forms
 					// set the field.
 					if (!EqualHelper.Equal((Common)resolvedWorker, (XppObjectBase)null) && !((Forms.RALRANORParentGoal)element).hcmWorkerLookup.validateWorker(((Common)resolvedWorker).RecId))
 					{
-						HcmWorker emptyWorker = new HcmWorker();
+						global::Dynamics.AX.Application.HcmWorker emptyWorker = new global::Dynamics.AX.Application.HcmWorker();
 						((Common)emptyWorker).SetNullCursor();
 						resolvedWorker = emptyWorker;
 					}

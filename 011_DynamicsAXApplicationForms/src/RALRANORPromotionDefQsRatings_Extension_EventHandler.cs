@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
             HcmTopicRating topicRating = new HcmTopicRating();
             // A RecId of 0 matches no stored record, so ratingModel is empty here and the range
             // below filters on 0.
-            HcmRatingModel ratingModel = HcmRatingModel.find(0L);
+            global::Dynamics.AX.Application.HcmRatingModel ratingModel = global::Dynamics.AX.Application.HcmRatingModel.find(0L);
             Query query = new Query();
             SysReferenceTableLookup tableLookup = SysReferenceTableLookup.newParameters(HcmRatingLevel.__k_HcmRatingLevelId, _formReferenceControl);
             QueryBuildDataSource qbdsRating = query.addDataSource(HcmRatingLevel.__k_HcmRatingLevelId);
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application.Forms
         {
             // The model is read from the active HcmTopicRating buffer, so the lookup follows
             // whichever topic rating row is selected when it opens.
-            HcmRatingModel hrModel = HcmRatingModel.find((long)HcmTopicRating.getFieldValue("MELRATORRatingModel"));
+            global::Dynamics.AX.Application.HcmRatingModel hrModel = global::Dynamics.AX.Application.HcmRatingModel.find((long)HcmTopicRating.getFieldValue("MELRATORRatingModel"));
             Query query = new Query();
             SysReferenceTableLookup tableLookup = SysReferenceTableLookup.newParameters(HcmRatingLevel.__k_HcmRatingLevelId, _formReferenceControl);
             QueryBuildDataSource qbdsRating = query.addDataSource(HcmRatingLevel.__k_HcmRatingLevelId);
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application.Forms
                 // Returns the worker's stored photo, or a generic person symbol when there is no
                 // image record or the image is empty.
                 object[] csharppackedImage = ContainerHelper.connull;
-                HcmPersonImage hcmPersonImage = HcmPersonImage.findByPerson(HcmWorker.find(_line.Worker).Person);
+                HcmPersonImage hcmPersonImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_line.Worker).Person);
                 if (TrueFalseHelper.TrueFalse(hcmPersonImage) && TrueFalseHelper.TrueFalse(hcmPersonImage.Image))
                 {
                     csharppackedImage = hcmPersonImage.Image;

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
 			public object[] displayImage()
 			{
 				object[] image;
-				HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(form.MELRATORCompetencyAssignmentLink.Worker).Person);
+				HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(form.MELRATORCompetencyAssignmentLink.Worker).Person);
 
 				if (TrueFalseHelper.TrueFalse(personImage) && TrueFalseHelper.TrueFalse(personImage.Image))
 				{
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				HcmPosition position = new HcmPosition();
 				HcmPositionWorkerAssignment assignment = new HcmPositionWorkerAssignment();
-				HcmWorker worker = new HcmWorker();
+				global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
 
 				try
 				{

@@ -27,8 +27,8 @@ namespace Dynamics.AX.Application.Forms
 
 		private HcmDiscussion _HcmDiscussion;
 		private HcmTopic _HcmTopic;
-		private HcmGoal _HcmGoalObjectives;
-		private HcmGoal _HcmGoalStandards;
+		private global::Dynamics.AX.Application.HcmGoal _HcmGoalObjectives;
+		private global::Dynamics.AX.Application.HcmGoal _HcmGoalStandards;
 		private HcmTopic _HcmTopicValues;
 		private MELRATORCompetencyAssignmentLink _MELRATORCompetencyAssignmentLink;
 
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
 		/// </summary>
 		public decimal goalEmployeeTotal([In] MELRATORGoalType _goalType)
 		{
-			HcmGoal goal = new HcmGoal();
+			global::Dynamics.AX.Application.HcmGoal goal = new global::Dynamics.AX.Application.HcmGoal();
 			HcmTopicRef topicRef = new HcmTopicRef();
 			HcmTopicRating rating = new HcmTopicRating();
 
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application.Forms
 		/// </summary>
 		public decimal goalManagerTotal([In] MELRATORGoalType _goalType)
 		{
-			HcmGoal goal = new HcmGoal();
+			global::Dynamics.AX.Application.HcmGoal goal = new global::Dynamics.AX.Application.HcmGoal();
 			HcmTopicRef topicRef = new HcmTopicRef();
 			HcmTopicRating rating = new HcmTopicRating();
 
@@ -538,13 +538,13 @@ namespace Dynamics.AX.Application.Forms
 			set { _HcmTopic = value; }
 		}
 
-		private HcmGoal HcmGoalObjectives
+		private global::Dynamics.AX.Application.HcmGoal HcmGoalObjectives
 		{
 			get { return this.dataSourceCursor(ref _HcmGoalObjectives, "HcmGoalObjectives"); }
 			set { _HcmGoalObjectives = value; }
 		}
 
-		private HcmGoal HcmGoalStandards
+		private global::Dynamics.AX.Application.HcmGoal HcmGoalStandards
 		{
 			get { return this.dataSourceCursor(ref _HcmGoalStandards, "HcmGoalStandards"); }
 			set { _HcmGoalStandards = value; }

@@ -61,11 +61,11 @@ namespace Dynamics.AX.Application
             return __k_MELRATORAddDeptGradeGpAssignmentDialogTmpId;
         }
         
-        public string Department
+        public long Department
         {
             get
             {
-                return ((string)(this.Field(__k_Department_ID)));
+                return ((long)(this.Field(__k_Department_ID)));
             }
             set
             {

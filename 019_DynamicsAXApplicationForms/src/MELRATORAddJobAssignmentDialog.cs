@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application.Forms
     private sys.HcmDiscussion discussion;
     private long workerRecId;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private HcmJob _HcmJob;
+    private global::Dynamics.AX.Application.HcmJob _HcmJob;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Query _HcmJob_q;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -140,11 +140,11 @@ namespace Dynamics.AX.Application.Forms
       bool originalSessionScopePublisherAccess = false;
       XppPrePostArgs prePostArgs = default(XppPrePostArgs);
       sys.HcmGoalTemplate _HcmGoalTemplate;
-      sys.QueryBuildDataSource qBDSHcmGoal;
-      sys.QueryBuildDataSource _qbdsHcmGoalTemplate;
+      QueryBuildDataSource qBDSHcmGoal;
+      QueryBuildDataSource _qbdsHcmGoalTemplate;
       sys.HcmDiscussionTemplate _HcmDiscussionTemplate;
       sys.HcmDiscussionTemplate _HcmDiscussionTemplateDiscussion= default(sys.HcmDiscussionTemplate);
-      sys.QueryBuildDataSource qBDSHcmDiscussion;
+      QueryBuildDataSource qBDSHcmDiscussion;
       sys.HcmPositionDetail _HcmPositionDetail= default(sys.HcmPositionDetail);
       sys.HcmPositionDetail _HcmPositionDetailJob= default(sys.HcmPositionDetail);
       sys.MELRATORJobAssignmentLink _MELRATORJobAssignmentLink= default(sys.MELRATORJobAssignmentLink);
@@ -364,16 +364,16 @@ namespace Dynamics.AX.Application.Forms
         base.closeOk();
         if (args().dataset() == (sys.HcmGoalTemplate.__k_HcmGoalTemplateId))
         {
-             HcmGoalTemplate _goalTemplate = castRecord<HcmGoalTemplate>(args().record());
-              HcmJob _HcmJob;
-              _HcmJob = castRecord<HcmJob>(HcmJob_ds.getFirst(1));
+             global::Dynamics.AX.Application.HcmGoalTemplate _goalTemplate = castRecord<global::Dynamics.AX.Application.HcmGoalTemplate>(args().record());
+              global::Dynamics.AX.Application.HcmJob _HcmJob;
+              _HcmJob = castRecord<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getFirst(1));
                      while (TrueFalseHelper.TrueFalse(_HcmJob))
                     {
                         if (!sys.MELRATORJobAssignmentLink.exists(_HcmJob.JobId,sys.HcmGoalTemplate.__k_HcmGoalTemplateId,_goalTemplate.RecId))
                         {
                             sys.MELRATORJobAssignmentLink.addNewLink( _HcmJob.RecId,_HcmJob.JobId,sys.HcmGoalTemplate.__k_HcmGoalTemplateId,_goalTemplate.RecId);
                         }
-                        _HcmJob = castRecord<HcmJob>(HcmJob_ds.getNext());
+                        _HcmJob = castRecord<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getNext());
                     }
                     HcmIGoalRefreshable goalRefresherObj = args().caller() as HcmIGoalRefreshable;
                     goalRefresherObj.refreshGoalData();
@@ -381,15 +381,15 @@ namespace Dynamics.AX.Application.Forms
         else if (args().dataset() == (sys.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId))
         {
             HcmDiscussionTemplate _discussionTemplate = castRecord<HcmDiscussionTemplate>(args().record());
-                HcmJob _HcmJob;
-                _HcmJob = castRecord<HcmJob>(HcmJob_ds.getFirst(1));
+                global::Dynamics.AX.Application.HcmJob _HcmJob;
+                _HcmJob = castRecord<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getFirst(1));
                      while (TrueFalseHelper.TrueFalse(_HcmJob))
                     {
                         if (!sys.MELRATORJobAssignmentLink.exists(_HcmJob.JobId,sys.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId,_discussionTemplate.RecId))
                         {
                             sys.MELRATORJobAssignmentLink.addNewLink( _HcmJob.RecId,_HcmJob.JobId,sys.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId,_discussionTemplate.RecId);
                         }
-                        _HcmJob = castRecord<HcmJob>(HcmJob_ds.getNext());
+                        _HcmJob = castRecord<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getNext());
                     }
                     HcmIGoalRefreshable goalRefresherObj = args().caller() as HcmIGoalRefreshable;
                     goalRefresherObj.refreshGoalData();
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application.Forms
       }
     }
 
-    HcmJob HcmJob
+    global::Dynamics.AX.Application.HcmJob HcmJob
     {
       get
       {
@@ -521,8 +521,8 @@ namespace Dynamics.AX.Application.Forms
           {
             FormObjectSet objSet = dataSource(@"HcmJob");
             if (objSet == null)
-              return new HcmJob();
-              _HcmJob = objSet.cursor() as HcmJob;
+              return new global::Dynamics.AX.Application.HcmJob();
+              _HcmJob = objSet.cursor() as global::Dynamics.AX.Application.HcmJob;
           }
           return _HcmJob;
       }
@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application.Forms
       }
 
       [DebuggerHidden]
-      public System.Int32 excludedPositions([In] HcmJob _job)
+      public System.Int32 excludedPositions([In] global::Dynamics.AX.Application.HcmJob _job)
       {
         if (global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("excludedPositions", "HcmJob", "MELRATORAddJobAssignmentDialog"))
         {
@@ -726,7 +726,7 @@ namespace Dynamics.AX.Application.Forms
           return __n9194805ce5973737c71a522a(_job);
         }            
       }
-      public System.Int32 __n9194805ce5973737c71a522a([In] HcmJob _job)
+      public System.Int32 __n9194805ce5973737c71a522a([In] global::Dynamics.AX.Application.HcmJob _job)
       {
         sys.MELRATORJobAssignmentIncludedPositions _MELRATORJobAssignmentIncludedPositionsJob = default(sys.MELRATORJobAssignmentIncludedPositions);
         sys.MELRATORJobAssignmentLink _MELRATORJobAssignmentLink = default(sys.MELRATORJobAssignmentLink);
@@ -820,7 +820,7 @@ namespace Dynamics.AX.Application.Forms
         
       }
       [DebuggerHidden]
-      public System.Int32 includedPositions([In] HcmJob _job)
+      public System.Int32 includedPositions([In] global::Dynamics.AX.Application.HcmJob _job)
       {
         if (global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("includedPositions", "HcmJob", "MELRATORAddJobAssignmentDialog"))
         {
@@ -832,7 +832,7 @@ namespace Dynamics.AX.Application.Forms
           return __nabbcee27fd9434e7fbca207e(_job);
         }            
       }
-      public System.Int32 __nabbcee27fd9434e7fbca207e([In] HcmJob _job)
+      public System.Int32 __nabbcee27fd9434e7fbca207e([In] global::Dynamics.AX.Application.HcmJob _job)
       {
          sys.MELRATORJobAssignmentIncludedPositions _MELRATORJobAssignmentIncludedPositionsJob = default(sys.MELRATORJobAssignmentIncludedPositions);
         sys.MELRATORJobAssignmentLink _MELRATORJobAssignmentLink = default(sys.MELRATORJobAssignmentLink);

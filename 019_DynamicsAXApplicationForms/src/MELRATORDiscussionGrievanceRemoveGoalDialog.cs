@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
             grievance = new global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest();
         }
 
-        private HcmGoal HcmGoal
+        private global::Dynamics.AX.Application.HcmGoal HcmGoal
         {
             get
             {
@@ -33,8 +33,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     FormObjectSet fds = dataSource("HcmGoal");
                     if (fds == null)
-                        return new HcmGoal();
-                    this._HcmGoal = fds.cursor() as HcmGoal;
+                        return new global::Dynamics.AX.Application.HcmGoal();
+                    this._HcmGoal = fds.cursor() as global::Dynamics.AX.Application.HcmGoal;
                 }
                 return this._HcmGoal;
             }
@@ -251,15 +251,15 @@ namespace Dynamics.AX.Application.Forms
             return (global::Dynamics.AX.Application.MELRATORDiscussionGrievanceRequest)(object)record.GetMapTable();
         }
 
-        private static HcmGoal toHcmGoal(Microsoft.Dynamics.Ax.Xpp.Common record)
+        private static global::Dynamics.AX.Application.HcmGoal toHcmGoal(Microsoft.Dynamics.Ax.Xpp.Common record)
         {
             if (record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                HcmGoal emptyGoal = new HcmGoal();
+                global::Dynamics.AX.Application.HcmGoal emptyGoal = new global::Dynamics.AX.Application.HcmGoal();
                 emptyGoal.SetNullCursor();
                 return emptyGoal;
             }
-            return (HcmGoal)(object)record.GetMapTable();
+            return (global::Dynamics.AX.Application.HcmGoal)(object)record.GetMapTable();
         }
 
         public void internalInit()
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application.Forms
                 base.closeOk();
                 HcmTopicGoalReferenceManager manager = HcmTopicGoalReferenceManager.construct();
                 manager.setActiveParentTableReference(this.grievance);
-                HcmGoal currentRecord = toHcmGoal(this.HcmGoal_ds.getFirst(1));
+                global::Dynamics.AX.Application.HcmGoal currentRecord = toHcmGoal(this.HcmGoal_ds.getFirst(1));
                 while (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(currentRecord))
                 {
                     manager.delete(currentRecord);
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmGoal _HcmGoal;
+        private global::Dynamics.AX.Application.HcmGoal _HcmGoal;
         
         public FormDataSource HcmGoal_ds;
         

@@ -98,14 +98,14 @@ namespace Dynamics.AX.Application.Forms
                 // getFirst(1) walks only the marked rows; with nothing marked the loop does not
                 // run and only the caller is refreshed.
                 Common goalRecord = HcmGoal_ds.getFirst(1);
-                HcmGoal goal;
+                global::Dynamics.AX.Application.HcmGoal goal;
                 if (goalRecord.GetType() != typeof(Common))
                 {
-                    goal = (HcmGoal)goalRecord.GetMapTable();
+                    goal = (global::Dynamics.AX.Application.HcmGoal)goalRecord.GetMapTable();
                 }
                 else
                 {
-                    goal = new HcmGoal();
+                    goal = new global::Dynamics.AX.Application.HcmGoal();
                     goal.SetNullCursor();
                 }
 
@@ -118,11 +118,11 @@ namespace Dynamics.AX.Application.Forms
                     Common nextRecord = HcmGoal_ds.getNext();
                     if (nextRecord.GetType() != typeof(Common))
                     {
-                        goal = (HcmGoal)nextRecord.GetMapTable();
+                        goal = (global::Dynamics.AX.Application.HcmGoal)nextRecord.GetMapTable();
                     }
                     else
                     {
-                        goal = new HcmGoal();
+                        goal = new global::Dynamics.AX.Application.HcmGoal();
                         goal.SetNullCursor();
                     }
                 }

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MELRATORDiscussionGrievanceRequestAddGoalDialog : FormRun
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private HcmGoal _HcmGoal;
+        private global::Dynamics.AX.Application.HcmGoal _HcmGoal;
 
         public FormDataSource HcmGoal_ds;
 
@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private QueryRun _HcmGoal_qr;
 
-        private HcmGoal HcmGoal
+        private global::Dynamics.AX.Application.HcmGoal HcmGoal
         {
             get
             {
@@ -27,9 +27,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = this.dataSource("HcmGoal");
                     if (dataSource == null)
                     {
-                        return new HcmGoal();
+                        return new global::Dynamics.AX.Application.HcmGoal();
                     }
-                    _HcmGoal = dataSource.cursor() as HcmGoal;
+                    _HcmGoal = dataSource.cursor() as global::Dynamics.AX.Application.HcmGoal;
                 }
                 return _HcmGoal;
             }

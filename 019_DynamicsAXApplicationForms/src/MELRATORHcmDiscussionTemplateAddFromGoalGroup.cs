@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _HcmGoalGroup_qr;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmGoalTemplate _HcmGoalTemplate;
+        private global::Dynamics.AX.Application.HcmGoalTemplate _HcmGoalTemplate;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmGoalTemplate_q;
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmGoalTemplate HcmGoalTemplate
+        private global::Dynamics.AX.Application.HcmGoalTemplate HcmGoalTemplate
         {
             get
             {
@@ -193,9 +193,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSet = this.dataSource("HcmGoalTemplate");
                     if (dataSet == null)
                     {
-                        return new HcmGoalTemplate();
+                        return new global::Dynamics.AX.Application.HcmGoalTemplate();
                     }
-                    _HcmGoalTemplate = dataSet.cursor() as HcmGoalTemplate;
+                    _HcmGoalTemplate = dataSet.cursor() as global::Dynamics.AX.Application.HcmGoalTemplate;
                 }
                 return _HcmGoalTemplate;
             }
@@ -355,12 +355,12 @@ namespace Dynamics.AX.Application.Forms
             public override void clicked()
             {
                 HcmTopicGoalTemplateReferenceManager manager;
-                HcmGoalTemplate goalTemplate;
+                global::Dynamics.AX.Application.HcmGoalTemplate goalTemplate;
                 base.clicked();
                 manager = HcmTopicGoalTemplateReferenceManager.construct();
                 manager.setActiveParentTableReference(form.currDiscussionTemplate);
                 // getFirst(1) walks only the marked rows.
-                goalTemplate = toTable<HcmGoalTemplate>(form.HcmGoalTemplate_ds.getFirst(1));
+                goalTemplate = toTable<global::Dynamics.AX.Application.HcmGoalTemplate>(form.HcmGoalTemplate_ds.getFirst(1));
                 while (TrueFalseHelper.TrueFalse(goalTemplate))
                 {
                     // The manager inserts the topic reference that ties this goal template to the
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application.Forms
                     // Measurement links are keyed by table id plus RecId, so both the source and
                     // the target table ids are passed.
                     HcmMeasurementLinks.copyMeasurementLinksToAnotherReference(goalTemplate.RecId, Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, form.currDiscussionTemplate.RecId, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId);
-                    goalTemplate = toTable<HcmGoalTemplate>(form.HcmGoalTemplate_ds.getNext());
+                    goalTemplate = toTable<global::Dynamics.AX.Application.HcmGoalTemplate>(form.HcmGoalTemplate_ds.getNext());
                 }
                 // The refresh runs only when there is a caller. Both casts assume the caller
                 // implements the goal and measurement refresh interfaces.

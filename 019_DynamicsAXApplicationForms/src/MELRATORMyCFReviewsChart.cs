@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application.Forms

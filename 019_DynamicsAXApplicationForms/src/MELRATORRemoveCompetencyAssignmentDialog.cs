@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application.Forms
 		private QueryRun _HcmPositionWorkerAssignment_qr;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private HcmWorker _HcmWorker;
+		private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
 		public FormDataSource HcmWorker_ds;
 		
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -833,7 +833,7 @@ namespace Dynamics.AX.Application.Forms
 				this._HcmPositionWorkerAssignment_qr= value;
 			}
 		}
-		private HcmWorker HcmWorker
+		private global::Dynamics.AX.Application.HcmWorker HcmWorker
 		{
 			get
 			{
@@ -841,8 +841,8 @@ namespace Dynamics.AX.Application.Forms
 				{
 					FormObjectSet formObjectSet = this.dataSource((@"HcmWorker"));
 					if ((object)formObjectSet == null)
-						return new HcmWorker();
-					this._HcmWorker = formObjectSet.cursor() as HcmWorker;
+						return new global::Dynamics.AX.Application.HcmWorker();
+					this._HcmWorker = formObjectSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
 				}
 				return this._HcmWorker;
 			}

@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _HcmPositionWorkerAssignment_qr;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
             public FormDataSource HcmWorker_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         QueryBuildDataSource qbds = HcmPosition_ds.queryBuildDataSource();
                         qbds.clearDynalinks();
-                        QueryBuildDataSource qbdsTeamAssignmentLink = qbds.addDataSource((object)MELRATORTeamAssignmentLink.__k_MELRATORTeamAssignmentLinkId);
+                        QueryBuildDataSource qbdsTeamAssignmentLink = qbds.addDataSource(MELRATORTeamAssignmentLink.__k_MELRATORTeamAssignmentLinkId);
                         qbdsTeamAssignmentLink.addLink(Dynamics.AX.Application.HcmPosition.__k_PositionId_ID, MELRATORTeamAssignmentLink.__k_PositionId_ID);
                         qbdsTeamAssignmentLink.joinMode((int)JoinMode.OuterJoin);
                         qbdsTeamAssignmentLink.addRange(MELRATORTeamAssignmentLink.__k_RefRecId_ID).value(Global.queryValue((object)((Microsoft.Dynamics.Ax.Xpp.Common)melraTorJobAssignmentLink).RecId));
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application.Forms
                             }
                             QueryBuildDataSource qbds = HcmPosition_ds.queryBuildDataSource();
                             qbds.clearDynalinks();
-                            QueryBuildDataSource qbdsTeamAssignmentPositions = qbds.addDataSource((object)global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_MELRATORTeamAssignmentPositionsId);
+                            QueryBuildDataSource qbdsTeamAssignmentPositions = qbds.addDataSource(global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_MELRATORTeamAssignmentPositionsId);
                             qbdsTeamAssignmentPositions.addLink(65534, global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_Position_ID);
                             qbdsTeamAssignmentPositions.joinMode((int)JoinMode.OuterJoin);
                             qbdsTeamAssignmentPositions.addRange(global::Dynamics.AX.Application.MELRATORTeamAssignmentPositions.__k_TeamAssignmentSchedule_ID).value(Global.queryValue((object)((Microsoft.Dynamics.Ax.Xpp.Common)melraTorTeamAssignmentReviewSchedule).RecId));
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application.Forms
                                 }
                                 QueryBuildDataSource qbds = HcmPosition_ds.queryBuildDataSource();
                                 qbds.clearDynalinks();
-                                QueryBuildDataSource qbdsCompetencyPositions = qbds.addDataSource((object)MELRATORTeamAssignmentCompetencyPositions.__k_MELRATORTeamAssignmentCompetencyPositionsId);
+                                QueryBuildDataSource qbdsCompetencyPositions = qbds.addDataSource(MELRATORTeamAssignmentCompetencyPositions.__k_MELRATORTeamAssignmentCompetencyPositionsId);
                                 qbdsCompetencyPositions.addLink(65534, MELRATORTeamAssignmentCompetencyPositions.__k_Position_ID);
                                 qbdsCompetencyPositions.joinMode((int)JoinMode.OuterJoin);
                                 qbdsCompetencyPositions.addRange(MELRATORTeamAssignmentCompetencyPositions.__k_TeamAssignment_ID).value(Global.queryValue((object)((Microsoft.Dynamics.Ax.Xpp.Common)melraTorTeamAssignment).RecId));
@@ -933,15 +933,15 @@ namespace Dynamics.AX.Application.Forms
                 _HcmPositionWorkerAssignment_qr = value;
             }
         }
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
                 if (_HcmWorker == null)
                 {
                     FormObjectSet fds = dataSource("HcmWorker");
-                    if (fds == null) return new HcmWorker();
-                    HcmWorker fd = fds.cursor() as HcmWorker;
+                    if (fds == null) return new global::Dynamics.AX.Application.HcmWorker();
+                    global::Dynamics.AX.Application.HcmWorker fd = fds.cursor() as global::Dynamics.AX.Application.HcmWorker;
                         _HcmWorker = fd;
                 }
                 return _HcmWorker;

@@ -1135,7 +1135,7 @@ try
                 {
                     FormRun callerForm = (FormRun)this.args().caller();
                     if (EqualHelper.Equal(callerForm.args().menuItemName(), "HcmMyDiscussion")
-                        && HcmWorker.findByPerson(_comment.Commenter).RecId != reviewCaller.Worker)
+                        && global::Dynamics.AX.Application.HcmWorker.findByPerson(_comment.Commenter).RecId != reviewCaller.Worker)
                     {
                         isHiddenFromCaller = true;
                     }

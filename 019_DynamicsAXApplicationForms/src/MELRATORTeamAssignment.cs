@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application.Forms
         public FormDataSource HcmPosition_ds;
         private Query _HcmPosition_q;
         private QueryRun _HcmPosition_qr;
-        private HcmGoalTemplate _HcmGoalTemplateTeams;
+        private global::Dynamics.AX.Application.HcmGoalTemplate _HcmGoalTemplateTeams;
         private Query _HcmGoalTemplateTeams_q;
         private QueryRun _HcmGoalTemplateTeams_qr;
         private HcmTopicRef _HcmTopicRefTeams;
@@ -821,7 +821,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private HcmGoalTemplate HcmGoalTemplateTeams
+        private global::Dynamics.AX.Application.HcmGoalTemplate HcmGoalTemplateTeams
         {
             get
             {
@@ -1648,7 +1648,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         qbds.addLink(65534, 
                                     HcmTopicRef.__k_TopicRefRecId_ID);
-                        qbds.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue(HcmGoalTemplate.__k_HcmGoalTemplateId));
+                        qbds.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId));
                         qbds.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue(Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId));
                         qbds.joinMode(0);
                         qbds.relations(false);
@@ -1960,14 +1960,14 @@ namespace Dynamics.AX.Application.Forms
             {
                 bool ttsIsMgdSession = default(bool);
                 HcmTopicRef hcmTopicRef_1 = default(HcmTopicRef);
-                HcmGoalTemplate hcmGoalTemplate_1 = default(HcmGoalTemplate);
+                global::Dynamics.AX.Application.HcmGoalTemplate hcmGoalTemplate_1 = default(HcmGoalTemplate);
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORTeamAssignment.xpp", "Dynamics.AX.Application.Forms.MELRATORTeamAssignment+MELRATORWeight::modified", 243U);
                     ttsIsMgdSession = ManagedSessionState.EnterPublisherScope("form:MELRATORTeamAssignment.modified", 1, "Brivanor");
                     base.modified();
                     hcmTopicRef_1 = new HcmTopicRef();
-                    hcmGoalTemplate_1 = new HcmGoalTemplate();
+                    hcmGoalTemplate_1 = new global::Dynamics.AX.Application.HcmGoalTemplate();
                     hcmTopicRef_1.Find(hcmTopicRef_1.__tablehandle());
                     FieldList fl = new FieldList();
                     int insFld = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(hcmTopicRef_1.__tablehandle(), "MELRATORWeight");
@@ -1975,7 +1975,7 @@ namespace Dynamics.AX.Application.Forms
                     hcmTopicRef_1.AggregationList(fl);
                     binNode topicTableCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hcmTopicRef_1, HcmTopicRef.__k_TopicRefTableId_ID), 
-                                new valueNode(HcmGoalTemplate.__k_HcmGoalTemplateId), 
+                                new valueNode(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId), 
                                 18);
                     binNode otherTopicCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(topicTableCondition, 
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
         private HcmGoalGroup _HcmGoalGroup;
         private Query _HcmGoalGroup_q;
         private QueryRun _HcmGoalGroup_qr;
-        private HcmGoalTemplate _HcmGoalTemplate;
+        private global::Dynamics.AX.Application.HcmGoalTemplate _HcmGoalTemplate;
         private Query _HcmGoalTemplate_q;
         private QueryRun _HcmGoalTemplate_qr;
         private HcmGoalGroupTemplates _HcmGoalGroupTemplates;
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application.Forms
                 _HcmGoalGroup_qr = value;
             }
         }
-        private HcmGoalTemplate HcmGoalTemplate
+        private global::Dynamics.AX.Application.HcmGoalTemplate HcmGoalTemplate
         {
             get
             {
@@ -433,9 +433,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet __ObjectSet = dataSource("HcmGoalTemplate");
                     if (__ObjectSet == null)
                     {
-                        return new HcmGoalTemplate();
+                        return new global::Dynamics.AX.Application.HcmGoalTemplate();
                     }
-                    _HcmGoalTemplate = ((HcmGoalTemplate)(__ObjectSet.cursor() as HcmGoalTemplate));
+                    _HcmGoalTemplate = ((global::Dynamics.AX.Application.HcmGoalTemplate)(__ObjectSet.cursor() as global::Dynamics.AX.Application.HcmGoalTemplate));
                 }
                 return _HcmGoalTemplate;
             }
@@ -831,7 +831,7 @@ void InitDelegate(MELRATORTeamAssignmentAddFromGoalGroup  _p1);
                     // The three ranges together tie each reference to a goal template on one side
                     // and to this specific team assignment on the other; dropping one would let
                     // references to other tables or other assignments through.
-                    topicRefDataSource.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue(HcmGoalTemplate.__k_HcmGoalTemplateId));
+                    topicRefDataSource.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId));
                     // currTeamAssignment is read here, so the form's init must have assigned it
                     // before base.init() runs this.
                     topicRefDataSource.addRange(HcmTopicRef.__k_ParentRecId_ID).value(Global.queryValue(form.currTeamAssignment.RecId));
@@ -1095,9 +1095,9 @@ void InitDelegate(MELRATORTeamAssignmentAddFromGoalGroup  _p1);
                         // getFirst(1) walks only the marked template rows; the loop ends when
                         // asTable turns the null returned after the last row into an empty, false
                         // record. With no marks nothing is inserted.
-                        for (HcmGoalTemplate Record = asTable<HcmGoalTemplate>(form.HcmGoalTemplate_ds.getFirst(1));
+                        for (global::Dynamics.AX.Application.HcmGoalTemplate Record = asTable<global::Dynamics.AX.Application.HcmGoalTemplate>(form.HcmGoalTemplate_ds.getFirst(1));
                         TrueFalseHelper.TrueFalse(Record); 
-                        Record = asTable<HcmGoalTemplate>(form.HcmGoalTemplate_ds.getNext()))
+                        Record = asTable<global::Dynamics.AX.Application.HcmGoalTemplate>(form.HcmGoalTemplate_ds.getNext()))
                         {
                           
                           // Each marked template is inserted once per click; this loop does no

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
 		private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocStacks;
 		private Dynamics.AX.Application.MELRATORTeamAssignment teamAssignment;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private HcmGoalTemplate _HcmGoalTemplate;
+		private global::Dynamics.AX.Application.HcmGoalTemplate _HcmGoalTemplate;
 		public FormDataSource HcmGoalTemplate_ds;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application.Forms
 
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 			QueryBuildDataSource qbds;
-			HcmGoalTemplate hcmGoalTemplate = null;
+			global::Dynamics.AX.Application.HcmGoalTemplate hcmGoalTemplate = null;
 
 			try
 			{
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application.Forms
 							this.teamAssignment.SetNullCursor();
 						}
 						qbds = this.HcmGoalTemplate_ds.queryBuildDataSource();
-						hcmGoalTemplate = new HcmGoalTemplate();
+						hcmGoalTemplate = new global::Dynamics.AX.Application.HcmGoalTemplate();
 						qbds.addRange(Dynamics.AX.Application.HcmGoalTemplate.__k_IsActive_ID).value(Dynamics.AX.Application.Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.Yes));
 						qbds.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("HcmGoalTemplate"), "MELRATORGoalType")).value(Dynamics.AX.Application.Global.queryValue(Dynamics.AX.Application.ExtensibleEnumValues.MELRATORGoalType_Values.Teams));
 						QueryBuildDataSource qbds1 = qbds.addDataSource(Dynamics.AX.Application.HcmRatingModel.__k_HcmRatingModelId);
@@ -252,14 +252,14 @@ namespace Dynamics.AX.Application.Forms
 				HcmTopicGoalTemplateReferenceManager topicGoalManager = HcmTopicGoalTemplateReferenceManager.construct();
 				topicGoalManager.setActiveParentTableReference(this.teamAssignment);
 				Microsoft.Dynamics.Ax.Xpp.Common hcmGoalTemplateCommon = this.HcmGoalTemplate_ds.getFirst(1);
-				HcmGoalTemplate hcmGoalTemplate;
+				global::Dynamics.AX.Application.HcmGoalTemplate hcmGoalTemplate;
 				if (hcmGoalTemplateCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 				{
-					hcmGoalTemplate = (HcmGoalTemplate)hcmGoalTemplateCommon.GetMapTable();
+					hcmGoalTemplate = (global::Dynamics.AX.Application.HcmGoalTemplate)hcmGoalTemplateCommon.GetMapTable();
 				}
 				else
 				{
-					hcmGoalTemplate = new HcmGoalTemplate();
+					hcmGoalTemplate = new global::Dynamics.AX.Application.HcmGoalTemplate();
 					hcmGoalTemplate.SetNullCursor();
 				}
 
@@ -269,11 +269,11 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft.Dynamics.Ax.Xpp.Common hcmGoalTemplateCommon1 = this.HcmGoalTemplate_ds.getNext();
 					if (hcmGoalTemplateCommon1.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 					{
-						hcmGoalTemplate = (HcmGoalTemplate)hcmGoalTemplateCommon1.GetMapTable();
+						hcmGoalTemplate = (global::Dynamics.AX.Application.HcmGoalTemplate)hcmGoalTemplateCommon1.GetMapTable();
 					}
 					else
 					{
-						hcmGoalTemplate = new HcmGoalTemplate();
+						hcmGoalTemplate = new global::Dynamics.AX.Application.HcmGoalTemplate();
 						hcmGoalTemplate.SetNullCursor();
 					}
 				}
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application.Forms
 			get => Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MELRATORTeamAssignmentAddTeamGoal), this);
 		}
 
-		private HcmGoalTemplate HcmGoalTemplate
+		private global::Dynamics.AX.Application.HcmGoalTemplate HcmGoalTemplate
 		{
 			get
 			{
@@ -384,10 +384,10 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet dataSource = this.dataSource("HcmGoalTemplate");
 					if (dataSource == null)
 					{
-						return new HcmGoalTemplate();
+						return new global::Dynamics.AX.Application.HcmGoalTemplate();
 					}
 					var tmp = dataSource.cursor();
-					this._HcmGoalTemplate = tmp as HcmGoalTemplate;
+					this._HcmGoalTemplate = tmp as global::Dynamics.AX.Application.HcmGoalTemplate;
 					return this._HcmGoalTemplate;
 				}
 				return this._HcmGoalTemplate;

@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application.Forms
         {
             Xpp.XppPrePostArgs prePostArgs = null;
             global::Dynamics.AX.Application.MELRATORTeamTopicRating teamTopicRating = null;
-            HcmWorker hcmWorker = null;
+            global::Dynamics.AX.Application.HcmWorker hcmWorker = null;
             bool inPublisherScope = false;
             MELRATORTopicRatingTmp ret;
 
@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application.Forms
                 ratingWork.DeleteAll();
 
                 teamTopicRating = new global::Dynamics.AX.Application.MELRATORTeamTopicRating();
-                hcmWorker = new HcmWorker();
+                hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 
                 UserConnection userConnection = (UserConnection)new UserConnection().VerifyKernelClass();
                 string fieldName = Xpp.PredefinedFunctions.GetNullString();
@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application.Forms
 
                 hcmWorker.Join(0, teamTopicRating, hcmWorker.__tablehandle());
                 Xpp.FieldList workerSourceFields = new Xpp.FieldList();
-                workerSourceFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
+                workerSourceFields.Add(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
                 hcmWorker.AggregationList(workerSourceFields);
                 Xpp.PredefinedFunctions.Where(
                     Xpp.PredefinedFunctions.newBinNode(
@@ -730,7 +730,7 @@ namespace Dynamics.AX.Application.Forms
                     hcmWorker);
 
                 Dictionary<Xpp.Common, Xpp.FieldList> workerGroupBy = Xpp.PredefinedFunctions.GetFieldQCollection();
-                Xpp.PredefinedFunctions.AddFieldQ(workerGroupBy, hcmWorker, hcmWorker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, 1, 0);
+                Xpp.PredefinedFunctions.AddFieldQ(workerGroupBy, hcmWorker, hcmWorker.__tablehandle(), global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 1, 0);
                 Xpp.PredefinedFunctions.GroupQ(workerGroupBy);
                 Dictionary<Xpp.Common, Xpp.FieldList> ratingGroupBy = Xpp.PredefinedFunctions.GetFieldQCollection();
                 Xpp.PredefinedFunctions.AddFieldQ(ratingGroupBy, teamTopicRating, teamTopicRating.__tablehandle(), Dynamics.AX.Application.MELRATORTeamTopicRating.__k_Worker_ID, 1, 0);
@@ -1439,7 +1439,7 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORTeamAssignmentExecutions.displayImage", 1, ModelPublisher);
 
                     object[] image = Xpp.ContainerHelper.connull;
-                    HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 
                     if (Xpp.TrueFalseHelper.TrueFalse(personImage) && Xpp.TrueFalseHelper.TrueFalse(personImage.Image))
                     {
@@ -1522,7 +1522,7 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORTeamAssignmentExecutions.displayImage", 1, ModelPublisher);
 
                     object[] image = Xpp.ContainerHelper.connull;
-                    HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 
                     if (Xpp.TrueFalseHelper.TrueFalse(personImage) && Xpp.TrueFalseHelper.TrueFalse(personImage.Image))
                     {
@@ -1646,7 +1646,7 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORTeamAssignmentExecutions.displayImage", 1, ModelPublisher);
 
                     object[] image = Xpp.ContainerHelper.connull;
-                    HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 
                     // The average row shows no picture
                     if (!Xpp.EqualHelper.Equal(_rating.PersonnelNumber, AverageScoreLabel))

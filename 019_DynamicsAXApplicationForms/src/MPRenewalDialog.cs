@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
 
         private static readonly int formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
 
-        public HcmWorker hcmWorker;
+        public global::Dynamics.AX.Application.HcmWorker hcmWorker;
         public global::Dynamics.AX.Application.MPLegalCommitment legalCommitment;
         public global::Dynamics.AX.Application.MPParameters parameters;
         public FormStringControl PersonnelNumber;
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void InitFields()
         {
-            this.hcmWorker = new HcmWorker();
+            this.hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
             this.legalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
             this.parameters = global::Dynamics.AX.Application.MPParameters.find();
         }
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
                         this.legalCommitment.SetNullCursor();
                     }
 
-                    this.hcmWorker = HcmWorker.find(this.legalCommitment.Worker);
+                    this.hcmWorker = global::Dynamics.AX.Application.HcmWorker.find(this.legalCommitment.Worker);
 
                     // Opens the date-effective range from the minimum to the maximum date, so
                     // commitments are found whatever their validity period.

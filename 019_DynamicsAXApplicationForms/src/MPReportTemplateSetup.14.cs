@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application.Forms
                 // The control names must match the base form design. If a name is missing, the
                 // "as" cast yields null and the following call fails.
                 control = design.control("GridContainer") as FormBuildControl;
-                formBuildFilterControl = control.addControlEx("QuickFilterControl", "QuickFilterControl", null, true) as Dynamics.AX.Application.QuickFilterControlBuild;
+                formBuildFilterControl = control.addControlEx("QuickFilterControl", "QuickFilterControl", null, true) as QuickFilterControlBuild;
                 formBuildFilterControl.name("QuickFilterControl");
                 // The filter is bound to the grid by name, so renaming the grid breaks the filter.
                 formBuildFilterControl.width(0, 3);

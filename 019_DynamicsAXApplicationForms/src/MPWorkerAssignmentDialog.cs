@@ -31,6 +31,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _MPWorkerShiftAssignment_q;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private QueryRun _MPWorkerShiftAssignment_qr;
+        private MPWorkerShiftAssignmentDataSource MPWorkerShiftAssignment_ds;
         public Form form;
         public MPWorkerAssignmentDialog element;
         private xArgs xArgs;

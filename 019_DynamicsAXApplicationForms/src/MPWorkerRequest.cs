@@ -33,6 +33,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _Header_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _Header_qr;
+        private HeaderDataSource Header_ds;
         public FormCommandButtonControl EditRecordButton;
         public FormFunctionButtonControl CreateCase;
         public FormFunctionButtonControl CaseButton;

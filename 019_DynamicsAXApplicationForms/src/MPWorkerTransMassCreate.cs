@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _MPWorkerTransMassCreate_qr;
 
-        private HcmWorker HcmWorker
+        private global::Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -149,9 +149,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjSet = this.dataSource("HcmWorker");
                     if (formObjSet == null)
                     {
-                        return new HcmWorker();
+                        return new global::Dynamics.AX.Application.HcmWorker();
                     }
-                    _HcmWorker = formObjSet.cursor() as HcmWorker;
+                    _HcmWorker = formObjSet.cursor() as global::Dynamics.AX.Application.HcmWorker;
                 }
             return _HcmWorker;
             }
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private global::Dynamics.AX.Application.HcmWorker _HcmWorker;
         
         private Query HcmWorker_q
         {

@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application.Forms
                     qrun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args((object)null, qr));
                     if (global::Dynamics.AX.Application.MPParameters.find().ShowTBQuery != NoYes.No)
                     {
-                        if (!(args().dataset() == HcmWorker.__k_HcmWorkerId))
+                        if (!(args().dataset() == global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId))
                         {
                             qrun.prompt();
                         }

@@ -50,6 +50,16 @@ namespace Dynamics.AX.Application
             return tableId;
         }
 
+        public static int __k_AccrPaymHeaderRecId_ID
+        {
+            get { return accrPaymHeaderRecIdFieldId; }
+        }
+
+        public static int __k_SalaryPhaseRecId_ID
+        {
+            get { return salaryPhaseRecIdFieldId; }
+        }
+
         public long AccrPaymHeaderRecId
         {
             get { return (long)base.Field(accrPaymHeaderRecIdFieldId); }

@@ -88,5 +88,20 @@ namespace Dynamics.AX.Application
         _getDimensionValueFromPaycycle = 93,
         _getDimensionNameValueFromPaycycle = 94,
         _getPensionAccrual = 95,
+        // The names the worker report setup form uses: the identification columns read the
+        // identification type named in the line's Value (60-64), ColumnId is the report column
+        // of MPReportColumns (Columns); the role and signature columns of a signature report
+        // follow the highest number.
+        IdentificationType = 60,
+        IdentificationNumber = 61,
+        IdentificationIssueDate = 62,
+        IdentificationExpirationDate = 63,
+        IdentificationIssuePlace = 64,
+        ColumnId = 92,
+        Role = 96,
+        RoleDescription = 97,
+        Signature = 98,
+        SignatureTitle = 99,
+        SignatureImage = 100,
     }
 }

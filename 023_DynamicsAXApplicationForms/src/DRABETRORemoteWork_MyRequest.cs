@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application.Forms
                     const int recIdFieldId = 65534;
                     QueryBuildRange queryBuildRange;
                     Query query = this.workerLookup.updateQuery();
-                    QueryBuildDataSource qbds = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource qbds = query.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     // Team workers are fetched for the request form and the MyTeam inquiry. Each
                     // list value is used as a worker range value below.
                     this.teamWorkers = Dynamics.AX.Application.DRABETROParameters.getTeamWorkers(ExtensibleEnumValues.DRABETROTeamWorkersListConsumer_Values.RequestForm, ExtensibleEnumValues.TalteLorFor_Values.MyTeam);

@@ -1,7 +1,7 @@
 namespace Dynamics.AX.Application.Forms;
 
 [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
-public class DRABETRORequestTransMailHistory : FormRun
+public partial class DRABETRORequestTransMailHistory : FormRun
 {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     public static readonly int bbd;
@@ -138,7 +138,7 @@ public class DRABETRORequestTransMailHistory : FormRun
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
     internal object __Extensions => Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.Forms.DRABETRORequestTransMailHistory), this);
 
-    private Dynamics.AX.Application.DRABETRORequestTransMailHistory DRABETRORequestTransMailHistory_ds
+    private Dynamics.AX.Application.DRABETRORequestTransMailHistory requestTransMailHistory
     {
         get
         {

@@ -1079,7 +1079,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROPendingPersonalDetails.xpp", "Dynamics.AX.Application.Forms.DRABETROPendingPersonalDetails+EssPersonIdentificationNumber::dispPersonnelNumber", 91U);
                     flag = ManagedSessionState.EnterPublisherScope("form:DRABETROPendingPersonalDetails.dispPersonnelNumber", 1, "Brivanor");
-                    result = HcmWorker.findByPerson(id.Person).PersonnelNumber;
+                    result = global::Dynamics.AX.Application.HcmWorker.findByPerson(id.Person).PersonnelNumber;
                 }
                 finally
                 {

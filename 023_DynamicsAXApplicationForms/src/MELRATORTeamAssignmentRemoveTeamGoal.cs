@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
     {
         private global::Dynamics.AX.Application.MELRATORTeamAssignment teamAssignment;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmGoalTemplate _HcmGoalTemplate;
+        private global::Dynamics.AX.Application.HcmGoalTemplate _HcmGoalTemplate;
 
         public FormDataSource HcmGoalTemplate_ds;
 
@@ -174,9 +174,9 @@ namespace Dynamics.AX.Application.Forms
 
                         removeTeamGoalForm.teamAssignment = _teamAssignment;                        
                         this.HcmGoalTemplate_ds.queryBuildDataSource().clearDynalinks();
-                        QueryBuildDataSource dstopic = this.HcmGoalTemplate_ds.queryBuildDataSource().addDataSource((object)HcmTopicRef.__k_HcmTopicRefId);
+                        QueryBuildDataSource dstopic = this.HcmGoalTemplate_ds.queryBuildDataSource().addDataSource(HcmTopicRef.__k_HcmTopicRefId);
                         dstopic.addLink(65534, HcmTopicRef.__k_TopicRefRecId_ID);
-                        dstopic.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue((object)HcmGoalTemplate.__k_HcmGoalTemplateId));
+                        dstopic.addRange(HcmTopicRef.__k_TopicRefTableId_ID).value(Global.queryValue((object)global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId));
                         dstopic.joinMode(2);
                         dstopic.addRange(HcmTopicRef.__k_ParentRecId_ID).value(Global.queryValue((object)this.teamAssignment.RecId));
                         dstopic.addRange(HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue((object)global::Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId));
@@ -249,30 +249,30 @@ namespace Dynamics.AX.Application.Forms
                 HcmTopicGoalTemplateReferenceManager goaltopicreferencemgr = HcmTopicGoalTemplateReferenceManager.construct();
                 goaltopicreferencemgr.setActiveParentTableReference((Common)this.teamAssignment);
                 Common _HcmGoalTemplate_ds = this.HcmGoalTemplate_ds.getFirst(1);
-                HcmGoalTemplate _HcmGoalTemplate;
+                global::Dynamics.AX.Application.HcmGoalTemplate _HcmGoalTemplate;
                 if (!((_HcmGoalTemplate_ds).GetType() == typeof(Common)))
                 {
-                    _HcmGoalTemplate = (HcmGoalTemplate)_HcmGoalTemplate_ds.GetMapTable();
+                    _HcmGoalTemplate = (global::Dynamics.AX.Application.HcmGoalTemplate)_HcmGoalTemplate_ds.GetMapTable();
                 }
                 else
                 {
-                    _HcmGoalTemplate = new HcmGoalTemplate();
+                    _HcmGoalTemplate = new global::Dynamics.AX.Application.HcmGoalTemplate();
                     ((Common)_HcmGoalTemplate).SetNullCursor();
                 }
 
-                HcmGoalTemplate goaltemplate = _HcmGoalTemplate;
+                global::Dynamics.AX.Application.HcmGoalTemplate goaltemplate = _HcmGoalTemplate;
                 while (TrueFalseHelper.TrueFalse((Common)goaltemplate))
                 {
                     goaltopicreferencemgr.delete((Common)goaltemplate);
                     Common _HcmGoalTemplate_ds2 = this.HcmGoalTemplate_ds.getNext();
-                    HcmGoalTemplate _HcmGoalTemplate2;
+                    global::Dynamics.AX.Application.HcmGoalTemplate _HcmGoalTemplate2;
                     if (!((_HcmGoalTemplate_ds2).GetType() == typeof(Common)))
                     {
-                        _HcmGoalTemplate2 = (HcmGoalTemplate)_HcmGoalTemplate_ds2.GetMapTable();
+                        _HcmGoalTemplate2 = (global::Dynamics.AX.Application.HcmGoalTemplate)_HcmGoalTemplate_ds2.GetMapTable();
                     }
                     else
                     {
-                        _HcmGoalTemplate2 = new HcmGoalTemplate();
+                        _HcmGoalTemplate2 = new global::Dynamics.AX.Application.HcmGoalTemplate();
                         ((Common)_HcmGoalTemplate2).SetNullCursor();
                     }
 
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmGoalTemplate HcmGoalTemplate
+        private global::Dynamics.AX.Application.HcmGoalTemplate HcmGoalTemplate
         {
             get
             {
@@ -383,11 +383,11 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet ds = this.dataSource("HcmGoalTemplate");
                     if (ds == null)
                     {
-                        return new HcmGoalTemplate();
+                        return new global::Dynamics.AX.Application.HcmGoalTemplate();
                     }
                     else
                     {
-                        _HcmGoalTemplate = ds.cursor() as HcmGoalTemplate;
+                        _HcmGoalTemplate = ds.cursor() as global::Dynamics.AX.Application.HcmGoalTemplate;
                     }
                 }
                 return _HcmGoalTemplate;

@@ -250,27 +250,27 @@ namespace Dynamics.AX.Application.Forms
                 happyButton.toggleValue(0);
                 unhappyButton.toggleValue(0);
                 if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
-                    == SDSAnnouncementUserResponseEmoji.Like)
+                    == DRABETROAnnouncementUserResponseEmoji.Like)
                 {
                     likeButton.toggleValue(1);
                 }
                 else if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
-                         == SDSAnnouncementUserResponseEmoji.Dislike)
+                         == DRABETROAnnouncementUserResponseEmoji.Dislike)
                 {
                     dislikeButton.toggleValue(1);
                 }
                 else if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
-                         == SDSAnnouncementUserResponseEmoji.Heart)
+                         == DRABETROAnnouncementUserResponseEmoji.Heart)
                 {
                     heartButton.toggleValue(1);
                 }
                 else if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
-                         == SDSAnnouncementUserResponseEmoji.Happy)
+                         == DRABETROAnnouncementUserResponseEmoji.Happy)
                 {
                     happyButton.toggleValue(1);
                 }
                 else if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
-                         == SDSAnnouncementUserResponseEmoji.Unhappy)
+                         == DRABETROAnnouncementUserResponseEmoji.Unhappy)
                 {
                     unhappyButton.toggleValue(1);
                 }
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 responseDS = annoucementDS.addDataSource(
-                    (object)Dynamics.AX.Application.DRABETROAnnouncementUserResponse.
+                    Dynamics.AX.Application.DRABETROAnnouncementUserResponse.
                     __k_DRABETROAnnouncementUserResponseId);
                 responseDS.relations(true);
                 responseDS.fetchMode(0);
@@ -711,7 +711,7 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(
                             (Microsoft.Dynamics.Ax.Xpp.Common)announcementResponse,
                             Dynamics.AX.Application.DRABETROAnnouncementUserResponse.
-                            __k_SDSAnnouncement_ID),
+                            __k_DRABETROAnnouncement_ID),
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(
                             ((Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncement)

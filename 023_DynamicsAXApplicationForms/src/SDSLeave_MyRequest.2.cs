@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private AssetLending AssetLending
+        private global::Dynamics.AX.Application.AssetLending AssetLending
         {
             get
             {
@@ -563,9 +563,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet tmpFormObjSetAssetLending = ((FormObjectSet)(this.dataSource(@"AssetLending")));
                     if (tmpFormObjSetAssetLending == null)
                     {
-                        return new AssetLending();
+                        return new global::Dynamics.AX.Application.AssetLending();
                     }
-                    _AssetLending = tmpFormObjSetAssetLending.cursor() as AssetLending;
+                    _AssetLending = tmpFormObjSetAssetLending.cursor() as global::Dynamics.AX.Application.AssetLending;
                 }
 
                 return _AssetLending;

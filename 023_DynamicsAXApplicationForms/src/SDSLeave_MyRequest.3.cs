@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
                 MPWorkerAllowedLeaves workerAllowedLeaves = new MPWorkerAllowedLeaves();
 
                 bool isPlanning = form.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.Planning;
-                HcmPersonPrivateDetails privateDetails = HcmPersonPrivateDetails.findByPerson(HcmWorker.find(form.SDSLeaveRequest.Worker).Person);
+                HcmPersonPrivateDetails privateDetails = HcmPersonPrivateDetails.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(form.SDSLeaveRequest.Worker).Person);
 
                 leaveSetup.Search(leaveSetup.__tablehandle());
                 FieldList selectedFields = new FieldList();
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (form.SDSLeaveRequest.OnBehalfOf != NoYes.No && !element.isWorkerTeamMember(worker.RecId))
                 {
-                    return HcmWorker.find(_formReferenceControl.value());
+                    return global::Dynamics.AX.Application.HcmWorker.find(_formReferenceControl.value());
                 }
 
                 return worker;

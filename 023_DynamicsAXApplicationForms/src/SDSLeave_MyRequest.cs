@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _SDSWorkerLoanEquipmentsView_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private AssetLending _AssetLending;
+		private global::Dynamics.AX.Application.AssetLending _AssetLending;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _AssetLending_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

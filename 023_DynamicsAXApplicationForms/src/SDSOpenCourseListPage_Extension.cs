@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
 		private long selectedPerson;
 		private bool isEmployeeSelfService;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private HRMCourseTable _HRMCourseTable;
+		private global::Dynamics.AX.Application.HRMCourseTable _HRMCourseTable;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _HRMCourseTable_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _HrmCourseTableHotel_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private HRMCourseAttendee _HRMCourseAttendee;
+		private global::Dynamics.AX.Application.HRMCourseAttendee _HRMCourseAttendee;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _HRMCourseAttendee_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -124,8 +124,8 @@ namespace Dynamics.AX.Application.Forms
 		public bool isCourseOpenForRegistrationImplementation()
 		{
 			XppPrePostArgs xppPrePostArgs = default;
-			HRMCourseTable itCourseTable = default, atCourseTable = default;
-			HRMCourseAttendee atAttendee = default, atAttendee_1 = default;
+			global::Dynamics.AX.Application.HRMCourseTable itCourseTable = default, atCourseTable = default;
+			global::Dynamics.AX.Application.HRMCourseAttendee atAttendee = default, atAttendee_1 = default;
 			global::Dynamics.AX.Application.SDSCourseInvitee atCourseInvitee = default;
 			bool publisherHasBeenCalled = false;
 			bool ReturnValue;
@@ -141,10 +141,10 @@ namespace Dynamics.AX.Application.Forms
 						isCourseOpenForRegistrationPreHandler(xppPrePostArgs);
 					}
 				}
-				itCourseTable = new HRMCourseTable();
-				atCourseTable = new HRMCourseTable();
-				atAttendee = new HRMCourseAttendee();
-				atAttendee_1 = new HRMCourseAttendee();
+				itCourseTable = new global::Dynamics.AX.Application.HRMCourseTable();
+				atCourseTable = new global::Dynamics.AX.Application.HRMCourseTable();
+				atAttendee = new global::Dynamics.AX.Application.HRMCourseAttendee();
+				atAttendee_1 = new global::Dynamics.AX.Application.HRMCourseAttendee();
 				atCourseInvitee = new global::Dynamics.AX.Application.SDSCourseInvitee();
 				if ((NoYes)((Common)this.HRMCourseTable).getFieldValue(@"restrictAttendeeList") == NoYes.No)
 				{
@@ -152,13 +152,13 @@ namespace Dynamics.AX.Application.Forms
 					FieldList itFields = new FieldList();
 					itFields.Add(PredefinedFunctions.Fieldname2id(itCourseTable.__tablehandle(), @"RecId"), 121);
 					((Common)itCourseTable).AggregationList(itFields);
-					binNode itOpen = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(itCourseTable, HRMCourseTable.__k_status_ID), new valueNode((int)HrmCourseTableStatus.Open), 18);
-					binNode itSameCourse = PredefinedFunctions.newBinNode(itOpen, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(itCourseTable, HRMCourseTable.__k_hrmCourseId_ID), new valueNode(this.HRMCourseTable.hrmCourseId), 18), 13);
-					binNode itSignUpOpen = PredefinedFunctions.newBinNode(itSameCourse, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(itCourseTable, HRMCourseTable.__k_lastDateOfSignUp_ID), new valueNode(PredefinedFunctions.Today()), 20), 13);
+					binNode itOpen = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(itCourseTable, global::Dynamics.AX.Application.HRMCourseTable.__k_status_ID), new valueNode((int)HrmCourseTableStatus.Open), 18);
+					binNode itSameCourse = PredefinedFunctions.newBinNode(itOpen, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(itCourseTable, global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID), new valueNode(this.HRMCourseTable.hrmCourseId), 18), 13);
+					binNode itSignUpOpen = PredefinedFunctions.newBinNode(itSameCourse, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(itCourseTable, global::Dynamics.AX.Application.HRMCourseTable.__k_lastDateOfSignUp_ID), new valueNode(PredefinedFunctions.Today()), 20), 13);
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(itSignUpOpen, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(itCourseTable, PredefinedFunctions.Fieldname2id(itCourseTable.__tablehandle(), @"restrictAttendeeList")), new valueNode(0), 18), 13), itCourseTable);
 					((Common)atAttendee).Join(3, itCourseTable, atAttendee.__tablehandle());
-					binNode atAttendeePerson = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee, HRMCourseAttendee.__k_Person_ID), new valueNode(HcmWorkerLookup.currentPerson()), 18);
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atAttendeePerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee, HRMCourseAttendee.__k_hrmCourseId_ID), PredefinedFunctions.newFieldExpr(itCourseTable, HRMCourseTable.__k_hrmCourseId_ID), 18), 13), atAttendee);
+					binNode atAttendeePerson = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee, global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID), new valueNode(HcmWorkerLookup.currentPerson()), 18);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atAttendeePerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee, global::Dynamics.AX.Application.HRMCourseAttendee.__k_hrmCourseId_ID), PredefinedFunctions.newFieldExpr(itCourseTable, global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID), 18), 13), atAttendee);
 					((Common)itCourseTable).EndFind();
 					ReturnValue = ((Common)itCourseTable).RecId > 0;
 				}
@@ -168,16 +168,16 @@ namespace Dynamics.AX.Application.Forms
 					FieldList atFields = new FieldList();
 					atFields.Add(PredefinedFunctions.Fieldname2id(atCourseTable.__tablehandle(), @"RecId"), 121);
 					((Common)atCourseTable).AggregationList(atFields);
-					binNode atOpen = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseTable, HRMCourseTable.__k_status_ID), new valueNode((int)HrmCourseTableStatus.Open), 18);
-					binNode atSameCourse = PredefinedFunctions.newBinNode(atOpen, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseTable, HRMCourseTable.__k_hrmCourseId_ID), new valueNode(this.HRMCourseTable.hrmCourseId), 18), 13);
-					binNode atSignUpOpen = PredefinedFunctions.newBinNode(atSameCourse, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseTable, HRMCourseTable.__k_lastDateOfSignUp_ID), new valueNode(PredefinedFunctions.Today()), 20), 13);
+					binNode atOpen = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseTable, global::Dynamics.AX.Application.HRMCourseTable.__k_status_ID), new valueNode((int)HrmCourseTableStatus.Open), 18);
+					binNode atSameCourse = PredefinedFunctions.newBinNode(atOpen, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseTable, global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID), new valueNode(this.HRMCourseTable.hrmCourseId), 18), 13);
+					binNode atSignUpOpen = PredefinedFunctions.newBinNode(atSameCourse, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseTable, global::Dynamics.AX.Application.HRMCourseTable.__k_lastDateOfSignUp_ID), new valueNode(PredefinedFunctions.Today()), 20), 13);
 					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atSignUpOpen, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseTable, PredefinedFunctions.Fieldname2id(atCourseTable.__tablehandle(), @"restrictAttendeeList")), new valueNode(1), 18), 13), atCourseTable);
 					((Common)atCourseInvitee).Join(0, atCourseTable, atCourseInvitee.__tablehandle());
 					binNode atInviteePerson = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseInvitee, global::Dynamics.AX.Application.SDSCourseInvitee.__k_Person_ID), new valueNode(HcmWorkerLookup.currentPerson()), 18);
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atInviteePerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseInvitee, global::Dynamics.AX.Application.SDSCourseInvitee.__k_hrmCourseId_ID), PredefinedFunctions.newFieldExpr(atCourseTable, HRMCourseTable.__k_hrmCourseId_ID), 18), 13), atCourseInvitee);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atInviteePerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atCourseInvitee, global::Dynamics.AX.Application.SDSCourseInvitee.__k_hrmCourseId_ID), PredefinedFunctions.newFieldExpr(atCourseTable, global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID), 18), 13), atCourseInvitee);
 					((Common)atAttendee_1).Join(3, atCourseInvitee, atAttendee_1.__tablehandle());
-					binNode atAttendeePerson_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee_1, HRMCourseAttendee.__k_Person_ID), new valueNode(HcmWorkerLookup.currentPerson()), 18);
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atAttendeePerson_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee_1, HRMCourseAttendee.__k_hrmCourseId_ID), PredefinedFunctions.newFieldExpr(atCourseTable, HRMCourseTable.__k_hrmCourseId_ID), 18), 13), atAttendee_1);
+					binNode atAttendeePerson_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee_1, global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID), new valueNode(HcmWorkerLookup.currentPerson()), 18);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(atAttendeePerson_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(atAttendee_1, global::Dynamics.AX.Application.HRMCourseAttendee.__k_hrmCourseId_ID), PredefinedFunctions.newFieldExpr(atCourseTable, global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID), 18), 13), atAttendee_1);
 					((Common)atCourseTable).EndFind();
 					ReturnValue = ((Common)atCourseTable).RecId > 0;
 				}
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application.Forms
 				this.addDisplayMethod(@"CourseTypeInPersonVirtual", 1, 16, PredefinedFunctions.Typename2id("String30"), 0, "HRMCourseTable", true);
 				this.addDisplayMethod(@"waitingListPaticipants", 1, 16, PredefinedFunctions.Typename2id("Num"), 0, "HRMCourseTable", true);
 				this.addDisplayMethod(@"approvalPendingParticipants", 1, 16, PredefinedFunctions.Typename2id("Num"), 0, "HRMCourseTable", true);
-				this.addDisplayMethod(@"HRMCourseTable_Extension::vendName", 3, 16, PredefinedFunctions.Typename2id("Name"), HRMCourseTable.__k_HRMCourseTableId, "HRMCourseTable", true);
+				this.addDisplayMethod(@"HRMCourseTable_Extension::vendName", 3, 16, PredefinedFunctions.Typename2id("Name"), global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId, "HRMCourseTable", true);
 				this.addDisplayMethod(@"HRMCourseTableMP_Extension.noOfTotalHr", 1, 17, PredefinedFunctions.Typename2id("MPNumberOfHours"), 0, "HRMCourseTable", true);
 				this.addDisplayMethod(@"MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "HRMCourseTable", true);
 				this.addDisplayMethod(@"nameOfDay", 1, 16, PredefinedFunctions.Typename2id("HRMCourseAgendaNameOfDay"), 0, "HRMCourseAgenda", true);
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application.Forms
 				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSOpenCourseListPage), this);
 			}
 		}
-		private HRMCourseTable HRMCourseTable
+		private global::Dynamics.AX.Application.HRMCourseTable HRMCourseTable
 		{
 			get
 			{
@@ -596,9 +596,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSetVariable = this.dataSource(@"HRMCourseTable");
 					if (formObjectSetVariable == null)
 					{
-						return new HRMCourseTable();
+						return new global::Dynamics.AX.Application.HRMCourseTable();
 					}
-					_HRMCourseTable = formObjectSetVariable.cursor() as HRMCourseTable;
+					_HRMCourseTable = formObjectSetVariable.cursor() as global::Dynamics.AX.Application.HRMCourseTable;
 					return _HRMCourseTable;
 				}
 				return _HRMCourseTable;
@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application.Forms
 				_HrmCourseTableHotel_qr = value;
 			}
 		}
-		private HRMCourseAttendee HRMCourseAttendee
+		private global::Dynamics.AX.Application.HRMCourseAttendee HRMCourseAttendee
 		{
 			get
 			{
@@ -816,9 +816,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSetVariable = this.dataSource(@"HRMCourseAttendee");
 					if (formObjectSetVariable == null)
 					{
-						return new HRMCourseAttendee();
+						return new global::Dynamics.AX.Application.HRMCourseAttendee();
 					}
-					_HRMCourseAttendee = formObjectSetVariable.cursor() as HRMCourseAttendee;
+					_HRMCourseAttendee = formObjectSetVariable.cursor() as global::Dynamics.AX.Application.HRMCourseAttendee;
 					return _HRMCourseAttendee;
 				}
 				return _HRMCourseAttendee;
@@ -1055,7 +1055,7 @@ namespace Dynamics.AX.Application.Forms
 				bool publisherHasBeenCalled = false;
 				QueryBuildDataSource attendeeQbds;
 				QueryBuildDataSource qbds;
-				HRMCourseTable atCourseTable;
+				global::Dynamics.AX.Application.HRMCourseTable atCourseTable;
 				QueryBuildDataSource qbds_1;
 				QueryBuildDataSource qbds_2;
 				QueryBuildRange qbr;
@@ -1065,25 +1065,25 @@ namespace Dynamics.AX.Application.Forms
 					XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSOpenCourseListPage.xpp", @"Dynamics.AX.Application.Forms.SDSOpenCourseListPage+HRMCourseTable::executeQuery", 300u);
 					publisherHasBeenCalled = ManagedSessionState.EnterPublisherScope(@"form:SDSOpenCourseListPage.executeQuery", 1, @"Brivanor");
 					this.queryBuildDataSource().clearRanges();
-					attendeeQbds = this.query().dataSourceTable(HRMCourseAttendee.__k_HRMCourseAttendeeId);
+					attendeeQbds = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseAttendee.__k_HRMCourseAttendeeId);
 					attendeeQbds.enabled(true);
-					if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId)
+					if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 					{
-						qbds = this.query().dataSourceTable(HRMCourseTable.__k_HRMCourseTableId);
-						atCourseTable = this.element.args().@record() is HRMCourseTable ? this.element.args().@record() as HRMCourseTable : (HRMCourseTable)this.element.args().@record().GetMapTable();
-						qbds.addRange(HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable.hrmCourseId));
+						qbds = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId);
+						atCourseTable = this.element.args().@record() is global::Dynamics.AX.Application.HRMCourseTable ? this.element.args().@record() as global::Dynamics.AX.Application.HRMCourseTable : (global::Dynamics.AX.Application.HRMCourseTable)this.element.args().@record().GetMapTable();
+						qbds.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable.hrmCourseId));
 						attendeeQbds.enabled(false);
 					}
 					else if (form.TypeComboBox.selection() == (int)ExtensibleEnumValues.SDSTypes_Values.Open)
 					{
-						qbds_1 = this.query().dataSourceTable(HRMCourseTable.__k_HRMCourseTableId);
-						qbds_1.addRange(HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
-						qbds_1.addRange(HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(PredefinedFunctions.Today(), SysQuery.valueUnlimited()));
-						qbds_2 = this.query().dataSourceTable(HRMCourseAttendee.__k_HRMCourseAttendeeId);
+						qbds_1 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId);
+						qbds_1.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
+						qbds_1.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(PredefinedFunctions.Today(), SysQuery.valueUnlimited()));
+						qbds_2 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseAttendee.__k_HRMCourseAttendeeId);
 						qbds_2.joinMode((int)JoinMode.NoExistsJoin);
 						qbds_2.relations(false);
-						qbds_2.addLink(HRMCourseTable.__k_hrmCourseId_ID, HRMCourseAttendee.__k_hrmCourseId_ID);
-						qbr = qbds_2.addRange(HRMCourseAttendee.__k_Person_ID);
+						qbds_2.addLink(global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID, global::Dynamics.AX.Application.HRMCourseAttendee.__k_hrmCourseId_ID);
+						qbr = qbds_2.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID);
 						qbr.value(Global.queryValue(HcmWorkerLookup.currentPerson()));
 						qbr.status((int)RangeStatus.Hard);
 						atInvitee = new global::Dynamics.AX.Application.SDSCourseInvitee();
@@ -1102,114 +1102,114 @@ namespace Dynamics.AX.Application.Forms
 					}
 					else if (form.TypeComboBox.selection() == (int)ExtensibleEnumValues.SDSTypes_Values.Confirmed)
 					{
-						QueryBuildDataSource qbds_4 = this.query().dataSourceTable(HRMCourseTable.__k_HRMCourseTableId);
-						qbds_4.addRange(HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
-						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId)
+						QueryBuildDataSource qbds_4 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId);
+						qbds_4.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
+						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 						{
-							HRMCourseTable atCourseTable_1 = this.element.args().@record() is HRMCourseTable ? this.element.args().@record() as HRMCourseTable : (HRMCourseTable)this.element.args().@record().GetMapTable();
-							qbds_4.addRange(HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_1.hrmCourseId));
-							qbds_4.addRange(HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
-							qbds_4.addRange(HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
-							qbds_4.addRange(HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
+							global::Dynamics.AX.Application.HRMCourseTable atCourseTable_1 = this.element.args().@record() is global::Dynamics.AX.Application.HRMCourseTable ? this.element.args().@record() as global::Dynamics.AX.Application.HRMCourseTable : (global::Dynamics.AX.Application.HRMCourseTable)this.element.args().@record().GetMapTable();
+							qbds_4.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_1.hrmCourseId));
+							qbds_4.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
+							qbds_4.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
+							qbds_4.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
 						}
-						QueryBuildDataSource qbds_5 = this.query().dataSourceTable(HRMCourseAttendee.__k_HRMCourseAttendeeId);
-						qbds_5.clearRange(HRMCourseAttendee.__k_status_ID);
-						qbds_5.addRange(HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.Confirmation));
-						qbds_5.addRange(HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
+						QueryBuildDataSource qbds_5 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseAttendee.__k_HRMCourseAttendeeId);
+						qbds_5.clearRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID);
+						qbds_5.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.Confirmation));
+						qbds_5.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
 						qbds_5.joinMode((int)JoinMode.InnerJoin);
 						qbds_5.relations(true);
 					}
 					else if (form.TypeComboBox.selection() == (int)ExtensibleEnumValues.SDSTypes_Values.Registered)
 					{
 						QueryBuildDataSource qbds_6;
-						HRMCourseTable atCourseTable_2;
-						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId)
+						global::Dynamics.AX.Application.HRMCourseTable atCourseTable_2;
+						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 						{
-							qbds_6 = this.query().dataSourceTable(HRMCourseTable.__k_HRMCourseTableId);
-							atCourseTable_2 = this.element.args().@record() is HRMCourseTable ? this.element.args().@record() as HRMCourseTable : (HRMCourseTable)this.element.args().@record().GetMapTable();
-							qbds_6.addRange(HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_2.hrmCourseId));
-							qbds_6.addRange(HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
-							qbds_6.addRange(HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
-							qbds_6.addRange(HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
+							qbds_6 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId);
+							atCourseTable_2 = this.element.args().@record() is global::Dynamics.AX.Application.HRMCourseTable ? this.element.args().@record() as global::Dynamics.AX.Application.HRMCourseTable : (global::Dynamics.AX.Application.HRMCourseTable)this.element.args().@record().GetMapTable();
+							qbds_6.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_2.hrmCourseId));
+							qbds_6.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
+							qbds_6.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
+							qbds_6.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
 						}
-						QueryBuildDataSource qbds_7 = this.query().dataSourceTable(HRMCourseAttendee.__k_HRMCourseAttendeeId);
-						qbds_7.clearRange(HRMCourseAttendee.__k_status_ID);
-						qbds_7.addRange(HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.Registered));
-						qbds_7.addRange(HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
+						QueryBuildDataSource qbds_7 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseAttendee.__k_HRMCourseAttendeeId);
+						qbds_7.clearRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID);
+						qbds_7.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.Registered));
+						qbds_7.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
 						qbds_7.joinMode((int)JoinMode.InnerJoin);
 						qbds_7.relations(true);
 					}
 					else if (form.TypeComboBox.selection() == (int)ExtensibleEnumValues.SDSTypes_Values.PendingApproval)
 					{
 						QueryBuildDataSource qbds_8;
-						HRMCourseTable atCourseTable_4;
-						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId)
+						global::Dynamics.AX.Application.HRMCourseTable atCourseTable_4;
+						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 						{
-							qbds_8 = this.query().dataSourceTable(HRMCourseTable.__k_HRMCourseTableId);
-							atCourseTable_4 = this.element.args().@record() is HRMCourseTable ? this.element.args().@record() as HRMCourseTable : (HRMCourseTable)this.element.args().@record().GetMapTable();
-							qbds_8.addRange(HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_4.hrmCourseId));
-							qbds_8.addRange(HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
-							qbds_8.addRange(HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
-							qbds_8.addRange(HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
+							qbds_8 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId);
+							atCourseTable_4 = this.element.args().@record() is global::Dynamics.AX.Application.HRMCourseTable ? this.element.args().@record() as global::Dynamics.AX.Application.HRMCourseTable : (global::Dynamics.AX.Application.HRMCourseTable)this.element.args().@record().GetMapTable();
+							qbds_8.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_4.hrmCourseId));
+							qbds_8.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
+							qbds_8.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
+							qbds_8.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
 						}
-						QueryBuildDataSource qbds_9 = this.query().dataSourceTable(HRMCourseAttendee.__k_HRMCourseAttendeeId);
-						qbds_9.clearRange(HRMCourseAttendee.__k_status_ID);
-						qbds_9.addRange(HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.PendingApproval));
-						qbds_9.addRange(HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
+						QueryBuildDataSource qbds_9 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseAttendee.__k_HRMCourseAttendeeId);
+						qbds_9.clearRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID);
+						qbds_9.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.PendingApproval));
+						qbds_9.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
 						qbds_9.joinMode((int)JoinMode.InnerJoin);
 						qbds_9.relations(true);
 					}
 					else if (form.TypeComboBox.selection() == (int)ExtensibleEnumValues.SDSTypes_Values.Cancelled)
 					{
 						QueryBuildDataSource qbds_10;
-						HRMCourseTable atCourseTable_6;
-						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId)
+						global::Dynamics.AX.Application.HRMCourseTable atCourseTable_6;
+						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 						{
-							qbds_10 = this.query().dataSourceTable(HRMCourseTable.__k_HRMCourseTableId);
-							atCourseTable_6 = this.element.args().@record() is HRMCourseTable ? this.element.args().@record() as HRMCourseTable : (HRMCourseTable)this.element.args().@record().GetMapTable();
-							qbds_10.addRange(HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_6.hrmCourseId));
-							qbds_10.addRange(HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
-							qbds_10.addRange(HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
-							qbds_10.addRange(HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
+							qbds_10 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId);
+							atCourseTable_6 = this.element.args().@record() is global::Dynamics.AX.Application.HRMCourseTable ? this.element.args().@record() as global::Dynamics.AX.Application.HRMCourseTable : (global::Dynamics.AX.Application.HRMCourseTable)this.element.args().@record().GetMapTable();
+							qbds_10.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_6.hrmCourseId));
+							qbds_10.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
+							qbds_10.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
+							qbds_10.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
 						}
-						QueryBuildDataSource qbds_11 = this.query().dataSourceTable(HRMCourseAttendee.__k_HRMCourseAttendeeId);
-						qbds_11.clearRange(HRMCourseAttendee.__k_status_ID);
-						qbds_11.addRange(HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.Cancelled));
-						qbds_11.addRange(HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
+						QueryBuildDataSource qbds_11 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseAttendee.__k_HRMCourseAttendeeId);
+						qbds_11.clearRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID);
+						qbds_11.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.Cancelled));
+						qbds_11.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
 						qbds_11.joinMode((int)JoinMode.InnerJoin);
 						qbds_11.relations(true);
 					}
 					else if (form.TypeComboBox.selection() == (int)ExtensibleEnumValues.SDSTypes_Values.Waitinglist)
 					{
-						QueryBuildDataSource qbds_12 = this.query().dataSourceTable(HRMCourseTable.__k_HRMCourseTableId);
-						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId)
+						QueryBuildDataSource qbds_12 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId);
+						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 						{
-							HRMCourseTable atCourseTable_8 = this.element.args().@record() is HRMCourseTable ? this.element.args().@record() as HRMCourseTable : (HRMCourseTable)this.element.args().@record().GetMapTable();
-							qbds_12.addRange(HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_8.hrmCourseId));
+							global::Dynamics.AX.Application.HRMCourseTable atCourseTable_8 = this.element.args().@record() is global::Dynamics.AX.Application.HRMCourseTable ? this.element.args().@record() as global::Dynamics.AX.Application.HRMCourseTable : (global::Dynamics.AX.Application.HRMCourseTable)this.element.args().@record().GetMapTable();
+							qbds_12.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_8.hrmCourseId));
 						}
-						QueryBuildDataSource qbds_13 = this.query().dataSourceTable(HRMCourseAttendee.__k_HRMCourseAttendeeId);
-						qbds_13.clearRange(HRMCourseAttendee.__k_status_ID);
-						qbds_13.addRange(HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.WaitingList));
-						qbds_13.addRange(HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
+						QueryBuildDataSource qbds_13 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseAttendee.__k_HRMCourseAttendeeId);
+						qbds_13.clearRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID);
+						qbds_13.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.WaitingList));
+						qbds_13.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
 						qbds_13.joinMode((int)JoinMode.InnerJoin);
 						qbds_13.relations(true);
 					}
 					else if (form.TypeComboBox.selection() == (int)ExtensibleEnumValues.SDSTypes_Values.RegistrationCanceled)
 					{
-						QueryBuildDataSource qbds_14 = this.query().dataSourceTable(HRMCourseTable.__k_HRMCourseTableId);
-						HRMCourseTable atCourseTable_9;
-						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId)
+						QueryBuildDataSource qbds_14 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId);
+						global::Dynamics.AX.Application.HRMCourseTable atCourseTable_9;
+						if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 						{
-							atCourseTable_9 = this.element.args().@record() is HRMCourseTable ? this.element.args().@record() as HRMCourseTable : (HRMCourseTable)this.element.args().@record().GetMapTable();
-							qbds_14.addRange(HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_9.hrmCourseId));
-							qbds_14.addRange(HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
-							qbds_14.addRange(HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
-							qbds_14.addRange(HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
+							atCourseTable_9 = this.element.args().@record() is global::Dynamics.AX.Application.HRMCourseTable ? this.element.args().@record() as global::Dynamics.AX.Application.HRMCourseTable : (global::Dynamics.AX.Application.HRMCourseTable)this.element.args().@record().GetMapTable();
+							qbds_14.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_hrmCourseId_ID).value(Global.queryValue(atCourseTable_9.hrmCourseId));
+							qbds_14.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_status_ID).value(Global.queryValue(HrmCourseTableStatus.Open));
+							qbds_14.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_webEnable_ID).value(Global.queryValue(NoYes.Yes));
+							qbds_14.addRange(global::Dynamics.AX.Application.HRMCourseTable.__k_lastDateOfSignUp_ID).value(SysQuery.range(Global.dateNull(), Global.dateMax()));
 						}
-						QueryBuildDataSource qbds_15 = this.query().dataSourceTable(HRMCourseAttendee.__k_HRMCourseAttendeeId);
-						qbds_15.clearRange(HRMCourseAttendee.__k_status_ID);
-						qbds_15.addRange(HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.DropOut));
-						qbds_15.addRange(HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
+						QueryBuildDataSource qbds_15 = this.query().dataSourceTable(global::Dynamics.AX.Application.HRMCourseAttendee.__k_HRMCourseAttendeeId);
+						qbds_15.clearRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID);
+						qbds_15.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_status_ID).value(Global.queryValue(ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.DropOut));
+						qbds_15.addRange(global::Dynamics.AX.Application.HRMCourseAttendee.__k_Person_ID).value(Global.queryValue(HcmWorkerLookup.currentPerson()));
 						qbds_15.joinMode((int)JoinMode.InnerJoin);
 						qbds_15.relations(true);
 					}
@@ -1287,7 +1287,7 @@ namespace Dynamics.AX.Application.Forms
 						form.CancelRegistration.enabled(false);
 						form.Course.enabled(false);
 					}
-					if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId)
+					if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 					{
 						form.OpenCourseRegisterButton.enabled(this.element.isCourseOpenForRegistration());
 					}
@@ -1322,7 +1322,7 @@ namespace Dynamics.AX.Application.Forms
 					XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSOpenCourseListPage.xpp", @"Dynamics.AX.Application.Forms.SDSOpenCourseListPage+HRMCourseTable::init", 376u);
 					publisherHasBeenCalled = ManagedSessionState.EnterPublisherScope(@"form:SDSOpenCourseListPage.init", 1, @"Brivanor");
 					base.init();
-					if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == HRMCourseTable.__k_HRMCourseTableId)
+					if (TrueFalseHelper.TrueFalse(this.element.args().@record()) && this.element.args().dataset() == global::Dynamics.AX.Application.HRMCourseTable.__k_HRMCourseTableId)
 					{
 						form.TypeComboBox.visible(false);
 					}

@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application.Forms
 
                     qqr             = null;
                     q               = workerLookup.updateQuery();
-                    qbdsHcmWorker   = q.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    qbdsHcmWorker   = q.dataSourceTable(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 
                     this.teamWorkers = global::Dynamics.AX.Application.SDSParameters.getTeamWorkers(Dynamics.AX.Application.ExtensibleEnumValues.SDSTeamWorkersListConsumer_Values.RequestForm, Dynamics.AX.Application.ExtensibleEnumValues.TalteLorFor_Values.MyTeam);
 

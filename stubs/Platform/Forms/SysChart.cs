@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SysChart : FormControl
     {
-        private readonly SysChartTitle title = new SysChartTitle();
+        private SysChartTitle title = new SysChartTitle();
         private List yAxes;
 
         public SysChart()
@@ -23,6 +23,12 @@ namespace Dynamics.AX.Application
 
         public virtual SysChartTitle Title()
         {
+            return title;
+        }
+
+        public virtual SysChartTitle Title(SysChartTitle _title)
+        {
+            title = _title;
             return title;
         }
 

@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                     base.init();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(args()) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(args().record()))
                     {
-                        if ( !(args().dataset() == HcmGoalTemplate.__k_HcmGoalTemplateId))
+                        if ( !(args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId))
                         {
                             if ( args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                             {
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                 // BP Deviation documented
                 base.closeOk();
                 melraTorJobAssignmentLink = new MELRATORJobAssignmentLink();
-                if ( !(args().dataset() == HcmGoalTemplate.__k_HcmGoalTemplateId))
+                if ( !(args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId))
                 { 
                     if ( args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                     {
