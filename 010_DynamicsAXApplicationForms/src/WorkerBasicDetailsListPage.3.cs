@@ -1,5 +1,3 @@
-using static Microsoft.Dynamics.Ax.Xpp.TypeHandle;
-using static Microsoft.Dynamics.Ax.Xpp.InteractionServices;
 
 namespace Dynamics.AX.Application.Forms
 {
@@ -8,41 +6,41 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class WorkerBasicDetailsListPage : FormRun, SysIFilterConsumerForm
     {
-        private ap HcmWorker_ds;
+        private HcmWorkerDataSource HcmWorker_ds;
 
-        private aq MPWorkerBasicDetails_ds;
+        private MPWorkerBasicDetailsDataSource MPWorkerBasicDetails_ds;
 
-        private ar HcmEmployment_ds;
+        private HcmEmploymentDataSource HcmEmployment_ds;
 
-        private at DirPerson_ds;
+        private DirPersonDataSource DirPerson_ds;
 
-        private au HcmPersonPrivateDetails_ds;
+        private HcmPersonPrivateDetailsDataSource HcmPersonPrivateDetails_ds;
 
-        private av MPFinDimensionDisplayTmp_ds;
+        private MPFinDimensionDisplayTmpDataSource MPFinDimensionDisplayTmp_ds;
 
-        private aw MPFinDimensionDisplayTmp2_ds;
+        private MPFinDimensionDisplayTmp2DataSource MPFinDimensionDisplayTmp2_ds;
 
-        private ax HcmWorkerPrimaryPositionAssignmentView_ds;
+        private HcmWorkerPrimaryPositionAssignmentViewDataSource HcmWorkerPrimaryPositionAssignmentView_ds;
 
-        private ay HcmPersonPrivateDetailsBasic_ds;
+        private HcmPersonPrivateDetailsBasicDataSource HcmPersonPrivateDetailsBasic_ds;
 
-        private az HcmWorkerBankAccount_ds;
+        private HcmWorkerBankAccountDataSource HcmWorkerBankAccount_ds;
 
-        private ba HcmPositionDetail_ds;
+        private HcmPositionDetailDataSource HcmPositionDetail_ds;
 
-        private bb RALRANORWorkerLegalStatus_ds;
+        private RALRANORWorkerLegalStatusDataSource RALRANORWorkerLegalStatus_ds;
 
-        private bc HcmWorkerPrimaryPositionAssignmentView1_ds;
+        private HcmWorkerPrimaryPositionAssignmentView1DataSource HcmWorkerPrimaryPositionAssignmentView1_ds;
 
-        private bd HcmPositionDetailCopy1_ds;
+        private HcmPositionDetailCopy1DataSource HcmPositionDetailCopy1_ds;
 
-        private be HcmPersonIdentificationNumber_ds;
+        private HcmPersonIdentificationNumberDataSource HcmPersonIdentificationNumber_ds;
 
-        private bf MPManagerLineReportingPositionsView_ds;
+        private MPManagerLineReportingPositionsViewDataSource MPManagerLineReportingPositionsView_ds;
 
-        private bg DirPersonBasicDetails_ds;
+        private DirPersonBasicDetailsDataSource DirPersonBasicDetails_ds;
 
-        private bh DirWorkerBasicPersonDetails_ds;
+        private DirWorkerBasicPersonDetailsDataSource DirWorkerBasicPersonDetails_ds;
 
         private ShowDimension ja;
 
@@ -63,8 +61,8 @@ namespace Dynamics.AX.Application.Forms
                     1,
                     "Brivanor");
 
-                HcmWorker_ds = (ap)base.dataSource("HcmWorker");
-                aq workerBasicDetailsDs = (aq)base.dataSource("MPWorkerBasicDetails");
+                HcmWorker_ds = (HcmWorkerDataSource)base.dataSource("HcmWorker");
+                MPWorkerBasicDetailsDataSource workerBasicDetailsDs = (MPWorkerBasicDetailsDataSource)base.dataSource("MPWorkerBasicDetails");
                 MPWorkerBasicDetails_ds = workerBasicDetailsDs;
                 if (workerBasicDetailsDs != null)
                 {
@@ -75,24 +73,24 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                HcmEmployment_ds = (ar)base.dataSource("HcmEmployment");
-                DirPerson_ds = (at)base.dataSource("DirPerson");
+                HcmEmployment_ds = (HcmEmploymentDataSource)base.dataSource("HcmEmployment");
+                DirPerson_ds = (DirPersonDataSource)base.dataSource("DirPerson");
                 FormDataSourceReferenced1_ds = (FormDataSource)base.dataSource("FormDataSourceReferenced1");
-                HcmPersonPrivateDetails_ds = (au)base.dataSource("HcmPersonPrivateDetails");
-                MPFinDimensionDisplayTmp_ds = (av)base.dataSource("MPFinDimensionDisplayTmp");
-                MPFinDimensionDisplayTmp2_ds = (aw)base.dataSource("MPFinDimensionDisplayTmp2");
-                HcmWorkerPrimaryPositionAssignmentView_ds = (ax)base.dataSource("HcmWorkerPrimaryPositionAssignmentView");
-                HcmPersonPrivateDetailsBasic_ds = (ay)base.dataSource("HcmPersonPrivateDetailsBasic");
-                HcmWorkerBankAccount_ds = (az)base.dataSource("HcmWorkerBankAccount");
-                HcmPositionDetail_ds = (ba)base.dataSource("HcmPositionDetail");
-                RALRANORWorkerLegalStatus_ds = (bb)base.dataSource("RALRANORWorkerLegalStatus");
-                HcmWorkerPrimaryPositionAssignmentView1_ds = (bc)base.dataSource("HcmWorkerPrimaryPositionAssignmentView1");
-                HcmPositionDetailCopy1_ds = (bd)base.dataSource("HcmPositionDetailCopy1");
-                HcmPersonIdentificationNumber_ds = (be)base.dataSource("HcmPersonIdentificationNumber");
-                MPManagerLineReportingPositionsView_ds = (bf)base.dataSource("MPManagerLineReportingPositionsView");
-                DirPersonBasicDetails_ds = (bg)base.dataSource("DirPersonBasicDetails");
+                HcmPersonPrivateDetails_ds = (HcmPersonPrivateDetailsDataSource)base.dataSource("HcmPersonPrivateDetails");
+                MPFinDimensionDisplayTmp_ds = (MPFinDimensionDisplayTmpDataSource)base.dataSource("MPFinDimensionDisplayTmp");
+                MPFinDimensionDisplayTmp2_ds = (MPFinDimensionDisplayTmp2DataSource)base.dataSource("MPFinDimensionDisplayTmp2");
+                HcmWorkerPrimaryPositionAssignmentView_ds = (HcmWorkerPrimaryPositionAssignmentViewDataSource)base.dataSource("HcmWorkerPrimaryPositionAssignmentView");
+                HcmPersonPrivateDetailsBasic_ds = (HcmPersonPrivateDetailsBasicDataSource)base.dataSource("HcmPersonPrivateDetailsBasic");
+                HcmWorkerBankAccount_ds = (HcmWorkerBankAccountDataSource)base.dataSource("HcmWorkerBankAccount");
+                HcmPositionDetail_ds = (HcmPositionDetailDataSource)base.dataSource("HcmPositionDetail");
+                RALRANORWorkerLegalStatus_ds = (RALRANORWorkerLegalStatusDataSource)base.dataSource("RALRANORWorkerLegalStatus");
+                HcmWorkerPrimaryPositionAssignmentView1_ds = (HcmWorkerPrimaryPositionAssignmentView1DataSource)base.dataSource("HcmWorkerPrimaryPositionAssignmentView1");
+                HcmPositionDetailCopy1_ds = (HcmPositionDetailCopy1DataSource)base.dataSource("HcmPositionDetailCopy1");
+                HcmPersonIdentificationNumber_ds = (HcmPersonIdentificationNumberDataSource)base.dataSource("HcmPersonIdentificationNumber");
+                MPManagerLineReportingPositionsView_ds = (MPManagerLineReportingPositionsViewDataSource)base.dataSource("MPManagerLineReportingPositionsView");
+                DirPersonBasicDetails_ds = (DirPersonBasicDetailsDataSource)base.dataSource("DirPersonBasicDetails");
                 FormDataSourceReferenced1Copy1_ds = (FormDataSource)base.dataSource("FormDataSourceReferenced1Copy1");
-                DirWorkerBasicPersonDetails_ds = (bh)base.dataSource("DirWorkerBasicPersonDetails");
+                DirWorkerBasicPersonDetails_ds = (DirWorkerBasicPersonDetailsDataSource)base.dataSource("DirWorkerBasicPersonDetails");
 
                 ja = (ShowDimension)base.control(this.controlId("ShowDimension"));
                 jb = (ShowDimensionName)base.control(this.controlId("ShowDimensionName"));

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class WorkerBasicDetailsListPage : FormRun, SysIFilterConsumerForm
     {
-        private partial class ba : FormDataSource
+        private partial class HcmPositionDetailDataSource : FormDataSource
         {
             /// <summary>
             /// Position details are joined to the primary position assignment by position. With
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application.Forms
         /// Legal status source. The form and element fields point to the same page instance that
         /// the runtime passes in as the parent.
         /// </summary>
-        private class bb : FormDataSource
+        private class RALRANORWorkerLegalStatusDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage _form;
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
             /// The parent passed in must be this page. Otherwise the cast throws, and form and
             /// element stay unset.
             /// </summary>
-            public bb(IntPtr _pointer, object _dotNetParent) : base(_pointer)
+            public RALRANORWorkerLegalStatusDataSource(IntPtr _pointer, object _dotNetParent) : base(_pointer)
             {
                 form = (WorkerBasicDetailsListPage)_dotNetParent;
                 element = form;
@@ -220,11 +220,11 @@ namespace Dynamics.AX.Application.Forms
             /// With these constructors, form and element stay null. Any member that reads element
             /// needs the parent constructor.
             /// </summary>
-            public bb()
+            public RALRANORWorkerLegalStatusDataSource()
             {
             }
 
-            public bb(IntPtr _pointer) : base(_pointer)
+            public RALRANORWorkerLegalStatusDataSource(IntPtr _pointer) : base(_pointer)
             {
             }
 
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application.Forms
         /// Primary position assignment source. Its init narrows the worker list to workers that
         /// have a primary position.
         /// </summary>
-        private class bc : FormDataSource
+        private class HcmWorkerPrimaryPositionAssignmentView1DataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage _form;
@@ -387,17 +387,17 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public bc(IntPtr _pointer, object _dotNetParent) : base(_pointer)
+            public HcmWorkerPrimaryPositionAssignmentView1DataSource(IntPtr _pointer, object _dotNetParent) : base(_pointer)
             {
                 form = (WorkerBasicDetailsListPage)_dotNetParent;
                 element = form;
             }
 
-            public bc()
+            public HcmWorkerPrimaryPositionAssignmentView1DataSource()
             {
             }
 
-            public bc(IntPtr _pointer) : base(_pointer)
+            public HcmWorkerPrimaryPositionAssignmentView1DataSource(IntPtr _pointer) : base(_pointer)
             {
             }
 
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application.Forms
         /// Second position detail source. It loads only when the head count workspace opened the
         /// page, and it keeps only details valid today.
         /// </summary>
-        private class bd : FormDataSource
+        private class HcmPositionDetailCopy1DataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage _form;
@@ -486,17 +486,17 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public bd(IntPtr _pointer, object _dotNetParent) : base(_pointer)
+            public HcmPositionDetailCopy1DataSource(IntPtr _pointer, object _dotNetParent) : base(_pointer)
             {
                 form = (WorkerBasicDetailsListPage)_dotNetParent;
                 element = form;
             }
 
-            public bd()
+            public HcmPositionDetailCopy1DataSource()
             {
             }
 
-            public bd(IntPtr _pointer) : base(_pointer)
+            public HcmPositionDetailCopy1DataSource(IntPtr _pointer) : base(_pointer)
             {
             }
 
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private partial class be : FormDataSource
+        private partial class HcmPersonIdentificationNumberDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage _form;
@@ -638,17 +638,17 @@ namespace Dynamics.AX.Application.Forms
             /// The parent passed in must be this page. Form and element then refer to the same
             /// instance.
             /// </summary>
-            public be(IntPtr _pointer, object _dotNetParent) : base(_pointer)
+            public HcmPersonIdentificationNumberDataSource(IntPtr _pointer, object _dotNetParent) : base(_pointer)
             {
                 form = (WorkerBasicDetailsListPage)_dotNetParent;
                 element = form;
             }
 
-            public be()
+            public HcmPersonIdentificationNumberDataSource()
             {
             }
 
-            public be(IntPtr _pointer) : base(_pointer)
+            public HcmPersonIdentificationNumberDataSource(IntPtr _pointer) : base(_pointer)
             {
             }
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Diagnostics;
 using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
-using static Microsoft.Dynamics.Ax.Xpp.PreparingHelpers;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.Ax.Xpp.Helpers;

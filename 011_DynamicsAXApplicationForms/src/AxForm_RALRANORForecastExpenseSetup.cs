@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORForecastExpenseSetup.xpp",@"Dynamics.AX.Application.Forms.RALRANORForecastExpenseSetup::enableDisable",25);
                 //--------Main code start----------
-                bool isSinglePayCode = this.RALRANORForecastExpenseSetupLine.TableAll == Dynamics.AX.Application.TableAll.Table;
+                bool isSinglePayCode = this.RALRANORForecastExpenseSetupLine.TableAll == Microsoft.Dynamics.Ax.Xpp.TableAll.Table;
                 bool hasSubPayCodes = this.RALRANORForecastExpenseSetupLine.ExpenseSource == Dynamics.AX.Application.MPForecastExpenseSourceType.BusStatement
                     || this.RALRANORForecastExpenseSetupLine.ExpenseSource == Dynamics.AX.Application.MPForecastExpenseSourceType.TravelExpense;
                 bool isMonthlyAmount = this.RALRANORForecastExpenseSetupLine.ForecasteSource == Dynamics.AX.Application.MPForecasteSource.MonthlyAmount;
@@ -1001,7 +1001,7 @@ namespace Dynamics.AX.Application.Forms
             publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:RALRANORForecastExpenseSetup.initValue",1,@"Brivanor");
             //--------Main code start----------
             base.initValue();
-            this.form.RALRANORForecastExpenseSetupLine.TableAll = Dynamics.AX.Application.TableAll.All;
+            this.form.RALRANORForecastExpenseSetupLine.TableAll = Microsoft.Dynamics.Ax.Xpp.TableAll.All;
             this.form.RALRANORForecastExpenseSetupLine.ExpenseSource = Dynamics.AX.Application.MPForecastExpenseSourceType.Expense;
             //--------Main code end----------
             } finally {

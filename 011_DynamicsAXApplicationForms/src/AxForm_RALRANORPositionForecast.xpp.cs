@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application.Forms {
                 setTitle();
                 RALRANORRetrieveCurrentWorkforceBudget.enabled(this.RALRANORPositionForecastHead.allowEdit() && this.RALRANORPositionForecastHead.RecId != 0);
                 RALRANORConvertForecastToBudget.enabled(this.RALRANORPositionForecastHead.RecId != 0 && this.RALRANORPositionForecastHead.canConvert());
-                global::Dynamics.AX.Application.RALRANORPositionForecastBudgetConversions.enabled(CastHelper.ToBoolean((System.Int32) this.RALRANORPositionForecastHead.isConverted()));
+                this.RALRANORPositionForecastBudgetConversions.enabled(CastHelper.ToBoolean((System.Int32) this.RALRANORPositionForecastHead.isConverted()));
                 RALRANORGeneratePositions.enabled(this.RALRANORPositionForecastLines.Converted == NoYes.No
                     && this.RALRANORPositionForecastHead.canConvert()
                     && this.RALRANORPositionForecastLines.MPCurrentForecasted == MPCurrentForecasted.Forecasted);
@@ -1566,13 +1566,13 @@ namespace Dynamics.AX.Application.Forms {
                     xppTraceCallerHadPublisherScope1 = ManagedSessionState.EnterPublisherScope("form:RALRANORPositionForecast.lookupReference", 1, "Brivanor");
                     hcmPositionDetail = new HcmPositionDetail();
                     hcmPositionDuration = new HcmPositionDuration();
-                    SysReferenceTableLookup referenceLookup = SysReferenceTableLookup.newParameters(HcmJob.__k_HcmJobId, _formReferenceControl);
+                    SysReferenceTableLookup referenceLookup = SysReferenceTableLookup.newParameters(global::Dynamics.AX.Application.HcmJob.__k_HcmJobId, _formReferenceControl);
                     Query jobQuery = null;
                     QueryBuildDataSource jobDataSource = null;
                     Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime currentDateTime = DateTimeUtil.getSystemDateTime();
                     jobQuery = (Query) new Query().VerifyKernelClass();
-                    referenceLookup.addLookupfield(HcmJob.__k_JobId_ID);
-                    jobDataSource = jobQuery.addDataSource(HcmJob.__k_HcmJobId);
+                    referenceLookup.addLookupfield(global::Dynamics.AX.Application.HcmJob.__k_JobId_ID);
+                    jobDataSource = jobQuery.addDataSource(global::Dynamics.AX.Application.HcmJob.__k_HcmJobId);
                     if (!System.String.IsNullOrEmpty(element.args().parm())) {
                         Microsoft.Dynamics.Ax.Xpp.List departments = Global.strSplit(element.args().parm(), ",");
                         Microsoft.Dynamics.Ax.Xpp.ListEnumerator enumerator = departments.getEnumerator();

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
 {
 	public partial class MeltaVexNotification : FormRun
 	{
-		partial class LinesSelfServiceDataSource : FormDataSource
+		partial class MeltaVexNotificationLinesSelfServiceDataSource : FormDataSource
 		{
 			[System.Diagnostics.DebuggerHidden()]
 			public override void init()
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application.Forms
 		/// The attachments for the chosen notification line, kept in step with the line's RecId
 		/// that the form holds.
 		/// </summary>
-		class LinesAttachmentsDataSource : FormDataSource
+		class MeltaVexNotificationLinesAttachmentsDataSource : FormDataSource
 		{
 			private MeltaVexNotification form
 			{
@@ -294,15 +294,15 @@ namespace Dynamics.AX.Application.Forms
 			private MeltaVexNotification _form = null;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			private MeltaVexNotification _element = null;
-			public LinesAttachmentsDataSource(IntPtr _c, object _i) : base(_c)
+			public MeltaVexNotificationLinesAttachmentsDataSource(IntPtr _c, object _i) : base(_c)
 			{
 				this.form = (MeltaVexNotification)_i;
 				this.element = this.form;
 			}
-			public LinesAttachmentsDataSource()
+			public MeltaVexNotificationLinesAttachmentsDataSource()
 			{
 			}
-			public LinesAttachmentsDataSource(IntPtr _c) : base(_c)
+			public MeltaVexNotificationLinesAttachmentsDataSource(IntPtr _c) : base(_c)
 			{
 			}
 			[System.Diagnostics.DebuggerHidden()]
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 		}
-		partial class ExcludedWorkersDataSource : FormDataSource
+		partial class MeltaVexNotificationExcludedWorkersDataSource : FormDataSource
 		{
 			private MeltaVexNotification form
 			{
@@ -677,15 +677,15 @@ namespace Dynamics.AX.Application.Forms
 			private MeltaVexNotification _form = null;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			private MeltaVexNotification _element = null;
-			public ExcludedWorkersDataSource(IntPtr _c, object _i) : base(_c)
+			public MeltaVexNotificationExcludedWorkersDataSource(IntPtr _c, object _i) : base(_c)
 			{
 				this.form = (MeltaVexNotification)_i;
 				this.element = this.form;
 			}
-			public ExcludedWorkersDataSource()
+			public MeltaVexNotificationExcludedWorkersDataSource()
 			{
 			}
-			public ExcludedWorkersDataSource(IntPtr _c) : base(_c)
+			public MeltaVexNotificationExcludedWorkersDataSource(IntPtr _c) : base(_c)
 			{
 			}
 			[System.Diagnostics.DebuggerHidden()]

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MeltaVexNotification : FormRun
     {
-        private partial class zs : FormDataSource
+        private partial class MeltaVexNotificationExcludedWorkersDataSource : FormDataSource
         {
             /// <summary>
             /// Display method for the excluded-worker grid that returns the name of a worker whose
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private class zt : FormDataSource
+        private class HcmPositionExcludedWorkerAssignmentDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MeltaVexNotification _form;
@@ -99,18 +99,18 @@ namespace Dynamics.AX.Application.Forms
             /// The form and element properties both refer to the same form instance. The
             /// parameterless constructor leaves them unset.
             /// </summary>
-            public zt(IntPtr _c, object _i)
+            public HcmPositionExcludedWorkerAssignmentDataSource(IntPtr _c, object _i)
                 : base(_c)
             {
                 form = ((MeltaVexNotification)_i);
                 element = form;
             }
 
-            public zt()
+            public HcmPositionExcludedWorkerAssignmentDataSource()
             {
             }
 
-            public zt(IntPtr _c) : base(_c)
+            public HcmPositionExcludedWorkerAssignmentDataSource(IntPtr _c) : base(_c)
             {
             }
 
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private class zu : FormDataSource
+        private class HcmExcludedPositionDetailsDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MeltaVexNotification _form;
@@ -193,18 +193,18 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public zu(IntPtr _c, object _i)
+            public HcmExcludedPositionDetailsDataSource(IntPtr _c, object _i)
                 : base(_c)
             {
                 form = ((MeltaVexNotification)_i);
                 element = form;
             }
 
-            public zu()
+            public HcmExcludedPositionDetailsDataSource()
             {
             }
 
-            public zu(IntPtr _c) : base(_c)
+            public HcmExcludedPositionDetailsDataSource(IntPtr _c) : base(_c)
             {
             }
 

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         /// inserted here and never cleared, so the caller must pass an empty buffer to avoid mixing
         /// in rows from an earlier run.
         /// </summary>
-        public void _fillPrevYearTmpTableDirect([Microsoft.Dynamics.Ax.Xpp.InAttribute()] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
+        public void _fillPrevYearTmpTableDirect([System.Runtime.InteropServices.In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         private QueryRun RALRANORHiringSummaryPrevYearChartDataTmp_qr
         {
-            [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form), DebuggerNonUserCode]
+            [System.Runtime.CompilerServices.CompilerGenerated, DebuggerNonUserCode]
             get
             {
                 // Lazy lookup: the data source's query run is taken only when first needed, not at
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
                 return this._RALRANORHiringSummaryPrevYearChartDataTmp_qr;
             }
 
-            [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form), DebuggerNonUserCode]
+            [System.Runtime.CompilerServices.CompilerGenerated, DebuggerNonUserCode]
             set
             {
                 this._RALRANORHiringSummaryPrevYearChartDataTmp_qr = value;
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application.Forms
             this.form = base.form();
             base.RegisterXppILImplementation("Forms.RALRANORHiringSummaryRecruitApplicantsChart");
         }
-        [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form), DebuggerNonUserCode]
+        [System.Runtime.CompilerServices.CompilerGenerated, DebuggerNonUserCode]
         public RALRANORHiringSummaryRecruitApplicantsChart(xArgs c)
         {
             // Fields are initialised before the args setup, which calls into the base form.

@@ -1,6 +1,6 @@
 namespace Dynamics.AX.Application.Forms
 {
-    public partial class RALRANORHiringSummaryRecruitProjChart : Microsoft.Dynamics.AX.FormsEngine.FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
+    public partial class RALRANORHiringSummaryRecruitProjChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         /// <summary>
         /// Adds five charts to FormGroupControl1, each placed after the one before it: Chart,
@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
         /// returned form carries this layout. Every chart is given a data set named "Category", and
         /// every measure refers to it by that name.
         /// </summary>
-        internal static Microsoft.Dynamics.AX.FormsEngine.Form __InitializeExtDesign([System.Runtime.InteropServices.In] Microsoft.Dynamics.AX.FormsEngine.FormRun formRun)
+        internal static Form __InitializeExtDesign([System.Runtime.InteropServices.In] FormRun formRun)
         {
             // Stays false unless EnterPublisherScope succeeds, so the finally block leaves only a
             // scope that was actually entered.

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
     {
         private RALRANORNotificationGroup.NotificationGroupDataSource RALRANORNotificationGroup_ds;
 
-        private RALRANORNotificationGroup.qi RALRANORNotificationGroupLines_ds;
+        private RALRANORNotificationGroup.RALRANORNotificationGroupLinesDataSource RALRANORNotificationGroupLines_ds;
 
         private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroup_RecruitmentStepCommon cdw;
 
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application.Forms
                 
                 RALRANORNotificationGroup.NotificationGroupDataSource notificationGroupDs = (RALRANORNotificationGroup.NotificationGroupDataSource)base.dataSource(@"RALRANORNotificationGroup");
                 RALRANORNotificationGroup_ds = notificationGroupDs;
-                RALRANORNotificationGroup.qi notificationGroupLinesDs = (RALRANORNotificationGroup.qi)base.dataSource(@"RALRANORNotificationGroupLines");
+                RALRANORNotificationGroup.RALRANORNotificationGroupLinesDataSource notificationGroupLinesDs = (RALRANORNotificationGroup.RALRANORNotificationGroupLinesDataSource)base.dataSource(@"RALRANORNotificationGroupLines");
                 RALRANORNotificationGroupLines_ds = notificationGroupLinesDs;
                 FormDataSource ds = (FormDataSource)base.dataSource(@"RALRANORPushNotificationSetup");
                 RALRANORPushNotificationSetup_ds = ds;
@@ -108,6 +108,16 @@ namespace Dynamics.AX.Application.Forms
                 int             xiiSid_18 = this.controlId(@"PushNotification");
                 FormTabPageControl pushNotificationPage = (FormTabPageControl)base.control(xiiSid_18);
                 PushNotification = pushNotificationPage;
+                NotificationCommon = base.control(this.controlId(@"NotificationCommon"));
+                NotificationApplication = base.control(this.controlId(@"NotificationApplication"));
+                NotificationTask = base.control(this.controlId(@"NotificationTask"));
+                NotificationLogbook = base.control(this.controlId(@"NotificationLogbook"));
+                NotificationPersonnel = base.control(this.controlId(@"NotificationPersonnel"));
+                NotificationAdministration = base.control(this.controlId(@"NotificationAdministration"));
+                NotificationMyPayroll = base.control(this.controlId(@"NotificationMyPayroll"));
+                NotificationCourse = base.control(this.controlId(@"NotificationCourse"));
+                LMTargetIdMethods = base.control(this.controlId(@"LMTargetIdMethods"));
+                LMTargetCode = base.control(this.controlId(@"LMTargetCode"));
             }
             finally
             {
@@ -151,30 +161,30 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Stack<int> getStack(string key)
+        private Stack<int> ManagedSessionState_CocRecursionStack(string key)
         {
-            if (cdv == null)
+            if (cocRecursionStacks == null)
             {
-                cdv = new Dictionary<string, Stack<int>>();
+                cocRecursionStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> stack = null;
-            if (cdv.TryGetValue(key, out stack))
+            if (cocRecursionStacks.TryGetValue(key, out stack))
             {
                 return stack;
             }
             else
             {
                 stack = new Stack<int>();
-                cdv.Add(key, stack);
+                cocRecursionStacks.Add(key, stack);
 
                 return stack;
             }
         }
 
-        private void removeStack(string key)
+        private void ManagedSessionState_RemoveCocRecursionStack(string key)
         {
-            cdv.Remove(key);
+            cocRecursionStacks.Remove(key);
         }
 
         [DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
@@ -187,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.RALRANORNotificationGroup NotificationGroupRecord
+        private Dynamics.AX.Application.RALRANORNotificationGroup notificationGroup
         {
             get
             {
@@ -618,8 +628,8 @@ namespace Dynamics.AX.Application.Forms
 
                     ret = base.active();
                     
-                    form.RALRANORNotificationGroupLines_ds.allowCreate(form.NotificationGroupRecord.RecId > 0);
-                    form.NotificationGroupRecord.updateNotificationCategory();
+                    form.RALRANORNotificationGroupLines_ds.allowCreate(form.notificationGroup.RecId > 0);
+                    form.notificationGroup.updateNotificationCategory();
                     element.enableDisableCtrls();
                     element.fillListViews(form.parameters);
 

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
 {
 	public partial class RALRANORNotificationGroup : FormRun
 	{
-		private partial class RALRANORNotificationGroupDataSource : FormDataSource
+		private partial class NotificationGroupDataSource : FormDataSource
 		{
 			/// <summary>
 			/// Limits the groups shown to the categories that belong to whichever screen opened the
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
 					element.enableDisableCtrls();
 					// The list views are rebuilt from form.parameters for the newly selected step.
 					element.fillListViews(form.parameters);
-					form.ehc.deleteLinesThatNotAllowedForStep();
+					form.notificationGroup.deleteLinesThatNotAllowedForStep();
 					// Without this re-query, the deleted lines would stay visible in the grid
 					// until it is refreshed.
 					form.RALRANORNotificationGroupLines_ds.executeQuery();

@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application.Forms
 
             /// <summary>
             /// With this constructor or the one taking only the control handle, form stays null,
-            /// and enter would then fail when it reads form.ehc, so this control relies on being
+            /// and enter would then fail when it reads form.notificationGroup, so this control relies on being
             /// built with the form run.
             /// </summary>
             public RALRANORNotificationGroup_RecruitmentStepPersonnel()
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application.Forms
 
             /// <summary>
             /// The form run is needed here because enter reads the notification category through
-            /// form.ehc.
+            /// form.notificationGroup.
             /// </summary>
             public RALRANORNotificationGroup_RecruitmentStepPersonnel(IntPtr _control, object _formRun) : base(_control)
             {
@@ -156,10 +156,10 @@ namespace Dynamics.AX.Application.Forms
                 base.enter();
                 // Only non-personnel notification categories lose these seven document and test
                 // steps; a Personnel category keeps them in this list, while the Qs list drops
-                // them for every category. The category is read from form.ehc each time the
+                // them for every category. The category is read from form.notificationGroup each time the
                 // control is entered, so a category change takes effect on the next entry, with no
                 // reload of the form.
-                if (form.ehc.NotificationCategory != ExtensibleEnumValues.RALRANORNotificationCategory_Values.Personnel)
+                if (form.notificationGroup.NotificationCategory != ExtensibleEnumValues.RALRANORNotificationCategory_Values.Personnel)
                 {
                     delete(PredefinedFunctions.Enum2Str(MeltaVexStep.TestResultDetails));
                     delete(PredefinedFunctions.Enum2Str(MeltaVexStep.TestResultsConfirmed));
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup()
             {
                 // Same reason as in the Qs list: running enter first gives the opened drop-down
-                // the filtered set of steps, including the category check against form.ehc.
+                // the filtered set of steps, including the category check against form.notificationGroup.
                 enter();
                 base.lookup();
             }

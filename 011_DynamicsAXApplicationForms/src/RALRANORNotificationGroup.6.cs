@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application.Forms
                     // The six steps below belong to administration. They stay only while the
                     // record's category is Administration. Under any other category, including one
                     // not handled here, they are removed as well.
-                    if (!(form.ehc.NotificationCategory == RALRANORNotificationCategory_Values.Administration))
+                    if (!(form.notificationGroup.NotificationCategory == RALRANORNotificationCategory_Values.Administration))
                     {
                         // Items are matched by their text, which Enum2Str takes from the enum
                         // label. If a label and the combo item text differ, that item is not
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
                 element = form;
             }
             /// <summary>
-            /// This constructor leaves form null. enter reads form.ehc, so if that code runs on an
+            /// This constructor leaves form null. enter reads form.notificationGroup, so if that code runs on an
             /// instance built this way it throws NullReferenceException.
             /// </summary>
             public RALRANORNotificationGroup_RecruitmentStepPayrollTransations(IntPtr _pointer)
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application.Forms
                     // These four payroll steps stay only while the category is
                     // PayrollTransactions. UnpaidOffWardensContract sits in this conditional group
                     // here, but the administration list removes it every time.
-                    if (!(form.ehc.NotificationCategory == RALRANORNotificationCategory_Values.PayrollTransactions))
+                    if (!(form.notificationGroup.NotificationCategory == RALRANORNotificationCategory_Values.PayrollTransactions))
                     {
                         delete(Enum2Str(MeltaVexStep.VacationCredit));
                         delete(Enum2Str(MeltaVexStep.ShiftCreditLimit));
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application.Forms
             }
             /// <summary>
             /// form stays null with this constructor, so enter would fail with
-            /// NullReferenceException when it reads form.ehc.
+            /// NullReferenceException when it reads form.notificationGroup.
             /// </summary>
             public RALRANORNotificationGroup_RecruitmentStepCourse(IntPtr _pointer)
             : base(_pointer)
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application.Forms
                     // The ten course steps below stay only while the category is Course. Under any
                     // other category they are removed too, so the list keeps only steps outside
                     // both groups.
-                    if (!(form.ehc.NotificationCategory == RALRANORNotificationCategory_Values.Course))
+                    if (!(form.notificationGroup.NotificationCategory == RALRANORNotificationCategory_Values.Course))
                     {
                         delete(Enum2Str(MeltaVexStep.LendToHire));
                         delete(Enum2Str(MeltaVexStep.NotLendToHire));

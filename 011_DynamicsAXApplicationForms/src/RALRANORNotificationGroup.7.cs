@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application.Forms
                     // those categories the recruitment-only recipients are removed from the list.
                     // Any other category keeps the full list that base.enter() left, so a new
                     // category needs an explicit decision here.
-                    if (!(!(!(this.form.ehc.NotificationCategory != Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.Administration ? this.form.ehc.NotificationCategory == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.Personnel : true) ? this.form.ehc.NotificationCategory == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.PayrollTransactions : true) ? this.form.ehc.NotificationCategory == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.Course : true) ? this.form.ehc.NotificationCategory == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.SelfService : true)
+                    if (!(!(!(this.form.notificationGroup.NotificationCategory != Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.Administration ? this.form.notificationGroup.NotificationCategory == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.Personnel : true) ? this.form.notificationGroup.NotificationCategory == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.PayrollTransactions : true) ? this.form.notificationGroup.NotificationCategory == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.Course : true) ? this.form.notificationGroup.NotificationCategory == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORNotificationCategory_Values.SelfService : true)
                     {
                         // Items are removed by their enum label text, so each deleted entry must
                         // match the text the combo box shows for that value.
@@ -442,14 +442,14 @@ namespace Dynamics.AX.Application.Forms
             public static System.Collections.Generic.List<System.Type> updateRecruitmentStepCtrlTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static void dym(
+            public static void Dispatcher_fillListViews(
               Dynamics.AX.Application.Forms.RALRANORNotificationGroup instance,
               Microsoft.Dynamics.Ax.Xpp.FormListControl arg0)
             {
                 // Each extensible method keeps its own stack of positions, keyed by the method
                 // name. The top entry is the index of the next registered extension to try for
                 // this call chain.
-                System.Collections.Generic.Stack<int> indexStack = instance.cek("fillListViews");
+                System.Collections.Generic.Stack<int> indexStack = instance.ManagedSessionState_CocRecursionStack("fillListViews");
                 System.Collections.Generic.Stack<int> stack = indexStack;
                 if (indexStack != null && Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroupCoCHelper.fillListViewsList != null && stack.Count > 0)
                 {
@@ -486,16 +486,16 @@ namespace Dynamics.AX.Application.Forms
                 // Reached when there is no stack, no list, an empty stack or no matching
                 // extension. The form's own implementation then runs exactly once at the end of
                 // the chain.
-                instance.ceh(arg0);
+                instance.RALRANORNotificationGroup_fillListViews(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void dyn(
+            public static void Dispatcher_init(
               Dynamics.AX.Application.Forms.RALRANORNotificationGroup instance)
             {
                 // Same chaining as for fillListViews, here for init. Extensions run in
                 // registration order before the form's own init.
-                System.Collections.Generic.Stack<int> indexStack = instance.cek("init");
+                System.Collections.Generic.Stack<int> indexStack = instance.ManagedSessionState_CocRecursionStack("init");
                 System.Collections.Generic.Stack<int> stack = indexStack;
                 if (indexStack != null && Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroupCoCHelper.initList != null && stack.Count > 0)
                 {
@@ -516,16 +516,16 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(index);
                     }
                 }
-                instance.cei();
+                instance.RALRANORNotificationGroup_init();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void dyo(
+            public static void Dispatcher_updateRecruitmentStepCtrl(
               Dynamics.AX.Application.Forms.RALRANORNotificationGroup instance)
             {
                 // Same chaining for updateRecruitmentStepCtrl, ending in the form's own
                 // implementation.
-                System.Collections.Generic.Stack<int> indexStack = instance.cek("updateRecruitmentStepCtrl");
+                System.Collections.Generic.Stack<int> indexStack = instance.ManagedSessionState_CocRecursionStack("updateRecruitmentStepCtrl");
                 System.Collections.Generic.Stack<int> stack = indexStack;
                 if (indexStack != null && Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroupCoCHelper.updateRecruitmentStepCtrlList != null && stack.Count > 0)
                 {
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(index);
                     }
                 }
-                instance.cej();
+                instance.RALRANORNotificationGroup_updateRecruitmentStepCtrl();
             }
         }
     }

@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     using (ReflectionCallHelper.DisposableInitExtDesignETWEvent())
                     {
-                        this.__InitializeExtDesign(this);
+                        __InitializeExtDesign(this);
                     }
                     if (initPreHandler != null || initPostHandler != null)
                     {

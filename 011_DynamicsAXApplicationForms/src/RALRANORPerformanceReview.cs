@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
 			FormBuildControl formGroup = this.form().design().control("FormGroup") as FormBuildControl;
 			// Added to the group named FormGroup; the cast to FormBuildControl assumes that group
 			// exists in the design.
-			FormBuildControl quickFilter = formGroup.addControlEx("QuickFilterControl", "QuickFilterControl1", null, true);
+			FormBuildControl quickFilter = (FormBuildControl)formGroup.addControlEx("QuickFilterControl", "QuickFilterControl1", null, true);
 			quickFilter.name("QuickFilterControl1");
 		}
 	}

@@ -1014,7 +1014,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        MPPromotionCriteriaDetail MPPromotionCriteriaDetail
+        MPPromotionCriteriaDetail RALRANORPromotionCriteriaDetail
         {
             get
             {

@@ -954,7 +954,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
                 addTopicCommentEditActionButtonGroup(_topicActionPane, topicSequenceNumber, reviewComment, _isVisible: true);
                 // commentEditControl is the edit box of this same comment because
                 // addImagedCommentGroup set it just before calling here.
-                commentEditControl.allowEdit(value: true);
+                commentEditControl.allowEdit(true);
                 commentEditControl.setFocus();
             }
         }

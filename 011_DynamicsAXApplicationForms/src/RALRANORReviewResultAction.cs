@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application.Forms
 				if (apk != null || apl != null)
 				{
 					dbb = new XppPrePostArgs((object)this);
-					if (apk != null) apk((object)dbb);
+					if (apk != null) apk(dbb);
 				}
 				dbc = new RALRANORReviewResultActionLines();
 				
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
 				if (apl != null)
 				{
 				dbb.setCalledWhen((XppEventHandlerCalledWhen)1);
-				apl((object)dbb);
+				apl(dbb);
 				}
 			}
 			finally
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application.Forms
 			public override void lookup([In]FormControl _formControl, [In]string _filterStr)
 			{
 			bool ___ExecutionTraceEnabled = default(bool);
-			global::Dynamics.AX.Application.MPTransactionsSetup qsetup = default(MPTransactionsSetup);
+			global::Dynamics.AX.Application.MPTransactionsSetup qsetup = default(global::Dynamics.AX.Application.MPTransactionsSetup);
 			try
 			{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORReviewResultAction.xpp", "Dynamics.AX.Application.Forms.RALRANORReviewResultAction+TransactionType::lookup", 139u);

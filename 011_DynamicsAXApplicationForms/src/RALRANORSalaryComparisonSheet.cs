@@ -199,8 +199,8 @@ namespace Dynamics.AX.Application.Forms
                     // The pay-cycle figures come from the cycle found by the chosen ID, not from
                     // the imported rows. The two counts can therefore differ even when the amounts
                     // match.
-                    PaycycleTotal = global::Dynamics.AX.Application.MPPayCycles.netTotal();
-                    PaycycleLines = global::Dynamics.AX.Application.MPPayCycles.numOfWorkers();
+                    PaycycleTotal = MPPayCycles.netTotal();
+                    PaycycleLines = MPPayCycles.numOfWorkers();
                     // The difference is absolute, so it does not show which side is larger. For
                     // example, a pay cycle of 1000 against a sheet of 1200 gives 200, and so does
                     // 1200 against 1000.

@@ -225,23 +225,23 @@ namespace Dynamics.AX.Application.Forms
         /// Data source for benefit transfer lines. It shows only lines that are not tied to the
         /// contract, and it refreshes the worker totals after each edit or delete.
         /// </summary>
-        private class ConcreteDataSourceMPTransferTransBenefit : FormDataSource
+        private class MPTransferTransBenefitDataSource : FormDataSource
         {
             private RALRANORTransfer form { get; set; }
 
             private RALRANORTransfer element { get; set; }
 
-            public ConcreteDataSourceMPTransferTransBenefit(IntPtr _call, object _record) : base(_call)
+            public MPTransferTransBenefitDataSource(IntPtr _call, object _record) : base(_call)
             {
                 form    = (RALRANORTransfer)_record;
                 element = form;
             }
 
-            public ConcreteDataSourceMPTransferTransBenefit()
+            public MPTransferTransBenefitDataSource()
             {
             }
 
-            public ConcreteDataSourceMPTransferTransBenefit(IntPtr _call) : base(_call)
+            public MPTransferTransBenefitDataSource(IntPtr _call) : base(_call)
             {
             }
 
@@ -297,23 +297,23 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private class ConcreteDataSourceMPTransferLinesContract : FormDataSource
+        private class MPTransferLinesContractDataSource : FormDataSource
         {
             private RALRANORTransfer form { get; set; }
 
             private RALRANORTransfer element { get; set; }
 
-            public ConcreteDataSourceMPTransferLinesContract(IntPtr _call, object _record) : base(_call)
+            public MPTransferLinesContractDataSource(IntPtr _call, object _record) : base(_call)
             {
                 form    = (RALRANORTransfer)_record;
                 element = form;
             }
 
-            public ConcreteDataSourceMPTransferLinesContract()
+            public MPTransferLinesContractDataSource()
             {
             }
 
-            public ConcreteDataSourceMPTransferLinesContract(IntPtr _call) : base(_call)
+            public MPTransferLinesContractDataSource(IntPtr _call) : base(_call)
             {
             }
 
@@ -330,23 +330,23 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private partial class ConcreteDataSourceMPTransferLinesBenefits : FormDataSource
+        private partial class MPTransferLinesBenefitsDataSource : FormDataSource
         {
             private RALRANORTransfer form { get; set; }
 
             private RALRANORTransfer element { get; set; }
 
-            public ConcreteDataSourceMPTransferLinesBenefits(IntPtr _call, object _record) : base(_call)
+            public MPTransferLinesBenefitsDataSource(IntPtr _call, object _record) : base(_call)
             {
                 form    = (RALRANORTransfer)_record;
                 element = form;
             }
 
-            public ConcreteDataSourceMPTransferLinesBenefits()
+            public MPTransferLinesBenefitsDataSource()
             {
             }
 
-            public ConcreteDataSourceMPTransferLinesBenefits(IntPtr _call) : base(_call)
+            public MPTransferLinesBenefitsDataSource(IntPtr _call) : base(_call)
             {
             }
 

@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application.Forms
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Framework.Reflection.Dynamic;
-    using Microsoft.Dynamics.AX.Xpp.Xml.Runtime;
     using System.Runtime.InteropServices;
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     
@@ -289,7 +287,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
 
-        internal static Microsoft.Dynamics.AX.FormsEngine.Form __InitializeExtDesign([In] Microsoft.Dynamics.AX.FormsEngine.FormRun formRun)
+        internal static Microsoft.Dynamics.Ax.Xpp.Form __InitializeExtDesign([In] Microsoft.Dynamics.Ax.Xpp.FormRun formRun)
         {
 
 
@@ -302,27 +300,27 @@ namespace Dynamics.AX.Application.Forms
                 scopeIsActive = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:STSSLARequestSetup.__InitializeExtDesign", 1, "Brivanor");
                 
 				#line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.Form form_localElement = formRun.form();
+                Microsoft.Dynamics.Ax.Xpp.Form form_localElement = formRun.form();
 				#line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.FormBuildDesign design_localModifiableDesign = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDesign design_localModifiableDesign = null;
 				#line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.FormBuildControl formDesign_localRootControl = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildControl formDesign_localRootControl = null;
 				#line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.FormBuildDataSource formDS_localSTSSLARequestSetupDS = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource formDS_localSTSSLARequestSetupDS = null;
 				#line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.FormBuildActionPaneControl bar_localActionPane = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildActionPaneControl bar_localActionPane = null;
 				#line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.FormBuildGroupControl group_localFormGroup = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildGroupControl group_localFormGroup = null;
                 #line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.QuickFilterControlBuild quickFilter_localQuickFilterControl = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild quickFilter_localQuickFilterControl = null;
                 #line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.FormBuildGridControl formGrid_localGrid = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildGridControl formGrid_localGrid = null;
 				#line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.FormBuildComboBoxControl combo_localRequestType = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildComboBoxControl combo_localRequestType = null;
 				#line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.FormBuildStringControl string_localSSLAName = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildStringControl string_localSSLAName = null;
 				#line 1 "AxForm,STSSLARequestSetup"
-                Microsoft.Dynamics.AX.FormsEngine.FormBuildIntControl int_localTime = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildIntControl int_localTime = null;
                 #line 1 "AxForm,STSSLARequestSetup"
                 design_localModifiableDesign = form_localElement.design();
                 #line 1 "AxForm,STSSLARequestSetup"
@@ -330,9 +328,9 @@ namespace Dynamics.AX.Application.Forms
                 #line 1 "AxForm,STSSLARequestSetup"
                 formDS_localSTSSLARequestSetupDS.RegisterXppDataFieldILImplementation("RequestType", "Forms.STSSLARequestSetup+FormDataField.STSSLARequestSetup.RequestType");
                 #line 1 "AxForm,STSSLARequestSetup"
-                formDesign_localRootControl = design_localModifiableDesign.control("FormGroupControl") as Microsoft.Dynamics.AX.FormsEngine.FormBuildControl;
+                formDesign_localRootControl = design_localModifiableDesign.control("FormGroupControl") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
                 #line 1 "AxForm,STSSLARequestSetup"
-                quickFilter_localQuickFilterControl = (Microsoft.Dynamics.AX.FormsEngine.QuickFilterControlBuild)formDesign_localRootControl.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
+                quickFilter_localQuickFilterControl = (Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)formDesign_localRootControl.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
                 #line 1 "AxForm,STSSLARequestSetup"
                 quickFilter_localQuickFilterControl.name("QuickFilterControl");
                 #line 1 "AxForm,STSSLARequestSetup"
@@ -411,7 +409,7 @@ namespace Dynamics.AX.Application.Forms
 
 #line   1  "AxTableField,RequestType,STSSLARequestSetup,XML"
             public override void lookup(
-            [In] Microsoft.Dynamics.AX.FormsEngine.FormControl _formControl,
+            [In] Microsoft.Dynamics.Ax.Xpp.FormControl _formControl,
             [In] string _filterStr)
             {
 

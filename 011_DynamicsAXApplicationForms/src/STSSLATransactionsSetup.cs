@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
 
-                    var value = ((XppObjectBase)(new Query())).VerifyKernelClass<Query>();
+                    var value = (Query)new Query().VerifyKernelClass();
 
                     QueryBuildDataSource queryBuildDataSource = default;
                     QueryBuildRange queryBuildRange_108 = default;

@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                 // Starts the last-approver query: only tracking rows of type Completion count as
                 // approvals.
                 PredefinedFunctions.Where(
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workFlowTrackingApprover, WorkflowTrackingTable.__k_TrackingType_ID), new valueNode(WorkFlowTransType.Completion), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workFlowTrackingApprover, WorkflowTrackingTable.__k_TrackingType_ID), new valueNode(WorkflowTrackingType.Completion), 18),
                     workFlowTrackingApprover);
                 // Join mode 0 is a plain inner join, so a completion without a matching comment
                 // row is not found here.

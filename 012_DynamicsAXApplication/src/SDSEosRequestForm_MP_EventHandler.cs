@@ -1,5 +1,6 @@
 namespace Dynamics.AX.Application
 {
+using Microsoft.Dynamics.Ax.Xpp;
 public class SDSEosRequestForm_MP_EventHandler : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 {
     public SDSEosRequestForm_MP_EventHandler()
@@ -259,6 +260,6 @@ public class SDSEosRequestForm_MP_EventHandler : Microsoft.Dynamics.Ax.Xpp.XppOb
             SDSEosRequestForm_MP_EventHandler.SDSEosRequest_OnInitializedBody(arg0, arg1);
         }
     }
-    public delegate void OnInitializedHandler(Dynamics.AX.Application.xFormRun p0, Dynamics.AX.Application.FormEventArgs p1);
+    public delegate void OnInitializedHandler(Microsoft.Dynamics.Ax.Xpp.xFormRun p0, Microsoft.Dynamics.Ax.Xpp.FormEventArgs p1);
 }
 }

@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
 						Dynamics.AX.Application.SDSGrades_MP_Extension.initPreHandler(XppPrePostArgs);
 					}
 				}
-				Dynamics.AX.Application.Forms.MPGrades.MPGradesCoCHelper.__nedf5550e2b3a412e32b4d4bc(_this);
+				Dynamics.AX.Application.Forms.MPGrades.MPGradesCoCHelper.initList_CoCDispatch(_this);
 				Dynamics.AX.Application.FormRealControl Setup_AnnualIncentiveAmount = (((xFormRun)_this).control(((xFormRun)_this).controlId("Setup_AnnualIncentiveAmount")) as Dynamics.AX.Application.FormRealControl);
 				Dynamics.AX.Application.FormRealControl Setup_AnnualEducationAmount = (((xFormRun)_this).control(((xFormRun)_this).controlId("Setup_AnnualEducationAmount")) as Dynamics.AX.Application.FormRealControl);
 				Setup_AnnualIncentiveAmount.visible(Global.isConfigurationkeyEnabled(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ConfigurationKeyNum("SDSManager")));

@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                             {
                                 xppEventHandlerArgsLocal.addArg(@"sender", sender);
                                 xppEventHandlerArgsLocal.addArg(@"e", e);
-                                (SDSMssCompensationFormPart_EventHandler.onInitializedPreHandler)(xppEventHandlerArgsLocal);
+                                SDSMssCompensationFormPart_EventHandler.onInitializedPreHandler(xppEventHandlerArgsLocal);
                                 sender = (xFormRun)xppEventHandlerArgsLocal.getArg("sender");
                                 e = (FormEventArgs)xppEventHandlerArgsLocal.getArg("e");
                             }
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                         xppEventHandlerArgsLocal.setArg("sender", sender);
                         xppEventHandlerArgsLocal.setArg("e", e);
                         xppEventHandlerArgsLocal.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        (SDSMssCompensationFormPart_EventHandler.onInitializedPostHandler)(xppEventHandlerArgsLocal);
+                        SDSMssCompensationFormPart_EventHandler.onInitializedPostHandler(xppEventHandlerArgsLocal);
                     }
                 }
             }
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                             if (SDSMssCompensationFormPart_EventHandler.paramFormRunPreHandler != null)
                             {
                                 xppEventHandlerArgsLocal.addArg(@"_form", _form);
-                                (SDSMssCompensationFormPart_EventHandler.paramFormRunPreHandler)(xppEventHandlerArgsLocal);
+                                SDSMssCompensationFormPart_EventHandler.paramFormRunPreHandler(xppEventHandlerArgsLocal);
                                 _form = (FormRun)xppEventHandlerArgsLocal.getArg("_form");
                             }
                         }
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                     {
                         xppEventHandlerArgsLocal.setArg("_form", _form);
                         xppEventHandlerArgsLocal.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        (SDSMssCompensationFormPart_EventHandler.paramFormRunPostHandler)(xppEventHandlerArgsLocal);
+                        SDSMssCompensationFormPart_EventHandler.paramFormRunPostHandler(xppEventHandlerArgsLocal);
                     }
                 }
             }

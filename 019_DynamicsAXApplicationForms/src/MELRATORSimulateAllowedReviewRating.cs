@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORSimulateAllowedReviewRating.xpp", "Dynamics.AX.Application.Forms.MELRATORSimulateAllowedReviewRating+MELRATORSimulateAllowedReviewRating::displayImage", 129U);
                     managedSessionStarted = ManagedSessionState.EnterPublisherScope("form:MELRATORSimulateAllowedReviewRating.displayImage", 1U, "Brivanor");
                     object[] ryr = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
-                    HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
                     if (TrueFalseHelper.TrueFalse(personImage) && TrueFalseHelper.TrueFalse((object[])personImage.Image))
                     {
                         ryr = personImage.Image;

@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (Box.yesNo("Are you sure do you want to update ?", DialogButton.No, "Update") == DialogButton.Yes)
                             {
-                                MPGlobal.updateValue(Tablename2id(form.TblName.valueStr()), form.RecIdValue.value() , form.FldName.valueStr() ,form.NewValue.valueStr(), form.IsDate.@checked());
+                                MPGlobal.updateValue(Tablename2id(form.TblName.valueStr()), form.RecIdValue.value() , form.FldName.valueStr() ,form.NewValue.valueStr(), form.IsDate.@checked() ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                             }
                     }
 

@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                         // The range is found or created on the hiring manager field, so any filter
                         // already placed on that field by the base form is replaced by the
                         // combined expression below.
-                        QueryBuildRange AlternateWorkerContactRange = SysQueryBase.findOrCreateRange(queryBuildDataSource, hiringManagerId);
+                        QueryBuildRange AlternateWorkerContactRange = SysQuery.findOrCreateRange(queryBuildDataSource, hiringManagerId);
                         
                         // Hidden keeps the user from seeing or removing the range in the filter
                         // pane, so the row restriction cannot be cleared from the form.

@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Sequence for Gratuity Accrual Request
-                NumberSeqModuleDRABETRO moduleDRABETRO = new NumberSeqModuleDRABETRO();
+                NumberSeqModuleSDS moduleDRABETRO = new NumberSeqModuleSDS();
                 moduleDRABETRO.load();
 
                 if (postMainHandler != null)

@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using Microsoft.Dynamics.AX.Metadata.Security;
 
 namespace Dynamics.AX.Application
 {

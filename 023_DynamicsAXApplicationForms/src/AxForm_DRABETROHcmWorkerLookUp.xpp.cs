@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate taskPostDelegate;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] 
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cachedNextCoCMethodCalls;
-        public DRABETROHcmWorkerLookup hcmWorkerLookup;
+        public SDSHcmWorkerLookup hcmWorkerLookup;
         public bool okButtonClicked;
 
 
@@ -754,13 +754,13 @@ namespace Dynamics.AX.Application.Forms
 
 
                     this.okButtonClicked = false;
-                    if ((args().parmObject() != null) && args().parmObject() is DRABETROHcmWorkerLookup)
+                    if ((args().parmObject() != null) && args().parmObject() is SDSHcmWorkerLookup)
                     {
-                        this.hcmWorkerLookup = (DRABETROHcmWorkerLookup)args().parmObject();
+                        this.hcmWorkerLookup = (SDSHcmWorkerLookup)args().parmObject();
                     }
                     else
                     {
-                        this.hcmWorkerLookup = DRABETROHcmWorkerLookup.newActiveWorkers();
+                        this.hcmWorkerLookup = SDSHcmWorkerLookup.newActiveWorkers();
                     }
                     FormRun callerForm = (object)args().caller() as FormRun;
                     if (callerForm != null)

@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSTrainingRequest_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.SDSTrainingRequest_MyRequestV2::__InitMember", 0u);
                 __xpp_script_execution_pop = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSTrainingRequest_MyRequestV2.__InitMember", 1, "Brivanor");
-                SDSBusinessTripRequest_ds = (rk) dataSource(@"SDSBusinessTripRequest");
+                SDSBusinessTripRequest_ds = (SDSBusinessTripRequestDataSource) dataSource(@"SDSBusinessTripRequest");
                 if (null != SDSBusinessTripRequest_ds)
                 {
                     obj = (FormDataObject) SDSBusinessTripRequest_ds.@object(Dynamics.AX.Application.SDSBusinessTripRequest.__k_BusinessNature_ID);
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                MPWFPendingNameTmp_ds = (rl) dataSource(@"MPWFPendingNameTmp");
+                MPWFPendingNameTmp_ds = (FormDataSource) dataSource(@"MPWFPendingNameTmp");
                 editRecordButtonControl = (FormCommandButtonControl) control(controlId(@"EditRecordButton"));
                 EditRecordButton = editRecordButtonControl;
                 editDetailsButtonControl = (FormFunctionButtonControl) control(controlId(@"EditDetailsButton"));

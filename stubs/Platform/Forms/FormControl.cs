@@ -434,5 +434,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             return FormDrag.None;
         }
+
+        /// <summary>Headless no drag starts; 0 as for a refused drag.</summary>
+        public virtual int beginDrag(int _x, int _y)
+        {
+            return 0;
+        }
+
+        public virtual void drop(FormControl _dragSource, FormDrag _dragMode, int _x, int _y)
+        {
+        }
+
+        public virtual void dragLeave()
+        {
+        }
     }
 }

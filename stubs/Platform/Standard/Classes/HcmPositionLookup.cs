@@ -20,6 +20,12 @@ namespace Dynamics.AX.Application
             return lookup;
         }
 
+        // A lookup of every position: inactive, future and unassigned ones included.
+        public static HcmPositionLookup newAllPositions()
+        {
+            return newCustomOptions(true, true, true);
+        }
+
         // The query of the positions the lookup offers: those with a duration valid now (or, with includeFuture, starting later;
         // with includeInactive, every position), and, without includeUnassigned, only those a worker holds now.
         public virtual Query updateQuery()

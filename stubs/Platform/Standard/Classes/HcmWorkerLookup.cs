@@ -97,9 +97,108 @@ namespace Dynamics.AX.Application
         // The query of the lookup: the workers (HcmWorker).
         public virtual Query updateQuery()
         {
+            return this.updateQuery(0L, null);
+        }
+
+        public Query updateQuery(long _workerRecId)
+        {
+            return this.updateQuery(_workerRecId, null);
+        }
+
+        // The query of the lookup, or the given query; through the chain-of-command extensions the model registers on it.
+        public virtual Query updateQuery(long _workerRecId, Query _queryToUpdate)
+        {
+            if (HcmWorkerLookupCoCHelper.updateQueryList.Count == 0)
+            {
+                return this.updateQueryCore(_workerRecId, _queryToUpdate);
+            }
+            return HcmWorkerLookupCoCHelper.Start(this, _workerRecId, _queryToUpdate);
+        }
+
+        // The lookup's own query: the given query, else a new one of the workers (HcmWorker).
+        internal Query updateQueryCore(long _workerRecId, Query _queryToUpdate)
+        {
+            if (_queryToUpdate != null)
+            {
+                return _queryToUpdate;
+            }
             Query query = new Query();
             query.addDataSource(HcmWorker.__k_HcmWorkerId);
             return query;
+        }
+
+        private HcmWorkerStatusRange workerStatusRange = HcmWorkerStatusRange.Employed;
+
+        // The worker statuses the lookup shows; the stand-in's lookups show the employed workers.
+        public HcmWorkerStatusRange getWorkerStatusRange()
+        {
+            return this.workerStatusRange;
+        }
+
+        public delegate Query __nba42ba79b38e1057dd936b24(HcmWorkerLookup _this, long _workerRecId, Query _queryToUpdate);
+
+        /// <summary>The extensions of updateQuery (added at start by the model's registrations), the classes each applies to, and the "next" call they make.</summary>
+        public partial class HcmWorkerLookupCoCHelper
+        {
+            public static System.Collections.Generic.List<__nba42ba79b38e1057dd936b24> updateQueryList = new System.Collections.Generic.List<__nba42ba79b38e1057dd936b24>();
+            public static System.Collections.Generic.List<System.Type> updateQueryTypeList = new System.Collections.Generic.List<System.Type>();
+
+            [System.ThreadStatic]
+            private static System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<HcmWorkerLookup, int[]>> frames;
+
+            internal static Query Start(HcmWorkerLookup instance, long _workerRecId, Query _queryToUpdate)
+            {
+                if (frames == null)
+                {
+                    frames = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<HcmWorkerLookup, int[]>>();
+                }
+                System.Collections.Generic.KeyValuePair<HcmWorkerLookup, int[]> frame = new System.Collections.Generic.KeyValuePair<HcmWorkerLookup, int[]>(instance, new int[1]);
+                frames.Add(frame);
+                try
+                {
+                    return __n311f52f9fabf58f5bf63a9fa(instance, _workerRecId, _queryToUpdate, false, false);
+                }
+                finally
+                {
+                    frames.Remove(frame);
+                }
+            }
+
+            // The next extension of updateQuery, else the lookup's own updateQuery; a flag set means that argument takes its default.
+            public static Query __n311f52f9fabf58f5bf63a9fa(HcmWorkerLookup instance, long _workerRecId, Query _queryToUpdate, bool _workerRecIdDefaulted, bool _queryToUpdateDefaulted)
+            {
+                if (_workerRecIdDefaulted)
+                {
+                    _workerRecId = 0L;
+                }
+                if (_queryToUpdateDefaulted)
+                {
+                    _queryToUpdate = null;
+                }
+                int[] index = null;
+                for (int f = (frames == null ? 0 : frames.Count) - 1; f >= 0; f--)
+                {
+                    if (ReferenceEquals(frames[f].Key, instance))
+                    {
+                        index = frames[f].Value;
+                        break;
+                    }
+                }
+                if (index != null)
+                {
+                    for (int i = index[0]; i < updateQueryList.Count; i++)
+                    {
+                        System.Type applies = i < updateQueryTypeList.Count ? updateQueryTypeList[i] : null;
+                        if (applies == null || applies.IsInstanceOfType(instance))
+                        {
+                            index[0] = i + 1;
+                            return updateQueryList[i](instance, _workerRecId, _queryToUpdate);
+                        }
+                    }
+                    index[0] = updateQueryList.Count;
+                }
+                return instance.updateQueryCore(_workerRecId, _queryToUpdate);
+            }
         }
     }
 }

@@ -122,6 +122,12 @@ namespace Dynamics.AX.Application
         {
         }
 
+        // The same, for a parameter type cast to its extensible enum value.
+        public void addParameterType(XppEnumValue<ExtensibleEnumValues.NumberSeqParameterType_Values> _parameterType, bool _allowSameAs = false, bool _isParameterTypeMandatory = false)
+        {
+            this.addParameterType((NumberSeqParameterType)(int)_parameterType, _allowSameAs, _isParameterTypeMandatory);
+        }
+
         internal NumberSeqModule parmModule(NumberSeqModule _module)
         {
             this.module = _module;

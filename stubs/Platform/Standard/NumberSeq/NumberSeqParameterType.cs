@@ -10,7 +10,8 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static partial class NumberSeqParameterType_Values
+    // Not static: the generated code names it as the type argument of XppEnumValue.
+    public partial class NumberSeqParameterType_Values
     {
         public const NumberSeqParameterType DataArea = NumberSeqParameterType.DataArea;
         public const NumberSeqParameterType LegalEntity = NumberSeqParameterType.LegalEntity;

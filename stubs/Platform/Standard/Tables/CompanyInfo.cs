@@ -76,6 +76,12 @@ namespace Dynamics.AX.Application
             return CompanyInfo.find().RecId;
         }
 
+        // The RecId of the given company's row.
+        public static long current(string _dataArea)
+        {
+            return CompanyInfo.findDataArea(_dataArea).RecId;
+        }
+
         // The company id of the row with the RecId.
         public static string getDataArea(long _recId)
         {

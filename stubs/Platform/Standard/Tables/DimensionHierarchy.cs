@@ -41,6 +41,11 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The lookup of the dimension attributes (of the hierarchy, when one is given) by their localized names; headless no one picks from a lookup: nothing is selected.
+        public static void lookupDimensionAttributeByLocalizedName(FormStringControl _formStringControl, long _dimensionHierarchyId = 0, bool _option = true, bool _isOptionDefaulted = true)
+        {
+        }
+
         // The number of levels (dimension attributes) of the hierarchy.
         public static int getLevelCount(long _dimensionHierarchyId)
         {

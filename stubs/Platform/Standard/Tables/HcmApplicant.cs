@@ -134,6 +134,20 @@ namespace Dynamics.AX.Application
             return HcmWorker.emailServer(this.Person);
         }
 
+        // Whether the applicant can be hired into the legal entity: its person holds no employment there valid now.
+        public bool isHirable(long _legalEntity)
+        {
+            HcmWorker worker = HcmWorker.findByPerson(this.Person);
+            return this.RecId != 0 && (worker.RecId == 0 || HcmEmployment.findByWorkerLegalEntity(worker.RecId, _legalEntity, DateTimeUtil.utcNow()).RecId == 0);
+        }
+
+        // Whether the applicant is a worker who can be transferred: its person is a worker with an employment valid now.
+        public bool isTransferable()
+        {
+            HcmWorker worker = HcmWorker.findByPerson(this.Person);
+            return this.RecId != 0 && worker.RecId != 0 && HcmEmployment.getActiveEmploymentsByWorker(worker.RecId, DateTimeUtil.utcNow()).RecId != 0;
+        }
+
         public delegate void __n8ceacd5fc4de85d6198cac31(HcmApplicant _this);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.

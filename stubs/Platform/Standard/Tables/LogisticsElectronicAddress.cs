@@ -98,6 +98,20 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The RecIds of the location roles of this electronic address.
+        public object[] locationRoles()
+        {
+            System.Collections.Generic.List<object> roles = new System.Collections.Generic.List<object>();
+            LogisticsElectronicAddressRole addressRole = new LogisticsElectronicAddressRole();
+            addressRole.Search(addressRole.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(addressRole, LogisticsElectronicAddressRole.__k_ElectronicAddress_ID), new valueNode(this.RecId), 18), addressRole);
+            while (addressRole.NextRec())
+            {
+                roles.Add(addressRole.LocationRole);
+            }
+            return roles.ToArray();
+        }
+
         public static LogisticsElectronicAddress findByLocation(long _location, bool _forUpdate = false)
         {
             LogisticsElectronicAddress record = new LogisticsElectronicAddress();

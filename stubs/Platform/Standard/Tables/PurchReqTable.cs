@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_PurchReqTableId = PredefinedFunctions.Tablename2id("PurchReqTable");
         public static readonly int __k_PurchReqId_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "PurchReqId");
+        public static readonly int __k_RequisitionPurpose_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "RequisitionPurpose");
 
         public PurchReqTable() : base(__k_PurchReqTableId) { }
 
@@ -19,6 +20,26 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_PurchReqId_ID); }
             set { this.FieldSet(value, __k_PurchReqId_ID); }
+        }
+
+        public RequisitionPurpose RequisitionPurpose
+        {
+            get { return (RequisitionPurpose)this.Field(__k_RequisitionPurpose_ID); }
+            set { this.FieldSet(value, __k_RequisitionPurpose_ID); }
+        }
+
+        public static PurchReqTable find(long _recId, bool _forUpdate = false)
+        {
+            PurchReqTable record = new PurchReqTable();
+            if (_recId != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "RecId")), new valueNode(_recId), 18), record);
+                record.EndFind();
+            }
+            return record;
         }
 
         public static PurchReqTable findPurchReqId(string _purchReqId, bool _forUpdate = false)
