@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
 					    int _mpRequester = PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HRMRecruitingTable"), "MPRequester");
 					    int _department = HRMRecruitingTable.__k_Department_ID;
 					    QueryBuildDataSource queryBDS = _this.query.dataSourceName( @"HRMRecruitingTable");
-					    QueryBuildRange depRange = SysQueryBase.findOrCreateRange(queryBDS,_hiringManager);
+					    QueryBuildRange depRange = SysQuery.findOrCreateRange(queryBDS,_hiringManager);
 					    
 					    string departmentList = RALRANORRecruitingTableSecurity.getDepartmentsForWorker();
 

@@ -45,5 +45,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual bool multiSelect() { return Get("multiSelect", false); }
         public virtual bool multiSelect(bool _value) { return Set("multiSelect", _value); }
+        // The kernel takes the setting as a NoYes value too.
+        public virtual bool multiSelect(int _value) { return this.multiSelect(_value != 0); }
     }
 }

@@ -8,6 +8,19 @@ namespace Dynamics.AX.Application
     {
         private int typeId;
         private readonly Dictionary<SysFilterValueTypeEnum, int> valueFields = new Dictionary<SysFilterValueTypeEnum, int>();
+        private int valueResolutionMethodField;
+
+        // The field of the filter's table that holds how its value is resolved (0 when it has none).
+        public int parmValueResolutionMethod()
+        {
+            return this.valueResolutionMethodField;
+        }
+
+        public int parmValueResolutionMethod(int _fieldId)
+        {
+            this.valueResolutionMethodField = _fieldId;
+            return this.valueResolutionMethodField;
+        }
 
         public int parmTypeId()
         {

@@ -7,6 +7,19 @@ namespace Dynamics.AX.Application
     {
         private int id;
         private SysIFilterValueType valueType = new SysIFilterValueType();
+        private SysFilterOperator filterOperator;
+
+        // How the filter value compares (equal unless set).
+        public SysFilterOperator parmOperator()
+        {
+            return this.filterOperator;
+        }
+
+        public SysFilterOperator parmOperator(SysFilterOperator _operator)
+        {
+            this.filterOperator = _operator;
+            return this.filterOperator;
+        }
 
         public int parmId()
         {

@@ -8,10 +8,11 @@ namespace Dynamics.AX.Application
 
     public partial class SysFilterStructureStrategyQuery : XppObjectBase
     {
-        protected Query query;
-        protected QueryBuildDataSource filterDataSource;
-        protected SysFilterMetadata filterMetadata = new SysFilterMetadata();
-        protected SysFilterStructureItem filterStructureItem = new SysFilterStructureItem();
+        // Public: extensions of strategies (chain of command) read them as X++ lets them.
+        public Query query;
+        public QueryBuildDataSource filterDataSource;
+        public SysFilterMetadata filterMetadata = new SysFilterMetadata();
+        public SysFilterStructureItem filterStructureItem = new SysFilterStructureItem();
         private readonly List<KeyValuePair<QueryBuildDataSource, int>> filterLinks = new List<KeyValuePair<QueryBuildDataSource, int>>();
 
         public Query parmQuery(Query _query)
