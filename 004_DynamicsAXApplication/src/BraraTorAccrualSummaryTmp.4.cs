@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 	/// </summary>
 	public partial class BraraTorAccrualSummaryTmp : Common
 	{
-		public static BraraTorAccrualSummaryTmp fko([In] BraraTorAccrualSummaryTmp _tmp, [In] Date fromDate, [In] Date toDate, [In] bool groupByPaygroup, [In] long _dimAttributeRecId, [In] MPInquiryWithDetailsGroupBy _groupBy, [In] bool _reportInContractCurrency, [In] bool _includeUnpostedPaycycles, [In][DefaultParameterValue(true)] bool e
+		public static BraraTorAccrualSummaryTmp populateTempTable_Accrual_Body([In] BraraTorAccrualSummaryTmp _tmp, [In] Date fromDate, [In] Date toDate, [In] bool groupByPaygroup, [In] long _dimAttributeRecId, [In] MPInquiryWithDetailsGroupBy _groupBy, [In] bool _reportInContractCurrency, [In] bool _includeUnpostedPaycycles, [In][DefaultParameterValue(true)] bool e
 			, [In][DefaultParameterValue(true)] bool @as
 			, [In][DefaultParameterValue(true)] bool by
 			, [In][DefaultParameterValue(true)] bool @do

@@ -491,12 +491,12 @@ namespace Dynamics.AX.Application
                 // The pre/post argument object is created only when a handler is attached. The
                 // post branch relies on it having been created here, because the post check
                 // implies that this outer check passed.
-                if (null != grossSalaryPreEventHandler || null != grossSalaryPostEventHandler)
+                if (null != fnt || null != fnu)
                 {
                     _xppPrePostArgs = new XppPrePostArgs((object)this);
-                    if (null != grossSalaryPreEventHandler)
+                    if (null != fnt)
                     {
-                        grossSalaryPreEventHandler(_xppPrePostArgs);
+                        fnt(_xppPrePostArgs);
                     }
                 }
 
@@ -513,13 +513,13 @@ namespace Dynamics.AX.Application
                 // for this call.
                 returnValue = MPWorker_Extension.grossSalary(_tempThis);
 
-                if (null != grossSalaryPostEventHandler)
+                if (null != fnu)
                 {
                     _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The computed value is handed to post handlers, and whatever they leave as
                     // the return value replaces it.
                     _xppPrePostArgs.setReturnValue((object)returnValue);
-                    grossSalaryPostEventHandler(_xppPrePostArgs);
+                    fnu(_xppPrePostArgs);
                     // The handler's return value is converted back to a real, so a handler must
                     // leave a numeric value.
                     returnValue = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(_xppPrePostArgs.getReturnValue());

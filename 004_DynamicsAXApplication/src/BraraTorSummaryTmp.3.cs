@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                     // leaves, the stack is cleared to null so the next top-level call starts
                     // fresh.
                     populateDefaultDimensionCoCCallStackDepth().Push(0);
-                    BraraTorSummaryTmp.BraraTorSummaryTmpCoCHelper.populateDefaultDimension_Wrapper(null, focusTmp);
+                    BraraTorSummaryTmp.BraraTorSummaryTmpCoCHelper.PopulateDefaultDimension(null, focusTmp);
                 }
                 finally
                 {
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                         setPopulateTempTableCoCCallStackDepth(new Stack<int>());
                     }
                     populateTempTableCoCCallStackDepth().Push(0);
-                    BraraTorSummaryTmp.BraraTorSummaryTmpCoCHelper.populateTempTable_Wrapper(null, _tmp, _SummaryTmp);
+                    BraraTorSummaryTmp.BraraTorSummaryTmpCoCHelper.PopulateTempTable(null, _tmp, _SummaryTmp);
                 }
                 finally
                 {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                     setPopulateTempTable_EarningCoCCallStackDepth(new Stack<int>());
                 }
                 populateTempTable_EarningCoCCallStackDepth().Push(0);
-                BraraTorSummaryTmp.BraraTorSummaryTmpCoCHelper.populateTempTable_Earning_Wrapper(null, _tmp, fromDate, toDate, groupByPaygroup, _dimAttributeRecId, _groupBy, _reportInContractCurrency, _includeUnpostedPaycycles, groupByPaygroup_OptionalParameterPlaceHolder, _dimAttributeRecId_OptionalParameterPlaceHolder, _groupBy_OptionalParameterPlaceHolder, _reportInContractCurrency_OptionalParameterPlaceHolder, _includeUnpostedPaycycles_OptionalParameterPlaceHolder);
+                BraraTorSummaryTmp.BraraTorSummaryTmpCoCHelper.PopulateTempTable_Earning(null, _tmp, fromDate, toDate, groupByPaygroup, _dimAttributeRecId, _groupBy, _reportInContractCurrency, _includeUnpostedPaycycles, groupByPaygroup_OptionalParameterPlaceHolder, _dimAttributeRecId_OptionalParameterPlaceHolder, _groupBy_OptionalParameterPlaceHolder, _reportInContractCurrency_OptionalParameterPlaceHolder, _includeUnpostedPaycycles_OptionalParameterPlaceHolder);
             }
             finally
             {

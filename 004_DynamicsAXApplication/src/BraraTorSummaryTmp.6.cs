@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                 getCoCCallDepthStack().Push(0);
                 // A null first argument is passed because the method is static and has no instance
                 // to bind.
-                BraraTorSummaryTmp.BraraTorSummaryTmpCoCHelper.callPopulateTempTable_EarningAndAccruals(null, _tmp, fromDate, toDate, groupByPaygroup, _dimAttributeRecId, _groupBy, _reportInContractCurrency, _includeUnpostedPaycycles, groupByPaygroupIsDefault, dimAttributeRecIdIsDefault, groupByIsDefault, reportInContractCurrencyIsDefault, includeUnpostedPaycyclesIsDefault);
+                BraraTorSummaryTmp.BraraTorSummaryTmpCoCHelper.PopulateTempTable_EarningAndAccruals(null, _tmp, fromDate, toDate, groupByPaygroup, _dimAttributeRecId, _groupBy, _reportInContractCurrency, _includeUnpostedPaycycles, groupByPaygroupIsDefault, dimAttributeRecIdIsDefault, groupByIsDefault, reportInContractCurrencyIsDefault, includeUnpostedPaycyclesIsDefault);
             }
             finally
             {

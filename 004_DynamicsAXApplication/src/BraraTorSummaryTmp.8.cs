@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                 }
                 // The base implementation runs when there is no active chain: no stack, an empty
                 // stack, or every handler used up or skipped.
-                return instance.foe();
+                return instance.grossSalary();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                 // Default dimension population is static, so its chain position comes from the
                 // session stack rather than from the instance. The instance parameter is not
                 // consulted here.
-                Stack<int> stack = BraraTorSummaryTmp.PopulateDefaultDimensionStack;
+                Stack<int> stack = BraraTorSummaryTmp.populateDefaultDimensionCoCCallStackDepth();
                 if (stack != null && populateDefaultDimensionList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -171,13 +171,13 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                BraraTorSummaryTmp.fof(tmpDimSumm);
+                BraraTorSummaryTmp.populateDefaultDimension_Origin(tmpDimSumm);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static void PopulateTempTable(BraraTorSummaryTmp instance, BraraTorSummaryTmp tmpSummary, BraraTorSummaryTmp tmpPrev)
             {
-                Stack<int> stack = BraraTorSummaryTmp.PopulateTempTableStack;
+                Stack<int> stack = BraraTorSummaryTmp.populateTempTableCoCCallStackDepth();
                 if (stack != null && populateTempTableList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -192,13 +192,13 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                BraraTorSummaryTmp.fog(tmpSummary, tmpPrev);
+                BraraTorSummaryTmp.populateTempTable_Origin(tmpSummary, tmpPrev);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static void PopulateTempTable_Earning(BraraTorSummaryTmp instance, BraraTorSummaryTmp tmpSummary, Date fromDate, Date toDate, bool option1, long recId, MPInquiryWithDetailsGroupBy groupBy, bool option2, bool option3, bool extra1, bool extra2, bool extra3, bool extra4, bool extra5)
             {
-                Stack<int> stack = BraraTorSummaryTmp.PopulateTempTableEarningStack;
+                Stack<int> stack = BraraTorSummaryTmp.populateTempTable_EarningCoCCallStackDepth();
                 if (stack != null && populateTempTable_EarningList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -214,13 +214,13 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                BraraTorSummaryTmp.foh(tmpSummary, fromDate, toDate, option1, recId, groupBy, option2, option3, extra1, extra2, extra3, extra4, extra5);
+                BraraTorSummaryTmp.populateTempTable_Earning_Origin(tmpSummary, fromDate, toDate, option1, recId, groupBy, option2, option3, extra1, extra2, extra3, extra4, extra5);
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static void PopulateTempTable_EarningAndAccruals(BraraTorSummaryTmp instance, BraraTorSummaryTmp tmpSummary, Date fromDate, Date toDate, bool option1, long recId, MPInquiryWithDetailsGroupBy groupBy, bool option2, bool option3, bool extra1, bool extra2, bool extra3, bool extra4, bool extra5)
             {
-                Stack<int> stack = BraraTorSummaryTmp.PopulateTempTableEarningAndAccrualsStack;
+                Stack<int> stack = BraraTorSummaryTmp.getCoCCallDepthStack();
                 if (stack != null && populateTempTable_EarningAndAccrualsList != null && stack.Count != 0)
                 {
                     int index = stack.Peek();
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                BraraTorSummaryTmp.foi(tmpSummary, fromDate, toDate, option1, recId, groupBy, option2, option3, extra1, extra2, extra3, extra4, extra5);
+                BraraTorSummaryTmp.Mock_populateTempTable_EarningAndAccruals(tmpSummary, fromDate, toDate, option1, recId, groupBy, option2, option3, extra1, extra2, extra3, extra4, extra5);
             }
         }
 

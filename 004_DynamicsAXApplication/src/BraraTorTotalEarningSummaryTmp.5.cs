@@ -46,10 +46,10 @@ namespace Dynamics.AX.Application
                 // Pre and post handlers share one args object, so it is built if either handler
                 // exists. The post block reuses prePostArgs, so it relies on this object having
                 // been created here.
-                if (populateTempTableGrpByDate_TotalEarningPreHandler != null || populateTempTableGrpByDate_TotalEarningPostHandler != null)
+                if (fwr != null || fws != null)
                 {
                     prePostArgs = new XppPrePostArgs(null);
-                    if (populateTempTableGrpByDate_TotalEarningPreHandler != null)
+                    if (fwr != null)
                     {
                         prePostArgs.addArg("_tmp", _tmp);
                         prePostArgs.addArg("fromDate", fromDate);
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg("groupByPaygroup", groupByPaygroup);
                         prePostArgs.addArg("_dimAttributeRecId", _dimAttributeRecId);
                         prePostArgs.addArg("_showPayDimension", _showPayDimension);
-                        populateTempTableGrpByDate_TotalEarningPreHandler.Invoke(prePostArgs);
+                        fwr.Invoke(prePostArgs);
 
                         // A pre-handler may swap or clear the buffer. A plain Common or null
                         // result becomes an empty null-cursor buffer, not the caller's table.
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
 
                 // The post handler gets the payGroup value after truncation, not the caller's
                 // original text.
-                if (populateTempTableGrpByDate_TotalEarningPostHandler != null)
+                if (fws != null)
                 {
                     prePostArgs.setArg("_tmp", _tmp);
                     prePostArgs.setArg("fromDate", fromDate);
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setArg("_dimAttributeRecId", _dimAttributeRecId);
                     prePostArgs.setArg("_showPayDimension", _showPayDimension);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    populateTempTableGrpByDate_TotalEarningPostHandler.Invoke(prePostArgs);
+                    fws.Invoke(prePostArgs);
                 }
             }
             finally

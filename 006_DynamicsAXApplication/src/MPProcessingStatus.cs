@@ -1,13 +1,14 @@
 namespace Dynamics.AX.Application
 {
     /// <summary>
-    /// Enum MPProcessingStatus: the values the model's code uses.
+    /// Enum MPProcessingStatus: the values the model's code uses. InProcessing is 1 as the task services'
+    /// SQL marks rows and resets them to 0 (no value the code names); the others follow it.
     /// </summary>
     public enum MPProcessingStatus
     {
-        InProcessing = 0,
-        Error = 1,
-        Processed = 2,
+        InProcessing = 1,
+        Error = 2,
+        Processed = 3,
     }
 }
 

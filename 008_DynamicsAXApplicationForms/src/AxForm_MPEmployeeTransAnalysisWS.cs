@@ -343,11 +343,11 @@ namespace Dynamics.AX.Application.Forms
 
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDateDate = this.viewModel.getPeriod().parmFromDate();
             fromDate          = SysFilterValueFactory.createFilterValueForDate(fromDateDate, PredefinedFunctions.Typename2id("FromDate"));
-            filter.addItem(fromDate, SysFilterOperator.GreaterThanEqual, SysFilterValueResolutionMethod.CreateNewPair);
+            filter.addItem(fromDate, SysFilterOperator.GreaterThanOrEqual, SysFilterValueResolutionMethod.CreateNewPair);
 
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDateDate = this.viewModel.getPeriod().parmToDate();
             toDate          = SysFilterValueFactory.createFilterValueForDate(toDateDate, PredefinedFunctions.Typename2id("ToDate"));
-            filter.addItem(toDate, SysFilterOperator.LessThanEqual, SysFilterValueResolutionMethod.CreateNewPair);
+            filter.addItem(toDate, SysFilterOperator.LessThanOrEqual, SysFilterValueResolutionMethod.CreateNewPair);
             result = filter;
 
             if (MPEmployeeTransAnalysisWS.parmFilter_CoCDel_Post != null)

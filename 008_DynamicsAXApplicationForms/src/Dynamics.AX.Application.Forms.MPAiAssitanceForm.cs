@@ -258,8 +258,8 @@ namespace Dynamics.AX.Application.Forms
                     qdsCity.addSelectionField(LogisticsAddressCity.__k_Description_ID);
 
                     Query qryJob = (Query)new Query().VerifyKernelClass();
-                    QueryBuildDataSource qdsJob = qryJob.addDataSource(HcmJob.__k_HcmJobId);
-                    qdsJob.addSelectionField(HcmJob.__k_JobId_ID);
+                    QueryBuildDataSource qdsJob = qryJob.addDataSource(global::Dynamics.AX.Application.HcmJob.__k_HcmJobId);
+                    qdsJob.addSelectionField(global::Dynamics.AX.Application.HcmJob.__k_JobId_ID);
                     QueryBuildDataSource qdsJobDetail = qdsJob.addDataSource(HcmJobDetail.__k_HcmJobDetailId);
                     qdsJobDetail.relations(true);
                     qdsJobDetail.joinMode(JoinMode.InnerJoin);

@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application.Forms
                 MPWorkerTransHeader
                     transHeader = new global::Dynamics.AX.Application.MPWorkerTransHeader();
 
-                MPTransactionsSetup
+                global::Dynamics.AX.Application.MPTransactionsSetup
                     transactionsSetup = new global::Dynamics.AX.Application.MPTransactionsSetup();
                 decimal total = new decimal(0);
 

@@ -258,9 +258,9 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The stack counts nested calls for this method name; only the outermost exit,
                 // when the count falls to zero, runs the closing step.
-                stack = bxy("populateTempTable");
+                stack = chainOfCommandStack("populateTempTable");
                 stack.Push(0);
-                MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.eol(this);
+                MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.populateTempTable(this);
             }
             finally
             {
@@ -354,9 +354,9 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> stack = null;
             try
             {
-                stack = bxy("populateTempTable_local");
+                stack = chainOfCommandStack("populateTempTable_local");
                 stack.Push(0);
-                return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.eom(this, _tmp, groupByPaygroupParam, _dimAttributeRecId, _showPayDimension, useDefaultGroupByPaygroup, useDefaultDimAttributeRecId, useDefaultShowPayDimension);
+                return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.populateTempTable_local(this, _tmp, groupByPaygroupParam, _dimAttributeRecId, _showPayDimension, useDefaultGroupByPaygroup, useDefaultDimAttributeRecId, useDefaultShowPayDimension);
             }
             finally
             {

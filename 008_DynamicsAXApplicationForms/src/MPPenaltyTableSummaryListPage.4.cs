@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
             MPWorkerPenaltyLines penaltyLines = new MPWorkerPenaltyLines();
             PenaltyCodeTable penaltyCodes = new PenaltyCodeTable();
             PenaltyPeriodTable penaltyTable = new PenaltyPeriodTable();
-            HcmWorker worker = new HcmWorker();
+            global::Dynamics.AX.Application.HcmWorker worker = new global::Dynamics.AX.Application.HcmWorker();
 
             Xpp.Common workerRows = workerTmp;
             Xpp.Common groupedRows = groupedTmp;
@@ -110,8 +110,8 @@ namespace Dynamics.AX.Application.Forms
                 global::Dynamics.AX.Application.MPWorkerMonthPenalty.__k_HcmWorkerRecId_ID));
             workerBuffer.Join(summaryJoinInner, monthPenaltyBuffer, worker.__tablehandle());
             workerBuffer.AggregationList(penaltySummaryAddFields(new Xpp.FieldList(), summaryFieldPlain,
-                HcmWorker.__k_PersonnelNumber_ID,
-                HcmWorker.__k_PersonnelNumber_ID));
+                global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID,
+                global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID));
             Xpp.PredefinedFunctions.Where(
                 Xpp.PredefinedFunctions.newBinNode(
                     Xpp.PredefinedFunctions.newFieldExpr(worker, Xpp.PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId")),
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application.Forms
                 if (groupedRows.RecId != 0)
                 {
                     insertPenaltySummaryTotals(_tmp, groupedTmp,
-                        Xpp.TrueFalseHelper.TrueFalse((Xpp.XppObjectBase)groupByPaygroup),
+                        Xpp.TrueFalseHelper.TrueFalse((Xpp.XppObjectBase)bxg),
                         groupedRecIdField, summaryAggregateCount, totalLabel, noValue);
                 }
 
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application.Forms
                 if (groupedRows.RecId != 0)
                 {
                     insertPenaltySummaryTotals(_tmp, groupedTmp,
-                        Xpp.TrueFalseHelper.TrueFalse((Xpp.XppObjectBase)groupByPaygroup),
+                        Xpp.TrueFalseHelper.TrueFalse((Xpp.XppObjectBase)bxg),
                         PenaltySummaryTmp.__k_DimCount_ID, summaryAggregateSum, totalLabel, noValue);
 
                     // Each total line gets a personnel number label with its count, for example
@@ -477,14 +477,14 @@ namespace Dynamics.AX.Application.Forms
                 Xpp.PredefinedFunctions.newNotNode(new Xpp.valueNode(((Xpp.Common)argsPenaltyTable).RecId)),
                 Xpp.PredefinedFunctions.newBinNode(
                     Xpp.PredefinedFunctions.newFieldExpr(penaltyTable, fromDateFieldId),
-                    new Xpp.valueNode(fromDateControl.dateValue()),
+                    new Xpp.valueNode(bxi.dateValue()),
                     summaryOperatorGreaterOrEqual),
                 summaryOperatorAnd);
             Xpp.exprNode periodNode = Xpp.PredefinedFunctions.newBinNode(
                 fromNode,
                 Xpp.PredefinedFunctions.newBinNode(
                     Xpp.PredefinedFunctions.newFieldExpr(penaltyTable, toDateFieldId),
-                    new Xpp.valueNode(toDateControl.dateValue()),
+                    new Xpp.valueNode(bxj.dateValue()),
                     summaryOperatorLessOrEqual),
                 summaryOperatorAnd);
 

@@ -23,9 +23,9 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> methodCallFrames = null;
             try
             {
-                methodCallFrames = getMethodCallFrames("refresh");
+                methodCallFrames = chainOfCommandStack("refresh");
                 methodCallFrames.Push(0);
-                MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.eon(this);
+                MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.refresh(this);
             }
             finally
             {
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application.Forms
                 methodCallFrames.Pop();
                 if (methodCallFrames.Count <= 0)
                 {
-                    removeMethodCallFrames("refresh");
+                    bxz("refresh");
                 }
             }
         }
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application.Forms
 
         #endregion
         #region CoC helper methods
-        private Stack<int> getMethodCallFrames(string _methodName)
+        private Stack<int> chainOfCommandStack(string _methodName)
         {
             if (bxc == null)
             {
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
             bxc.Add(_methodName, frames);
             return frames;
         }
-        private void removeMethodCallFrames(string _methodName)
+        private void bxz(string _methodName)
         {
             bxc.Remove(_methodName);
         }

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Forms
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postHandler13;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preHandler14;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate postHandler14;
-        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocCallStacks;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> bxc;
         public Dynamics.AX.Application.MPPenaltyTable argsPenaltyTable;
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date argsFromDate;
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date argsToDate;
@@ -124,9 +124,9 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> callStack = default;
                 try
                 {
-                    callStack = this.bxy("getCutoffDates");
+                    callStack = this.chainOfCommandStack("getCutoffDates");
                     callStack.Push(0);
-                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.eoa(this, _transDate);
+                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.getCutoffDates(this, _transDate);
                 }
                 finally
                 {
@@ -199,9 +199,9 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> callStack = default;
                 try
                 {
-                    callStack = this.bxy("getCurrentList");
+                    callStack = this.chainOfCommandStack("getCurrentList");
                     callStack.Push(0);
-                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.eob(this);
+                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.getCurrentList(this);
                 }
                 finally
                 {
@@ -277,9 +277,9 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> callStack = default;
                 try
                 {
-                    callStack = this.bxy("setCurrentList");
+                    callStack = this.chainOfCommandStack("setCurrentList");
                     callStack.Push(0);
-                    MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.eoc(this, c);
+                    MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.setCurrentList(this, c);
                     return;
                 }
                 finally
@@ -360,9 +360,9 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> callStack = default;
                 try
                 {
-                    callStack = this.bxy("pack");
+                    callStack = this.chainOfCommandStack("pack");
                     callStack.Push(0);
-                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.eod(this);
+                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.pack(this);
                 }
                 finally
                 {
@@ -440,9 +440,9 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> callStack = default;
                 try
                 {
-                    callStack = this.bxy("unpack");
+                    callStack = this.chainOfCommandStack("unpack");
                     callStack.Push(0);
-                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.eoe(this, packedClass);
+                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.unpack(this, packedClass);
                 }
                 finally
                 {
@@ -542,9 +542,9 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<int> callStack = default;
                 try
                 {
-                    callStack = this.bxy("lastValueDataAreaId");
+                    callStack = this.chainOfCommandStack("lastValueDataAreaId");
                     callStack.Push(0);
-                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.eof(this);
+                    return MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.lastValueDataAreaId(this);
                 }
                 finally
                 {

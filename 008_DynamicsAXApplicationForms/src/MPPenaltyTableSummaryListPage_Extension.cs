@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
                     // that handler continues the chain itself.
                     return getCutoffDatesList[index].Invoke(instance, cutoffDate);
                 }
-                return instance.getCutoffDatesOriginal(cutoffDate);
+                return instance.getCutoffDatesCore(cutoffDate);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     return getCurrentListList[index].Invoke(instance);
                 }
-                return instance.getCurrentListOriginal();
+                return instance.getCurrentListCore();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
                     setCurrentListList[index].Invoke(instance, currentList);
                     return;
                 }
-                instance.setCurrentListOriginal(currentList);
+                instance.setCurrentListCore(currentList);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     return packList[index].Invoke(instance);
                 }
-                return instance.packOriginal();
+                return instance.packCore();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application.Forms
                     // chain reached the screen's own unpack.
                     return unpackList[index].Invoke(instance, packedValues);
                 }
-                return instance.unpackOriginal(packedValues);
+                return instance.unpackCore(packedValues);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     return lastValueDataAreaIdList[index].Invoke(instance);
                 }
-                return instance.lastValueDataAreaIdOriginal();
+                return instance.lastValueDataAreaIdCore();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application.Forms
                     initParmDefaultList[index].Invoke(instance);
                     return;
                 }
-                instance.initParmDefaultOriginal();
+                instance.initParmDefault();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application.Forms
                     closeList[index].Invoke(instance);
                     return;
                 }
-                instance.closeOriginal();
+                instance.close();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
                     displayDimensionValueColumnsList[index].Invoke(instance);
                     return;
                 }
-                instance.displayDimensionValueColumnsOriginal();
+                instance.displayDimensionValueColumns();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application.Forms
                     initList[index].Invoke(instance);
                     return;
                 }
-                instance.initOriginal();
+                instance.init();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application.Forms
                     removeGridDynmicControlsList[index].Invoke(instance);
                     return;
                 }
-                instance.removeGridDynmicControlsOriginal();
+                instance.removeGridDynmicControls();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
                     populateTempTableList[index].Invoke(instance);
                     return;
                 }
-                instance.populateTempTableOriginal();
+                instance.bxv();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application.Forms
                     // only the screen's own method at the fallback below.
                     return populateTempTable_localList[index].Invoke(instance, tempMPPenaltyTableSummary, countComputed, rowsComputed, makeCompareTmp);
                 }
-                return instance.populateTempTable_localOriginal(tempMPPenaltyTableSummary, countComputed, rowsComputed, makeCompareTmp, flag1, flag2, flag3);
+                return instance.bxw(tempMPPenaltyTableSummary, countComputed, rowsComputed, makeCompareTmp, flag1, flag2, flag3);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application.Forms
                     refreshList[index].Invoke(instance);
                     return;
                 }
-                instance.refreshOriginal();
+                instance.bxx();
             }
         }
 

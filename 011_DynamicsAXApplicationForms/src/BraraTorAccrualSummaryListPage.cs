@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
 					this.form.BraraTorAccrualSummaryTmp_ds
 						.queryBuildDataSource()
 						.addSortField(Dynamics.AX.Application.BraraTorAccrualSummaryTmp.__k_IsSummaryLine_ID, Microsoft.Dynamics.Ax.Xpp.SortOrder.Ascending);
-					this.form.accrualsParameters = MPPaycycleAccrualsParams.construct();
+					this.form.accrualsParameters = global::Dynamics.AX.Application.MPPaycycleAccrualsParams.construct();
 					this.form.accrualsParameters.loadLastValue("MPPaycycleEarningsParams");
 					this.element.initializeControl(this.form.accrualsParameters.getStartDate(), this.form.accrualsParameters.getEndDate());
 					this.element.refresh();
@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
-			public static MPPaycycleAccrualsParams nextGetAccrualsParameters(BraraTorAccrualSummaryListPage instance)
+			public static global::Dynamics.AX.Application.MPPaycycleAccrualsParams nextGetAccrualsParameters(BraraTorAccrualSummaryListPage instance)
 			{
 				System.Collections.Generic.Stack<int> stateDictionaryValueStack = instance.cocState("getAccrualsParameters");
 				if((stateDictionaryValueStack != null) && (getAccrualsParametersList != null) && (stateDictionaryValueStack.Count != 0))
@@ -975,7 +975,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 		
 		public delegate void DisplayDimensionValueColumnsCall(BraraTorAccrualSummaryListPage page);
-		public delegate MPPaycycleAccrualsParams GetAccrualsParametersCall(BraraTorAccrualSummaryListPage page);
+		public delegate global::Dynamics.AX.Application.MPPaycycleAccrualsParams GetAccrualsParametersCall(BraraTorAccrualSummaryListPage page);
 		public delegate void InitCall(BraraTorAccrualSummaryListPage page);
 		public delegate void PopulateTempTableCall(BraraTorAccrualSummaryListPage page);
 		public delegate void RefreshCall(BraraTorAccrualSummaryListPage page);
@@ -1000,7 +1000,7 @@ namespace Dynamics.AX.Application.Forms
 		[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> stateField;
 		
-		public MPPaycycleAccrualsParams accrualsParameters;
+		public global::Dynamics.AX.Application.MPPaycycleAccrualsParams accrualsParameters;
 		
 		#region Controls
 		private BraraTorAccrualSummaryTmpDataSource BraraTorAccrualSummaryTmp_ds;
@@ -1294,7 +1294,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 		[System.Diagnostics.DebuggerHidden]
-		public virtual MPPaycycleAccrualsParams getAccrualsParameters()
+		public virtual global::Dynamics.AX.Application.MPPaycycleAccrualsParams getAccrualsParameters()
 		{
 			if ((BraraTorAccrualSummaryListPageCoCHelper.getAccrualsParametersList.Count > 0))
 			{
@@ -1320,11 +1320,11 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 		
-		public MPPaycycleAccrualsParams getAccrualsParameters_wrapped()
+		public global::Dynamics.AX.Application.MPPaycycleAccrualsParams getAccrualsParameters_wrapped()
 		{
 			XppPrePostArgs xppPrePostArgs = null;
 			bool executionTracer = false;
-			MPPaycycleAccrualsParams ret;
+			global::Dynamics.AX.Application.MPPaycycleAccrualsParams ret;
 			
 			try
 			{
@@ -1341,7 +1341,7 @@ namespace Dynamics.AX.Application.Forms
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(ret);
 					getAccrualsParametersPostDelegate(xppPrePostArgs);
-					ret = ((MPPaycycleAccrualsParams)(xppPrePostArgs.getReturnValue()));
+					ret = ((global::Dynamics.AX.Application.MPPaycycleAccrualsParams)(xppPrePostArgs.getReturnValue()));
 				}
 			}
 			finally

@@ -40,7 +40,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 	public static XppPrePostDelegate refreshPostHandler;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private Dictionary<string, Stack<int>> cocCallStacks;
-	public MPPaycycleEarningsParams earningsParameters;
+	public global::Dynamics.AX.Application.MPPaycycleEarningsParams earningsParameters;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private BraraTorSummaryTmp _BraraTorSummaryTmp;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -264,7 +264,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 	}
 
 	[DebuggerHidden]
-	public MPPaycycleEarningsParams getEarningsParameters()
+	public global::Dynamics.AX.Application.MPPaycycleEarningsParams getEarningsParameters()
 	{
 		if (BraraTorEarningSummaryListPageCoCHelper.getEarningsParametersList.Count > 0)
 		{
@@ -286,7 +286,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 		return getEarningsParametersCore();
 	}
 
-	public MPPaycycleEarningsParams getEarningsParametersCore()
+	public global::Dynamics.AX.Application.MPPaycycleEarningsParams getEarningsParametersCore()
 	{
 		XppPrePostArgs args = default(XppPrePostArgs);
 		bool logging = false;
@@ -302,13 +302,13 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 					getEarningsParametersPreHandler(args);
 				}
 			}
-			MPPaycycleEarningsParams result = earningsParameters;
+			global::Dynamics.AX.Application.MPPaycycleEarningsParams result = earningsParameters;
 			if (getEarningsParametersPostHandler != null)
 			{
 				args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 				args.setReturnValue(result);
 				getEarningsParametersPostHandler(args);
-				result = (MPPaycycleEarningsParams)(object)args.getReturnValue();
+				result = (global::Dynamics.AX.Application.MPPaycycleEarningsParams)(object)args.getReturnValue();
 			}
 			return result;
 		}
@@ -995,7 +995,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_BraraTorEarningSummaryListPage.xpp", "Dynamics.AX.Application.Forms.BraraTorEarningSummaryListPage+BraraTorSummaryTmp::init", 271u);
 				logging = ManagedSessionState.EnterPublisherScope("form:BraraTorEarningSummaryListPage.init", 1, "Brivanor");
 				base.init();
-				form.earningsParameters = MPPaycycleEarningsParams.construct();
+				form.earningsParameters = global::Dynamics.AX.Application.MPPaycycleEarningsParams.construct();
 				((LedgerTrialBalanceListPageBalanceParms)form.earningsParameters).loadLastValue("MPPaycycleEarningsParams");
 				element.initializeControl(((LedgerTrialBalanceListPageBalanceParms)form.earningsParameters).getStartDate(), ((LedgerTrialBalanceListPageBalanceParms)form.earningsParameters).getEndDate());
 				((FormDataSource)form.BraraTorSummaryTmp_ds).queryBuildDataSource().addSortField(Dynamics.AX.Application.BraraTorSummaryTmp.__k_SortIndex_ID, SortOrder.Ascending);
@@ -1337,7 +1337,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 				mPPayCycleWorkers = new MPPayCycleWorkers();
 				mPPayCycles = new global::Dynamics.AX.Application.MPPayCycles();
 				QueryBuildDataSource queryBuildDataSource = null;
-				SysReferenceTableLookup sysReferenceTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, (FormReferenceControl)this);
+				SysReferenceTableLookup sysReferenceTableLookup = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, this);
 				Query query = (Query)((XppObjectBase)new Query()).VerifyKernelClass();
 				sysReferenceTableLookup.addLookupfield(DimensionAttribute.__k_Name_ID);
 				queryBuildDataSource = query.addDataSource(DimensionAttribute.__k_DimensionAttributeId);
@@ -1604,7 +1604,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 		/// The new value of the method's return value.
 		/// </returns>
 		[DebuggerHidden]
-		public static MPPaycycleEarningsParams nextGetEarningsParameters(BraraTorEarningSummaryListPage instance)
+		public static global::Dynamics.AX.Application.MPPaycycleEarningsParams nextGetEarningsParameters(BraraTorEarningSummaryListPage instance)
 		{
 			Stack<int> stack = instance.getCoCCallStack("getEarningsParameters");
 			Stack<int> stack2 = stack;
@@ -1746,7 +1746,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 	}
 
 	public delegate void DisplayDimensionValueColumnsHandler(BraraTorEarningSummaryListPage p0);
-	public delegate MPPaycycleEarningsParams GetEarningsParametersHandler(BraraTorEarningSummaryListPage p0);
+	public delegate global::Dynamics.AX.Application.MPPaycycleEarningsParams GetEarningsParametersHandler(BraraTorEarningSummaryListPage p0);
 	public delegate void InitHandler(BraraTorEarningSummaryListPage p0);
 	public delegate void PopulateTempTableHandler(BraraTorEarningSummaryListPage p0);
 	public delegate void RefreshHandler(BraraTorEarningSummaryListPage p0);

@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application.Forms
             MPTransLeaves.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Leave);
             MPLeaveTrans_ListPage.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Newhires || this.MPAccrualAdjustment.MPAccrType == AccrType.Leave);
             MPLeavesAccrualBalances.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Newhires || this.MPAccrualAdjustment.MPAccrType == AccrType.Leave);
-            global::Dynamics.AX.Application.MPTicketTrans.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Ticket || this.MPAccrualAdjustment.MPAccrType == AccrType.Termination);
+            MPTicketTrans.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Ticket || this.MPAccrualAdjustment.MPAccrType == AccrType.Termination);
             MPTicketsAccrualBalances.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Ticket || this.MPAccrualAdjustment.MPAccrType == AccrType.Termination);
             MPEoSAccrualBalances.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.EoS);
             MPLeavesAccrualBalancesH.visible(this.MPAccrualAdjustment.MPAccrType == AccrType.Newhires || this.MPAccrualAdjustment.MPAccrType == AccrType.Leave);

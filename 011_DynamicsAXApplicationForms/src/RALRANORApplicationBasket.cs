@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application.Forms
             // hrmApplicantId field of HRMApplicationBasket_ds.
             if (numberSeqHandler == null)
             {
-                numberSeqHandler = NumberSeqFormHandler.newForm(HRMParameters.numRefApplicantId().NumberSequenceId, this, HRMApplicationBasket_ds, Dynamics.AX.Application.HRMApplicationBasket.__k_hrmApplicantId_ID);
+                numberSeqHandler = NumberSeqFormHandler.newForm(Dynamics.AX.Application.HRMParameters.numRefApplicantId().NumberSequenceId, this, HRMApplicationBasket_ds, Dynamics.AX.Application.HRMApplicationBasket.__k_hrmApplicantId_ID);
             }
             ret = numberSeqHandler;
             if (postNumberSeqFormHandlerHandler != null)
@@ -738,7 +738,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The lookup form comes from HRMApplication, which supplies the recruitment
                 // choices for the field.
-                base.performFormLookup(HRMApplication.hrmRecruitingIdLookup((FormRun)_form), _formControl);
+                base.performFormLookup(Dynamics.AX.Application.HRMApplication.hrmRecruitingIdLookup((FormRun)_form), _formControl);
             }
         }
 
@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override Common lookupReference(FormReferenceControl _formReferenceControl)
             {
-                return HcmApplicant.lookupDirPerson(_formReferenceControl, form.HRMApplicationBasket);
+                return Dynamics.AX.Application.HcmApplicant.lookupDirPerson(_formReferenceControl, form.HRMApplicationBasket);
             }
 
             /// <summary>
@@ -778,7 +778,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 bool ret;
                 bool linkCheck = false;
-                HcmApplicant hcmApplicant = new HcmApplicant();
+                Dynamics.AX.Application.HcmApplicant hcmApplicant = new Dynamics.AX.Application.HcmApplicant();
                 long personOld;
                 long oldParty;
                 long parsonActive;
@@ -831,7 +831,7 @@ namespace Dynamics.AX.Application.Forms
                     // RecId 0, switches without asking.
                     if (form.HRMApplicationBasket.RecId != 0 && Box.yesNo(LabelHelper.GetLabel("SYS", "@SYS317887"), DialogButton.No) == DialogButton.Yes || form.HRMApplicationBasket.RecId == 0)
                     {
-                        hcmApplicant = HcmApplicant.findByPerson(personOld);
+                        hcmApplicant = Dynamics.AX.Application.HcmApplicant.findByPerson(personOld);
                         form.HRMApplicationBasket.Person = personOld;
                         form.HRMApplicationBasket.name = EdtHelper.GetEdtStringTruncated(DirPartyTable.findRec(personOld).Name, "DirPartyName");
                         element.numberSeqFormHandler().formMethodDataSourceDelete();
@@ -847,7 +847,7 @@ namespace Dynamics.AX.Application.Forms
                         {
                             // An id that already belongs to another applicant cannot be kept for
                             // this person, so it is cleared and a fresh number is drawn.
-                            linkCheck = HcmApplicant.existApplicant(form.HRMApplicationBasket.hrmApplicantId);
+                            linkCheck = Dynamics.AX.Application.HcmApplicant.existApplicant(form.HRMApplicationBasket.hrmApplicantId);
                             if (linkCheck)
                             {
                                 form.HRMApplicationBasket.hrmApplicantId = EdtHelper.GetEdtStringTruncated("", "HcmApplicantId");

@@ -627,9 +627,9 @@ namespace Dynamics.AX.Application.Forms
 				// The title shows the goal description when a goal record is present and its
 				// description is not empty; otherwise it is cleared, so the previous goal's text
 				// never remains.
-				if (TrueFalseHelper.TrueFalse((Common)HcmGoal) && !string.IsNullOrEmpty(global::Dynamics.AX.Application.HcmGoal.Description))
+				if (TrueFalseHelper.TrueFalse((Common)HcmGoal) && !string.IsNullOrEmpty(HcmGoal.Description))
 				{
-					((FormControl)TitleString).text(global::Dynamics.AX.Application.HcmGoal.Description);
+					((FormControl)TitleString).text(HcmGoal.Description);
 				}
 				else
 				{
@@ -875,7 +875,7 @@ namespace Dynamics.AX.Application.Forms
 						getSourceDescriptionPreHandler.Invoke(prePostArgs);
 					}
 				}
-				result = global::Dynamics.AX.Application.HcmGoal.Description;
+				result = HcmGoal.Description;
 				if (getSourceDescriptionPostHandler != null)
 				{
 					prePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application.Forms
 			/// that worker. The worker buffer is returned rather than disposed, and is empty when
 			/// any step of the chain finds nothing.
 			/// </summary>
-			public HcmWorker getAssignedWorker([In] MELRATORCompetencyAssignmentLink _link)
+			public global::Dynamics.AX.Application.HcmWorker getAssignedWorker([In] MELRATORCompetencyAssignmentLink _link)
 			{
 				HcmPosition position = new HcmPosition();
 				HcmPositionWorkerAssignment assignment = new HcmPositionWorkerAssignment();

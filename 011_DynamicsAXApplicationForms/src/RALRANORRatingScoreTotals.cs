@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application.Forms
 			base.init();
 			// Opening is refused unless launched through the RALRANORRatingScoreTotals menu item with a
 			// dataset, so the form always has a discussion to filter by.
-			if (EqualHelper.Equal(this.args().dataset() == 0, tableId("HcmDiscussion"))
+			if (!EqualHelper.Equal(this.args().dataset(), tableId("HcmDiscussion"))
 				|| !EqualHelper.Equal(this.args().menuItemName(), "RALRANORRatingScoreTotals"))
 			{
 				throw XppExceptions.Throw((int)Global.error(LabelHelper.GetLabel("SYS", "@SYS96590")));

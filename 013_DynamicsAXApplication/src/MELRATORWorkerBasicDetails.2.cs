@@ -21,25 +21,25 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (getCallDepthStack() == null)
+                if (populateHRTurnoverRecursionStack() == null)
                 {
-                    setCallDepthStack(new Stack<int>());
+                    setPopulateHRTurnoverRecursionStack(new Stack<int>());
                 }
                 // Each nested call pushes its own depth counter starting at 0, so every entry into
                 // the extension chain begins with the first registered extension.
-                getCallDepthStack().Push(0);
-                return MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.invokePopulateHRTurnover(null, tmp, _fromDate, _toDate);
+                populateHRTurnoverRecursionStack().Push(0);
+                return MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.nextPopulateHRTurnover(null, tmp, _fromDate, _toDate);
             }
             finally
             {
                 // The pop sits in finally, so an exception from an extension still unwinds this
                 // level's counter.
-                getCallDepthStack().Pop();
-                if (getCallDepthStack().Count <= 0)
+                populateHRTurnoverRecursionStack().Pop();
+                if (populateHRTurnoverRecursionStack().Count <= 0)
                 {
                     // After the outermost call, the stack is released, so the next call creates a
                     // fresh one.
-                    setCallDepthStack(null);
+                    setPopulateHRTurnoverRecursionStack(null);
                 }
             }
         }

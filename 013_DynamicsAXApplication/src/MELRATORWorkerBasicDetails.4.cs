@@ -44,23 +44,23 @@ namespace Dynamics.AX.Application
             {
                 // The stack is created lazily and shared by nested calls; each call pushes one
                 // entry, so its depth equals the current nesting.
-                if (getCocPostHandlerRecursionCounter() == null)
+                if (populateTempTableRecursionStack() == null)
                 {
-                    setCocPostHandlerRecursionCounter(new System.Collections.Generic.Stack<int>());
+                    setPopulateTempTableRecursionStack(new System.Collections.Generic.Stack<int>());
                 }
-                getCocPostHandlerRecursionCounter().Push(0);
-                return Dynamics.AX.Application.MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.invokePopulateTempTable(null, tmp, _useFilterTable, _workerTmp, useFilterTableIsDefault, workerTmpIsDefault);
+                populateTempTableRecursionStack().Push(0);
+                return Dynamics.AX.Application.MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.nextPopulateTempTable(null, tmp, _useFilterTable, _workerTmp, useFilterTableIsDefault, workerTmpIsDefault);
             }
             finally
             {
                 // Pop in finally so an exception from an extension still balances the earlier
                 // push.
-                getCocPostHandlerRecursionCounter().Pop();
+                populateTempTableRecursionStack().Pop();
                 // Once the outermost call unwinds, the stack is cleared so the next top-level call
                 // starts fresh.
-                if (getCocPostHandlerRecursionCounter().Count <= 0)
+                if (populateTempTableRecursionStack().Count <= 0)
                 {
-                    setCocPostHandlerRecursionCounter(null);
+                    setPopulateTempTableRecursionStack(null);
                 }
             }
         }

@@ -27,9 +27,9 @@ namespace Dynamics.AX.Application
                 {
                     // The stack counts nested calls of this method on this record while extensions
                     // run; entries are pushed and popped in pairs.
-                    _run = gfs("grossSalary");
+                    _run = getMemoizableRecursionStack("grossSalary");
                     _run.Push(0);
-                    return MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.iio(this);
+                    return MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.nextGrossSalary(this);
                 }
                 finally
                 {
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
                     // the slot is released only when the outermost call leaves.
                     _run.Pop();
                     if (_run.Count <= 0)
-                        gft("grossSalary");
+                        removeMemoizableRecursionStack("grossSalary");
                 }
                 #endregion
             }
@@ -112,15 +112,15 @@ namespace Dynamics.AX.Application
                 Stack<int> _run = null;
                 try
                 {
-                    _run = gfs("name");
+                    _run = getMemoizableRecursionStack("name");
                     _run.Push(0);
-                    return MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.iip(this);
+                    return MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.nextName(this);
                 }
                 finally
                 {
                     _run.Pop();
                     if (_run.Count <= 0)
-                        gft("name");
+                        removeMemoizableRecursionStack("name");
                 }
                 #endregion
             }
@@ -231,20 +231,20 @@ namespace Dynamics.AX.Application
                 {
                     // Unlike the instance methods, this static method keeps its depth stack in
                     // static storage, which is created on first entry.
-                    if (MELRATORWorkerBasicDetails.gga() == null)
-                        MELRATORWorkerBasicDetails.ggb(new Stack<int>());
-                    MELRATORWorkerBasicDetails.gga().Push(0);
+                    if (MELRATORWorkerBasicDetails.populateStatusChangeReportRecursionStack() == null)
+                        MELRATORWorkerBasicDetails.setPopulateStatusChangeReportRecursionStack(new Stack<int>());
+                    MELRATORWorkerBasicDetails.populateStatusChangeReportRecursionStack().Push(0);
                     // Passes no instance because the method is static; the extension chain gets
                     // the report buffer and date range unchanged.
-                    return MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.iiq(null, tmp, _fromDate, _toDate);
+                    return MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.nextPopulateStatusChangeReport(null, tmp, _fromDate, _toDate);
                 }
                 finally
                 {
                     // The shared stack is cleared once the outermost call returns, so the next
                     // top-level call starts fresh.
-                    MELRATORWorkerBasicDetails.gga().Pop();
-                    if (MELRATORWorkerBasicDetails.gga().Count <= 0)
-                        MELRATORWorkerBasicDetails.ggb(null);
+                    MELRATORWorkerBasicDetails.populateStatusChangeReportRecursionStack().Pop();
+                    if (MELRATORWorkerBasicDetails.populateStatusChangeReportRecursionStack().Count <= 0)
+                        MELRATORWorkerBasicDetails.setPopulateStatusChangeReportRecursionStack(null);
                 }
                 #endregion
             }

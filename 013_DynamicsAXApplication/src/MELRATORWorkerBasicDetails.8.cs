@@ -257,13 +257,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getMemoizableRecursionStack(string methodName)
         {
-            if (this.gfk == null)
-                this.gfk = new Dictionary<string, Stack<int>>();
+            if (this.cocCallStacks == null)
+                this.cocCallStacks = new Dictionary<string, Stack<int>>();
             Stack<int> stack;
-            if (this.gfk.TryGetValue(methodName, out stack))
+            if (this.cocCallStacks.TryGetValue(methodName, out stack))
                 return stack;
             stack = new Stack<int>();
-            this.gfk.Add(methodName, stack);
+            this.cocCallStacks.Add(methodName, stack);
             return stack;
         }
 
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
         {
             // Removing the entry is only valid once the dictionary exists, which means the
             // matching get has to have run first.
-            this.gfk.Remove(methodName);
+            this.cocCallStacks.Remove(methodName);
         }
 
         [SpecialName]
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                 }
                 // When no frame exists or every extension has already run, the base implementation
                 // runs.
-                return MELRATORWorkerBasicDetails.gfl(arg0);
+                return MELRATORWorkerBasicDetails.getQuarterDatesImpl(arg0);
             }
 
             [DebuggerHidden]
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                         return populateHRTurnoverList[index](arg0, arg1, arg2);
                     }
                 }
-                return MELRATORWorkerBasicDetails.gfm(arg0, arg1, arg2);
+                return MELRATORWorkerBasicDetails.populateHRTurnoverBase(arg0, arg1, arg2);
             }
 
             [DebuggerHidden]
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                         return populateTempTableList[index](arg0, arg1, arg2);
                     }
                 }
-                return MELRATORWorkerBasicDetails.gfn(arg0, arg1, arg2, arg3, arg4);
+                return MELRATORWorkerBasicDetails.populateTempTableOriginal(arg0, arg1, arg2, arg3, arg4);
             }
 
             [DebuggerHidden]

@@ -116,13 +116,13 @@ namespace Dynamics.AX.Application
 
         public static XppPrePostDelegate getQuarterDatesPostHandler;
 
-        public static XppPrePostDelegate prePostHandler3;
+        public static XppPrePostDelegate preHandlerPopulateHRTurnover;
 
-        public static XppPrePostDelegate prePostHandler4;
+        public static XppPrePostDelegate postHandlerPopulateHRTurnover;
 
-        public static XppPrePostDelegate prePostHandler5;
+        public static XppPrePostDelegate gfa;
 
-        public static XppPrePostDelegate prePostHandler6;
+        public static XppPrePostDelegate gfb;
 
         public static XppPrePostDelegate prePostHandler7;
 
@@ -132,13 +132,13 @@ namespace Dynamics.AX.Application
 
         public static XppPrePostDelegate prePostHandler10;
 
-        public static XppPrePostDelegate prePostHandler11;
+        public static XppPrePostDelegate populateStatusChangeReportPre;
 
-        public static XppPrePostDelegate prePostHandler12;
+        public static XppPrePostDelegate populateStatusChangeReportPost;
 
-        public static XppPrePostDelegate prePostHandler13;
+        public static XppPrePostDelegate gfi;
 
-        public static XppPrePostDelegate prePostHandler14;
+        public static XppPrePostDelegate gfj;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocCallStacks;
@@ -666,19 +666,19 @@ namespace Dynamics.AX.Application
             object[] result;
             try
             {
-                if (MELRATORWorkerBasicDetails.getStaticCoCStack() == null)
+                if (MELRATORWorkerBasicDetails.getQuarterDatesRecursionStack() == null)
                 {
-                    MELRATORWorkerBasicDetails.setStaticCoCStack(new System.Collections.Generic.Stack<int>());
+                    MELRATORWorkerBasicDetails.setGetQuarterDatesRecursionStack(new System.Collections.Generic.Stack<int>());
                 }
-                MELRATORWorkerBasicDetails.getStaticCoCStack().Push(0);
-                result = MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.getQuarterDatesNext(null, _val);
+                MELRATORWorkerBasicDetails.getQuarterDatesRecursionStack().Push(0);
+                result = MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.nextGetQuarterDates(null, _val);
             }
             finally
             {
-                MELRATORWorkerBasicDetails.getStaticCoCStack().Pop();
-                if (MELRATORWorkerBasicDetails.getStaticCoCStack().Count <= 0)
+                MELRATORWorkerBasicDetails.getQuarterDatesRecursionStack().Pop();
+                if (MELRATORWorkerBasicDetails.getQuarterDatesRecursionStack().Count <= 0)
                 {
-                    MELRATORWorkerBasicDetails.setStaticCoCStack(null);
+                    MELRATORWorkerBasicDetails.setGetQuarterDatesRecursionStack(null);
                 }
             }
             return result;

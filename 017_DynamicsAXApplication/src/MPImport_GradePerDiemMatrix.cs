@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                 xFormRun dialogFormRun = importDialog.formRun() as xFormRun;
                 // Finds the upload control by the name "Upload" given in dialog(). The two names
                 // must stay the same.
-                fileUploadControl = dialogFormRun.control(dialogFormRun.controlId("Upload")) as FileUploadControlHelper.FileUploadType;
+                fileUploadControl = dialogFormRun.control(dialogFormRun.controlId("Upload")) as FileUpload;
                 fileUploadResult = fileUploadControl.getFileUploadResult() as FileUploadTemporaryStorageResult;
 
                 // Reading only starts once the upload is confirmed as stored in temporary storage.

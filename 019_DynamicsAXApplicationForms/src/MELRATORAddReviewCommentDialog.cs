@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (EqualHelper.Equal(callerForm.args().menuItemName(), "HcmMyDiscussion"))
                 {
-                    if (HcmWorker.findByPerson(_comment.Commenter).RecId != reviewCaller.Worker)
+                    if (global::Dynamics.AX.Application.HcmWorker.findByPerson(_comment.Commenter).RecId != reviewCaller.Worker)
                     {
                         // Callers ignore the return value, so a null here only means the comment
                         // was skipped.
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application.Forms
             long            valrarixRecId = 0;
             HcmDiscussion   review = new HcmDiscussion();
             HcmTopicRef     topicRef;
-            HcmGoal         goal_1;
+            global::Dynamics.AX.Application.HcmGoal         goal_1;
             HcmTopic        topic;
 
             // Each branch fills either a topic rating RecId, an VALRARIX RecId or argReview. Exactly
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application.Forms
                 topicRef = HcmTopicRef.find(argRecord.TopicRefRecId);
                 // The topic reference points to either a goal or a topic. The side it does not
                 // point to stays an empty buffer, which the RecId check below relies on.
-                goal_1 = topicRef.TopicRefTableId == HcmGoal.__k_HcmGoalId ? HcmGoal.find(topicRef.TopicRefRecId) : new HcmGoal();
+                goal_1 = topicRef.TopicRefTableId == global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId ? global::Dynamics.AX.Application.HcmGoal.find(topicRef.TopicRefRecId) : new global::Dynamics.AX.Application.HcmGoal();
                 topic = topicRef.TopicRefTableId == HcmTopic.__k_HcmTopicId ? HcmTopic.find(topicRef.TopicRefRecId) : new HcmTopic();
 
                 if (goal_1.RecId != 0)
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application.Forms
                 myTopicRatingRecId = argRecord.RecId;
 
                 topicRef = HcmTopicRef.find(argRecord.TopicRefRecId);
-                goal_1 = topicRef.TopicRefTableId == HcmGoal.__k_HcmGoalId ? HcmGoal.find(topicRef.TopicRefRecId) : new HcmGoal();
+                goal_1 = topicRef.TopicRefTableId == global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId ? global::Dynamics.AX.Application.HcmGoal.find(topicRef.TopicRefRecId) : new global::Dynamics.AX.Application.HcmGoal();
                 topic = topicRef.TopicRefTableId == HcmTopic.__k_HcmTopicId ? HcmTopic.find(topicRef.TopicRefRecId) : new HcmTopic();
 
                 if (goal_1.RecId != 0)

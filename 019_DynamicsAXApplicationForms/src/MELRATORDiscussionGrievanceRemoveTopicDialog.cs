@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application.Forms
         {
             XppPrePostArgs localArgs1;
             HcmTopicReferenceManager localHcmTopicReferenceManager1;
-            HcmGoal localHcmGoal1;
+            global::Dynamics.AX.Application.HcmGoal localHcmGoal1;
             HcmTopicRef localHcmTopicRef1;
             bool flag1;
             flag1 = false;
@@ -268,11 +268,11 @@ namespace Dynamics.AX.Application.Forms
                 Common local1 = this.HcmTopic_ds.getFirst(1);
                 if (local1.GetType() != typeof(Common))
                 {
-                    localHcmGoal1 = (HcmGoal) local1.GetMapTable();
+                    localHcmGoal1 = (global::Dynamics.AX.Application.HcmGoal) local1.GetMapTable();
                 }
                 else
                 {
-                    HcmGoal local2 = new HcmGoal();
+                    global::Dynamics.AX.Application.HcmGoal local2 = new global::Dynamics.AX.Application.HcmGoal();
                     local2.SetNullCursor();
                     localHcmGoal1 = local2;
                 }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     localHcmTopicRef1.Find(localHcmTopicRef1.__tablehandle());
                     binNode local3 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localHcmTopicRef1, HcmTopicRef.@__k_TopicRefRecId_ID), new valueNode(localHcmGoal1.RecId), 18);
-                    binNode local4 = PredefinedFunctions.newBinNode(local3, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localHcmTopicRef1, HcmTopicRef.@__k_TopicRefTableId_ID), new valueNode(HcmGoal.@__k_HcmGoalId), 18), 13);
+                    binNode local4 = PredefinedFunctions.newBinNode(local3, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localHcmTopicRef1, HcmTopicRef.@__k_TopicRefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmGoal.@__k_HcmGoalId), 18), 13);
                     binNode local5 = PredefinedFunctions.newBinNode(local4, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localHcmTopicRef1, HcmTopicRef.@__k_ParentRecId_ID), new valueNode(this.grievance.RecId), 18), 13);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(local5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localHcmTopicRef1, HcmTopicRef.@__k_ParentTableId_ID), new valueNode(MELRATORDiscussionGrievanceRequest.@__k_MELRATORDiscussionGrievanceRequestId), 18), 13), localHcmTopicRef1);
                     localHcmTopicRef1.DeleteAll();
@@ -289,11 +289,11 @@ namespace Dynamics.AX.Application.Forms
                     Common local7 = this.HcmTopic_ds.getNext();
                     if (local7.GetType() != typeof(Common))
                     {
-                        localHcmGoal1 = (HcmGoal) local7.GetMapTable();
+                        localHcmGoal1 = (global::Dynamics.AX.Application.HcmGoal) local7.GetMapTable();
                     }
                     else
                     {
-                        HcmGoal local8 = new HcmGoal();
+                        global::Dynamics.AX.Application.HcmGoal local8 = new global::Dynamics.AX.Application.HcmGoal();
                         local8.SetNullCursor();
                         localHcmGoal1 = local8;
                     }

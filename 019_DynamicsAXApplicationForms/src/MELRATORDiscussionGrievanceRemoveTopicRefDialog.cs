@@ -508,9 +508,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORDiscussionGrievanceRemoveTopicRefDialog.xpp", @"Dynamics.AX.Application.Forms.MELRATORDiscussionGrievanceRemoveTopicRefDialog+HcmTopicRef::displayTopicType", 88);
                     publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MELRATORDiscussionGrievanceRemoveTopicRefDialog.displayTopicType", 1, "Brivanor");
-                    if (_topicRef.TopicRefTableId == HcmGoal.__k_HcmGoalId)
+                    if (_topicRef.TopicRefTableId == global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId)
                     {
-                        topicType = PredefinedFunctions.Enum2Str((MELRATORGoalType)HcmGoal.find(_topicRef.TopicRefRecId).getFieldValue(@"MELRATORGoalType"));
+                        topicType = PredefinedFunctions.Enum2Str((MELRATORGoalType)global::Dynamics.AX.Application.HcmGoal.find(_topicRef.TopicRefRecId).getFieldValue(@"MELRATORGoalType"));
                     }
                     else if (_topicRef.TopicRefTableId == HcmTopic.__k_HcmTopicId)
                     {

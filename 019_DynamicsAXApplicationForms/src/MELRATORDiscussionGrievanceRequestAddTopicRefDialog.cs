@@ -284,9 +284,9 @@ namespace Dynamics.AX.Application.Forms
 
                 while (TrueFalseHelper.TrueFalse(topicRef))
                 {
-                    if (topicRef.TopicRefTableId == HcmGoal.__k_HcmGoalId)
+                    if (topicRef.TopicRefTableId == global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId)
                     {
-                        referenceManager.insertWithRatings(HcmGoal.find(topicRef.TopicRefRecId));
+                        referenceManager.insertWithRatings(global::Dynamics.AX.Application.HcmGoal.find(topicRef.TopicRefRecId));
                     }
                     else
                         if (topicRef.TopicRefTableId == HcmTopic.__k_HcmTopicId)
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORDiscussionGrievanceRequestAddTopicRefDialog.xpp", @"Dynamics.AX.Application.Forms.MELRATORDiscussionGrievanceRequestAddTopicRefDialog+HcmTopicRef::displayTopicType", 92u);
                     entered = ManagedSessionState.EnterPublisherScope(@"form:MELRATORDiscussionGrievanceRequestAddTopicRefDialog.displayTopicType", 1, "Brivanor");
-                    if (_topicRef.TopicRefTableId == HcmGoal.__k_HcmGoalId) retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Enum2Str((MELRATORGoalType)HcmGoal.find(_topicRef.TopicRefRecId).getFieldValue("MELRATORGoalType"));
+                    if (_topicRef.TopicRefTableId == global::Dynamics.AX.Application.HcmGoal.__k_HcmGoalId) retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Enum2Str((MELRATORGoalType)global::Dynamics.AX.Application.HcmGoal.find(_topicRef.TopicRefRecId).getFieldValue("MELRATORGoalType"));
                     else
                      if (_topicRef.TopicRefTableId == HcmTopic.__k_HcmTopicId) retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Enum2Str((MELRATORTopicType)HcmTopic.find(_topicRef.TopicRefRecId).getFieldValue("MELRATORTopicType"));
                     else retVal = @"NA";

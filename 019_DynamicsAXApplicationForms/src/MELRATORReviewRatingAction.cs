@@ -804,7 +804,7 @@ namespace Dynamics.AX.Application.Forms
                     Dynamics.AX.Application.MELRATORReviewRatingActionLevel queriedLevel = maxScoreCWork;
                     PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)PredefinedFunctions.newFieldExpr(queriedLevel,Dynamics.AX.Application.MELRATORReviewRatingActionLevel.__k_ReviewRatingAction_ID),(Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(form.reviewRatingAction.RecId),(System.Int32)18),maxScoreCWork);
                     System.Collections.Generic.Dictionary<Microsoft.Dynamics.Ax.Xpp.Common, Microsoft.Dynamics.Ax.Xpp.FieldList> fieldQuery = PredefinedFunctions.GetFieldQCollection();
-                    PredefinedFunctions.AddFieldQ(fieldQuery, maxScoreCWork, maxScoreCWork.__tablehandle(), Dynamics.AX.Application.MELRATORReviewRatingActionLevel.__k_MaxScore_ID, (byte)0, false);
+                    PredefinedFunctions.AddFieldQ(fieldQuery, maxScoreCWork, maxScoreCWork.__tablehandle(), Dynamics.AX.Application.MELRATORReviewRatingActionLevel.__k_MaxScore_ID, (byte)0, 0);
                     PredefinedFunctions.OrderQ(fieldQuery);
                     maxScoreCWork.EndFind();
                     if(TrueFalseHelper.TrueFalse(maxScoreCWork.MaxScore))
@@ -871,14 +871,14 @@ namespace Dynamics.AX.Application.Forms
                 bool xppCallWasTraced=false;
                 Microsoft.Dynamics.Ax.Xpp.FormReferenceControl formReferenceControl;
                 HcmRatingLevel hcmRatingLevelC=null;
-                HcmRatingModel hcmRatingModel;
+                global::Dynamics.AX.Application.HcmRatingModel hcmRatingModel;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORReviewRatingAction.xpp",@"Dynamics.AX.Application.Forms.MELRATORReviewRatingAction+RatingLevel::lookupReference",167);
                     xppCallWasTraced = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORReviewRatingAction.lookupReference", 1, @"Brivanor");
                     formReferenceControl = _formReferenceControl;
                     Microsoft.Dynamics.Ax.Xpp.Common outCommon = new Microsoft.Dynamics.Ax.Xpp.Common();
-                    hcmRatingModel=HcmRatingModel.find(form.reviewRatingAction.RatingModel);
+                    hcmRatingModel=global::Dynamics.AX.Application.HcmRatingModel.find(form.reviewRatingAction.RatingModel);
                     SysReferenceTableLookup _sysTableLookup=SysReferenceTableLookup.newParameters(HcmRatingLevel.__k_HcmRatingLevelId, formReferenceControl);
                     Microsoft.Dynamics.Ax.Xpp.Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource queryBuildDataSource_1 = null;

@@ -1960,7 +1960,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 bool ttsIsMgdSession = default(bool);
                 HcmTopicRef hcmTopicRef_1 = default(HcmTopicRef);
-                global::Dynamics.AX.Application.HcmGoalTemplate hcmGoalTemplate_1 = default(HcmGoalTemplate);
+                global::Dynamics.AX.Application.HcmGoalTemplate hcmGoalTemplate_1 = default(global::Dynamics.AX.Application.HcmGoalTemplate);
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORTeamAssignment.xpp", "Dynamics.AX.Application.Forms.MELRATORTeamAssignment+MELRATORWeight::modified", 243U);

@@ -30,5 +30,7 @@ namespace Dynamics.AX.Application
         TICKETBAL = 19,
         LeaveAdjustment = 20,
         TicketAdjustment = 21,
+        Newhires = 22,
+        Termination = 23,
     }
 }

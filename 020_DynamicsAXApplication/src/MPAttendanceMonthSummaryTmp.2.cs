@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                     fhx(new System.Collections.Generic.Stack<int>());
                 }
                 fhw().Push(0);
-                MPAttendanceMonthSummaryTmpCoCHelper.gnu(null, focusTmp);
+                MPAttendanceMonthSummaryTmpCoCHelper.populateDefaultDimension(null, focusTmp);
             }
             finally
             {

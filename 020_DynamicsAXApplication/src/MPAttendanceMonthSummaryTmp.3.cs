@@ -52,19 +52,19 @@ namespace Dynamics.AX.Application
                     // The stack is created lazily and shared; each dispatched call pushes one
                     // entry and the finally block pops it, so nested or recursive calls stay
                     // balanced.
-                    if (XppPrePostArgsStack == null)
-                        XppPrePostArgsStack = new System.Collections.Generic.Stack<int>();
+                    if (getPopulateTempTableAccrualCallCounter() == null)
+                        setPopulateTempTableAccrualCallCounter(new System.Collections.Generic.Stack<int>());
 
-                    XppPrePostArgsStack.Push(0);
-                    return MPAttendanceMonthSummaryTmpCoCHelper.XppPrePost_populateTempTable_Accrualx(null, _tmp, fromDate, toDate, groupByPaygroup, _dimAttributeRecId, _showPayDimension, useDefaultGroupByPaygroup, useDefaultDimAttributeRecId, useDefaultShowPayDimension);
+                    getPopulateTempTableAccrualCallCounter().Push(0);
+                    return MPAttendanceMonthSummaryTmpCoCHelper.populateTempTable_Accrual(null, _tmp, fromDate, toDate, groupByPaygroup, _dimAttributeRecId, _showPayDimension, useDefaultGroupByPaygroup, useDefaultDimAttributeRecId, useDefaultShowPayDimension);
                 }
                 finally
                 {
-                    XppPrePostArgsStack.Pop();
+                    getPopulateTempTableAccrualCallCounter().Pop();
                     // Once the outermost call unwinds, the stack is dropped so the next call
                     // starts fresh.
-                    if (XppPrePostArgsStack.Count <= 0)
-                        XppPrePostArgsStack = null;
+                    if (getPopulateTempTableAccrualCallCounter().Count <= 0)
+                        setPopulateTempTableAccrualCallCounter(null);
                 }
             }
             else

@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void populateDefaultDimension(MPAttendanceMonthSummaryTmp instance, DimensionFocusNameTmp dimensionFocusNameTmp)
             {
-                System.Collections.Generic.Stack<int> callCounter = MPAttendanceMonthSummaryTmp.getPopulateDefaultDimensionCallCounter();
+                System.Collections.Generic.Stack<int> callCounter = MPAttendanceMonthSummaryTmp.fhw();
                 // The static counters are kept per session, not per record, and may be null when
                 // never set. In that case, or when the stack is empty, no wrapper runs and the
                 // base body is called directly.
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                         return method(accrualSummaryTmp, fromDate, toDate, importFirstRecord, periodEventRef, isExpectAccrual);
                     }
                 }
-                return MPAttendanceMonthSummaryTmp.fhp(accrualSummaryTmp, fromDate, toDate, importFirstRecord, periodEventRef, isExpectAccrual, extraFlag1, extraFlag2, extraFlag3);
+                return MPAttendanceMonthSummaryTmp.populateTempTable_AccrualxBody(accrualSummaryTmp, fromDate, toDate, importFirstRecord, periodEventRef, isExpectAccrual, extraFlag1, extraFlag2, extraFlag3);
             }
             // CoC helper for wrapped method: dispLatenessHrs
             [System.Diagnostics.DebuggerHidden]

@@ -211,8 +211,8 @@ namespace Dynamics.AX.Application.Forms
             XppPrePostArgs xppEventContext = default(XppPrePostArgs);
             Dynamics.AX.Application.MELRATORTeamTopicRating MELRATORTeamTopicRating = null;
             HcmTopicRef HcmTopicRef = null;
-            HcmWorker HcmWorker = null;
-            HcmGoal HcmGoal = null;
+            global::Dynamics.AX.Application.HcmWorker HcmWorker = null;
+            global::Dynamics.AX.Application.HcmGoal HcmGoal = null;
             bool ManagedSessionStateEnterStarted = false;
             MELRATORTopicRatingTmp returnValueXppEvent;
             try
@@ -251,8 +251,8 @@ namespace Dynamics.AX.Application.Forms
                 var discussion = new HcmDiscussion();
                 MELRATORTeamTopicRating = new Dynamics.AX.Application.MELRATORTeamTopicRating();
                 HcmTopicRef = new HcmTopicRef();
-                HcmWorker = new HcmWorker();
-                HcmGoal = new HcmGoal();
+                HcmWorker = new global::Dynamics.AX.Application.HcmWorker();
+                HcmGoal = new global::Dynamics.AX.Application.HcmGoal();
                 FormRealControl control = null;
                 UserConnection myConn = (UserConnection)new UserConnection().VerifyKernelClass();
                 string valueselect = PredefinedFunctions.GetNullString();
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
                     MELRATORTeamTopicRating.AggregationList(List_1);
                     HcmWorker.Join(JoinOpt.InnerJoin, MELRATORTeamTopicRating, HcmWorker.__tablehandle());
                     FieldList Fieldlist1 = new FieldList();
-                    int fieldValueSelectI = HcmWorker.__k_PersonnelNumber_ID;
+                    int fieldValueSelectI = global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID;
                     Fieldlist1.Add(fieldValueSelectI, UpdateOp.setValue);
                     HcmWorker.AggregationList(Fieldlist1);
                     var o_1 = HcmWorker;
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application.Forms
                     // matched on both parent table id and parent record id.
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(o_2, PredefinedFunctions.Fieldname2id(o_2.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(MELRATORTeamTopicRating, Dynamics.AX.Application.MELRATORTeamTopicRating.__k_TopicRefRecId_ID), BinOp.EqualTo), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(HcmTopicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(HcmDiscussion.__k_HcmDiscussionId), BinOp.EqualTo), BinOp.And), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(HcmTopicRef, HcmTopicRef.__k_ParentRecId_ID), new valueNode(discussion.RecId), BinOp.EqualTo), BinOp.And), HcmTopicRef);
                     FieldQCollection FieldQ1 = PredefinedFunctions.GetFieldQCollection();
-                    PredefinedFunctions.AddFieldQ(FieldQ1, HcmWorker, HcmWorker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, AggregateType.Variance, 0);
+                    PredefinedFunctions.AddFieldQ(FieldQ1, HcmWorker, HcmWorker.__tablehandle(), global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, AggregateType.Variance, 0);
                     PredefinedFunctions.GroupQ(FieldQ1);
                     FieldQCollection FieldQ = PredefinedFunctions.GetFieldQCollection();
                     PredefinedFunctions.AddFieldQ(FieldQ, MELRATORTeamTopicRating, MELRATORTeamTopicRating.__tablehandle(), Dynamics.AX.Application.MELRATORTeamTopicRating.__k_Worker_ID, AggregateType.Variance, 0);
@@ -968,16 +968,16 @@ namespace Dynamics.AX.Application.Forms
                         localqbds1 = queryBuildDataSource().addDataSource(Dynamics.AX.Application.HcmTopicRef.__k_HcmTopicRefId);
                         // Links the rating's topic reference to the topic reference record, with
                         // automatic relations off, so only this explicit link joins the two.
-                        localqbds1.addLink(Dynamics.AX.Application.MELRATORTeamTopicRating.__k_TopicRefRecId_ID, Dynamics.AX.Application.MELRATORTeamTopicRating.__k_RecId_ID);
+                        localqbds1.addLink(Dynamics.AX.Application.MELRATORTeamTopicRating.__k_TopicRefRecId_ID, PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.MELRATORTeamTopicRating.__k_MELRATORTeamTopicRatingId, "RecId"));
                         // Limits topic references to those owned by discussions.
                         localqbds1.addRange(Dynamics.AX.Application.HcmTopicRef.__k_ParentTableId_ID).value(Global.queryValue(Dynamics.AX.Application.HcmDiscussion.__k_HcmDiscussionId));
                         localqbds1.relations(false);
                         localqbds1.joinMode(JoinMode.InnerJoin);
 
                         localqbds2 = localqbds1.addDataSource(Dynamics.AX.Application.HcmDiscussion.__k_HcmDiscussionId);
-                        localqbds2.addLink(Dynamics.AX.Application.HcmTopicRef.__k_ParentRecId_ID, Dynamics.AX.Application.HcmDiscussion.__k_RecId_ID);
+                        localqbds2.addLink(Dynamics.AX.Application.HcmTopicRef.__k_ParentRecId_ID, PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.HcmDiscussion.__k_HcmDiscussionId, "RecId"));
 
-                        QueryBuildRange rangeDataSource = localqbds2.addRange(Dynamics.AX.Application.HcmDiscussion.__k_RecId_ID);
+                        QueryBuildRange rangeDataSource = localqbds2.addRange(PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.HcmDiscussion.__k_HcmDiscussionId, "RecId"));
                         Microsoft.Dynamics.Ax.Xpp.Common dialogParent_2 = element.args().@record();
                         if (dialogParent_2 == null)
                         {
@@ -1027,7 +1027,7 @@ namespace Dynamics.AX.Application.Forms
                     ManagedSessionStateEnterStarted = ManagedSessionState.EnterPublisherScope(@"form:MELRATORTeamTopicRating.displayImage", 1, @"Brivanor");
 
                     object[] local = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
-                    var user = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    var user = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
                     // Same fallback as in the temp grid: stored image if present, otherwise the
                     // person symbol.
                     if (TrueFalseHelper.TrueFalse(user) && TrueFalseHelper.TrueFalse(user.Image))
@@ -1154,7 +1154,7 @@ namespace Dynamics.AX.Application.Forms
                     ManagedSessionStateEnterStarted = ManagedSessionState.EnterPublisherScope(@"form:MELRATORTeamTopicRating.displayImage", 1, @"Brivanor");
 
                     object[] local = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
-                    var user = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    var user = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
                     // The average row gets no photo. Its container stays empty because the row has
                     // no real worker.
                     if (!EqualHelper.Equal(_rating.PersonnelNumber, @"-Avg score-"))

@@ -1837,7 +1837,7 @@ namespace Dynamics.AX.Application.Forms
                     _formMethodCallEventIsEnteringScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORWorkforePlanningInquiry.displayImage", ((int)(1)), "Brivanor");
                     object[] displayImage = ContainerHelper.connull;
 
-                    HcmPersonImage image = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage image = HcmPersonImage.findByPerson(Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 
                     if ((TrueFalseHelper.TrueFalse(image) 
                                 && TrueFalseHelper.TrueFalse(image.Image)))
@@ -1846,7 +1846,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else
                     {
-                        ImageReference imageReference = ImageReference.constructForSymbol(Dynamics.AX.Application.ImageReferenceSymbol.Person);
+                        ImageReference imageReference = ImageReference.constructForSymbol(ImageReferenceSymbol.Person);
                         displayImage = imageReference.pack();
                     }
                     returnValue = displayImage;
@@ -1980,7 +1980,7 @@ namespace Dynamics.AX.Application.Forms
                     _formMethodCallEventIsEnteringScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MELRATORWorkforePlanningInquiry.displayImage", ((int)(1)), "Brivanor");
                     object[] displayImage = ContainerHelper.connull;
 
-                    HcmPersonImage image = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage image = HcmPersonImage.findByPerson(Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 
                     if ((TrueFalseHelper.TrueFalse(image) 
                                 && TrueFalseHelper.TrueFalse(image.Image)))
@@ -1989,7 +1989,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     else
                     {
-                        ImageReference imageReference = ImageReference.constructForSymbol(Dynamics.AX.Application.ImageReferenceSymbol.Person);
+                        ImageReference imageReference = ImageReference.constructForSymbol(ImageReferenceSymbol.Person);
                         displayImage = imageReference.pack();
                     }
                     returnValue = displayImage;

@@ -868,10 +868,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 Date _fromDate = viewModel.getPeriod().parmFromDate();
                 SysIFilterValue filterFromValue = SysFilterValueFactory.createFilterValueForDate(_fromDate, PredefinedFunctions.Typename2id("FromDate"));
-                ret_.addItem(filterFromValue, SysFilterOperator.EqualOrMore, SysFilterValueResolutionMethod.FromValues);
+                ret_.addItem(filterFromValue, SysFilterOperator.GreaterThanOrEqual, SysFilterValueResolutionMethod.FromValues);
                 Date _toDate = viewModel.getPeriod().parmToDate();
                 SysIFilterValue filterToValue = SysFilterValueFactory.createFilterValueForDate(_toDate, PredefinedFunctions.Typename2id("ToDate"));
-                ret_.addItem(filterToValue, SysFilterOperator.EqualOrLess, SysFilterValueResolutionMethod.FromValues);
+                ret_.addItem(filterToValue, SysFilterOperator.LessThanOrEqual, SysFilterValueResolutionMethod.FromValues);
             }
             ret = ret_;
 

@@ -24,6 +24,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _SDSAnnouncementType_q;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _SDSAnnouncementType_qr;
+        private SDSAnnouncementTypeDataSource SDSAnnouncementType_ds;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private DRABETROAnnouncementTypeUsers _SDSAnnouncementTypeUsers;
@@ -86,7 +87,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
+        public global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
         {
             if (SDSAnnouncementTypeCoCHelper.getMatrixFilterList.Count <= 0)
             {
@@ -108,14 +109,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        public MPBenefitPoliciesMatrixEligibleWorkersTmp dea()
+        public global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp dea()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _xppPrePostArgsInstance = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             DRABETROAnnouncementTypeUsers _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers = null;
             SDSAnnouncementTypeMatrix _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix = null;
             Dynamics.AX.Application.SDSAnnouncementType _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType = null;
             HcmEmployment _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment = null;
-            HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker = null;
+            global::Dynamics.AX.Application.HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker = null;
             global::Dynamics.AX.Application.MPBenefitPoliciesMatrix _MPBenefitPoliciesMatrixEligibleWorkersTmp_MPBenefitPoliciesMatrix = null;
             bool _xppExecutionTracesWrap = false;
             global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp _retVal;
@@ -140,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
                 _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix = new SDSAnnouncementTypeMatrix();
                 _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType = new Dynamics.AX.Application.SDSAnnouncementType();
                 _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment = new HcmEmployment();
-                _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker = new HcmWorker();
+                _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 
                 ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType).Find(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType.__tablehandle());
 
@@ -184,11 +185,11 @@ namespace Dynamics.AX.Application.Forms
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker).Join(0, _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment, _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker.__tablehandle());
 
                     Microsoft.Dynamics.Ax.Xpp.FieldList _workerFields = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    _workerFields.Add(HcmWorker.__k_Person_ID, 0);
+                    _workerFields.Add(global::Dynamics.AX.Application.HcmWorker.__k_Person_ID, 0);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker).AggregationList(_workerFields);
 
-                    HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_1 =  _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker;
+                    global::Dynamics.AX.Application.HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_1 =  _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker;
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr _workerRecIdExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_1.__tablehandle(), @"RecId"));
 
@@ -233,11 +234,11 @@ namespace Dynamics.AX.Application.Forms
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker).Join(0, _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment, _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker.__tablehandle());
 
                     Microsoft.Dynamics.Ax.Xpp.FieldList _workerFields = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    _workerFields.Add(HcmWorker.__k_Person_ID, 0);
+                    _workerFields.Add(global::Dynamics.AX.Application.HcmWorker.__k_Person_ID, 0);
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker).AggregationList(_workerFields);
 
-                    HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_1 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker;
+                    global::Dynamics.AX.Application.HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_1 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker;
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr _workerRecIdExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_1.__tablehandle(), @"RecId"));
 
@@ -249,13 +250,13 @@ namespace Dynamics.AX.Application.Forms
 
                     DRABETROAnnouncementTypeUsers _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_1 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers;
 
-                    Microsoft.Dynamics.Ax.Xpp.binNode _usersTypeNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_1, DRABETROAnnouncementTypeUsers.__k_SDSAnnouncementType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType.RecId), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode _usersTypeNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_1, DRABETROAnnouncementTypeUsers.__k_DRABETROAnnouncementType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType.RecId), 18);
 
                     DRABETROAnnouncementTypeUsers _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_2 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers;
 
                     Microsoft.Dynamics.Ax.Xpp.fieldExpr _targetWorkerExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_2, DRABETROAnnouncementTypeUsers.__k_TargetWorker_ID);
 
-                    HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_2 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker;
+                    global::Dynamics.AX.Application.HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_2 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker;
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_usersTypeNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_targetWorkerExpr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_2.__tablehandle(), @"RecId")), 18), 13), _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers);
 
@@ -387,7 +388,7 @@ namespace Dynamics.AX.Application.Forms
                 Query query = (Query)new Query(@"MPWorkerEmploymentPosition").VerifyKernelClass();
 
                 QueryRun queryRun = null;
-                HcmWorker _SDSAnnouncementType_HcmWorker = new HcmWorker();
+                global::Dynamics.AX.Application.HcmWorker _SDSAnnouncementType_HcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                 DRABETROAnnouncementTypeUsers _SDSAnnouncementType_SDSAnnouncementTypeUsers = new DRABETROAnnouncementTypeUsers();
 
                 SysOperationProgress progress = null;
@@ -407,9 +408,9 @@ namespace Dynamics.AX.Application.Forms
                             try
                             {
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnterTryBlock();
-                                if (queryRun.changed(HcmWorker.__k_HcmWorkerId))
+                                if (queryRun.changed(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId))
                                 {
-                                    Microsoft.Dynamics.Ax.Xpp.Common _CommonHelper_1 = queryRun.@get(HcmWorker.__k_HcmWorkerId);
+                                    Microsoft.Dynamics.Ax.Xpp.Common _CommonHelper_1 = queryRun.@get(global::Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                                     if (_CommonHelper_1 == null)
                                     {
                                         _CommonHelper_1 = new Microsoft.Dynamics.Ax.Xpp.Common();
@@ -417,11 +418,11 @@ namespace Dynamics.AX.Application.Forms
                                     }
                                     if (_CommonHelper_1.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                                     {
-                                        _SDSAnnouncementType_HcmWorker = (HcmWorker)_CommonHelper_1.GetMapTable();
+                                        _SDSAnnouncementType_HcmWorker = (global::Dynamics.AX.Application.HcmWorker)_CommonHelper_1.GetMapTable();
                                     }
                                     else
                                     {
-                                        _SDSAnnouncementType_HcmWorker = new HcmWorker();
+                                        _SDSAnnouncementType_HcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                                         ((Microsoft.Dynamics.Ax.Xpp.Common)_SDSAnnouncementType_HcmWorker).SetNullCursor();
                                     }
 
@@ -1088,7 +1089,7 @@ namespace Dynamics.AX.Application.Forms
             public static System.Collections.Generic.List<System.Type> AddEmployeeGroupTypeList = new System.Collections.Generic.List<System.Type>(4);
             
             [System.Diagnostics.DebuggerHidden]
-            public static MPBenefitPoliciesMatrixEligibleWorkersTmp fbm(SDSAnnouncementType instance)
+            public static global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp fbm(SDSAnnouncementType instance)
             {
                 System.Collections.Generic.Stack< int > stateStack = instance.getCoCStateStack(@"getMatrixFilter");
                 System.Collections.Generic.Stack< int > currentState = stateStack;
@@ -1166,6 +1167,6 @@ namespace Dynamics.AX.Application.Forms
                 instance.deb();
             }
         }
-        public delegate void wk(SDSAnnouncementType p0);        public delegate MPBenefitPoliciesMatrixEligibleWorkersTmp wj(SDSAnnouncementType p0);
+        public delegate void wk(SDSAnnouncementType p0);        public delegate global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp wj(SDSAnnouncementType p0);
     }
 }

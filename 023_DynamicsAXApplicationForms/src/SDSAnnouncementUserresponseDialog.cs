@@ -364,41 +364,41 @@ namespace Dynamics.AX.Application.Forms
                 heartButton.toggleValue(0);
                 happyButton.toggleValue(0);
                 unhappyButton.toggleValue(0);
-                SDSAnnouncementUserResponseEmoji selectedEmoji =
-                    SDSAnnouncementUserResponseEmoji.None;
+                DRABETROAnnouncementUserResponseEmoji selectedEmoji =
+                    DRABETROAnnouncementUserResponseEmoji.None;
                 if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(
                     (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)likeButton,
                     (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)sender))
                 {
-                    selectedEmoji = SDSAnnouncementUserResponseEmoji.Like;
+                    selectedEmoji = DRABETROAnnouncementUserResponseEmoji.Like;
                     likeButton.toggleValue(1);
                 }
                 else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(
                          (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)dislikeButton,
                          (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)sender))
                 {
-                    selectedEmoji = SDSAnnouncementUserResponseEmoji.Dislike;
+                    selectedEmoji = DRABETROAnnouncementUserResponseEmoji.Dislike;
                     dislikeButton.toggleValue(1);
                 }
                 else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(
                          (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)heartButton,
                          (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)sender))
                 {
-                    selectedEmoji = SDSAnnouncementUserResponseEmoji.Heart;
+                    selectedEmoji = DRABETROAnnouncementUserResponseEmoji.Heart;
                     heartButton.toggleValue(1);
                 }
                 else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(
                          (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)happyButton,
                          (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)sender))
                 {
-                    selectedEmoji = SDSAnnouncementUserResponseEmoji.Happy;
+                    selectedEmoji = DRABETROAnnouncementUserResponseEmoji.Happy;
                     happyButton.toggleValue(1);
                 }
                 else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(
                          (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)unhappyButton,
                          (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)sender))
                 {
-                    selectedEmoji = SDSAnnouncementUserResponseEmoji.Unhappy;
+                    selectedEmoji = DRABETROAnnouncementUserResponseEmoji.Unhappy;
                     unhappyButton.toggleValue(1);
                 }
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(

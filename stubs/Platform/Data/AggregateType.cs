@@ -7,5 +7,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         Count = 121,
         AggregateType_Count = 121,
         Min = 122,
+        // No aggregate: the field's own value (a group-by field).
+        Variance = 0,
     }
 }

@@ -1545,6 +1545,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return null;
         }
 
+        // How many records the form data source of this buffer holds (0 for a buffer of no form data source).
+        public int RecordCollectionSize()
+        {
+            FormDataSource formDataSource = global::Dynamics.AX.Application.FormDataUtil.getFormDataSource(this);
+            return formDataSource == null ? 0 : formDataSource.totalNumberOfRows();
+        }
+
         // ---- Statement settings that apply to the next select ----
 
         // crosscompany: the next select reads the given companies (none given = every company).

@@ -27,6 +27,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return PredefinedFunctions.Fieldid2name(this.tableId, this.fieldId);
         }
 
+        // The field's name as the database holds it (as SysDictTable.Fieldname gives it).
+        public string name(DbBackend _backend)
+        {
+            return this.name().ToUpperInvariant();
+        }
+
         // The stand-in holds no labels: a field's label is its name.
         public string label()
         {

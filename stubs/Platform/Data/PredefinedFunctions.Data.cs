@@ -81,9 +81,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // ---- order by / group by over several buffers ----
 
-        public static Dictionary<Common, FieldList> GetFieldQCollection()
+        public static FieldQCollection GetFieldQCollection()
         {
-            return new Dictionary<Common, FieldList>();
+            return new FieldQCollection();
         }
 
         // direction: 1 ascending, 0 descending; position: the field's place in the list.

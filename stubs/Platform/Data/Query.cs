@@ -298,5 +298,40 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return text.ToString();
         }
+
+        // Query::insert_recordset: a record of the target's table for every row the query gives, each field of the mapping
+        // (target field name -> [data source unique id, source field name]) filled from that data source's buffer.
+        public static int insert_recordset(Common _target, Map _fieldMapping, Query _query)
+        {
+            QueryRun queryRun = new QueryRun(_query);
+            int targetTableId = _target.__tablehandle();
+            int inserted = 0;
+            while (queryRun.next())
+            {
+                _target.Clear();
+                MapEnumerator enumerator = _fieldMapping.getEnumerator();
+                while (enumerator.Movenext())
+                {
+                    object[] source = (object[])enumerator.currentValue();
+                    int uniqueId = Convert.ToInt32(source[0]);
+                    object[] packedName = source[1] as object[];
+                    string sourceField = Convert.ToString(packedName != null ? packedName[0] : source[1]);
+                    for (int number = 1; _query.dataSourceNo(number) != null; number++)
+                    {
+                        QueryBuildDataSource dataSource = _query.dataSourceNo(number);
+                        if (dataSource.uniqueId() == uniqueId)
+                        {
+                            Common buffer = queryRun.getNo(number);
+                            object value = buffer.Field(PredefinedFunctions.Fieldname2id(dataSource.table(), sourceField));
+                            _target.FieldSet(value, PredefinedFunctions.Fieldname2id(targetTableId, Convert.ToString(enumerator.currentKey())));
+                            break;
+                        }
+                    }
+                }
+                _target.insert();
+                inserted++;
+            }
+            return inserted;
+        }
     }
 }

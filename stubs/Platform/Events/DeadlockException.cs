@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the exception X++ code throws and catches for Exception::Deadlock.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class DeadlockException : System.Exception
+    public partial class DeadlockException : XppException
     {
         public DeadlockException()
             : base("Deadlock")

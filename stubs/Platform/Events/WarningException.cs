@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the exception X++ code throws for Exception::Warning.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class WarningException : System.Exception
+    public partial class WarningException : XppException
     {
         public WarningException()
             : base("Warning")

@@ -6,7 +6,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // The code writes "throw XppExceptions.Throw((int)Global.error(text))": Throw builds the
         // exception and the caller throws it. An error carries the text of the error message that
         // was added to the infolog just before (Global.error); without one it reads "Error".
-        public static System.Exception Throw(int exceptionKind)
+        public static XppException Throw(int exceptionKind)
         {
             string text = InfologStore.TakePendingExceptionText();
             switch ((XppExceptionType)exceptionKind)
@@ -29,7 +29,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        public static System.Exception Throw(XppExceptionType exceptionKind)
+        public static XppException Throw(XppExceptionType exceptionKind)
         {
             return Throw((int)exceptionKind);
         }

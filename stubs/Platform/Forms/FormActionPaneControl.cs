@@ -45,5 +45,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual int style() { return Get("style", 0); }
         public virtual int style(int _value) { return Set("style", _value); }
+        public virtual int style(ActionPaneStyle _value) { return Set("style", (int)_value); }
     }
 }

@@ -289,6 +289,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        // The data sources behind the record's reference fields are not kept apart headless: the
+        // record is read again, which brings the referenced values up to date.
+        public virtual void rereadReferenceDataSources()
+        {
+            this.reread();
+        }
+
         public virtual void refresh()
         {
             if (position >= 0 && position < records.Count && cursorBuffer != null)
@@ -332,6 +339,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public virtual int totalNumberOfRows()
+        {
+            return records.Count;
+        }
+
+        // The rows the data source has read from its query so far (all of them: the stand-in reads the whole result).
+        public virtual int numberOfRowsLoaded()
         {
             return records.Count;
         }
@@ -436,6 +449,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual void __nac27fe3372d3bd5ee1c3503d(Common _record, FormRowDisplayOption _options)
         {
+        }
+
+        // Drops the row's shown options: headless no options are kept, so the row's options are
+        // worked out again at once.
+        public virtual void clearDisplayOption(Common _record)
+        {
+            displayOption(_record, new FormRowDisplayOption());
         }
 
         public virtual bool leaveRecord(bool _forceUpdate = false, bool _forceUpdateIsDefault = true)

@@ -48,6 +48,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual int columnsMode() { return Get("columnsMode", 0); }
         public virtual int columnsMode(int _value) { return Set("columnsMode", _value); }
+        public virtual int columnsMode(ColumnsMode _value) { return Set("columnsMode", (int)_value); }
 
         public virtual int arrangeMethod() { return Get("arrangeMethod", 0); }
         public virtual int arrangeMethod(int _value) { return Set("arrangeMethod", _value); }

@@ -156,6 +156,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return new FormViewEditModeHelper(this);
         }
 
+        // The helper that sets how the form shows its records (details, grid ...; kept in the form's args).
+        public virtual FormViewOptionHelper viewOptionHelper()
+        {
+            return new FormViewOptionHelper(this);
+        }
+
         public override void close()
         {
             if (FormRunCoCHelper.closeList.Count == 0)

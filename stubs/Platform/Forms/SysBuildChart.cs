@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class SysBuildChart : FormBuildControl
+    public partial class SysBuildChart : FormBuildContainerControl
     {
         public virtual bool parmCrosshairsEnabled() { return Get<bool>("crosshairsEnabled", false); }
         public virtual bool parmCrosshairsEnabled(bool _value) { return Set("crosshairsEnabled", _value); }

@@ -3,14 +3,14 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class SysBuildChartDataSet : XppObjectBase
+    public partial class SysBuildChartDataSet : FormCustomControlComponentBase
     {
         private string dataSetName = string.Empty;
         private string dataSource = string.Empty;
         private string categoryField = string.Empty;
 
-        public virtual string name() { return dataSetName; }
-        public virtual string name(string _name) { dataSetName = _name; return dataSetName; }
+        public override string name() { return dataSetName; }
+        public override string name(string _name) { dataSetName = _name; return dataSetName; }
 
         public virtual string parmDataSource() { return dataSource; }
         public virtual string parmDataSource(string _dataSource) { dataSource = _dataSource; return dataSource; }

@@ -15,8 +15,8 @@ namespace Dynamics.AX.Application
         private string parameter1 = string.Empty;
         private string parameter2 = string.Empty;
 
-        public virtual string name() { return measureName; }
-        public virtual string name(string _name) { measureName = _name; return measureName; }
+        public override string name() { return measureName; }
+        public override string name(string _name) { measureName = _name; return measureName; }
 
         public virtual string parmMeasureField() { return measureField; }
         public virtual string parmMeasureField(string _measureField) { measureField = _measureField; return measureField; }

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class SysBuildChartMeasureBase : XppObjectBase
+    public partial class SysBuildChartMeasureBase : FormCustomControlComponentBase
     {
         private string dataSet = string.Empty;
         private string keyField = string.Empty;

@@ -611,6 +611,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        /// <summary>Refreshes the form in place (after its filter changed): each data source runs its query again and keeps its position; headless the form's parts are not run, so they have nothing to refresh.</summary>
+        public virtual void localRefresh()
+        {
+            foreach (FormDataSource dataSource in DataSources)
+            {
+                dataSource.research(true);
+            }
+        }
+
         public virtual bool canSubmitToWorkflow()
         {
             return false;

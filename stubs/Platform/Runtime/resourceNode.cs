@@ -5,5 +5,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class resourceNode
     {
         internal object[] data = ContainerHelper.connull;
+
+        // The resource's data as binary data.
+        public global::Dynamics.AX.Application.BinData AOTGetData()
+        {
+            global::Dynamics.AX.Application.BinData binData = new global::Dynamics.AX.Application.BinData();
+            binData.setData(this.data);
+            return binData;
+        }
     }
 }

@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Attributes
 
         public DataMemberAttribute(string name)
         {
+            this.Name = name;
         }
 
         public string Name { get; set; }

@@ -56,8 +56,29 @@ namespace Dynamics.AX.Application
             return null;
         }
 
+        // Whether the worker is one the lookup offers: the lookup's query finds the worker's record.
+        public virtual bool validateWorker(long _workerRecId)
+        {
+            Query query = this.updateQuery();
+            QueryBuildDataSource workerDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+            if (workerDataSource == null)
+            {
+                return false;
+            }
+            workerDataSource.addRange(PredefinedFunctions.Fieldname2id(HcmWorker.__k_HcmWorkerId, "RecId")).value(SysQuery.value(_workerRecId));
+            return new QueryRun(query).next();
+        }
+
         // A lookup of all the workers of the current company; the stand-in keeps the legal entity option.
         public static HcmWorkerLookup newAllWorkersWithinCompany(bool _includePending)
+        {
+            HcmWorkerLookup lookup = new HcmWorkerLookup();
+            lookup.includeOnlyCurrentLegalEntity = true;
+            return lookup;
+        }
+
+        // A lookup of the active workers of the current company.
+        public static HcmWorkerLookup newOnlyActiveWorkersWithinCompany()
         {
             HcmWorkerLookup lookup = new HcmWorkerLookup();
             lookup.includeOnlyCurrentLegalEntity = true;

@@ -1,4 +1,4 @@
-// Stand-in for the host platform: LedgerVoucher, which collects vouchers and their transactions and posts them to the general ledger: check() finds each voucher balanced in the accounting currency, end() writes a GeneralJournalEntry per voucher and its GeneralJournalAccountEntry lines (one per transaction in detail; summed per posting type, ledger dimension and currency in summary).
+// Stand-in for the host platform: LedgerVoucher, which collects vouchers and their transactions and posts them to the general ledger: check() finds each voucher balanced in the accounting currency, end() writes a GeneralJournalEntry per voucher, its SubledgerVoucherGeneralJournalEntry and its GeneralJournalAccountEntry lines (one per transaction in detail; summed per posting type, ledger dimension and currency in summary).
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -93,6 +93,12 @@ namespace Dynamics.AX.Application
                 entry.Ledger = ledger;
                 entry.JournalCategory = voucherObject.ledgerTransType;
                 entry.insert();
+                SubledgerVoucherGeneralJournalEntry subledgerVoucher = new SubledgerVoucherGeneralJournalEntry();
+                subledgerVoucher.Voucher = voucherObject.voucher;
+                subledgerVoucher.VoucherDataAreaId = PredefinedFunctions.curext();
+                subledgerVoucher.AccountingDate = voucherObject.transDate;
+                subledgerVoucher.GeneralJournalEntry = entry.RecId;
+                subledgerVoucher.insert();
 
                 var lines = new List<GeneralJournalAccountEntry>();
                 var byKey = new Dictionary<string, GeneralJournalAccountEntry>();

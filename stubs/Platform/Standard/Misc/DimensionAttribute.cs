@@ -178,5 +178,16 @@ namespace Dynamics.AX.Application
         {
             return this.Name;
         }
+
+        // The view that backs the attribute's values, with its value and name fields.
+        public static DimensionAttributeViewContract getViewContract(long _dimensionAttributeRecId)
+        {
+            DimensionAttribute attribute = find(_dimensionAttributeRecId);
+            DimensionAttributeViewContract contract = new DimensionAttributeViewContract();
+            contract.parmViewId(attribute.BackingEntityType);
+            contract.parmValueFieldId(attribute.ValueAttribute);
+            contract.parmNameFieldId(attribute.NameAttribute);
+            return contract;
+        }
     }
 }

@@ -6,5 +6,8 @@ namespace Dynamics.AX.Application
     {
         None = 0,
         CreateNewPair = 1,
+        Regular,
+        FromValues,
+        ObjectReferenceByValue,
     }
 }

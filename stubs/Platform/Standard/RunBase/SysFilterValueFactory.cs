@@ -7,6 +7,16 @@ namespace Dynamics.AX.Application
 
     public partial class SysFilterValueFactory : XppObjectBase
     {
+        public static SysIFilterValue createFilterValueForDate(Date _value, int _typeIdentifier)
+        {
+            return create(_value, SysFilterValueTypeEnum.Date, _typeIdentifier);
+        }
+
+        public static SysIFilterValue createFilterValueForString(string _value, int _typeIdentifier)
+        {
+            return create(_value, SysFilterValueTypeEnum.String, _typeIdentifier);
+        }
+
         public static SysIFilterValue createFilterValueForDateTime(utcdatetime _value, int _typeIdentifier)
         {
             return create(_value, SysFilterValueTypeEnum.DateTime, _typeIdentifier);

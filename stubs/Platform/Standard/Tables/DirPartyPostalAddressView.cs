@@ -154,6 +154,19 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_ValidTo_ID); }
         }
 
+        // Shows the address on a map in the browser.
+        public static void mapIt(LogisticsPostalAddress _address)
+        {
+            if (_address.RecId == 0)
+            {
+                return;
+            }
+            string place = _address.Latitude != 0m || _address.Longitude != 0m
+                ? PredefinedFunctions.strfmt("%1,%2", _address.Latitude, _address.Longitude)
+                : (_address.Address ?? "").Replace("\n", ", ");
+            new Browser().navigate("https://www.bing.com/maps?q=" + System.Uri.EscapeDataString(place), true, false);
+        }
+
         // The names of the roles of the party location, separated by commas.
         public string locationRoles()
         {

@@ -135,6 +135,17 @@ namespace Dynamics.AX.Application
             return HcmApplicant.find(this.Applicant).name();
         }
 
+        // The lookup form of the recruitment projects, initialized for the calling form.
+        public static FormRun hrmRecruitingIdLookup(FormRun _callerForm)
+        {
+            Args args = new Args();
+            args.name("HRMRecruitingTable");
+            args.caller(_callerForm);
+            FormRun lookupForm = HeadlessForms.Construct("HRMRecruitingTable", args);
+            lookupForm.init();
+            return lookupForm;
+        }
+
         public delegate void __n43208a75275c789715c17c12(HRMApplication _this);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.

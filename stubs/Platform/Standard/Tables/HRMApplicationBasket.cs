@@ -20,6 +20,8 @@ namespace Dynamics.AX.Application
 
         public override int __tablehandle() { return __k_HRMApplicationBasketId; }
 
+        public new HRMApplicationBasket orig() { return (HRMApplicationBasket)base.orig(); }
+
         public string hrmApplicantId
         {
             get { return (string)this.Field(__k_hrmApplicantId_ID); }
@@ -54,6 +56,13 @@ namespace Dynamics.AX.Application
         {
             get { return (Date)this.Field(__k_expireDate_ID); }
             set { this.FieldSet(value, __k_expireDate_ID); }
+        }
+
+        // Whether the basket line holds data an applicant entered through the platform's web portal; the stand-in
+        // has no portal, so no basket line holds any.
+        public bool epDataExists()
+        {
+            return false;
         }
 
         public static HRMApplicationBasket find(long _recId, bool _forUpdate = false)

@@ -111,6 +111,15 @@ namespace Dynamics.AX.Application
             return HcmApplicant.getApplicantType(this.Person);
         }
 
+        // The lookup of the persons of the address book for the basket line's person reference:
+        // the person picked, none headless.
+        public static Common lookupDirPerson(FormReferenceControl _formReferenceControl, HRMApplicationBasket _applicationBasket)
+        {
+            SysReferenceTableLookup lookup = SysReferenceTableLookup.newParameters(Dynamics.AX.Application.DirPerson.__k_DirPersonId, _formReferenceControl, true);
+            lookup.addLookupfield(DirPartyTable.__k_Name_ID);
+            return lookup.performFormLookup();
+        }
+
         public static bool existApplicant(string _applicantId)
         {
             return HcmApplicant.findByApplicant(_applicantId).RecId != 0;

@@ -48,5 +48,16 @@ namespace Dynamics.AX.Application
             get { return (NoYes)this.Field(__k_IsPrivate_ID); }
             set { this.FieldSet(value, __k_IsPrivate_ID); }
         }
+
+        // Deletes the links of the application basket row to its locations.
+        public static void deleteByApplicationBasketRecId(long _applicationBasket)
+        {
+            HcmApplicationBasketLocation record = new HcmApplicationBasketLocation();
+            PredefinedFunctions.ttsbegin();
+            record.Find(record.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_ApplicationBasket_ID), new valueNode(_applicationBasket), 18), record);
+            record.DeleteAll();
+            PredefinedFunctions.ttscommit();
+        }
     }
 }

@@ -173,6 +173,12 @@ namespace Dynamics.AX.Application
             return id;
         }
 
+        // The number sequence handler of a form's goal data source: a new goal takes its GoalId from the goal number sequence.
+        public static NumberSeqFormHandler getNumberSeqFormHandler(ObjectRun _element, FormDataSource _dataSource)
+        {
+            return NumberSeqFormHandler.newForm(HcmSharedParameters.numRefGoalId().NumberSequenceId, _element, _dataSource, __k_GoalId_ID);
+        }
+
         // Post-event handlers of createGoalFromTemplate, registered at start-up.
         public static XppPrePostDelegate onPostCreateGoalFromTemplate;
 

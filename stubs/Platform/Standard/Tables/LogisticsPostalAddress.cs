@@ -160,6 +160,20 @@ namespace Dynamics.AX.Application
             this.ZipCodeRecId = 0;
         }
 
+        // Ends the address of the record's location now: it stays as history, valid up to this moment.
+        public void deactivate(Common _owner)
+        {
+            if (this.RecId == 0)
+            {
+                return;
+            }
+            PredefinedFunctions.ttsbegin();
+            this.selectForUpdate(true);
+            this.ValidTo = DateTimeUtil.utcNow();
+            this.update();
+            PredefinedFunctions.ttscommit();
+        }
+
         // The address of the location valid now.
         public static LogisticsPostalAddress findByLocation(long _location, bool _forUpdate = false)
         {

@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                 }
 
                 [DebuggerHidden]
-                public HcmWorker getAssignedWorker([In()] MELRATORCompetencyAssignmentLink _link)
+                public global::Dynamics.AX.Application.HcmWorker getAssignedWorker([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((string)"getAssignedWorker", (string)"MELRATORCompetencyAssignmentLink", (string)"MELRATORReviewCompetencyTeam"))
                     {
@@ -350,21 +350,21 @@ namespace Dynamics.AX.Application
                         CastHelper.ObjectToCommon(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod((string)"getAssignedWorker", new object[]{
 (object)this,
 (object)_link}));
-                        HcmWorker hcmWorker;
+                        global::Dynamics.AX.Application.HcmWorker hcmWorker;
                         if (obj != null && obj.GetType() != typeof(Common) && obj is Common)
                         {
-                            hcmWorker = (HcmWorker)(object)(obj as Common).GetMapTable();
+                            hcmWorker = (global::Dynamics.AX.Application.HcmWorker)(object)(obj as Common).GetMapTable();
                         }
                         else
                         {
-                            hcmWorker = new HcmWorker();
+                            hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                             ((Common)hcmWorker).SetNullCursor();
                         }
                         return hcmWorker;
                     }
                     return __nc9cf27a641f73e824c3334dd(_link);
                 }
-                public HcmWorker __nc9cf27a641f73e824c3334dd([In()] MELRATORCompetencyAssignmentLink _link)
+                public global::Dynamics.AX.Application.HcmWorker __nc9cf27a641f73e824c3334dd([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     HcmPosition hcmPosition = default(HcmPosition);
                     HcmPositionWorkerAssignment hcmPositionWorkerAssignment = default(HcmPositionWorkerAssignment);
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                         __hadToEnterPublisherScope = ManagedSessionState.EnterPublisherScope((@String)"form:MELRATORReviewCompetencyTeam.getAssignedWorker", (ushort)1, (@String)"Brivanor");
                         hcmPosition = new HcmPosition();
                         hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
-                        HcmWorker hcmWorker = new HcmWorker();
+                        global::Dynamics.AX.Application.HcmWorker hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                         hcmPosition.Find(hcmPosition.__tablehandle());
                         hcmPosition.FirstOnly();
                         HcmPosition hcmPosition_2 = hcmPosition;
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
                         HcmPosition hcmPosition_3 = hcmPosition;
                         PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)fieldExpr, (exprNode)PredefinedFunctions.newFieldExpr((Common)hcmPosition_3, PredefinedFunctions.Fieldname2id((int)hcmPosition_3.__tablehandle(), (@String)"RecId")), 18), (Common)hcmPositionWorkerAssignment);
                         hcmWorker.Join(0, (Common)hcmPositionWorkerAssignment, hcmWorker.__tablehandle());
-                        HcmWorker hcmWorker_2 = hcmWorker;
+                        global::Dynamics.AX.Application.HcmWorker hcmWorker_2 = hcmWorker;
                         fieldExpr fieldExpr_2 = PredefinedFunctions.newFieldExpr((Common)hcmWorker_2, PredefinedFunctions.Fieldname2id((int)hcmWorker_2.__tablehandle(), (@String)"RecId"));
                         HcmPositionWorkerAssignment hcmPositionWorkerAssignment_3 = hcmPositionWorkerAssignment;
                         PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)fieldExpr_2, (exprNode)PredefinedFunctions.newFieldExpr((Common)hcmPositionWorkerAssignment_3, HcmPositionWorkerAssignment.__k_Worker_ID), 18), (Common)hcmWorker);
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
                 {
                     HcmPosition hcmPosition = default(HcmPosition);
                     HcmPositionDetail hcmPositionDetail = default(HcmPositionDetail);
-                    HcmWorker hcmWorker = default(HcmWorker);
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = default(global::Dynamics.AX.Application.HcmWorker);
 
                     bool __hadToEnterPublisherScope = false;
                     try
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
                         __hadToEnterPublisherScope = ManagedSessionState.EnterPublisherScope((@String)"form:MELRATORReviewCompetencyTeam.getPositionDesc", (ushort)1, (@String)"Brivanor");
                         hcmPosition = new HcmPosition();
                         hcmPositionDetail = new HcmPositionDetail();
-                        hcmWorker = new HcmWorker();
+                        hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                         hcmPosition.Find(hcmPosition.__tablehandle());
                         hcmPosition.FirstOnly();
                         HcmPosition hcmPosition_2 = hcmPosition;
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                 {
                     HcmPosition hcmPosition = default(HcmPosition);
                     HcmPositionDetail hcmPositionDetail = default(HcmPositionDetail);
-                    HcmWorker hcmWorker = default(HcmWorker);
+                    global::Dynamics.AX.Application.HcmWorker hcmWorker = default(global::Dynamics.AX.Application.HcmWorker);
 
                     bool __hadToEnterPublisherScope = false;
                     try
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
                         __hadToEnterPublisherScope = ManagedSessionState.EnterPublisherScope((@String)"form:MELRATORReviewCompetencyTeam.getPositionDescAr", (ushort)1, (@String)"Brivanor");
                         hcmPosition = new HcmPosition();
                         hcmPositionDetail = new HcmPositionDetail();
-                        hcmWorker = new HcmWorker();
+                        hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
                         hcmPosition.Find(hcmPosition.__tablehandle());
                         hcmPosition.FirstOnly();
                         HcmPosition hcmPosition_2 = hcmPosition;
