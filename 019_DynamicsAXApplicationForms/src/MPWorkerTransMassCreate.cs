@@ -520,13 +520,13 @@ namespace Dynamics.AX.Application.Forms
                         MassCreatePreEventHandler(xppPrePostArgs);
                     }
                 }
-                MPMassCreateTransactions massCreate = null;
+                global::Dynamics.AX.Application.MPMassCreateTransactions massCreate = null;
 
                 MPWorkerTransMassCreateRecord.Find(MPWorkerTransMassCreateRecord.__tablehandle());
                 MPWorkerTransMassCreateRecord.FirstOnly();
                 MPWorkerTransMassCreateRecord.EndFind();
     
-                massCreate  = MPMassCreateTransactions.construct();
+                massCreate  = global::Dynamics.AX.Application.MPMassCreateTransactions.construct();
                 massCreate.parmworkerTrans(MPWorkerTransMassCreateRecord);
                 massCreate.parmCallerGrpTrans(callerGrp);
     
