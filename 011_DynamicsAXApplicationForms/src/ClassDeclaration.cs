@@ -133,7 +133,7 @@ public RALRANORDiscussionTypePermissionControl()
 
                         if(args().dataset() != HcmDiscussionType.__k_HcmDiscussionTypeId)
                         {
-                            throw XppExceptions.Throw(global::Global.error("form called incorrectly."));
+                            throw XppExceptions.Throw(Global.error("form called incorrectly."));
                         }
 
                         if(postInitHandler != null)
@@ -186,7 +186,7 @@ public override void __InitDataMethods()
 		{
 		Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORDiscussionTypePermissionControl.xpp", @"Dynamics.AX.Application.Forms.RALRANORDiscussionTypePermissionControl::__InitDataMethods", 0U);
 		expressionValue = ManagedSessionState.EnterPublisherScope("form:RALRANORDiscussionTypePermissionControl.__InitDataMethods", 1U, "Brivanor");
-		addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", (System.Int32)1, (FormIdentifierLambdaDataSource)0, (FormIdentifierLambdaDataSourceField)0, (FormIdentifierLambdaArgs)0, "RALRANORDiscussionTypePermissionControl", (System.Boolean)true);
+		addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", (System.Int32)1, 0, 0, 0, "RALRANORDiscussionTypePermissionControl", (System.Boolean)true);
 		if(CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null) 
 		{
 		CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions = FormExtensionDataMethodResolver.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions("RALRANORDiscussionTypePermissionControl");
@@ -300,7 +300,7 @@ public override void __InitDataMethods()
                 __InitFields();
                 __SetupArgs(args);
             }
-        internal static Microsoft.Dynamics.FormsEngine.Form __InitializeExtDesign(
+        internal static Form __InitializeExtDesign(
             [global::System.Runtime.InteropServices.InAttribute()]FormRun formRun)
         {
             bool expressionValue = false;
@@ -309,7 +309,7 @@ public override void __InitDataMethods()
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter
                     (@"xppSource://Source/OBBEVIA\AxForm_RALRANORDiscussionTypePermissionControl.xpp", @"Dynamics.AX.Application.Forms.RALRANORDiscussionTypePermissionControl::__InitializeExtDesign", 55U);
                 expressionValue = ManagedSessionState.EnterPublisherScope("form:RALRANORDiscussionTypePermissionControl.__InitializeExtDesign", 1U, "Brivanor");
-                Microsoft.Dynamics.FormsEngine.Form formBuild = formRun.form();
+                Form formBuild = formRun.form();
                 FormBuildDesign design;
                 FormBuildControl filterControl;
                 FormBuildDataSource dataSourceBuild;

@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application.Forms {
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MeltaVexRequestsInquiry.xpp", @"Dynamics.AX.Application.Forms.MeltaVexRequestsInquiry+RALRANORRecruitingRequestsView::getDimensionViewId", 27);
                     tempSessionExceptionScopeVariable = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MeltaVexRequestsInquiry.getDimensionViewId", 1, "Brivanor");
-                    Microsoft.Dynamics.Ax.Xpp.Dictionary _dictionary = ((Microsoft.Dynamics.Ax.Xpp.Dictionary)(new Microsoft.Dynamics.Ax.Xpp.Dictionary().VerifyKernelClass()));
+                    Dictionary _dictionary = ((Dictionary)(new Dictionary().VerifyKernelClass()));
                     DictEnum dictEnum = ((DictEnum)(new DictEnum(Global.enumName2Id("OMOperatingUnitType")).VerifyKernelClass()));
                     return _dictionary.Tablename2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("DimAttribute%1", dictEnum.index2Symbol(OMOperatingUnit.getOperatingUnitTypeIndex(_omOperatingUnitType))));
                 }

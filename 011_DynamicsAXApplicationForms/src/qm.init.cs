@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application.Forms
 						SDSPeriodicRequestTransDependents sdsPeriodicRequestTransDependents2 = sdsPeriodicRequestTransDependents;
 						// The range is locked so the user cannot widen or clear it and see levels
 						// other than the dependent's.
-						Global.findOrCreateRange_W(queryBuildDataSource(), Dynamics.AX.Application.RALRANOREducationLevel.__k_EducationLevelId_ID, Global.queryValue(sdsPeriodicRequestTransDependents2.EducationLevel)).status((int)Dynamics.AX.Application.RangeStatus.Locked);
+						Global.findOrCreateRange_W(queryBuildDataSource(), Dynamics.AX.Application.RALRANOREducationLevel.__k_EducationLevelId_ID, Global.queryValue(sdsPeriodicRequestTransDependents2.EducationLevel)).status((int)RangeStatus.Locked);
 					}
 				}
 				finally

@@ -22,5 +22,6 @@ namespace Dynamics.AX.Application
         External,
         Inside,
         f1,
+        Revenue,
     }
 }

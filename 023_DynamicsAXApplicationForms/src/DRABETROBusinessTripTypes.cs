@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 	public partial class DRABETROBusinessTripTypes : FormRun
 	{
-		public FormDataSource DRABETROBusinessTripType_ds;
+		private DRABETROBusinessTripTypeDataSource DRABETROBusinessTripType_ds;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int formRunClassId;
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preInitHandler;
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application.Forms
 					enteredSubscribableContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripTypes.initValue", 1, "Brivanor");
 					
 					base.initValue();
-					form.SDSBusinessTripType.IncludeInMaxYearTripCount = !(form.SDSBusinessTripType.CycleCategory == SDSBTCycleCategory.TripHours);
+					form.SDSBusinessTripType.IncludeInMaxYearTripCount = !(form.SDSBusinessTripType.CycleCategory == SDSBTCycleCategory.TripHours) ? Microsoft.Dynamics.Ax.Xpp.NoYes.Yes : Microsoft.Dynamics.Ax.Xpp.NoYes.No;
 				}
 				finally
 				{
@@ -123,11 +123,11 @@ namespace Dynamics.AX.Application.Forms
 					
 						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ProjAllocationType_ID).visible(form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard);
 						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_TrvExpType_ID).visible(form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard);
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_PerdieemCover_ID).visible((form.SDSBusinessTripType.TrvExpType != DRABETROTrvExpType.Revenue ? true : false) == true);
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_CycleCategory_ID).visible((form.SDSBusinessTripType.TrvExpType != DRABETROTrvExpType.Revenue ? true : false) == true);
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_IncludeInMaxYearTripCount_ID).visible((form.SDSBusinessTripType.TrvExpType != DRABETROTrvExpType.Revenue ? true : false) == true);
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_PerdieemCover_ID).visible((form.SDSBusinessTripType.TrvExpType != SDSTrvExpType.Revenue ? true : false) == true);
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_CycleCategory_ID).visible((form.SDSBusinessTripType.TrvExpType != SDSTrvExpType.Revenue ? true : false) == true);
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_IncludeInMaxYearTripCount_ID).visible((form.SDSBusinessTripType.TrvExpType != SDSTrvExpType.Revenue ? true : false) == true);
 				
-					if (form.SDSBusinessTripType.TrvExpType == DRABETROTrvExpType.Revenue)
+					if (form.SDSBusinessTripType.TrvExpType == SDSTrvExpType.Revenue)
 					{
 						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_PerdieemCover_ID).setValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No);	
 						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_CycleCategory_ID).setValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No);	
@@ -136,8 +136,8 @@ namespace Dynamics.AX.Application.Forms
 
 					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_OnlineTraining_ID).visible(form.SDSBusinessTripType.Category == SDSBTCategory.OnlineTraining);
 					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_MandatoryTrainingExpense_ID).visible(form.SDSBusinessTripType.Category == SDSBTCategory.OnlineTraining);
-					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_QuestionnaireGroupId_ID).visible((((form.SDSBusinessTripType.Category != SDSBTCategory.OnlineTraining) ? ((form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard) ? form.SDSBusinessTripType.TrvExpType == DRABETROTrvExpType.Expense : false) : true)) == true);
-					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_QuestionnaireValidationStepName_ID).visible((((form.SDSBusinessTripType.Category != SDSBTCategory.OnlineTraining) ? ((form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard) ? form.SDSBusinessTripType.TrvExpType == DRABETROTrvExpType.Expense : false) : true)) == true);
+					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_QuestionnaireGroupId_ID).visible((((form.SDSBusinessTripType.Category != SDSBTCategory.OnlineTraining) ? ((form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard) ? form.SDSBusinessTripType.TrvExpType == SDSTrvExpType.Expense : false) : true)) == true);
+					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_QuestionnaireValidationStepName_ID).visible((((form.SDSBusinessTripType.Category != SDSBTCategory.OnlineTraining) ? ((form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard) ? form.SDSBusinessTripType.TrvExpType == SDSTrvExpType.Expense : false) : true)) == true);
 				}
 				finally
 				{
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application.Forms
 					const int orOperator = 14;
 					int counter = 0;
 					Dynamics.AX.Application.SDSBusinessTripType businessTrip = new Dynamics.AX.Application.SDSBusinessTripType();
-					UnitofWork insertBusinessTripType = new UnitofWork();
+					UnitOfWork insertBusinessTripType = new UnitOfWork();
 					string advanceBT = "BT-Advance";
 					string fullPaymentBT = "BT-Full payment";
 					string planningBT = "BT-Planning";
@@ -1255,7 +1255,7 @@ namespace Dynamics.AX.Application.Forms
 				_dataSourceDesign.RegisterXppDataFieldILImplementation("BusinessTripShowTravelDates", "Forms.DRABETROBusinessTripTypes+FormDataField.DRABETROBusinessTripType.BusinessTripShowTravelDates");
 				_dataSourceDesign.RegisterXppDataFieldILImplementation("Category", "Forms.DRABETROBusinessTripTypes+FormDataField.DRABETROBusinessTripType.Category");
 				_leftNavigationControlDesign = _designBuild.control("NavigationList") as FormBuildControl;
-				FormBuildControl QuickFilterControl = _leftNavigationControlDesign.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
+				FormBuildControl QuickFilterControl = (FormBuildControl)_leftNavigationControlDesign.addControlEx("QuickFilterControl", "QuickFilterControl", null, true);
 				QuickFilterControl.name("QuickFilterControl");
 				QuickFilterControl.width(0, 3);
 		

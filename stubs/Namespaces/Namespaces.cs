@@ -1211,7 +1211,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.Wrappers { internal static class NamespaceAn
 namespace Microsoft.Dynamics.Ax.Xpp.XRefInterface { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Xml { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.XmlDataTypes { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.XppCompilerDirectives { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.XppDB { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.XppDocAttributes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.XppInfo { internal static class NamespaceAnchor { } }
@@ -1312,6 +1311,7 @@ namespace Microsoft.Dynamics.FormModeling.Meta { internal static class Namespace
 namespace Microsoft.Dynamics.FormSystem { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.FormsEngine { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.FormsEngine.Definitions { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.FormsEngine.Definitions.Common { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.FormsEngine.Definitions.Controls { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.FormsEngine.Definitions.DataSource { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.FormsEngine.Definitions.IdentifierLambdas { internal static class NamespaceAnchor { } }

@@ -15,5 +15,11 @@ namespace Dynamics.AX.Application
         {
             return _tableId == 0 ? null : new DictTable(_tableId);
         }
+
+        // The id of the table of that name.
+        public int Tablename2id(string _tableName)
+        {
+            return PredefinedFunctions.Tablename2id(_tableName);
+        }
     }
 }
