@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MELRATORBellCurveRating
     {
-        private class FormGridControl : Dynamics.AX.Application.FormGridControl
+        private class FormGridControl : Microsoft.Dynamics.Ax.Xpp.FormGridControl
         {
             private MELRATORBellCurveRating form { get; set; }
             private MELRATORBellCurveRating element { get; set; }

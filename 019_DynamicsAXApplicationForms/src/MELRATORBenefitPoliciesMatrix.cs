@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
         
         #region Class attributes
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        Dynamics.AX.Application.MELRATORBenefitPoliciesMatrix _MELRATORBenefitPoliciesMatrix;
+        Dynamics.AX.Application.MPBenefitPoliciesMatrix _MELRATORBenefitPoliciesMatrix;
         public FormDataSource MELRATORBenefitPoliciesMatrix_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Query _MELRATORBenefitPoliciesMatrix_q;
@@ -412,7 +412,7 @@ Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:MELRATOR
             }
         }
         #region Class methods
-        private Dynamics.AX.Application.MELRATORBenefitPoliciesMatrix benefitPoliciesMatrix
+        private Dynamics.AX.Application.MPBenefitPoliciesMatrix benefitPoliciesMatrix
         {
             get
             {
@@ -421,9 +421,9 @@ Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:MELRATOR
                     FormObjectSet _obs_MELRATORBenefitPoliciesMatrix = this.dataSource("MELRATORBenefitPoliciesMatrix");
                     if (_obs_MELRATORBenefitPoliciesMatrix == null)
                     {
-                        return new Dynamics.AX.Application.MELRATORBenefitPoliciesMatrix();
+                        return new Dynamics.AX.Application.MPBenefitPoliciesMatrix();
                     }
-                    _MELRATORBenefitPoliciesMatrix = _obs_MELRATORBenefitPoliciesMatrix.cursor() as Dynamics.AX.Application.MELRATORBenefitPoliciesMatrix;
+                    _MELRATORBenefitPoliciesMatrix = _obs_MELRATORBenefitPoliciesMatrix.cursor() as Dynamics.AX.Application.MPBenefitPoliciesMatrix;
                 }
                 return _MELRATORBenefitPoliciesMatrix;
             }

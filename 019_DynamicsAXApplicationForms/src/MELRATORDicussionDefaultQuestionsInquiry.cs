@@ -1135,7 +1135,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override InquiryTable populateTempTable([In] InquiryTable _tmp)
+		public InquiryTable populateTempTable([In] InquiryTable _tmp)
 		{
 			if (MELRATORDicussionDefaultQuestionsInquiry.MELRATORDicussionDefaultQuestionsInquiryCoCHelper.populateTempTableList.Count <= 0)
 			{
@@ -1162,11 +1162,11 @@ namespace Dynamics.AX.Application.Forms
 		public InquiryTable doPopulateTempTable([In] InquiryTable _tmp)
 		{
 			XppPrePostArgs _global_args = default(XppPrePostArgs);
-			HcmWorker hcmWorker = default(HcmWorker);
+			global::Dynamics.AX.Application.HcmWorker hcmWorker = default(global::Dynamics.AX.Application.HcmWorker);
 			HcmDiscussion hcmDiscussion = default(HcmDiscussion);
 			HcmTopicRef hcmTopicRef = default(HcmTopicRef);
 			HcmTopicRating hcmTopicRating = default(HcmTopicRating);
-			HcmGoal hcmGoal = default(HcmGoal);
+			global::Dynamics.AX.Application.HcmGoal hcmGoal = default(global::Dynamics.AX.Application.HcmGoal);
 			HcmGoalHeading hcmGoalHeading = default(HcmGoalHeading);
 			HcmTopic hcmTopic = default(HcmTopic);
 			bool _ret = false;
@@ -1199,11 +1199,11 @@ namespace Dynamics.AX.Application.Forms
 				int num = 0;
 				string tableName = PredefinedFunctions.GetNullString();
 				string text = PredefinedFunctions.GetNullString();
-				hcmWorker = new HcmWorker();
+				hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 				hcmDiscussion = new HcmDiscussion();
 				hcmTopicRef = new HcmTopicRef();
 				hcmTopicRating = new HcmTopicRating();
-				hcmGoal = new HcmGoal();
+				hcmGoal = new global::Dynamics.AX.Application.HcmGoal();
 				hcmGoalHeading = new HcmGoalHeading();
 				hcmTopic = new HcmTopic();
 				InquiryTable inquiry = new InquiryTable();

@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application.Forms
             WorkflowAssignmentTable workflowAssignment = new WorkflowAssignmentTable();
             WorkflowTrackingStatusTable trackingStatus = new WorkflowTrackingStatusTable();
             DirPersonUser personUser = new DirPersonUser();
-            HcmWorker assignedWorker = new HcmWorker();
+            global::Dynamics.AX.Application.HcmWorker assignedWorker = new global::Dynamics.AX.Application.HcmWorker();
             HcmWorkerPrimaryPositionAssignmentView primaryPosition = new HcmWorkerPrimaryPositionAssignmentView();
             HcmPositionDetail positionDetail = new HcmPositionDetail();
 
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application.Forms
             ((XppCommon)assignedWorker).Join(1, personUser, assignedWorker.__tablehandle());
             PredefinedFunctions.Where(
                 PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(assignedWorker, HcmWorker.__k_Person_ID),
+                    PredefinedFunctions.newFieldExpr(assignedWorker, global::Dynamics.AX.Application.HcmWorker.__k_Person_ID),
                     PredefinedFunctions.newFieldExpr(personUser, DirPersonUser.__k_PersonParty_ID),
                     18),
                 assignedWorker);
@@ -980,7 +980,7 @@ namespace Dynamics.AX.Application.Forms
                 object[] image = ContainerHelper.connull;
                 // Uses the worker's stored photo when one exists. Otherwise falls back to the
                 // generic person symbol, so the image column is never empty.
-                HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_review.Worker).Person);
+                HcmPersonImage personImage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_review.Worker).Person);
                 if (TrueFalseHelper.TrueFalse(personImage) && TrueFalseHelper.TrueFalse(personImage.Image))
                 {
                     image = personImage.Image;

@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private class SDSWorkerVirtualCardDataSource : Microsoft.Dynamics.Ax.Xpp.Form.DataSources.FormDataSource
+        private class SDSWorkerVirtualCardDataSource : Microsoft.Dynamics.Ax.Xpp.FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             SDSWorkerVirtualCardList _form;
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application.Forms
 
             [System.Diagnostics.DebuggerHidden]
             [Dynamics.AX.Application.Attributes.SysClientCacheDataMethodAttribute]
-            public override object[] getQRVCardImage(Dynamics.AX.Application.SDSWorkerVirtualCard _workerVirtualCard)
+            public virtual object[] getQRVCardImage(Dynamics.AX.Application.SDSWorkerVirtualCard _workerVirtualCard)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getQRVCardImage", "SDSWorkerVirtualCard", "SDSWorkerVirtualCardList"))
                 { 
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override object[] __n73315e23efd9700ac02e5458(Dynamics.AX.Application.SDSWorkerVirtualCard _workerVirtualCard)
+            public virtual object[] __n73315e23efd9700ac02e5458(Dynamics.AX.Application.SDSWorkerVirtualCard _workerVirtualCard)
             {
                 bool EnterPublisherScopeforForm_SDSWorkerVirtualCardList_SDSWorkerVirtualCard_getQRVCardImage = false;
                 try

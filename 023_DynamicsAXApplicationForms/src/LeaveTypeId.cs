@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application.Forms
                     bool additionalLeaveRequest = form.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.AdditionalLeaveReq;
                     // If the worker has no private details record, this buffer is empty and every
                     // personal-detail filter below lets all setups through.
-                    HcmPersonPrivateDetails hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(HcmWorker.find(form.SDSLeaveRequest.Worker).Person);
+                    HcmPersonPrivateDetails hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(form.SDSLeaveRequest.Worker).Person);
 
                     sDSLeaveSetup.Search(sDSLeaveSetup.__tablehandle());
                     FieldList _fieldList = new FieldList();
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application.Forms
                         sDSLeaveSetupTmp.LeaveTypeId = EdtHelper.GetEdtStringTruncated(sDSLeaveSetup.LeaveTypeId, "SDSLeaveTypeId");
                         sDSLeaveSetupTmp.Description = EdtHelper.GetEdtStringTruncated(sDSLeaveSetup.Description, "Description");
                         sDSLeaveSetupTmp.TranslatedText = EdtHelper.GetEdtStringTruncated(sDSLeaveSetup.getTranslatedText(), "Description");
-                        sDSLeaveSetupTmp.LeaveCategory = sDSLeaveSetup.LeaveCategory;
+                        sDSLeaveSetupTmp.LeaveCategory = (DRABETROLeaveCategory)(int)sDSLeaveSetup.LeaveCategory;
                         sDSLeaveSetupTmp.Insert();
                     }
                     // The query points at the temporary table; its rows come from the buffer

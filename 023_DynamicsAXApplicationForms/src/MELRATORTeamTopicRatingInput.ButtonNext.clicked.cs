@@ -32,11 +32,11 @@ namespace Dynamics.AX.Application.Forms
             public override void clicked()
             {
                 int roundingPrecision = 0;
-                HcmRatingModel v_HcmRatingModel = new HcmRatingModel();
+                global::Dynamics.AX.Application.HcmRatingModel v_HcmRatingModel = new global::Dynamics.AX.Application.HcmRatingModel();
                 HcmRatingLevel v_HcmRatingLevel = new HcmRatingLevel();
 
                 HcmTopicRef v_HcmTopicRef = new HcmTopicRef();
-                HcmGoalTemplate v_HcmGoalTemplate = new HcmGoalTemplate();
+                global::Dynamics.AX.Application.HcmGoalTemplate v_HcmGoalTemplate = new global::Dynamics.AX.Application.HcmGoalTemplate();
 
                 global::Dynamics.AX.Application.MELRATORTeamAssignmentExecutions mainTable = form.MELRATORTeamAssignmentExecutions;
 
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
                     andNode(
                         andNode(
                             equalNode(fieldNode(v_HcmTopicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(global::Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId)),
-                            equalNode(fieldNode(v_HcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(HcmGoalTemplate.__k_HcmGoalTemplateId))),
+                            equalNode(fieldNode(v_HcmTopicRef, HcmTopicRef.__k_TopicRefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId))),
                         equalNode(fieldNode(v_HcmTopicRef, HcmTopicRef.__k_ParentRecId_ID), new valueNode(mainTable.TeamAssignment))),
                     v_HcmTopicRef);
                 v_HcmGoalTemplate.Join(InnerJoin, v_HcmTopicRef, v_HcmGoalTemplate.__tablehandle());

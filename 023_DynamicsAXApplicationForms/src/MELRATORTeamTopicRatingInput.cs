@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
         {
             FormTabPageControl tabPage = (FormTabPageControl)topicControlsMap.lookup(_topicRefId);
             HcmTopicRef topicRef = HcmTopicRef.find(_topicRefId);
-            HcmGoalTemplate goalTemplate = HcmGoalTemplate.find(topicRef.TopicRefRecId);
+            global::Dynamics.AX.Application.HcmGoalTemplate goalTemplate = global::Dynamics.AX.Application.HcmGoalTemplate.find(topicRef.TopicRefRecId);
 
             // Caption format is "Description - Overview - (Score | n)", for example "Quality -
             // Delivery - (Score | 4)".
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
             HcmTopicComment topicComment = new HcmTopicComment();
             HcmTopicRef topicRef = new HcmTopicRef();
             FormTabPageControl tabPage = null;
-            HcmGoalTemplate goalTemplate = new HcmGoalTemplate();
+            global::Dynamics.AX.Application.HcmGoalTemplate goalTemplate = new global::Dynamics.AX.Application.HcmGoalTemplate();
             MapIterator iterator = new MapIterator(topicControlsMap);
             FormDesign design = this.design();
 
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
                     andNode(
                         andNode(
                             equalNode(fieldNode(goalTemplate, PredefinedFunctions.Fieldname2id(goalTemplate.__tablehandle(), "RecId")), fieldNode(topicRef, HcmTopicRef.__k_TopicRefRecId_ID)),
-                            equalNode(new valueNode(HcmGoalTemplate.__k_HcmGoalTemplateId), fieldNode(topicRef, HcmTopicRef.__k_TopicRefTableId_ID))),
+                            equalNode(new valueNode(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId), fieldNode(topicRef, HcmTopicRef.__k_TopicRefTableId_ID))),
                         equalNode(fieldNode(topicRef, HcmTopicRef.__k_ParentRecId_ID), new valueNode(this.MELRATORTeamAssignmentExecutions.TeamAssignment))),
                     equalNode(fieldNode(topicRef, HcmTopicRef.__k_ParentTableId_ID), new valueNode(global::Dynamics.AX.Application.MELRATORTeamAssignment.__k_MELRATORTeamAssignmentId))),
                 topicRef);
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
         /// Builds one topic tab holding a rating control and a hidden description label that serves
         /// as the anchor for the first comment.
         /// </summary>
-        protected FormTabPageControl addTopicTabPageControlToTab(FormTabControl _tabControl, int _sequenceNumber, HcmGoalTemplate _topic, long _topicRef)
+        protected FormTabPageControl addTopicTabPageControlToTab(FormTabControl _tabControl, int _sequenceNumber, global::Dynamics.AX.Application.HcmGoalTemplate _topic, long _topicRef)
         {
             FormTabPageControl tabPage = this.defaultTabPageControl(
                 _tabControl,

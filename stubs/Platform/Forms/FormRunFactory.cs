@@ -165,6 +165,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             string[] candidates =
             {
                 className + "Build",
+                "Build" + className,
                 className.StartsWith("Sys", StringComparison.Ordinal) ? "SysBuild" + className.Substring(3) : null,
                 className
             };
