@@ -3,6 +3,8 @@ namespace Microsoft.Dynamics.AX.Metadata.MetaModel
 {
     public partial class ModelInfo
     {
+        public string DisplayName { get; set; }
+
         public int Layer { get; set; }
 
         public int VersionMajor { get; set; }

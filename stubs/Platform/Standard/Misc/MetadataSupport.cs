@@ -10,6 +10,28 @@ namespace Dynamics.AX.Application
     {
         public static readonly Dictionary<string, AxWorkflowApproval> WorkflowApprovals = new Dictionary<string, AxWorkflowApproval>(System.StringComparer.OrdinalIgnoreCase);
 
+        // The models installed, by the name of their module (package); the start fills it.
+        public static readonly Dictionary<string, List<ModelInfo>> ModelsInModules = new Dictionary<string, List<ModelInfo>>(System.StringComparer.OrdinalIgnoreCase);
+
+        // The models of that module, ordered by display name; none when the module is not installed.
+        public static List<ModelInfo> GetModelsInModuleSortedByDisplayName(string _moduleName)
+        {
+            List<ModelInfo> models;
+            List<ModelInfo> sorted = _moduleName != null && ModelsInModules.TryGetValue(_moduleName, out models) ? new List<ModelInfo>(models) : new List<ModelInfo>();
+            sorted.Sort((a, b) => string.Compare(a.DisplayName, b.DisplayName, System.StringComparison.OrdinalIgnoreCase));
+            return sorted;
+        }
+
+        // The extensions of each table, by the name of the table they extend; the start fills it.
+        public static readonly Dictionary<string, List<AxTableExtension>> TableExtensions = new Dictionary<string, List<AxTableExtension>>(System.StringComparer.OrdinalIgnoreCase);
+
+        // The extensions of that table; null when it has none.
+        public static IEnumerable<AxTableExtension> GetTableExtensionsForTable(string _tableName)
+        {
+            List<AxTableExtension> extensions;
+            return _tableName != null && TableExtensions.TryGetValue(_tableName, out extensions) && extensions.Count > 0 ? extensions.AsReadOnly() : null;
+        }
+
         public static AxWorkflowApproval GetWorkflowApproval(string _name)
         {
             AxWorkflowApproval approval;
