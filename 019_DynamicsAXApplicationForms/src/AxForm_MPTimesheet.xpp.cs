@@ -365,6 +365,8 @@ namespace Dynamics.AX.Application.Forms
         [field: System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _MPTimesheet_qr;
         
+        public FormDataSource MPTimesheet_ds;
+        
         /// <summary>
         /// Form Controls
         /// </summary>
