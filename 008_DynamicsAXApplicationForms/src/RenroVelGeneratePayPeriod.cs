@@ -34,6 +34,12 @@ namespace Dynamics.AX.Application.Forms
 
         // Instance variables
         public FormComboBoxControl DialogContent_TimePeriod;
+        private RenroVelPayCycle_DataSource RenroVelPayCycle_ds;
+        private DialogContent_NumberOfPeriods dialogContent_NumberOfPeriods;
+        private DialogContent_StartDate dialogContent_StartDate;
+        private DialogContent_Cutoffdate dialogContent_Cutoffdate;
+        private DialogContent_FirstPaymentDate dialogContent_FirstPaymentDate;
+        private OKButton okButton;
 
         public Form form;
         public RenroVelGeneratePayPeriod element;
