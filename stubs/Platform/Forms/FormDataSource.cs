@@ -451,13 +451,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
-        // Drops the row's shown options: headless no options are kept, so the row's options are
-        // worked out again at once.
-        public virtual void clearDisplayOption(Common _record)
-        {
-            displayOption(_record, new FormRowDisplayOption());
-        }
-
         public virtual bool leaveRecord(bool _forceUpdate = false, bool _forceUpdateIsDefault = true)
         {
             object result;
