@@ -5,7 +5,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    public partial class DRABETROWorkflowDefaultDesignDataModel : XppObjectBase
+    public partial class SDSWorkflowDefaultDesignDataModel : XppObjectBase
     {
         private SDSWorkItemDataDC getPurchReqLineRecord(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
         {

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    public partial class DRABETROWorkflowDefaultDesignDataModel : XppObjectBase
+    public partial class SDSWorkflowDefaultDesignDataModel : XppObjectBase
     {
         private SDSWorkItemDataDC getPaycyclesRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
         {

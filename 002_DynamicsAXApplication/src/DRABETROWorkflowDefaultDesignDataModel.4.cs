@@ -5,9 +5,9 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class DRABETROWorkflowDefaultDesignDataModel : XppObjectBase
+    public partial class SDSWorkflowDefaultDesignDataModel : XppObjectBase
     {
-        public partial class DRABETROWorkflowDefaultDesignDataModelCoCHelper
+        public partial class SDSWorkflowDefaultDesignDataModelCoCHelper
         {
             /// <summary>
             /// Each extensible method has a delegate list and, for all but construct, a matching
@@ -84,8 +84,8 @@ namespace Dynamics.AX.Application
             /// whichever handler the stack index points to runs next.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkflowDefaultDesignDataModel construct(
-                DRABETROWorkflowDefaultDesignDataModel instance,
+            public static SDSWorkflowDefaultDesignDataModel construct(
+                SDSWorkflowDefaultDesignDataModel instance,
                 
                 int      _recId,
                 long     _id,
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                 // The stack's top value is the index of the next handler to try for the current
                 // call chain. A null or empty stack means no chain is active, so the base
                 // construct runs directly.
-                Stack<int> stack = DRABETROWorkflowDefaultDesignDataModel.getConstructCocStack();
+                Stack<int> stack = SDSWorkflowDefaultDesignDataModel.getSessionStack();
                 if (stack != null && constructList != null && stack.Count > 0)
                 {
                     // Peek rather than Pop, because the top value is replaced below only once a
@@ -125,11 +125,10 @@ namespace Dynamics.AX.Application
                 }
                 // Reached when no chain is active or every handler has already run. This is the
                 // end of the chain and runs the base logic with all four arguments.
-                return DRABETROWorkflowDefaultDesignDataModel.construct(
+                return SDSWorkflowDefaultDesignDataModel.construct(
                     _recId, 
                     _id, 
-                    _type, 
-                    _testMode);
+                    _type);
             }
 
             /// <summary>
@@ -139,11 +138,11 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemHeaderDataListDC getPurchTableHeaderDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
                 // Each method has its own stack, looked up by name, so the handler chains for
                 // different methods do not share positions.
-                Stack<int> stack = instance.getCocStack("getPurchTableHeaderDataList");
+                Stack<int> stack = instance.getCallStack("getPurchTableHeaderDataList");
                 // A null or empty stack, or a null handler list, skips every handler and calls the
                 // base method.
                 if (stack != null && getPurchTableHeaderDataListList != null && stack.Count > 0)
@@ -200,9 +199,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemLineDataListDC getPurchTableLineDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getPurchTableLineDataList");
+                Stack<int> stack = instance.getCallStack("getPurchTableLineDataList");
                 if (stack != null && getPurchTableLineDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -241,9 +240,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemHeaderDataListDC getPurchReqHeaderDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getPurchReqHeaderDataList");
+                Stack<int> stack = instance.getCallStack("getPurchReqHeaderDataList");
                 if (stack != null && getPurchReqHeaderDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -272,7 +271,7 @@ namespace Dynamics.AX.Application
                         stack.Push(i);
                     }
                 }
-                return instance.getPurchReqHeaderDataList();
+                return instance.getPurchReqHeaderDataListOriginal();
             }
 
             /// <summary>
@@ -280,9 +279,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemLineDataListDC getPurchReqLineDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getPurchReqLineDataList");
+                Stack<int> stack = instance.getCallStack("getPurchReqLineDataList");
                 if (stack != null && getPurchReqLineDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -316,9 +315,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemHeaderDataListDC getVendPaymHeaderDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getVendPaymHeaderDataList");
+                Stack<int> stack = instance.getCallStack("getVendPaymHeaderDataList");
                 if (stack != null && getVendPaymHeaderDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -354,9 +353,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemLineDataListDC getVendPaymLineDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getVendPaymLineDataList");
+                Stack<int> stack = instance.getCallStack("getVendPaymLineDataList");
                 if (stack != null && getVendPaymLineDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -390,9 +389,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemHeaderDataListDC getGenJrnHeaderDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getGenJrnHeaderDataList");
+                Stack<int> stack = instance.getCallStack("getGenJrnHeaderDataList");
                 if (stack != null && getGenJrnHeaderDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -426,9 +425,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemLineDataListDC getGenJrnLineDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getGenJrnLineDataList");
+                Stack<int> stack = instance.getCallStack("getGenJrnLineDataList");
                 if (stack != null && getGenJrnLineDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -462,9 +461,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemHeaderDataListDC getFreeTextInvHeaderDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getFreeTextInvHeaderDataList");
+                Stack<int> stack = instance.getCallStack("getFreeTextInvHeaderDataList");
                 if (stack != null && getFreeTextInvHeaderDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -498,9 +497,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemLineDataListDC getFreeTextInvLineDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getFreeTextInvLineDataList");
+                Stack<int> stack = instance.getCallStack("getFreeTextInvLineDataList");
                 if (stack != null && getFreeTextInvLineDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -535,9 +534,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemHeaderDataListDC getSalesTableDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getSalesTableDataList");
+                Stack<int> stack = instance.getCallStack("getSalesTableDataList");
                 if (stack != null && getSalesTableDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -571,9 +570,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemLineDataListDC getSalesLineDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getSalesLineDataList");
+                Stack<int> stack = instance.getCallStack("getSalesLineDataList");
                 if (stack != null && getSalesLineDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -607,9 +606,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemHeaderDataListDC getPaycyclesDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getPaycyclesDataList");
+                Stack<int> stack = instance.getCallStack("getPaycyclesDataList");
                 if (stack != null && getPaycyclesDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();
@@ -646,9 +645,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [DebuggerHidden]
             public static SDSWorkItemLineDataListDC getPaycycleWorkersDataList(
-                DRABETROWorkflowDefaultDesignDataModel instance)
+                SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> stack = instance.getCocStack("getPaycycleWorkersDataList");
+                Stack<int> stack = instance.getCallStack("getPaycycleWorkersDataList");
                 if (stack != null && getPaycycleWorkersDataListList != null && stack.Count > 0)
                 {
                     int i = stack.Peek();

@@ -5,54 +5,54 @@ using System.Collections.Generic;
 
 namespace Dynamics.AX.Application
 {
-    public partial class DRABETROWorkflowDefaultDesignDataModel : XppObjectBase
+    public partial class SDSWorkflowDefaultDesignDataModel : XppObjectBase
     {
-        public delegate DRABETROWorkflowDefaultDesignDataModel tz(int p0, long p1, string p2);
-        public delegate SDSWorkItemHeaderDataListDC ut(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC uu(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC ui(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC uj(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC ug(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC uh(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC uo(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC up(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC uq(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC ux(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate string uy(DRABETROWorkflowDefaultDesignDataModel p0, long p1);
-        public delegate SDSWorkItemLineDataListDC un(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC um(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC uc(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC ud(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC ua(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC ub(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC ul(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC uk(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC ur(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC us(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC ue(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemLineDataListDC uf(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC uw(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate SDSWorkItemHeaderDataListDC uv(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkflowDefaultDesignDataModel constructDelegate(int p0, long p1, string p2);
+        public delegate SDSWorkItemHeaderDataListDC getCustInvoiceHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getCustInvoiceLineDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getFreeTextInvHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getFreeTextInvLineDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getGenJrnHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getGenJrnLineDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getGroupTransHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getGroupTransLinesDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getIncrementHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getOfferDetailsDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate string getOffsetLedgerDimensionDelegate(SDSWorkflowDefaultDesignDataModel p0, long p1);
+        public delegate SDSWorkItemLineDataListDC getPaycycleWorkersDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getPaycyclesDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getPurchReqHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getPurchReqLineDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getPurchTableHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getPurchTableLineDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getSalesLineDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getSalesTableDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getVendInvoiceHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getVendInvoiceLineDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getVendPaymHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC getVendPaymLineDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getWorkerOfferDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC getWorkerTransHeaderDataListDelegate(SDSWorkflowDefaultDesignDataModel p0);
 
-        public partial class DRABETROWorkflowDefaultDesignDataModelCoCHelper
+        public partial class SDSWorkflowDefaultDesignDataModelCoCHelper
         {
             /// <summary>
             /// True when the instance's runtime type is the registered type or derives from it, so
             /// an extension registered on a base type also applies to subclasses.
             /// </summary>
-            private static bool matchesType(DRABETROWorkflowDefaultDesignDataModel instance, Type type)
+            private static bool matchesType(SDSWorkflowDefaultDesignDataModel instance, Type type)
             {
                 Type instanceType = ((object)instance).GetType();
                 return instanceType.Equals(type) || instanceType.IsSubclassOf(type);
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemHeaderDataListDC jlw(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jlw(SDSWorkflowDefaultDesignDataModel instance)
             {
                 // The per-method stack obtained from eca holds the position of the next registered
                 // extension to try for this call chain. A null or empty stack, or no registered
                 // list, means no extensions are considered.
-                Stack<int> callStack = instance.eca("getGroupTransHeaderDataList");
+                Stack<int> callStack = instance.getCallStack("getGroupTransHeaderDataList");
                 if (callStack != null && getGroupTransHeaderDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getGroupTransHeaderDataListList.Count)
                         {
-                            uo wrapper = getGroupTransHeaderDataListList[index];
+                            getGroupTransHeaderDataListDelegate wrapper = getGroupTransHeaderDataListList[index];
                             // Before invoking, the top of the stack is replaced with the next
                             // index, so a nested call to the same method from inside the extension
                             // resumes after this entry rather than running it again. Example: with
@@ -94,13 +94,13 @@ namespace Dynamics.AX.Application
                 // This is reached when no extension handled the call: there is no stack or list,
                 // the chain is exhausted, or no registered type matched. In each of these cases
                 // the standard implementation supplies the group transaction header data list.
-                return instance.ebp();
+                return instance.getGroupTransHeaderDataList_Original();
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemLineDataListDC jlx(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemLineDataListDC jlx(SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> callStack = instance.eca("getGroupTransLinesDataList");
+                Stack<int> callStack = instance.getCallStack("getGroupTransLinesDataList");
                 if (callStack != null && getGroupTransLinesDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getGroupTransLinesDataListList.Count)
                         {
-                            up wrapper = getGroupTransLinesDataListList[index];
+                            getGroupTransLinesDataListDelegate wrapper = getGroupTransLinesDataListList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return wrapper.Invoke(instance);
@@ -125,13 +125,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebq();
+                return instance.getGroupTransLinesDataList_Original();
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemHeaderDataListDC jly(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jly(SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> callStack = instance.eca("getIncrementHeaderDataList");
+                Stack<int> callStack = instance.getCallStack("getIncrementHeaderDataList");
                 if (callStack != null && getIncrementHeaderDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getIncrementHeaderDataListList.Count)
                         {
-                            uq wrapper = getIncrementHeaderDataListList[index];
+                            getIncrementHeaderDataListDelegate wrapper = getIncrementHeaderDataListList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return wrapper.Invoke(instance);
@@ -156,13 +156,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebr();
+                return instance.getIncrementHeaderDataList_Original();
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemHeaderDataListDC jlz(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jlz(SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> callStack = instance.eca("getVendInvoiceHeaderDataList");
+                Stack<int> callStack = instance.getCallStack("getVendInvoiceHeaderDataList");
                 if (callStack != null && getVendInvoiceHeaderDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getVendInvoiceHeaderDataListList.Count)
                         {
-                            ur wrapper = getVendInvoiceHeaderDataListList[index];
+                            getVendInvoiceHeaderDataListDelegate wrapper = getVendInvoiceHeaderDataListList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return wrapper.Invoke(instance);
@@ -187,13 +187,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebs();
+                return instance.getVendInvoiceHeaderDataListImpl();
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemLineDataListDC jma(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemLineDataListDC jma(SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> callStack = instance.eca("getVendInvoiceLineDataList");
+                Stack<int> callStack = instance.getCallStack("getVendInvoiceLineDataList");
                 if (callStack != null && getVendInvoiceLineDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getVendInvoiceLineDataListList.Count)
                         {
-                            us wrapper = getVendInvoiceLineDataListList[index];
+                            getVendInvoiceLineDataListDelegate wrapper = getVendInvoiceLineDataListList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return wrapper.Invoke(instance);
@@ -218,13 +218,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebt();
+                return instance.getVendInvoiceLineDataListImpl();
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemHeaderDataListDC jmb(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jmb(SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> callStack = instance.eca("getCustInvoiceHeaderDataList");
+                Stack<int> callStack = instance.getCallStack("getCustInvoiceHeaderDataList");
                 if (callStack != null && getCustInvoiceHeaderDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getCustInvoiceHeaderDataListList.Count)
                         {
-                            ut wrapper = getCustInvoiceHeaderDataListList[index];
+                            getCustInvoiceHeaderDataListDelegate wrapper = getCustInvoiceHeaderDataListList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return wrapper.Invoke(instance);
@@ -249,13 +249,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebu();
+                return instance.getCustInvoiceHeaderDataListImpl();
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemLineDataListDC jmc(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemLineDataListDC jmc(SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> callStack = instance.eca("getCustInvoiceLineDataList");
+                Stack<int> callStack = instance.getCallStack("getCustInvoiceLineDataList");
                 if (callStack != null && getCustInvoiceLineDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getCustInvoiceLineDataListList.Count)
                         {
-                            uu wrapper = getCustInvoiceLineDataListList[index];
+                            getCustInvoiceLineDataListDelegate wrapper = getCustInvoiceLineDataListList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return wrapper.Invoke(instance);
@@ -280,13 +280,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebv();
+                return instance.getCustInvoiceLineDataListImpl();
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemHeaderDataListDC jmd(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jmd(SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> callStack = instance.eca("getWorkerTransHeaderDataList");
+                Stack<int> callStack = instance.getCallStack("getWorkerTransHeaderDataList");
                 if (callStack != null && getWorkerTransHeaderDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getWorkerTransHeaderDataListList.Count)
                         {
-                            uv wrapper = getWorkerTransHeaderDataListList[index];
+                            getWorkerTransHeaderDataListDelegate wrapper = getWorkerTransHeaderDataListList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return wrapper.Invoke(instance);
@@ -311,13 +311,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebw();
+                return instance.getWorkerTransHeaderDataListImpl();
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemHeaderDataListDC jme(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jme(SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> callStack = instance.eca("getWorkerOfferDataList");
+                Stack<int> callStack = instance.getCallStack("getWorkerOfferDataList");
                 if (callStack != null && getWorkerOfferDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getWorkerOfferDataListList.Count)
                         {
-                            uw wrapper = getWorkerOfferDataListList[index];
+                            getWorkerOfferDataListDelegate wrapper = getWorkerOfferDataListList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return wrapper.Invoke(instance);
@@ -342,13 +342,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.ebx();
+                return instance.getWorkerOfferDataList();
             }
 
             [DebuggerHidden]
-            public static SDSWorkItemLineDataListDC jmf(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemLineDataListDC jmf(SDSWorkflowDefaultDesignDataModel instance)
             {
-                Stack<int> callStack = instance.eca("getOfferDetailsDataList");
+                Stack<int> callStack = instance.getCallStack("getOfferDetailsDataList");
                 if (callStack != null && getOfferDetailsDataListList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getOfferDetailsDataListList.Count)
                         {
-                            ux wrapper = getOfferDetailsDataListList[index];
+                            getOfferDetailsDataListDelegate wrapper = getOfferDetailsDataListList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             return wrapper.Invoke(instance);
@@ -373,13 +373,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.eby();
+                return instance.getOfferDetailsDataList();
             }
 
             [DebuggerHidden]
-            public static string jmg(DRABETROWorkflowDefaultDesignDataModel instance, long arg0)
+            public static string jmg(SDSWorkflowDefaultDesignDataModel instance, long arg0)
             {
-                Stack<int> callStack = instance.eca("getOffsetLedgerDimension");
+                Stack<int> callStack = instance.getCallStack("getOffsetLedgerDimension");
                 if (callStack != null && getOffsetLedgerDimensionList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
 
                         if (index < getOffsetLedgerDimensionList.Count)
                         {
-                            uy wrapper = getOffsetLedgerDimensionList[index];
+                            getOffsetLedgerDimensionDelegate wrapper = getOffsetLedgerDimensionList[index];
                             callStack.Pop();
                             callStack.Push(index + 1);
                             // The argument is forwarded as is, so the extension sees the same
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
 
                 // This is the fallback when no extension handles the call. It receives the same
                 // argument that would have been passed to an extension.
-                return instance.ebz(arg0);
+                return instance.getOffsetLedgerDimension2(arg0);
             }
         }
     }

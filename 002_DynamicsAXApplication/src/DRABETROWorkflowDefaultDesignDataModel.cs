@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class DRABETROWorkflowDefaultDesignDataModel : XppObjectBase
+    public partial class SDSWorkflowDefaultDesignDataModel : XppObjectBase
     {
         /// <summary>
         /// Builds the default field-name list for general journal lines. Assigning a new List

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public partial class DRABETROWorkflowDefaultDesignDataModel : XppObjectBase
+    public partial class SDSWorkflowDefaultDesignDataModel : XppObjectBase
     {
         /// <summary>
         /// Operator code passed to the where node so that the field is compared for equality with
@@ -116,18 +116,18 @@ namespace Dynamics.AX.Application
         {
             // With no chain of command extensions registered, the stack bookkeeping is skipped and
             // the base logic runs directly.
-            if (DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.getPurchReqLineDataListList.Count <= 0)
+            if (SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getPurchReqLineDataListList.Count <= 0)
             {
                 return getPurchReqLineDataListOriginal();
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getChainOfCommandStack("getPurchReqLineDataList");
+                callStack = getCallStack("getPurchReqLineDataList");
                 // Marks one more active call into the chain for this method. This lets nested or
                 // recursive calls share one stack.
                 callStack.Push(0);
-                return DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.callGetPurchReqLineDataList(this);
+                return SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getPurchReqLineDataList(this);
             }
             finally
             {
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
                 // leave it in place.
                 if (callStack.Count <= 0)
                 {
-                    releaseChainOfCommandStack("getPurchReqLineDataList");
+                    removeCallStack("getPurchReqLineDataList");
                 }
             }
         }
@@ -235,16 +235,16 @@ namespace Dynamics.AX.Application
         public virtual   SDSWorkItemHeaderDataListDC getVendPaymHeaderDataList()
         {
             // Skips the extension chain entirely when nothing extends this method.
-            if (DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.getVendPaymHeaderDataListList.Count <= 0)
+            if (SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getVendPaymHeaderDataListList.Count <= 0)
             {
                 return getVendPaymHeaderDataListOriginal();
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getChainOfCommandStack("getVendPaymHeaderDataList");
+                callStack = getCallStack("getVendPaymHeaderDataList");
                 callStack.Push(0);
-                return DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.callGetVendPaymHeaderDataList(this);
+                return SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getVendPaymHeaderDataList(this);
             }
             finally
             {
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                 if (callStack.Count <= 0)
                 {
                     // Releases the chain stack once the last active call has finished.
-                    releaseChainOfCommandStack("getVendPaymHeaderDataList");
+                    removeCallStack("getVendPaymHeaderDataList");
                 }
             }
         }
@@ -345,23 +345,23 @@ namespace Dynamics.AX.Application
         public virtual   SDSWorkItemLineDataListDC getVendPaymLineDataList()
         {
             // Calls the base logic directly when no extensions are registered.
-            if (DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.getVendPaymLineDataListList.Count <= 0)
+            if (SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getVendPaymLineDataListList.Count <= 0)
             {
                 return getVendPaymLineDataListOriginal();
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getChainOfCommandStack("getVendPaymLineDataList");
+                callStack = getCallStack("getVendPaymLineDataList");
                 callStack.Push(0);
-                return DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.callGetVendPaymLineDataList(this);
+                return SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getVendPaymLineDataList(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    releaseChainOfCommandStack("getVendPaymLineDataList");
+                    removeCallStack("getVendPaymLineDataList");
                 }
             }
         }
@@ -454,23 +454,23 @@ namespace Dynamics.AX.Application
         public virtual   SDSWorkItemHeaderDataListDC getGenJrnHeaderDataList()
         {
             // Calls the base logic directly when no extensions are registered.
-            if (DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.getGenJrnHeaderDataListList.Count <= 0)
+            if (SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getGenJrnHeaderDataListList.Count <= 0)
             {
                 return getGenJrnHeaderDataListOriginal();
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getChainOfCommandStack("getGenJrnHeaderDataList");
+                callStack = getCallStack("getGenJrnHeaderDataList");
                 callStack.Push(0);
-                return DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.callGetGenJrnHeaderDataList(this);
+                return SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getGenJrnHeaderDataList(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    releaseChainOfCommandStack("getGenJrnHeaderDataList");
+                    removeCallStack("getGenJrnHeaderDataList");
                 }
             }
         }
@@ -562,23 +562,23 @@ namespace Dynamics.AX.Application
         public virtual   SDSWorkItemLineDataListDC getGenJrnLineDataList()
         {
             // Calls the base logic directly when no extensions are registered.
-            if (DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.getGenJrnLineDataListList.Count <= 0)
+            if (SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getGenJrnLineDataListList.Count <= 0)
             {
-                return getGenJrnLineDataListOriginal();
+                return getGenJrnLineDataList_Origin();
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getChainOfCommandStack("getGenJrnLineDataList");
+                callStack = getCallStack("getGenJrnLineDataList");
                 callStack.Push(0);
-                return DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.callGetGenJrnLineDataList(this);
+                return SDSWorkflowDefaultDesignDataModel.SDSWorkflowDefaultDesignDataModelCoCHelper.getGenJrnLineDataList(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    releaseChainOfCommandStack("getGenJrnLineDataList");
+                    removeCallStack("getGenJrnLineDataList");
                 }
             }
         }

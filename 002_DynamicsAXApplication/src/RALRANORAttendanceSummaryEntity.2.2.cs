@@ -66,7 +66,7 @@ public partial class RALRANORAttendanceSummaryEntity : Common
       }
       // Reached once every wrapper has been used, or when none is registered, so the base method
       // always ends the chain.
-      return RALRANORAttendanceSummaryEntity.ind();
+      return RALRANORAttendanceSummaryEntity.dayNameImplementation();
     }
 
     /// <summary>
@@ -88,7 +88,7 @@ public partial class RALRANORAttendanceSummaryEntity : Common
           return invoker();
         }
       }
-      return RALRANORAttendanceSummaryEntity.ine();
+      return RALRANORAttendanceSummaryEntity.getRecIdImplementation();
     }
 
     /// <summary>
@@ -98,7 +98,7 @@ public partial class RALRANORAttendanceSummaryEntity : Common
     [DebuggerHidden]
     public static string knm(RALRANORAttendanceSummaryEntity instance)
     {
-      Stack<int> snapshotEnumeratorIndexes = RALRANORAttendanceSummaryEntity.iog();
+      Stack<int> snapshotEnumeratorIndexes = RALRANORAttendanceSummaryEntity.getTotalhrPreBStack();
       if (!(snapshotEnumeratorIndexes == null) && RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.totalhrList != null && snapshotEnumeratorIndexes.Count != 0)
       {
         int num;
@@ -111,7 +111,7 @@ public partial class RALRANORAttendanceSummaryEntity : Common
           return invoker();
         }
       }
-      return RALRANORAttendanceSummaryEntity.inf();
+      return RALRANORAttendanceSummaryEntity.Total_Hour();
     }
   }
 

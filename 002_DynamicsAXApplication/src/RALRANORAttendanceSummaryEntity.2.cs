@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                     // the finally keeps nested or re-entrant calls balanced even if a wrapper
                     // throws.
                     getTotalhrPreBStack().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.GetNextTotalhr(null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.knm(null);
                 }
                 finally
                 {
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                     // The push/pop pairing here must stay balanced for the same reason as in
                     // totalhr.
                     getDelayHoursPreBStack().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.GetNextDelayHours(null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.InvokeDelayHours(null);
                 }
                 finally
                 {
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                     // The push/pop pairing must stay balanced so that nested chained calls see the
                     // correct depth.
                     getEarlyLeavePreBStack().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.GetNextEarlyLeave(null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.InvokeEarlyLeave(null);
                 }
                 finally
                 {
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
 
                     // The push here must match the Pop in the finally on every path.
                     getApprovedExcuseHoursPreBStack().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.GetNextApprovedExcuseHours(null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.InvokeApprovedExcuseHours(null);
                 }
                 finally
                 {
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
 
                     // The push here must match the Pop in the finally on every path.
                     getWorkingHoursPreBStack().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.GetNextWorkingHours(null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.InvokeWorkingHours(null);
                 }
                 finally
                 {
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
 
                     // The push here must match the Pop in the finally on every path.
                     getNetWorkingHrsPreBStack().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.GetNextNetWorkingHrs(null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.InvokeNetWorkingHours(null);
                 }
                 finally
                 {
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
 
                     // The push here must match the Pop in the finally on every path.
                     getOvertimePreBStack().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.GetNextOvertime(null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.InvokeOvertime(null);
                 }
                 finally
                 {
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
 
                     // The push here must match the Pop in the finally on every path.
                     getNetOverTimePreBStack().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.GetNextNetOverTime(null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.InvokeNetOvertime(null);
                 }
                 finally
                 {
@@ -795,7 +795,7 @@ namespace Dynamics.AX.Application
 
                     // The push here must match the Pop in the finally on every path.
                     getShiftWorkingHrsPreBStack().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.GetNextShiftWorkingHrs(null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.InvokeShiftWorkingHours(null);
                 }
                 finally
                 {

@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
                     // Push before calling the chain so the helper can see that a wrapped call is
                     // in progress.
                     ioy().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.knv(null);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeAdjLogin(null);
                 }
                 finally
                 {
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                     }
 
                     ipa().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.knw(null);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeAdjLogOut(null);
                 }
                 finally
                 {
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                     }
 
                     ipc().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.knx(null);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeAllowedLateness(null);
                 }
                 finally
                 {
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
                     }
 
                     ipe().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.kny(null);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeApprovedDelayHours(null);
                 }
                 finally
                 {
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                     }
 
                     ipg().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.knz(null);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeNetDelayHours(null);
                 }
                 finally
                 {
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                     }
 
                     ipi().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.koa(null);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeAllowedEarlyLeave(null);
                 }
                 finally
                 {
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
                     }
 
                     ipk().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.kob(null);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeApprovedEarlyLeaveHours(null);
                 }
                 finally
                 {
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
                     }
 
                     ipm().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.koc(null);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeNetEarlyLeaveHours(null);
                 }
                 finally
                 {
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
             else
             {
                 // With no extensions registered, the result comes straight from inw.
-                return inw();
+                return netEarlyLeaveHoursImpl();
             }
         }
 

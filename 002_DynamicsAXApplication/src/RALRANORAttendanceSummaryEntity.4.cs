@@ -62,21 +62,21 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (RALRANORAttendanceSummaryEntity.getLoginCallStack() == null)
-                        RALRANORAttendanceSummaryEntity.setLoginCallStack(new Stack<int>());
+                    if (RALRANORAttendanceSummaryEntity.getSessionStack1() == null)
+                        RALRANORAttendanceSummaryEntity.setSessionStack1(new Stack<int>());
                     // One entry is pushed per nested call into the chain, so re-entrant calls can
                     // tell their depth. It is popped in finally so an exception cannot leave the
                     // stack unbalanced.
-                    RALRANORAttendanceSummaryEntity.getLoginCallStack().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.invokeLoginChain((object[])null);
+                    RALRANORAttendanceSummaryEntity.getSessionStack1().Push(0);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeLogin(null);
                 }
                 finally
                 {
-                    RALRANORAttendanceSummaryEntity.getLoginCallStack().Pop();
+                    RALRANORAttendanceSummaryEntity.getSessionStack1().Pop();
                     // The stack is dropped once the outermost call unwinds, so the next call
                     // starts with a fresh one.
-                    if (RALRANORAttendanceSummaryEntity.getLoginCallStack().Count <= 0)
-                        RALRANORAttendanceSummaryEntity.setLoginCallStack((Stack<int>)null);
+                    if (RALRANORAttendanceSummaryEntity.getSessionStack1().Count <= 0)
+                        RALRANORAttendanceSummaryEntity.setSessionStack1((Stack<int>)null);
                 }
             }
             else
@@ -129,16 +129,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (RALRANORAttendanceSummaryEntity.getLogoutCallStack() == null)
-                        RALRANORAttendanceSummaryEntity.setLogoutCallStack(new Stack<int>());
-                    RALRANORAttendanceSummaryEntity.getLogoutCallStack().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.invokeLogoutChain((object[])null);
+                    if (RALRANORAttendanceSummaryEntity.getSessionStack2() == null)
+                        RALRANORAttendanceSummaryEntity.setSessionStack2(new Stack<int>());
+                    RALRANORAttendanceSummaryEntity.getSessionStack2().Push(0);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeLogout(null);
                 }
                 finally
                 {
-                    RALRANORAttendanceSummaryEntity.getLogoutCallStack().Pop();
-                    if (RALRANORAttendanceSummaryEntity.getLogoutCallStack().Count <= 0)
-                        RALRANORAttendanceSummaryEntity.setLogoutCallStack((Stack<int>)null);
+                    RALRANORAttendanceSummaryEntity.getSessionStack2().Pop();
+                    if (RALRANORAttendanceSummaryEntity.getSessionStack2().Count <= 0)
+                        RALRANORAttendanceSummaryEntity.setSessionStack2((Stack<int>)null);
                 }
             }
             else
@@ -189,16 +189,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (RALRANORAttendanceSummaryEntity.getReasonCodeCallStack() == null)
-                        RALRANORAttendanceSummaryEntity.setReasonCodeCallStack(new Stack<int>());
-                    RALRANORAttendanceSummaryEntity.getReasonCodeCallStack().Push(0);
-                    return RALRANORAttendanceSummaryEntityCoCHelper.invokeReasonCodeChain((object[])null);
+                    if (RALRANORAttendanceSummaryEntity.getSessionStack3() == null)
+                        RALRANORAttendanceSummaryEntity.setSessionStack3(new Stack<int>());
+                    RALRANORAttendanceSummaryEntity.getSessionStack3().Push(0);
+                    return RALRANORAttendanceSummaryEntityCoCHelper.InvokeReasonCode(null);
                 }
                 finally
                 {
-                    RALRANORAttendanceSummaryEntity.getReasonCodeCallStack().Pop();
-                    if (RALRANORAttendanceSummaryEntity.getReasonCodeCallStack().Count <= 0)
-                        RALRANORAttendanceSummaryEntity.setReasonCodeCallStack((Stack<int>)null);
+                    RALRANORAttendanceSummaryEntity.getSessionStack3().Pop();
+                    if (RALRANORAttendanceSummaryEntity.getSessionStack3().Count <= 0)
+                        RALRANORAttendanceSummaryEntity.setSessionStack3((Stack<int>)null);
                 }
             }
             else
@@ -434,13 +434,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getCallStack(string _methodName)
         {
-            if (RALRANORAttendanceSummaryEntity.callStacks == null)
-                RALRANORAttendanceSummaryEntity.callStacks = new Dictionary<string, Stack<int>>();
+            if (this.inc == null)
+                this.inc = new Dictionary<string, Stack<int>>();
             Stack<int> intStack;
-            if (RALRANORAttendanceSummaryEntity.callStacks.TryGetValue(_methodName, out intStack))
+            if (this.inc.TryGetValue(_methodName, out intStack))
                 return intStack;
             intStack = new Stack<int>();
-            RALRANORAttendanceSummaryEntity.callStacks.Add(_methodName, intStack);
+            this.inc.Add(_methodName, intStack);
             return intStack;
         }
 
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
         /// Removing a name that is not present does nothing. callStacks must already exist, or this
         /// throws.
         /// </summary>
-        private void removeCallStack(string _methodName) => RALRANORAttendanceSummaryEntity.callStacks.Remove(_methodName);
+        private void removeCallStack(string _methodName) => this.inc.Remove(_methodName);
 
         [SpecialName]
         public static Stack<int> getSessionStack1()

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeDelayHours(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetDelayHoursCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getDelayHoursPreBStack();
                 // All three conditions must hold before Peek is called, because Peek on an empty
                 // stack throws. A missing stack or list just means the base value is returned.
                 if (callStack != null && delayHoursList != null && callStack.Count != 0)
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeEarlyLeave(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetEarlyLeaveCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getEarlyLeavePreBStack();
                 if (callStack != null && earlyLeaveList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeApprovedExcuseHours(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetApprovedExcuseHoursCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getApprovedExcuseHoursPreBStack();
                 if (callStack != null && approvedExcuseHoursList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeWorkingHours(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetWorkingHoursCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getWorkingHoursPreBStack();
                 if (callStack != null && workingHoursList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeNetWorkingHours(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetNetWorkingHoursCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getNetWorkingHrsPreBStack();
                 if (callStack != null && netWorkingHrsList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.NetWorkingHoursOriginal();
+                return RALRANORAttendanceSummaryEntity.NetWorkingHrs();
             }
 
             /// <summary>
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeOvertime(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetOvertimeCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getOvertimePreBStack();
                 if (callStack != null && overtimeList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeNetOvertime(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetNetOvertimeCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getNetOverTimePreBStack();
                 if (callStack != null && netOverTimeList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.NetOvertimeOriginal();
+                return RALRANORAttendanceSummaryEntity.NetOverTime();
             }
 
             /// <summary>
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeShiftWorkingHours(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetShiftWorkingHoursCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getShiftWorkingHrsPreBStack();
                 if (callStack != null && shiftWorkingHrsList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.ShiftWorkingHoursOriginal();
+                return RALRANORAttendanceSummaryEntity.shiftWorkingHrsImpl();
             }
 
             /// <summary>
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeAdjLogin(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetAdjLoginCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.ioy();
                 if (callStack != null && adjLogInList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.AdjLoginOriginal();
+                return RALRANORAttendanceSummaryEntity.adjLogInImpl();
             }
 
             /// <summary>
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeAdjLogOut(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetAdjLogOutCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.ipa();
                 if (callStack != null && adjLogOutList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.AdjLogOutOriginal();
+                return RALRANORAttendanceSummaryEntity.adjLogOutImpl();
             }
 
             /// <summary>
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeAllowedLateness(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetAllowedLatenessCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.ipc();
                 if (callStack != null && allowedLatenessList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.AllowedLatenessOriginal();
+                return RALRANORAttendanceSummaryEntity.allowedLatenessImpl();
             }
 
             /// <summary>
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeApprovedDelayHours(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetApprovedDelayHoursCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.ipe();
                 if (callStack != null && approvedDelayHoursList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.ApprovedDelayHoursOriginal();
+                return RALRANORAttendanceSummaryEntity.approvedDelayHoursImpl();
             }
 
             /// <summary>
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeNetDelayHours(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetNetDelayHoursCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.ipg();
                 if (callStack != null && netDelayHoursList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.NetDelayHoursOriginal();
+                return RALRANORAttendanceSummaryEntity.netDelayHoursImpl();
             }
 
             /// <summary>
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeAllowedEarlyLeave(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetAllowedEarlyLeaveCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.ipi();
                 if (callStack != null && allowedEarlyLeaveList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.AllowedEarlyLeaveOriginal();
+                return RALRANORAttendanceSummaryEntity.allowedEarlyLeaveImpl();
             }
 
             /// <summary>
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeApprovedEarlyLeaveHours(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetApprovedEarlyLeaveHoursCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.ipk();
                 if (callStack != null && approvedEarlyLeaveHoursList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.ApprovedEarlyLeaveHoursOriginal();
+                return RALRANORAttendanceSummaryEntity.approvedEarlyLeaveHoursImpl();
             }
 
             /// <summary>
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeNetEarlyLeaveHours(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetNetEarlyLeaveHoursCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.ipm();
                 if (callStack != null && netEarlyLeaveHoursList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.NetEarlyLeaveHoursOriginal();
+                return RALRANORAttendanceSummaryEntity.netEarlyLeaveHoursImpl();
             }
 
             /// <summary>
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeLogin(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetLoginCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getSessionStack1();
                 if (callStack != null && loginList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.LoginOriginal();
+                return RALRANORAttendanceSummaryEntity.loginImpl();
             }
 
             /// <summary>
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeLogout(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetLogoutCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getSessionStack2();
                 if (callStack != null && logoutList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.LogoutOriginal();
+                return RALRANORAttendanceSummaryEntity.logoutImpl();
             }
 
             /// <summary>
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string InvokeReasonCode(RALRANORAttendanceSummaryEntity instance)
             {
-                Stack<int> callStack = RALRANORAttendanceSummaryEntity.GetReasonCodeCallStack();
+                Stack<int> callStack = RALRANORAttendanceSummaryEntity.getSessionStack3();
                 if (callStack != null && reasonCodeList != null && callStack.Count != 0)
                 {
                     int index = callStack.Peek();
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                         return next.Invoke();
                     }
                 }
-                return RALRANORAttendanceSummaryEntity.ReasonCodeOriginal();
+                return RALRANORAttendanceSummaryEntity.reasonCodeImpl();
             }
         }
 

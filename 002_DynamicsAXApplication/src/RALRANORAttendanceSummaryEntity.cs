@@ -173,21 +173,21 @@ namespace Dynamics.AX.Application
 
         public static XppPrePostDelegate imt;
 
-        public static XppPrePostDelegate imu;
+        public static XppPrePostDelegate preNetEarlyLeaveHoursHandler;
 
-        public static XppPrePostDelegate imv;
+        public static XppPrePostDelegate postNetEarlyLeaveHoursHandler;
 
-        public static XppPrePostDelegate imw;
+        public static XppPrePostDelegate preLoginHandler;
 
-        public static XppPrePostDelegate imx;
+        public static XppPrePostDelegate postLoginHandler;
 
-        public static XppPrePostDelegate imy;
+        public static XppPrePostDelegate preLogoutHandler;
 
-        public static XppPrePostDelegate imz;
+        public static XppPrePostDelegate postLogoutHandler;
 
-        public static XppPrePostDelegate ina;
+        public static XppPrePostDelegate preReasonCodeHandler;
 
-        public static XppPrePostDelegate inb;
+        public static XppPrePostDelegate postReasonCodeHandler;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> inc;
@@ -876,7 +876,7 @@ namespace Dynamics.AX.Application
                         iod(new System.Collections.Generic.Stack<int>());
                     }
                     ioc().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.knk((XppPrePostArgs)null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.knk(null);
                 }
                 finally
                 {
@@ -964,7 +964,7 @@ namespace Dynamics.AX.Application
                         iof(new System.Collections.Generic.Stack<int>());
                     }
                     ioe().Push(0);
-                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.knl((XppPrePostArgs)null);
+                    return RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityCoCHelper.knl(null);
                 }
                 finally
                 {

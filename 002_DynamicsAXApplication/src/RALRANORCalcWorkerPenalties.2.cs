@@ -1,5 +1,6 @@
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
+using System.Runtime.InteropServices;
 
 namespace Dynamics.AX.Application
 {

@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
             // The stack counts nested calls, and equ runs only when the outermost call unwinds.
             if (RALRANORCalcWorkerPenaltiesCoCHelper.canGoBatchList.Count > 0)
             {
-                Stack<int> stack = eqt("canGoBatch");
+                Stack<int> stack = CoCHelperGetNestedList("canGoBatch");
                 stack.Push(0);
                 try
                 {
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        equ("canGoBatch");
+                        CoCHelperRemoveNestedList("canGoBatch");
                     }
                 }
             }
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
         {
             if (RALRANORCalcWorkerPenaltiesCoCHelper.dialogList.Count > 0)
             {
-                Stack<int> stack = eqt("dialog");
+                Stack<int> stack = CoCHelperGetNestedList("dialog");
                 stack.Push(0);
                 try
                 {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        equ("dialog");
+                        CoCHelperRemoveNestedList("dialog");
                     }
                 }
             }
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
         {
             if (RALRANORCalcWorkerPenaltiesCoCHelper.getFromDialogList.Count > 0)
             {
-                Stack<int> stack = eqt("getFromDialog");
+                Stack<int> stack = CoCHelperGetNestedList("getFromDialog");
                 stack.Push(0);
                 try
                 {
@@ -459,11 +459,11 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        equ("getFromDialog");
+                        CoCHelperRemoveNestedList("getFromDialog");
                     }
                 }
             }
-            return eqi();
+            return localgetFromDialog();
         }
     }
 }

@@ -794,27 +794,27 @@ namespace Dynamics.AX.Application
 
         private Stack<int> CoCHelperGetNestedList(string methodName)
         {
-            if (CoCHelperGetNestedListDictionary == null)
+            if (nestedCallStacks == null)
             {
-                CoCHelperGetNestedListDictionary = new Dictionary<string, Stack<int>>();
+                nestedCallStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> nestedLevel;
-            if (CoCHelperGetNestedListDictionary.TryGetValue(methodName, out nestedLevel))
+            if (nestedCallStacks.TryGetValue(methodName, out nestedLevel))
             {
                 return nestedLevel;
             }
             else
             {
                 nestedLevel = new Stack<int>();
-                CoCHelperGetNestedListDictionary.Add(methodName, nestedLevel);
+                nestedCallStacks.Add(methodName, nestedLevel);
                 return nestedLevel;
             }
         }
  
         private void CoCHelperRemoveNestedList(string methodName)
         {
-            CoCHelperGetNestedListDictionary.Remove(methodName);
+            nestedCallStacks.Remove(methodName);
         }
 
         public static Stack<int> CoCHelperGetConstructNestedList()

@@ -22,32 +22,32 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate parmPenaltyTablePostHandler;
         public static XppPrePostDelegate parmTransDatePreHandler;
         public static XppPrePostDelegate parmTransDatePostHandler;
-        public static XppPrePostDelegate preHandler04;
-        public static XppPrePostDelegate postHandler04;
-        public static XppPrePostDelegate preHandler05;
-        public static XppPrePostDelegate postHandler05;
-        public static XppPrePostDelegate preHandler06;
-        public static XppPrePostDelegate postHandler06;
-        public static XppPrePostDelegate preHandler07;
-        public static XppPrePostDelegate postHandler07;
-        public static XppPrePostDelegate preHandler08;
-        public static XppPrePostDelegate postHandler08;
-        public static XppPrePostDelegate preHandler09;
-        public static XppPrePostDelegate postHandler09;
-        public static XppPrePostDelegate preHandler10;
-        public static XppPrePostDelegate postHandler10;
-        public static XppPrePostDelegate preHandler11;
-        public static XppPrePostDelegate postHandler11;
-        public static XppPrePostDelegate preHandler12;
-        public static XppPrePostDelegate postHandler12;
-        public static XppPrePostDelegate preHandler13;
-        public static XppPrePostDelegate postHandler13;
-        public static XppPrePostDelegate preHandler14;
-        public static XppPrePostDelegate postHandler14;
-        public static XppPrePostDelegate preHandler15;
-        public static XppPrePostDelegate postHandler15;
-        public static XppPrePostDelegate preHandler16;
-        public static XppPrePostDelegate postHandler16;
+        public static XppPrePostDelegate epc;
+        public static XppPrePostDelegate epd;
+        public static XppPrePostDelegate epe;
+        public static XppPrePostDelegate epf;
+        public static XppPrePostDelegate getFromDialogPreHandler;
+        public static XppPrePostDelegate getFromDialogPostHandler;
+        public static XppPrePostDelegate initParmDefaultPreHandler;
+        public static XppPrePostDelegate initParmDefaultPostHandler;
+        public static XppPrePostDelegate initQueryPreHandler;
+        public static XppPrePostDelegate initQueryPostHandler;
+        public static XppPrePostDelegate packPreHandler;
+        public static XppPrePostDelegate packPostHandler;
+        public static XppPrePostDelegate queryrunPreHandler;
+        public static XppPrePostDelegate queryrunPostHandler;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
+        public static XppPrePostDelegate runsImpersonatedPreHandler;
+        public static XppPrePostDelegate runsImpersonatedPostHandler;
+        public static XppPrePostDelegate showQueryValuesPreHandler;
+        public static XppPrePostDelegate showQueryValuesPostHandler;
+        public static XppPrePostDelegate unpackPreHandler;
+        public static XppPrePostDelegate unpackPostHandler;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
+        public static XppPrePostDelegate mainPreHandler;
+        public static XppPrePostDelegate mainPostHandler;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> nestedCallStacks;
         
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = this.eqt("parmOverWrite");
+                    callStack = this.CoCHelperGetNestedList("parmOverWrite");
                     callStack.Push(0);
                     return RALRANORCalcWorkerPenalties.RALRANORCalcWorkerPenaltiesCoCHelper.jpi(this, _overWrite, _useDefault);
                 }
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.equ("parmOverWrite");
+                        this.CoCHelperRemoveNestedList("parmOverWrite");
                     }
                 }
             }
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = this.eqt("parmPenaltyTable");
+                    callStack = this.CoCHelperGetNestedList("parmPenaltyTable");
                     callStack.Push(0);
                     return RALRANORCalcWorkerPenalties.RALRANORCalcWorkerPenaltiesCoCHelper.jpj(this, _penaltyTable, _useDefault);
                 }
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.equ("parmPenaltyTable");
+                        this.CoCHelperRemoveNestedList("parmPenaltyTable");
                     }
                 }
             }
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    callStack = this.eqt("parmTransDate");
+                    callStack = this.CoCHelperGetNestedList("parmTransDate");
                     callStack.Push(0);
                     return RALRANORCalcWorkerPenalties.RALRANORCalcWorkerPenaltiesCoCHelper.jpk(this, _transDate, _useDefault);
                 }
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.equ("parmTransDate");
+                        this.CoCHelperRemoveNestedList("parmTransDate");
                     }
                 }
             }

@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
                     _languageId = EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
                     // The trailing flag is left at its default of true, so the delegate receives
                     // the line number but forces it to 0.
-                    workItemData = this.getWorkerTransHeaderRecordDetails(common, _fieldName, _languageId, _orderBy, _lineNum);
+                    workItemData = this.getWorkerTransHeaderRecordDetails(common, _fieldName, _languageId, _orderBy, _lineNum, true);
                     return workItemData;
                 }
                 finally

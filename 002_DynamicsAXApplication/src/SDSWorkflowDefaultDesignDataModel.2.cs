@@ -109,18 +109,18 @@ namespace Dynamics.AX.Application
                 // The per-method stack records how deep the chain-of-command wrappers are nested.
                 // Each push is paired with a pop in finally so an exception still unwinds it. The
                 // helper entry is removed only when the outermost call ends.
-                var nextMethodVars = GetCoCHelper("getFreeTextInvHeaderDataList");
+                var nextMethodVars = getCallStack("getFreeTextInvHeaderDataList");
                 nextMethodVars.Push(0);
                 try
                 {
-                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getFreeTextInvHeaderDataList_CoC(this);
+                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getFreeTextInvHeaderDataList(this);
                 }
                 finally
                 {
                     nextMethodVars.Pop();
                     if ((nextMethodVars.Count <= 0))
                     {
-                        RemoveCoCHelper("getFreeTextInvHeaderDataList");
+                        removeCallStack("getFreeTextInvHeaderDataList");
                     }
                 }
             }
@@ -219,18 +219,18 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var nextMethodVars = GetCoCHelper("getFreeTextInvLineDataList");
+                var nextMethodVars = getCallStack("getFreeTextInvLineDataList");
                 nextMethodVars.Push(0);
                 try
                 {
-                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getFreeTextInvLineDataList_CoC(this);
+                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getFreeTextInvLineDataList(this);
                 }
                 finally
                 {
                     nextMethodVars.Pop();
                     if ((nextMethodVars.Count <= 0))
                     {
-                        RemoveCoCHelper("getFreeTextInvLineDataList");
+                        removeCallStack("getFreeTextInvLineDataList");
                     }
                 }
             }
@@ -318,18 +318,18 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var nextMethodVars = GetCoCHelper("getSalesTableDataList");
+                var nextMethodVars = getCallStack("getSalesTableDataList");
                 nextMethodVars.Push(0);
                 try
                 {
-                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getSalesTableDataList_CoC(this);
+                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getSalesTableDataList(this);
                 }
                 finally
                 {
                     nextMethodVars.Pop();
                     if ((nextMethodVars.Count <= 0))
                     {
-                        RemoveCoCHelper("getSalesTableDataList");
+                        removeCallStack("getSalesTableDataList");
                     }
                 }
             }
@@ -426,18 +426,18 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var nextMethodVars = GetCoCHelper("getSalesLineDataList");
+                var nextMethodVars = getCallStack("getSalesLineDataList");
                 nextMethodVars.Push(0);
                 try
                 {
-                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getSalesLineDataList_CoC(this);
+                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getSalesLineDataList(this);
                 }
                 finally
                 {
                     nextMethodVars.Pop();
                     if ((nextMethodVars.Count <= 0))
                     {
-                        RemoveCoCHelper("getSalesLineDataList");
+                        removeCallStack("getSalesLineDataList");
                     }
                 }
             }
@@ -527,18 +527,18 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                var nextMethodVars = GetCoCHelper("getPaycyclesDataList");
+                var nextMethodVars = getCallStack("getPaycyclesDataList");
                 nextMethodVars.Push(0);
                 try
                 {
-                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getPaycyclesDataList_CoC(this);
+                    return SDSWorkflowDefaultDesignDataModelCoCHelper.getPaycyclesDataList(this);
                 }
                 finally
                 {
                     nextMethodVars.Pop();
                     if ((nextMethodVars.Count <= 0))
                     {
-                        RemoveCoCHelper("getPaycyclesDataList");
+                        removeCallStack("getPaycyclesDataList");
                     }
                 }
             }

@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
             // instead of the body. The return counter is pushed before the call and popped in
             // finally, so nested calls of the same method keep their own count. The counter is
             // released only when the last one unwinds.
-            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getPaycycleWorkersDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = CoC_PushReturnCounter("getPaycycleWorkersDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.invokeGetPaycycleWorkersDataList(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { CoC_PopReturnCounter("getPaycycleWorkersDataList"); } } }
+            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getPaycycleWorkersDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = getCallStack("getPaycycleWorkersDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.getPaycycleWorkersDataList(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { removeCallStack("getPaycycleWorkersDataList"); } } }
             #endregion
 
             return getPaycycleWorkersDataList_Original();
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
         public virtual SDSWorkItemHeaderDataListDC getGroupTransHeaderDataList()
         {
             #region Co-Class Helper
-            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getGroupTransHeaderDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = CoC_PushReturnCounter("getGroupTransHeaderDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.invokeGetGroupTransHeaderDataList(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { CoC_PopReturnCounter("getGroupTransHeaderDataList"); } } }
+            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getGroupTransHeaderDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = getCallStack("getGroupTransHeaderDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.jlw(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { removeCallStack("getGroupTransHeaderDataList"); } } }
             #endregion
 
             return getGroupTransHeaderDataList_Original();
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
         public virtual SDSWorkItemLineDataListDC getGroupTransLinesDataList()
         {
             #region Co-Class Helper
-            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getGroupTransLinesDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = CoC_PushReturnCounter("getGroupTransLinesDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.invokeGetGroupTransLinesDataList(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { CoC_PopReturnCounter("getGroupTransLinesDataList"); } } }
+            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getGroupTransLinesDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = getCallStack("getGroupTransLinesDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.jlx(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { removeCallStack("getGroupTransLinesDataList"); } } }
             #endregion
 
             return getGroupTransLinesDataList_Original();
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
         public virtual SDSWorkItemHeaderDataListDC getIncrementHeaderDataList()
         {
             #region Co-Class Helper
-            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getIncrementHeaderDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = CoC_PushReturnCounter("getIncrementHeaderDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.invokeGetIncrementHeaderDataList(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { CoC_PopReturnCounter("getIncrementHeaderDataList"); } } }
+            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getIncrementHeaderDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = getCallStack("getIncrementHeaderDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.jly(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { removeCallStack("getIncrementHeaderDataList"); } } }
             #endregion
 
             return getIncrementHeaderDataList_Original();
@@ -501,10 +501,10 @@ namespace Dynamics.AX.Application
             // The vendor invoice header list follows the same extension routing as the other
             // methods: registered extensions run through the helper, and otherwise the body below
             // runs.
-            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getVendInvoiceHeaderDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = CoC_PushReturnCounter("getVendInvoiceHeaderDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.invokeGetVendInvoiceHeaderDataList(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { CoC_PopReturnCounter("getVendInvoiceHeaderDataList"); } } }
+            if (SDSWorkflowDefaultDesignDataModelCoCHelper.getVendInvoiceHeaderDataListList.Count > 0) { Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>); try { __returnCount = getCallStack("getVendInvoiceHeaderDataList"); __returnCount.Push(0); return SDSWorkflowDefaultDesignDataModelCoCHelper.jlz(this); } finally { __returnCount.Pop(); if (__returnCount.Count <= 0) { removeCallStack("getVendInvoiceHeaderDataList"); } } }
             #endregion
 
-            return getVendInvoiceHeaderDataList_Original();
+            return getVendInvoiceHeaderDataListImpl();
         }
 
 

@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                 // The stack counts nested entries for this method name. A wrapper that calls back
                 // into the same method pushes again, so the chain is exited only when the
                 // outermost call unwinds.
-                Stack<int> cEC = this.CEC("getVendInvoiceLineDataList");
+                Stack<int> cEC = this.getCallStack("getVendInvoiceLineDataList");
                 cEC.Push(0);
                 try
                 {
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                     cEC.Pop();
                     if (cEC.Count <= 0)
                     {
-                        this.exitCallerCoCNextChain("getVendInvoiceLineDataList");
+                        this.removeCallStack("getVendInvoiceLineDataList");
                     }
                 }
             }
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
             // customer-invoice-header chain list.
             if (SDSWorkflowDefaultDesignDataModelCoCHelper.getCustInvoiceHeaderDataListList.Count > 0)
             {
-                Stack<int> cEC = this.CEC("getCustInvoiceHeaderDataList");
+                Stack<int> cEC = this.getCallStack("getCustInvoiceHeaderDataList");
                 cEC.Push(0);
                 try
                 {
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
                     cEC.Pop();
                     if (cEC.Count <= 0)
                     {
-                        this.exitCallerCoCNextChain("getCustInvoiceHeaderDataList");
+                        this.removeCallStack("getCustInvoiceHeaderDataList");
                     }
                 }
             }
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
             // Same chain-of-command dispatch, using the customer-invoice-line chain list.
             if (SDSWorkflowDefaultDesignDataModelCoCHelper.getCustInvoiceLineDataListList.Count > 0)
             {
-                Stack<int> cEC = this.CEC("getCustInvoiceLineDataList");
+                Stack<int> cEC = this.getCallStack("getCustInvoiceLineDataList");
                 cEC.Push(0);
                 try
                 {
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                     cEC.Pop();
                     if (cEC.Count <= 0)
                     {
-                        this.exitCallerCoCNextChain("getCustInvoiceLineDataList");
+                        this.removeCallStack("getCustInvoiceLineDataList");
                     }
                 }
             }
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
             // called directly.
             if (SDSWorkflowDefaultDesignDataModelCoCHelper.getWorkerTransHeaderDataListList.Count > 0)
             {
-                Stack<int> cEC = this.CEC("getWorkerTransHeaderDataList");
+                Stack<int> cEC = this.getCallStack("getWorkerTransHeaderDataList");
                 cEC.Push(0);
                 try
                 {
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
                     cEC.Pop();
                     if (cEC.Count <= 0)
                     {
-                        this.exitCallerCoCNextChain("getWorkerTransHeaderDataList");
+                        this.removeCallStack("getWorkerTransHeaderDataList");
                     }
                 }
             }

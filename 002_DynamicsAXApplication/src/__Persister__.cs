@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
     protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] RALRANORAttendanceSummaryEntity _ralraNorAttendanceSummaryEntity,
-      [In] string disabledConfigKey, [DefaultParameterValue(true)] [In] bool _translateToBaseTableKeyForExistenceCheck)
+      [In] string disabledConfigKey = @"", [In] bool _translateToBaseTableKeyForExistenceCheck = true)
     {
       bool publisherScopeEntered = false;
 

@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                 // Pushing marks one level of nesting for this method. The finally block pops it,
                 // and the tracking for the name is ended only when the outermost call returns.
                 callStack.Push(0);
-                return MPRecruitingRequestCoCHelper.jzl(this);
+                return MPRecruitingRequestCoCHelper.allowDelete(this);
             }
             finally
             {
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("allowEdit");
                 callStack.Push(0);
-                return MPRecruitingRequestCoCHelper.jzm(this);
+                return MPRecruitingRequestCoCHelper.allowEdit(this);
             }
             finally
             {
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("allowCancel");
                 callStack.Push(0);
-                return MPRecruitingRequestCoCHelper.jzn(this);
+                return MPRecruitingRequestCoCHelper.allowCancel(this);
             }
             finally
             {
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("insert");
                 callStack.Push(0);
-                MPRecruitingRequestCoCHelper.jzo(this);
+                MPRecruitingRequestCoCHelper.insert(this);
             }
             finally
             {
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("dispPositionDesc");
                 callStack.Push(0);
-                return MPRecruitingRequestCoCHelper.jzp(this);
+                return MPRecruitingRequestCoCHelper.dispPositionDesc(this);
             }
             finally
             {
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("dispPositionDescAr");
                 callStack.Push(0);
-                return MPRecruitingRequestCoCHelper.jzq(this);
+                return MPRecruitingRequestCoCHelper.dispPositionDescAr(this);
             }
             finally
             {
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
             // With no extensions registered, hyt is called directly.
             if (MPRecruitingRequestCoCHelper.hasAttachmentList.Count <= 0)
             {
-                return hyt();
+                return hasAttachmentImpl();
             }
 
             Stack<int> callStack = null;
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
                 // popped in finally.
                 callStack = hyv("hasAttachment");
                 callStack.Push(0);
-                return MPRecruitingRequestCoCHelper.jzr(this);
+                return MPRecruitingRequestCoCHelper.hasAttachment(this);
             }
             finally
             {

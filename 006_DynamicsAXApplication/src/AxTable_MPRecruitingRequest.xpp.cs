@@ -179,16 +179,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = getChainCallStack("validateWrite");
+                callStack = hyv("validateWrite");
                 callStack.Push(0);
-                return MPRecruitingRequestCoCHelper.validateWriteChain(this);
+                return MPRecruitingRequestCoCHelper.jyw(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeChainCallStack("validateWrite");
+                    hyw("validateWrite");
                 }
             }
         }
@@ -204,12 +204,12 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::validateWrite", 445u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.validateWrite", 1, "Brivanor");
 
-                if (validateWritePreHandler != null || validateWritePostHandler != null)
+                if (prePostDelegate39 != null || prePostDelegate40 != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (validateWritePreHandler != null)
+                    if (prePostDelegate39 != null)
                     {
-                        validateWritePreHandler.Invoke(args);
+                        prePostDelegate39.Invoke(args);
                     }
                 }
 
@@ -246,11 +246,11 @@ namespace Dynamics.AX.Application
                 // validate the position
                 ret = ret ? this.checkPositionForWorkflow() : false;
 
-                if (validateWritePostHandler != null)
+                if (prePostDelegate40 != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    validateWritePostHandler.Invoke(args);
+                    prePostDelegate40.Invoke(args);
                     // The post-handler's return value replaces ret, so a handler can overrule the
                     // whole validation result.
                     ret = CastHelper.ToBoolean(args.getReturnValue());
@@ -279,16 +279,16 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = default;
             try
             {
-                callStack = getChainCallStack("checkPositionForWorkflow");
+                callStack = hyv("checkPositionForWorkflow");
                 callStack.Push(0);
-                return MPRecruitingRequestCoCHelper.checkPositionForWorkflowChain(this);
+                return MPRecruitingRequestCoCHelper.jyx(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeChainCallStack("checkPositionForWorkflow");
+                    hyw("checkPositionForWorkflow");
                 }
             }
         }
@@ -306,12 +306,12 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::checkPositionForWorkflow", 471u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.checkPositionForWorkflow", 1, "Brivanor");
 
-                if (checkPositionForWorkflowPreHandler != null || checkPositionForWorkflowPostHandler != null)
+                if (prePostDelegate41 != null || prePostDelegate42 != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (checkPositionForWorkflowPreHandler != null)
+                    if (prePostDelegate41 != null)
                     {
-                        checkPositionForWorkflowPreHandler.Invoke(args);
+                        prePostDelegate41.Invoke(args);
                     }
                 }
 
@@ -377,11 +377,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (checkPositionForWorkflowPostHandler != null)
+                if (prePostDelegate42 != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    checkPositionForWorkflowPostHandler.Invoke(args);
+                    prePostDelegate42.Invoke(args);
                     ret = CastHelper.ToBoolean(args.getReturnValue());
                 }
             }
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                     setConvertRecruitingToProjectCallStack(new Stack<int>());
                 }
                 getConvertRecruitingToProjectCallStack().Push(0);
-                MPRecruitingRequestCoCHelper.convertRecruitingToProjectChain(null, ReqRecId, showerrors);
+                MPRecruitingRequestCoCHelper.jyy(null, ReqRecId, showerrors);
             }
             finally
             {
@@ -441,17 +441,17 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::convertRecruitingToProject", 541u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.convertRecruitingToProject", 1, "Brivanor");
 
-                if (convertRecruitingToProjectPreHandler != null || convertRecruitingToProjectPostHandler != null)
+                if (prePostDelegate43 != null || prePostDelegate44 != null)
                 {
                     // A static method has no instance, so the pre/post args carry the parameters
                     // instead. A pre-handler may replace ReqRecId and showerrors, and the values
                     // read back here are the ones used below.
                     args = new XppPrePostArgs((object)null);
-                    if (convertRecruitingToProjectPreHandler != null)
+                    if (prePostDelegate43 != null)
                     {
                         args.addArg("ReqRecId", ReqRecId);
                         args.addArg("showerrors", showerrors);
-                        convertRecruitingToProjectPreHandler.Invoke(args);
+                        prePostDelegate43.Invoke(args);
                         ReqRecId = CastHelper.ObjectToInt64(args.getArg("ReqRecId"));
                         showerrors = CastHelper.ToBoolean(args.getArg("showerrors"));
                     }
@@ -572,14 +572,14 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (convertRecruitingToProjectPostHandler != null)
+                if (prePostDelegate44 != null)
                 {
                     // This runs only if args was created above, which happens whenever either
                     // handler is set, so a post-handler alone still finds args present.
                     args.setArg("ReqRecId", ReqRecId);
                     args.setArg("showerrors", showerrors);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    convertRecruitingToProjectPostHandler.Invoke(args);
+                    prePostDelegate44.Invoke(args);
                 }
             }
             finally
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
                     setExistCallStack(new Stack<int>());
                 }
                 getExistCallStack().Push(0);
-                return MPRecruitingRequestCoCHelper.existChain(null, _hrmRecruitingId);
+                return MPRecruitingRequestCoCHelper.jyz(null, _hrmRecruitingId);
             }
             finally
             {

@@ -62,16 +62,16 @@ namespace Dynamics.AX.Application
                 // different dates do not match.
                 var newBinNode = PredefinedFunctions.newBinNode(
                                                                                             PredefinedFunctions.newBinNode(
-                                                                                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positionForecastHead, MPPositionForecastHead.__k_MPPosForecastId_ID), PredefinedFunctions.newFieldExpr(positionForecast_1, __k_MPPosForecastId_ID), 18), 
-                                                                                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positionForecastHead, MPPositionForecastHead.__k_FromDate_ID), new valueNode(headTable.FromDate), 18), 
+                                                                                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positionForecastHead, global::Dynamics.AX.Application.MPPositionForecastHead.__k_MPPosForecastId_ID), PredefinedFunctions.newFieldExpr(positionForecast_1, __k_MPPosForecastId_ID), 18), 
+                                                                                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positionForecastHead, global::Dynamics.AX.Application.MPPositionForecastHead.__k_FromDate_ID), new valueNode(headTable.FromDate), 18), 
                                                                                                 13), 
-                                                                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positionForecastHead, MPPositionForecastHead.__k_ToDate_ID), new valueNode(headTable.ToDate), 18), 
+                                                                                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positionForecastHead, global::Dynamics.AX.Application.MPPositionForecastHead.__k_ToDate_ID), new valueNode(headTable.ToDate), 18), 
                                                                                             13);
                 // Also compares the joined head's forecast id against this line's own head id, so
                 // that the lines of this line's own forecast are treated differently from those of
                 // other forecasts.
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(newBinNode, 
-                                                                                                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positionForecastHead, MPPositionForecastHead.__k_MPPosForecastId_ID), new valueNode(headTable.MPPosForecastId),19), 
+                                                                                                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positionForecastHead, global::Dynamics.AX.Application.MPPositionForecastHead.__k_MPPosForecastId_ID), new valueNode(headTable.MPPosForecastId),19), 
                                                                                                                 13), 
                                                                                                                 positionForecastHead);
                 positionForecast_1.EndFind();
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                 // The per-method stack counts nested entries into the extension chain. The entry
                 // is removed only when the outermost call unwinds, so a recursive or re-entrant
                 // call shares the same counter.
-                cocStepsDone = GetCoCStepsDone("validateWrite");
+                cocStepsDone = fjz("validateWrite");
                 cocStepsDone.Push(0);
                 return MPPositionForecastLinesCoCHelper.jjp(this);
             }
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                 cocStepsDone.Pop();
                 if(cocStepsDone.Count <= 0)
                 {
-                     FinishCoCSteps("validateWrite");
+                     fka("validateWrite");
                 }
             }
         }
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
             Stack<int>      cocStepsDone = default;
             try
             {
-                cocStepsDone = GetCoCStepsDone("validateField");
+                cocStepsDone = fjz("validateField");
                 cocStepsDone.Push(0);
                 return MPPositionForecastLinesCoCHelper.jjr(this, _fieldIdToCheck);
             }
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                 cocStepsDone.Pop();
                 if(cocStepsDone.Count <= 0)
                 {
-                     FinishCoCSteps("validateField");
+                     fka("validateField");
                 }
             }
         }
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
                 
                 switch (_fieldIdToCheck)
                 {
-                    case __k_MPGradeId_ID:
+                    case int _ when _fieldIdToCheck == __k_MPGradeId_ID:
 
                         // The raise check runs only when the framework check for the grade already
                         // passed, so only one failure is reported.
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
             Stack<int>      cocStepsDone = default;
             try
             {
-                cocStepsDone = GetCoCStepsDone("validateGradeIncPrcnt");
+                cocStepsDone = fjz("validateGradeIncPrcnt");
                 cocStepsDone.Push(0);
                 return MPPositionForecastLinesCoCHelper.jjs(this);
             }
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
                 cocStepsDone.Pop();
                 if(cocStepsDone.Count <= 0)
                 {
-                     FinishCoCSteps("validateGradeIncPrcnt");
+                     fka("validateGradeIncPrcnt");
                 }
             }
         }
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
             Stack<int>      cocStepsDone = default;
             try
             {
-                cocStepsDone = GetCoCStepsDone("checkWorkerCategory");
+                cocStepsDone = fjz("checkWorkerCategory");
                 cocStepsDone.Push(0);
                 return MPPositionForecastLinesCoCHelper.jjt(this);
             }
@@ -578,7 +578,7 @@ namespace Dynamics.AX.Application
                 cocStepsDone.Pop();
                 if(cocStepsDone.Count <= 0)
                 {
-                     FinishCoCSteps("checkWorkerCategory");
+                     fka("checkWorkerCategory");
                 }
             }
         }
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
         /// The static dictionary holds one step stack per method name. Missing entries are created
         /// on demand, so the first extended call on any method starts at depth 0.
         /// </summary>
-        private Stack<int> GetCoCStepsDone(string methodName)
+        private Stack<int> fjz(string methodName)
         {
             if(MPPositionForecastLines.cocCounters == null)
             {
@@ -685,7 +685,7 @@ namespace Dynamics.AX.Application
         /// Removing the entry resets the depth for the next top-level call. If it were left in
         /// place, a stale stack could be reused.
         /// </summary>
-        private void FinishCoCSteps(string methodName)
+        private void fka(string methodName)
         {
             MPPositionForecastLines.cocCounters.Remove(methodName);
         }

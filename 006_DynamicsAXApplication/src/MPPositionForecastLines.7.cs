@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
 
                 // This is the built-in CTC, reached when there is no cursor, no entries, or no
                 // remaining match.
-                return instance.fjf();
+                return instance.CTCCore();
             }
 
 
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fjg();
+                instance.deleteDetailsCore();
             }
 
 
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fji();
+                instance.generateFromGrade();
             }
 
 
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fjj();
+                instance.initFromForecastHead();
             }
 
 
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fjk();
+                instance.initDimensionFromDepartment();
             }
 
 
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fjl();
+                instance.initFromWorker();
             }
 
 
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fjm();
+                instance.initValueImpl();
             }
 
 
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fjn();
+                return instance.jobNameImpl();
             }
 
 
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.fjo(arg0);
+                instance.modifiedFieldImpl(arg0);
             }
 
 
@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fjp(arg0, arg1);
+                return instance.mpPositionForecastHeadImpl(arg0, arg1);
             }
 
 
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fjq();
+                return instance.originalCTCImpl();
             }
 
 
@@ -678,7 +678,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fjr(arg0);
+                return instance.splitRecordImpl(arg0);
             }
 
 
@@ -719,7 +719,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fjs();
+                return instance.validateDatesImpl();
             }
 
 
@@ -799,7 +799,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fju();
+                return instance.validateWriteOrig();
             }
 
 
@@ -810,7 +810,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static Dynamics.AX.Application.MPPositionForecastLines jjq(Dynamics.AX.Application.MPPositionForecastLines instance, long arg0, bool arg1, bool arg2)
             {
-                System.Collections.Generic.Stack<int> slot = Dynamics.AX.Application.MPPositionForecastLines.fkb();
+                System.Collections.Generic.Stack<int> slot = Dynamics.AX.Application.MPPositionForecastLines.findRecId_cocCounter;
                 if (slot != null && findRecIdList != null && slot.Count != 0)
                 {
                     int index;
@@ -829,7 +829,7 @@ namespace Dynamics.AX.Application
 
                 // This is the built-in lookup, reached when there is no cursor, no entries, or the
                 // cursor is past the end.
-                return Dynamics.AX.Application.MPPositionForecastLines.fjv(arg0, arg1, arg2);
+                return Dynamics.AX.Application.MPPositionForecastLines.findRecIdOrig(arg0, arg1, arg2);
             }
 
 
@@ -870,7 +870,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fjw(arg0);
+                return instance.validateFieldOrig(arg0);
             }
 
 
@@ -910,7 +910,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fjx();
+                return instance.validateGradeIncPrcntOrig();
             }
         }
 

@@ -549,29 +549,29 @@ namespace Dynamics.AX.Application
 
         public static XppPrePostDelegate fir;
 
-        public static XppPrePostDelegate fis;
+        public static XppPrePostDelegate pre_validateWorker;
 
-        public static XppPrePostDelegate fit;
+        public static XppPrePostDelegate post_validateWorker;
 
-        public static XppPrePostDelegate fiu;
+        public static XppPrePostDelegate pre_validateWrite;
 
-        public static XppPrePostDelegate fiv;
+        public static XppPrePostDelegate post_validateWrite;
 
-        public static XppPrePostDelegate fiw;
+        public static XppPrePostDelegate pre_findRecId;
 
-        public static XppPrePostDelegate fix;
+        public static XppPrePostDelegate post_findRecId;
 
-        public static XppPrePostDelegate fiy;
+        public static XppPrePostDelegate pre_validateField;
 
-        public static XppPrePostDelegate fiz;
+        public static XppPrePostDelegate post_validateField;
 
-        public static XppPrePostDelegate fja;
+        public static XppPrePostDelegate pre_validateGradeIncPrcnt;
 
-        public static XppPrePostDelegate fjb;
+        public static XppPrePostDelegate post_validateGradeIncPrcnt;
 
-        public static XppPrePostDelegate fjc;
+        public static XppPrePostDelegate pre_checkWorkerCategory;
 
-        public static XppPrePostDelegate fjd;
+        public static XppPrePostDelegate post_checkWorkerCategory;
 
         private decimal CalculateEoSAccrual([In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
         {
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __fieldnum2lastretids_cache;
+        private static System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocCounters;
 
     }
 }

@@ -806,17 +806,17 @@ else
 				Stack<int> executionStack = null;
 				
 				try {
-					executionStack = methodEnterHelper("canDelete");
+					executionStack = hyv("canDelete");
 					// The stack counts nested entries into this method on this record.
 					// methodExitHelper runs only when the outermost call returns, so re-entrant
 					// calls through the chain do not close the scope early.
 					executionStack.Push(0);
-					return MPRecruitingRequestCoCHelper.canDelete_Invoker(this);
+					return MPRecruitingRequestCoCHelper.canDeleteNext(this);
 				}
 				finally {
 					executionStack.Pop();
 if (executionStack.Count <= 0) {
-methodExitHelper("canDelete");
+hyw("canDelete");
 }
 				}
 			}
@@ -833,15 +833,15 @@ Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTrace
 // The publisher scope is left in the finally block only if it was entered here, so a failure
 // before entry does not unbalance it.
 xppMethodEnteredIntoScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.canDelete", 1, "Brivanor");
-if (this.canDelete_onPre != null || this.canDelete_onPost != null)
+if (MPRecruitingRequest.prePostDelegate1 != null || MPRecruitingRequest.prePostDelegate2 != null)
 {
 // The args object is created only when a pre or post handler is attached. The post branch below
 // uses it without a null check, which holds because onPost being non-null means this line already
 // ran.
 xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-if (this.canDelete_onPre != null)
+if (MPRecruitingRequest.prePostDelegate1 != null)
 {
-this.canDelete_onPre(xppPrePostArgs);
+MPRecruitingRequest.prePostDelegate1(xppPrePostArgs);
 }
 }
 // The initial true is always overwritten on the next line, so deletion depends only on the
@@ -852,11 +852,11 @@ bool _canDelete = true;
 // those states.
 _canDelete = this.WorkflowState == MPWorkflowState.@None;
 result = _canDelete;
-if (this.canDelete_onPost != null)
+if (MPRecruitingRequest.prePostDelegate2 != null)
 {
 xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.@Post);
 xppPrePostArgs.setReturnValue(result);
-this.canDelete_onPost(xppPrePostArgs);
+MPRecruitingRequest.prePostDelegate2(xppPrePostArgs);
 // A post handler can replace the computed answer, so the value returned can differ from the
 // workflow-state rule above.
 result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
@@ -891,14 +891,14 @@ return result;
 				Stack<int> executionStack = null;
 				
 				try {
-					executionStack = methodEnterHelper("canedit");
+					executionStack = hyv("canedit");
 					executionStack.Push(0);
-					return MPRecruitingRequestCoCHelper.canedit_Invoker(this);
+					return MPRecruitingRequestCoCHelper.caneditNext(this);
 				}
 				finally {
 					executionStack.Pop();
 if (executionStack.Count <= 0) {
-methodExitHelper("canedit");
+hyw("canedit");
 }
 				}
 			}
@@ -915,12 +915,12 @@ Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTrace
 // The scope is entered and left under the same name, and the matching leave call must keep that
 // name.
 xppMethodEnteredIntoScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.canedit", 1, "Brivanor");
-if (this.canedit_onPre != null || this.canedit_onPost != null)
+if (MPRecruitingRequest.prePostDelegate3 != null || MPRecruitingRequest.prePostDelegate4 != null)
 {
 xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-if (this.canedit_onPre != null)
+if (MPRecruitingRequest.prePostDelegate3 != null)
 {
-this.canedit_onPre(xppPrePostArgs);
+MPRecruitingRequest.prePostDelegate3(xppPrePostArgs);
 }
 }
 // The initial true is always overwritten, so the result depends only on the four states tested
@@ -931,11 +931,11 @@ bool _canedit = true;
 // MPWorkflowState value stays locked until it is added to this list.
 _canedit = ((((this.WorkflowState == MPWorkflowState.@None) || (this.WorkflowState == MPWorkflowState.@Cancelled)) || (this.WorkflowState == MPWorkflowState.@WorkflowRejected)) || (this.WorkflowState == MPWorkflowState.@Returned));
 result = _canedit;
-if (this.canedit_onPost != null)
+if (MPRecruitingRequest.prePostDelegate4 != null)
 {
 xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.@Post);
 xppPrePostArgs.setReturnValue(result);
-this.canedit_onPost(xppPrePostArgs);
+MPRecruitingRequest.prePostDelegate4(xppPrePostArgs);
 result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
 }
 }
@@ -968,14 +968,14 @@ return result;
 				Stack<int> executionStack = null;
 				
 				try {
-					executionStack = methodEnterHelper("getCurrentWorkflowStepName");
+					executionStack = hyv("getCurrentWorkflowStepName");
 					executionStack.Push(0);
-					return MPRecruitingRequestCoCHelper.getCurrentWorkflowStepName_Invoker(this);
+					return MPRecruitingRequestCoCHelper.jyf(this);
 				}
 				finally {
 					executionStack.Pop();
 if (executionStack.Count <= 0) {
-methodExitHelper("getCurrentWorkflowStepName");
+hyw("getCurrentWorkflowStepName");
 }
 				}
 			}
@@ -993,12 +993,12 @@ try
 {
 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::getCurrentWorkflowStepName", 47U);
 xppMethodEnteredIntoScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.getCurrentWorkflowStepName", 1, "Brivanor");
-if (this.getCurrentWorkflowStepName_onPre != null || this.getCurrentWorkflowStepName_onPost != null)
+if (MPRecruitingRequest.prePostDelegate5 != null || MPRecruitingRequest.prePostDelegate6 != null)
 {
 xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-if (this.getCurrentWorkflowStepName_onPre != null)
+if (MPRecruitingRequest.prePostDelegate5 != null)
 {
-this.getCurrentWorkflowStepName_onPre(xppPrePostArgs);
+MPRecruitingRequest.prePostDelegate5(xppPrePostArgs);
 }
 }
 WorkflowWorkItem = new WorkflowWorkItemTable();
@@ -1050,11 +1050,11 @@ WorkflowTracking.EndFind();
 // Name is read from the buffer whether or not the select found a row. When nothing matched, it
 // holds whatever an unfilled buffer carries.
 result = WorkflowTracking.Name;
-if (this.getCurrentWorkflowStepName_onPost != null)
+if (MPRecruitingRequest.prePostDelegate6 != null)
 {
 xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.@Post);
 xppPrePostArgs.setReturnValue(result);
-this.getCurrentWorkflowStepName_onPost(xppPrePostArgs);
+MPRecruitingRequest.prePostDelegate6(xppPrePostArgs);
 // The post handler's value is converted back to a string and returned in place of the looked-up
 // name.
 result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -1092,14 +1092,14 @@ return result;
 				Stack<int> executionStack = null;
 				
 				try {
-					executionStack = methodEnterHelper("isWorkflowItemAssignedToCurrentUser");
+					executionStack = hyv("isWorkflowItemAssignedToCurrentUser");
 					executionStack.Push(0);
-					return MPRecruitingRequestCoCHelper.isWorkflowItemAssignedToCurrentUser_Invoker(this);
+					return MPRecruitingRequestCoCHelper.jyg(this);
 				}
 				finally {
 					executionStack.Pop();
 if (executionStack.Count <= 0) {
-methodExitHelper("isWorkflowItemAssignedToCurrentUser");
+hyw("isWorkflowItemAssignedToCurrentUser");
 }
 				}
 			}
@@ -1114,12 +1114,12 @@ try
 {
 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::isWorkflowItemAssignedToCurrentUser", 58U);
 xppMethodEnteredIntoScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.isWorkflowItemAssignedToCurrentUser", 1, "Brivanor");
-if (this.isWorkflowItemAssignedToCurrentUser_onPre != null || this.isWorkflowItemAssignedToCurrentUser_onPost != null)
+if (MPRecruitingRequest.prePostDelegate7 != null || MPRecruitingRequest.prePostDelegate8 != null)
 {
 xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-if (this.isWorkflowItemAssignedToCurrentUser_onPre != null)
+if (MPRecruitingRequest.prePostDelegate7 != null)
 {
-this.isWorkflowItemAssignedToCurrentUser_onPre(xppPrePostArgs);
+MPRecruitingRequest.prePostDelegate7(xppPrePostArgs);
 }
 }
 // The container starts empty and is then overwritten with the result of the lookup.
@@ -1132,11 +1132,11 @@ List wilist = List.create(wis);
 // The method returns true when at least one work item for this record is pending for the current
 // user. The count itself is not exposed.
 result = wilist.elements() > 0;
-if (this.isWorkflowItemAssignedToCurrentUser_onPost != null)
+if (MPRecruitingRequest.prePostDelegate8 != null)
 {
 xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.@Post);
 xppPrePostArgs.setReturnValue(result);
-this.isWorkflowItemAssignedToCurrentUser_onPost(xppPrePostArgs);
+MPRecruitingRequest.prePostDelegate8(xppPrePostArgs);
 // A post handler can overturn the assignment result.
 result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
 }
@@ -1163,19 +1163,19 @@ return result;
 		{
 			// Same dispatch as canDelete. With no extension registered, canSubmit_thunk is called.
 			if (MPRecruitingRequestCoCHelper.canSubmitList.Count <= 0) {
-				return this.canSubmit_thunk();
+				return this.hxj();
 			} else {
 				Stack<int> executionStack = null;
 				
 				try {
-					executionStack = methodEnterHelper("canSubmit");
+					executionStack = hyv("canSubmit");
 					executionStack.Push(0);
-					return MPRecruitingRequestCoCHelper.canSubmit_Invoker(this);
+					return MPRecruitingRequestCoCHelper.jyh(this);
 				}
 				finally {
 					executionStack.Pop();
 if (executionStack.Count <= 0) {
-methodExitHelper("canSubmit");
+hyw("canSubmit");
 }
 				}
 			}

@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
 			{
 				// Without registered extensions the base lookup of the current user's work item
 				// runs directly.
-				return this.hxs();
+				return this.getWorkflowWorkItemForCurrentUserCore();
 			}
 		}
 

@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
             // When chain-of-command extensions are registered, the call goes through them. The
             // stack marks the nesting depth, and it is cleared once the outermost call returns, so
             // a recursive find does not reset it for its caller.
-            if (Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.findList.Count > 0)
+            if (MPRecruitingRequest.MPRecruitingRequestCoCHelper.findList.Count > 0)
             {
                 try
                 {
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                         setFindExecutionCounter(new System.Collections.Generic.Stack<int>());
                     }
                     getFindExecutionCounter().Push(0);
-                    return Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.findClassFinalImpl(null, _hrmRecruitingId, _forUpdate, _fetchOne);
+                    return MPRecruitingRequest.MPRecruitingRequestCoCHelper.jza(null, _hrmRecruitingId, _forUpdate, _fetchOne);
                 }
                 finally
                 {
@@ -114,14 +114,14 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return Application.MPRecruitingRequest.findImpl(_hrmRecruitingId, _forUpdate, _fetchOne);
+            return MPRecruitingRequest.findImpl(_hrmRecruitingId, _forUpdate, _fetchOne);
         }
 
         [System.Diagnostics.DebuggerHidden()]
         public static MPRecruitingRequest find(string _hrmRecruitingId)
         {
             bool _ = false;
-            return Application.MPRecruitingRequest.find(_hrmRecruitingId, _, true);
+            return MPRecruitingRequest.find(_hrmRecruitingId, _, true);
         }
 
         [System.Diagnostics.DebuggerHidden()]
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
         {
             // This overload passes _fetchOne false, so the _forUpdate value given here takes
             // effect.
-            return Application.MPRecruitingRequest.find(_hrmRecruitingId, _forUpdate, false);
+            return MPRecruitingRequest.find(_hrmRecruitingId, _forUpdate, false);
         }
 
         public static Dynamics.AX.Application.MPRecruitingRequest findImpl(string _hrmRecruitingId, bool _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _fetchOne)
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                 _forUpdate = false;
             }
 
-            if (Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.findRecIdList.Count > 0)
+            if (MPRecruitingRequest.MPRecruitingRequestCoCHelper.findRecIdList.Count > 0)
             {
                 try
                 {
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                         setFindRecIdExecutionCounter(new System.Collections.Generic.Stack<int>());
                     }
                     getFindRecIdExecutionCounter().Push(0);
-                    return Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.findRecIdClassFinalImpl(null, _recId, _forUpdate, _fetchOne);
+                    return MPRecruitingRequest.MPRecruitingRequestCoCHelper.jzb(null, _recId, _forUpdate, _fetchOne);
                 }
                 finally
                 {
@@ -238,20 +238,20 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return Application.MPRecruitingRequest.findRecIdImpl(_recId, _forUpdate, _fetchOne);
+            return MPRecruitingRequest.findRecIdImpl(_recId, _forUpdate, _fetchOne);
         }
 
         [System.Diagnostics.DebuggerHidden()]
         public static MPRecruitingRequest findRecId(long _recId)
         {
             bool _ = false;
-            return Application.MPRecruitingRequest.findRecId(_recId, _, true);
+            return MPRecruitingRequest.findRecId(_recId, _, true);
         }
 
         [System.Diagnostics.DebuggerHidden()]
         public static MPRecruitingRequest findRecId(long _recId, bool _forUpdate)
         {
-            return Application.MPRecruitingRequest.findRecId(_recId, _forUpdate, false);
+            return MPRecruitingRequest.findRecId(_recId, _forUpdate, false);
         }
 
         public static Dynamics.AX.Application.MPRecruitingRequest findRecIdImpl(long _recId, bool _forUpdate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _fetchOne)
@@ -330,21 +330,21 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden()]
         public override void initValue()
         {
-            if (Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.initValueList.Count > 0)
+            if (MPRecruitingRequest.MPRecruitingRequestCoCHelper.initValueList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> executionCounter = null;
                 try
                 {
-                    executionCounter = this.getExecutionCounter("initValue");
+                    executionCounter = this.hyv("initValue");
                     executionCounter.Push(0);
-                    Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.initValueClassFinalImpl(this);
+                    MPRecruitingRequest.MPRecruitingRequestCoCHelper.jzc(this);
                 }
                 finally
                 {
                     executionCounter.Pop();
                     if (executionCounter.Count <= 0)
                     {
-                        this.clearExecutionCounter("initValue");
+                        this.hyw("initValue");
                     }
                 }
                 return;
@@ -414,21 +414,21 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden()]
         public int numberOfOnBoardWorkers()
         {
-            if (Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfOnBoardWorkersList.Count > 0)
+            if (MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfOnBoardWorkersList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> executionCounter = null;
                 try
                 {
-                    executionCounter = this.getExecutionCounter("numberOfOnBoardWorkers");
+                    executionCounter = this.hyv("numberOfOnBoardWorkers");
                     executionCounter.Push(0);
-                    return Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfOnBoardWorkersClassFinalImpl(this);
+                    return MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfOnBoardWorkers(this);
                 }
                 finally
                 {
                     executionCounter.Pop();
                     if (executionCounter.Count <= 0)
                     {
-                        this.clearExecutionCounter("numberOfOnBoardWorkers");
+                        this.hyw("numberOfOnBoardWorkers");
                     }
                 }
             }
@@ -438,10 +438,10 @@ namespace Dynamics.AX.Application
         public int numberOfOnBoardWorkersImpl()
         {
             XppPrePostArgs e = null;
-            Application.HcmPositionDetail hcmPositionDetail = null;
-            Application.HcmPositionDuration hcmPositionDuration = null;
-            Application.HcmPositionWorkerAssignment hcmPositionWorkerAssignment = null;
-            Application.HcmEmployment hcmEmployment = null;
+            HcmPositionDetail hcmPositionDetail = null;
+            HcmPositionDuration hcmPositionDuration = null;
+            HcmPositionWorkerAssignment hcmPositionWorkerAssignment = null;
+            HcmEmployment hcmEmployment = null;
             bool __publisher_scope_set = false;
             int RetVal;
             try
@@ -457,10 +457,10 @@ namespace Dynamics.AX.Application
                     }
                 }
                 #region <Body>
-                hcmPositionDetail = new Application.HcmPositionDetail();
-                hcmPositionDuration = new Application.HcmPositionDuration();
-                hcmPositionWorkerAssignment = new Application.HcmPositionWorkerAssignment();
-                hcmEmployment = new Application.HcmEmployment();
+                hcmPositionDetail = new HcmPositionDetail();
+                hcmPositionDuration = new HcmPositionDuration();
+                hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
+                hcmEmployment = new HcmEmployment();
                 long job = 0;
                 // The set holds worker record ids as Int64 values.
                 var workerExtendSet = new Set(Types.Int64);

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("numberOfVacantpositions");
                 callStack.Push(0);
-                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.jze(this);
+                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfVacantpositions(this);
             }
             finally
             {
@@ -66,12 +66,12 @@ namespace Dynamics.AX.Application
                 // Leaving the publisher scope in finally depends on this flag, so the scope is
                 // left only if it was actually entered.
                 flag = ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.numberOfVacantpositions", 1, "Brivanor");
-                if (MPRecruitingRequest.hwa != null || MPRecruitingRequest.hwb != null)
+                if (MPRecruitingRequest.prePostDelegate55 != null || MPRecruitingRequest.prePostDelegate56 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (MPRecruitingRequest.hwa != null)
+                    if (MPRecruitingRequest.prePostDelegate55 != null)
                     {
-                        MPRecruitingRequest.hwa(xppPrePostArgs);
+                        MPRecruitingRequest.prePostDelegate55(xppPrePostArgs);
                     }
                 }
                 positionDetail = new HcmPositionDetail();
@@ -164,13 +164,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 result = vacantCount;
-                if (MPRecruitingRequest.hwb != null)
+                if (MPRecruitingRequest.prePostDelegate56 != null)
                 {
                     // A post handler may replace the count. Its return value is cast back to int
                     // and becomes the result.
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    MPRecruitingRequest.hwb(xppPrePostArgs);
+                    MPRecruitingRequest.prePostDelegate56(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("remainingVacant");
                 callStack.Push(0);
-                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.jzf(this);
+                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.remainingVacant(this);
             }
             finally
             {
@@ -227,22 +227,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::remainingVacant", 711);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.remainingVacant", 1, "Brivanor");
-                if (MPRecruitingRequest.hwc != null || MPRecruitingRequest.hwd != null)
+                if (MPRecruitingRequest.prePostDelegate57 != null || MPRecruitingRequest.prePostDelegate58 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (MPRecruitingRequest.hwc != null)
+                    if (MPRecruitingRequest.prePostDelegate57 != null)
                     {
-                        MPRecruitingRequest.hwc(xppPrePostArgs);
+                        MPRecruitingRequest.prePostDelegate57(xppPrePostArgs);
                     }
                 }
                 // The subtraction goes through the real-number helper and is then converted to
                 // int, so any fractional quantity is dropped by that conversion.
                 result = CastHelper.RealToInt(MinusHelper.Minus(this.NoOfVacantPositions, this.qty));
-                if (MPRecruitingRequest.hwd != null)
+                if (MPRecruitingRequest.prePostDelegate58 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    MPRecruitingRequest.hwd(xppPrePostArgs);
+                    MPRecruitingRequest.prePostDelegate58(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("numberOfPositions");
                 callStack.Push(0);
-                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.jzg(this);
+                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfPositions(this);
             }
             finally
             {
@@ -297,12 +297,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::numberOfPositions", 738);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.numberOfPositions", 1, "Brivanor");
-                if (MPRecruitingRequest.hwe != null || MPRecruitingRequest.hwf != null)
+                if (MPRecruitingRequest.prePostDelegate59 != null || MPRecruitingRequest.prePostDelegate60 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (MPRecruitingRequest.hwe != null)
+                    if (MPRecruitingRequest.prePostDelegate59 != null)
                     {
-                        MPRecruitingRequest.hwe(xppPrePostArgs);
+                        MPRecruitingRequest.prePostDelegate59(xppPrePostArgs);
                     }
                 }
                 positionDetail = new HcmPositionDetail();
@@ -341,11 +341,11 @@ namespace Dynamics.AX.Application
                     positionCount++;
                 }
                 result = positionCount;
-                if (MPRecruitingRequest.hwf != null)
+                if (MPRecruitingRequest.prePostDelegate60 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    MPRecruitingRequest.hwf(xppPrePostArgs);
+                    MPRecruitingRequest.prePostDelegate60(xppPrePostArgs);
                     result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("exceedBudget");
                 callStack.Push(0);
-                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.jzh(this);
+                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.exceedBudget(this);
             }
             finally
             {
@@ -399,23 +399,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::exceedBudget", 743);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.exceedBudget", 1, "Brivanor");
-                if (MPRecruitingRequest.hwg != null || MPRecruitingRequest.hwh != null)
+                if (MPRecruitingRequest.prePostDelegate61 != null || MPRecruitingRequest.prePostDelegate62 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (MPRecruitingRequest.hwg != null)
+                    if (MPRecruitingRequest.prePostDelegate61 != null)
                     {
-                        MPRecruitingRequest.hwg(xppPrePostArgs);
+                        MPRecruitingRequest.prePostDelegate61(xppPrePostArgs);
                     }
                 }
                 // The call goes through the public wrapper, so any extensions and handlers on the
                 // vacancy count also affect this result. Each call re-runs the position queries
                 // instead of using the stored vacant field.
-                result = GreaterThanHelper.GreaterThan(this.qty, this.numberOfVacantpositions());
-                if (MPRecruitingRequest.hwh != null)
+                result = GreaterThanHelper.GreaterThan(this.qty, this.numberOfVacantpositions()) ? NoYes.Yes : NoYes.No;
+                if (MPRecruitingRequest.prePostDelegate62 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    MPRecruitingRequest.hwh(xppPrePostArgs);
+                    MPRecruitingRequest.prePostDelegate62(xppPrePostArgs);
                     result = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("mpDisplayBudgetStatusImage");
                 callStack.Push(0);
-                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.jzi(this);
+                return MPRecruitingRequest.MPRecruitingRequestCoCHelper.mpDisplayBudgetStatusImage(this);
             }
             finally
             {
@@ -467,12 +467,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::mpDisplayBudgetStatusImage", 770);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.mpDisplayBudgetStatusImage", 1, "Brivanor");
-                if (MPRecruitingRequest.hwi != null || MPRecruitingRequest.hwj != null)
+                if (MPRecruitingRequest.prePostDelegate63 != null || MPRecruitingRequest.prePostDelegate64 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (MPRecruitingRequest.hwi != null)
+                    if (MPRecruitingRequest.prePostDelegate63 != null)
                     {
-                        MPRecruitingRequest.hwi(xppPrePostArgs);
+                        MPRecruitingRequest.prePostDelegate63(xppPrePostArgs);
                     }
                 }
                 ImageReference imageReference = null;
@@ -494,11 +494,11 @@ namespace Dynamics.AX.Application
                     con = imageReference.pack();
                 }
                 result = con;
-                if (MPRecruitingRequest.hwj != null)
+                if (MPRecruitingRequest.prePostDelegate64 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    MPRecruitingRequest.hwj(xppPrePostArgs);
+                    MPRecruitingRequest.prePostDelegate64(xppPrePostArgs);
                     // A post handler may substitute a different container. That container is what
                     // the grid shows.
                     result = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("update");
                 callStack.Push(0);
-                MPRecruitingRequest.MPRecruitingRequestCoCHelper.jzj(this);
+                MPRecruitingRequest.MPRecruitingRequestCoCHelper.update(this);
             }
             finally
             {
@@ -553,12 +553,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPRecruitingRequest.xpp", "Dynamics.AX.Application.MPRecruitingRequest::update", 788);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPRecruitingRequest.update", 1, "Brivanor");
-                if (MPRecruitingRequest.hwk != null || MPRecruitingRequest.hwl != null)
+                if (MPRecruitingRequest.prePostDelegate65 != null || MPRecruitingRequest.prePostDelegate66 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (MPRecruitingRequest.hwk != null)
+                    if (MPRecruitingRequest.prePostDelegate65 != null)
                     {
-                        MPRecruitingRequest.hwk(xppPrePostArgs);
+                        MPRecruitingRequest.prePostDelegate65(xppPrePostArgs);
                     }
                 }
                 // An empty attachment name is saved unchanged.
@@ -591,12 +591,12 @@ namespace Dynamics.AX.Application
                 // The name is changed before the base update, so the prefixed name is stored in
                 // the same write.
                 base.Update();
-                if (MPRecruitingRequest.hwl != null)
+                if (MPRecruitingRequest.prePostDelegate66 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler runs only after the write has succeeded. If base.Update
                     // throws, the handler is skipped.
-                    MPRecruitingRequest.hwl(xppPrePostArgs);
+                    MPRecruitingRequest.prePostDelegate66(xppPrePostArgs);
                 }
             }
             finally
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
         {
             if (MPRecruitingRequest.MPRecruitingRequestCoCHelper.modifiedFieldList.Count <= 0)
             {
-                this.hym(_fieldId);
+                this.modifiedFieldImpl(_fieldId);
                 return;
             }
             Stack<int> callStack = null;
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
             {
                 callStack = hyv("modifiedField");
                 callStack.Push(0);
-                MPRecruitingRequest.MPRecruitingRequestCoCHelper.jzk(this, _fieldId);
+                MPRecruitingRequest.MPRecruitingRequestCoCHelper.modifiedField(this, _fieldId);
             }
             finally
             {

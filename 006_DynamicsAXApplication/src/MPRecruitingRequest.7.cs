@@ -97,14 +97,14 @@ namespace Dynamics.AX.Application
             {
                 return this.noOfAttachmentsImpl();
             }
-            Stack<int> stack = this.getChainIndexStack("noOfAttachments");
+            Stack<int> stack = this.hyv("noOfAttachments");
             try
             {
                 // Each outer call pushes its own starting index of 0, so a nested or recursive
                 // noOfAttachments call walks the chain from the start without disturbing the
                 // caller's position.
                 stack.Push(0);
-                return MPRecruitingRequestCoCHelper.jzs(this);
+                return MPRecruitingRequestCoCHelper.noOfAttachments(this);
             }
             finally
             {
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                 // sharing it while outer calls are still in progress.
                 if (stack.Count <= 0)
                 {
-                    this.removeChainIndexStack("noOfAttachments");
+                    this.hyw("noOfAttachments");
                 }
             }
         }
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
         /// Returns the index stack for a chained method name. The dictionary and the stack are
         /// created on first use, so the result is never null.
         /// </summary>
-        private Stack<int> getChainIndexStack(string key)
+        private Stack<int> hyv(string key)
         {
             if (this.hxe == null)
             {
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             return stack;
         }
 
-        private void removeChainIndexStack(string key)
+        private void hyw(string key)
         {
             // Only reached after getChainIndexStack has run for the same record, so the dictionary
             // already exists here.
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool canDeleteNext(MPRecruitingRequest instance)
             {
-                Stack<int> indexStack = instance.getChainIndexStack("canDelete");
+                Stack<int> indexStack = instance.hyv("canDelete");
                 if ((indexStack != null) && (canDeleteList != null) && (indexStack.Count != 0))
                 {
                     int index = indexStack.Peek();
@@ -402,13 +402,13 @@ namespace Dynamics.AX.Application
                 }
                 // The record's own canDelete logic runs once the chain is used up. It also runs
                 // when no chain is active, for example when there is no entry on the index stack.
-                return instance.hxf();
+                return instance.canDelete_thunk();
             }
 
             [DebuggerHidden]
             public static bool caneditNext(MPRecruitingRequest instance)
             {
-                Stack<int> indexStack = instance.getChainIndexStack("canedit");
+                Stack<int> indexStack = instance.hyv("canedit");
                 if ((indexStack != null) && (caneditList != null) && (indexStack.Count != 0))
                 {
                     int index = indexStack.Peek();
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Falls back to the record's own canedit logic when the chain is empty or used up.
-                return instance.hxg();
+                return instance.canedit_thunk();
             }
         }
 

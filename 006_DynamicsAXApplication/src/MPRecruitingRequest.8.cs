@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is looked up by method name on this instance, so each method keeps its
                 // own position in its own chain.
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("getCurrentWorkflowStepName");
+                Stack<int> _callStackCounter0 = instance.hyv("getCurrentWorkflowStepName");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 // With no stack, no handler list or an empty stack there is no position to read,
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getCurrentWorkflowStepName_Orig();
+                return instance.getCurrentWorkflowStepName_thunk();
             }
 
             /// <summary>
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool jyg(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("isWorkflowItemAssignedToCurrentUser");
+                Stack<int> _callStackCounter0 = instance.hyv("isWorkflowItemAssignedToCurrentUser");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && isWorkflowItemAssignedToCurrentUserList != null && _callStackCounterRef0.Count != 0)
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.isWorkflowItemAssignedToCurrentUser_Orig();
+                return instance.isWorkflowItemAssignedToCurrentUser_thunk();
             }
 
             /// <summary>
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool jyh(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("canSubmit");
+                Stack<int> _callStackCounter0 = instance.hyv("canSubmit");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && canSubmitList != null && _callStackCounterRef0.Count != 0)
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.canSubmit_Orig();
+                return instance.hxj();
             }
 
             /// <summary>
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool jyi(global::Dynamics.AX.Application.MPRecruitingRequest instance, string _workflowNotesArgs, bool _specifyCheckStructuralValidity)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("canSubmitToWorkflow");
+                Stack<int> _callStackCounter0 = instance.hyv("canSubmitToWorkflow");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && canSubmitToWorkflowList != null && _callStackCounterRef0.Count != 0)
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // The standard logic receives both arguments as given.
-                return instance.canSubmitToWorkflow_Orig(_workflowNotesArgs, _specifyCheckStructuralValidity);
+                return instance.hxk(_workflowNotesArgs, _specifyCheckStructuralValidity);
             }
 
             /// <summary>
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool jyj(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("checkBudget");
+                Stack<int> _callStackCounter0 = instance.hyv("checkBudget");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && checkBudgetList != null && _callStackCounterRef0.Count != 0)
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.checkBudget_Orig();
+                return instance.hxl();
             }
 
             /// <summary>
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void jyk(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("convertToProject");
+                Stack<int> _callStackCounter0 = instance.hyv("convertToProject");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && convertToProjectList != null && _callStackCounterRef0.Count != 0)
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.convertToProject_Orig();
+                instance.hxm();
             }
 
             /// <summary>
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string jyl(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("displayContactPersonAlternateName");
+                Stack<int> _callStackCounter0 = instance.hyv("displayContactPersonAlternateName");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && displayContactPersonAlternateNameList != null && _callStackCounterRef0.Count != 0)
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.displayContactPersonAlternateName_Orig();
+                return instance.hxn();
             }
 
             /// <summary>
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string jym(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("displayContactPersonAlternatePhone");
+                Stack<int> _callStackCounter0 = instance.hyv("displayContactPersonAlternatePhone");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && displayContactPersonAlternatePhoneList != null && _callStackCounterRef0.Count != 0)
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.displayContactPersonAlternatePhone_Orig();
+                return instance.hxo();
             }
 
             /// <summary>
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string jyn(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("displayContactPersonName");
+                Stack<int> _callStackCounter0 = instance.hyv("displayContactPersonName");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && displayContactPersonNameList != null && _callStackCounterRef0.Count != 0)
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.displayContactPersonName_Orig();
+                return instance.hxp();
             }
 
             /// <summary>
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string jyo(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("displayContactPersonPhone");
+                Stack<int> _callStackCounter0 = instance.hyv("displayContactPersonPhone");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && displayContactPersonPhoneList != null && _callStackCounterRef0.Count != 0)
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.displayContactPersonPhone_Orig();
+                return instance.hxq();
             }
 
             /// <summary>
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void jyp(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("getNewNum");
+                Stack<int> _callStackCounter0 = instance.hyv("getNewNum");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && getNewNumList != null && _callStackCounterRef0.Count != 0)
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.getNewNum_Orig();
+                instance.hxr();
             }
 
             /// <summary>
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static WorkflowWorkItemTable jyq(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("getWorkflowWorkItemForCurrentUser");
+                Stack<int> _callStackCounter0 = instance.hyv("getWorkflowWorkItemForCurrentUser");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && getWorkflowWorkItemForCurrentUserList != null && _callStackCounterRef0.Count != 0)
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.getWorkflowWorkItemForCurrentUser_Orig();
+                return instance.getWorkflowWorkItemForCurrentUserCore();
             }
 
             /// <summary>
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool jyr(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("isWorkflowUserPermittedToEdit");
+                Stack<int> _callStackCounter0 = instance.hyv("isWorkflowUserPermittedToEdit");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && isWorkflowUserPermittedToEditList != null && _callStackCounterRef0.Count != 0)
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.isWorkflowUserPermittedToEdit_Orig();
+                return instance.isWorkflowUserPermittedToEditCore();
             }
 
             /// <summary>
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string jys(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("previewPaneTitle");
+                Stack<int> _callStackCounter0 = instance.hyv("previewPaneTitle");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && previewPaneTitleList != null && _callStackCounterRef0.Count != 0)
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.previewPaneTitle_Orig();
+                return instance.previewPaneTitleCore();
             }
 
             /// <summary>
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] jyt(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("showDocHandIcon");
+                Stack<int> _callStackCounter0 = instance.hyv("showDocHandIcon");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && showDocHandIconList != null && _callStackCounterRef0.Count != 0)
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.showDocHandIcon_Orig();
+                return instance.showDocHandIconCore();
             }
 
             /// <summary>
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void jyu(global::Dynamics.AX.Application.MPRecruitingRequest instance, MPWorkflowState _workflowState)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("updateWorkflowState");
+                Stack<int> _callStackCounter0 = instance.hyv("updateWorkflowState");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && updateWorkflowStateList != null && _callStackCounterRef0.Count != 0)
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.updateWorkflowState_Orig(_workflowState);
+                instance.updateWorkflowStateCore(_workflowState);
             }
 
             /// <summary>
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool jyv(global::Dynamics.AX.Application.MPRecruitingRequest instance, int _fieldId)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("validateField");
+                Stack<int> _callStackCounter0 = instance.hyv("validateField");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && validateFieldList != null && _callStackCounterRef0.Count != 0)
@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.validateField_Orig(_fieldId);
+                return instance.validateFieldCore(_fieldId);
             }
 
             /// <summary>
@@ -719,7 +719,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool jyw(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("validateWrite");
+                Stack<int> _callStackCounter0 = instance.hyv("validateWrite");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && validateWriteList != null && _callStackCounterRef0.Count != 0)
@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.validateWrite_Orig();
+                return instance.validateWriteBody();
             }
 
             /// <summary>
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool jyx(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("checkPositionForWorkflow");
+                Stack<int> _callStackCounter0 = instance.hyv("checkPositionForWorkflow");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && checkPositionForWorkflowList != null && _callStackCounterRef0.Count != 0)
@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.checkPositionForWorkflow_Orig();
+                return instance.checkPositionForWorkflowBody();
             }
 
             /// <summary>
@@ -795,7 +795,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void jyy(global::Dynamics.AX.Application.MPRecruitingRequest instance, long _recId, bool _isCorpPortal)
             {
-                Stack<int> _callStackCounter0 = MPRecruitingRequest.getConvertRecruitingToProjectCallStackCounter();
+                Stack<int> _callStackCounter0 = MPRecruitingRequest.getConvertRecruitingToProjectCallStack();
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && convertRecruitingToProjectList != null && _callStackCounterRef0.Count != 0)
@@ -816,7 +816,7 @@ namespace Dynamics.AX.Application
 
                 // Reached when there is no stack, no handler list, an empty stack or a used-up
                 // chain.
-                MPRecruitingRequest.convertRecruitingToProject_Orig(_recId, _isCorpPortal);
+                MPRecruitingRequest.convertRecruitingToProjectBody(_recId, _isCorpPortal);
             }
 
             /// <summary>
@@ -826,7 +826,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool jyz(global::Dynamics.AX.Application.MPRecruitingRequest instance, string _recruitingId)
             {
-                Stack<int> _callStackCounter0 = MPRecruitingRequest.getExistCallStackCounter();
+                Stack<int> _callStackCounter0 = MPRecruitingRequest.getExistCallStack();
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && existList != null && _callStackCounterRef0.Count != 0)
@@ -843,7 +843,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPRecruitingRequest.exist_Orig(_recruitingId);
+                return MPRecruitingRequest.existBody(_recruitingId);
             }
 
             /// <summary>
@@ -852,7 +852,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static MPRecruitingRequest jza(global::Dynamics.AX.Application.MPRecruitingRequest instance, string _recruitingId, bool _forUpdate, bool _update)
             {
-                Stack<int> _callStackCounter0 = MPRecruitingRequest.getFindCallStackCounter();
+                Stack<int> _callStackCounter0 = MPRecruitingRequest.getFindExecutionCounter();
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && findList != null && _callStackCounterRef0.Count != 0)
@@ -869,7 +869,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPRecruitingRequest.find_Orig(_recruitingId, _forUpdate, _update);
+                return MPRecruitingRequest.findImpl(_recruitingId, _forUpdate, _update);
             }
 
             /// <summary>
@@ -878,7 +878,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static MPRecruitingRequest jzb(global::Dynamics.AX.Application.MPRecruitingRequest instance, long _recId, bool _forUpdate, bool _update)
             {
-                Stack<int> _callStackCounter0 = MPRecruitingRequest.getFindRecIdCallStackCounter();
+                Stack<int> _callStackCounter0 = MPRecruitingRequest.getFindRecIdExecutionCounter();
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && findRecIdList != null && _callStackCounterRef0.Count != 0)
@@ -895,7 +895,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return MPRecruitingRequest.findRecId_Orig(_recId, _forUpdate, _update);
+                return MPRecruitingRequest.findRecIdImpl(_recId, _forUpdate, _update);
             }
 
             /// <summary>
@@ -905,7 +905,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void jzc(global::Dynamics.AX.Application.MPRecruitingRequest instance)
             {
-                Stack<int> _callStackCounter0 = instance.getCallStackCounter("initValue");
+                Stack<int> _callStackCounter0 = instance.hyv("initValue");
 
                 Stack<int> _callStackCounterRef0 = _callStackCounter0;
                 if (_callStackCounter0 != null && initValueList != null && _callStackCounterRef0.Count != 0)
@@ -938,7 +938,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.initValue_Orig();
+                instance.initValueImpl();
             }
         }
     }

@@ -8,14 +8,14 @@ namespace Dynamics.AX.Application
             /// Runs the chain for numberOfOnBoardWorkers. The top of the instance's int stack for
             /// this method name is the index of the next registered handler to try. Each handler is
             /// called with the instance, and when no handler is left the call ends in
-            /// instance.hyf(). Every other method in this helper follows the same steps; only the
+            /// instance.numberOfOnBoardWorkersImpl(). Every other method in this helper follows the same steps; only the
             /// lists, delegate type and ending call differ.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
             public static int numberOfOnBoardWorkers(MPRecruitingRequest instance)
             {
                 // A null stack, a null handler list or an empty stack all send the call straight
-                // to instance.hyf(), so a class with no handlers works without any setup.
+                // to instance.numberOfOnBoardWorkersImpl(), so a class with no handlers works without any setup.
                 var cache = instance.hyv("numberOfOnBoardWorkers");
                 if (cache != null && Dynamics.AX.Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfOnBoardWorkersList != null && cache.Count != 0)
                 {
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
 
                         // No matching handler is left. The past-the-end index is stored so that
                         // later calls in this chain do not scan again and fall through to
-                        // instance.hyf().
+                        // instance.numberOfOnBoardWorkersImpl().
                         if (idx >= Dynamics.AX.Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfOnBoardWorkersList.Count)
                         {
                             // Pop and Push replace the top value instead of adding a new frame, so
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
 
                 // This is the end of the chain, reached when there are no handlers or all of them
                 // have been used or skipped.
-                return instance.hyf();
+                return instance.numberOfOnBoardWorkersImpl();
             }
 
             /// <summary>
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                             ++idx;
                         }
 
-                        // Once the handlers are used up, instance.hym(fieldId) runs.
+                        // Once the handlers are used up, instance.modifiedFieldImpl(fieldId) runs.
                         if (idx >= Dynamics.AX.Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.modifiedFieldList.Count)
                         {
                             cache.Pop();
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.hym(fieldId);
+                instance.modifiedFieldImpl(fieldId);
             }
 
             /// <summary>
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hyn();
+                return instance.allowDeleteImpl();
             }
 
             /// <summary>
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hyo();
+                return instance.allowEditImpl();
             }
 
             /// <summary>
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hyp();
+                return instance.allowCancelImpl();
             }
 
             /// <summary>
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.hyq();
+                instance.insertImpl();
             }
 
             /// <summary>
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hyr();
+                return instance.dispPositionDescImpl();
             }
 
             /// <summary>
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hys();
+                return instance.dispPositionDescArImpl();
             }
 
             /// <summary>
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hyt();
+                return instance.hasAttachmentImpl();
             }
 
             /// <summary>
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.hyu();
+                return instance.noOfAttachmentsImpl();
             }
         }
         public partial class MPRecruitingRequestDebuggerProxy

@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
 		public static XppPrePostDelegate prePostDelegate84;
 
 		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-		private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callDepthByMethod;
+		private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> hxe;
 
 		public long AlternateWorkerContact
 		{

@@ -138,7 +138,7 @@ public partial class MPRevPostPaycycle : MPPostTransaction
 
 
             // This is reached once every applicable wrapper has run, or when none applies.
-            return instance.bjl();
+            return instance.canGoBatchJournalInner();
 
         }
 
@@ -184,7 +184,7 @@ public partial class MPRevPostPaycycle : MPPostTransaction
             }
 
 
-            return instance.bjm();
+            return instance.dialogInner();
 
         }
 
@@ -232,7 +232,7 @@ public partial class MPRevPostPaycycle : MPPostTransaction
 
             }
 
-            instance.bjn(arg0);
+            instance.dialogPostRunInner(arg0);
 
         }
 
@@ -278,7 +278,7 @@ public partial class MPRevPostPaycycle : MPPostTransaction
             }
 
 
-            return instance.bjo();
+            return instance.getFromDialogInner();
 
         }
 
@@ -324,7 +324,7 @@ public partial class MPRevPostPaycycle : MPPostTransaction
             }
 
 
-            return instance.bjp();
+            return instance.initInner();
 
         }
 
@@ -370,7 +370,7 @@ public partial class MPRevPostPaycycle : MPPostTransaction
             }
 
 
-            return instance.bjq();
+            return instance.packInner();
 
         }
 
@@ -491,7 +491,7 @@ public partial class MPRevPostPaycycle : MPPostTransaction
 
             // The base posting receives all twenty arguments. This is reached when the chain is
             // exhausted or no wrapper matches.
-            instance.bjs(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, arg16, arg17, arg18, arg19);
+            instance.postSubLedgerImpl(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, arg15, arg16, arg17, arg18, arg19);
 
         }
 
@@ -538,7 +538,7 @@ public partial class MPRevPostPaycycle : MPPostTransaction
 
             }
 
-            instance.bjt();
+            instance.commitPostSubLedgerImpl();
 
         }
 
@@ -628,7 +628,7 @@ public partial class MPRevPostPaycycle : MPPostTransaction
             }
 
 
-            return instance.bjv();
+            return instance.runsImpersonated();
 
         }
 

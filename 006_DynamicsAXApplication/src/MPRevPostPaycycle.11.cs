@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.bjw(_params);
+				return instance.unpack(_params);
 			}
 			[DebuggerHidden()]
 			public static bool ihw(MPRevPostPaycycle instance, XppObjectBase _caller, bool _checkPeriod)
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				return instance.bjx(_caller, _checkPeriod);
+				return instance.validateBody(_caller, _checkPeriod);
 			}
 			[DebuggerHidden()]
 			public static MPPostPaycycle ihx(MPRevPostPaycycle instance, Args _args)

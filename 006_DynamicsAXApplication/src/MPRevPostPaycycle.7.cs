@@ -244,13 +244,13 @@ namespace Dynamics.AX.Application
             {
                 // The stack counts nested entries for this method. The exit hook fires only when
                 // the outermost call unwinds.
-                Stack<int> _parmStack = _xppCocStatic_enter("run");
+                Stack<int> _parmStack = bkb("run");
                 
                 try
                 {
                     _parmStack.Push(0);
                     
-                    MPRevPostPaycycle.MPRevPostPaycycleCoCHelper.run(this);
+                    MPRevPostPaycycle.MPRevPostPaycycleCoCHelper.iht(this);
                 }
                 finally
                 {
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
                     // runs once per top-level call even when the helper re-enters run.
                     if (_parmStack.Count <= 0)
                     {
-                        _xppCocStatic_exit("run");
+                        bkc("run");
                     }
                 }
             }

@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bji;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bjj;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string,System.Collections.Generic.Stack<int>> callStacks;
+        private System.Collections.Generic.Dictionary<string,System.Collections.Generic.Stack<int>> bjk;
 
         [System.Diagnostics.DebuggerHiddenAttribute]
         protected MPRevPostPaycycle()

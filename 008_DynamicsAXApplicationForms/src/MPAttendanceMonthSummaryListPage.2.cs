@@ -99,9 +99,9 @@ namespace Dynamics.AX.Application.Forms
                 // The per-method depth stack tracks nested calls through the extension chain; the
                 // entry is released only once the outermost call unwinds, even if an extension
                 // throws.
-                stackDepth = agj("lastValueDataAreaId");
+                stackDepth = __getStack("lastValueDataAreaId");
                 stackDepth.Push(0);
-                return MPAttendanceMonthSummaryListPageCoCHelper.eed(this);
+                return MPAttendanceMonthSummaryListPageCoCHelper.lastValueDataAreaId(this);
             }
             finally
             {
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (stackDepth.Count <= 0)
                 {
-                    agk("lastValueDataAreaId");
+                    __removeStack("lastValueDataAreaId");
                 }
             }
         }
@@ -202,9 +202,9 @@ namespace Dynamics.AX.Application.Forms
 
             try
             {
-                stackDepth = agj("initParmDefault");
+                stackDepth = __getStack("initParmDefault");
                 stackDepth.Push(0);
-                MPAttendanceMonthSummaryListPageCoCHelper.eee(this);
+                MPAttendanceMonthSummaryListPageCoCHelper.initParmDefault(this);
             }
             finally
             {
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (stackDepth.Count <= 0)
                 {
-                    agk("initParmDefault");
+                    __removeStack("initParmDefault");
                 }
             }
         }
@@ -265,9 +265,9 @@ namespace Dynamics.AX.Application.Forms
 
             try
             {
-                stackDepth = agj("close");
+                stackDepth = __getStack("close");
                 stackDepth.Push(0);
-                MPAttendanceMonthSummaryListPageCoCHelper.eef(this);
+                MPAttendanceMonthSummaryListPageCoCHelper.close(this);
             }
             finally
             {
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (stackDepth.Count <= 0)
                 {
-                    agk("close");
+                    __removeStack("close");
                 }
             }
         }
@@ -325,9 +325,9 @@ namespace Dynamics.AX.Application.Forms
 
             try
             {
-                stackDepth = agj("displayDimensionValueColumns");
+                stackDepth = __getStack("displayDimensionValueColumns");
                 stackDepth.Push(0);
-                MPAttendanceMonthSummaryListPageCoCHelper.eeg(this);
+                MPAttendanceMonthSummaryListPageCoCHelper.displayDimensionValueColumns(this);
             }
             finally
             {
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (stackDepth.Count <= 0)
                 {
-                    agk("displayDimensionValueColumns");
+                    __removeStack("displayDimensionValueColumns");
                 }
             }
         }
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // When the dimension toggle is off, no query runs and every dimension column is
                 // hidden.
-                if (TrueFalseHelper.TrueFalse(afo.value()))
+                if (TrueFalseHelper.TrueFalse(DisplayDimensionValuesControl.value()))
                 {
                     // The ledger's dimension attribute set decides which attributes get columns.
                     dimensionAttributeSetId = DimensionCache.getDimensionAttributeSetForLedger();
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application.Forms
             // With no extensions registered, agf carries out the initialization directly.
             if (MPAttendanceMonthSummaryListPageCoCHelper.initList.Count <= 0)
             {
-                agf();
+                initImplementation();
                 return;
             }
 
@@ -549,9 +549,9 @@ namespace Dynamics.AX.Application.Forms
 
             try
             {
-                stackDepth = agj("init");
+                stackDepth = __getStack("init");
                 stackDepth.Push(0);
-                MPAttendanceMonthSummaryListPageCoCHelper.eeh(this);
+                MPAttendanceMonthSummaryListPageCoCHelper.init(this);
             }
             finally
             {
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (stackDepth.Count <= 0)
                 {
-                    agk("init");
+                    __removeStack("init");
                 }
             }
         }

@@ -142,16 +142,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> @stack = null;
                 try
                 {
-                    @stack = MethodStacks("populateTempTable");
+                    @stack = __getStack("populateTempTable");
                     @stack.Push(0);
-                    MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.populateTempTableChain(this);
+                    MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.populateTempTable(this);
                 }
                 finally
                 {
                     @stack.Pop();
                     if (@stack.Count <= 0)
                     {
-                        ClearMethodStacks("populateTempTable");
+                        __removeStack("populateTempTable");
                     }
                 }
             }
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
         			// Only four arguments are passed, so the three "all" flags take their default
         			// of true and replace the grouping and dimension values read from the controls
         			// here. The returned buffer replaces the form's temp table.
-        			this.MPAttendanceMonthSummaryTmp = populateTempTable_local(this.MPAttendanceMonthSummaryTmp, groupByPaygroup.@checked(), dimAttributePayGroup.value(), groupBy.selection() != (int)Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker);
+        			this.MPAttendanceMonthSummaryTmp = populateTempTable_local(this.MPAttendanceMonthSummaryTmp, GroupByPaygroupControl.@checked(), DimensionAttributeRecIdControl.value(), GroupByControl.selection() != (int)Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker);
         			#line 210
 
         			if (afi != null)
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application.Forms
             	
             	#region Method populateTempTable_local
             	{
-            		return populateTempTable_localImplementation(_tmp, groupByPaygroupParam, _dimAttributeRecId, _showPayDimension, _bAllGroups, _bAllDims, _bAllPayDims);
+            		return agh(_tmp, groupByPaygroupParam, _dimAttributeRecId, _showPayDimension, _bAllGroups, _bAllDims, _bAllPayDims);
             	}
             	#endregion
             }
@@ -261,9 +261,9 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> @stack = null;
                 try
                 {
-                    @stack = MethodStacks("populateTempTable_local");
+                    @stack = __getStack("populateTempTable_local");
                     @stack.Push(0);
-                    return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.populateTempTable_localChain(this, _tmp, groupByPaygroupParam, _dimAttributeRecId, _showPayDimension, _bAllGroups, _bAllDims, _bAllPayDims);
+                    return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.populateTempTable_local(this, _tmp, groupByPaygroupParam, _dimAttributeRecId, _showPayDimension, _bAllGroups, _bAllDims, _bAllPayDims);
                 }
                 finally
                 {
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application.Forms
                     @stack.Pop();
                     if (@stack.Count <= 0)
                     {
-                        ClearMethodStacks("populateTempTable_local");
+                        __removeStack("populateTempTable_local");
                     }
                 }
             }

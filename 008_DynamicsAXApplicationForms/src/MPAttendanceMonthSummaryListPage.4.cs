@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
 			XppPrePostArgs prePostArgs = null;
 			DefaultDimensionView dimensionView = null;
 			HcmEmployment employment = null, employmentFilter = null;
-			HcmWorker worker = null;
+			Dynamics.AX.Application.HcmWorker worker = null;
 			Dynamics.AX.Application.MPAttendanceSummary attendanceSummary = null;
 			int secondsPerHour = 3600;
 			bool inPublisherScope = false;
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application.Forms
 				_tmp.Find(_tmp.__tablehandle());
 				_tmp.DeleteAll();
 				employmentFilter = new HcmEmployment();
-				worker = new HcmWorker();
+				worker = new Dynamics.AX.Application.HcmWorker();
 				attendanceSummary = new Dynamics.AX.Application.MPAttendanceSummary();
 
 				// One line per worker with attendance in the period and employment in the selected legal entity.
@@ -116,13 +116,13 @@ namespace Dynamics.AX.Application.Forms
 				// The range bounds aft and afu are inclusive. If aft is later than afu, nothing
 				// matches and the result has no rows.
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-					PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceSummary, Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID), new valueNode(aft.dateValue()), OperatorGreaterOrEqual),
-					PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceSummary, Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID), new valueNode(afu.dateValue()), OperatorLessOrEqual),
+					PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceSummary, Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID), new valueNode(FromDateControl.dateValue()), OperatorGreaterOrEqual),
+					PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(attendanceSummary, Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID), new valueNode(ToDateControl.dateValue()), OperatorLessOrEqual),
 					OperatorAnd), attendanceSummary);
 				worker.Join(0, attendanceSummary, worker.__tablehandle());
 				FieldList workerFields = new FieldList();
-				workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, NoAggregate);
-				workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, NoAggregate);
+				workerFields.Add(Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, NoAggregate);
+				workerFields.Add(Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, NoAggregate);
 				worker.AggregationList(workerFields);
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
 					PredefinedFunctions.newFieldExpr(worker, PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId")),
@@ -135,12 +135,12 @@ namespace Dynamics.AX.Application.Forms
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
 					PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employmentFilter, HcmEmployment.__k_Worker_ID), PredefinedFunctions.newFieldExpr(attendanceSummary, Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID), OperatorEqual),
 					PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newBinNode(new valueNode(afv.value()), new valueNode(0), OperatorEqual),
-						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employmentFilter, HcmEmployment.__k_LegalEntity_ID), new valueNode(afv.value()), OperatorEqual),
+						PredefinedFunctions.newBinNode(new valueNode(CompanyInfoFilterControl.value()), new valueNode(0), OperatorEqual),
+						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employmentFilter, HcmEmployment.__k_LegalEntity_ID), new valueNode(CompanyInfoFilterControl.value()), OperatorEqual),
 						OperatorOr),
 					OperatorAnd), employmentFilter);
 				Dictionary<Common, FieldList> workerGroup = PredefinedFunctions.GetFieldQCollection();
-				PredefinedFunctions.AddFieldQ(workerGroup, worker, worker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, GroupFieldIndex, GroupOrderAscending);
+				PredefinedFunctions.AddFieldQ(workerGroup, worker, worker.__tablehandle(), Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, GroupFieldIndex, GroupOrderAscending);
 				PredefinedFunctions.GroupQ(workerGroup);
 				Dictionary<Common, FieldList> attendanceGroup = PredefinedFunctions.GetFieldQCollection();
 				PredefinedFunctions.AddFieldQ(attendanceGroup, attendanceSummary, attendanceSummary.__tablehandle(), Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID, GroupFieldIndex, GroupOrderAscending);
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application.Forms
 					// personnel number descending. Each subtotal row carries SortIndex 0 and
 					// IsSummaryLine Yes, while a detail row has neither, which keeps the two kinds
 					// apart for the name pass below.
-					if (afp.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.DimensionWithDetails)
+					if (GroupByControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.DimensionWithDetails)
 					{
 						// Detail lines per worker.
 						_tmp.InsertPrepare();
@@ -560,8 +560,8 @@ namespace Dynamics.AX.Application.Forms
 		private void executeWorkerTotalsUpdate(UserConnection connection, string tableName, string setClause, string sourceSelect, string whereClause, int attendanceStatus)
 		{
 			object[] whereArgs = new object[3];
-			whereArgs[0] = string.Format("{0:yyyy-MM-dd}", aft.dateValue());
-			whereArgs[1] = string.Format("{0:yyyy-MM-dd}", afu.dateValue());
+			whereArgs[0] = string.Format("{0:yyyy-MM-dd}", FromDateControl.dateValue());
+			whereArgs[1] = string.Format("{0:yyyy-MM-dd}", ToDateControl.dateValue());
 			whereArgs[2] = attendanceStatus;
 			string sqlStatement = PredefinedFunctions.strfmt("UPDATE %1 ", new object[] { tableName })
 				+ setClause

@@ -275,7 +275,7 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dy
                 try
                 {
                     __stack_recursion_guard_coc_proxy_refresh.Push(0);
-                    MPAttendanceMonthSummaryListPageCoCHelper.__original_0_refresh(this);
+                    MPAttendanceMonthSummaryListPageCoCHelper.refresh(this);
                 }
                 finally
                 {

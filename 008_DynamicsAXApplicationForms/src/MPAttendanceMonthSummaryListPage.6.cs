@@ -21,8 +21,8 @@ namespace Dynamics.AX.Application.Forms
                     // period from the totals shown.
                     summaryFilter.attStatus = MPAttStatus.AbsentWODLVTOVT;
                     summaryFilter.worker = form.MPAttendanceMonthSummaryTmp.Worker;
-                    summaryFilter.fromDate = form.fromDate.dateValue();
-                    summaryFilter.toDate = form.toDate.dateValue();
+                    summaryFilter.fromDate = form.FromDateControl.dateValue();
+                    summaryFilter.toDate = form.ToDateControl.dateValue();
 
                     args = new Args();
                     args.parmObject(summaryFilter);
@@ -81,8 +81,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     summaryFilter.attStatus = MPAttStatus.EarlyLeave;
                     summaryFilter.worker = form.MPAttendanceMonthSummaryTmp.Worker;
-                    summaryFilter.fromDate = form.fromDate.dateValue();
-                    summaryFilter.toDate = form.toDate.dateValue();
+                    summaryFilter.fromDate = form.FromDateControl.dateValue();
+                    summaryFilter.toDate = form.ToDateControl.dateValue();
 
                     args = new Args();
                     args.parmObject(summaryFilter);
@@ -128,8 +128,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     summaryFilter.attStatus = MPAttStatus.Late;
                     summaryFilter.worker = form.MPAttendanceMonthSummaryTmp.Worker;
-                    summaryFilter.fromDate = form.fromDate.dateValue();
-                    summaryFilter.toDate = form.toDate.dateValue();
+                    summaryFilter.fromDate = form.FromDateControl.dateValue();
+                    summaryFilter.toDate = form.ToDateControl.dateValue();
 
                     args = new Args();
                     args.parmObject(summaryFilter);
@@ -175,8 +175,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     summaryFilter.attStatus = MPAttStatus.MissingPunch;
                     summaryFilter.worker = form.MPAttendanceMonthSummaryTmp.Worker;
-                    summaryFilter.fromDate = form.fromDate.dateValue();
-                    summaryFilter.toDate = form.toDate.dateValue();
+                    summaryFilter.fromDate = form.FromDateControl.dateValue();
+                    summaryFilter.toDate = form.ToDateControl.dateValue();
 
                     args = new Args();
                     args.parmObject(summaryFilter);
@@ -223,8 +223,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     summaryFilter.attStatus = MPAttStatus.OTCHOvertime;
                     summaryFilter.worker = form.MPAttendanceMonthSummaryTmp.Worker;
-                    summaryFilter.fromDate = form.fromDate.dateValue();
-                    summaryFilter.toDate = form.toDate.dateValue();
+                    summaryFilter.fromDate = form.FromDateControl.dateValue();
+                    summaryFilter.toDate = form.ToDateControl.dateValue();
 
                     args = new Args();
                     args.parmObject(summaryFilter);
@@ -271,8 +271,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     summaryFilter.attStatus = MPAttStatus.MissingPunch;
                     summaryFilter.worker = form.MPAttendanceMonthSummaryTmp.Worker;
-                    summaryFilter.fromDate = form.fromDate.dateValue();
-                    summaryFilter.toDate = form.toDate.dateValue();
+                    summaryFilter.fromDate = form.FromDateControl.dateValue();
+                    summaryFilter.toDate = form.ToDateControl.dateValue();
 
                     args = new Args();
                     args.parmObject(summaryFilter);
@@ -363,21 +363,21 @@ namespace Dynamics.AX.Application.Forms
                 // refresh, so the user cannot turn it back on while grouping by worker.
                 if (this.selection() == (int)ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker)
                 {
-                    form.displayDimensionValues.value(0);
+                    form.DisplayDimensionValuesControl.value(0);
                     element.refresh();
-                    form.displayDimensionValues.visible(false);
+                    form.DisplayDimensionValuesControl.visible(false);
                 }
                 else
                 {
                     // With any other grouping, the list is refreshed only while dimension values
                     // are shown. When the box is cleared, a change of grouping just makes the box
                     // visible again and leaves the list as it is.
-                    if (form.displayDimensionValues.value() != 0)
+                    if (form.DisplayDimensionValuesControl.value() != 0)
                     {
                         element.refresh();
                     }
 
-                    form.displayDimensionValues.visible(true);
+                    form.DisplayDimensionValuesControl.visible(true);
                 }
                 return ret;
             }

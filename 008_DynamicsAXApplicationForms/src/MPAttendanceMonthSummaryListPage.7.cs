@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application.Forms
                     // window, not only today. So employments that were active at any point in the
                     // period are included. Each date is turned into a datetime at midnight (time
                     // 0).
-                    query.validTimeStateDateTimeRange(DateTimeUtil.newDateTime(form.fromDateControl.dateValue(), 0), DateTimeUtil.newDateTime(form.toDateControl.dateValue(), 0));
+                    query.validTimeStateDateTimeRange(DateTimeUtil.newDateTime(form.FromDateControl.dateValue(), 0), DateTimeUtil.newDateTime(form.ToDateControl.dateValue(), 0));
                     
                     qbdsCompanyInfo           = query.addDataSource(CompanyInfo.__k_CompanyInfoId);
                     qbdsHcmEmployment         = qbdsCompanyInfo.addDataSource(HcmEmployment.__k_HcmEmploymentId);
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
                     // without attendance in the period are still listed. Global.queryRange builds
                     // a from..to range, and both ends are included.
                     qbdsMPAttendanceSummary.addRange(global::Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID)
-                                                    .value(Global.queryRange(form.fromDateControl.dateValue(), form.toDateControl.dateValue()));
+                                                    .value(Global.queryRange(form.FromDateControl.dateValue(), form.ToDateControl.dateValue()));
                     
                     sysTableLookup.parmQuery(query);
    
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application.Forms
                     // Picking an explicit from date clears the reference date. After that, the
                     // shown range no longer claims to be a pay-cycle cutoff period. The reference
                     // date control sets these same dates, so the two filters never disagree.
-                    form.referenceDateControl.dateValue(Global.dateNull());
+                    form.ReferenceDateFilterControl.dateValue(Global.dateNull());
                     _ret_ = base.modified();
                     element.refresh();
                     return _ret_;
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // This clears the reference date for the same reason as the from date control:
                     // an explicit bound replaces the pay-cycle period.
-                    form.referenceDateControl.dateValue(Global.dateNull());
+                    form.ReferenceDateFilterControl.dateValue(Global.dateNull());
                     _ret_ = base.modified();
                     element.refresh();
                     return _ret_;
@@ -595,15 +595,15 @@ namespace Dynamics.AX.Application.Forms
                     // position 2 is the cutoff end (qpeek indexes from 1). Those two dates
                     // overwrite the from and to controls, so a reference date always replaces any
                     // explicit range.
-                    object[] cutOffDates = element.getCutoffDates(form.referenceDateControl.dateValue());
+                    object[] cutOffDates = element.getCutoffDates(form.ReferenceDateFilterControl.dateValue());
                     cutOffStartDate = CastHelper.ObjectToDate(PredefinedFunctions.qpeek(cutOffDates, 1));
                     cutOffEndDate = CastHelper.ObjectToDate(PredefinedFunctions.qpeek(cutOffDates, 2));
 
                     // The date controls are set through dateValue, not by the user. So the from
                     // and to modified handlers do not run here, and the reference date just chosen
                     // is not cleared again.
-                    form.fromDateControl.dateValue(cutOffStartDate);
-                    form.toDateControl.dateValue(cutOffEndDate);
+                    form.FromDateControl.dateValue(cutOffStartDate);
+                    form.ToDateControl.dateValue(cutOffEndDate);
 
                     element.refresh();
                     return _ret_;
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application.Forms
                     // no range on DimensionAttribute, so every dimension attribute is offered. Any
                     // other grouping limits the list to attributes that occur on employments with
                     // attendance in the period.
-                    if (form.groupByControl.selection() != (int)ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker)
+                    if (form.GroupByControl.selection() != (int)ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker)
                     {
                         defaultDimensionView.Search(defaultDimensionView.__tablehandle());
 
@@ -688,11 +688,11 @@ namespace Dynamics.AX.Application.Forms
                                 PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newBinNode(
                                         PredefinedFunctions.newFieldExpr(mpAttendanceSummary, global::Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID),
-                                        new valueNode(form.fromDateControl.dateValue()),
+                                        new valueNode(form.FromDateControl.dateValue()),
                                         OperatorGreaterOrEqual),
                                     PredefinedFunctions.newBinNode(
                                         PredefinedFunctions.newFieldExpr(mpAttendanceSummary, global::Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID),
-                                        new valueNode(form.toDateControl.dateValue()),
+                                        new valueNode(form.ToDateControl.dateValue()),
                                         OperatorLessOrEqual),
                                     OperatorAnd),
                                 OperatorAnd),
@@ -774,7 +774,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The per-instance stack holds the index of the next extension to run in the
                 // getCurrentList chain. Each nested next call moves it forward by one.
-                Stack<int> stack = instance.getChainOfCommandStack("getCurrentList");
+                Stack<int> stack = instance.__getStack("getCurrentList");
                 if (stack != null && MPAttendanceMonthSummaryListPageCoCHelper.getCurrentListList != null && stack.Count > 0)
                 {
                     int i;
@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Reached when no chain is active or all matching extensions have already run. The
                 // base implementation ends the chain.
-                return instance.getCurrentListOriginal();
+                return instance.getCurrentList_Base();
             }
         }    
     }

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
                 // The stack is keyed by the action name, so each action keeps its own chain
                 // position. A null stack means no chain is in progress for this action, and the
                 // standard behaviour runs directly.
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("setCurrentList");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("setCurrentList");
                 if (isStackPresent != null)
                 {
                     if (setCurrentListList != null)
@@ -62,7 +62,7 @@ while (index<setCurrentListTypeList.Count && !(instance.GetType().Equals(setCurr
 
                 // Reached when there is no chain, no registered extensions, or no remaining match.
                 // This runs the page's own standard behaviour.
-                instance.setCurrentListBase(arg0);
+                instance.setCurrentList_Base(arg0);
             }
 
             /// <summary>
@@ -72,7 +72,7 @@ while (index<setCurrentListTypeList.Count && !(instance.GetType().Equals(setCurr
             [System.Diagnostics.DebuggerHidden]
             public static object[] getCutoffDates(MPAttendanceMonthSummaryListPage instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("getCutoffDates");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("getCutoffDates");
                 if (isStackPresent != null)
                 {
                     if (getCutoffDatesList != null)
@@ -100,7 +100,7 @@ while (index<getCutoffDatesTypeList.Count && !(instance.GetType().Equals(getCuto
                     }
                 }
 
-                return instance.getCutoffDatesBase(arg0);
+                return instance.getCutoffDates_Base(arg0);
             }
 
             /// <summary>
@@ -110,7 +110,7 @@ while (index<getCutoffDatesTypeList.Count && !(instance.GetType().Equals(getCuto
             [System.Diagnostics.DebuggerHidden]
             public static object[] pack(MPAttendanceMonthSummaryListPage instance)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("pack");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("pack");
                 if (isStackPresent != null)
                 {
                     if (packList != null)
@@ -136,7 +136,7 @@ while (index<packTypeList.Count && !(instance.GetType().Equals(packTypeList[inde
                     }
                 }
 
-                return instance.packBase();
+                return instance.pack_Base();
             }
 
             /// <summary>
@@ -146,7 +146,7 @@ while (index<packTypeList.Count && !(instance.GetType().Equals(packTypeList[inde
             [System.Diagnostics.DebuggerHidden]
             public static bool unpack(MPAttendanceMonthSummaryListPage instance, object[] arg0)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("unpack");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("unpack");
                 if (isStackPresent != null)
                 {
                     if (unpackList != null)
@@ -172,7 +172,7 @@ while (index<unpackTypeList.Count && !(instance.GetType().Equals(unpackTypeList[
                     }
                 }
 
-                return instance.unpackBase(arg0);
+                return instance.unpackCore(arg0);
             }
 
             /// <summary>
@@ -181,7 +181,7 @@ while (index<unpackTypeList.Count && !(instance.GetType().Equals(unpackTypeList[
             [System.Diagnostics.DebuggerHidden]
             public static string lastValueDataAreaId(MPAttendanceMonthSummaryListPage instance)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("lastValueDataAreaId");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("lastValueDataAreaId");
                 if (isStackPresent != null)
                 {
                     if (lastValueDataAreaIdList != null)
@@ -207,7 +207,7 @@ while (index<lastValueDataAreaIdTypeList.Count && !(instance.GetType().Equals(la
                     }
                 }
 
-                return instance.lastValueDataAreaIdBase();
+                return instance.lastValueDataAreaIdCore();
             }
 
             /// <summary>
@@ -216,7 +216,7 @@ while (index<lastValueDataAreaIdTypeList.Count && !(instance.GetType().Equals(la
             [System.Diagnostics.DebuggerHidden]
             public static void initParmDefault(MPAttendanceMonthSummaryListPage instance)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("initParmDefault");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("initParmDefault");
                 if (isStackPresent != null)
                 {
                     if (initParmDefaultList != null)
@@ -243,7 +243,7 @@ while (index<initParmDefaultTypeList.Count && !(instance.GetType().Equals(initPa
                     }
                 }
 
-                instance.initParmDefaultBase();
+                instance.initParmDefaultCore();
             }
 
             /// <summary>
@@ -253,7 +253,7 @@ while (index<initParmDefaultTypeList.Count && !(instance.GetType().Equals(initPa
             [System.Diagnostics.DebuggerHidden]
             public static void close(MPAttendanceMonthSummaryListPage instance)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("close");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("close");
                 if (isStackPresent != null)
                 {
                     if (closeList != null)
@@ -280,7 +280,7 @@ while (index<closeTypeList.Count && !(instance.GetType().Equals(closeTypeList[in
                     }
                 }
 
-                instance.closeBase();
+                instance.closeCore();
             }
 
             /// <summary>
@@ -289,7 +289,7 @@ while (index<closeTypeList.Count && !(instance.GetType().Equals(closeTypeList[in
             [System.Diagnostics.DebuggerHidden]
             public static void displayDimensionValueColumns(MPAttendanceMonthSummaryListPage instance)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("displayDimensionValueColumns");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("displayDimensionValueColumns");
                 if (isStackPresent != null)
                 {
                     if (displayDimensionValueColumnsList != null)
@@ -316,7 +316,7 @@ while (index<displayDimensionValueColumnsTypeList.Count && !(instance.GetType().
                     }
                 }
 
-                instance.displayDimensionValueColumnsBase();
+                instance.displayDimensionValueColumnsCore();
             }
 
             /// <summary>
@@ -325,7 +325,7 @@ while (index<displayDimensionValueColumnsTypeList.Count && !(instance.GetType().
             [System.Diagnostics.DebuggerHidden]
             public static void init(MPAttendanceMonthSummaryListPage instance)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("init");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("init");
                 if (isStackPresent != null)
                 {
                     if (initList != null)
@@ -352,7 +352,7 @@ while (index<initTypeList.Count && !(instance.GetType().Equals(initTypeList[inde
                     }
                 }
 
-                instance.initBase();
+                instance.initImplementation();
             }
 
             /// <summary>
@@ -361,7 +361,7 @@ while (index<initTypeList.Count && !(instance.GetType().Equals(initTypeList[inde
             [System.Diagnostics.DebuggerHidden]
             public static void populateTempTable(MPAttendanceMonthSummaryListPage instance)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("populateTempTable");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("populateTempTable");
                 if (isStackPresent != null)
                 {
                     if (populateTempTableList != null)
@@ -388,7 +388,7 @@ while (index<populateTempTableTypeList.Count && !(instance.GetType().Equals(popu
                     }
                 }
 
-                instance.populateTempTableBase();
+                instance.populateTempTableImplementation();
             }
 
             /// <summary>
@@ -398,7 +398,7 @@ while (index<populateTempTableTypeList.Count && !(instance.GetType().Equals(popu
             [System.Diagnostics.DebuggerHidden]
             public static MPAttendanceMonthSummaryTmp populateTempTable_local(MPAttendanceMonthSummaryListPage instance, MPAttendanceMonthSummaryTmp arg0, bool arg1, long arg2, bool arg3, bool arg4, bool arg5, bool arg6)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("populateTempTable_local");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("populateTempTable_local");
                 if (isStackPresent != null)
                 {
                     if (populateTempTable_localList != null)
@@ -429,7 +429,7 @@ while (index<populateTempTable_localTypeList.Count && !(instance.GetType().Equal
 
                 // The standard implementation takes all seven arguments, including the three that
                 // extensions never receive.
-                return instance.populateTempTable_localBase(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+                return instance.agh(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
             }
 
             /// <summary>
@@ -438,7 +438,7 @@ while (index<populateTempTable_localTypeList.Count && !(instance.GetType().Equal
             [System.Diagnostics.DebuggerHidden]
             public static void refresh(MPAttendanceMonthSummaryListPage instance)
             {
-                System.Collections.Generic.Stack<int> isStackPresent = instance.getChainIndexStack("refresh");
+                System.Collections.Generic.Stack<int> isStackPresent = instance.__getStack("refresh");
                 if (isStackPresent != null)
                 {
                     if (refreshList != null)
@@ -465,7 +465,7 @@ while (index<refreshTypeList.Count && !(instance.GetType().Equals(refreshTypeLis
                     }
                 }
 
-                instance.refreshBase();
+                instance.__original_refresh();
             }
         }
 

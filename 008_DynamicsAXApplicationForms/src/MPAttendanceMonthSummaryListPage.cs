@@ -40,13 +40,13 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate DS_method10_post;
         public static XppPrePostDelegate DS_method11_pre;
         public static XppPrePostDelegate DS_method11_post;
-        public static XppPrePostDelegate DS_method12_pre;
-        public static XppPrePostDelegate DS_method12_post;
+        public static XppPrePostDelegate afj;
+        public static XppPrePostDelegate afk;
         public static XppPrePostDelegate DS_method13_pre;
         public static XppPrePostDelegate DS_method13_post;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, System.Collections.Generic.Stack<int>> CoC_Stacks;
+        private Dictionary<string, System.Collections.Generic.Stack<int>> afn;
 
         public global::Dynamics.AX.Application.MPPenaltyTable argsPenaltyTable;
         public Date argsFromDate;
@@ -120,16 +120,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> coc_stack = default(Stack<int>);
             try
             {
-                coc_stack = this.CoC_StackGet(@"getCurrentList");
+                coc_stack = this.__getStack(@"getCurrentList");
                 coc_stack.Push(0);
-                return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.CoCgetCurrentList(this);
+                return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.getCurrentList(this);
             }
             finally
             {
                 coc_stack.Pop();
                 if (coc_stack.Count == 0)
                 {
-                    this.CoC_StackRemove(@"getCurrentList");
+                    this.__removeStack(@"getCurrentList");
                 }
             }
         }
@@ -193,16 +193,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> coc_stack = default(Stack<int>);
                 try
                 {
-                    coc_stack = this.CoC_StackGet(@"setCurrentList");
+                    coc_stack = this.__getStack(@"setCurrentList");
                     coc_stack.Push(0);
-                    MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.CoCsetCurrentList(this, _packedClass);
+                    MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.setCurrentList(this, _packedClass);
                 }
                 finally
                 {
                     coc_stack.Pop();
                     if (coc_stack.Count == 0)
                     {
-                        this.CoC_StackRemove(@"setCurrentList");
+                        this.__removeStack(@"setCurrentList");
                     }
                 }
             }
@@ -258,16 +258,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> coc_stack = default(Stack<int>);
             try
             {
-                coc_stack = this.CoC_StackGet(@"getCutoffDates");
+                coc_stack = this.__getStack(@"getCutoffDates");
                 coc_stack.Push(0);
-                return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.CoCgetCutoffDates(this, _transDate);
+                return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.getCutoffDates(this, _transDate);
             }
             finally
             {
                 coc_stack.Pop();
                 if (coc_stack.Count == 0)
                 {
-                    this.CoC_StackRemove(@"getCutoffDates");
+                    this.__removeStack(@"getCutoffDates");
                 }
             }
         }
@@ -396,16 +396,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> coc_stack = default(Stack<int>);
             try
             {
-                coc_stack = this.CoC_StackGet(@"pack");
+                coc_stack = this.__getStack(@"pack");
                 coc_stack.Push(0);
-                return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.CoCpack(this);
+                return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.pack(this);
             }
             finally
             {
                 coc_stack.Pop();
                 if (coc_stack.Count == 0)
                 {
-                    this.CoC_StackRemove(@"pack");
+                    this.__removeStack(@"pack");
                 }
             }
         }
@@ -464,21 +464,21 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPAttendanceMonthSummaryListPageCoCHelper.unpackList.Count == 0)
             {
-                return this.unpack_Base(packedClass);
+                return this.unpackCore(packedClass);
             }
             Stack<int> coc_stack = default(Stack<int>);
             try
             {
-                coc_stack = this.CoC_StackGet(@"unpack");
+                coc_stack = this.__getStack(@"unpack");
                 coc_stack.Push(0);
-                return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.CoCunpack(this, packedClass);
+                return MPAttendanceMonthSummaryListPage.MPAttendanceMonthSummaryListPageCoCHelper.unpack(this, packedClass);
             }
             finally
             {
                 coc_stack.Pop();
                 if (coc_stack.Count == 0)
                 {
-                    this.CoC_StackRemove(@"unpack");
+                    this.__removeStack(@"unpack");
                 }
             }
         }

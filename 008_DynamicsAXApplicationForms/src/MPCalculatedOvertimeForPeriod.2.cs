@@ -35,18 +35,18 @@ namespace Dynamics.AX.Application.Forms
             // true, so a failed enter is never paired with a leave.
             CompEvtsess = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPCalculatedOvertimeForPeriod.getAttendanceSummCountLines", ScopeElementType, "Brivanor");
                 // The args object is built whenever either handler is registered, because the post
-                // handler reuses the same instance. The post handler only runs when cnw is set,
+                // handler reuses the same instance. The post handler only runs when getAttendanceSummCountLinesPostHandler is set,
                 // and that same condition guarantees args is not null at that point.
-                if (cnv != null ||  cnw != null)
+                if (getAttendanceSummCountLinesPreHandler != null ||  getAttendanceSummCountLinesPostHandler != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (cnv != null)
+                    if (getAttendanceSummCountLinesPreHandler != null)
                     {
                         args.addArg("_showAll",_showAll);
                         args.addArg("_attStatus",_attStatus);
                         // Pre handlers may overwrite _showAll and _attStatus. Both are read back
                         // from args, so every branch below uses the values after the handler ran.
-                        cnv(args);
+                        getAttendanceSummCountLinesPreHandler(args);
                         
                         // CastHelper converts whatever the handler stored back to the parameter
                         // types. _attStatus is read back as an int and cast to the enum.
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application.Forms
                 // zero.
                 MPAttendanceSummCnt = (int)mPAttendanceSummary.RecId;
                 
-                if (cnw != null)
+                if (getAttendanceSummCountLinesPostHandler != null)
                 {
                     // The post handler sees the parameter values as they stood after the pre
                     // handler, plus the computed count as its return value.
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
                     args.setArg("_attStatus",_attStatus);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(MPAttendanceSummCnt);
-                    cnw(args);
+                    getAttendanceSummCountLinesPostHandler(args);
                     
                     // A post handler can replace the count. Whatever it leaves as the return value
                     // is what the method returns.
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application.Forms
                     // and the finally block pops it, so a reentrant call through the chain keeps
                     // the state that cox set up.
                     l1 = cox("numberSeqFormHandlerx");l1.Push(0);
-                    return Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.esm(this);
+                    return Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.invokeNumberSeqFormHandlerx(this);
                 } finally {l1.Pop();if(l1.Count <= 0 ) {coy("numberSeqFormHandlerx");}}
             }
         }

@@ -60,16 +60,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> xBoxBaseCallStackCache = default(Stack<int>);
             try
             {
-                xBoxBaseCallStackCache = this.PushCallStackCacheForCoCMethod("init");
+                xBoxBaseCallStackCache = this.cox("init");
                 xBoxBaseCallStackCache.Push(0);
-                MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.init(this);
+                MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.init_CoC(this);
             }
             finally
             {
                 xBoxBaseCallStackCache.Pop();
                 if (xBoxBaseCallStackCache.Count <= 0)
                 {
-                    this.PopCallStackCacheForCoCMethod("init");
+                    this.coy("init");
                 }
             }
         }
@@ -151,16 +151,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> xBoxBaseCallStackCache = default(Stack<int>);
             try
             {
-                xBoxBaseCallStackCache = this.PushCallStackCacheForCoCMethod("getFilterDateValues");
+                xBoxBaseCallStackCache = this.cox("getFilterDateValues");
                 xBoxBaseCallStackCache.Push(0);
-                return MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.getFilterDateValues(this);
+                return MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.getFilterDateValues_CoC(this);
             }
             finally
             {
                 xBoxBaseCallStackCache.Pop();
                 if (xBoxBaseCallStackCache.Count <= 0)
                 {
-                    this.PopCallStackCacheForCoCMethod("getFilterDateValues");
+                    this.coy("getFilterDateValues");
                 }
             }
         }
@@ -215,16 +215,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> xBoxBaseCallStackCache = default(Stack<int>);
             try
             {
-                xBoxBaseCallStackCache = this.PushCallStackCacheForCoCMethod("getCutoffDates");
+                xBoxBaseCallStackCache = this.cox("getCutoffDates");
                 xBoxBaseCallStackCache.Push(0);
-                return MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.getCutoffDates(this, _transDate);
+                return MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.getCutoffDates_CoC(this, _transDate);
             }
             finally
             {
                 xBoxBaseCallStackCache.Pop();
                 if (xBoxBaseCallStackCache.Count <= 0)
                 {
-                    this.PopCallStackCacheForCoCMethod("getCutoffDates");
+                    this.coy("getCutoffDates");
                 }
             }
         }
@@ -296,11 +296,11 @@ namespace Dynamics.AX.Application.Forms
                 xBoxCalled = ManagedSessionState.EnterPublisherScope(@"form:MPCalculatedOvertimeForPeriod.__InitMember", 1, @"Brivanor");
                 this.MPCalculatedOvertimeForPeriodHeader_ds = (MPCalculatedOvertimeForPeriodHeaderDataSource)base.dataSource("MPCalculatedOvertimeForPeriodHeader");
                 this.MPCalculatedOvertimeForPeriod_ds = (MPCalculatedOvertimeForPeriodDataSource)base.dataSource("MPCalculatedOvertimeForPeriod");
-                this.MPCalculatedOvertimeForPeriodLines_ds = (MPCalculatedOvertimeForPeriodLinesDataSource)base.dataSource("MPCalculatedOvertimeForPeriodLines");
-                this.MPAttendanceSummaryOvertime_ds = (MPAttendanceSummaryOvertimeDataSource)base.dataSource("MPAttendanceSummaryOvertime");
-                this.MPAttendanceSummaryAbsences_ds = (MPAttendanceSummaryAbsencesDataSource)base.dataSource("MPAttendanceSummaryAbsences");
-                this.MPAttendanceSummaryLateness_ds = (MPAttendanceSummaryLatenessDataSource)base.dataSource("MPAttendanceSummaryLateness");
-                this.MPAttendanceSummaryEarlyLeave_ds = (MPAttendanceSummaryEarlyLeaveDataSource)base.dataSource("MPAttendanceSummaryEarlyLeave");
+                this.MPCalculatedOvertimeForPeriodLines_ds = (sm)base.dataSource("MPCalculatedOvertimeForPeriodLines");
+                this.MPAttendanceSummaryOvertime_ds = (sn)base.dataSource("MPAttendanceSummaryOvertime");
+                this.MPAttendanceSummaryAbsences_ds = (so)base.dataSource("MPAttendanceSummaryAbsences");
+                this.MPAttendanceSummaryLateness_ds = (sp)base.dataSource("MPAttendanceSummaryLateness");
+                this.MPAttendanceSummaryEarlyLeave_ds = (sq)base.dataSource("MPAttendanceSummaryEarlyLeave");
                 this.MPCalculateOvertime = (FormFunctionButtonControl)base.control(this.controlId(@"MPCalculateOvertime"));
                 this.approveWorkflow = (ApproveWorkflow)base.control(this.controlId(@"ApproveWorkflow"));
                 this.rejectWorkflow = (RejectWorkflow)base.control(this.controlId(@"RejectWorkflow"));

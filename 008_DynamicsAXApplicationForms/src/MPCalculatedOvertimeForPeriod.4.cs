@@ -185,19 +185,19 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         private System.Collections.Generic.Stack<int> cox(string c)
         {
-            if (cof == null)
+            if (coCCallStacks == null)
             {
-                cof = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                coCCallStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> i;
             // A key that already exists is returned as it is. A new stack is added only when the
             // key is absent, so Add never meets a duplicate key here.
-            if (cof.TryGetValue(c, out i))
+            if (coCCallStacks.TryGetValue(c, out i))
             {
                 return i;
             }
             i = new System.Collections.Generic.Stack<int>();
-            cof.Add(c, i);
+            coCCallStacks.Add(c, i);
             return i;
         }
         
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application.Forms
         private void coy(string c)
         {
             // Dictionary.Remove returns false and does nothing when the key is absent.
-            cof.Remove(c);
+            coCCallStacks.Remove(c);
         }
         
         /// <summary>

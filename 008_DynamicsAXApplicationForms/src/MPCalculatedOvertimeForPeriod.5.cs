@@ -320,12 +320,12 @@ namespace Dynamics.AX.Application.Forms
                     // The zero-amount range created in init is switched off while the "show zero
                     // amount" box is checked, so zero rows appear only then. The range is read
                     // through the form field, so init must have run before the first executeQuery.
-                    form.zeroCalcAmountFilterHeaderRange.enabled(!form.showZeroAmountFilter.@checked());
+                    form.zeroCalcAmountFilterHeaderRange.enabled(!form.showZeroFilter.@checked());
                     // Only FromDate is filtered. A period is listed when its start falls between
                     // the two filter dates, even if it ends after the upper date.
                     // findOrCreateRange reuses the same range on each run instead of stacking a
                     // new one.
-                    SysQuery.findOrCreateRange(query().dataSourceTable(Dynamics.AX.Application.MPCalculatedOvertimeForPeriodHeader.__k_MPCalculatedOvertimeForPeriodHeaderId), Dynamics.AX.Application.MPCalculatedOvertimeForPeriodHeader.__k_FromDate_ID).value(Global.queryRange(form.fromDateFilter.dateValue(), form.toDateFilter.dateValue()));
+                    SysQuery.findOrCreateRange(query().dataSourceTable(Dynamics.AX.Application.MPCalculatedOvertimeForPeriodHeader.__k_MPCalculatedOvertimeForPeriodHeaderId), Dynamics.AX.Application.MPCalculatedOvertimeForPeriodHeader.__k_FromDate_ID).value(Global.queryRange(form.cutOffFromDate1.dateValue(), form.cutOffToDate1.dateValue()));
                     // Both ranges are set before the base call so that this query run already uses
                     // the current filter values.
                     base.executeQuery();

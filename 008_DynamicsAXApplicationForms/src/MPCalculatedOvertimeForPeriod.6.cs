@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application.Forms
 	public partial class MPCalculatedOvertimeForPeriod : FormRun
 	{
 		#region DataSource Subclass 'MPCalculatedOvertimeForPeriod'
-		partial class sl : FormDataSource
+		partial class MPCalculatedOvertimeForPeriodDataSource : FormDataSource
 		{
 			[System.Diagnostics.DebuggerHidden()]
 			public override  bool validateWrite()
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
 					// Turns the ">0" amount range off while the `con` checkbox is checked, so
 					// checking it shows zero-amount rows too. This has to run before
 					// base.executeQuery(), because the range is read when the query is built.
-					form.zeroCalcAmountFilterRange.enabled(!form.con.@checked());
+					form.zeroCalcAmountFilterRange.enabled(!form.showZeroFilter.@checked());
 					base.executeQuery();
 					// Refreshes the related data sources after the header query has run, so they
 					// follow the newly selected header rather than the previous one.

@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application.Forms
                         {
                             // checkFailed shows the worker's name and returns false, which turns
                             // the reset into the warning branch below.
-                            move = Global.checkFailed(PredefinedFunctions.strfmt("Overtime cannot be calculated for worker ! %1", new object[] { HcmWorker.find(OvertimeGenerated.Worker).name() }));
+                            move = Global.checkFailed(PredefinedFunctions.strfmt("Overtime cannot be calculated for worker ! %1", new object[] { global::Dynamics.AX.Application.HcmWorker.find(OvertimeGenerated.Worker).name() }));
                             break;
                         }
                     }

@@ -95,13 +95,13 @@ namespace Dynamics.AX.Application.Forms
             public override bool modified()
             {
                 var retVal = base.modified();
-                object[] varResult = element.getCutoffDates(form.referenceDateFilterControl.dateValue());
+                object[] varResult = element.getCutoffDates(form.referenceDateFilter.dateValue());
                 // Entry 1 of the returned container is the start cut-off and entry 2 the end
                 // cut-off.
                 var fromDate = CastHelper.ObjectToDate(PredefinedFunctions.qpeek(varResult, 1));
                 var toDate = CastHelper.ObjectToDate(PredefinedFunctions.qpeek(varResult, 2));
-                form.cutOffFromDateControl.dateValue(fromDate);
-                form.cutOffToDateControl.dateValue(toDate);
+                form.cutOffFromDate1.dateValue(fromDate);
+                form.cutOffToDate1.dateValue(toDate);
                 // The cut-off controls are set before the query runs, so the reload uses the new
                 // period.
                 form.MPCalculatedOvertimeForPeriodHeader_ds.executeQuery();
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application.Forms
                 var retVal = false;
                 // The reference date is cleared before base handling and before the query, so the
                 // reload sees only the cut-off dates.
-                form.referenceDateFilterControl.dateValue(Global.dateNull());
+                form.referenceDateFilter.dateValue(Global.dateNull());
                 retVal = base.modified();
                 form.MPCalculatedOvertimeForPeriodHeader_ds.executeQuery();
                 return retVal;
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application.Forms
             public override bool modified()
             {
                 var retVal = false;
-                form.referenceDateFilterControl.dateValue(Global.dateNull());
+                form.referenceDateFilter.dateValue(Global.dateNull());
                 retVal = base.modified();
                 form.MPCalculatedOvertimeForPeriodHeader_ds.executeQuery();
                 return retVal;
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application.Forms
                 Query localQuery = new Query();
                 // Date-effective employment is limited to the cut-off period; both ends are taken
                 // at midnight of their date.
-                localQuery.validTimeStateDateTimeRange(DateTimeUtil.newDateTime(form.cutOffFromDateControl.dateValue(), 0), DateTimeUtil.newDateTime(form.cutOffToDateControl.dateValue(), 0));
+                localQuery.validTimeStateDateTimeRange(DateTimeUtil.newDateTime(form.cutOffFromDate1.dateValue(), 0), DateTimeUtil.newDateTime(form.cutOffToDate1.dateValue(), 0));
                 var qbds = localQuery.addDataSource(CompanyInfo.__k_CompanyInfoId);
                 var qbds1 = qbds.addDataSource(HcmEmployment.__k_HcmEmploymentId);
                 // Automatic relations are turned off so only the explicit links below join the
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application.Forms
                 qbds2.addLink(HcmEmployment.__k_Worker_ID, global::Dynamics.AX.Application.MPAttendanceSummary.__k_Worker_ID);
                 qbds2.joinMode(JoinMode.ExistsJoin);
                 // Attendance dates must lie within the cut-off period, both ends included.
-                qbds2.addRange(global::Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.cutOffFromDateControl.dateValue(), form.cutOffToDateControl.dateValue()));
+                qbds2.addRange(global::Dynamics.AX.Application.MPAttendanceSummary.__k_TransDate_ID).value(Global.queryRange(form.cutOffFromDate1.dateValue(), form.cutOffToDate1.dateValue()));
                 lookup.parmQuery(localQuery);
                 return lookup.performFormLookup();
             }
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application.Forms
                 int conPos;
                 // The counter supplies a per-method stack whose top is the index of the next
                 // extension to run for the current call chain.
-                var currentExecutionStack = _instance._n_EventHandlerInvocationCounter("numberSeqFormHandlerx");
+                var currentExecutionStack = _instance.cox("numberSeqFormHandlerx");
                 Stack<int> next__this;
                 if (((next__this=currentExecutionStack)!= null) && (MPCalculatedOvertimeForPeriodCoCHelper.numberSeqFormHandlerxList != null && next__this.Count > 0))
                 {
@@ -353,14 +353,14 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Reached when there is no invocation stack, the stack is empty or every extension
                 // has run; the unextended body is the end of the chain.
-                return _instance.numberSeqFormHandlerxOriginal();
+                return _instance.cot();
             }
 
             [DebuggerHidden]
             public static int invokeGetAttendanceSummCountLines(MPCalculatedOvertimeForPeriod _instance, bool _ascending, MPAttStatus _att, bool _onlyNotProcessedYet)
             {
                 int conPos;
-                var currentExecutionStack = _instance._n_EventHandlerInvocationCounter("getAttendanceSummCountLines");
+                var currentExecutionStack = _instance.cox("getAttendanceSummCountLines");
                 Stack<int> next__this;
                 if (((next__this=currentExecutionStack)!= null) && (MPCalculatedOvertimeForPeriodCoCHelper.getAttendanceSummCountLinesList != null && next__this.Count > 0))
                 {
@@ -396,14 +396,14 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // The unextended body is called with all three arguments once the chain is
                 // exhausted or absent.
-                return _instance.getAttendanceSummCountLinesOriginal(_ascending, _att, _onlyNotProcessedYet);
+                return _instance.cos(_ascending, _att, _onlyNotProcessedYet);
             }
 
             [DebuggerHidden]
             public static string invokeGetRangeText(MPCalculatedOvertimeForPeriod _instance, int _paramNum)
             {
                 int conPos;
-                var currentExecutionStack = _instance._n_EventHandlerInvocationCounter("getRangeText");
+                var currentExecutionStack = _instance.cox("getRangeText");
                 Stack<int> next__this;
                 if (((next__this=currentExecutionStack)!= null) && (MPCalculatedOvertimeForPeriodCoCHelper.getRangeTextList != null && next__this.Count > 0))
                 {
@@ -437,14 +437,14 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 // End of the chain: the unextended range text for this parameter number.
-                return _instance.getRangeTextOriginal(_paramNum);
+                return _instance.getRangeTextImplementation(_paramNum);
             }
 
             [DebuggerHidden]
             public static void invokeEnableDisable(MPCalculatedOvertimeForPeriod _instance)
             {
                 int conPos;
-                var currentExecutionStack = _instance._n_EventHandlerInvocationCounter("enableDisable");
+                var currentExecutionStack = _instance.cox("enableDisable");
                 Stack<int> next__this;
                 if (((next__this=currentExecutionStack)!= null) && (MPCalculatedOvertimeForPeriodCoCHelper.enableDisableList != null && next__this.Count > 0))
                 {
@@ -479,14 +479,14 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 // Runs only when no extension was taken on this call.
-                _instance.enableDisableOriginal();
+                _instance.enableDisableImplementation();
             }
 
             [DebuggerHidden]
             public static void invokeClose(MPCalculatedOvertimeForPeriod _instance)
             {
                 int conPos;
-                var currentExecutionStack = _instance._n_EventHandlerInvocationCounter("close");
+                var currentExecutionStack = _instance.cox("close");
                 Stack<int> next__this;
                 if (((next__this=currentExecutionStack)!= null) && (MPCalculatedOvertimeForPeriodCoCHelper.closeList != null && next__this.Count > 0))
                 {
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 // The unextended close runs once no applicable extension is left.
-                _instance.closeOriginal();
+                _instance.closeImplementation();
             }
         }
     }

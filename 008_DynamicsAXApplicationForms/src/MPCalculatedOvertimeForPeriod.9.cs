@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Per-method stack of chain positions on the instance; its top is where the next
                 // extension lookup starts.
-                Stack<int> state = instance.getCoCState("init");
+                Stack<int> state = instance.cox("init");
                 // With no state, no registered extensions or an empty stack, the form's own init
                 // body runs directly.
                 if (state != null && initList != null && state.Count != 0) {
@@ -59,12 +59,12 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 // The form's own init runs last, once every applicable extension has been passed.
-                instance.MPCalculatedOvertimeForPeriod__CoCMethodBody_init();
+                instance.init_();
             }
             [System.Diagnostics.DebuggerHidden]
             public static object[] getFilterDateValues_CoC(MPCalculatedOvertimeForPeriod instance)
             {
-                Stack<int> state = instance.getCoCState("getFilterDateValues");
+                Stack<int> state = instance.cox("getFilterDateValues");
                 if (state != null && getFilterDateValuesList != null && state.Count != 0) {
                     int index = state.Peek();
                     if (index < getFilterDateValuesList.Count) {
@@ -84,12 +84,12 @@ namespace Dynamics.AX.Application.Forms
                         state.Push(index);
                     }
                 }
-                return instance.MPCalculatedOvertimeForPeriod__CoCMethodBody_getFilterDateValues();
+                return instance.__FormRun_getFilterDateValues();
             }
             [System.Diagnostics.DebuggerHidden]
             public static object[] getCutoffDates_CoC(MPCalculatedOvertimeForPeriod instance, Date _fromDate)
             {
-                Stack<int> state = instance.getCoCState("getCutoffDates");
+                Stack<int> state = instance.cox("getCutoffDates");
                 if (state != null && getCutoffDatesList != null && state.Count != 0) {
                     int index = state.Peek();
                     if (index < getCutoffDatesList.Count) {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application.Forms
                         state.Push(index);
                     }
                 }
-                return instance.MPCalculatedOvertimeForPeriod__CoCMethodBody_getCutoffDates(_fromDate);
+                return instance.__FormRun_getCutoffDates(_fromDate);
             }
         }
     }

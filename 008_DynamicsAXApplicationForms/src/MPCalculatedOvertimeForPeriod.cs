@@ -184,11 +184,11 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPCalculatedOvertimeForPeriodCoCHelper.closeList.Count > 0)
             {
-                Stack<int> stack = getCoCCallStack("close");
+                Stack<int> stack = cox("close");
                 try
                 {
                     stack.Push(0);
-                    MPCalculatedOvertimeForPeriodCoCHelper.callClose(this);
+                    MPCalculatedOvertimeForPeriodCoCHelper.invokeClose(this);
                     return;
                 }
                 finally
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application.Forms
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        releaseCoCCallStack("close");
+                        coy("close");
                     }
                 }
             }
@@ -245,11 +245,11 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPCalculatedOvertimeForPeriodCoCHelper.enableDisableList.Count > 0)
             {
-                Stack<int> stack = getCoCCallStack("enableDisable");
+                Stack<int> stack = cox("enableDisable");
                 try
                 {
                     stack.Push(0);
-                    MPCalculatedOvertimeForPeriodCoCHelper.callEnableDisable(this);
+                    MPCalculatedOvertimeForPeriodCoCHelper.invokeEnableDisable(this);
                     return;
                 }
                 finally
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        releaseCoCCallStack("enableDisable");
+                        coy("enableDisable");
                     }
                 }
             }
@@ -315,18 +315,18 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPCalculatedOvertimeForPeriodCoCHelper.getRangeTextList.Count > 0)
             {
-                Stack<int> stack = getCoCCallStack("getRangeText");
+                Stack<int> stack = cox("getRangeText");
                 try
                 {
                     stack.Push(0);
-                    return MPCalculatedOvertimeForPeriodCoCHelper.callGetRangeText(this, _time);
+                    return MPCalculatedOvertimeForPeriodCoCHelper.invokeGetRangeText(this, _time);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        releaseCoCCallStack("getRangeText");
+                        coy("getRangeText");
                     }
                 }
             }
@@ -397,22 +397,22 @@ namespace Dynamics.AX.Application.Forms
             }
             if (MPCalculatedOvertimeForPeriodCoCHelper.getAttendanceSummCountLinesList.Count > 0)
             {
-                Stack<int> stack = getCoCCallStack("getAttendanceSummCountLines");
+                Stack<int> stack = cox("getAttendanceSummCountLines");
                 try
                 {
                     stack.Push(0);
-                    return MPCalculatedOvertimeForPeriodCoCHelper.callGetAttendanceSummCountLines(this, _showAll, _attStatus, _attStatusDefaulted);
+                    return MPCalculatedOvertimeForPeriodCoCHelper.invokeGetAttendanceSummCountLines(this, _showAll, _attStatus, _attStatusDefaulted);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        releaseCoCCallStack("getAttendanceSummCountLines");
+                        coy("getAttendanceSummCountLines");
                     }
                 }
             }
-            return getAttendanceSummCountLinesImplementation(_showAll, _attStatus, _attStatusDefaulted);
+            return cos(_showAll, _attStatus, _attStatusDefaulted);
         }
 
         private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;

@@ -26,6 +26,10 @@ namespace Dynamics.AX.Application.Forms {
         public FormGroupControl GridContainer;
         public FormActionPaneTabControl PayrollPayPeriodsActionTab;
         public FormCommandButtonControl RemoveButton;
+        private PenaltyPayCycleDataSource MPPenaltyPayCycle_ds;
+        private PenaltyPayPeriodDataSource MPPenaltyPayPeriod_ds;
+        private DetailsHeader_TimePeriod dop;
+        private PeriodStatusFilter doq;
         public Form form;
         public MPPenaltyPayCycle element;
         private xArgs xArgs;

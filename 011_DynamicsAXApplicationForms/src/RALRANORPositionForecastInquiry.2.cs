@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
                 // queryValue escapes the typed forecast id so characters in it are taken literally
                 // rather than as query range syntax; an empty id yields no restriction from this
                 // range beyond what queryValue produces.
-                _qbdsLines.addRange(Dynamics.AX.Application.RALRANORPositionForecastLines.__k_MPPosForecastId_ID).value(Global.queryValue(MPPosForecastId.text()));
+                _qbdsLines.addRange(Dynamics.AX.Application.RALRANORPositionForecastLines.__k_MPPosForecastId_ID).value(Global.queryValue(avz.text()));
 
                 Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = new Microsoft.Dynamics.Ax.Xpp.DictTable(Dynamics.AX.Application.BraraTorAccrualSummaryTmp.__k_BraraTorAccrualSummaryTmpId);
 
@@ -252,9 +252,9 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this.awl("populateTempTable");
+                    callStack = this.FormRun_registerReentrancyStack("populateTempTable");
                     callStack.Push(0);
-                    RALRANORPositionForecastInquiry.RALRANORPositionForecastInquiryCoCHelper.drd(this);
+                    RALRANORPositionForecastInquiry.RALRANORPositionForecastInquiryCoCHelper.populateTempTable(this);
                 }
                 finally
                 {
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application.Forms
                     callStack.Pop();
                     if(callStack.Count <= 0)
                     {
-                        this.awm("populateTempTable");
+                        this.__RemovePrePostStackFromCallContext("populateTempTable");
                     }
                 }
             }
@@ -304,9 +304,9 @@ namespace Dynamics.AX.Application.Forms
                     this.accrualsParameters.getStartDate(),
                     this.accrualsParameters.getEndDate(),
                     false,
-                    MPDatabaseAccountingDimensions.value(),
-                    (MPInquiryWithDetailsGroupBy)groupBy.selection(),
-                    reportingCurrency.selection() == (int)ExtensibleEnumValues.MPInquiryReportingCurrency_Values.ContractCurrency, true);
+                    awe.value(),
+                    (MPInquiryWithDetailsGroupBy)awd.selection(),
+                    awc.selection() == (int)ExtensibleEnumValues.MPInquiryReportingCurrency_Values.ContractCurrency, true);
                 if(RALRANORPositionForecastInquiry.avt != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public BraraTorAccrualSummaryTmp populateTempTableInline([In] BraraTorAccrualSummaryTmp _tmp, [In] Date fromDate, [In] Date toDate, [In] bool groupByPaygroup, [In] long _dimAttributeRecId, [In] MPInquiryWithDetailsGroupBy _groupBy, [In] bool _reportInContractCurrency, [In] bool _includeUnpostedPaycycles, [@DefaultParameterValue(true)] [In] bool useDefaultGroupByPaygroup, [@DefaultParameterValue(true)] [In] bool useDefaultDimAttributeRecId, [@DefaultParameterValue(true)] [In] bool useDefaultGroupBy, [@DefaultParameterValue(true)] [In] bool useDefaultReportInContractCurrency, [@DefaultParameterValue(true)] [In] bool useDefaultIncludeUnpostedPaycycles)
+        public BraraTorAccrualSummaryTmp populateTempTableInline([In] BraraTorAccrualSummaryTmp _tmp, [In] Date fromDate, [In] Date toDate, [In] bool groupByPaygroup, [In] long _dimAttributeRecId, [In] MPInquiryWithDetailsGroupBy _groupBy, [In] bool _reportInContractCurrency, [In] bool _includeUnpostedPaycycles, [DefaultParameterValue(true)] [In] bool useDefaultGroupByPaygroup, [DefaultParameterValue(true)] [In] bool useDefaultDimAttributeRecId, [DefaultParameterValue(true)] [In] bool useDefaultGroupBy, [DefaultParameterValue(true)] [In] bool useDefaultReportInContractCurrency, [DefaultParameterValue(true)] [In] bool useDefaultIncludeUnpostedPaycycles)
         {
             // Each useDefault flag replaces the passed value with its default: group by pay group,
             // dimension zero, group by worker, contract currency and unposted pay cycles included.
@@ -367,16 +367,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this.awl("populateTempTableInline");
+                    callStack = this.FormRun_registerReentrancyStack("populateTempTableInline");
                     callStack.Push(0);
-                    return RALRANORPositionForecastInquiry.RALRANORPositionForecastInquiryCoCHelper.dre(this, _tmp, fromDate, toDate, groupByPaygroup, _dimAttributeRecId, _groupBy, _reportInContractCurrency, _includeUnpostedPaycycles, useDefaultGroupByPaygroup, useDefaultDimAttributeRecId, useDefaultGroupBy, useDefaultReportInContractCurrency, useDefaultIncludeUnpostedPaycycles);
+                    return RALRANORPositionForecastInquiry.RALRANORPositionForecastInquiryCoCHelper.populateTempTableInline(this, _tmp, fromDate, toDate, groupByPaygroup, _dimAttributeRecId, _groupBy, _reportInContractCurrency, _includeUnpostedPaycycles, useDefaultGroupByPaygroup, useDefaultDimAttributeRecId, useDefaultGroupBy, useDefaultReportInContractCurrency, useDefaultIncludeUnpostedPaycycles);
                 }
                 finally
                 {
                     callStack.Pop();
                     if(callStack.Count <= 0)
                     {
-                        this.awm("populateTempTableInline");
+                        this.__RemovePrePostStackFromCallContext("populateTempTableInline");
                     }
                 }
             }

@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application.Forms
             string totalHeaderLineCaption = "-";
             RALRANORPositionForecastLines forecastLines = new RALRANORPositionForecastLines();
             RALRANORPositionForecastLines forecastLinesUpdate = new RALRANORPositionForecastLines();
-            HcmWorker hcmWorker = new HcmWorker();
+            global::Dynamics.AX.Application.HcmWorker hcmWorker = new global::Dynamics.AX.Application.HcmWorker();
 
             // Clearing _tmp first makes repeated calls start empty. The SQL updates below add onto
             // existing totals, so leftover rows would be counted twice.
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
             Xpp.PredefinedFunctions.Where(
                 Xpp.PredefinedFunctions.newBinNode(
                     Xpp.PredefinedFunctions.newFieldExpr(forecastLines, ForecastLinesTable.__k_MPPosForecastId_ID),
-                    new Xpp.valueNode(_positionForecastData.text()),
+                    new Xpp.valueNode(avz.text()),
                     equalOperator),
                 forecastLines);
             // Join mode 0 is used here, with worker fields selected. The second insert below uses
@@ -150,10 +150,10 @@ namespace Dynamics.AX.Application.Forms
             // personnel and dimension columns.
             hcmWorker.Join(0, forecastLines, hcmWorker.__tablehandle());
             Xpp.SelectFieldList hcmWorkerSelect = new Xpp.SelectFieldList();
-            hcmWorkerSelect.AddField(HcmWorker.__k_PersonnelNumber_ID, 0);
+            hcmWorkerSelect.AddField(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
             // The personnel number is selected twice on purpose. The second copy lands in
             // DimensionValue, so in worker mode each worker groups under its own personnel number.
-            hcmWorkerSelect.AddField(HcmWorker.__k_PersonnelNumber_ID, 0);
+            hcmWorkerSelect.AddField(global::Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
             hcmWorkerSelect.AddValue(totalHeaderLineCaption);
             hcmWorker.AggregationFieldVar(hcmWorkerSelect);
             Xpp.PredefinedFunctions.Where(
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application.Forms
             Xpp.PredefinedFunctions.Where(
                 Xpp.PredefinedFunctions.newBinNode(
                     Xpp.PredefinedFunctions.newFieldExpr(forecastLines, ForecastLinesTable.__k_MPPosForecastId_ID),
-                    new Xpp.valueNode(_positionForecastData.text()),
+                    new Xpp.valueNode(avz.text()),
                     equalOperator),
                 forecastLines);
             hcmWorker.Join(3, forecastLines, hcmWorker.__tablehandle());
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
             forecastLinesDataSource.addLink(MPPosForecastLineDet.__k_ReferenceLine_ID, 65534);
             // Limits the summed details to lines of the forecast shown in the form control. The
             // same control value filters the working rows built above.
-            forecastLinesDataSource.addRange(ForecastLinesTable.__k_MPPosForecastId_ID).value(Global.queryValue(((FormControl)_positionForecastData).valueStr()));
+            forecastLinesDataSource.addRange(ForecastLinesTable.__k_MPPosForecastId_ID).value(Global.queryValue(((FormControl)avz).valueStr()));
             queryRun = (QueryRun)Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, query));
             // The physical name is taken from the working buffer, so the SQL below updates exactly
             // the rows inserted above.
@@ -363,11 +363,11 @@ namespace Dynamics.AX.Application.Forms
                 // The amount shown follows the form's amount choice. Original sums OriginalAmount
                 // and Forecast sums AmountMST. Any other choice gives the difference. Example:
                 // AmountMST 1200 and OriginalAmount 1000 give 200.
-                if (forecastAmountSelection.selection() == (int)ExtensibleEnumValues.MPForecastAmountEnum_Values.OriginalAmount)
+                if (awa.selection() == (int)ExtensibleEnumValues.MPForecastAmountEnum_Values.OriginalAmount)
                 {
                     sqlStatement = sqlStatement + "INNER JOIN (select sum(OriginalAmount) as AmountCurSum ";
                 }
-                else if (forecastAmountSelection.selection() == (int)ExtensibleEnumValues.MPForecastAmountEnum_Values.ForecastAmount)
+                else if (awa.selection() == (int)ExtensibleEnumValues.MPForecastAmountEnum_Values.ForecastAmount)
                 {
                     sqlStatement = sqlStatement + "INNER JOIN (select sum(AmountMST) as AmountCurSum ";
                 }

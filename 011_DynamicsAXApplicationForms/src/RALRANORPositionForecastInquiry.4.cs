@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
 	{
 		private fh BraraTorAccrualSummaryTmp_ds;
 
-		private fi RALRANORPositionForecastLines_ds;
+		private RALRANORPositionForecastLinesDataSource RALRANORPositionForecastLines_ds;
 
 		private ForeCastIdCtrl avz;
 
@@ -129,15 +129,15 @@ namespace Dynamics.AX.Application.Forms
 			Stack<int> _stackRefreshMethodsPerInstance = null;
 			try
 			{
-				_stackRefreshMethodsPerInstance = GetRefreshMethodStack("refresh");
+				_stackRefreshMethodsPerInstance = FormRun_registerReentrancyStack("refresh");
 				_stackRefreshMethodsPerInstance.Push(0);
-				RALRANORPositionForecastInquiryCoCHelper.drf(this);
+				RALRANORPositionForecastInquiryCoCHelper.refresh(this);
 			}
 			finally
 			{
 				_stackRefreshMethodsPerInstance.Pop();
 				if (_stackRefreshMethodsPerInstance.Count <= 0)
-					RemoveRefreshMethodStack("refresh");
+					__RemovePrePostStackFromCallContext("refresh");
 			}
 		}
 		public void __refresh()
@@ -149,12 +149,12 @@ namespace Dynamics.AX.Application.Forms
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPositionForecastInquiry.xpp", "Dynamics.AX.Application.Forms.RALRANORPositionForecastInquiry::refresh", 626);
 				scope = ManagedSessionState.EnterPublisherScope("form:RALRANORPositionForecastInquiry.refresh", 1, "Brivanor");
 
-				if (this.avw != null || this.avx != null)
+				if (preHandler6 != null || postHandler6 != null)
 				{
 					XppPrePostArgsParam = new XppPrePostArgs(this);
-					if (this.avw != null)
+					if (preHandler6 != null)
 					{
-						this.avw(XppPrePostArgsParam);
+						preHandler6(XppPrePostArgsParam);
 					}
 				}
 				populateTempTable();
@@ -196,10 +196,10 @@ namespace Dynamics.AX.Application.Forms
 					this.Group2.visible(true);
 					this.MPPayCycleAccrualSummaryTmp_TotalCosts.visible(true);
 				}
-				if (this.avx != null)
+				if (postHandler6 != null)
 				{
 					XppPrePostArgsParam.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					this.avx(XppPrePostArgsParam);
+					postHandler6(XppPrePostArgsParam);
 				}
 			}
 			finally
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application.Forms
 				scope = ManagedSessionState.EnterPublisherScope("form:RALRANORPositionForecastInquiry.__InitMember", 1, "Brivanor");
 
 				BraraTorAccrualSummaryTmp_ds = (fh)dataSource("BraraTorAccrualSummaryTmp");
-				RALRANORPositionForecastLines_ds = (fi)dataSource("RALRANORPositionForecastLines");
+				RALRANORPositionForecastLines_ds = (RALRANORPositionForecastLinesDataSource)dataSource("RALRANORPositionForecastLines");
 
 				int _ForeCastIdCtrl = this.controlId("ForeCastIdCtrl");
 				ForeCastIdCtrl _ForeCastIdCtrl_name = (ForeCastIdCtrl)control(_ForeCastIdCtrl);
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private Stack<int> GetRefreshMethodStack(string methodName)
+		private Stack<int> FormRun_registerReentrancyStack(string methodName)
 		{
 			if (avy == null)
 			{
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application.Forms
 			return stack;
 		}
 
-		private void RemoveRefreshMethodStack(string methodName)
+		private void __RemovePrePostStackFromCallContext(string methodName)
 		{
 			avy.Remove(methodName);
 		}

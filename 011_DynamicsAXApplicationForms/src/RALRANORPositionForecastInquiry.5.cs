@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORPositionForecastInquiry : FormRun
     {
-        private partial class BraraTorAccrualSummaryTmpDataSource : FormDataSource
+        private partial class fh : FormDataSource
         {
             public override void init()
             {
@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // Parameters are built and loaded before the forecast id or dates are read,
                 // because initializeControl below takes its start and end dates from them.
-                form.accrualsParameters = MPPaycycleAccrualsParams.construct();
+                form.accrualsParameters = global::Dynamics.AX.Application.MPPaycycleAccrualsParams.construct();
                 // The last saved values are stored under the earnings parameters key, not under
                 // the accruals class name.
                 form.accrualsParameters.loadLastValue("MPPaycycleEarningsParams");
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
                         forecastHead = new RALRANORPositionForecastHead();
                         forecastHead.SetNullCursor();
                     }
-                    form.forecastIdControl.text(forecastHead.MPPosForecastId);
+                    form.avz.text(forecastHead.MPPosForecastId);
                 }
 
                 // Controls are set from the saved period before the first refresh, so the opening
@@ -236,18 +236,18 @@ namespace Dynamics.AX.Application.Forms
                 {
                     // The attribute is cleared before refresh so the worker grouping is not
                     // filtered by a dimension left over from an earlier selection.
-                    form.dimensionAttributeControl.value(0L);
+                    form.awe.value(0L);
                     element.refresh();
-                    form.dimensionAttributeControl.visible(false);
-                    form.workerColumn.visible(true);
+                    form.awe.visible(false);
+                    form.MPPayCycleAccrualSummaryTmp_Worker.visible(true);
                 }
                 else
                 {
-                    form.dimensionAttributeControl.visible(true);
+                    form.awe.visible(true);
                     // With no dimension attribute chosen yet, refresh is skipped; the grid keeps
                     // its old grouping until a nonzero attribute is picked, and
                     // DimensionAttributeRecId.modified then refreshes.
-                    if (ret && form.dimensionAttributeControl.value() != 0)
+                    if (ret && form.awe.value() != 0)
                     {
                         element.refresh();
                     }

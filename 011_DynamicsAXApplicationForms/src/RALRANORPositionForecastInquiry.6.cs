@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application.Forms
                     // Only when results are grouped by worker does the lookup offer every
                     // dimension attribute; otherwise it narrows to attributes on pay cycle lines
                     // in the period.
-                    if (form.groupBy.selection() != (int)ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker)
+                    if (form.awd.selection() != (int)ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker)
                     {
                         defaultDimensionView.Search(defaultDimensionView.__tablehandle());
                         // The joins run view, then lines, then workers, then pay cycles; each
@@ -195,10 +195,10 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Reached with an empty or missing stack, with no delegates, or when all
                 // extensions are done.
-                _instance.displayDimensionValueColumnsBase();
+                _instance.displayDimensionValueColumnsImpl();
             }
             [DebuggerHidden]
-            public static MPPaycycleAccrualsParams getAccrualsParameters(RALRANORPositionForecastInquiry _instance)
+            public static global::Dynamics.AX.Application.MPPaycycleAccrualsParams getAccrualsParameters(RALRANORPositionForecastInquiry _instance)
             {
                 Stack<int> stack = _instance.FormRun_registerReentrancyStack("getAccrualsParameters");
                 if (stack != null && getAccrualsParametersList != null && stack.Count > 0)
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(num);
                     }
                 }
-                return _instance.getAccrualsParametersBase();
+                return _instance.getAccrualsParametersImpl();
             }
             [DebuggerHidden]
             public static void init(RALRANORPositionForecastInquiry _instance)
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(num);
                     }
                 }
-                _instance.initBase();
+                _instance.initImpl();
             }
             [DebuggerHidden]
             public static void populateTempTable(RALRANORPositionForecastInquiry _instance)
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(num);
                     }
                 }
-                _instance.populateTempTableBase();
+                _instance.awi();
             }
             [DebuggerHidden]
             public static BraraTorAccrualSummaryTmp populateTempTableInline(RALRANORPositionForecastInquiry _instance, BraraTorAccrualSummaryTmp _accrualDataTmp, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate, bool _startWithBeginningBalance, long _resultLedgerTmp, MPInquiryWithDetailsGroupBy _inquiryWithDetailsGroupBy, bool _ledgerIsAllLedger, bool _addCurrencyAmounts, bool _option1, bool _option2, bool _option3, bool _option4, bool _option5)
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(num);
                     }
                 }
-                return _instance.populateTempTableInlineBase(_accrualDataTmp, _startDate, _endDate, _startWithBeginningBalance, _resultLedgerTmp, _inquiryWithDetailsGroupBy, _ledgerIsAllLedger, _addCurrencyAmounts, _option1, _option2, _option3, _option4, _option5);
+                return _instance.awj(_accrualDataTmp, _startDate, _endDate, _startWithBeginningBalance, _resultLedgerTmp, _inquiryWithDetailsGroupBy, _ledgerIsAllLedger, _addCurrencyAmounts, _option1, _option2, _option3, _option4, _option5);
             }
             [DebuggerHidden]
             public static void refresh(RALRANORPositionForecastInquiry _instance)
@@ -321,12 +321,12 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(num);
                     }
                 }
-                _instance.refreshBase();
+                _instance.__refresh();
             }
         }
 
         public delegate void DisplayDimensionValueColumnsDelegate(RALRANORPositionForecastInquiry _instance);
-        public delegate MPPaycycleAccrualsParams GetAccrualsParametersDelegate(RALRANORPositionForecastInquiry _instance);
+        public delegate global::Dynamics.AX.Application.MPPaycycleAccrualsParams GetAccrualsParametersDelegate(RALRANORPositionForecastInquiry _instance);
         public delegate void InitDelegate(RALRANORPositionForecastInquiry _instance);
         public delegate void PopulateTempTableDelegate(RALRANORPositionForecastInquiry _instance);
         /// <summary>

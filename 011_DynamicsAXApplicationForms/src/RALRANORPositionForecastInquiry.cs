@@ -31,22 +31,22 @@ namespace Dynamics.AX.Application.Forms
 
         public static XppPrePostDelegate initPostHandler;
 
-        public static XppPrePostDelegate preHandler4;
+        public static XppPrePostDelegate avs;
 
-        public static XppPrePostDelegate postHandler4;
+        public static XppPrePostDelegate avt;
 
-        public static XppPrePostDelegate preHandler5;
+        public static XppPrePostDelegate populateTempTableInlinePreHandler;
 
-        public static XppPrePostDelegate postHandler5;
+        public static XppPrePostDelegate populateTempTableInlinePostHandler;
 
         public static XppPrePostDelegate preHandler6;
 
         public static XppPrePostDelegate postHandler6;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> prePostStacks;
+        private Dictionary<string, Stack<int>> avy;
 
-        public MPPaycycleAccrualsParams accrualsParameters;
+        public global::Dynamics.AX.Application.MPPaycycleAccrualsParams accrualsParameters;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private BraraTorAccrualSummaryTmp _BraraTorAccrualSummaryTmp;
@@ -169,9 +169,9 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> ljv = null;
                 try
                 {
-                    ljv = __GetPrePostStack(@"displayDimensionValueColumns");
+                    ljv = FormRun_registerReentrancyStack(@"displayDimensionValueColumns");
                     ljv.Push(0);
-                    RALRANORPositionForecastInquiryCoCHelper.dra(this);
+                    RALRANORPositionForecastInquiryCoCHelper.displayDimensionValueColumns(this);
                 }
                 finally
                 {
@@ -367,16 +367,16 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public MPPaycycleAccrualsParams getAccrualsParameters()
+        public global::Dynamics.AX.Application.MPPaycycleAccrualsParams getAccrualsParameters()
         {
             if (RALRANORPositionForecastInquiryCoCHelper.getAccrualsParametersList.Count > 0)
             {
                 Stack<int> ljv = null;
                 try
                 {
-                    ljv = __GetPrePostStack(@"getAccrualsParameters");
+                    ljv = FormRun_registerReentrancyStack(@"getAccrualsParameters");
                     ljv.Push(0);
-                    return RALRANORPositionForecastInquiryCoCHelper.drb(this);
+                    return RALRANORPositionForecastInquiryCoCHelper.getAccrualsParameters(this);
                 }
                 finally
                 {
@@ -393,11 +393,11 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public MPPaycycleAccrualsParams getAccrualsParametersImpl()
+        public global::Dynamics.AX.Application.MPPaycycleAccrualsParams getAccrualsParametersImpl()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             var isProspectiveActivitySubscribingEnabled = false;
-            MPPaycycleAccrualsParams accrualsParams;
+            global::Dynamics.AX.Application.MPPaycycleAccrualsParams accrualsParams;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORPositionForecastInquiry.xpp",
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application.Forms
                     // or null.
                     prePostArgs.setReturnValue(accrualsParams);
                     getAccrualsParametersPostHandler(prePostArgs);
-                    accrualsParams = (MPPaycycleAccrualsParams) prePostArgs.getReturnValue();
+                    accrualsParams = (global::Dynamics.AX.Application.MPPaycycleAccrualsParams) prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -490,9 +490,9 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> ljv = null;
                 try
                 {
-                    ljv = __GetPrePostStack(@"init");
+                    ljv = FormRun_registerReentrancyStack(@"init");
                     ljv.Push(0);
-                    RALRANORPositionForecastInquiryCoCHelper.drc(this);
+                    RALRANORPositionForecastInquiryCoCHelper.init(this);
                 }
                 finally
                 {
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application.Forms
                     // added.
                     using (ReflectionCallHelper.DisposableInitExtDesignETWEvent())
                     {
-                        this.__InitializeExtDesign(this);
+                        __InitializeExtDesign(this);
                     }
 
                     // Pre handlers run before base.init, so the data sources and queries are not

@@ -652,6 +652,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.FirstOnly();
         }
 
+        // A hint that at most ten rows are wanted; the caller stops reading on its own, so the
+        // select is left as it is.
+        public void FirstOnly10()
+        {
+        }
+
         public void ForUpdate()
         {
             this.forUpdate = true;

@@ -9,6 +9,12 @@ namespace Dynamics.AX.Application
         public static readonly int __k_PurchReqTableId = PredefinedFunctions.Tablename2id("PurchReqTable");
         public static readonly int __k_PurchReqId_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "PurchReqId");
         public static readonly int __k_RequisitionPurpose_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "RequisitionPurpose");
+        public static readonly int __k_BusinessJustification_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "BusinessJustification");
+        public static readonly int __k_PurchReqName_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "PurchReqName");
+        public static readonly int __k_RequiredDate_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "RequiredDate");
+        public static readonly int __k_RequisitionStatus_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "RequisitionStatus");
+        public static readonly int __k_TransDate_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "TransDate");
+        public static readonly int __k_Originator_ID = PredefinedFunctions.Fieldname2id(__k_PurchReqTableId, "Originator");
 
         public PurchReqTable() : base(__k_PurchReqTableId) { }
 
@@ -54,6 +60,24 @@ namespace Dynamics.AX.Application
                 record.EndFind();
             }
             return record;
+        }
+
+        public long BusinessJustification
+        {
+            get { return (long)this.Field(__k_BusinessJustification_ID); }
+            set { this.FieldSet(value, __k_BusinessJustification_ID); }
+        }
+
+        public long Originator
+        {
+            get { return (long)this.Field(__k_Originator_ID); }
+            set { this.FieldSet(value, __k_Originator_ID); }
+        }
+
+        // The name of the worker who prepared the requisition.
+        public string originatorName()
+        {
+            return HcmWorker.find(this.Originator).name();
         }
     }
 }
