@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         public decimal totalValue;
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("NeedLine")]
-        public virtual bool parmNeedLine(bool _needLine, bool _useDefault)
+        public virtual bool parmNeedLine(bool _needLine, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("HeaderDataList")]
-        public virtual SDSWorkItemHeaderDataListDC parmHeaderDataList(SDSWorkItemHeaderDataListDC _headerDataList, bool _useDefault)
+        public virtual SDSWorkItemHeaderDataListDC parmHeaderDataList(SDSWorkItemHeaderDataListDC _headerDataList, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("LineDataList")]
-        public virtual SDSWorkItemLineDataListDC parmLineDataList(SDSWorkItemLineDataListDC _lineDataList, bool _useDefault)
+        public virtual SDSWorkItemLineDataListDC parmLineDataList(SDSWorkItemLineDataListDC _lineDataList, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("LineCount")]
-        public virtual int parmLineCount(int _lineCount, bool _useDefault)
+        public virtual int parmLineCount(int _lineCount, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ShowTotal")]
-        public virtual NoYes parmShowTotal(NoYes _showTotal, bool _useDefault)
+        public virtual NoYes parmShowTotal(NoYes _showTotal, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TotalValue")]
-        public virtual decimal parmTotalValue(decimal _totalValue, bool _useDefault)
+        public virtual decimal parmTotalValue(decimal _totalValue, bool _useDefault = true)
         {
             if (!_useDefault)
             {

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         public string attachmentSupports = "";
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Status")]
-        public virtual bool parmStatus(bool _status, bool _useDefault)
+        public virtual bool parmStatus(bool _status, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AttachmentSupports")]
-        public virtual string parmAttachmentSupports(string _attachmentSupports, bool _useDefault)
+        public virtual string parmAttachmentSupports(string _attachmentSupports, bool _useDefault = true)
         {
             if (!_useDefault)
             {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         public bool status;
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TableId")]
-        public virtual int parmTableId(int _tableId, bool _useDefault)
+        public virtual int parmTableId(int _tableId, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Recid")]
-        public virtual long parmRecid(long _recid, bool _useDefault)
+        public virtual long parmRecid(long _recid, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Id")]
-        public virtual string parmId(string _id, bool _useDefault)
+        public virtual string parmId(string _id, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Message")]
-        public virtual string parmMessage(string _message, bool _useDefault)
+        public virtual string parmMessage(string _message, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Status")]
-        public virtual bool parmStatus(bool _status, bool _useDefault)
+        public virtual bool parmStatus(bool _status, bool _useDefault = true)
         {
             if (!_useDefault)
             {

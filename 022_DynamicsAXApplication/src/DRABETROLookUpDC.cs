@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         public SDSTrvExpType trvExpType;
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Id")]
-        public virtual string parmId(string _id, bool _useDefault)
+        public virtual string parmId(string _id, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Description")]
-        public virtual string parmDescription(string _description, bool _useDefault)
+        public virtual string parmDescription(string _description, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Other")]
-        public virtual string parmOther(string _other, bool _useDefault)
+        public virtual string parmOther(string _other, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("OtherLine")]
-        public virtual string parmOtherLine(string _otherLine, bool _useDefault)
+        public virtual string parmOtherLine(string _otherLine, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TranslateText")]
-        public virtual string parmTranslateText(string _otherLineV1, bool _useDefault)
+        public virtual string parmTranslateText(string _otherLineV1, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("MandatoryAttachment")]
-        public virtual NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment, bool _useDefault)
+        public virtual NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TravelExpType")]
-        public virtual SDSTrvExpType parmTrvExpType(SDSTrvExpType _trvExpType, bool _useDefault)
+        public virtual SDSTrvExpType parmTrvExpType(SDSTrvExpType _trvExpType, bool _useDefault = true)
         {
             if (!_useDefault)
             {

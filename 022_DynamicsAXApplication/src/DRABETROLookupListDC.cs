@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         public List list = new List(Types.Class);
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("parmList")]
-        public virtual List parmList(List _list, bool _useDefault)
+        public virtual List parmList(List _list, bool _useDefault = true)
         {
             if (!_useDefault)
             {

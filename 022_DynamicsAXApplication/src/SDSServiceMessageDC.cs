@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         public NoYes showLookup;
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Message")]
-        public virtual string parmDescription(string _description, bool _useDefault)
+        public virtual string parmDescription(string _description, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Id")]
-        public virtual string parmId(string _id, bool _useDefault)
+        public virtual string parmId(string _id, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AllowEditTravelType")]
-        public virtual NoYes parmAllowEditTravelType(NoYes _allowEditTravelType, bool _useDefault)
+        public virtual NoYes parmAllowEditTravelType(NoYes _allowEditTravelType, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("EnableDT")]
-        public virtual NoYes parmEnableDT(NoYes _enableDT, bool _useDefault)
+        public virtual NoYes parmEnableDT(NoYes _enableDT, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("EnableHrs")]
-        public virtual NoYes parmEnableHrs(NoYes _enableHrs, bool _useDefault)
+        public virtual NoYes parmEnableHrs(NoYes _enableHrs, bool _useDefault = true)
         {
             if (!_useDefault)
             {
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ShowLookup")]
-        public virtual NoYes parmShowLookup(NoYes _showLookup, bool _useDefault)
+        public virtual NoYes parmShowLookup(NoYes _showLookup, bool _useDefault = true)
         {
             if (!_useDefault)
             {

@@ -40,6 +40,43 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             this.queryName = name ?? "";
             this.named = this.queryName.Length > 0;
+            this.AddModelDataSources();
+        }
+
+        [ThreadStatic]
+        private static HashSet<string> modelQueriesBeingBuilt;
+
+        // A model query class of this name that declares data sources gives them to the query.
+        private void AddModelDataSources()
+        {
+            if (!this.named)
+            {
+                return;
+            }
+            if (modelQueriesBeingBuilt == null)
+            {
+                modelQueriesBeingBuilt = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            }
+            if (!modelQueriesBeingBuilt.Add(this.queryName))
+            {
+                return;
+            }
+            try
+            {
+                QueryRun model = QueryRun.ModelQueryRun(this.queryName);
+                if (model != null && model.query() != null)
+                {
+                    foreach (QueryBuildDataSource root in model.query().roots)
+                    {
+                        QueryBuildDataSource copy = this.addDataSource(root.table(), root.name());
+                        root.CopyInto(copy);
+                    }
+                }
+            }
+            finally
+            {
+                modelQueriesBeingBuilt.Remove(this.queryName);
+            }
         }
 
         // A copy of another query, or a query unpacked from what pack() gave.
@@ -55,6 +92,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 this.queryName = (string)source;
                 this.named = this.queryName.Length > 0;
+                this.AddModelDataSources();
                 return;
             }
             if (other != null)

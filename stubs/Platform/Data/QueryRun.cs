@@ -86,25 +86,44 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // The query of a model query class of that name (its init adds what it adds), else an empty named query.
         private static Query NamedQuery(string name)
         {
-            if (!string.IsNullOrEmpty(name))
+            QueryRun model = ModelQueryRun(name);
+            return model != null ? model.query() : new Query(name);
+        }
+
+        private static readonly Dictionary<string, System.Type> modelQueryTypes = new Dictionary<string, System.Type>(StringComparer.OrdinalIgnoreCase);
+
+        // A new run of the model query class of that name, or null when the model has none.
+        internal static QueryRun ModelQueryRun(string name)
+        {
+            if (string.IsNullOrEmpty(name))
             {
-                foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                return null;
+            }
+            System.Type found;
+            lock (modelQueryTypes)
+            {
+                if (!modelQueryTypes.TryGetValue(name, out found))
                 {
-                    System.Type type = null;
-                    try
+                    foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
                     {
-                        type = assembly.GetType("Dynamics.AX.Application.Queries." + name, false, true);
+                        System.Type type = null;
+                        try
+                        {
+                            type = assembly.GetType("Dynamics.AX.Application.Queries." + name, false, true);
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        if (type != null && typeof(QueryRun).IsAssignableFrom(type) && type.GetConstructor(System.Type.EmptyTypes) != null)
+                        {
+                            found = type;
+                            break;
+                        }
                     }
-                    catch (Exception)
-                    {
-                    }
-                    if (type != null && typeof(QueryRun).IsAssignableFrom(type) && type.GetConstructor(System.Type.EmptyTypes) != null)
-                    {
-                        return ((QueryRun)Activator.CreateInstance(type)).query();
-                    }
+                    modelQueryTypes[name] = found;
                 }
             }
-            return new Query(name);
+            return found != null ? (QueryRun)Activator.CreateInstance(found) : null;
         }
 
         public virtual void init()

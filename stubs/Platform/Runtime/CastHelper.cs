@@ -162,7 +162,27 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 result = ((Common)value).GetMapTable() as T;
             }
+            if (result == null && value is Common && typeof(Common).IsAssignableFrom(typeof(T))
+                && typeof(T).IsDefined(typeof(MapTableAttribute), false))
+            {
+                result = (T)(object)AsMap((Common)value, typeof(T));
+            }
             return result;
+        }
+
+        // A table buffer seen through a table map: a map buffer holding the record's values under the map's fields of the same names.
+        private static Common AsMap(Common table, System.Type mapType)
+        {
+            Common map = (Common)System.Activator.CreateInstance(mapType);
+            foreach (System.Collections.Generic.KeyValuePair<int, object> field in table.ValuesForEvaluation)
+            {
+                int mapFieldId = DbTables.FindFieldId(map.TableId, DbTables.FieldName(table.TableId, field.Key));
+                if (mapFieldId != 0 && field.Value != null)
+                {
+                    map.FieldSet(field.Value, mapFieldId);
+                }
+            }
+            return map;
         }
 
         // A record buffer cast to the table or table map T (in every mode the buffer itself or the table a map stands for).

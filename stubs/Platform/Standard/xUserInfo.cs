@@ -29,12 +29,29 @@ namespace Dynamics.AX.Application
             return userInfo;
         }
 
-        // Whether the user holds the security role. The stand-in keeps no role assignments; the
-        // administrator ("Admin") holds every role, other users none.
+        // Whether the user holds the security role: a SecurityUserRole record assigns the role (the
+        // SecurityRole of that AOT name) to the user.
         public static bool checkUserRole(string _roleName, string _userId = null)
         {
             string userId = _userId ?? PredefinedFunctions.curusrid();
-            return string.Equals(userId, "Admin", System.StringComparison.OrdinalIgnoreCase);
+            SecurityRole role = new SecurityRole();
+            role.Search(role.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(role, SecurityRole.__k_AotName_ID), new valueNode(_roleName), 18), role);
+            while (role.NextRec())
+            {
+                SecurityUserRole userRole = new SecurityUserRole();
+                userRole.Find(userRole.__tablehandle());
+                userRole.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userRole, SecurityUserRole.__k_SecurityRole_ID), new valueNode(role.RecId), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userRole, SecurityUserRole.__k_User_ID), new valueNode(userId), 18), 13), userRole);
+                userRole.EndFind();
+                if (userRole.RecId != 0)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
     }
 }
