@@ -7,7 +7,8 @@ namespace Dynamics.AX.Application
     public partial class MPCalculateEoSTrans : RunBaseBatch
     {
         /// <summary>
-        /// Calculates the end of service settlement of the worker: the dates, then compensation,
+        /// Calculates the end of service settlement of the worker: its commitment at the last working date
+        /// (unless one was given), the dates, then compensation,
         /// leaves, tickets, loans, the pending amounts of the last month and the repeal value, in one
         /// transaction.
         /// </summary>
@@ -19,6 +20,10 @@ namespace Dynamics.AX.Application
                 if (!this.validate())
                 {
                     return;
+                }
+                if (legalCommitment == null || legalCommitment.RecId == 0)
+                {
+                    legalCommitment = MPLegalCommitment.GetWorkerCommitmentAsOfDates(worker, lastWorkingDate, lastWorkingDate);
                 }
                 this.setDates();
                 PredefinedFunctions.ttsbegin();

@@ -7,12 +7,12 @@ using Xunit;
 namespace Model.Tests
 {
     // J62 Promotions: converting an approved promotion writes a salary-increment batch whose worker line carries the revised
-    // basic minus the worker's current basic (none here), and marks the promotion converted; without a basic benefit nothing is written.
+    // basic minus the worker's current basic, and marks the promotion converted; without a basic benefit nothing is written.
     [Collection("data")]
     public class PromotionIncrementTests
     {
         [Fact]
-        public void ConvertingAPromotionWritesTheRevisedBasicAsASalaryIncrementForAWorkerWithoutABasicYet()
+        public void ConvertingAPromotionWritesTheRaiseOverTheCurrentBasicAsASalaryIncrement()
         {
             MemoryDatabase.Clear();
             InfologStore.Clear();
@@ -23,6 +23,13 @@ namespace Model.Tests
             HcmWorker worker = new HcmWorker();
             worker.PersonnelNumber = "000621";
             worker.insert();
+            MPBenefitWorkerAssignment currentBasic = new MPBenefitWorkerAssignment();
+            currentBasic.Worker = worker.RecId;
+            currentBasic.MPBenefitId = "BASIC";
+            currentBasic.AmountCur = 5000m;
+            currentBasic.ValidFrom = PredefinedFunctions.Mkdate(1, 1, 2025);
+            currentBasic.ValidTo = PredefinedFunctions.Mkdate(31, 12, 2030);
+            currentBasic.insert();
             RALRANORPromotionHeader header = new RALRANORPromotionHeader();
             header.Name = "PROMO-2026";
             header.TransDate = PredefinedFunctions.Mkdate(1, 3, 2026);
@@ -45,7 +52,7 @@ namespace Model.Tests
             var incrementWorker = Assert.Single(MemoryDatabase.Rows("MPIncrementWorkers"));
             Assert.Equal(Convert.ToInt64(incrementHeader["RecId"]), Convert.ToInt64(incrementWorker["RefHeader"]));
             Assert.Equal(worker.RecId, Convert.ToInt64(incrementWorker["worker"]));
-            Assert.Equal(5500m, Convert.ToDecimal(incrementWorker["IncValue"]));
+            Assert.Equal(500m, Convert.ToDecimal(incrementWorker["IncValue"]));
 
             RALRANORPromotionHeader stored = RALRANORPromotionHeader.findRecId(header.RecId, false);
             Assert.Equal(NoYes.Yes, stored.Converted);
