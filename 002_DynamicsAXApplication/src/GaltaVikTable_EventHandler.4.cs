@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
             // straight to dqy.
             if (GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionCriteriaRatingScoreMapping_onInsertingList.Count <= 0)
             {
-                dqy(sender, e);
+                MPPromotionCriteriaRatingScoreMapping_onInserting_context(sender, e);
                 return;
             }
             try

@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                     SetMPPromotionLine_onInsertingCoppDepth(new System.Collections.Generic.Stack<int>());
                 }
                 GetMPPromotionLine_onInsertingCoppDepth().Push(0);
-                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionLine_onInsertingCallHelper(null, sender, e);
+                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionLine_onInsertingNext(null, sender, e);
             }
             finally
             {
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                     SetMPPromotionLineDefaultQsLink_onInsertingCoppDepth(new System.Collections.Generic.Stack<int>());
                 }
                 GetMPPromotionLineDefaultQsLink_onInsertingCoppDepth().Push(0);
-                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionLineDefaultQsLink_onInsertingCallHelper(null, sender, e);
+                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionLineDefaultQsLink_onInsertingNext(null, sender, e);
             }
             finally
             {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                     SetMPPromotionGradeQuartiles_onInsertingCoppDepth(new System.Collections.Generic.Stack<int>());
                 }
                 GetMPPromotionGradeQuartiles_onInsertingCoppDepth().Push(0);
-                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionGradeQuartiles_onInsertingCallHelper(null, sender, e);
+                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionGradeQuartiles_onInsertingNext(null, sender, e);
             }
             finally
             {
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
                     SetMPPromotionHeaderGradeChangeWF_onInsertingCoppDepth(new System.Collections.Generic.Stack<int>());
                 }
                 GetMPPromotionHeaderGradeChangeWF_onInsertingCoppDepth().Push(0);
-                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionHeaderGradeChangeWF_onInsertingCallHelper(null, sender, e);
+                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionHeaderGradeChangeWF_onInsertingNext(null, sender, e);
             }
             finally
             {
@@ -638,7 +638,7 @@ namespace Dynamics.AX.Application
                     SetMPPromotionManagerReviewComments_onInsertingCoppDepth(new System.Collections.Generic.Stack<int>());
                 }
                 GetMPPromotionManagerReviewComments_onInsertingCoppDepth().Push(0);
-                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionManagerReviewComments_onInsertingCallHelper(null, sender, e);
+                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionManagerReviewComments_onInsertingNext(null, sender, e);
             }
             finally
             {
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
                     SetMPPromotionCriteriaPhds_onInsertingCoppDepth(new System.Collections.Generic.Stack<int>());
                 }
                 GetMPPromotionCriteriaPhds_onInsertingCoppDepth().Push(0);
-                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionCriteriaPhds_onInsertingCallHelper(null, sender, e);
+                GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPPromotionCriteriaPhds_onInsertingNext(null, sender, e);
             }
             finally
             {

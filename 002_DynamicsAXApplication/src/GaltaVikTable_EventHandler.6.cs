@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
 					// One entry is pushed per active chained call, so the count equals the current
 					// nesting depth.
 					GaltaVikTable_EventHandler.dun().Push(0);
-					GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.jkc(null, (object)sender, (object)e);
+					GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPWorkerLegalStatus_onInsertingNext(null, sender, e);
 				}
 				finally
 				{
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
 					// One entry is pushed per active chained call on the sponsors handler, so the
 					// count tracks nesting depth.
 					GaltaVikTable_EventHandler.dup().Push(0);
-					GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.jkd(null, (object)sender, (object)e);
+					GaltaVikTable_EventHandler.GaltaVikTable_EventHandlerCoCHelper.MPSponsors_onInsertingNext(null, sender, e);
 				}
 				finally
 				{

@@ -20,7 +20,7 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
         {
             // The stack object is shared with the caller, so changing its top here changes which
             // handler the next call reaches.
-            Stack<int> idx =  GaltaVikTable_EventHandler.MPPromotionLine_onInsertingCallIndexStack();
+            Stack<int> idx =  GaltaVikTable_EventHandler.GetMPPromotionLine_onInsertingCoppDepth();
             Stack<int> iRef = idx;
             // A null stack, a null list or an empty stack each go straight to the default handler,
             // so nothing is ever read from an empty stack.
@@ -51,10 +51,10 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
                     debFunc(debIface,debP0);
                 }
                 else
-                GaltaVikTable_EventHandler.MPPromotionLine_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionLine_onInserting_context_2(arg0, arg1);
             }
             else
-                GaltaVikTable_EventHandler.MPPromotionLine_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionLine_onInserting_context_2(arg0, arg1);
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
         [DebuggerHidden]
         public static void MPPromotionLineDefaultQsLink_onInsertingNext(GaltaVikTable_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, DataEventArgs arg1)
         {
-            Stack<int> idx =  GaltaVikTable_EventHandler.MPPromotionLineDefaultQsLink_onInsertingCallIndexStack();
+            Stack<int> idx =  GaltaVikTable_EventHandler.GetMPPromotionLineDefaultQsLink_onInsertingCoppDepth();
             Stack<int> iRef = idx;
             if(idx != null && MPPromotionLineDefaultQsLink_onInsertingList != null && iRef.Count > 0)
             {
@@ -82,10 +82,10 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
                     debFunc(debIface,debP0);
                 }
                 else
-                GaltaVikTable_EventHandler.MPPromotionLineDefaultQsLink_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionLineDefaultQsLink_onInserting_context_3(arg0, arg1);
             }
             else
-                GaltaVikTable_EventHandler.MPPromotionLineDefaultQsLink_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionLineDefaultQsLink_onInserting_context_3(arg0, arg1);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
         [DebuggerHidden]
         public static void MPPromotionGradeQuartiles_onInsertingNext(GaltaVikTable_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, DataEventArgs arg1)
         {
-            Stack<int> idx =  GaltaVikTable_EventHandler.MPPromotionGradeQuartiles_onInsertingCallIndexStack();
+            Stack<int> idx =  GaltaVikTable_EventHandler.GetMPPromotionGradeQuartiles_onInsertingCoppDepth();
             Stack<int> iRef = idx;
             if(idx != null && MPPromotionGradeQuartiles_onInsertingList != null && iRef.Count > 0)
             {
@@ -112,10 +112,10 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
                     debFunc(debIface,debP0);
                 }
                 else
-                GaltaVikTable_EventHandler.MPPromotionGradeQuartiles_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionGradeQuartiles_onInserting_context_4(arg0, arg1);
             }
             else
-                GaltaVikTable_EventHandler.MPPromotionGradeQuartiles_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionGradeQuartiles_onInserting_context_4(arg0, arg1);
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
         [DebuggerHidden]
         public static void MPPromotionHeaderGradeChangeWF_onInsertingNext(GaltaVikTable_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, DataEventArgs arg1)
         {
-            Stack<int> idx =  GaltaVikTable_EventHandler.MPPromotionHeaderGradeChangeWF_onInsertingCallIndexStack();
+            Stack<int> idx =  GaltaVikTable_EventHandler.GetMPPromotionHeaderGradeChangeWF_onInsertingCoppDepth();
             Stack<int> iRef = idx;
             if(idx != null && MPPromotionHeaderGradeChangeWF_onInsertingList != null && iRef.Count > 0)
             {
@@ -142,10 +142,10 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
                     debFunc(debIface,debP0);
                 }
                 else
-                GaltaVikTable_EventHandler.MPPromotionHeaderGradeChangeWF_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionHeaderGradeChangeWF_onInserting_context_5(arg0, arg1);
             }
             else
-                GaltaVikTable_EventHandler.MPPromotionHeaderGradeChangeWF_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionHeaderGradeChangeWF_onInserting_context_5(arg0, arg1);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
         [DebuggerHidden]
         public static void MPPromotionManagerReviewComments_onInsertingNext(GaltaVikTable_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, DataEventArgs arg1)
         {
-            Stack<int> idx =  GaltaVikTable_EventHandler.MPPromotionManagerReviewComments_onInsertingCallIndexStack();
+            Stack<int> idx =  GaltaVikTable_EventHandler.GetMPPromotionManagerReviewComments_onInsertingCoppDepth();
             Stack<int> iRef = idx;
             if(idx != null && MPPromotionManagerReviewComments_onInsertingList != null && iRef.Count > 0)
             {
@@ -172,10 +172,10 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
                     debFunc(debIface,debP0);
                 }
                 else
-                GaltaVikTable_EventHandler.MPPromotionManagerReviewComments_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionManagerReviewComments_onInserting_context_6(arg0, arg1);
             }
             else
-                GaltaVikTable_EventHandler.MPPromotionManagerReviewComments_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionManagerReviewComments_onInserting_context_6(arg0, arg1);
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
         [DebuggerHidden]
         public static void MPPromotionCriteriaPhds_onInsertingNext(GaltaVikTable_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, DataEventArgs arg1)
         {
-            Stack<int> idx =  GaltaVikTable_EventHandler.MPPromotionCriteriaPhds_onInsertingCallIndexStack();
+            Stack<int> idx =  GaltaVikTable_EventHandler.GetMPPromotionCriteriaPhds_onInsertingCoppDepth();
             Stack<int> iRef = idx;
             if(idx != null && MPPromotionCriteriaPhds_onInsertingList != null && iRef.Count > 0)
             {
@@ -202,10 +202,10 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
                     debFunc(debIface,debP0);
                 }
                 else
-                GaltaVikTable_EventHandler.MPPromotionCriteriaPhds_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionCriteriaPhds_onInserting_context_7(arg0, arg1);
             }
             else
-                GaltaVikTable_EventHandler.MPPromotionCriteriaPhds_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.MPPromotionCriteriaPhds_onInserting_context_7(arg0, arg1);
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
         [DebuggerHidden]
         public static void MPWorkerLegalStatus_onInsertingNext(GaltaVikTable_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, DataEventArgs arg1)
         {
-            Stack<int> idx =  GaltaVikTable_EventHandler.MPWorkerLegalStatus_onInsertingCallIndexStack();
+            Stack<int> idx =  GaltaVikTable_EventHandler.dun();
             Stack<int> iRef = idx;
             if(idx != null && MPWorkerLegalStatus_onInsertingList != null && iRef.Count > 0)
             {
@@ -232,10 +232,10 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
                     debFunc(debIface,debP0);
                 }
                 else
-                GaltaVikTable_EventHandler.MPWorkerLegalStatus_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.drh(arg0, arg1);
             }
             else
-                GaltaVikTable_EventHandler.MPWorkerLegalStatus_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.drh(arg0, arg1);
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
         [DebuggerHidden]
         public static void MPSponsors_onInsertingNext(GaltaVikTable_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.Common arg0, DataEventArgs arg1)
         {
-            Stack<int> idx =  GaltaVikTable_EventHandler.MPSponsors_onInsertingCallIndexStack();
+            Stack<int> idx =  GaltaVikTable_EventHandler.dup();
             Stack<int> iRef = idx;
             if(idx != null && MPSponsors_onInsertingList != null && iRef.Count > 0)
             {
@@ -261,10 +261,10 @@ public sealed partial class GaltaVikTable_EventHandler : Microsoft.Dynamics.Ax.X
                     debFunc(debIface,debP0);
                 }
                 else
-                GaltaVikTable_EventHandler.MPSponsors_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.dri(arg0, arg1);
             }
             else
-                GaltaVikTable_EventHandler.MPSponsors_onInserting(arg0, arg1);
+                GaltaVikTable_EventHandler.dri(arg0, arg1);
         }
     }
 

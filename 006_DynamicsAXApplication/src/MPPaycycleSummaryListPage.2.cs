@@ -21,20 +21,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (_letOverriddenContextStack == null)
-                        _letOverriddenContextStack = new System.Collections.Generic.Stack<int>();
+                    if (XppGetStaticpopulateTempTable_Earning() == null)
+                        XppStaticSetpopulateTempTable_EarningIndexStack(new System.Collections.Generic.Stack<int>());
                     // Each nested call through an extension pushes one entry, so the stack depth
                     // tracks how many override calls are active.
-                    _letOverriddenContextStack.Push(0);
-                    Dynamics.AX.Application.MPPaycycleSummaryListPage.MPPaycycleSummaryListPageCoCHelper.populateTempTable_Earning_Query(null, _tmp, fromDate, toDate);
+                    XppGetStaticpopulateTempTable_Earning().Push(0);
+                    Dynamics.AX.Application.MPPaycycleSummaryListPage.MPPaycycleSummaryListPageCoCHelper.__xpp_impl_populateTempTable_Earning(null, _tmp, fromDate, toDate);
                 }
                 finally
                 {
                     // The pop runs even if an extension throws; the stack is dropped once empty,
                     // so a null stack means no override call is in progress.
-                    _letOverriddenContextStack.Pop();
-                    if (_letOverriddenContextStack.Count==0)
-                        _letOverriddenContextStack=null;
+                    XppGetStaticpopulateTempTable_Earning().Pop();
+                    if (XppGetStaticpopulateTempTable_Earning().Count==0)
+                        XppStaticSetpopulateTempTable_EarningIndexStack(null);
                 }
             }
             else

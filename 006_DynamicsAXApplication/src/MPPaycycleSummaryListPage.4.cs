@@ -6,9 +6,7 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
     using System.Security;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.FormDataSource;
     using Microsoft.Dynamics.AX.Framework.Reports.Tmp;
-    using Microsoft.Dynamics.Ax.Xpp.FormDesign;
     using Microsoft.Dynamics.Ax.Xpp.FormInfo;
     using Microsoft.Dynamics.Ax.Xpp.FormActionRuns;
     using Microsoft.Dynamics.Ax.Xpp.FormEvents;
@@ -44,7 +42,7 @@ namespace Dynamics.AX.Application
                     getCallStack().Push(0);
                     // The null first argument reflects that this method is static and has no
                     // instance.
-                    MPPaycycleSummaryListPageCoCHelper.invokePopulateTempTable_TotalEarning(null, _tmp, fromDate, toDate);
+                    MPPaycycleSummaryListPageCoCHelper.__xpp_impl_populateTempTable_TotalEarning(null, _tmp, fromDate, toDate);
                 }
                 finally
                 {
@@ -59,20 +57,20 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                populateTempTable_Next(_tmp, fromDate, toDate);
+                ewc(_tmp, fromDate, toDate);
             }
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static System.Collections.Generic.Stack<int> getCallStack()
         {
-            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPaycycleSummaryListPage).TypeHandle.Value, 901));
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPaycycleSummaryListPage).TypeHandle.Value, 4));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static void setCallStack(System.Collections.Generic.Stack<int> _value)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPaycycleSummaryListPage).TypeHandle.Value, 901), _value);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPaycycleSummaryListPage).TypeHandle.Value, 4), _value);
         }
     }
 

@@ -11,17 +11,17 @@ namespace Dynamics.AX.Application
 	private System.Collections.Generic.Stack<int> GetMethodStack(string methodKey)
 	{
 		// The map is built lazily, so an instance that never asks for a stack never allocates one.
-		if (evy == null)
+		if (__XppDispatchChains == null)
 		{
-			evy = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+			__XppDispatchChains = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
 		}
 
 		System.Collections.Generic.Stack<int> indexStack;
 
-		if (evy.TryGetValue(methodKey, out indexStack)) return indexStack;
+		if (__XppDispatchChains.TryGetValue(methodKey, out indexStack)) return indexStack;
 
 		indexStack = new System.Collections.Generic.Stack<int>();
-		evy.Add(methodKey, indexStack);
+		__XppDispatchChains.Add(methodKey, indexStack);
 		return indexStack;
 	}
 
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
 	/// dereference a null map.
 	/// </summary>
 	private void RemoveMethodStack(string methodKey)
-	{evy.Remove(methodKey);}
+	{__XppDispatchChains.Remove(methodKey);}
 		[System.Runtime.CompilerServices.SpecialName()]
 		public static System.Collections.Generic.Stack<int> XppGetStaticpopulateDefaultDimension()
 		{
@@ -139,12 +139,12 @@ namespace Dynamics.AX.Application
 					}
 					else
 					{
-                    MPPaycycleSummaryListPage.XppStaticpopulateDefaultDimension(_listName);
+                    MPPaycycleSummaryListPage.populateDefaultDimensionImpl(_listName);
 					}
 				}
 				else
 				{
-                MPPaycycleSummaryListPage.XppStaticpopulateDefaultDimension(_listName);
+                MPPaycycleSummaryListPage.populateDefaultDimensionImpl(_listName);
 				}
 			}
 
@@ -173,12 +173,12 @@ namespace Dynamics.AX.Application
 					}
 					else
 					{
-                    MPPaycycleSummaryListPage.XppStaticpopulateTempTable_Accrual(AccrualSummaryTmp,_firstDate,_lastDate);
+                    MPPaycycleSummaryListPage.populateTempTable_AccrualBase(AccrualSummaryTmp,_firstDate,_lastDate);
 					}
 				}
 				else
 				{
-                MPPaycycleSummaryListPage.XppStaticpopulateTempTable_Accrual(AccrualSummaryTmp,_firstDate,_lastDate);
+                MPPaycycleSummaryListPage.populateTempTable_AccrualBase(AccrualSummaryTmp,_firstDate,_lastDate);
 				}
 			}
 
@@ -206,12 +206,12 @@ namespace Dynamics.AX.Application
 					}
 					else
 					{
-                    MPPaycycleSummaryListPage.XppStaticpopulateTempTable_Earning(_Summary,_firstDate,_lastDate);
+                    MPPaycycleSummaryListPage.populateTempTable_Earning_Body(_Summary,_firstDate,_lastDate);
 					}
 				}
 				else
 				{
-                MPPaycycleSummaryListPage.XppStaticpopulateTempTable_Earning(_Summary,_firstDate,_lastDate);
+                MPPaycycleSummaryListPage.populateTempTable_Earning_Body(_Summary,_firstDate,_lastDate);
 				}
 			}
 
@@ -241,12 +241,12 @@ namespace Dynamics.AX.Application
 					}
 					else
 					{
-                    MPPaycycleSummaryListPage.XppStaticpopulateTempTable_TotalEarning(totalEarningSummaryTmp,_firstDate,_lastDate);
+                    MPPaycycleSummaryListPage.ewc(totalEarningSummaryTmp,_firstDate,_lastDate);
 					}
 				}
 				else
 				{
-                MPPaycycleSummaryListPage.XppStaticpopulateTempTable_TotalEarning(totalEarningSummaryTmp,_firstDate,_lastDate);
+                MPPaycycleSummaryListPage.ewc(totalEarningSummaryTmp,_firstDate,_lastDate);
 				}
 			}
 

@@ -33,25 +33,25 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if ((getChainDepthStack() == null))
+                if ((XppGetStaticpopulateTempTable_Accrual() == null))
                 {
-                    setChainDepthStack(new System.Collections.Generic.Stack<int>());
+                    XppStaticSetpopulateTempTable_AccrualIndexStack(new System.Collections.Generic.Stack<int>());
                 }
 
                 // Each outer call pushes its own frame starting at zero, so nested calls get
                 // separate depth counters.
-                getChainDepthStack().Push(0);
-                MPPaycycleSummaryListPage.MPPaycycleSummaryListPageCoCHelper.populateTempTable_AccrualChain( null, _tmp, fromDate, toDate);
+                XppGetStaticpopulateTempTable_Accrual().Push(0);
+                MPPaycycleSummaryListPage.MPPaycycleSummaryListPageCoCHelper.__xpp_impl_populateTempTable_Accrual( null, _tmp, fromDate, toDate);
             }
             finally
             {
                 // The pop sits in finally so a throwing extension still removes this call's frame.
-                getChainDepthStack().Pop();
+                XppGetStaticpopulateTempTable_Accrual().Pop();
                 // The stack is cleared only when the outermost call unwinds, and the next call
                 // then creates a fresh one.
-                if ((getChainDepthStack().Count <= 0))
+                if ((XppGetStaticpopulateTempTable_Accrual().Count <= 0))
                 {
-                    setChainDepthStack(null);
+                    XppStaticSetpopulateTempTable_AccrualIndexStack(null);
                 }
             }
         }

@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                         setPopulateDefaultDimensionDispatchChain(new System.Collections.Generic.Stack<int>());
                     }
                     getPopulateDefaultDimensionDispatchChain().Push(0);
-                    MPPaycycleSummaryListPage.MPPaycycleSummaryListPageCoCHelper.populateDefaultDimensionDispatcher(null, focusTmp);
+                    MPPaycycleSummaryListPage.MPPaycycleSummaryListPageCoCHelper.__xpp_impl_populateDefaultDimension(null, focusTmp);
                 }
                 finally
                 {
@@ -305,13 +305,13 @@ namespace Dynamics.AX.Application
         [System.Runtime.CompilerServices.SpecialName]
         public static System.Collections.Generic.Stack<int> getPopulateDefaultDimensionDispatchChain()
         {
-            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPaycycleSummaryListPage).TypeHandle.Value, 902));
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPaycycleSummaryListPage).TypeHandle.Value, 1));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
         public static void setPopulateDefaultDimensionDispatchChain(System.Collections.Generic.Stack<int> _value)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPaycycleSummaryListPage).TypeHandle.Value, 902), _value);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPaycycleSummaryListPage).TypeHandle.Value, 1), _value);
         }
     }
 }

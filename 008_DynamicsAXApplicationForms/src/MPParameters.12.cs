@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
                     // The publisher scope is only left if entering it returned true, so the
                     // finally block never leaves a scope that was not entered.
                     __publisher = ManagedSessionState.EnterPublisherScope(@"form:MPParameters.clicked", 1, @"Brivanor");
-                    var ln = new GenerateNumberSeq.ln(this);
+                    var ln = new GenerateNumberSeq.NumberSeqGenerator(this);
 
                     ln.number_SequenceTable = new NumberSequenceTable();
                     ln.numberSequencePC = "PC";
@@ -86,20 +86,20 @@ namespace Dynamics.AX.Application.Forms
                             // Each call pairs an extended data type with its company code and
                             // format. The suffix must match the code tested in the where clause,
                             // or the count check will never reach 14.
-                            ln.enc(PredefinedFunctions.Typename2id("MPPayCycleID"), this.companySequenceId(ln.numberSequencePC), this.companySequenceId("PC-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MPAccrPayment"), this.companySequenceId(ln.numbersequenceAP), this.companySequenceId("AP-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MeltaVexRequest"), this.companySequenceId(ln.numbersequenceRE), this.companySequenceId("RE-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("RALRANORPosForecastId"), this.companySequenceId(ln.numbersequencePF), this.companySequenceId("PF-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MPBenefitPolicyId"), this.companySequenceId(ln.numbersequencePO), this.companySequenceId("PO-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MPIncrementId"), this.companySequenceId(ln.numbersequenceIC), this.companySequenceId("IC-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MPOpeningBalanceTrans"), this.companySequenceId(ln.numbersequenceOB), this.companySequenceId("OB-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MPAccrAdjustmentId"), this.companySequenceId(ln.numbersequenceAD), this.companySequenceId("AD-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("HRMRecruitingId"), this.companySequenceId(ln.numbersequenceRP), this.companySequenceId("RP-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MPGroupTransId"), this.companySequenceId(ln.numbersequenceGT), this.companySequenceId("GT-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MPPenaltyTransactionNumber"), this.companySequenceId(ln.numbersequencePT), this.companySequenceId("PT-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MPWorkerDisciplinaryTransactionNumber"), this.companySequenceId(ln.numbersequenceDT), this.companySequenceId("DT-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("MPShiftAssignmentId"), this.companySequenceId(ln.numbersequenceSA), this.companySequenceId("SA-######"), true);
-                            ln.enc(PredefinedFunctions.Typename2id("RALRANORTransferId"), this.companySequenceId(ln.numbersequenceTR), this.companySequenceId("TR-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPPayCycleID"), this.companySequenceId(ln.numberSequencePC), this.companySequenceId("PC-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPAccrPayment"), this.companySequenceId(ln.numbersequenceAP), this.companySequenceId("AP-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MeltaVexRequest"), this.companySequenceId(ln.numbersequenceRE), this.companySequenceId("RE-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("RALRANORPosForecastId"), this.companySequenceId(ln.numbersequencePF), this.companySequenceId("PF-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPBenefitPolicyId"), this.companySequenceId(ln.numbersequencePO), this.companySequenceId("PO-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPIncrementId"), this.companySequenceId(ln.numbersequenceIC), this.companySequenceId("IC-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPOpeningBalanceTrans"), this.companySequenceId(ln.numbersequenceOB), this.companySequenceId("OB-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPAccrAdjustmentId"), this.companySequenceId(ln.numbersequenceAD), this.companySequenceId("AD-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("HRMRecruitingId"), this.companySequenceId(ln.numbersequenceRP), this.companySequenceId("RP-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPGroupTransId"), this.companySequenceId(ln.numbersequenceGT), this.companySequenceId("GT-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPPenaltyTransactionNumber"), this.companySequenceId(ln.numbersequencePT), this.companySequenceId("PT-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPWorkerDisciplinaryTransactionNumber"), this.companySequenceId(ln.numbersequenceDT), this.companySequenceId("DT-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("MPShiftAssignmentId"), this.companySequenceId(ln.numbersequenceSA), this.companySequenceId("SA-######"), true);
+                            ln.createNumberSeq(PredefinedFunctions.Typename2id("RALRANORTransferId"), this.companySequenceId(ln.numbersequenceTR), this.companySequenceId("TR-######"), true);
 
                             Global.info(LabelHelper.GetLabel("MPL", "@MPL4416"));
                         }

@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
                 // Chain-of-command dispatch: the per-instance stack top is the index of the next
                 // extension to run for "init". Each extension calls back in here for its "next"
                 // call, so the stack, not recursion depth, decides which handler runs.
-                Stack<int> stack = instance.CoC_GetState("init");
+                Stack<int> stack = instance.getStack("init");
                 if (stack != null && initList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -257,13 +257,13 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // This is reached with no state, no handlers, or all handlers used up, so the base
                 // implementation always ends the chain.
-                instance.initOriginal();
+                instance.init();
             }
 
             [DebuggerHidden]
             public static void callPopulateEmplOffBoardingChecklist(MPParameters instance)
             {
-                Stack<int> stack = instance.CoC_GetState("populateEmplOffBoardingChecklist");
+                Stack<int> stack = instance.getStack("populateEmplOffBoardingChecklist");
                 if (stack != null && populateEmplOffBoardingChecklistList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.populateEmplOffBoardingChecklistOriginal();
+                instance.populateEmplOffBoardingChecklist();
             }
 
             /// <summary>
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application.Forms
                 SysLookupMultiSelectCtrl ctrl,
                 bool ctrlSupplied)
             {
-                Stack<int> stack = instance.CoC_GetState("parmEmployeeOffBoardChecklistMultiselCtrl");
+                Stack<int> stack = instance.getStack("parmEmployeeOffBoardChecklistMultiselCtrl");
                 if (stack != null && parmEmployeeOffBoardChecklistMultiselCtrlList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -321,13 +321,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                return instance.parmEmployeeOffBoardChecklistMultiselCtrlOriginal(ctrl, ctrlSupplied);
+                return instance.parmEmployeeOffBoardChecklistMultiselCtrl(ctrl, !ctrlSupplied);
             }
 
             [DebuggerHidden]
             public static void callLookupDim(MPParameters instance, FormStringControl formStringControl)
             {
-                Stack<int> stack = instance.CoC_GetState("lookupDim");
+                Stack<int> stack = instance.getStack("lookupDim");
                 if (stack != null && lookupDimList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -349,13 +349,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.lookupDimOriginal(formStringControl);
+                instance.lookupDim(formStringControl);
             }
 
             [DebuggerHidden]
             public static void callNumberSeqPostInit(MPParameters instance)
             {
-                Stack<int> stack = instance.CoC_GetState("numberSeqPostInit");
+                Stack<int> stack = instance.getStack("numberSeqPostInit");
                 if (stack != null && numberSeqPostInitList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -377,13 +377,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.numberSeqPostInitOriginal();
+                instance.numberSeqPostInit();
             }
 
             [DebuggerHidden]
             public static void callNumberSeqPreInit(MPParameters instance)
             {
-                Stack<int> stack = instance.CoC_GetState("numberSeqPreInit");
+                Stack<int> stack = instance.getStack("numberSeqPreInit");
                 if (stack != null && numberSeqPreInitList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -405,13 +405,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.numberSeqPreInitOriginal();
+                instance.numberSeqPreInit();
             }
 
             [DebuggerHidden]
             public static void callSetColors(MPParameters instance)
             {
-                Stack<int> stack = instance.CoC_GetState("setColors");
+                Stack<int> stack = instance.getStack("setColors");
                 if (stack != null && setColorsList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -433,13 +433,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.setColorsOriginal();
+                instance.setColorsImpl();
             }
 
             [DebuggerHidden]
             public static void callTestCLientConenction(MPParameters instance)
             {
-                Stack<int> stack = instance.CoC_GetState("testCLientConenction");
+                Stack<int> stack = instance.getStack("testCLientConenction");
                 if (stack != null && testCLientConenctionList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -461,13 +461,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.testCLientConenctionOriginal();
+                instance.testCLientConenctionImpl();
             }
 
             [DebuggerHidden]
             public static void callUpdateDes(MPParameters instance)
             {
-                Stack<int> stack = instance.CoC_GetState("updateDes");
+                Stack<int> stack = instance.getStack("updateDes");
                 if (stack != null && updateDesList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -489,13 +489,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.updateDesOriginal();
+                instance.updateDesImpl();
             }
 
             [DebuggerHidden]
             public static void callChangeDesignKyribaControl(MPParameters instance)
             {
-                Stack<int> stack = instance.CoC_GetState("changeDesignKyribaControl");
+                Stack<int> stack = instance.getStack("changeDesignKyribaControl");
                 if (stack != null && changeDesignKyribaControlList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -517,13 +517,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.changeDesignKyribaControlOriginal();
+                instance.changeDesignKyribaControlImpl();
             }
 
             [DebuggerHidden]
             public static void callUpdateMapControl(MPParameters instance)
             {
-                Stack<int> stack = instance.CoC_GetState("updateMapControl");
+                Stack<int> stack = instance.getStack("updateMapControl");
                 if (stack != null && updateMapControlList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.updateMapControlOriginal();
+                instance.updateMapControlImpl();
             }
 
             /// <summary>
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void callFormCallBackTest(MPParameters instance, AsyncTaskResult result)
             {
-                Stack<int> stack = instance.CoC_GetState("FormCallBackTest");
+                Stack<int> stack = instance.getStack("FormCallBackTest");
                 if (stack != null && FormCallBackTestList != null && stack.Count != 0)
                 {
                     int state = stack.Peek();
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(state);
                     }
                 }
-                instance.FormCallBackTestOriginal(result);
+                instance.FormCallBackTestImpl(result);
             }
         }
     }

@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application.Forms
                     // called when the outermost call unwinds; the pop sits in finally so an
                     // exception inside an extension cannot leave the count raised.
                     stack.Push(0);
-                    MPParametersCoCHelper.emw(this);
+                    MPParametersCoCHelper.callTestCLientConenction(this);
                 }
                 finally
                 {
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack = this.getStack("updateDes");
                     stack.Push(0);
-                    MPParametersCoCHelper.emx(this);
+                    MPParametersCoCHelper.callUpdateDes(this);
                 }
                 finally
                 {
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack = this.getStack("changeDesignKyribaControl");
                     stack.Push(0);
-                    MPParametersCoCHelper.emy(this);
+                    MPParametersCoCHelper.callChangeDesignKyribaControl(this);
                 }
                 finally
                 {
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack = this.getStack("updateMapControl");
                     stack.Push(0);
-                    MPParametersCoCHelper.emz(this);
+                    MPParametersCoCHelper.callUpdateMapControl(this);
                 }
                 finally
                 {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack = this.getStack("FormCallBackTest");
                     stack.Push(0);
-                    MPParametersCoCHelper.ena(this, _result);
+                    MPParametersCoCHelper.callFormCallBackTest(this, _result);
                 }
                 finally
                 {

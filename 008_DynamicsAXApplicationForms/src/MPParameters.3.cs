@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.MPParameters MPParametersRecord
+        private Dynamics.AX.Application.MPParameters fca
         {
             get
             {

@@ -22,9 +22,9 @@ namespace Dynamics.AX.Application.Forms
                 // Citizenship can be edited only while Others is No, and it is required exactly in
                 // that same case. Keep both conditions identical, or the field could become
                 // required while locked.
-                form.MPSocialInsuranceSetup_ds.@object(Dynamics.AX.Application.MPSocialInsuranceSetup.Citizenship_FID)
+                form.MPSocialInsuranceSetup_ds.@object(Dynamics.AX.Application.MPSocialInsuranceSetup.__k_Citizenship_ID)
                     .allowEdit(form.MPSocialInsuranceSetup.Others == NoYes.No);
-                form.MPSocialInsuranceSetup_ds.@object(Dynamics.AX.Application.MPSocialInsuranceSetup.Citizenship_FID)
+                form.MPSocialInsuranceSetup_ds.@object(Dynamics.AX.Application.MPSocialInsuranceSetup.__k_Citizenship_ID)
                     .mandatory(form.MPSocialInsuranceSetup.Others == NoYes.No);
             }
         }
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
                 base.init();
                 // Adding the sort field in init, before the first query runs, means rows always
                 // come back ordered by SortOrder rather than in storage order.
-                this.queryBuildDataSource().addSortField(Dynamics.AX.Application.MPWPSFileAmountAdjustmentsOrder.SortOrder_FID);
+                this.queryBuildDataSource().addSortField(Dynamics.AX.Application.MPWPSFileAmountAdjustmentsOrder.__k_SortOrder_ID);
             }
 
             /// <summary>
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application.Forms
                 // last argument names the form method called back when the work finishes.
                 base.clicked();
                 (element as MPParameters).runAsync(
-                    MPGenerateReportsColumns.ClassNum,
+                    MPGenerateReportsColumns.__k_MPGenerateReportsColumnsId,
                     "UpdateColumnsAsync",
                     new object[] { PredefinedFunctions.ContainerPack("Updating reports columns") },
                     CancellationToken.None,
@@ -233,12 +233,12 @@ namespace Dynamics.AX.Application.Forms
                 SysTableLookup S = null;
                 QueryBuildDataSource q = null;
                 Query query = new Query();
-                q = query.addDataSource(MPPaySlipDesignNameTmp.TableNum);
-                S = SysTableLookup.newParameters(MPPaySlipDesignNameTmp.TableNum, this, true);
+                q = query.addDataSource(MPPaySlipDesignNameTmp.__k_MPPaySlipDesignNameTmpId);
+                S = SysTableLookup.newParameters(MPPaySlipDesignNameTmp.__k_MPPaySlipDesignNameTmpId, this, true);
 
                 // DesignName is both the single column shown and the value returned to the
                 // control.
-                S.addLookupfield(MPPaySlipDesignNameTmp.DesignName_FID, true);
+                S.addLookupfield(MPPaySlipDesignNameTmp.__k_DesignName_ID, true);
 
                 S.setLabel("Report name");
                 S.parmQuery(query);
@@ -287,10 +287,10 @@ namespace Dynamics.AX.Application.Forms
                 SysTableLookup S = null;
                 QueryBuildDataSource q = null;
                 Query query = new Query();
-                q = query.addDataSource(MPPaySlipDesignNameTmp.TableNum);
-                S = SysTableLookup.newParameters(MPPaySlipDesignNameTmp.TableNum, this, true);
+                q = query.addDataSource(MPPaySlipDesignNameTmp.__k_MPPaySlipDesignNameTmpId);
+                S = SysTableLookup.newParameters(MPPaySlipDesignNameTmp.__k_MPPaySlipDesignNameTmpId, this, true);
 
-                S.addLookupfield(MPPaySlipDesignNameTmp.DesignName_FID, true);
+                S.addLookupfield(MPPaySlipDesignNameTmp.__k_DesignName_ID, true);
 
                 S.setLabel("DesignName");
                 S.parmQuery(query);
@@ -337,10 +337,10 @@ namespace Dynamics.AX.Application.Forms
                 SysTableLookup S = null;
                 QueryBuildDataSource q = null;
                 Query query = new Query();
-                q = query.addDataSource(MPPaySlipDesignNameTmp.TableNum);
-                S = SysTableLookup.newParameters(MPPaySlipDesignNameTmp.TableNum, this, true);
+                q = query.addDataSource(MPPaySlipDesignNameTmp.__k_MPPaySlipDesignNameTmpId);
+                S = SysTableLookup.newParameters(MPPaySlipDesignNameTmp.__k_MPPaySlipDesignNameTmpId, this, true);
 
-                S.addLookupfield(MPPaySlipDesignNameTmp.DesignName_FID, true);
+                S.addLookupfield(MPPaySlipDesignNameTmp.__k_DesignName_ID, true);
 
                 S.setLabel("Report name");
                 S.parmQuery(query);
@@ -387,10 +387,10 @@ namespace Dynamics.AX.Application.Forms
                 SysTableLookup S = null;
                 QueryBuildDataSource q = null;
                 Query query = new Query();
-                q = query.addDataSource(MPPaySlipDesignNameTmp.TableNum);
-                S = SysTableLookup.newParameters(MPPaySlipDesignNameTmp.TableNum, this, true);
+                q = query.addDataSource(MPPaySlipDesignNameTmp.__k_MPPaySlipDesignNameTmpId);
+                S = SysTableLookup.newParameters(MPPaySlipDesignNameTmp.__k_MPPaySlipDesignNameTmpId, this, true);
 
-                S.addLookupfield(MPPaySlipDesignNameTmp.DesignName_FID, true);
+                S.addLookupfield(MPPaySlipDesignNameTmp.__k_DesignName_ID, true);
 
                 S.setLabel("DesignName");
                 S.parmQuery(query);

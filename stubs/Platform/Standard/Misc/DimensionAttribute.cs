@@ -163,6 +163,12 @@ namespace Dynamics.AX.Application
             return found.RecId;
         }
 
+        // The RecId of a well-known attribute (the cost center, say): the attribute of that name.
+        public static long getWellKnownDimensionAttribute(WellKnownDimensionAttribute _attribute)
+        {
+            return findByName(_attribute.ToString()).RecId;
+        }
+
         private static DimensionAttribute Local(DimensionAttributeType _type, bool _forUpdate)
         {
             DimensionAttribute record = new DimensionAttribute();

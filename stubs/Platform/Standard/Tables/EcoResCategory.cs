@@ -33,5 +33,20 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        // The category a reference control holds, for a hierarchy role. The stand-in keeps no
+        // category hierarchies, so every category counts as part of the role's hierarchy.
+        public static Common resolveCategoryHierarchyRole(FormReferenceControl _formReferenceControl, EcoResCategoryNamedHierarchyRole _role)
+        {
+            return EcoResCategory.find(_formReferenceControl.value());
+        }
+
+        // The lookup of the categories (by name) for a reference control: the category picked, none headless.
+        public static Common lookupCategoryHierarchyRole(FormReferenceControl _formReferenceControl, EcoResCategoryNamedHierarchyRole _role)
+        {
+            SysReferenceTableLookup lookup = SysReferenceTableLookup.newParameters(__k_EcoResCategoryId, _formReferenceControl, true);
+            lookup.addLookupfield(__k_Name_ID);
+            return lookup.performFormLookup();
+        }
     }
 }
