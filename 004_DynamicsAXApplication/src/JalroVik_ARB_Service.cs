@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                base.log(_msg, _refTableId, _refRecId, _response, _requestNo, _payrollWPSService, _responseStatus);
+                base.log(_msg, _refTableId, _refRecId, _response, _requestNo, _payrollWPSService, _responseStatus, __logUseNullForMissingParameters, __logNullUnusedParameters, __logClearUnusedParameters, _logClearUancNo, logClearWPSType, logClearResponseStatus);
 
                 if (Dynamics.AX.Application.JalroVik_ARB_Service.logPostHandlerDelegate != null)
                 {

@@ -31,8 +31,8 @@ namespace Dynamics.AX.Application
 
         public string operationName;
 
-        // The success message that a service's msg() sets before its request is sent.
-        public string bwp;
+        // The success message that a service's msg() sets before its request is sent: the operation name the log reads.
+        public string bwp { get { return this.operationName; } set { this.operationName = value; } }
 
         public bool printReport;
 

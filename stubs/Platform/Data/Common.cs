@@ -130,6 +130,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void FieldSet(object value, int fieldId)
         {
+            this.nullCursor = false;
             System.Type type = DbTables.FieldType(this.tableId, fieldId);
             this.fieldValues[fieldId] = DbValues.ConvertTo(value, type);
         }
@@ -298,6 +299,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal void LoadResult(Dictionary<int, object> row, DbRecord record)
         {
+            this.nullCursor = false;
             this.fieldValues = row == null ? new Dictionary<int, object>() : new Dictionary<int, object>(row);
             this.origFieldValues = new Dictionary<int, object>(this.fieldValues);
             this.SourceRecord = row == null ? null : record;
@@ -310,9 +312,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.SourceRecord = null;
         }
 
+        // A null cursor (a table variable given null, as an omitted table parameter) compares equal to null until it is
+        // given values or used in a select.
+        private bool nullCursor;
+
+        internal bool IsNullReference
+        {
+            get { return this.nullCursor; }
+        }
+
         public void SetNullCursor()
         {
             this.Clear();
+            this.nullCursor = true;
         }
 
         // A buffer made as a null cursor (a map cast of nothing) holds no record.
@@ -397,6 +409,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             if (other != null)
             {
+                this.nullCursor = other.nullCursor;
                 this.fieldValues = new Dictionary<int, object>(other.fieldValues);
                 this.origFieldValues = other.origFieldValues == null ? null : new Dictionary<int, object>(other.origFieldValues);
                 this.SourceRecord = other.SourceRecord;

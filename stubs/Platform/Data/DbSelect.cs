@@ -343,20 +343,25 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return stopAtFirst;
             }
             DbNode node = this.Nodes[index];
+            if (UnderExistenceCheck(node))
+            {
+                // Read by the exists / not exists join above it, not a row of its own.
+                current[index] = null;
+                return this.Walk(index + 1, current, candidates, probes, companies, conditions, rows, stopAtFirst);
+            }
             Common buffer = node.Buffer;
             bool matched = false;
-            List<DbRecord> records = candidates[index];
-            DbProbe probe = probes[index];
-            if (probe != null)
-            {
-                object key = DbValues.GroupKey(DbValues.ConvertTo(probe.Other.Evaluate(), probe.FieldType));
-                records = DbStore.Lookup(buffer.TableIdValue, companies[index], probe.FieldId, probe.FieldType, key);
-            }
+            List<DbRecord> records = this.RecordsOf(index, candidates, probes, companies);
+            List<int> below = node.JoinKind == 2 || node.JoinKind == 3 ? this.Below(index) : null;
             foreach (DbRecord record in records)
             {
                 buffer.ValuesForEvaluation = record.Values;
                 buffer.SourceRecord = record;
                 if (!Matches(conditions[index]))
+                {
+                    continue;
+                }
+                if (below != null && below.Count > 0 && !this.Satisfied(below, 0, candidates, probes, companies, conditions))
                 {
                     continue;
                 }
@@ -382,6 +387,107 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (emptyContinues)
             {
                 return this.Walk(index + 1, current, candidates, probes, companies, conditions, rows, stopAtFirst);
+            }
+            return false;
+        }
+
+        private List<DbRecord> RecordsOf(int index, List<DbRecord>[] candidates, DbProbe[] probes, ICollection<string>[] companies)
+        {
+            DbProbe probe = probes[index];
+            if (probe == null)
+            {
+                return candidates[index];
+            }
+            object key = DbValues.GroupKey(DbValues.ConvertTo(probe.Other.Evaluate(), probe.FieldType));
+            return DbStore.Lookup(this.Nodes[index].Buffer.TableIdValue, companies[index], probe.FieldId, probe.FieldType, key);
+        }
+
+        private static bool IsBelow(DbNode node, DbNode ancestor)
+        {
+            for (DbNode parent = node.Parent; parent != null; parent = parent.Parent)
+            {
+                if (object.ReferenceEquals(parent, ancestor))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private static bool UnderExistenceCheck(DbNode node)
+        {
+            for (DbNode parent = node.Parent; parent != null; parent = parent.Parent)
+            {
+                if (parent.JoinKind == 2 || parent.JoinKind == 3)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        // The nodes joined (directly or further down) under a node, in select order.
+        private List<int> Below(int index)
+        {
+            List<int> below = new List<int>();
+            for (int i = index + 1; i < this.Nodes.Count; i++)
+            {
+                if (IsBelow(this.Nodes[i], this.Nodes[index]))
+                {
+                    below.Add(i);
+                }
+            }
+            return below;
+        }
+
+        // Whether the nodes of the chain from pos on find records their conditions accept (with the buffers read
+        // before them set): inner and exists joins need a record, not exists joins none, outer joins take either.
+        private bool Satisfied(List<int> chain, int pos, List<DbRecord>[] candidates, DbProbe[] probes, ICollection<string>[] companies, List<exprNode>[] conditions)
+        {
+            if (pos == chain.Count)
+            {
+                return true;
+            }
+            int index = chain[pos];
+            DbNode node = this.Nodes[index];
+            Common buffer = node.Buffer;
+            List<int> rest = new List<int>();
+            List<int> own = new List<int>();
+            for (int i = pos + 1; i < chain.Count; i++)
+            {
+                (node.JoinKind == 3 && IsBelow(this.Nodes[chain[i]], node) ? own : rest).Add(chain[i]);
+            }
+            bool found = false;
+            foreach (DbRecord record in this.RecordsOf(index, candidates, probes, companies))
+            {
+                buffer.ValuesForEvaluation = record.Values;
+                buffer.SourceRecord = record;
+                if (!Matches(conditions[index]))
+                {
+                    continue;
+                }
+                if (node.JoinKind == 3)
+                {
+                    found = own.Count == 0 || this.Satisfied(own, 0, candidates, probes, companies, conditions);
+                    if (found)
+                    {
+                        break;
+                    }
+                    continue;
+                }
+                found = true;
+                if (this.Satisfied(rest, 0, candidates, probes, companies, conditions))
+                {
+                    buffer.ValuesForEvaluation = null;
+                    buffer.SourceRecord = null;
+                    return true;
+                }
+            }
+            buffer.ValuesForEvaluation = null;
+            buffer.SourceRecord = null;
+            if (!found && (node.JoinKind == 3 || node.JoinKind == 1))
+            {
+                return this.Satisfied(rest, 0, candidates, probes, companies, conditions);
             }
             return false;
         }

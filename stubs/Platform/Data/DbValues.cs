@@ -38,7 +38,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             if (type == null || type == typeof(object))
             {
-                return value;
+                // A field the stand-in holds no type for: X++ knows no binary floating point, a real is a decimal.
+                return value is double || value is float ? (object)Convert.ToDecimal(value) : value;
             }
             if (value == null)
             {

@@ -30,7 +30,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             key = PredefinedFunctions.ContainerValue(key);
             bool isNew = !this.Items.ContainsKey(key);
-            this.Items[key] = PredefinedFunctions.ContainerValue(value);
+            // A record is held by value, as X++ collections hold records: later reads into the buffer leave it unchanged.
+            Common record = value as Common;
+            this.Items[key] = record != null ? record.data() : PredefinedFunctions.ContainerValue(value);
             return isNew;
         }
 

@@ -84,6 +84,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static bool AreEqual(object left, object right)
         {
+            Common buffer = (left ?? right) as Common;
+            if ((left == null || right == null) && buffer != null && buffer.IsNullReference)
+            {
+                return true;
+            }
             if (left == null) left = NullFor(right);
             if (right == null) right = NullFor(left);
             if (left == null || right == null)

@@ -603,20 +603,20 @@ namespace Dynamics.AX.Application
             return _text.Replace(_fromStr, _toStr ?? "");
         }
 
-        // The text cut or padded on the right to the length.
+        // The text cut to the length or right-justified in it, padded on the left (strRFix("7", 2, "0") is "07").
         public static string strRFix(string _text, int _length, string _char = " ")
         {
             string text = _text ?? "";
             char pad = string.IsNullOrEmpty(_char) ? ' ' : _char[0];
-            return text.Length >= _length ? text.Substring(0, Math.Max(_length, 0)) : text.PadRight(_length, pad);
+            return text.Length >= _length ? text.Substring(0, Math.Max(_length, 0)) : text.PadLeft(_length, pad);
         }
 
-        // The text cut or padded on the left to the length (cut keeps the start, as X++ does).
+        // The text cut to the length (cut keeps the start, as X++ does) or left-justified in it, padded on the right.
         public static string strLFix(string _text, int _length, string _char = " ")
         {
             string text = _text ?? "";
             char pad = string.IsNullOrEmpty(_char) ? ' ' : _char[0];
-            return text.Length >= _length ? text.Substring(0, Math.Max(_length, 0)) : text.PadLeft(_length, pad);
+            return text.Length >= _length ? text.Substring(0, Math.Max(_length, 0)) : text.PadRight(_length, pad);
         }
 
         public static string strLRTrim(string _text)
