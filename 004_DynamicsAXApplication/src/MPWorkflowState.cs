@@ -2,20 +2,21 @@ namespace Dynamics.AX.Application
 {
     /// <summary>
     /// Enum MPWorkflowState: the values the model's code uses.
+    /// The numbers the code compares with (approved 7, completed 8) are kept.
     /// </summary>
     public enum MPWorkflowState
     {
         None = 0,
-        Approved = 1,
+        Approved = 7,
         Draft = 2,
         Rejected = 3,
         REJECTED = Rejected,
         Submitted = 4,
         ChangeRequested = 5,
-        Completed = 6,
+        Completed = 8,
         COMPLETED = Completed,
-        Returned = 7,
-        Cancelled = 8,
+        Returned = 142,
+        Cancelled = 143,
         NotSubmitted = 9,
         InReview = 10,
         Canceled = 11,

@@ -2,6 +2,7 @@ namespace Dynamics.AX.Application
 {
     /// <summary>
     /// Enum MPAttStatus: the values the model's code uses.
+    /// The numbers the code compares with (permission 12, business trip 19) are kept.
     /// </summary>
     public enum MPAttStatus
     {
@@ -18,15 +19,15 @@ namespace Dynamics.AX.Application
         Holiday = 8,
         MissingPunch = 9,
         OnLeave = 10,
-        BusinessTrip = 11,
-        PunchIssue = 12,
+        BusinessTrip = 19,
+        PunchIssue = 142,
         PublicHoliday = 13,
         Error = 14,
         Absence = 15,
         SickLeave = 16,
         ExcuseApproved = 17,
         NoPunches = 18,
-        PartialExcuse = 19,
+        PartialExcuse = 143,
         InRemoteWork = 20,
         Late = 21,
         Delayed = 22,
@@ -113,7 +114,7 @@ namespace Dynamics.AX.Application
         WeekendDayWork = 103,
         Missing = 104,
         LateAndEarlyLeave = 105,
-        Permission = 106,
+        Permission = 12,
         LateLogin = 107,
         EarlyLogout = 108,
         Trip = 109,

@@ -2,11 +2,12 @@ namespace Dynamics.AX.Application
 {
     /// <summary>
     /// Enum MPLeaveCategories: the values the model's code uses.
+    /// The number the code compares with (annual 0) is kept.
     /// </summary>
     public enum MPLeaveCategories
     {
-        None = 0,
-        Annual = 1,
+        None = 31,
+        Annual = 0,
         Unpaid = 2,
         UnPaid = Unpaid,
         Ordinary = 3,

@@ -2,11 +2,12 @@ namespace Dynamics.AX.Application
 {
     /// <summary>
     /// Enum MPLoanPaymStatus: the values the model's code uses.
+    /// The number the code compares with (open 0) is kept.
     /// </summary>
     public enum MPLoanPaymStatus
     {
-        None = 0,
-        Open = 1,
+        None = 15,
+        Open = 0,
         Planned = 2,
         Paid = 3,
         NotPaid = 4,
