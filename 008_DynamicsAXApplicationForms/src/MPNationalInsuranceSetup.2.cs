@@ -197,10 +197,10 @@ namespace Dynamics.AX.Application.Forms
                 MPNationalInsuranceCategorySlabRatesCompany_ds  = this.dataSource("MPNationalInsuranceCategorySlabRatesCompany");
                 HRCCompTmpGridEmpRates_ds  = this.dataSource("HRCCompTmpGridEmpRates");
                 HRCCompTmpGridCompanyRates_ds  = this.dataSource("HRCCompTmpGridCompanyRates");
-                GridEmployee = this.control(this.controlId("GridEmployee"));
-                this.CategoriesCompanyFilter_control = this.control(this.controlId("CategoriesCompanyFilter"));
-                this.CategorySlabsCompanyFilter_control = this.control(this.controlId("CategorySlabsCompanyFilter"));
-                GridCompany = this.control(this.controlId("GridCompany"));
+                GridEmployee = (FormGridControl)this.control(this.controlId("GridEmployee"));
+                this.CategoriesCompanyFilter_control = (FormReferenceGroupControl)this.control(this.controlId("CategoriesCompanyFilter"));
+                this.CategorySlabsCompanyFilter_control = (FormReferenceGroupControl)this.control(this.controlId("CategorySlabsCompanyFilter"));
+                GridCompany = (FormGridControl)this.control(this.controlId("GridCompany"));
             }
             finally
             {

@@ -107,20 +107,20 @@ namespace Dynamics.AX.Application.Forms
                     _ret = base.active();
                     // Categories can be added only after the setup record is saved; a new, unsaved
                     // record has RecId 0, which keeps creation off.
-                    this.form.MPNationalInsuranceCategories_ds.allowCreate(Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupTable.RecId, 0));
+                    this.form.MPNationalInsuranceCategories_ds.allowCreate(Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupRecord.RecId, 0));
                     // Slabs may be created only when both a setup record and a category are
                     // selected. The ternary short-circuits, so the category RecId is never checked
                     // while the setup RecId is zero, and an unsaved setup yields false.
-                    this.form.MPNationalInsuranceCategorySlabsEmployee_ds.allowCreate((Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupTable.RecId, 0) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategories.RecId, 0) : false));
-                    this.form.MPNationalInsuranceCategorySlabsCompany_ds.allowCreate((Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupTable.RecId, 0) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategories.RecId, 0) : false));
+                    this.form.MPNationalInsuranceCategorySlabsEmployee_ds.allowCreate((Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupRecord.RecId, 0) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategories.RecId, 0) : false));
+                    this.form.MPNationalInsuranceCategorySlabsCompany_ds.allowCreate((Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupRecord.RecId, 0) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategories.RecId, 0) : false));
                     // Employee slab rates need the full chain: setup, category and employee slab
                     // must each have RecId above zero. Any zero link disables creation, so a rate
                     // cannot be entered without a saved parent slab.
-                    this.form.MPNationalInsuranceCategorySlabRatesEmployee_ds.allowCreate(((Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupTable.RecId, 0) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategories.RecId, 0) : false) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategorySlabsEmployee.RecId, 0) : false));
+                    this.form.MPNationalInsuranceCategorySlabRatesEmployee_ds.allowCreate(((Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupRecord.RecId, 0) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategories.RecId, 0) : false) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategorySlabsEmployee.RecId, 0) : false));
                     // Mirrors the employee rule above but keys on the company slab cursor, so
                     // employee and company rate grids are gated independently by their own parent
                     // slab.
-                    this.form.MPNationalInsuranceCategorySlabRatesCompany_ds.allowCreate(((Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupTable.RecId, 0) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategories.RecId, 0) : false) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategorySlabsCompany.RecId, 0) : false));
+                    this.form.MPNationalInsuranceCategorySlabRatesCompany_ds.allowCreate(((Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceSetupRecord.RecId, 0) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategories.RecId, 0) : false) ? Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(this.form.MPNationalInsuranceCategorySlabsCompany.RecId, 0) : false));
                     // Only the employee rate data source is re-queried here, while both temporary
                     // rate grids are rebuilt below.
                     this.form.MPNationalInsuranceCategorySlabRatesEmployee_ds.executeQuery();
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
                     // A RecId of 0 after deletion means no setup record remains current, for
                     // example after the last one is removed. Only then are the rate grids rebuilt,
                     // so they do not keep showing rates of a deleted parent.
-                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(this.form.MPNationalInsuranceSetupTable.RecId, 0))
+                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(this.form.MPNationalInsuranceSetupRecord.RecId, 0))
                     {
                         this.element.refreshCompanyGridRates();
                         this.element.refreshEmployeeGridRates();

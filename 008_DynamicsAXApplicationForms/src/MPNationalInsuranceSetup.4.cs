@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MPNationalInsuranceSetup : FormRun
     {
-        private partial class CategoriesDataSource : FormDataSource
+        private partial class MPNationalInsuranceCategoriesDataSource : FormDataSource
         {
             public override int __nc17c2e91d92137fa308bd418()
             {
@@ -33,17 +33,17 @@ namespace Dynamics.AX.Application.Forms
                     // selected category have a RecId above zero, meaning both are saved. A
                     // category still being entered has RecId 0, so creating bands under it is
                     // blocked.
-                    form.MPNationalInsuranceCategorySlabsEmployee_ds.allowCreate(GreaterThanHelper.GreaterThan(form.fcz.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false);
-                    form.MPNationalInsuranceCategorySlabsCompany_ds.allowCreate(GreaterThanHelper.GreaterThan(form.fcz.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false);
+                    form.MPNationalInsuranceCategorySlabsEmployee_ds.allowCreate(GreaterThanHelper.GreaterThan(form.MPNationalInsuranceSetupRecord.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false);
+                    form.MPNationalInsuranceCategorySlabsCompany_ds.allowCreate(GreaterThanHelper.GreaterThan(form.MPNationalInsuranceSetupRecord.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false);
                     // Employee rates need a third condition on top of the band rule: the selected
                     // employee band must also be saved. For example, if the category has RecId
                     // 5637144576 but the employee band is new with RecId 0, the result is false
                     // and no rate can be added.
-                    form.MPNationalInsuranceCategorySlabRatesEmployee_ds.allowCreate((GreaterThanHelper.GreaterThan(form.fcz.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategorySlabsEmployee.RecId, 0L) : false);
+                    form.MPNationalInsuranceCategorySlabRatesEmployee_ds.allowCreate((GreaterThanHelper.GreaterThan(form.MPNationalInsuranceSetupRecord.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategorySlabsEmployee.RecId, 0L) : false);
                     // This is the same three-level rule as for employee rates, but it checks the
                     // company band instead. Each side is gated only by its own band, so one side
                     // can allow rates while the other does not.
-                    form.MPNationalInsuranceCategorySlabRatesCompany_ds.allowCreate((GreaterThanHelper.GreaterThan(form.fcz.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategorySlabsCompany.RecId, 0L) : false);
+                    form.MPNationalInsuranceCategorySlabRatesCompany_ds.allowCreate((GreaterThanHelper.GreaterThan(form.MPNationalInsuranceSetupRecord.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategorySlabsCompany.RecId, 0L) : false);
                     // These refreshes run after the permissions are set, so the grids redraw with
                     // create rights that already match the current selection.
                     element.updateDes();
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application.Forms
         /// This data source holds the employee side of the slab table. It filters, stamps and
         /// refreshes the employee rate grid only.
         /// </summary>
-        private class EmployeeSlabsDataSource : FormDataSource
+        private class MPNationalInsuranceCategorySlabsEmployeeDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MPNationalInsuranceSetup _form;
@@ -289,18 +289,18 @@ namespace Dynamics.AX.Application.Forms
             /// As with the other data objects, form and element refer to the same running form
             /// instance.
             /// </summary>
-            public EmployeeSlabsDataSource(IntPtr _formDataSource, object _wrappedFormRun)
+            public MPNationalInsuranceCategorySlabsEmployeeDataSource(IntPtr _formDataSource, object _wrappedFormRun)
                 : base(_formDataSource)
             {
                 form = (MPNationalInsuranceSetup)_wrappedFormRun;
                 element = form;
             }
 
-            public EmployeeSlabsDataSource()
+            public MPNationalInsuranceCategorySlabsEmployeeDataSource()
             {
             }
 
-            public EmployeeSlabsDataSource(IntPtr _formDataSource)
+            public MPNationalInsuranceCategorySlabsEmployeeDataSource(IntPtr _formDataSource)
                 : base(_formDataSource)
             {
             }
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application.Forms
                     // When the employee band selection changes, only the employee rate permission
                     // is recomputed, using the same three-level rule as the category. Company
                     // permissions are left as they are.
-                    form.MPNationalInsuranceCategorySlabRatesEmployee_ds.allowCreate((GreaterThanHelper.GreaterThan(form.fcz.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategorySlabsEmployee.RecId, 0L) : false);
+                    form.MPNationalInsuranceCategorySlabRatesEmployee_ds.allowCreate((GreaterThanHelper.GreaterThan(form.MPNationalInsuranceSetupRecord.RecId, 0L) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategories.RecId, 0L) : false) ? GreaterThanHelper.GreaterThan(form.MPNationalInsuranceCategorySlabsEmployee.RecId, 0L) : false);
                     // The employee rates are requeried so they follow the newly selected band
                     // before the grid is refreshed.
                     form.MPNationalInsuranceCategorySlabRatesEmployee_ds.executeQuery();
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private partial class CompanySlabsDataSource : FormDataSource
+        private partial class MPNationalInsuranceCategorySlabsCompanyDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MPNationalInsuranceSetup _form;
@@ -562,18 +562,18 @@ namespace Dynamics.AX.Application.Forms
             /// <summary>
             /// form and element are both set to the wrapped form run passed in.
             /// </summary>
-            public CompanySlabsDataSource(IntPtr _formDataSource, object _wrappedFormRun)
+            public MPNationalInsuranceCategorySlabsCompanyDataSource(IntPtr _formDataSource, object _wrappedFormRun)
                 : base(_formDataSource)
             {
                 form = (MPNationalInsuranceSetup)_wrappedFormRun;
                 element = form;
             }
 
-            public CompanySlabsDataSource()
+            public MPNationalInsuranceCategorySlabsCompanyDataSource()
             {
             }
 
-            public CompanySlabsDataSource(IntPtr _formDataSource)
+            public MPNationalInsuranceCategorySlabsCompanyDataSource(IntPtr _formDataSource)
                 : base(_formDataSource)
             {
             }

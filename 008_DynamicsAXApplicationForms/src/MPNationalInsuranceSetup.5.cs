@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
     {
         private partial class MPNationalInsuranceCategorySlabsCompanyDataSource : FormDataSource
         {
-            public override int active()
+            public override int __nc17c2e91d92137fa308bd418()
             {
                 int ret;
                 ret = base.active();
@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
                 // New company rates need a saved header, category and slab, because a record with
                 // RecId 0 has not been saved yet.
                 form.MPNationalInsuranceCategorySlabRatesCompany_ds.allowCreate(
-                    form.NationalInsuranceHeader.RecId > 0
+                    form.MPNationalInsuranceSetupRecord.RecId > 0
                     && form.MPNationalInsuranceCategories.RecId > 0
                     && form.MPNationalInsuranceCategorySlabsCompany.RecId > 0);
                 // The rates are queried again for the slab that just became active, and the grid
@@ -121,14 +121,14 @@ namespace Dynamics.AX.Application.Forms
                 // With no category chosen, the range matches any nonzero category reference
                 // instead of being left empty, so findOrCreateRange always replaces the previous
                 // filter value rather than leaving a stale one.
-                if (TrueFalseHelper.TrueFalse(form.CategoryFilter.value()))
-                    SysQuery.findOrCreateRange(this.queryBuildDataSource(), MPNationalInsuranceCategorySlabRates.__k_CategoryRecId_ID).value(Global.queryValue(form.CategoryFilter.value()));
+                if (TrueFalseHelper.TrueFalse(form.CategoriesCompanyFilter_control.value()))
+                    SysQuery.findOrCreateRange(this.queryBuildDataSource(), MPNationalInsuranceCategorySlabRates.__k_CategoryRecId_ID).value(Global.queryValue(form.CategoriesCompanyFilter_control.value()));
                 else
                     SysQuery.findOrCreateRange(this.queryBuildDataSource(), MPNationalInsuranceCategorySlabRates.__k_CategoryRecId_ID).value(SysQuery.valueNot(0));
                 // The same replace-in-place rule applies to the slab filter; rates with a zero
                 // slab reference never show.
-                if (TrueFalseHelper.TrueFalse(form.SlabFilter.value()))
-                    SysQuery.findOrCreateRange(this.queryBuildDataSource(), MPNationalInsuranceCategorySlabRates.__k_SlabRecId_ID).value(Global.queryValue(form.SlabFilter.value()));
+                if (TrueFalseHelper.TrueFalse(form.CategorySlabsCompanyFilter_control.value()))
+                    SysQuery.findOrCreateRange(this.queryBuildDataSource(), MPNationalInsuranceCategorySlabRates.__k_SlabRecId_ID).value(Global.queryValue(form.CategorySlabsCompanyFilter_control.value()));
                 else
                     SysQuery.findOrCreateRange(this.queryBuildDataSource(), MPNationalInsuranceCategorySlabRates.__k_SlabRecId_ID).value(SysQuery.valueNot(0));
 

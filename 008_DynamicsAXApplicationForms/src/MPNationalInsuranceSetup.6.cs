@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
 	                // in this method.
 	                binNode categoryRefMatches = PredefinedFunctions.newBinNode(
 	                    PredefinedFunctions.newFieldExpr((Common)category, Dynamics.AX.Application.MPNationalInsuranceCategories.__k_RefRecId_ID),
-	                    new valueNode(((Common)form.referenceRecord).RecId), 18);
+	                    new valueNode(((Common)form.MPNationalInsuranceSetupRecord).RecId), 18);
 	                binNode categoryRefSet = PredefinedFunctions.newBinNode(
 	                    categoryRefMatches,
 	                    PredefinedFunctions.newBinNode(
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application.Forms
 	                    slabIsEmployeeRelated,
 	                    PredefinedFunctions.newBinNode(
 	                        PredefinedFunctions.newFieldExpr((Common)categorySlab, MPNationalInsuranceCategorySlabs.__k_RefRecId_ID),
-	                        new valueNode(((Common)form.referenceRecord).RecId), 18),
+	                        new valueNode(((Common)form.MPNationalInsuranceSetupRecord).RecId), 18),
 	                    13);
 	                PredefinedFunctions.Where(
 	                    PredefinedFunctions.newBinNode(
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application.Forms
 	                        rateSlabMatches,
 	                        PredefinedFunctions.newBinNode(
 	                            PredefinedFunctions.newFieldExpr((Common)categorySlabRate, MPNationalInsuranceCategorySlabRates.__k_RefRecId_ID),
-	                            new valueNode(((Common)form.referenceRecord).RecId), 18),
+	                            new valueNode(((Common)form.MPNationalInsuranceSetupRecord).RecId), 18),
 	                        13),
 	                    (Common)categorySlabRate);
 

@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
                     // against 0, joining the parts two at a time.
                     binNode categoryOfCompany = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(categories, Dynamics.AX.Application.MPNationalInsuranceCategories.__k_RefRecId_ID),
-                        new valueNode(form.fcz.RecId), 18);
+                        new valueNode(form.MPNationalInsuranceSetupRecord.RecId), 18);
                     binNode categoryHasCompany = PredefinedFunctions.newBinNode(
                         categoryOfCompany,
                         PredefinedFunctions.newBinNode(
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
                         slabNotEmployeeRelated,
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(slabs, MPNationalInsuranceCategorySlabs.__k_RefRecId_ID),
-                            new valueNode(form.fcz.RecId), 18),
+                            new valueNode(form.MPNationalInsuranceSetupRecord.RecId), 18),
                         13);
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application.Forms
                             rateOfSlab,
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(rates, MPNationalInsuranceCategorySlabRates.__k_RefRecId_ID),
-                                new valueNode(form.fcz.RecId), 18),
+                                new valueNode(form.MPNationalInsuranceSetupRecord.RecId), 18),
                             13),
                         rates);
                     
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application.Forms
                 // The stack returned here holds, at its top, the index of the next extension to
                 // try for this instance and method. An empty or null stack skips straight to the
                 // direct call below.
-                var _callDepth = instance.cwl("updateDes");
+                var _callDepth = instance.__coleasingCountCacheTryAdd("updateDes");
                 if (_callDepth != null && updateDesList != null && _callDepth.Count > 0)
                 {
                     int i = _callDepth.Peek();
@@ -528,14 +528,14 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.cwi();
+                instance.updateDesImplementation();
             }
             
             [System.Diagnostics.DebuggerHidden()]
             public static void CallInit(MPNationalInsuranceSetup instance)
             {
                 // Same dispatch scheme as updateDes, keyed by "init" and using the init lists.
-                var _callDepth = instance.cwl("init");
+                var _callDepth = instance.__coleasingCountCacheTryAdd("init");
                 if (_callDepth != null && initList != null && _callDepth.Count > 0)
                 {
                     int i = _callDepth.Peek();
@@ -572,14 +572,14 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.cwj();
+                instance.init();
             }
             
             [System.Diagnostics.DebuggerHidden()]
             public static void CallSaveChangesIfRequired(MPNationalInsuranceSetup instance)
             {
                 // Same dispatch scheme again, keyed by "saveChangesIfRequired".
-                var _callDepth = instance.cwl("saveChangesIfRequired");
+                var _callDepth = instance.__coleasingCountCacheTryAdd("saveChangesIfRequired");
                 if (_callDepth != null && saveChangesIfRequiredList != null && _callDepth.Count > 0)
                 {
                     int i = _callDepth.Peek();
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.cwk();
+                instance.saveChangesIfRequired();
             }
         }
     

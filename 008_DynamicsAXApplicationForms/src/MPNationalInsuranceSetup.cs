@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     coleasingkey_ = __coleasingCountCacheTryAdd("updateDes");
                     coleasingkey_.Push(0);
-                    MPNationalInsuranceSetup.MPNationalInsuranceSetupCoCHelper.invokeUpdateDes(this);
+                    MPNationalInsuranceSetup.MPNationalInsuranceSetupCoCHelper.CallUpdateDes(this);
                 }
                 finally
                 {
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(categories, Dynamics.AX.Application.MPNationalInsuranceCategories.__k_RefRecId_ID),
-                        new valueNode(nationalInsuranceSetup.RecId),
+                        new valueNode(this.MPNationalInsuranceSetupRecord.RecId),
                         ExprEqual),
                     categories);
                 FieldList categoryOrder = new FieldList();
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
                     binNode slabCondition = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(slabs, MPNationalInsuranceCategorySlabs.__k_RefRecId_ID),
-                            new valueNode(nationalInsuranceSetup.RecId),
+                            new valueNode(this.MPNationalInsuranceSetupRecord.RecId),
                             ExprEqual),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(slabs, MPNationalInsuranceCategorySlabs.__k_IsEmployeeRelated_ID),
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application.Forms
                     ((Common)slabRates).Join(1, slabs, slabRates.__tablehandle());
                     binNode rateCondition = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(slabRates, MPNationalInsuranceCategorySlabRates.__k_RefRecId_ID),
-                        new valueNode(nationalInsuranceSetup.RecId),
+                        new valueNode(this.MPNationalInsuranceSetupRecord.RecId),
                         ExprEqual);
                     rateCondition = PredefinedFunctions.newBinNode(
                         rateCondition,

@@ -57,6 +57,7 @@ namespace Dynamics.AX.Application
 			string probationKind = "-";
 			HcmWorker worker = new HcmWorker();
 			MPBenefitWorkerAssignment MPBenefitWorkerAssignment = new MPBenefitWorkerAssignment();
+			MPBenefits MPBenefits = new MPBenefits();
 			// The work table is emptied before filling, so rows from an earlier call never mix
 			// with this run.
 			MPEmployeeBasicCTCTmp.Find(MPEmployeeBasicCTCTmp.__tablehandle());
@@ -187,7 +188,6 @@ namespace Dynamics.AX.Application
 			qrPrepPACurLine = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, queryPrepPACurLine));
 			int recCountPrepPACurLine;
 			recCountPrepPACurLine = SysQuery.countTotal(qrPrepPACurLine);
-			MPBenefits MPBenefits = new MPBenefits();
 			// One pass per benefit. Each pass issues a direct SQL UPDATE that fills one Value
 			// column for every worker who has that benefit.
 			while (true)

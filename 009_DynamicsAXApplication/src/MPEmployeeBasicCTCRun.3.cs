@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
 					// Each entry marks one active nesting level, and the finally block pops it
 					// even when a handler throws, so stack depth always matches live calls.
 					getPopulateTempTableForWorkerDistributionsStatsCallStack().Push(0);
-					return MPEmployeeBasicCTCRun.MPEmployeeBasicCTCRunCoCHelper.Invoke(null, conTmp);
+					return MPEmployeeBasicCTCRun.MPEmployeeBasicCTCRunCoCHelper.nextPopulateTempTableForWorkerDistributionsStats(null, conTmp);
 				}
 				finally
 				{

@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static object[] nextPopulateTempTableForWorkerDistributionsStats(MPEmployeeBasicCTCRun instance, object[] _parameters)
             {
-                Stack<int> chkFlagForWorkerDistributionsStats = MPEmployeeBasicCTCRun.PopulateTempTableForWorkerDistributionsStatsCallStack;
+                Stack<int> chkFlagForWorkerDistributionsStats = MPEmployeeBasicCTCRun.getPopulateTempTableForWorkerDistributionsStatsCallStack();
                 if (chkFlagForWorkerDistributionsStats != null && populateTempTableForWorkerDistributionsStatsList != null && chkFlagForWorkerDistributionsStats.Count != 0)
                 {
                     int s = chkFlagForWorkerDistributionsStats.Peek();
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                         return pe.Invoke(_parameters);
                     }
                 }
-                return MPEmployeeBasicCTCRun.bfs(_parameters);
+                return MPEmployeeBasicCTCRun.populateTempTableForWorkerDistributionsStatsBase(_parameters);
             }
         }
 

@@ -11,16 +11,16 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_MPEmployeeBasicCTCRunId;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate prePostHandler1;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate _mcPrePopulateTempTableHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate prePostHandler2;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate _mcPostPopulateTempTableHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate prePostHandler3;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bfo;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate prePostHandler4;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bfp;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callDepthStacks;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> bfq;
         
         [System.Diagnostics.DebuggerHidden()]
         public MPEmployeeBasicCTCRun()
@@ -55,19 +55,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if ((bfv() == null))
+                if ((PopulateTempTableCallStack == null))
                 {
-                    bfw(new System.Collections.Generic.Stack<int>());
+                    PopulateTempTableCallStack = new System.Collections.Generic.Stack<int>();
                 }
-                bfv().Push(0);
-                return MPEmployeeBasicCTCRun.MPEmployeeBasicCTCRunCoCHelper.had(null, conTmp);
+                PopulateTempTableCallStack.Push(0);
+                return MPEmployeeBasicCTCRun.MPEmployeeBasicCTCRunCoCHelper.nextPopulateTempTable(null, conTmp);
             }
             finally
             {
-                bfv().Pop();
-                if ((bfv().Count <= 0))
+                PopulateTempTableCallStack.Pop();
+                if ((PopulateTempTableCallStack.Count <= 0))
                 {
-                    bfw(null);
+                    PopulateTempTableCallStack = null;
                 }
             }
         }

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> error = default;
             try
             {
-                error = eiq("getNodeRecordForNode");
+                error = _getFrameInfoStack("getNodeRecordForNode");
                 // The push and pop in the finally block keep the depth stack balanced even if a
                 // wrapper throws. eir runs only once the outermost call for this method has
                 // unwound.
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                 error.Pop();
                 if (error.Count <= 0)
                 {
-                    eir("getNodeRecordForNode");
+                    _removeFrameInfoStack("getNodeRecordForNode");
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> error = default;
             try
             {
-                error = eiq("getNodeType");
+                error = _getFrameInfoStack("getNodeType");
                 error.Push(0);
                 return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hwg(this, _nodeId);
             }
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
                 error.Pop();
                 if (error.Count <= 0)
                 {
-                    eir("getNodeType");
+                    _removeFrameInfoStack("getNodeType");
                 }
             }
         }
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> error = default;
             try
             {
-                error = eiq("getNumberOfMenuItems");
+                error = _getFrameInfoStack("getNumberOfMenuItems");
                 error.Push(0);
                 return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hwh(this);
             }
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                 error.Pop();
                 if (error.Count <= 0)
                 {
-                    eir("getNumberOfMenuItems");
+                    _removeFrameInfoStack("getNumberOfMenuItems");
                 }
             }
         }
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> error = default;
             try
             {
-                error = eiq("getParentID");
+                error = _getFrameInfoStack("getParentID");
                 error.Push(0);
                 return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hwi(this, _id);
             }
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                 error.Pop();
                 if (error.Count <= 0)
                 {
-                    eir("getParentID");
+                    _removeFrameInfoStack("getParentID");
                 }
             }
         }
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> error = default;
             try
             {
-                error = eiq("getPreviousNode");
+                error = _getFrameInfoStack("getPreviousNode");
                 error.Push(0);
                 return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hwj(this);
             }
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
                 error.Pop();
                 if (error.Count <= 0)
                 {
-                    eir("getPreviousNode");
+                    _removeFrameInfoStack("getPreviousNode");
                 }
             }
         }
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> error = default;
             try
             {
-                error = eiq("getRootID");
+                error = _getFrameInfoStack("getRootID");
                 error.Push(0);
                 return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hwk(this);
             }
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                 error.Pop();
                 if (error.Count <= 0)
                 {
-                    eir("getRootID");
+                    _removeFrameInfoStack("getRootID");
                 }
             }
         }
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> error = default;
             try
             {
-                error = eiq("getSelectedRecord");
+                error = _getFrameInfoStack("getSelectedRecord");
                 error.Push(0);
                 return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hwl(this);
             }
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
                 error.Pop();
                 if (error.Count <= 0)
                 {
-                    eir("getSelectedRecord");
+                    _removeFrameInfoStack("getSelectedRecord");
                 }
             }
         }
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> error = default;
             try
             {
-                error = eiq("hasAsParent");
+                error = _getFrameInfoStack("hasAsParent");
                 error.Push(0);
                 return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hwm(this, _child, _parent);
             }
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application
                 error.Pop();
                 if (error.Count <= 0)
                 {
-                    eir("hasAsParent");
+                    _removeFrameInfoStack("hasAsParent");
                 }
             }
         }
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> error = default;
             try
             {
-                error = eiq("init");
+                error = _getFrameInfoStack("init");
                 error.Push(0);
                 MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hwn(this);
             }
@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
                 error.Pop();
                 if (error.Count <= 0)
                 {
-                    eir("init");
+                    _removeFrameInfoStack("init");
                 }
             }
         }

@@ -21,9 +21,9 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is keyed by method name and shared across nested or re-entrant
                     // calls of the same method. Each active call owns exactly one pushed entry.
-                    __returnCount = this.getReturnCountStack("initHcmPositionFromCurrentNode");
+                    __returnCount = this._getFrameInfoStack("initHcmPositionFromCurrentNode");
                     __returnCount.Push(0);
-                    MELRATORBellCurveHierarchyViewControllerCoCHelper.MELRATORBellCurveHierarchyViewController_Extension_3(this, _hcmPosition);
+                    MELRATORBellCurveHierarchyViewControllerCoCHelper.hwo(this, _hcmPosition);
                 }
                 finally
                 {
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                     // second pop brings it back to 0.
                     if (__returnCount.Count <= 0)
                     {
-                        this.removeReturnCountStack("initHcmPositionFromCurrentNode");
+                        this._removeFrameInfoStack("initHcmPositionFromCurrentNode");
                     }
                 }
             }
@@ -158,16 +158,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    __returnCount = this.getReturnCountStack("insertNewNodeAndLoadDescendants");
+                    __returnCount = this._getFrameInfoStack("insertNewNodeAndLoadDescendants");
                     __returnCount.Push(0);
-                    MELRATORBellCurveHierarchyViewControllerCoCHelper.MELRATORBellCurveHierarchyViewController_Extension_4(this, _node, _depth, _parentNode, _common, clearParent, initCommon);
+                    MELRATORBellCurveHierarchyViewControllerCoCHelper.hwp(this, _node, _depth, _parentNode, _common, clearParent, initCommon);
                 }
                 finally
                 {
                     __returnCount.Pop();
                     if (__returnCount.Count <= 0)
                     {
-                        this.removeReturnCountStack("insertNewNodeAndLoadDescendants");
+                        this._removeFrameInfoStack("insertNewNodeAndLoadDescendants");
                     }
                 }
             }
@@ -234,16 +234,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    __returnCount = this.getReturnCountStack("insertNewNodeAndUpdateParent");
+                    __returnCount = this._getFrameInfoStack("insertNewNodeAndUpdateParent");
                     __returnCount.Push(0);
-                    MELRATORBellCurveHierarchyViewControllerCoCHelper.MELRATORBellCurveHierarchyViewController_Extension_5(this, _node, _parentNode, clearParent);
+                    MELRATORBellCurveHierarchyViewControllerCoCHelper.hwq(this, _node, _parentNode, clearParent);
                 }
                 finally
                 {
                     __returnCount.Pop();
                     if (__returnCount.Count <= 0)
                     {
-                        this.removeReturnCountStack("insertNewNodeAndUpdateParent");
+                        this._removeFrameInfoStack("insertNewNodeAndUpdateParent");
                     }
                 }
             }
@@ -316,16 +316,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    __returnCount = this.getReturnCountStack("loadNodeDescendants");
+                    __returnCount = this._getFrameInfoStack("loadNodeDescendants");
                     __returnCount.Push(0);
-                    MELRATORBellCurveHierarchyViewControllerCoCHelper.MELRATORBellCurveHierarchyViewController_Extension_6(this, _node, _depth, _common, initCommon);
+                    MELRATORBellCurveHierarchyViewControllerCoCHelper.hwr(this, _node, _depth, _common, initCommon);
                 }
                 finally
                 {
                     __returnCount.Pop();
                     if (__returnCount.Count <= 0)
                     {
-                        this.removeReturnCountStack("loadNodeDescendants");
+                        this._removeFrameInfoStack("loadNodeDescendants");
                     }
                 }
             }
@@ -399,16 +399,16 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __returnCount = default(System.Collections.Generic.Stack<int>);
                 try
                 {
-                    __returnCount = this.getReturnCountStack("loadPositions");
+                    __returnCount = this._getFrameInfoStack("loadPositions");
                     __returnCount.Push(0);
-                    MELRATORBellCurveHierarchyViewControllerCoCHelper.MELRATORBellCurveHierarchyViewController_Extension_7(this, _parentNode, _loadDepth);
+                    MELRATORBellCurveHierarchyViewControllerCoCHelper.hws(this, _parentNode, _loadDepth);
                 }
                 finally
                 {
                     __returnCount.Pop();
                     if (__returnCount.Count <= 0)
                     {
-                        this.removeReturnCountStack("loadPositions");
+                        this._removeFrameInfoStack("loadPositions");
                     }
                 }
             }

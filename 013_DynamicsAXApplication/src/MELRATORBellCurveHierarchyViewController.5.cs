@@ -24,12 +24,12 @@ namespace Dynamics.AX.Application
             {
                 // The depth stack counts nested entries of this method. LeaveMethod runs only when
                 // the outermost entry unwinds.
-                Stack<int> _methodCallDepth = CheckEnterMethod("loadTopPositions");
+                Stack<int> _methodCallDepth = _getFrameInfoStack("loadTopPositions");
                 _methodCallDepth.Push(0);
 
                 try
                 {
-                    MELRATORBellCurveHierarchyViewControllerCoCHelper.invokeLoadTopPositions(this, _parentNode, _loadDepth);
+                    MELRATORBellCurveHierarchyViewControllerCoCHelper.hwt(this, _parentNode, _loadDepth);
                 }
                 finally
                 {
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                     // for nested calls.
                     if (_methodCallDepth.Count <= 0)
                     {
-                        LeaveMethod("loadTopPositions");
+                        _removeFrameInfoStack("loadTopPositions");
                     }
                 }
             }
@@ -274,19 +274,19 @@ namespace Dynamics.AX.Application
         {
             if (MELRATORBellCurveHierarchyViewControllerCoCHelper.FindPositionWithInactiveParentList.Count > 0)
             {
-                Stack<int> _methodCallDepth = CheckEnterMethod("FindPositionWithInactiveParent");
+                Stack<int> _methodCallDepth = _getFrameInfoStack("FindPositionWithInactiveParent");
                 _methodCallDepth.Push(0);
 
                 try
                 {
-                    MELRATORBellCurveHierarchyViewControllerCoCHelper.invokeFindPositionWithInactiveParent(this, _recordSortedList);
+                    MELRATORBellCurveHierarchyViewControllerCoCHelper.hwu(this, _recordSortedList);
                 }
                 finally
                 {
                     _methodCallDepth.Pop();
                     if (_methodCallDepth.Count <= 0)
                     {
-                        LeaveMethod("FindPositionWithInactiveParent");
+                        _removeFrameInfoStack("FindPositionWithInactiveParent");
                     }
                 }
             }
@@ -394,19 +394,19 @@ namespace Dynamics.AX.Application
         {
             if (MELRATORBellCurveHierarchyViewControllerCoCHelper.FindPositionWithSubordinatesAndNotInHierarchyList.Count > 0)
             {
-                Stack<int> _methodCallDepth = CheckEnterMethod("FindPositionWithSubordinatesAndNotInHierarchy");
+                Stack<int> _methodCallDepth = _getFrameInfoStack("FindPositionWithSubordinatesAndNotInHierarchy");
                 _methodCallDepth.Push(0);
 
                 try
                 {
-                    MELRATORBellCurveHierarchyViewControllerCoCHelper.invokeFindPositionWithSubordinatesAndNotInHierarchy(this, _recordSortedList);
+                    MELRATORBellCurveHierarchyViewControllerCoCHelper.hwv(this, _recordSortedList);
                 }
                 finally
                 {
                     _methodCallDepth.Pop();
                     if (_methodCallDepth.Count <= 0)
                     {
-                        LeaveMethod("FindPositionWithSubordinatesAndNotInHierarchy");
+                        _removeFrameInfoStack("FindPositionWithSubordinatesAndNotInHierarchy");
                     }
                 }
             }

@@ -123,13 +123,13 @@ namespace Dynamics.AX.Application
             if (MELRATORBellCurveHierarchyViewControllerCoCHelper.FindPositionWithNoParentList.Count > 0) {
                 System.Collections.Generic.Stack<int> e_Stack = null;
                 try {
-                    e_Stack = getEventHandlerResultStack("FindPositionWithNoParent");
+                    e_Stack = _getFrameInfoStack("FindPositionWithNoParent");
                     e_Stack.Push(0);
-                    MELRATORBellCurveHierarchyViewControllerCoCHelper.InvokeFindPositionWithNoParent(this, _recordSortedList);
+                    MELRATORBellCurveHierarchyViewControllerCoCHelper.hww(this, _recordSortedList);
                 } finally {
                     e_Stack.Pop();
                     if (e_Stack.Count == 0) {
-                        removeEventHandlerResultStack("FindPositionWithNoParent");
+                        _removeFrameInfoStack("FindPositionWithNoParent");
                     }
                 }
             } else {
@@ -216,13 +216,13 @@ namespace Dynamics.AX.Application
             if (MELRATORBellCurveHierarchyViewControllerCoCHelper.getOpenPositionNodeNameList.Count > 0) {
                 System.Collections.Generic.Stack<int> e_Stack = null;
                 try {
-                    e_Stack = getEventHandlerResultStack("getOpenPositionNodeName");
+                    e_Stack = _getFrameInfoStack("getOpenPositionNodeName");
                     e_Stack.Push(0);
-                    return MELRATORBellCurveHierarchyViewControllerCoCHelper.InvokeGetOpenPositionNodeName(this, _recId);
+                    return MELRATORBellCurveHierarchyViewControllerCoCHelper.hwx(this, _recId);
                 } finally {
                     e_Stack.Pop();
                     if (e_Stack.Count == 0) {
-                        removeEventHandlerResultStack("getOpenPositionNodeName");
+                        _removeFrameInfoStack("getOpenPositionNodeName");
                     }
                 }
             } else {
@@ -325,13 +325,13 @@ namespace Dynamics.AX.Application
             if (MELRATORBellCurveHierarchyViewControllerCoCHelper.parmCurrentHierarchyTypeRecIdList.Count > 0) {
                 System.Collections.Generic.Stack<int> e_Stack = null;
                 try {
-                    e_Stack = getEventHandlerResultStack("parmCurrentHierarchyTypeRecId");
+                    e_Stack = _getFrameInfoStack("parmCurrentHierarchyTypeRecId");
                     e_Stack.Push(0);
-                    return MELRATORBellCurveHierarchyViewControllerCoCHelper.InvokeParmCurrentHierarchyTypeRecId(this, _currentHierarchyTypeRecId, _setTemp);
+                    return MELRATORBellCurveHierarchyViewControllerCoCHelper.hwy(this, _currentHierarchyTypeRecId, _setTemp);
                 } finally {
                     e_Stack.Pop();
                     if (e_Stack.Count == 0) {
-                        removeEventHandlerResultStack("parmCurrentHierarchyTypeRecId");
+                        _removeFrameInfoStack("parmCurrentHierarchyTypeRecId");
                     }
                 }
             } else {
@@ -395,13 +395,13 @@ namespace Dynamics.AX.Application
             if (MELRATORBellCurveHierarchyViewControllerCoCHelper.getNodeCustomPropertiesList.Count > 0) {
                 System.Collections.Generic.Stack<int> e_Stack = null;
                 try {
-                    e_Stack = getEventHandlerResultStack("getNodeCustomProperties");
+                    e_Stack = _getFrameInfoStack("getNodeCustomProperties");
                     e_Stack.Push(0);
-                    return MELRATORBellCurveHierarchyViewControllerCoCHelper.InvokeGetNodeCustomProperties(this, _id);
+                    return MELRATORBellCurveHierarchyViewControllerCoCHelper.hwz(this, _id);
                 } finally {
                     e_Stack.Pop();
                     if (e_Stack.Count == 0) {
-                        removeEventHandlerResultStack("getNodeCustomProperties");
+                        _removeFrameInfoStack("getNodeCustomProperties");
                     }
                 }
             } else {
@@ -496,13 +496,13 @@ namespace Dynamics.AX.Application
             if (MELRATORBellCurveHierarchyViewControllerCoCHelper.parmUIList.Count > 0) {
                 System.Collections.Generic.Stack<int> e_Stack = null;
                 try {
-                    e_Stack = getEventHandlerResultStack("parmUI");
+                    e_Stack = _getFrameInfoStack("parmUI");
                     e_Stack.Push(0);
-                    return MELRATORBellCurveHierarchyViewControllerCoCHelper.InvokeParmUI(this, _ui, _setTemp);
+                    return MELRATORBellCurveHierarchyViewControllerCoCHelper.hxa(this, _ui, _setTemp);
                 } finally {
                     e_Stack.Pop();
                     if (e_Stack.Count == 0) {
-                        removeEventHandlerResultStack("parmUI");
+                        _removeFrameInfoStack("parmUI");
                     }
                 }
             } else {

@@ -37,7 +37,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
             // from that index. With three wrappers whose types are A, B, A and an instance of A,
             // the first call runs wrapper 0 and leaves 1 on top. Re-entry skips B, runs wrapper 2
             // and leaves 3. The next re-entry finds 3 >= 3 and runs the base ehn.
-            Stack<int> iterators = instance.eiq("getNodeRecordForNode");
+            Stack<int> iterators = instance._getFrameInfoStack("getNodeRecordForNode");
             // With a null or empty stack or no wrapper list, nothing can be chained, so the call
             // goes straight to the base behaviour.
             if (iterators != null && getNodeRecordForNodeList != null && iterators.Count > 0)
@@ -80,7 +80,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
             // Same chaining scheme as the getNodeRecordForNode dispatch, keyed by "getNodeType".
             // Only entries whose registered type equals the instance type, or is a base of it, are
             // run, in list order.
-            Stack<int> iterators = instance.eiq("getNodeType");
+            Stack<int> iterators = instance._getFrameInfoStack("getNodeType");
             if (iterators != null && getNodeTypeList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -111,7 +111,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "getNumberOfMenuItems". The base result from ehp is returned whenever
             // no matching wrapper is left.
-            Stack<int> iterators = instance.eiq("getNumberOfMenuItems");
+            Stack<int> iterators = instance._getFrameInfoStack("getNumberOfMenuItems");
             if (iterators != null && getNumberOfMenuItemsList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -140,7 +140,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "getParentID". _treeID is handed unchanged either to the wrapper or
             // to ehq.
-            Stack<int> iterators = instance.eiq("getParentID");
+            Stack<int> iterators = instance._getFrameInfoStack("getParentID");
             if (iterators != null && getParentIDList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -171,7 +171,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "getPreviousNode". The returned node comes from whichever step ends
             // the chain: a wrapper, or ehr.
-            Stack<int> iterators = instance.eiq("getPreviousNode");
+            Stack<int> iterators = instance._getFrameInfoStack("getPreviousNode");
             if (iterators != null && getPreviousNodeList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -198,7 +198,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         public static long hwk(MELRATORBellCurveHierarchyViewController instance)
         {
             // Chain keyed by "getRootID". An empty or missing stack falls back to ehs at once.
-            Stack<int> iterators = instance.eiq("getRootID");
+            Stack<int> iterators = instance._getFrameInfoStack("getRootID");
             if (iterators != null && getRootIDList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -225,7 +225,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         public static Microsoft.Dynamics.Ax.Xpp.Common hwl(MELRATORBellCurveHierarchyViewController instance)
         {
             // Chain keyed by "getSelectedRecord". The base is eht.
-            Stack<int> iterators = instance.eiq("getSelectedRecord");
+            Stack<int> iterators = instance._getFrameInfoStack("getSelectedRecord");
             if (iterators != null && getSelectedRecordList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -253,7 +253,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "hasAsParent". Both ids pass through in the same order to the wrapper
             // or to ehu.
-            Stack<int> iterators = instance.eiq("hasAsParent");
+            Stack<int> iterators = instance._getFrameInfoStack("hasAsParent");
             if (iterators != null && hasAsParentList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -284,7 +284,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "init". It returns nothing, so the explicit returns only stop control
             // from falling through to a second base call.
-            Stack<int> iterators = instance.eiq("init");
+            Stack<int> iterators = instance._getFrameInfoStack("init");
             if (iterators != null && initList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -317,7 +317,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "initHcmPositionFromCurrentNode". _hcmPosition goes to the wrapper or
             // to ehw.
-            Stack<int> iterators = instance.eiq("initHcmPositionFromCurrentNode");
+            Stack<int> iterators = instance._getFrameInfoStack("initHcmPositionFromCurrentNode");
             if (iterators != null && initHcmPositionFromCurrentNodeList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -328,7 +328,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        instance.ehw(_hcmPosition);
+                        instance.initHcmPositionFromCurrentNodeMELRATORBellCurveHierarchyViewController(_hcmPosition);
                         return;
                     }
                     var fn = initHcmPositionFromCurrentNodeList[calleeInterceptorIndex];
@@ -341,7 +341,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return;
                 }
             }
-            instance.ehw(_hcmPosition);
+            instance.initHcmPositionFromCurrentNodeMELRATORBellCurveHierarchyViewController(_hcmPosition);
         }
         [System.Diagnostics.DebuggerHidden()]
         public static void hwp(MELRATORBellCurveHierarchyViewController instance, HcmPositionNode _newUpdatingNode, 
@@ -350,7 +350,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "insertNewNodeAndLoadDescendants". On the base path all six arguments
             // reach ehx. The wrapper call below takes only the first four after the instance.
-            Stack<int> iterators = instance.eiq("insertNewNodeAndLoadDescendants");
+            Stack<int> iterators = instance._getFrameInfoStack("insertNewNodeAndLoadDescendants");
             if (iterators != null && insertNewNodeAndLoadDescendantsList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -361,7 +361,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        instance.ehx(_newUpdatingNode, _num, _status, _caller, _callRefresh, _hideExpandedChildNodes);
+                        instance.insertNewNodeAndLoadDescendantsMELRATORBellCurveHierarchyViewController(_newUpdatingNode, _num, _status, _caller, _callRefresh, _hideExpandedChildNodes);
                         return;
                     }
                     var fn = insertNewNodeAndLoadDescendantsList[calleeInterceptorIndex];
@@ -379,7 +379,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return;
                 }
             }
-            instance.ehx(_newUpdatingNode, _num, _status, _caller, _callRefresh, _hideExpandedChildNodes);
+            instance.insertNewNodeAndLoadDescendantsMELRATORBellCurveHierarchyViewController(_newUpdatingNode, _num, _status, _caller, _callRefresh, _hideExpandedChildNodes);
             return;
         }
         [System.Diagnostics.DebuggerHidden()]
@@ -388,7 +388,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "insertNewNodeAndUpdateParent". The base ehy receives the refresh
             // flag as well.
-            Stack<int> iterators = instance.eiq("insertNewNodeAndUpdateParent");
+            Stack<int> iterators = instance._getFrameInfoStack("insertNewNodeAndUpdateParent");
             if (iterators != null && insertNewNodeAndUpdateParentList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -399,7 +399,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        instance.ehy(_orderNode, _parentNode, _refreshNewNodeAndParentNode);
+                        instance.insertNewNodeAndUpdateParentMELRATORBellCurveHierarchyViewController(_orderNode, _parentNode, _refreshNewNodeAndParentNode);
                         return;
                     }
                     var fn = insertNewNodeAndUpdateParentList[calleeInterceptorIndex];
@@ -414,7 +414,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return;
                 }
             }
-            instance.ehy(_orderNode, _parentNode, _refreshNewNodeAndParentNode);
+            instance.insertNewNodeAndUpdateParentMELRATORBellCurveHierarchyViewController(_orderNode, _parentNode, _refreshNewNodeAndParentNode);
             return;
         }
         [System.Diagnostics.DebuggerHidden()]
@@ -423,7 +423,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "loadNodeDescendants". The base ehz also takes _refresh, but the
             // wrapper call below does not.
-            Stack<int> iterators = instance.eiq("loadNodeDescendants");
+            Stack<int> iterators = instance._getFrameInfoStack("loadNodeDescendants");
             if (iterators != null && loadNodeDescendantsList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -434,7 +434,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        instance.ehz(_node, _num, _caller, _refresh);
+                        instance.loadNodeDescendantsMELRATORBellCurveHierarchyViewController(_node, _num, _caller, _refresh);
                         return;
                     }
                     var fn = loadNodeDescendantsList[calleeInterceptorIndex];
@@ -449,7 +449,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return;
                 }
             }
-            instance.ehz(_node, _num, _caller, _refresh);
+            instance.loadNodeDescendantsMELRATORBellCurveHierarchyViewController(_node, _num, _caller, _refresh);
             return;
         }
         [System.Diagnostics.DebuggerHidden()]
@@ -457,7 +457,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "loadPositions". _node and _num pass unchanged to the wrapper or to
             // eia.
-            Stack<int> iterators = instance.eiq("loadPositions");
+            Stack<int> iterators = instance._getFrameInfoStack("loadPositions");
             if (iterators != null && loadPositionsList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -468,7 +468,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        instance.eia(_node, _num);
+                        instance.loadPositionsMELRATORBellCurveHierarchyViewController(_node, _num);
                         return;
                     }
                     var fn = loadPositionsList[calleeInterceptorIndex];
@@ -482,14 +482,14 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return;
                 }
             }
-            instance.eia(_node, _num);
+            instance.loadPositionsMELRATORBellCurveHierarchyViewController(_node, _num);
             return;
         }
         [System.Diagnostics.DebuggerHidden()]
         public static void hwt(MELRATORBellCurveHierarchyViewController instance, HcmPositionNode _node, int _num)
         {
             // Chain keyed by "loadTopPositions". The base is eib.
-            Stack<int> iterators = instance.eiq("loadTopPositions");
+            Stack<int> iterators = instance._getFrameInfoStack("loadTopPositions");
             if (iterators != null && loadTopPositionsList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -500,7 +500,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        instance.eib(_node, _num);
+                        instance.loadTopPositionsBody(_node, _num);
                         return;
                     }
                     var fn = loadTopPositionsList[calleeInterceptorIndex];
@@ -514,7 +514,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return;
                 }
             }
-            instance.eib(_node, _num);
+            instance.loadTopPositionsBody(_node, _num);
             return;
         }
         [System.Diagnostics.DebuggerHidden()]
@@ -522,7 +522,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "FindPositionWithInactiveParent". The same RecordSortedList instance
             // is handed on, so any entries a step adds are seen by the caller.
-            Stack<int> iterators = instance.eiq("FindPositionWithInactiveParent");
+            Stack<int> iterators = instance._getFrameInfoStack("FindPositionWithInactiveParent");
             if (iterators != null && FindPositionWithInactiveParentList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -533,7 +533,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        instance.eic(_positionsWithInactiveParentList);
+                        instance.FindPositionWithInactiveParentBody(_positionsWithInactiveParentList);
                         return;
                     }
                     var fn = FindPositionWithInactiveParentList[calleeInterceptorIndex];
@@ -546,7 +546,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return;
                 }
             }
-            instance.eic(_positionsWithInactiveParentList);
+            instance.FindPositionWithInactiveParentBody(_positionsWithInactiveParentList);
             return;
         }
         [System.Diagnostics.DebuggerHidden()]
@@ -554,7 +554,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "FindPositionWithSubordinatesAndNotInHierarchy". The list argument is
             // passed by reference to the wrapper or to eid.
-            Stack<int> iterators = instance.eiq("FindPositionWithSubordinatesAndNotInHierarchy");
+            Stack<int> iterators = instance._getFrameInfoStack("FindPositionWithSubordinatesAndNotInHierarchy");
             if (iterators != null && FindPositionWithSubordinatesAndNotInHierarchyList != null && iterators.Count 
             > 0)
             {
@@ -566,7 +566,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        instance.eid(_positionsWithSubordinatesAndNotInHierarchyList);
+                        instance.FindPositionWithSubordinatesAndNotInHierarchyImpl(_positionsWithSubordinatesAndNotInHierarchyList);
                         return;
                     }
                     var fn = FindPositionWithSubordinatesAndNotInHierarchyList[calleeInterceptorIndex];
@@ -579,7 +579,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return;
                 }
             }
-            instance.eid(_positionsWithSubordinatesAndNotInHierarchyList);
+            instance.FindPositionWithSubordinatesAndNotInHierarchyImpl(_positionsWithSubordinatesAndNotInHierarchyList);
             return;
         }
         [System.Diagnostics.DebuggerHidden()]
@@ -587,7 +587,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "FindPositionWithNoParent". The list is passed through to the wrapper
             // or to eie.
-            Stack<int> iterators = instance.eiq("FindPositionWithNoParent");
+            Stack<int> iterators = instance._getFrameInfoStack("FindPositionWithNoParent");
             if (iterators != null && FindPositionWithNoParentList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -598,7 +598,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        instance.eie(_positionsWithNoParentList);
+                        instance.FindPositionWithNoParentImpl(_positionsWithNoParentList);
                         return;
                     }
                     var fn = FindPositionWithNoParentList[calleeInterceptorIndex];
@@ -611,7 +611,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return;
                 }
             }
-            instance.eie(_positionsWithNoParentList);
+            instance.FindPositionWithNoParentImpl(_positionsWithNoParentList);
             return;
         }
         [System.Diagnostics.DebuggerHidden()]
@@ -619,7 +619,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
         {
             // Chain keyed by "getOpenPositionNodeName". The string comes from the step that ends
             // the chain.
-            Stack<int> iterators = instance.eiq("getOpenPositionNodeName");
+            Stack<int> iterators = instance._getFrameInfoStack("getOpenPositionNodeName");
             if (iterators != null && getOpenPositionNodeNameList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -630,7 +630,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        return instance.eif(_positionNodeRecId);
+                        return instance.getOpenPositionNodeNameImpl(_positionNodeRecId);
                     }
                     var fn = getOpenPositionNodeNameList[calleeInterceptorIndex];
                     var instance_ = instance;
@@ -641,14 +641,14 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return fn(instance_,_positionNodeRecId_);
                 }
             }
-            return instance.eif(_positionNodeRecId);
+            return instance.getOpenPositionNodeNameImpl(_positionNodeRecId);
         }
         [System.Diagnostics.DebuggerHidden()]
         public static long hwy(MELRATORBellCurveHierarchyViewController instance, long _treeId, bool _checkForDataType)
         {
             // Chain keyed by "parmCurrentHierarchyTypeRecId". The base eig takes
             // _checkForDataType, but the wrapper call below passes only _treeId.
-            Stack<int> iterators = instance.eiq("parmCurrentHierarchyTypeRecId");
+            Stack<int> iterators = instance._getFrameInfoStack("parmCurrentHierarchyTypeRecId");
             if (iterators != null && parmCurrentHierarchyTypeRecIdList != null && iterators.Count > 0)
             {
                 int calleeInterceptorIndex;
@@ -659,7 +659,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     {
                         iterators.Pop();
                         iterators.Push(calleeInterceptorIndex);
-                        return instance.eig(_treeId, _checkForDataType);
+                        return instance.parmCurrentHierarchyTypeRecIdImpl(_treeId, _checkForDataType);
                     }
                     var fn = parmCurrentHierarchyTypeRecIdList[calleeInterceptorIndex];
                     var instance_ = instance;
@@ -671,7 +671,7 @@ public partial class MELRATORBellCurveHierarchyViewController : HierarchyDesigne
                     return fn(instance_,_treeId_);
                 }
             }
-            return instance.eig(_treeId, _checkForDataType);
+            return instance.parmCurrentHierarchyTypeRecIdImpl(_treeId, _checkForDataType);
         }
     }
 #pragma warning restore

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int>	callStack = null;
 				try
 				{
-					callStack = this.getChainOfCommandStack("findNode");
+					callStack = this._getFrameInfoStack("findNode");
 					// Each nesting level pushes one entry on a per-method stack. The stack is
 					// released only when the outermost call pops its entry, so re-entrant calls
 					// share it.
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						this.releaseChainOfCommandStack("findNode");
+						this._removeFrameInfoStack("findNode");
 					}
 				}
 			}
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int>	callStack = null;
 				try
 				{
-					callStack = this.getChainOfCommandStack("findNodeByName");
+					callStack = this._getFrameInfoStack("findNodeByName");
 					callStack.Push(0);
 					return  MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.findNodeByName(this, _selNode, _nodeNamePrefix, _searchType, _useDefaultSearchType);
 				}
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						this.releaseChainOfCommandStack("findNodeByName");
+						this._removeFrameInfoStack("findNodeByName");
 					}
 				}
 			}
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int>	callStack = null;
 				try
 				{
-					callStack = this.getChainOfCommandStack("getDescendants");
+					callStack = this._getFrameInfoStack("getDescendants");
 					callStack.Push(0);
 					return  MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.getDescendants(this, _id, _depth);
 				}
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						this.releaseChainOfCommandStack("getDescendants");
+						this._removeFrameInfoStack("getDescendants");
 					}
 				}
 			}
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int>	callStack = null;
 				try
 				{
-					callStack = this.getChainOfCommandStack("getMenuItemText");
+					callStack = this._getFrameInfoStack("getMenuItemText");
 					callStack.Push(0);
 					return  MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.getMenuItemText(this, _menuItemNumber);
 				}
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						this.releaseChainOfCommandStack("getMenuItemText");
+						this._removeFrameInfoStack("getMenuItemText");
 					}
 				}
 			}
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int>	callStack = null;
 				try
 				{
-					callStack = this.getChainOfCommandStack("getNextNode");
+					callStack = this._getFrameInfoStack("getNextNode");
 					callStack.Push(0);
 					return  MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.getNextNode(this);
 				}
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						this.releaseChainOfCommandStack("getNextNode");
+						this._removeFrameInfoStack("getNextNode");
 					}
 				}
 			}
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int>	callStack = null;
 				try
 				{
-					callStack = this.getChainOfCommandStack("getNextNodeId");
+					callStack = this._getFrameInfoStack("getNextNodeId");
 					callStack.Push(0);
 					return  MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.getNextNodeId(this);
 				}
@@ -710,7 +710,7 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						this.releaseChainOfCommandStack("getNextNodeId");
+						this._removeFrameInfoStack("getNextNodeId");
 					}
 				}
 			}
@@ -765,7 +765,7 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int>	callStack = null;
 				try
 				{
-					callStack = this.getChainOfCommandStack("getNodeName");
+					callStack = this._getFrameInfoStack("getNodeName");
 					callStack.Push(0);
 					return  MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.getNodeName(this, _nodeId);
 				}
@@ -774,12 +774,12 @@ namespace Dynamics.AX.Application
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						this.releaseChainOfCommandStack("getNodeName");
+						this._removeFrameInfoStack("getNodeName");
 					}
 				}
 			}
 			
-			return this._getNodeName(_nodeId);
+			return this.ehm(_nodeId);
 		}		
 	}
 }

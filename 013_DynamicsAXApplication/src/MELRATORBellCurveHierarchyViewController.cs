@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
 
       try
       {
-        coc_needaSetAdd = __coc_getNeededSetAdd("getSelectedNode");
+        coc_needaSetAdd = _getFrameInfoStack("getSelectedNode");
         coc_needaSetAdd.Push(0);
         return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hvt(this);
       }
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
         coc_needaSetAdd.Pop();
         if (coc_needaSetAdd.Count <= 0)
         {
-          __coc_removeNeededSetAdd("getSelectedNode");
+          _removeFrameInfoStack("getSelectedNode");
         }
       }
     }
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
 
       try
       {
-        coc_needaSetAdd = __coc_getNeededSetAdd("parmBellCurverUserAssignmentHeader");
+        coc_needaSetAdd = _getFrameInfoStack("parmBellCurverUserAssignmentHeader");
         coc_needaSetAdd.Push(0);
         return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hvu(this, _assgHeader, __optional_param_e);
       }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
         coc_needaSetAdd.Pop();
         if (coc_needaSetAdd.Count <= 0)
         {
-          __coc_removeNeededSetAdd("parmBellCurverUserAssignmentHeader");
+          _removeFrameInfoStack("parmBellCurverUserAssignmentHeader");
         }
       }
     }
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
 
       try
       {
-        coc_needaSetAdd = __coc_getNeededSetAdd("cancelSearch");
+        coc_needaSetAdd = _getFrameInfoStack("cancelSearch");
         coc_needaSetAdd.Push(0);
         MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hvv(this);
       }
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
         coc_needaSetAdd.Pop();
         if (coc_needaSetAdd.Count <= 0)
         {
-          __coc_removeNeededSetAdd("cancelSearch");
+          _removeFrameInfoStack("cancelSearch");
         }
       }
     }
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
 
       try
       {
-        coc_needaSetAdd = __coc_getNeededSetAdd("existsNextSearchNode");
+        coc_needaSetAdd = _getFrameInfoStack("existsNextSearchNode");
         coc_needaSetAdd.Push(0);
         return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hvw(this);
       }
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
         coc_needaSetAdd.Pop();
         if (coc_needaSetAdd.Count <= 0)
         {
-          __coc_removeNeededSetAdd("existsNextSearchNode");
+          _removeFrameInfoStack("existsNextSearchNode");
         }
       }
     }
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
 
       try
       {
-        coc_needaSetAdd = __coc_getNeededSetAdd("existsPreviousSearchNode");
+        coc_needaSetAdd = _getFrameInfoStack("existsPreviousSearchNode");
         coc_needaSetAdd.Push(0);
         return MELRATORBellCurveHierarchyViewController.MELRATORBellCurveHierarchyViewControllerCoCHelper.hvx(this);
       }
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
         coc_needaSetAdd.Pop();
         if (coc_needaSetAdd.Count <= 0)
         {
-          __coc_removeNeededSetAdd("existsPreviousSearchNode");
+          _removeFrameInfoStack("existsPreviousSearchNode");
         }
       }
     }

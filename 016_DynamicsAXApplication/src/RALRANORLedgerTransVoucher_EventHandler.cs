@@ -112,12 +112,12 @@ namespace Dynamics.AX.Application
                     }
                     MPLedgerTransVoucherHandler.updateQueryForPayCycle(query, payCycles);
                 }
-                else if (EqualHelper.Equal(dataset, SDSModifyRequest.__k_SDSModifyRequestId))
+                else if (EqualHelper.Equal(dataset, DRABETROModifyRequest.__k_DRABETROModifyRequestId))
                 {
-                    SDSModifyRequest modifyRequest = dataSetRecord.GetType() != typeof(Common) ? dataSetRecord.GetMapTable() as SDSModifyRequest : null;
+                    DRABETROModifyRequest modifyRequest = dataSetRecord.GetType() != typeof(Common) ? dataSetRecord.GetMapTable() as DRABETROModifyRequest : null;
                     if (modifyRequest == null)
                     {
-                        modifyRequest = new SDSModifyRequest();
+                        modifyRequest = new DRABETROModifyRequest();
                         modifyRequest.SetNullCursor();
                     }
                     MPLedgerTransVoucherHandler.updateQueryForModifyRequest(query, modifyRequest);

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application.Forms
 				peek_recursion_count.Push(0);
 				try
 				{
-					MPPersonalInfoEssAddressEntryCoCHelper.refreshEssPersonalInfoBody(this, _record);
+					MPPersonalInfoEssAddressEntryCoCHelper.refreshEssPersonalInfoChain(this, _record);
 				}
 				finally
 				{
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
 				peek_recursion_count.Push(0);
 				try
 				{
-					MPPersonalInfoEssAddressEntry.MPPersonalInfoEssAddressEntryCoCHelper.initBody(this);
+					MPPersonalInfoEssAddressEntry.MPPersonalInfoEssAddressEntryCoCHelper.initChain(this);
 				}
 				finally
 				{
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application.Forms
 				peek_recursion_count.Push(0);
 				try
 				{
-					MPPersonalInfoEssAddressEntry.MPPersonalInfoEssAddressEntryCoCHelper.closeBody(this);
+					MPPersonalInfoEssAddressEntry.MPPersonalInfoEssAddressEntryCoCHelper.closeChain(this);
 				}
 				finally
 				{
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application.Forms
 				peek_recursion_count.Push(0);
 				try
 				{
-					MPPersonalInfoEssAddressEntry.MPPersonalInfoEssAddressEntryCoCHelper.closeOkBody(this);
+					MPPersonalInfoEssAddressEntry.MPPersonalInfoEssAddressEntryCoCHelper.closeOkChain(this);
 				}
 				finally
 				{
@@ -309,9 +309,9 @@ namespace Dynamics.AX.Application.Forms
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPPersonalInfoEssAddressEntry.xpp", "Dynamics.AX.Application.Forms.MPPersonalInfoEssAddressEntry::__InitMember", 0u);
 				_stack_block_use_publisher_connection = ManagedSessionState.EnterPublisherScope("form:MPPersonalInfoEssAddressEntry.__InitMember", 1, "Brivanor");
 
-				MPPersonalInfoEssAddressEntry.MPPersonalInfoEss_DataSource MPPersonalInfoEss_ds1 = (MPPersonalInfoEssAddressEntry.MPPersonalInfoEss_DataSource)dataSource("MPPersonalInfoEss");
+				MPPersonalInfoEssAddressEntry.MPPersonalInfoEssDataSource MPPersonalInfoEss_ds1 = (MPPersonalInfoEssAddressEntry.MPPersonalInfoEssDataSource)dataSource("MPPersonalInfoEss");
 				MPPersonalInfoEss_ds = MPPersonalInfoEss_ds1;
-				MPPersonalInfoEssAddressEntry.DocuRef_DataSource DocuRef_ds1 = (MPPersonalInfoEssAddressEntry.DocuRef_DataSource)dataSource("DocuRef");
+				MPPersonalInfoEssAddressEntry.DocuRef_M DocuRef_ds1 = (MPPersonalInfoEssAddressEntry.DocuRef_M)dataSource("DocuRef");
 				DocuRef_ds = DocuRef_ds1;
 				FormDataSource DocuValue_ds1 = (FormDataSource)dataSource("DocuValue");
 				DocuValue_ds = DocuValue_ds1;

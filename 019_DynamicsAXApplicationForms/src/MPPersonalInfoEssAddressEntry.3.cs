@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application.Forms
                             this.form.MPPersonalInfoEss.ZipCode = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(dirPartyPostalAddressView.ZipCode, "LogisticsAddressZipCodeId");
                             // The zip code control is given the same text as the record field, so
                             // the control shows the prefilled value.
-                            this.form.zipCodeControl.text(this.form.MPPersonalInfoEss.ZipCode);
+                            this.form.MPPersonalInfoEss_ZipCodeControl.text(this.form.MPPersonalInfoEss.ZipCode);
                             this.form.MPPersonalInfoEss.Street = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(dirPartyPostalAddressView.Street, "LogisticsAddressStreet");
                             this.form.MPPersonalInfoEss.StreetNumber = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(dirPartyPostalAddressView.StreetNumber, "LogisticsAddressStreetNumber");
                             this.form.MPPersonalInfoEss.State = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(dirPartyPostalAddressView.State, "LogisticsAddressStateId");
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     // The roles multi-select control is built after base.init, and before any
                     // branch below calls set on it.
-                    this.form.rolesCtrl = SysLookupMultiSelectCtrl.construct(this.element, this.form.rolesControl, "LogisticsLocationRolePostalLookup", true, new object[] { LogisticsLocationRoleTranslation.__k_LogisticsLocationRoleTranslationId, LogisticsLocationRoleTranslation.__k_Description_ID });
+                    this.form.rolesCtrl = SysLookupMultiSelectCtrl.construct(this.element, this.form.RolesControl, "LogisticsLocationRolePostalLookup", true, new object[] { LogisticsLocationRoleTranslation.__k_LogisticsLocationRoleTranslationId, LogisticsLocationRoleTranslation.__k_Description_ID });
                     Microsoft.Dynamics.Ax.Xpp.Common argsRecord = this.element.args().@record();
                     // A null caller record is replaced by an empty buffer, so the truth test and
                     // the dataset check below work on a real buffer and never on null.
@@ -433,7 +433,9 @@ namespace Dynamics.AX.Application.Forms
                         // The range on RecId is locked with status 2, so the user cannot remove or
                         // edit it. The data source then shows only the request passed in, for
                         // example the range value queryValue(5637144576) for that RecId.
-                        this.form.MPPersonalInfoEss_ds.queryBuildDataSource().addRange(RecIdFieldNum).value(Global.queryValue(argsRecord.RecId)).status(RangeStatusLocked);
+                        QueryBuildRange recIdRange = this.form.MPPersonalInfoEss_ds.queryBuildDataSource().addRange(RecIdFieldNum);
+                        recIdRange.value(Global.queryValue(argsRecord.RecId));
+                        recIdRange.status(RangeStatusLocked);
                         parentEss = recordAs<MPPersonalInfoEss>(this.element.args().@record());
                         // The form fields are filled from the existing request first. The
                         // country-dependent update then uses that request's CountryRegionId.

@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application.Forms
 					form.essPostalAddress.ZipCodeRecId = lookupData.RecId;
 					// The zip code text is read from the czt control, not from the lookup row, and
 					// is cut to the zip code type length before being stored on the info record.
-					form.MPPersonalInfoEss.ZipCode = EdtHelper.GetEdtStringTruncated(form.czt.text(), "LogisticsAddressZipCodeId");
+					form.MPPersonalInfoEss.ZipCode = EdtHelper.GetEdtStringTruncated(form.MPPersonalInfoEss_ZipCodeControl.text(), "LogisticsAddressZipCodeId");
 				}
 			}
 			finally

@@ -372,8 +372,8 @@ namespace Dynamics.AX.Application.Forms
                     }
                     // The view switch runs on every path, including a failed persist or failed
                     // validation.
-                    form.dab.visible(false);
-                    form.daa.visible(true);
+                    form.editGroup.visible(false);
+                    form.viewGroup.visible(true);
                 }
                 finally
                 {

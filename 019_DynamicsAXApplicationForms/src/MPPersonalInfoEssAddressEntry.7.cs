@@ -13,7 +13,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
         [System.Diagnostics.DebuggerHidden]
         public static object[] getLocationRolesFromEssChain(MPPersonalInfoEssAddressEntry instance, string arg0)
         {
-            var functionPointerCallStack = instance.getCoCFunctionPointerCallStack("getLocationRolesFromEss");
+            var functionPointerCallStack = instance.GetOrAddPerExtensionCallCount("getLocationRolesFromEss");
             System.Collections.Generic.Stack<int>  functionPointerCallStack_c = functionPointerCallStack;
             // With no call stack, no registered extensions or an empty stack, the chain is skipped
             // and the base method runs directly.
@@ -63,7 +63,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
                 }                
             }
             
-            return instance.getLocationRolesFromEssBase(arg0);
+            return instance.dad(arg0);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
         [System.Diagnostics.DebuggerHidden]
         public static void initFromEssChain(MPPersonalInfoEssAddressEntry instance, MPPersonalInfoEss arg0)
         {
-            var functionPointerCallStack = instance.getCoCFunctionPointerCallStack("initFromEss");
+            var functionPointerCallStack = instance.GetOrAddPerExtensionCallCount("initFromEss");
             System.Collections.Generic.Stack<int>  functionPointerCallStack_c = functionPointerCallStack;
             if ((functionPointerCallStack != null)
                 && (initFromEssList != null)
@@ -109,7 +109,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
                 }                
             }
             
-            instance.initFromEssBase(arg0);
+            instance.dae(arg0);
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
         [System.Diagnostics.DebuggerHidden]
         public static NumberSeqFormHandler numberSeqFormHandlerChain(MPPersonalInfoEssAddressEntry instance)
         {
-            var functionPointerCallStack = instance.getCoCFunctionPointerCallStack("numberSeqFormHandler");
+            var functionPointerCallStack = instance.GetOrAddPerExtensionCallCount("numberSeqFormHandler");
             System.Collections.Generic.Stack<int>  functionPointerCallStack_c = functionPointerCallStack;
             if ((functionPointerCallStack != null)
                 && (numberSeqFormHandlerList != null)
@@ -151,7 +151,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
                 }                
             }
             
-            return instance.numberSeqFormHandlerBase();
+            return instance.daf();
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
         [System.Diagnostics.DebuggerHidden]
         public static void enabledisableSubmitBtnsChain(MPPersonalInfoEssAddressEntry instance)
         {
-            var functionPointerCallStack = instance.getCoCFunctionPointerCallStack("enabledisableSubmitBtns");
+            var functionPointerCallStack = instance.GetOrAddPerExtensionCallCount("enabledisableSubmitBtns");
             System.Collections.Generic.Stack<int>  functionPointerCallStack_c = functionPointerCallStack;
             if ((functionPointerCallStack != null)
                 && (enabledisableSubmitBtnsList != null)
@@ -194,7 +194,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
                 }                
             }
             
-            instance.enabledisableSubmitBtnsBase();
+            instance.dag();
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
         [System.Diagnostics.DebuggerHidden]
         public static void refreshEssPersonalInfoChain(MPPersonalInfoEssAddressEntry instance, Microsoft.Dynamics.Ax.Xpp.Common arg0)
         {
-            var functionPointerCallStack = instance.getCoCFunctionPointerCallStack("refreshEssPersonalInfo");
+            var functionPointerCallStack = instance.GetOrAddPerExtensionCallCount("refreshEssPersonalInfo");
             System.Collections.Generic.Stack<int>  functionPointerCallStack_c = functionPointerCallStack;
             if ((functionPointerCallStack != null)
                 && (refreshEssPersonalInfoList != null)
@@ -238,7 +238,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
                 }                
             }
             
-            instance.refreshEssPersonalInfoBase(arg0);
+            instance.refreshEssPersonalInfoBody(arg0);
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
         [System.Diagnostics.DebuggerHidden]
         public static void initChain(MPPersonalInfoEssAddressEntry instance)
         {
-            var functionPointerCallStack = instance.getCoCFunctionPointerCallStack("init");
+            var functionPointerCallStack = instance.GetOrAddPerExtensionCallCount("init");
             System.Collections.Generic.Stack<int>  functionPointerCallStack_c = functionPointerCallStack;
             if ((functionPointerCallStack != null)
                 && (initList != null)
@@ -281,7 +281,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
                 }
             }
 
-            instance.initBase();
+            instance.initBody();
         }
 
         /// <summary>
@@ -291,7 +291,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
         [System.Diagnostics.DebuggerHidden]
         public static void closeChain(MPPersonalInfoEssAddressEntry instance)
         {
-            var functionPointerCallStack = instance.getCoCFunctionPointerCallStack("close");
+            var functionPointerCallStack = instance.GetOrAddPerExtensionCallCount("close");
             System.Collections.Generic.Stack<int>  functionPointerCallStack_c = functionPointerCallStack;
             if ((functionPointerCallStack != null)
                 && (closeList != null)
@@ -324,7 +324,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
                 }                
             }
             
-            instance.closeBase();
+            instance.closeBody();
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
         [System.Diagnostics.DebuggerHidden]
         public static void closeOkChain(MPPersonalInfoEssAddressEntry instance)
         {
-            var functionPointerCallStack = instance.getCoCFunctionPointerCallStack("closeOk");
+            var functionPointerCallStack = instance.GetOrAddPerExtensionCallCount("closeOk");
             System.Collections.Generic.Stack<int>  functionPointerCallStack_c = functionPointerCallStack;
             if ((functionPointerCallStack != null)
                 && (closeOkList != null)
@@ -367,7 +367,7 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
                 }                
             }
             
-            instance.closeOkBase();
+            instance.closeOkBody();
         }
     }
 
@@ -396,4 +396,117 @@ public partial class MPPersonalInfoEssAddressEntry : FormRun
     /// </summary>
     public delegate void stringParameterDelegate(MPPersonalInfoEssAddressEntry _thisIncomingMethodInfoObject, string _value);
 }
+}
+
+namespace Dynamics.AX.Application.Forms
+{
+    using System.Collections.Generic;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class MPPersonalInfoEssAddressEntry : FormRun
+    {
+        // Designer members, set by __InitMember.
+        private MPPersonalInfoEssDataSource MPPersonalInfoEss_ds;
+        private DocuRef_M DocuRef_ds;
+        private Roles RolesControl;
+        private MPPersonalInfoEss_ZipCode MPPersonalInfoEss_ZipCodeControl;
+        private UploadDocumentCopy1 UploadDocumentCopy1Control;
+        private RemoveDocumentCopy1 RemoveDocumentCopy1Control;
+        private UploadDocument UploadDocumentControl;
+        private RemoveDocument RemoveDocumentControl;
+        private SubmitButton SubmitButtonControl;
+        private ResubmitButton ResubmitButtonControl;
+        private OKCmdButton OKCmdButtonControl;
+        private OkBtn OkBtnControl;
+
+        // Controls of the design the code reaches by name.
+        public FormControl addressGroup
+        {
+            get { return this.control(this.controlId("addressGroup")); }
+        }
+
+        public FormControl editGroup
+        {
+            get { return this.control(this.controlId("editGroup")); }
+        }
+
+        public FormControl viewGroup
+        {
+            get { return this.control(this.controlId("viewGroup")); }
+        }
+
+        public FormControl MPPersonalInfoEss_Submit
+        {
+            get { return this.control(this.controlId("MPPersonalInfoEss_Submit")); }
+        }
+
+        public FormControl MPPersonalInfoEss_SubmitWorkflow
+        {
+            get { return this.control(this.controlId("MPPersonalInfoEss_SubmitWorkflow")); }
+        }
+
+        public partial class MPPersonalInfoEssAddressEntryCoCHelper
+        {
+            /// <summary>
+            /// Each delegate list runs parallel to its type list: index n of one matches index n of
+            /// the other.
+            /// </summary>
+            public static List<stringParameterDelegate> updateFldsOnCountryRegionIdList = new List<stringParameterDelegate>(4);
+            public static List<System.Type> updateFldsOnCountryRegionIdTypeList = new List<System.Type>(4);
+            public static List<getLocationRolesFromEssDelegate> getLocationRolesFromEssList = new List<getLocationRolesFromEssDelegate>(4);
+            public static List<System.Type> getLocationRolesFromEssTypeList = new List<System.Type>(4);
+            public static List<initFromEssDelegate> initFromEssList = new List<initFromEssDelegate>(4);
+            public static List<System.Type> initFromEssTypeList = new List<System.Type>(4);
+            public static List<numberSeqFormHandlerDelegate> numberSeqFormHandlerList = new List<numberSeqFormHandlerDelegate>(4);
+            public static List<System.Type> numberSeqFormHandlerTypeList = new List<System.Type>(4);
+            public static List<enabledisableSubmitBtnsDelegate> enabledisableSubmitBtnsList = new List<enabledisableSubmitBtnsDelegate>(4);
+            public static List<System.Type> enabledisableSubmitBtnsTypeList = new List<System.Type>(4);
+            public static List<refreshEssPersonalInfoDelegate> refreshEssPersonalInfoList = new List<refreshEssPersonalInfoDelegate>(4);
+            public static List<System.Type> refreshEssPersonalInfoTypeList = new List<System.Type>(4);
+            public static List<initDelegate> initList = new List<initDelegate>(4);
+            public static List<System.Type> initTypeList = new List<System.Type>(4);
+            public static List<closeDelegate> closeList = new List<closeDelegate>(4);
+            public static List<System.Type> closeTypeList = new List<System.Type>(4);
+            public static List<closeOkDelegate> closeOkList = new List<closeOkDelegate>(4);
+            public static List<System.Type> closeOkTypeList = new List<System.Type>(4);
+
+            /// <summary>
+            /// Chain of command entry for updateFldsOnCountryRegionId; same walk as the other
+            /// chains, passing the country through to each extension.
+            /// </summary>
+            [System.Diagnostics.DebuggerHidden]
+            public static void updateFldsOnCountryRegionIdChain(MPPersonalInfoEssAddressEntry instance, string arg0)
+            {
+                Stack<int> functionPointerCallStack = instance.GetOrAddPerExtensionCallCount("updateFldsOnCountryRegionId");
+                if (functionPointerCallStack != null && updateFldsOnCountryRegionIdList != null && functionPointerCallStack.Count != 0)
+                {
+                    int numOfCoCMethods;
+                    if ((numOfCoCMethods = functionPointerCallStack.Peek()) < updateFldsOnCountryRegionIdList.Count)
+                    {
+                        while (numOfCoCMethods < updateFldsOnCountryRegionIdTypeList.Count
+                               && !(instance.GetType().Equals(updateFldsOnCountryRegionIdTypeList[numOfCoCMethods])
+                                    || instance.GetType().IsSubclassOf(updateFldsOnCountryRegionIdTypeList[numOfCoCMethods])))
+                        {
+                            numOfCoCMethods++;
+                        }
+                        if (numOfCoCMethods >= updateFldsOnCountryRegionIdList.Count)
+                        {
+                            functionPointerCallStack.Pop();
+                            functionPointerCallStack.Push(numOfCoCMethods);
+                        }
+                        else
+                        {
+                            stringParameterDelegate cocMethodInstance = updateFldsOnCountryRegionIdList[numOfCoCMethods];
+                            functionPointerCallStack.Pop();
+                            functionPointerCallStack.Push(numOfCoCMethods + 1);
+                            cocMethodInstance(instance, arg0);
+                            return;
+                        }
+                    }
+                }
+
+                instance.dac(arg0);
+            }
+        }
+    }
 }

@@ -171,18 +171,18 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.updateFldsOnCountryRegionIdList.Count > 0)
 			{
-				System.Collections.Generic.Stack<int> callDepth = dal("updateFldsOnCountryRegionId");
+				System.Collections.Generic.Stack<int> callDepth = GetOrAddPerExtensionCallCount("updateFldsOnCountryRegionId");
 				callDepth.Push(0);
 				try
 				{
-					MPPersonalInfoEssAddressEntryCoCHelper.dts(this, _countryRegionId);
+					MPPersonalInfoEssAddressEntryCoCHelper.updateFldsOnCountryRegionIdChain(this, _countryRegionId);
 				}
 				finally
 				{
 					callDepth.Pop();
 					if (callDepth.Count <= 0)
 					{
-						dam("updateFldsOnCountryRegionId");
+						RemovePerExtensionCallCount("updateFldsOnCountryRegionId");
 					}
 				}
 			}
@@ -238,18 +238,18 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.getLocationRolesFromEssList.Count > 0)
 			{
-				System.Collections.Generic.Stack<int> callDepth = dal("getLocationRolesFromEss");
+				System.Collections.Generic.Stack<int> callDepth = GetOrAddPerExtensionCallCount("getLocationRolesFromEss");
 				callDepth.Push(0);
 				try
 				{
-					return MPPersonalInfoEssAddressEntryCoCHelper.dtt(this, _roleIds);
+					return MPPersonalInfoEssAddressEntryCoCHelper.getLocationRolesFromEssChain(this, _roleIds);
 				}
 				finally
 				{
 					callDepth.Pop();
 					if (callDepth.Count <= 0)
 					{
-						dam("getLocationRolesFromEss");
+						RemovePerExtensionCallCount("getLocationRolesFromEss");
 					}
 				}
 			}
@@ -332,18 +332,18 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.initFromEssList.Count > 0)
 			{
-				System.Collections.Generic.Stack<int> callDepth = dal("initFromEss");
+				System.Collections.Generic.Stack<int> callDepth = GetOrAddPerExtensionCallCount("initFromEss");
 				callDepth.Push(0);
 				try
 				{
-					MPPersonalInfoEssAddressEntryCoCHelper.dtu(this, _ess);
+					MPPersonalInfoEssAddressEntryCoCHelper.initFromEssChain(this, _ess);
 				}
 				finally
 				{
 					callDepth.Pop();
 					if (callDepth.Count <= 0)
 					{
-						dam("initFromEss");
+						RemovePerExtensionCallCount("initFromEss");
 					}
 				}
 			}
@@ -416,18 +416,18 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.numberSeqFormHandlerList.Count > 0)
 			{
-				System.Collections.Generic.Stack<int> callDepth = dal("numberSeqFormHandler");
+				System.Collections.Generic.Stack<int> callDepth = GetOrAddPerExtensionCallCount("numberSeqFormHandler");
 				callDepth.Push(0);
 				try
 				{
-					return MPPersonalInfoEssAddressEntryCoCHelper.dtv(this);
+					return MPPersonalInfoEssAddressEntryCoCHelper.numberSeqFormHandlerChain(this);
 				}
 				finally
 				{
 					callDepth.Pop();
 					if (callDepth.Count <= 0)
 					{
-						dam("numberSeqFormHandler");
+						RemovePerExtensionCallCount("numberSeqFormHandler");
 					}
 				}
 			}
@@ -479,18 +479,18 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.enabledisableSubmitBtnsList.Count > 0)
 			{
-				System.Collections.Generic.Stack<int> callDepth = dal("enabledisableSubmitBtns");
+				System.Collections.Generic.Stack<int> callDepth = GetOrAddPerExtensionCallCount("enabledisableSubmitBtns");
 				callDepth.Push(0);
 				try
 				{
-					MPPersonalInfoEssAddressEntryCoCHelper.dtw(this);
+					MPPersonalInfoEssAddressEntryCoCHelper.enabledisableSubmitBtnsChain(this);
 				}
 				finally
 				{
 					callDepth.Pop();
 					if (callDepth.Count <= 0)
 					{
-						dam("enabledisableSubmitBtns");
+						RemovePerExtensionCallCount("enabledisableSubmitBtns");
 					}
 				}
 			}

@@ -96,18 +96,18 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.refreshEssPersonalInfoList.Count > 0)
             {
-                Stack<int> calledStack = afa("refreshEssPersonalInfo");
+                Stack<int> calledStack = stackVar("refreshEssPersonalInfo");
                 try
                 {
                     calledStack.Push(0);
-                    MPPersonalInfoEssPersonalContactEntryCoCHelper.des(this, _record);
+                    MPPersonalInfoEssPersonalContactEntryCoCHelper.refreshEssPersonalInfo(this, _record);
                 }
                 finally
                 {
                     calledStack.Pop();
                     if (calledStack.Count <= 0)
                     {
-                        afb("refreshEssPersonalInfo");
+                        removeStackVar("refreshEssPersonalInfo");
                     }
                 }
             }
@@ -170,18 +170,18 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.initList.Count > 0)
             {
-                Stack<int> calledStack = afa("init");
+                Stack<int> calledStack = stackVar("init");
                 try
                 {
                     calledStack.Push(0);
-                    MPPersonalInfoEssPersonalContactEntryCoCHelper.det(this);
+                    MPPersonalInfoEssPersonalContactEntryCoCHelper.init(this);
                 }
                 finally
                 {
                     calledStack.Pop();
                     if (calledStack.Count <= 0)
                     {
-                        afb("init");
+                        removeStackVar("init");
                     }
                 }
             }
@@ -252,18 +252,18 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.closeList.Count > 0)
             {
-                Stack<int> calledStack = afa("close");
+                Stack<int> calledStack = stackVar("close");
                 try
                 {
                     calledStack.Push(0);
-                    MPPersonalInfoEssPersonalContactEntryCoCHelper.deu(this);
+                    MPPersonalInfoEssPersonalContactEntryCoCHelper.close(this);
                 }
                 finally
                 {
                     calledStack.Pop();
                     if (calledStack.Count <= 0)
                     {
-                        afb("close");
+                        removeStackVar("close");
                     }
                 }
             }
@@ -290,9 +290,9 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                if (TrueFalseHelper.TrueFalse(aei))
+                if (TrueFalseHelper.TrueFalse(numberSeqHandler))
                 {
-                    aei.formMethodClose();
+                    numberSeqHandler.formMethodClose();
                 }
 
                 base.close();
@@ -328,18 +328,18 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.enableFieldsOnTypeList.Count > 0)
             {
-                Stack<int> calledStack = afa("enableFieldsOnType");
+                Stack<int> calledStack = stackVar("enableFieldsOnType");
                 try
                 {
                     calledStack.Push(0);
-                    MPPersonalInfoEssPersonalContactEntryCoCHelper.dev(this);
+                    MPPersonalInfoEssPersonalContactEntryCoCHelper.enableFieldsOnType(this);
                 }
                 finally
                 {
                     calledStack.Pop();
                     if (calledStack.Count <= 0)
                     {
-                        afb("enableFieldsOnType");
+                        removeStackVar("enableFieldsOnType");
                     }
                 }
             }
@@ -401,18 +401,18 @@ namespace Dynamics.AX.Application.Forms
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.refreshAddressTabList.Count > 0)
             {
-                Stack<int> calledStack = afa("refreshAddressTab");
+                Stack<int> calledStack = stackVar("refreshAddressTab");
                 try
                 {
                     calledStack.Push(0);
-                    MPPersonalInfoEssPersonalContactEntryCoCHelper.dew(this);
+                    MPPersonalInfoEssPersonalContactEntryCoCHelper.refreshAddressTab(this);
                 }
                 finally
                 {
                     calledStack.Pop();
                     if (calledStack.Count <= 0)
                     {
-                        afb("refreshAddressTab");
+                        removeStackVar("refreshAddressTab");
                     }
                 }
             }
@@ -465,13 +465,13 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(XppSourceFile, "Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry::__InitMember", 0u);
                 scopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPersonalInfoEssPersonalContactEntry.__InitMember", 1, PublisherName);
 
-                ap essDataSource = (ap)base.dataSource("MPPersonalInfoEss");
+                MPPersonalInfoEssDataSource essDataSource = (MPPersonalInfoEssDataSource)base.dataSource("MPPersonalInfoEss");
                 this.MPPersonalInfoEss_ds = essDataSource;
-                aq addressDataSource = (aq)base.dataSource("MPPersonalInfoEssAddress");
+                MPPersonalInfoEssAddressDataSource addressDataSource = (MPPersonalInfoEssAddressDataSource)base.dataSource("MPPersonalInfoEssAddress");
                 this.MPPersonalInfoEssAddress_ds = addressDataSource;
-                ar contactDataSource = (ar)base.dataSource("MPPersonalInfoEssContact");
+                MPPersonalInfoEssContactDataSource contactDataSource = (MPPersonalInfoEssContactDataSource)base.dataSource("MPPersonalInfoEssContact");
                 this.MPPersonalInfoEssContact_ds = contactDataSource;
-                at docuRefDataSource = (at)base.dataSource("DocuRef");
+                DocuRefDataSource docuRefDataSource = (DocuRefDataSource)base.dataSource("DocuRef");
                 this.DocuRef_ds = docuRefDataSource;
                 FormDataSource docuValueDataSource = (FormDataSource)base.dataSource("DocuValue");
                 this.DocuValue_ds = docuValueDataSource;

@@ -267,17 +267,17 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         Stack<int> stackVar(string name)
         {
-            if(aeh == null)
+            if(xppCoCTable == null)
             {
-                aeh = new Dictionary<string, Stack<int>>();
+                xppCoCTable = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if(aeh.TryGetValue(name, out stack))
+            if(xppCoCTable.TryGetValue(name, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            aeh.Add(name, stack);
+            xppCoCTable.Add(name, stack);
             return stack;
         }
         /// <summary>
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         void removeStackVar(string name)
         {
-            aeh.Remove(name);
+            xppCoCTable.Remove(name);
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)] 

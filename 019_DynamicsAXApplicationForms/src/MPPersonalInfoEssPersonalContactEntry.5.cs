@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 {
 	public partial class MPPersonalInfoEssPersonalContactEntry : FormRun
 	{
-		private partial class AddressDataSource : FormDataSource
+		private partial class MPPersonalInfoEssAddressDataSource : FormDataSource
 		{
 			private const int RecIdFieldId = 65534;
 
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private partial class ContactDataSource : FormDataSource
+		private partial class MPPersonalInfoEssContactDataSource : FormDataSource
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			private MPPersonalInfoEssPersonalContactEntry _form;
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 
-			public ContactDataSource(System.IntPtr handle, object formRun)
+			public MPPersonalInfoEssContactDataSource(System.IntPtr handle, object formRun)
 				: base(handle)
 			{
 				// form and element both refer to the same form instance passed in by the runtime.
@@ -324,11 +324,11 @@ namespace Dynamics.AX.Application.Forms
 			/// These constructors leave form and element unset, so overrides that use them need the
 			/// formRun constructor.
 			/// </summary>
-			public ContactDataSource()
+			public MPPersonalInfoEssContactDataSource()
 			{
 			}
 
-			public ContactDataSource(System.IntPtr handle)
+			public MPPersonalInfoEssContactDataSource(System.IntPtr handle)
 				: base(handle)
 			{
 			}

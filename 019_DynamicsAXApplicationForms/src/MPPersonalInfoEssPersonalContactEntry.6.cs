@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application.Forms
                     // findRec is handed whatever currentPerson returns and looks up the matching
                     // party record. The standard lookup then receives that party buffer.
                     DirPartyTable dirPartyTable = DirPartyTable.findRec(HcmWorkerLookup.currentPerson());
-                    HcmPersonalContacts.lookupRelationshipType(this, (XppObjectBase)element, (Common)dirPartyTable);
+                    global::Dynamics.AX.Application.HcmPersonalContacts.lookupRelationshipType(this, (XppObjectBase)element, (Common)dirPartyTable);
                 }
                 finally
                 {

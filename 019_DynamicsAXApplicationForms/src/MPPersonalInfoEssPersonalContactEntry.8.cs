@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public virtual bool detachDocsFromLine([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In] bool callClsExt = true)
+            public virtual bool detachDocsFromLine([In] long docuRefRecId, [In] bool skipExpenseLineUpdate = false, [In] bool callClsExt = true)
             {
                 // When callClsExt is true, skipExpenseLineUpdate is always forced to false, so the
                 // caller's value is used only when callClsExt is false.
@@ -618,42 +618,42 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             public static List<CreateEssRecordDelegate> createEssRecordList = new List<CreateEssRecordDelegate>(4);
 
-            public static List<Type> createEssRecordTypeList = new List<Type>(4);
+            public static List<System.Type> createEssRecordTypeList = new List<System.Type>(4);
 
-            public static List<NumberSeqFormHandlerDelegate> numberSeqFormHandlerList = new List<NumberSeqFormHandlerDelegate>(4);
+            public static List<numberSequenceDelegate> numberSeqFormHandlerList = new List<numberSequenceDelegate>(4);
 
-            public static List<Type> numberSeqFormHandlerTypeList = new List<Type>(4);
+            public static List<System.Type> numberSeqFormHandlerTypeList = new List<System.Type>(4);
 
             public static List<EnabledisableSubmitBtnsDelegate> enabledisableSubmitBtnsList = new List<EnabledisableSubmitBtnsDelegate>(4);
 
-            public static List<Type> enabledisableSubmitBtnsTypeList = new List<Type>(4);
+            public static List<System.Type> enabledisableSubmitBtnsTypeList = new List<System.Type>(4);
 
-            public static List<RefreshEssPersonalInfoDelegate> refreshEssPersonalInfoList = new List<RefreshEssPersonalInfoDelegate>(4);
+            public static List<refreshEssPersonalInfoDelegate> refreshEssPersonalInfoList = new List<refreshEssPersonalInfoDelegate>(4);
 
-            public static List<Type> refreshEssPersonalInfoTypeList = new List<Type>(4);
+            public static List<System.Type> refreshEssPersonalInfoTypeList = new List<System.Type>(4);
 
-            public static List<InitDelegate> initList = new List<InitDelegate>(4);
+            public static List<initDelegate> initList = new List<initDelegate>(4);
 
-            public static List<Type> initTypeList = new List<Type>(4);
+            public static List<System.Type> initTypeList = new List<System.Type>(4);
 
-            public static List<CloseDelegate> closeList = new List<CloseDelegate>(4);
+            public static List<closeDelegate> closeList = new List<closeDelegate>(4);
 
-            public static List<Type> closeTypeList = new List<Type>(4);
+            public static List<System.Type> closeTypeList = new List<System.Type>(4);
 
-            public static List<EnableFieldsOnTypeDelegate> enableFieldsOnTypeList = new List<EnableFieldsOnTypeDelegate>(4);
+            public static List<enableFieldsOnTypeDelegate> enableFieldsOnTypeList = new List<enableFieldsOnTypeDelegate>(4);
 
-            public static List<Type> enableFieldsOnTypeTypeList = new List<Type>(4);
+            public static List<System.Type> enableFieldsOnTypeTypeList = new List<System.Type>(4);
 
-            public static List<RefreshAddressTabDelegate> refreshAddressTabList = new List<RefreshAddressTabDelegate>(4);
+            public static List<refreshAddressTabDelegate> refreshAddressTabList = new List<refreshAddressTabDelegate>(4);
 
-            public static List<Type> refreshAddressTabTypeList = new List<Type>(4);
+            public static List<System.Type> refreshAddressTabTypeList = new List<System.Type>(4);
 
             [DebuggerHidden]
             public static void createEssRecord(MPPersonalInfoEssPersonalContactEntry instance)
             {
                 // The top of the per-method stack holds the index of the next wrapper to try in
                 // the chain.
-                Stack<int> stack = instance.cocCallStack("createEssRecord");
+                Stack<int> stack = instance.stackVar("createEssRecord");
                 Stack<int> stack2 = stack;
                 // A missing or empty stack means no chain is active, and the call falls through to
                 // the base implementation.
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // This is reached when no wrapper remains, ending the chain at the form's own
                 // method.
-                instance.createEssRecordOriginal();
+                instance.createEssRecordBody();
             }
 
             [DebuggerHidden]
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The chain works the same as createEssRecord, but it returns the handler from the
                 // wrapper or from the base implementation.
-                Stack<int> stack = instance.cocCallStack("numberSeqFormHandler");
+                Stack<int> stack = instance.stackVar("numberSeqFormHandler");
                 Stack<int> stack2 = stack;
                 if (stack != null && numberSeqFormHandlerList!=null && stack2.Count != 0)
                 {
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         if (num < numberSeqFormHandlerList.Count)
                         {
-                            NumberSeqFormHandlerDelegate fu = numberSeqFormHandlerList[num];
+                            numberSequenceDelegate fu = numberSeqFormHandlerList[num];
                             MPPersonalInfoEssPersonalContactEntry @this = instance;
                             Stack<int> st = stack2;
                             st.Pop();
@@ -731,7 +731,7 @@ namespace Dynamics.AX.Application.Forms
                         stack2.Push(num);
                     }
                 }
-                return instance.numberSeqFormHandlerOriginal();
+                return instance.numberSeqFormHandlerBody();
             }
 
             [DebuggerHidden]
@@ -739,7 +739,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same chain walk as createEssRecord for enabling and disabling the submit
                 // buttons.
-                Stack<int> stack = instance.cocCallStack("enabledisableSubmitBtns");
+                Stack<int> stack = instance.stackVar("enabledisableSubmitBtns");
                 Stack<int> stack2 = stack;
                 if (stack != null && enabledisableSubmitBtnsList != null && stack2.Count != 0)
                 {
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application.Forms
                         stack2.Push(num);
                     }
                 }
-                instance.enabledisableSubmitBtnsOriginal();
+                instance.enabledisableSubmitBtnsBody();
             }
         }
     }

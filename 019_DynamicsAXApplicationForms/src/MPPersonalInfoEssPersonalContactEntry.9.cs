@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The mutex is looked up by step name, so each step keeps its own position in its
                 // handler chain.
-                Stack<int> mutex = _instance.takeCoCMutex("refreshEssPersonalInfo");
+                Stack<int> mutex = _instance.stackVar("refreshEssPersonalInfo");
                 // With no mutex, no registered handlers or an empty stack, no handler runs and the
                 // standard step is called directly.
                 if (mutex != null && refreshEssPersonalInfoList != null && mutex.Count != 0)
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Reached only when every matching handler has already run or none applies, so the
                 // standard step runs once per chain.
-                _instance.nextRefreshEssPersonalInfo(_record);
+                _instance.refreshEssPersonalInfoCore(_record);
             }
 
             /// <summary>
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void init(Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry _instance)
             {
-                Stack<int> mutex = _instance.takeCoCMutex("init");
+                Stack<int> mutex = _instance.stackVar("init");
                 if (mutex != null && initList != null && mutex.Count != 0)
                 {
                     int index;
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application.Forms
                         else { Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry.initDelegate _delegate = initList[index]; Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry form = _instance; Stack<int> stack = mutex; stack.Pop(); stack.Push(index + 1); _delegate(form); return; }
                     }
                 }
-                _instance.nextInit();
+                _instance.initCore();
             }
 
             /// <summary>
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void close(Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry _instance)
             {
-                Stack<int> mutex = _instance.takeCoCMutex("close");
+                Stack<int> mutex = _instance.stackVar("close");
                 if (mutex != null && closeList != null && mutex.Count != 0)
                 {
                     int index;
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
                         else { Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry.closeDelegate _delegate = closeList[index]; Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry form = _instance; Stack<int> stack = mutex; stack.Pop(); stack.Push(index + 1); _delegate(form); return; }
                     }
                 }
-                _instance.nextClose();
+                _instance.closeCore();
             }
             
             /// <summary>
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void enableFieldsOnType(Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry _instance)
             {
-                Stack<int> mutex = _instance.takeCoCMutex("enableFieldsOnType");
+                Stack<int> mutex = _instance.stackVar("enableFieldsOnType");
                 if (mutex != null && enableFieldsOnTypeList != null && mutex.Count != 0)
                 {
                     int index;
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
                         else { Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry.enableFieldsOnTypeDelegate _delegate = enableFieldsOnTypeList[index]; Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry form = _instance; Stack<int> stack = mutex; stack.Pop(); stack.Push(index + 1); _delegate(form); return; }
                     }
                 }
-                _instance.nextEnableFieldsOnType();
+                _instance.enableFieldsOnTypeCore();
             }
 
             /// <summary>
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void refreshAddressTab(Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry _instance)
             {
-                Stack<int> mutex = _instance.takeCoCMutex("refreshAddressTab");
+                Stack<int> mutex = _instance.stackVar("refreshAddressTab");
                 if (mutex != null && refreshAddressTabList != null && mutex.Count != 0)
                 {
                     int index;
@@ -145,8 +145,45 @@ namespace Dynamics.AX.Application.Forms
                         else { Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry.refreshAddressTabDelegate _delegate = refreshAddressTabList[index]; Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry form = _instance; Stack<int> stack = mutex; stack.Pop(); stack.Push(index + 1); _delegate(form); return; }
                     }
                 }
-                _instance.nextRefreshAddressTab();
+                _instance.refreshAddressTabCore();
             }
+        }
+    }
+}
+
+namespace Dynamics.AX.Application.Forms
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class MPPersonalInfoEssPersonalContactEntry : FormRun
+    {
+        public delegate void CreateEssRecordDelegate(MPPersonalInfoEssPersonalContactEntry _instance);
+        public delegate void EnabledisableSubmitBtnsDelegate(MPPersonalInfoEssPersonalContactEntry _instance);
+
+        // Designer members, set by __InitMember.
+        private MPPersonalInfoEssDataSource MPPersonalInfoEss_ds;
+        private MPPersonalInfoEssAddressDataSource MPPersonalInfoEssAddress_ds;
+        private MPPersonalInfoEssContactDataSource MPPersonalInfoEssContact_ds;
+        private DocuRefDataSource DocuRef_ds;
+        private RelatioinshipTypeDescription aej;
+        private UploadDocumentCopy1 aek;
+        private RemoveDocumentCopy1 ael;
+        private UploadDocument aem;
+        private RemoveDocument aen;
+        private SubmitButton aeo;
+        private ResubmitButton aep;
+        private OKCmdButton aeq;
+        private OkBtn aer;
+
+        // The edit and view groups of the design, read by name.
+        public FormControl editGroup
+        {
+            get { return this.control(this.controlId("editGroup")); }
+        }
+
+        public FormControl viewGroup
+        {
+            get { return this.control(this.controlId("viewGroup")); }
         }
     }
 }

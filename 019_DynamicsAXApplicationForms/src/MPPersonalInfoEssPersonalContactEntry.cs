@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application.Forms
 
             try
             {
-                runStackKey = this.xppCoCCallIndex("createEssRecord");
+                runStackKey = this.stackVar("createEssRecord");
                 runStackKey.Push(0);
                 MPPersonalInfoEssPersonalContactEntryCoCHelper.createEssRecord(this);
             }
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
                 runStackKey.Pop();
 
                 if (runStackKey.Count <= 0)
-                    this.xppCoCCleanIndex("createEssRecord");
+                    this.removeStackVar("createEssRecord");
             }
         }
 
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application.Forms
 
             try
             {
-                runStackKey = this.xppCoCCallIndex("numberSeqFormHandler");
+                runStackKey = this.stackVar("numberSeqFormHandler");
                 runStackKey.Push(0);
                 return MPPersonalInfoEssPersonalContactEntryCoCHelper.numberSeqFormHandler(this);
             }
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
                 runStackKey.Pop();
 
                 if (runStackKey.Count <= 0)
-                    this.xppCoCCleanIndex("numberSeqFormHandler");
+                    this.removeStackVar("numberSeqFormHandler");
             }
         }
 
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application.Forms
 
             try
             {
-                runStackKey = this.xppCoCCallIndex("enabledisableSubmitBtns");
+                runStackKey = this.stackVar("enabledisableSubmitBtns");
                 runStackKey.Push(0);
                 MPPersonalInfoEssPersonalContactEntryCoCHelper.enabledisableSubmitBtns(this);
             }
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application.Forms
                 runStackKey.Pop();
 
                 if (runStackKey.Count <= 0)
-                    this.xppCoCCleanIndex("enabledisableSubmitBtns");
+                    this.removeStackVar("enabledisableSubmitBtns");
             }
         }
     }

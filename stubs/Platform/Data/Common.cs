@@ -484,6 +484,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
+        // Points this buffer at the TempDB table of that physical name: temporary records share their table's one
+        // in-memory store, whose physical name getPhysicalTableName gives.
+        public void useExistingTempDBTable(string _physicalName)
+        {
+            this.tmp = true;
+        }
+
         public string getPhysicalTableName()
         {
             return DbTables.Table(this.tableId) == null ? "" : DbTables.Table(this.tableId).Name;

@@ -729,6 +729,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             written();
             Raise(FormDataSourceEventType.Written);
+            FormRun run = formRun();
+            if (run != null)
+            {
+                run.dataHelper().RaiseSaved();
+            }
         }
 
         /// <summary>Runs after the current record was written.</summary>

@@ -112,6 +112,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
+        private FormRunDataHelper formDataHelper;
+
+        /// <summary>The form's data helper; its Saved event follows each record a data source of the form writes.</summary>
+        public FormRunDataHelper dataHelper()
+        {
+            if (formDataHelper == null)
+            {
+                formDataHelper = new FormRunDataHelper();
+            }
+            return formDataHelper;
+        }
+
         public virtual void init()
         {
             if (FormRunCoCHelper.initList.Count == 0)
@@ -135,6 +147,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // Asks the renderer to draw the form's grids in the legacy style; headless there are no grids to draw.
         public void forceLegacyGrid()
         {
+        }
+
+        // The object that opened the form (the caller in its args).
+        public virtual object caller_RU()
+        {
+            var formArgs = this.args();
+            return formArgs == null ? null : formArgs.caller();
         }
 
         // The run class that opened the form (the caller in its args), as the dialog form of a run class has it.

@@ -5,6 +5,15 @@ namespace Dynamics.AX.Application
 
     public static partial class HcmPersonalContacts
     {
+        // The lookup of relationship types (id and description) on the control.
+        public static void lookupRelationshipType(FormControl _formControl, XppObjectBase _caller, Common _party)
+        {
+            SysTableLookup sysTableLookup = SysTableLookup.newParameters(DirRelationshipTypeTable.__k_DirRelationshipTypeTableId, _formControl);
+            sysTableLookup.addLookupfield(DirRelationshipTypeTable.__k_RelationshipTypeId_ID, true);
+            sysTableLookup.addLookupfield(DirRelationshipTypeTable.__k_Description_ID);
+            sysTableLookup.performFormLookup();
+        }
+
         // Records the party relationship as a personal contact of the worker's party (once).
         public static void createPersonalContactRecord(long _partyRelationship, long _workerParty)
         {

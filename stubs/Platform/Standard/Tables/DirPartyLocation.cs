@@ -56,6 +56,32 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The roles of this party location: a container of the role RecIds, one of their names and
+        // one of their translated names (the names as they are kept).
+        public object[] locationRoles()
+        {
+            object[] recIds = ContainerHelper.connull;
+            object[] names = ContainerHelper.connull;
+            DirPartyLocationRole partyLocationRole = new DirPartyLocationRole();
+            partyLocationRole.Search(partyLocationRole.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(partyLocationRole, DirPartyLocationRole.__k_PartyLocation_ID), new valueNode(this.RecId), 18), partyLocationRole);
+            while (partyLocationRole.NextRec())
+            {
+                LogisticsLocationRole role = new LogisticsLocationRole();
+                role.Find(role.__tablehandle());
+                role.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(role, PredefinedFunctions.Fieldname2id(role.__tablehandle(), "RecId")), new valueNode(partyLocationRole.LocationRole), 18), role);
+                role.EndFind();
+                recIds = PlusHelper.Plus(recIds, partyLocationRole.LocationRole);
+                names = PlusHelper.Plus(names, role.Name);
+            }
+            object[] result = new object[3];
+            PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(recIds), 0, result);
+            PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(names), 1, result);
+            PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(names), 2, result);
+            return result;
+        }
+
         public static DirPartyLocation findByPartyLocation(long _party, long _location, bool _forUpdate = false)
         {
             DirPartyLocation record = new DirPartyLocation();

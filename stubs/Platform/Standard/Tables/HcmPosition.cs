@@ -49,6 +49,35 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The status of the position now, from its durations: active when one covers the present,
+        // inactive when none has begun yet (or it has none), retired when all have ended.
+        public static HcmPositionStatus getPositionStatus(long _position)
+        {
+            utcdatetime now = DateTimeUtil.utcNow();
+            bool ended = false;
+            bool future = false;
+            HcmPositionDuration duration = new HcmPositionDuration();
+            Common.ValidTimeState(new utcdatetime(new System.DateTime(1900, 1, 1)), new utcdatetime(new System.DateTime(2154, 12, 31, 23, 59, 59)), 0);
+            duration.Search(duration.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(duration, HcmPositionDuration.__k_Position_ID), new valueNode(_position), 18), duration);
+            while (duration.NextRec())
+            {
+                if (duration.ValidFrom <= now && now <= duration.ValidTo)
+                {
+                    return HcmPositionStatus.Active;
+                }
+                if (duration.ValidFrom > now)
+                {
+                    future = true;
+                }
+                else
+                {
+                    ended = true;
+                }
+            }
+            return ended && !future ? HcmPositionStatus.Retired : HcmPositionStatus.Inactive;
+        }
+
         // The position this one reports to now (from the position hierarchy), 0 when none.
         public static long getReportsToPosition(long _position)
         {

@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_LogisticsAddressCountryRegionId = PredefinedFunctions.Tablename2id("LogisticsAddressCountryRegion");
         public static readonly int __k_CountryRegionId_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCountryRegionId, "CountryRegionId");
         public static readonly int __k_ISOcode_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCountryRegionId, "ISOcode");
+        public static readonly int __k_AddressFormat_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCountryRegionId, "AddressFormat");
 
         public LogisticsAddressCountryRegion() : base(__k_LogisticsAddressCountryRegionId) { }
 
@@ -26,6 +27,13 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_ISOcode_ID); }
             set { this.FieldSet(value, __k_ISOcode_ID); }
+        }
+
+        // The address format the country's addresses are laid out in.
+        public string AddressFormat
+        {
+            get { return (string)this.Field(__k_AddressFormat_ID); }
+            set { this.FieldSet(value, __k_AddressFormat_ID); }
         }
 
         public static LogisticsAddressCountryRegion find(string _countryRegionId, bool _forUpdate = false)

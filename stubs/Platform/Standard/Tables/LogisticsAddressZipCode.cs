@@ -34,5 +34,19 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_County_ID); }
             set { this.FieldSet(value, __k_County_ID); }
         }
+
+        public static LogisticsAddressZipCode find(string _zipCode, bool _forUpdate = false)
+        {
+            LogisticsAddressZipCode record = new LogisticsAddressZipCode();
+            if (!string.IsNullOrEmpty(_zipCode))
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_ZipCode_ID), new valueNode(_zipCode), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
     }
 }
