@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
                 // The stack top holds the position in the registered extension list from which to
                 // resume. Each wrapper that calls next re-enters here and continues after its own
                 // slot.
-                Stack<int> eventOrder = instance.getEventOrder("onFilterChanged");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("onFilterChanged");
                 // With no stack, an empty stack, or no delegate list, dispatch is skipped and the
                 // form's own logic runs directly.
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.onFilterChangedList != null && eventOrder.Count != 0;
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // This is reached when no extension remains. It ends the chain by running the
                 // form's own onFilterChanged body.
-                instance.onFilterChangedOriginal();
+                instance.onFilterChangedInner();
             }
 
             [DebuggerHidden]
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same resume-and-advance dispatch as onFilterChanged. The stack is keyed by this
                 // method's name, so the chains of different methods do not disturb each other.
-                Stack<int> eventOrder = instance.getEventOrder("registerDatasourceOnQueryingEvent");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("registerDatasourceOnQueryingEvent");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.registerDatasourceOnQueryingEventList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 // End of the chain. This runs the form's own datasource registration.
-                instance.registerDatasourceOnQueryingEventOriginal();
+                instance.registerDatasourceOnQueryingEventInner();
             }
 
             [DebuggerHidden]
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch pattern. The temporary buffer is handed unchanged to whichever
                 // wrapper or original runs.
-                Stack<int> eventOrder = instance.getEventOrder("fillEOSTypes");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("fillEOSTypes");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.fillEOSTypesList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
                     eventOrder.Push(index);
                 }
 
-                instance.fillEOSTypesOriginal(_MPEOSTypesTmp);
+                instance.fillEOSTypesInner(_MPEOSTypesTmp);
             }
 
             [DebuggerHidden]
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch pattern. The wrapper receives the two buffers only;
                 // _IncludeManager is forwarded only to the original.
-                Stack<int> eventOrder = instance.getEventOrder("getWorkerTransactionsHeader");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("getWorkerTransactionsHeader");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.getWorkerTransactionsHeaderList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 // The original is the only step here that receives _IncludeManager.
-                instance.getWorkerTransactionsHeaderOriginal(_MPEmployeeTransAnalysis, _MPPaycycleWSTransTypesTmp, _IncludeManager);
+                instance.getWorkerTransactionsHeaderInner(_MPEmployeeTransAnalysis, _MPPaycycleWSTransTypesTmp, _IncludeManager);
             }
 
             [DebuggerHidden]
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch pattern as getWorkerTransactionsHeader, with the same arguments
                 // passed to the wrapper and the original.
-                Stack<int> eventOrder = instance.getEventOrder("getTravelExpenseTransactions");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("getTravelExpenseTransactions");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.getTravelExpenseTransactionsList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application.Forms
                     eventOrder.Push(index);
                 }
 
-                instance.getTravelExpenseTransactionsOriginal(_MPEmployeeTransAnalysis, _MPPaycycleWSTransTypesTmp, _IncludeManager);
+                instance.getTravelExpenseTransactionsImpl(_MPEmployeeTransAnalysis, _MPPaycycleWSTransTypesTmp, _IncludeManager);
             }
 
             [DebuggerHidden]
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch pattern. A wrapper that fills _MPEmployeeTransAnalysis must call
                 // next if the original rows are still wanted.
-                Stack<int> eventOrder = instance.getEventOrder("getEOSTransactions");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("getEOSTransactions");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.getEOSTransactionsList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application.Forms
                     eventOrder.Push(index);
                 }
 
-                instance.getEOSTransactionsOriginal(_MPEmployeeTransAnalysis, _MPPaycycleWSTransTypesTmp, _IncludeManager);
+                instance.getEOSTransactionsImpl(_MPEmployeeTransAnalysis, _MPPaycycleWSTransTypesTmp, _IncludeManager);
             }
 
             [DebuggerHidden]
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch for a value-returning method. Whatever the first matching wrapper
                 // returns is the result, and includeManager reaches only the original.
-                Stack<int> eventOrder = instance.getEventOrder("getCategory");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("getCategory");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.getCategoryList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application.Forms
                     eventOrder.Push(index);
                 }
 
-                return instance.getCategoryOriginal(orgRecId, ledgerAccountRecId, includeManager);
+                return instance.bbn(orgRecId, ledgerAccountRecId, includeManager);
             }
 
             [DebuggerHidden]
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch pattern, returning the grouping label computed for the given
                 // organisation and ledger account record ids.
-                Stack<int> eventOrder = instance.getEventOrder("getEmployeeDimension");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("getEmployeeDimension");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.getEmployeeDimensionList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application.Forms
                     eventOrder.Push(index);
                 }
 
-                return instance.getEmployeeDimensionOriginal(orgRecId, ledgerAccountRecId);
+                return instance.getEmployeeDimension_W(orgRecId, ledgerAccountRecId);
             }
 
             [DebuggerHidden]
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch pattern. The wrapper is given the transaction-type buffer but not
                 // _IncludeManager.
-                Stack<int> eventOrder = instance.getEventOrder("populateData");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("populateData");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.populateDataList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -432,14 +432,14 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 // With no wrapper left, the form builds and returns the analysis buffer itself.
-                return instance.populateDataOriginal(_MPPaycycleWSTransTypesTmp, _IncludeManager);
+                return instance.populateData_W(_MPPaycycleWSTransTypesTmp, _IncludeManager);
             }
 
             [DebuggerHidden]
             public static string lastValueDataAreaId(MPEmployeeTransAnalysisChart instance)
             {
                 // Same dispatch pattern for the company id the form last used.
-                Stack<int> eventOrder = instance.getEventOrder("lastValueDataAreaId");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("lastValueDataAreaId");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.lastValueDataAreaIdList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application.Forms
                     eventOrder.Push(index);
                 }
 
-                return instance.lastValueDataAreaIdOriginal();
+                return instance.lastValueDataAreaId_W();
             }
 
             [DebuggerHidden]
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch pattern. Default parameters are set by the wrappers in order and
                 // then by the original.
-                Stack<int> eventOrder = instance.getEventOrder("initParmDefault");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("initParmDefault");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.initParmDefaultList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application.Forms
                     eventOrder.Push(index);
                 }
 
-                instance.initParmDefaultOriginal();
+                instance.__InitParmDefault();
             }
 
             [DebuggerHidden]
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch pattern. The returned container is what gets stored, so a wrapper
                 // has to keep the original's contents if unpack is to read them back.
-                Stack<int> eventOrder = instance.getEventOrder("pack");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("pack");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.packList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application.Forms
                     eventOrder.Push(index);
                 }
 
-                return instance.packOriginal();
+                return instance.__Pack();
             }
 
             [DebuggerHidden]
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same dispatch pattern. The bool result tells the caller whether the packed
                 // container was accepted.
-                Stack<int> eventOrder = instance.getEventOrder("unpack");
+                Stack<int> eventOrder = instance.GetRepeatingSectionIndices("unpack");
                 bool hasEventOrder = eventOrder != null && MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.unpackList != null && eventOrder.Count != 0;
                 if (hasEventOrder)
                 {
@@ -572,7 +572,88 @@ namespace Dynamics.AX.Application.Forms
                     eventOrder.Push(index);
                 }
 
-                return instance.unpackOriginal(packedClass);
+                return instance.__Unpack(packedClass);
+            }
+        }
+
+        /// <summary>
+        /// The chart value combo box. Set from the design in __InitMember.
+        /// </summary>
+        private ChartValues ChartValuesControl;
+
+        /// <summary>
+        /// The multi-select transaction type control. Set from the design in __InitMember.
+        /// </summary>
+        private TransactionTypes TransactionTypesControl;
+
+        /// <summary>
+        /// The single-select end of service type control. Set from the design in __InitMember.
+        /// </summary>
+        private SingleSelectTransactionTypes SingleSelectTransactionTypesControl;
+
+        /// <summary>
+        /// The category (grouping) combo box. Set from the design in __InitMember.
+        /// </summary>
+        private CategoryComboBox CategoryComboBoxControl;
+
+        /// <summary>
+        /// The employee dimension attribute control. Set from the design in __InitMember.
+        /// </summary>
+        private DimensionAttributeRecId dimensionAttributeRecIdControl;
+
+        public static XppPrePostDelegate bad;
+        public static XppPrePostDelegate bae;
+        public static XppPrePostDelegate baf;
+        public static XppPrePostDelegate bag;
+        public static XppPrePostDelegate bap;
+        public static XppPrePostDelegate baq;
+        public static XppPrePostDelegate bar;
+        public static XppPrePostDelegate bas;
+        public static XppPrePostDelegate bat;
+        public static XppPrePostDelegate bau;
+        public static XppPrePostDelegate baz;
+        public static XppPrePostDelegate bba;
+        public static XppPrePostDelegate getCategoryPreEventHandler;
+        public static XppPrePostDelegate getCategoryPostEventHandler;
+
+        [DebuggerHidden]
+        public void getTravelExpenseTransactions(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp)
+        {
+            getTravelExpenseTransactions(_chartTable, _paycycleWSTransTypesTmp, false);
+        }
+
+        [DebuggerHidden]
+        public void getTravelExpenseTransactions(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, bool c = true)
+        {
+            // When c is true the caller left out the types table, so an empty buffer with a null
+            // cursor is used in its place.
+            if (c)
+            {
+                MPPaycycleWSTransTypesTmp _loc_paycycleWSTransTypesTmp = new MPPaycycleWSTransTypesTmp();
+                _loc_paycycleWSTransTypesTmp.SetNullCursor();
+                _paycycleWSTransTypesTmp = _loc_paycycleWSTransTypesTmp;
+            }
+            if (MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.getTravelExpenseTransactionsList.Count <= 0)
+            {
+                getTravelExpenseTransactionsImpl(_chartTable, _paycycleWSTransTypesTmp, c);
+            }
+            else
+            {
+                Stack<int> stack = default(Stack<int>);
+                try
+                {
+                    stack = GetRepeatingSectionIndices("getTravelExpenseTransactions");
+                    stack.Push(0);
+                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.getTravelExpenseTransactions(this, _chartTable, _paycycleWSTransTypesTmp, c);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        RemoveRepeatingSectionIndices("getTravelExpenseTransactions");
+                    }
+                }
             }
         }
 
@@ -617,10 +698,10 @@ namespace Dynamics.AX.Application.Forms
 
                     // Stored before the chart is rebuilt, since updateChart may read
                     // categoryFilterValue.
-                    form.categoryFilterValue = (MPHeadCountWorkspaceChartFilters)form.categoryComboBoxControl.selection();
+                    form.categoryFilterValue = (MPHeadCountWorkspaceChartFilters)form.CategoryComboBoxControl.selection();
                     // The employee-dimension grouping needs a dimension attribute. The chart is
                     // rebuilt only once one is chosen, and otherwise the previous chart stays.
-                    if (form.categoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
+                    if (form.CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
                     {
                         form.dimensionAttributeRecIdControl.visible(true);
                         if (TrueFalseHelper.TrueFalse(form.dimensionAttributeRecIdControl.value()))
@@ -744,7 +825,7 @@ namespace Dynamics.AX.Application.Forms
 
                     // The grouping is read again here, so the stored filter matches the combo box
                     // even when only the dimension changed.
-                    form.categoryFilterValue = (MPHeadCountWorkspaceChartFilters)form.categoryComboBoxControl.selection();
+                    form.categoryFilterValue = (MPHeadCountWorkspaceChartFilters)form.CategoryComboBoxControl.selection();
                     // A cleared dimension does not trigger a rebuild, and the existing chart is
                     // kept.
                     if (TrueFalseHelper.TrueFalse(form.dimensionAttributeRecIdControl.value()))

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application.Forms
                 // The top of this per-method stack holds the index of the next handler to try. A
                 // null stack, an empty stack or no registered handlers means the standard
                 // behaviour runs directly.
-                Stack<int> obj = instance.bbx("close");
+                Stack<int> obj = instance.GetRepeatingSectionIndices("close");
                 Stack<int> stack = obj;
                 if ((obj != null) && (closeList != null))
                 {
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
                             }
                             else
                             {
-                                gm handler = closeList[index];
+                                CloseDelegate handler = closeList[index];
                                 MPEmployeeTransAnalysisChart arg = instance;
                                 Stack<int> stack2 = stack;
                                 stack2.Pop();
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 // This is reached only when no handler took the call.
-                instance.bbu();
+                instance.__Close();
             }
 
             /// <summary>
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void ejg(MPEmployeeTransAnalysisChart instance)
             {
-                Stack<int> obj = instance.bbx("init");
+                Stack<int> obj = instance.GetRepeatingSectionIndices("init");
                 Stack<int> stack = obj;
                 if ((obj != null) && (initList != null))
                 {
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
                             }
                             else
                             {
-                                gn handler = initList[index];
+                                InitDelegate handler = initList[index];
                                 MPEmployeeTransAnalysisChart arg = instance;
                                 Stack<int> stack2 = stack;
                                 stack2.Pop();
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.bbv();
+                instance.__Init();
             }
 
             /// <summary>
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void ejh(MPEmployeeTransAnalysisChart instance, FormControl arg0)
             {
-                Stack<int> obj = instance.bbx("TransactionTypeaMultiSelectLookup");
+                Stack<int> obj = instance.GetRepeatingSectionIndices("TransactionTypeaMultiSelectLookup");
                 Stack<int> stack = obj;
                 if ((obj != null) && (TransactionTypeaMultiSelectLookupList != null))
                 {
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application.Forms
                             }
                             else
                             {
-                                go handler = TransactionTypeaMultiSelectLookupList[index];
+                                TransactionTypeaMultiSelectLookupDelegate handler = TransactionTypeaMultiSelectLookupList[index];
                                 MPEmployeeTransAnalysisChart arg = instance;
                                 FormControl control = arg0;
                                 Stack<int> stack2 = stack;
@@ -151,40 +151,40 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                instance.bbw(arg0);
+                instance.__TransactionTypeaMultiSelectLookup(arg0);
             }
         }
 
-        public delegate void go(MPEmployeeTransAnalysisChart p0, FormControl p1);
+        public delegate void TransactionTypeaMultiSelectLookupDelegate(MPEmployeeTransAnalysisChart p0, FormControl p1);
 
-        public delegate void gm(MPEmployeeTransAnalysisChart p0);
+        public delegate void CloseDelegate(MPEmployeeTransAnalysisChart p0);
 
-        public delegate void gb(MPEmployeeTransAnalysisChart p0, MPEOSTypesTmp p1);
+        public delegate void FillEOSTypesDelegate(MPEmployeeTransAnalysisChart p0, MPEOSTypesTmp p1);
 
-        public delegate string gf(MPEmployeeTransAnalysisChart p0, long p1, long p2);
+        public delegate string GetCategoryDelegate(MPEmployeeTransAnalysisChart p0, long p1, long p2);
 
-        public delegate void ge(MPEmployeeTransAnalysisChart p0, MPEmployeeTransAnalysisTmp p1, MPPaycycleWSTransTypesTmp p2);
+        public delegate void GetEOSTransactionsDelegate(MPEmployeeTransAnalysisChart p0, MPEmployeeTransAnalysisTmp p1, MPPaycycleWSTransTypesTmp p2);
 
-        public delegate string gg(MPEmployeeTransAnalysisChart p0, long p1, long p2);
+        public delegate string GetEmployeeDimensionDelegate(MPEmployeeTransAnalysisChart p0, long p1, long p2);
 
-        public delegate void gd(MPEmployeeTransAnalysisChart p0, MPEmployeeTransAnalysisTmp p1, MPPaycycleWSTransTypesTmp p2);
+        public delegate void GetTravelExpenseTransactionsDelegate(MPEmployeeTransAnalysisChart p0, MPEmployeeTransAnalysisTmp p1, MPPaycycleWSTransTypesTmp p2);
 
-        public delegate void gc(MPEmployeeTransAnalysisChart p0, MPEmployeeTransAnalysisTmp p1, MPPaycycleWSTransTypesTmp p2);
+        public delegate void GetWorkerTransactionsHeaderDelegate(MPEmployeeTransAnalysisChart p0, MPEmployeeTransAnalysisTmp p1, MPPaycycleWSTransTypesTmp p2);
 
-        public delegate void gn(MPEmployeeTransAnalysisChart p0);
+        public delegate void InitDelegate(MPEmployeeTransAnalysisChart p0);
 
-        public delegate void gj(MPEmployeeTransAnalysisChart p0);
+        public delegate void InitParmDefaultDelegate(MPEmployeeTransAnalysisChart p0);
 
-        public delegate string gi(MPEmployeeTransAnalysisChart p0);
+        public delegate string LastValueDataAreaIdDelegate(MPEmployeeTransAnalysisChart p0);
 
-        public delegate void fz(MPEmployeeTransAnalysisChart p0);
+        public delegate void OnFilterChangedDelegate(MPEmployeeTransAnalysisChart p0);
 
-        public delegate object[] gk(MPEmployeeTransAnalysisChart p0);
+        public delegate object[] PackDelegate(MPEmployeeTransAnalysisChart p0);
 
-        public delegate MPEmployeeTransAnalysisTmp gh(MPEmployeeTransAnalysisChart p0, MPPaycycleWSTransTypesTmp p1);
+        public delegate MPEmployeeTransAnalysisTmp PopulateDataDelegate(MPEmployeeTransAnalysisChart p0, MPPaycycleWSTransTypesTmp p1);
 
-        public delegate void ga(MPEmployeeTransAnalysisChart p0);
+        public delegate void RegisterDatasourceOnQueryingEventDelegate(MPEmployeeTransAnalysisChart p0);
 
-        public delegate bool gl(MPEmployeeTransAnalysisChart p0, object[] p1);
+        public delegate bool UnpackDelegate(MPEmployeeTransAnalysisChart p0, object[] p1);
     }
 }

@@ -198,10 +198,10 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = enterCocScope("getEOSTransactions");
+                    stack = GetRepeatingSectionIndices("getEOSTransactions");
                     // The pushed entry marks this call as active within the chain.
                     stack.Push(0);
-                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.invokeGetEOSTransactions(this, _chartTable, _paycycleWSTransTypesTmp, c);
+                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.getEOSTransactions(this, _chartTable, _paycycleWSTransTypesTmp, c);
                 }
                 finally
                 {
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        leaveCocScope("getEOSTransactions");
+                        RemoveRepeatingSectionIndices("getEOSTransactions");
                     }
                 }
             }

@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application.Forms {
                 // When the control's text matches none of the five end-of-service type names, for
                 // example when it is blank, no type filter is applied. Otherwise the else branch
                 // restricts rows to the one selected type.
-                if (!EqualHelper.Equal(((FormControl)this.bbe).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)2)) && !EqualHelper.Equal(((FormControl)this.bbe).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)3)) && !EqualHelper.Equal(((FormControl)this.bbe).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)0)) && !EqualHelper.Equal(((FormControl)this.bbe).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)1)) && !EqualHelper.Equal(((FormControl)this.bbe).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)4)))
+                if (!EqualHelper.Equal(((FormControl)this.SingleSelectTransactionTypesControl).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)2)) && !EqualHelper.Equal(((FormControl)this.SingleSelectTransactionTypesControl).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)3)) && !EqualHelper.Equal(((FormControl)this.SingleSelectTransactionTypesControl).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)0)) && !EqualHelper.Equal(((FormControl)this.SingleSelectTransactionTypesControl).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)1)) && !EqualHelper.Equal(((FormControl)this.SingleSelectTransactionTypesControl).valueStr(), PredefinedFunctions.Enum2Str((object)(MPEoSTypes)4)))
                 {
                     // Cross-company is enabled with no company list. The join to tmpCompanyFilter
                     // below is what limits rows to the selected companies.
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application.Forms {
                     binNode dateRangeNode = PredefinedFunctions.newBinNode((exprNode)fromDateNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_TransDate_ID), (exprNode)new valueNode(toDate), (byte)17), (byte)13);
                     // Str2Enum uses eosType, which is 0, only as a template for the enum type. The
                     // compared value comes from the control text.
-                    binNode eosTypeNode = PredefinedFunctions.newBinNode((exprNode)dateRangeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPEoSTypes_ID), (exprNode)new valueNode((object)PredefinedFunctions.Str2Enum((object)eosType, ((FormControl)this.bbe).valueStr())), (byte)18), (byte)13);
+                    binNode eosTypeNode = PredefinedFunctions.newBinNode((exprNode)dateRangeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_MPEoSTypes_ID), (exprNode)new valueNode((object)PredefinedFunctions.Str2Enum((object)eosType, ((FormControl)this.SingleSelectTransactionTypesControl).valueStr())), (byte)18), (byte)13);
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)eosTypeNode, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)workerTransHeader, global::Dynamics.AX.Application.MPWorkerTransHeader.__k_Paid_ID), (exprNode)new valueNode(1), (byte)18), (byte)13), (Common)workerTransHeader);
                     ((Common)transactionsSetup).Join((byte)2, (Common)workerTransHeader, transactionsSetup.__tablehandle());
                     fieldExpr setupTransTypeExpr = PredefinedFunctions.newFieldExpr((Common)transactionsSetup, global::Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID);
@@ -236,11 +236,11 @@ namespace Dynamics.AX.Application.Forms {
             System.Collections.Generic.Stack<int> callDepth = default;
             try
             {
-                callDepth = bbx("getCategory");
+                callDepth = GetRepeatingSectionIndices("getCategory");
                 // The depth stack tracks nested calls of getCategory through the extension chain.
                 // The pop in finally keeps it balanced even when an exception is thrown.
                 callDepth.Push(0);
-                return MPEmployeeTransAnalysisChartCoCHelper.eiy(this, _workerRecId, _TransactionDimRecId, _isTransactionDimDefault);
+                return MPEmployeeTransAnalysisChartCoCHelper.getCategory(this, _workerRecId, _TransactionDimRecId, _isTransactionDimDefault);
             }
             finally
             {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms {
                 // same tracking state.
                 if (callDepth.Count <= 0)
                 {
-                    bby("getCategory");
+                    RemoveRepeatingSectionIndices("getCategory");
                 }
             }
         }

@@ -64,27 +64,27 @@ namespace Dynamics.AX.Application.Forms
                 hcmTitle = new HcmTitle();
                 hcmJobType = new HcmJobType();
                 hcmJobDetail = new HcmJobDetail();
-                if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.Gender)
+                if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.Gender)
                 {
                     // The worker is resolved to a person first, because gender and nationality are
                     // stored per person, not per worker.
-                    hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(HcmWorker.find(_workerRecId).Person);
+                    hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_workerRecId).Person);
                     // An empty enum text becomes "NA" so the chart never shows a blank category.
                     // Enum2Str is evaluated twice, once for the test and once for the value.
                     returnValue = string.IsNullOrEmpty(PredefinedFunctions.Enum2Str(hcmPersonPrivateDetails.Gender)) ? "NA" : PredefinedFunctions.Enum2Str(hcmPersonPrivateDetails.Gender);
                 }
                 else
                 {
-                    if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
+                    if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
                     {
-                        hcmPersonDetails = HcmPersonDetails.findByPerson(HcmWorker.find(_workerRecId).Person);
+                        hcmPersonDetails = HcmPersonDetails.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_workerRecId).Person);
                         returnValue = string.IsNullOrEmpty(PredefinedFunctions.Enum2Str(hcmPersonDetails.MaritalStatus)) ? "NA" : PredefinedFunctions.Enum2Str(hcmPersonDetails.MaritalStatus);
                     }
                     else
                     {
-                        if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.Nationality)
+                        if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.Nationality)
                         {
-                            hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(HcmWorker.find(_workerRecId).Person);
+                            hcmPersonPrivateDetails = HcmPersonPrivateDetails.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_workerRecId).Person);
                             // Nationality falls back to "NA" only when no private-details record
                             // is found. A found record with an empty NationalityCountryRegion
                             // returns the empty string.
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         else
                         {
-                            if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionDepartment)
+                            if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionDepartment)
                             {
                                 // omOperatingUnit is only created in this branch; the other
                                 // branches leave it null, which the null-conditional dispose in
@@ -134,16 +134,16 @@ namespace Dynamics.AX.Application.Forms
                             }
                             else
                             {
-                                if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
+                                if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
                                 {
                                     // Employee dimension does not go through positions; it is
                                     // resolved from the transaction's dimension record in the
                                     // company chosen in the filter.
-                                    returnValue = this.getEmployeeDimension(hcmMPHeadCountWorkspaceChartFilters_filterCompany.value(), _TransactionDimRecId);
+                                    returnValue = this.getEmployeeDimension(dimensionAttributeRecIdControl.value(), _TransactionDimRecId);
                                 }
                                 else
                                 {
-                                    if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionRegion)
+                                    if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionRegion)
                                     {
                                         // Region needs no extra join: CompLocation is read
                                         // straight from the position detail after the query runs.
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application.Forms
                                     }
                                     else
                                     {
-                                        if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionType)
+                                        if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionType)
                                         {
                                             this.beginCurrentPositionDetailSelect(hcmPositionWorkerAssignment, hcmPositionDetail, _workerRecId);
                                             hcmPositionType.Join(0, hcmPositionDetail, hcmPositionType.__tablehandle());
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application.Forms
                                         }
                                         else
                                         {
-                                            if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobFunction)
+                                            if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobFunction)
                                             {
                                                 this.beginCurrentPositionDetailSelect(hcmPositionWorkerAssignment, hcmPositionDetail, _workerRecId);
                                                 // Job function, title and type all join the same
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application.Forms
                                             }
                                             else
                                             {
-                                                if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobTitle)
+                                                if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobTitle)
                                                 {
                                                     this.beginCurrentPositionDetailSelect(hcmPositionWorkerAssignment, hcmPositionDetail, _workerRecId);
                                                     this.joinJobDetail(hcmPositionDetail, hcmJobDetail);
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application.Forms
                                                 }
                                                 else
                                                 {
-                                                    if (hcmMPHeadCountWorkspaceChartFilters.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobType)
+                                                    if (CategoryComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobType)
                                                     {
                                                         this.beginCurrentPositionDetailSelect(hcmPositionWorkerAssignment, hcmPositionDetail, _workerRecId);
                                                         this.joinJobDetail(hcmPositionDetail, hcmJobDetail);

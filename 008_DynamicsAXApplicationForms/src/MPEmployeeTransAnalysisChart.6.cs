@@ -33,16 +33,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> callDepth = null;
             try
             {
-                callDepth = bbx("getEmployeeDimension");
+                callDepth = GetRepeatingSectionIndices("getEmployeeDimension");
                 callDepth.Push(0);
-                return MPEmployeeTransAnalysisChartCoCHelper.eiz(this, _dimensionAttribute, _defDimension);
+                return MPEmployeeTransAnalysisChartCoCHelper.getEmployeeDimension(this, _dimensionAttribute, _defDimension);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    bby("getEmployeeDimension");
+                    RemoveRepeatingSectionIndices("getEmployeeDimension");
                 }
             }
         }
@@ -213,16 +213,16 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The per-method depth stack allows nested calls, and cleanup through bby runs
                 // only when the outermost call leaves.
-                callDepth = bbx("populateData");
+                callDepth = GetRepeatingSectionIndices("populateData");
                 callDepth.Push(0);
-                return MPEmployeeTransAnalysisChartCoCHelper.eja(this, _paycycleWSTransTypesTmp, _useDefaultTransTypes);
+                return MPEmployeeTransAnalysisChartCoCHelper.populateData(this, _paycycleWSTransTypesTmp, _useDefaultTransTypes);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    bby("populateData");
+                    RemoveRepeatingSectionIndices("populateData");
                 }
             }
         }
@@ -257,13 +257,13 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPEmployeeTransAnalysisChart.xpp", "Dynamics.AX.Application.Forms.MPEmployeeTransAnalysisChart::populateData", 522u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("form:MPEmployeeTransAnalysisChart.populateData", 1, "Brivanor");
 
-                if (bal != null || bam != null)
+                if (populateDataPre != null || populateDataPost != null)
                 {
                     _populateDataPrePostArgs = new XppPrePostArgs(this);
-                    if (bal != null)
+                    if (populateDataPre != null)
                     {
                         _populateDataPrePostArgs.addArg("_paycycleWSTransTypesTmp", _paycycleWSTransTypesTmp);
-                        bal.Invoke(_populateDataPrePostArgs);
+                        populateDataPre.Invoke(_populateDataPrePostArgs);
 
                         // A pre-event handler may replace the buffer. A null or plain Common value
                         // turns into an empty cursor rather than a null buffer.
@@ -294,30 +294,30 @@ namespace Dynamics.AX.Application.Forms
 
                 // Worker transaction categories are loaded only when the related filter field has
                 // a value; with an empty filter these choices leave the table empty.
-                if ((bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAdditions
-                        || bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesOvertime
-                        || bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesCosts
-                        || bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAbsences
-                        || bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesDeductions
-                        || bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLoans)
-                    && !EqualHelper.Equal(bbd.valueStr(), ""))
+                if ((ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAdditions
+                        || ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesOvertime
+                        || ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesCosts
+                        || ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAbsences
+                        || ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesDeductions
+                        || ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLoans)
+                    && !EqualHelper.Equal(TransactionTypesControl.valueStr(), ""))
                 {
                     this.getWorkerTransactionsHeader(_mpWSAnalysisTmp, _paycycleWSTransTypesTmp);
                 }
-                else if (bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EndOfService
-                    && !EqualHelper.Equal(bbe.valueStr(), ""))
+                else if (ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EndOfService
+                    && !EqualHelper.Equal(SingleSelectTransactionTypesControl.valueStr(), ""))
                 {
                     this.getEOSTransactions(_mpWSAnalysisTmp, _paycycleWSTransTypesTmp);
                 }
-                else if (bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.TravelExpense)
+                else if (ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.TravelExpense)
                 {
                     this.getTravelExpenseTransactions(_mpWSAnalysisTmp, _paycycleWSTransTypesTmp);
                 }
-                else if (bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLeaves)
+                else if (ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLeaves)
                 {
                     this.getWorkerTransactionsHeader(_mpWSAnalysisTmp, _paycycleWSTransTypesTmp);
                 }
-                else if (bbc.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.NoOfWorkers)
+                else if (ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.NoOfWorkers)
                 {
                     workerTransHead = new global::Dynamics.AX.Application.MPWorkerTransHeader();
                     transType = new global::Dynamics.AX.Application.MPTransactionsSetup();
@@ -409,12 +409,12 @@ namespace Dynamics.AX.Application.Forms
                 }
                 _populateDataResult = _mpWSAnalysisTmp;
 
-                if (bam != null)
+                if (populateDataPost != null)
                 {
                     _populateDataPrePostArgs.setArg("_paycycleWSTransTypesTmp", _paycycleWSTransTypesTmp);
                     _populateDataPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _populateDataPrePostArgs.setReturnValue(_populateDataResult);
-                    bam.Invoke(_populateDataPrePostArgs);
+                    populateDataPost.Invoke(_populateDataPrePostArgs);
 
                     // The post-event handler's return value replaces the result. A null or untyped
                     // value gives an empty cursor, so callers never get null.
@@ -461,16 +461,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> callDepth = null;
             try
             {
-                callDepth = bbx("lastValueDataAreaId");
+                callDepth = GetRepeatingSectionIndices("lastValueDataAreaId");
                 callDepth.Push(0);
-                return MPEmployeeTransAnalysisChartCoCHelper.ejb(this);
+                return MPEmployeeTransAnalysisChartCoCHelper.lastValueDataAreaId(this);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    bby("lastValueDataAreaId");
+                    RemoveRepeatingSectionIndices("lastValueDataAreaId");
                 }
             }
         }

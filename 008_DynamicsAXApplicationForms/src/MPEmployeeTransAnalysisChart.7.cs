@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     {
-                        reentrancyGuard = InitStack("initParmDefault");
+                        reentrancyGuard = GetRepeatingSectionIndices("initParmDefault");
                         reentrancyGuard.Push(0);
                         MPEmployeeTransAnalysisChartCoCHelper.initParmDefault(this);
                     }
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
                     // of the same method share one stack.
                     if (reentrancyGuard.Count <= 0)
                     {
-                        FinishStack("initParmDefault");
+                        RemoveRepeatingSectionIndices("initParmDefault");
                     }
 
                 }
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     {
-                        reentrancyGuard = InitStack("pack");
+                        reentrancyGuard = GetRepeatingSectionIndices("pack");
                         reentrancyGuard.Push(0);
                         return MPEmployeeTransAnalysisChartCoCHelper.pack(this);
                     }
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
                     reentrancyGuard.Pop();
                     if (reentrancyGuard.Count <= 0)
                     {
-                        FinishStack("pack");
+                        RemoveRepeatingSectionIndices("pack");
                     }
 
                 }
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     {
-                        reentrancyGuard = InitStack("unpack");
+                        reentrancyGuard = GetRepeatingSectionIndices("unpack");
                         reentrancyGuard.Push(0);
                         return MPEmployeeTransAnalysisChartCoCHelper.unpack(this, _packed);
                     }
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application.Forms
                     reentrancyGuard.Pop();
                     if (reentrancyGuard.Count <= 0)
                     {
-                        FinishStack("unpack");
+                        RemoveRepeatingSectionIndices("unpack");
                     }
 
                 }
@@ -348,9 +348,9 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     {
-                        reentrancyGuard = InitStack("close");
+                        reentrancyGuard = GetRepeatingSectionIndices("close");
                         reentrancyGuard.Push(0);
-                        MPEmployeeTransAnalysisChartCoCHelper.close(this);
+                        MPEmployeeTransAnalysisChartCoCHelper.ejf(this);
                     }
 
                 }
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application.Forms
                     reentrancyGuard.Pop();
                     if (reentrancyGuard.Count <= 0)
                     {
-                        FinishStack("close");
+                        RemoveRepeatingSectionIndices("close");
                     }
 
                 }
@@ -379,12 +379,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPEmployeeTransAnalysisChart.xpp", "Dynamics.AX.Application.Forms.MPEmployeeTransAnalysisChart::close", 580);
                 publisherEntered = ManagedSessionState.EnterPublisherScope("form:MPEmployeeTransAnalysisChart.close", 1, "Brivanor");
-                if (MPEmployeeTransAnalysisChart.bav != null || MPEmployeeTransAnalysisChart.baw != null)
+                if (MPEmployeeTransAnalysisChart.PreClose != null || MPEmployeeTransAnalysisChart.PostClose != null)
                 {
                     e = new XppPrePostArgs(this);
-                    if (MPEmployeeTransAnalysisChart.bav != null)
+                    if (MPEmployeeTransAnalysisChart.PreClose != null)
                     {
-                        MPEmployeeTransAnalysisChart.bav(e);
+                        MPEmployeeTransAnalysisChart.PreClose(e);
                     }
 
                 }
@@ -393,10 +393,10 @@ namespace Dynamics.AX.Application.Forms
                 // field values.
                 base.close();
                 xSysLastValue.saveLast(this);
-                if (MPEmployeeTransAnalysisChart.baw != null)
+                if (MPEmployeeTransAnalysisChart.PostClose != null)
                 {
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    MPEmployeeTransAnalysisChart.baw(e);
+                    MPEmployeeTransAnalysisChart.PostClose(e);
                 }
 
             }
@@ -426,9 +426,9 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     {
-                        reentrancyGuard = InitStack("init");
+                        reentrancyGuard = GetRepeatingSectionIndices("init");
                         reentrancyGuard.Push(0);
-                        MPEmployeeTransAnalysisChartCoCHelper.init(this);
+                        MPEmployeeTransAnalysisChartCoCHelper.ejg(this);
                     }
 
                 }
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application.Forms
                     reentrancyGuard.Pop();
                     if (reentrancyGuard.Count <= 0)
                     {
-                        FinishStack("init");
+                        RemoveRepeatingSectionIndices("init");
                     }
 
                 }
@@ -465,12 +465,12 @@ namespace Dynamics.AX.Application.Forms
                         __InitializeExtDesign(this);
                     }
 
-                    if (MPEmployeeTransAnalysisChart.bax != null || MPEmployeeTransAnalysisChart.bay != null)
+                    if (MPEmployeeTransAnalysisChart.PreInit != null || MPEmployeeTransAnalysisChart.PostInit != null)
                     {
                         e = new XppPrePostArgs(this);
-                        if (MPEmployeeTransAnalysisChart.bax != null)
+                        if (MPEmployeeTransAnalysisChart.PreInit != null)
                         {
-                            MPEmployeeTransAnalysisChart.bax(e);
+                            MPEmployeeTransAnalysisChart.PreInit(e);
                         }
 
                     }
@@ -482,57 +482,57 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     // The controls take the restored enum values as ints. Every decision below
                     // reads the controls, not the fields.
-                    chartsFiltersSelect.selection((int) this.categoryFilterValue);
-                    chartValueList.selection((int) this.chartFilterValue);
+                    CategoryComboBoxControl.selection((int) this.categoryFilterValue);
+                    ChartValuesControl.selection((int) this.chartFilterValue);
                     // The dimension group is visible only for the employee dimension category and
                     // hidden for every other category.
-                    if (chartsFiltersSelect.selection() == (int) ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
+                    if (CategoryComboBoxControl.selection() == (int) ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
                     {
-                        chartDimensionSelectionGrp.visible(true);
+                        dimensionAttributeRecIdControl.visible(true);
                     }
                     else
                     {
-                        chartDimensionSelectionGrp.visible(false);
+                        dimensionAttributeRecIdControl.visible(false);
                     }
 
                     // Every transaction-based chart value shows the transaction type lookup and
                     // hides the end of service group. A new value of this kind must be added to
                     // this list, or it falls into the final else.
-                    if (chartValueList.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.TravelExpense
-                        || chartValueList.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAdditions
-                        || chartValueList.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesOvertime
-                        || chartValueList.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesCosts
-                        || chartValueList.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAbsences
-                        || chartValueList.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesDeductions
-                        || chartValueList.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLoans)
+                    if (ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.TravelExpense
+                        || ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAdditions
+                        || ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesOvertime
+                        || ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesCosts
+                        || ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAbsences
+                        || ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesDeductions
+                        || ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLoans)
                     {
-                        transactionTypeLookupGrp.visible(true);
-                        endOfServiceSelectionGrp.visible(false);
+                        TransactionTypesControl.visible(true);
+                        SingleSelectTransactionTypesControl.visible(false);
                     }
-                    else if (chartValueList.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EndOfService)
+                    else if (ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EndOfService)
                     {
-                        transactionTypeLookupGrp.visible(false);
-                        endOfServiceSelectionGrp.visible(true);
+                        TransactionTypesControl.visible(false);
+                        SingleSelectTransactionTypesControl.visible(true);
                     }
-                    else if (chartValueList.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLeaves)
+                    else if (ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLeaves)
                     {
-                        transactionTypeLookupGrp.visible(false);
-                        endOfServiceSelectionGrp.visible(false);
+                        TransactionTypesControl.visible(false);
+                        SingleSelectTransactionTypesControl.visible(false);
                     }
                     else
                     {
-                        chartsFiltersSelect.visible(true);
-                        transactionTypeLookupGrp.visible(false);
-                        endOfServiceSelectionGrp.visible(false);
+                        CategoryComboBoxControl.visible(true);
+                        TransactionTypesControl.visible(false);
+                        SingleSelectTransactionTypesControl.visible(false);
                     }
 
                     // The chart is refreshed once, after all selections and visibility are in
                     // place, so the first render uses the restored filters.
                     this.onFilterChanged();
-                    if (MPEmployeeTransAnalysisChart.bay != null)
+                    if (MPEmployeeTransAnalysisChart.PostInit != null)
                     {
                         e.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        MPEmployeeTransAnalysisChart.bay(e);
+                        MPEmployeeTransAnalysisChart.PostInit(e);
                     }
 
                 }
@@ -571,9 +571,9 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     {
-                        reentrancyGuard = InitStack("TransactionTypeaMultiSelectLookup");
+                        reentrancyGuard = GetRepeatingSectionIndices("TransactionTypeaMultiSelectLookup");
                         reentrancyGuard.Push(0);
-                        MPEmployeeTransAnalysisChartCoCHelper.TransactionTypeaMultiSelectLookup(this, _formControl);
+                        MPEmployeeTransAnalysisChartCoCHelper.ejh(this, _formControl);
                     }
 
                 }
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application.Forms
                     reentrancyGuard.Pop();
                     if (reentrancyGuard.Count <= 0)
                     {
-                        FinishStack("TransactionTypeaMultiSelectLookup");
+                        RemoveRepeatingSectionIndices("TransactionTypeaMultiSelectLookup");
                     }
 
                 }

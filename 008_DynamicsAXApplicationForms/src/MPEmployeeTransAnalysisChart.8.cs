@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
 
                 Query q = ((Query)(new Query().VerifyKernelClass()));
 
-                if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.TravelExpense))))
+                if ((this.ChartValuesControl.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.TravelExpense))))
                 {
                     qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAbsences))))
+                if ((this.ChartValuesControl.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAbsences))))
                 {
                     qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application.Forms
                         sysLookupMultiSelectCtrl = SysLookupMultiSelectCtrl.constructWithQuery(_formControl.formRun(), ((FormStringControl)(_formControl.formRun().design().controlName(@"TransactionTypes"))), q);
                     }
                 }
-                else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAdditions))))
+                else if ((this.ChartValuesControl.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAdditions))))
                 {
                     qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
                         sysLookupMultiSelectCtrl = SysLookupMultiSelectCtrl.constructWithQuery(_formControl.formRun(), ((FormStringControl)(_formControl.formRun().design().controlName(@"TransactionTypes"))), q);
                     }
                 }
-                else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesCosts))))
+                else if ((this.ChartValuesControl.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesCosts))))
                 {
                     qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
                         sysLookupMultiSelectCtrl = SysLookupMultiSelectCtrl.constructWithQuery(_formControl.formRun(), ((FormStringControl)(_formControl.formRun().design().controlName(@"TransactionTypes"))), q);
                     }
                 }
-                else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesDeductions))))
+                else if ((this.ChartValuesControl.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesDeductions))))
                 {
                     qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application.Forms
                         sysLookupMultiSelectCtrl = SysLookupMultiSelectCtrl.constructWithQuery(_formControl.formRun(), ((FormStringControl)(_formControl.formRun().design().controlName(@"TransactionTypes"))), q);
                     }
                 }
-                else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLoans))))
+                else if ((this.ChartValuesControl.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLoans))))
                 {
                     qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
                         sysLookupMultiSelectCtrl = SysLookupMultiSelectCtrl.constructWithQuery(_formControl.formRun(), ((FormStringControl)(_formControl.formRun().design().controlName(@"TransactionTypes"))), q);
                     }
                 }
-                else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesOvertime))))
+                else if ((this.ChartValuesControl.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesOvertime))))
                 {
                     qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
                         sysLookupMultiSelectCtrl = SysLookupMultiSelectCtrl.constructWithQuery(_formControl.formRun(), ((FormStringControl)(_formControl.formRun().design().controlName(@"TransactionTypes"))), q);
                     }
                 }
-                else if ((this.bbc.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLeaves))))
+                else if ((this.ChartValuesControl.selection() == ((int)(Dynamics.AX.Application.ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLeaves))))
                 {
                     qbds = q.addDataSource(global::Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
 
@@ -276,31 +276,31 @@ namespace Dynamics.AX.Application.Forms
 
                 MPEmployeeTransAnalysisChart.ChartValues MPEmployeeTransAnalysisChart_ChartValues_init_local = ((MPEmployeeTransAnalysisChart.ChartValues)(this.control(MPEmployeeTransAnalysisChart_ChartValues_init_controlId)));
 
-                bbc = MPEmployeeTransAnalysisChart_ChartValues_init_local;
+                ChartValuesControl = MPEmployeeTransAnalysisChart_ChartValues_init_local;
 
                 int MPEmployeeTransAnalysisChart_TransactionTypes_init_controlId = this.controlId(@"TransactionTypes");
 
                 MPEmployeeTransAnalysisChart.TransactionTypes MPEmployeeTransAnalysisChart_TransactionTypes_init_local = ((MPEmployeeTransAnalysisChart.TransactionTypes)(this.control(MPEmployeeTransAnalysisChart_TransactionTypes_init_controlId)));
 
-                bbd = MPEmployeeTransAnalysisChart_TransactionTypes_init_local;
+                TransactionTypesControl = MPEmployeeTransAnalysisChart_TransactionTypes_init_local;
 
                 int MPEmployeeTransAnalysisChart_SingleSelectTransactionTypes_init_controlId = this.controlId(@"SingleSelectTransactionTypes");
 
                 MPEmployeeTransAnalysisChart.SingleSelectTransactionTypes MPEmployeeTransAnalysisChart_SingleSelectTransactionTypes_init_local = ((MPEmployeeTransAnalysisChart.SingleSelectTransactionTypes)(this.control(MPEmployeeTransAnalysisChart_SingleSelectTransactionTypes_init_controlId)));
 
-                bbe = MPEmployeeTransAnalysisChart_SingleSelectTransactionTypes_init_local;
+                SingleSelectTransactionTypesControl = MPEmployeeTransAnalysisChart_SingleSelectTransactionTypes_init_local;
 
                 int MPEmployeeTransAnalysisChart_CategoryComboBox_init_controlId = this.controlId(@"CategoryComboBox");
 
                 MPEmployeeTransAnalysisChart.CategoryComboBox MPEmployeeTransAnalysisChart_CategoryComboBox_init_local = ((MPEmployeeTransAnalysisChart.CategoryComboBox)(this.control(MPEmployeeTransAnalysisChart_CategoryComboBox_init_controlId)));
 
-                bbf = MPEmployeeTransAnalysisChart_CategoryComboBox_init_local;
+                CategoryComboBoxControl = MPEmployeeTransAnalysisChart_CategoryComboBox_init_local;
 
                 int MPEmployeeTransAnalysisChart_DimensionAttributeRecId_init_controlId = this.controlId(@"DimensionAttributeRecId");
 
                 MPEmployeeTransAnalysisChart.DimensionAttributeRecId MPEmployeeTransAnalysisChart_DimensionAttributeRecId_init_local = ((MPEmployeeTransAnalysisChart.DimensionAttributeRecId)(this.control(MPEmployeeTransAnalysisChart_DimensionAttributeRecId_init_controlId)));
 
-                bbg = MPEmployeeTransAnalysisChart_DimensionAttributeRecId_init_local;
+                dimensionAttributeRecIdControl = MPEmployeeTransAnalysisChart_DimensionAttributeRecId_init_local;
 
                 SysChart MPEmployeeTransAnalysisChart_Chart_init_local = (SysChart)(this.control(this.controlId(@"Chart")));
 
@@ -366,21 +366,21 @@ namespace Dynamics.AX.Application.Forms
         /// </returns>
         private System.Collections.Generic.Stack<int> GetRepeatingSectionIndices(string key)
         {
-            if (bbb == null)
+            if (__xppCallStacks == null)
             {
-                bbb = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                __xppCallStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
 
             System.Collections.Generic.Stack<int> stack;
 
-            if (bbb.TryGetValue(key, out stack))
+            if (__xppCallStacks.TryGetValue(key, out stack))
             {
                 return stack;
             }
 
             stack = new System.Collections.Generic.Stack<int>();
 
-            bbb.Add(key, stack);
+            __xppCallStacks.Add(key, stack);
 
             return stack;
         }
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application.Forms
         /// </param>
         private void RemoveRepeatingSectionIndices(string key)
         {
-            bbb.Remove(key);
+            __xppCallStacks.Remove(key);
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]

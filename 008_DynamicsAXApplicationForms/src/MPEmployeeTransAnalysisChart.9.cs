@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application.Forms
                         form.SingleSelectTransactionTypesControl.visible(false);
                         // Whatever the kind, the employee dimension control is visible only while
                         // the category filter is set to EmployeeDimension.
-                        form.EmployeeDimensionControl.visible(
+                        form.dimensionAttributeRecIdControl.visible(
                             form.CategoryComboBoxControl.selection() ==
                             (int)
                             Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension);
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         form.TransactionTypesControl.visible(false);
                         form.SingleSelectTransactionTypesControl.visible(true);
-                        form.EmployeeDimensionControl.visible(
+                        form.dimensionAttributeRecIdControl.visible(
                             form.CategoryComboBoxControl.selection() ==
                             (int)
                             Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension);
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application.Forms
                         form.TransactionTypesControl.visible(false);
                         form.SingleSelectTransactionTypesControl.visible(false);
                         form.CategoryComboBoxControl.visible(true);
-                        form.EmployeeDimensionControl.visible(
+                        form.dimensionAttributeRecIdControl.visible(
                             form.CategoryComboBoxControl.selection() ==
                             (int)
                             Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension);

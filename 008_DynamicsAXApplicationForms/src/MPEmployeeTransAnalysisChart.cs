@@ -144,9 +144,9 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = null;
                 try
                 {
-                    stack = this.getXppCallStack("onFilterChanged");
+                    stack = this.GetRepeatingSectionIndices("onFilterChanged");
                     stack.Push(0);
-                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.callOnFilterChanged(this);
+                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.onFilterChanged(this);
                 }
                 finally
                 {
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
                     // the same method therefore keeps the stack it shares with the outer call.
                     if (stack.Count <= 0)
                     {
-                        this.removeXppCallStack("onFilterChanged");
+                        this.RemoveRepeatingSectionIndices("onFilterChanged");
                     }
                 }
                 return;
@@ -217,16 +217,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = null;
                 try
                 {
-                    stack = this.getXppCallStack("registerDatasourceOnQueryingEvent");
+                    stack = this.GetRepeatingSectionIndices("registerDatasourceOnQueryingEvent");
                     stack.Push(0);
-                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.callRegisterDatasourceOnQueryingEvent(this);
+                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.registerDatasourceOnQueryingEvent(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.removeXppCallStack("registerDatasourceOnQueryingEvent");
+                        this.RemoveRepeatingSectionIndices("registerDatasourceOnQueryingEvent");
                     }
                 }
                 return;
@@ -321,8 +321,8 @@ namespace Dynamics.AX.Application.Forms
                 List list2 = this.Chart.YAxes();
                 // The title first takes the text of the selected analysis value. For NoOfWorkers
                 // that text is then replaced by a fixed label, so this order matters.
-                this.Chart.Title().parmText(this.analysisFilter.valueStr());
-                if (this.analysisFilter.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.NoOfWorkers)
+                this.Chart.Title().parmText(this.ChartValuesControl.valueStr());
+                if (this.ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.NoOfWorkers)
                 {
                     this.Chart.Title().parmText("No of workers");
                 }
@@ -346,16 +346,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = null;
                 try
                 {
-                    stack = this.getXppCallStack("fillEOSTypes");
+                    stack = this.GetRepeatingSectionIndices("fillEOSTypes");
                     stack.Push(0);
-                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.callFillEOSTypes(this, _mpEOSTypesTmp);
+                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.fillEOSTypes(this, _mpEOSTypesTmp);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.removeXppCallStack("fillEOSTypes");
+                        this.RemoveRepeatingSectionIndices("fillEOSTypes");
                     }
                 }
                 return;
@@ -454,31 +454,31 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPEmployeeTransAnalysisChart.xpp", "Dynamics.AX.Application.Forms.MPEmployeeTransAnalysisChart::getTransactionTypeWorker", 120u);
                 // Each branch reads the control selection again. Adding a new chart value
                 // therefore needs only one more branch, placed before the final else.
-                if (this.analysisFilter.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAbsences)
+                if (this.ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAbsences)
                 {
                     transactionType = MPTransactionTypeWorker.Absence;
                 }
-                else if (this.analysisFilter.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAdditions)
+                else if (this.ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesAdditions)
                 {
                     transactionType = MPTransactionTypeWorker.Addition;
                 }
-                else if (this.analysisFilter.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesCosts)
+                else if (this.ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesCosts)
                 {
                     transactionType = MPTransactionTypeWorker.Cost;
                 }
-                else if (this.analysisFilter.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesDeductions)
+                else if (this.ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesDeductions)
                 {
                     transactionType = MPTransactionTypeWorker.Deduction;
                 }
-                else if (this.analysisFilter.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLoans)
+                else if (this.ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLoans)
                 {
                     transactionType = MPTransactionTypeWorker.Loan;
                 }
-                else if (this.analysisFilter.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesOvertime)
+                else if (this.ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesOvertime)
                 {
                     transactionType = MPTransactionTypeWorker.Overtime;
                 }
-                else if (this.analysisFilter.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLeaves)
+                else if (this.ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPEmployeeTransAnalysisWSChartValues_Values.EmployeesLeaves)
                 {
                     transactionType = MPTransactionTypeWorker.Leave;
                 }
@@ -519,16 +519,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stack = null;
                 try
                 {
-                    stack = this.getXppCallStack("getWorkerTransactionsHeader");
+                    stack = this.GetRepeatingSectionIndices("getWorkerTransactionsHeader");
                     stack.Push(0);
-                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.callGetWorkerTransactionsHeader(this, _chartTable, _paycycleWSTransTypesTmp, _canCallBase);
+                    MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.getWorkerTransactionsHeader(this, _chartTable, _paycycleWSTransTypesTmp, _canCallBase);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.removeXppCallStack("getWorkerTransactionsHeader");
+                        this.RemoveRepeatingSectionIndices("getWorkerTransactionsHeader");
                     }
                 }
                 return;
