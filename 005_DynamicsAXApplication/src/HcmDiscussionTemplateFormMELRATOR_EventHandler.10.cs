@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
         {
             if (HcmDiscussionTemplateFormMELRATOR_EventHandlerCoCHelper.getUpdatedTopicWeightList.Count <= 0)
             {
-                return csl(template, currId, _topicType);
+                return getUpdatedTopicWeightImpl(template, currId, _topicType);
             }
             try
             {

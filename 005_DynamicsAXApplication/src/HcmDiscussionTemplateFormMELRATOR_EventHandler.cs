@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Dynamics.AX.Application.HcmDiscussionTemplateFormMELRATOR_EventHandler.HcmDiscussionTemplate_OnLeftRecord_Original(sender, e);
+                Dynamics.AX.Application.HcmDiscussionTemplateFormMELRATOR_EventHandler.HcmDiscussionTemplate_OnLeftRecordCore(sender, e);
             }
         }
 

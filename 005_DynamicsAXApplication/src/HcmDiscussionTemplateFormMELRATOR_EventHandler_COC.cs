@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
         {
             if (HcmDiscussionTemplateFormMELRATOR_EventHandlerCoCHelper.setCtrlLookupValuesList.Count <= 0)
             {
-                csb(_ctrl, _setValue);
+                setCtrlLookupValuesCore(_ctrl, _setValue);
                 return;
             }
             try

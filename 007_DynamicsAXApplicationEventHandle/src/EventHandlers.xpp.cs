@@ -115,9 +115,9 @@ namespace Dynamics.AX.Application.EventHandler
             FormDataFieldEventManager.Subscribe("HcmDiscussionTemplate", "HcmTopicRefTopic", "MELRATORWeight", FormDataFieldEventType.Modified, new FormDataFieldEventHandler(HcmDiscussionTemplateFormMELRATOR_EventHandler.MELRATORWeightTopic_OnModified));
             FormDataFieldEventManager.Subscribe("HcmDiscussionTemplate", "HcmTopicRefTopicValues", "MELRATORWeight", FormDataFieldEventType.Modified, new FormDataFieldEventHandler(HcmDiscussionTemplateFormMELRATOR_EventHandler.MELRATORWeightTopicValues_OnModified));
             FormDataFieldEventManager.Subscribe("HcmGoalGroup", "HcmGoalGroup", "MELRATORAssignmentType", FormDataFieldEventType.Modified, new FormDataFieldEventHandler(HcmGoalGroupFormMELRATOR_EventHandler.AssignmentType_OnModified));
-            // This handler class name ends in SDS, unlike the MELRATOR suffix on the others. Use the
+            // This handler class name ends in DRABETRO, unlike the MELRATOR suffix on the others. Use the
             // class name exactly as written.
-            FormDataFieldEventManager.Subscribe("HcmReasonCode", "HcmReasonCode", "Type", FormDataFieldEventType.Modified, new FormDataFieldEventHandler(HcmReasonCodeForm_EventHandlerSDS.Type_OnModified));
+            FormDataFieldEventManager.Subscribe("HcmReasonCode", "HcmReasonCode", "Type", FormDataFieldEventType.Modified, new FormDataFieldEventHandler(HcmReasonCodeForm_EventHandlerDRABETRO.Type_OnModified));
             FormDataFieldEventManager.Subscribe("HcmGoal", "HcmGoalKPIs", "SDRKPI", FormDataFieldEventType.Modified, new FormDataFieldEventHandler(HcmGoalFormRALRANOR_EventHandler.SDRKPI_OnModified));
             // Recruiting Job has two Modified handlers, the one here and the one two lines down.
             // This event therefore does more than Job_OnModified alone.

@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application.EventHandler
             FormDataSourceEventManager.Subscribe("HcmGoalGroup", "HcmGoalGroup", FormDataSourceEventType.Activated, 
                 new FormDataSourceEventHandler(HcmGoalGroupFormMELRATOR_EventHandler.HcmGoalGroup_OnActivated));
             FormDataSourceEventManager.Subscribe("HcmReasonCode", "HcmReasonCode", FormDataSourceEventType.Activated, 
-                new FormDataSourceEventHandler(HcmReasonCodeForm_EventHandlerSDS.HcmReasonCode_OnActivated));
+                new FormDataSourceEventHandler(HcmReasonCodeForm_EventHandlerDRABETRO.HcmReasonCode_OnActivated));
             FormDataSourceEventManager.Subscribe("HcmApplicant", "HcmApplicant", FormDataSourceEventType.Activated, 
                 new FormDataSourceEventHandler(HcmApplicantFormMP_EventHandler.HcmApplicant_OnActivated));
             FormDataSourceEventManager.Subscribe("EventCreateRule", "EventRule", FormDataSourceEventType.Activated, 

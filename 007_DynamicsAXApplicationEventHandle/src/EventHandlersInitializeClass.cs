@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application.EventHandler
             HRMApplicationStatusChange.onPostMain += new XppPrePostDelegate(HrmApplicationMP_EventHandler.HRMApplicationStatusChange_Post_main);
             Forms.HRMApplication.onPostEnableButtons += new XppPrePostDelegate(HrmApplicationFormMP_EventHandler.HRMApplication_Post_enableButtons);
             Forms.HcmWorkerBusinessProcessWorkspace.onPostRun += new XppPrePostDelegate(HcmWorkerBusinessProcessWorkspaceForm_EventHandler.HcmWorkerBusinessProcessWorkspace_Post_run);
-            MPIncrementWorkers.onPostGetTeamWorkers += new XppPrePostDelegate(MPIncrementTransactionDRABETRO_EventHandler.MPIncrementWorkers_Post_getTeamWorkers);
+            MPIncrementWorkers.onPostGetTeamWorkers += new XppPrePostDelegate(MPIncrementTransactionSDS_EventHandler.MPIncrementWorkers_Post_getTeamWorkers);
             // onPostRefreshNameFields already has a handler from InitMethod; both run after the
             // name fields are refreshed.
             Forms.HcmWorkerNewWorker.onPostRefreshNameFields += new XppPrePostDelegate(MPWorkerNewWorkerFormExtension.HcmWorkerNewWorker_Post_refreshNameFields);

@@ -57,6 +57,14 @@ namespace Dynamics.AX.Application.Forms
 
 		public FormCommandButtonControl RemoveButton;
 
+		private RenroVelPayCycle_RenroVelPayCycle RenroVelPayCycle_ds;
+
+		private RenroVelPayCycle_RenroVelPayPeriod RenroVelPayPeriod_ds;
+
+		private DetailsHeader_TimePeriod alh;
+
+		private PeriodStatusFilter ali;
+
 		public Form form;
 
 		public RenroVelPayCycle element;

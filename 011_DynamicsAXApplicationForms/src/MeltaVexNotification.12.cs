@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void eds(MeltaVexNotification instance)
             {
-                Stack<int> methodRecursion = instance.def("updateDesign");
+                Stack<int> methodRecursion = instance.getStack("updateDesign");
 
                 // The chain is walked only when a recursion frame exists for "updateDesign" and
                 // holds an index. With a null or empty stack no handler runs and the form's own
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                instance.deb();
+                instance.__updateDesign();
             }
         }
     }

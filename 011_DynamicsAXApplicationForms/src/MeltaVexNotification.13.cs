@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application.Forms
 
 				// The top of this stack holds the index of the next parmHTMLContent implementation
 				// to try in the current chain.
-				Stack<int> chainOfCommandCallRecursionCheck = instance.def("parmHTMLContent");
+				Stack<int> chainOfCommandCallRecursionCheck = instance.getStack("parmHTMLContent");
 				// A missing stack or an unregistered list means there are no extensions, so
 				// execution falls through to the standard method.
 				if(chainOfCommandCallRecursionCheck != null && parmHTMLContentList != null)
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 
 				// If chain-of-command dispatching isn't able to resolve a specific type to hand off the execution to, call the standard class method.
-				return instance.dec(arg0,  c);
+				return instance.__parmHTMLContent(arg0,  c);
 			}
 
 			/// <summary>
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application.Forms
 
 				// The top of this stack holds the index of the next refreshLinesData
 				// implementation to try.
-				Stack<int> chainOfCommandCallRecursionCheck = instance.def("refreshLinesData");
+				Stack<int> chainOfCommandCallRecursionCheck = instance.getStack("refreshLinesData");
 				if(chainOfCommandCallRecursionCheck != null && refreshLinesDataList != null)
 				{
 				 if(chainOfCommandCallRecursionCheck.Count != 0)
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 
 				// If chain-of-command dispatching isn't able to resolve a specific type to hand off the execution to, call the standard class method.
-				instance.ded( );
+				instance.__refreshLinesData( );
 			}
 
 			/// <summary>
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 
 				// The top of this stack holds the index of the next init implementation to try.
-				Stack<int> chainOfCommandCallRecursionCheck = instance.def("init");
+				Stack<int> chainOfCommandCallRecursionCheck = instance.getStack("init");
 				if(chainOfCommandCallRecursionCheck != null && initList != null)
 				{
 				 if(chainOfCommandCallRecursionCheck.Count != 0)
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 
 				// If chain-of-command dispatching isn't able to resolve a specific type to hand off the execution to, call the standard class method.
-				instance.dee( );
+				instance.__init( );
 			}
 		}
 	}

@@ -183,6 +183,8 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
+        private Dictionary<string, Stack<int>> recursionStacks;
+
         private Stack<int> getStack(string key)
         {
             if (recursionStacks == null) {

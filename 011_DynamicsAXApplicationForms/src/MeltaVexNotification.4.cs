@@ -215,14 +215,14 @@ namespace Dynamics.AX.Application.Forms {
                     // allowed once the header record has a RecId above zero. An unsaved header has
                     // RecId 0, so this keeps lines from being created or deleted without a parent
                     // record to point at.
-                    form.MeltaVexNotificationLinesCommon_ds.allowCreate(form.recruitmentNotification.RecId > 0);
-                    form.MeltaVexNotificationLinesCommon_ds.allowDelete(form.recruitmentNotification.RecId > 0);
-                    form.MeltaVexNotificationLinesApplication_ds.allowCreate(form.recruitmentNotification.RecId > 0);
-                    form.MeltaVexNotificationLinesApplication_ds.allowDelete(form.recruitmentNotification.RecId > 0);
-                    form.MeltaVexNotificationLinesTask_ds.allowCreate(form.recruitmentNotification.RecId > 0);
-                    form.MeltaVexNotificationLinesTask_ds.allowDelete(form.recruitmentNotification.RecId > 0);
-                    form.MeltaVexNotificationLinesQuestionnaire_ds.allowCreate(form.recruitmentNotification.RecId > 0);
-                    form.MeltaVexNotificationLinesQuestionnaire_ds.allowDelete(form.recruitmentNotification.RecId > 0);
+                    form.MeltaVexNotificationLinesCommon_ds.allowCreate(form.MeltaVexNotificationRecord.RecId > 0);
+                    form.MeltaVexNotificationLinesCommon_ds.allowDelete(form.MeltaVexNotificationRecord.RecId > 0);
+                    form.MeltaVexNotificationLinesApplication_ds.allowCreate(form.MeltaVexNotificationRecord.RecId > 0);
+                    form.MeltaVexNotificationLinesApplication_ds.allowDelete(form.MeltaVexNotificationRecord.RecId > 0);
+                    form.MeltaVexNotificationLinesTask_ds.allowCreate(form.MeltaVexNotificationRecord.RecId > 0);
+                    form.MeltaVexNotificationLinesTask_ds.allowDelete(form.MeltaVexNotificationRecord.RecId > 0);
+                    form.MeltaVexNotificationLinesQuestionnaire_ds.allowCreate(form.MeltaVexNotificationRecord.RecId > 0);
+                    form.MeltaVexNotificationLinesQuestionnaire_ds.allowDelete(form.MeltaVexNotificationRecord.RecId > 0);
                     // Attachments are gated on the selected line, not on the header. With no saved
                     // line selected (recruitmentLineRecId of 0), attachments can be neither added
                     // nor removed.

@@ -34,12 +34,12 @@ namespace Dynamics.AX.Application.Forms
                     ret = base.active();
                     element.updateHTMLTemplates();
                     element.updateDesign();
-                    // The attachment grid is reloaded only while form.ddi reports an active page.
+                    // The attachment grid is reloaded only while form.NotificationCommonControl reports an active page.
                     // Moving between lines while that page is hidden leaves the attachments of the
                     // earlier line in place until this runs again.
-                    if (form.ddi.isActivePage())
+                    if (form.NotificationCommonControl.isActivePage())
                     {
-                        form.ddj.lookup();
+                        form.MELRATORDiscussionNotificationLines_RatingStageControl.lookup();
                         // This must be set before the attachment query runs, so that the query and
                         // both permission checks below see the current line. A new line that is
                         // not yet saved has RecId 0.
@@ -214,11 +214,11 @@ namespace Dynamics.AX.Application.Forms
                     ret = base.active();
                     element.updateHTMLTemplates();
                     element.updateDesign();
-                    // Attachments are refreshed only while form.ddk reports an active page,
-                    // matching how the common tab checks form.ddi.
-                    if (form.ddk.isActivePage())
+                    // Attachments are refreshed only while form.NotificationApplicationControl reports an active page,
+                    // matching how the common tab checks form.NotificationCommonControl.
+                    if (form.NotificationApplicationControl.isActivePage())
                     {
-                        form.ddl.lookup();
+                        form.MPRecruitmentNotificationLinesApplication_RecruitmentStepControl.lookup();
                         // This shares the single form-level recruitmentLineRecId with the other
                         // tabs. Whichever tab was activated last decides which line the attachment
                         // grid follows.
@@ -339,10 +339,10 @@ namespace Dynamics.AX.Application.Forms
                     // The base call has to come first so that the RecId read below belongs to the
                     // newly active line.
                     ret = base.active();
-                    // Attachments are reloaded only while form.ddm reports an active page.
-                    if (form.ddm.isActivePage())
+                    // Attachments are reloaded only while form.NotificationTaskControl reports an active page.
+                    if (form.NotificationTaskControl.isActivePage())
                     {
-                        form.ddn.lookup();
+                        form.MPRecruitmentNotificationLinesTask_RecruitmentStepControl.lookup();
                         // A line that is not yet saved gives 0 here, which disables attachment
                         // create and delete through the two calls that follow.
                         form.recruitmentLineRecId = form.MeltaVexNotificationLinesTask.RecId;
@@ -456,10 +456,10 @@ namespace Dynamics.AX.Application.Forms
                     // line that just became active.
                     ret = base.active();
                     element.updateDesign();
-                    // Attachments are reloaded only while form.ddo reports an active page.
-                    if (form.ddo.isActivePage())
+                    // Attachments are reloaded only while form.NotificationQuestionnaireControl reports an active page.
+                    if (form.NotificationQuestionnaireControl.isActivePage())
                     {
-                        form.ddp.lookup();
+                        form.MPRecruitmentNotificationLinesQuestionnaire_RecruitmentStepControl.lookup();
                         // The value is written to the shared form field before the attachment
                         // query runs, so the query follows this tab's current line.
                         form.recruitmentLineRecId = form.MeltaVexNotificationLinesQuestionnaire.RecId;
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application.Forms
 
                     return CastHelper.ObjectToInt(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", this));
                 }
-                return _active();
+                return __nc17c2e91d92137fa308bd418();
             }
 
             #endregion

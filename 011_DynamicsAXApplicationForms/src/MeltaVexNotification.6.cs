@@ -31,11 +31,11 @@ namespace Dynamics.AX.Application.Forms
                     // Only the data source behind the visible tab may drive the shared attachment
                     // grid. Without this check, a line changing on a hidden tab would overwrite
                     // recruitmentLineRecId and reload attachments for a line the user cannot see.
-                    if (form.ddq.isActivePage())
+                    if (form.NotificationPersonnelControl.isActivePage())
                     {
                         // This runs before the attachment refresh, on every change of active line
                         // while this tab is shown.
-                        form.ddr.lookup();
+                        form.MPRecruitmentNotificationLinesPersonnel_RecruitmentStepControl.lookup();
                         // recruitmentLineRecId is a single form-level value shared by all five
                         // tabs, and the last active visible tab sets it. Every tab's active
                         // handler must write it before the attachment data source is requeried.
@@ -200,9 +200,9 @@ namespace Dynamics.AX.Application.Forms
                     element.updateDesign();
                     // The dds check keeps this tab from touching the shared attachment state while
                     // another tab is visible.
-                    if (form.dds.isActivePage())
+                    if (form.NotificationAdministrationControl.isActivePage())
                     {
-                        form.ddt.lookup();
+                        form.MPRecruitmentNotificationLinesAdministration_RecruitmentStepControl.lookup();
                         form.recruitmentLineRecId = form.MeltaVexNotificationLinesAdministration.RecId;
                         // The attachment grid only allows create and delete once the
                         // administration line has been saved, meaning its RecId is greater than
@@ -333,9 +333,9 @@ namespace Dynamics.AX.Application.Forms
                     _result = base.active();
                     element.updateDesign();
                     // Attachments are refreshed only while the ddu page is the one shown.
-                    if (form.ddu.isActivePage())
+                    if (form.NotificationPayrollTransactionsControl.isActivePage())
                     {
-                        form.ddv.lookup();
+                        form.MPRecruitmentNotificationLinesPayrollTransactions_RecruitmentStepControl.lookup();
                         form.recruitmentLineRecId = form.MeltaVexNotificationLinesPayrollTransactions.RecId;
                         // A new payroll line with RecId zero keeps attachments read-only until it
                         // is saved.
@@ -463,9 +463,9 @@ namespace Dynamics.AX.Application.Forms
                     element.updateDesign();
                     // The ddw page check ties this data source's active events to the shared
                     // attachments only while its tab is shown.
-                    if (form.ddw.isActivePage())
+                    if (form.NotificationCourseControl.isActivePage())
                     {
-                        form.ddx.lookup();
+                        form.MeltaVexNotificationLinesCourse_RecruitmentStepControl.lookup();
                         form.recruitmentLineRecId = form.MeltaVexNotificationLinesCourse.RecId;
                         // A course line must be saved before attachments can be added or removed.
                         form.MeltaVexNotificationLinesAttachments_ds.allowCreate(form.recruitmentLineRecId > 0);
@@ -594,9 +594,9 @@ namespace Dynamics.AX.Application.Forms
                     element.updateDesign();
                     // Without the ddy page check, this tab would overwrite the shared
                     // recruitmentLineRecId while hidden.
-                    if (form.ddy.isActivePage())
+                    if (form.NotificationSelfServiceControl.isActivePage())
                     {
-                        form.ddz.lookup();
+                        form.MeltaVexNotificationLinesSelfService_RecruitmentStepControl.lookup();
                         form.recruitmentLineRecId = form.MeltaVexNotificationLinesSelfService.RecId;
                         // Attachments stay locked for an unsaved self-service line, whose RecId is
                         // zero.

@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application.Forms
 				// try and start as null; the null-conditional dispose covers a failure before they
 				// are created.
 				HcmWorkerPrimaryPositionAssignmentView workerPrimaryPositionAssignment = null;
-				HcmWorker workerToReturn = null;
+				Dynamics.AX.Application.HcmWorker workerToReturn = null;
 				bool inPublisherScope = false;
 				string personnelNumber;
 				try
@@ -717,7 +717,7 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MeltaVexNotification.xpp", "Dynamics.AX.Application.Forms.MeltaVexNotification+MeltaVexNotificationExcludedWorkers::dispWorkerPersonnelNumber", 1947u);
 					inPublisherScope = ManagedSessionState.EnterPublisherScope("form:MeltaVexNotification.dispWorkerPersonnelNumber", 1, "Brivanor");
 					workerPrimaryPositionAssignment = new HcmWorkerPrimaryPositionAssignmentView();
-					workerToReturn = new HcmWorker();
+					workerToReturn = new Dynamics.AX.Application.HcmWorker();
 					((Microsoft.Dynamics.Ax.Xpp.Common)workerPrimaryPositionAssignment).Find(workerPrimaryPositionAssignment.__tablehandle());
 					((Microsoft.Dynamics.Ax.Xpp.Common)workerPrimaryPositionAssignment).FirstOnly();
 					// Picks the primary-position assignment whose position equals the excluded

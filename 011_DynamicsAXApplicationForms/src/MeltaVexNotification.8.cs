@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
                     // returned true, so an exception in the query still unwinds the scope.
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MeltaVexNotification.dispWorkerName", 1, "Brivanor");
                     hcmWorkerPrimaryPositionAssignmentView = new HcmWorkerPrimaryPositionAssignmentView();
-                    HcmWorker hcmWorker = new HcmWorker();
+                    Dynamics.AX.Application.HcmWorker hcmWorker = new Dynamics.AX.Application.HcmWorker();
                     hcmWorkerPrimaryPositionAssignmentView.Find(hcmWorkerPrimaryPositionAssignmentView.__tablehandle());
                     hcmWorkerPrimaryPositionAssignmentView.FirstOnly();
                     HcmWorkerPrimaryPositionAssignmentView hcmWorkerPrimaryPositionAssignmentView2 = hcmWorkerPrimaryPositionAssignmentView;
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application.Forms
                     // HcmWorker is joined to the view, so the select returns a worker row and the
                     // view only provides the link between position and worker.
                     hcmWorker.Join(0, hcmWorkerPrimaryPositionAssignmentView, hcmWorker.__tablehandle());
-                    HcmWorker _hcmWorker = hcmWorker;
+                    Dynamics.AX.Application.HcmWorker _hcmWorker = hcmWorker;
                     fieldExpr fieldExpr = PredefinedFunctions.newFieldExpr(_hcmWorker, PredefinedFunctions.Fieldname2id(_hcmWorker.__tablehandle(), "RecId"));
                     HcmWorkerPrimaryPositionAssignmentView hcmWorkerPrimaryPositionAssignmentView3 = hcmWorkerPrimaryPositionAssignmentView;
                     // The join condition pairs HcmWorker.RecId with the view's Worker field.

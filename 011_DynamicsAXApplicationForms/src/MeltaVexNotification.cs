@@ -177,16 +177,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stk__ = default;
                 try
                 {
-                    stk__ = prepareGuard("updateDesign");
+                    stk__ = getStack("updateDesign");
                     stk__.Push(0);
-                    MeltaVexNotificationCoCHelper.__updateDesign(this);
+                    MeltaVexNotificationCoCHelper.eds(this);
                 }
                 finally
                 {
                     stk__.Pop();
                     if(stk__.Count <= 0)
                     {
-                        leaveGuard("updateDesign");
+                        removeStack("updateDesign");
                     }
                 }
             }
@@ -283,16 +283,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stk__ = default;
                 try
                 {
-                    stk__ = prepareGuard("parmHTMLContent");
+                    stk__ = getStack("parmHTMLContent");
                     stk__.Push(0);
-                    return MeltaVexNotificationCoCHelper.__parmHTMLContent(this, _htmlContent, _set);
+                    return MeltaVexNotificationCoCHelper.edt(this, _htmlContent, _set);
                 }
                 finally
                 {
                     stk__.Pop();
                     if(stk__.Count <= 0)
                     {
-                        leaveGuard("parmHTMLContent");
+                        removeStack("parmHTMLContent");
                     }
                 }
             }
@@ -351,16 +351,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stk__ = default;
                 try
                 {
-                    stk__ = prepareGuard("refreshLinesData");
+                    stk__ = getStack("refreshLinesData");
                     stk__.Push(0);
-                    MeltaVexNotificationCoCHelper.__refreshLinesData(this);
+                    MeltaVexNotificationCoCHelper.edu(this);
                 }
                 finally
                 {
                     stk__.Pop();
                     if(stk__.Count <= 0)
                     {
-                        leaveGuard("refreshLinesData");
+                        removeStack("refreshLinesData");
                     }
                 }
             }
@@ -411,16 +411,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> stk__ = default;
                 try
                 {
-                    stk__ = prepareGuard("init");
+                    stk__ = getStack("init");
                     stk__.Push(0);
-                    MeltaVexNotificationCoCHelper.__init(this);
+                    MeltaVexNotificationCoCHelper.edv(this);
                 }
                 finally
                 {
                     stk__.Pop();
                     if(stk__.Count <= 0)
                     {
-                        leaveGuard("init");
+                        removeStack("init");
                     }
                 }
             }
@@ -501,16 +501,16 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MeltaVexNotification.xpp", "Dynamics.AX.Application.Forms.MeltaVexNotification::configBasedTabPages", 161);
                 this.formCaption = ((recruitmentCaller ? Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1", Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL7239")) : Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL9022")));
                 this.design().caption(this.formCaption);
-                this.NotificationLinesApplicationTab.visible(this.recruitmentCaller);
-                this.NotificationLinesTaskTab.visible(this.recruitmentCaller);
-                this.NotificationLinesQuestionnaireTab.visible(this.recruitmentCaller);
-                this.NotificationLinesPersonnelTab.visible(this.recruitmentCaller);
-                this.NotificationLinesAdministrationTab.visible(this.mpayrollCaller);
-                this.NotificationLinesPayrollTransactionsTab.visible(this.mpayrollCaller);
-                this.NotificationLinesSelfServiceTab.visible(this.mpayrollCaller);
-                this.NotificationLinesCourseTab.visible(this.courseCaller);
+                this.NotificationApplicationControl.visible(this.recruitmentCaller);
+                this.NotificationTaskControl.visible(this.recruitmentCaller);
+                this.NotificationQuestionnaireControl.visible(this.recruitmentCaller);
+                this.NotificationPersonnelControl.visible(this.recruitmentCaller);
+                this.NotificationAdministrationControl.visible(this.mpayrollCaller);
+                this.NotificationPayrollTransactionsControl.visible(this.mpayrollCaller);
+                this.NotificationSelfServiceControl.visible(this.mpayrollCaller);
+                this.NotificationCourseControl.visible(this.courseCaller);
                 this.NotificationLinesAttachments.visible(this.recruitmentCaller);
-                this.NotificationExcludedWorkersPayrollTab.visible(false);
+                this.NotificationExcludedWorkers.visible(false);
             }
             finally
             {

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
             const int RecIdFieldId = 65534;
 
             XppPrePostArgs prePostArgs = null;
-            HcmWorker emplTable = null;
+            Dynamics.AX.Application.HcmWorker emplTable = null;
             DirPerson dirPerson = null;
 
             bool _sessionMarkerCreated = false;
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                emplTable = new HcmWorker();
+                emplTable = new Dynamics.AX.Application.HcmWorker();
                 dirPerson = new DirPerson();
                 
                 Query query = (Query)new Query(@"HRMRecruitingListPage").VerifyKernelClass();
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application.Forms
                 // query beyond the current company.
                 query.allowCrossCompany(true);
 
-                QueryBuildDataSource qbds = query.dataSourceTable(HRMRecruitingTable.__k_HRMRecruitingTableId); 
+                QueryBuildDataSource qbds = query.dataSourceTable(Dynamics.AX.Application.HRMRecruitingTable.__k_HRMRecruitingTableId); 
                 QueryBuildDataSource qbdsOMOperatingUnit;
                 QueryBuildDataSource qbdsDirPartyTable;
                 QueryBuildDataSource qbdsEmplTable;
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
                 // of HRMRecruitingTable holds COUNT(RecId) rather than a record id.
                 qbds.addSelectionField(RecIdFieldId, SelectionField.Count);
                 
-                if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department)
+                if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department)
                 {
                     qbdsOMOperatingUnit = qbds.addDataSource(OMOperatingUnit.__k_OMOperatingUnitId);
                     qbdsOMOperatingUnit.fetchMode(QueryFetchMode.One2One);
@@ -68,30 +68,30 @@ namespace Dynamics.AX.Application.Forms
                     // Only the first operating unit per link is fetched, so each project is
                     // counted once in the department grouping.
                     qbdsOMOperatingUnit.firstOnly(true);
-                    qbdsOMOperatingUnit.addLink(HRMRecruitingTable.__k_Department_ID, RecIdFieldId);
+                    qbdsOMOperatingUnit.addLink(Dynamics.AX.Application.HRMRecruitingTable.__k_Department_ID, RecIdFieldId);
                     qbdsOMOperatingUnit.addSelectionField(RecIdFieldId, SelectionField.Count);
                     qbdsOMOperatingUnit.addGroupByField(DirPartyTable.__k_Name_ID);
                     // The department grouping groups on Name, a DirPartyTable field id, through
                     // the OMOperatingUnit data source.
                     qbdsOMOperatingUnit.addSelectionField(DirPartyTable.__k_Name_ID);
                 }
-                else if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job)
+                else if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job)
                 {
-                    qbdsEmplTable = qbds.addDataSource(HcmJob.__k_HcmJobId);
+                    qbdsEmplTable = qbds.addDataSource(Dynamics.AX.Application.HcmJob.__k_HcmJobId);
                     qbdsEmplTable.fetchMode(QueryFetchMode.One2One);
                     qbdsEmplTable.joinMode(JoinMode.InnerJoin);
                     qbdsEmplTable.relations(false);
-                    qbdsEmplTable.addLink(HRMRecruitingTable.__k_Job_ID, RecIdFieldId);
-                    qbdsEmplTable.addGroupByField(HcmJob.__k_JobId_ID);
-                    qbdsEmplTable.addSelectionField(HcmJob.__k_JobId_ID);
+                    qbdsEmplTable.addLink(Dynamics.AX.Application.HRMRecruitingTable.__k_Job_ID, RecIdFieldId);
+                    qbdsEmplTable.addGroupByField(Dynamics.AX.Application.HcmJob.__k_JobId_ID);
+                    qbdsEmplTable.addSelectionField(Dynamics.AX.Application.HcmJob.__k_JobId_ID);
                 }
-                else if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager)
+                else if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager)
                 {
-                    qbdsEmplTable = qbds.addDataSource(HcmWorker.__k_HcmWorkerId);
+                    qbdsEmplTable = qbds.addDataSource(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     qbdsEmplTable.fetchMode(QueryFetchMode.One2One);
                     qbdsEmplTable.joinMode(JoinMode.InnerJoin);
                     qbdsEmplTable.relations(false);
-                    qbdsEmplTable.addLink(HRMRecruitingTable.__k_HiringManager_ID, RecIdFieldId);
+                    qbdsEmplTable.addLink(Dynamics.AX.Application.HRMRecruitingTable.__k_HiringManager_ID, RecIdFieldId);
                     qbdsEmplTable.addSelectionField(RecIdFieldId, SelectionField.Count);
 
                     // For a worker grouping the name comes from a second join, worker to party
@@ -100,30 +100,30 @@ namespace Dynamics.AX.Application.Forms
                     qbdsDirPartyTable.fetchMode(QueryFetchMode.One2One);
                     qbdsDirPartyTable.joinMode(JoinMode.InnerJoin);
                     qbdsDirPartyTable.relations(false);
-                    qbdsDirPartyTable.addLink(HcmWorker.__k_Person_ID, RecIdFieldId);
+                    qbdsDirPartyTable.addLink(Dynamics.AX.Application.HcmWorker.__k_Person_ID, RecIdFieldId);
                     qbdsDirPartyTable.addGroupByField(DirPartyTable.__k_Name_ID);
                     qbdsDirPartyTable.addSelectionField(DirPartyTable.__k_Name_ID);
                     qbdsDirPartyTable.addSelectionField(RecIdFieldId, SelectionField.Count);
                 }
-                else if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter)
+                else if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter)
                 {
-                    qbdsEmplTable = qbds.addDataSource(HcmWorker.__k_HcmWorkerId);
+                    qbdsEmplTable = qbds.addDataSource(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     qbdsEmplTable.fetchMode(QueryFetchMode.One2One);
                     qbdsEmplTable.joinMode(JoinMode.InnerJoin);
                     qbdsEmplTable.relations(false);
-                    qbdsEmplTable.addLink(HRMRecruitingTable.__k_Recruiter_ID, RecIdFieldId);
+                    qbdsEmplTable.addLink(Dynamics.AX.Application.HRMRecruitingTable.__k_Recruiter_ID, RecIdFieldId);
                     qbdsEmplTable.addSelectionField(RecIdFieldId, SelectionField.Count);
 
                     qbdsDirPartyTable = qbdsEmplTable.addDataSource(DirPartyTable.__k_DirPartyTableId);
                     qbdsDirPartyTable.fetchMode(QueryFetchMode.One2One);
                     qbdsDirPartyTable.joinMode(JoinMode.InnerJoin);
                     qbdsDirPartyTable.relations(false);
-                    qbdsDirPartyTable.addLink(HcmWorker.__k_Person_ID, RecIdFieldId);
+                    qbdsDirPartyTable.addLink(Dynamics.AX.Application.HcmWorker.__k_Person_ID, RecIdFieldId);
                     qbdsDirPartyTable.addGroupByField(DirPartyTable.__k_Name_ID);
                     qbdsDirPartyTable.addSelectionField(DirPartyTable.__k_Name_ID);
                     qbdsDirPartyTable.addSelectionField(RecIdFieldId, SelectionField.Count);
                 }
-                else if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType)
+                else if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType)
                 {
                     // MPRecruitmentType is resolved by name at runtime, and it is both the
                     // group-by field and the selected field.
@@ -131,20 +131,20 @@ namespace Dynamics.AX.Application.Forms
                     qbds.addSelectionField(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id(@"HRMRecruitingTable"), @"MPRecruitmentType"));
                 }
 
-                if (filterDateComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjFilterDate_Values.StartAndEndDate)
+                if (FilterDateControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjFilterDate_Values.StartAndEndDate)
                 {
                     // Recruiting projects match when the estimated start falls inside the window
                     // and the end date is on or after the window start. Both ranges are written as
                     // query expressions so they can refer to the data source by name.
-                    QueryBuildRange qbrStartRange = qbds.addRange(HRMRecruitingTable.__k_EstimatedStartDate_ID);
+                    QueryBuildRange qbrStartRange = qbds.addRange(Dynamics.AX.Application.HRMRecruitingTable.__k_EstimatedStartDate_ID);
                     qbrStartRange.value(PredefinedFunctions.strfmt(@"((%1.%2 <= %3) && (%1.%2 >= %4))", new object[] { qbds.name(), @"EstimatedStartDate", Global.date2StrXpp(DateTimeUtil.date(this.toDateTime)), Global.date2StrXpp(DateTimeUtil.date(this.fromDateTime)) }));
 
-                    QueryBuildRange qbrEndRange = qbds.addRange(HRMRecruitingTable.__k_endDate_ID);
+                    QueryBuildRange qbrEndRange = qbds.addRange(Dynamics.AX.Application.HRMRecruitingTable.__k_endDate_ID);
                     qbrEndRange.value(PredefinedFunctions.strfmt(@"(%1.%2 >= %3)", new object[] { qbds.name(), @"EndDate", Global.date2StrXpp(DateTimeUtil.date(this.fromDateTime)) }));
                 }
                 else
                 {
-                    QueryBuildRange qbr = qbds.addRange(HRMRecruitingTable.__k_RequisitionApprovalDate_ID);
+                    QueryBuildRange qbr = qbds.addRange(Dynamics.AX.Application.HRMRecruitingTable.__k_RequisitionApprovalDate_ID);
                     // Without the start-and-end option, only the requisition approval date is
                     // tested, inclusive at both ends of the window.
                     qbr.value(PredefinedFunctions.strfmt(@"((%1.%2 <= %3) && (%1.%2 >= %4))", new object[] { qbds.name(), @"RequisitionApprovalDate", Global.date2StrXpp(DateTimeUtil.date(this.toDateTime)), Global.date2StrXpp(DateTimeUtil.date(this.fromDateTime)) }));
@@ -169,15 +169,15 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 DirPartyTable dirPartyTable = new DirPartyTable();
-                HRMRecruitingTable hrmRecruitingTable = new HRMRecruitingTable();
-                HcmJob hcmJob = new HcmJob();
+                Dynamics.AX.Application.HRMRecruitingTable hrmRecruitingTable = new Dynamics.AX.Application.HRMRecruitingTable();
+                Dynamics.AX.Application.HcmJob hcmJob = new Dynamics.AX.Application.HcmJob();
                 OMOperatingUnit omOperatingUnit = new OMOperatingUnit();
 
                 QueryRun qr = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj(@"", new Args(null, query));
                 while (qr.next())
                 {
-                    hrmRecruitingTable = asTableBuffer<HRMRecruitingTable>(qr.get(HRMRecruitingTable.__k_HRMRecruitingTableId), false);
-                    if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department)
+                    hrmRecruitingTable = asTableBuffer<Dynamics.AX.Application.HRMRecruitingTable>(qr.get(Dynamics.AX.Application.HRMRecruitingTable.__k_HRMRecruitingTableId), false);
+                    if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department)
                     {
                         omOperatingUnit = asTableBuffer<OMOperatingUnit>(qr.get(OMOperatingUnit.__k_OMOperatingUnitId), true);
                         chartTable.Category = omOperatingUnit.Name;
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application.Forms
                             chartTable.Category = LabelHelper.GetLabel(@"MPL", @"@MPL3093");
                         }
                     }
-                    else if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager)
+                    else if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager)
                     {
                         dirPartyTable = asTableBuffer<DirPartyTable>(qr.get(DirPartyTable.__k_DirPartyTableId), true);
                         chartTable.Category = dirPartyTable.Name;
@@ -207,9 +207,9 @@ namespace Dynamics.AX.Application.Forms
                             chartTable.Category = LabelHelper.GetLabel(@"MPL", @"@MPL3093");
                         }
                     }
-                    else if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job)
+                    else if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job)
                     {
-                        hcmJob = asTableBuffer<HcmJob>(qr.get(HcmJob.__k_HcmJobId), false);
+                        hcmJob = asTableBuffer<Dynamics.AX.Application.HcmJob>(qr.get(Dynamics.AX.Application.HcmJob.__k_HcmJobId), false);
                         chartTable.Category = hcmJob.JobId;
                         // JobId is blank on an existing job, so the job-specific caption is used.
                         if (hcmJob.RecId > 0 && hcmJob.JobId == "")
@@ -221,14 +221,14 @@ namespace Dynamics.AX.Application.Forms
                             chartTable.Category = LabelHelper.GetLabel(@"MPL", @"@MPL3093");
                         }
                     }
-                    else if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter)
+                    else if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter)
                     {
                         dirPartyTable = asTableBuffer<DirPartyTable>(qr.get(DirPartyTable.__k_DirPartyTableId), true);
                         // Recruiter rows have a single fallback. A blank name and a missing party
                         // both get the same caption.
                         chartTable.Category = dirPartyTable.Name != "" ? dirPartyTable.Name : LabelHelper.GetLabel(@"MPL", @"@MPL8151");
                     }
-                    else if (filterTypeComboBox.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType)
+                    else if (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType)
                     {
                         // An empty enum label falls back to a caption, so the chart never shows an
                         // empty category.
@@ -280,16 +280,16 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The stack records nesting for this method. Each push is matched by a pop in
                 // finally, and the stack is released only when the outermost call ends.
-                _executionMode = getCocExecutionStack(@"fillPrevYearTmpTableDirect");
+                _executionMode = getCallStackDepthCounter(@"fillPrevYearTmpTableDirect");
                 _executionMode.Push(0);
 
-                RALRANORHiringSummaryRecruitProjChartCoCHelper.invokeFillPrevYearTmpTableDirect(this, chartTable);
+                RALRANORHiringSummaryRecruitProjChartCoCHelper.fillPrevYearTmpTableDirect(this, chartTable);
             }
             finally
             {
                 _executionMode.Pop();
                 if (_executionMode.Count <= 0)
-                    releaseCocExecutionStack(@"fillPrevYearTmpTableDirect");
+                    removeCallStackDepthCounter(@"fillPrevYearTmpTableDirect");
             }
         }
 

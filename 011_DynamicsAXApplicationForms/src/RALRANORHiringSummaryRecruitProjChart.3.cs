@@ -54,13 +54,13 @@ namespace Dynamics.AX.Application.Forms
                 // Cross-company must be allowed before addCompanyRange has any effect. Without it
                 // the query is limited to the current company.
                 query.allowCrossCompany(true);
-                QueryBuildDataSource recruitingDs = query.dataSourceTable(HRMRecruitingTable.__k_HRMRecruitingTableId);
+                QueryBuildDataSource recruitingDs = query.dataSourceTable(Dynamics.AX.Application.HRMRecruitingTable.__k_HRMRecruitingTableId);
                 QueryBuildDataSource operatingUnitDs = null;
                 QueryBuildDataSource partyDs = null;
                 QueryBuildDataSource jobDs = null;
                 QueryBuildDataSource workerDs = null;
                 recruitingDs.addSelectionField(65534, Microsoft.Dynamics.Ax.Xpp.SelectionField.Count);
-                if (bny.selection() ==
+                if (CategoryComboBoxControl.selection() ==
                     ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department))
                 {
                     operatingUnitDs = recruitingDs.addDataSource(OMOperatingUnit.__k_OMOperatingUnitId);
@@ -72,30 +72,30 @@ namespace Dynamics.AX.Application.Forms
                     operatingUnitDs.firstOnly(true);
                     // The department is joined from HRMRecruitingTable.Department. Grouping on the
                     // party name puts units that share a name in one category.
-                    operatingUnitDs.addLink(HRMRecruitingTable.__k_Department_ID, 65534);
+                    operatingUnitDs.addLink(Dynamics.AX.Application.HRMRecruitingTable.__k_Department_ID, 65534);
                     operatingUnitDs.addSelectionField(65534, Microsoft.Dynamics.Ax.Xpp.SelectionField.Count);
                     operatingUnitDs.addGroupByField(DirPartyTable.__k_Name_ID);
                     operatingUnitDs.addSelectionField(DirPartyTable.__k_Name_ID);
                 }
-                else if (bny.selection() ==
+                else if (CategoryComboBoxControl.selection() ==
                          ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job))
                 {
-                    jobDs = recruitingDs.addDataSource(HcmJob.__k_HcmJobId);
+                    jobDs = recruitingDs.addDataSource(Dynamics.AX.Application.HcmJob.__k_HcmJobId);
                     jobDs.fetchMode(0);
                     jobDs.joinMode(0);
                     jobDs.relations(false);
-                    jobDs.addLink(HRMRecruitingTable.__k_Job_ID, 65534);
-                    jobDs.addGroupByField(HcmJob.__k_JobId_ID);
-                    jobDs.addSelectionField(HcmJob.__k_JobId_ID);
+                    jobDs.addLink(Dynamics.AX.Application.HRMRecruitingTable.__k_Job_ID, 65534);
+                    jobDs.addGroupByField(Dynamics.AX.Application.HcmJob.__k_JobId_ID);
+                    jobDs.addSelectionField(Dynamics.AX.Application.HcmJob.__k_JobId_ID);
                 }
-                else if (bny.selection() ==
+                else if (CategoryComboBoxControl.selection() ==
                          ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager))
                 {
-                    workerDs = recruitingDs.addDataSource(HcmWorker.__k_HcmWorkerId);
+                    workerDs = recruitingDs.addDataSource(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     workerDs.fetchMode(0);
                     workerDs.joinMode(0);
                     workerDs.relations(false);
-                    workerDs.addLink(HRMRecruitingTable.__k_HiringManager_ID, 65534);
+                    workerDs.addLink(Dynamics.AX.Application.HRMRecruitingTable.__k_HiringManager_ID, 65534);
                     workerDs.addSelectionField(65534, Microsoft.Dynamics.Ax.Xpp.SelectionField.Count);
                     // The worker's person is joined to DirPartyTable so the hiring manager is
                     // grouped and labelled by party name.
@@ -103,19 +103,19 @@ namespace Dynamics.AX.Application.Forms
                     partyDs.fetchMode(0);
                     partyDs.joinMode(0);
                     partyDs.relations(false);
-                    partyDs.addLink(HcmWorker.__k_Person_ID, 65534);
+                    partyDs.addLink(Dynamics.AX.Application.HcmWorker.__k_Person_ID, 65534);
                     partyDs.addGroupByField(DirPartyTable.__k_Name_ID);
                     partyDs.addSelectionField(DirPartyTable.__k_Name_ID);
                     partyDs.addSelectionField(65534, Microsoft.Dynamics.Ax.Xpp.SelectionField.Count);
                 }
-                else if (bny.selection() ==
+                else if (CategoryComboBoxControl.selection() ==
                          ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter))
                 {
-                    workerDs = recruitingDs.addDataSource(HcmWorker.__k_HcmWorkerId);
+                    workerDs = recruitingDs.addDataSource(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     workerDs.fetchMode(0);
                     workerDs.joinMode(0);
                     workerDs.relations(false);
-                    workerDs.addLink(HRMRecruitingTable.__k_Recruiter_ID, 65534);
+                    workerDs.addLink(Dynamics.AX.Application.HRMRecruitingTable.__k_Recruiter_ID, 65534);
                     workerDs.addSelectionField(65534, Microsoft.Dynamics.Ax.Xpp.SelectionField.Count);
                     // This is the same worker-to-party chain as for hiring managers, linked
                     // through the Recruiter field instead.
@@ -123,12 +123,12 @@ namespace Dynamics.AX.Application.Forms
                     partyDs.fetchMode(0);
                     partyDs.joinMode(0);
                     partyDs.relations(false);
-                    partyDs.addLink(HcmWorker.__k_Person_ID, 65534);
+                    partyDs.addLink(Dynamics.AX.Application.HcmWorker.__k_Person_ID, 65534);
                     partyDs.addGroupByField(DirPartyTable.__k_Name_ID);
                     partyDs.addSelectionField(DirPartyTable.__k_Name_ID);
                     partyDs.addSelectionField(65534, Microsoft.Dynamics.Ax.Xpp.SelectionField.Count);
                 }
-                else if (bny.selection() ==
+                else if (CategoryComboBoxControl.selection() ==
                          ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType))
                 {
                     // The field is resolved by table and field name at run time. Renaming
@@ -144,10 +144,10 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 object[] startDateArgs, endDateArgs, approvalDateArgs;
-                if (bnz.selection() ==
+                if (FilterDateControl.selection() ==
                     ((int)ExtensibleEnumValues.MPRecruitProjFilterDate_Values.StartAndEndDate))
                 {
-                    QueryBuildRange startDateRange = recruitingDs.addRange(HRMRecruitingTable.__k_EstimatedStartDate_ID);
+                    QueryBuildRange startDateRange = recruitingDs.addRange(Dynamics.AX.Application.HRMRecruitingTable.__k_EstimatedStartDate_ID);
                     startDateArgs = new object[4];
                     // This is an expression range, built as a string. It keeps estimated start
                     // dates from fromDatePrevYear up to and including toDatePrevYear.
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application.Forms
                     startDateArgs[2] = Global.date2StrXpp(toDatePrevYear);
                     startDateArgs[3] = Global.date2StrXpp(fromDatePrevYear);
                     startDateRange.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(startDateFormat, startDateArgs));
-                    QueryBuildRange endDateRange = recruitingDs.addRange(HRMRecruitingTable.__k_endDate_ID);
+                    QueryBuildRange endDateRange = recruitingDs.addRange(Dynamics.AX.Application.HRMRecruitingTable.__k_endDate_ID);
                     endDateArgs = new object[3];
                     // A project passes only if it also ends on or after fromDatePrevYear. So a
                     // project that started in the window but ended before it begins is excluded.
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     // Without the start/end date option, filtering falls back to the requisition
                     // approval date over the same window.
-                    QueryBuildRange approvalDateRange = recruitingDs.addRange(HRMRecruitingTable.__k_RequisitionApprovalDate_ID);
+                    QueryBuildRange approvalDateRange = recruitingDs.addRange(Dynamics.AX.Application.HRMRecruitingTable.__k_RequisitionApprovalDate_ID);
                     approvalDateArgs = new object[4];
                     string approvalDateFormat = "((%1.%2 <= %3) && (%1.%2 >= %4))";
                     approvalDateArgs[0] = recruitingDs.name();
@@ -198,8 +198,8 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 DirPartyTable dirPartyTable = new DirPartyTable();
-                HRMRecruitingTable recruitingTable = new HRMRecruitingTable();
-                HcmJob hcmJob = new HcmJob();
+                Dynamics.AX.Application.HRMRecruitingTable recruitingTable = new Dynamics.AX.Application.HRMRecruitingTable();
+                Dynamics.AX.Application.HcmJob hcmJob = new Dynamics.AX.Application.HcmJob();
                 OMOperatingUnit operatingUnit = new OMOperatingUnit();
                 QueryRun queryRun =
                     (QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("",
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
                 while (queryRun.next())
                 {
                     Microsoft.Dynamics.Ax.Xpp.Common recruitingCommon =
-                        queryRun.get(HRMRecruitingTable.__k_HRMRecruitingTableId);
+                        queryRun.get(Dynamics.AX.Application.HRMRecruitingTable.__k_HRMRecruitingTableId);
                     // queryRun.get can return null for a data source that is not in this query. A
                     // null cursor stands in so that field reads below return empty defaults
                     // instead of failing.
@@ -217,21 +217,21 @@ namespace Dynamics.AX.Application.Forms
                         recruitingCommon.SetNullCursor();
                     }
 
-                    HRMRecruitingTable recruitingRecord;
+                    Dynamics.AX.Application.HRMRecruitingTable recruitingRecord;
                     // A plain Common means no concrete table buffer was returned. An empty buffer
                     // replaces it so the category tests see RecId 0.
                     if (recruitingCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        recruitingRecord = (HRMRecruitingTable)recruitingCommon.GetMapTable();
+                        recruitingRecord = (Dynamics.AX.Application.HRMRecruitingTable)recruitingCommon.GetMapTable();
                     }
                     else
                     {
-                        recruitingRecord = new HRMRecruitingTable();
+                        recruitingRecord = new Dynamics.AX.Application.HRMRecruitingTable();
                         recruitingRecord.SetNullCursor();
                     }
 
                     recruitingTable = recruitingRecord;
-                    if (bny.selection() ==
+                    if (CategoryComboBoxControl.selection() ==
                         ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department))
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common unitCommon =
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application.Forms
                                     "@MPL3093");
                         }
                     }
-                    else if (bny.selection() ==
+                    else if (CategoryComboBoxControl.selection() ==
                              ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager))
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common managerCommon =
@@ -313,24 +313,24 @@ namespace Dynamics.AX.Application.Forms
                                     "@MPL3093");
                         }
                     }
-                    else if (bny.selection() ==
+                    else if (CategoryComboBoxControl.selection() ==
                              ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job))
                     {
-                        Microsoft.Dynamics.Ax.Xpp.Common jobCommon = queryRun.get(HcmJob.__k_HcmJobId);
+                        Microsoft.Dynamics.Ax.Xpp.Common jobCommon = queryRun.get(Dynamics.AX.Application.HcmJob.__k_HcmJobId);
                         if (jobCommon == null)
                         {
                             jobCommon = new Microsoft.Dynamics.Ax.Xpp.Common();
                             jobCommon.SetNullCursor();
                         }
 
-                        HcmJob jobRecord;
+                        Dynamics.AX.Application.HcmJob jobRecord;
                         if (jobCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            jobRecord = (HcmJob)jobCommon.GetMapTable();
+                            jobRecord = (Dynamics.AX.Application.HcmJob)jobCommon.GetMapTable();
                         }
                         else
                         {
-                            jobRecord = new HcmJob();
+                            jobRecord = new Dynamics.AX.Application.HcmJob();
                             jobRecord.SetNullCursor();
                         }
 
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application.Forms
                                     "@MPL3093");
                         }
                     }
-                    else if (bny.selection() ==
+                    else if (CategoryComboBoxControl.selection() ==
                              ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter))
                     {
                         Microsoft.Dynamics.Ax.Xpp.Common recruiterCommon =
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application.Forms
                         chartTable.Category = dirPartyTable.Name != "" ? dirPartyTable.Name
                             : Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL8151");
                     }
-                    else if (bny.selection() ==
+                    else if (CategoryComboBoxControl.selection() ==
                              ((int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType))
                     {
                         // If Enum2Str gives an empty string for the stored value, the category
@@ -443,9 +443,9 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The stack counts nested calls for populateData. A push here must be matched by
                 // the pop in finally, even if duv throws.
-                callStack = this.boo("populateData");
+                callStack = this.getCallStackDepthCounter("populateData");
                 callStack.Push(0);
-                return RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.duv(this);
+                return RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.populateData(this);
             }
             finally
             {
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application.Forms
                 // tracking too early.
                 if (callStack.Count <= 0)
                 {
-                    this.bop("populateData");
+                    this.removeCallStackDepthCounter("populateData");
                 }
             }
         }

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         {
             XppPrePostArgs args = null!;
             Dynamics.AX.Application.RALRANORRecruitingRequest? staffingRequision = default;
-            HRMRecruitingTable? hrmRecruitingTable = default;
+            Dynamics.AX.Application.HRMRecruitingTable? hrmRecruitingTable = default;
             // Each project adds this value to the total and to at most one status column, so the
             // counts grow by this amount per project.
             int four = 1;
@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
                 RALRANORHiringSummaryWorkspaceChartDataTmp.DeleteAll();
                 RALRANORHiringSummaryWorkspaceChartDataTmp workspaceChartDataTmp = new RALRANORHiringSummaryWorkspaceChartDataTmp();
                 staffingRequision = new Dynamics.AX.Application.RALRANORRecruitingRequest();
-                hrmRecruitingTable = new HRMRecruitingTable();
+                hrmRecruitingTable = new Dynamics.AX.Application.HRMRecruitingTable();
                 string _logsStatusVal2 = PredefinedFunctions.GetNullString();
                 global::Dynamics.AX.Application.MPParameters parameters = global::Dynamics.AX.Application.MPParameters.find();
                 // Rows inserted through this buffer land in the form's temp table instance, so
@@ -54,18 +54,18 @@ namespace Dynamics.AX.Application.Forms
                 Map _hiringManagerCountMapTable_ProjectCount = new Map(Types.String, Types.Integer);
                 // Any other combination of selections matches neither branch, and the table stays
                 // empty after the clear above.
-                if (bnx.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsCount
-                    && (bny.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department
-                        || bny.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager
-                        || bny.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job
-                        || bny.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter
-                        || bny.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType))
+                if (ChartValuesControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsCount
+                    && (CategoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department
+                        || CategoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager
+                        || CategoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job
+                        || CategoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter
+                        || CategoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType))
                 {
                     // Grouping by department, manager, job, recruiter or type is filled by
                     // fillTmpTableDirect. The maps declared here are not used on that path.
                     fillTmpTableDirect(workspaceChartDataTmp);
                 }
-                else if (bnx.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsStatus)
+                else if (ChartValuesControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsStatus)
                 {
                     // These hold per-category counts for the four statuses, which go into
                     // RealValue2 to RealValue5 in this order: delayed, lost, fulfilled, offered.
@@ -78,14 +78,14 @@ namespace Dynamics.AX.Application.Forms
                     ChartPrevYear.visible(false);
                     ProjectStatusChart.visible(true);
                     ProjectStatusChartPrevYear.visible(true);
-                    if (bnz.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjFilterDate_Values.StartAndEndDate)
+                    if (FilterDateControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPRecruitProjFilterDate_Values.StartAndEndDate)
                     {
                         // The query reads across all companies. The join on DataAreaId below then
                         // keeps only rows whose company is listed in tmpCompanyFilter.
                         Microsoft.Dynamics.Ax.Xpp.Common.CrossCompany(null, 1);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)hrmRecruitingTable).Search(hrmRecruitingTable.__tablehandle());
                         Microsoft.Dynamics.Ax.Xpp.FieldList _logsStatusVal6 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                        int _logsStatusVal7 = HRMRecruitingTable.__k_hrmRecruitingId_ID;
+                        int _logsStatusVal7 = Dynamics.AX.Application.HRMRecruitingTable.__k_hrmRecruitingId_ID;
                         _logsStatusVal6.Add(_logsStatusVal7, 0);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)hrmRecruitingTable).AggregationList(_logsStatusVal6);
                         // Projects are selected by estimated start date within the from/to range,
@@ -93,10 +93,10 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
-                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, HRMRecruitingTable.__k_EstimatedStartDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(fromDateTime)), 21),
-                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, HRMRecruitingTable.__k_EstimatedStartDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(toDateTime)), 17),
+                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, Dynamics.AX.Application.HRMRecruitingTable.__k_EstimatedStartDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(fromDateTime)), 21),
+                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, Dynamics.AX.Application.HRMRecruitingTable.__k_EstimatedStartDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(toDateTime)), 17),
                                     13),
-                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, HRMRecruitingTable.__k_endDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(fromDateTime)), 21),
+                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, Dynamics.AX.Application.HRMRecruitingTable.__k_endDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(fromDateTime)), 21),
                                 13),
                             hrmRecruitingTable);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)tmpCompanyFilter).Join(0, hrmRecruitingTable, tmpCompanyFilter.__tablehandle());
@@ -183,15 +183,15 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.Common.CrossCompany(null, 1);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)hrmRecruitingTable).Search(hrmRecruitingTable.__tablehandle());
                         Microsoft.Dynamics.Ax.Xpp.FieldList _logsStatusVal12 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                        int _logsStatusVal13 = HRMRecruitingTable.__k_hrmRecruitingId_ID;
+                        int _logsStatusVal13 = Dynamics.AX.Application.HRMRecruitingTable.__k_hrmRecruitingId_ID;
                         _logsStatusVal12.Add(_logsStatusVal13, 0);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)hrmRecruitingTable).AggregationList(_logsStatusVal12);
                         // This branch uses the requisition approval date, bounded by the from and
                         // to dates, in place of the estimate dates.
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
-                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, HRMRecruitingTable.__k_RequisitionApprovalDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(fromDateTime)), 21),
-                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, HRMRecruitingTable.__k_RequisitionApprovalDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(toDateTime)), 17),
+                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, Dynamics.AX.Application.HRMRecruitingTable.__k_RequisitionApprovalDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(fromDateTime)), 21),
+                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hrmRecruitingTable, Dynamics.AX.Application.HRMRecruitingTable.__k_RequisitionApprovalDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DateTimeUtil.date(toDateTime)), 17),
                                 13),
                             hrmRecruitingTable);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)tmpCompanyFilter).Join(0, hrmRecruitingTable, tmpCompanyFilter.__tablehandle());
@@ -298,16 +298,16 @@ namespace Dynamics.AX.Application.Forms
                 {
                     // The stack counts nested calls for this method name. Each push is matched by
                     // the pop in finally, even when the chain throws.
-                    _logCoCParams = boo("populatePrevYearData");
+                    _logCoCParams = getCallStackDepthCounter("populatePrevYearData");
                     _logCoCParams.Push(0);
-                    ret = RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.duw(this);
+                    ret = RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.populatePrevYearData(this);
                 }
                 finally
                 {
                     _logCoCParams.Pop();
                     // bop runs only when the outermost call unwinds, which is when the count drops
                     // to zero.
-                    if (_logCoCParams.Count <= 0) bop("populatePrevYearData");
+                    if (_logCoCParams.Count <= 0) removeCallStackDepthCounter("populatePrevYearData");
                 }
             }
             else

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application.Forms
         /// </returns>
         public RALRANORHiringSummaryPrevYearChartDataTmp boh()
         {
-            HRMRecruitingTable recruiting = null;
+            Dynamics.AX.Application.HRMRecruitingTable recruiting = null;
 
             try
             {
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Forms
                 this.RALRANORHiringSummaryPrevYearChartDataTmp.DeleteAll();
 
                 RALRANORHiringSummaryPrevYearChartDataTmp chartData = new RALRANORHiringSummaryPrevYearChartDataTmp();
-                recruiting = new HRMRecruitingTable();
+                recruiting = new Dynamics.AX.Application.HRMRecruitingTable();
                 string recruitingRequestStatus = PredefinedFunctions.GetNullString();
 
                 // chartData shares the form's temp table instance, so every Insert below lands in
@@ -48,16 +48,16 @@ namespace Dynamics.AX.Application.Forms
 
                 // Count mode with a category filter is filled by fillPrevYearTmpTableDirect; any
                 // other filter in count mode falls through with the table left empty.
-                if (bnx.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsCount
-                    && (bny.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department
-                        || bny.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager
-                        || bny.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job
-                        || bny.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter
-                        || bny.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType))
+                if (ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsCount
+                    && (CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department
+                        || CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager
+                        || CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job
+                        || CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter
+                        || CategoryComboBoxControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType))
                 {
                     fillPrevYearTmpTableDirect(chartData);
                 }
-                else if (bnx.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsStatus)
+                else if (ChartValuesControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsStatus)
                 {
                     // map6 to map9 hold per-category totals for the four recognised statuses, in
                     // the order they are tested below.
@@ -78,22 +78,22 @@ namespace Dynamics.AX.Application.Forms
                     FieldList groupByFields = new FieldList();
                     // Grouping by recruiting id returns each project once even if the joined
                     // company filter holds several rows.
-                    groupByFields.Add(HRMRecruitingTable.__k_hrmRecruitingId_ID, 0);
+                    groupByFields.Add(Dynamics.AX.Application.HRMRecruitingTable.__k_hrmRecruitingId_ID, 0);
                     recruiting.AggregationList(groupByFields);
 
                     exprNode dateRange;
                     // Start and end date mode keeps projects with an estimated start inside the
                     // previous-year window and an end on or after its first day; the other mode
                     // uses the requisition approval date alone.
-                    if (bnz.selection() == (int)ExtensibleEnumValues.MPRecruitProjFilterDate_Values.StartAndEndDate)
+                    if (FilterDateControl.selection() == (int)ExtensibleEnumValues.MPRecruitProjFilterDate_Values.StartAndEndDate)
                     {
                         binNode startFrom = PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(recruiting, HRMRecruitingTable.__k_EstimatedStartDate_ID),
+                            PredefinedFunctions.newFieldExpr(recruiting, Dynamics.AX.Application.HRMRecruitingTable.__k_EstimatedStartDate_ID),
                             new valueNode(fromDatePrevYear), OperatorGreaterOrEqual);
                         binNode startRange = PredefinedFunctions.newBinNode(
                             startFrom,
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(recruiting, HRMRecruitingTable.__k_EstimatedStartDate_ID),
+                                PredefinedFunctions.newFieldExpr(recruiting, Dynamics.AX.Application.HRMRecruitingTable.__k_EstimatedStartDate_ID),
                                 new valueNode(toDatePrevYear), OperatorLessOrEqual),
                             OperatorAnd);
                         // Both comparisons are inclusive, so a project starting exactly on
@@ -101,19 +101,19 @@ namespace Dynamics.AX.Application.Forms
                         dateRange = PredefinedFunctions.newBinNode(
                             startRange,
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(recruiting, HRMRecruitingTable.__k_endDate_ID),
+                                PredefinedFunctions.newFieldExpr(recruiting, Dynamics.AX.Application.HRMRecruitingTable.__k_endDate_ID),
                                 new valueNode(fromDatePrevYear), OperatorGreaterOrEqual),
                             OperatorAnd);
                     }
                     else
                     {
                         binNode approvalFrom = PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(recruiting, HRMRecruitingTable.__k_RequisitionApprovalDate_ID),
+                            PredefinedFunctions.newFieldExpr(recruiting, Dynamics.AX.Application.HRMRecruitingTable.__k_RequisitionApprovalDate_ID),
                             new valueNode(fromDatePrevYear), OperatorGreaterOrEqual);
                         dateRange = PredefinedFunctions.newBinNode(
                             approvalFrom,
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(recruiting, HRMRecruitingTable.__k_RequisitionApprovalDate_ID),
+                                PredefinedFunctions.newFieldExpr(recruiting, Dynamics.AX.Application.HRMRecruitingTable.__k_RequisitionApprovalDate_ID),
                                 new valueNode(toDatePrevYear), OperatorLessOrEqual),
                             OperatorAnd);
                     }

@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 _callStackDepthCounter = this.getCallStackDepthCounter(_methodName);
                 _callStackDepthCounter.Push(0);
-                RALRANORHiringSummaryRecruitProjChartCoCHelper.initParmDefaultCallMethodList(this);
+                RALRANORHiringSummaryRecruitProjChartCoCHelper.initParmDefault(this);
             }
             finally
             {
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 _callStackDepthCounter = this.getCallStackDepthCounter(_methodName);
                 _callStackDepthCounter.Push(0);
-                return RALRANORHiringSummaryRecruitProjChartCoCHelper.packCallMethodList(this);
+                return RALRANORHiringSummaryRecruitProjChartCoCHelper.pack(this);
             }
             finally
             {
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 _callStackDepthCounter = this.getCallStackDepthCounter(_methodName);
                 _callStackDepthCounter.Push(0);
-                return RALRANORHiringSummaryRecruitProjChartCoCHelper.unpackCallMethodList(this
+                return RALRANORHiringSummaryRecruitProjChartCoCHelper.unpack(this
                     , _packed);
             }
             finally
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 _callStackDepthCounter = this.getCallStackDepthCounter(_methodName);
                 _callStackDepthCounter.Push(0);
-                RALRANORHiringSummaryRecruitProjChartCoCHelper.closeCallMethodList(this);
+                RALRANORHiringSummaryRecruitProjChartCoCHelper.close(this);
             }
             finally
             {
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 _callStackDepthCounter = this.getCallStackDepthCounter(_methodName);
                 _callStackDepthCounter.Push(0);
-                RALRANORHiringSummaryRecruitProjChartCoCHelper.initCallMethodList(this);
+                RALRANORHiringSummaryRecruitProjChartCoCHelper.init(this);
             }
             finally
             {
@@ -648,27 +648,27 @@ namespace Dynamics.AX.Application.Forms
         }
         private System.Collections.Generic.Stack<System.Int32> getCallStackDepthCounter(string _key)
         {
-            if (bnw == null)
+            if (cocProcessingStacks == null)
             {
-                bnw = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<System.Int32>>();
+                cocProcessingStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<System.Int32>>();
             }
 
             System.Collections.Generic.Stack<System.Int32> _stack;
-            if (bnw.TryGetValue(_key
+            if (cocProcessingStacks.TryGetValue(_key
                 , out _stack))
             {
                 return _stack;
             }
 
             _stack = new System.Collections.Generic.Stack<System.Int32>();
-            bnw.Add(_key
+            cocProcessingStacks.Add(_key
                 , _stack);
             return _stack;
         }
 
         private void removeCallStackDepthCounter(string _key)
         {
-            bnw.Remove(_key);
+            cocProcessingStacks.Remove(_key);
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
                 // Per-method position in the handler chain for this instance. The stack's top
                 // value is the index of the next handler to try. When it is null or empty, no
                 // chain walk is in progress and the original body runs directly.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("onFilterChanged");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("onFilterChanged");
                 // localstack and callstack refer to the same stack object, so the Pop and Push
                 // calls below change the position that later calls to getChainStack will see.
                 System.Collections.Generic.Stack<int> localstack = callstack;
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Reached when no chain is active, when the chain is exhausted, or when no
                 // registered type matches. In each case the unwrapped behaviour runs exactly once.
-                _instance.onFilterChangedOriginal();
+                _instance.internalOnFilterChanged();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same chain walk as onFilterChanged, keyed by the method name. Each method keeps
                 // its own position, so wrapping one method never moves another method's position.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("registerDatasourceOnQueryingEvent");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("registerDatasourceOnQueryingEvent");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && registerDatasourceOnQueryingEventList != null && localstack.Count != 0)
                 {
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                _instance.registerDatasourceOnQueryingEventOriginal();
+                _instance.internalRegisterDatasourceOnQueryingEvent();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application.Forms
                 // Same chain walk, but the string argument is passed through unchanged and the
                 // handler's return value becomes the result. A handler can therefore change the
                 // category returned to callers.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("getCategory");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("getCategory");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && getCategoryList != null && localstack.Count != 0)
                 {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Without a matching handler, the category comes only from the original
                 // implementation.
-                return _instance.getCategoryOriginal(_p1);
+                return _instance.internalGetCategory(_p1);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk as getCategory. The string argument and the returned status pass
                 // through the first matching handler.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("getRecruitmentProjectStatus");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("getRecruitmentProjectStatus");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && getRecruitmentProjectStatusList != null && localstack.Count != 0)
                 {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return _instance.getRecruitmentProjectStatusOriginal(_p1);
+                return _instance.internalGetRecruitmentProjectStatus(_p1);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk for filling the chart's temporary table. The table buffer is handed to
                 // the handler by reference, so rows it inserts are visible to the caller.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("fillTmpTableDirect");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("fillTmpTableDirect");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && fillTmpTableDirectList != null && localstack.Count != 0)
                 {
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                _instance.fillTmpTableDirectOriginal(_p1);
+                _instance.internalFillTmpTableDirect(_p1);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk for the previous-year table. Its position is kept separately from
                 // fillTmpTableDirect's, even when both run during one refresh.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("fillPrevYearTmpTableDirect");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("fillPrevYearTmpTableDirect");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && fillPrevYearTmpTableDirectList != null && localstack.Count != 0)
                 {
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                _instance.fillPrevYearTmpTableDirectOriginal(_p1);
+                _instance.fillPrevYearTmpTableDirectBase(_p1);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk. The returned table buffer is whatever the first matching handler
                 // returns.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("populateData");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("populateData");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && populateDataList != null && localstack.Count != 0)
                 {
@@ -331,14 +331,14 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return _instance.populateDataOriginal();
+                return _instance.bog();
             }
 
             [System.Diagnostics.DebuggerHidden]
             public static Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData(Dynamics.AX.Application.Forms.RALRANORHiringSummaryRecruitProjChart _instance)
             {
                 // Previous-year counterpart of populateData, with its own separate chain position.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("populatePrevYearData");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("populatePrevYearData");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && populatePrevYearDataList != null && localstack.Count != 0)
                 {
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return _instance.populatePrevYearDataOriginal();
+                return _instance.boh();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk. The returned company id comes from the first matching handler, or
                 // from the original when no handler matches.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("lastValueDataAreaId");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("lastValueDataAreaId");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && lastValueDataAreaIdList != null && localstack.Count != 0)
                 {
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return _instance.lastValueDataAreaIdOriginal();
+                return _instance.lastValueDataAreaId();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk for setting default parameters. The chain decides whether the original
                 // defaults are applied.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("initParmDefault");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("initParmDefault");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && initParmDefaultList != null && localstack.Count != 0)
                 {
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                _instance.initParmDefaultOriginal();
+                _instance.initParmDefaultXppPrePost();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk. The handler's container becomes the saved usage state. If handlers
                 // extend the stored values, pack and unpack must agree on the layout.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("pack");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("pack");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && packList != null && localstack.Count != 0)
                 {
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return _instance.packOriginal();
+                return _instance.packXppPrePost();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk. The packed container is passed through unchanged, and the returned
                 // bool reports whether it was accepted.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("unpack");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("unpack");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && unpackList != null && localstack.Count != 0)
                 {
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                return _instance.unpackOriginal(_p1);
+                return _instance.unpackXppPrePost(_p1);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk for close. If a handler does not continue the chain, the original
                 // close is not reached.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("close");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("close");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && closeList != null && localstack.Count != 0)
                 {
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                _instance.closeOriginal();
+                _instance.closeXppPrePost();
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Same walk for init. The original init runs only at the end of the chain or when
                 // no handler matches.
-                System.Collections.Generic.Stack<int> callstack = _instance.getChainStack("init");
+                System.Collections.Generic.Stack<int> callstack = _instance.getCallStackDepthCounter("init");
                 System.Collections.Generic.Stack<int> localstack = callstack;
                 if (callstack != null && initList != null && localstack.Count != 0)
                 {
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                 }
-                _instance.initOriginal();
+                _instance.initXppPrePost();
             }
 
         } //RALRANORHiringSummaryRecruitProjChartCoCHelper
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application.Forms
                 // Store the choice before refreshing, because the refresh reads the stored value
                 // rather than the control. The selection index is cast to the enum, so the list
                 // order must follow the enum values.
-                form.chartFilterValue = (MPRecruitProjChartValues)form.chartValuesControl.selection();
+                form.chartFilterValue = (MPRecruitProjChartValues)form.ChartValuesControl.selection();
                 // Calls through the form method, so any onFilterChanged wrappers take part in the
                 // refresh.
                 element.onFilterChanged();
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application.Forms
                 int ret = base.selectionChange();
                 // The value is stored before onFilterChanged so the refreshed chart uses the new
                 // category. The items must follow the enum order.
-                form.categoryFilterValue = (MPRecruitProjChartFilters)form.categoryComboBoxControl.selection();
+                form.categoryFilterValue = (MPRecruitProjChartFilters)form.CategoryComboBoxControl.selection();
                 element.onFilterChanged();
                 return ret;
             }
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application.Forms
                 int ret = base.selectionChange();
                 // The value is stored before the refresh so the refresh uses the new range. The
                 // selection index maps directly to the enum value.
-                form.recruitProjFilterDate = (MPRecruitProjFilterDate)form.filterDateControl.selection();
+                form.recruitProjFilterDate = (MPRecruitProjFilterDate)form.FilterDateControl.selection();
                 element.onFilterChanged();
                 return ret;
             }

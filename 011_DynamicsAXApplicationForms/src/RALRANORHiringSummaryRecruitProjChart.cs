@@ -133,17 +133,17 @@ namespace Dynamics.AX.Application.Forms
       }
       else
       {
-        Stack<int> stackBottom = this.BeginCoCPostListProcessing(nameof (onFilterChanged));
+        Stack<int> stackBottom = this.getCallStackDepthCounter(nameof (onFilterChanged));
         try
         {
           stackBottom.Push(0);
-          RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.dup(this);
+          RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.onFilterChanged(this);
         }
         finally
         {
           stackBottom.Pop();
           if (stackBottom.Count <= 0)
-            this.EndCoCProcessing(nameof (onFilterChanged));
+            this.removeCallStackDepthCounter(nameof (onFilterChanged));
         }
       }
     }
@@ -202,17 +202,17 @@ namespace Dynamics.AX.Application.Forms
       }
       else
       {
-        Stack<int> stackBottom = this.BeginCoCPostListProcessing(nameof (registerDatasourceOnQueryingEvent));
+        Stack<int> stackBottom = this.getCallStackDepthCounter(nameof (registerDatasourceOnQueryingEvent));
         try
         {
           stackBottom.Push(0);
-          RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.duq(this);
+          RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.registerDatasourceOnQueryingEvent(this);
         }
         finally
         {
           stackBottom.Pop();
           if (stackBottom.Count <= 0)
-            this.EndCoCProcessing(nameof (registerDatasourceOnQueryingEvent));
+            this.removeCallStackDepthCounter(nameof (registerDatasourceOnQueryingEvent));
         }
       }
     }
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application.Forms
         ListEnumerator enumerator = yAxes.getEnumerator();
         enumerator.Movenext();
         SysChartYAxis current = (SysChartYAxis) enumerator.Current();
-        if (this.ChartValueFilterControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsCount)
+        if (this.ChartValuesControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartValues_Values.ProjectsCount)
           current.parmTitle(LabelHelper.GetLabel("MPL", "@MPL8159"));
         else
           current.parmTitle(LabelHelper.GetLabel("MPL", "@MPL8160"));
@@ -276,17 +276,17 @@ namespace Dynamics.AX.Application.Forms
     {
       if (RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.getCategoryList.Count <= 0)
         return this.internalGetCategory(_hrmRecruitingId);
-      Stack<int> stackBottom = this.BeginCoCPostListProcessing(nameof (getCategory));
+      Stack<int> stackBottom = this.getCallStackDepthCounter(nameof (getCategory));
       try
       {
         stackBottom.Push(0);
-        return RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.dur(this, _hrmRecruitingId);
+        return RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.getCategory(this, _hrmRecruitingId);
       }
       finally
       {
         stackBottom.Pop();
         if (stackBottom.Count <= 0)
-          this.EndCoCProcessing(nameof (getCategory));
+          this.removeCallStackDepthCounter(nameof (getCategory));
       }
     }
 
@@ -310,14 +310,14 @@ namespace Dynamics.AX.Application.Forms
             _hrmRecruitingId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_hrmRecruitingId"));
           }
         }
-        HcmJob hcmJob = new HcmJob();
-        HRMRecruitingTable hrmRecruitingTable = new HRMRecruitingTable();
+        Dynamics.AX.Application.HcmJob hcmJob = new Dynamics.AX.Application.HcmJob();
+        Dynamics.AX.Application.HRMRecruitingTable hrmRecruitingTable = new Dynamics.AX.Application.HRMRecruitingTable();
         OMOperatingUnit omOperatingUnit = new OMOperatingUnit();
         dirPartyTable = new DirPartyTable();
-        HcmWorker hcmWorker = new HcmWorker();
+        Dynamics.AX.Application.HcmWorker hcmWorker = new Dynamics.AX.Application.HcmWorker();
         _hrmRecruitingId = EdtHelper.GetEdtStringTruncated(_hrmRecruitingId, "HrmRecruitingId");
-        hrmRecruitingTable = HRMRecruitingTable.find(_hrmRecruitingId, false);
-        if (this.CategoryFilterControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department)
+        hrmRecruitingTable = Dynamics.AX.Application.HRMRecruitingTable.find(_hrmRecruitingId, false);
+        if (this.CategoryComboBoxControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Department)
         {
           omOperatingUnit = OMOperatingUnit.find(hrmRecruitingTable.Department, ExtensibleEnumValues.OMOperatingUnitType_Values.OMDepartment, false);
           if (!string.IsNullOrEmpty(((DirPartyTable) omOperatingUnit).Name))
@@ -325,31 +325,31 @@ namespace Dynamics.AX.Application.Forms
           else
             str = LabelHelper.GetLabel("MPL", "@MPL3077");
         }
-        else if (this.CategoryFilterControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager)
+        else if (this.CategoryComboBoxControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.HiringManager)
         {
-          hcmWorker = HcmWorker.find(hrmRecruitingTable.HiringManager);
+          hcmWorker = Dynamics.AX.Application.HcmWorker.find(hrmRecruitingTable.HiringManager);
           if (TrueFalseHelper.TrueFalse((Common) hcmWorker))
             str = hcmWorker.name();
           else
             str = LabelHelper.GetLabel("MPL", "@MPL8149");
         }
-        else if (this.CategoryFilterControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job)
+        else if (this.CategoryComboBoxControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Job)
         {
-          hcmJob = HcmJob.find(hrmRecruitingTable.Job, false);
+          hcmJob = Dynamics.AX.Application.HcmJob.find(hrmRecruitingTable.Job, false);
           if (TrueFalseHelper.TrueFalse((Common) hcmJob))
             str = hcmJob.JobId;
           else
             str = LabelHelper.GetLabel("MPL", "@MPL8150");
         }
-        else if (this.CategoryFilterControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter)
+        else if (this.CategoryComboBoxControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.Recruiter)
         {
-          hcmWorker = HcmWorker.find(hrmRecruitingTable.Recruiter);
+          hcmWorker = Dynamics.AX.Application.HcmWorker.find(hrmRecruitingTable.Recruiter);
           if (TrueFalseHelper.TrueFalse((Common) hcmWorker))
             str = hcmWorker.name();
           else
             str = LabelHelper.GetLabel("MPL", "@MPL8151");
         }
-        else if (this.CategoryFilterControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType)
+        else if (this.CategoryComboBoxControl.selection() == (int) ExtensibleEnumValues.MPRecruitProjChartFilters_Values.RecruitmentType)
         {
           if (TrueFalseHelper.TrueFalse((Common) hrmRecruitingTable))
             str = PredefinedFunctions.Enum2Str((object) (MeltaVexType) ((Common) hrmRecruitingTable).getFieldValue("MPRecruitmentType"));
@@ -384,17 +384,17 @@ namespace Dynamics.AX.Application.Forms
     {
       if (RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.getRecruitmentProjectStatusList.Count <= 0)
         return this.internalGetRecruitmentProjectStatus(_hrmRecruitingId);
-      Stack<int> stackBottom = this.BeginCoCPostListProcessing(nameof (getRecruitmentProjectStatus));
+      Stack<int> stackBottom = this.getCallStackDepthCounter(nameof (getRecruitmentProjectStatus));
       try
       {
         stackBottom.Push(0);
-        return RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.dus(this, _hrmRecruitingId);
+        return RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.getRecruitmentProjectStatus(this, _hrmRecruitingId);
       }
       finally
       {
         stackBottom.Pop();
         if (stackBottom.Count <= 0)
-          this.EndCoCProcessing(nameof (getRecruitmentProjectStatus));
+          this.removeCallStackDepthCounter(nameof (getRecruitmentProjectStatus));
       }
     }
 
@@ -417,9 +417,9 @@ namespace Dynamics.AX.Application.Forms
             _hrmRecruitingId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_hrmRecruitingId"));
           }
         }
-        HRMRecruitingTable hrmRecruitingTable = new HRMRecruitingTable();
+        Dynamics.AX.Application.HRMRecruitingTable hrmRecruitingTable = new Dynamics.AX.Application.HRMRecruitingTable();
         _hrmRecruitingId = EdtHelper.GetEdtStringTruncated(_hrmRecruitingId, "HrmRecruitingId");
-        hrmRecruitingTable = HRMRecruitingTable.find(_hrmRecruitingId, false);
+        hrmRecruitingTable = Dynamics.AX.Application.HRMRecruitingTable.find(_hrmRecruitingId, false);
         if (hrmRecruitingTable.status == HrmRecruitingStatus.Canceled)
           str = PredefinedFunctions.Enum2Str((object) hrmRecruitingTable.status);
         else if (hrmRecruitingTable.status == HrmRecruitingStatus.Closed)
@@ -457,17 +457,17 @@ namespace Dynamics.AX.Application.Forms
       }
       else
       {
-        Stack<int> stackBottom = this.BeginCoCPostListProcessing(nameof (fillTmpTableDirect));
+        Stack<int> stackBottom = this.getCallStackDepthCounter(nameof (fillTmpTableDirect));
         try
         {
           stackBottom.Push(0);
-          RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.dut(this, chartTable);
+          RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.fillTmpTableDirect(this, chartTable);
         }
         finally
         {
           stackBottom.Pop();
           if (stackBottom.Count <= 0)
-            this.EndCoCProcessing(nameof (fillTmpTableDirect));
+            this.removeCallStackDepthCounter(nameof (fillTmpTableDirect));
         }
       }
     }

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Forms
 			// early.
 			if (RALRANORRecruitingRequestCoCHelper.parmApplicantOnBoardChecklistMultiselCtrlList.Count > 0)
 			{
-				Stack<int> recursionStack = enterRecursion("parmApplicantOnBoardChecklistMultiselCtrl");
+				Stack<int> recursionStack = getQueryStack("parmApplicantOnBoardChecklistMultiselCtrl");
 				try
 				{
 					// The push and the pop in finally stay paired even when the extension throws,
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
 					recursionStack.Pop();
 					if (recursionStack.Count <= 0)
 					{
-						clearRecursionProtection("parmApplicantOnBoardChecklistMultiselCtrl");
+						removeQueryStack("parmApplicantOnBoardChecklistMultiselCtrl");
 					}
 				}
 			}
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 			if (RALRANORRecruitingRequestCoCHelper.parmNationalityMultiselCtrlList.Count > 0)
 			{
-				Stack<int> recursionStack = enterRecursion("parmNationalityMultiselCtrl");
+				Stack<int> recursionStack = getQueryStack("parmNationalityMultiselCtrl");
 				try
 				{
 					recursionStack.Push(0);
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application.Forms
 					recursionStack.Pop();
 					if (recursionStack.Count <= 0)
 					{
-						clearRecursionProtection("parmNationalityMultiselCtrl");
+						removeQueryStack("parmNationalityMultiselCtrl");
 					}
 				}
 			}
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (RALRANORRecruitingRequestCoCHelper.configureForManagerSelfServiceList.Count > 0)
 			{
-				Stack<int> recursionStack = enterRecursion("configureForManagerSelfService");
+				Stack<int> recursionStack = getQueryStack("configureForManagerSelfService");
 				try
 				{
 					recursionStack.Push(0);
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
 					recursionStack.Pop();
 					if (recursionStack.Count <= 0)
 					{
-						clearRecursionProtection("configureForManagerSelfService");
+						removeQueryStack("configureForManagerSelfService");
 					}
 				}
 			}
@@ -259,17 +259,17 @@ namespace Dynamics.AX.Application.Forms
 				// The title prefers "id : description", for example "R-1 : Driver"; with only one
 				// of the two set it shows that one, and with neither it keeps the title already
 				// held.
-				if (!string.IsNullOrEmpty(ralranorRecruitingRequest.hrmRecruitingId))
+				if (!string.IsNullOrEmpty(RALRANORRecruitingRequestRecord.hrmRecruitingId))
 				{
-					pageTitleString = ralranorRecruitingRequest.hrmRecruitingId;
-					if (!string.IsNullOrEmpty(ralranorRecruitingRequest.description))
+					pageTitleString = RALRANORRecruitingRequestRecord.hrmRecruitingId;
+					if (!string.IsNullOrEmpty(RALRANORRecruitingRequestRecord.description))
 					{
-						pageTitleString = pageTitleString + " : " + ralranorRecruitingRequest.description;
+						pageTitleString = pageTitleString + " : " + RALRANORRecruitingRequestRecord.description;
 					}
 				}
-				else if (!string.IsNullOrEmpty(ralranorRecruitingRequest.description))
+				else if (!string.IsNullOrEmpty(RALRANORRecruitingRequestRecord.description))
 				{
-					pageTitleString = ralranorRecruitingRequest.description;
+					pageTitleString = RALRANORRecruitingRequestRecord.description;
 				}
 				// The header is set on every call, even when neither field is filled.
 				HeaderTitle.text(pageTitleString);
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (RALRANORRecruitingRequestCoCHelper.PositionIds_createContainersList.Count > 0)
 			{
-				Stack<int> recursionStack = enterRecursion("PositionIds_createContainers");
+				Stack<int> recursionStack = getQueryStack("PositionIds_createContainers");
 				try
 				{
 					recursionStack.Push(0);
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
 					recursionStack.Pop();
 					if (recursionStack.Count <= 0)
 					{
-						clearRecursionProtection("PositionIds_createContainers");
+						removeQueryStack("PositionIds_createContainers");
 					}
 				}
 			}
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
 				long positionRecId = 0L;
 				// PositionIds holds position ids joined by ";", for example "P1;P2" gives the list
 				// P1, P2; an empty field yields no entries and both containers stay empty.
-				list = Global.strSplit(ralranorRecruitingRequest.PositionIds, ";");
+				list = Global.strSplit(RALRANORRecruitingRequestRecord.PositionIds, ";");
 				listIterator = new ListIterator(list);
 				while (true)
 				{
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (RALRANORRecruitingRequestCoCHelper.updatePositionIdsCtrlList.Count > 0)
 			{
-				Stack<int> recursionStack = enterRecursion("updatePositionIdsCtrl");
+				Stack<int> recursionStack = getQueryStack("updatePositionIdsCtrl");
 				try
 				{
 					recursionStack.Push(0);
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application.Forms
 					recursionStack.Pop();
 					if (recursionStack.Count <= 0)
 					{
-						clearRecursionProtection("updatePositionIdsCtrl");
+						removeQueryStack("updatePositionIdsCtrl");
 					}
 				}
 			}
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application.Forms
 				object[] positionContainers = ContainerHelper.connull;
 				// The plain text control is set first so it shows the raw stored string alongside
 				// the picker.
-				PositionIds.text(ralranorRecruitingRequest.PositionIds);
+				MsCtrlMultiLookupPositionIdsControl.text(RALRANORRecruitingRequestRecord.PositionIds);
 				positionContainers = ContainerHelper.connull;
 				// The containers are rebuilt from the saved field each time, so the multi-select
 				// control mirrors PositionIds rather than keeping earlier picks.
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (RALRANORRecruitingRequestCoCHelper.getPositionIdLookupQueryList.Count > 0)
 			{
-				Stack<int> recursionStack = enterRecursion("getPositionIdLookupQuery");
+				Stack<int> recursionStack = getQueryStack("getPositionIdLookupQuery");
 				try
 				{
 					recursionStack.Push(0);
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application.Forms
 					recursionStack.Pop();
 					if (recursionStack.Count <= 0)
 					{
-						clearRecursionProtection("getPositionIdLookupQuery");
+						removeQueryStack("getPositionIdLookupQuery");
 					}
 				}
 			}
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application.Forms
 				// For a new hire the assignment join becomes a not-exists join, so only positions
 				// with no worker assignment are offered; any other hiring type needs an assigned
 				// worker through an inner join.
-				if (ralranorRecruitingRequest.MPHiringType == Dynamics.AX.Application.ExtensibleEnumValues.MPHiringType_Values.New)
+				if (RALRANORRecruitingRequestRecord.MPHiringType == Dynamics.AX.Application.ExtensibleEnumValues.MPHiringType_Values.New)
 				{
 					queryBuildDataSource.joinMode(JoinMode.NoExistsJoin);
 				}
@@ -510,9 +510,9 @@ namespace Dynamics.AX.Application.Forms
 				}
 				// The worker join hangs off the assignment source, so for a new hire it adds no
 				// rows, since no assignment row is present.
-				queryBuildDataSource = queryBuildDataSource.addDataSource(HcmWorker.__k_HcmWorkerId);
+				queryBuildDataSource = queryBuildDataSource.addDataSource(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
 				queryBuildDataSource.addLink(HcmPositionWorkerAssignment.__k_Worker_ID, 65534);
-				queryBuildDataSource.addSelectionField(HcmWorker.__k_PersonnelNumber_ID);
+				queryBuildDataSource.addSelectionField(Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID);
 				queryBuildDataSource.joinMode(JoinMode.InnerJoin);
 				Query result = query;
 				if (RALRANORRecruitingRequest.cgk != null)
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (RALRANORRecruitingRequestCoCHelper.updateRequestStatusList.Count > 0)
 			{
-				Stack<int> recursionStack = enterRecursion("updateRequestStatus");
+				Stack<int> recursionStack = getQueryStack("updateRequestStatus");
 				try
 				{
 					recursionStack.Push(0);
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application.Forms
 					recursionStack.Pop();
 					if (recursionStack.Count <= 0)
 					{
-						clearRecursionProtection("updateRequestStatus");
+						removeQueryStack("updateRequestStatus");
 					}
 				}
 			}
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				// The request is found by its recruiting id and selected for update, so the later
 				// doUpdate works on this buffer rather than on the form's copy.
-				Dynamics.AX.Application.RALRANORRecruitingRequest recruitingRequest = Dynamics.AX.Application.RALRANORRecruitingRequest.find(ralranorRecruitingRequest.hrmRecruitingId, true);
+				Dynamics.AX.Application.RALRANORRecruitingRequest recruitingRequest = Dynamics.AX.Application.RALRANORRecruitingRequest.find(RALRANORRecruitingRequestRecord.hrmRecruitingId, true);
 				// The confirmation is asked after the record is loaded for update, and answering
 				// anything but Yes leaves the stored status untouched, though the data source
 				// below is still re-read.

@@ -28,9 +28,9 @@ public partial class RALRANORRecruitingRequest : FormRun
 {
     private FormDataSource_RALRANORRecruitingRequest RALRANORRecruitingRequest_ds;
 
-    private FormDataSource_RALRANORRecruitingRequestPositions RALRANORRecruitingRequestPositions_ds;
+    private RequestPositionsDataSource RALRANORRecruitingRequestPositions_ds;
 
-    private FormDataSource_MPWFPendingNameTmp MPWFPendingNameTmp_ds;
+    private MPWFPendingNameTmpDataSource MPWFPendingNameTmp_ds;
 
     private CovertToProject CovertToProjectControl;
 
@@ -57,9 +57,9 @@ public partial class RALRANORRecruitingRequest : FormRun
 			publisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:RALRANORRecruitingRequest.__InitMember", 1, "Brivanor");
 			var _RALRANORRecruitingRequest_ds = (FormDataSource_RALRANORRecruitingRequest)dataSource("RALRANORRecruitingRequest");
 			RALRANORRecruitingRequest_ds = _RALRANORRecruitingRequest_ds;
-			var _RALRANORRecruitingRequestPositions_ds = (FormDataSource_RALRANORRecruitingRequestPositions)dataSource("RALRANORRecruitingRequestPositions");
+			var _RALRANORRecruitingRequestPositions_ds = (RequestPositionsDataSource)dataSource("RALRANORRecruitingRequestPositions");
 			RALRANORRecruitingRequestPositions_ds = _RALRANORRecruitingRequestPositions_ds;
-			var _MPWFPendingNameTmp_ds = (FormDataSource_MPWFPendingNameTmp)dataSource("MPWFPendingNameTmp");
+			var _MPWFPendingNameTmp_ds = (MPWFPendingNameTmpDataSource)dataSource("MPWFPendingNameTmp");
 			MPWFPendingNameTmp_ds = _MPWFPendingNameTmp_ds;
 			int id;
 			id= controlId("ActionPaneHeader");

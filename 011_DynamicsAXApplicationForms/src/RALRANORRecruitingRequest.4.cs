@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class RALRANORRecruitingRequest : FormRun
     {
-        private partial class qy : FormDataSource
+        private partial class FormDataSource_RALRANORRecruitingRequest : FormDataSource
         {
             public override void __ne9ed593313e624c6591ffeba()
             {
@@ -171,11 +171,11 @@ namespace Dynamics.AX.Application.Forms
                     // The base initValue runs before the dates and department are set, so the
                     // values set here replace anything the base call assigns to those fields.
                     base.initValue();
-                    form.ehf.startDate = DateTimeUtil.getSystemDate(DateTimeUtil.getUserPreferredTimeZone());
+                    form.RALRANORRecruitingRequestRecord.startDate = DateTimeUtil.getSystemDate(DateTimeUtil.getUserPreferredTimeZone());
                     // Final and end dates start at the maximum date, meaning a new request has no
                     // end until one is entered.
-                    form.ehf.finalDate = Global.dateMax();
-                    form.ehf.endDate = Global.dateMax();
+                    form.RALRANORRecruitingRequestRecord.finalDate = Global.dateMax();
+                    form.RALRANORRecruitingRequestRecord.endDate = Global.dateMax();
                     long workerID = HcmWorkerLookup.currentWorker();
                     // The valid time state is set to now so that position assignments and
                     // durations are read as they stand at this moment, not as they stood on other
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application.Forms
                     // initValue put there.
                     if (TrueFalseHelper.TrueFalse((long)hcmPositionDetail.getFieldValue("Department")))
                     {
-                        form.ehf.Department = (long)hcmPositionDetail.getFieldValue("Department");
+                        form.RALRANORRecruitingRequestRecord.Department = (long)hcmPositionDetail.getFieldValue("Department");
                     }
                     if (!string.IsNullOrEmpty(element.args().parm()))
                     {
@@ -221,21 +221,21 @@ namespace Dynamics.AX.Application.Forms
                         // "5637144576,5637144577" keeps department 5637144577 and clears any
                         // other. The test is a plain substring scan, so a shorter number found
                         // inside a longer one also counts as a match.
-                        if (PredefinedFunctions.StrScan(parm, PredefinedFunctions.ObjectToString(form.ehf.Department), 1, PredefinedFunctions.Strlen(parm)) == 0)
+                        if (PredefinedFunctions.StrScan(parm, PredefinedFunctions.ObjectToString(form.RALRANORRecruitingRequestRecord.Department), 1, PredefinedFunctions.Strlen(parm)) == 0)
                         {
-                            form.ehf.Department = 0;
+                            form.RALRANORRecruitingRequestRecord.Department = 0;
                         }
                     }
                     // Domestic requests take the nationality from the local citizenship country in
                     // the parameters, while non-domestic and bilateral requests start with an
                     // empty nationality. Any other nationality type leaves the field unchanged.
-                    if (form.ehf.RALRANORNationalityType == RALRANORNationalityType.Domestic)
+                    if (form.RALRANORRecruitingRequestRecord.RALRANORNationalityType == Dynamics.AX.Application.RALRANORNationalityType.Domestic)
                     {
-                        form.ehf.Nationality = EdtHelper.GetEdtStringTruncated(LogisticsAddressCountryRegion.find(global::Dynamics.AX.Application.MPParameters.find().LocalCitizenship).CountryRegionId, "Name");
+                        form.RALRANORRecruitingRequestRecord.Nationality = EdtHelper.GetEdtStringTruncated(LogisticsAddressCountryRegion.find(global::Dynamics.AX.Application.MPParameters.find().LocalCitizenship).CountryRegionId, "Name");
                     }
-                    else if (form.ehf.RALRANORNationalityType == RALRANORNationalityType.NonDomestic || form.ehf.RALRANORNationalityType == RALRANORNationalityType.BiLateral)
+                    else if (form.RALRANORRecruitingRequestRecord.RALRANORNationalityType == Dynamics.AX.Application.RALRANORNationalityType.NonDomestic || form.RALRANORRecruitingRequestRecord.RALRANORNationalityType == Dynamics.AX.Application.RALRANORNationalityType.BiLateral)
                     {
-                        form.ehf.Nationality = EdtHelper.GetEdtStringTruncated("", "Name");
+                        form.RALRANORRecruitingRequestRecord.Nationality = EdtHelper.GetEdtStringTruncated("", "Name");
                     }
                 }
                 finally
@@ -276,34 +276,34 @@ namespace Dynamics.AX.Application.Forms
                     activeResult = base.active();
                     // The status control is editable only in the Members and
                     // WithdrawApprovalInitiated workflow states.
-                    form.RequestStatus.enabled(form.ehf.WorkflowState == MPWorkflowState.Members || form.ehf.WorkflowState == MPWorkflowState.WithdrawApprovalInitiated);
+                    form.RequestStatus.enabled(form.RALRANORRecruitingRequestRecord.WorkflowState == MPWorkflowState.Members || form.RALRANORRecruitingRequestRecord.WorkflowState == MPWorkflowState.WithdrawApprovalInitiated);
                     element.determinePageTitle();
-                    bool allowedit = form.ehf.canedit();
+                    bool allowedit = form.RALRANORRecruitingRequestRecord.canedit();
                     // Position lines can be created only after the request has a RecId, that is,
                     // after the header has been saved at least once.
-                    form.RALRANORRecruitingRequestPositions_ds.allowCreate(CastHelper.ToBoolean(form.ehf.RecId));
+                    form.RALRANORRecruitingRequestPositions_ds.allowCreate(CastHelper.ToBoolean(form.RALRANORRecruitingRequestRecord.RecId));
                     form.RALRANORRecruitingRequest_ds.allowEdit(allowedit);
                     form.PositionLinesActionPane.allowEdit(allowedit);
                     form.RALRANORRecruitingRequestPositions_ds.allowEdit(allowedit);
                     form.RALRANORRecruitingRequestPositions_ds.allowDelete(allowedit);
                     // Deleting the header follows canDelete, which is separate from the edit
                     // permission that governs the header fields and the position lines.
-                    form.RALRANORRecruitingRequest_ds.allowDelete(form.ehf.canDelete());
+                    form.RALRANORRecruitingRequest_ds.allowDelete(form.RALRANORRecruitingRequestRecord.canDelete());
                     // The replaced worker field is shown only for replacement hiring.
-                    form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_ReplacedWorker_ID).visible(form.ehf.MPHiringType == Dynamics.AX.Application.ExtensibleEnumValues.MPHiringType_Values.Replacement);
-                    form.cgr.text(form.ehf.ProposedTitle);
+                    form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_ReplacedWorker_ID).visible(form.RALRANORRecruitingRequestRecord.MPHiringType == Dynamics.AX.Application.ExtensibleEnumValues.MPHiringType_Values.Replacement);
+                    form.MPRecruitingRequest_ProposedTitleControl.text(form.RALRANORRecruitingRequestRecord.ProposedTitle);
                     // The proposed title stays editable outside normal edit rights only at the
                     // workflow step named in the parameters, and only for the user the workflow
                     // item is assigned to.
-                    form.cgr.allowEdit(allowedit || (EqualHelper.Equal((string)form.hrmParam.getFieldValue("MPProposedPositionTitleModifyStepName"), form.ehf.getCurrentWorkflowStepName()) && form.ehf.isWorkflowItemAssignedToCurrentUser()));
+                    form.MPRecruitingRequest_ProposedTitleControl.allowEdit(allowedit || (EqualHelper.Equal((string)form.hrmParam.getFieldValue("MPProposedPositionTitleModifyStepName"), form.RALRANORRecruitingRequestRecord.getCurrentWorkflowStepName()) && form.RALRANORRecruitingRequestRecord.isWorkflowItemAssignedToCurrentUser()));
                     // The hiring manager, recruiter and alternate contact controls are opened the
                     // same way, but for the recruitment team step named in the parameters.
-                    form.cgs.allowEdit(allowedit || (EqualHelper.Equal((string)form.hrmParam.getFieldValue("MPRecruitmentTeamStep"), form.ehf.getCurrentWorkflowStepName()) && form.ehf.isWorkflowItemAssignedToCurrentUser()));
-                    form.cgs.value(form.ehf.HiringManager);
-                    form.cgt.allowEdit(allowedit || (EqualHelper.Equal((string)form.hrmParam.getFieldValue("MPRecruitmentTeamStep"), form.ehf.getCurrentWorkflowStepName()) && form.ehf.isWorkflowItemAssignedToCurrentUser()));
-                    form.cgt.value(form.ehf.Recruiter);
-                    form.cgu.allowEdit(allowedit || (EqualHelper.Equal((string)form.hrmParam.getFieldValue("MPRecruitmentTeamStep"), form.ehf.getCurrentWorkflowStepName()) && form.ehf.isWorkflowItemAssignedToCurrentUser()));
-                    form.cgu.value(form.ehf.AlternateWorkerContact);
+                    form.HiringTeam_HiringManagerControl.allowEdit(allowedit || (EqualHelper.Equal((string)form.hrmParam.getFieldValue("MPRecruitmentTeamStep"), form.RALRANORRecruitingRequestRecord.getCurrentWorkflowStepName()) && form.RALRANORRecruitingRequestRecord.isWorkflowItemAssignedToCurrentUser()));
+                    form.HiringTeam_HiringManagerControl.value(form.RALRANORRecruitingRequestRecord.HiringManager);
+                    form.HiringTeam_RecruiterControl.allowEdit(allowedit || (EqualHelper.Equal((string)form.hrmParam.getFieldValue("MPRecruitmentTeamStep"), form.RALRANORRecruitingRequestRecord.getCurrentWorkflowStepName()) && form.RALRANORRecruitingRequestRecord.isWorkflowItemAssignedToCurrentUser()));
+                    form.HiringTeam_RecruiterControl.value(form.RALRANORRecruitingRequestRecord.Recruiter);
+                    form.HiringTeam_AlternativeContactControl.allowEdit(allowedit || (EqualHelper.Equal((string)form.hrmParam.getFieldValue("MPRecruitmentTeamStep"), form.RALRANORRecruitingRequestRecord.getCurrentWorkflowStepName()) && form.RALRANORRecruitingRequestRecord.isWorkflowItemAssignedToCurrentUser()));
+                    form.HiringTeam_AlternativeContactControl.value(form.RALRANORRecruitingRequestRecord.AlternateWorkerContact);
                     form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_CalendarId_ID).visible(CastHelper.ToBoolean((int)(NoYes)form.hrmParam.getFieldValue("MPShowCalender")));
                     form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_MPEmployeeOnBoardingChecklists_ID).visible(CastHelper.ToBoolean((int)(NoYes)form.hrmParam.getFieldValue("MPShowEmployeeOnBoarding")));
                     form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_MPApplicantOnBoardingChecklists_ID).visible(CastHelper.ToBoolean((int)(NoYes)form.hrmParam.getFieldValue("MPShowApplicantOnBoardInRecruitReq")));
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application.Forms
                     // Nationality is shown only when the nationality feature is on, and it stays
                     // hidden for non-domestic requests, which matches the empty value that
                     // initValue gives them.
-                    form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_Nationality_ID).visible((NoYes)form.hrmParam.getFieldValue("RALRANORNationalityFeature") == NoYes.Yes && form.ehf.RALRANORNationalityType != RALRANORNationalityType.NonDomestic);
+                    form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_Nationality_ID).visible((NoYes)form.hrmParam.getFieldValue("RALRANORNationalityFeature") == NoYes.Yes && form.RALRANORRecruitingRequestRecord.RALRANORNationalityType != Dynamics.AX.Application.RALRANORNationalityType.NonDomestic);
                     ret = activeResult;
                 }
                 finally

@@ -25,10 +25,10 @@ namespace Dynamics.AX.Application.Forms
     using global::Microsoft.Dynamics.Ax.Xpp.Client;
     public partial class RALRANORRecruitingRequest : FormRun
     {
-        private partial class RALRANORRecruitingRequestDataSource : FormDataSource
+        private partial class FormDataSource_RALRANORRecruitingRequest : FormDataSource
         {
             [Source(@"OBBEVIA\AxForm_RALRANORRecruitingRequest.xpp", 509), XppSourceAttribute(@"xppSource://Source/OBBEVIA\AxForm_RALRANORRecruitingRequest.xpp", 509)]
-            public override void executeQuery()
+            public override void __n995b7d92b48676e535db934e()
             {
                 bool publisherScopeEntered = false;
                 try
@@ -184,8 +184,8 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORRecruitingRequest.xpp", "Dynamics.AX.Application.Forms.RALRANORRecruitingRequest+Department::modified", 559u);
                     publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:RALRANORRecruitingRequest.modified", 1, "Brivanor");
                     base.modified();
-                    form.ehf.Job = 0L;
-                    form.ehf.qty = qty;
+                    form.RALRANORRecruitingRequestRecord.Job = 0L;
+                    form.RALRANORRecruitingRequestRecord.qty = qty;
                 }
                 finally
                 {
@@ -292,11 +292,11 @@ namespace Dynamics.AX.Application.Forms
                     {
                         query = (Query)new Query().VerifyKernelClass();
                         lookup.addLookupfield(Dynamics.AX.Application.HcmJob.__k_JobId_ID);
-                        dataSource = query.addDataSource(HcmJob.__k_HcmJobId);
+                        dataSource = query.addDataSource(Dynamics.AX.Application.HcmJob.__k_HcmJobId);
                         query.validTimeStateAsOfDateTime(DateTimeUtil.getSystemDateTime());
                         dataSource = dataSource.addDataSource(HcmPositionDetail.__k_HcmPositionDetailId);
                         dataSource.addLink(65534, Dynamics.AX.Application.HcmPositionDetail.__k_Job_ID);
-                        dataSource.addRange(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HcmPositionDetail"), "Department")).value(Global.queryValue(form.ehf.Department));
+                        dataSource.addRange(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HcmPositionDetail"), "Department")).value(Global.queryValue(form.RALRANORRecruitingRequestRecord.Department));
                         dataSource.joinMode(JoinMode.ExistsJoin);
                         dataSource = dataSource.addDataSource(HcmPositionDuration.__k_HcmPositionDurationId);
                         dataSource.addLink(HcmPositionDetail.__k_Position_ID, Dynamics.AX.Application.HcmPositionDuration.__k_Position_ID);
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORRecruitingRequest.xpp", "Dynamics.AX.Application.Forms.RALRANORRecruitingRequest+Job::modified", 651u);
                     publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:RALRANORRecruitingRequest.modified", 1, "Brivanor");
                     base.modified();
-                    form.ehf.qty = qty;
+                    form.RALRANORRecruitingRequestRecord.qty = qty;
                     element.updatePositionLookupQuery(form.queryRun.query());
                     form.msCtrlPositionIds.refreshQueryRun(form.queryRun);
                     form.msCtrlPositionIds.set(ContainerHelper.connull);
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORRecruitingRequest.xpp", "Dynamics.AX.Application.Forms.RALRANORRecruitingRequest+MPApplicantOnBoardingChecklists::modified", 684u);
                     publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:RALRANORRecruitingRequest.modified", 1, "Brivanor");
                     base.modified();
-                    form.ehf.MPApplicantOnBoardingChecklists = EdtHelper.GetEdtStringTruncated(Global.con2Str(element.parmApplicantOnBoardChecklistMultiselCtrl().getSelectedFieldValues()), "Str60");
+                    form.RALRANORRecruitingRequestRecord.MPApplicantOnBoardingChecklists = EdtHelper.GetEdtStringTruncated(Global.con2Str(element.parmApplicantOnBoardChecklistMultiselCtrl().getSelectedFieldValues()), "Str60");
                 }
                 finally
                 {
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORRecruitingRequest.xpp", "Dynamics.AX.Application.Forms.RALRANORRecruitingRequest+MPEmployeeOnBoardingChecklists::modified", 717u);
                     publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:RALRANORRecruitingRequest.modified", 1, "Brivanor");
                     base.modified();
-                    form.ehf.MPEmployeeOnBoardingChecklists = EdtHelper.GetEdtStringTruncated(Global.con2Str(element.parmEmployeeOnBoardChecklistMultiselCtrl().getSelectedFieldValues()), "Str60");
+                    form.RALRANORRecruitingRequestRecord.MPEmployeeOnBoardingChecklists = EdtHelper.GetEdtStringTruncated(Global.con2Str(element.parmEmployeeOnBoardChecklistMultiselCtrl().getSelectedFieldValues()), "Str60");
                 }
                 finally
                 {

@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application.Forms
                     // request's RecId. Combined with the aggregation set up above, the buffer's
                     // RecId afterwards holds an aggregate value rather than a row id, and that
                     // value is what the prompt shows as the number of positions.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positions, MPRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(this.form.ehf.RecId), 18), _positions);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positions, MPRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(this.form.RALRANORRecruitingRequestRecord.RecId), 18), _positions);
                     _positions.EndFind();
                     // A result of zero means no positions are linked to this request, so no prompt
                     // is shown and the change goes straight through.
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
                             // only this request's positions are removed.
                             positions2.Find(positions2.__tablehandle());
                             MPRecruitingRequestPositions positions3 = positions2;
-                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positions3, MPRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(this.form.ehf.RecId), 18), positions2);
+                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positions3, MPRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(this.form.RALRANORRecruitingRequestRecord.RecId), 18), positions2);
                             // DeleteAll removes every matching row in one set-based operation. The
                             // position grid is re-queried right after so that it no longer shows
                             // the deleted rows.
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application.Forms
                             // read from the database and the method returns early; base.modified,
                             // the replaced-worker visibility and the position lookup reset below
                             // are all skipped, leaving the form as it was.
-                            this.form.ehf.MPHiringType = this.form.ehf.orig().MPHiringType;
+                            this.form.RALRANORRecruitingRequestRecord.MPHiringType = this.form.RALRANORRecruitingRequestRecord.orig().MPHiringType;
                             return;
                         }
                     }
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application.Forms
                     base.modified();
                     // The replaced-worker field is shown only when the hiring type is Replacement;
                     // every other value hides it.
-                    this.form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_ReplacedWorker_ID).visible(this.form.ehf.MPHiringType == ExtensibleEnumValues.MPHiringType_Values.Replacement);
+                    this.form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_ReplacedWorker_ID).visible(this.form.RALRANORRecruitingRequestRecord.MPHiringType == ExtensibleEnumValues.MPHiringType_Values.Replacement);
                     // The position lookup query depends on the hiring type, so it is rebuilt and
                     // pushed to the multi-select control, and any previous selection and the
                     // single position reference are cleared so no position chosen under the old
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
                     this.element.updatePositionLookupQuery(this.form.queryRun.query());
                     this.form.msCtrlPositionIds.refreshQueryRun(this.form.queryRun);
                     this.form.msCtrlPositionIds.@set(ContainerHelper.connull);
-                    this.form.ehf.PositionRecId = 0L;
+                    this.form.RALRANORRecruitingRequestRecord.PositionRecId = 0L;
                 }
                 finally
                 {
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application.Forms
                     // of the Name type, so a long selection is cut off rather than failing. This
                     // depends on lookup() having run first; otherwise the multi-select control has
                     // not been set.
-                    this.form.ehf.Nationality = EdtHelper.GetEdtStringTruncated(Global.con2Str(this.element.parmNationalityMultiselCtrl().getSelectedFieldValues()), "Name");
+                    this.form.RALRANORRecruitingRequestRecord.Nationality = EdtHelper.GetEdtStringTruncated(Global.con2Str(this.element.parmNationalityMultiselCtrl().getSelectedFieldValues()), "Name");
                 }
                 finally
                 {
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application.Forms
                     SysReferenceTableLookup lookup = SysReferenceTableLookup.newParameters(Dynamics.AX.Application.HcmPosition.__k_HcmPositionId, _formReferenceControl);
                     // Zero means the reference field is empty. The throw stops the lookup before
                     // any query is built.
-                    if (this.form.ehf.Job == 0L || this.form.ehf.Department == 0L)
+                    if (this.form.RALRANORRecruitingRequestRecord.Job == 0L || this.form.RALRANORRecruitingRequestRecord.Department == 0L)
                     {
                         throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int) Global.error(LabelHelper.GetLabel("MPL", "@MPL4575")));
                     }
@@ -272,12 +272,12 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange range2 = SysQuery.findOrCreateRange(dataSourceTable, PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HcmPositionDetail"), "Department"));
                     // Because of the check above, this branch always runs. The else branch that
                     // disables the ranges is only reached if that check is removed.
-                    if (TrueFalseHelper.TrueFalse(this.form.ehf.Job) && TrueFalseHelper.TrueFalse(this.form.ehf.Department))
+                    if (TrueFalseHelper.TrueFalse(this.form.RALRANORRecruitingRequestRecord.Job) && TrueFalseHelper.TrueFalse(this.form.RALRANORRecruitingRequestRecord.Department))
                     {
                         range.enabled(true);
-                        range.value(Global.queryValue(this.form.ehf.Job));
+                        range.value(Global.queryValue(this.form.RALRANORRecruitingRequestRecord.Job));
                         range2.enabled(true);
-                        range2.value(Global.queryValue(this.form.ehf.Department));
+                        range2.value(Global.queryValue(this.form.RALRANORRecruitingRequestRecord.Department));
                     }
                     else
                     {
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application.Forms
                     source = query.addDataSource(global::Dynamics.AX.Application.MeltaVexProjectOwners.__k_MeltaVexProjectOwnersId);
                     // If no requester is set, the value passed is empty, and the lookup shows only
                     // the rows that match that empty value.
-                    source.addRange(global::Dynamics.AX.Application.MeltaVexProjectOwners.__k_RecruitmentOwner_ID).value(Global.queryValue(this.form.ehf.Requester));
+                    source.addRange(global::Dynamics.AX.Application.MeltaVexProjectOwners.__k_RecruitmentOwner_ID).value(Global.queryValue(this.form.RALRANORRecruitingRequestRecord.Requester));
                     source.addRange(global::Dynamics.AX.Application.MeltaVexProjectOwners.__k_Disable_ID).value(Global.queryValue(NoYes.No));
                     lookup.parmQuery(query);
                     lookup.performFormLookup();

@@ -42,12 +42,12 @@ namespace Dynamics.AX.Application.Forms
 					// With no job chosen the range is switched off and every position from the
 					// lookup query is offered. With a job chosen, only positions whose detail has
 					// that job are shown.
-					if(TrueFalseHelper.TrueFalse(form.recruitingRequest.Job))
+					if(TrueFalseHelper.TrueFalse(form.RALRANORRecruitingRequestRecord.Job))
 					{
 						qbr.enabled(true);
 						// queryValue escapes the job id, so characters that have a meaning in
 						// query range syntax are matched literally.
-						qbr.value(Global.queryValue(form.recruitingRequest.Job));
+						qbr.value(Global.queryValue(form.RALRANORRecruitingRequestRecord.Job));
 					}
 					else
 					{
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application.Forms
 					// exceedBudget is treated as a flag: any value other than No raises the
 					// warning. The warning is advisory. The entered quantity stays and
 					// base.modified's result is still returned.
-					if(form.recruitingRequest.exceedBudget() != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+					if(form.RALRANORRecruitingRequestRecord.exceedBudget() != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
 					{
 						Global.warning("You have exceed the budgeted number of vacant position for this job");
 					}
@@ -628,16 +628,16 @@ namespace Dynamics.AX.Application.Forms
 					PredefinedFunctions.ttsbegin();
 					// The control text is cut to the String50 length before assignment. Ids beyond
 					// that length are silently lost, not rejected.
-					form.recruitingRequest.PositionIds = EdtHelper.GetEdtStringTruncated(form.multiLookupPositionIdsControl.text(), "String50");
+					form.RALRANORRecruitingRequestRecord.PositionIds = EdtHelper.GetEdtStringTruncated(form.MsCtrlMultiLookupPositionIdsControl.text(), "String50");
 					// The write happens only when a request record is present. With an empty
 					// buffer, PositionIds is set in memory but nothing is saved, and the
 					// transaction commits with no change.
-					if(TrueFalseHelper.TrueFalse(form.recruitingRequest))
+					if(TrueFalseHelper.TrueFalse(form.RALRANORRecruitingRequestRecord))
 					{
-						form.recruitingRequest.Write();
+						form.RALRANORRecruitingRequestRecord.Write();
 						// The record is read again after the write so the buffer carries the
 						// stored values, including the truncated PositionIds.
-						form.recruitingRequest.Reread();
+						form.RALRANORRecruitingRequestRecord.Reread();
 					}
 					PredefinedFunctions.ttscommit();
 					

@@ -25,13 +25,13 @@ namespace Dynamics.AX.Application.Forms
                     ret = base.modified();
                     // Cut the text to the length of the HcmTitleId type before storing it, so a
                     // longer entry cannot exceed the field.
-                    form.ehf.ProposedTitle = EdtHelper.GetEdtStringTruncated(this.text(), "HcmTitleId");
-                    if (TrueFalseHelper.TrueFalse(form.ehf))
+                    form.RALRANORRecruitingRequestRecord.ProposedTitle = EdtHelper.GetEdtStringTruncated(this.text(), "HcmTitleId");
+                    if (TrueFalseHelper.TrueFalse(form.RALRANORRecruitingRequestRecord))
                     {
                         // Save the change at once. Reread then reloads the buffer from the
                         // database, so the form shows the values that were actually stored.
-                        form.ehf.Write();
-                        form.ehf.Reread();
+                        form.RALRANORRecruitingRequestRecord.Write();
+                        form.RALRANORRecruitingRequestRecord.Reread();
                     }
                 }
                 finally
@@ -109,15 +109,15 @@ namespace Dynamics.AX.Application.Forms
                     // The base call comes first, so the reference value is in place before it is
                     // read.
                     ret = base.modified();
-                    form.ehf.HiringManager = this.value();
+                    form.RALRANORRecruitingRequestRecord.HiringManager = this.value();
                     // A RecId of zero means the record has not been inserted yet. Such a record is
                     // only updated in the buffer and is saved with the normal record save.
-                    if (TrueFalseHelper.TrueFalse(form.ehf.RecId))
+                    if (TrueFalseHelper.TrueFalse(form.RALRANORRecruitingRequestRecord.RecId))
                     {
                         // Write then Reread: the change is stored and the buffer is refreshed from
                         // the database.
-                        form.ehf.Write();
-                        form.ehf.Reread();
+                        form.RALRANORRecruitingRequestRecord.Write();
+                        form.RALRANORRecruitingRequestRecord.Reread();
                     }
                 }
                 finally
@@ -185,12 +185,12 @@ namespace Dynamics.AX.Application.Forms
                     scopeEntered = ManagedSessionState.EnterPublisherScope("form:RALRANORRecruitingRequest.modified", 1, "Brivanor");
 
                     ret = base.modified();
-                    form.ehf.Recruiter = this.value();
+                    form.RALRANORRecruitingRequestRecord.Recruiter = this.value();
                     // Only a record that is already saved, with a nonzero RecId, is written here.
-                    if (TrueFalseHelper.TrueFalse(form.ehf.RecId))
+                    if (TrueFalseHelper.TrueFalse(form.RALRANORRecruitingRequestRecord.RecId))
                     {
-                        form.ehf.Write();
-                        form.ehf.Reread();
+                        form.RALRANORRecruitingRequestRecord.Write();
+                        form.RALRANORRecruitingRequestRecord.Reread();
                     }
                 }
                 finally
@@ -258,12 +258,12 @@ namespace Dynamics.AX.Application.Forms
                     scopeEntered = ManagedSessionState.EnterPublisherScope("form:RALRANORRecruitingRequest.modified", 1, "Brivanor");
 
                     ret = base.modified();
-                    form.ehf.AlternateWorkerContact = this.value();
+                    form.RALRANORRecruitingRequestRecord.AlternateWorkerContact = this.value();
                     // Only a record that is already saved, with a nonzero RecId, is written here.
-                    if (TrueFalseHelper.TrueFalse(form.ehf.RecId))
+                    if (TrueFalseHelper.TrueFalse(form.RALRANORRecruitingRequestRecord.RecId))
                     {
-                        form.ehf.Write();
-                        form.ehf.Reread();
+                        form.RALRANORRecruitingRequestRecord.Write();
+                        form.RALRANORRecruitingRequestRecord.Reread();
                     }
                 }
                 finally
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application.Forms
                     // hidden for every other value. It reads the buffer after base.modified has
                     // stored the new choice. The check runs on every change, so moving away from
                     // those two types hides the field again.
-                    form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_Nationality_ID).visible(form.ehf.RALRANORNationalityType == Dynamics.AX.Application.RALRANORNationalityType.Nationality || form.ehf.RALRANORNationalityType == Dynamics.AX.Application.RALRANORNationalityType.MultipleNationalities);
+                    form.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_Nationality_ID).visible(form.RALRANORRecruitingRequestRecord.RALRANORNationalityType == Dynamics.AX.Application.RALRANORNationalityType.Nationality || form.RALRANORRecruitingRequestRecord.RALRANORNationalityType == Dynamics.AX.Application.RALRANORNationalityType.MultipleNationalities);
                 }
                 finally
                 {
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // getPriority gives the position reached in this method's handler chain. The value
                 // at the top of the stack belongs to the call that is running now.
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("numberSeqFormHandler");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("numberSeqFormHandler");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && numberSeqFormHandlerList != null && priorities.Count != 0)
                 {
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // Reached when there is no priority stack, the stack is empty, or the chain is
                 // used up. In each case the form's own implementation runs last.
-                return _this.numberSeqFormHandlerOriginal();
+                return _this.cgw();
             }
             public static System.Collections.Generic.List<CloseDelegate> closeList = new System.Collections.Generic.List<CloseDelegate>(4);
             public static System.Collections.Generic.List<System.Type> closeTypeList = new System.Collections.Generic.List<System.Type>(4);
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden]
             public static void close(RALRANORRecruitingRequest _this)
             {
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("close");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("close");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && closeList != null && priorities.Count != 0)
                 {
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application.Forms
                         priorities.Pop(); priorities.Push(index);
                     }
                 }
-                _this.closeOriginal();
+                _this.cgx();
             }
             public static System.Collections.Generic.List<CanSubmitToWorkflowDelegate> canSubmitToWorkflowList = new System.Collections.Generic.List<CanSubmitToWorkflowDelegate>(4);
             public static System.Collections.Generic.List<System.Type> canSubmitToWorkflowTypeList = new System.Collections.Generic.List<System.Type>(4);
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden]
             public static bool canSubmitToWorkflow(RALRANORRecruitingRequest _this)
             {
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("canSubmitToWorkflow");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("canSubmitToWorkflow");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && canSubmitToWorkflowList != null && priorities.Count != 0)
                 {
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application.Forms
                         priorities.Pop(); priorities.Push(index);
                     }
                 }
-                return _this.canSubmitToWorkflowOriginal();
+                return _this.cgy();
             }
             public static System.Collections.Generic.List<UpdatePositionLookupQueryDelegate> updatePositionLookupQueryList = new System.Collections.Generic.List<UpdatePositionLookupQueryDelegate>(4);
             public static System.Collections.Generic.List<System.Type> updatePositionLookupQueryTypeList = new System.Collections.Generic.List<System.Type>(4);
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden]
             public static void updatePositionLookupQuery(RALRANORRecruitingRequest _this, Query query)
             {
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("updatePositionLookupQuery");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("updatePositionLookupQuery");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && updatePositionLookupQueryList != null && priorities.Count != 0)
                 {
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application.Forms
                         priorities.Pop(); priorities.Push(index);
                     }
                 }
-                _this.updatePositionLookupQueryOriginal(query);
+                _this.cgz(query);
             }
             public static System.Collections.Generic.List<InitDelegate> initList = new System.Collections.Generic.List<InitDelegate>(4);
             public static System.Collections.Generic.List<System.Type> initTypeList = new System.Collections.Generic.List<System.Type>(4);
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden]
             public static void init(RALRANORRecruitingRequest _this)
             {
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("init");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("init");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && initList != null && priorities.Count != 0)
                 {
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application.Forms
                         priorities.Pop(); priorities.Push(index);
                     }
                 }
-                _this.initOriginal();
+                _this.cha();
             }
             public static System.Collections.Generic.List<ParmEmployeeOnBoardChecklistMultiselCtrlDelegate> parmEmployeeOnBoardChecklistMultiselCtrlList = new System.Collections.Generic.List<ParmEmployeeOnBoardChecklistMultiselCtrlDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmEmployeeOnBoardChecklistMultiselCtrlTypeList = new System.Collections.Generic.List<System.Type>(4);
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden]
             public static SysLookupMultiSelectCtrl parmEmployeeOnBoardChecklistMultiselCtrl(RALRANORRecruitingRequest _this, SysLookupMultiSelectCtrl ctrl, bool set)
             {
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("parmEmployeeOnBoardChecklistMultiselCtrl");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("parmEmployeeOnBoardChecklistMultiselCtrl");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && parmEmployeeOnBoardChecklistMultiselCtrlList != null && priorities.Count != 0)
                 {
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application.Forms
                         priorities.Pop(); priorities.Push(index);
                     }
                 }
-                return _this.parmEmployeeOnBoardChecklistMultiselCtrlOriginal(ctrl, set);
+                return _this.chb(ctrl, set);
             }
             public static System.Collections.Generic.List<ParmApplicantOnBoardChecklistMultiselCtrlDelegate> parmApplicantOnBoardChecklistMultiselCtrlList = new System.Collections.Generic.List<ParmApplicantOnBoardChecklistMultiselCtrlDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmApplicantOnBoardChecklistMultiselCtrlTypeList = new System.Collections.Generic.List<System.Type>(4);
@@ -573,7 +573,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden]
             public static SysLookupMultiSelectCtrl parmApplicantOnBoardChecklistMultiselCtrl(RALRANORRecruitingRequest _this, SysLookupMultiSelectCtrl ctrl, bool set)
             {
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("parmApplicantOnBoardChecklistMultiselCtrl");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("parmApplicantOnBoardChecklistMultiselCtrl");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && parmApplicantOnBoardChecklistMultiselCtrlList != null && priorities.Count != 0)
                 {
@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application.Forms
                         priorities.Pop(); priorities.Push(index);
                     }
                 }
-                return _this.parmApplicantOnBoardChecklistMultiselCtrlOriginal(ctrl, set);
+                return _this.Dynamics_AX_Application_Forms_RALRANORRecruitingRequest_parmApplicantOnBoardChecklistMultiselCtrl(ctrl, set);
             }
             public static System.Collections.Generic.List<ParmNationalityMultiselCtrlDelegate> parmNationalityMultiselCtrlList = new System.Collections.Generic.List<ParmNationalityMultiselCtrlDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmNationalityMultiselCtrlTypeList = new System.Collections.Generic.List<System.Type>(4);
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden]
             public static SysLookupMultiSelectCtrl parmNationalityMultiselCtrl(RALRANORRecruitingRequest _this, SysLookupMultiSelectCtrl ctrl, bool set)
             {
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("parmNationalityMultiselCtrl");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("parmNationalityMultiselCtrl");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && parmNationalityMultiselCtrlList != null && priorities.Count != 0)
                 {
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application.Forms
                         priorities.Pop(); priorities.Push(index);
                     }
                 }
-                return _this.parmNationalityMultiselCtrlOriginal(ctrl, set);
+                return _this.Dynamics_AX_Application_Forms_RALRANORRecruitingRequest_parmNationalityMultiselCtrl(ctrl, set);
             }
             public static System.Collections.Generic.List<ConfigureForManagerSelfServiceDelegate> configureForManagerSelfServiceList = new System.Collections.Generic.List<ConfigureForManagerSelfServiceDelegate>(4);
             public static System.Collections.Generic.List<System.Type> configureForManagerSelfServiceTypeList = new System.Collections.Generic.List<System.Type>(4);
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden]
             public static void configureForManagerSelfService(RALRANORRecruitingRequest _this)
             {
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("configureForManagerSelfService");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("configureForManagerSelfService");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && configureForManagerSelfServiceList != null && priorities.Count != 0)
                 {
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application.Forms
                         priorities.Pop(); priorities.Push(index);
                     }
                 }
-                _this.configureForManagerSelfServiceOriginal();
+                _this.Dynamics_AX_Application_Forms_RALRANORRecruitingRequest_configureForManagerSelfService();
             }
             public static System.Collections.Generic.List<PositionIdsCreateContainersDelegate> PositionIds_createContainersList = new System.Collections.Generic.List<PositionIdsCreateContainersDelegate>(4);
             public static System.Collections.Generic.List<System.Type> PositionIds_createContainersTypeList = new System.Collections.Generic.List<System.Type>(4);
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden]
             public static object[] PositionIds_createContainers(RALRANORRecruitingRequest _this)
             {
-                System.Collections.Generic.Stack<int> stack = _this.getPriority("PositionIds_createContainers");
+                System.Collections.Generic.Stack<int> stack = _this.getQueryStack("PositionIds_createContainers");
                 System.Collections.Generic.Stack<int> priorities = stack;
                 if (stack != null && PositionIds_createContainersList != null && priorities.Count != 0)
                 {
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application.Forms
                         priorities.Pop(); priorities.Push(index);
                     }
                 }
-                return _this.PositionIds_createContainersOriginal();
+                return _this.Dynamics_AX_Application_Forms_RALRANORRecruitingRequest_PositionIds_createContainers();
             }
             public static System.Collections.Generic.List<UpdatePositionIdsCtrlDelegate> updatePositionIdsCtrlList = new System.Collections.Generic.List<UpdatePositionIdsCtrlDelegate>(4);
             public static System.Collections.Generic.List<System.Type> updatePositionIdsCtrlTypeList = new System.Collections.Generic.List<System.Type>(4);

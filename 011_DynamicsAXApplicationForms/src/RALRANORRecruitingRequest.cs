@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application.Forms
         public SysLookupMultiSelectCtrl multiSelectCtrlEmployeeOnBoard;
         public SysLookupMultiSelectCtrl multiSelectCtrlApplicantOnBoard;
         public SysLookupMultiSelectCtrl multiSelectNationality;
-        public HRMParameters hrmParam;
+        public Dynamics.AX.Application.HRMParameters hrmParam;
         public QueryRun queryRun;
         public QueryRun queryRunNationality;
         public NumberSeqFormHandler cgo;
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application.Forms
         {
             this.pageTitleString = PredefinedFunctions.GetNullString();
             this.isSelfServiceEntryPoint = true;
-            this.hrmParam = new HRMParameters();
+            this.hrmParam = new Dynamics.AX.Application.HRMParameters();
         }
         
         public override System.Int32 handle()
@@ -152,16 +152,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<System.Int32> callStack = null;
                 try
                 {
-                    callStack = this.chj("numberSeqFormHandler");
+                    callStack = this.getQueryStack("numberSeqFormHandler");
                     callStack.Push(0);
-                    return RALRANORRecruitingRequestCoCHelper.dyt(this);
+                    return RALRANORRecruitingRequestCoCHelper.numberSeqFormHandler(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.chk("numberSeqFormHandler");
+                        this.removeQueryStack("numberSeqFormHandler");
                     }
                 }
             }
@@ -223,16 +223,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<System.Int32> callStack = null;
                 try
                 {
-                    callStack = this.chj("close");
+                    callStack = this.getQueryStack("close");
                     callStack.Push(0);
-                    RALRANORRecruitingRequestCoCHelper.dyu(this);
+                    RALRANORRecruitingRequestCoCHelper.close(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.chk("close");
+                        this.removeQueryStack("close");
                     }
                 }
             }
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORRecruitingRequest.xpp", "Dynamics.AX.Application.Forms.RALRANORRecruitingRequest::determinePageTitle", 51);
                 this.pageTitleString = "";
-                if (((Common)this.hrmRecruitingRequest).RecId == 0)
+                if (((Common)this.RALRANORRecruitingRequestRecord).RecId == 0)
                 {
                     this.pageTitleString = LabelHelper.GetLabel("MPL", "@MPL4316");
                     this.HeaderTitle.text(this.pageTitleString);
@@ -312,16 +312,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<System.Int32> callStack = null;
                 try
                 {
-                    callStack = this.chj("canSubmitToWorkflow");
+                    callStack = this.getQueryStack("canSubmitToWorkflow");
                     callStack.Push(0);
-                    return RALRANORRecruitingRequestCoCHelper.dyv(this);
+                    return RALRANORRecruitingRequestCoCHelper.canSubmitToWorkflow(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.chk("canSubmitToWorkflow");
+                        this.removeQueryStack("canSubmitToWorkflow");
                     }
                 }
             }
@@ -379,16 +379,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<System.Int32> callStack = null;
                 try
                 {
-                    callStack = this.chj("updatePositionLookupQuery");
+                    callStack = this.getQueryStack("updatePositionLookupQuery");
                     callStack.Push(0);
-                    RALRANORRecruitingRequestCoCHelper.dyw(this, _q);
+                    RALRANORRecruitingRequestCoCHelper.updatePositionLookupQuery(this, _q);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.chk("updatePositionLookupQuery");
+                        this.removeQueryStack("updatePositionLookupQuery");
                     }
                 }
             }
@@ -418,13 +418,13 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 localQBDS = _q.dataSourceTable(Dynamics.AX.Application.HcmPositionWorkerAssignment.__k_HcmPositionWorkerAssignmentId);
-                localQBDS.joinMode(this.hrmRecruitingRequest.MPHiringType == Dynamics.AX.Application.ExtensibleEnumValues.MPHiringType_Values.New ? Microsoft.Dynamics.Ax.Xpp.JoinMode.NoExistsJoin : Microsoft.Dynamics.Ax.Xpp.JoinMode.InnerJoin);
+                localQBDS.joinMode(this.RALRANORRecruitingRequestRecord.MPHiringType == Dynamics.AX.Application.ExtensibleEnumValues.MPHiringType_Values.New ? Microsoft.Dynamics.Ax.Xpp.JoinMode.NoExistsJoin : Microsoft.Dynamics.Ax.Xpp.JoinMode.InnerJoin);
                 localQBDS = _q.dataSourceTable(Dynamics.AX.Application.HcmPositionDetail.__k_HcmPositionDetailId);
                 localQBR = SysQuery.findOrCreateRange(localQBDS, Dynamics.AX.Application.HcmPositionDetail.__k_Job_ID);
-                if (TrueFalseHelper.TrueFalse(this.hrmRecruitingRequest.Job))
+                if (TrueFalseHelper.TrueFalse(this.RALRANORRecruitingRequestRecord.Job))
                 {
                     localQBR.enabled(true);
-                    localQBR.value(Global.queryValue(this.hrmRecruitingRequest.Job));
+                    localQBR.value(Global.queryValue(this.RALRANORRecruitingRequestRecord.Job));
                 }
                 else
                 {
@@ -459,16 +459,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<System.Int32> callStack = null;
                 try
                 {
-                    callStack = this.chj("init");
+                    callStack = this.getQueryStack("init");
                     callStack.Push(0);
-                    RALRANORRecruitingRequestCoCHelper.dyx(this);
+                    RALRANORRecruitingRequestCoCHelper.init(this);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.chk("init");
+                        this.removeQueryStack("init");
                     }
                 }
             }
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     base.init();
-                    this.hrmParam = HRMParameters.find();
+                    this.hrmParam = Dynamics.AX.Application.HRMParameters.find();
                     advFilterBtn = this.control(this.controlId("SystemDefinedAdvancedFilterButton")) as FormCommandButtonControl;
                     if (TrueFalseHelper.TrueFalse(advFilterBtn))
                     {
@@ -519,10 +519,10 @@ namespace Dynamics.AX.Application.Forms
                     this.hrmRecruitingTable_StartDate = this.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_startDate_ID);
                     this.hrmRecruitingTable_EndDate = this.RALRANORRecruitingRequest_ds.@object(Dynamics.AX.Application.RALRANORRecruitingRequest.__k_endDate_ID);
                     this.queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, this.getPositionIdLookupQuery()));
-                    this.msCtrlPositionIds = SysLookupMultiSelectCtrl.constructWithQueryRun(this, this.MSCtrlMultiLookupPositionIds, this.queryRun, false, new System.Object[]{ Dynamics.AX.Application.HcmPosition.__k_HcmPositionId, Dynamics.AX.Application.HcmPosition.__k_PositionId_ID });
+                    this.msCtrlPositionIds = SysLookupMultiSelectCtrl.constructWithQueryRun(this, this.MsCtrlMultiLookupPositionIdsControl, this.queryRun, false, new System.Object[]{ Dynamics.AX.Application.HcmPosition.__k_HcmPositionId, Dynamics.AX.Application.HcmPosition.__k_PositionId_ID });
                     this.queryRunNationality = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, Dynamics.AX.Application.RALRANORRecruitingRequest.getNationalityLookupQuery()));
                     this.multiSelectNationality = SysLookupMultiSelectCtrl.constructWithQueryRun(this, this.RALRANORRecruitingRequest_Nationality, this.queryRunNationality, false, new System.Object[]{ Dynamics.AX.Application.LogisticsAddressCountryRegion.__k_LogisticsAddressCountryRegionId, Dynamics.AX.Application.LogisticsAddressCountryRegion.__k_CountryRegionId_ID, Dynamics.AX.Application.LogisticsAddressCountryRegionTranslation.__k_LogisticsAddressCountryRegionTranslationId, Dynamics.AX.Application.LogisticsAddressCountryRegionTranslation.__k_ShortName_ID });
-                    this.HiringTeamGroup.visible((Microsoft.Dynamics.Ax.Xpp.NoYes)HRMParameters.find().getFieldValue("MPHideHiringTeam") == Microsoft.Dynamics.Ax.Xpp.NoYes.No);
+                    this.HiringTeamGroup.visible((Microsoft.Dynamics.Ax.Xpp.NoYes)Dynamics.AX.Application.HRMParameters.find().getFieldValue("MPHideHiringTeam") == Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                     if (RALRANORRecruitingRequest.cfw != null)
                     {
                         localArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -572,16 +572,16 @@ namespace Dynamics.AX.Application.Forms
                 Stack<System.Int32> callStack = null;
                 try
                 {
-                    callStack = this.chj("parmEmployeeOnBoardChecklistMultiselCtrl");
+                    callStack = this.getQueryStack("parmEmployeeOnBoardChecklistMultiselCtrl");
                     callStack.Push(0);
-                    return RALRANORRecruitingRequestCoCHelper.dyy(this, _multiSelectCtrlEmployeeOnBoard, _passMultiSelectCtrlEmployeeOnBoard);
+                    return RALRANORRecruitingRequestCoCHelper.parmEmployeeOnBoardChecklistMultiselCtrl(this, _multiSelectCtrlEmployeeOnBoard, _passMultiSelectCtrlEmployeeOnBoard);
                 }
                 finally
                 {
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this.chk("parmEmployeeOnBoardChecklistMultiselCtrl");
+                        this.removeQueryStack("parmEmployeeOnBoardChecklistMultiselCtrl");
                     }
                 }
             }

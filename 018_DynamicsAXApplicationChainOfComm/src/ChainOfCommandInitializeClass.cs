@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			// in step.
 			Dynamics.AX.Application.Forms.MPAttendanceDayStatusInquiry.MPAttendanceDayStatusInquiryCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.MPAttendanceDayStatusInquiry.__nae808e9a855daeedbeec113b(SDSAttendanceDayStatusInquiryMP_Extension.init));
 			Dynamics.AX.Application.Forms.MPAttendanceDayStatusInquiry.MPAttendanceDayStatusInquiryCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.MPAttendanceDayStatusInquiry));
-			// HcmPersonLoan init gets a second extension, HcmPersonLoanSDS_Extension, in
+			// HcmPersonLoan init gets a second extension, HcmPersonLoanDRABETRO_Extension, in
 			// InitMethod1. Both delegates sit in the same initList, and their relative order
 			// follows the order in which the InitMethods run.
 			Dynamics.AX.Application.Forms.HcmPersonLoan.HcmPersonLoanCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HcmPersonLoan.__nae808e9a855daeedbeec113b(HcmPersonLoanMP_Extension.init));
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			Microsoft.Dynamics.Ax.Xpp.CommonChainOfCommandManager.Register(typeof(HcmWorkerBankAccount), typeof(HcmWorkerBankAccountMP_Extension), "modifiedField");
 			Microsoft.Dynamics.Ax.Xpp.CommonChainOfCommandManager.Register(typeof(HcmWorkerBankAccount), typeof(HcmWorkerBankAccountMP_Extension), "validateWrite");
 			Microsoft.Dynamics.Ax.Xpp.CommonChainOfCommandManager.Register(typeof(HcmJobPreferredCertificate), typeof(HcmJobPreferredCertificateMP_Extension), "modifiedField");
-			HcmRatingLevel.HcmRatingLevelCoCHelper.validateWriteList.Add(new HcmRatingLevel.__n842d714b8ab406aa412b94a8(HcmRatingLevelSDS_Extension.validateWrite));
+			HcmRatingLevel.HcmRatingLevelCoCHelper.validateWriteList.Add(new HcmRatingLevel.__n842d714b8ab406aa412b94a8(HcmRatingLevelDRABETRO_Extension.validateWrite));
 			HcmRatingLevel.HcmRatingLevelCoCHelper.validateWriteTypeList.Add(typeof(HcmRatingLevel));
 			// The two helper lists on EssPersonIdentificationNumberHelper get delegates with no
 			// type list entries. persistPersonIdentificationNumberEssToHcm gets a second
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			HcmDiscFinalApprovalWorkItemEventHandler.HcmDiscFinalApprovalWorkItemEventHandlerCoCHelper.createdTypeList.Add(typeof(HcmDiscFinalApprovalWorkItemEventHandler));
 			Dynamics.AX.Application.Forms.HcmPerfJournal.HcmPerfJournalCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HcmPerfJournal.__nae808e9a855daeedbeec113b(HcmPerfJournalMELRATOR_Extension.init));
 			Dynamics.AX.Application.Forms.HcmPerfJournal.HcmPerfJournalCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.HcmPerfJournal));
-			Dynamics.AX.Application.Forms.HcmPersonLoan.HcmPersonLoanCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HcmPersonLoan.__nae808e9a855daeedbeec113b(HcmPersonLoanSDS_Extension.init));
+			Dynamics.AX.Application.Forms.HcmPersonLoan.HcmPersonLoanCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HcmPersonLoan.__nae808e9a855daeedbeec113b(HcmPersonLoanDRABETRO_Extension.init));
 			Dynamics.AX.Application.Forms.HcmPersonLoan.HcmPersonLoanCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.HcmPersonLoan));
 			Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register("EssPersonEducationEntry", "EssPersonEducationEntryFormSaveButtonMP_Extension,Dynamics.AX.MPayroll", "SaveButton", 104, "clicked");
 			Microsoft.Dynamics.Ax.Xpp.CommonChainOfCommandManager.Register(typeof(HcmPersonScreening), typeof(HcmPersonScreening_OBBEVIA_Extension), "modifiedField");
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			// InitMethod3.
 			Dynamics.AX.Application.Forms.HRMCourseTable.HRMCourseTableCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HRMCourseTable.__nae808e9a855daeedbeec113b(HRMCourseTableSDSForm_Extension.init));
 			Dynamics.AX.Application.Forms.HRMCourseTable.HRMCourseTableCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.HRMCourseTable));
-			EssPersonIdentificationNumberHelper.EssPersonIdentificationNumberHelperCoCHelper.persistPersonIdentificationNumberEssToHcmList.Add(new EssPersonIdentificationNumberHelper.__nbf48cb0ed468e4eddee0306c(EssPersonIdentificationNumberHelperSDS_Extension.persistPersonIdentificationNumberEssToHcm));
+			EssPersonIdentificationNumberHelper.EssPersonIdentificationNumberHelperCoCHelper.persistPersonIdentificationNumberEssToHcmList.Add(new EssPersonIdentificationNumberHelper.__nbf48cb0ed468e4eddee0306c(EssPersonIdentificationNumberHelperDRABETRO_Extension.persistPersonIdentificationNumberEssToHcm));
 			// The element name here is the dotted field path "HcmDiscussion.MELRATORThirdPartyTransId",
 			// used with 108 and jumpRef.
 			Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register("hcmdiscussion", "HcmDiscussionFormDSFieldThirdPartyId_MELRATOR_Extension,Dynamics.AX.MPayroll", "HcmDiscussion.MELRATORThirdPartyTransId", 108, "jumpRef");
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			Dynamics.AX.Application.Forms.HcmDiscussionRemoveGoalDialog.HcmDiscussionRemoveGoalDialogCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.HcmDiscussionRemoveGoalDialog));
 			Dynamics.AX.Application.Forms.HcmDiscussionRemoveGoalDialog.HcmDiscussionRemoveGoalDialogCoCHelper.closeOkList.Add(new Dynamics.AX.Application.Forms.HcmDiscussionRemoveGoalDialog.__n3eaaf1658214f292c28b7366(HcmDiscussionRemoveGoalDialogRALRANOR_Extension.closeOk));
 			Dynamics.AX.Application.Forms.HcmDiscussionRemoveGoalDialog.HcmDiscussionRemoveGoalDialogCoCHelper.closeOkTypeList.Add(typeof(Dynamics.AX.Application.Forms.HcmDiscussionRemoveGoalDialog));
-			Dynamics.AX.Application.Forms.HRMCourseAttendee.HRMCourseAttendeeCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HRMCourseAttendee.__nae808e9a855daeedbeec113b(HRMCourseAttendee_SDS_Extension.init));
+			Dynamics.AX.Application.Forms.HRMCourseAttendee.HRMCourseAttendeeCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HRMCourseAttendee.__nae808e9a855daeedbeec113b(HRMCourseAttendee_DRABETRO_Extension.init));
 			Dynamics.AX.Application.Forms.HRMCourseAttendee.HRMCourseAttendeeCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.HRMCourseAttendee));
 			// This hooks FormRun close for HcmEmploymentHistory only. It uses the close list, the
 			// close type list and the close subscribers set.
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			WorkflowHierarchyProviderHelper.WorkflowHierarchyProviderHelperCoCHelper.getSupportedDataTypeList.Add(new WorkflowHierarchyProviderHelper.__nc2b724e38e499045758ed553(WorkflowHierarchyProviderHelperMP_Extension.getSupportedDataType));
 			WorkflowHierarchyProviderHelper.WorkflowHierarchyProviderHelperCoCHelper.getSupportedDataTypeTypeList.Add(typeof(WorkflowHierarchyProviderHelper));
 			HcmDiscussionFormEventHandler.HcmDiscussionFormEventHandlerCoCHelper.HcmDiscussion_OnInitializedList.Add(new HcmDiscussionFormEventHandler.__n1bf37fe600cc3591ecc5350e(HcmDiscussionFormEventHandler_Extension.HcmDiscussion_OnInitialized));
-			Dynamics.AX.Application.Forms.HRMCourseTable.HRMCourseTableCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HRMCourseTable.__nae808e9a855daeedbeec113b(HRMCourseTable_SDS_Extension.init));
+			Dynamics.AX.Application.Forms.HRMCourseTable.HRMCourseTableCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HRMCourseTable.__nae808e9a855daeedbeec113b(HRMCourseTable_DRABETRO_Extension.init));
 			Dynamics.AX.Application.Forms.HRMCourseTable.HRMCourseTableCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.HRMCourseTable));
 			Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register("HcmApplicant", "HcmApplicant_DirPersonName_FirstNameAr_OBBEVIA_Extension,Dynamics.AX.MPayroll", "DirPersonName.FirstNameAr", 108, "modified");
 			Dynamics.AX.Application.Forms.HRMRecruitingTable.HRMRecruitingTableCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HRMRecruitingTable.__nae808e9a855daeedbeec113b(HRMRecruitingTableFormMP_Extension.init));
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			// further down.
 			NumberSeqModuleHRM.NumberSeqModuleHRMCoCHelper.loadModuleList.Add(new NumberSeqModuleHRM.__nd3075fbcb0260085f67c97b4(NumberSeqModuleHRMSDR_Extension.loadModule));
 			NumberSeqModuleHRM.NumberSeqModuleHRMCoCHelper.loadModuleTypeList.Add(typeof(NumberSeqModuleHRM));
-			Dynamics.AX.Application.Forms.HcmWorker.HcmWorkerCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HcmWorker.__nae808e9a855daeedbeec113b(HcmWorkerSDS_Extension.init));
+			Dynamics.AX.Application.Forms.HcmWorker.HcmWorkerCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HcmWorker.__nae808e9a855daeedbeec113b(HcmWorkerDRABETRO_Extension.init));
 			Dynamics.AX.Application.Forms.HcmWorker.HcmWorkerCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.HcmWorker));
 			Dynamics.AX.Application.Forms.HRMCourseTable.HRMCourseTableCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.HRMCourseTable.__nae808e9a855daeedbeec113b(HRMCourseTable_MP_Extension.init));
 			Dynamics.AX.Application.Forms.HRMCourseTable.HRMCourseTableCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.HRMCourseTable));
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			Microsoft.Dynamics.Ax.Xpp.CommonChainOfCommandManager.Register(typeof(HcmApplicantReference), typeof(HcmApplicantReferenceMP_Extension), "initValue");
 			Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register("HcmDiscussionAddFromTemplate", "HcmDiscussionAddFromTemplateFormOKBtnMELRATOR_Extension,Dynamics.AX.MPayroll", "OkButton", 104, "clicked");
 			EssPersonEducationHelper.EssPersonEducationHelperCoCHelper.persistPersonEducationEssToHcmList.Add(new EssPersonEducationHelper.__nd5b313be9d732b0e171ec553(EssPersonEducationHelperMP_Extension.persistPersonEducationEssToHcm));
-			Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register("SysAbout", "SysAboutFormControl_SDS_Extension,Dynamics.AX.MPayroll", "Brivanor_Link", 104, "clicked");
+			Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register("SysAbout", "SysAboutFormControl_DRABETRO_Extension,Dynamics.AX.MPayroll", "Brivanor_Link", 104, "clicked");
 		}
 
 		[DebuggerStepThrough]
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			Dynamics.AX.Application.Forms.AssetLending.AssetLendingCoCHelper.initList.Add(new Dynamics.AX.Application.Forms.AssetLending.__nae808e9a855daeedbeec113b(AssetLendingMP_Extension.init));
 			Dynamics.AX.Application.Forms.AssetLending.AssetLendingCoCHelper.initTypeList.Add(typeof(Dynamics.AX.Application.Forms.AssetLending));
 			Microsoft.Dynamics.Ax.Xpp.CommonChainOfCommandManager.Register(typeof(HRMApplication), typeof(HRMApplicationStatusChange_MP_Extension), "update");
-			EssPersonCertificateHelper.EssPersonCertificateHelperCoCHelper.persistPersonCertificateEssToHcmList.Add(new EssPersonCertificateHelper.__nfa29eea66b7150212c03dded(EssPersonCertificateHelperSDS_Extension.persistPersonCertificateEssToHcm));
+			EssPersonCertificateHelper.EssPersonCertificateHelperCoCHelper.persistPersonCertificateEssToHcmList.Add(new EssPersonCertificateHelper.__nfa29eea66b7150212c03dded(EssPersonCertificateHelperDRABETRO_Extension.persistPersonCertificateEssToHcm));
 			// This is the second HcmJobCopy run extension. It is told apart from the InitMethod
 			// one only by the type it records, HcmJobCopyFromTemplate.
 			HcmJobCopy.HcmJobCopyCoCHelper.runList.Add(new HcmJobCopy.__n16ff6ec001cec11a8172c877(HcmJobCopyFromTemplateMP_Extension.__n21fd2e7f81d1e5cd7a5134be));

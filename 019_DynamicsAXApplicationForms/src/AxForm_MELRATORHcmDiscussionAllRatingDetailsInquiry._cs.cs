@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				// The stack keyed by the step name holds the next delegate index for the call in
 				// progress; its top is read and rewritten on each pass along the chain.
-				Stack<int> stack = instance.bfk("refreshGridCols");
+				Stack<int> stack = instance.getMethodExecStack("refreshGridCols");
 				if (stack != null && refreshGridColsList != null && stack.Count != 0)
 				{
 					int num;
@@ -133,13 +133,13 @@ namespace Dynamics.AX.Application.Forms
 				}
 				// Reached when there is no stack, no list, an empty stack or the chain is used up;
 				// this runs the form's own step and ends the chain.
-				instance.bfe();
+				instance.doRefreshGridCols();
 			}
 
 			[DebuggerHidden]
 			public static void dkb(MELRATORHcmDiscussionAllRatingDetailsInquiry instance)
 			{
-				Stack<int> stack = instance.bfk("refreshData");
+				Stack<int> stack = instance.getMethodExecStack("refreshData");
 				if (stack != null && refreshDataList != null && stack.Count != 0)
 				{
 					int num;
@@ -161,13 +161,13 @@ namespace Dynamics.AX.Application.Forms
 						stack.Push(num);
 					}
 				}
-				instance.bff();
+				instance.doRefreshData();
 			}
 
 			[DebuggerHidden]
 			public static MELRATORTopicRatingTmp dkc(MELRATORHcmDiscussionAllRatingDetailsInquiry instance, MELRATORTopicRatingTmp arg0, long arg1, bool arg2, bool c, bool @as)
 			{
-				Stack<int> stack = instance.bfk("initControls");
+				Stack<int> stack = instance.getMethodExecStack("initControls");
 				if (stack != null && initControlsList != null && stack.Count != 0)
 				{
 					int num;
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
 			[DebuggerHidden]
 			public static void dkd(MELRATORHcmDiscussionAllRatingDetailsInquiry instance, FormGroupControl arg0)
 			{
-				Stack<int> stack = instance.bfk("emptyGroupControls");
+				Stack<int> stack = instance.getMethodExecStack("emptyGroupControls");
 				if (stack != null && emptyGroupControlsList != null && stack.Count != 0)
 				{
 					int num;
@@ -219,13 +219,13 @@ namespace Dynamics.AX.Application.Forms
 						stack.Push(num);
 					}
 				}
-				instance.bfh(arg0);
+				instance.emptyGroupControlsBody(arg0);
 			}
 
 			[DebuggerHidden]
 			public static void dke(MELRATORHcmDiscussionAllRatingDetailsInquiry instance, object[] arg0)
 			{
-				Stack<int> stack = instance.bfk("setCurrentList");
+				Stack<int> stack = instance.getMethodExecStack("setCurrentList");
 				if (stack != null && setCurrentListList != null && stack.Count != 0)
 				{
 					int num;
@@ -247,13 +247,13 @@ namespace Dynamics.AX.Application.Forms
 						stack.Push(num);
 					}
 				}
-				instance.bfi(arg0);
+				instance.setCurrentListBody(arg0);
 			}
 
 			[DebuggerHidden]
 			public static object[] dkf(MELRATORHcmDiscussionAllRatingDetailsInquiry instance)
 			{
-				Stack<int> stack = instance.bfk("getCurrentList");
+				Stack<int> stack = instance.getMethodExecStack("getCurrentList");
 				if (stack != null && getCurrentListList != null && stack.Count != 0)
 				{
 					int num;
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application.Forms
 						stack.Push(num);
 					}
 				}
-				return instance.bfj();
+				return instance.getCurrentListBody();
 			}
 		}
 	}

@@ -2164,17 +2164,17 @@ namespace Dynamics.AX.Application.Forms
                     if (this.args() != null)
                     {
                         int dataset = this.args().dataset();
-                        if (dataset == HcmWorker.__k_HcmWorkerId)
+                        if (dataset == Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId)
                         {
                             Common workerRecord = this.args().record();
-                            HcmWorker hcmWorker = null;
+                            Dynamics.AX.Application.HcmWorker hcmWorker = null;
                             if (workerRecord != null && workerRecord.GetType() != typeof(Common))
                             {
-                                hcmWorker = workerRecord.GetMapTable() as HcmWorker;
+                                hcmWorker = workerRecord.GetMapTable() as Dynamics.AX.Application.HcmWorker;
                             }
                             if (hcmWorker == null)
                             {
-                                hcmWorker = new HcmWorker();
+                                hcmWorker = new Dynamics.AX.Application.HcmWorker();
                                 hcmWorker.SetNullCursor();
                             }
                             DirPerson dirPerson = DirPerson.find(hcmWorker.Person);

@@ -80,8 +80,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPTaxBenefitProfile.xpp", @"Dynamics.AX.Application.Forms.MPTaxBenefitProfile::enableDisable", 15u);
 
-                this.MPTaxBenefitProfileLines_ds.@object(Dynamics.AX.Application.MPTaxBenefitProfileLines.__k_MPBenefitId_ID).allowEdit(this.MPTaxBenefitProfileLines.TableAll == Dynamics.AX.Application.TableAll.Table);
-                this.MPTaxBenefitProfileLines_ds.@object(Dynamics.AX.Application.MPTaxBenefitProfileLines.__k_MPBenefitId_ID).mandatory(this.MPTaxBenefitProfileLines.TableAll == Dynamics.AX.Application.TableAll.Table);
+                this.MPTaxBenefitProfileLines_ds.@object(Dynamics.AX.Application.MPTaxBenefitProfileLines.__k_MPBenefitId_ID).allowEdit(this.MPTaxBenefitProfileLines.TableAll == Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
+                this.MPTaxBenefitProfileLines_ds.@object(Dynamics.AX.Application.MPTaxBenefitProfileLines.__k_MPBenefitId_ID).mandatory(this.MPTaxBenefitProfileLines.TableAll == Microsoft.Dynamics.Ax.Xpp.TableAll.Table);
 
             }
             finally
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application.Forms
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MPTaxBenefitProfile.initValue", 1, @"Brivanor");
 
                 base.initValue();
-                this.form.MPTaxBenefitProfileLines.TableAll = Dynamics.AX.Application.TableAll.All;
+                this.form.MPTaxBenefitProfileLines.TableAll = Microsoft.Dynamics.Ax.Xpp.TableAll.All;
 
             }
             finally
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application.Forms
                         publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MPTaxBenefitProfile.modified", 1, @"Brivanor");
 
                         base.modified();
-                        if (this.form.MPTaxBenefitProfileLines.TableAll == Dynamics.AX.Application.TableAll.All)
+                        if (this.form.MPTaxBenefitProfileLines.TableAll == Microsoft.Dynamics.Ax.Xpp.TableAll.All)
                         {
                             this.form.MPTaxBenefitProfileLines.MPBenefitId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated("", "MPBenefitId");
 

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
       XppPrePostArgs prePostArgs = null;
       MELRATORTopicRatingTmp dimensionRatingTmp = null;
       HcmDiscussion hcmDiscussion = null;
-      HcmWorker hcmWorker = null;
+      Dynamics.AX.Application.HcmWorker hcmWorker = null;
       DefaultDimensionView defaultDimensionView = null;
       HcmEmployment hcmEmployment = null;
       Dynamics.AX.Application.MELRATORSchedule melratorSchedule = null;
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application.Forms
         ((Common) dimensionRatingTmp).Find(dimensionRatingTmp.__tablehandle());
         ((Common) dimensionRatingTmp).DeleteAll();
         hcmDiscussion = new HcmDiscussion();
-        hcmWorker = new HcmWorker();
+        hcmWorker = new Dynamics.AX.Application.HcmWorker();
         FormRealControl formRealControl = null;
         UserConnection userConnection = (UserConnection) (object) new UserConnection().VerifyKernelClass();
         string scoreFieldName = PredefinedFunctions.GetNullString();
@@ -101,13 +101,13 @@ namespace Dynamics.AX.Application.Forms
           PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) _expr_2, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) hcmDiscussion, PredefinedFunctions.Fieldname2id(hcmDiscussion.__tablehandle(), "MELRATORDiscussionTemplate")), (exprNode) new valueNode(bfd.value()), 18), (exprNode) PredefinedFunctions.newBinNode((exprNode) new valueNode(bfd.value()), (exprNode) new valueNode(0), 18), 14), 13), (Common) hcmDiscussion);
           ((Common) hcmWorker).Join(0, (Common) hcmDiscussion, hcmWorker.__tablehandle());
           FieldList workerFields = new FieldList();
-          workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
-          workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
+          workerFields.Add(Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
+          workerFields.Add(Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
           ((Common) hcmWorker).AggregationList(workerFields);
           fieldExpr _lhs = PredefinedFunctions.newFieldExpr((Common) hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId"));
           PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) _lhs, (exprNode) PredefinedFunctions.newFieldExpr((Common) hcmDiscussion, HcmDiscussion.__k_Worker_ID), 18), (Common) hcmWorker);
           Dictionary<Common, FieldList> groupByWorker = PredefinedFunctions.GetFieldQCollection();
-          PredefinedFunctions.AddFieldQ(groupByWorker, (Common) hcmWorker, hcmWorker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, 1, 0);
+          PredefinedFunctions.AddFieldQ(groupByWorker, (Common) hcmWorker, hcmWorker.__tablehandle(), Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 1, 0);
           // Grouping by worker, and by personnel number, gives one temporary row per worker
           // however many discussions that worker has.
           PredefinedFunctions.GroupQ(groupByWorker);
@@ -146,12 +146,12 @@ namespace Dynamics.AX.Application.Forms
           PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) _expr_2, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) hcmDiscussion, PredefinedFunctions.Fieldname2id(hcmDiscussion.__tablehandle(), "MELRATORDiscussionTemplate")), (exprNode) new valueNode(bfd.value()), 18), (exprNode) PredefinedFunctions.newBinNode((exprNode) new valueNode(bfd.value()), (exprNode) new valueNode(0), 18), 14), 13), (Common) hcmDiscussion);
           ((Common) hcmWorker).Join(0, (Common) hcmDiscussion, hcmWorker.__tablehandle());
           FieldList workerFields = new FieldList();
-          workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
+          workerFields.Add(Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
           ((Common) hcmWorker).AggregationList(workerFields);
           fieldExpr _lhs1 = PredefinedFunctions.newFieldExpr((Common) hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId"));
           PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) _lhs1, (exprNode) PredefinedFunctions.newFieldExpr((Common) hcmDiscussion, HcmDiscussion.__k_Worker_ID), 18), (Common) hcmWorker);
           Dictionary<Common, FieldList> groupByWorker = PredefinedFunctions.GetFieldQCollection();
-          PredefinedFunctions.AddFieldQ(groupByWorker, (Common) hcmWorker, hcmWorker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, 1, 0);
+          PredefinedFunctions.AddFieldQ(groupByWorker, (Common) hcmWorker, hcmWorker.__tablehandle(), Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 1, 0);
           PredefinedFunctions.GroupQ(groupByWorker);
           Dictionary<Common, FieldList> groupByDiscussion = PredefinedFunctions.GetFieldQCollection();
           PredefinedFunctions.AddFieldQ(groupByDiscussion, (Common) hcmDiscussion, hcmDiscussion.__tablehandle(), HcmDiscussion.__k_Worker_ID, 1, 0);

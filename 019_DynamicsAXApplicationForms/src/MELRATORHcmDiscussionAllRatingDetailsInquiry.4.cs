@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
                     object[]                                empImage = ContainerHelper.connull;
                     // The image is looked up before the average-row check, so the lookup runs for
                     // every row, including the average row.
-                    HcmPersonImage                          personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+                    HcmPersonImage                          personImage = HcmPersonImage.findByPerson(Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 
                     // The average-score row is matched by its PersonnelNumber text. It returns an
                     // empty container, so no picture is drawn for it. If that label text changes,
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource    qbdsl = null;
                     // The lookup lists DimensionAttribute records and shows their Name. The query
                     // built below decides which of them appear.
-                    SysReferenceTableLookup stl     = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, (FormReferenceControl)this);
+                    SysReferenceTableLookup stl     = SysReferenceTableLookup.newParameters(DimensionAttribute.__k_DimensionAttributeId, this);
                     Query                   q       = new Query();
                     stl.addLookupfield(DimensionAttribute.__k_Name_ID);
                     qbdsl = q.addDataSource(DimensionAttribute.__k_DimensionAttributeId);

@@ -140,16 +140,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = this.enterCallStack("refreshGridCols");
+                callStack = this.getMethodExecStack("refreshGridCols");
                 callStack.Push(0);
-                MELRATORHcmDiscussionAllRatingDetailsInquiry.MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.nextRefreshGridCols(this);
+                MELRATORHcmDiscussionAllRatingDetailsInquiry.MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.dka(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveCallStack("refreshGridCols");
+                    this.removeMethodExecStack("refreshGridCols");
                 }
             }
         }
@@ -249,16 +249,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = this.enterCallStack("refreshData");
+                callStack = this.getMethodExecStack("refreshData");
                 callStack.Push(0);
-                MELRATORHcmDiscussionAllRatingDetailsInquiry.MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.nextRefreshData(this);
+                MELRATORHcmDiscussionAllRatingDetailsInquiry.MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.dkb(this);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveCallStack("refreshData");
+                    this.removeMethodExecStack("refreshData");
                 }
             }
         }
@@ -280,16 +280,16 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 MELRATORTopicRatingTmp ratingTmp = new MELRATORTopicRatingTmp();
-                ratingTmp = this.initControls(this.MELRATORTopicRatingTmp, this.DimensionAttributeControl.value(), !(this.GroupByControl.selection() == (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.Worker));
+                ratingTmp = this.initControls(this.MELRATORTopicRatingTmp, this.bez.value(), !(this.bey.selection() == (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.Worker));
                 this.MELRATORTopicRatingTmp = ratingTmp;
                 this.currData = ratingTmp;
                 this.MELRATORTopicRatingTmp_ds.executeQuery();
-                this.WorkerImage.visible(this.GroupByControl.selection() == (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.Worker);
-                this.MELRATORTopicRatingTmp_PersonnelNumber.visible(this.GroupByControl.selection() != (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.PaycycleDimension);
-                this.SDSTeamTopicRating_Worker.visible(this.GroupByControl.selection() != (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.PaycycleDimension);
-                this.MELRATORTopicRatingTmp_DimensionValue.visible(this.GroupByControl.selection() != (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.Worker);
-                this.MELRATORTopicRatingTmp_DimensionValueName.visible(this.GroupByControl.selection() != (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.Worker);
-                this.MELRATORTopicRatingTmp_DimCount.visible(this.GroupByControl.selection() == (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.PaycycleDimension);
+                this.WorkerImage.visible(this.bey.selection() == (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.Worker);
+                this.MELRATORTopicRatingTmp_PersonnelNumber.visible(this.bey.selection() != (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.PaycycleDimension);
+                this.SDSTeamTopicRating_Worker.visible(this.bey.selection() != (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.PaycycleDimension);
+                this.MELRATORTopicRatingTmp_DimensionValue.visible(this.bey.selection() != (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.Worker);
+                this.MELRATORTopicRatingTmp_DimensionValueName.visible(this.bey.selection() != (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.Worker);
+                this.MELRATORTopicRatingTmp_DimCount.visible(this.bey.selection() == (int)ExtensibleEnumValues.MELRATORInquiryWithDetailsGroupBy_Values.PaycycleDimension);
                 this.MELRATORTopicRatingTmp_DimensionValue.label(this.design().controlName("DimensionAttributeRecId_Name").valueStr());
                 this.MELRATORTopicRatingTmp_DimensionValueName.label(this.design().controlName("DimensionAttributeRecId_Name").valueStr() + " name");
                 if (refreshDataPostHandler != null)
@@ -336,20 +336,20 @@ namespace Dynamics.AX.Application.Forms
             if (_useDefaultShowPayDimension)
                 _showPayDimension = true;
             if (0 >= MELRATORHcmDiscussionAllRatingDetailsInquiry.MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.initControlsList.Count)
-                return this.doInitControls(_ratingTmp, _dimAttributeRecId, _showPayDimension, _useDefaultDimAttributeRecId, _useDefaultShowPayDimension);
+                return this.bfg(_ratingTmp, _dimAttributeRecId, _showPayDimension, _useDefaultDimAttributeRecId, _useDefaultShowPayDimension);
             Stack<int> callStack = default(Stack<int>);
             try
             {
-                callStack = this.enterCallStack("initControls");
+                callStack = this.getMethodExecStack("initControls");
                 callStack.Push(0);
-                return MELRATORHcmDiscussionAllRatingDetailsInquiry.MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.nextInitControls(this, _ratingTmp, _dimAttributeRecId, _showPayDimension, _useDefaultDimAttributeRecId, _useDefaultShowPayDimension);
+                return MELRATORHcmDiscussionAllRatingDetailsInquiry.MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.dkc(this, _ratingTmp, _dimAttributeRecId, _showPayDimension, _useDefaultDimAttributeRecId, _useDefaultShowPayDimension);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    this.leaveCallStack("initControls");
+                    this.removeMethodExecStack("initControls");
                 }
             }
         }

@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application.Forms
             dimensionTmp.Find(dimensionTmp.__tablehandle());
             dimensionTmp.DeleteAll();
             HcmDiscussion discussion = new HcmDiscussion();
-            HcmWorker worker = new HcmWorker();
+            Dynamics.AX.Application.HcmWorker worker = new Dynamics.AX.Application.HcmWorker();
             FormRealControl control = null;
             UserConnection connection = new UserConnection();
             string scoreField = PredefinedFunctions.GetNullString();
@@ -124,12 +124,12 @@ namespace Dynamics.AX.Application.Forms
                 // its worker by the worker RecId.
                 worker.Join(0, discussion, worker.__tablehandle());
                 FieldList workerFields = new FieldList();
-                workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
-                workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
+                workerFields.Add(Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
+                workerFields.Add(Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
                 worker.AggregationList(workerFields);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(worker, PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(discussion, HcmDiscussion.__k_Worker_ID), opEqual), worker);
                 Dictionary<Common, FieldList> workerGrouping = PredefinedFunctions.GetFieldQCollection();
-                PredefinedFunctions.AddFieldQ(workerGrouping, worker, worker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, 1, 0);
+                PredefinedFunctions.AddFieldQ(workerGrouping, worker, worker.__tablehandle(), Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 1, 0);
                 PredefinedFunctions.GroupQ(workerGrouping);
                 Dictionary<Common, FieldList> discussionGrouping = PredefinedFunctions.GetFieldQCollection();
                 PredefinedFunctions.AddFieldQ(discussionGrouping, discussion, discussion.__tablehandle(), HcmDiscussion.__k_Worker_ID, 1, 0);
@@ -177,11 +177,11 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(periodFilter, templateFilter, opAnd), discussion);
                 worker.Join(0, discussion, worker.__tablehandle());
                 FieldList workerFields = new FieldList();
-                workerFields.Add(HcmWorker.__k_PersonnelNumber_ID, 0);
+                workerFields.Add(Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 0);
                 worker.AggregationList(workerFields);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(worker, PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(discussion, HcmDiscussion.__k_Worker_ID), opEqual), worker);
                 Dictionary<Common, FieldList> workerGrouping = PredefinedFunctions.GetFieldQCollection();
-                PredefinedFunctions.AddFieldQ(workerGrouping, worker, worker.__tablehandle(), HcmWorker.__k_PersonnelNumber_ID, 1, 0);
+                PredefinedFunctions.AddFieldQ(workerGrouping, worker, worker.__tablehandle(), Dynamics.AX.Application.HcmWorker.__k_PersonnelNumber_ID, 1, 0);
                 PredefinedFunctions.GroupQ(workerGrouping);
                 // In this branch the discussions are also grouped by RecId. That can give one row
                 // per discussion, so the same worker and template pair may appear more than once.

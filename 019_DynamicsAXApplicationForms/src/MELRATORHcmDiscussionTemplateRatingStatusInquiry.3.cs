@@ -193,12 +193,12 @@ namespace Dynamics.AX.Application.Forms
             MELRATORDiscussionRatingStatusTmp_ds = this.dataSource(@"MELRATORDiscussionRatingStatusTmp") as re;
 
             ViewSections = this.control(this.controlId(@"ViewSections")) as FormDropDialogButtonControl;
-            groupBy = this.control(this.controlId(@"GroupBy")) as GroupBy;
-            dimensionAttributeRecId = this.control(this.controlId(@"DimensionAttributeRecId")) as DimensionAttributeRecId;
-            yearFilter = this.control(this.controlId(@"YearFilter")) as YearFilter;
-            fromDateFilter = this.control(this.controlId(@"FromDateFilter")) as FromDateFilter;
-            toDateFilter = this.control(this.controlId(@"ToDateFilter")) as ToDateFilter;
-            discussionTemplateFilter = this.control(this.controlId(@"DiscussionTemplateFilter")) as DiscussionTemplateFilter;
+            cdt = this.control(this.controlId(@"GroupBy")) as GroupBy;
+            cdu = this.control(this.controlId(@"DimensionAttributeRecId")) as DimensionAttributeRecId;
+            cdv = this.control(this.controlId(@"YearFilter")) as YearFilter;
+            cdw = this.control(this.controlId(@"FromDateFilter")) as FromDateFilter;
+            cdx = this.control(this.controlId(@"ToDateFilter")) as ToDateFilter;
+            cdy = this.control(this.controlId(@"DiscussionTemplateFilter")) as DiscussionTemplateFilter;
             RatingTmpGrid = this.control(this.controlId(@"RatingTmpGrid")) as FormGridControl;
             WorkerImage = this.control(this.controlId(@"WorkerImage")) as FormWindowControl;
             MELRATORDiscussionRatingStatusTmp_DiscussionTemplate = this.control(this.controlId(@"MELRATORDiscussionRatingStatusTmp_DiscussionTemplate")) as FormReferenceGroupControl;

@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application.Forms
 					object[] _Manager = ContainerHelper.connull;
 					// Looks up the image before the summary test, so summary rows also do this
 					// lookup even though the result is not used for them.
-					HcmPersonImage manager = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
+					HcmPersonImage manager = HcmPersonImage.findByPerson(Dynamics.AX.Application.HcmWorker.find(_rating.Worker).Person);
 					// The summary row is marked by this exact personnel number text. It gets an
 					// empty container and so shows no picture. If the text that builds that row
 					// changes, this check must change with it.
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application.Forms
 					employment = new HcmEmployment();
 					QueryBuildDataSource qbds1 = null;
 					SysReferenceTableLookup sysTableLookup = SysReferenceTableLookup.newParameters(
-						DimensionAttribute.__k_DimensionAttributeId, (FormReferenceControl)(this));
+						DimensionAttribute.__k_DimensionAttributeId, this);
 					Query query = (Query)(((XppObjectBase)(new Query())).VerifyKernelClass());
 					sysTableLookup.addLookupfield(DimensionAttribute.__k_Name_ID);
 					qbds1 = query.addDataSource(DimensionAttribute.__k_DimensionAttributeId);

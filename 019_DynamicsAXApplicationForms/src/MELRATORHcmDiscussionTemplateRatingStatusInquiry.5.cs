@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void dpb(MELRATORHcmDiscussionTemplateRatingStatusInquiry instance)
             {
-                Stack<int> stack = instance.cef("refreshGridCols");
+                Stack<int> stack = instance.getCallStack("refreshGridCols");
                 // Extensions run as a chain. The stack from cef holds, per call, the index of the
                 // next extension to try; with no stack, an empty stack or no list, the screen's
                 // own routine runs at once.
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void dpc(MELRATORHcmDiscussionTemplateRatingStatusInquiry instance)
             {
-                Stack<int> stack = instance.cef("refreshData");
+                Stack<int> stack = instance.getCallStack("refreshData");
                 if (stack != null && refreshDataList != null && stack.Count != 0)
                 {
                     int num = stack.Peek();
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static MELRATORDiscussionRatingStatusTmp dpd(MELRATORHcmDiscussionTemplateRatingStatusInquiry instance, MELRATORDiscussionRatingStatusTmp arg0, long arg1, bool arg2, bool arg3, bool arg4)
             {
-                Stack<int> stack = instance.cef("initControls");
+                Stack<int> stack = instance.getCallStack("initControls");
                 if (stack != null && initControlsList != null && stack.Count != 0)
                 {
                     int num = stack.Peek();
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void dpe(MELRATORHcmDiscussionTemplateRatingStatusInquiry instance, FormGroupControl arg0)
             {
-                Stack<int> stack = instance.cef("emptyGroupControls");
+                Stack<int> stack = instance.getCallStack("emptyGroupControls");
                 if (stack != null && emptyGroupControlsList != null && stack.Count != 0)
                 {
                     int num = stack.Peek();
@@ -253,13 +253,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(num);
                     }
                 }
-                instance.cec(arg0);
+                instance.emptyGroupControlsImpl(arg0);
             }
 
             [DebuggerHidden]
             public static void dpf(MELRATORHcmDiscussionTemplateRatingStatusInquiry instance, object[] arg0)
             {
-                Stack<int> stack = instance.cef("setCurrentList");
+                Stack<int> stack = instance.getCallStack("setCurrentList");
                 if (stack != null && setCurrentListList != null && stack.Count != 0)
                 {
                     int num = stack.Peek();
@@ -289,13 +289,13 @@ namespace Dynamics.AX.Application.Forms
                         stack.Push(num);
                     }
                 }
-                instance.ced(arg0);
+                instance.setCurrentListImpl(arg0);
             }
 
             [DebuggerHidden]
             public static object[] dpg(MELRATORHcmDiscussionTemplateRatingStatusInquiry instance)
             {
-                Stack<int> stack = instance.cef("getCurrentList");
+                Stack<int> stack = instance.getCallStack("getCurrentList");
                 if (stack != null && getCurrentListList != null && stack.Count != 0)
                 {
                     int num = stack.Peek();
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 // With no extension left, the screen's own cee supplies the list.
-                return instance.cee();
+                return instance.getCurrentListImpl();
             }
         }
     }

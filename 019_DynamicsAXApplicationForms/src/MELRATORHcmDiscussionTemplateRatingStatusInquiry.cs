@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> methodCache_ = null;
                 try
                 {
-                    methodCache_ = cef(@"refreshGridCols");
+                    methodCache_ = getCallStack(@"refreshGridCols");
                     methodCache_.Push(0);
                     MELRATORHcmDiscussionTemplateRatingStatusInquiry.MELRATORHcmDiscussionTemplateRatingStatusInquiryCoCHelper.dpb(this);
                     return;
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
                     methodCache_.Pop();
                     if (methodCache_.Count <= 0)
                     {
-                        ceg(@"refreshGridCols");
+                        removeCallStack(@"refreshGridCols");
                     }
                 }
             }
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> methodCache_ = null;
                 try
                 {
-                    methodCache_ = cef(@"refreshData");
+                    methodCache_ = getCallStack(@"refreshData");
                     methodCache_.Push(0);
                     MELRATORHcmDiscussionTemplateRatingStatusInquiry.MELRATORHcmDiscussionTemplateRatingStatusInquiryCoCHelper.dpc(this);
                     return;
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application.Forms
                     methodCache_.Pop();
                     if (methodCache_.Count <= 0)
                     {
-                        ceg(@"refreshData");
+                        removeCallStack(@"refreshData");
                     }
                 }
             }
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> methodCache_ = null;
                 try
                 {
-                    methodCache_ = cef(@"initControls");
+                    methodCache_ = getCallStack(@"initControls");
                     methodCache_.Push(0);
                     return MELRATORHcmDiscussionTemplateRatingStatusInquiry.MELRATORHcmDiscussionTemplateRatingStatusInquiryCoCHelper.dpd(this, _ratingTmp, _dimAttributeRecId, _showPayDimension, _useDefaultDimAttributeRecId, _useDefaultShowPayDimension);
                 }
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application.Forms
                     methodCache_.Pop();
                     if (methodCache_.Count <= 0)
                     {
-                        ceg(@"initControls");
+                        removeCallStack(@"initControls");
                     }
                 }
             }

@@ -35,13 +35,13 @@ namespace Dynamics.AX.Application
                 xppPublishingLocallyScoped = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonSkillDC.parmRatingLevel", 1, "Brivanor");
                 // args is built only when a pre or post handler is attached. Otherwise it stays
                 // null and no argument boxing takes place.
-                if (this.parmRatingLevel_pre != null || this.parmRatingLevel_post != null)
+                if (lvb != null || lvc != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.parmRatingLevel_pre != null)
+                    if (lvb != null)
                     {
                         args.addArg("_ratingLevelRecId", _ratingLevelRecId);
-                        this.parmRatingLevel_pre(args);
+                        lvb(args);
                         // A pre handler may replace the incoming value. The value read back here
                         // is the one actually stored, so an edit made through args takes effect.
                         _ratingLevelRecId = CastHelper.ObjectToInt64(args.getArg("_ratingLevelRecId"));
@@ -54,12 +54,12 @@ namespace Dynamics.AX.Application
                 x = this.ratingLevelRecId;
                 // This null check also protects the use of args below. A non-null post handler
                 // made the earlier condition true, so args was created.
-                if (this.parmRatingLevel_post != null)
+                if (lvc != null)
                 {
                     args.setArg("_ratingLevelRecId", _ratingLevelRecId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(x);
-                    this.parmRatingLevel_post(args);
+                    lvc(args);
                     // The returned value may differ from ratingLevelRecId once a post handler has
                     // rewritten it.
                     x = CastHelper.ObjectToInt64(args.getReturnValue());
@@ -121,9 +121,9 @@ namespace Dynamics.AX.Application
                     // The stack is keyed by method name and kept per instance. A nested call on
                     // the same object therefore pushes onto the same stack rather than starting a
                     // new one.
-                    indexStack = this.getRecursionIndexStack("parmRatingLevelDate");
+                    indexStack = this.getStackForKey("parmRatingLevelDate");
                     indexStack.Push(0);
-                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.parmRatingLevelDate(this, _ratingLevelDate, a);
+                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.osx(this, _ratingLevelDate, a);
                 }
                 finally
                 {
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.removeIndexStack("parmRatingLevelDate");
+                        this.removeStackForKey("parmRatingLevelDate");
                     }
                 }
             }
@@ -177,9 +177,9 @@ namespace Dynamics.AX.Application
                 Stack<int> indexStack = null;
                 try
                 {
-                    indexStack = this.getRecursionIndexStack("parmSkillLevelType");
+                    indexStack = this.getStackForKey("parmSkillLevelType");
                     indexStack.Push(0);
-                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.parmSkillLevelType(this, _levelTyes, a);
+                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.osy(this, _levelTyes, a);
                 }
                 finally
                 {
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.removeIndexStack("parmSkillLevelType");
+                        this.removeStackForKey("parmSkillLevelType");
                     }
                 }
             }
@@ -228,9 +228,9 @@ namespace Dynamics.AX.Application
                 Stack<int> indexStack = null;
                 try
                 {
-                    indexStack = this.getRecursionIndexStack("parmSkillRecId");
+                    indexStack = this.getStackForKey("parmSkillRecId");
                     indexStack.Push(0);
-                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.parmSkillRecId(this, _skill, a);
+                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.osz(this, _skill, a);
                 }
                 finally
                 {
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.removeIndexStack("parmSkillRecId");
+                        this.removeStackForKey("parmSkillRecId");
                     }
                 }
             }
@@ -279,9 +279,9 @@ namespace Dynamics.AX.Application
                 Stack<int> indexStack = null;
                 try
                 {
-                    indexStack = this.getRecursionIndexStack("parmTableId");
+                    indexStack = this.getStackForKey("parmTableId");
                     indexStack.Push(0);
-                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.parmTableId(this, _tableId, a);
+                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.ota(this, _tableId, a);
                 }
                 finally
                 {
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.removeIndexStack("parmTableId");
+                        this.removeStackForKey("parmTableId");
                     }
                 }
             }
@@ -330,9 +330,9 @@ namespace Dynamics.AX.Application
                 Stack<int> indexStack = null;
                 try
                 {
-                    indexStack = this.getRecursionIndexStack("parmRecId");
+                    indexStack = this.getStackForKey("parmRecId");
                     indexStack.Push(0);
-                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.parmRecId(this, _recId, a);
+                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.otb(this, _recId, a);
                 }
                 finally
                 {
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.removeIndexStack("parmRecId");
+                        this.removeStackForKey("parmRecId");
                     }
                 }
             }
@@ -381,9 +381,9 @@ namespace Dynamics.AX.Application
                 Stack<int> indexStack = null;
                 try
                 {
-                    indexStack = this.getRecursionIndexStack("parmWorkItemInstanceId");
+                    indexStack = this.getStackForKey("parmWorkItemInstanceId");
                     indexStack.Push(0);
-                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.parmWorkItemInstanceId(this, _workItemInstanceId, a);
+                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.otc(this, _workItemInstanceId, a);
                 }
                 finally
                 {
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.removeIndexStack("parmWorkItemInstanceId");
+                        this.removeStackForKey("parmWorkItemInstanceId");
                     }
                 }
             }
@@ -431,9 +431,9 @@ namespace Dynamics.AX.Application
                 Stack<int> indexStack = null;
                 try
                 {
-                    indexStack = this.getRecursionIndexStack("parmAllowDelete");
+                    indexStack = this.getStackForKey("parmAllowDelete");
                     indexStack.Push(0);
-                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.parmAllowDelete(this, _allowDelete, a);
+                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.otd(this, _allowDelete, a);
                 }
                 finally
                 {
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.removeIndexStack("parmAllowDelete");
+                        this.removeStackForKey("parmAllowDelete");
                     }
                 }
             }
@@ -482,9 +482,9 @@ namespace Dynamics.AX.Application
                 Stack<int> indexStack = null;
                 try
                 {
-                    indexStack = this.getRecursionIndexStack("parmAllowEdit");
+                    indexStack = this.getStackForKey("parmAllowEdit");
                     indexStack.Push(0);
-                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.parmAllowEdit(this, _allowEdit, a);
+                    return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.ote(this, _allowEdit, a);
                 }
                 finally
                 {
@@ -492,12 +492,12 @@ namespace Dynamics.AX.Application
                     indexStack.Pop();
                     if (indexStack.Count <= 0)
                     {
-                        this.removeIndexStack("parmAllowEdit");
+                        this.removeStackForKey("parmAllowEdit");
                     }
                 }
             }
 
-            return this.parmAllowEdit_orig(_allowEdit, a);
+            return this.parmAllowEditParams(_allowEdit, a);
         }
 
         /// <summary>
@@ -515,13 +515,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonSkillDC.xpp", "Dynamics.AX.Application.DRABETROPersonSkillDC::parmRatingLevelDate", 97U);
                 xppPublishingLocallyScoped = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonSkillDC.parmRatingLevelDate", 1, "Brivanor");
-                if (this.parmRatingLevelDate_pre != null || this.parmRatingLevelDate_post != null)
+                if (lvd != null || lve != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.parmRatingLevelDate_pre != null)
+                    if (lvd != null)
                     {
                         args.addArg("_ratingLevelDate", _ratingLevelDate);
-                        this.parmRatingLevelDate_pre(args);
+                        lvd(args);
                         // A pre handler's replacement date is the one that gets stored.
                         _ratingLevelDate = CastHelper.ObjectToDate(args.getArg("_ratingLevelDate"));
                     }
@@ -529,12 +529,12 @@ namespace Dynamics.AX.Application
                 // The field is set before post handlers see the result.
                 this.ratingLevelDate = _ratingLevelDate;
                 x = this.ratingLevelDate;
-                if (this.parmRatingLevelDate_post != null)
+                if (lve != null)
                 {
                     args.setArg("_ratingLevelDate", _ratingLevelDate);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(x);
-                    this.parmRatingLevelDate_post(args);
+                    lve(args);
                     x = CastHelper.ObjectToDate(args.getReturnValue());
                 }
             }
@@ -565,13 +565,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonSkillDC.xpp", "Dynamics.AX.Application.DRABETROPersonSkillDC::parmSkillLevelType", 104U);
                 xppPublishingLocallyScoped = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonSkillDC.parmSkillLevelType", 1, "Brivanor");
-                if (this.parmSkillLevelType_pre != null || this.parmSkillLevelType_post != null)
+                if (lvf != null || lvg != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.parmSkillLevelType_pre != null)
+                    if (lvf != null)
                     {
                         args.addArg("_levelTyes", _levelTyes);
-                        this.parmSkillLevelType_pre(args);
+                        lvf(args);
                         // The boxed value is read as an int and cast back to the enum. Handlers
                         // should therefore supply an integral value.
                         _levelTyes = (HrmSkillLevelType)CastHelper.ObjectToInt(args.getArg("_levelTyes"));
@@ -579,12 +579,12 @@ namespace Dynamics.AX.Application
                 }
                 this.levelTyes = _levelTyes;
                 x = this.levelTyes;
-                if (this.parmSkillLevelType_post != null)
+                if (lvg != null)
                 {
                     args.setArg("_levelTyes", _levelTyes);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(x);
-                    this.parmSkillLevelType_post(args);
+                    lvg(args);
                     x = (HrmSkillLevelType)CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -614,25 +614,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonSkillDC.xpp", "Dynamics.AX.Application.DRABETROPersonSkillDC::parmSkillRecId", 111U);
                 xppPublishingLocallyScoped = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonSkillDC.parmSkillRecId", 1, "Brivanor");
-                if (this.parmSkillRecId_pre != null || this.parmSkillRecId_post != null)
+                if (lvh != null || lvi != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.parmSkillRecId_pre != null)
+                    if (lvh != null)
                     {
                         args.addArg("_skill", _skill);
-                        this.parmSkillRecId_pre(args);
+                        lvh(args);
                         _skill = CastHelper.ObjectToInt64(args.getArg("_skill"));
                     }
                 }
                 this.skill = _skill;
                 x = this.skill;
                 // The post handler may alter only the returned id; skill keeps the stored one.
-                if (this.parmSkillRecId_post != null)
+                if (lvi != null)
                 {
                     args.setArg("_skill", _skill);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(x);
-                    this.parmSkillRecId_post(args);
+                    lvi(args);
                     x = CastHelper.ObjectToInt64(args.getReturnValue());
                 }
             }
@@ -662,25 +662,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonSkillDC.xpp", "Dynamics.AX.Application.DRABETROPersonSkillDC::parmTableId", 118U);
                 xppPublishingLocallyScoped = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonSkillDC.parmTableId", 1, "Brivanor");
-                if (this.parmTableId_pre != null || this.parmTableId_post != null)
+                if (lvj != null || lvk != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.parmTableId_pre != null)
+                    if (lvj != null)
                     {
                         args.addArg("_tableId", _tableId);
-                        this.parmTableId_pre(args);
+                        lvj(args);
                         // The pre handler's value is read back as an int before storing.
                         _tableId = CastHelper.ObjectToInt(args.getArg("_tableId"));
                     }
                 }
                 this.tableId = _tableId;
                 x = this.tableId;
-                if (this.parmTableId_post != null)
+                if (lvk != null)
                 {
                     args.setArg("_tableId", _tableId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(x);
-                    this.parmTableId_post(args);
+                    lvk(args);
                     x = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -710,24 +710,24 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonSkillDC.xpp", "Dynamics.AX.Application.DRABETROPersonSkillDC::parmRecId", 125U);
                 xppPublishingLocallyScoped = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonSkillDC.parmRecId", 1, "Brivanor");
-                if (this.parmRecId_pre != null || this.parmRecId_post != null)
+                if (lvl != null || lvm != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.parmRecId_pre != null)
+                    if (lvl != null)
                     {
                         args.addArg("_recId", _recId);
-                        this.parmRecId_pre(args);
+                        lvl(args);
                         _recId = CastHelper.ObjectToInt64(args.getArg("_recId"));
                     }
                 }
                 this.recid = _recId;
                 x = this.recid;
-                if (this.parmRecId_post != null)
+                if (lvm != null)
                 {
                     args.setArg("_recId", _recId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(x);
-                    this.parmRecId_post(args);
+                    lvm(args);
                     // The caller may receive a different id than recid holds if a post handler
                     // changed it.
                     x = CastHelper.ObjectToInt64(args.getReturnValue());
@@ -759,25 +759,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonSkillDC.xpp", "Dynamics.AX.Application.DRABETROPersonSkillDC::parmWorkItemInstanceId", 132U);
                 xppPublishingLocallyScoped = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonSkillDC.parmWorkItemInstanceId", 1, "Brivanor");
-                if (this.parmWorkItemInstanceId_pre != null || this.parmWorkItemInstanceId_post != null)
+                if (lvn != null || lvo != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.parmWorkItemInstanceId_pre != null)
+                    if (lvn != null)
                     {
                         args.addArg("_workItemInstanceId", _workItemInstanceId);
-                        this.parmWorkItemInstanceId_pre(args);
+                        lvn(args);
                         // The substituted Guid from a pre handler is the one kept.
                         _workItemInstanceId = CastHelper.ObjectToGuid(args.getArg("_workItemInstanceId"));
                     }
                 }
                 this.workItemInstanceId = _workItemInstanceId;
                 x = this.workItemInstanceId;
-                if (this.parmWorkItemInstanceId_post != null)
+                if (lvo != null)
                 {
                     args.setArg("_workItemInstanceId", _workItemInstanceId);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(x);
-                    this.parmWorkItemInstanceId_post(args);
+                    lvo(args);
                     x = CastHelper.ObjectToGuid(args.getReturnValue());
                 }
             }
@@ -807,25 +807,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonSkillDC.xpp", "Dynamics.AX.Application.DRABETROPersonSkillDC::parmAllowDelete", 140U);
                 xppPublishingLocallyScoped = ManagedSessionState.EnterPublisherScope("class:DRABETROPersonSkillDC.parmAllowDelete", 1, "Brivanor");
-                if (this.parmAllowDelete_pre != null || this.parmAllowDelete_post != null)
+                if (lvp != null || lvq != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.parmAllowDelete_pre != null)
+                    if (lvp != null)
                     {
                         args.addArg("_allowDelete", _allowDelete);
-                        this.parmAllowDelete_pre(args);
+                        lvp(args);
                         // The pre handler's value is cast from int to NoYes before it is stored.
                         _allowDelete = (NoYes)CastHelper.ObjectToInt(args.getArg("_allowDelete"));
                     }
                 }
                 this.allowDelete = _allowDelete;
                 x = this.allowDelete;
-                if (this.parmAllowDelete_post != null)
+                if (lvq != null)
                 {
                     args.setArg("_allowDelete", _allowDelete);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(x);
-                    this.parmAllowDelete_post(args);
+                    lvq(args);
                     // A post handler can flip the returned flag without changing allowDelete.
                     x = (NoYes)CastHelper.ObjectToInt(args.getReturnValue());
                 }

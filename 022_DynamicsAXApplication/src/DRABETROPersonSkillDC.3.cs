@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
 			Stack<int> xppMethodOverwriteCounter = default;
 			try
 			{
-				xppMethodOverwriteCounter = getOverwriteCounter("parmApprovalStatus");
+				xppMethodOverwriteCounter = getStackForKey("parmApprovalStatus");
 				// Push before calling the chain and pop in finally, so the depth stays balanced
 				// even when an extension throws.
 				xppMethodOverwriteCounter.Push(0);
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 				// reset a counter that an outer call is still using.
 				if (xppMethodOverwriteCounter.Count <= 0)
 				{
-					clearOverwriteCounter("parmApprovalStatus");
+					removeStackForKey("parmApprovalStatus");
 				}
 			}
 		}
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
 			Stack<int> xppMethodOverwriteCounter = default;
 			try
 			{
-				xppMethodOverwriteCounter = getOverwriteCounter("parmAttachmentfile");
+				xppMethodOverwriteCounter = getStackForKey("parmAttachmentfile");
 				xppMethodOverwriteCounter.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.callNextParmAttachmentfile(this, _attachmentfile, a);
 			}
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 				xppMethodOverwriteCounter.Pop();
 				if (xppMethodOverwriteCounter.Count <= 0)
 				{
-					clearOverwriteCounter("parmAttachmentfile");
+					removeStackForKey("parmAttachmentfile");
 				}
 			}
 		}
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 			Stack<int> xppMethodOverwriteCounter = default;
 			try
 			{
-				xppMethodOverwriteCounter = getOverwriteCounter("parmAttachmentWeb");
+				xppMethodOverwriteCounter = getStackForKey("parmAttachmentWeb");
 				xppMethodOverwriteCounter.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.callNextParmAttachmentWeb(this, _attachmentWeb, a);
 			}
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
 				xppMethodOverwriteCounter.Pop();
 				if (xppMethodOverwriteCounter.Count <= 0)
 				{
-					clearOverwriteCounter("parmAttachmentWeb");
+					removeStackForKey("parmAttachmentWeb");
 				}
 			}
 		}
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
 			Stack<int> xppMethodOverwriteCounter = default;
 			try
 			{
-				xppMethodOverwriteCounter = getOverwriteCounter("parmHasAttachment");
+				xppMethodOverwriteCounter = getStackForKey("parmHasAttachment");
 				xppMethodOverwriteCounter.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.callNextParmHasAttachment(this, _hasAttachment, a);
 			}
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
 				xppMethodOverwriteCounter.Pop();
 				if (xppMethodOverwriteCounter.Count <= 0)
 				{
-					clearOverwriteCounter("parmHasAttachment");
+					removeStackForKey("parmHasAttachment");
 				}
 			}
 		}
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
 			Stack<int> xppMethodOverwriteCounter = default;
 			try
 			{
-				xppMethodOverwriteCounter = getOverwriteCounter("parmVersion");
+				xppMethodOverwriteCounter = getStackForKey("parmVersion");
 				xppMethodOverwriteCounter.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.callNextParmVersion(this, _personSkillRecVersion, a);
 			}
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
 				xppMethodOverwriteCounter.Pop();
 				if (xppMethodOverwriteCounter.Count <= 0)
 				{
-					clearOverwriteCounter("parmVersion");
+					removeStackForKey("parmVersion");
 				}
 			}
 		}
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
 			Stack<int> xppMethodOverwriteCounter = default;
 			try
 			{
-				xppMethodOverwriteCounter = getOverwriteCounter("parmSkillID");
+				xppMethodOverwriteCounter = getStackForKey("parmSkillID");
 				xppMethodOverwriteCounter.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.callNextParmSkillID(this, _skillID, a);
 			}
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
 				xppMethodOverwriteCounter.Pop();
 				if (xppMethodOverwriteCounter.Count <= 0)
 				{
-					clearOverwriteCounter("parmSkillID");
+					removeStackForKey("parmSkillID");
 				}
 			}
 		}
@@ -719,12 +719,12 @@ namespace Dynamics.AX.Application
 			}
 			if (DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.parmRatingModelIdList.Count <= 0)
 			{
-				return parmRatingModelIdParams(_ratingModelId, a);
+				return lyc(_ratingModelId, a);
 			}
 			Stack<int> xppMethodOverwriteCounter = default;
 			try
 			{
-				xppMethodOverwriteCounter = getOverwriteCounter("parmRatingModelId");
+				xppMethodOverwriteCounter = getStackForKey("parmRatingModelId");
 				xppMethodOverwriteCounter.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.callNextParmRatingModelId(this, _ratingModelId, a);
 			}
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
 				xppMethodOverwriteCounter.Pop();
 				if (xppMethodOverwriteCounter.Count <= 0)
 				{
-					clearOverwriteCounter("parmRatingModelId");
+					removeStackForKey("parmRatingModelId");
 				}
 			}
 		}

@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
 			Stack<System.Int32> callDepth = default;
 			try
 			{
-				callDepth = lyq("parmRatingLevelExaminer");
+				callDepth = getStackForKey("parmRatingLevelExaminer");
 				callDepth.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.otm(this, _ratingLevelExaminer, useCurrentValue);
 			}
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
 				// inner returns leave it alone.
 				if (callDepth.Count <= 0)
 				{
-					lyr("parmRatingLevelExaminer");
+					removeStackForKey("parmRatingLevelExaminer");
 				}
 				
 			}
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 			Stack<System.Int32> callDepth = default;
 			try
 			{
-				callDepth = lyq("parmNoOfAttachment");
+				callDepth = getStackForKey("parmNoOfAttachment");
 				callDepth.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.otn(this, _noOfAttachment, useCurrentValue);
 			}
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					lyr("parmNoOfAttachment");
+					removeStackForKey("parmNoOfAttachment");
 				}
 				
 			}
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
 			Stack<System.Int32> callDepth = default;
 			try
 			{
-				callDepth = lyq("parmDescription");
+				callDepth = getStackForKey("parmDescription");
 				callDepth.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.oto(this, _description, useCurrentValue);
 			}
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					lyr("parmDescription");
+					removeStackForKey("parmDescription");
 				}
 				
 			}
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
 			Stack<System.Int32> callDepth = default;
 			try
 			{
-				callDepth = lyq("parmAllowCancel");
+				callDepth = getStackForKey("parmAllowCancel");
 				callDepth.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.otp(this, _allowCancel, useCurrentValue);
 			}
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					lyr("parmAllowCancel");
+					removeStackForKey("parmAllowCancel");
 				}
 				
 			}
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
 			Stack<System.Int32> callDepth = default;
 			try
 			{
-				callDepth = lyq("parmRatingLevelId");
+				callDepth = getStackForKey("parmRatingLevelId");
 				callDepth.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.otq(this, _ratingLevelId, useCurrentValue);
 			}
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					lyr("parmRatingLevelId");
+					removeStackForKey("parmRatingLevelId");
 				}
 				
 			}
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
 			Stack<System.Int32> callDepth = default;
 			try
 			{
-				callDepth = lyq("parmSourceType");
+				callDepth = getStackForKey("parmSourceType");
 				callDepth.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.otr(this, _sourceType, useCurrentValue);
 			}
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					lyr("parmSourceType");
+					removeStackForKey("parmSourceType");
 				}
 				
 			}
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
 			Stack<System.Int32> callDepth = default;
 			try
 			{
-				callDepth = lyq("parmAssignedTo");
+				callDepth = getStackForKey("parmAssignedTo");
 				callDepth.Push(0);
 				return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.ots(this, _assignedTo, useCurrentValue);
 			}
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					lyr("parmAssignedTo");
+					removeStackForKey("parmAssignedTo");
 				}
 				
 			}

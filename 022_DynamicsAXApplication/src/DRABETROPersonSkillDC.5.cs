@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                 personSkillDC.parmCompleted(NoYes.Yes);
                 // Editability is decided from the person and the skill, not from this particular
                 // record.
-                personSkillDC.parmAllowEdit(EssPersonSkillHelper.isEditable(_hcmPersonSkill.Person, _hcmPersonSkill.Skill));
+                personSkillDC.parmAllowEdit(EssPersonSkillHelper.isEditable(_hcmPersonSkill.Person, _hcmPersonSkill.Skill) ? NoYes.Yes : NoYes.No);
                 // The RecId here holds the aggregate from the pending-change query. It is narrowed
                 // from 64-bit to int for the contract field.
                 personSkillDC.parmCountESSPending(Global.int642int(essPersonSkill.RecId));

@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                 // lyq returns this instance's per-accessor position stack; its top is the index of
                 // the next registered handler to try for "parmWorker". A null or empty stack means
                 // no chain is in progress, so the base accessor runs directly.
-                Stack<int> stack = instance.lyq("parmWorker");
+                Stack<int> stack = instance.getStackForKey("parmWorker");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmWorkerList != null) && (stack.Count != 0))
                 {
                     // Peek, not Pop: the slot stays on the stack and is only replaced below, so
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                 }
                 // Base accessor. The bool a is passed only to it; handlers receive just the
                 // instance and the value.
-                return instance.lxi(arg0, a);
+                return instance._parmWorker(arg0, a);
             }
 
             [DebuggerHidden]
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                 // Same dispatch as parmWorker, keyed by "parmCertifier"; the position stack for
                 // each accessor name is separate, so chains for different fields do not disturb
                 // each other.
-                Stack<int> stack = instance.lyq("parmCertifier");
+                Stack<int> stack = instance.getStackForKey("parmCertifier");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmCertifierList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -200,14 +200,14 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Reached when no stack is active or every handler has been passed.
-                return instance.lxj(arg0, a);
+                return instance._parmCertifier(arg0, a);
             }
 
             [DebuggerHidden]
             public static decimal ost(DRABETROPersonSkillDC instance, decimal arg0, bool a)
             {
                 // Same chain walk for the decimal parmSkillExperience accessor.
-                Stack<int> stack = instance.lyq("parmSkillExperience");
+                Stack<int> stack = instance.getStackForKey("parmSkillExperience");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmSkillExperienceList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -232,14 +232,14 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Fallback to the base accessor once the chain is exhausted or inactive.
-                return instance.lxk(arg0, a);
+                return instance._parmSkillExperience(arg0, a);
             }
 
             [DebuggerHidden]
             public static NoYes osu(DRABETROPersonSkillDC instance, NoYes arg0, bool a)
             {
                 // Same chain walk for the NoYes parmisCertified accessor, keyed by its own name.
-                Stack<int> stack = instance.lyq("parmisCertified");
+                Stack<int> stack = instance.getStackForKey("parmisCertified");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmisCertifiedList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -262,14 +262,14 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxl(arg0, a);
+                return instance._parmisCertified(arg0, a);
             }
 
             [DebuggerHidden]
             public static long osv(DRABETROPersonSkillDC instance, long arg0, bool a)
             {
                 // Same chain walk for parmPerson.
-                Stack<int> stack = instance.lyq("parmPerson");
+                Stack<int> stack = instance.getStackForKey("parmPerson");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmPersonList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -292,14 +292,14 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxm(arg0, a);
+                return instance._parmPerson(arg0, a);
             }
 
             [DebuggerHidden]
             public static long osw(DRABETROPersonSkillDC instance, long arg0, bool a)
             {
                 // Same chain walk for parmRatingLevel.
-                Stack<int> stack = instance.lyq("parmRatingLevel");
+                Stack<int> stack = instance.getStackForKey("parmRatingLevel");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmRatingLevelList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -322,14 +322,14 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxn(arg0, a);
+                return instance.parmRatingLevel_orig(arg0, a);
             }
 
             [DebuggerHidden]
             public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date osx(DRABETROPersonSkillDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool a)
             {
                 // Same chain walk for the Date-typed parmRatingLevelDate accessor.
-                Stack<int> stack = instance.lyq("parmRatingLevelDate");
+                Stack<int> stack = instance.getStackForKey("parmRatingLevelDate");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmRatingLevelDateList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxo(arg0, a);
+                return instance.parmRatingLevelDate_orig(arg0, a);
             }
 
             [DebuggerHidden]
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                 // Same chain walk for parmSkillLevelType. Its type list is
                 // parmSkillLevelTypeTypeList; the doubled "Type" comes from the accessor name
                 // itself ending in Type.
-                Stack<int> stack = instance.lyq("parmSkillLevelType");
+                Stack<int> stack = instance.getStackForKey("parmSkillLevelType");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmSkillLevelTypeList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -384,14 +384,14 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxp(arg0, a);
+                return instance.parmSkillLevelType_orig(arg0, a);
             }
 
             [DebuggerHidden]
             public static long osz(DRABETROPersonSkillDC instance, long arg0, bool a)
             {
                 // Same chain walk for parmSkillRecId.
-                Stack<int> stack = instance.lyq("parmSkillRecId");
+                Stack<int> stack = instance.getStackForKey("parmSkillRecId");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmSkillRecIdList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -414,14 +414,14 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxq(arg0, a);
+                return instance.parmSkillRecId_orig(arg0, a);
             }
 
             [DebuggerHidden]
             public static int ota(DRABETROPersonSkillDC instance, int arg0, bool a)
             {
                 // Same chain walk for the int-typed parmTableId accessor.
-                Stack<int> stack = instance.lyq("parmTableId");
+                Stack<int> stack = instance.getStackForKey("parmTableId");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmTableIdList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -444,14 +444,14 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxr(arg0, a);
+                return instance.parmTableId_orig(arg0, a);
             }
 
             [DebuggerHidden]
             public static long otb(DRABETROPersonSkillDC instance, long arg0, bool a)
             {
                 // Same chain walk for parmRecId.
-                Stack<int> stack = instance.lyq("parmRecId");
+                Stack<int> stack = instance.getStackForKey("parmRecId");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmRecIdList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -474,14 +474,14 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxs(arg0, a);
+                return instance.parmRecId_orig(arg0, a);
             }
 
             [DebuggerHidden]
             public static Guid otc(DRABETROPersonSkillDC instance, Guid arg0, bool a)
             {
                 // Same chain walk for the Guid parmWorkItemInstanceId accessor.
-                Stack<int> stack = instance.lyq("parmWorkItemInstanceId");
+                Stack<int> stack = instance.getStackForKey("parmWorkItemInstanceId");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmWorkItemInstanceIdList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -504,14 +504,14 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxt(arg0, a);
+                return instance.parmWorkItemInstanceId_orig(arg0, a);
             }
 
             [DebuggerHidden]
             public static NoYes otd(DRABETROPersonSkillDC instance, NoYes arg0, bool a)
             {
                 // Same chain walk for the NoYes parmAllowDelete flag.
-                Stack<int> stack = instance.lyq("parmAllowDelete");
+                Stack<int> stack = instance.getStackForKey("parmAllowDelete");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmAllowDeleteList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -534,14 +534,14 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxu(arg0, a);
+                return instance.parmAllowDelete_orig(arg0, a);
             }
 
             [DebuggerHidden]
             public static NoYes ote(DRABETROPersonSkillDC instance, NoYes arg0, bool a)
             {
                 // Same chain walk for the NoYes parmAllowEdit flag.
-                Stack<int> stack = instance.lyq("parmAllowEdit");
+                Stack<int> stack = instance.getStackForKey("parmAllowEdit");
                 if ((stack != null) && (DRABETROPersonSkillDCCoCHelper.parmAllowEditList != null) && (stack.Count != 0))
                 {
                     int num = stack.Peek();
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                         stack.Push(num);
                     }
                 }
-                return instance.lxv(arg0, a);
+                return instance.parmAllowEditParams(arg0, a);
             }
         }
     }

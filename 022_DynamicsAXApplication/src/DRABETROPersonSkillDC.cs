@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _result = null as Stack<int>;
                 try
                 {
-                    _result = lyq("parmWorker");
+                    _result = getStackForKey("parmWorker");
                     _result.Push(0);
                     return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.osr(this, _workerRecid, _initializing);
                 }
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                     _result.Pop();
                     if (_result.Count <= 0)
                     {
-                        lyr("parmWorker");
+                        removeStackForKey("parmWorker");
                     }
                 }
             }
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _result = null as Stack<int>;
                 try
                 {
-                    _result = lyq("parmCertifier");
+                    _result = getStackForKey("parmCertifier");
                     _result.Push(0);
                     return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.oss(this, _certifier, _initializing);
                 }
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     _result.Pop();
                     if (_result.Count <= 0)
                     {
-                        lyr("parmCertifier");
+                        removeStackForKey("parmCertifier");
                     }
                 }
             }
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _result = null as Stack<int>;
                 try
                 {
-                    _result = lyq("parmSkillExperience");
+                    _result = getStackForKey("parmSkillExperience");
                     _result.Push(0);
                     return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.ost(this, _experience, _initializing);
                 }
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                     _result.Pop();
                     if (_result.Count <= 0)
                     {
-                        lyr("parmSkillExperience");
+                        removeStackForKey("parmSkillExperience");
                     }
                 }
             }
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _result = null as Stack<int>;
                 try
                 {
-                    _result = lyq("parmisCertified");
+                    _result = getStackForKey("parmisCertified");
                     _result.Push(0);
                     return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.osu(this, _isCertified, _initializing);
                 }
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
                     _result.Pop();
                     if (_result.Count <= 0)
                     {
-                        lyr("parmisCertified");
+                        removeStackForKey("parmisCertified");
                     }
                 }
             }
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _result = null as Stack<int>;
                 try
                 {
-                    _result = lyq("parmPerson");
+                    _result = getStackForKey("parmPerson");
                     _result.Push(0);
                     return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.osv(this, _person, _initializing);
                 }
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                     _result.Pop();
                     if (_result.Count <= 0)
                     {
-                        lyr("parmPerson");
+                        removeStackForKey("parmPerson");
                     }
                 }
             }
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
                 Stack<int> _result = null as Stack<int>;
                 try
                 {
-                    _result = lyq("parmRatingLevel");
+                    _result = getStackForKey("parmRatingLevel");
                     _result.Push(0);
                     return DRABETROPersonSkillDC.DRABETROPersonSkillDCCoCHelper.osw(this, _ratingLevelRecId, _initializing);
                 }
@@ -638,12 +638,12 @@ namespace Dynamics.AX.Application
                     _result.Pop();
                     if (_result.Count <= 0)
                     {
-                        lyr("parmRatingLevel");
+                        removeStackForKey("parmRatingLevel");
                     }
                 }
             }
 
-            return lxn(_ratingLevelRecId, _initializing);
+            return parmRatingLevel_orig(_ratingLevelRecId, _initializing);
         }
     }
 }

@@ -422,8 +422,10 @@ namespace Microsoft.Dynamics.AX.InteropHelper.HierarchyDesigner { internal stati
 namespace Microsoft.Dynamics.AX.InteropHelper.KPIServices { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.InteropHelper.OLAPService { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.InteropHelper.ScorecardFramework { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Ledger { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.LedgerCommon { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.LifeCycleManagement.Framework { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.MPayroll { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.ManagedInterop { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Management.Faults { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Manager { internal static class NamespaceAnchor { } }
@@ -712,6 +714,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Collaboration { internal static class Namesp
 namespace Microsoft.Dynamics.Ax.Xpp.Collection { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Collections { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Collections.Generic { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Com { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.CommandLine { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.CommonDataModel { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.CommonDataService { internal static class NamespaceAnchor { } }

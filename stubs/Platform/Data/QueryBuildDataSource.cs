@@ -217,6 +217,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.addDataSource(PredefinedFunctions.Tablename2id(childTableName), null);
         }
 
+        // A child data source given as an untyped value: a table name or a table id.
+        public QueryBuildDataSource addDataSource(object childTable)
+        {
+            if (childTable is string childTableName)
+            {
+                return this.addDataSource(childTableName);
+            }
+            return this.addDataSource(Convert.ToInt32(childTable), null);
+        }
+
         public QueryBuildDataSource addDataSource(int childTableId, string childName)
         {
             QueryBuildDataSource child = new QueryBuildDataSource(this.owner, this, childTableId, childName, this.owner.NextId());

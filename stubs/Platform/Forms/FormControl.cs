@@ -168,8 +168,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
-        public virtual void build()
+        // The design object the control was built from, when one was handed to it.
+        public virtual FormBuildControl build()
         {
+            return this.Get<FormBuildControl>("build", null);
         }
 
         public virtual void run()

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class FormPartControl : FormControl
+    public partial class FormPartControl : FormContainerControl
     {
         public FormPartControl()
         {

@@ -145,6 +145,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         // Asks the renderer to draw the form's grids in the legacy style; headless there are no grids to draw.
+        // The form part control of the design of that name, or null when the design holds none.
+        public virtual FormPartReferenceControl getPartControlByName(string _name)
+        {
+            return this.design().controlName(_name) as FormPartReferenceControl;
+        }
+
         public void forceLegacyGrid()
         {
         }

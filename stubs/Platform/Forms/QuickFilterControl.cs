@@ -26,5 +26,8 @@ namespace Dynamics.AX.Application
 
         public virtual string parmFilterValue() { return Get("filterValue", string.Empty); }
         public virtual string parmFilterValue(string _filterValue) { return Set("filterValue", _filterValue); }
+
+        // Applies the typed filter to the grid it targets; headless the value stays on the control.
+        public virtual void applyFilter() { }
     }
 }

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class SysChart : FormControl
+    public partial class SysChart : FormContainerControl
     {
         private SysChartTitle title = new SysChartTitle();
         private List yAxes;

@@ -308,6 +308,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             displayMethods.Add(new KeyValuePair<string, string>(_methodName, _dataSourceName));
         }
 
+        /// <summary>The same, with the method's scope and value type named.</summary>
+        public virtual void addDisplayMethod(string _methodName, DataMethodScope _scope, DataMethodType _type, long _typeId, long _arrayIndex, string _dataSourceName = null, bool _cacheable = true)
+        {
+            addDisplayMethod(_methodName, (long)_scope, (long)_type, _typeId, _arrayIndex, _dataSourceName, _cacheable);
+        }
+
         /// <summary>The same, for a display method of an extension class (declared in its publisher's scope).</summary>
         public virtual void addDisplayMethod(string _methodName, long _kind, long _baseType, long _typeId, long _arrayIndex, string _dataSourceName, bool isScopeDeclared, bool _cacheable = true)
         {

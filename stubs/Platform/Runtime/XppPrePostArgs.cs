@@ -26,7 +26,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.thisObject;
         }
 
-        public void addArg(string name, object value)
+        public int addArg(string name, object value)
         {
             name = name ?? "";
             if (!this.values.ContainsKey(name))
@@ -34,6 +34,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 this.names.Add(name);
             }
             this.values[name] = value;
+            return 1;
         }
 
         public object getArg(string name)

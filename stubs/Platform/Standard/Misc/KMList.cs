@@ -62,5 +62,11 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_Note_ID); }
             set { this.FieldSet(value, __k_Note_ID); }
         }
+
+        // A line that already holds an answer session continues it; otherwise the collection is run anew.
+        public KMQuestionnaireRunMode runMode()
+        {
+            return string.IsNullOrEmpty(this.KMVirtualNetworkAnswerTableId) ? KMQuestionnaireRunMode.Execute : KMQuestionnaireRunMode.Resume;
+        }
     }
 }

@@ -19,6 +19,8 @@ namespace Dynamics.AX.Application
 
         public override Common makeRecord() { return new HcmDiscussionTemplate(); }
 
+        public new HcmDiscussionTemplate orig() { return (HcmDiscussionTemplate)base.orig(); }
+
         public override int __tablehandle() { return __k_HcmDiscussionTemplateId; }
 
         public int TemplateId

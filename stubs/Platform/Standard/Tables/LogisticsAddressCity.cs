@@ -84,6 +84,40 @@ namespace Dynamics.AX.Application
             sysTableLookup.performFormLookup();
         }
 
+        // The city of the given name.
+        public static LogisticsAddressCity find(string _name, bool _forUpdate = false)
+        {
+            LogisticsAddressCity record = new LogisticsAddressCity();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Name_ID), new valueNode(_name), 18), record);
+            record.EndFind();
+            return record;
+        }
+
+        // The city an address names: its city name in its country/region, state and county.
+        public static LogisticsAddressCity findLogisticsAddressMap(LogisticsPostalAddressMap _address)
+        {
+            LogisticsAddressCity record = new LogisticsAddressCity();
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(
+                PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Name_ID), new valueNode(_address.City), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_CountryRegionId_ID), new valueNode(_address.CountryRegionId), 18),
+                        13),
+                    PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_StateId_ID), new valueNode(_address.State), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_CountyId_ID), new valueNode(_address.County), 18),
+                        13),
+                    13),
+                record);
+            record.EndFind();
+            return record;
+        }
+
         /// <summary>The city of the given name in the given country/region.</summary>
         public static LogisticsAddressCity findCityCountryRegion(string _name, string _countryRegionId, bool _forUpdate = false)
         {

@@ -27,5 +27,16 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_CountryRegionId_ID); }
             set { this.FieldSet(value, __k_CountryRegionId_ID); }
         }
+
+        // Whether the state exists in the country/region.
+        public static bool exist(string _countryRegionId, string _stateId)
+        {
+            LogisticsAddressState record = new LogisticsAddressState();
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_CountryRegionId_ID), new valueNode(_countryRegionId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_StateId_ID), new valueNode(_stateId), 18), 13), record);
+            record.EndFind();
+            return record.RecId != 0;
+        }
     }
 }
