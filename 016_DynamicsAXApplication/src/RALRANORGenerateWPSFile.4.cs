@@ -6,6 +6,11 @@ public partial class RALRANORGenerateWPSFile : RunBaseBatch
 {
     #region Public Members - RALRANORGenerateWPSFile
 
+    public string GenerateText(string fn, string sponsorId, MPWPSFiles file)
+    {
+        return GenerateText(fn, sponsorId, file, false, false);
+    }
+
     /// <summary>
     /// Generates the WPS Text line for the employee.
     /// </summary>

@@ -1,4 +1,4 @@
-// Stand-in for the host platform: where and how a report is printed (medium, file format, file name, overwrite, e-mail settings); it holds the values, and the report run writes a File-medium report into the file named here.
+// Stand-in for the host platform: where and how a report is printed (medium, file format, file name, overwrite, e-mail settings); it holds the values, and the report run writes a File-medium report into the file named here and mails an Email-medium report to the recipients named here.
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -92,6 +92,12 @@ namespace Dynamics.AX.Application
         {
             this.emailContract = _emailContract;
             return this.parmEMailContract();
+        }
+
+        // Whether the report goes by e-mail: the medium Email set by the caller, with a recipient.
+        internal bool SendsEmail()
+        {
+            return this.mediumTypeSet && this.mediumType == SRSPrintMediumType.Email && this.parmEMailContract().parmTo().Trim().Length > 0;
         }
 
         // Whether the report goes to a file: the medium File set by the caller, with a file name.

@@ -44,12 +44,17 @@ namespace Dynamics.AX.Application
             return this.reportName;
         }
 
-        // The data provider's contract; made on first ask from the provider's SrsReportParameter.
+        // The data provider's contract; made on first ask from the provider's SrsReportParameter, else (no provider
+        // names one) the report's own contract class, named after the report (SDSLetterReport -> SDSLetterReportContract).
         public object parmRdpContract()
         {
             if (this.rdpContract == null)
             {
                 System.Type contractClass = SrsReportDataProviderBase.ContractClass(SrsReportDataProviderBase.FindProvider(this.reportName, null));
+                if (contractClass == null && this.reportName.Length > 0)
+                {
+                    contractClass = ReflectionCallHelper.FindType(this.reportName.Split('.')[0] + "Contract");
+                }
                 if (contractClass != null)
                 {
                     this.rdpContract = Activator.CreateInstance(contractClass, true);

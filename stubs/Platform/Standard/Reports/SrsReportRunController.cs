@@ -1,4 +1,4 @@
-// Stand-in for the host platform: the controller of a report, run headless: startOperation calls prePromptModifyContract, answers the dialog at once, calls preRunModifyContract, then runs the report's data provider (processReport, so its temporary tables are filled) and sends the rows as text to the print destination (a File-medium report is written to the file named there; else it is kept in memory).
+// Stand-in for the host platform: the controller of a report, run headless: startOperation calls prePromptModifyContract, answers the dialog at once, calls preRunModifyContract, then runs the report's data provider (processReport, so its temporary tables are filled) and sends the rows as text to the print destination (a File-medium report is written to the file named there, an Email-medium report is mailed with the rendered report attached; else it is kept in memory).
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -102,6 +102,19 @@ namespace Dynamics.AX.Application
             if (settings.WritesFile())
             {
                 System.IO.File.WriteAllBytes(settings.parmFileName(), output);
+            }
+            else if (settings.SendsEmail())
+            {
+                SrsReportEMailDataContract mail = settings.parmEMailContract();
+                SysMailerMessageBuilder message = new SysMailerMessageBuilder();
+                foreach (string to in mail.parmTo().Split(new[] { ';', ',' }, System.StringSplitOptions.RemoveEmptyEntries))
+                {
+                    message.addTo(to.Trim());
+                }
+                message.setSubject(mail.parmSubject()).setBody(mail.parmBody());
+                string reportFile = contract.parmReportName().Split('.')[0] + SrsPrintDestinationSettings.findFileNameType(mail.parmAttachmentFileFormat(), default(SRSImageFileFormat));
+                message.addAttachment(new System.IO.MemoryStream(output), reportFile);
+                SysMailerFactory.sendNonInteractive(message.getMessage());
             }
         }
     }

@@ -298,8 +298,8 @@ namespace Dynamics.AX.Application
             return correlationId;
         }
 
-        // The table of the document: the registered one, the workflow's DocumentTableName, else the model table holding
-        // the record (first among those named like the workflow type).
+        // The table of the document: the registered one, the workflow's DocumentTableName, else the model or standard
+        // table holding the record (first among those named like the workflow type).
         private static int ContextTableId(string workflowType, TypeInfo info, WorkflowVersionTable version, long recId)
         {
             if (!string.IsNullOrEmpty(info.DocumentTableName))
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
             {
                 foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
                 {
-                    if (assembly.IsDynamic || assembly == typeof(WorkflowStandInEngine).Assembly)
+                    if (assembly.IsDynamic)
                     {
                         continue;
                     }
