@@ -9,6 +9,9 @@ namespace Dynamics.AX.Application
         HeadCount = 1,
         Leavers = 2,
         Joiners = 3,
+        CitizenshipStatus = 4,
+        VacantPositions = 5,
+        VacantvsOnboardPositions = 6,
     }
 }
 
@@ -20,5 +23,8 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         public const MPHeadCountChartValues HeadCount = MPHeadCountChartValues.HeadCount;
         public const MPHeadCountChartValues Leavers = MPHeadCountChartValues.Leavers;
         public const MPHeadCountChartValues Joiners = MPHeadCountChartValues.Joiners;
+        public const MPHeadCountChartValues CitizenshipStatus = MPHeadCountChartValues.CitizenshipStatus;
+        public const MPHeadCountChartValues VacantPositions = MPHeadCountChartValues.VacantPositions;
+        public const MPHeadCountChartValues VacantvsOnboardPositions = MPHeadCountChartValues.VacantvsOnboardPositions;
     }
 }

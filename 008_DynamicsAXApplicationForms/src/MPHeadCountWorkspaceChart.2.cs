@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
         /// value. A filter value with no branch here falls through to "-NA-", so any new filter
         /// option needs its own branch or it will be counted under that bucket.
         /// </summary>
-        public string buq(HcmWorker _worker)
+        public string buq(Dynamics.AX.Application.HcmWorker _worker)
         {
             string ret;
             HcmPersonPrivateDetails hcmPersonPrivateDetails;
@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
             OMOperatingUnit omOperatingUnit;
 
             // Read once, so every branch below works from the same filter value for this call.
-            int selection = MPHeadCountWorkspaceChartFilters.selection();
+            int selection = categoryComboBoxControl.selection();
 
             if (selection == (int)ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Gender)
             {
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application.Forms
                 // The financial dimension branch reads the worker's default dimension and ignores
                 // the date range. The dimension to show comes from the separate
                 // EmployeeDimensionFilter control.
-                ret = this.getEmployeeDimension(EmployeeDimensionFilter.value(), HcmWorker_PersonnelManagement_Extension.getDefaultDimension(_worker));
+                ret = this.getEmployeeDimension(dimensionAttributeRecIdControl.value(), HcmWorker_PersonnelManagement_Extension.getDefaultDimension(_worker));
             }
             else if (selection == (int)ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.PositionRegion)
             {

@@ -30,10 +30,10 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStackposition = null;
                 try
                 {
-                    callStackposition = _getXppCallStack("getCategoryByPositionDetail");
+                    callStackposition = bvb("getCategoryByPositionDetail");
                     callStackposition.Push(0);
 
-                    return MPHeadCountWorkspaceChartCoCHelper.getCategoryByPositionDetailCallCustom(this, _posDetail);
+                    return MPHeadCountWorkspaceChartCoCHelper.getCategoryByPositionDetail(this, _posDetail);
                 }
                 finally
                 {
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
                     callStackposition.Pop();
                     if (callStackposition.Count <= 0)
                     {
-                        _releaseXppCallStack("getCategoryByPositionDetail");
+                        bvc("getCategoryByPositionDetail");
                     }
                 }
             }
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
             HcmPosition hcmPosition = null;
             HcmPositionType hcmPositionType = null;
             HcmJobFunction hcmJobFunction = null;
-            HcmJob hcmJob = null;
+            Dynamics.AX.Application.HcmJob hcmJob = null;
             HcmTitle hcmTitle = null;
             HcmJobType hcmJobType = null;
             HcmJobDetail hcmJobDetail = null;
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application.Forms
                 hcmPosition = new HcmPosition();
                 hcmPositionType = new HcmPositionType();
                 hcmJobFunction = new HcmJobFunction();
-                hcmJob = new HcmJob();
+                hcmJob = new Dynamics.AX.Application.HcmJob();
                 hcmTitle = new HcmTitle();
                 hcmJobType = new HcmJobType();
                 hcmJobDetail = new HcmJobDetail();
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // The user's chart filter picks exactly one branch, and every branch assigns
                 // mPCategory, so the value is always set before the post handler sees it.
-                if (chartFilterControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionDepartment)
+                if (categoryPosComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionDepartment)
                 {
                     // This is a firstonly select of the operating unit whose RecId equals the
                     // position's Department. If no unit matches, including when Department is
@@ -156,17 +156,17 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else
                 {
-                    if (chartFilterControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
+                    if (categoryPosComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
                     {
                         // This reads the position's default dimension for the current company and
                         // looks up the value the user picked in the dimension attribute control.
                         // If the position has no default dimension there, the lookup finds nothing
                         // and getEmployeeDimension returns its own fallback label.
-                        mPCategory = getEmployeeDimension(dimensionAttributeControl.value(), HcmPositionDefaultDimension.findByPositionLegalEntity(_posDetail.Position, CompanyInfo.find().RecId).DefaultDimension);
+                        mPCategory = getEmployeeDimension(dimensionAttributeRecIdControl.value(), HcmPositionDefaultDimension.findByPositionLegalEntity(_posDetail.Position, CompanyInfo.find().RecId).DefaultDimension);
                     }
                     else
                     {
-                        if (chartFilterControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionRegion)
+                        if (categoryPosComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionRegion)
                         {
                             // A zero CompLocation means no location is assigned, so the fallback
                             // label is used without querying HcmCompLocation.
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         else
                         {
-                            if (chartFilterControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionType)
+                            if (categoryPosComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.PositionType)
                             {
                                 // This is a firstonly select of the position type whose RecId
                                 // equals the position's PositionType. When no type is set or none
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application.Forms
                             }
                             else
                             {
-                                if (chartFilterControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobFunction)
+                                if (categoryPosComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobFunction)
                                 {
                                     // The job detail for the position's job is inner-joined to its
                                     // job function. The found check is made on the joined function
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
                                 }
                                 else
                                 {
-                                    if (chartFilterControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobTitle)
+                                    if (categoryPosComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobTitle)
                                     {
                                         // This follows the same join pattern as the job function
                                         // branch, with the title linked through the job detail's
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application.Forms
                                     }
                                     else
                                     {
-                                        if (chartFilterControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobType)
+                                        if (categoryPosComboBoxControl.selection() == (int)MPHeadCountWorkspaceChartFilters_Values.JobType)
                                         {
                                             // This follows the same join pattern again, with the
                                             // job type linked through the job detail's JobType
@@ -396,10 +396,10 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStackposition = null;
                 try
                 {
-                    callStackposition = _getXppCallStack("getEmployeeDimension");
+                    callStackposition = bvb("getEmployeeDimension");
                     callStackposition.Push(0);
 
-                    return MPHeadCountWorkspaceChartCoCHelper.getEmployeeDimensionCallCustom(this, _dimensionAttribute, _defDimension);
+                    return MPHeadCountWorkspaceChartCoCHelper.getEmployeeDimension(this, _dimensionAttribute, _defDimension);
                 }
                 finally
                 {
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application.Forms
                     callStackposition.Pop();
                     if (callStackposition.Count <= 0)
                     {
-                        _releaseXppCallStack("getEmployeeDimension");
+                        bvc("getEmployeeDimension");
                     }
                 }
             }
@@ -574,10 +574,10 @@ namespace Dynamics.AX.Application.Forms
                 Stack<int> callStackposition = null;
                 try
                 {
-                    callStackposition = _getXppCallStack("fillTmpTableDirect");
+                    callStackposition = bvb("fillTmpTableDirect");
                     callStackposition.Push(0);
 
-                    MPHeadCountWorkspaceChartCoCHelper.fillTmpTableDirectCallCustom(this, chartTable);
+                    MPHeadCountWorkspaceChartCoCHelper.fillTmpTableDirect(this, chartTable);
                 }
                 finally
                 {
@@ -586,13 +586,13 @@ namespace Dynamics.AX.Application.Forms
                     callStackposition.Pop();
                     if (callStackposition.Count <= 0)
                     {
-                        _releaseXppCallStack("fillTmpTableDirect");
+                        bvc("fillTmpTableDirect");
                     }
                 }
             }
             else
             {
-                fillTmpTableDirect_Original(chartTable);
+                but(chartTable);
             }
         }
     }

@@ -16,11 +16,11 @@ namespace Dynamics.AX.Application.Forms
             HcmPosition hcmPosition = null;
             HcmPositionType hcmPositionType = null;
             HcmJobFunction hcmJobFunction = null;
-            HcmJob hcmJob = null;
+            Dynamics.AX.Application.HcmJob hcmJob = null;
             HcmTitle hcmTitle = null;
             HcmJobType hcmJobType = null;
             HcmJobDetail hcmJobDetail = null;
-            HcmWorker hcmWorker = null;
+            Dynamics.AX.Application.HcmWorker hcmWorker = null;
             DirPerson dirPerson2 = null;
             HcmEmployment hcmEmployment = null;
             MPHeadCountWorkspaceChartDataTmp mPHeadCountWorkspaceChartDataTmp = null;
@@ -55,23 +55,23 @@ namespace Dynamics.AX.Application.Forms
                 hcmPosition = new HcmPosition();
                 hcmPositionType = new HcmPositionType();
                 hcmJobFunction = new HcmJobFunction();
-                hcmJob = new HcmJob();
+                hcmJob = new Dynamics.AX.Application.HcmJob();
                 hcmTitle = new HcmTitle();
                 hcmJobType = new HcmJobType();
                 hcmJobDetail = new HcmJobDetail();
-                hcmWorker = new HcmWorker();
+                hcmWorker = new Dynamics.AX.Application.HcmWorker();
                 dirPerson2 = new DirPerson();
                 hcmEmployment = new HcmEmployment();
-                bool flag = but_Selecion.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.HeadCount;
-                bool flag2 = but_Selecion.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Leavers;
-                bool flag3 = but_Selecion.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Joiners;
-                bool flag4 = but_Selecion.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Turnover;
+                bool flag = buk.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.HeadCount;
+                bool flag2 = buk.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Leavers;
+                bool flag3 = buk.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Joiners;
+                bool flag4 = buk.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Turnover;
                 Query query = new Query("MPHeadCountWorkspaceChart").VerifyKernelClass() as Query;
                 // The date-effective tables are read over the whole selected period instead of
                 // only as of today, so employment rows that ended within the period can still be
                 // returned.
                 query.validTimeStateDateTimeRange(fromDateTime, toDateTime);
-                QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                QueryBuildDataSource queryBuildDataSource = query.dataSourceTable(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                 QueryBuildDataSource queryBuildDataSource2 = query.dataSourceTable(HcmEmployment.__k_HcmEmploymentId);
                 QueryBuildDataSource queryBuildDataSource3 = query.dataSourceTable(CompanyInfo.__k_CompanyInfoId);
                 QueryBuildDataSource queryBuildDataSource4 = null;
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application.Forms
                     queryBuildDataSource3.addRange(CompanyInfo.__k_DataArea_ID).value(queryValue(tmpCompanyFilter.FilterId));
                 }
 
-                if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Gender)
+                if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Gender)
                 {
                     // The grouping joins are built with relations switched off and an explicit
                     // link on Person. This way the group-by on Gender yields one row per value.
@@ -100,32 +100,32 @@ namespace Dynamics.AX.Application.Forms
                     queryBuildDataSource4.fetchMode(QueryFetchMode.One2One);
                     queryBuildDataSource4.joinMode(JoinMode.InnerJoin);
                     queryBuildDataSource4.relations(_relations: false);
-                    queryBuildDataSource4.addLink(HcmWorker.__k_Person_ID, HcmPersonPrivateDetails.__k_Person_ID);
+                    queryBuildDataSource4.addLink(Dynamics.AX.Application.HcmWorker.__k_Person_ID, HcmPersonPrivateDetails.__k_Person_ID);
                     queryBuildDataSource4.addGroupByField(HcmPersonPrivateDetails.__k_Gender_ID);
                     queryBuildDataSource4.addSelectionField(HcmPersonPrivateDetails.__k_Gender_ID);
                     queryBuildDataSource4.addSelectionField(65534, SelectionField.Count);
                 }
-                else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Nationality)
+                else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Nationality)
                 {
                     queryBuildDataSource4 = queryBuildDataSource.addDataSource((object)HcmPersonPrivateDetails.__k_HcmPersonPrivateDetailsId);
                     queryBuildDataSource4.fetchMode(QueryFetchMode.One2One);
                     queryBuildDataSource4.joinMode(JoinMode.InnerJoin);
                     queryBuildDataSource4.relations(_relations: false);
-                    queryBuildDataSource4.addLink(HcmWorker.__k_Person_ID, HcmPersonPrivateDetails.__k_Person_ID);
+                    queryBuildDataSource4.addLink(Dynamics.AX.Application.HcmWorker.__k_Person_ID, HcmPersonPrivateDetails.__k_Person_ID);
                     queryBuildDataSource4.addGroupByField(HcmPersonPrivateDetails.__k_NationalityCountryRegion_ID);
                     queryBuildDataSource4.addSelectionField(HcmPersonPrivateDetails.__k_NationalityCountryRegion_ID);
                 }
-                else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
+                else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
                 {
                     queryBuildDataSource5 = queryBuildDataSource.addDataSource((object)HcmPersonDetails.__k_HcmPersonDetailsId);
                     queryBuildDataSource5.fetchMode(QueryFetchMode.One2One);
                     queryBuildDataSource5.joinMode(JoinMode.InnerJoin);
                     queryBuildDataSource5.relations(_relations: false);
-                    queryBuildDataSource5.addLink(HcmWorker.__k_Person_ID, HcmPersonDetails.__k_Person_ID);
+                    queryBuildDataSource5.addLink(Dynamics.AX.Application.HcmWorker.__k_Person_ID, HcmPersonDetails.__k_Person_ID);
                     queryBuildDataSource5.addGroupByField(HcmPersonDetails.__k_MaritalStatus_ID);
                     queryBuildDataSource5.addSelectionField(HcmPersonDetails.__k_MaritalStatus_ID);
                 }
-                else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.PositionType)
+                else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.PositionType)
                 {
                     // For position type, three one-to-one inner joins run from the worker to the
                     // assignment, then to the position detail, then to the type, and the result is
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
                 QueryBuildRange queryBuildRange = null;
                 // Headcount counts employments in force on the last day of the period. Both
                 // ValidFrom and ValidTo are compared with toDateTime.
-                if (but_Selecion.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.HeadCount)
+                if (buk.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.HeadCount)
                 {
                     queryBuildRange = queryBuildDataSource2.addRange(HcmEmployment.__k_ValidFrom_ID);
                     // The value is an expression range of the form (DataSource.Field <= date). For
@@ -170,29 +170,29 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange queryBuildRange2 = queryBuildDataSource2.addRange(HcmEmployment.__k_ValidTo_ID);
                     queryBuildRange2.value(PredefinedFunctions.strfmt("(%1.%2 >= %3)", new object[] { queryBuildDataSource2.name(), "ValidTo", Global.date2StrXpp(DateTimeUtil.date(toDateTime)) }));
                 }
-                else if (but_Selecion.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Leavers || but_Selecion.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Turnover)
+                else if (buk.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Leavers || buk.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Turnover)
                 {
                     queryBuildRange = queryBuildDataSource2.addRange(HcmEmployment.__k_ValidTo_ID);
                     queryBuildRange.value(PredefinedFunctions.strfmt("((%1.%2 >= %3) && (%1.%2 <= %4))", new object[] { queryBuildDataSource2.name(), "ValidTo", Global.date2StrXpp(DateTimeUtil.date(fromDateTime)), Global.date2StrXpp(DateTimeUtil.date(toDateTime)) }));
                 }
-                else if (but_Selecion.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Joiners)
+                else if (buk.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Joiners)
                 {
                     queryBuildRange = queryBuildDataSource2.addRange(HcmEmployment.__k_ValidFrom_ID);
                     queryBuildRange.value(PredefinedFunctions.strfmt("((%1.%2 >= %3) && (%1.%2 <= %4))", new object[] { queryBuildDataSource2.name(), "ValidFrom", Global.date2StrXpp(DateTimeUtil.date(fromDateTime)), Global.date2StrXpp(DateTimeUtil.date(toDateTime)) }));
                 }
 
-                HcmWorker hcmWorker2 = new HcmWorker();
+                Dynamics.AX.Application.HcmWorker hcmWorker2 = new Dynamics.AX.Application.HcmWorker();
                 HcmEmployment hcmEmployment2 = new HcmEmployment();
                 HcmPersonPrivateDetails hcmPersonPrivateDetails2 = new HcmPersonPrivateDetails();
                 HcmPersonDetails hcmPersonDetails2 = new HcmPersonDetails();
                 HcmPositionType hcmPositionType2 = new HcmPositionType();
                 QueryRun queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args((string)null, query));
-                int hcmWorkerId = HcmWorker.__k_HcmWorkerId;
+                int hcmWorkerId = Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId;
                 while (queryRun.next())
                 {
-                    hcmWorker2 = recordFromQuery<HcmWorker>(queryRun, HcmWorker.__k_HcmWorkerId);
+                    hcmWorker2 = recordFromQuery<Dynamics.AX.Application.HcmWorker>(queryRun, Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     hcmEmployment2 = recordFromQuery<HcmEmployment>(queryRun, HcmEmployment.__k_HcmEmploymentId);
-                    if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Gender)
+                    if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Gender)
                     {
                         hcmPersonPrivateDetails2 = recordFromQuery<HcmPersonPrivateDetails>(queryRun, HcmPersonPrivateDetails.__k_HcmPersonPrivateDetailsId);
                         chartTable.Category = PredefinedFunctions.Enum2Str(hcmPersonPrivateDetails2.Gender);
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application.Forms
                             chartTable.Category = LabelHelper.GetLabel("MPL", "@MPL3093");
                         }
                     }
-                    else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Nationality)
+                    else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Nationality)
                     {
                         hcmPersonPrivateDetails2 = recordFromQuery<HcmPersonPrivateDetails>(queryRun, HcmPersonPrivateDetails.__k_HcmPersonPrivateDetailsId);
                         chartTable.Category = hcmPersonPrivateDetails2.NationalityCountryRegion;
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application.Forms
                             chartTable.Category = LabelHelper.GetLabel("MPL", "@MPL3093");
                         }
                     }
-                    else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
+                    else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
                     {
                         hcmPersonDetails2 = recordFromQuery<HcmPersonDetails>(queryRun, HcmPersonDetails.__k_HcmPersonDetailsId);
                         chartTable.Category = PredefinedFunctions.Enum2Str(hcmPersonDetails2.MaritalStatus);
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
                             chartTable.Category = LabelHelper.GetLabel("MPL", "@MPL3093");
                         }
                     }
-                    else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.PositionType)
+                    else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.PositionType)
                     {
                         hcmPositionType2 = recordFromQuery<HcmPositionType>(queryRun, HcmPositionType.__k_HcmPositionTypeId);
                         // An empty position type id falls back to a label, so the chart never gets
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application.Forms
                 queryBuildRange3.value(PredefinedFunctions.strfmt("(%1.%2 <= %3)", new object[] { queryBuildDataSource2.name(), "ValidFrom", Global.date2StrXpp(DateTimeUtil.date(fromDateTime)) }));
                 QueryBuildRange queryBuildRange4 = queryBuildDataSource2.addRange(HcmEmployment.__k_ValidTo_ID);
                 queryBuildRange4.value(PredefinedFunctions.strfmt("(%1.%2 >= %3)", new object[] { queryBuildDataSource2.name(), "ValidTo", Global.date2StrXpp(DateTimeUtil.date(fromDateTime)) }));
-                if (but_Selecion.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Turnover)
+                if (buk.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountChartValues_Values.Turnover)
                 {
                     // From here on this runs only for Turnover. The leavers from the first pass
                     // are already in chartTable. This block counts headcount per category on the
@@ -285,9 +285,9 @@ namespace Dynamics.AX.Application.Forms
                     queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args((string)null, query));
                     while (queryRun.next())
                     {
-                        hcmWorker2 = recordFromQuery<HcmWorker>(queryRun, HcmWorker.__k_HcmWorkerId);
+                        hcmWorker2 = recordFromQuery<Dynamics.AX.Application.HcmWorker>(queryRun, Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                         hcmEmployment2 = recordFromQuery<HcmEmployment>(queryRun, HcmEmployment.__k_HcmEmploymentId);
-                        if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Gender)
+                        if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Gender)
                         {
                             hcmPersonPrivateDetails2 = recordFromQuery<HcmPersonPrivateDetails>(queryRun, HcmPersonPrivateDetails.__k_HcmPersonPrivateDetailsId);
                             mPHeadCountWorkspaceChartDataTmp.Category = PredefinedFunctions.Enum2Str(hcmPersonPrivateDetails2.Gender);
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application.Forms
                                 mPHeadCountWorkspaceChartDataTmp.Category = LabelHelper.GetLabel("MPL", "@MPL3093");
                             }
                         }
-                        else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Nationality)
+                        else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Nationality)
                         {
                             hcmPersonPrivateDetails2 = recordFromQuery<HcmPersonPrivateDetails>(queryRun, HcmPersonPrivateDetails.__k_HcmPersonPrivateDetailsId);
                             mPHeadCountWorkspaceChartDataTmp.Category = hcmPersonPrivateDetails2.NationalityCountryRegion;
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application.Forms
                                 mPHeadCountWorkspaceChartDataTmp.Category = LabelHelper.GetLabel("MPL", "@MPL3093");
                             }
                         }
-                        else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
+                        else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
                         {
                             hcmPersonDetails2 = recordFromQuery<HcmPersonDetails>(queryRun, HcmPersonDetails.__k_HcmPersonDetailsId);
                             mPHeadCountWorkspaceChartDataTmp.Category = PredefinedFunctions.Enum2Str(hcmPersonDetails2.MaritalStatus);
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application.Forms
                                 mPHeadCountWorkspaceChartDataTmp.Category = LabelHelper.GetLabel("MPL", "@MPL3093");
                             }
                         }
-                        else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.PositionType)
+                        else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.PositionType)
                         {
                             hcmPositionType2 = recordFromQuery<HcmPositionType>(queryRun, HcmPositionType.__k_HcmPositionTypeId);
                             mPHeadCountWorkspaceChartDataTmp.Category = ((hcmPositionType2.TypeId != "") ? hcmPositionType2.TypeId : LabelHelper.GetLabel("MPL", "@MPL3097"));
@@ -353,9 +353,9 @@ namespace Dynamics.AX.Application.Forms
                     queryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args((string)null, query));
                     while (queryRun.next())
                     {
-                        hcmWorker2 = recordFromQuery<HcmWorker>(queryRun, HcmWorker.__k_HcmWorkerId);
+                        hcmWorker2 = recordFromQuery<Dynamics.AX.Application.HcmWorker>(queryRun, Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                         hcmEmployment2 = recordFromQuery<HcmEmployment>(queryRun, HcmEmployment.__k_HcmEmploymentId);
-                        if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Gender)
+                        if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Gender)
                         {
                             hcmPersonPrivateDetails2 = recordFromQuery<HcmPersonPrivateDetails>(queryRun, HcmPersonPrivateDetails.__k_HcmPersonPrivateDetailsId);
                             mPHeadCountWorkspaceChartDataTmp.Category = PredefinedFunctions.Enum2Str(hcmPersonPrivateDetails2.Gender);
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application.Forms
                                 mPHeadCountWorkspaceChartDataTmp.Category = LabelHelper.GetLabel("MPL", "@MPL3093");
                             }
                         }
-                        else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Nationality)
+                        else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.Nationality)
                         {
                             hcmPersonPrivateDetails2 = recordFromQuery<HcmPersonPrivateDetails>(queryRun, HcmPersonPrivateDetails.__k_HcmPersonPrivateDetailsId);
                             mPHeadCountWorkspaceChartDataTmp.Category = hcmPersonPrivateDetails2.NationalityCountryRegion;
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application.Forms
                                 mPHeadCountWorkspaceChartDataTmp.Category = LabelHelper.GetLabel("MPL", "@MPL3093");
                             }
                         }
-                        else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
+                        else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.MaritialStatus)
                         {
                             hcmPersonDetails2 = recordFromQuery<HcmPersonDetails>(queryRun, HcmPersonDetails.__k_HcmPersonDetailsId);
                             mPHeadCountWorkspaceChartDataTmp.Category = PredefinedFunctions.Enum2Str(hcmPersonDetails2.MaritalStatus);
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application.Forms
                                 mPHeadCountWorkspaceChartDataTmp.Category = LabelHelper.GetLabel("MPL", "@MPL3093");
                             }
                         }
-                        else if (but_Filter.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.PositionType)
+                        else if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.PositionType)
                         {
                             hcmPositionType2 = recordFromQuery<HcmPositionType>(queryRun, HcmPositionType.__k_HcmPositionTypeId);
                             mPHeadCountWorkspaceChartDataTmp.Category = ((hcmPositionType2.TypeId != "") ? hcmPositionType2.TypeId : LabelHelper.GetLabel("MPL", "@MPL3097"));

@@ -21,9 +21,9 @@ namespace Dynamics.AX.Application.Forms
 			Stack<int> callDepth = default;
 			try
 			{
-				callDepth = enterChainOfCommand("populateData");
+				callDepth = bvb("populateData");
 				callDepth.Push(0);
-				return MPHeadCountWorkspaceChartCoCHelper.invokePopulateData(this);
+				return MPHeadCountWorkspaceChartCoCHelper.populateData(this);
 			}
 			finally
 			{
@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
 				callDepth.Pop();
 				if (callDepth.Count <= 0)
 				{
-					exitChainOfCommand("populateData");
+					bvc("populateData");
 				}
 			}
 		}

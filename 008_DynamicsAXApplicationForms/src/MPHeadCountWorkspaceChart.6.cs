@@ -39,12 +39,12 @@ namespace Dynamics.AX.Application.Forms
             ChartCitzenShip.visible(false);
             Chart.visible(true);
             ChartVacantVsOnboard.visible(false);
-            headDimension.visible(false);
-            targetDimension.visible(true);
+            categoryPosComboBoxControl.visible(false);
+            categoryComboBoxControl.visible(true);
             // The employee-size selector shows only when the employee dimension is chosen in
             // whichever grouping selector is visible. The vacancy branches re-evaluate this
             // against headDimension.
-            allowacrossEmployeeSize.visible(targetDimension.selection() == (int)ChartFilters.EmployeeDimension);
+            dimensionAttributeRecIdControl.visible(categoryComboBoxControl.selection() == (int)ChartFilters.EmployeeDimension);
 
             // The form's temporary table is emptied first so each refresh starts from nothing.
             this.MPHeadCountWorkspaceChartDataTmp.Find(this.MPHeadCountWorkspaceChartDataTmp.__tablehandle());
@@ -62,14 +62,14 @@ namespace Dynamics.AX.Application.Forms
             Xpp.Map mapReal    = new Xpp.Map(Xpp.Types.String, Xpp.Types.Real);
             Xpp.Map mapRealTMP = new Xpp.Map(Xpp.Types.String, Xpp.Types.Real);
             Xpp.Map mapIntTMP  = new Xpp.Map(Xpp.Types.String, Xpp.Types.Integer);
-            HcmWorker hcmWorker = new HcmWorker();
+            Dynamics.AX.Application.HcmWorker hcmWorker = new Dynamics.AX.Application.HcmWorker();
             hcmEmployment           = new HcmEmployment();
             hcmPersonPrivateDetails = new HcmPersonPrivateDetails();
 
-            if (HeadCountChartValues.selection() != (int)ChartValues.CitizenshipStatus
-                && (targetDimension.selection() == (int)ChartFilters.Gender
-                    || targetDimension.selection() == (int)ChartFilters.MaritialStatus
-                    || targetDimension.selection() == (int)ChartFilters.Nationality))
+            if (buk.selection() != (int)ExtensibleEnumValues.MPHeadCountChartValues_Values.CitizenshipStatus
+                && (categoryComboBoxControl.selection() == (int)ChartFilters.Gender
+                    || categoryComboBoxControl.selection() == (int)ChartFilters.MaritialStatus
+                    || categoryComboBoxControl.selection() == (int)ChartFilters.Nationality))
             {
                 // Gender, marital status and nationality groupings are filled by
                 // fillTmpTableDirect for every chart value except citizenship status, so the
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application.Forms
                 // chart.
                 fillTmpTableDirect(mpTmp);
             }
-            else if (HeadCountChartValues.selection() == (int)ChartValues.HeadCount)
+            else if (buk.selection() == (int)ExtensibleEnumValues.MPHeadCountChartValues_Values.HeadCount)
             {
                 // The date-effective range returns records valid at any point between fromDateTime
                 // and toDateTime. The where clauses below then narrow that to the exact date
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
                 Fn.Where(
                     Fn.newBinNode(
                         Fn.newFieldExpr(hcmPersonPrivateDetails, HcmPersonPrivateDetails.__k_Person_ID),
-                        Fn.newFieldExpr(hcmWorker, HcmWorker.__k_Person_ID),
+                        Fn.newFieldExpr(hcmWorker, Dynamics.AX.Application.HcmWorker.__k_Person_ID),
                         OperatorEqual),
                     hcmPersonPrivateDetails);
 
@@ -158,13 +158,13 @@ namespace Dynamics.AX.Application.Forms
                     mpTmp.Insert();
                 }
             }
-            else if (HeadCountChartValues.selection() == (int)ChartValues.VacantPositions)
+            else if (buk.selection() == (int)ExtensibleEnumValues.MPHeadCountChartValues_Values.VacantPositions)
             {
                 // Position-based charts group by headDimension, so the worker grouping selector is
                 // hidden.
-                headDimension.visible(true);
-                targetDimension.visible(false);
-                allowacrossEmployeeSize.visible(headDimension.selection() == (int)ChartFilters.EmployeeDimension);
+                categoryPosComboBoxControl.visible(true);
+                categoryComboBoxControl.visible(false);
+                dimensionAttributeRecIdControl.visible(categoryPosComboBoxControl.selection() == (int)ChartFilters.EmployeeDimension);
                 Xpp.Common.ValidTimeState(fromDateTime, toDateTime, ValidTimeStateRange);
 
                 hcmPositionDetail.Search(hcmPositionDetail.__tablehandle());
@@ -202,14 +202,14 @@ namespace Dynamics.AX.Application.Forms
                     mpTmp.Insert();
                 }
             }
-            else if (HeadCountChartValues.selection() == (int)ChartValues.VacantvsOnboardPositions)
+            else if (buk.selection() == (int)ExtensibleEnumValues.MPHeadCountChartValues_Values.VacantvsOnboardPositions)
             {
-                headDimension.visible(true);
-                targetDimension.visible(false);
+                categoryPosComboBoxControl.visible(true);
+                categoryComboBoxControl.visible(false);
                 // This chart splits each category into onboard (RealValue) and vacant
                 // (RealValue2), so it replaces the single-series chart.
                 ChartVacantVsOnboard.visible(true);
-                allowacrossEmployeeSize.visible(headDimension.selection() == (int)ChartFilters.EmployeeDimension);
+                dimensionAttributeRecIdControl.visible(categoryPosComboBoxControl.selection() == (int)ChartFilters.EmployeeDimension);
                 Chart.visible(false);
 
                 Xpp.Common.ValidTimeState(fromDateTime, toDateTime, ValidTimeStateRange);
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application.Forms
                     mpTmp.Insert();
                 }
             }
-            else if (HeadCountChartValues.selection() == (int)ChartValues.CitizenshipStatus)
+            else if (buk.selection() == (int)ExtensibleEnumValues.MPHeadCountChartValues_Values.CitizenshipStatus)
             {
                 // The citizenship chart shows local counts in RealValue and foreign counts in
                 // RealValue2, replacing the single-series chart.
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application.Forms
                 Fn.Where(
                     Fn.newBinNode(
                         Fn.newFieldExpr(hcmPersonPrivateDetails, HcmPersonPrivateDetails.__k_Person_ID),
-                        Fn.newFieldExpr(hcmWorker, HcmWorker.__k_Person_ID),
+                        Fn.newFieldExpr(hcmWorker, Dynamics.AX.Application.HcmWorker.__k_Person_ID),
                         OperatorEqual),
                     hcmPersonPrivateDetails);
 
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application.Forms
                     mpTmp.Insert();
                 }
             }
-            else if (HeadCountChartValues.selection() == (int)ChartValues.Leavers)
+            else if (buk.selection() == (int)ExtensibleEnumValues.MPHeadCountChartValues_Values.Leavers)
             {
                 Xpp.Common.ValidTimeState(fromDateTime, toDateTime, ValidTimeStateRange);
 
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application.Forms
                     mpTmp.Insert();
                 }
             }
-            else if (HeadCountChartValues.selection() == (int)ChartValues.Joiners)
+            else if (buk.selection() == (int)ExtensibleEnumValues.MPHeadCountChartValues_Values.Joiners)
             {
                 Xpp.Common.ValidTimeState(fromDateTime, toDateTime, ValidTimeStateRange);
 
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application.Forms
                     mpTmp.Insert();
                 }
             }
-            else if (HeadCountChartValues.selection() == (int)ChartValues.Turnover)
+            else if (buk.selection() == (int)ExtensibleEnumValues.MPHeadCountChartValues_Values.Turnover)
             {
                 // This map caches each worker's category by RecId across the three passes below.
                 Xpp.Map mapWorkerRecId = new Xpp.Map(Xpp.Types.Int64, Xpp.Types.String);

@@ -84,16 +84,16 @@ namespace Dynamics.AX.Application.Forms
             xSysLastValue.getLast(this);
             base.init();
 
-            categoryComboBox.selection((int)categoryFilterValue);
-            chartValues.selection((int)chartFilterValue);
+            categoryComboBoxControl.selection((int)categoryFilterValue);
+            buk.selection((int)chartFilterValue);
 
-            if (categoryComboBox.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
+            if (categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
             {
-                dimensionAttributeRecId.visible(true);
+                dimensionAttributeRecIdControl.visible(true);
             }
             else
             {
-                dimensionAttributeRecId.visible(false);
+                dimensionAttributeRecIdControl.visible(false);
             }
 
             // Refresh the charts once so they match the restored filters on open.

@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application.Forms
                 // The stored filter is read from the control's selection after the base call, so
                 // updateChart sees the value the user just picked; the cast assumes the combo box
                 // lists MPHeadCountChartValues in enum order.
-                form.chartFilterValue = (MPHeadCountChartValues)form.chartValuesControl.selection();
+                form.chartFilterValue = (MPHeadCountChartValues)form.buk.selection();
 
                 element.updateChart();
 
@@ -382,9 +382,9 @@ namespace Dynamics.AX.Application.Forms
                 // waits until a dimension is chosen.
                 if (form.categoryComboBoxControl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
                 {
-                    form.employeeDimensionControl.visible(true);
+                    form.dimensionAttributeRecIdControl.visible(true);
 
-                    if (TrueFalseHelper.TrueFalse(form.employeeDimensionControl.value()))
+                    if (TrueFalseHelper.TrueFalse(form.dimensionAttributeRecIdControl.value()))
                     {
                         element.updateChart();
                     }
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application.Forms
                     // Any other category hides the dimension selector and redraws at once, so a
                     // dimension picked earlier does not stay on screen while the other filter
                     // applies.
-                    form.employeeDimensionControl.visible(false);
+                    form.dimensionAttributeRecIdControl.visible(false);
                     element.updateChart();
                 }
 

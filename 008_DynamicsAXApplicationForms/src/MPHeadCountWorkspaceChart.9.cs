@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
                 
                     // The chosen category is cast straight from the combo box index into the enum,
                     // so the order of the combo box entries has to match the enum values.
-                    form.categoryFilterValue = (MPHeadCountWorkspaceChartFilters)(form.categoryFilterComboBox.selection());
+                    form.categoryFilterValue = (MPHeadCountWorkspaceChartFilters)(form.categoryPosComboBoxControl.selection());
                     // Only the employee dimension category needs a dimension attribute, so the
                     // dimension picker is shown only in that case.
                     if (form.categoryPosComboBoxControl.selection() == (int)ExtensibleEnumValues.MPHeadCountWorkspaceChartFilters_Values.EmployeeDimension)
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// The category text for a worker decides which chart group the worker is counted under.
         /// </summary>
-        public delegate string getCategoryDelegate(MPHeadCountWorkspaceChart instance, HcmWorker _worker);
+        public delegate string getCategoryDelegate(MPHeadCountWorkspaceChart instance, Dynamics.AX.Application.HcmWorker _worker);
         public delegate string getCategoryByPositionDetailDelegate(MPHeadCountWorkspaceChart instance, HcmPositionDetail _hcmPositionDetail);
         /// <summary>
         /// Worker and default dimension are passed as record ids. The returned text is the
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application.Forms
             // The stack is keyed by method name and holds one position per nesting level. Its top
             // is the index of the next add-on to try for the current call chain. A null stack or
             // an empty stack skips every add-on and goes straight to the standard step.
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_onFilterChanged_1 = instance.beginReturnStack("onFilterChanged");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_onFilterChanged_1 = instance.bvb("onFilterChanged");
 
             if (returnStackNestingLevel_onFilterChanged_1 != null)
             {
@@ -299,13 +299,13 @@ namespace Dynamics.AX.Application.Forms
             // The standard behaviour runs only after every matching add-on has passed control on,
             // or when none is registered. It is reached by the outermost call only if no add-on
             // took the chain over.
-            instance.onFilterChanged_onFilterChanged();
+            instance.buo();
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static void registerDatasourceOnQueryingEvent(MPHeadCountWorkspaceChart instance)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_registerDatasourceOnQueryingEvent_2 = instance.beginReturnStack("registerDatasourceOnQueryingEvent");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_registerDatasourceOnQueryingEvent_2 = instance.bvb("registerDatasourceOnQueryingEvent");
 
             if (returnStackNestingLevel_registerDatasourceOnQueryingEvent_2 != null)
             {
@@ -339,13 +339,13 @@ namespace Dynamics.AX.Application.Forms
             }
             // Standard registration of the querying event runs after any add-ons, so an add-on
             // that stops the chain also stops this registration.
-            instance.registerDatasourceOnQueryingEvent_registerDatasourceOnQueryingEvent();
+            instance.bup();
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public static string getCategory(MPHeadCountWorkspaceChart instance, HcmWorker _worker)
+        public static string getCategory(MPHeadCountWorkspaceChart instance, Dynamics.AX.Application.HcmWorker _worker)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_getCategory_3 = instance.beginReturnStack("getCategory");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_getCategory_3 = instance.bvb("getCategory");
 
             if (returnStackNestingLevel_getCategory_3 != null)
             {
@@ -378,13 +378,13 @@ namespace Dynamics.AX.Application.Forms
             }
             }
             }
-            return instance.getCategory_getCategory(_worker);
+            return instance.buq(_worker);
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static string getCategoryByPositionDetail(MPHeadCountWorkspaceChart instance, HcmPositionDetail _hcmPositionDetail)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_getCategoryByPositionDetail_4 = instance.beginReturnStack("getCategoryByPositionDetail");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_getCategoryByPositionDetail_4 = instance.bvb("getCategoryByPositionDetail");
 
             if (returnStackNestingLevel_getCategoryByPositionDetail_4 != null)
             {
@@ -415,13 +415,13 @@ namespace Dynamics.AX.Application.Forms
             }
             }
             }
-            return instance.getCategoryByPositionDetail_getCategoryByPositionDetail(_hcmPositionDetail);
+            return instance.getCategoryByPositionDetail_Original(_hcmPositionDetail);
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static string getEmployeeDimension(MPHeadCountWorkspaceChart instance, long _worker, long _defaultDimension)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_getEmployeeDimension_5 = instance.beginReturnStack("getEmployeeDimension");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_getEmployeeDimension_5 = instance.bvb("getEmployeeDimension");
 
             if (returnStackNestingLevel_getEmployeeDimension_5 != null)
             {
@@ -454,13 +454,13 @@ namespace Dynamics.AX.Application.Forms
             }
             // The worker and default dimension record ids are passed through unchanged to the
             // standard lookup.
-            return instance.getEmployeeDimension_getEmployeeDimension(_worker, _defaultDimension);
+            return instance.getEmployeeDimension_Original(_worker, _defaultDimension);
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static void fillTmpTableDirect(MPHeadCountWorkspaceChart instance, MPHeadCountWorkspaceChartDataTmp _tmpTable)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_fillTmpTableDirect_6 = instance.beginReturnStack("fillTmpTableDirect");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_fillTmpTableDirect_6 = instance.bvb("fillTmpTableDirect");
 
             if (returnStackNestingLevel_fillTmpTableDirect_6 != null)
             {
@@ -494,13 +494,13 @@ namespace Dynamics.AX.Application.Forms
             }
             // The standard fill runs on the same temporary table buffer the caller passed in, so
             // rows already added by an add-on that calls on are kept.
-            instance.fillTmpTableDirect_fillTmpTableDirect(_tmpTable);
+            instance.but(_tmpTable);
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static MPHeadCountWorkspaceChartDataTmp populateData(MPHeadCountWorkspaceChart instance)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_populateData_7 = instance.beginReturnStack("populateData");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_populateData_7 = instance.bvb("populateData");
 
             if (returnStackNestingLevel_populateData_7 != null)
             {
@@ -533,13 +533,13 @@ namespace Dynamics.AX.Application.Forms
             }
             }
             }
-            return instance.populateData_populateData();
+            return instance.populateDataOriginal();
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static string lastValueDataAreaId(MPHeadCountWorkspaceChart instance)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_lastValueDataAreaId_8 = instance.beginReturnStack("lastValueDataAreaId");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_lastValueDataAreaId_8 = instance.bvb("lastValueDataAreaId");
 
             if (returnStackNestingLevel_lastValueDataAreaId_8 != null)
             {
@@ -572,13 +572,13 @@ namespace Dynamics.AX.Application.Forms
             }
             // The standard step returns the company id that is used when saving the last-used
             // values of the page.
-            return instance.lastValueDataAreaId_lastValueDataAreaId();
+            return instance.lastValueDataAreaId();
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static void initParmDefault(MPHeadCountWorkspaceChart instance)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_initParmDefault_9 = instance.beginReturnStack("initParmDefault");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_initParmDefault_9 = instance.bvb("initParmDefault");
 
             if (returnStackNestingLevel_initParmDefault_9 != null)
             {
@@ -612,13 +612,13 @@ namespace Dynamics.AX.Application.Forms
             }
             // Default parameters are set by the standard step only when the chain reaches it. An
             // add-on that does not call on takes the defaults over completely.
-            instance.initParmDefault_initParmDefault();
+            instance.initParmDefault();
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static object[] pack(MPHeadCountWorkspaceChart instance)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_pack_10 = instance.beginReturnStack("pack");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_pack_10 = instance.bvb("pack");
 
             if (returnStackNestingLevel_pack_10 != null)
             {
@@ -651,13 +651,13 @@ namespace Dynamics.AX.Application.Forms
             }
             }
             }
-            return instance.pack_pack();
+            return instance.pack();
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static bool unpack(MPHeadCountWorkspaceChart instance, object[] _packedClass)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_unpack_11 = instance.beginReturnStack("unpack");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_unpack_11 = instance.bvb("unpack");
 
             if (returnStackNestingLevel_unpack_11 != null)
             {
@@ -690,13 +690,13 @@ namespace Dynamics.AX.Application.Forms
             }
             }
             }
-            return instance.unpack_unpack(_packedClass);
+            return instance.unpack(_packedClass);
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static void close(MPHeadCountWorkspaceChart instance)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_close_12 = instance.beginReturnStack("close");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_close_12 = instance.bvb("close");
 
             if (returnStackNestingLevel_close_12 != null)
             {
@@ -730,13 +730,13 @@ namespace Dynamics.AX.Application.Forms
             }
             // The standard close runs last in the chain, after every add-on has had a chance to
             // act while the page is still open.
-            instance.close_close();
+            instance.close();
         }
         
         [System.Diagnostics.DebuggerHidden()]
         public static void init(MPHeadCountWorkspaceChart instance)
         {
-            System.Collections.Generic.Stack<int> returnStackNestingLevel_init_13 = instance.beginReturnStack("init");
+            System.Collections.Generic.Stack<int> returnStackNestingLevel_init_13 = instance.bvb("init");
 
             if (returnStackNestingLevel_init_13 != null)
             {
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application.Forms
             }
             // Standard initialisation runs after add-ons that call on, so code an add-on runs
             // before calling on sees the page before it is initialised.
-            instance.init_init();
+            instance.init();
         }
         }
     }

@@ -109,6 +109,63 @@ namespace Dynamics.AX.Application.Forms
 
 		private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 
+		private MPHeadCountWorkspaceChartDataTmpDataSource MPHeadCountWorkspaceChartDataTmp_ds;
+
+		// Controls that have their own nested class; the fields are named apart from those classes.
+		private ChartValues buk;
+
+		private CategoryComboBox categoryComboBoxControl;
+
+		private CategoryPosComboBox categoryPosComboBoxControl;
+
+		private DimensionAttributeRecId dimensionAttributeRecIdControl;
+
+		public override void __InitMember()
+		{
+			MPHeadCountWorkspaceChartDataTmp_ds = (MPHeadCountWorkspaceChartDataTmpDataSource)dataSource("MPHeadCountWorkspaceChartDataTmp");
+			buk = (ChartValues)control(controlId("ChartValues"));
+			categoryComboBoxControl = (CategoryComboBox)control(controlId("CategoryComboBox"));
+			categoryPosComboBoxControl = (CategoryPosComboBox)control(controlId("CategoryPosComboBox"));
+			dimensionAttributeRecIdControl = (DimensionAttributeRecId)control(controlId("DimensionAttributeRecId"));
+			Chart = (SysChart)control(controlId("Chart"));
+			ChartCitzenShip = (SysChart)control(controlId("ChartCitzenShip"));
+			ChartVacantVsOnboard = (SysChart)control(controlId("ChartVacantVsOnboard"));
+		}
+
+		private void __SetupArgs(xArgs args)
+		{
+			xArgs = args;
+			if (xArgs.@object() == null)
+			{
+				xArgs.name("MPHeadCountWorkspaceChart");
+			}
+			element = this;
+			base.@new(xArgs);
+			form = base.form();
+			RegisterXppILImplementation("Forms.MPHeadCountWorkspaceChart");
+		}
+
+		// Call depth of each chain-of-command method, by method name.
+		private Stack<int> bvb(string name)
+		{
+			if (buj == null)
+			{
+				buj = new Dictionary<string, Stack<int>>();
+			}
+			Stack<int> stack;
+			if (!buj.TryGetValue(name, out stack))
+			{
+				stack = new Stack<int>();
+				buj.Add(name, stack);
+			}
+			return stack;
+		}
+
+		private void bvc(string name)
+		{
+			buj.Remove(name);
+		}
+
 		public MPHeadCountWorkspaceChart()
 		{
 			Args args = new Args();
@@ -153,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				stack = bvb("onFilterChanged");
 				stack.Push(0);
-				MPHeadCountWorkspaceChartCoCHelper.enl(this);
+				MPHeadCountWorkspaceChartCoCHelper.onFilterChanged(this);
 			}
 			finally
 			{
@@ -218,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				stack = bvb("registerDatasourceOnQueryingEvent");
 				stack.Push(0);
-				MPHeadCountWorkspaceChartCoCHelper.enm(this);
+				MPHeadCountWorkspaceChartCoCHelper.registerDatasourceOnQueryingEvent(this);
 			}
 			finally
 			{
@@ -303,7 +360,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public string getCategory(HcmWorker _worker)
+		public string getCategory(Dynamics.AX.Application.HcmWorker _worker)
 		{
 			if (MPHeadCountWorkspaceChartCoCHelper.getCategoryList.Count <= 0)
 			{
@@ -314,7 +371,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				stack = bvb("getCategory");
 				stack.Push(0);
-				return MPHeadCountWorkspaceChartCoCHelper.enn(this, _worker);
+				return MPHeadCountWorkspaceChartCoCHelper.getCategory(this, _worker);
 			}
 			finally
 			{

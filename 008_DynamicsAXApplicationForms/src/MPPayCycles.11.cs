@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application.Forms
                                         {
                                             throw;
                                         }
-                                        Global.error(PredefinedFunctions.strfmt("Error in recalculation of pay of worker:%1", new object[] { HcmWorker.find(PaycycleWorkers.Worker).name() }));
+                                        Global.error(PredefinedFunctions.strfmt("Error in recalculation of pay of worker:%1", new object[] { Dynamics.AX.Application.HcmWorker.find(PaycycleWorkers.Worker).name() }));
                                     }
                                 }
                                 finally

@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // This is reached when there is no context, no list, an empty stack, or no
                 // extension left. It runs the standard updateQueryVal.
-                instance.cuo();
+                instance.updateQueryValOriginal();
             }
             [DebuggerHidden]
             public static void ett(MPPayCycles instance, MPTransactionTypeAll arg0, string arg1)
@@ -156,8 +156,374 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // The standard jump runs once every extension has been tried or when no chain is
                 // active.
-                instance.cup(arg0, arg1);
+                instance.refTransNumjumpRefOriginal(arg0, arg1);
             }
+
+            public static System.Collections.Generic.List<uj> FormCallBackList = new System.Collections.Generic.List<uj>(4);
+            public static System.Collections.Generic.List<System.Type> FormCallBackTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static void eth(MPPayCycles instance, AsyncTaskResult arg0)
+            {
+                Stack<int> __xppContext = instance.cuq("FormCallBack");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < FormCallBackList.Count)
+                    {
+                        for (; j < FormCallBackTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(FormCallBackTypeList[j]) || instance.GetType().IsSubclassOf(FormCallBackTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < FormCallBackList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            FormCallBackList[j](instance, arg0);
+                            return;
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                instance.formCallBackCore(arg0);
+            }
+
+            public static System.Collections.Generic.List<uk> AddEmployeeGroupList = new System.Collections.Generic.List<uk>(4);
+            public static System.Collections.Generic.List<System.Type> AddEmployeeGroupTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static void eti(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("AddEmployeeGroup");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < AddEmployeeGroupList.Count)
+                    {
+                        for (; j < AddEmployeeGroupTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(AddEmployeeGroupTypeList[j]) || instance.GetType().IsSubclassOf(AddEmployeeGroupTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < AddEmployeeGroupList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            AddEmployeeGroupList[j](instance);
+                            return;
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                instance.cue();
+            }
+
+            public static System.Collections.Generic.List<ul> enableDisableSubPayGroupList = new System.Collections.Generic.List<ul>(4);
+            public static System.Collections.Generic.List<System.Type> enableDisableSubPayGroupTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static void etj(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("enableDisableSubPayGroup");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < enableDisableSubPayGroupList.Count)
+                    {
+                        for (; j < enableDisableSubPayGroupTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(enableDisableSubPayGroupTypeList[j]) || instance.GetType().IsSubclassOf(enableDisableSubPayGroupTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < enableDisableSubPayGroupList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            enableDisableSubPayGroupList[j](instance);
+                            return;
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                instance.cuf();
+            }
+
+            public static System.Collections.Generic.List<um> closeList = new System.Collections.Generic.List<um>(4);
+            public static System.Collections.Generic.List<System.Type> closeTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static void etk(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("close");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < closeList.Count)
+                    {
+                        for (; j < closeTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(closeTypeList[j]) || instance.GetType().IsSubclassOf(closeTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < closeList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            closeList[j](instance);
+                            return;
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                instance.cug();
+            }
+
+            public static System.Collections.Generic.List<un> enabledWFList = new System.Collections.Generic.List<un>(4);
+            public static System.Collections.Generic.List<System.Type> enabledWFTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static void etl(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("enabledWF");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < enabledWFList.Count)
+                    {
+                        for (; j < enabledWFTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(enabledWFTypeList[j]) || instance.GetType().IsSubclassOf(enabledWFTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < enabledWFList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            enabledWFList[j](instance);
+                            return;
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                instance.enabledWFBody();
+            }
+
+            public static System.Collections.Generic.List<uo> initList = new System.Collections.Generic.List<uo>(4);
+            public static System.Collections.Generic.List<System.Type> initTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static void etm(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("init");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < initList.Count)
+                    {
+                        for (; j < initTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(initTypeList[j]) || instance.GetType().IsSubclassOf(initTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < initList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            initList[j](instance);
+                            return;
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                instance.initBody();
+            }
+
+            public static System.Collections.Generic.List<up> numberSeqFormHandlerList = new System.Collections.Generic.List<up>(4);
+            public static System.Collections.Generic.List<System.Type> numberSeqFormHandlerTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static NumberSeqFormHandler etn(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("numberSeqFormHandler");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < numberSeqFormHandlerList.Count)
+                    {
+                        for (; j < numberSeqFormHandlerTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(numberSeqFormHandlerTypeList[j]) || instance.GetType().IsSubclassOf(numberSeqFormHandlerTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < numberSeqFormHandlerList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            return numberSeqFormHandlerList[j](instance);
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                return instance.numberSeqFormHandlerBody();
+            }
+
+            public static System.Collections.Generic.List<uq> setTitleList = new System.Collections.Generic.List<uq>(4);
+            public static System.Collections.Generic.List<System.Type> setTitleTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static void eto(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("setTitle");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < setTitleList.Count)
+                    {
+                        for (; j < setTitleTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(setTitleTypeList[j]) || instance.GetType().IsSubclassOf(setTitleTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < setTitleList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            setTitleList[j](instance);
+                            return;
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                instance.setTitleBody();
+            }
+
+            public static System.Collections.Generic.List<ur> updateDesList = new System.Collections.Generic.List<ur>(4);
+            public static System.Collections.Generic.List<System.Type> updateDesTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static void etp(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("updateDes");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < updateDesList.Count)
+                    {
+                        for (; j < updateDesTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(updateDesTypeList[j]) || instance.GetType().IsSubclassOf(updateDesTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < updateDesList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            updateDesList[j](instance);
+                            return;
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                instance.updateDesBody();
+            }
+
+            public static System.Collections.Generic.List<us> isPaycycleInBatchList = new System.Collections.Generic.List<us>(4);
+            public static System.Collections.Generic.List<System.Type> isPaycycleInBatchTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static bool etq(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("isPaycycleInBatch");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < isPaycycleInBatchList.Count)
+                    {
+                        for (; j < isPaycycleInBatchTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(isPaycycleInBatchTypeList[j]) || instance.GetType().IsSubclassOf(isPaycycleInBatchTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < isPaycycleInBatchList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            return isPaycycleInBatchList[j](instance);
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                return instance.cum();
+            }
+
+            public static System.Collections.Generic.List<ut> canSubmitToWorkflowList = new System.Collections.Generic.List<ut>(4);
+            public static System.Collections.Generic.List<System.Type> canSubmitToWorkflowTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static bool canSubmitToWorkflow(MPPayCycles instance)
+            {
+                Stack<int> __xppContext = instance.cuq("canSubmitToWorkflow");
+                if (__xppContext != null && __xppContext.Count > 0)
+                {
+                    int j = __xppContext.Peek();
+                    if (j < canSubmitToWorkflowList.Count)
+                    {
+                        for (; j < canSubmitToWorkflowTypeList.Count; j++)
+                        {
+                            if (instance.GetType().Equals(canSubmitToWorkflowTypeList[j]) || instance.GetType().IsSubclassOf(canSubmitToWorkflowTypeList[j]))
+                            {
+                                break;
+                            }
+                        }
+                        if (j < canSubmitToWorkflowList.Count)
+                        {
+                            __xppContext.Pop();
+                            __xppContext.Push(j + 1);
+                            return canSubmitToWorkflowList[j](instance);
+                        }
+                        __xppContext.Pop();
+                        __xppContext.Push(j);
+                    }
+                }
+                return instance.canSubmitToWorkflowOriginal();
+            }
+
+            public static System.Collections.Generic.List<uu> updateQueryValList = new System.Collections.Generic.List<uu>(4);
+            public static System.Collections.Generic.List<System.Type> updateQueryValTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            public static System.Collections.Generic.List<uv> refTransNumjumpRefList = new System.Collections.Generic.List<uv>(4);
+            public static System.Collections.Generic.List<System.Type> refTransNumjumpRefTypeList = new System.Collections.Generic.List<System.Type>(4);
         }
     }
 }

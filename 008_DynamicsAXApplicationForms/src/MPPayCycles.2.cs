@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
             
             QueryBuildRange queryBuildRange;
             
-            HcmWorker hcmWorker;
+            Dynamics.AX.Application.HcmWorker hcmWorker;
             
             MPPayCycleWorkers wmsMPPayCycleWorkers = null;
             
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
                 query = ((Query) new Query("MPWorkerCommited").VerifyKernelClass());
                 queryRun = null;
                 queryBuildRange = null;
-                hcmWorker = new HcmWorker();
+                hcmWorker = new Dynamics.AX.Application.HcmWorker();
                 wmsMPPayCycleWorkers = new MPPayCycleWorkers();
                 mPLegalCommitment = new Dynamics.AX.Application.MPLegalCommitment();
                 queryBuildRange2 = null;
@@ -122,23 +122,23 @@ namespace Dynamics.AX.Application.Forms
                                 // The query can return one row per commitment of the same worker;
                                 // work is done only when the worker changes, so the error log is
                                 // cleared once per worker and not once per row.
-                                if (queryRun.changed(HcmWorker.__k_HcmWorkerId))
+                                if (queryRun.changed(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId))
                                 {
-                                    Microsoft.Dynamics.Ax.Xpp.Common workerRecord = queryRun.@get(HcmWorker.__k_HcmWorkerId);
+                                    Microsoft.Dynamics.Ax.Xpp.Common workerRecord = queryRun.@get(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                                     if ((workerRecord == null))
                                     {
                                         workerRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
                                         workerRecord.SetNullCursor();
                                     }
                                     
-                                    HcmWorker currentWorker;
+                                    Dynamics.AX.Application.HcmWorker currentWorker;
                                     if (!(((object) workerRecord.GetType()) == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                                     {
-                                        currentWorker = ((HcmWorker) workerRecord.GetMapTable());
+                                        currentWorker = ((Dynamics.AX.Application.HcmWorker) workerRecord.GetMapTable());
                                     }
                                     else
                                     {
-                                        currentWorker = new HcmWorker();
+                                        currentWorker = new Dynamics.AX.Application.HcmWorker();
                                         ((Microsoft.Dynamics.Ax.Xpp.Common)currentWorker).SetNullCursor();
                                     }
                                     
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if ((Dynamics.AX.Application.Forms.MPPayCycles.MPPayCyclesCoCHelper.enabledWFList.Count <= 0))
             {
-                cuh();
+                this.enabledWFBody();
             }
             else
             {
@@ -527,5 +527,17 @@ namespace Dynamics.AX.Application.Forms
        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csm;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csn;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cso;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate css;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cst;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csy;
     }
 }

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
                 // The depth stack tracks nested entries into the same chain; the chain is left
                 // only when the last entry pops, so recursion through next does not close it
                 // early.
-                callDepth = this.enterChainOfCommand("canSubmitToWorkflow");
+                callDepth = this.cuq("canSubmitToWorkflow");
                 callDepth.Push(0);
                 return MPPayCyclesCoCHelper.canSubmitToWorkflow(this);
             }
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.leaveChainOfCommand("canSubmitToWorkflow");
+                    this.cur("canSubmitToWorkflow");
                 }
             }
         }
@@ -208,16 +208,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.enterChainOfCommand("updateQueryVal");
+                callDepth = this.cuq("updateQueryVal");
                 callDepth.Push(0);
-                MPPayCyclesCoCHelper.updateQueryVal(this);
+                MPPayCyclesCoCHelper.ets(this);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.leaveChainOfCommand("updateQueryVal");
+                    this.cur("updateQueryVal");
                 }
             }
         }
@@ -293,16 +293,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> callDepth = null;
             try
             {
-                callDepth = this.enterChainOfCommand("refTransNumjumpRef");
+                callDepth = this.cuq("refTransNumjumpRef");
                 callDepth.Push(0);
-                MPPayCyclesCoCHelper.refTransNumjumpRef(this, _type, _refTransNum);
+                MPPayCyclesCoCHelper.ett(this, _type, _refTransNum);
             }
             finally
             {
                 callDepth.Pop();
                 if (callDepth.Count <= 0)
                 {
-                    this.leaveChainOfCommand("refTransNumjumpRef");
+                    this.cur("refTransNumjumpRef");
                 }
             }
         }

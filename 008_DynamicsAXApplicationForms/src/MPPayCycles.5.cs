@@ -16,42 +16,42 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPPayCycles.xpp", "Dynamics.AX.Application.Forms.MPPayCycles::__InitMember", 0U);
                 flag = ManagedSessionState.EnterPublisherScope("form:MPPayCycles.__InitMember", 1, "Brivanor");
-                DS_MPPayCycles MPPayCycles_ds = (DS_MPPayCycles)this.dataSource((object)"MPPayCycles");
+                PayCyclesDataSource MPPayCycles_ds = (PayCyclesDataSource)this.dataSource((object)"MPPayCycles");
                 this.MPPayCycles_ds = MPPayCycles_ds;
-                DS_MPPayCycleWorkers MPPayCycleWorkers_ds = (DS_MPPayCycleWorkers)this.dataSource((object)"MPPayCycleWorkers");
+                MPPayCycleWorkersDataSource MPPayCycleWorkers_ds = (MPPayCycleWorkersDataSource)this.dataSource((object)"MPPayCycleWorkers");
                 this.MPPayCycleWorkers_ds = MPPayCycleWorkers_ds;
-                DS_MPPayCycleLines MPPayCycleLines_ds = (DS_MPPayCycleLines)this.dataSource((object)"MPPayCycleLines");
+                MPPayCycleLinesDataSource MPPayCycleLines_ds = (MPPayCycleLinesDataSource)this.dataSource((object)"MPPayCycleLines");
                 this.MPPayCycleLines_ds = MPPayCycleLines_ds;
-                DS_Benefits Benefits_ds = (DS_Benefits)this.dataSource((object)"Benefits");
+                BenefitsDataSource Benefits_ds = (BenefitsDataSource)this.dataSource((object)"Benefits");
                 this.Benefits_ds = Benefits_ds;
-                DS_Deductions Deductions_ds = (DS_Deductions)this.dataSource((object)"Deductions");
+                DeductionsDataSource Deductions_ds = (DeductionsDataSource)this.dataSource((object)"Deductions");
                 this.Deductions_ds = Deductions_ds;
-                DS_Accruals Accruals_ds = (DS_Accruals)this.dataSource((object)"Accruals");
+                AccrualsDataSource Accruals_ds = (AccrualsDataSource)this.dataSource((object)"Accruals");
                 this.Accruals_ds = Accruals_ds;
-                DS_Settlement Settlement_ds = (DS_Settlement)this.dataSource((object)"Settlement");
+                SettlementDataSource Settlement_ds = (SettlementDataSource)this.dataSource((object)"Settlement");
                 this.Settlement_ds = Settlement_ds;
-                DS_MPWFPendingNameTmp MPWFPendingNameTmp_ds = (DS_MPWFPendingNameTmp)this.dataSource((object)"MPWFPendingNameTmp");
+                PendingWorkflowNamesDataSource MPWFPendingNameTmp_ds = (PendingWorkflowNamesDataSource)this.dataSource((object)"MPWFPendingNameTmp");
                 this.MPWFPendingNameTmp_ds = MPWFPendingNameTmp_ds;
-                DS_PayAdjustments PayAdjustments_ds = (DS_PayAdjustments)this.dataSource((object)"PayAdjustments");
+                PayAdjustmentsDataSource PayAdjustments_ds = (PayAdjustmentsDataSource)this.dataSource((object)"PayAdjustments");
                 this.PayAdjustments_ds = PayAdjustments_ds;
                 int controlId1 = this.controlId("DeletePaycycle");
                 DeletePaycycle DeletePaycycle = (DeletePaycycle)this.control(controlId1);
-                this.ctlDeletePaycycle = DeletePaycycle;
+                this.ctj = DeletePaycycle;
                 int controlId2 = this.controlId("Recalcll_old");
                 Recalcll_old Recalcll_old = (Recalcll_old)this.control(controlId2);
                 this.ctlRecalcll_old = Recalcll_old;
                 int controlId3 = this.controlId("Recalcll");
                 Recalcll Recalcll = (Recalcll)this.control(controlId3);
-                this.ctlRecalcll = Recalcll;
+                this.ctl = Recalcll;
                 int controlId4 = this.controlId("MPValidatePaycyclePosting");
                 MPValidatePaycyclePosting MPValidatePaycyclePosting = (MPValidatePaycyclePosting)this.control(controlId4);
-                this.ctlMPValidatePaycyclePosting = MPValidatePaycyclePosting;
+                this.ctm = MPValidatePaycyclePosting;
                 int controlId5 = this.controlId("MPPostTransaction");
                 MPPostTransaction MPPostTransaction = (MPPostTransaction)this.control(controlId5);
-                this.ctlMPPostTransaction = MPPostTransaction;
+                this.ctn = MPPostTransaction;
                 int controlId6 = this.controlId("MPRevPostTransaction");
                 MPRevPostTransaction MPRevPostTransaction = (MPRevPostTransaction)this.control(controlId6);
-                this.ctlMPRevPostTransaction = MPRevPostTransaction;
+                this.cto = MPRevPostTransaction;
                 int controlId7 = this.controlId("PayCycleViewDist");
                 PayCycleViewDist PayCycleViewDist = (PayCycleViewDist)this.control(controlId7);
                 this.ctlPayCycleViewDist = PayCycleViewDist;
@@ -66,13 +66,13 @@ namespace Dynamics.AX.Application.Forms
                 this.MPPayCycleErrorLog = MPPayCycleErrorLog;
                 int controlId11 = this.controlId("ResetWorkflowBtn");
                 ResetWorkflowBtn ResetWorkflowBtn = (ResetWorkflowBtn)this.control(controlId11);
-                this.ctlResetWorkflowBtn = ResetWorkflowBtn;
+                this.ctq = ResetWorkflowBtn;
                 int controlId12 = this.controlId("WorkflowDropDialog");
                 FormDropDialogButtonControl WorkflowDropDialog = (FormDropDialogButtonControl)this.control(controlId12);
                 this.WorkflowDropDialog = WorkflowDropDialog;
                 int controlId13 = this.controlId("BudgetBtn");
                 BudgetBtn BudgetBtn = (BudgetBtn)this.control(controlId13);
-                this.ctlBudgetBtn = BudgetBtn;
+                this.ctr = BudgetBtn;
                 int controlId14 = this.controlId("CreateCase");
                 FormFunctionButtonControl CreateCase = (FormFunctionButtonControl)this.control(controlId14);
                 this.CreateCase = CreateCase;
@@ -141,16 +141,16 @@ namespace Dynamics.AX.Application.Forms
                 this.ctlMassAdd_old = MassAdd_old;
                 int controlId36 = this.controlId("MassAdd");
                 MassAdd MassAdd = (MassAdd)this.control(controlId36);
-                this.ctlMassAdd = MassAdd;
+                this.ctu = MassAdd;
                 int controlId37 = this.controlId("MPValidatePaycyclePosting1");
                 MPValidatePaycyclePosting1 MPValidatePaycyclePosting1 = (MPValidatePaycyclePosting1)this.control(controlId37);
-                this.ctlMPValidatePaycyclePosting1 = MPValidatePaycyclePosting1;
+                this.ctv = MPValidatePaycyclePosting1;
                 int controlId38 = this.controlId("RecalcWorkerBtn_old");
                 RecalcWorkerBtn_old RecalcWorkerBtn_old = (RecalcWorkerBtn_old)this.control(controlId38);
                 this.ctlRecalcWorkerBtn_old = RecalcWorkerBtn_old;
                 int controlId39 = this.controlId("RecalcWorkerBtn");
                 RecalcWorkerBtn RecalcWorkerBtn = (RecalcWorkerBtn)this.control(controlId39);
-                this.ctlRecalcWorkerBtn = RecalcWorkerBtn;
+                this.ctx = RecalcWorkerBtn;
                 int controlId40 = this.controlId("MPPayCycleErrorLogWorker");
                 FormFunctionButtonControl MPPayCycleErrorLogWorker = (FormFunctionButtonControl)this.control(controlId40);
                 this.MPPayCycleErrorLogWorker = MPPayCycleErrorLogWorker;
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application.Forms
                 this.WorkerLedgerTransact = WorkerLedgerTransact;
                 int controlId46 = this.controlId("showErrorLinesOnlyBtn");
                 showErrorLinesOnlyBtn showErrorLinesOnlyBtn = (showErrorLinesOnlyBtn)this.control(controlId46);
-                this.ctlShowErrorLinesOnlyBtn = showErrorLinesOnlyBtn;
+                this.cua = showErrorLinesOnlyBtn;
                 int controlId47 = this.controlId("LinesGrid");
                 FormGridControl LinesGrid = (FormGridControl)this.control(controlId47);
                 this.LinesGrid = LinesGrid;
@@ -235,6 +235,12 @@ namespace Dynamics.AX.Application.Forms
                 int controlId67 = this.controlId("Postingstatus");
                 Postingstatus Postingstatus = (Postingstatus)this.control(controlId67);
                 this.ctlPostingstatus = Postingstatus;
+                int controlId68 = this.controlId("MPPayCyclePopulate");
+                FormFunctionButtonControl MPPayCyclePopulate = (FormFunctionButtonControl)this.control(controlId68);
+                this.MPPayCyclePopulate = MPPayCyclePopulate;
+                int controlId69 = this.controlId("radioButton_SubmissionStatus");
+                FormRadioControl radioButton_SubmissionStatus = (FormRadioControl)this.control(controlId69);
+                this.radioButton_SubmissionStatus = radioButton_SubmissionStatus;
             }
             finally
             {
@@ -307,7 +313,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Stack<int> InternalStackByThread(string name)
+        private Stack<int> cuq(string name)
         {
             if (this.threadstack == null)
                 this.threadstack = new Dictionary<string, Stack<int>>();
@@ -319,7 +325,7 @@ namespace Dynamics.AX.Application.Forms
             return stack;
         }
 
-        private void DestroyStackByThread(string name)
+        private void cur(string name)
         {
             this.threadstack.Remove(name);
         }
@@ -327,7 +333,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MPPayCycles), this);
 
-        private Dynamics.AX.Application.MPPayCycles MPPayCyclesRecord
+        private Dynamics.AX.Application.MPPayCycles fcw
         {
             get
             {

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class MPPayCycles : FormRun
     {
-        private partial class MPPayCyclesDataSource : FormDataSource
+        private partial class PayCyclesDataSource : FormDataSource
         {
             /// <summary>
             /// Field id used for the RecId range in executeQuery; the query API takes a field id,
@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
                     // during the cycle.
                     q.validTimeStateDateRange(this.form.fcw.CutOffFromDate, this.form.fcw.ToDate);
 
-                    QueryBuildDataSource qbds = q.dataSourceTable(HcmWorker.__k_HcmWorkerId);
+                    QueryBuildDataSource qbds = q.dataSourceTable(Dynamics.AX.Application.HcmWorker.__k_HcmWorkerId);
                     // Joins the legal commitment table under the worker so active() has a place to
                     // put the pay group range.
                     QueryBuildDataSource qbdsMPLegalCommitment = qbds.addDataSource(Dynamics.AX.Application.MPLegalCommitment.__k_MPLegalCommitmentId);

@@ -8,6 +8,15 @@ namespace Dynamics.AX.Application.Forms
     {
         private partial class BenefitsDataSource : FormDataSource
         {
+            private MPPayCycles _form;
+            private MPPayCycles _element;
+
+            private MPPayCycles form
+            {
+                get { return _form; }
+                set { _form = value; }
+            }
+
             private MPPayCycles element
             {
                 get

@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Methods Used By Form Extensions
 
-        private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
+        private Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 
         #endregion
 
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application.Forms
         #endregion
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> callChainDepths;
+        private Dictionary<string, Stack<int>> threadstack;
 
         #region State
 
@@ -420,6 +420,38 @@ namespace Dynamics.AX.Application.Forms
         public FormFunctionButtonControl DetailsDistributeCopy1Copy1;
         public FormStringControl RetroLinesGrid_getTranslator_PayCode;
         public FormTabPageControl TabPageGrid;
+        public FormFunctionButtonControl MPPayCyclePopulate;
+        public FormRadioControl radioButton_SubmissionStatus;
+        // Controls that have their own nested class; the fields are named apart from those classes.
+        private DeletePaycycle ctj;
+        private Recalcll_old ctlRecalcll_old;
+        private Recalcll ctl;
+        private MPValidatePaycyclePosting ctm;
+        private MPPostTransaction ctn;
+        private MPRevPostTransaction cto;
+        private PayCycleViewDist ctlPayCycleViewDist;
+        private ResetWorkflowBtn ctq;
+        private BudgetBtn ctr;
+        private RemoveLine ctlRemoveLine;
+        private MassAdd_old ctlMassAdd_old;
+        private MassAdd ctu;
+        private MPValidatePaycyclePosting1 ctv;
+        private RecalcWorkerBtn_old ctlRecalcWorkerBtn_old;
+        private RecalcWorkerBtn ctx;
+        private RecalcWorkerBtnEnableLastMonthPay ctlRecalcWorkerBtnEnableLastMonthPay;
+        private RecalcWorkerBtnDisableLastMonthPay ctlRecalcWorkerBtnDisableLastMonthPay;
+        private showErrorLinesOnlyBtn cua;
+        private LinesGrid_Worker ctlLinesGrid_Worker;
+        private Postingstatus ctlPostingstatus;
+        private PayCyclesDataSource MPPayCycles_ds;
+        private MPPayCycleWorkersDataSource MPPayCycleWorkers_ds;
+        private MPPayCycleLinesDataSource MPPayCycleLines_ds;
+        private BenefitsDataSource Benefits_ds;
+        private DeductionsDataSource Deductions_ds;
+        private AccrualsDataSource Accruals_ds;
+        private SettlementDataSource Settlement_ds;
+        private PendingWorkflowNamesDataSource MPWFPendingNameTmp_ds;
+        private PayAdjustmentsDataSource PayAdjustments_ds;
         public Form form;
         public MPPayCycles element;
         private xArgs xArgs;

@@ -1327,7 +1327,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 			DefaultDimensionView defaultDimensionView = default(DefaultDimensionView);
 			MPPayCycleLines mPPayCycleLines = default(MPPayCycleLines);
 			MPPayCycleWorkers mPPayCycleWorkers = default(MPPayCycleWorkers);
-			global::Dynamics.AX.Application.MPPayCycles mPPayCycles = default(MPPayCycles);
+			global::Dynamics.AX.Application.MPPayCycles mPPayCycles = default(global::Dynamics.AX.Application.MPPayCycles);
 			try
 			{
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_BraraTorEarningSummaryListPage.xpp", "Dynamics.AX.Application.Forms.BraraTorEarningSummaryListPage+DimensionAttributeRecId::lookup", 407u);

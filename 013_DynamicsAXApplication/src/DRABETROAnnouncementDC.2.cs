@@ -101,7 +101,7 @@ public partial class DRABETROAnnouncementDC : XppObjectBase
             callDepth.Push(0);
             // The helper runs the registered extensions, which are expected to reach
             // parmRequestDateInner through the chain.
-            return DRABETROAnnouncementDCCoCHelper.hni(this, 
+            return DRABETROAnnouncementDCCoCHelper.parmRequestDate(this, 
                                                    _requestDate, e);
         }
         finally
@@ -188,7 +188,7 @@ public partial class DRABETROAnnouncementDC : XppObjectBase
             // and pop rule.
             callDepth = ddn("parmFromDate");
             callDepth.Push(0);
-            return DRABETROAnnouncementDCCoCHelper.hnj(this, 
+            return DRABETROAnnouncementDCCoCHelper.parmFromDate(this, 
                                                    _fromDate, e);
         }
         finally
@@ -267,7 +267,7 @@ public partial class DRABETROAnnouncementDC : XppObjectBase
         {
             callDepth = ddn("parmToDate");
             callDepth.Push(0);
-            return DRABETROAnnouncementDCCoCHelper.hnk(this, 
+            return DRABETROAnnouncementDCCoCHelper.parmToDate(this, 
                                                    _toDate, e);
         }
         finally
@@ -347,7 +347,7 @@ public partial class DRABETROAnnouncementDC : XppObjectBase
         {
             callDepth = ddn("parmAnnouncementNo");
             callDepth.Push(0);
-            return DRABETROAnnouncementDCCoCHelper.hnl(this, 
+            return DRABETROAnnouncementDCCoCHelper.parmAnnouncementNo(this, 
                                                    _announcementNo, e);
         }
         finally
@@ -430,7 +430,7 @@ public partial class DRABETROAnnouncementDC : XppObjectBase
         {
             callDepth = ddn("parmTitle");
             callDepth.Push(0);
-            return DRABETROAnnouncementDCCoCHelper.hnm(this, 
+            return DRABETROAnnouncementDCCoCHelper.parmTitle(this, 
                                                    _title, e);
         }
         finally
@@ -511,7 +511,7 @@ public partial class DRABETROAnnouncementDC : XppObjectBase
         {
             callDepth = ddn("parmTitleAr");
             callDepth.Push(0);
-            return DRABETROAnnouncementDCCoCHelper.hnn(this, 
+            return DRABETROAnnouncementDCCoCHelper.parmTitleAr(this, 
                                                    _titleAr, e);
         }
         finally
@@ -593,7 +593,7 @@ public partial class DRABETROAnnouncementDC : XppObjectBase
         {
             callDepth = ddn("parmDetails");
             callDepth.Push(0);
-            return DRABETROAnnouncementDCCoCHelper.hno(this, 
+            return DRABETROAnnouncementDCCoCHelper.parmDetails(this, 
                                                    _details, e);
         }
         finally

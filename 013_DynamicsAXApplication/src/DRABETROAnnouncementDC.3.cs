@@ -100,18 +100,18 @@ namespace Dynamics.AX.Application
                 return parmHasAttachmentImpl(_hasAttachment, e);
             }
             // The stack tracks nesting depth for this method's extension chain on this object. It
-            // is shared by reentrant calls through ChainOfCommandGenerateChainStack.
+            // is shared by reentrant calls through ddn.
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = ChainOfCommandGenerateChainStack("parmHasAttachment");
+                stack = ddn("parmHasAttachment");
                 // Each entry pushes one frame, and the finally block pops it. Example: two nested
                 // calls push twice, and the chain is disposed only when the outer call pops the
                 // count back to zero.
                 stack.Push(0);
                 // The helper runs the registered extensions in turn. The innermost extension ends
                 // up calling the Impl with the same this, argument and e.
-                return DRABETROAnnouncementDCCoCHelper.DRABETROAnnouncementDCCoCHelper_Object_NoYes__parmHasAttachment___(this, _hasAttachment, e);
+                return DRABETROAnnouncementDCCoCHelper.invokeParmHasAttachment(this, _hasAttachment, e);
             }
             finally
             {
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                 // that an enclosing call is still using.
                 if (stack.Count <= 0)
                 {
-                    ChainOfCommandDisposeChainStack("parmHasAttachment");
+                    ddo("parmHasAttachment");
                 }
             }
         }
@@ -206,10 +206,10 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = ChainOfCommandGenerateChainStack("parmNoOfAttachment");
+                stack = ddn("parmNoOfAttachment");
                 // One frame per active call. The finally block below removes it again.
                 stack.Push(0);
-                return DRABETROAnnouncementDCCoCHelper.DRABETROAnnouncementDCCoCHelper_Object_Int32__parmNoOfAttachment___(this, _noofAttachment, e);
+                return DRABETROAnnouncementDCCoCHelper.invokeParmNoOfAttachment(this, _noofAttachment, e);
             }
             finally
             {
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ChainOfCommandDisposeChainStack("parmNoOfAttachment");
+                    ddo("parmNoOfAttachment");
                 }
             }
         }
@@ -298,9 +298,9 @@ namespace Dynamics.AX.Application
             {
                 // Reentrant calls on the same object and method share this stack. Its count is the
                 // nesting depth.
-                stack = ChainOfCommandGenerateChainStack("parmNoofLike");
+                stack = ddn("parmNoofLike");
                 stack.Push(0);
-                return DRABETROAnnouncementDCCoCHelper.DRABETROAnnouncementDCCoCHelper_Object_Int32__parmNoofLike___(this, _noofLike, e);
+                return DRABETROAnnouncementDCCoCHelper.invokeParmNoofLike(this, _noofLike, e);
             }
             finally
             {
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ChainOfCommandDisposeChainStack("parmNoofLike");
+                    ddo("parmNoofLike");
                 }
             }
         }
@@ -385,9 +385,9 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = ChainOfCommandGenerateChainStack("parmNoofDislike");
+                stack = ddn("parmNoofDislike");
                 stack.Push(0);
-                return DRABETROAnnouncementDCCoCHelper.DRABETROAnnouncementDCCoCHelper_Object_Int32__parmNoofDislike___(this, _noofDislike, e);
+                return DRABETROAnnouncementDCCoCHelper.invokeParmNoofDislike(this, _noofDislike, e);
             }
             finally
             {
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ChainOfCommandDisposeChainStack("parmNoofDislike");
+                    ddo("parmNoofDislike");
                 }
             }
         }
@@ -470,9 +470,9 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = ChainOfCommandGenerateChainStack("parmNoofHeart");
+                stack = ddn("parmNoofHeart");
                 stack.Push(0);
-                return DRABETROAnnouncementDCCoCHelper.DRABETROAnnouncementDCCoCHelper_Object_Int32__parmNoofHeart___(this, _noofHeart, e);
+                return DRABETROAnnouncementDCCoCHelper.invokeParmNoofHeart(this, _noofHeart, e);
             }
             finally
             {
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ChainOfCommandDisposeChainStack("parmNoofHeart");
+                    ddo("parmNoofHeart");
                 }
             }
         }
@@ -554,9 +554,9 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = ChainOfCommandGenerateChainStack("parmNoofComments");
+                stack = ddn("parmNoofComments");
                 stack.Push(0);
-                return DRABETROAnnouncementDCCoCHelper.DRABETROAnnouncementDCCoCHelper_Object_Int32__parmNoofComments___(this, _noofComments, e);
+                return DRABETROAnnouncementDCCoCHelper.invokeParmNoofComments(this, _noofComments, e);
             }
             finally
             {
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ChainOfCommandDisposeChainStack("parmNoofComments");
+                    ddo("parmNoofComments");
                 }
             }
         }
@@ -639,9 +639,9 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = ChainOfCommandGenerateChainStack("parmNoofHappy");
+                stack = ddn("parmNoofHappy");
                 stack.Push(0);
-                return DRABETROAnnouncementDCCoCHelper.DRABETROAnnouncementDCCoCHelper_Object_Int32__parmNoofHappy___(this, _noofHappy, e);
+                return DRABETROAnnouncementDCCoCHelper.invokeParmNoofHappy(this, _noofHappy, e);
             }
             finally
             {
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ChainOfCommandDisposeChainStack("parmNoofHappy");
+                    ddo("parmNoofHappy");
                 }
             }
         }
@@ -716,19 +716,19 @@ namespace Dynamics.AX.Application
             {
                 _noofHappy = noofHappy;
             }
-            // With no extensions registered, the call forwards straight to parmNoofUnHappyImpl.
+            // With no extensions registered, the call forwards straight to ddl.
             if (DRABETROAnnouncementDCCoCHelper.parmNoofUnHappyList.Count <= 0)
             {
-                return parmNoofUnHappyImpl(_noofHappy, e);
+                return ddl(_noofHappy, e);
             }
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = ChainOfCommandGenerateChainStack("parmNoofUnHappy");
+                stack = ddn("parmNoofUnHappy");
                 stack.Push(0);
                 // The helper runs the unhappy-count extension chain with the argument as prepared
                 // above.
-                return DRABETROAnnouncementDCCoCHelper.DRABETROAnnouncementDCCoCHelper_Object_Int32__parmNoofUnHappy___(this, _noofHappy, e);
+                return DRABETROAnnouncementDCCoCHelper.invokeParmNoofUnHappy(this, _noofHappy, e);
             }
             finally
             {
@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    ChainOfCommandDisposeChainStack("parmNoofUnHappy");
+                    ddo("parmNoofUnHappy");
                 }
             }
         }

@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                         dds(new Stack<int>());
                     }
                     ddr().Push(0);
-                    return DRABETROAnnouncementDCCoCHelper.hof(null, _announcement);
+                    return DRABETROAnnouncementDCCoCHelper.invokeNewTableFromRecord(null, _announcement);
                 }
                 finally
                 {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 _announcementDC.parmEnableUnhappyEmoji(CastHelper.ToBoolean(_announcement.UnhappyButtonValue));
                 // Everything from here on calls table methods that compute the attachment, comment
                 // and reaction counts. Each of them may query the database once per call.
-                _announcementDC.parmHasAttachment(_announcement.hasAttachment());
+                _announcementDC.parmHasAttachment(_announcement.hasAttachment() ? NoYes.Yes : NoYes.No);
                 _announcementDC.parmNoOfAttachment(_announcement.noOfAttachments());
                 _announcementDC.parmNoofLike(_announcement.totalLikes());
                 _announcementDC.parmNoofDislike(_announcement.totalDislikes());
@@ -221,17 +221,17 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> ddn(string args)
         {
-            if (dci == null)
+            if (callStacks == null)
             {
-             dci = new Dictionary<string, Stack<int>>();
+             callStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> sStk;
-            if (dci.TryGetValue(args, out sStk))
+            if (callStacks.TryGetValue(args, out sStk))
             {
              return sStk;
             }
             sStk = new Stack<int>();
-            dci.Add(args,sStk);
+            callStacks.Add(args,sStk);
             return sStk;
         }
     
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
         {
          // This assumes ddn has already created the dictionary. Calling it first would dereference
          // null.
-         dci.Remove(args);
+         callStacks.Remove(args);
         }
         [SpecialName]
         public static Stack<int> ddp()

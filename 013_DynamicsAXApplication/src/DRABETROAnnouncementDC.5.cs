@@ -26,20 +26,20 @@ namespace Dynamics.AX.Application
 				// The top of this stack is the index of the next construct handler to run. The
 				// stack is shared by the class rather than held per instance, because no object
 				// exists yet while construct runs.
-				Stack<int> reentrancyStack = DRABETROAnnouncementDC.__ensureConstructReentrancyStack();
+				Stack<int> reentrancyStack = DRABETROAnnouncementDC.getConstructCallStack();
 				// With no stack, no handler list or an empty stack, there is no chain position to
 				// read, so the plain base construction is used. The instance argument is never
 				// read on any path of this method.
 				if (reentrancyStack == null || constructList == null || reentrancyStack.Count == 0)
 				{
-					return DRABETROAnnouncementDC.constructBase();
+					return DRABETROAnnouncementDC.constructImpl();
 				}
 				int reentrancyCounter;
 				// Once the position reaches the end of the list, every handler has already had its
 				// turn and the call falls through to the base.
 				if ((reentrancyCounter = reentrancyStack.Peek()) >= constructList.Count)
 				{
-					return DRABETROAnnouncementDC.constructBase();
+					return DRABETROAnnouncementDC.constructImpl();
 				}
 				DRABETROAnnouncementDC.constructDelegate coCMethod = constructList[reentrancyCounter];
 				Stack<int> stack5;
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
 				// instead of re-entering the same handler. Example with three handlers: the first
 				// call runs index 0 and leaves 1. The nested call runs index 1 and leaves 2. The
 				// next runs 2 and leaves 3. Any further call finds 3 >= 3 and returns
-				// constructBase.
+				// constructImpl.
 				stack6.Push(reentrancyCounter + 1);
 				return coCMethod(                    );
 			}
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
 				// Each accessor has its own stack, looked up by method name on this instance, so
 				// chain positions for different fields and different objects do not interfere. The
 				// instance must be non-null because it is dereferenced here first.
-				Stack<int> reentrancyStack_parmUserResponse = instance.__ensureReentrancyStack("parmUserResponse");
+				Stack<int> reentrancyStack_parmUserResponse = instance.ddn("parmUserResponse");
 				// A missing stack, a missing list or an empty stack means the call is not inside a
 				// dispatch frame, so it goes straight to the base getter/setter with the set flag
 				// unchanged.
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
 							// does not rescan the entries it already rejected. In the example
 							// above, a call that runs past the end stores 3.
 							reentrancyStack_parmUserResponse.Push(reentrancyCounter_parmUserResponse);
-							return instance.parmUserResponseBase(_userResponse, set);
+							return instance.parmUserResponseImpl(_userResponse, set);
 						}
 
 						// From here the handler list and the type list must agree at this index.
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
 				}
 				// Reached only when the stack or the list is missing, the stack is empty, or the
 				// stored position is past the handler list.
-				return instance.parmUserResponseBase(_userResponse, set);
+				return instance.parmUserResponseImpl(_userResponse, set);
 			}
 			/// <summary>
 			/// Handlers for parmRefTableId, paired by index with parmRefTableIdTypeList. Dispatch
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 			{
 				// This stack is per instance and keyed by this method's name, and it is separate
 				// from the other accessors' stacks.
-				Stack<int> reentrancyStack_parmRefTableId = instance.__ensureReentrancyStack("parmRefTableId");
+				Stack<int> reentrancyStack_parmRefTableId = instance.ddn("parmRefTableId");
 				if (reentrancyStack_parmRefTableId != null && parmRefTableIdList != null && reentrancyStack_parmRefTableId.Count != 0)
 				{
 					int reentrancyCounter_parmRefTableId;
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
 							// Records where the scan ended so later calls at this depth go
 							// straight to the base.
 							reentrancyStack_parmRefTableId.Push(reentrancyCounter_parmRefTableId);
-							return instance.parmRefTableIdBase(_refTableId, set);
+							return instance.parmRefTableIdImpl(_refTableId, set);
 						}
 
 						DRABETROAnnouncementDC.parmRefTableIdDelegate coCMethod = parmRefTableIdList[reentrancyCounter_parmRefTableId];
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_refTableId2);
 					}
 				}
-				return instance.parmRefTableIdBase(_refTableId, set);
+				return instance.parmRefTableIdImpl(_refTableId, set);
 			}
 			/// <summary>
 			/// Handlers for parmRecId, paired by index with parmRecIdTypeList. The value is a
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
 			{
 				// This is a per-instance stack for parmRecId. An empty stack means no active
 				// chain, so the base runs.
-				Stack<int> reentrancyStack_parmRecId = instance.__ensureReentrancyStack("parmRecId");
+				Stack<int> reentrancyStack_parmRecId = instance.ddn("parmRecId");
 				if (reentrancyStack_parmRecId != null && parmRecIdList != null && reentrancyStack_parmRecId.Count != 0)
 				{
 					int reentrancyCounter_parmRecId;
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmRecId.Pop();
 							// Stores the exhausted position before returning the base result.
 							reentrancyStack_parmRecId.Push(reentrancyCounter_parmRecId);
-							return instance.parmRecIdBase(_recId, set);
+							return instance.parmRecIdImpl(_recId, set);
 						}
 
 						DRABETROAnnouncementDC.parmRecIdDelegate coCMethod = parmRecIdList[reentrancyCounter_parmRecId];
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_recId2);
 					}
 				}
-				return instance.parmRecIdBase(_recId, set);
+				return instance.parmRecIdImpl(_recId, set);
 			}
 			/// <summary>
 			/// Handlers for parmAnnouncementType, paired by index with
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
 			public static string parmAnnouncementType(DRABETROAnnouncementDC instance, string _announcementType, bool set)
 			{
 				// This is a per-instance stack for this accessor only.
-				Stack<int> reentrancyStack_parmAnnouncementType = instance.__ensureReentrancyStack("parmAnnouncementType");
+				Stack<int> reentrancyStack_parmAnnouncementType = instance.ddn("parmAnnouncementType");
 				if (reentrancyStack_parmAnnouncementType != null && parmAnnouncementTypeList != null && reentrancyStack_parmAnnouncementType.Count != 0)
 				{
 					int reentrancyCounter_parmAnnouncementType;
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmAnnouncementType.Pop();
 							// The skipped-to index replaces the top of the stack.
 							reentrancyStack_parmAnnouncementType.Push(reentrancyCounter_parmAnnouncementType);
-							return instance.parmAnnouncementTypeBase(_announcementType, set);
+							return instance.parmAnnouncementTypeImpl(_announcementType, set);
 						}
 
 						DRABETROAnnouncementDC.parmAnnouncementTypeDelegate coCMethod = parmAnnouncementTypeList[reentrancyCounter_parmAnnouncementType];
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_announcementType2);
 					}
 				}
-				return instance.parmAnnouncementTypeBase(_announcementType, set);
+				return instance.parmAnnouncementTypeImpl(_announcementType, set);
 			}
 			/// <summary>
 			/// Handlers for parmAnnouncementNature, paired by index with
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static string parmAnnouncementNature(DRABETROAnnouncementDC instance, string _announcementNature, bool set)
 			{
-				Stack<int> reentrancyStack_parmAnnouncementNature = instance.__ensureReentrancyStack("parmAnnouncementNature");
+				Stack<int> reentrancyStack_parmAnnouncementNature = instance.ddn("parmAnnouncementNature");
 				if (reentrancyStack_parmAnnouncementNature != null && parmAnnouncementNatureList != null && reentrancyStack_parmAnnouncementNature.Count != 0)
 				{
 					int reentrancyCounter_parmAnnouncementNature;
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmAnnouncementNature.Pop();
 							// Remembers the end of the scan for later calls at this depth.
 							reentrancyStack_parmAnnouncementNature.Push(reentrancyCounter_parmAnnouncementNature);
-							return instance.parmAnnouncementNatureBase(_announcementNature, set);
+							return instance.parmAnnouncementNatureInner(_announcementNature, set);
 						}
 
 						DRABETROAnnouncementDC.parmAnnouncementNatureDelegate coCMethod = parmAnnouncementNatureList[reentrancyCounter_parmAnnouncementNature];
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_announcementNature2);
 					}
 				}
-				return instance.parmAnnouncementNatureBase(_announcementNature, set);
+				return instance.parmAnnouncementNatureInner(_announcementNature, set);
 			}
 			/// <summary>
 			/// Handlers for parmRequestDate, paired by index with parmRequestDateTypeList. The date
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestDate(DRABETROAnnouncementDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _requestDate, bool set)
 			{
-				Stack<int> reentrancyStack_parmRequestDate = instance.__ensureReentrancyStack("parmRequestDate");
+				Stack<int> reentrancyStack_parmRequestDate = instance.ddn("parmRequestDate");
 				if (reentrancyStack_parmRequestDate != null && parmRequestDateList != null && reentrancyStack_parmRequestDate.Count != 0)
 				{
 					int reentrancyCounter_parmRequestDate;
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmRequestDate.Pop();
 							// Stores the exhausted position and then uses the base.
 							reentrancyStack_parmRequestDate.Push(reentrancyCounter_parmRequestDate);
-							return instance.parmRequestDateBase(_requestDate, set);
+							return instance.parmRequestDateInner(_requestDate, set);
 						}
 
 						DRABETROAnnouncementDC.parmRequestDateDelegate coCMethod = parmRequestDateList[reentrancyCounter_parmRequestDate];
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_requestDate2);
 					}
 				}
-				return instance.parmRequestDateBase(_requestDate, set);
+				return instance.parmRequestDateInner(_requestDate, set);
 			}
 			/// <summary>
 			/// Handlers for parmFromDate, paired by index with parmFromDateTypeList.
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(DRABETROAnnouncementDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, bool set)
 			{
-				Stack<int> reentrancyStack_parmFromDate = instance.__ensureReentrancyStack("parmFromDate");
+				Stack<int> reentrancyStack_parmFromDate = instance.ddn("parmFromDate");
 				if (reentrancyStack_parmFromDate != null && parmFromDateList != null && reentrancyStack_parmFromDate.Count != 0)
 				{
 					int reentrancyCounter_parmFromDate;
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
 							// Remembers the scan end, so later calls at this depth fall through to
 							// the base without rescanning.
 							reentrancyStack_parmFromDate.Push(reentrancyCounter_parmFromDate);
-							return instance.parmFromDateBase(_fromDate, set);
+							return instance.parmFromDateInner(_fromDate, set);
 						}
 
 						DRABETROAnnouncementDC.parmFromDateDelegate coCMethod = parmFromDateList[reentrancyCounter_parmFromDate];
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_fromDate2);
 					}
 				}
-				return instance.parmFromDateBase(_fromDate, set);
+				return instance.parmFromDateInner(_fromDate, set);
 			}
 			/// <summary>
 			/// Handlers for parmToDate, paired by index with parmToDateTypeList.
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(DRABETROAnnouncementDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, bool set)
 			{
-				Stack<int> reentrancyStack_parmToDate = instance.__ensureReentrancyStack("parmToDate");
+				Stack<int> reentrancyStack_parmToDate = instance.ddn("parmToDate");
 				if (reentrancyStack_parmToDate != null && parmToDateList != null && reentrancyStack_parmToDate.Count != 0)
 				{
 					int reentrancyCounter_parmToDate;
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmToDate.Pop();
 							// Stores the exhausted position.
 							reentrancyStack_parmToDate.Push(reentrancyCounter_parmToDate);
-							return instance.parmToDateBase(_toDate, set);
+							return instance.parmToDateInner(_toDate, set);
 						}
 
 						DRABETROAnnouncementDC.parmToDateDelegate coCMethod = parmToDateList[reentrancyCounter_parmToDate];
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_toDate2);
 					}
 				}
-				return instance.parmToDateBase(_toDate, set);
+				return instance.parmToDateInner(_toDate, set);
 			}
 			/// <summary>
 			/// Handlers for parmAnnouncementNo, paired by index with parmAnnouncementNoTypeList.
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static string parmAnnouncementNo(DRABETROAnnouncementDC instance, string _announcementNo, bool set)
 			{
-				Stack<int> reentrancyStack_parmAnnouncementNo = instance.__ensureReentrancyStack("parmAnnouncementNo");
+				Stack<int> reentrancyStack_parmAnnouncementNo = instance.ddn("parmAnnouncementNo");
 				if (reentrancyStack_parmAnnouncementNo != null && parmAnnouncementNoList != null && reentrancyStack_parmAnnouncementNo.Count != 0)
 				{
 					int reentrancyCounter_parmAnnouncementNo;
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmAnnouncementNo.Pop();
 							// Stores the scan end before using the base.
 							reentrancyStack_parmAnnouncementNo.Push(reentrancyCounter_parmAnnouncementNo);
-							return instance.parmAnnouncementNoBase(_announcementNo, set);
+							return instance.parmAnnouncementNoInner(_announcementNo, set);
 						}
 
 						DRABETROAnnouncementDC.parmAnnouncementNoDelegate coCMethod = parmAnnouncementNoList[reentrancyCounter_parmAnnouncementNo];
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_announcementNo2);
 					}
 				}
-				return instance.parmAnnouncementNoBase(_announcementNo, set);
+				return instance.parmAnnouncementNoInner(_announcementNo, set);
 			}
 			/// <summary>
 			/// Handlers for parmTitle, paired by index with parmTitleTypeList.
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static string parmTitle(DRABETROAnnouncementDC instance, string _title, bool set)
 			{
-				Stack<int> reentrancyStack_parmTitle = instance.__ensureReentrancyStack("parmTitle");
+				Stack<int> reentrancyStack_parmTitle = instance.ddn("parmTitle");
 				if (reentrancyStack_parmTitle != null && parmTitleList != null && reentrancyStack_parmTitle.Count != 0)
 				{
 					int reentrancyCounter_parmTitle;
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmTitle.Pop();
 							// Remembers where the scan ended.
 							reentrancyStack_parmTitle.Push(reentrancyCounter_parmTitle);
-							return instance.parmTitleBase(_title, set);
+							return instance.parmTitleInner(_title, set);
 						}
 
 						DRABETROAnnouncementDC.parmTitleDelegate coCMethod = parmTitleList[reentrancyCounter_parmTitle];
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_title2);
 					}
 				}
-				return instance.parmTitleBase(_title, set);
+				return instance.parmTitleInner(_title, set);
 			}
 			/// <summary>
 			/// Handlers for parmTitleAr. These are separate from the parmTitle handlers, so
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static string parmTitleAr(DRABETROAnnouncementDC instance, string _titleAr, bool set)
 			{
-				Stack<int> reentrancyStack_parmTitleAr = instance.__ensureReentrancyStack("parmTitleAr");
+				Stack<int> reentrancyStack_parmTitleAr = instance.ddn("parmTitleAr");
 				if (reentrancyStack_parmTitleAr != null && parmTitleArList != null && reentrancyStack_parmTitleAr.Count != 0)
 				{
 					int reentrancyCounter_parmTitleAr;
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmTitleAr.Pop();
 							// Stores the exhausted position.
 							reentrancyStack_parmTitleAr.Push(reentrancyCounter_parmTitleAr);
-							return instance.parmTitleArBase(_titleAr, set);
+							return instance.parmTitleArInner(_titleAr, set);
 						}
 
 						DRABETROAnnouncementDC.parmTitleArDelegate coCMethod = parmTitleArList[reentrancyCounter_parmTitleAr];
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_titleAr2);
 					}
 				}
-				return instance.parmTitleArBase(_titleAr, set);
+				return instance.parmTitleArInner(_titleAr, set);
 			}
 			/// <summary>
 			/// Handlers for parmDetails, paired by index with parmDetailsTypeList.
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static string parmDetails(DRABETROAnnouncementDC instance, string _details, bool set)
 			{
-				Stack<int> reentrancyStack_parmDetails = instance.__ensureReentrancyStack("parmDetails");
+				Stack<int> reentrancyStack_parmDetails = instance.ddn("parmDetails");
 				if (reentrancyStack_parmDetails != null && parmDetailsList != null && reentrancyStack_parmDetails.Count != 0)
 				{
 					int reentrancyCounter_parmDetails;
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmDetails.Pop();
 							// Remembers the scan end for later calls at this depth.
 							reentrancyStack_parmDetails.Push(reentrancyCounter_parmDetails);
-							return instance.parmDetailsBase(_details, set);
+							return instance.parmDetailsInner(_details, set);
 						}
 
 						DRABETROAnnouncementDC.parmDetailsDelegate coCMethod = parmDetailsList[reentrancyCounter_parmDetails];
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_details2);
 					}
 				}
-				return instance.parmDetailsBase(_details, set);
+				return instance.parmDetailsInner(_details, set);
 			}
 			/// <summary>
 			/// Handlers for parmDetailsAr. These are kept apart from the parmDetails handlers and
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static string parmDetailsAr(DRABETROAnnouncementDC instance, string _detailsAr, bool set)
 			{
-				Stack<int> reentrancyStack_parmDetailsAr = instance.__ensureReentrancyStack("parmDetailsAr");
+				Stack<int> reentrancyStack_parmDetailsAr = instance.ddn("parmDetailsAr");
 				if (reentrancyStack_parmDetailsAr != null && parmDetailsArList != null && reentrancyStack_parmDetailsAr.Count != 0)
 				{
 					int reentrancyCounter_parmDetailsAr;
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmDetailsAr.Pop();
 							// Stores the exhausted position.
 							reentrancyStack_parmDetailsAr.Push(reentrancyCounter_parmDetailsAr);
-							return instance.parmDetailsArBase(_detailsAr, set);
+							return instance.parmDetailsArCore(_detailsAr, set);
 						}
 
 						DRABETROAnnouncementDC.parmDetailsArDelegate coCMethod = parmDetailsArList[reentrancyCounter_parmDetailsAr];
@@ -639,7 +639,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_details2);
 					}
 				}
-				return instance.parmDetailsArBase(_detailsAr, set);
+				return instance.parmDetailsArCore(_detailsAr, set);
 			}
 			/// <summary>
 			/// Handlers for parmAllowComments, paired by index with parmAllowCommentsTypeList. The
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
 			[System.Diagnostics.DebuggerHidden()]
 			public static Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowComments(DRABETROAnnouncementDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _allowComments, bool set)
 			{
-				Stack<int> reentrancyStack_parmAllowComments = instance.__ensureReentrancyStack("parmAllowComments");
+				Stack<int> reentrancyStack_parmAllowComments = instance.ddn("parmAllowComments");
 				if (reentrancyStack_parmAllowComments != null && parmAllowCommentsList != null && reentrancyStack_parmAllowComments.Count != 0)
 				{
 					int reentrancyCounter_parmAllowComments;
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
 							reentrancyStack_parmAllowComments.Pop();
 							// Remembers the scan end before using the base.
 							reentrancyStack_parmAllowComments.Push(reentrancyCounter_parmAllowComments);
-							return instance.parmAllowCommentsBase(_allowComments, set);
+							return instance.parmAllowCommentsCore(_allowComments, set);
 						}
 
 						DRABETROAnnouncementDC.parmAllowCommentsDelegate coCMethod = parmAllowCommentsList[reentrancyCounter_parmAllowComments];
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
 						return coCMethod(@object ,_allowComments2);
 					}
 				}
-				return instance.parmAllowCommentsBase(_allowComments, set);
+				return instance.parmAllowCommentsCore(_allowComments, set);
 			}
 			/// <summary>
 			/// Handler and type lists for the remaining accessors, declared in the same

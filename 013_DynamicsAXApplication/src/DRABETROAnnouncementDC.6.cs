@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                 }
                 // Fallback to the standard behaviour; flag is passed through unchanged and only
                 // matters there.
-                return instance.dcy(arg0, flag);
+                return instance.parmAllowEmojisCore(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.dcz(arg0, flag);
+                return instance.parmEnableLikeEmojiCore(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.dda(arg0, flag);
+                return instance.parmEnableDislikeEmojiCore(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ddb(arg0, flag);
+                return instance.parmEnableHeartEmojiCore(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ddc(arg0, flag);
+                return instance.parmEnableHappyEmojiCore(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ddd(arg0, flag);
+                return instance.parmEnableUnhappyEmojiImpl(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.dde(arg0, flag);
+                return instance.parmHasAttachmentImpl(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ddf(arg0, flag);
+                return instance.parmNoOfAttachmentImpl(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ddg(arg0, flag);
+                return instance.parmNoofLikeImpl(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ddh(arg0, flag);
+                return instance.parmNoofDislikeImpl(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ddi(arg0, flag);
+                return instance.parmNoofHeartImpl(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ddj(arg0, flag);
+                return instance.parmNoofCommentsImpl(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
                         s.Push(i);
                     }
                 }
-                return instance.ddk(arg0, flag);
+                return instance.parmNoofHappyImpl(arg0, flag);
             }
 
             [System.Diagnostics.DebuggerHidden]

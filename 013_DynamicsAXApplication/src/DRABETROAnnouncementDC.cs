@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                         setConstructCallStack(new Stack<int>());
                     }
                     getConstructCallStack().Push(0);
-                    return DRABETROAnnouncementDCCoCHelper.constructChain(null as DRABETROAnnouncementDC);
+                    return DRABETROAnnouncementDCCoCHelper.construct(null as DRABETROAnnouncementDC);
                 }
                 finally
                 {
@@ -259,16 +259,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = getCallStack("parmUserResponse");
+                    stack = ddn("parmUserResponse");
                     stack.Push(0);
-                    return DRABETROAnnouncementDCCoCHelper.parmUserResponseChain(this, _userReponse, useDefault);
+                    return DRABETROAnnouncementDCCoCHelper.parmUserResponse(this, _userReponse, useDefault);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        removeCallStack("parmUserResponse");
+                        ddo("parmUserResponse");
                     }
                 }
             }
@@ -333,16 +333,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = getCallStack("parmRefTableId");
+                    stack = ddn("parmRefTableId");
                     stack.Push(0);
-                    return DRABETROAnnouncementDCCoCHelper.parmRefTableIdChain(this, _refTableId, useDefault);
+                    return DRABETROAnnouncementDCCoCHelper.parmRefTableId(this, _refTableId, useDefault);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        removeCallStack("parmRefTableId");
+                        ddo("parmRefTableId");
                     }
                 }
             }
@@ -407,16 +407,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = getCallStack("parmRecId");
+                    stack = ddn("parmRecId");
                     stack.Push(0);
-                    return DRABETROAnnouncementDCCoCHelper.parmRecIdChain(this, _recId, useDefault);
+                    return DRABETROAnnouncementDCCoCHelper.parmRecId(this, _recId, useDefault);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        removeCallStack("parmRecId");
+                        ddo("parmRecId");
                     }
                 }
             }
@@ -481,16 +481,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = getCallStack("parmAnnouncementType");
+                    stack = ddn("parmAnnouncementType");
                     stack.Push(0);
-                    return DRABETROAnnouncementDCCoCHelper.parmAnnouncementTypeChain(this, _announcementType, useDefault);
+                    return DRABETROAnnouncementDCCoCHelper.parmAnnouncementType(this, _announcementType, useDefault);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        removeCallStack("parmAnnouncementType");
+                        ddo("parmAnnouncementType");
                     }
                 }
             }
@@ -556,22 +556,22 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = null;
                 try
                 {
-                    stack = getCallStack("parmAnnouncementNature");
+                    stack = ddn("parmAnnouncementNature");
                     stack.Push(0);
-                    return DRABETROAnnouncementDCCoCHelper.parmAnnouncementNatureChain(this, _announcementNature, useDefault);
+                    return DRABETROAnnouncementDCCoCHelper.parmAnnouncementNature(this, _announcementNature, useDefault);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        removeCallStack("parmAnnouncementNature");
+                        ddo("parmAnnouncementNature");
                     }
                 }
             }
             else
             {
-                return parmAnnouncementNatureImpl(_announcementNature, useDefault);
+                return parmAnnouncementNatureInner(_announcementNature, useDefault);
             }
         }
 

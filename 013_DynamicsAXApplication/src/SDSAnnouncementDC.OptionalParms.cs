@@ -1,4 +1,4 @@
-// The optional-parameter overloads of SDSAnnouncementDC's parm methods: no argument reads the kept value, one argument sets it.
+// The optional-parameter overloads of DRABETROAnnouncementDC's parm methods: no argument reads the kept value, one argument sets it.
 using Dynamics.AX.Application.Attributes;
 using Microsoft.Dynamics.Ax.Xpp;
 using System.Collections.Generic;
@@ -7,7 +7,7 @@ using System.Diagnostics;
 using System;
 namespace Dynamics.AX.Application
 {
-    public partial class SDSAnnouncementDC
+    public partial class DRABETROAnnouncementDC
     {
         public NoYes parmAllowComments()
         {

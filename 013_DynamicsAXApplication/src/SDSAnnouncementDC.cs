@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 namespace Dynamics.AX.Application
 {
-	public partial class SDSAnnouncementDC : XppObjectBase
+	public partial class DRABETROAnnouncementDC : XppObjectBase
 	{
 		/// <summary>
 		/// Reads or writes the Arabic details text. With e true (the default) the incoming
@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
 			}
 			// With no chained overrides registered, the nesting bookkeeping is skipped and the
 			// core body runs directly.
-			if (SDSAnnouncementDCCoCHelper.parmDetailsArList.Count <= 0)
+			if (DRABETROAnnouncementDCCoCHelper.parmDetailsArList.Count <= 0)
 			{
 				return parmDetailsArCore(_detailsAr, e);
 			}
@@ -37,11 +37,11 @@ namespace Dynamics.AX.Application
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = enterNoTypedCoCDelegate("parmDetailsAr");
+				stack = ddn("parmDetailsAr");
 				// One entry is pushed per call on this path, and the finally block pops exactly
 				// one, so the depth stays balanced even when an override throws.
 				stack.Push(0);
-				return SDSAnnouncementDCCoCHelper.chainParmDetailsAr(this, _detailsAr, e);
+				return DRABETROAnnouncementDCCoCHelper.parmDetailsAr(this, _detailsAr, e);
 			}
 			finally
 			{
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 				// same accessor leaves the enclosing chain active.
 				if (stack.Count <= 0)
 				{
-					exitNoTypedCoCDelegate("parmDetailsAr");
+					ddo("parmDetailsAr");
 				}
 			}
 		}
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
 				_allowComments = allowComments;
 			}
 			// With no chained overrides, the call goes straight to the core body.
-			if (SDSAnnouncementDCCoCHelper.parmAllowCommentsList.Count <= 0)
+			if (DRABETROAnnouncementDCCoCHelper.parmAllowCommentsList.Count <= 0)
 			{
 				return parmAllowCommentsCore(_allowComments, e);
 			}
@@ -142,16 +142,16 @@ namespace Dynamics.AX.Application
 			{
 				// Nesting is counted per method name so that only the outermost call exits the
 				// chain.
-				stack = enterNoTypedCoCDelegate("parmAllowComments");
+				stack = ddn("parmAllowComments");
 				stack.Push(0);
-				return SDSAnnouncementDCCoCHelper.chainParmAllowComments(this, _allowComments, e);
+				return DRABETROAnnouncementDCCoCHelper.parmAllowComments(this, _allowComments, e);
 			}
 			finally
 			{
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					exitNoTypedCoCDelegate("parmAllowComments");
+					ddo("parmAllowComments");
 				}
 			}
 		}
@@ -223,23 +223,23 @@ namespace Dynamics.AX.Application
 				_allowEmojis = allowEmojis;
 			}
 			// With no overrides registered, the core body runs directly.
-			if (SDSAnnouncementDCCoCHelper.parmAllowEmojisList.Count <= 0)
+			if (DRABETROAnnouncementDCCoCHelper.parmAllowEmojisList.Count <= 0)
 			{
 				return parmAllowEmojisCore(_allowEmojis, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = enterNoTypedCoCDelegate("parmAllowEmojis");
+				stack = ddn("parmAllowEmojis");
 				stack.Push(0);
-				return SDSAnnouncementDCCoCHelper.chainParmAllowEmojis(this, _allowEmojis, e);
+				return DRABETROAnnouncementDCCoCHelper.invokeParmAllowEmojis(this, _allowEmojis, e);
 			}
 			finally
 			{
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					exitNoTypedCoCDelegate("parmAllowEmojis");
+					ddo("parmAllowEmojis");
 				}
 			}
 		}
@@ -303,23 +303,23 @@ namespace Dynamics.AX.Application
 			{
 				_enableLikeEmoji = enableLikeEmoji;
 			}
-			if (SDSAnnouncementDCCoCHelper.parmEnableLikeEmojiList.Count <= 0)
+			if (DRABETROAnnouncementDCCoCHelper.parmEnableLikeEmojiList.Count <= 0)
 			{
 				return parmEnableLikeEmojiCore(_enableLikeEmoji, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = enterNoTypedCoCDelegate("parmEnableLikeEmoji");
+				stack = ddn("parmEnableLikeEmoji");
 				stack.Push(0);
-				return SDSAnnouncementDCCoCHelper.chainParmEnableLikeEmoji(this, _enableLikeEmoji, e);
+				return DRABETROAnnouncementDCCoCHelper.invokeParmEnableLikeEmoji(this, _enableLikeEmoji, e);
 			}
 			finally
 			{
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					exitNoTypedCoCDelegate("parmEnableLikeEmoji");
+					ddo("parmEnableLikeEmoji");
 				}
 			}
 		}
@@ -383,23 +383,23 @@ namespace Dynamics.AX.Application
 			{
 				_enableDislikeEmoji = enableDislikeEmoji;
 			}
-			if (SDSAnnouncementDCCoCHelper.parmEnableDislikeEmojiList.Count <= 0)
+			if (DRABETROAnnouncementDCCoCHelper.parmEnableDislikeEmojiList.Count <= 0)
 			{
 				return parmEnableDislikeEmojiCore(_enableDislikeEmoji, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = enterNoTypedCoCDelegate("parmEnableDislikeEmoji");
+				stack = ddn("parmEnableDislikeEmoji");
 				stack.Push(0);
-				return SDSAnnouncementDCCoCHelper.chainParmEnableDislikeEmoji(this, _enableDislikeEmoji, e);
+				return DRABETROAnnouncementDCCoCHelper.invokeParmEnableDislikeEmoji(this, _enableDislikeEmoji, e);
 			}
 			finally
 			{
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					exitNoTypedCoCDelegate("parmEnableDislikeEmoji");
+					ddo("parmEnableDislikeEmoji");
 				}
 			}
 		}
@@ -462,23 +462,23 @@ namespace Dynamics.AX.Application
 			{
 				_enableHeartEmoji = enableHeartEmoji;
 			}
-			if (SDSAnnouncementDCCoCHelper.parmEnableHeartEmojiList.Count <= 0)
+			if (DRABETROAnnouncementDCCoCHelper.parmEnableHeartEmojiList.Count <= 0)
 			{
 				return parmEnableHeartEmojiCore(_enableHeartEmoji, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = enterNoTypedCoCDelegate("parmEnableHeartEmoji");
+				stack = ddn("parmEnableHeartEmoji");
 				stack.Push(0);
-				return SDSAnnouncementDCCoCHelper.chainParmEnableHeartEmoji(this, _enableHeartEmoji, e);
+				return DRABETROAnnouncementDCCoCHelper.invokeParmEnableHeartEmoji(this, _enableHeartEmoji, e);
 			}
 			finally
 			{
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					exitNoTypedCoCDelegate("parmEnableHeartEmoji");
+					ddo("parmEnableHeartEmoji");
 				}
 			}
 		}
@@ -541,23 +541,23 @@ namespace Dynamics.AX.Application
 			{
 				_enableHappyEmoji = enableHappyEmoji;
 			}
-			if (SDSAnnouncementDCCoCHelper.parmEnableHappyEmojiList.Count <= 0)
+			if (DRABETROAnnouncementDCCoCHelper.parmEnableHappyEmojiList.Count <= 0)
 			{
 				return parmEnableHappyEmojiCore(_enableHappyEmoji, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = enterNoTypedCoCDelegate("parmEnableHappyEmoji");
+				stack = ddn("parmEnableHappyEmoji");
 				stack.Push(0);
-				return SDSAnnouncementDCCoCHelper.chainParmEnableHappyEmoji(this, _enableHappyEmoji, e);
+				return DRABETROAnnouncementDCCoCHelper.invokeParmEnableHappyEmoji(this, _enableHappyEmoji, e);
 			}
 			finally
 			{
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					exitNoTypedCoCDelegate("parmEnableHappyEmoji");
+					ddo("parmEnableHappyEmoji");
 				}
 			}
 		}
@@ -622,16 +622,16 @@ namespace Dynamics.AX.Application
 				_enableUnhappyEmoji = enableUnhappyEmoji;
 			}
 			// With no overrides, the call goes to the core body.
-			if (SDSAnnouncementDCCoCHelper.parmEnableUnhappyEmojiList.Count <= 0)
+			if (DRABETROAnnouncementDCCoCHelper.parmEnableUnhappyEmojiList.Count <= 0)
 			{
-				return parmEnableUnhappyEmojiCore(_enableUnhappyEmoji, e);
+				return parmEnableUnhappyEmojiImpl(_enableUnhappyEmoji, e);
 			}
 			Stack<int> stack = default(Stack<int>);
 			try
 			{
-				stack = enterNoTypedCoCDelegate("parmEnableUnhappyEmoji");
+				stack = ddn("parmEnableUnhappyEmoji");
 				stack.Push(0);
-				return SDSAnnouncementDCCoCHelper.chainParmEnableUnhappyEmoji(this, _enableUnhappyEmoji, e);
+				return DRABETROAnnouncementDCCoCHelper.invokeParmEnableUnhappyEmoji(this, _enableUnhappyEmoji, e);
 			}
 			finally
 			{
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
 				stack.Pop();
 				if (stack.Count <= 0)
 				{
-					exitNoTypedCoCDelegate("parmEnableUnhappyEmoji");
+					ddo("parmEnableUnhappyEmoji");
 				}
 			}
 		}

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 
     /// <summary>
     /// The <c>SDSAnnouncementListDC</c> class is a data contract that holds a list of
-    /// <c>SDSAnnouncementDC</c> entities.
+    /// <c>DRABETROAnnouncementDC</c> entities.
     /// </summary>
     [
     Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute,
@@ -28,21 +28,21 @@ namespace Dynamics.AX.Application
         #region Methods
 
         /// <param name="_anncoucementDC">
-        /// The <c>SDSAnnouncementDC</c> instance to be added to the <c>announcementList</c> list.
+        /// The <c>DRABETROAnnouncementDC</c> instance to be added to the <c>announcementList</c> list.
         /// </param>
-        public virtual void addAnnoucementToList(SDSAnnouncementDC _anncoucementDC)
+        public virtual void addAnnoucementToList(DRABETROAnnouncementDC _anncoucementDC)
         {
             announcementList.addEnd(_anncoucementDC);
         }
 
         /// <summary>
         /// Carries the AIF collection-type metadata so the list's elements are declared as
-        /// SDSAnnouncementDC both when returned and when passed in.
+        /// DRABETROAnnouncementDC both when returned and when passed in.
         /// </summary>
         [
         Dynamics.AX.Application.Attributes.DataMemberAttribute,
-        Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Types.Class, "SDSAnnouncementDC"),
-        Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_announcementList", Types.Class, "SDSAnnouncementDC")
+        Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Types.Class, "DRABETROAnnouncementDC"),
+        Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_announcementList", Types.Class, "DRABETROAnnouncementDC")
         ]
         public virtual List parmAnnouncementList(List _announcementList, bool _useDefault = true)
         {

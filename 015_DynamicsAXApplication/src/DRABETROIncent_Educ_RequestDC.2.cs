@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                 // runs sees a depth above zero.
                 _stack.Push(0);
 
-                return DRABETROIncent_Educ_RequestDCCoCHelper.lcd(this, _recid, e);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.nextParmRecid(this, _recid, e);
             }
             finally
             {
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
 
                 _stack.Push(0);
 
-                return DRABETROIncent_Educ_RequestDCCoCHelper.lce(this, _workItemInstanceId, e);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.nextParmWorkItemInstanceId(this, _workItemInstanceId, e);
             }
             finally
             {
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
 
                 _stack.Push(0);
 
-                return DRABETROIncent_Educ_RequestDCCoCHelper.lcf(this, _tableId, e);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.nextParmTableId(this, _tableId, e);
             }
             finally
             {
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
 
                 _stack.Push(0);
 
-                return DRABETROIncent_Educ_RequestDCCoCHelper.lcg(this, _incentiveRequestLineListDC, e);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.nextParmIncentiveRequestLineListDC(this, _incentiveRequestLineListDC, e);
             }
             finally
             {
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
 
                 _stack.Push(0);
 
-                return DRABETROIncent_Educ_RequestDCCoCHelper.lch(this, _educationRequestLineListDC, e);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.nextParmEducationRequestLineListDC(this, _educationRequestLineListDC, e);
             }
             finally
             {
@@ -768,7 +768,7 @@ namespace Dynamics.AX.Application
 
                 _stack.Push(0);
 
-                return DRABETROIncent_Educ_RequestDCCoCHelper.lci(this, _hasAttachment, e);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.nextParmHasAttachment(this, _hasAttachment, e);
             }
             finally
             {
@@ -879,7 +879,7 @@ namespace Dynamics.AX.Application
             // Without extensions the count goes straight to the core body. With extensions it goes
             // through the helper chain under the same depth tracking.
             if (DRABETROIncent_Educ_RequestDCCoCHelper.parmNoOfAttachmentList.Count <= 0)
-                return this.cqr(_noOfAttachment, e);
+                return this.parmNoOfAttachmentCore(_noOfAttachment, e);
 
             Stack<int> _stack = default;
 
@@ -889,7 +889,7 @@ namespace Dynamics.AX.Application
 
                 _stack.Push(0);
 
-                return DRABETROIncent_Educ_RequestDCCoCHelper.lcj(this, _noOfAttachment, e);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.nextParmNoOfAttachment(this, _noOfAttachment, e);
             }
             finally
             {

@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                 // nests deeper instead of restarting the chain; two nested calls leave a depth of
                 // 2.
                 getNewTableFromRecordCallStack().Push(0);
-                return DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.lck(null, _periodicRequestTrans);
+                return DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.nextNewTableFromRecord(null, _periodicRequestTrans);
             }
             finally
             {
@@ -197,9 +197,9 @@ namespace Dynamics.AX.Application
                 {
                     // The pending-work lookup is scoped to the current company through curext, so
                     // the same RecId in another company is not matched.
-                    sdsincent_Educ_RequestDC.parmAssignedTo(DRABETROGlobal.getWorkflowPendingName(_periodicRequestTrans.RecId, DRABETROPeriodicRequestTrans.__k_DRABETROPeriodicRequestTransId, PredefinedFunctions.curext()));
+                    sdsincent_Educ_RequestDC.parmAssignedTo(SDSGlobal.getWorkflowPendingName(_periodicRequestTrans.RecId, DRABETROPeriodicRequestTrans.__k_DRABETROPeriodicRequestTransId, PredefinedFunctions.curext()));
                 }
-                sdsincent_Educ_RequestDC.parmHasAttachment(_periodicRequestTrans.hasAttachment());
+                sdsincent_Educ_RequestDC.parmHasAttachment(_periodicRequestTrans.hasAttachment() ? NoYes.Yes : NoYes.No);
                 // Attachment presence and count are read separately from the record, so the two
                 // values come from two calls and are not derived from each other.
                 sdsincent_Educ_RequestDC.parmNoOfAttachment(_periodicRequestTrans.noOfAttachments());
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
         /// Returns the per-method call stack for this instance, creating the dictionary and the
         /// stack on first use; a method name always maps to the same stack until it is removed.
         /// </summary>
-        private Stack<int> getMethodCallStack(string methodName)
+        private Stack<int> cqt(string methodName)
         {
             if (cpq == null)
             {
@@ -251,10 +251,10 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Drops a method's stack once its outermost call ends; this assumes getMethodCallStack has
+        /// Drops a method's stack once its outermost call ends; this assumes cqt has
         /// already created the dictionary.
         /// </summary>
-        private void removeMethodCallStack(string methodName)
+        private void cqu(string methodName)
         {
             cpq.Remove(methodName);
         }

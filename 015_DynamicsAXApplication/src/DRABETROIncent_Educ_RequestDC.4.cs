@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cqd(_ThirdPartyTransRefRecId, set);
+                return instance.ThirdPartyTransRefRecId_W(_ThirdPartyTransRefRecId, set);
             }
 
             [DebuggerHidden]
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cqe(_ThirdPartyIsGrpTrans, set);
+                return instance.ThirdPartyIsGrpTrans(_ThirdPartyIsGrpTrans, set);
             }
         }
     }

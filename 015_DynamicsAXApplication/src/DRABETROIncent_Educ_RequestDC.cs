@@ -57,9 +57,9 @@ namespace Dynamics.AX.Application
         {
           // The per-method stack counts nested entries, so an extension that calls back into this
           // accessor is seen as reentrant rather than starting a new chain.
-          fld = ReentrantStaticBlock(@"parmReasonCode");
+          fld = cqt(@"parmReasonCode");
           fld.Push(0);
-          return DRABETROIncent_Educ_RequestDCCoCHelper.lbo(this, _reasonCode, e);
+          return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmReasonCode(this, _reasonCode, e);
         }
         finally
         {
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
           fld.Pop();
           if (fld.Count <= 0)
           {
-            ReentrantStaticBlockExit(@"parmReasonCode");
+            cqu(@"parmReasonCode");
           }
         }
       }
@@ -162,16 +162,16 @@ namespace Dynamics.AX.Application
         Stack<int> fld = default;
         try
         {
-          fld = ReentrantStaticBlock(@"parmWorkflowState");
+          fld = cqt(@"parmWorkflowState");
           fld.Push(0);
-          return DRABETROIncent_Educ_RequestDCCoCHelper.lbp(this, _workflowState, e);
+          return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmWorkflowState(this, _workflowState, e);
         }
         finally
         {
           fld.Pop();
           if (fld.Count <= 0)
           {
-            ReentrantStaticBlockExit(@"parmWorkflowState");
+            cqu(@"parmWorkflowState");
           }
         }
       }
@@ -248,16 +248,16 @@ namespace Dynamics.AX.Application
         Stack<int> fld = default;
         try
         {
-          fld = ReentrantStaticBlock(@"parmPeriodicNature");
+          fld = cqt(@"parmPeriodicNature");
           fld.Push(0);
-          return DRABETROIncent_Educ_RequestDCCoCHelper.lbq(this, _periodicNature, e);
+          return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmPeriodicNature(this, _periodicNature, e);
         }
         finally
         {
           fld.Pop();
           if (fld.Count <= 0)
           {
-            ReentrantStaticBlockExit(@"parmPeriodicNature");
+            cqu(@"parmPeriodicNature");
           }
         }
       }
@@ -332,16 +332,16 @@ namespace Dynamics.AX.Application
         Stack<int> fld = default;
         try
         {
-          fld = ReentrantStaticBlock(@"parmTotalLine");
+          fld = cqt(@"parmTotalLine");
           fld.Push(0);
-          return DRABETROIncent_Educ_RequestDCCoCHelper.lbr(this, _totalLines, e);
+          return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmTotalLine(this, _totalLines, e);
         }
         finally
         {
           fld.Pop();
           if (fld.Count <= 0)
           {
-            ReentrantStaticBlockExit(@"parmTotalLine");
+            cqu(@"parmTotalLine");
           }
         }
       }
@@ -418,16 +418,16 @@ namespace Dynamics.AX.Application
         Stack<int> fld = default;
         try
         {
-          fld = ReentrantStaticBlock(@"parmConverted");
+          fld = cqt(@"parmConverted");
           fld.Push(0);
-          return DRABETROIncent_Educ_RequestDCCoCHelper.lbs(this, _converted, e);
+          return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmConverted(this, _converted, e);
         }
         finally
         {
           fld.Pop();
           if (fld.Count <= 0)
           {
-            ReentrantStaticBlockExit(@"parmConverted");
+            cqu(@"parmConverted");
           }
         }
       }
@@ -500,16 +500,16 @@ namespace Dynamics.AX.Application
         Stack<int> fld = default;
         try
         {
-          fld = ReentrantStaticBlock(@"parmThirdPartyTransId");
+          fld = cqt(@"parmThirdPartyTransId");
           fld.Push(0);
-          return DRABETROIncent_Educ_RequestDCCoCHelper.lbt(this, _thirdPartyTransId, e);
+          return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmThirdPartyTransId(this, _thirdPartyTransId, e);
         }
         finally
         {
           fld.Pop();
           if (fld.Count <= 0)
           {
-            ReentrantStaticBlockExit(@"parmThirdPartyTransId");
+            cqu(@"parmThirdPartyTransId");
           }
         }
       }
@@ -584,16 +584,16 @@ namespace Dynamics.AX.Application
         Stack<int> fld = default;
         try
         {
-          fld = ReentrantStaticBlock(@"parmThirdPartyGroupTransId");
+          fld = cqt(@"parmThirdPartyGroupTransId");
           fld.Push(0);
-          return DRABETROIncent_Educ_RequestDCCoCHelper.lbu(this, _thirdPartyGroupTransId, e);
+          return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmThirdPartyGroupTransId(this, _thirdPartyGroupTransId, e);
         }
         finally
         {
           fld.Pop();
           if (fld.Count <= 0)
           {
-            ReentrantStaticBlockExit(@"parmThirdPartyGroupTransId");
+            cqu(@"parmThirdPartyGroupTransId");
           }
         }
       }
@@ -673,22 +673,22 @@ namespace Dynamics.AX.Application
         Stack<int> fld = default;
         try
         {
-          fld = ReentrantStaticBlock(@"parmThirdPartyTransRefRecId");
+          fld = cqt(@"parmThirdPartyTransRefRecId");
           fld.Push(0);
-          return DRABETROIncent_Educ_RequestDCCoCHelper.lbv(this, _thirdPartyTransRefRecId, e);
+          return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmThirdPartyTransRefRecId(this, _thirdPartyTransRefRecId, e);
         }
         finally
         {
           fld.Pop();
           if (fld.Count <= 0)
           {
-            ReentrantStaticBlockExit(@"parmThirdPartyTransRefRecId");
+            cqu(@"parmThirdPartyTransRefRecId");
           }
         }
       }
       else
       {
-        return cqd(_thirdPartyTransRefRecId, e);
+        return ThirdPartyTransRefRecId_W(_thirdPartyTransRefRecId, e);
       }
     }
 

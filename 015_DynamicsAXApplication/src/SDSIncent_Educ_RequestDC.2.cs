@@ -4,14 +4,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using Dynamics.AX.Application.Attributes;
-using Class = Dynamics.AX.Application.SDSIncent_Educ_RequestDC;
+using Class = Dynamics.AX.Application.DRABETROIncent_Educ_RequestDC;
 
 namespace Dynamics.AX.Application
 {
 	/// <summary>
-	/// The class <c>SDSIncent_Educ_RequestDC</c> provides <c>Incentive_And_Education_Request</c> information.
+	/// The class <c>DRABETROIncent_Educ_RequestDC</c> provides <c>Incentive_And_Education_Request</c> information.
 	/// </summary>
-	public partial class SDSIncent_Educ_RequestDC : XppObjectBase
+	public partial class DRABETROIncent_Educ_RequestDC : XppObjectBase
 	{
 		/// <summary>
 		/// Stores the third-party transaction reference and returns it. Unlike the parm methods,
@@ -91,16 +91,16 @@ namespace Dynamics.AX.Application
 			// When chain-of-command extensions are registered, the call goes through the helper's
 			// next chain, and the extensions decide how the value is applied. Otherwise it goes
 			// straight to the storing method.
-			if (SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.parmThirdPartyIsGrpTransList.Count > 0)
+			if (DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.parmThirdPartyIsGrpTransList.Count > 0)
 			{
 				Stack<int> callerStack_ = null;
 				try
 				{
-					callerStack_ = _createXppCallerStack("parmThirdPartyIsGrpTrans");
+					callerStack_ = cqt("parmThirdPartyIsGrpTrans");
 					// The push marks this call's frame on the per-method caller stack, so nested
 					// or re-entrant calls share one stack.
 					callerStack_.Push(0);
-					return Dynamics.AX.Application.SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.nextParmThirdPartyIsGrpTrans(this, _thirdPartyIsGrpTrans, _useDefault_);
+					return Dynamics.AX.Application.DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.CallParmThirdPartyIsGrpTrans(this, _thirdPartyIsGrpTrans, _useDefault_);
 				}
 				finally
 				{
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
 					callerStack_.Pop();
 					if (callerStack_.Count <= 0)
 					{
-						_destroyXppCallerStack("parmThirdPartyIsGrpTrans");
+						cqu("parmThirdPartyIsGrpTrans");
 					}
 				}
 			}
@@ -187,14 +187,14 @@ namespace Dynamics.AX.Application
 			}
 			// This routes through the chain-of-command helper only when at least one extension is
 			// registered.
-			if (SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.parmWorkerList.Count > 0)
+			if (DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.parmWorkerList.Count > 0)
 			{
 				Stack<int> callerStack_ = null;
 				try
 				{
-					callerStack_ = _createXppCallerStack("parmWorker");
+					callerStack_ = cqt("parmWorker");
 					callerStack_.Push(0);
-					return Dynamics.AX.Application.SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.nextParmWorker(this, _worker, _useDefault_);
+					return Dynamics.AX.Application.DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.nextParmWorker(this, _worker, _useDefault_);
 				}
 				finally
 				{
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
 					callerStack_.Pop();
 					if (callerStack_.Count <= 0)
 					{
-						_destroyXppCallerStack("parmWorker");
+						cqu("parmWorker");
 					}
 				}
 			}
@@ -278,14 +278,14 @@ namespace Dynamics.AX.Application
 			}
 			// Registered extensions take over through the helper. With none, the storing method is
 			// called directly.
-			if (SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.parmOnBehalfOfList.Count > 0)
+			if (DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.parmOnBehalfOfList.Count > 0)
 			{
 				Stack<int> callerStack_ = null;
 				try
 				{
-					callerStack_ = _createXppCallerStack("parmOnBehalfOf");
+					callerStack_ = cqt("parmOnBehalfOf");
 					callerStack_.Push(0);
-					return Dynamics.AX.Application.SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.nextParmOnBehalfOf(this, _onBehalfOf, _useDefault_);
+					return Dynamics.AX.Application.DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.nextParmOnBehalfOf(this, _onBehalfOf, _useDefault_);
 				}
 				finally
 				{
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 					callerStack_.Pop();
 					if (callerStack_.Count <= 0)
 					{
-						_destroyXppCallerStack("parmOnBehalfOf");
+						cqu("parmOnBehalfOf");
 					}
 				}
 			}
@@ -367,14 +367,14 @@ namespace Dynamics.AX.Application
 				_requestCreatedBy = requestCreatedBy;
 			}
 			// This goes through the chain helper only when extensions exist.
-			if (SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.parmRequestCreatedByList.Count > 0)
+			if (DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.parmRequestCreatedByList.Count > 0)
 			{
 				Stack<int> callerStack_ = null;
 				try
 				{
-					callerStack_ = _createXppCallerStack("parmRequestCreatedBy");
+					callerStack_ = cqt("parmRequestCreatedBy");
 					callerStack_.Push(0);
-					return Dynamics.AX.Application.SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.nextParmRequestCreatedBy(this, _requestCreatedBy, _useDefault_);
+					return Dynamics.AX.Application.DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.nextParmRequestCreatedBy(this, _requestCreatedBy, _useDefault_);
 				}
 				finally
 				{
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
 					callerStack_.Pop();
 					if (callerStack_.Count <= 0)
 					{
-						_destroyXppCallerStack("parmRequestCreatedBy");
+						cqu("parmRequestCreatedBy");
 					}
 				}
 			}
@@ -456,14 +456,14 @@ namespace Dynamics.AX.Application
 				_amountTotal = amountTotal;
 			}
 			// This delegates to the chain helper when extensions are registered.
-			if (SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.parmAmountTotalList.Count > 0)
+			if (DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.parmAmountTotalList.Count > 0)
 			{
 				Stack<int> callerStack_ = null;
 				try
 				{
-					callerStack_ = _createXppCallerStack("parmAmountTotal");
+					callerStack_ = cqt("parmAmountTotal");
 					callerStack_.Push(0);
-					return Dynamics.AX.Application.SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.nextParmAmountTotal(this, _amountTotal, _useDefault_);
+					return Dynamics.AX.Application.DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.nextParmAmountTotal(this, _amountTotal, _useDefault_);
 				}
 				finally
 				{
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
 					callerStack_.Pop();
 					if (callerStack_.Count <= 0)
 					{
-						_destroyXppCallerStack("parmAmountTotal");
+						cqu("parmAmountTotal");
 					}
 				}
 			}
@@ -545,14 +545,14 @@ namespace Dynamics.AX.Application
 				_assignedTo = assignedTo;
 			}
 			// This goes through the chain helper only when extensions are registered.
-			if (SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.parmAssignedToList.Count > 0)
+			if (DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.parmAssignedToList.Count > 0)
 			{
 				Stack<int> callerStack_ = null;
 				try
 				{
-					callerStack_ = _createXppCallerStack("parmAssignedTo");
+					callerStack_ = cqt("parmAssignedTo");
 					callerStack_.Push(0);
-					return Dynamics.AX.Application.SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.nextParmAssignedTo(this, _assignedTo, _useDefault_);
+					return Dynamics.AX.Application.DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.nextParmAssignedTo(this, _assignedTo, _useDefault_);
 				}
 				finally
 				{
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application
 					callerStack_.Pop();
 					if (callerStack_.Count <= 0)
 					{
-						_destroyXppCallerStack("parmAssignedTo");
+						cqu("parmAssignedTo");
 					}
 				}
 			}
@@ -640,14 +640,14 @@ namespace Dynamics.AX.Application
 			}
 			// This routes through the chain helper only when extensions exist, otherwise directly
 			// to Approved.
-			if (SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.parmApprovedList.Count > 0)
+			if (DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.parmApprovedList.Count > 0)
 			{
 				Stack<int> callerStack_ = null;
 				try
 				{
-					callerStack_ = _createXppCallerStack("parmApproved");
+					callerStack_ = cqt("parmApproved");
 					callerStack_.Push(0);
-					return Dynamics.AX.Application.SDSIncent_Educ_RequestDC.SDSIncent_Educ_RequestDCCoCHelper.nextParmApproved(this, _approved, _useDefault_);
+					return Dynamics.AX.Application.DRABETROIncent_Educ_RequestDC.DRABETROIncent_Educ_RequestDCCoCHelper.nextParmApproved(this, _approved, _useDefault_);
 				}
 				finally
 				{
@@ -656,13 +656,13 @@ namespace Dynamics.AX.Application
 					callerStack_.Pop();
 					if (callerStack_.Count <= 0)
 					{
-						_destroyXppCallerStack("parmApproved");
+						cqu("parmApproved");
 					}
 				}
 			}
 			else
 			{
-				return Approved(_approved, _useDefault_);
+				return cqk(_approved, _useDefault_);
 			}
 		}
 

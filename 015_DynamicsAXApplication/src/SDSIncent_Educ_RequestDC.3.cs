@@ -9,11 +9,11 @@ using System.Diagnostics;
 namespace Dynamics.AX.Application
 {
     /// <summary>
-	/// Class <c>SDSIncent_Educ_RequestDC</c>.
+	/// Class <c>DRABETROIncent_Educ_RequestDC</c>.
 	/// </summary>
-    public partial class SDSIncent_Educ_RequestDC : XppObjectBase
+    public partial class DRABETROIncent_Educ_RequestDC : XppObjectBase
     {
-        public partial class SDSIncent_Educ_RequestDCCoCHelper
+        public partial class DRABETROIncent_Educ_RequestDCCoCHelper
         {
             /// <summary>
             /// Picks the next handler in a chain whose registered type fits this instance and moves
@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
             /// caller to the standard call.
             /// </summary>
             [DebuggerHidden]
-            private static int findNextHandler(SDSIncent_Educ_RequestDC instance, Stack<int> positions, int handlerCount, List<Type> handlerTypes)
+            private static int findNextHandler(DRABETROIncent_Educ_RequestDC instance, Stack<int> positions, int handlerCount, List<Type> handlerTypes)
             {
                 // The top of the stack is the next handler index to try. It is read, not removed,
                 // so a chain that has run out keeps its position.
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
             /// remains. The other parm methods below follow the same steps with their own lists.
             /// </summary>
             [DebuggerHidden]
-            public static long nextParmWorker(SDSIncent_Educ_RequestDC instance, long value, bool isStandard)
+            public static long nextParmWorker(DRABETROIncent_Educ_RequestDC instance, long value, bool isStandard)
             {
                 // The positions are looked up by this accessor's name, so the string has to match
                 // it.
@@ -83,11 +83,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // isStandard is forwarded unchanged.
-                return instance.cqf(value, isStandard);
+                return instance.Worker(value, isStandard);
             }
 
             [DebuggerHidden]
-            public static NoYes nextParmOnBehalfOf(SDSIncent_Educ_RequestDC instance, NoYes value, bool isStandard)
+            public static NoYes nextParmOnBehalfOf(DRABETROIncent_Educ_RequestDC instance, NoYes value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmOnBehalfOf");
                 if (positions != null && parmOnBehalfOfList != null && positions.Count != 0)
@@ -98,11 +98,11 @@ namespace Dynamics.AX.Application
                         return parmOnBehalfOfList[index].Invoke(instance, value);
                     }
                 }
-                return instance.cqg(value, isStandard);
+                return instance.OnBehalfOf(value, isStandard);
             }
 
             [DebuggerHidden]
-            public static long nextParmRequestCreatedBy(SDSIncent_Educ_RequestDC instance, long value, bool isStandard)
+            public static long nextParmRequestCreatedBy(DRABETROIncent_Educ_RequestDC instance, long value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmRequestCreatedBy");
                 if (positions != null && parmRequestCreatedByList != null && positions.Count != 0)
@@ -113,11 +113,11 @@ namespace Dynamics.AX.Application
                         return parmRequestCreatedByList[index].Invoke(instance, value);
                     }
                 }
-                return instance.cqh(value, isStandard);
+                return instance.RequestCreatedBy(value, isStandard);
             }
 
             [DebuggerHidden]
-            public static decimal nextParmAmountTotal(SDSIncent_Educ_RequestDC instance, decimal value, bool isStandard)
+            public static decimal nextParmAmountTotal(DRABETROIncent_Educ_RequestDC instance, decimal value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmAmountTotal");
                 if (positions != null && parmAmountTotalList != null && positions.Count != 0)
@@ -128,11 +128,11 @@ namespace Dynamics.AX.Application
                         return parmAmountTotalList[index].Invoke(instance, value);
                     }
                 }
-                return instance.cqi(value, isStandard);
+                return instance.AmountTotal(value, isStandard);
             }
 
             [DebuggerHidden]
-            public static string nextParmAssignedTo(SDSIncent_Educ_RequestDC instance, string value, bool isStandard)
+            public static string nextParmAssignedTo(DRABETROIncent_Educ_RequestDC instance, string value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmAssignedTo");
                 if (positions != null && parmAssignedToList != null && positions.Count != 0)
@@ -143,11 +143,11 @@ namespace Dynamics.AX.Application
                         return parmAssignedToList[index].Invoke(instance, value);
                     }
                 }
-                return instance.cqj(value, isStandard);
+                return instance.AssignedTo(value, isStandard);
             }
 
             [DebuggerHidden]
-            public static NoYes nextParmApproved(SDSIncent_Educ_RequestDC instance, NoYes value, bool isStandard)
+            public static NoYes nextParmApproved(DRABETROIncent_Educ_RequestDC instance, NoYes value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmApproved");
                 if (positions != null && parmApprovedList != null && positions.Count != 0)
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static long nextParmRecid(SDSIncent_Educ_RequestDC instance, long value, bool isStandard)
+            public static long nextParmRecid(DRABETROIncent_Educ_RequestDC instance, long value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmRecid");
                 if (positions != null && parmRecidList != null && positions.Count != 0)
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static Guid nextParmWorkItemInstanceId(SDSIncent_Educ_RequestDC instance, Guid value, bool isStandard)
+            public static Guid nextParmWorkItemInstanceId(DRABETROIncent_Educ_RequestDC instance, Guid value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmWorkItemInstanceId");
                 if (positions != null && parmWorkItemInstanceIdList != null && positions.Count != 0)
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static int nextParmTableId(SDSIncent_Educ_RequestDC instance, int value, bool isStandard)
+            public static int nextParmTableId(DRABETROIncent_Educ_RequestDC instance, int value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmTableId");
                 if (positions != null && parmTableIdList != null && positions.Count != 0)
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROIncentiveRequestLineListDC nextParmIncentiveRequestLineListDC(SDSIncent_Educ_RequestDC instance, DRABETROIncentiveRequestLineListDC value, bool isStandard)
+            public static DRABETROIncentiveRequestLineListDC nextParmIncentiveRequestLineListDC(DRABETROIncent_Educ_RequestDC instance, DRABETROIncentiveRequestLineListDC value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmIncentiveRequestLineListDC");
                 if (positions != null && parmIncentiveRequestLineListDCList != null && positions.Count != 0)
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static SDSEducationRequestLineListDC nextParmEducationRequestLineListDC(SDSIncent_Educ_RequestDC instance, SDSEducationRequestLineListDC value, bool isStandard)
+            public static SDSEducationRequestLineListDC nextParmEducationRequestLineListDC(DRABETROIncent_Educ_RequestDC instance, SDSEducationRequestLineListDC value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmEducationRequestLineListDC");
                 if (positions != null && parmEducationRequestLineListDCList != null && positions.Count != 0)
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static NoYes nextParmHasAttachment(SDSIncent_Educ_RequestDC instance, NoYes value, bool isStandard)
+            public static NoYes nextParmHasAttachment(DRABETROIncent_Educ_RequestDC instance, NoYes value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmHasAttachment");
                 if (positions != null && parmHasAttachmentList != null && positions.Count != 0)
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static int nextParmNoOfAttachment(SDSIncent_Educ_RequestDC instance, int value, bool isStandard)
+            public static int nextParmNoOfAttachment(DRABETROIncent_Educ_RequestDC instance, int value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmNoOfAttachment");
                 if (positions != null && parmNoOfAttachmentList != null && positions.Count != 0)
@@ -263,18 +263,18 @@ namespace Dynamics.AX.Application
                         return parmNoOfAttachmentList[index].Invoke(instance, value);
                     }
                 }
-                return instance.cqr(value, isStandard);
+                return instance.parmNoOfAttachmentCore(value, isStandard);
             }
 
             /// <summary>
-            /// Runs the next newTableFromRecord extension, or cqs once all of them have run.
+            /// Runs the next newTableFromRecord extension, or newTableFromRecordCore once all of them have run.
             /// </summary>
             [DebuggerHidden]
-            public static SDSIncent_Educ_RequestDC nextNewTableFromRecord(SDSIncent_Educ_RequestDC instance, SDSPeriodicRequestTrans record)
+            public static DRABETROIncent_Educ_RequestDC nextNewTableFromRecord(DRABETROIncent_Educ_RequestDC instance, DRABETROPeriodicRequestTrans record)
             {
                 // Unlike the accessor chains, this stack comes from a static call rather than from
                 // the instance.
-                Stack<int> positions = SDSIncent_Educ_RequestDC.cqv();
+                Stack<int> positions = DRABETROIncent_Educ_RequestDC.getNewTableFromRecordCallStack();
                 if (positions != null && newTableFromRecordList != null && positions.Count != 0)
                 {
                     // There is no type check here, so every registered handler is taken in list
@@ -282,16 +282,16 @@ namespace Dynamics.AX.Application
                     int index = positions.Peek();
                     if (index < newTableFromRecordList.Count)
                     {
-                        NewTableFromRecordInvoker handler = newTableFromRecordList[index];
+                        NewTableFromRecord handler = newTableFromRecordList[index];
                         // The position is advanced before the handler runs, so a nested call from
                         // inside it moves on to the next handler.
                         positions.Pop();
                         positions.Push(index + 1);
-                        // The handler receives only the record, not the instance.
-                        return handler.Invoke(record);
+                        // The handler receives the instance (null for this static call) and the record.
+                        return handler.Invoke(instance, record);
                     }
                 }
-                return SDSIncent_Educ_RequestDC.cqs(record);
+                return DRABETROIncent_Educ_RequestDC.newTableFromRecordCore(record);
             }
         }
 
@@ -300,33 +300,33 @@ namespace Dynamics.AX.Application
         /// accessors. Accessor handlers take the instance and the current value and return the
         /// accessor's result.
         /// </summary>
-        public delegate SDSIncent_Educ_RequestDC NewTableFromRecordInvoker(SDSPeriodicRequestTrans record);
-        public delegate decimal ParmAmountTotalInvoker(SDSIncent_Educ_RequestDC instance, decimal value);
-        public delegate NoYes ParmApprovedInvoker(SDSIncent_Educ_RequestDC instance, NoYes value);
-        public delegate string ParmAssignedToInvoker(SDSIncent_Educ_RequestDC instance, string value);
-        public delegate string StringInvoker(SDSIncent_Educ_RequestDC instance, string value);
-        public delegate NoYes NoYesInvoker(SDSIncent_Educ_RequestDC instance, NoYes value);
-        public delegate SDSEducationRequestLineListDC ParmEducationRequestLineListDCInvoker(SDSIncent_Educ_RequestDC instance, SDSEducationRequestLineListDC value);
-        public delegate NoYes ParmHasAttachmentInvoker(SDSIncent_Educ_RequestDC instance, NoYes value);
-        public delegate DRABETROIncentiveRequestLineListDC ParmIncentiveRequestLineListDCInvoker(SDSIncent_Educ_RequestDC instance, DRABETROIncentiveRequestLineListDC value);
-        public delegate int ParmNoOfAttachmentInvoker(SDSIncent_Educ_RequestDC instance, int value);
-        public delegate NoYes ParmOnBehalfOfInvoker(SDSIncent_Educ_RequestDC instance, NoYes value);
-        public delegate string StringInvoker2(SDSIncent_Educ_RequestDC instance, string value);
-        public delegate string StringInvoker3(SDSIncent_Educ_RequestDC instance, string value);
-        public delegate long ParmRecidInvoker(SDSIncent_Educ_RequestDC instance, long value);
-        public delegate long ParmRequestCreatedByInvoker(SDSIncent_Educ_RequestDC instance, long value);
-        public delegate Date DateInvoker(SDSIncent_Educ_RequestDC instance, Date value);
-        public delegate string StringInvoker4(SDSIncent_Educ_RequestDC instance, string value);
-        public delegate SDSSourceRequest SourceRequestInvoker(SDSIncent_Educ_RequestDC instance, SDSSourceRequest value);
-        public delegate int ParmTableIdInvoker(SDSIncent_Educ_RequestDC instance, int value);
-        public delegate string StringInvoker5(SDSIncent_Educ_RequestDC instance, string value);
-        public delegate NoYes NoYesInvoker2(SDSIncent_Educ_RequestDC instance, NoYes value);
-        public delegate string StringInvoker6(SDSIncent_Educ_RequestDC instance, string value);
-        public delegate long Int64Invoker(SDSIncent_Educ_RequestDC instance, long value);
-        public delegate int IntInvoker(SDSIncent_Educ_RequestDC instance, int value);
-        public delegate string StringInvoker7(SDSIncent_Educ_RequestDC instance, string value);
-        public delegate Guid ParmWorkItemInstanceIdInvoker(SDSIncent_Educ_RequestDC instance, Guid value);
-        public delegate long ParmWorkerInvoker(SDSIncent_Educ_RequestDC instance, long value);
-        public delegate SDSWorkflowState WorkflowStateInvoker(SDSIncent_Educ_RequestDC instance, SDSWorkflowState value);
+        public delegate DRABETROIncent_Educ_RequestDC NewTableFromRecordInvoker(SDSPeriodicRequestTrans record);
+        public delegate decimal ParmAmountTotalInvoker(DRABETROIncent_Educ_RequestDC instance, decimal value);
+        public delegate NoYes ParmApprovedInvoker(DRABETROIncent_Educ_RequestDC instance, NoYes value);
+        public delegate string ParmAssignedToInvoker(DRABETROIncent_Educ_RequestDC instance, string value);
+        public delegate string StringInvoker(DRABETROIncent_Educ_RequestDC instance, string value);
+        public delegate NoYes NoYesInvoker(DRABETROIncent_Educ_RequestDC instance, NoYes value);
+        public delegate SDSEducationRequestLineListDC ParmEducationRequestLineListDCInvoker(DRABETROIncent_Educ_RequestDC instance, SDSEducationRequestLineListDC value);
+        public delegate NoYes ParmHasAttachmentInvoker(DRABETROIncent_Educ_RequestDC instance, NoYes value);
+        public delegate DRABETROIncentiveRequestLineListDC ParmIncentiveRequestLineListDCInvoker(DRABETROIncent_Educ_RequestDC instance, DRABETROIncentiveRequestLineListDC value);
+        public delegate int ParmNoOfAttachmentInvoker(DRABETROIncent_Educ_RequestDC instance, int value);
+        public delegate NoYes ParmOnBehalfOfInvoker(DRABETROIncent_Educ_RequestDC instance, NoYes value);
+        public delegate string StringInvoker2(DRABETROIncent_Educ_RequestDC instance, string value);
+        public delegate string StringInvoker3(DRABETROIncent_Educ_RequestDC instance, string value);
+        public delegate long ParmRecidInvoker(DRABETROIncent_Educ_RequestDC instance, long value);
+        public delegate long ParmRequestCreatedByInvoker(DRABETROIncent_Educ_RequestDC instance, long value);
+        public delegate Date DateInvoker(DRABETROIncent_Educ_RequestDC instance, Date value);
+        public delegate string StringInvoker4(DRABETROIncent_Educ_RequestDC instance, string value);
+        public delegate SDSSourceRequest SourceRequestInvoker(DRABETROIncent_Educ_RequestDC instance, SDSSourceRequest value);
+        public delegate int ParmTableIdInvoker(DRABETROIncent_Educ_RequestDC instance, int value);
+        public delegate string StringInvoker5(DRABETROIncent_Educ_RequestDC instance, string value);
+        public delegate NoYes NoYesInvoker2(DRABETROIncent_Educ_RequestDC instance, NoYes value);
+        public delegate string StringInvoker6(DRABETROIncent_Educ_RequestDC instance, string value);
+        public delegate long Int64Invoker(DRABETROIncent_Educ_RequestDC instance, long value);
+        public delegate int IntInvoker(DRABETROIncent_Educ_RequestDC instance, int value);
+        public delegate string StringInvoker7(DRABETROIncent_Educ_RequestDC instance, string value);
+        public delegate Guid ParmWorkItemInstanceIdInvoker(DRABETROIncent_Educ_RequestDC instance, Guid value);
+        public delegate long ParmWorkerInvoker(DRABETROIncent_Educ_RequestDC instance, long value);
+        public delegate SDSWorkflowState WorkflowStateInvoker(DRABETROIncent_Educ_RequestDC instance, SDSWorkflowState value);
     }
 }

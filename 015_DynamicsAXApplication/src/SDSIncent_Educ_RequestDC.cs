@@ -10,9 +10,7 @@ namespace Dynamics.AX.Application
 {
     [CompilerTypeAttribute(CompilerElementType.Class)]
     [InternalUseOnlyAttribute]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "Incentive_And_Education_Request")]
-    [Dynamics.AX.Application.Attributes.DataContractAttribute("Incentive_And_Education_Request")]
-    public partial class SDSIncent_Educ_RequestDC : XppObjectBase
+    public partial class DRABETROIncent_Educ_RequestDC : XppObjectBase
     {
         private const string XppSourcePath = "xppSource://Source/OBBEVIA\\AxClass_SDSIncent_Educ_RequestDC.xpp";
         private const string PublisherName = "Brivanor";
@@ -24,7 +22,7 @@ namespace Dynamics.AX.Application
         public string comments;
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date requestDate;
         public string reasonCode;
-        public SDSWorkflowState workflowState;
+        public DRABETROWorkflowState workflowState;
         public string periodicNature;
         public int totalLines;
         public NoYes converted;
@@ -46,7 +44,7 @@ namespace Dynamics.AX.Application
         public SDSEducationRequestLineListDC educationRequestLineListDC;
         public NoYes hasAttachment;
         public int noOfAttachment;
-        public SDSSourceRequest sourceType;
+        public DRABETROSourceRequest sourceType;
         public static XppPrePostDelegate cnl;
         public static XppPrePostDelegate cnm;
         public static XppPrePostDelegate cnn;
@@ -57,20 +55,6 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate cns;
         public static XppPrePostDelegate cnt;
         public static XppPrePostDelegate cnu;
-        public static XppPrePostDelegate cnv;
-        public static XppPrePostDelegate cnw;
-        public static XppPrePostDelegate cnx;
-        public static XppPrePostDelegate cny;
-        public static XppPrePostDelegate cnz;
-        public static XppPrePostDelegate coa;
-        public static XppPrePostDelegate cob;
-        public static XppPrePostDelegate coc;
-        public static XppPrePostDelegate cod;
-        public static XppPrePostDelegate coe;
-        public static XppPrePostDelegate cof;
-        public static XppPrePostDelegate cog;
-        public static XppPrePostDelegate coh;
-        public static XppPrePostDelegate coi;
         public static XppPrePostDelegate coj;
         public static XppPrePostDelegate cok;
         public static XppPrePostDelegate col;
@@ -85,44 +69,26 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate cov;
         public static XppPrePostDelegate cow;
         public static XppPrePostDelegate cox;
-        public static XppPrePostDelegate coy;
-        public static XppPrePostDelegate coz;
-        public static XppPrePostDelegate cpa;
-        public static XppPrePostDelegate cpb;
-        public static XppPrePostDelegate cpc;
-        public static XppPrePostDelegate cpd;
-        public static XppPrePostDelegate cpe;
-        public static XppPrePostDelegate cpf;
-        public static XppPrePostDelegate cpg;
-        public static XppPrePostDelegate cph;
-        public static XppPrePostDelegate cpi;
-        public static XppPrePostDelegate cpj;
-        public static XppPrePostDelegate cpk;
-        public static XppPrePostDelegate cpl;
-        public static XppPrePostDelegate cpm;
-        public static XppPrePostDelegate cpn;
-        public static XppPrePostDelegate cpo;
-        public static XppPrePostDelegate cpp;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cpq;
 
         [DebuggerHidden]
-        protected SDSIncent_Educ_RequestDC()
+        protected DRABETROIncent_Educ_RequestDC()
         {
             this.__InitFields();
-            if (this.__shouldCallNew(typeof(SDSIncent_Educ_RequestDC)))
+            if (this.__shouldCallNew(typeof(DRABETROIncent_Educ_RequestDC)))
             {
                 this.@new();
             }
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
-        static SDSIncent_Educ_RequestDC()
+        static DRABETROIncent_Educ_RequestDC()
         {
             try
             {
-                ReflectionCallHelper.InitializeXppType("SDSIncent_Educ_RequestDC");
-                __k_SDSIncent_Educ_RequestDCId = PredefinedFunctions.ClassName2Id("SDSIncent_Educ_RequestDC");
+                ReflectionCallHelper.InitializeXppType("DRABETROIncent_Educ_RequestDC");
+                __k_SDSIncent_Educ_RequestDCId = PredefinedFunctions.ClassName2Id("DRABETROIncent_Educ_RequestDC");
             }
             catch (Exception exception)
             {
@@ -152,7 +118,7 @@ namespace Dynamics.AX.Application
         [DebuggerStepThrough]
         protected override bool __shouldCallNew(Type type)
         {
-            return (object)type == (object)typeof(SDSIncent_Educ_RequestDC);
+            return (object)type == (object)typeof(DRABETROIncent_Educ_RequestDC);
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -184,7 +150,7 @@ namespace Dynamics.AX.Application
             {
                 _requestId = requestId;
             }
-            if (SDSIncent_Educ_RequestDCCoCHelper.parmRequestIdList.Count <= 0)
+            if (DRABETROIncent_Educ_RequestDCCoCHelper.parmRequestIdList.Count <= 0)
             {
                 return this.cpr(_requestId, _setOnly);
             }
@@ -193,7 +159,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = this.cqt("parmRequestId");
                 callDepth.Push(0);
-                return SDSIncent_Educ_RequestDCCoCHelper.lbj(this, _requestId, _setOnly);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmRequestId(this, _requestId, _setOnly);
             }
             finally
             {
@@ -262,7 +228,7 @@ namespace Dynamics.AX.Application
             {
                 _transactionId = transactionId;
             }
-            if (SDSIncent_Educ_RequestDCCoCHelper.parmTransactionIdList.Count <= 0)
+            if (DRABETROIncent_Educ_RequestDCCoCHelper.parmTransactionIdList.Count <= 0)
             {
                 return this.cps(_transactionId, _setOnly);
             }
@@ -271,7 +237,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = this.cqt("parmTransactionId");
                 callDepth.Push(0);
-                return SDSIncent_Educ_RequestDCCoCHelper.lbk(this, _transactionId, _setOnly);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmTransactionId(this, _transactionId, _setOnly);
             }
             finally
             {
@@ -340,7 +306,7 @@ namespace Dynamics.AX.Application
             {
                 _comments = comments;
             }
-            if (SDSIncent_Educ_RequestDCCoCHelper.parmCommentsList.Count <= 0)
+            if (DRABETROIncent_Educ_RequestDCCoCHelper.parmCommentsList.Count <= 0)
             {
                 return this.cpt(_comments, _setOnly);
             }
@@ -349,7 +315,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = this.cqt("parmComments");
                 callDepth.Push(0);
-                return SDSIncent_Educ_RequestDCCoCHelper.lbl(this, _comments, _setOnly);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmComments(this, _comments, _setOnly);
             }
             finally
             {
@@ -412,13 +378,13 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("SourceType")]
-        public virtual SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType, bool _setOnly = true)
+        public virtual DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType, bool _setOnly = true)
         {
             if (_setOnly)
             {
                 _sourceType = sourceType;
             }
-            if (SDSIncent_Educ_RequestDCCoCHelper.parmSourceTypeList.Count <= 0)
+            if (DRABETROIncent_Educ_RequestDCCoCHelper.parmSourceTypeList.Count <= 0)
             {
                 return this.cpu(_sourceType, _setOnly);
             }
@@ -427,7 +393,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = this.cqt("parmSourceType");
                 callDepth.Push(0);
-                return SDSIncent_Educ_RequestDCCoCHelper.lbm(this, _sourceType, _setOnly);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmSourceType(this, _sourceType, _setOnly);
             }
             finally
             {
@@ -439,16 +405,16 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public SDSSourceRequest parmSourceType() { return this.parmSourceType(default(SDSSourceRequest), true); }
-        public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType) { return this.parmSourceType(_sourceType, false); }
+        public DRABETROSourceRequest parmSourceType() { return this.parmSourceType(default(DRABETROSourceRequest), true); }
+        public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType) { return this.parmSourceType(_sourceType, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSSourceRequest cpu(SDSSourceRequest _sourceType, bool _setOnly = true)
+        public DRABETROSourceRequest cpu(DRABETROSourceRequest _sourceType, bool _setOnly = true)
         {
             XppPrePostArgs prePostArgs = null;
             bool scopeEntered = false;
-            SDSSourceRequest result;
+            DRABETROSourceRequest result;
             try
             {
                 XppTraces.WriteEventXppMethodEnter(XppSourcePath, "Dynamics.AX.Application.SDSIncent_Educ_RequestDC::parmSourceType", 69u);
@@ -460,7 +426,7 @@ namespace Dynamics.AX.Application
                     {
                         prePostArgs.addArg("_sourceType", _sourceType);
                         cnr.Invoke(prePostArgs);
-                        _sourceType = (SDSSourceRequest)CastHelper.ObjectToInt(prePostArgs.getArg("_sourceType"));
+                        _sourceType = (DRABETROSourceRequest)CastHelper.ObjectToInt(prePostArgs.getArg("_sourceType"));
                     }
                 }
                 sourceType = _sourceType;
@@ -471,7 +437,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     cns.Invoke(prePostArgs);
-                    result = (SDSSourceRequest)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
+                    result = (DRABETROSourceRequest)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -495,7 +461,7 @@ namespace Dynamics.AX.Application
             {
                 _requestDate = requestDate;
             }
-            if (SDSIncent_Educ_RequestDCCoCHelper.parmRequestDateList.Count <= 0)
+            if (DRABETROIncent_Educ_RequestDCCoCHelper.parmRequestDateList.Count <= 0)
             {
                 return this.cpv(_requestDate, _setOnly);
             }
@@ -504,7 +470,7 @@ namespace Dynamics.AX.Application
             {
                 callDepth = this.cqt("parmRequestDate");
                 callDepth.Push(0);
-                return SDSIncent_Educ_RequestDCCoCHelper.lbn(this, _requestDate, _setOnly);
+                return DRABETROIncent_Educ_RequestDCCoCHelper.CallParmRequestDate(this, _requestDate, _setOnly);
             }
             finally
             {

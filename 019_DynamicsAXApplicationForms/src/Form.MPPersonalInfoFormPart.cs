@@ -219,8 +219,8 @@ namespace Dynamics.AX.Application.Forms
                 DirPartyPostalAddressView_ds = ((MPPersonalInfoFormPart.me)(this.dataSource(@"DirPartyPostalAddressView")));
                 LogisticsElectronicAddress_ds = ((MPPersonalInfoFormPart.mf)(this.dataSource(@"LogisticsElectronicAddress")));
                 LogisticsLocation_ds = ((FormDataSource)(this.dataSource(@"LogisticsLocation")));
-                DirPartyLocation_ds = ((MPPersonalInfoFormPart.mg)(this.dataSource(@"DirPartyLocation")));
-                DirPartyTable_ds = ((MPPersonalInfoFormPart.mh)(this.dataSource(@"DirPartyTable")));
+                DirPartyLocation_ds = ((MPPersonalInfoFormPart.DirPartyLocationDataSource)(this.dataSource(@"DirPartyLocation")));
+                DirPartyTable_ds = ((MPPersonalInfoFormPart.DirPartyTableDataSource)(this.dataSource(@"DirPartyTable")));
                 DirPartyTable_DirOrganizationBase_ds = ((FormDataSource)(this.dataSource(@"DirPartyTable_DirOrganizationBase")));
                 DirPartyTable_DirOrganization_ds = ((FormDataSource)(this.dataSource(@"DirPartyTable_DirOrganization")));
                 DirPartyTable_OMInternalOrganization_ds = ((FormDataSource)(this.dataSource(@"DirPartyTable_OMInternalOrganization")));
@@ -228,8 +228,8 @@ namespace Dynamics.AX.Application.Forms
                 DirPartyTable_OMTeam_ds = ((FormDataSource)(this.dataSource(@"DirPartyTable_OMTeam")));
                 DirPartyTable_OMOperatingUnit_ds = ((FormDataSource)(this.dataSource(@"DirPartyTable_OMOperatingUnit")));
                 DirPartyTable_DirPerson_ds = ((FormDataSource)(this.dataSource(@"DirPartyTable_DirPerson")));
-                DirPartyRelationshipsUnionView_ds = ((MPPersonalInfoFormPart.mi)(this.dataSource(@"DirPartyRelationshipsUnionView")));
-                HcmPersonalContactRelationship_ds = ((MPPersonalInfoFormPart.mj)(this.dataSource(@"HcmPersonalContactRelationship")));
+                DirPartyRelationshipsUnionView_ds = ((MPPersonalInfoFormPart.DirPartyRelationshipsUnionViewDataSource)(this.dataSource(@"DirPartyRelationshipsUnionView")));
+                HcmPersonalContactRelationship_ds = ((MPPersonalInfoFormPart.HcmPersonalContactRelationshipDataSource)(this.dataSource(@"HcmPersonalContactRelationship")));
                 PersonalInfoAddressTab = (FormTabControl)(this.control(this.controlId(@"PersonalInfoAddressTab")));
                 PersonalInfoAddressInProcess = (FormTabPageControl)(this.control(this.controlId(@"PersonalInfoAddressInProcess")));
                 WorkflowDropDialog = (FormDropDialogButtonControl)(this.control(this.controlId(@"WorkflowDropDialog")));

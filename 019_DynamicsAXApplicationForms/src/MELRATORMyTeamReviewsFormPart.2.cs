@@ -12,7 +12,7 @@ using System.Security.Permissions;
 using System.Diagnostics;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
-using Label = Microsoft.Dynamics.AX.UI.Infrastructure.Label;
+using Label = Microsoft.Dynamics.Ax.Xpp.Label;
 using TreeNode = System.Windows.Forms.TreeNode;
 using xppdbmgr;
 using Microsoft.Dynamics.Framework;
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MELRATORMyTeamReviewsFormPart : FormRun, MssIManagerReportsHierarchyView
     {
         [System.Diagnostics.DebuggerHidden()]
-        public override void bindManagerReportsHierarchyViewModel(MssManagerReportsHierarchyViewModel _managerReportsHierarchyModel)
+        public void bindManagerReportsHierarchyViewModel(MssManagerReportsHierarchyViewModel _managerReportsHierarchyModel)
         {
             {
                 if (MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.bindManagerReportsHierarchyViewModelList.Count>0) {
@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application.Forms
                     try {
                         execArray = ctg("bindManagerReportsHierarchyViewModel");
                         execArray.Push(0);
-                        MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.dsj(this, _managerReportsHierarchyModel);
+                        MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.bindManagerReportsHierarchyViewModel(this, _managerReportsHierarchyModel);
                     } finally {
                         execArray.Pop();
                         if (execArray.Count <= 0) {
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application.Forms
                     try {
                         execArray = ctg("refreshFormCallback");
                         execArray.Push(0);
-                        MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.dsk(this);
+                        MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.refreshFormCallback(this);
                     } finally {
                         execArray.Pop();
                         if (execArray.Count <= 0) {
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORMyTeamReviewsFormPart.xpp", "Dynamics.AX.Application.Forms.MELRATORMyTeamReviewsFormPart::initManagerReportsHierarchyModel", 137);
                 if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(this.managerReportsHierarchyModel, null))
                 {
-                    HcmWorker hcmWorker = Dynamics.AX.Application.HcmWorker.find(Dynamics.AX.Application.HcmWorkerLookup.currentWorker());
+                    Dynamics.AX.Application.HcmWorker hcmWorker = Dynamics.AX.Application.HcmWorker.find(Dynamics.AX.Application.HcmWorkerLookup.currentWorker());
                     bindManagerReportsHierarchyViewModel(MssManagerReportsHierarchyViewModel.newManagerReportsHierarchy(hcmWorker));
                 }
 
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
                     try {
                         execArray = ctg("handleHierarchyUpdated");
                         execArray.Push(0);
-                        MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.dsl(this);
+                        MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.handleHierarchyUpdated(this);
                     } finally {
                         execArray.Pop();
                         if (execArray.Count <= 0) {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application.Forms
                 this.HcmPositionDetail_ds = dirPartyTable_OMOperatingUnit_ds;
                 FormDataSource melratorLastDiscussionReference_ds = (FormDataSource)this.dataSource(@"HcmTitle");
                 this.HcmTitle_ds = melratorLastDiscussionReference_ds;
-                vw hcmWorker_ds = (vw)this.dataSource(@"HcmWorker");
+                HcmWorkerDataSource hcmWorker_ds = (HcmWorkerDataSource)this.dataSource(@"HcmWorker");
                 this.HcmWorker_ds = hcmWorker_ds;
                 FormDataSource hcmDiscussion_ds = (FormDataSource)this.dataSource(@"HcmPersonImage");
                 this.HcmPersonImage_ds = hcmDiscussion_ds;
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application.Forms
                 this.DirPartyTable_OMOperatingUnit_ds = ds_DirPartyTable_7;
                 FormDataSource ds_DirPartyTable_8 = (FormDataSource)this.dataSource(@"MELRATORLastDiscussionReference");
                 this.MELRATORLastDiscussionReference_ds = ds_DirPartyTable_8;
-                vx ds_hcmDiscussion_0 = (vx)this.dataSource(@"HcmDiscussion");
+                HcmDiscussionDataSource ds_hcmDiscussion_0 = (HcmDiscussionDataSource)this.dataSource(@"HcmDiscussion");
                 this.HcmDiscussion_ds = ds_hcmDiscussion_0;
 
                 int controlId = this.controlId(@"FilterYear");

@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
                     // returns.
                     return (int)(int)Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", new object[] {this});
                 }
-                return base.active();
+                return this.activeOriginal();
             }
 
         }
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// A missing data source gives an uncached empty HcmWorker on each call.
         /// </summary>
-        private HcmWorker HcmWorker
+        private Dynamics.AX.Application.HcmWorker HcmWorker
         {
             get
             {
@@ -443,9 +443,9 @@ namespace Dynamics.AX.Application.Forms
                     var objectSet = this.dataSource("HcmWorker");
                     if (objectSet == null)
                     {
-                        return new HcmWorker();
+                        return new Dynamics.AX.Application.HcmWorker();
                     }
-                    this._HcmWorker = objectSet.cursor() as HcmWorker;
+                    this._HcmWorker = objectSet.cursor() as Dynamics.AX.Application.HcmWorker;
                 }
                 return this._HcmWorker;
             }

@@ -21,12 +21,12 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Datasource for the HcmPositionWorkerAssignment table.
         /// </summary>
-        private partial class HcmPositionWorkerAssignmentDataSource : FormDataSource
+        private partial class vv : FormDataSource
         {
             /// <summary>
             /// Hides the scores summary when the selected worker has no reviews.
             /// </summary>
-            public override int active()
+            public int activeOriginal()
             {
                 int ret = base.active();
 
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
             /// <returns>
             /// worker review count
             /// </returns>
-            public decimal getReviewCount(HcmWorker _worker)
+            public decimal getReviewCount(Dynamics.AX.Application.HcmWorker _worker)
             {
                 // The count comes from the form-level helper, keyed by the worker's RecId, so this
                 // column and the visibility check in active use the same rule.
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
             /// <returns>
             /// worker review Average Score
             /// </returns>
-            public decimal getAverageScore(HcmWorker _worker)
+            public decimal getAverageScore(Dynamics.AX.Application.HcmWorker _worker)
             {
                 HcmDiscussion review = new HcmDiscussion();
                 decimal avgScore = 0;
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application.Forms
             public string getObjectivesScoreString(HcmDiscussion _review)
             {
                 HcmTopicRef topicRef = new HcmTopicRef();
-                HcmGoal goal = new HcmGoal();
+                Dynamics.AX.Application.HcmGoal goal = new Dynamics.AX.Application.HcmGoal();
                 HcmTopicRating rating = new HcmTopicRating();
 
                 // Rating is the outer buffer of a joined find, and the aggregation list makes it
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application.Forms
                     goalMatch,
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(topicRef, HcmTopicRef.__k_TopicRefTableId_ID),
-                        new valueNode(HcmGoal.__k_HcmGoalId),
+                        new valueNode(Dynamics.AX.Application.HcmGoal.__k_HcmGoalId),
                         18),
                     13);
                 PredefinedFunctions.Where(

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application.Forms
             public string getStandardScoreString([In]HcmDiscussion _review)
             {
                 HcmTopicRef topicRef = new HcmTopicRef();
-                HcmGoal goal = new HcmGoal();
+                Dynamics.AX.Application.HcmGoal goal = new Dynamics.AX.Application.HcmGoal();
                 HcmTopicRating rating = new HcmTopicRating();
 
                 // The three buffers are bound into one joined select, so all are disposed together
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
                         goalRange,
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(topicRef, HcmTopicRef.__k_TopicRefTableId_ID),
-                            new valueNode(HcmGoal.__k_HcmGoalId),
+                            new valueNode(Dynamics.AX.Application.HcmGoal.__k_HcmGoalId),
                             EqualOperator),
                         AndOperator);
                     // Only Standards goals count; other goal types on the same review are excluded

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
 	{
 		private partial class HcmDiscussionDataSource : FormDataSource
 		{
-			public override void executeQuery()
+			private void executeQueryImplementation()
 			{
 				// The chosen year becomes a full calendar range, from the first of January to the
 				// thirty-first of December.
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				// This call is reached when the stack is missing or empty, when the handler list
 				// is null, or when no remaining entry matches the instance type.
-				instance.csy();
+				instance.initOriginal();
 			}
 
 			[DebuggerHidden()]
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application.Forms
 						dispatchStack.Push(index);
 					}
 				}
-				return instance.csz();
+				return instance.isHierarchyModelBoundOriginal();
 			}
 
 			[DebuggerHidden()]
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application.Forms
 						dispatchStack.Push(index);
 					}
 				}
-				return instance.cta(arg0);
+				return instance.getReviewCountFormOriginal(arg0);
 			}
 
 			[DebuggerHidden()]
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application.Forms
 						dispatchStack.Push(index);
 					}
 				}
-				instance.ctb();
+				instance.backToTeamOriginal();
 			}
 
 			[DebuggerHidden()]
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application.Forms
 						dispatchStack.Push(index);
 					}
 				}
-				instance.ctc(arg0);
+				instance.showScoresOfWorkerOriginal(arg0);
 			}
 
 			[DebuggerHidden()]

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate preHandler8;
         public static XppPrePostDelegate postHandler8;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> replacedMethodStacks;
+        private Dictionary<string, Stack<int>> css;
         public MssManagerReportsHierarchyViewModel managerReportsHierarchyModel;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private HcmPositionWorkerAssignment _HcmPositionWorkerAssignment;
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _HcmTitle_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmWorker _HcmWorker;
+        private Dynamics.AX.Application.HcmWorker _HcmWorker;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _HcmWorker_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
                 index.Push(0);
                 try
                 {
-                    MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.dse(this);
+                    MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.init(this);
                 }
                 finally
                 {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application.Forms
                 index.Push(0);
                 try
                 {
-                    return MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.dsf(this);
+                    return MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.isHierarchyModelBound(this);
                 }
                 finally
                 {
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application.Forms
                 index.Push(0);
                 try
                 {
-                    return MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.dsg(this, _worker);
+                    return MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.getReviewCountForm(this, _worker);
                 }
                 finally
                 {
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application.Forms
                 index.Push(0);
                 try
                 {
-                    MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.dsh(this);
+                    MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.backToTeam(this);
                 }
                 finally
                 {
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application.Forms
                 index.Push(0);
                 try
                 {
-                    MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.dsi(this, _worker);
+                    MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.showScoresOfWorker(this, _worker);
                 }
                 finally
                 {

@@ -30,12 +30,12 @@ namespace Dynamics.AX.Application.Forms
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:MPPersonalInfoFormPart.setInProcessVisibility", 1, "Brivanor");
                 // The args object is built only when a handler exists, which avoids the allocation
                 // on the common path.
-                if (setInProcessVisibilityPreHandler != null || setInProcessVisibilityPostHandler != null)
+                if (preSetInProcessVisibilityMPPersonalInfoFormPart != null || postSetInProcessVisibilityMPPersonalInfoFormPart != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (setInProcessVisibilityPreHandler != null)
+                    if (preSetInProcessVisibilityMPPersonalInfoFormPart != null)
                     {
-                        setInProcessVisibilityPreHandler.Invoke(prePostArgs);
+                        preSetInProcessVisibilityMPPersonalInfoFormPart.Invoke(prePostArgs);
                     }
                 }
 
@@ -209,10 +209,10 @@ namespace Dynamics.AX.Application.Forms
 
                 // prePostArgs is never null here, because it is created whenever either handler is
                 // set, and this branch needs the post handler.
-                if (setInProcessVisibilityPostHandler != null)
+                if (postSetInProcessVisibilityMPPersonalInfoFormPart != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    setInProcessVisibilityPostHandler.Invoke(prePostArgs);
+                    postSetInProcessVisibilityMPPersonalInfoFormPart.Invoke(prePostArgs);
                 }
             }
             finally
@@ -243,9 +243,9 @@ namespace Dynamics.AX.Application.Forms
                 // The stack counts nested entries into this method's wrapper chain. Each entry
                 // pushes and each exit pops, so the chain is left only when the outermost call
                 // returns.
-                wrapperStack = enterWrapperChain("refreshWorkflowIcon");
+                wrapperStack = bri("refreshWorkflowIcon");
                 wrapperStack.Push(0);
-                MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.callRefreshWorkflowIcon(this);
+                MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.dmf(this);
             }
             finally
             {
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application.Forms
                 wrapperStack.Pop();
                 if (wrapperStack.Count <= 0)
                 {
-                    leaveWrapperChain("refreshWorkflowIcon");
+                    brj("refreshWorkflowIcon");
                 }
             }
         }
@@ -308,16 +308,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> wrapperStack = null;
             try
             {
-                wrapperStack = enterWrapperChain("setWorkflowbutton");
+                wrapperStack = bri("setWorkflowbutton");
                 wrapperStack.Push(0);
-                MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.callSetWorkflowbutton(this);
+                MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.dmg(this);
             }
             finally
             {
                 wrapperStack.Pop();
                 if (wrapperStack.Count <= 0)
                 {
-                    leaveWrapperChain("setWorkflowbutton");
+                    brj("setWorkflowbutton");
                 }
             }
         }
@@ -371,16 +371,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> wrapperStack = null;
             try
             {
-                wrapperStack = enterWrapperChain("setContentModificationVisibility");
+                wrapperStack = bri("setContentModificationVisibility");
                 wrapperStack.Push(0);
-                MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.callSetContentModificationVisibility(this);
+                MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.dmh(this);
             }
             finally
             {
                 wrapperStack.Pop();
                 if (wrapperStack.Count <= 0)
                 {
-                    leaveWrapperChain("setContentModificationVisibility");
+                    brj("setContentModificationVisibility");
                 }
             }
         }
@@ -449,16 +449,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> wrapperStack = null;
             try
             {
-                wrapperStack = enterWrapperChain("getDirPersonCallerRecId");
+                wrapperStack = bri("getDirPersonCallerRecId");
                 wrapperStack.Push(0);
-                return MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.callGetDirPersonCallerRecId(this);
+                return MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.dmi(this);
             }
             finally
             {
                 wrapperStack.Pop();
                 if (wrapperStack.Count <= 0)
                 {
-                    leaveWrapperChain("getDirPersonCallerRecId");
+                    brj("getDirPersonCallerRecId");
                 }
             }
         }
@@ -518,16 +518,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> wrapperStack = null;
             try
             {
-                wrapperStack = enterWrapperChain("init");
+                wrapperStack = bri("init");
                 wrapperStack.Push(0);
-                MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.callInit(this);
+                MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.dmj(this);
             }
             finally
             {
                 wrapperStack.Pop();
                 if (wrapperStack.Count <= 0)
                 {
-                    leaveWrapperChain("init");
+                    brj("init");
                 }
             }
         }
@@ -549,12 +549,12 @@ namespace Dynamics.AX.Application.Forms
                         // so controls added by extensions exist when they are touched.
                         __InitializeExtDesign(this);
                     }
-                    if (initPreHandler != null || initPostHandler != null)
+                    if (preInitMPPersonalInfoFormPart != null || postInitMPPersonalInfoFormPart != null)
                     {
                         prePostArgs = new XppPrePostArgs(this);
-                        if (initPreHandler != null)
+                        if (preInitMPPersonalInfoFormPart != null)
                         {
-                            initPreHandler.Invoke(prePostArgs);
+                            preInitMPPersonalInfoFormPart.Invoke(prePostArgs);
                         }
                     }
 
@@ -605,10 +605,10 @@ namespace Dynamics.AX.Application.Forms
                     EssCommonHelper.hideSystemDefinedAttachmentButton(this);
                     EssCommonHelper.hideSystemDefinedAdvancedFilterButton(this);
 
-                    if (initPostHandler != null)
+                    if (postInitMPPersonalInfoFormPart != null)
                     {
                         prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        initPostHandler.Invoke(prePostArgs);
+                        postInitMPPersonalInfoFormPart.Invoke(prePostArgs);
                     }
                 }
                 finally
@@ -638,16 +638,16 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> wrapperStack = null;
             try
             {
-                wrapperStack = enterWrapperChain("setDirPersonCallerRecId");
+                wrapperStack = bri("setDirPersonCallerRecId");
                 wrapperStack.Push(0);
-                return MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.callSetDirPersonCallerRecId(this);
+                return MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.dmk(this);
             }
             finally
             {
                 wrapperStack.Pop();
                 if (wrapperStack.Count <= 0)
                 {
-                    leaveWrapperChain("setDirPersonCallerRecId");
+                    brj("setDirPersonCallerRecId");
                 }
             }
         }

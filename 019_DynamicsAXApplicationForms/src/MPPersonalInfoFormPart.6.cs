@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class MPPersonalInfoFormPart : FormRun, EssICommonMethods, HcmIRefreshable
     {
-        private partial class LogisticsElectronicAddressDataSource : FormDataSource
+        private partial class mf : FormDataSource
         {
             [System.Diagnostics.DebuggerHidden]
             public override int active()
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application.Forms
                     // After the standard jump, the lookup for the address type is opened on the
                     // locator control, so the reference action depends on the active address
                     // record's type.
-                    form.LogisticsElectronicAddress.performTypeLookup((FormStringControl)form.ContactInfoLocatorControl);
+                    form.LogisticsElectronicAddress.performTypeLookup((FormStringControl)form.bqw);
                 }
                 finally
                 {
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application.Forms
             [global::System.Diagnostics.DebuggerHidden]
             public static void refreshFormCallback(MPPersonalInfoFormPart instance)
             {
-                var registeredMethods = instance.CoCInfo("refreshFormCallback");
+                var registeredMethods = instance.bri("refreshFormCallback");
 
                 var xppStackForMethod = registeredMethods;
                 if (registeredMethods != null &&
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application.Forms
                 // This is reached with no wrappers registered, with an empty stack, or once the
                 // chain is exhausted, so the core implementation always runs exactly once at the
                 // end of a chain.
-                instance.refreshFormCallbackCore();
+                instance.refreshFormCallback_Base();
             }
 
             [global::System.Diagnostics.DebuggerHidden]
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application.Forms
                                Microsoft.Dynamics.Ax.Xpp.Common arg0,
                                bool arg1)
             {
-                var registeredMethods = instance.CoCInfo("refreshCallerDataSourceAndPosition");
+                var registeredMethods = instance.bri("refreshCallerDataSourceAndPosition");
 
                 var xppStackForMethod = registeredMethods;
                 if (registeredMethods != null &&
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // The core method receives both arguments. This line is reached whenever no
                 // applicable wrapper remains.
-                instance.refreshCallerDataSourceAndPositionCore(arg0,
+                instance.refreshCallerDataSourceAndPosition_Base(arg0,
                     arg1);
             }
             #endregion

@@ -71,7 +71,7 @@ public partial class MPPersonalInfoFormPart : FormRun, EssICommonMethods, HcmIRe
 			}
 			// Fallback when no matching handler remains: the form's standard
 			// setInProcessVisibility behaviour.
-			instance.bqz();
+			instance.setInProcessVisibilityOriginal();
 		}
 
 		/// <summary>
@@ -105,7 +105,7 @@ public partial class MPPersonalInfoFormPart : FormRun, EssICommonMethods, HcmIRe
 					stack.Push(i);
 				}
 			}
-			instance.bra();
+			instance.refreshWorkflowIconOriginal();
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ public partial class MPPersonalInfoFormPart : FormRun, EssICommonMethods, HcmIRe
 					stack.Push(i);
 				}
 			}
-			instance.brb();
+			instance.setWorkflowbuttonOriginal();
 		}
 
 		/// <summary>
@@ -171,7 +171,7 @@ public partial class MPPersonalInfoFormPart : FormRun, EssICommonMethods, HcmIRe
 					stack.Push(i);
 				}
 			}
-			instance.brc();
+			instance.setContentModificationVisibilityOriginal();
 		}
 
 		/// <summary>
@@ -206,7 +206,7 @@ public partial class MPPersonalInfoFormPart : FormRun, EssICommonMethods, HcmIRe
 					stack.Push(i);
 				}
 			}
-			return instance.brd();
+			return instance.getDirPersonCallerRecIdOriginal();
 		}
 
 		/// <summary>
@@ -239,7 +239,7 @@ public partial class MPPersonalInfoFormPart : FormRun, EssICommonMethods, HcmIRe
 					stack.Push(i);
 				}
 			}
-			instance.bre();
+			instance.initOriginal();
 		}
 
 		/// <summary>
@@ -272,7 +272,7 @@ public partial class MPPersonalInfoFormPart : FormRun, EssICommonMethods, HcmIRe
 					stack.Push(i);
 				}
 			}
-			return instance.brf();
+			return instance.setDirPersonCallerRecIdOriginal();
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application.Forms
 		[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private MPPersonalInfoEss _MPPersonalInfoEss;
 		[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> runBaseStack;
+		private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> bqv;
 
 		public long dirPersonCallerRecId;
 
@@ -320,14 +320,14 @@ namespace Dynamics.AX.Application.Forms
 			Stack<int> tracker = default(Stack<int>);
 			if (MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.refreshFormCallbackList.Count > 0) {
 				try {
-					tracker = this.trackRecursion("refreshFormCallback");
+					tracker = this.bri("refreshFormCallback");
 					tracker.Push(0);
-					MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.invokeRefreshFormCallback(this);
+					MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.refreshFormCallback(this);
 				}
 				finally {
 					tracker.Pop();
 					if ((tracker.Count <= 0)) {
-						this.untrackRecursion("refreshFormCallback");
+						this.brj("refreshFormCallback");
 					}
 				}
 			}
@@ -387,14 +387,14 @@ namespace Dynamics.AX.Application.Forms
 			Stack<int> tracker = default(Stack<int>);
 			if (MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.refreshCallerDataSourceAndPositionList.Count > 0) {
 				try {
-					tracker = this.trackRecursion("refreshCallerDataSourceAndPosition");
+					tracker = this.bri("refreshCallerDataSourceAndPosition");
 					tracker.Push(0);
-					MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.invokeRefreshCallerDataSourceAndPosition(this, _record, _positioning);
+					MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.refreshCallerDataSourceAndPosition(this, _record, _positioning);
 				}
 				finally {
 					tracker.Pop();
 					if ((tracker.Count <= 0)) {
-						this.untrackRecursion("refreshCallerDataSourceAndPosition");
+						this.brj("refreshCallerDataSourceAndPosition");
 					}
 				}
 			}
@@ -481,19 +481,19 @@ namespace Dynamics.AX.Application.Forms
 			Stack<int> tracker = default(Stack<int>);
 			if (MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.setInProcessVisibilityList.Count > 0) {
 				try {
-					tracker = this.trackRecursion("setInProcessVisibility");
+					tracker = this.bri("setInProcessVisibility");
 					tracker.Push(0);
-					MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.invokeSetInProcessVisibility(this);
+					MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.dme(this);
 				}
 				finally {
 					tracker.Pop();
 					if ((tracker.Count <= 0)) {
-						this.untrackRecursion("setInProcessVisibility");
+						this.brj("setInProcessVisibility");
 					}
 				}
 			}
 			else {
-				this.setInProcessVisibility_Base();
+				this.setInProcessVisibilityOriginal();
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
     {
         /// <summary>
         /// Returns the form's number sequence handler, creating it once on first call and reusing
-        /// the cached cgw afterwards; a post-event handler in cgk may replace the value that is
+        /// the cached numberSeqFormHandlerInstance afterwards; a post-event handler in prePostHandler4 may replace the value that is
         /// returned.
         /// </summary>
         public NumberSeqFormHandler numberSeqFormHandlerOriginal()
@@ -23,37 +23,37 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROAnnouncement.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncement::numberSeqFormHandler", 73);
                 xppPrePostFrameCreated = ManagedSessionState.EnterPublisherScope(@"form:DRABETROAnnouncement.numberSeqFormHandler", 1, @"Brivanor");
-                if (DRABETROAnnouncement.cgj != null || DRABETROAnnouncement.cgk != null)
+                if (DRABETROAnnouncement.prePostHandler3 != null || DRABETROAnnouncement.prePostHandler4 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs((object)this);
-                    if (DRABETROAnnouncement.cgj != null)
+                    if (DRABETROAnnouncement.prePostHandler3 != null)
                     {
-                        DRABETROAnnouncement.cgj(xppPrePostArgs);
+                        DRABETROAnnouncement.prePostHandler3(xppPrePostArgs);
                     }
                 }
 
-                // The handler is built only while cgw is still unset, so every caller shares one
+                // The handler is built only while numberSeqFormHandlerInstance is still unset, so every caller shares one
                 // handler bound to the AnnouncementNo field of the DRABETROAnnouncement data
                 // source.
-                if (TrueFalseHelper.TrueFalse((XppObjectBase)cgw) == false)
+                if (TrueFalseHelper.TrueFalse((XppObjectBase)numberSeqFormHandlerInstance) == false)
                 {
                     // The sequence comes from the parameters' announcement-number reference, so
                     // new announcements are numbered from whatever sequence is configured there.
-                    cgw = NumberSeqFormHandler.newForm(Dynamics.AX.Application.DRABETROParameters.numAnnouncementNo().NumberSequenceId, this, DRABETROAnnouncement_ds, Dynamics.AX.Application.DRABETROAnnouncement.__k_AnnouncementNo_ID);
+                    numberSeqFormHandlerInstance = NumberSeqFormHandler.newForm(Dynamics.AX.Application.DRABETROParameters.numAnnouncementNo().NumberSequenceId, this, DRABETROAnnouncement_ds, Dynamics.AX.Application.DRABETROAnnouncement.__k_AnnouncementNo_ID);
                 }
 
                 NumberSeqFormHandler returnValue;
-                returnValue = cgw;
+                returnValue = numberSeqFormHandlerInstance;
 
-                if (DRABETROAnnouncement.cgk != null)
+                if (DRABETROAnnouncement.prePostHandler4 != null)
                 {
-                    // xppPrePostArgs is only created when cgj or cgk is set, and this branch runs
-                    // only when cgk is set, so the args object always exists here.
+                    // xppPrePostArgs is only created when prePostHandler3 or prePostHandler4 is set, and this branch runs
+                    // only when prePostHandler4 is set, so the args object always exists here.
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((object)returnValue);
-                    DRABETROAnnouncement.cgk(xppPrePostArgs);
+                    DRABETROAnnouncement.prePostHandler4(xppPrePostArgs);
                     // The post handler may swap the return value, so the value read back from the
-                    // args is returned rather than cgw itself.
+                    // args is returned rather than numberSeqFormHandlerInstance itself.
                     returnValue = (NumberSeqFormHandler)xppPrePostArgs.getReturnValue();
                 }
 
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application.Forms
 
                 try
                 {
-                    stack = getCoCExecutionStack("init");
+                    stack = GetNestingStack("init");
 
                     // Pushing before dispatch and popping in finally keeps the per-method stack
                     // balanced even if an extension throws; the stack is disposed once the
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
                     // stack can be released.
                     if (stack.Count <= 0)
                     {
-                        disposeCoCExecutionStack("init");
+                        RemoveNestingStack("init");
                     }
                 }
             }
@@ -133,12 +133,12 @@ namespace Dynamics.AX.Application.Forms
                         DRABETROAnnouncement.__InitializeExtDesign(this);
                     }
 
-                    if (DRABETROAnnouncement.cgl != null || DRABETROAnnouncement.cgm != null)
+                    if (DRABETROAnnouncement.prePostHandler5 != null || DRABETROAnnouncement.prePostHandler6 != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs((object)this);
-                        if (DRABETROAnnouncement.cgl != null)
+                        if (DRABETROAnnouncement.prePostHandler5 != null)
                         {
-                            DRABETROAnnouncement.cgl(xppPrePostArgs);
+                            DRABETROAnnouncement.prePostHandler5(xppPrePostArgs);
                         }
                     }
 
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application.Forms
                     // Stories hide the SMS, comment, emotion, feedback and Arabic title fields and
                     // the emoji controls, and show the background colour and the stories tab;
                     // every other nature gets the opposite.
-                    if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
+                    if (DRABETROAnnouncementTable.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                     {
 
                         this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(false);
@@ -194,10 +194,10 @@ namespace Dynamics.AX.Application.Forms
                         this.FormTabPageEmoji.visible(true);
                     }
 
-                    if (DRABETROAnnouncement.cgm != null)
+                    if (DRABETROAnnouncement.prePostHandler6 != null)
                     {
                         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        DRABETROAnnouncement.cgm(xppPrePostArgs);
+                        DRABETROAnnouncement.prePostHandler6(xppPrePostArgs);
                     }
                 }
                 finally
@@ -227,17 +227,17 @@ namespace Dynamics.AX.Application.Forms
 
                 try
                 {
-                    stack = getCoCExecutionStack("UpdateToggleBtnValue");
+                    stack = GetNestingStack("UpdateToggleBtnValue");
 
                     stack.Push(0);
-                    DRABETROAnnouncementCoCHelper.UpdateToggleBtnValueDispatcher(this);
+                    DRABETROAnnouncementCoCHelper._UpdateToggleBtnValue(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        disposeCoCExecutionStack("UpdateToggleBtnValue");
+                        RemoveNestingStack("UpdateToggleBtnValue");
                     }
                 }
             }
@@ -262,41 +262,41 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROAnnouncement.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncement::UpdateToggleBtnValue", 126);
                 xppPrePostFrameCreated = ManagedSessionState.EnterPublisherScope(@"form:DRABETROAnnouncement.UpdateToggleBtnValue", 1, @"Brivanor");
-                if (DRABETROAnnouncement.cgn != null || DRABETROAnnouncement.cgo != null)
+                if (DRABETROAnnouncement.prePostHandler7 != null || DRABETROAnnouncement.prePostHandler8 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs((object)this);
-                    if (DRABETROAnnouncement.cgn != null)
+                    if (DRABETROAnnouncement.prePostHandler7 != null)
                     {
-                        DRABETROAnnouncement.cgn(xppPrePostArgs);
+                        DRABETROAnnouncement.prePostHandler7(xppPrePostArgs);
                     }
                 }
 
                 // Each toggle maps to its own field; adding a reaction needs a field here and a
                 // matching line in setToggleBtnValue_original.
-                announcement.LikeButtonValue = tgs_emojiLike.toggleValue();
+                DRABETROAnnouncementTable.LikeButtonValue = LikeButtonCopy1Control.toggleValue();
 
-                announcement.UnlikeButtonValue = tgs_emojiUnlike.toggleValue();
+                DRABETROAnnouncementTable.UnlikeButtonValue = DislikeButtonCopy1Control.toggleValue();
 
-                announcement.HeartButtonValue = tgs_emojiHeart.toggleValue();
+                DRABETROAnnouncementTable.HeartButtonValue = HeartButtonCopy1Control.toggleValue();
 
-                announcement.HappyButtonValue = tgs_emojiHappy.toggleValue();
+                DRABETROAnnouncementTable.HappyButtonValue = HappyButtonCopy1Control.toggleValue();
 
-                announcement.UnhappyButtonValue = tgs_emojiUnhappy.toggleValue();
+                DRABETROAnnouncementTable.UnhappyButtonValue = UnhappyButtonCopy1Control.toggleValue();
 
                 // The write and reread happen only when a record buffer is present, so nothing is
                 // saved when the form has no current announcement.
-                if (TrueFalseHelper.TrueFalse((Common)announcement))
+                if (TrueFalseHelper.TrueFalse((Common)DRABETROAnnouncementTable))
                 {
-                    announcement.Write();
+                    DRABETROAnnouncementTable.Write();
                     // Rereading after the direct write keeps the data source in step with the
                     // stored record and avoids an update conflict on its next save.
                     DRABETROAnnouncement_ds.reread();
                 }
 
-                if (DRABETROAnnouncement.cgo != null)
+                if (DRABETROAnnouncement.prePostHandler8 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DRABETROAnnouncement.cgo(xppPrePostArgs);
+                    DRABETROAnnouncement.prePostHandler8(xppPrePostArgs);
                 }
 
                 return;
@@ -323,17 +323,17 @@ namespace Dynamics.AX.Application.Forms
 
                 try
                 {
-                    stack = getCoCExecutionStack("setToggleBtnValue");
+                    stack = GetNestingStack("setToggleBtnValue");
 
                     stack.Push(0);
-                    DRABETROAnnouncementCoCHelper.setToggleBtnValueDispatcher(this);
+                    DRABETROAnnouncementCoCHelper._setToggleBtnValue(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        disposeCoCExecutionStack("setToggleBtnValue");
+                        RemoveNestingStack("setToggleBtnValue");
                     }
                 }
             }
@@ -359,30 +359,30 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROAnnouncement.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncement::setToggleBtnValue", 136);
                 xppPrePostFrameCreated = ManagedSessionState.EnterPublisherScope(@"form:DRABETROAnnouncement.setToggleBtnValue", 1, @"Brivanor");
-                if (DRABETROAnnouncement.cgp != null || DRABETROAnnouncement.cgq != null)
+                if (DRABETROAnnouncement.prePostHandler9 != null || DRABETROAnnouncement.prePostHandler10 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs((object)this);
-                    if (DRABETROAnnouncement.cgp != null)
+                    if (DRABETROAnnouncement.prePostHandler9 != null)
                     {
-                        DRABETROAnnouncement.cgp(xppPrePostArgs);
+                        DRABETROAnnouncement.prePostHandler9(xppPrePostArgs);
                     }
                 }
                 // The toggle order and fields must mirror UpdateToggleBtnValue_original, or a
                 // value shown on one toggle would be saved into another field.
-                tgs_emojiLike.toggleValue(announcement.LikeButtonValue);
+                LikeButtonCopy1Control.toggleValue(DRABETROAnnouncementTable.LikeButtonValue);
 
-                tgs_emojiUnlike.toggleValue(announcement.UnlikeButtonValue);
+                DislikeButtonCopy1Control.toggleValue(DRABETROAnnouncementTable.UnlikeButtonValue);
 
-                tgs_emojiHeart.toggleValue(announcement.HeartButtonValue);
+                HeartButtonCopy1Control.toggleValue(DRABETROAnnouncementTable.HeartButtonValue);
 
-                tgs_emojiHappy.toggleValue(announcement.HappyButtonValue);
+                HappyButtonCopy1Control.toggleValue(DRABETROAnnouncementTable.HappyButtonValue);
 
-                tgs_emojiUnhappy.toggleValue(announcement.UnhappyButtonValue);
+                UnhappyButtonCopy1Control.toggleValue(DRABETROAnnouncementTable.UnhappyButtonValue);
 
-                if (DRABETROAnnouncement.cgq != null)
+                if (DRABETROAnnouncement.prePostHandler10 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DRABETROAnnouncement.cgq(xppPrePostArgs);
+                    DRABETROAnnouncement.prePostHandler10(xppPrePostArgs);
                 }
             }
             finally
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROAnnouncement.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncement::changeDesignStories", 170);
-                if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
+                if (DRABETROAnnouncementTable.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                 {
                     this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(false);
 
@@ -417,13 +417,13 @@ namespace Dynamics.AX.Application.Forms
 
                     // A text colour of zero is treated as unset and falls back to a near-white
                     // preview, RGB(250, 250, 250), so the control never shows an empty swatch.
-                    if (TrueFalseHelper.TrueFalse(announcement.TextColor))
+                    if (TrueFalseHelper.TrueFalse(DRABETROAnnouncementTable.TextColor))
                     {
                         // The RGB scheme makes the control paint the stored integer colour, with
                         // black text written on top of it.
                         this.DRABETROAnnouncement_TextColor.colorScheme(2);
 
-                        this.DRABETROAnnouncement_TextColor.backgroundColor(announcement.TextColor);
+                        this.DRABETROAnnouncement_TextColor.backgroundColor(DRABETROAnnouncementTable.TextColor);
 
                         this.DRABETROAnnouncement_TextColor.foregroundColor(0);
                     }
@@ -470,17 +470,17 @@ namespace Dynamics.AX.Application.Forms
 
                 try
                 {
-                    stack = getCoCExecutionStack("activate");
+                    stack = GetNestingStack("activate");
 
                     stack.Push(0);
-                    DRABETROAnnouncementCoCHelper.activateDispatcher(this, _active);
+                    DRABETROAnnouncementCoCHelper._activate(this, _active);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        disposeCoCExecutionStack("activate");
+                        RemoveNestingStack("activate");
                     }
                 }
             }
@@ -502,15 +502,15 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROAnnouncement.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncement::activate", 218);
                 xppPrePostFrameCreated = ManagedSessionState.EnterPublisherScope(@"form:DRABETROAnnouncement.activate", 1, @"Brivanor");
-                if (DRABETROAnnouncement.cgr != null || DRABETROAnnouncement.cgs != null)
+                if (DRABETROAnnouncement.prePostHandler11 != null || DRABETROAnnouncement.prePostHandler12 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs((object)this);
-                    if (DRABETROAnnouncement.cgr != null)
+                    if (DRABETROAnnouncement.prePostHandler11 != null)
                     {
                         // The pre handler receives _active and may change it; the possibly changed
                         // value is read back before base.activate is called.
                         xppPrePostArgs.addArg("_active", _active);
-                        DRABETROAnnouncement.cgr(xppPrePostArgs);
+                        DRABETROAnnouncement.prePostHandler11(xppPrePostArgs);
                         _active = CastHelper.ToBoolean(xppPrePostArgs.getArg("_active"));
                     }
                 }
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application.Forms
                 // Re-applies the story and announcement visibility each time the form is
                 // activated, so the layout follows the current record's nature; the emoji tab is
                 // left as it is for non-stories.
-                if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
+                if (DRABETROAnnouncementTable.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                 {
                     this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(false);
 
@@ -536,12 +536,12 @@ namespace Dynamics.AX.Application.Forms
                     this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_BackgroundColor_ID).visible(false);
                 }
 
-                if (DRABETROAnnouncement.cgs != null)
+                if (DRABETROAnnouncement.prePostHandler12 != null)
                 {
                     // The post handler sees _active as it was actually passed to base.activate.
                     xppPrePostArgs.setArg("_active", _active);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DRABETROAnnouncement.cgs(xppPrePostArgs);
+                    DRABETROAnnouncement.prePostHandler12(xppPrePostArgs);
                 }
             }
             finally
@@ -566,17 +566,17 @@ namespace Dynamics.AX.Application.Forms
 
                 try
                 {
-                    stack = getCoCExecutionStack("run");
+                    stack = GetNestingStack("run");
 
                     stack.Push(0);
-                    DRABETROAnnouncementCoCHelper.runDispatcher(this);
+                    DRABETROAnnouncementCoCHelper._run(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        disposeCoCExecutionStack("run");
+                        RemoveNestingStack("run");
                     }
                 }
             }
@@ -600,12 +600,12 @@ namespace Dynamics.AX.Application.Forms
                 ReflectionCallHelper.TrackFormInitializationMethodStarted("`run", (xFormRun)this);
                 try
                 {
-                    if (DRABETROAnnouncement.cgt != null || DRABETROAnnouncement.cgu != null)
+                    if (DRABETROAnnouncement.prePostHandler13 != null || DRABETROAnnouncement.prePostHandler14 != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs((object)this);
-                        if (DRABETROAnnouncement.cgt != null)
+                        if (DRABETROAnnouncement.prePostHandler13 != null)
                         {
-                            DRABETROAnnouncement.cgt(xppPrePostArgs);
+                            DRABETROAnnouncement.prePostHandler13(xppPrePostArgs);
                         }
                     }
 
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application.Forms
                     base.run();
 
 
-                    if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
+                    if (DRABETROAnnouncementTable.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                     {
                         this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(false);
 
@@ -634,10 +634,10 @@ namespace Dynamics.AX.Application.Forms
                         this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_BackgroundColor_ID).visible(false);
                     }
 
-                    if (DRABETROAnnouncement.cgu != null)
+                    if (DRABETROAnnouncement.prePostHandler14 != null)
                     {
                         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        DRABETROAnnouncement.cgu(xppPrePostArgs);
+                        DRABETROAnnouncement.prePostHandler14(xppPrePostArgs);
                     }
                 }
                 finally

@@ -133,23 +133,23 @@ namespace Dynamics.AX.Application.Forms
         
         private Stack<int> GetNestingStack(string str)
         {
-            if (this.cgv == null)
+            if (this.chainOfCommandStacks == null)
             {
-                this.cgv = new Dictionary<string, Stack<int>>();
+                this.chainOfCommandStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> existing;
-            if (this.cgv.TryGetValue(str, out existing))
+            if (this.chainOfCommandStacks.TryGetValue(str, out existing))
             {
                 return existing;
             }
             Stack<int> dataset = new Stack<int>();
-            this.cgv.Add(str, dataset);
+            this.chainOfCommandStacks.Add(str, dataset);
             return dataset;
         }
         
         private void RemoveNestingStack(string str)
         {
-            this.cgv.Remove(str);
+            this.chainOfCommandStacks.Remove(str);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

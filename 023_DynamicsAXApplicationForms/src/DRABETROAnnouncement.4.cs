@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
 		/// announcements, keeps the number sequence in step on create, delete and write, and
 		/// updates the display of the active row.
 		/// </summary>
-		private class AnnouncementDataSource : FormDataSource
+		private class DRABETROAnnouncementDataSource : FormDataSource
 		{
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			private DRABETROAnnouncement _form;
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 
-			public AnnouncementDataSource(nint handle, object owner)
+			public DRABETROAnnouncementDataSource(nint handle, object owner)
 				: base(handle)
 			{
 				// owner must be this form; the cast throws otherwise. form and element refer to
@@ -103,11 +103,11 @@ namespace Dynamics.AX.Application.Forms
 			/// The constructors without an owner leave form and element null, so the overrides that
 			/// use them would fail on such an instance.
 			/// </summary>
-			public AnnouncementDataSource()
+			public DRABETROAnnouncementDataSource()
 			{
 			}
 
-			public AnnouncementDataSource(nint handle)
+			public DRABETROAnnouncementDataSource(nint handle)
 				: base(handle)
 			{
 			}
@@ -143,11 +143,11 @@ namespace Dynamics.AX.Application.Forms
 					// Defaults for a new record: requested and valid from today, with an open end
 					// date. The open end keeps a new announcement inside the "current today"
 					// filter in executeQuery until someone sets an end.
-					form.AnnouncementRecord.RequestDate = PredefinedFunctions.Today();
-					form.AnnouncementRecord.FromDate = PredefinedFunctions.Today();
+					form.DRABETROAnnouncementTable.RequestDate = PredefinedFunctions.Today();
+					form.DRABETROAnnouncementTable.FromDate = PredefinedFunctions.Today();
 					// dateMax is the largest date the platform holds, so the ToDate > today-1
 					// range always passes for records left open.
-					form.AnnouncementRecord.ToDate = Global.dateMax();
+					form.DRABETROAnnouncementTable.ToDate = Global.dateMax();
 					// On a new record the colour field is hidden, the emoji tab shown and the
 					// stories tab hidden. active runs again for the row and changeDesignStories
 					// may change this layout.
@@ -192,10 +192,10 @@ namespace Dynamics.AX.Application.Forms
 					// drawn in a light grey (250, 250, 250) instead of black. Both branches use
 					// colour scheme 2 and a black foreground so the text stays readable either
 					// way.
-					if (TrueFalseHelper.TrueFalse(form.AnnouncementRecord.BackgroundColor))
+					if (TrueFalseHelper.TrueFalse(form.DRABETROAnnouncementTable.BackgroundColor))
 					{
 						form.DRABETROAnnouncement_BackgroundColor.colorScheme(2);
-						form.DRABETROAnnouncement_BackgroundColor.backgroundColor(form.AnnouncementRecord.BackgroundColor);
+						form.DRABETROAnnouncement_BackgroundColor.backgroundColor(form.DRABETROAnnouncementTable.BackgroundColor);
 						form.DRABETROAnnouncement_BackgroundColor.foregroundColor(0);
 					}
 					else
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application.Forms
 					// The announcement number is editable only when no number sequence is set up
 					// and the current record is empty (a new, unsaved buffer). Once a record
 					// exists, or numbers come from the sequence, the field is locked.
-					if (Dynamics.AX.Application.DRABETROParameters.numAnnouncementNo().NumberSequenceId == 0 && !TrueFalseHelper.TrueFalse(form.AnnouncementRecord))
+					if (Dynamics.AX.Application.DRABETROParameters.numAnnouncementNo().NumberSequenceId == 0 && !TrueFalseHelper.TrueFalse(form.DRABETROAnnouncementTable))
 					{
 						form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_AnnouncementNo_ID).allowEdit(true);
 					}
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 					// The emoji panel is shown only when the record allows reactions; this is
 					// refreshed on every row change so it follows the selected record.
-					form.AnnouncementEmojis1.visible(form.AnnouncementRecord.AllowedEmotions == NoYes.Yes);
+					form.AnnouncementEmojis1.visible(form.DRABETROAnnouncementTable.AllowedEmotions == NoYes.Yes);
 					// These run after the number and colour settings so the toggle button and
 					// story layout reflect the newly active record.
 					element.setToggleBtnValue();
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application.Forms
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROAnnouncement.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncement+DRABETROAnnouncement::executeQuery", 322u);
 					synchronizedBlock = ManagedSessionState.EnterPublisherScope("form:DRABETROAnnouncement.executeQuery", 1, "Brivanor");
-					if (!form.ShowAllCheckBox.@checked())
+					if (!form.ShowInactiveControl.@checked())
 					{
 						// Shows only announcements current today: FromDate < today+1 means
 						// FromDate on or before today, and ToDate > today-1 means ToDate on or

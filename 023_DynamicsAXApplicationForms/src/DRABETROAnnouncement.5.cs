@@ -29,23 +29,23 @@ namespace Dynamics.AX.Application.Forms
                     // Stories get their own tab, and the emoji tab is shown only for every other
                     // kind. The two visible() calls use opposite tests on the same value, so
                     // exactly one of the two tabs is shown at a time.
-                    form.FormTabPageStrories.visible(form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.FormTabPageStrories.visible(form.DRABETROAnnouncementTable.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
                     // The emoji tab and the feedback, comment, emotion, Arabic details and emoji
                     // controls below all use "!= Stories". Any new announcement kind will
                     // therefore show them, and only Stories hides them.
-                    form.FormTabPageEmoji.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
-                    form.DRABETROAnnouncement_ShowUserFeedback.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
-                    form.DRABETROAnnouncement_AllowedCommentCopy1.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
-                    form.AllowedEmotionsCopy1.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
-                    form.DRABETROAnnouncement_AnnouncementDetailsAr.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.FormTabPageEmoji.visible(form.DRABETROAnnouncementTable.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_ShowUserFeedback.visible(form.DRABETROAnnouncementTable.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_AllowedCommentCopy1.visible(form.DRABETROAnnouncementTable.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_AllowedEmotionsCopy1Control.visible(form.DRABETROAnnouncementTable.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_AnnouncementDetailsAr.visible(form.DRABETROAnnouncementTable.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
                     // Written as a negated "==", but this means the same as the "!=" tests around
                     // it. The SMS notification field is hidden for Stories only.
-                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(!(form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories));
-                    form.AnnouncementEmojis.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(!(form.DRABETROAnnouncementTable.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories));
+                    form.AnnouncementEmojis.visible(form.DRABETROAnnouncementTable.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
                     // This block runs on every change to Stories, not only the first. Switching a
                     // record back to Stories resets its dates and swatch colours and overwrites
                     // any dates the user had entered.
-                    if (form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
+                    if (form.DRABETROAnnouncementTable.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                     {
                         // Sets up the background colour swatch with a fixed light default, because
                         // a new story may not have a stored BackgroundColor yet.
@@ -59,16 +59,16 @@ namespace Dynamics.AX.Application.Forms
                         // A story is valid for one week from today. For example, if today is the
                         // 10th, FromDate is the 10th and ToDate is the 17th. Both dates use
                         // Today(), so they always come from the same session date.
-                        form.announcement.FromDate = PredefinedFunctions.Today();
+                        form.DRABETROAnnouncementTable.FromDate = PredefinedFunctions.Today();
                         // PlusHelper.Plus adds whole days to the date. It rolls over month and
                         // year ends as ordinary date arithmetic does.
-                        form.announcement.ToDate = PlusHelper.Plus(PredefinedFunctions.Today(), 7);
+                        form.DRABETROAnnouncementTable.ToDate = PlusHelper.Plus(PredefinedFunctions.Today(), 7);
                     }
                     // The two colour fields are shown only for Stories. These calls sit after the
                     // if block, so they run for every kind and hide the fields again when the kind
                     // moves away from Stories.
-                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_BackgroundColor_ID).visible(form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
-                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_TextColor_ID).visible(form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_BackgroundColor_ID).visible(form.DRABETROAnnouncementTable.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_TextColor_ID).visible(form.DRABETROAnnouncementTable.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
                 }
                 finally
                 {
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application.Forms
                     // The swatch's own background shows the stored colour value, and the
                     // foreground is set to 0. The colour scheme is set again before each repaint,
                     // matching the Stories defaults in AnnouncementNature.modified.
-                    form.DRABETROAnnouncement_BackgroundColor.backgroundColor(form.announcement.BackgroundColor);
+                    form.DRABETROAnnouncement_BackgroundColor.backgroundColor(form.DRABETROAnnouncementTable.BackgroundColor);
                     form.DRABETROAnnouncement_BackgroundColor.foregroundColor(0);
                 }
                 finally
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application.Forms
                     form.DRABETROAnnouncement_TextColor.colorScheme(2);
                     // The swatch background takes the stored TextColor, in the same way
                     // BackgroundColor paints its stored value.
-                    form.DRABETROAnnouncement_TextColor.backgroundColor(form.announcement.TextColor);
+                    form.DRABETROAnnouncement_TextColor.backgroundColor(form.DRABETROAnnouncementTable.TextColor);
                     form.DRABETROAnnouncement_TextColor.foregroundColor(0);
                 }
                 finally
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application.Forms
                     // The second range ties the attachments to the announcement currently selected
                     // on the form. Moving to another announcement and running the query again
                     // lists that record's documents.
-                    SysQuery.findOrCreateRange(queryBuildDataSource(), Dynamics.AX.Application.DocuRef.__k_RefRecId_ID).value(Global.queryValue(form.announcement.RecId));
+                    SysQuery.findOrCreateRange(queryBuildDataSource(), Dynamics.AX.Application.DocuRef.__k_RefRecId_ID).value(Global.queryValue(form.DRABETROAnnouncementTable.RecId));
                     // The ranges must be set before base.executeQuery. If they were set
                     // afterwards, the first run would show attachments from every table and
                     // record.
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application.Forms
                     // Responses are limited to the selected announcement through its RecId. The
                     // range is reused on each run, so changing the record and refreshing swaps the
                     // list.
-                    SysQuery.findOrCreateRange(queryBuildDataSource(), Dynamics.AX.Application.DRABETROAnnouncementUserResponse.__k_DRABETROAnnouncement_ID).value(Global.queryValue(form.announcement.RecId));
+                    SysQuery.findOrCreateRange(queryBuildDataSource(), Dynamics.AX.Application.DRABETROAnnouncementUserResponse.__k_DRABETROAnnouncement_ID).value(Global.queryValue(form.DRABETROAnnouncementTable.RecId));
                     // Applied after the range is set, for the same reason as on DocuRef.
                     base.executeQuery();
                 }
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application.Forms
                     object[] connull = ContainerHelper.connull;
                     // Finds the worker first and then the photo record of that worker's person. If
                     // the worker is not found, the lookup simply finds no image record.
-                    HcmPersonImage lookup_hcmpersonimage = HcmPersonImage.findByPerson(HcmWorker.find(_response.Worker).Person);
+                    HcmPersonImage lookup_hcmpersonimage = HcmPersonImage.findByPerson(global::Dynamics.AX.Application.HcmWorker.find(_response.Worker).Person);
                     // Both the image record and its Image field must be non-empty. A record with
                     // an empty image falls back to the symbol just like a missing record does.
                     if (TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)lookup_hcmpersonimage) && TrueFalseHelper.TrueFalse(lookup_hcmpersonimage.Image))
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         // The name is cut to the length of the Name type, so a long worker name
                         // never overflows the display field.
-                        nameStr = EdtHelper.GetEdtStringTruncated(HcmWorker.find(_response.Worker).name(), "Name");
+                        nameStr = EdtHelper.GetEdtStringTruncated(global::Dynamics.AX.Application.HcmWorker.find(_response.Worker).name(), "Name");
                     }
                     return nameStr;
                 }

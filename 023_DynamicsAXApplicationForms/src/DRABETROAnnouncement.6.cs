@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void _UpdateToggleBtnValue(DRABETROAnnouncement instance)
             {
-                var ordStack = instance.GetInvocationOrdinalStack("UpdateToggleBtnValue");
+                var ordStack = instance.GetNestingStack("UpdateToggleBtnValue");
                 Stack<int>ordStack_;
                 if (ordStack != null && UpdateToggleBtnValueList != null && (ordStack_=ordStack).Count > 0)
                 {
@@ -49,21 +49,21 @@ namespace Dynamics.AX.Application.Forms
                         ordStack_.Push(ord);
                         // Standard toggle-button update, reached only after all extensions have
                         // been tried.
-                        instance.__UpdateToggleBtnValue();
+                        instance.UpdateToggleBtnValue_original();
                     }
                 }
                 else
                 {
                     // No ordinal stack, no extension list, or an empty stack: the standard
                     // behaviour runs directly and no extension is tried.
-                    instance.__UpdateToggleBtnValue();
+                    instance.UpdateToggleBtnValue_original();
                 }
             }
 
             [DebuggerHidden]
             public static void _setToggleBtnValue(DRABETROAnnouncement instance)
             {
-                var ordStack = instance.GetInvocationOrdinalStack("setToggleBtnValue");
+                var ordStack = instance.GetNestingStack("setToggleBtnValue");
                 Stack<int>ordStack_;
                 // The same chain as the toggle-button update, kept separately under the
                 // "setToggleBtnValue" key so the two methods never share an ordinal.
@@ -85,19 +85,19 @@ namespace Dynamics.AX.Application.Forms
                     {
                         ordStack_.Pop();
                         ordStack_.Push(ord);
-                        instance.__setToggleBtnValue();
+                        instance.setToggleBtnValue_original();
                     }
                 }
                 else
                 {
-                    instance.__setToggleBtnValue();
+                    instance.setToggleBtnValue_original();
                 }
             }
 
             [DebuggerHidden]
             public static void _activate(DRABETROAnnouncement instance, bool _item)
             {
-                var ordStack = instance.GetInvocationOrdinalStack("activate");
+                var ordStack = instance.GetNestingStack("activate");
                 Stack<int>ordStack_;
                 // Works like the other chains; the bool argument is passed unchanged to every
                 // extension and to the standard activate.
@@ -119,19 +119,19 @@ namespace Dynamics.AX.Application.Forms
                     {
                         ordStack_.Pop();
                         ordStack_.Push(ord);
-                        instance.__activate(_item);
+                        instance.activate_original(_item);
                     }
                 }
                 else
                 {
-                    instance.__activate(_item);
+                    instance.activate_original(_item);
                 }
             }
 
             [DebuggerHidden]
             public static void _run(DRABETROAnnouncement instance)
             {
-                var ordStack = instance.GetInvocationOrdinalStack("run");
+                var ordStack = instance.GetNestingStack("run");
                 Stack<int>ordStack_;
                 // Works like the other chains, keyed by "run"; a run extension that calls back in
                 // moves to the next matching extension, and the standard run comes last.
@@ -153,12 +153,12 @@ namespace Dynamics.AX.Application.Forms
                     {
                         ordStack_.Pop();
                         ordStack_.Push(ord);
-                        instance.__run();
+                        instance.run_original();
                     }
                 }
                 else
                 {
-                    instance.__run();
+                    instance.run_original();
                 }
             }
         }

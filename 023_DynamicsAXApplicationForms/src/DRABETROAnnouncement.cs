@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.getChainStack("getMatrixFilter");
+                stack = this.GetNestingStack("getMatrixFilter");
                 stack.Push(0);
                 return DRABETROAnnouncementCoCHelper.getMatrixFilterNext(this);
             }
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application.Forms
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.removeChainStack("getMatrixFilter");
+                    this.RemoveNestingStack("getMatrixFilter");
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application.Forms
             SDSAnnouncementTypeMatrix matrix = null;
             Dynamics.AX.Application.SDSAnnouncementType type = null;
             HcmEmployment employment = null;
-            HcmWorker worker = null;
+            global::Dynamics.AX.Application.HcmWorker worker = null;
             global::Dynamics.AX.Application.MPBenefitPoliciesMatrix matrix2 = null;
             bool flag = false;
             global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp delta;
@@ -179,10 +179,10 @@ namespace Dynamics.AX.Application.Forms
                 type = new Dynamics.AX.Application.SDSAnnouncementType();
                 utcdatetime datetime = DateTimeUtil.utcNow();
                 employment = new HcmEmployment();
-                worker = new HcmWorker();
+                worker = new global::Dynamics.AX.Application.HcmWorker();
                 type.Find(type.__tablehandle());
                 type.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(type, Dynamics.AX.Application.SDSAnnouncementType.__k_AnnouncementType_ID), new valueNode(announcementRecord.AnnouncementType), 18), type);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(type, Dynamics.AX.Application.SDSAnnouncementType.__k_AnnouncementType_ID), new valueNode(DRABETROAnnouncementTable.AnnouncementType), 18), type);
                 type.EndFind();
                 if (type.AllCompany != NoYes.No)
                 {
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node2, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, HcmEmployment.__k_ValidTo_ID), new valueNode(datetime), 21), 13), employment);
                     worker.Join(0, employment, worker.__tablehandle());
                     list = new FieldList();
-                    list.Add(HcmWorker.__k_Person_ID, 0);
+                    list.Add(global::Dynamics.AX.Application.HcmWorker.__k_Person_ID, 0);
                     worker.AggregationList(list);
                     fieldExpr expr = PredefinedFunctions.newFieldExpr(worker, PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId"));
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(expr, PredefinedFunctions.newFieldExpr(employment, HcmEmployment.__k_Worker_ID), 18), worker);
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node4, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, HcmEmployment.__k_ValidTo_ID), new valueNode(datetime), 21), 13), employment);
                     worker.Join(0, employment, worker.__tablehandle());
                     FieldList list5 = new FieldList();
-                    list5.Add(HcmWorker.__k_Person_ID, 0);
+                    list5.Add(global::Dynamics.AX.Application.HcmWorker.__k_Person_ID, 0);
                     worker.AggregationList(list5);
                     fieldExpr expr2 = PredefinedFunctions.newFieldExpr(worker, PredefinedFunctions.Fieldname2id(worker.__tablehandle(), "RecId"));
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(expr2, PredefinedFunctions.newFieldExpr(employment, HcmEmployment.__k_Worker_ID), 18), worker);
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application.Forms
                     matrix.Search(matrix.__tablehandle());
                     matrix.FirstOnly();
                     matrix2.Join(0, matrix, matrix2.__tablehandle());
-                    binNode node6 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matrix, SDSAnnouncementTypeMatrix.__k_DRABETROAnnouncementType_ID), new valueNode(type.RecId), 18);
+                    binNode node6 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matrix, SDSAnnouncementTypeMatrix.__k_SDSAnnouncementType_ID), new valueNode(type.RecId), 18);
                     fieldExpr targetMemberExpr = PredefinedFunctions.newFieldExpr(matrix, SDSAnnouncementTypeMatrix.__k_TargetMember_ID);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node6, PredefinedFunctions.newBinNode(targetMemberExpr, PredefinedFunctions.newFieldExpr(matrix2, global::Dynamics.AX.Application.MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), matrix2);
                     while (matrix.NextRec())
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.getChainStack("numberSeqFormHandler");
+                stack = this.GetNestingStack("numberSeqFormHandler");
                 stack.Push(0);
                 return DRABETROAnnouncementCoCHelper.numberSeqFormHandlerNext(this);
             }
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application.Forms
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.removeChainStack("numberSeqFormHandler");
+                    this.RemoveNestingStack("numberSeqFormHandler");
                 }
             }
         }

@@ -4,39 +4,39 @@ using Microsoft.Dynamics.Ax.Xpp;
 using System;
 namespace Dynamics.AX.Application.Forms
 {
-public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
+public partial class DRABETROAnnouncement : FormRun, MPIFilterMatrix
 {
-    private partial class SDSAnnouncementUserResponseDataSource : FormDataSource
+    private partial class DRABETROAnnouncementUserResponseDataSource : FormDataSource
     {
         /// <summary>
         /// Maps a response's emoji to the image shown in its grid row. Returns a packed container:
         /// resource node data for the five known emojis, or a packed symbol image reference for any
         /// other value, so the caller always receives image data.
         /// </summary>
-        public Object[] displayEmoji([In] DRABETROAnnouncementUserResponse _response)
+        public Object[] __nb24e7f3ade8fdf2860e6197b([In] DRABETROAnnouncementUserResponse _response)
         {
             // Starts as an empty container; every branch below overwrites it, so an empty
             // container is never returned.
             Object[] emojiImage = ContainerHelper.connull;
-            if (_response.ResponseEmoji == SDSAnnouncementUserResponseEmoji.ThumbsUp)
+            if (_response.ResponseEmoji == DRABETROAnnouncementUserResponseEmoji.Like)
             {
                 // The resource node names are matched by exact string, including their spelling;
                 // renaming a resource without updating these strings breaks that emoji's image.
                 emojiImage = SysResource.getResourceNodeData(SysResource.getResourceNode("SDSThumpsUpIcon32"));
             }
-            else if (_response.ResponseEmoji == SDSAnnouncementUserResponseEmoji.ThumbsDown)
+            else if (_response.ResponseEmoji == DRABETROAnnouncementUserResponseEmoji.Unlike)
             {
                 emojiImage = SysResource.getResourceNodeData(SysResource.getResourceNode("SDSThumpsDownIcon32"));
             }
-            else if (_response.ResponseEmoji == SDSAnnouncementUserResponseEmoji.Heart)
+            else if (_response.ResponseEmoji == DRABETROAnnouncementUserResponseEmoji.Heart)
             {
                 emojiImage = SysResource.getResourceNodeData(SysResource.getResourceNode("SDSHeartIcon32"));
             }
-            else if (_response.ResponseEmoji == SDSAnnouncementUserResponseEmoji.Happy)
+            else if (_response.ResponseEmoji == DRABETROAnnouncementUserResponseEmoji.Happy)
             {
                 emojiImage = SysResource.getResourceNodeData(SysResource.getResourceNode("SDSHappyIcon32"));
             }
-            else if (_response.ResponseEmoji == SDSAnnouncementUserResponseEmoji.Unhappy)
+            else if (_response.ResponseEmoji == DRABETROAnnouncementUserResponseEmoji.Unhappy)
             {
                 emojiImage = SysResource.getResourceNodeData(SysResource.getResourceNode("SDSUnhappyIcon32"));
             }
@@ -67,13 +67,13 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     /// <summary>
     /// Checkbox that controls whether the AnnouncementEmojis panel is shown.
     /// </summary>
-    private class SDSAnnouncement_AllowedEmotions : FormCheckBoxControl
+    private class DRABETROAnnouncement_AllowedEmotions : FormCheckBoxControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -85,7 +85,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -100,7 +100,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         /// <summary>
         /// The default constructor for the <c>FormRun</c> object control.
         /// </summary>
-        public SDSAnnouncement_AllowedEmotions()
+        public DRABETROAnnouncement_AllowedEmotions()
         {
         }
 
@@ -110,19 +110,19 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         /// <param name="_formRun">
         /// Form class instance
         /// </param>
-        public SDSAnnouncement_AllowedEmotions(IntPtr _number, Object _formRun)
+        public DRABETROAnnouncement_AllowedEmotions(IntPtr _number, Object _formRun)
             : base(_number)
         {
             // The cast throws InvalidCastException if the form run passed in is not an
-            // SDSAnnouncement; form and element then refer to the same instance.
-            form        = (SDSAnnouncement)_formRun;
+            // DRABETROAnnouncement; form and element then refer to the same instance.
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
         /// <summary>
         /// The constructor for the <c>FormRun</c> object control.
         /// </summary>
-        public SDSAnnouncement_AllowedEmotions(IntPtr _number)
+        public DRABETROAnnouncement_AllowedEmotions(IntPtr _number)
             : base(_number)
         {
         }
@@ -145,10 +145,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private class ExpensesGroupByComboBox : FormComboBoxControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -160,7 +160,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -188,7 +188,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public ExpensesGroupByComboBox(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
@@ -216,13 +216,13 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     /// Second checkbox of the same kind, wired to AnnouncementEmojis1 instead of
     /// AnnouncementEmojis; each checkbox controls only its own panel.
     /// </summary>
-    private class SDSAnnouncement_AllowedEmotionsCopy1 : FormCheckBoxControl
+    private class DRABETROAnnouncement_AllowedEmotionsCopy1 : FormCheckBoxControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -234,7 +234,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -249,7 +249,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         /// <summary>
         /// The default constructor for the <c>FormRun</c> object control.
         /// </summary>
-        public SDSAnnouncement_AllowedEmotionsCopy1()
+        public DRABETROAnnouncement_AllowedEmotionsCopy1()
         {
         }
 
@@ -259,17 +259,17 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         /// <param name="_formRun">
         /// Form class instance
         /// </param>
-        public SDSAnnouncement_AllowedEmotionsCopy1(IntPtr _number, Object _formRun)
+        public DRABETROAnnouncement_AllowedEmotionsCopy1(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
         /// <summary>
         /// The constructor for the <c>FormRun</c> object control.
         /// </summary>
-        public SDSAnnouncement_AllowedEmotionsCopy1(IntPtr _number)
+        public DRABETROAnnouncement_AllowedEmotionsCopy1(IntPtr _number)
             : base(_number)
         {
         }
@@ -293,10 +293,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private class LikeButtonCopy1 : FormButtonControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -308,7 +308,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -336,7 +336,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public LikeButtonCopy1(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
@@ -360,10 +360,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private class DislikeButtonCopy1 : FormButtonControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -375,7 +375,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -403,7 +403,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public DislikeButtonCopy1(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
@@ -427,10 +427,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private class HeartButtonCopy1 : FormButtonControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -442,7 +442,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -470,7 +470,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public HeartButtonCopy1(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
@@ -494,10 +494,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private class HappyButtonCopy1 : FormButtonControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -509,7 +509,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -537,7 +537,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public HappyButtonCopy1(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
@@ -561,10 +561,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private class UnhappyButtonCopy1 : FormButtonControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -576,7 +576,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -604,7 +604,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public UnhappyButtonCopy1(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
@@ -628,10 +628,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private class SplitExpenseLineReceiptTabPage : FormTabPageControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -643,7 +643,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -671,7 +671,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public SplitExpenseLineReceiptTabPage(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
@@ -699,10 +699,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private class SplitUploadReceipt : FormButtonControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -714,7 +714,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -742,7 +742,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public SplitUploadReceipt(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
@@ -759,18 +759,18 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             // The empty second argument and the TrvReceipts upload style are passed straight to
             // DocumentFileHelper; an empty or null path means nothing was attached, so no refresh
             // is done.
-            string path = DocumentFileHelper.getDocumentFromUser(form.fjs, "", DocumentUploadStyle.TrvReceipts);
+            string path = DocumentFileHelper.getDocumentFromUser(form.DRABETROAnnouncementTable, "", DocumentUploadStyle.TrvReceipts);
             if (!string.IsNullOrEmpty(path))
             {
-                // DocuRef_ds is researched before SDSAnnouncement_ds is reread so the attachment
+                // DocuRef_ds is researched before DRABETROAnnouncement_ds is reread so the attachment
                 // list picks up the new document record and the header row reflects it; swapping
                 // the order can leave the header showing stale attachment state.
                 form.DocuRef_ds.research();
-                form.SDSAnnouncement_ds.reread();
+                form.DRABETROAnnouncement_ds.reread();
             }
-            // Focus moves to che whether or not a file was uploaded, so cancelling the upload
-            // dialog still leaves focus on che instead of on this button.
-            form.che.setFocus();
+            // Focus moves to the receipt tab page whether or not a file was uploaded, so cancelling the upload
+            // dialog still leaves focus on the tab page instead of on this button.
+            form.SplitExpenseLineReceiptTabPageControl.setFocus();
         }
 
     }
@@ -781,10 +781,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private class SplitOpenReceipt : FormButtonControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -796,7 +796,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -824,7 +824,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public SplitOpenReceipt(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 
@@ -849,10 +849,10 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
     private partial class SplitRemoveReceipts : FormButtonControl
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _form;
+        private DRABETROAnnouncement _form;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncement _element;
-        private SDSAnnouncement form
+        private DRABETROAnnouncement _element;
+        private DRABETROAnnouncement form
         {
             get
             {
@@ -864,7 +864,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
             }
         }
 
-        private SDSAnnouncement element
+        private DRABETROAnnouncement element
         {
             get
             {
@@ -892,7 +892,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         public SplitRemoveReceipts(IntPtr _number, Object _formRun)
             : base(_number)
         {
-            form        = (SDSAnnouncement)_formRun;
+            form        = (DRABETROAnnouncement)_formRun;
             element     = form;
         }
 

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
                     docuRef.RecId != 0;
                     docuRef = toDocuRef(selectionHelper.getNext()))
                 {
-                    this.detachDocsFromLine(docuRef.RecId);
+                    this.detachDocsFromLine(docuRef.RecId, false);
                 }
 
                 // Runs the query again after all deletions so the grid no longer shows the removed

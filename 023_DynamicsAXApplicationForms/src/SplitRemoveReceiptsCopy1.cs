@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
 
             public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate)
             {
-                return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, false);
+                return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, true);
             }
 
             /// <summary>

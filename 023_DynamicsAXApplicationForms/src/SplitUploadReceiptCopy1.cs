@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.Forms
                 // An empty or null result means the user did not upload a file, and then nothing
                 // is refreshed.
                 string fileName = DocumentFileHelper.getDocumentFromUser(
-                    form.fjs,"",
+                    form.DRABETROAnnouncementTable,"",
                     DocumentUploadStyle.Async);
 
                 if (!string.IsNullOrEmpty(fileName))
@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // SetFocus on FormTabPage, setting focus on pivot was 
                 // causing a crash in Expenses (KB2270038)
-                form.che.setFocus();
+                form.SplitExpenseLineReceiptTabPageControl.setFocus();
             }
         }
     }

@@ -53,7 +53,6 @@ namespace Dynamics.AX.Application.Resources { internal static class NamespaceAnc
 namespace Dynamics.AX.Application.SecurityKeys { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Shared { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Str { internal static class NamespaceAnchor { } }
-namespace Dynamics.AX.Application.StringStaticFunctions { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Symbols { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Sys { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Tables { internal static class NamespaceAnchor { } }

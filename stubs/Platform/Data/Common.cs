@@ -687,9 +687,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
-        public void selectForUpdate(bool value)
+        public void selectForUpdate(bool _update)
         {
-            this.forUpdate = value;
+            this.forUpdate = _update;
         }
 
         public void selectForUpdate()

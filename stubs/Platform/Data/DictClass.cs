@@ -15,7 +15,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.classType = FindClass(PredefinedFunctions.Classid2nameForData(classId));
         }
 
-        private static System.Type FindClass(string name)
+        internal static System.Type FindClass(string name)
         {
             if (string.IsNullOrEmpty(name))
             {

@@ -178,9 +178,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.useRelations;
         }
 
-        public bool relations(bool value)
+        public bool relations(bool _relations)
         {
-            this.useRelations = value;
+            this.useRelations = _relations;
             return this.useRelations;
         }
 
@@ -189,9 +189,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.onlyFirst;
         }
 
-        public bool firstOnly(bool value)
+        public bool firstOnly(bool _firstOnly)
         {
-            this.onlyFirst = value;
+            this.onlyFirst = _firstOnly;
             return this.onlyFirst;
         }
 

@@ -105,6 +105,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 dsQuery = new Query();
                 dsQueryBuildDataSource = dsQuery.addDataSource(TableId);
+                // The query's data source carries the form data source's name, as on the platform.
+                dsQueryBuildDataSource.name(dsName);
             }
             return dsQuery;
         }

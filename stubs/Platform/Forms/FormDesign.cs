@@ -22,6 +22,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual int dialogSize(global::Dynamics.AX.Application.DialogSize _value) { return Set("dialogSize", (int)_value); }
         public virtual int style() { return Get("style", 0); }
         public virtual int style(int _value) { return Set("style", _value); }
+        public virtual int style(FormStyle _value) { return Set("style", (int)_value); }
         public virtual int useCaptionFromMenuItem() { return Get("useCaptionFromMenuItem", 1); }
         public virtual int useCaptionFromMenuItem(int _value) { return Set("useCaptionFromMenuItem", _value); }
         public virtual string workflowType() { return Get("workflowType", string.Empty); }

@@ -59,7 +59,8 @@ namespace Dynamics.AX.Application
         // Whether the worker is one the lookup offers: the lookup's query finds the worker's record.
         public virtual bool validateWorker(long _workerRecId)
         {
-            Query query = this.updateQuery();
+            // A copy, so the worker range does not stay on the lookup's query.
+            Query query = new Query(this.updateQuery());
             QueryBuildDataSource workerDataSource = query.dataSourceTable(HcmWorker.__k_HcmWorkerId);
             if (workerDataSource == null)
             {
@@ -136,17 +137,23 @@ namespace Dynamics.AX.Application
             return HcmWorkerLookupCoCHelper.Start(this, _workerRecId, _queryToUpdate);
         }
 
-        // The lookup's own query: the given query, else a new one of the workers (HcmWorker).
+        // The lookup's own query: the given query, else the lookup's query of the workers (HcmWorker),
+        // made on first use and kept, so changes made to it stay for the lookup.
         internal Query updateQueryCore(long _workerRecId, Query _queryToUpdate)
         {
             if (_queryToUpdate != null)
             {
                 return _queryToUpdate;
             }
-            Query query = new Query();
-            query.addDataSource(HcmWorker.__k_HcmWorkerId);
-            return query;
+            if (this.lookupQuery == null)
+            {
+                this.lookupQuery = new Query();
+                this.lookupQuery.addDataSource(HcmWorker.__k_HcmWorkerId);
+            }
+            return this.lookupQuery;
         }
+
+        private Query lookupQuery;
 
         private HcmWorkerStatusRange workerStatusRange = HcmWorkerStatusRange.Employed;
 

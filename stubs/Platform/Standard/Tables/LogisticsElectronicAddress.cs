@@ -125,5 +125,84 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+        public new LogisticsElectronicAddress orig() { return (LogisticsElectronicAddress)base.orig(); }
+
+        // Whether the buffer holds no saved record yet.
+        public bool isNewRecord()
+        {
+            return this.RecId == 0;
+        }
+
+        // Whether any location role is recorded for this electronic address.
+        public bool existLocationRoles()
+        {
+            return this.locationRoles().Length > 0;
+        }
+
+        // Whether another primary address of the same type exists among the addresses of the parties this address belongs to.
+        public bool otherPrimaryExists()
+        {
+            System.Collections.Generic.HashSet<long> partyLocations = new System.Collections.Generic.HashSet<long>();
+            DirPartyLocation partyLocation = new DirPartyLocation();
+            partyLocation.Search(partyLocation.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(partyLocation, DirPartyLocation.__k_Location_ID), new valueNode(this.Location), 18), partyLocation);
+            System.Collections.Generic.List<long> parties = new System.Collections.Generic.List<long>();
+            while (partyLocation.NextRec())
+            {
+                parties.Add(partyLocation.Party);
+            }
+            partyLocations.Add(this.Location);
+            foreach (long party in parties)
+            {
+                DirPartyLocation other = new DirPartyLocation();
+                other.Search(other.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(other, DirPartyLocation.__k_Party_ID), new valueNode(party), 18), other);
+                while (other.NextRec())
+                {
+                    partyLocations.Add(other.Location);
+                }
+            }
+            LogisticsElectronicAddress address = new LogisticsElectronicAddress();
+            address.Search(address.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(address, __k_IsPrimary_ID), new valueNode(NoYes.Yes), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(address, __k_Type_ID), new valueNode(this.Type), 18), 13), address);
+            while (address.NextRec())
+            {
+                if (address.RecId != this.RecId && partyLocations.Contains(address.Location))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        // Sets which fields of the form data source can be edited for the address type: the extension and mobile flag for phones, the instant-message flag for e-mail.
+        public void enableFields()
+        {
+            FormDataSource formDataSource = this.dataSource() as FormDataSource;
+            if (formDataSource == null)
+            {
+                return;
+            }
+            FormDataObject extension = formDataSource.@object(__k_LocatorExtension_ID);
+            if (extension != null)
+            {
+                extension.allowEdit(this.Type == LogisticsElectronicAddressMethodType.Phone);
+            }
+            FormDataObject mobilePhone = formDataSource.@object(__k_IsMobilePhone_ID);
+            if (mobilePhone != null)
+            {
+                mobilePhone.allowEdit(this.Type == LogisticsElectronicAddressMethodType.Phone);
+            }
+            FormDataObject instantMessage = formDataSource.@object(__k_IsInstantMessage_ID);
+            if (instantMessage != null)
+            {
+                instantMessage.allowEdit(this.Type == LogisticsElectronicAddressMethodType.Email);
+            }
+        }
+
+        // Opens the locator in the program for its type (browser, mail, phone); a headless run opens nothing.
+        public void performTypeLookup(FormStringControl _control)
+        {
+        }
     }
 }
