@@ -60,25 +60,25 @@ public class RALRANORCreateApplicantInterviewAssessments : FormRun
                 Query query = (Query)new Query().VerifyKernelClass();
                 QueryBuildDataSource interviewTypeDataSource = null;
                 QueryBuildDataSource templateDataSource = null;
-                SysTableLookup sysTableLookup = SysTableLookup.newParameters(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, this);
+                SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, this);
                 
                 // Add the field 'DiscussionTemplateTitle' to table collection:
-                sysTableLookup.addLookupfield(HcmDiscussionTemplate.__k_DiscussionTemplateTitle_ID, true);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_DiscussionTemplateTitle_ID, true);
                 
                 // Add the field 'Description' to table collection:
-                sysTableLookup.addLookupfield(HcmDiscussionTemplate.__k_Description_ID);
+                sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_Description_ID);
                 
                 // Add datasource HcmDiscussionTemplate:
-                interviewTypeDataSource = query.addDataSource(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId);
+                interviewTypeDataSource = query.addDataSource(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId);
                 
                 // Add datasource HcmDiscussionType:
                 templateDataSource = interviewTypeDataSource.addDataSource(HcmDiscussionType.__k_HcmDiscussionTypeId);
-                templateDataSource.addLink(HcmDiscussionTemplate.__k_DiscussionType_ID,65534);
+                templateDataSource.addLink(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_DiscussionType_ID,65534);
                 templateDataSource.joinMode(JoinMode.OuterJoin);
                 templateDataSource.addRange(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HcmDiscussionType"), "MPInterviewAssessment")).value(Global.queryValue(NoYes.Yes));
                 
                 // Add the sort field 'TemplateId' to datasource 'HcmDiscussionTemplate':
-                interviewTypeDataSource.addSortField(HcmDiscussionTemplate.__k_TemplateId_ID);
+                interviewTypeDataSource.addSortField(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_TemplateId_ID);
                 sysTableLookup.parmQuery(query);
                 sysTableLookup.performFormLookup();
             }

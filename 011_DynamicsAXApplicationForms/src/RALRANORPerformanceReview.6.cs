@@ -35,11 +35,11 @@ namespace Dynamics.AX.Application.Forms
 			    query = new Query();
 			    // The table id for the query and the lookup must match, or the chosen record will
 			    // not fill this control.
-			    queryBuildDataSource = query.addDataSource(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId);
-			    sysTableLookup = SysTableLookup.newParameters(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, this);
+			    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId);
+			    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, this);
 			    
 			    // Add lookup fields
-			    sysTableLookup.addLookupfield(HcmDiscussionTemplate.__k_Description_ID);
+			    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_Description_ID);
 			    
 			    // Set the query
 			    sysTableLookup.parmQuery(query);

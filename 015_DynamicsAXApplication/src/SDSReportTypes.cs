@@ -21,6 +21,7 @@ namespace Dynamics.AX.Application
         EmployeCertificate,
         CertificateTotalSalary,
         ConfidentialityCommitment,
+        SingleContact,
     }
 }
 

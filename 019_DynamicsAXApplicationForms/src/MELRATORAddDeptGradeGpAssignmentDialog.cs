@@ -315,8 +315,8 @@ namespace Dynamics.AX.Application.Forms
             bool publisherScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = default;
 
-            HcmDiscussionTemplate hcmDiscussionTemplate;
-            HcmDiscussionTemplate _hcmDiscussionTemplate = null;
+            global::Dynamics.AX.Application.HcmDiscussionTemplate hcmDiscussionTemplate;
+            global::Dynamics.AX.Application.HcmDiscussionTemplate _hcmDiscussionTemplate = null;
             HcmPositionDetail hcmPositionDetail = null;
             HcmPositionDetail _hcmPositionDetail = null;
             MELRATORJobAssignmentLink melraTorJobAssignmentLink = null;
@@ -359,10 +359,10 @@ namespace Dynamics.AX.Application.Forms
 
                     // Rows are filled only when the caller is a discussion template; for any other
                     // caller the grid stays empty but the form still opens.
-                    if (this.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                    if (this.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                     {
-                        hcmDiscussionTemplate = mapRecord<HcmDiscussionTemplate>(this.args().@record());
-                        _hcmDiscussionTemplate = new HcmDiscussionTemplate();
+                        hcmDiscussionTemplate = mapRecord<global::Dynamics.AX.Application.HcmDiscussionTemplate>(this.args().@record());
+                        _hcmDiscussionTemplate = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                         hcmPositionDetail = new HcmPositionDetail();
                         _hcmPositionDetail = new HcmPositionDetail();
                         melraTorJobAssignmentLink = new MELRATORJobAssignmentLink();
@@ -430,10 +430,10 @@ namespace Dynamics.AX.Application.Forms
                         }
                         _hcmDiscussionTemplate.Join(JoinTypeInner, _hcmPositionDetail, _hcmDiscussionTemplate.__tablehandle());
                         {
-                            HcmDiscussionTemplate _hcmDiscussionTemplate_1;
+                            global::Dynamics.AX.Application.HcmDiscussionTemplate _hcmDiscussionTemplate_1;
                             _hcmDiscussionTemplate_1 = _hcmDiscussionTemplate;
                             fieldExpr fieldExpr_Right_4;
-                            fieldExpr_Right_4 = PredefinedFunctions.newFieldExpr(_hcmDiscussionTemplate_1, HcmDiscussionTemplate.__k_DiscussionType_ID);
+                            fieldExpr_Right_4 = PredefinedFunctions.newFieldExpr(_hcmDiscussionTemplate_1, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_DiscussionType_ID);
                             // Templates are compared by discussion type rather than record id, so
                             // every template of the same type as the caller takes part in the
                             // check.
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application.Forms
                             melraTorJobAssignmentLink_1 = melraTorJobAssignmentLink;
                             fieldExpr fieldExpr_Right_5;
                             fieldExpr_Right_5 = PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink_1, MELRATORJobAssignmentLink.__k_RefRecId_ID);
-                            HcmDiscussionTemplate _hcmDiscussionTemplate_2;
+                            global::Dynamics.AX.Application.HcmDiscussionTemplate _hcmDiscussionTemplate_2;
                             _hcmDiscussionTemplate_2 = _hcmDiscussionTemplate;
                             binNode binNode_Left;
                             // The link row must point at the template both by record id and by
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application.Forms
                             MELRATORJobAssignmentLink melraTorJobAssignmentLink_2;
                             melraTorJobAssignmentLink_2 = melraTorJobAssignmentLink;
                             binNode binNode_Left_1;
-                            binNode_Left_1 = PredefinedFunctions.newBinNode(binNode_Left, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink_2, MELRATORJobAssignmentLink.__k_RefTableId_ID), new valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), OperatorEqual), OperatorAnd);
+                            binNode_Left_1 = PredefinedFunctions.newBinNode(binNode_Left, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink_2, MELRATORJobAssignmentLink.__k_RefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), OperatorEqual), OperatorAnd);
                             PredefinedFunctions.Where(binNode_Left_1, melraTorJobAssignmentLink);
                         }
                         // Included-position rows are only tested for existence and add no columns;
@@ -582,9 +582,9 @@ namespace Dynamics.AX.Application.Forms
                 // closing.
                 base.closeOk();
 
-                if (this.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                if (this.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                 {
-                    var discoTemplate = mapRecord<HcmDiscussionTemplate>(this.args().@record());
+                    var discoTemplate = mapRecord<global::Dynamics.AX.Application.HcmDiscussionTemplate>(this.args().@record());
 
                     // The walk starts at the first row of the data source and ends when mapRecord
                     // returns an empty buffer, which tests as false.
@@ -594,13 +594,13 @@ namespace Dynamics.AX.Application.Forms
                         // A combination already linked to this template with the department and
                         // grade group assignment type is skipped, so pressing OK twice never
                         // creates duplicate links.
-                        if (!MELRATORJobAssignmentLink.exists(included.GradeGroup, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, discoTemplate.RecId, 
+                        if (!MELRATORJobAssignmentLink.exists(included.GradeGroup, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, discoTemplate.RecId, 
                             MELRATORDiscusionTemplateAssignmentType.GradeGpDept, included.Department))
                             {
                                 // New links always record the discussion template table id with
                                 // the template's record id.
                                 MELRATORJobAssignmentLink.addNewLinkDeptGradeGpId(included.Department, 
-                                included.GradeGroup, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, discoTemplate.RecId);
+                                included.GradeGroup, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, discoTemplate.RecId);
                             }
                         included = mapRecord<MELRATORAddDeptGradeGpAssignmentDialogTmp>(this.MELRATORAddDeptGradeGpAssignmentDialogTmp_ds.getNext());
                     }
@@ -837,8 +837,8 @@ namespace Dynamics.AX.Application.Forms
                 bool publisherScopeEntered = false;
                 MELRATORJobAssignmentIncludedPositions melraTorJobAssignmentIncludedPositions = null;
                 MELRATORJobAssignmentLink melraTorJobAssignmentLink = null;
-                HcmDiscussionTemplate hcmDiscussionTemplate = null;
-                HcmDiscussionTemplate _hcmDiscussionTemplate;
+                global::Dynamics.AX.Application.HcmDiscussionTemplate hcmDiscussionTemplate = null;
+                global::Dynamics.AX.Application.HcmDiscussionTemplate _hcmDiscussionTemplate;
                 HcmPositionDetail hcmPositionDetail = null;
                 HcmPositionWorkerAssignment hcmPositionWorkerAssignment = null;
                 global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = null;
@@ -851,8 +851,8 @@ namespace Dynamics.AX.Application.Forms
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"form:MELRATORAddDeptGradeGpAssignmentDialog.excludedPositions", 1, @"Brivanor");
                     melraTorJobAssignmentIncludedPositions = new MELRATORJobAssignmentIncludedPositions();
                     melraTorJobAssignmentLink = new MELRATORJobAssignmentLink();
-                    hcmDiscussionTemplate = new HcmDiscussionTemplate();
-                    _hcmDiscussionTemplate = new HcmDiscussionTemplate();
+                    hcmDiscussionTemplate = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
+                    _hcmDiscussionTemplate = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                     hcmPositionDetail = new HcmPositionDetail();
                     hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
                     mPLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
@@ -860,9 +860,9 @@ namespace Dynamics.AX.Application.Forms
 
                     // Without a template caller the empty buffer's discussion type is used in the
                     // filter.
-                    if (element.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                    if (element.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                     {
-                        _hcmDiscussionTemplate = mapRecord<HcmDiscussionTemplate>(element.args().@record());
+                        _hcmDiscussionTemplate = mapRecord<global::Dynamics.AX.Application.HcmDiscussionTemplate>(element.args().@record());
                     }
                     hcmPositionDetail.Find(hcmPositionDetail.__tablehandle());
                     FieldList recIdCount = new FieldList();
@@ -895,12 +895,12 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentIncludedPositions, MELRATORJobAssignmentIncludedPositions.__k_Position_ID), PredefinedFunctions.newFieldExpr(hcmPositionDetail, HcmPositionDetail.__k_Position_ID), OperatorEqual), melraTorJobAssignmentIncludedPositions);
 
                     hcmDiscussionTemplate.Join(JoinTypeInner, melraTorJobAssignmentIncludedPositions, hcmDiscussionTemplate.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmDiscussionTemplate, HcmDiscussionTemplate.__k_DiscussionType_ID), new valueNode(_hcmDiscussionTemplate.DiscussionType), OperatorEqual), hcmDiscussionTemplate);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmDiscussionTemplate, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_DiscussionType_ID), new valueNode(_hcmDiscussionTemplate.DiscussionType), OperatorEqual), hcmDiscussionTemplate);
 
                     melraTorJobAssignmentLink.Join(JoinTypeInner, hcmDiscussionTemplate, melraTorJobAssignmentLink.__tablehandle());
                     binNode linkToTemplate = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink, MELRATORJobAssignmentLink.__k_RefRecId_ID), PredefinedFunctions.newFieldExpr(hcmDiscussionTemplate, PredefinedFunctions.Fieldname2id(hcmDiscussionTemplate.__tablehandle(), @"RecId")), OperatorEqual),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink, MELRATORJobAssignmentLink.__k_RefTableId_ID), new valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), OperatorEqual),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink, MELRATORJobAssignmentLink.__k_RefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), OperatorEqual),
                         OperatorAnd);
                     // The link must belong to a template through record id and table id, and the
                     // included-position row must point at that link.
@@ -959,8 +959,8 @@ namespace Dynamics.AX.Application.Forms
                 bool publisherScopeEntered = false;
                 MELRATORJobAssignmentIncludedPositions melraTorJobAssignmentIncludedPositions = null;
                 MELRATORJobAssignmentLink melraTorJobAssignmentLink = null;
-                HcmDiscussionTemplate hcmDiscussionTemplate = null;
-                HcmDiscussionTemplate _hcmDiscussionTemplate;
+                global::Dynamics.AX.Application.HcmDiscussionTemplate hcmDiscussionTemplate = null;
+                global::Dynamics.AX.Application.HcmDiscussionTemplate _hcmDiscussionTemplate;
                 HcmPositionDetail hcmPositionDetail = null;
                 HcmPositionWorkerAssignment hcmPositionWorkerAssignment = null;
                 global::Dynamics.AX.Application.MPLegalCommitment mPLegalCommitment = null;
@@ -973,16 +973,16 @@ namespace Dynamics.AX.Application.Forms
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"form:MELRATORAddDeptGradeGpAssignmentDialog.includedPositions", 1, @"Brivanor");
                     melraTorJobAssignmentIncludedPositions = new MELRATORJobAssignmentIncludedPositions();
                     melraTorJobAssignmentLink = new MELRATORJobAssignmentLink();
-                    hcmDiscussionTemplate = new HcmDiscussionTemplate();
-                    _hcmDiscussionTemplate = new HcmDiscussionTemplate();
+                    hcmDiscussionTemplate = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
+                    _hcmDiscussionTemplate = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                     hcmPositionDetail = new HcmPositionDetail();
                     hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
                     mPLegalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
                     ralraNorGradeGroupLines = new RALRANORGradeGroupLines();
 
-                    if (element.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                    if (element.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                     {
-                        _hcmDiscussionTemplate = mapRecord<HcmDiscussionTemplate>(element.args().@record());
+                        _hcmDiscussionTemplate = mapRecord<global::Dynamics.AX.Application.HcmDiscussionTemplate>(element.args().@record());
                     }
                     hcmPositionDetail.Find(hcmPositionDetail.__tablehandle());
                     FieldList recIdCount = new FieldList();
@@ -1010,12 +1010,12 @@ namespace Dynamics.AX.Application.Forms
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentIncludedPositions, MELRATORJobAssignmentIncludedPositions.__k_Position_ID), PredefinedFunctions.newFieldExpr(hcmPositionDetail, HcmPositionDetail.__k_Position_ID), OperatorEqual), melraTorJobAssignmentIncludedPositions);
 
                     hcmDiscussionTemplate.Join(JoinTypeInner, melraTorJobAssignmentIncludedPositions, hcmDiscussionTemplate.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmDiscussionTemplate, HcmDiscussionTemplate.__k_DiscussionType_ID), new valueNode(_hcmDiscussionTemplate.DiscussionType), OperatorEqual), hcmDiscussionTemplate);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmDiscussionTemplate, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_DiscussionType_ID), new valueNode(_hcmDiscussionTemplate.DiscussionType), OperatorEqual), hcmDiscussionTemplate);
 
                     melraTorJobAssignmentLink.Join(JoinTypeInner, hcmDiscussionTemplate, melraTorJobAssignmentLink.__tablehandle());
                     binNode linkToTemplate = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink, MELRATORJobAssignmentLink.__k_RefRecId_ID), PredefinedFunctions.newFieldExpr(hcmDiscussionTemplate, PredefinedFunctions.Fieldname2id(hcmDiscussionTemplate.__tablehandle(), @"RecId")), OperatorEqual),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink, MELRATORJobAssignmentLink.__k_RefTableId_ID), new valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), OperatorEqual),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink, MELRATORJobAssignmentLink.__k_RefTableId_ID), new valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), OperatorEqual),
                         OperatorAnd);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(linkToTemplate,
                         PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(melraTorJobAssignmentLink, PredefinedFunctions.Fieldname2id(melraTorJobAssignmentLink.__tablehandle(), @"RecId")), PredefinedFunctions.newFieldExpr(melraTorJobAssignmentIncludedPositions, MELRATORJobAssignmentIncludedPositions.__k_JobLink_ID), OperatorEqual),

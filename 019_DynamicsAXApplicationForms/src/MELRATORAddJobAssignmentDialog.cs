@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application.Forms
           }
         else if (args().dataset() == (sys.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId))
         {
-            HcmDiscussionTemplate _discussionTemplate = castRecord<HcmDiscussionTemplate>(args().record());
+            global::Dynamics.AX.Application.HcmDiscussionTemplate _discussionTemplate = castRecord<global::Dynamics.AX.Application.HcmDiscussionTemplate>(args().record());
                 global::Dynamics.AX.Application.HcmJob _HcmJob;
                 _HcmJob = castRecord<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getFirst(1));
                      while (TrueFalseHelper.TrueFalse(_HcmJob))

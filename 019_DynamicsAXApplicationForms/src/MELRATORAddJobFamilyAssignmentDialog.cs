@@ -167,12 +167,12 @@ namespace Dynamics.AX.Application.Forms
                             queryBuildDataSource2.addRange(Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefTableId_ID).value(Dynamics.AX.Application.Global.queryValue(Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId));
                             queryBuildDataSource2.addRange(Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_AssignmentType_ID).value(Dynamics.AX.Application.Global.queryValue(MELRATORDiscusionTemplateAssignmentType.AssignToPosition));
                         }
-                        else if (this.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                        else if (this.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                         {
-                            var hcmDiscussionTemplate = asTableBuffer<HcmDiscussionTemplate>(this.args().record());
+                            var hcmDiscussionTemplate = asTableBuffer<global::Dynamics.AX.Application.HcmDiscussionTemplate>(this.args().record());
 
                             var hcmDiscussionType = new HcmDiscussionType();
-                            var hcmDiscussionTemplate2 = new HcmDiscussionTemplate();
+                            var hcmDiscussionTemplate2 = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                             var cursor = this.HcmJobFamily_ds.queryBuildDataSource();
                             cursor.clearDynalinks();
                             {
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application.Forms
                                                     LogicalOperator.Or),
                                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, (int)Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefRecId_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hcmDiscussionTemplate2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(hcmDiscussionTemplate2.__tablehandle(), "RecId")), BinaryOperator.Equal),
                                                 LogicalOperator.And),
-                                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, (int)Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), BinaryOperator.Equal),
+                                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, (int)Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), BinaryOperator.Equal),
                                             LogicalOperator.And),
                                         sdrjobAssignmentLink);
                                     sdrjobAssignmentIncludedPositions.Join(CommonJoinType.Exists, sdrjobAssignmentLink, sdrjobAssignmentIncludedPositions.__tablehandle());
@@ -341,15 +341,15 @@ namespace Dynamics.AX.Application.Forms
                             var hcmIGoalRefreshable = this.args().caller() as HcmIGoalRefreshable;
                             hcmIGoalRefreshable.refreshGoalData();
                         }
-                        else if (this.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                        else if (this.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                         {
-                            var hcmDiscussionTemplate = asTableBuffer<HcmDiscussionTemplate>(this.args().record());
+                            var hcmDiscussionTemplate = asTableBuffer<global::Dynamics.AX.Application.HcmDiscussionTemplate>(this.args().record());
 
                             for (var currentRecord = asTableBuffer<HcmJobFamily>(this.HcmJobFamily_ds.getFirst(1)); TrueFalseHelper.TrueFalse(currentRecord); currentRecord = asTableBuffer<HcmJobFamily>(this.HcmJobFamily_ds.getNext()))
                             {
-                                if (!MELRATORJobAssignmentLink.exists(currentRecord.JobFamilyId, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmDiscussionTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.AssignToPosition))
+                                if (!MELRATORJobAssignmentLink.exists(currentRecord.JobFamilyId, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmDiscussionTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.AssignToPosition))
                                 {
-                                    MELRATORJobAssignmentLink.addNewLinkJobFamily(currentRecord.RecId, currentRecord.JobFamilyId, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmDiscussionTemplate.RecId);
+                                    MELRATORJobAssignmentLink.addNewLinkJobFamily(currentRecord.RecId, currentRecord.JobFamilyId, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmDiscussionTemplate.RecId);
                                 }
                             }
 
@@ -707,15 +707,15 @@ namespace Dynamics.AX.Application.Forms
                     var melratorJobAssignmentIncludedPositions = new MELRATORJobAssignmentIncludedPositions();
                     var sdrjobAssignmentIncludedPositions = new MELRATORJobAssignmentIncludedPositions();
                     var sdrjobAssignmentLink = new MELRATORJobAssignmentLink();
-                    var hcmDiscussionTemplate = new HcmDiscussionTemplate();
-                    var hcmDiscussionTemplate2 = new HcmDiscussionTemplate();
+                    var hcmDiscussionTemplate = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
+                    var hcmDiscussionTemplate2 = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                     var hcmJobDetail = new HcmJobDetail();
                     var hcmPositionDetail = new HcmPositionDetail();
                     try
                     {
-                        if (element.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                        if (element.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                         {
-                            hcmDiscussionTemplate2 = asTableBuffer<HcmDiscussionTemplate>(element.args().record());
+                            hcmDiscussionTemplate2 = asTableBuffer<global::Dynamics.AX.Application.HcmDiscussionTemplate>(element.args().record());
                         }
 
                         hcmPositionDetail.Find(hcmPositionDetail.__tablehandle());
@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application.Forms
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, (int)Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefRecId_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hcmDiscussionTemplate, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(hcmDiscussionTemplate.__tablehandle(), "RecId")), BinaryOperator.Equal),
-                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, (int)Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), BinaryOperator.Equal),
+                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, (int)Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), BinaryOperator.Equal),
                                     LogicalOperator.And),
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(sdrjobAssignmentLink.__tablehandle(), "RecId")), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentIncludedPositions, (int)Dynamics.AX.Application.MELRATORJobAssignmentIncludedPositions.__k_JobLink_ID), BinaryOperator.Equal),
                                 LogicalOperator.And),
@@ -787,14 +787,14 @@ namespace Dynamics.AX.Application.Forms
                     var sdrjobAssignmentIncludedPositions = new MELRATORJobAssignmentIncludedPositions();
                     var hcmJobDetail = new HcmJobDetail();
                     var sdrjobAssignmentLink = new MELRATORJobAssignmentLink();
-                    var hcmDiscussionTemplate = new HcmDiscussionTemplate();
-                    var hcmDiscussionTemplate2 = new HcmDiscussionTemplate();
+                    var hcmDiscussionTemplate = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
+                    var hcmDiscussionTemplate2 = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                     var hcmPositionDetail = new HcmPositionDetail();
                     try
                     {
-                        if (element.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                        if (element.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                         {
-                            hcmDiscussionTemplate2 = asTableBuffer<HcmDiscussionTemplate>(element.args().record());
+                            hcmDiscussionTemplate2 = asTableBuffer<global::Dynamics.AX.Application.HcmDiscussionTemplate>(element.args().record());
                         }
 
                         hcmPositionDetail.Find(hcmPositionDetail.__tablehandle());
@@ -813,7 +813,7 @@ namespace Dynamics.AX.Application.Forms
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, (int)Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefRecId_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hcmDiscussionTemplate, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(hcmDiscussionTemplate.__tablehandle(), "RecId")), BinaryOperator.Equal),
-                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, (int)Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), BinaryOperator.Equal),
+                                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, (int)Dynamics.AX.Application.MELRATORJobAssignmentLink.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), BinaryOperator.Equal),
                                     LogicalOperator.And),
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentLink, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(sdrjobAssignmentLink.__tablehandle(), "RecId")), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdrjobAssignmentIncludedPositions, (int)Dynamics.AX.Application.MELRATORJobAssignmentIncludedPositions.__k_JobLink_ID), BinaryOperator.Equal),
                                 LogicalOperator.And),

@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
 
 						queryBuildDataSource().
 							addRange(MELRATORJobAssignmentLink.__k_RefTableId_ID).
-							value(SysQuery.value(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId));
+							value(SysQuery.value(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId));
 					}
 					else
 					{

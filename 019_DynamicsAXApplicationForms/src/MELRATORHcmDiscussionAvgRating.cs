@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application.Forms
 					form.MELRATORTopicRatingTmp.Worker = HcmWorkerLookup.currentWorker();
 					form.MELRATORTopicRatingTmp.doInsert();
 					form.bha.value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Year(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.systemdateget()));
-					if (element.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+					if (element.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
 					{
 						Microsoft.Dynamics.Ax.Xpp.Common callerRecord = element.args().record();
 						if (callerRecord is null)

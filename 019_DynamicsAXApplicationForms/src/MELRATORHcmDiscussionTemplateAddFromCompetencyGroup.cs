@@ -17,7 +17,7 @@ public partial class MELRATORHcmDiscussionTemplateAddFromCompetencyGroup : FormR
 
    #region XppFormFields
    public long hcmWorkerRecId;
-   public HcmDiscussionTemplate currDiscussionTemplate;
+   public global::Dynamics.AX.Application.HcmDiscussionTemplate currDiscussionTemplate;
    public bool showOnlyDirects;
    public HcmDiscussionFormProvider discussionFormProvider;
    public bool isCallerEssWorkspace;
@@ -72,7 +72,7 @@ public partial class MELRATORHcmDiscussionTemplateAddFromCompetencyGroup : FormR
 
    private void __InitFields()
    {
-      currDiscussionTemplate = new HcmDiscussionTemplate();
+      currDiscussionTemplate = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
    }
 
    private void __SetupArgs(xArgs _xArgs)
@@ -331,9 +331,9 @@ public partial class MELRATORHcmDiscussionTemplateAddFromCompetencyGroup : FormR
             }
          }
 
-         if (Xpp.TrueFalseHelper.TrueFalse(this.args()) && this.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+         if (Xpp.TrueFalseHelper.TrueFalse(this.args()) && this.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
          {
-            currDiscussionTemplate = asTableBuffer<HcmDiscussionTemplate>(this.args().record());
+            currDiscussionTemplate = asTableBuffer<global::Dynamics.AX.Application.HcmDiscussionTemplate>(this.args().record());
          }
          else
          {
@@ -504,7 +504,7 @@ public partial class MELRATORHcmDiscussionTemplateAddFromCompetencyGroup : FormR
          {
             queryBuildDataSource().addRange(Xpp.PredefinedFunctions.Fieldname2id(Xpp.PredefinedFunctions.Tablename2id("HcmSkill"), "MELRATORTopicType")).value(Global.queryValue(MELRATORTopicType.Action));
          }
-         form.currDiscussionTemplate = asTableBuffer<HcmDiscussionTemplate>(element.args().record());
+         form.currDiscussionTemplate = asTableBuffer<global::Dynamics.AX.Application.HcmDiscussionTemplate>(element.args().record());
          QueryBuildDataSource qbdsHcmTopic = queryBuildDataSource().addDataSource(HcmTopic.__k_HcmTopicId);
          qbdsHcmTopic.addLink(RecIdFieldId, Xpp.PredefinedFunctions.Fieldname2id(Xpp.PredefinedFunctions.Tablename2id("HcmTopic"), "MELRATORRefSkillRecId"));
          qbdsHcmTopic.joinMode((int)JoinMode.NoExistsJoin);
@@ -617,7 +617,7 @@ public partial class MELRATORHcmDiscussionTemplateAddFromCompetencyGroup : FormR
                         OperatorEqual),
                      Xpp.PredefinedFunctions.newBinNode(
                         Xpp.PredefinedFunctions.newFieldExpr(hcmTopicRef, HcmTopicRef.__k_ParentTableId_ID),
-                        new Xpp.valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId),
+                        new Xpp.valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId),
                         OperatorEqual),
                      OperatorAnd),
                   Xpp.PredefinedFunctions.newBinNode(

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
 
         public long hcmWorkerRecId;
 
-        public HcmDiscussionTemplate currDiscussionTemplate = new HcmDiscussionTemplate();
+        public global::Dynamics.AX.Application.HcmDiscussionTemplate currDiscussionTemplate = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
 
         public bool showOnlyDirects;
 
@@ -94,9 +94,9 @@ namespace Dynamics.AX.Application.Forms
         {
             // The form opens only from a discussion template record. The passed record's table
             // must be HcmDiscussionTemplate, otherwise opening fails with an error.
-            if (this.args() != null && this.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+            if (this.args() != null && this.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
             {
-                currDiscussionTemplate = toTable<HcmDiscussionTemplate>(this.args().@record());
+                currDiscussionTemplate = toTable<global::Dynamics.AX.Application.HcmDiscussionTemplate>(this.args().@record());
             }
             else
             {
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application.Forms
                     HcmPerfJournalLinks.copyPerfJournalLinksToAnotherType(goalTemplate.RecId, HcmPerfJournalLinkType.Schema, form.currDiscussionTemplate.RecId, HcmPerfJournalLinkType.Discussion);
                     // Measurement links are keyed by table id plus RecId, so both the source and
                     // the target table ids are passed.
-                    HcmMeasurementLinks.copyMeasurementLinksToAnotherReference(goalTemplate.RecId, Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, form.currDiscussionTemplate.RecId, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId);
+                    HcmMeasurementLinks.copyMeasurementLinksToAnotherReference(goalTemplate.RecId, Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId, form.currDiscussionTemplate.RecId, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId);
                     goalTemplate = toTable<global::Dynamics.AX.Application.HcmGoalTemplate>(form.HcmGoalTemplate_ds.getNext());
                 }
                 // The refresh runs only when there is a caller. Both casts assume the caller

@@ -454,14 +454,14 @@ namespace Dynamics.AX.Application.Forms
         }
 
         // The caller's record as a discussion template; a template with a null cursor when there is none.
-        private static HcmDiscussionTemplate ToDiscussionTemplate(Microsoft.Dynamics.Ax.Xpp.Common record)
+        private static global::Dynamics.AX.Application.HcmDiscussionTemplate ToDiscussionTemplate(Microsoft.Dynamics.Ax.Xpp.Common record)
         {
             if (record != null && record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                return (HcmDiscussionTemplate)(object)record.GetMapTable();
+                return (global::Dynamics.AX.Application.HcmDiscussionTemplate)(object)record.GetMapTable();
             }
 
-            HcmDiscussionTemplate template = new HcmDiscussionTemplate();
+            global::Dynamics.AX.Application.HcmDiscussionTemplate template = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
             ((Microsoft.Dynamics.Ax.Xpp.Common)template).SetNullCursor();
             return template;
         }
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application.Forms
                 using (new TraceScope("Dynamics.AX.Application.Forms.MELRATORHcmDiscussionTemplateAssignedWorkers+MELRATORWorkerTmp::init", 29u, "form:MELRATORHcmDiscussionTemplateAssignedWorkers.init"))
                 {
                     base.init();
-                    if (element.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                    if (element.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                     {
                         form.cvp.@checked(true);
                         form.MELRATORWorkerTmp.Worker = HcmWorkerLookup.currentWorker();

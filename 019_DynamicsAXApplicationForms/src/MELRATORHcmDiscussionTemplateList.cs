@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int cyw;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private HcmDiscussionTemplate _HcmDiscussionTemplate;
+        private global::Dynamics.AX.Application.HcmDiscussionTemplate _HcmDiscussionTemplate;
         public FormDataSource HcmDiscussionTemplate_ds;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private HcmDiscussionTemplate HcmDiscussionTemplate
+        private global::Dynamics.AX.Application.HcmDiscussionTemplate HcmDiscussionTemplate
         {
             get
             {
@@ -181,10 +181,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = this.dataSource(@"HcmDiscussionTemplate");
                     if (dataSource == null)
                     {
-                        return new HcmDiscussionTemplate();
+                        return new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                     }
 
-                    this._HcmDiscussionTemplate = dataSource.cursor() as HcmDiscussionTemplate;
+                    this._HcmDiscussionTemplate = dataSource.cursor() as global::Dynamics.AX.Application.HcmDiscussionTemplate;
                 }
 
                 return this._HcmDiscussionTemplate;

@@ -25,8 +25,8 @@ namespace Dynamics.AX.Application.Forms
                     this.queryBuildDataSource().clearRanges();
                     MELRATORJobAssignmentIncludedPositions includedPositions = new MELRATORJobAssignmentIncludedPositions();
                     MELRATORJobAssignmentLink jobAssignmentLink = new MELRATORJobAssignmentLink();
-                    HcmDiscussionTemplate discussionTemplateJob = new HcmDiscussionTemplate();
-                    HcmDiscussionTemplate discussionTemplatePosition = new HcmDiscussionTemplate();
+                    global::Dynamics.AX.Application.HcmDiscussionTemplate discussionTemplateJob = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
+                    global::Dynamics.AX.Application.HcmDiscussionTemplate discussionTemplatePosition = new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                     HcmPositionDetail positionDetail = new HcmPositionDetail();
                     HcmJobDetail jobDetail = new HcmJobDetail();
                     global::Dynamics.AX.Application.MPLegalCommitment legalCommitment = new global::Dynamics.AX.Application.MPLegalCommitment();
@@ -67,12 +67,12 @@ namespace Dynamics.AX.Application.Forms
                         Xpp.PredefinedFunctions.Where(
                             selectAnd(
                                 selectEquals(selectField(discussionTemplatePosition, Xpp.PredefinedFunctions.Fieldname2id(discussionTemplatePosition.__tablehandle(), "RecId")), new Xpp.valueNode(form.jobLink.RefRecId)),
-                                selectEquals(new Xpp.valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), new Xpp.valueNode(form.jobLink.RefTableId))),
+                                selectEquals(new Xpp.valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), new Xpp.valueNode(form.jobLink.RefTableId))),
                             discussionTemplatePosition);
 
                         discussionTemplateJob.Join(PlainJoin, discussionTemplatePosition, discussionTemplateJob.__tablehandle());
                         Xpp.PredefinedFunctions.Where(
-                            selectEquals(selectField(discussionTemplateJob, HcmDiscussionTemplate.__k_DiscussionType_ID), selectField(discussionTemplatePosition, HcmDiscussionTemplate.__k_DiscussionType_ID)),
+                            selectEquals(selectField(discussionTemplateJob, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_DiscussionType_ID), selectField(discussionTemplatePosition, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_DiscussionType_ID)),
                             discussionTemplateJob);
 
                         jobAssignmentLink.Join(PlainJoin, discussionTemplateJob, jobAssignmentLink.__tablehandle());
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
                             selectAnd(
                                 selectAnd(
                                     selectEquals(selectField(jobAssignmentLink, MELRATORJobAssignmentLink.__k_RefRecId_ID), selectField(discussionTemplateJob, Xpp.PredefinedFunctions.Fieldname2id(discussionTemplateJob.__tablehandle(), "RecId"))),
-                                    selectEquals(selectField(jobAssignmentLink, MELRATORJobAssignmentLink.__k_RefTableId_ID), new Xpp.valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId))),
+                                    selectEquals(selectField(jobAssignmentLink, MELRATORJobAssignmentLink.__k_RefTableId_ID), new Xpp.valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId))),
                                 selectEquals(selectField(jobAssignmentLink, Xpp.PredefinedFunctions.Fieldname2id(jobAssignmentLink.__tablehandle(), "RecId")), selectField(includedPositions, MELRATORJobAssignmentIncludedPositions.__k_JobLink_ID))),
                             jobAssignmentLink);
 
@@ -127,12 +127,12 @@ namespace Dynamics.AX.Application.Forms
                         Xpp.PredefinedFunctions.Where(
                             selectAnd(
                                 selectEquals(selectField(discussionTemplatePosition, Xpp.PredefinedFunctions.Fieldname2id(discussionTemplatePosition.__tablehandle(), "RecId")), new Xpp.valueNode(form.jobLink.RefRecId)),
-                                selectEquals(new Xpp.valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), new Xpp.valueNode(form.jobLink.RefTableId))),
+                                selectEquals(new Xpp.valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId), new Xpp.valueNode(form.jobLink.RefTableId))),
                             discussionTemplatePosition);
 
                         discussionTemplateJob.Join(PlainJoin, discussionTemplatePosition, discussionTemplateJob.__tablehandle());
                         Xpp.PredefinedFunctions.Where(
-                            selectEquals(selectField(discussionTemplateJob, HcmDiscussionTemplate.__k_DiscussionType_ID), selectField(discussionTemplatePosition, HcmDiscussionTemplate.__k_DiscussionType_ID)),
+                            selectEquals(selectField(discussionTemplateJob, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_DiscussionType_ID), selectField(discussionTemplatePosition, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_DiscussionType_ID)),
                             discussionTemplateJob);
 
                         jobAssignmentLink.Join(PlainJoin, discussionTemplateJob, jobAssignmentLink.__tablehandle());
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application.Forms
                             selectAnd(
                                 selectAnd(
                                     selectEquals(selectField(jobAssignmentLink, MELRATORJobAssignmentLink.__k_RefRecId_ID), selectField(discussionTemplateJob, Xpp.PredefinedFunctions.Fieldname2id(discussionTemplateJob.__tablehandle(), "RecId"))),
-                                    selectEquals(selectField(jobAssignmentLink, MELRATORJobAssignmentLink.__k_RefTableId_ID), new Xpp.valueNode(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId))),
+                                    selectEquals(selectField(jobAssignmentLink, MELRATORJobAssignmentLink.__k_RefTableId_ID), new Xpp.valueNode(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId))),
                                 selectEquals(selectField(jobAssignmentLink, Xpp.PredefinedFunctions.Fieldname2id(jobAssignmentLink.__tablehandle(), "RecId")), selectField(includedPositions, MELRATORJobAssignmentIncludedPositions.__k_JobLink_ID))),
                             jobAssignmentLink);
 

@@ -196,11 +196,11 @@ namespace Dynamics.AX.Application.Forms
                             jobAssinmentCondtion = qbdsMELRATORJobAssignmentDimension.addRange((int)MELRATORJobAssignmentLink.__k_RefTableId_ID);
                             jobAssinmentCondtion.value(Dynamics.AX.Application.Global.queryValue(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId));
                         }
-                        else if (args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                        else if (args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                         {
-                            HcmDiscussionTemplate hcmGoalTemplate;
+                            global::Dynamics.AX.Application.HcmDiscussionTemplate hcmGoalTemplate;
 
-                            hcmGoalTemplate = toTableBuffer<HcmDiscussionTemplate>(args().record());
+                            hcmGoalTemplate = toTableBuffer<global::Dynamics.AX.Application.HcmDiscussionTemplate>(args().record());
 
                             QueryBuildDataSource qbd;
                             qbd = HcmJob_ds.queryBuildDataSource();
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
                             jobAssinmentCondtion.value(Dynamics.AX.Application.Global.queryValue(hcmGoalTemplate.RecId));
 
                             jobAssinmentCondtion = qbdsMELRATORJobAssignmentDimension.addRange((int)MELRATORJobAssignmentLink.__k_RefTableId_ID);
-                            jobAssinmentCondtion.value(Dynamics.AX.Application.Global.queryValue(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId));
+                            jobAssinmentCondtion.value(Dynamics.AX.Application.Global.queryValue(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId));
                         }
                     }
                     else
@@ -328,19 +328,19 @@ namespace Dynamics.AX.Application.Forms
 
                     hcmIGoalRefreshable.refreshGoalData();
                 }
-                else if (args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                else if (args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                 {
-                    HcmDiscussionTemplate hcmGoalTemplate;
+                    global::Dynamics.AX.Application.HcmDiscussionTemplate hcmGoalTemplate;
 
-                    hcmGoalTemplate = toTableBuffer<HcmDiscussionTemplate>(args().record());
+                    hcmGoalTemplate = toTableBuffer<global::Dynamics.AX.Application.HcmDiscussionTemplate>(args().record());
 
                     global::Dynamics.AX.Application.HcmJob hcmJob;
 
                     for (hcmJob = toTableBuffer<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getFirst(1)); Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(hcmJob); hcmJob = toTableBuffer<global::Dynamics.AX.Application.HcmJob>(HcmJob_ds.getNext()))
                     {
-                        if (Dynamics.AX.Application.MELRATORJobAssignmentLink.exists(hcmJob.JobId, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmGoalTemplate.RecId))
+                        if (Dynamics.AX.Application.MELRATORJobAssignmentLink.exists(hcmJob.JobId, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmGoalTemplate.RecId))
                         {
-                            Dynamics.AX.Application.MELRATORJobAssignmentLink.removeLink(hcmJob.JobId, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmGoalTemplate.RecId);
+                            Dynamics.AX.Application.MELRATORJobAssignmentLink.removeLink(hcmJob.JobId, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmGoalTemplate.RecId);
                         }
                     }
                     HcmIGoalRefreshable hcmIGoalRefreshable;

@@ -203,9 +203,9 @@ namespace Dynamics.AX.Application.Forms
                             linkQbds.addRange(MELRATORJobAssignmentLink.__k_RefTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId));
                             linkQbds.addRange(MELRATORJobAssignmentLink.__k_AssignmentType_ID).value(Global.queryValue(MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate));
                         }
-                        else if (args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                        else if (args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                         {
-                            HcmDiscussionTemplate discussionTemplate = tableOrNullCursor<HcmDiscussionTemplate>(args().record());
+                            global::Dynamics.AX.Application.HcmDiscussionTemplate discussionTemplate = tableOrNullCursor<global::Dynamics.AX.Application.HcmDiscussionTemplate>(args().record());
                             QueryBuildDataSource jobFamilyQbds = this.HcmJobFamily_ds.queryBuildDataSource();
                             jobFamilyQbds.clearDynalinks();
                             QueryBuildDataSource linkQbds = jobFamilyQbds.addDataSource(MELRATORJobAssignmentLink.__k_MELRATORJobAssignmentLinkId);
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
                             linkQbds.addLink(recIdFieldId, MELRATORJobAssignmentLink.__k_JobFamilyRecId_ID);
                             linkQbds.joinMode(linkJoinMode);
                             linkQbds.addRange(MELRATORJobAssignmentLink.__k_RefRecId_ID).value(Global.queryValue(discussionTemplate.RecId));
-                            linkQbds.addRange(MELRATORJobAssignmentLink.__k_RefTableId_ID).value(Global.queryValue(HcmDiscussionTemplate.__k_HcmDiscussionTemplateId));
+                            linkQbds.addRange(MELRATORJobAssignmentLink.__k_RefTableId_ID).value(Global.queryValue(global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId));
                             linkQbds.addRange(MELRATORJobAssignmentLink.__k_AssignmentType_ID).value(Global.queryValue(MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate));
                         }
 
@@ -330,16 +330,16 @@ namespace Dynamics.AX.Application.Forms
                     HcmIGoalRefreshable callerRefresh = this.args().caller() as HcmIGoalRefreshable;
                     callerRefresh.refreshGoalData();
                 }
-                else if (this.args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                else if (this.args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                 {
-                    HcmDiscussionTemplate hcmJobTemplate = tableOrNullCursor<HcmDiscussionTemplate>(this.args().record());
+                    global::Dynamics.AX.Application.HcmDiscussionTemplate hcmJobTemplate = tableOrNullCursor<global::Dynamics.AX.Application.HcmDiscussionTemplate>(this.args().record());
                     {
                         HcmJobFamily hcmJobFamily = tableOrNullCursor<HcmJobFamily>(this.HcmJobFamily_ds.getFirst(1));
                         while (TrueFalseHelper.TrueFalse(hcmJobFamily))
                         {
-                            if ((MELRATORJobAssignmentLink.exists(hcmJobFamily.JobFamilyId, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmJobTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate)))
+                            if ((MELRATORJobAssignmentLink.exists(hcmJobFamily.JobFamilyId, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmJobTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate)))
                             {
-                                MELRATORJobAssignmentLink.removeLink(hcmJobFamily.JobFamilyId, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmJobTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate);
+                                MELRATORJobAssignmentLink.removeLink(hcmJobFamily.JobFamilyId, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, hcmJobTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.DiscussionTemplate);
                             }
 
                             hcmJobFamily = tableOrNullCursor<HcmJobFamily>(this.HcmJobFamily_ds.getNext());

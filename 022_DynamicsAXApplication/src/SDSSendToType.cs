@@ -5,5 +5,10 @@ namespace Dynamics.AX.Application
     {
         Bank,
         Facility,
+        Free,
+        EmployeeAndManagers,
+        EmployeeAndManagerAndManagerManager,
+        ManagerOrManagerManager,
+        WorkerTeam,
     }
 }

@@ -41,6 +41,8 @@ namespace Dynamics.AX.Application.Forms
         private HcmWorkerLookup workerLookup;
         public Microsoft.Dynamics.Ax.Xpp.List teamWorkers;
         public System.Int32 teamMembers;
+        private MPWFPendingNameTmpDataSource MPWFPendingNameTmp_ds;
+        private DRABETROMyReqType ccd;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private global::Dynamics.AX.Application.DRABETROGeneralRequestTrans _DRABETROGeneralRequestTrans;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -730,7 +732,7 @@ namespace Dynamics.AX.Application.Forms
             System.Boolean inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default (Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             global::Dynamics.AX.Application.SDSGeneralRequest generalRequest = default (global::Dynamics.AX.Application.SDSGeneralRequest);
-            global::Dynamics.AX.Application.MPReportTemplateSetup drabetroReportTemplate = default (global::Dynamics.AX.Application.MPReportTemplateSetup);
+            global::Dynamics.AX.Application.SDSReportTemplateSetup drabetroReportTemplate = default (global::Dynamics.AX.Application.SDSReportTemplateSetup);
 
             try
             {
@@ -748,7 +750,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 generalRequest = new global::Dynamics.AX.Application.SDSGeneralRequest();
-                drabetroReportTemplate = new global::Dynamics.AX.Application.MPReportTemplateSetup();
+                drabetroReportTemplate = new global::Dynamics.AX.Application.SDSReportTemplateSetup();
 
                 drabetroReportTemplate.Find(drabetroReportTemplate.__tablehandle());
                 drabetroReportTemplate.FirstOnly();
@@ -760,7 +762,7 @@ namespace Dynamics.AX.Application.Forms
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(generalRequest, 
                     Dynamics.AX.Application.SDSGeneralRequest.__k_ReportID_ID), 
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(drabetroReportTemplate, 
-                    Dynamics.AX.Application.MPReportTemplateSetup.__k_ReportID_ID), equalOperator),
+                    Dynamics.AX.Application.SDSReportTemplateSetup.__k_ReportID_ID), equalOperator),
                     (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(generalRequest, 
                     Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)
@@ -769,27 +771,27 @@ namespace Dynamics.AX.Application.Forms
 
                 drabetroReportTemplate.EndFind();
 
-                if ((drabetroReportTemplate.SendToType == DRABETROSendToType.EmployeeAndManagers) ||
-                    (drabetroReportTemplate.SendToType == DRABETROSendToType.EmployeeAndManagerAndManagerManager) ||
-                    (drabetroReportTemplate.SendToType == DRABETROSendToType.ManagerOrManagerManager))
+                if ((drabetroReportTemplate.SendToType == SDSSendToType.EmployeeAndManagers) ||
+                    (drabetroReportTemplate.SendToType == SDSSendToType.EmployeeAndManagerAndManagerManager) ||
+                    (drabetroReportTemplate.SendToType == SDSSendToType.ManagerOrManagerManager))
                 {
                     this.DRABETROGeneralRequestTrans_SendTo.lookupOnly(drabetroReportTemplate.AllowEditSendTo == Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                     this.DRABETROGeneralRequestTrans_SendToEn.lookupOnly(drabetroReportTemplate.AllowEditSendTo == Microsoft.Dynamics.Ax.Xpp.NoYes.No);
 
                     this.DRABETROGeneralRequestTrans_SendTo.lookupButton(
-                        drabetroReportTemplate.DRABETROReportTypes == DRABETROReportTypes.SingleContact ? lookupButtonHidden : lookupButtonAuto);
+                        drabetroReportTemplate.SDSReportTypes == SDSReportTypes.SingleContact ? lookupButtonHidden : lookupButtonAuto);
 
                     this.DRABETROGeneralRequestTrans_SendToEn.lookupButton(
-                            drabetroReportTemplate.SendToType != DRABETROSendToType.Free ? lookupButtonAuto : lookupButtonHidden);
+                            drabetroReportTemplate.SendToType != SDSSendToType.Free ? lookupButtonAuto : lookupButtonHidden);
                 }
-                else if (drabetroReportTemplate.SendToType == DRABETROSendToType.Free)
+                else if (drabetroReportTemplate.SendToType == SDSSendToType.Free)
                 {
                     this.DRABETROGeneralRequestTrans_SendTo.lookupOnly(false);
                     this.DRABETROGeneralRequestTrans_SendToEn.lookupOnly(false);
                     this.DRABETROGeneralRequestTrans_SendTo.lookupButton(lookupButtonHidden);
                     this.DRABETROGeneralRequestTrans_SendToEn.lookupButton(lookupButtonHidden);
                 }
-                else if (drabetroReportTemplate.SendToType == DRABETROSendToType.WorkerTeam)
+                else if (drabetroReportTemplate.SendToType == SDSSendToType.WorkerTeam)
                 {
                     this.DRABETROGeneralRequestTrans_SendTo.lookupOnly(drabetroReportTemplate.AllowEditSendTo == Microsoft.Dynamics.Ax.Xpp.NoYes.No);
                     this.DRABETROGeneralRequestTrans_SendToEn.lookupOnly(drabetroReportTemplate.AllowEditSendTo == Microsoft.Dynamics.Ax.Xpp.NoYes.No);
@@ -1762,7 +1764,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 System.Boolean inPublisherScope = false;
                 global::Dynamics.AX.Application.SDSGeneralRequest generalRequest = default (global::Dynamics.AX.Application.SDSGeneralRequest);
-                global::Dynamics.AX.Application.MPReportTemplateSetup drabetroReportTemplate = default (global::Dynamics.AX.Application.MPReportTemplateSetup);
+                global::Dynamics.AX.Application.SDSReportTemplateSetup drabetroReportTemplate = default (global::Dynamics.AX.Application.SDSReportTemplateSetup);
 
                 try
                 {
@@ -1772,7 +1774,7 @@ namespace Dynamics.AX.Application.Forms
                         "Brivanor");
 
                     generalRequest = new global::Dynamics.AX.Application.SDSGeneralRequest();
-                    drabetroReportTemplate = new global::Dynamics.AX.Application.MPReportTemplateSetup();
+                    drabetroReportTemplate = new global::Dynamics.AX.Application.SDSReportTemplateSetup();
 
                     base.selectionChanged();
 
@@ -1785,7 +1787,7 @@ namespace Dynamics.AX.Application.Forms
                             (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(generalRequest, 
                         Dynamics.AX.Application.SDSGeneralRequest.__k_ReportID_ID), 
                             (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(drabetroReportTemplate, 
-                        Dynamics.AX.Application.MPReportTemplateSetup.__k_ReportID_ID), equalOperator),
+                        Dynamics.AX.Application.SDSReportTemplateSetup.__k_ReportID_ID), equalOperator),
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                             (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(generalRequest, 
                         Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)

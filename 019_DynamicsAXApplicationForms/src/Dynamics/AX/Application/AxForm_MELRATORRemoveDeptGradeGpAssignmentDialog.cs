@@ -137,17 +137,17 @@ namespace Dynamics.AX.Application
                     {
                         if ( !(args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId))
                         {
-                            if ( args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                            if ( args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                             {
-                                var _args_record_hcmDiscussionTemplate = args().record() as HcmDiscussionTemplate;
-                                var selectedTemplate = _args_record_hcmDiscussionTemplate ?? new HcmDiscussionTemplate();
+                                var _args_record_hcmDiscussionTemplate = args().record() as global::Dynamics.AX.Application.HcmDiscussionTemplate;
+                                var selectedTemplate = _args_record_hcmDiscussionTemplate ?? new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                                 melraTorJobAssignmentLink = new MELRATORJobAssignmentLink();
                                 melraTorJobAssignmentLink.Search(melraTorJobAssignmentLink.__tablehandle());
             
                                 while (melraTorJobAssignmentLink.NextRec())
                                 {
                                     //find the assignments
-                                    if (melraTorJobAssignmentLink.RefRecId == selectedTemplate.RecId && melraTorJobAssignmentLink.RefTableId == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId && melraTorJobAssignmentLink.AssignmentType == MELRATORDiscusionTemplateAssignmentType.GradeGroup)
+                                    if (melraTorJobAssignmentLink.RefRecId == selectedTemplate.RecId && melraTorJobAssignmentLink.RefTableId == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId && melraTorJobAssignmentLink.AssignmentType == MELRATORDiscusionTemplateAssignmentType.GradeGroup)
                                     {
                                         //Fill in the tmp table for the details
                                         MELRATORAddDeptGradeGpAssignmentDialogTmp.Department = melraTorJobAssignmentLink.DepartmentRecId;
@@ -240,18 +240,18 @@ namespace Dynamics.AX.Application
                 melraTorJobAssignmentLink = new MELRATORJobAssignmentLink();
                 if ( !(args().dataset() == global::Dynamics.AX.Application.HcmGoalTemplate.__k_HcmGoalTemplateId))
                 { 
-                    if ( args().dataset() == HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
+                    if ( args().dataset() == global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId)
                     {
-                        var _args_record_hcmDiscussionTemplate = args().record() as HcmDiscussionTemplate;
-                        var selectedTemplate = _args_record_hcmDiscussionTemplate ?? new HcmDiscussionTemplate();
+                        var _args_record_hcmDiscussionTemplate = args().record() as global::Dynamics.AX.Application.HcmDiscussionTemplate;
+                        var selectedTemplate = _args_record_hcmDiscussionTemplate ?? new global::Dynamics.AX.Application.HcmDiscussionTemplate();
                         MELRATORAddDeptGradeGpAssignmentDialogTmp melraTorAddDeptGradeGpAssignmentDialogTmp_1 = MELRATORAddDeptGradeGpAssignmentDialogTmp_ds.getFirst(1) as MELRATORAddDeptGradeGpAssignmentDialogTmp;
                         var melraTorAddDeptGradeGpAssignmentDialogTmp = melraTorAddDeptGradeGpAssignmentDialogTmp_1 ?? new MELRATORAddDeptGradeGpAssignmentDialogTmp();
 
                         while(Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(melraTorAddDeptGradeGpAssignmentDialogTmp))
                         {
-                            if (MELRATORJobAssignmentLink.exists(melraTorAddDeptGradeGpAssignmentDialogTmp.GradeGroup, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, selectedTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.GradeGroup, melraTorAddDeptGradeGpAssignmentDialogTmp.Department))
+                            if (MELRATORJobAssignmentLink.exists(melraTorAddDeptGradeGpAssignmentDialogTmp.GradeGroup, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, selectedTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.GradeGroup, melraTorAddDeptGradeGpAssignmentDialogTmp.Department))
                             {
-                                MELRATORJobAssignmentLink.removeLink(melraTorAddDeptGradeGpAssignmentDialogTmp.GradeGroup, HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, selectedTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.GradeGroup, melraTorAddDeptGradeGpAssignmentDialogTmp.Department);
+                                MELRATORJobAssignmentLink.removeLink(melraTorAddDeptGradeGpAssignmentDialogTmp.GradeGroup, global::Dynamics.AX.Application.HcmDiscussionTemplate.__k_HcmDiscussionTemplateId, selectedTemplate.RecId, MELRATORDiscusionTemplateAssignmentType.GradeGroup, melraTorAddDeptGradeGpAssignmentDialogTmp.Department);
                             }
                             MELRATORAddDeptGradeGpAssignmentDialogTmp melraTorAddDeptGradeGpAssignmentDialogTmp_2 = MELRATORAddDeptGradeGpAssignmentDialogTmp_ds.getNext() as MELRATORAddDeptGradeGpAssignmentDialogTmp;
                             melraTorAddDeptGradeGpAssignmentDialogTmp = melraTorAddDeptGradeGpAssignmentDialogTmp_2 ?? new MELRATORAddDeptGradeGpAssignmentDialogTmp();
